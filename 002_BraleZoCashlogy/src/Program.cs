@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+using BraleZo.Cashlogy.Forms;
+
+namespace BraleZo.Cashlogy
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+		static void Main()
+		{
+			Application.EnableVisualStyles();
+			// Must run before any window is created, or it throws.
+			Application.SetCompatibleTextRenderingDefault(false);
+			Application.Run(new Form1());
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+namespace BraleZo.ComptaPaye.DIVERS
+{
+    public partial class Form_maj : Form
+    {
+        private IContainer components;
+
+        public Form_maj()
+        {
+            // Builds the form's controls; must run before the form is used.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,1038 @@
+using BraleZo.BD;
+using BraleZo.ComptaPaye.COMPTA;
+using BraleZo.ComptaPaye.SOCIAL;
+using BraleZo.LegalySpace;
+using BraleZo.RecupErreur;
+using BraleZo.Utilisateur;
+using Infragistics.Documents.Excel;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace BraleZo.ComptaPaye.PAYE
+{
+    public partial class Form_bulletin_paie_2023 : Form
+    {
+        /// <summary>
+        /// Posts one payslip to the PA journal as double-entry lines inside a single transaction,
+        /// and in December also stores next year's leave entitlements. Returns true only after the
+        /// commit. It returns false when the period is locked, when the user cancels, or when any
+        /// statement fails, in which case everything is rolled back.
+        /// </summary>
+        private bool Enregistrer_compta()
+        {
+            string text = "";
+            string text2 = "PA";
+            // Makes sure the journal code exists before any line references it. New journals are
+            // always titled 'PAYE'.
+            string text3 = "if not exists (select jc_code from journal_comptable where jc_code=@journal) begin insert into journal_comptable (jc_code,jc_intitule) values(@journal,'PAYE') end ";
+            // Creates the ledger account on first use, titled with whatever @intitule holds at
+            // that moment. An account that already exists keeps its title. So the @intitule value
+            // only matters the first time an account number appears.
+            string cmd_text = " if not exists (select pc_poste from plan_comptable where pc_poste=@num_cpt) begin insert into plan_comptable (pc_poste,pc_intitule) values (@num_cpt,@intitule) end ";
+            // Each line is inserted only if no row already matches every key field (date, journal,
+            // account, label, reference, amount and side). Re-running the posting with identical
+            // values therefore adds nothing, but two legitimate lines with identical values in the
+            // same payslip collapse into one.
+            string cmd_text2 = " if not exists ( select ec_date_ecr from ecriture_comptable where  ec_date_ecr=@date_ecr and ec_journal=@journal and ec_poste=@num_cpt and ec_libelle = @libelle and ec_ref=@ref and ec_montant=@montant and ec_deb_cred=@deb_cred )  insert into ecriture_comptable(ec_date_ecr,ec_journal,ec_code_ana,ec_poste,ec_libelle, ec_ref,ec_montant,ec_deb_cred,ec_lettrage,ec_date_let,ec_util,ec_date_util,ec_ag) values(@date_ecr,@journal,@code_ana,@num_cpt,@libelle,@ref,@montant,@deb_cred, @lettrage,@date_let,@agent,@date_agent,@ec_ag)";
+            if (_recalc)
+            {
+                // Refuses to re-post into a closed period. The month end must be strictly after
+                // both the lock date and the situation date. Equal dates are refused as well.
+                if (fin_mois <= Class_societe._verrou || fin_mois <= Class_societe._date_situation)
+                {
+                    MessageBox.Show("Date de verrouilage : " + Class_societe._verrou.ToShortDateString() + " et/ou date de situation : " + Class_societe._date_situation.ToShortDateString() + " supérieure à la date de la paye : " + fin_mois.ToShortDateString() + "\nComptabilisation impossible !", "COMPTABILISATION IMPOSSIBLE");
+                    return false;
+                }
+                MessageBox.Show("Pour comptabiliser les écritures il faut d'abord supprimer les anciennes, le journal d'écritures va apparaitre. Après avoir visualisé et vérifié que ce sont les bonnes écritures il faudra les supprimer", "SUPRESSION ANCIENNES ECRITURES");
+                // The journal is filtered by the same reference that the new lines carry: payslip,
+                // employee and employment numbers joined as text. For example, 12, 5 and 3 give
+                // "1253". Old lines have to be deleted here, because the not-exists guard only
+                // skips exact duplicates. Lines whose amounts changed would otherwise be posted a
+                // second time.
+                Form_visu_journal form_visu_journal = new Form_visu_journal(isPaye: true, null, "PA", "PAYE", fin_mois, 0, num_paye.ToString() + num_sala.ToString() + num_emploi.ToString());
+                form_visu_journal.ShowDialog();
+                if (MessageBox.Show("Si suppression des écritures bien faite , voulez vous comptabiliser les élements maintenant ?", "COMPTABILISATION", MessageBoxButtons.YesNo) == DialogResult.No)
+                {
+                    MessageBox.Show("Comptabilisation annulée");
+                    return false;
+                }
+            }
+            // Everything from here to the commit shares one connection and one transaction. A
+            // failure anywhere leaves the ledger and the leave table untouched.
+            ClassBD classBD = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+            classBD.Cmd.Connection.Open();
+            classBD.Trans = classBD.Cmd.Connection.BeginTransaction();
+            classBD.Cmd.Transaction = classBD.Trans;
+            try
+            {
+                string text4 = "";
+                // Every parameter used by the SQL texts is declared once, up front. Each later
+                // step only overwrites values, so any value a step does not set is carried over
+                // from the previous step.
+                classBD.AjouterParam("@date_ecr", fin_mois);
+                classBD.AjouterParam("@journal", text2);
+                classBD.AjouterParam("@code_ana", DBNull.Value);
+                classBD.AjouterParam("@num_cpt", DBNull.Value);
+                classBD.AjouterParam("@libelle", DBNull.Value);
+                // This must stay identical to the reference passed to the journal viewer above.
+                // Otherwise old lines cannot be found for deletion.
+                classBD.AjouterParam("@ref", num_paye.ToString() + num_sala.ToString() + num_emploi.ToString());
+                classBD.AjouterParam("@montant", DBNull.Value);
+                classBD.AjouterParam("@deb_cred", DBNull.Value);
+                classBD.AjouterParam("@let_point", DBNull.Value);
+                classBD.AjouterParam("@lettrage", DBNull.Value);
+                classBD.AjouterParam("@date_let", DBNull.Value);
+                classBD.AjouterParam("@agent", 0);
+                classBD.AjouterParam("@date_agent", DateTime.Now);
+                classBD.AjouterParam("@intitule", DBNull.Value);
+                // The parameter may already be on the command, so its value is replaced rather
+                // than added again. Adding it twice would create a duplicate parameter name.
+                if (classBD.Cmd.Parameters.Contains("@ec_ag"))
+                {
+                    classBD.Cmd.Parameters["@ec_ag"].Value = Class_var.Calculer_num_ecriture(classBD);
+                }
+                else
+                {
+                    classBD.AjouterParam("@ec_ag", Class_var.Calculer_num_ecriture(classBD));
+                }
+                classBD.Cmd.CommandText = text3;
+                classBD.Cmd.ExecuteNonQuery();
+                text = "remuneration due : " + num_sala + " " + remuneration_due;
+                classBD.Cmd.Parameters["@libelle"].Value = "REMUNERATION DUE ";
+                // Each employee has their own payable account: 42100000 plus the employee number.
+                // For example, employee 57 posts to 42100057. Every employee-side settlement below
+                // (mutual insurance, benefits in kind, meal vouchers, withholding tax, bank
+                // transfer) is offset against this same account.
+                classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
+                // Amounts are always stored positive, and the sign is carried by the side. A
+                // positive net due is a credit to the employee; a negative one becomes a debit of
+                // its absolute value. The same pattern is used on every line below.
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((remuneration_due > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((remuneration_due > 0m) ? remuneration_due : (-remuneration_due));
+                classBD.Cmd.Parameters["@intitule"].Value = nom;
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                // A zero amount posts no line, but the account has still been created just above.
+                if (remuneration_due != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                text4 = "SALAIRE " + nom;
+                // Labels are cut to 30 characters. Every label built below is truncated the same
+                // way.
+                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = 64110000;
+                // The salary charge excludes bonuses and benefits in kind, because those are
+                // debited to their own accounts further down. For example, 2000 due, minus 300
+                // bonus, minus 100 in kind, gives a 1600 debit on 64110000.
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((remuneration_due - mt_bonus_csg - mt_av_nat > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((remuneration_due - mt_bonus_csg - mt_av_nat > 0m) ? (remuneration_due - mt_bonus_csg - mt_av_nat) : (-(remuneration_due - mt_bonus_csg - mt_av_nat)));
+                classBD.Cmd.Parameters["@intitule"].Value = "SALAIRES APPOINTEMENTS";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (remuneration_due - mt_bonus_csg - mt_av_nat != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                decimal value = default(decimal);
+                decimal value2 = default(decimal);
+                decimal value3 = default(decimal);
+                decimal value4 = default(decimal);
+                if (mt_bonus_csg != 0m)
+                {
+                    // Posts one charge line per bonus label. The employee side of these bonuses is
+                    // already inside the net due credited above.
+                    foreach (string key in table_bonus_csg.Keys)
+                    {
+                        text4 = key + " " + nom;
+                        text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                        classBD.Cmd.Parameters["@libelle"].Value = text4;
+                        classBD.Cmd.Parameters["@num_cpt"].Value = 64130000;
+                        classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                        classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_bonus_csg[key]);
+                        classBD.Cmd.Parameters["@intitule"].Value = "PRIMES ET GRATIFICATIONS";
+                        classBD.Cmd.CommandText = cmd_text;
+                        classBD.Cmd.ExecuteNonQuery();
+                        classBD.Cmd.CommandText = cmd_text2;
+                        classBD.Cmd.ExecuteNonQuery();
+                    }
+                }
+                // The employee's mutual-insurance share is taken from the employee account and
+                // credited to the mutual payable. No account-creation step runs before the first
+                // line, because the employee account was created above.
+                if (mut_po > 0m)
+                {
+                    classBD.Cmd.Parameters["@libelle"].Value = "REGLT. MUTUELLE";
+                    classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                    classBD.Cmd.Parameters["@montant"].Value = mut_po;
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                    text4 = "Part. Sal. MUT. " + nom;
+                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = 43750000;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "C";
+                    classBD.Cmd.Parameters["@montant"].Value = mut_po;
+                    classBD.Cmd.Parameters["@intitule"].Value = "MUTUELLE EMPLOYES";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                if (mut_pp > 0m)
+                {
+                    text4 = "Part.Pat MUT. Salar." + nom;
+                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = 64520000;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                    classBD.Cmd.Parameters["@montant"].Value = mut_pp;
+                    classBD.Cmd.Parameters["@intitule"].Value = "COT.MUTUEL PERSONNEL";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                    text4 = "Part. PAt. MUT. " + nom;
+                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = 43750000;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "C";
+                    classBD.Cmd.Parameters["@montant"].Value = mut_pp;
+                    classBD.Cmd.Parameters["@intitule"].Value = "MUTUELLE EMPLOYES";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                // Each benefit in kind gives three lines. The first is a debit on the employee
+                // account. The second and third are a credit to the in-kind deduction account and
+                // a debit to the in-kind charge account, and both of these use the label "employee
+                // number + item".
+                foreach (string key2 in table_av_nat.Keys)
+                {
+                    text4 = key2 + " " + nom;
+                    if (text4.Length > 30)
+                    {
+                        text4 = text4.Substring(0, 30);
+                    }
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                    classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_av_nat[key2]);
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                    text4 = num_sala + " " + key2;
+                    if (text4.Length > 30)
+                    {
+                        text4 = text4.Substring(0, 30);
+                    }
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = 64149000;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "C";
+                    classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_av_nat[key2]);
+                    classBD.Cmd.Parameters["@intitule"].Value = "RETENUE AVANTAGES EN NATURE";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = 64148000;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                    classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_av_nat[key2]);
+                    classBD.Cmd.Parameters["@intitule"].Value = "AVANTAGES EN NATURE";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                // Total CSG is the stored amounts plus CSG on the overtime base at the combined
+                // rate, rounded to cents with halves away from zero. For example, a base of 100.00
+                // at 6.8 plus 2.4 gives 9.20.
+                value = csg_non_ded_mt + csg_ded_mt_sal + Math.Round(csg_hsup_base * (csg_ded_to_sal + csg_non_ded_to) / 100m, 2, MidpointRounding.AwayFromZero);
+                // value2 accumulates the employee-side contributions credited to social bodies.
+                // The total is debited back to salaries in a single line at "TOTAL PO".
+                value2 += value;
+                text4 = "C.S.G. " + nom;
+                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                // R.D.S. posts to the same account as CSG, so no account-creation step is needed.
+                // The label and title left from the CSG step still apply except for the label,
+                // which is reset here.
+                value = rds_mt + Math.Round(csg_hsup_base * rds_to / 100m, 2, MidpointRounding.AwayFromZero);
+                value2 += value;
+                text4 = "R.D.S. " + nom;
+                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                value = tot_cgss_po;
+                value2 += value;
+                text4 = "CGSS PO " + nom;
+                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                // The partial-unemployment CSG/RDS, net of the capping amount, is posted with both
+                // its sides: a credit to the social body and a debit to salaries. It is kept out
+                // of value2 so that it is not debited twice.
+                if (mt_chom_part_csg_ded + mt_chom_part_csg_non_ded + mt_chom_part_rds - ecretement_csg != 0m)
+                {
+                    value = mt_chom_part_csg_ded + mt_chom_part_csg_non_ded + mt_chom_part_rds - ecretement_csg;
+                    text4 = "CSG RDS CHOM PART " + nom;
+                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                    classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                    if (value != 0m)
+                    {
+                        classBD.Cmd.CommandText = cmd_text2;
+                        classBD.Cmd.ExecuteNonQuery();
+                    }
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = 64110000;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
+                    classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                    if (value != 0m)
+                    {
+                        classBD.Cmd.CommandText = cmd_text2;
+                        classBD.Cmd.ExecuteNonQuery();
+                    }
+                }
+                if (red_h_sup_po > 0m)
+                {
+                    value = red_h_sup_po;
+                    // The overtime reduction lowers what is owed to the social body. It is posted
+                    // as a debit there and also lowers the total re-debited to salaries.
+                    value2 -= value;
+                    text4 = "RED H.SUP PO " + nom;
+                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
+                    classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                value = tot_crr_po;
+                value2 += value;
+                text4 = "CRR PO " + nom;
+                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@intitule"].Value = "CRR";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                value = tot_assedic_po;
+                value2 += value;
+                text4 = "ASSEDIC PO " + nom;
+                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                // The date text is parsed with the current culture. Day and month are both 01
+                // here, so the result is the same under either order.
+                if (fin_mois > Convert.ToDateTime("01/01/2011"))
+                {
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
+                }
+                else
+                {
+                    classBD.Cmd.Parameters["@num_cpt"].Value = 43740000;
+                }
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                text4 = "TOTAL PO " + nom;
+                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = 64110000;
+                // The salary debit for employee contributions also includes charge_sal_retr_sup.
+                // For example, if value2 is 450.00 and charge_sal_retr_sup is 30.00, the debit is
+                // 480.00.
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value2 + charge_sal_retr_sup > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((value2 + charge_sal_retr_sup > 0m) ? (value2 + charge_sal_retr_sup) : (-(value2 + charge_sal_retr_sup)));
+                classBD.Cmd.Parameters["@intitule"].Value = "SALAIRES APPOINTEMENTS";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value2 + charge_sal_retr_sup != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                value3 = default(decimal);
+                // The reductions are capped at the contributions they reduce, and this must happen
+                // before the gross CGSS figure is built below. For example, a retirement reduction
+                // of 80 against 50 of contributions is lowered to 50.
+                if (reduction_retraite > tot_crr_pp)
+                {
+                    reduction_retraite = tot_crr_pp;
+                }
+                if (reduction_chomage > tot_assedic_pp)
+                {
+                    reduction_chomage = tot_assedic_pp;
+                }
+                // The employer CGSS charge is posted gross, with the unemployment and CGSS
+                // reductions added back in. Each reduction is then reversed on its own line, so
+                // the net effect on the charge accounts is the true contribution.
+                value = tot_cgss_pp + reduction_chomage + reduction_cgss;
+                value3 += value;
+                text4 = "CGSS PP " + nom;
+                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                if (red_h_sup_pp > 0m)
+                {
+                    value = red_h_sup_pp;
+                    // The employer overtime reduction credits the charge account and lowers the
+                    // amount owed on the third-party account.
+                    value3 -= value;
+                    text4 = "RED CGSS HSUP PP  " + nom;
+                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                    classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                    classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    if (value != 0m)
+                    {
+                        classBD.Cmd.CommandText = cmd_text2;
+                        classBD.Cmd.ExecuteNonQuery();
+                    }
+                }
+                text4 = "CGSS PP  " + nom;
+                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value3 > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((value3 > 0m) ? value3 : (-value3));
+                classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value3 != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                // The reduction is negated here, so the side tests flip: the reduction credits the
+                // URSSAF charge account and debits the URSSAF third-party account.
+                value = -reduction_cgss;
+                text4 = "REDUCTION CGSS " + nom;
+                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                value = tot_crr_pp;
+                text4 = "CRR PP  " + nom;
+                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_charges;
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS RETRAITE";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@intitule"].Value = "CRR";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                // This is the same reversal pattern as the CGSS reduction, applied to the
+                // retirement accounts.
+                value = -reduction_retraite;
+                text4 = "REDUCTION RETRAITE " + nom;
+                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_charges;
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS RETRAITE";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@intitule"].Value = "CRR";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                value = tot_assedic_pp;
+                text4 = "ASSEDIC PP  " + nom;
+                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_charges;
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS ASSEDIC";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                // Months after 2011 post to the configured unemployment third-party account.
+                // Earlier months post to 43740000.
+                if (fin_mois > Convert.ToDateTime("01/01/2011"))
+                {
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_tiers;
+                }
+                else
+                {
+                    classBD.Cmd.Parameters["@num_cpt"].Value = 43740000;
+                }
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                // This is the same reversal pattern, applied to the unemployment accounts, using
+                // the reduction capped above.
+                value = -reduction_chomage;
+                text4 = "REDUCTION CHOMAGE  " + nom;
+                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_charges;
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS ASSEDIC";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                if (fin_mois > Convert.ToDateTime("01/01/2011"))
+                {
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_tiers;
+                }
+                else
+                {
+                    classBD.Cmd.Parameters["@num_cpt"].Value = 43740000;
+                }
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
+                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.ExecuteNonQuery();
+                if (value != 0m)
+                {
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                value = transport_mt_emp;
+                if (value > 0m)
+                {
+                    classBD.Cmd.Parameters["@libelle"].Value = "TRANSPORT " + num_sala;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_transport_charges;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@intitule"].Value = "VERSEMENT DE TRANSPORT";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.Parameters["@libelle"].Value = "TRANSPORT " + num_sala;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_transport_tiers;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "C";
+                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = cmd_text2;
+                }
+                value = taxe_salaire_mt_emp;
+                if (value > 0m)
+                {
+                    text4 = "TAXE/SALAIRE " + nom;
+                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_salaire_charges;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@intitule"].Value = "TAXE SUR LES SALAIRES";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_salaire_tiers;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "C";
+                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@intitule"].Value = "TAXES SUR LES SALAIRES";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                value = taxe_apprentissage_mt_emp;
+                if (value > 0m)
+                {
+                    text4 = "TAXE APPRENTISSAGE " + nom;
+                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_charges;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@intitule"].Value = "TAXE D APPRENTISSAGE";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_tiers;
+                    // From 2022, the apprenticeship tax payable is owed to the URSSAF third-party
+                    // account instead of its own account.
+                    if (debut_periode >= Convert.ToDateTime("01/01/2022"))
+                    {
+                        classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
+                    }
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "C";
+                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@intitule"].Value = "TAXES D APPRENTISSAGE";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                value = contrib_apprent_mt_emp;
+                if (value > 0m)
+                {
+                    text4 = "DVLPT APPRENTISSAGE " + nom;
+                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_charges;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@intitule"].Value = "TAXE D APPRENTISSAGE";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_tiers;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "C";
+                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@intitule"].Value = "TAXES D APPRENTISSAGE";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                value = formation_mt_emp;
+                if (value > 0m)
+                {
+                    text4 = "PROV. FORM. CONT " + nom;
+                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_charges;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_tiers;
+                    // From 2022, continuing training is also owed to the URSSAF third-party
+                    // account.
+                    if (debut_periode >= Convert.ToDateTime("01/01/2022"))
+                    {
+                        classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
+                    }
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "C";
+                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                value = formation_cdd_mt_emp;
+                if (value > 0m)
+                {
+                    text4 = "PROV. FORM. CONT CDD " + nom;
+                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_charges;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_tiers;
+                    if (debut_periode >= Convert.ToDateTime("01/01/2022"))
+                    {
+                        classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
+                    }
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "C";
+                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                value = construction_mt_emp;
+                if (value > 0m)
+                {
+                    text4 = "PART. CONSTRUCTION " + nom;
+                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_construction_charges;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@intitule"].Value = "PARTICIPATION CONSTRUCTION";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_construction_tiers;
+                    classBD.Cmd.Parameters["@deb_cred"].Value = "C";
+                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@intitule"].Value = "PARTICIPATION CONSTRUCTION";
+                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.ExecuteNonQuery();
+                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                if (tab_cot_retr_sup.Count > 0)
+                {
+                    foreach (object key3 in tab_cot_retr_sup.Keys)
+                    {
+                        // Select(...)[0] throws if no supplementary-retirement row has this id.
+                        // The catch block then rolls back the whole posting.
+                        text4 = nom + " " + dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_libelle"];
+                        text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                        classBD.Cmd.Parameters["@libelle"].Value = text4;
+                        classBD.Cmd.Parameters["@intitule"].Value = dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_organisme"].ToString();
+                        classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_poste"]);
+                        // The credit to the scheme covers all shares, employee and employer,
+                        // across tranches A, B and C and the flat part.
+                        value = ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_forfait + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_forfait;
+                        classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                        classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                        classBD.Cmd.CommandText = cmd_text;
+                        classBD.Cmd.ExecuteNonQuery();
+                        if (value != 0m)
+                        {
+                            classBD.Cmd.CommandText = cmd_text2;
+                            classBD.Cmd.ExecuteNonQuery();
+                        }
+                        // Only the employer shares are debited to the charge account. The label
+                        // and title set for this scheme above are reused.
+                        classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_poste_charge"]);
+                        classBD.Cmd.CommandText = cmd_text;
+                        classBD.Cmd.ExecuteNonQuery();
+                        value = ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_forfait;
+                        classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
+                        classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                        if (value != 0m)
+                        {
+                            classBD.Cmd.CommandText = cmd_text2;
+                            classBD.Cmd.ExecuteNonQuery();
+                        }
+                    }
+                }
+                if (dt_elem.Select("rub=610").Length != 0)
+                {
+                    // With no meal-voucher account configured, these deductions are skipped with a
+                    // warning, but the rest of the posting still commits.
+                    if (Class_infos_paye._cpt_tiket_resto == 0)
+                    {
+                        MessageBox.Show("Vous devez définir le compte de ticket restaurant pour que les éléments de retenue TICKET RESTAURANT soient comptabilisés !");
+                    }
+                    else
+                    {
+                        DataRow[] array = dt_elem.Select("rub=610");
+                        foreach (DataRow dataRow in array)
+                        {
+                            decimal num = Convert.ToDecimal(dataRow["montant"]);
+                            if (num != 0m)
+                            {
+                                text4 = "RBT TR " + nom;
+                                text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                                classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._cpt_tiket_resto;
+                                classBD.Cmd.Parameters["@deb_cred"].Value = "C";
+                                classBD.Cmd.Parameters["@montant"].Value = num;
+                                classBD.Cmd.Parameters["@intitule"].Value = "TICKETS RESTAURANT";
+                                classBD.Cmd.CommandText = cmd_text;
+                                classBD.Cmd.ExecuteNonQuery();
+                                classBD.Cmd.CommandText = cmd_text2;
+                                classBD.Cmd.ExecuteNonQuery();
+                                // The second line reuses the insert text, amount and title still
+                                // set on the command. Only the side, account and label change.
+                                classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                                classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
+                                classBD.Cmd.Parameters["@libelle"].Value = "REMBT TICKET RESTO";
+                                classBD.Cmd.ExecuteNonQuery();
+                            }
+                        }
+                    }
+                }
+                // This selects extra-payment rows with codes 700 to 799 and 7000 to 7999.
+                if (dt_elem.Select("rub=700 or (rub>=7000 and rub<8000) or (rub>=700 and rub<800)").Length != 0)
+                {
+                    DataRow[] array2 = dt_elem.Select("rub=700 or (rub>=7000 and rub<8000) or (rub>=700 and rub<800)");
+                    foreach (DataRow dataRow2 in array2)
+                    {
+                        value = Convert.ToDecimal(dataRow2["montant"]);
+                        classBD.Cmd.Parameters["@num_cpt"].Value = 64140000;
+                        classBD.Cmd.Parameters["@intitule"].Value = "INDEMNITES ET AVANTAGES DIVERS";
+                        classBD.Cmd.CommandText = cmd_text;
+                        classBD.Cmd.ExecuteNonQuery();
+                        // For each row, a positive amount is credited to the employee and debited
+                        // to 64140000. A negative amount swaps the sides.
+                        classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                        classBD.Cmd.CommandText = cmd_text2;
+                        text4 = dataRow2["lib"].ToString().Trim();
+                        text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                        classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                        classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
+                        classBD.Cmd.Parameters["@libelle"].Value = text4;
+                        classBD.Cmd.ExecuteNonQuery();
+                        classBD.Cmd.Parameters["@num_cpt"].Value = 64140000;
+                        text4 = dataRow2["lib"].ToString().Trim() + " " + nom;
+                        text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                        classBD.Cmd.Parameters["@libelle"].Value = text4;
+                        classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
+                        classBD.Cmd.ExecuteNonQuery();
+                    }
+                }
+                // December also stores the leave entitlements for next year. The row is inserted
+                // or updated per employee and year, and the employee record is updated too.
+                if (fin_mois.Month == 12)
+                {
+                    int value5 = fin_mois.Year + 1;
+                    classBD.Cmd.CommandText = " if not exists (select dc_sal from droits_conges where dc_sal=@sal  and dc_annee=@an)  insert into droits_conges (dc_sal,dc_annee,dc_droit,dc_dif)  values (@sal,@an,@droit,@dc_dif) else update droits_conges set  dc_droit=@droit,dc_dif=@dc_dif where dc_sal=@sal and dc_annee=@an ";
+                    // The parameters are added to the command here. This block can run at most
+                    // once per call, so the names are never added twice.
+                    classBD.AjouterParam("@sal", num_sala);
+                    classBD.AjouterParam("@an", value5);
+                    classBD.AjouterParam("@droit", cp_acquis + cp_droits_suiv);
+                    classBD.AjouterParam("@dc_dif", 0);
+                    if (_droit_dif)
+                    {
+                        int num2 = 0;
+                        if ((date_anciennete > Convert.ToDateTime("01/01/" + fin_mois.Year)) ? true : false)
+                        {
+                            // This date text assumes day-first parsing; under a month-first
+                            // culture Convert.ToDateTime throws and the posting is rolled back.
+                            // The entitlement is pro-rated on 20 per full year. For example, a
+                            // start on 1 July leaves 183 days, and 183/365*20 rounds to 10.
+                            TimeSpan timeSpan = Convert.ToDateTime("31/12/" + fin_mois.Year) - date_anciennete;
+                            num2 += (int)Math.Round(timeSpan.TotalDays / 365.0 * 20.0, 0, MidpointRounding.AwayFromZero);
+                        }
+                        else
+                        {
+                            num2 += 20;
+                        }
+                        // The accumulated right is capped at 120.
+                        if (num2 > 120)
+                        {
+                            num2 = 120;
+                        }
+                        classBD.Cmd.Parameters["@dc_dif"].Value = num2;
+                    }
+                    classBD.Cmd.ExecuteNonQuery();
+                    // This reuses @droit, @dc_dif and @sal from the leave upsert, so it must run
+                    // after those values are set.
+                    classBD.Cmd.CommandText = " update salarie set sal_conges=@droit,sal_dif=@dc_dif  where sal_id=@sal ";
+                    classBD.Cmd.ExecuteNonQuery();
+                }
+                if (retenue_pas > 0m)
+                {
+                    // With no withholding-tax account configured, the deduction is not posted. A
+                    // warning is shown and the posting continues.
+                    if (Class_infos_paye._compte_pas > 0)
+                    {
+                        text4 = "PAS " + nom;
+                        text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                        classBD.Cmd.Parameters["@libelle"].Value = text4;
+                        classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_pas;
+                        classBD.Cmd.Parameters["@deb_cred"].Value = "C";
+                        classBD.Cmd.Parameters["@montant"].Value = retenue_pas;
+                        classBD.Cmd.Parameters["@intitule"].Value = "PRELEVEMENT A LA SOURCE";
+                        classBD.Cmd.CommandText = cmd_text;
+                        classBD.Cmd.ExecuteNonQuery();
+                        classBD.Cmd.CommandText = cmd_text2;
+                        classBD.Cmd.ExecuteNonQuery();
+                        classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                        classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
+                        classBD.Cmd.Parameters["@libelle"].Value = "PRELEVEMENT A LA SOURCE";
+                        classBD.Cmd.ExecuteNonQuery();
+                    }
+                    else
+                    {
+                        MessageBox.Show("Vous devez définir un compte dans les paramétrages de paye pour le prélèvement à la source ! ");
+                    }
+                }
+                value4 = net_a_payer;
+                // A bank transfer line is posted only for a positive net pay and payment mode "V".
+                if (value4 > 0m && mode_reglement.ToUpper() == "V")
+                {
+                    classBD.Cmd.CommandText = "select bs_poste,bs_journal from banque_societe where bs_paye='O'";
+                    DataTable dataTable = new DataTable();
+                    classBD.DataAdapter.SelectCommand = classBD.Cmd;
+                    classBD.DataAdapter.Fill(dataTable);
+                    // Exactly one company bank must be flagged for payroll. With none, or with
+                    // several, no transfer line is written and no message is shown.
+                    if (dataTable.Rows.Count == 1)
+                    {
+                        classBD.Cmd.CommandText = cmd_text2;
+                        // The transfer goes to the bank's own journal. This is the last step that
+                        // writes ledger lines, so nothing after it still expects the PA journal.
+                        classBD.Cmd.Parameters["@journal"].Value = dataTable.Rows[0]["bs_journal"].ToString();
+                        classBD.Cmd.Parameters["@deb_cred"].Value = "C";
+                        classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dataTable.Rows[0]["bs_poste"]);
+                        classBD.Cmd.Parameters["@montant"].Value = value4;
+                        string text5 = "VIRT SALAIRE " + nom;
+                        if (text5.Length > 30)
+                        {
+                            text5 = text5.Substring(0, 30);
+                        }
+                        classBD.Cmd.Parameters["@libelle"].Value = text5;
+                        classBD.Cmd.ExecuteNonQuery();
+                        classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
+                        classBD.Cmd.Parameters["@deb_cred"].Value = "D";
+                        classBD.Cmd.ExecuteNonQuery();
+                    }
+                }
+                // Commit only after every step has succeeded.
+                classBD.Trans.Commit();
+                classBD.Cmd.Connection.Close();
+                if (_recalc)
+                {
+                    MessageBox.Show("Comptabilisation faite.");
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                classBD.Trans.Rollback();
+                classBD.Cmd.Connection.Close();
+                // The error is logged together with the context text set when the net due was
+                // computed.
+                ClassErreur.Erreur(text + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                return false;
+            }
+            finally
+            {
+                // Closing a connection that is already closed has no effect, so both paths end
+                // with the connection closed.
+                classBD.Cmd.Connection.Close();
+            }
+        }
+    }
+}

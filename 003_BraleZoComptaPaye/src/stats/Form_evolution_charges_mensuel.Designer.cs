@@ -1,0 +1,338 @@
+namespace BraleZo.ComptaPaye.stats
+{
+    partial class Form_evolution_charges_mensuel
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("detail");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Band 1");
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand2 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 1", 0);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("detail");
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinDataSource.UltraDataBand ultraDataBand1 = new Infragistics.Win.UltraWinDataSource.UltraDataBand("Band 1");
+            Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn1 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("detail");
+            Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn2 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("detail");
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_evolution_charges_mensuel));
+            Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
+            this.ultraGroupBox2 = new Infragistics.Win.Misc.UltraGroupBox();
+            this.ultraGrid = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.ultraDataSource1 = new Infragistics.Win.UltraWinDataSource.UltraDataSource(this.components);
+            this.ultraGroupBox1 = new Infragistics.Win.Misc.UltraGroupBox();
+            this.fin_ultraDateTimeEditor2 = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.deb_ultraDateTimeEditor1 = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+            this.valid_period_ultraButton1 = new Infragistics.Win.Misc.UltraButton();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraGridPrintDocument1 = new Infragistics.Win.UltraWinGrid.UltraGridPrintDocument(this.components);
+            this.ultraGridExcelExporter1 = new Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter(this.components);
+            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            this.printDialog1 = new System.Windows.Forms.PrintDialog();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.impr_toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.excel_toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.n1_toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).BeginInit();
+            this.ultraGroupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraDataSource1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).BeginInit();
+            this.ultraGroupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fin_ultraDateTimeEditor2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deb_ultraDateTimeEditor1)).BeginInit();
+            this.toolStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // ultraGroupBox2
+            // 
+            appearance1.BackColor = System.Drawing.Color.White;
+            appearance1.BackColor2 = System.Drawing.Color.DodgerBlue;
+            appearance1.BackGradientStyle = Infragistics.Win.GradientStyle.BackwardDiagonal;
+            appearance1.BorderColor = System.Drawing.Color.White;
+            this.ultraGroupBox2.ContentAreaAppearance = appearance1;
+            this.ultraGroupBox2.Controls.Add(this.ultraGrid);
+            this.ultraGroupBox2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraGroupBox2.Location = new System.Drawing.Point(0, 103);
+            this.ultraGroupBox2.Name = "ultraGroupBox2";
+            this.ultraGroupBox2.Size = new System.Drawing.Size(984, 359);
+            this.ultraGroupBox2.TabIndex = 57;
+            // 
+            // ultraGrid
+            // 
+            this.ultraGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.ultraGrid.DataSource = this.ultraDataSource1;
+            appearance2.BackColor = System.Drawing.Color.Transparent;
+            appearance2.BackColor2 = System.Drawing.Color.Transparent;
+            appearance2.BackGradientStyle = Infragistics.Win.GradientStyle.BackwardDiagonal;
+            appearance2.BorderColor = System.Drawing.Color.White;
+            appearance2.BorderColor2 = System.Drawing.Color.White;
+            appearance2.BorderColor3DBase = System.Drawing.Color.White;
+            this.ultraGrid.DisplayLayout.Appearance = appearance2;
+            ultraGridColumn1.Header.Caption = "POSTE / INTITULE";
+            ultraGridColumn1.Header.VisiblePosition = 0;
+            ultraGridColumn1.Width = 377;
+            ultraGridColumn2.Header.VisiblePosition = 1;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            ultraGridColumn1,
+            ultraGridColumn2});
+            ultraGridColumn3.Header.Caption = "POSTE / INTITULE";
+            ultraGridColumn3.Header.VisiblePosition = 0;
+            ultraGridColumn3.Width = 358;
+            ultraGridBand2.Columns.AddRange(new object[] {
+            ultraGridColumn3});
+            this.ultraGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.ultraGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand2);
+            this.ultraGrid.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.ultraGrid.DisplayLayout.InterBandSpacing = 10;
+            appearance4.BackColor = System.Drawing.Color.Transparent;
+            this.ultraGrid.DisplayLayout.Override.CardAreaAppearance = appearance4;
+            this.ultraGrid.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            appearance5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(149)))), ((int)(((byte)(255)))));
+            appearance5.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(68)))), ((int)(((byte)(208)))));
+            appearance5.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance5.ForeColor = System.Drawing.Color.White;
+            appearance5.TextHAlignAsString = "Left";
+            appearance5.ThemedElementAlpha = Infragistics.Win.Alpha.Transparent;
+            this.ultraGrid.DisplayLayout.Override.HeaderAppearance = appearance5;
+            appearance6.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(68)))), ((int)(((byte)(208)))));
+            this.ultraGrid.DisplayLayout.Override.RowAppearance = appearance6;
+            appearance7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(149)))), ((int)(((byte)(255)))));
+            appearance7.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(68)))), ((int)(((byte)(208)))));
+            appearance7.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.ultraGrid.DisplayLayout.Override.RowSelectorAppearance = appearance7;
+            this.ultraGrid.DisplayLayout.Override.RowSelectorWidth = 12;
+            this.ultraGrid.DisplayLayout.Override.RowSpacingBefore = 2;
+            appearance8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(129)))), ((int)(((byte)(169)))), ((int)(((byte)(226)))));
+            appearance8.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(235)))), ((int)(((byte)(254)))));
+            appearance8.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance8.ForeColor = System.Drawing.Color.Black;
+            this.ultraGrid.DisplayLayout.Override.SelectedRowAppearance = appearance8;
+            this.ultraGrid.DisplayLayout.RowConnectorColor = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(68)))), ((int)(((byte)(208)))));
+            this.ultraGrid.DisplayLayout.RowConnectorStyle = Infragistics.Win.UltraWinGrid.RowConnectorStyle.Solid;
+            this.ultraGrid.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
+            this.ultraGrid.DisplayLayout.UseFixedHeaders = true;
+            this.ultraGrid.Location = new System.Drawing.Point(6, 8);
+            this.ultraGrid.Name = "ultraGrid";
+            this.ultraGrid.Size = new System.Drawing.Size(972, 343);
+            this.ultraGrid.TabIndex = 49;
+            // 
+            // ultraDataSource1
+            // 
+            ultraDataBand1.Columns.AddRange(new object[] {
+            ultraDataColumn1});
+            this.ultraDataSource1.Band.ChildBands.AddRange(new object[] {
+            ultraDataBand1});
+            this.ultraDataSource1.Band.Columns.AddRange(new object[] {
+            ultraDataColumn2});
+            // 
+            // ultraGroupBox1
+            // 
+            this.ultraGroupBox1.BorderStyle = Infragistics.Win.Misc.GroupBoxBorderStyle.RectangularDoubleSolid;
+            appearance9.BackColor = System.Drawing.Color.White;
+            appearance9.BackColor2 = System.Drawing.Color.DodgerBlue;
+            appearance9.BackGradientStyle = Infragistics.Win.GradientStyle.BackwardDiagonal;
+            appearance9.BorderColor = System.Drawing.Color.White;
+            appearance9.BorderColor2 = System.Drawing.Color.White;
+            this.ultraGroupBox1.ContentAreaAppearance = appearance9;
+            this.ultraGroupBox1.Controls.Add(this.fin_ultraDateTimeEditor2);
+            this.ultraGroupBox1.Controls.Add(this.deb_ultraDateTimeEditor1);
+            this.ultraGroupBox1.Controls.Add(this.ultraLabel2);
+            this.ultraGroupBox1.Controls.Add(this.valid_period_ultraButton1);
+            this.ultraGroupBox1.Controls.Add(this.ultraLabel1);
+            this.ultraGroupBox1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ultraGroupBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            appearance10.BackColor = System.Drawing.Color.White;
+            appearance10.BackColor2 = System.Drawing.Color.DodgerBlue;
+            appearance10.BackGradientStyle = Infragistics.Win.GradientStyle.GlassTop37;
+            appearance10.BorderColor = System.Drawing.Color.White;
+            appearance10.BorderColor2 = System.Drawing.Color.White;
+            appearance10.FontData.BoldAsString = "True";
+            this.ultraGroupBox1.HeaderAppearance = appearance10;
+            this.ultraGroupBox1.HeaderBorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded1Etched;
+            this.ultraGroupBox1.HeaderPosition = Infragistics.Win.Misc.GroupBoxHeaderPosition.TopOutsideBorder;
+            this.ultraGroupBox1.Location = new System.Drawing.Point(0, 25);
+            this.ultraGroupBox1.Name = "ultraGroupBox1";
+            this.ultraGroupBox1.Size = new System.Drawing.Size(984, 78);
+            this.ultraGroupBox1.TabIndex = 56;
+            this.ultraGroupBox1.Text = "Sélection de la période";
+            this.ultraGroupBox1.ViewStyle = Infragistics.Win.Misc.GroupBoxViewStyle.Office2003;
+            // 
+            // fin_ultraDateTimeEditor2
+            // 
+            this.fin_ultraDateTimeEditor2.Location = new System.Drawing.Point(313, 40);
+            this.fin_ultraDateTimeEditor2.Name = "fin_ultraDateTimeEditor2";
+            this.fin_ultraDateTimeEditor2.Size = new System.Drawing.Size(121, 29);
+            this.fin_ultraDateTimeEditor2.TabIndex = 6;
+            this.fin_ultraDateTimeEditor2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.fin_ultraDateTimeEditor2_KeyDown);
+            // 
+            // deb_ultraDateTimeEditor1
+            // 
+            this.deb_ultraDateTimeEditor1.Location = new System.Drawing.Point(147, 40);
+            this.deb_ultraDateTimeEditor1.Name = "deb_ultraDateTimeEditor1";
+            this.deb_ultraDateTimeEditor1.Size = new System.Drawing.Size(121, 29);
+            this.deb_ultraDateTimeEditor1.TabIndex = 4;
+            this.deb_ultraDateTimeEditor1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.deb_ultraDateTimeEditor1_KeyDown);
+            // 
+            // ultraLabel2
+            // 
+            appearance11.BackColor = System.Drawing.Color.Transparent;
+            this.ultraLabel2.Appearance = appearance11;
+            this.ultraLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ultraLabel2.Location = new System.Drawing.Point(274, 42);
+            this.ultraLabel2.Name = "ultraLabel2";
+            this.ultraLabel2.Size = new System.Drawing.Size(44, 23);
+            this.ultraLabel2.TabIndex = 3;
+            this.ultraLabel2.Text = "au :";
+            // 
+            // valid_period_ultraButton1
+            // 
+            appearance3.Image = resources.GetObject("appearance3.Image");
+            appearance3.ImageHAlign = Infragistics.Win.HAlign.Right;
+            this.valid_period_ultraButton1.Appearance = appearance3;
+            this.valid_period_ultraButton1.Location = new System.Drawing.Point(481, 40);
+            this.valid_period_ultraButton1.Name = "valid_period_ultraButton1";
+            this.valid_period_ultraButton1.Size = new System.Drawing.Size(96, 29);
+            this.valid_period_ultraButton1.TabIndex = 8;
+            this.valid_period_ultraButton1.Text = "OK";
+            this.valid_period_ultraButton1.Click += new System.EventHandler(this.valid_period_ultraButton1_Click);
+            // 
+            // ultraLabel1
+            // 
+            appearance12.BackColor = System.Drawing.Color.Transparent;
+            this.ultraLabel1.Appearance = appearance12;
+            this.ultraLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ultraLabel1.Location = new System.Drawing.Point(26, 42);
+            this.ultraLabel1.Name = "ultraLabel1";
+            this.ultraLabel1.Size = new System.Drawing.Size(115, 23);
+            this.ultraLabel1.TabIndex = 0;
+            this.ultraLabel1.Text = "Période du :";
+            // 
+            // ultraGridPrintDocument1
+            // 
+            this.ultraGridPrintDocument1.FitWidthToPages = 1;
+            this.ultraGridPrintDocument1.Grid = this.ultraGrid;
+            // 
+            // printDialog1
+            // 
+            this.printDialog1.UseEXDialog = true;
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.impr_toolStripButton1,
+            this.excel_toolStripButton1,
+            this.toolStripSeparator1,
+            this.n1_toolStripButton1});
+            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Size = new System.Drawing.Size(984, 25);
+            this.toolStrip1.TabIndex = 55;
+            this.toolStrip1.Text = "toolStrip1";
+            // 
+            // impr_toolStripButton1
+            // 
+            this.impr_toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("impr_toolStripButton1.Image")));
+            this.impr_toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.impr_toolStripButton1.Name = "impr_toolStripButton1";
+            this.impr_toolStripButton1.Size = new System.Drawing.Size(143, 22);
+            this.impr_toolStripButton1.Text = "Imprimer (ctrl+P)";
+            this.impr_toolStripButton1.Click += new System.EventHandler(this.impr_toolStripButton1_Click);
+            // 
+            // excel_toolStripButton1
+            // 
+            this.excel_toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("excel_toolStripButton1.Image")));
+            this.excel_toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.excel_toolStripButton1.Name = "excel_toolStripButton1";
+            this.excel_toolStripButton1.Size = new System.Drawing.Size(210, 22);
+            this.excel_toolStripButton1.Text = "Exporter vers Excel (ctrl+X)";
+            this.excel_toolStripButton1.Click += new System.EventHandler(this.excel_toolStripButton1_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
+            // 
+            // n1_toolStripButton1
+            // 
+            this.n1_toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.n1_toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("n1_toolStripButton1.Image")));
+            this.n1_toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.n1_toolStripButton1.Name = "n1_toolStripButton1";
+            this.n1_toolStripButton1.Size = new System.Drawing.Size(64, 22);
+            this.n1_toolStripButton1.Text = "Voir N-1";
+            this.n1_toolStripButton1.Click += new System.EventHandler(this.n1_toolStripButton1_Click);
+            // 
+            // Form_evolution_charges_mensuel
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(984, 462);
+            this.Controls.Add(this.ultraGroupBox2);
+            this.Controls.Add(this.ultraGroupBox1);
+            this.Controls.Add(this.toolStrip1);
+            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.KeyPreview = true;
+            this.Name = "Form_evolution_charges_mensuel";
+            this.Text = "EVOLUTION DES CHARGES MENSUELLES";
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form_journal_paye_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).EndInit();
+            this.ultraGroupBox2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraDataSource1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).EndInit();
+            this.ultraGroupBox1.ResumeLayout(false);
+            this.ultraGroupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fin_ultraDateTimeEditor2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deb_ultraDateTimeEditor1)).EndInit();
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        public Infragistics.Win.Misc.UltraGroupBox ultraGroupBox2;
+        private Infragistics.Win.UltraWinGrid.UltraGrid ultraGrid;
+        protected Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
+        public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor fin_ultraDateTimeEditor2;
+        public Infragistics.Win.UltraWinEditors.UltraDateTimeEditor deb_ultraDateTimeEditor1;
+        protected Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        protected Infragistics.Win.Misc.UltraButton valid_period_ultraButton1;
+        protected Infragistics.Win.Misc.UltraLabel ultraLabel1;
+        private Infragistics.Win.UltraWinGrid.UltraGridPrintDocument ultraGridPrintDocument1;
+        private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter ultraGridExcelExporter1;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
+        private System.Windows.Forms.PrintDialog printDialog1;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton impr_toolStripButton1;
+        private System.Windows.Forms.ToolStripButton excel_toolStripButton1;
+        private Infragistics.Win.UltraWinDataSource.UltraDataSource ultraDataSource1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripButton n1_toolStripButton1;
+    }
+}

@@ -1,0 +1,939 @@
+namespace BraleZo.GestionCommerciale
+    {
+        public partial class FormFicheArticle : System.Windows.Forms.Form
+        {
+
+            /// <summary>
+            /// InitializeComponent
+            /// </summary>
+            void InitializeComponentPart6()
+            {
+                System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(FormFicheArticle));
+                Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+                Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("article", -1);
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_id");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_libelle");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_famille", -1, "fam_ultraDropDown1");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_conditionnement", -1, "cond_ultraDropDown1");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn5 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_capacite");
+                Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn6 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_unite");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_rayon");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn8 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_puaht");
+                Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn9 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_pruht");
+                Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn10 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_puvttc");
+                Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn11 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_tva");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn12 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_code_gestion");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn13 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_valeur_stk");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn14 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_valorisation_stock");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn15 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_stock_min");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn16 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_unite_commande");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn17 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_date_creation");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn18 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_util");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn19 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_edition");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn20 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_actif");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn21 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_controler");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn22 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_majoration");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn23 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_promo");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn24 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_type");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn25 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_fournisseur");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn26 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("art_coeff_port");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn27 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("fam_groupe");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn28 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("modif_stk_art_ref_article");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn29 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pv_ref_article");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn30 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ref_ref_art");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn31 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("stock_art_ref_article");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn32 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("transf_article_ref_article");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn33 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pm_ref_article");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn34 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Stock", 0);
+                Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+                Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand2 = new Infragistics.Win.UltraWinGrid.UltraGridBand("modif_stk_art_ref_article", 0);
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn35 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("msa_art");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn36 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("msa_ref");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn37 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("msa_stock");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn38 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("msa_qte");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn39 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("msa_date_appli");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn40 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("msa_date_modif");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn41 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("msa_util");
+                Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand3 = new Infragistics.Win.UltraWinGrid.UltraGridBand("pv_ref_article", 0);
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn42 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pv_art");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn43 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pv_ref");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn44 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pv_taille");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn45 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pv_couleur");
+                Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand4 = new Infragistics.Win.UltraWinGrid.UltraGridBand("ref_ref_art", 0);
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn46 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ra_art");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn47 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ra_id");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn48 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ra_ref");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn49 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("prop_vet_ref_ref");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn50 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("vente_ref_ref");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn51 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("prop_meuble_ref_ref");
+                Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand5 = new Infragistics.Win.UltraWinGrid.UltraGridBand("prop_vet_ref_ref", 3);
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn52 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pv_art");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn53 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pv_ref");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn54 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pv_taille");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn55 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pv_couleur");
+                Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand6 = new Infragistics.Win.UltraWinGrid.UltraGridBand("vente_ref_ref", 3);
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn56 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_caisse");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn57 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_sous_caisse");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn58 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_date");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn59 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_art");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn60 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_ref");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn61 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_libelle");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn62 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_famille");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn63 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_qte");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn64 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_pruht");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn65 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_ht");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn66 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_tva");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn67 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_ctva");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn68 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_modp");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn69 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_client");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn70 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_date_fac");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn71 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_num_fac");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn72 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("v_transf");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn73 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("mr_libelle");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn74 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ra_ref");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn75 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TTC");
+                Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand7 = new Infragistics.Win.UltraWinGrid.UltraGridBand("prop_meuble_ref_ref", 3);
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn76 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pm_art");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn77 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pm_ref");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn78 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pm_couleur");
+                Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand8 = new Infragistics.Win.UltraWinGrid.UltraGridBand("stock_art_ref_article", 0);
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn79 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("sa_stock");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn80 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("sa_art");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn81 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("sa_ref");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn82 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("sa_qte");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn83 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("sa_date_control");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn84 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("sa_dernier_mvt");
+                Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand9 = new Infragistics.Win.UltraWinGrid.UltraGridBand("transf_article_ref_article", 0);
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn85 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ta_art");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn86 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ta_ref");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn87 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ta_origine");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn88 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ta_destination");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn89 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ta_qte");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn90 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ta_date_appli");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn91 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ta_date_modif");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn92 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ta_util");
+                Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand10 = new Infragistics.Win.UltraWinGrid.UltraGridBand("pm_ref_article", 0);
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn93 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pm_art");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn94 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pm_ref");
+                Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn95 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("pm_couleur");
+                this.impressionDÉtiquettesToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.impressionDÉtiquettesToolStripMenuItem.Text = "Impression d' étiquettes";
+                this.impressionDÉtiquettesToolStripMenuItem.Click += new System.EventHandler(this.ImpressionDÉtiquettesToolStripMenuItem_Click);
+                // 
+                // imprimerLesÉtiquettesDeLarticleSélectionnéToolStripMenuItem
+                // 
+                this.imprimerLesÉtiquettesDeLarticleSélectionnéToolStripMenuItem.Name = "imprimerLesÉtiquettesDeLarticleSélectionnéToolStripMenuItem";
+                this.imprimerLesÉtiquettesDeLarticleSélectionnéToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.imprimerLesÉtiquettesDeLarticleSélectionnéToolStripMenuItem.Text = "Imprimer les étiquettes de l\'article sélectionné";
+                this.imprimerLesÉtiquettesDeLarticleSélectionnéToolStripMenuItem.Click += new System.EventHandler(this.ImprimerLesÉtiquettesDeLarticleSélectionnéToolStripMenuItem_Click);
+                // 
+                // supprimerLarticleToolStripMenuItem
+                // 
+                this.supprimerLarticleToolStripMenuItem.Name = "supprimerLarticleToolStripMenuItem";
+                this.supprimerLarticleToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.supprimerLarticleToolStripMenuItem.Text = "Supprimer l\'article";
+                this.supprimerLarticleToolStripMenuItem.Click += new System.EventHandler(this.SupprimerLarticleToolStripMenuItem_Click);
+                // 
+                // modifierLeTypeDeLarticleToolStripMenuItem
+                // 
+                this.modifierLeTypeDeLarticleToolStripMenuItem.Name = "modifierLeTypeDeLarticleToolStripMenuItem";
+                this.modifierLeTypeDeLarticleToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.modifierLeTypeDeLarticleToolStripMenuItem.Text = "Modifier le type de l\'article";
+                this.modifierLeTypeDeLarticleToolStripMenuItem.Click += new System.EventHandler(this.ModifierLeTypeDeLarticleToolStripMenuItem_Click);
+                // 
+                // modiferLeMenuToolStripMenuItem
+                // 
+                this.modiferLeMenuToolStripMenuItem.Name = "modiferLeMenuToolStripMenuItem";
+                this.modiferLeMenuToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.modiferLeMenuToolStripMenuItem.Text = "Modifer le menu";
+                this.modiferLeMenuToolStripMenuItem.Visible = false;
+                this.modiferLeMenuToolStripMenuItem.Click += new System.EventHandler(this.ModiferLeMenuToolStripMenuItem_Click);
+                // 
+                // listeArticlesModifsRapidesToolStripMenuItem
+                // 
+                this.listeArticlesModifsRapidesToolStripMenuItem.Name = "listeArticlesModifsRapidesToolStripMenuItem";
+                this.listeArticlesModifsRapidesToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.listeArticlesModifsRapidesToolStripMenuItem.Text = "Liste articles / modifs rapides";
+                this.listeArticlesModifsRapidesToolStripMenuItem.Click += new System.EventHandler(this.ListeArticlesModifsRapidesToolStripMenuItem_Click);
+                // 
+                // attributionFournisseursarticlesRapideToolStripMenuItem
+                // 
+                this.attributionFournisseursarticlesRapideToolStripMenuItem.Name = "attributionFournisseursarticlesRapideToolStripMenuItem";
+                this.attributionFournisseursarticlesRapideToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.attributionFournisseursarticlesRapideToolStripMenuItem.Text = "Attribution fournisseurs->articles rapide";
+                this.attributionFournisseursarticlesRapideToolStripMenuItem.Click += new System.EventHandler(this.AttributionFournisseursarticlesRapideToolStripMenuItem_Click);
+                // 
+                // commentaireArticleToolStripMenuItem
+                // 
+                this.commentaireArticleToolStripMenuItem.Name = "commentaireArticleToolStripMenuItem";
+                this.commentaireArticleToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.commentaireArticleToolStripMenuItem.Text = "Commentaire article";
+                this.commentaireArticleToolStripMenuItem.Click += new System.EventHandler(this.CommentaireArticleToolStripMenuItem_Click);
+                // 
+                // propriétésAmpouleToolStripMenuItem
+                // 
+                this.propriétésAmpouleToolStripMenuItem.Name = "propriétésAmpouleToolStripMenuItem";
+                this.propriétésAmpouleToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.propriétésAmpouleToolStripMenuItem.Text = "Propriétés Ampoule";
+                this.propriétésAmpouleToolStripMenuItem.Visible = false;
+                this.propriétésAmpouleToolStripMenuItem.Click += new System.EventHandler(this.PropriétésAmpouleToolStripMenuItem_Click);
+                // 
+                // stockManuelToolStripMenuItem
+                // 
+                this.stockManuelToolStripMenuItem.Name = "stockManuelToolStripMenuItem";
+                this.stockManuelToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.stockManuelToolStripMenuItem.Text = "Stock manuel";
+                this.stockManuelToolStripMenuItem.Visible = false;
+                this.stockManuelToolStripMenuItem.Click += new System.EventHandler(this.StockManuelToolStripMenuItem_Click);
+                // 
+                // ficheTechniqueToolStripMenuItem
+                // 
+                this.ficheTechniqueToolStripMenuItem.Name = "ficheTechniqueToolStripMenuItem";
+                this.ficheTechniqueToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.ficheTechniqueToolStripMenuItem.Text = "Fiche technique";
+                this.ficheTechniqueToolStripMenuItem.Click += new System.EventHandler(this.FicheTechniqueToolStripMenuItem_Click);
+                // 
+                // ficheProduitCadencierToolStripMenuItem
+                // 
+                this.ficheProduitCadencierToolStripMenuItem.Name = "ficheProduitCadencierToolStripMenuItem";
+                this.ficheProduitCadencierToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.ficheProduitCadencierToolStripMenuItem.Text = "Fiche Produit Cadencier";
+                this.ficheProduitCadencierToolStripMenuItem.Visible = false;
+                this.ficheProduitCadencierToolStripMenuItem.Click += new System.EventHandler(this.FicheProduitCadencierToolStripMenuItem_Click);
+                // 
+                // MajPrixCandeciertoolStripMenuItem1
+                // 
+                this.MajPrixCandeciertoolStripMenuItem1.Name = "MajPrixCandeciertoolStripMenuItem1";
+                this.MajPrixCandeciertoolStripMenuItem1.Size = new System.Drawing.Size(442, 22);
+                this.MajPrixCandeciertoolStripMenuItem1.Text = "Mettre à jour les prix des produits du cadencier";
+                this.MajPrixCandeciertoolStripMenuItem1.Visible = false;
+                this.MajPrixCandeciertoolStripMenuItem1.Click += new System.EventHandler(this.MajPrixCandeciertoolStripMenuItem1_Click);
+                // 
+                // PrixDimtoolStripMenuItem1
+                // 
+                this.PrixDimtoolStripMenuItem1.Name = "PrixDimtoolStripMenuItem1";
+                this.PrixDimtoolStripMenuItem1.Size = new System.Drawing.Size(442, 22);
+                this.PrixDimtoolStripMenuItem1.Text = "Prix Dimensions";
+                this.PrixDimtoolStripMenuItem1.Visible = false;
+                this.PrixDimtoolStripMenuItem1.Click += new System.EventHandler(this.PrixDimtoolStripMenuItem1_Click);
+                // 
+                // rubriqueSnackToolStripMenuItem
+                // 
+                this.rubriqueSnackToolStripMenuItem.Name = "rubriqueSnackToolStripMenuItem";
+                this.rubriqueSnackToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.rubriqueSnackToolStripMenuItem.Text = "Rubriques Snack";
+                this.rubriqueSnackToolStripMenuItem.Visible = false;
+                this.rubriqueSnackToolStripMenuItem.Click += new System.EventHandler(this.RubriqueSnackToolStripMenuItem_Click);
+                // 
+                // optionsSanckToolStripMenuItem
+                // 
+                this.optionsSanckToolStripMenuItem.Name = "optionsSanckToolStripMenuItem";
+                this.optionsSanckToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.optionsSanckToolStripMenuItem.Text = "Options Snack";
+                this.optionsSanckToolStripMenuItem.Visible = false;
+                this.optionsSanckToolStripMenuItem.Click += new System.EventHandler(this.OptionsSanckToolStripMenuItem_Click);
+                // 
+                // correctionValeurStockEtPUMPToolStripMenuItem
+                // 
+                this.correctionValeurStockEtPUMPToolStripMenuItem.Name = "correctionValeurStockEtPUMPToolStripMenuItem";
+                this.correctionValeurStockEtPUMPToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.correctionValeurStockEtPUMPToolStripMenuItem.Text = "Correction valeur stock et PUMP";
+                this.correctionValeurStockEtPUMPToolStripMenuItem.Click += new System.EventHandler(this.CorrectionValeurStockEtPUMPToolStripMenuItem_Click);
+                // 
+                // recalculDuPrixDeRevientSurPériodePourStatsToolStripMenuItem
+                // 
+                this.recalculDuPrixDeRevientSurPériodePourStatsToolStripMenuItem.Name = "recalculDuPrixDeRevientSurPériodePourStatsToolStripMenuItem";
+                this.recalculDuPrixDeRevientSurPériodePourStatsToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.recalculDuPrixDeRevientSurPériodePourStatsToolStripMenuItem.Text = "Recalcul du prix de revient sur période pour stats";
+                this.recalculDuPrixDeRevientSurPériodePourStatsToolStripMenuItem.Visible = false;
+                this.recalculDuPrixDeRevientSurPériodePourStatsToolStripMenuItem.Click += new System.EventHandler(this.RecalculDuPrixDeRevientSurPériodePourStatsToolStripMenuItem_Click);
+                // 
+                // intégrationImagesArticlesToolStripMenuItem
+                // 
+                this.intégrationImagesArticlesToolStripMenuItem.Name = "intégrationImagesArticlesToolStripMenuItem";
+                this.intégrationImagesArticlesToolStripMenuItem.Size = new System.Drawing.Size(442, 22);
+                this.intégrationImagesArticlesToolStripMenuItem.Text = "Intégration images articles";
+                this.intégrationImagesArticlesToolStripMenuItem.Click += new System.EventHandler(this.IntégrationImagesArticlesToolStripMenuItem_Click);
+                // 
+                // import_art_csv_toolStripMenuItem1
+                // 
+                this.import_art_csv_toolStripMenuItem1.Name = "import_art_csv_toolStripMenuItem1";
+                this.import_art_csv_toolStripMenuItem1.Size = new System.Drawing.Size(442, 22);
+                this.import_art_csv_toolStripMenuItem1.Text = "Importation articles csv";
+                this.import_art_csv_toolStripMenuItem1.Click += new System.EventHandler(this.Import_art_csv_toolStripMenuItem1_Click);
+                // 
+                // description_article_toolStripMenuItem1
+                // 
+                this.description_article_toolStripMenuItem1.Name = "description_article_toolStripMenuItem1";
+                this.description_article_toolStripMenuItem1.Size = new System.Drawing.Size(442, 22);
+                this.description_article_toolStripMenuItem1.Text = "Description article";
+                this.description_article_toolStripMenuItem1.Click += new System.EventHandler(this.Description_article_toolStripMenuItem1_Click);
+                // 
+                // qrcode_toolStripMenuItem1
+                // 
+                this.qrcode_toolStripMenuItem1.Name = "qrcode_toolStripMenuItem1";
+                this.qrcode_toolStripMenuItem1.Size = new System.Drawing.Size(442, 22);
+                this.qrcode_toolStripMenuItem1.Text = "QR Codes";
+                this.qrcode_toolStripMenuItem1.Click += new System.EventHandler(this.Qrcode_toolStripMenuItem1_Click);
+                // 
+                // dupliq_toolStripMenuItem1
+                // 
+                this.dupliq_toolStripMenuItem1.Name = "dupliq_toolStripMenuItem1";
+                this.dupliq_toolStripMenuItem1.Size = new System.Drawing.Size(442, 22);
+                this.dupliq_toolStripMenuItem1.Text = "Dupliquer la fiche ( ctrl+D)";
+                this.dupliq_toolStripMenuItem1.Click += new System.EventHandler(this.dupliq_toolStripMenuItem1_Click);
+                // 
+                // pbmpump_toolStripMenuItem1
+                // 
+                this.pbmpump_toolStripMenuItem1.Name = "pbmpump_toolStripMenuItem1";
+                this.pbmpump_toolStripMenuItem1.Size = new System.Drawing.Size(442, 22);
+                this.pbmpump_toolStripMenuItem1.Text = "Pbms pump fiche article et calculé";
+                this.pbmpump_toolStripMenuItem1.Click += new System.EventHandler(this.Pbmpump_toolStripMenuItem1_Click);
+                // 
+                // code_blocage_article_toolStripMenuItem1
+                // 
+                this.code_blocage_article_toolStripMenuItem1.Name = "code_blocage_article_toolStripMenuItem1";
+                this.code_blocage_article_toolStripMenuItem1.Size = new System.Drawing.Size(442, 22);
+                this.code_blocage_article_toolStripMenuItem1.Text = "Code blocage article";
+                this.code_blocage_article_toolStripMenuItem1.Click += new System.EventHandler(this.Code_blocage_article_toolStripMenuItem1_Click);
+                // 
+                // affect_ref_stock_autre_toolStripMenuItem1
+                // 
+                this.affect_ref_stock_autre_toolStripMenuItem1.Name = "affect_ref_stock_autre_toolStripMenuItem1";
+                this.affect_ref_stock_autre_toolStripMenuItem1.Size = new System.Drawing.Size(442, 22);
+                this.affect_ref_stock_autre_toolStripMenuItem1.Text = "Affecter les références et stock de cet article à un autre";
+                this.affect_ref_stock_autre_toolStripMenuItem1.Click += new System.EventHandler(this.Affect_ref_stock_autre_toolStripMenuItem1_Click);
+                // 
+                // export_ref_art
+                // 
+                this.export_ref_art.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+                this.export_ref_art.Name = "export_ref_art";
+                this.export_ref_art.Size = new System.Drawing.Size(442, 22);
+                this.export_ref_art.Text = "Exporter refs articles texte";
+                this.export_ref_art.Click += new System.EventHandler(this.export_ref_art_Click);
+                // 
+                // remqtetoolStripMenuItem1
+                // 
+                this.remqtetoolStripMenuItem1.Name = "remqtetoolStripMenuItem1";
+                this.remqtetoolStripMenuItem1.Size = new System.Drawing.Size(442, 22);
+                this.remqtetoolStripMenuItem1.Text = "Remise sur quantité";
+                this.remqtetoolStripMenuItem1.Click += new System.EventHandler(this.RemqtetoolStripMenuItem1_Click);
+                // 
+                // enr_toolStripButton
+                // 
+                this.enr_toolStripButton.Image = ((System.Drawing.Image)(componentResourceManager.GetObject("enr_toolStripButton.Image")));
+                this.enr_toolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+                this.enr_toolStripButton.Name = "enr_toolStripButton";
+                this.enr_toolStripButton.Size = new System.Drawing.Size(152, 22);
+                this.enr_toolStripButton.Text = "Enregistrer (ctrl+S)";
+                this.enr_toolStripButton.Visible = false;
+                this.enr_toolStripButton.Click += new System.EventHandler(this.Enr_toolStripButton_Click);
+                // 
+                // annul_toolStripButton1
+                // 
+                this.annul_toolStripButton1.Image = ((System.Drawing.Image)(componentResourceManager.GetObject("annul_toolStripButton1.Image")));
+                this.annul_toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+                this.annul_toolStripButton1.Name = "annul_toolStripButton1";
+                this.annul_toolStripButton1.Size = new System.Drawing.Size(76, 22);
+                this.annul_toolStripButton1.Text = "Annuler";
+                this.annul_toolStripButton1.Click += new System.EventHandler(this.Annul_toolStripButton1_Click);
+                // 
+                // toolStripSeparator2
+                // 
+                this.toolStripSeparator2.Name = "toolStripSeparator2";
+                this.toolStripSeparator2.Size = new System.Drawing.Size(6, 25);
+                // 
+                // toolStripDropDownButton1
+                // 
+                this.toolStripDropDownButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.historiqueDesAchatsToolStripMenuItem,
+            this.justificationDuStockToolStripMenuItem,
+            this.rectificationsDeStockToolStripMenuItem,
+            this.transfertsDeStockToolStripMenuItem,
+            this.statistiquesToolStripMenuItem,
+            this.prixEtRefFournisseursToolStripMenuItem,
+            this.promosToolStripMenuItem,
+            this.détailDesVenteSurUnPériodeToolStripMenuItem,
+            this.proformasToolStripMenuItem,
+            this.achatsSurUnePériodeToolStripMenuItem,
+            this.listeDesValidationsDeRecusToolStripMenuItem,
+            this.historiqueDesPromosToolStripMenuItem,
+            this.ventesAssociéesACeProduitToolStripMenuItem,
+            this.détailStockToolStripMenuItem,
+            this.DLtoolStripMenuItem1,
+            this.articlesPérimésToolStripMenuItem,
+            this.suiviDesCommandesToolStripMenuItem});
+                this.toolStripDropDownButton1.Image = ((System.Drawing.Image)(componentResourceManager.GetObject("toolStripDropDownButton1.Image")));
+                this.toolStripDropDownButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+                this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
+                this.toolStripDropDownButton1.Size = new System.Drawing.Size(71, 22);
+                this.toolStripDropDownButton1.Text = "Infos";
+                // 
+                // historiqueDesAchatsToolStripMenuItem
+                // 
+                this.historiqueDesAchatsToolStripMenuItem.Name = "historiqueDesAchatsToolStripMenuItem";
+                this.historiqueDesAchatsToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.historiqueDesAchatsToolStripMenuItem.Text = "Historique des achats";
+                this.historiqueDesAchatsToolStripMenuItem.Click += new System.EventHandler(this.Histo_achat_toolStripMenuItem1_Click);
+                // 
+                // justificationDuStockToolStripMenuItem
+                // 
+                this.justificationDuStockToolStripMenuItem.Name = "justificationDuStockToolStripMenuItem";
+                this.justificationDuStockToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.justificationDuStockToolStripMenuItem.Text = "Justification du stock";
+                this.justificationDuStockToolStripMenuItem.Click += new System.EventHandler(this.Justif_toolStripMenuItem1_Click);
+                // 
+                // rectificationsDeStockToolStripMenuItem
+                // 
+                this.rectificationsDeStockToolStripMenuItem.Name = "rectificationsDeStockToolStripMenuItem";
+                this.rectificationsDeStockToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.rectificationsDeStockToolStripMenuItem.Text = "Rectifications de stock";
+                this.rectificationsDeStockToolStripMenuItem.Click += new System.EventHandler(this.RectificationsDeStockToolStripMenuItem_Click);
+                // 
+                // transfertsDeStockToolStripMenuItem
+                // 
+                this.transfertsDeStockToolStripMenuItem.Name = "transfertsDeStockToolStripMenuItem";
+                this.transfertsDeStockToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.transfertsDeStockToolStripMenuItem.Text = "Transferts de stock";
+                this.transfertsDeStockToolStripMenuItem.Click += new System.EventHandler(this.TransfertsDeStockToolStripMenuItem_Click);
+                // 
+                // statistiquesToolStripMenuItem
+                // 
+                this.statistiquesToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ventes_mois_et_annee_toolStripMenuItem1});
+                this.statistiquesToolStripMenuItem.Name = "statistiquesToolStripMenuItem";
+                this.statistiquesToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.statistiquesToolStripMenuItem.Text = "Statistiques";
+                // 
+                // ventes_mois_et_annee_toolStripMenuItem1
+                // 
+                this.ventes_mois_et_annee_toolStripMenuItem1.Name = "ventes_mois_et_annee_toolStripMenuItem1";
+                this.ventes_mois_et_annee_toolStripMenuItem1.Size = new System.Drawing.Size(245, 22);
+                this.ventes_mois_et_annee_toolStripMenuItem1.Text = "Ventes par mois et année";
+                this.ventes_mois_et_annee_toolStripMenuItem1.Click += new System.EventHandler(this.Ventes_mois_et_annee_toolStripMenuItem1_Click);
+                // 
+                // prixEtRefFournisseursToolStripMenuItem
+                // 
+                this.prixEtRefFournisseursToolStripMenuItem.Name = "prixEtRefFournisseursToolStripMenuItem";
+                this.prixEtRefFournisseursToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.prixEtRefFournisseursToolStripMenuItem.Text = "Prix et ref fournisseurs";
+                this.prixEtRefFournisseursToolStripMenuItem.Click += new System.EventHandler(this.PrixEtRefFournisseursToolStripMenuItem_Click);
+                // 
+                // promosToolStripMenuItem
+                // 
+                this.promosToolStripMenuItem.Name = "promosToolStripMenuItem";
+                this.promosToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.promosToolStripMenuItem.Text = "Promos";
+                this.promosToolStripMenuItem.Click += new System.EventHandler(this.PromosToolStripMenuItem_Click);
+                // 
+                // détailDesVenteSurUnPériodeToolStripMenuItem
+                // 
+                this.détailDesVenteSurUnPériodeToolStripMenuItem.Name = "détailDesVenteSurUnPériodeToolStripMenuItem";
+                this.détailDesVenteSurUnPériodeToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.détailDesVenteSurUnPériodeToolStripMenuItem.Text = "Détail des ventes sur un période";
+                this.détailDesVenteSurUnPériodeToolStripMenuItem.Click += new System.EventHandler(this.DétailDesVenteSurUnPériodeToolStripMenuItem_Click);
+                // 
+                // proformasToolStripMenuItem
+                // 
+                this.proformasToolStripMenuItem.Name = "proformasToolStripMenuItem";
+                this.proformasToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.proformasToolStripMenuItem.Text = "Proformas";
+                this.proformasToolStripMenuItem.Click += new System.EventHandler(this.ProformasToolStripMenuItem_Click);
+                // 
+                // achatsSurUnePériodeToolStripMenuItem
+                // 
+                this.achatsSurUnePériodeToolStripMenuItem.Name = "achatsSurUnePériodeToolStripMenuItem";
+                this.achatsSurUnePériodeToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.achatsSurUnePériodeToolStripMenuItem.Text = "Achats sur une période";
+                this.achatsSurUnePériodeToolStripMenuItem.Click += new System.EventHandler(this.AchatsSurUnePériodeToolStripMenuItem_Click);
+                // 
+                // listeDesValidationsDeRecusToolStripMenuItem
+                // 
+                this.listeDesValidationsDeRecusToolStripMenuItem.Name = "listeDesValidationsDeRecusToolStripMenuItem";
+                this.listeDesValidationsDeRecusToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.listeDesValidationsDeRecusToolStripMenuItem.Text = "Liste des validations de recus";
+                this.listeDesValidationsDeRecusToolStripMenuItem.Click += new System.EventHandler(this.ListeDesValidationsDeRecusToolStripMenuItem_Click);
+                // 
+                // historiqueDesPromosToolStripMenuItem
+                // 
+                this.historiqueDesPromosToolStripMenuItem.Name = "historiqueDesPromosToolStripMenuItem";
+                this.historiqueDesPromosToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.historiqueDesPromosToolStripMenuItem.Text = "Historique des promos";
+                this.historiqueDesPromosToolStripMenuItem.Click += new System.EventHandler(this.HistoriqueDesPromosToolStripMenuItem_Click);
+                // 
+                // ventesAssociéesACeProduitToolStripMenuItem
+                // 
+                this.ventesAssociéesACeProduitToolStripMenuItem.Name = "ventesAssociéesACeProduitToolStripMenuItem";
+                this.ventesAssociéesACeProduitToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.ventesAssociéesACeProduitToolStripMenuItem.Text = "Ventes associées a ce produit";
+                this.ventesAssociéesACeProduitToolStripMenuItem.Click += new System.EventHandler(this.VentesAssociéesACeProduitToolStripMenuItem_Click);
+                // 
+                // détailStockToolStripMenuItem
+                // 
+                this.détailStockToolStripMenuItem.Name = "détailStockToolStripMenuItem";
+                this.détailStockToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.détailStockToolStripMenuItem.Text = "Détail stock";
+                this.détailStockToolStripMenuItem.Click += new System.EventHandler(this.DétailStockToolStripMenuItem_Click);
+                // 
+                // DLtoolStripMenuItem1
+                // 
+                this.DLtoolStripMenuItem1.Name = "DLtoolStripMenuItem1";
+                this.DLtoolStripMenuItem1.Size = new System.Drawing.Size(286, 22);
+                this.DLtoolStripMenuItem1.Text = "Dates limites";
+                this.DLtoolStripMenuItem1.Visible = false;
+                this.DLtoolStripMenuItem1.Click += new System.EventHandler(this.DLtoolStripMenuItem1_Click);
+                // 
+                // articlesPérimésToolStripMenuItem
+                // 
+                this.articlesPérimésToolStripMenuItem.Name = "articlesPérimésToolStripMenuItem";
+                this.articlesPérimésToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.articlesPérimésToolStripMenuItem.Text = "Articles Périmés";
+                this.articlesPérimésToolStripMenuItem.Click += new System.EventHandler(this.ArticlesPérimésToolStripMenuItem_Click);
+                // 
+                // suiviDesCommandesToolStripMenuItem
+                // 
+                this.suiviDesCommandesToolStripMenuItem.Name = "suiviDesCommandesToolStripMenuItem";
+                this.suiviDesCommandesToolStripMenuItem.Size = new System.Drawing.Size(286, 22);
+                this.suiviDesCommandesToolStripMenuItem.Text = "Suivi des commandes";
+                this.suiviDesCommandesToolStripMenuItem.Click += new System.EventHandler(this.SuiviDesCommandesToolStripMenuItem_Click);
+                // 
+                // carb_toolStripDropDownButton3
+                // 
+                this.carb_toolStripDropDownButton3.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.cuv_toolStripMenuItem1});
+                this.carb_toolStripDropDownButton3.Image = ((System.Drawing.Image)(componentResourceManager.GetObject("carb_toolStripDropDownButton3.Image")));
+                this.carb_toolStripDropDownButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
+                this.carb_toolStripDropDownButton3.Name = "carb_toolStripDropDownButton3";
+                this.carb_toolStripDropDownButton3.Size = new System.Drawing.Size(138, 22);
+                this.carb_toolStripDropDownButton3.Text = "Infos carburant";
+                this.carb_toolStripDropDownButton3.Visible = false;
+                // 
+                // cuv_toolStripMenuItem1
+                // 
+                this.cuv_toolStripMenuItem1.Name = "cuv_toolStripMenuItem1";
+                this.cuv_toolStripMenuItem1.Size = new System.Drawing.Size(109, 22);
+                this.cuv_toolStripMenuItem1.Text = "Cuve";
+                this.cuv_toolStripMenuItem1.Click += new System.EventHandler(this.Cuv_toolStripMenuItem1_Click);
+                // 
+                // vehicules_toolStripDropDownButton3
+                // 
+                this.vehicules_toolStripDropDownButton3.Image = ((System.Drawing.Image)(componentResourceManager.GetObject("vehicules_toolStripDropDownButton3.Image")));
+                this.vehicules_toolStripDropDownButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
+                this.vehicules_toolStripDropDownButton3.Name = "vehicules_toolStripDropDownButton3";
+                this.vehicules_toolStripDropDownButton3.Size = new System.Drawing.Size(96, 22);
+                this.vehicules_toolStripDropDownButton3.Text = "Véhicules";
+                this.vehicules_toolStripDropDownButton3.Visible = false;
+                this.vehicules_toolStripDropDownButton3.Click += new System.EventHandler(this.Vehicules_toolStripDropDownButton3_Click);
+                // 
+                // valid_toolStripButton1
+                // 
+                this.valid_toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+                this.valid_toolStripButton1.Image = ((System.Drawing.Image)(componentResourceManager.GetObject("valid_toolStripButton1.Image")));
+                this.valid_toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+                this.valid_toolStripButton1.Name = "valid_toolStripButton1";
+                this.valid_toolStripButton1.Size = new System.Drawing.Size(142, 22);
+                this.valid_toolStripButton1.Text = "Valider l\'article (F12)";
+                this.valid_toolStripButton1.Click += new System.EventHandler(this.Valid_toolStripButton1_Click);
+                // 
+                // proforma_toolStripButton1
+                // 
+                this.proforma_toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+                this.proforma_toolStripButton1.Image = ((System.Drawing.Image)(componentResourceManager.GetObject("proforma_toolStripButton1.Image")));
+                this.proforma_toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+                this.proforma_toolStripButton1.Name = "proforma_toolStripButton1";
+                this.proforma_toolStripButton1.Size = new System.Drawing.Size(120, 22);
+                this.proforma_toolStripButton1.Text = "Voir proforma(s)";
+                this.proforma_toolStripButton1.Click += new System.EventHandler(this.Proforma_toolStripButton1_Click);
+                // 
+                // raz_toolStripButton2
+                // 
+                this.raz_toolStripButton2.Image = ((System.Drawing.Image)(componentResourceManager.GetObject("raz_toolStripButton2.Image")));
+                this.raz_toolStripButton2.ImageTransparentColor = System.Drawing.Color.Magenta;
+                this.raz_toolStripButton2.Name = "raz_toolStripButton2";
+                this.raz_toolStripButton2.Size = new System.Drawing.Size(110, 22);
+                this.raz_toolStripButton2.Text = "RAZ (ctrl+R)";
+                this.raz_toolStripButton2.Click += new System.EventHandler(this.Raz_toolStripButton2_Click);
+                // 
+                // splitContainer1
+                // 
+                this.splitContainer1.BackColor = System.Drawing.SystemColors.ActiveBorder;
+                this.splitContainer1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+                this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+                this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel2;
+                this.splitContainer1.Location = new System.Drawing.Point(0, 25);
+                this.splitContainer1.Name = "splitContainer1";
+                // 
+                // splitContainer1.Panel1
+                // 
+                this.splitContainer1.Panel1.AutoScroll = true;
+                this.splitContainer1.Panel1.BackColor = System.Drawing.Color.FromArgb(164, 203, 255);
+                this.splitContainer1.Panel1.Controls.Add(this.rech_ultraGrid);
+                this.splitContainer1.Panel1.Controls.Add(this.ultraPanel1);
+                this.splitContainer1.Panel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                this.splitContainer1.Panel1.SizeChanged += new System.EventHandler(this.SplitContainer1_Panel1_SizeChanged);
+                // 
+                // splitContainer1.Panel2
+                // 
+                this.splitContainer1.Panel2.AutoScroll = true;
+                this.splitContainer1.Panel2.BackColor = System.Drawing.Color.FromArgb(164, 203, 255);
+                this.splitContainer1.Panel2.Controls.Add(this.ultraTabControl1);
+                this.splitContainer1.Size = new System.Drawing.Size(1184, 537);
+                this.splitContainer1.SplitterDistance = 474;
+                this.splitContainer1.SplitterWidth = 2;
+                this.splitContainer1.TabIndex = 36;
+                // 
+                // rech_ultraGrid
+                // 
+                this.rech_ultraGrid.DataSource = this.articleBindingSource;
+                appearance1.BackColor = System.Drawing.Color.White;
+                appearance1.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(149)))), ((int)(((byte)(255)))));
+                appearance1.BackGradientStyle = Infragistics.Win.GradientStyle.BackwardDiagonal;
+                this.rech_ultraGrid.DisplayLayout.Appearance = appearance1;
+                ultraGridColumn1.Header.Caption = "ID";
+                ultraGridColumn1.Header.VisiblePosition = 0;
+                ultraGridColumn1.Hidden = true;
+                ultraGridColumn2.Header.Caption = "Libellé";
+                ultraGridColumn2.Header.VisiblePosition = 1;
+                ultraGridColumn2.RowLayoutColumnInfo.OriginX = 0;
+                ultraGridColumn2.RowLayoutColumnInfo.OriginY = 0;
+                ultraGridColumn2.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(232, 0);
+                ultraGridColumn2.RowLayoutColumnInfo.SpanX = 2;
+                ultraGridColumn2.RowLayoutColumnInfo.SpanY = 2;
+                ultraGridColumn2.Width = 250;
+                ultraGridColumn3.CellActivation = Infragistics.Win.UltraWinGrid.Activation.Disabled;
+                ultraGridColumn3.Header.Caption = "Famille";
+                ultraGridColumn3.Header.VisiblePosition = 5;
+                ultraGridColumn4.CellActivation = Infragistics.Win.UltraWinGrid.Activation.Disabled;
+                ultraGridColumn4.Header.Caption = "Conditionnement";
+                ultraGridColumn4.Header.VisiblePosition = 4;
+                ultraGridColumn4.Width = 80;
+                appearance2.TextHAlignAsString = "Right";
+                ultraGridColumn5.CellAppearance = appearance2;
+                ultraGridColumn5.Header.Caption = "Capacité";
+                ultraGridColumn5.Header.VisiblePosition = 2;
+                ultraGridColumn5.RowLayoutColumnInfo.OriginX = 2;
+                ultraGridColumn5.RowLayoutColumnInfo.OriginY = 0;
+                ultraGridColumn5.RowLayoutColumnInfo.SpanX = 2;
+                ultraGridColumn5.RowLayoutColumnInfo.SpanY = 2;
+                ultraGridColumn5.Width = 32;
+                ultraGridColumn6.Header.Caption = "Unité";
+                ultraGridColumn6.Header.VisiblePosition = 3;
+                ultraGridColumn6.RowLayoutColumnInfo.OriginX = 4;
+                ultraGridColumn6.RowLayoutColumnInfo.OriginY = 0;
+                ultraGridColumn6.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(45, 0);
+                ultraGridColumn6.RowLayoutColumnInfo.SpanX = 2;
+                ultraGridColumn6.RowLayoutColumnInfo.SpanY = 2;
+                ultraGridColumn6.Width = 35;
+                ultraGridColumn7.Header.Caption = "Rayon";
+                ultraGridColumn7.Header.VisiblePosition = 8;
+                ultraGridColumn7.Hidden = true;
+                appearance3.TextHAlignAsString = "Right";
+                ultraGridColumn8.CellAppearance = appearance3;
+                ultraGridColumn8.Format = "0.00";
+                ultraGridColumn8.Header.Caption = "PUAHT";
+                ultraGridColumn8.Header.VisiblePosition = 9;
+                ultraGridColumn8.RowLayoutColumnInfo.OriginX = 12;
+                ultraGridColumn8.RowLayoutColumnInfo.OriginY = 0;
+                ultraGridColumn8.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(62, 0);
+                ultraGridColumn8.RowLayoutColumnInfo.SpanX = 2;
+                ultraGridColumn8.RowLayoutColumnInfo.SpanY = 2;
+                ultraGridColumn8.Width = 70;
+                appearance4.TextHAlignAsString = "Right";
+                ultraGridColumn9.CellAppearance = appearance4;
+                ultraGridColumn9.Format = "0.00";
+                ultraGridColumn9.Header.Caption = "PUMP";
+                ultraGridColumn9.Header.VisiblePosition = 10;
+                ultraGridColumn9.RowLayoutColumnInfo.OriginX = 14;
+                ultraGridColumn9.RowLayoutColumnInfo.OriginY = 0;
+                ultraGridColumn9.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(53, 0);
+                ultraGridColumn9.RowLayoutColumnInfo.SpanX = 2;
+                ultraGridColumn9.RowLayoutColumnInfo.SpanY = 2;
+                ultraGridColumn9.Width = 70;
+                appearance5.TextHAlignAsString = "Right";
+                ultraGridColumn10.CellAppearance = appearance5;
+                ultraGridColumn10.Header.Caption = "PUVTTC";
+                ultraGridColumn10.Header.VisiblePosition = 12;
+                ultraGridColumn10.RowLayoutColumnInfo.OriginX = 18;
+                ultraGridColumn10.RowLayoutColumnInfo.OriginY = 0;
+                ultraGridColumn10.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(68, 0);
+                ultraGridColumn10.RowLayoutColumnInfo.SpanX = 2;
+                ultraGridColumn10.RowLayoutColumnInfo.SpanY = 2;
+                ultraGridColumn10.Width = 70;
+                ultraGridColumn11.Header.Caption = " TVA";
+                ultraGridColumn11.Header.VisiblePosition = 11;
+                ultraGridColumn11.RowLayoutColumnInfo.OriginX = 16;
+                ultraGridColumn11.RowLayoutColumnInfo.OriginY = 0;
+                ultraGridColumn11.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(44, 0);
+                ultraGridColumn11.RowLayoutColumnInfo.SpanX = 2;
+                ultraGridColumn11.RowLayoutColumnInfo.SpanY = 2;
+                ultraGridColumn12.Header.Caption = "Gestion";
+                ultraGridColumn12.Header.VisiblePosition = 7;
+                ultraGridColumn12.RowLayoutColumnInfo.OriginX = 10;
+                ultraGridColumn12.RowLayoutColumnInfo.OriginY = 0;
+                ultraGridColumn12.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(60, 0);
+                ultraGridColumn12.RowLayoutColumnInfo.SpanX = 2;
+                ultraGridColumn12.RowLayoutColumnInfo.SpanY = 2;
+                ultraGridColumn12.Width = 50;
+                ultraGridColumn13.Header.VisiblePosition = 25;
+                ultraGridColumn13.Hidden = true;
+                ultraGridColumn14.Header.Caption = "Valorisation stock";
+                ultraGridColumn14.Header.VisiblePosition = 13;
+                ultraGridColumn14.Hidden = true;
+                ultraGridColumn15.Header.Caption = "Mini";
+                ultraGridColumn15.Header.VisiblePosition = 14;
+                ultraGridColumn15.RowLayoutColumnInfo.OriginX = 20;
+                ultraGridColumn15.RowLayoutColumnInfo.OriginY = 0;
+                ultraGridColumn15.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(73, 0);
+                ultraGridColumn15.RowLayoutColumnInfo.SpanX = 2;
+                ultraGridColumn15.RowLayoutColumnInfo.SpanY = 2;
+                ultraGridColumn16.Header.Caption = "Unité commande";
+                ultraGridColumn16.Header.VisiblePosition = 15;
+                ultraGridColumn16.Hidden = true;
+                ultraGridColumn17.Header.VisiblePosition = 21;
+                ultraGridColumn17.Hidden = true;
+                ultraGridColumn18.Header.Caption = "Agent";
+                ultraGridColumn18.Header.VisiblePosition = 16;
+                ultraGridColumn18.Hidden = true;
+                ultraGridColumn19.Header.Caption = "Edition";
+                ultraGridColumn19.Header.VisiblePosition = 17;
+                ultraGridColumn19.Hidden = true;
+                ultraGridColumn20.Header.Caption = "Actif";
+                ultraGridColumn20.Header.VisiblePosition = 6;
+                ultraGridColumn20.RowLayoutColumnInfo.OriginX = 8;
+                ultraGridColumn20.RowLayoutColumnInfo.OriginY = 0;
+                ultraGridColumn20.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(48, 0);
+                ultraGridColumn20.RowLayoutColumnInfo.SpanX = 2;
+                ultraGridColumn20.RowLayoutColumnInfo.SpanY = 2;
+                ultraGridColumn20.Width = 50;
+                ultraGridColumn21.Header.Caption = "Controle";
+                ultraGridColumn21.Header.VisiblePosition = 18;
+                ultraGridColumn21.Hidden = true;
+                ultraGridColumn22.Header.Caption = "Majoration";
+                ultraGridColumn22.Header.VisiblePosition = 19;
+                ultraGridColumn22.Hidden = true;
+                ultraGridColumn23.Header.Caption = "Promo";
+                ultraGridColumn23.Header.VisiblePosition = 20;
+                ultraGridColumn23.Hidden = true;
+                ultraGridColumn24.Header.Caption = "Type";
+                ultraGridColumn24.Header.VisiblePosition = 22;
+                ultraGridColumn24.RowLayoutColumnInfo.OriginX = 22;
+                ultraGridColumn24.RowLayoutColumnInfo.OriginY = 0;
+                ultraGridColumn24.RowLayoutColumnInfo.SpanX = 2;
+                ultraGridColumn24.RowLayoutColumnInfo.SpanY = 2;
+                ultraGridColumn24.Width = 60;
+                ultraGridColumn25.Header.VisiblePosition = 23;
+                ultraGridColumn25.Hidden = true;
+                ultraGridColumn26.Header.VisiblePosition = 24;
+                ultraGridColumn26.Hidden = true;
+                ultraGridColumn27.Header.Caption = "Groupe";
+                ultraGridColumn27.Header.VisiblePosition = 26;
+                ultraGridColumn27.RowLayoutColumnInfo.OriginX = 24;
+                ultraGridColumn27.RowLayoutColumnInfo.OriginY = 0;
+                ultraGridColumn27.RowLayoutColumnInfo.SpanX = 2;
+                ultraGridColumn27.RowLayoutColumnInfo.SpanY = 2;
+                ultraGridColumn28.Header.VisiblePosition = 28;
+                ultraGridColumn29.Header.VisiblePosition = 30;
+                ultraGridColumn30.Header.VisiblePosition = 29;
+                ultraGridColumn31.Header.VisiblePosition = 31;
+                ultraGridColumn32.Header.VisiblePosition = 32;
+                ultraGridColumn33.Header.VisiblePosition = 33;
+                appearance6.BackColor = System.Drawing.Color.LemonChiffon;
+                appearance6.TextHAlignAsString = "Right";
+                ultraGridColumn34.CellAppearance = appearance6;
+                ultraGridColumn34.DataType = typeof(decimal);
+                ultraGridColumn34.Format = "0";
+                ultraGridColumn34.Header.VisiblePosition = 27;
+                ultraGridColumn34.Hidden = true;
+                ultraGridColumn34.RowLayoutColumnInfo.OriginX = 6;
+                ultraGridColumn34.RowLayoutColumnInfo.OriginY = 0;
+                ultraGridColumn34.RowLayoutColumnInfo.SpanX = 2;
+                ultraGridColumn34.RowLayoutColumnInfo.SpanY = 2;
+                ultraGridColumn34.Width = 60;
+                ultraGridBand1.Columns.AddRange(new object[] {
+            ultraGridColumn1,
+            ultraGridColumn2,
+            ultraGridColumn3,
+            ultraGridColumn4,
+            ultraGridColumn5,
+            ultraGridColumn6,
+            ultraGridColumn7,
+            ultraGridColumn8,
+            ultraGridColumn9,
+            ultraGridColumn10,
+            ultraGridColumn11,
+            ultraGridColumn12,
+            ultraGridColumn13,
+            ultraGridColumn14,
+            ultraGridColumn15,
+            ultraGridColumn16,
+            ultraGridColumn17,
+            ultraGridColumn18,
+            ultraGridColumn19,
+            ultraGridColumn20,
+            ultraGridColumn21,
+            ultraGridColumn22,
+            ultraGridColumn23,
+            ultraGridColumn24,
+            ultraGridColumn25,
+            ultraGridColumn26,
+            ultraGridColumn27,
+            ultraGridColumn28,
+            ultraGridColumn29,
+            ultraGridColumn30,
+            ultraGridColumn31,
+            ultraGridColumn32,
+            ultraGridColumn33,
+            ultraGridColumn34});
+                ultraGridColumn35.Header.VisiblePosition = 0;
+                ultraGridColumn36.Header.VisiblePosition = 1;
+                ultraGridColumn37.Header.VisiblePosition = 2;
+                ultraGridColumn38.Header.VisiblePosition = 3;
+                ultraGridColumn39.Header.VisiblePosition = 4;
+                ultraGridColumn40.Header.VisiblePosition = 5;
+                ultraGridColumn41.Header.VisiblePosition = 6;
+                ultraGridBand2.Columns.AddRange(new object[] {
+            ultraGridColumn35,
+            ultraGridColumn36,
+            ultraGridColumn37,
+            ultraGridColumn38,
+            ultraGridColumn39,
+            ultraGridColumn40,
+            ultraGridColumn41});
+                ultraGridColumn42.Header.VisiblePosition = 3;
+                ultraGridColumn43.Header.VisiblePosition = 0;
+                ultraGridColumn44.Header.VisiblePosition = 1;
+                ultraGridColumn45.Header.VisiblePosition = 2;
+                ultraGridBand3.Columns.AddRange(new object[] {
+            ultraGridColumn42,
+            ultraGridColumn43,
+            ultraGridColumn44,
+            ultraGridColumn45});
+                ultraGridColumn46.Header.VisiblePosition = 2;
+                ultraGridColumn47.Header.VisiblePosition = 0;
+                ultraGridColumn48.Header.VisiblePosition = 1;
+                ultraGridColumn49.Header.VisiblePosition = 3;
+                ultraGridColumn50.Header.VisiblePosition = 4;
+                ultraGridColumn51.Header.VisiblePosition = 5;
+                ultraGridBand4.Columns.AddRange(new object[] {
+            ultraGridColumn46,
+            ultraGridColumn47,
+            ultraGridColumn48,
+            ultraGridColumn49,
+            ultraGridColumn50,
+            ultraGridColumn51});
+                ultraGridColumn52.Header.VisiblePosition = 0;
+                ultraGridColumn53.Header.VisiblePosition = 1;
+                ultraGridColumn54.Header.VisiblePosition = 2;
+                ultraGridColumn55.Header.VisiblePosition = 3;
+                ultraGridBand5.Columns.AddRange(new object[] {
+            ultraGridColumn52,
+            ultraGridColumn53,
+            ultraGridColumn54,
+            ultraGridColumn55});
+                ultraGridColumn56.Header.VisiblePosition = 0;
+                ultraGridColumn57.Header.VisiblePosition = 1;
+                ultraGridColumn58.Header.VisiblePosition = 2;
+                ultraGridColumn59.Header.VisiblePosition = 3;
+                ultraGridColumn60.Header.VisiblePosition = 4;
+                ultraGridColumn61.Header.VisiblePosition = 5;
+                ultraGridColumn62.Header.VisiblePosition = 6;
+                ultraGridColumn63.Header.VisiblePosition = 7;
+                ultraGridColumn64.Header.VisiblePosition = 8;
+                ultraGridColumn65.Header.VisiblePosition = 9;
+                ultraGridColumn66.Header.VisiblePosition = 10;
+                ultraGridColumn67.Header.VisiblePosition = 11;
+                ultraGridColumn68.Header.VisiblePosition = 12;
+                ultraGridColumn69.Header.VisiblePosition = 13;
+                ultraGridColumn70.Header.VisiblePosition = 14;
+                ultraGridColumn71.Header.VisiblePosition = 15;
+                ultraGridColumn72.Header.VisiblePosition = 16;
+                ultraGridColumn73.Header.VisiblePosition = 17;
+                ultraGridColumn74.Header.VisiblePosition = 18;
+                ultraGridColumn75.Header.VisiblePosition = 19;
+                ultraGridBand6.Columns.AddRange(new object[] {
+            ultraGridColumn56,
+            ultraGridColumn57,
+            ultraGridColumn58,
+            ultraGridColumn59,
+            ultraGridColumn60,
+            ultraGridColumn61,
+            ultraGridColumn62,
+            ultraGridColumn63,
+            ultraGridColumn64,
+            ultraGridColumn65,
+            ultraGridColumn66,
+            ultraGridColumn67,
+            ultraGridColumn68,
+            ultraGridColumn69,
+            ultraGridColumn70,
+            ultraGridColumn71,
+            ultraGridColumn72,
+            ultraGridColumn73,
+            ultraGridColumn74,
+            ultraGridColumn75});
+                ultraGridColumn76.Header.VisiblePosition = 0;
+                ultraGridColumn77.Header.VisiblePosition = 1;
+                ultraGridColumn78.Header.VisiblePosition = 2;
+                ultraGridBand7.Columns.AddRange(new object[] {
+            ultraGridColumn76,
+            ultraGridColumn77,
+            ultraGridColumn78});
+                ultraGridColumn79.Header.VisiblePosition = 0;
+                ultraGridColumn80.Header.VisiblePosition = 1;
+                ultraGridColumn81.Header.VisiblePosition = 2;
+                ultraGridColumn82.Header.VisiblePosition = 3;
+                ultraGridColumn83.Header.VisiblePosition = 4;
+                ultraGridColumn84.Header.VisiblePosition = 5;
+                ultraGridBand8.Columns.AddRange(new object[] {
+            ultraGridColumn79,
+            ultraGridColumn80,
+            ultraGridColumn81,
+            ultraGridColumn82,
+            ultraGridColumn83,
+            ultraGridColumn84});
+                ultraGridColumn85.Header.VisiblePosition = 0;
+                ultraGridColumn86.Header.VisiblePosition = 1;
+                ultraGridColumn87.Header.VisiblePosition = 2;
+                ultraGridColumn88.Header.VisiblePosition = 3;
+                ultraGridColumn89.Header.VisiblePosition = 4;
+                ultraGridColumn90.Header.VisiblePosition = 5;
+                ultraGridColumn91.Header.VisiblePosition = 6;
+                ultraGridColumn92.Header.VisiblePosition = 7;
+                ultraGridBand9.Columns.AddRange(new object[] {
+            ultraGridColumn85,
+            ultraGridColumn86,
+            ultraGridColumn87,
+            ultraGridColumn88,
+            ultraGridColumn89,
+            ultraGridColumn90,
+            ultraGridColumn91,
+            ultraGridColumn92});
+                ultraGridColumn93.Header.VisiblePosition = 0;
+                ultraGridColumn94.Header.VisiblePosition = 1;
+                ultraGridColumn95.Header.VisiblePosition = 2;
+                ultraGridBand10.Columns.AddRange(new object[] {
+            ultraGridColumn93,
+            ultraGridColumn94,
+            ultraGridColumn95});
+                this.rech_ultraGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+                this.rech_ultraGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand2);
+                this.rech_ultraGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand3);
+                this.rech_ultraGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand4);
+                this.rech_ultraGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand5);
+                this.rech_ultraGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand6);
+                this.rech_ultraGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand7);
+                this.rech_ultraGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand8);
+                this.rech_ultraGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand9);
+                this.rech_ultraGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand10);
+                this.rech_ultraGrid.DisplayLayout.InterBandSpacing = 10;
+                this.rech_ultraGrid.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.Yes;
+                this.rech_ultraGrid.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
+                this.rech_ultraGrid.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
+                this.rech_ultraGrid.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
+            }
+        }
+    }

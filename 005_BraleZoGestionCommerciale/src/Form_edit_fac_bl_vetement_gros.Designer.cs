@@ -1,0 +1,636 @@
+namespace BraleZo.GestionCommerciale
+{
+    partial class Form_edit_fac_bl_vetement_gros
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_edit_fac_bl_vetement_gros));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.fond_panel = new System.Windows.Forms.Panel();
+            this.colis_label2 = new System.Windows.Forms.Label();
+            this.elem_panel1 = new System.Windows.Forms.Panel();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.impr_toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.bl_toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.cli_num_label = new System.Windows.Forms.Label();
+            this.page_label = new System.Windows.Forms.Label();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.recap_panel = new System.Windows.Forms.Panel();
+            this.regl_bl_panel1 = new System.Windows.Forms.Panel();
+            this.checkBox9 = new System.Windows.Forms.CheckBox();
+            this.checkBox8 = new System.Windows.Forms.CheckBox();
+            this.checkBox7 = new System.Windows.Forms.CheckBox();
+            this.checkBox6 = new System.Windows.Forms.CheckBox();
+            this.checkBox5 = new System.Windows.Forms.CheckBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.checkBox4 = new System.Windows.Forms.CheckBox();
+            this.checkBox3 = new System.Windows.Forms.CheckBox();
+            this.checkBox2 = new System.Windows.Forms.CheckBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.retard_label = new System.Windows.Forms.Label();
+            this.regl_label = new System.Windows.Forms.Label();
+            this.net_panel = new System.Windows.Forms.Panel();
+            this.a_payer_label = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.recap_tva_dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.code_tva_Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.taux_tva_Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.base_ht_Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tva_Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.fac_panel = new System.Windows.Forms.Panel();
+            this.avoir_label4 = new System.Windows.Forms.Label();
+            this.fac_date_label = new System.Windows.Forms.Label();
+            this.fac_num_label = new System.Windows.Forms.Label();
+            this.cli_panel = new System.Windows.Forms.Panel();
+            this.cli_adr_label = new System.Windows.Forms.Label();
+            this.cli_nom_label = new System.Windows.Forms.Label();
+            this.soc_panel = new System.Windows.Forms.Panel();
+            this.soc_adr_label = new System.Windows.Forms.Label();
+            this.soc_label = new System.Windows.Forms.Label();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.gen_code_toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.fond_panel.SuspendLayout();
+            this.toolStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.recap_panel.SuspendLayout();
+            this.regl_bl_panel1.SuspendLayout();
+            this.net_panel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.recap_tva_dataGridView1)).BeginInit();
+            this.fac_panel.SuspendLayout();
+            this.cli_panel.SuspendLayout();
+            this.soc_panel.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // fond_panel
+            // 
+            this.fond_panel.Controls.Add(this.colis_label2);
+            this.fond_panel.Controls.Add(this.elem_panel1);
+            this.fond_panel.Controls.Add(this.toolStrip1);
+            this.fond_panel.Controls.Add(this.cli_num_label);
+            this.fond_panel.Controls.Add(this.page_label);
+            this.fond_panel.Controls.Add(this.pictureBox1);
+            this.fond_panel.Controls.Add(this.recap_panel);
+            this.fond_panel.Controls.Add(this.fac_panel);
+            this.fond_panel.Controls.Add(this.cli_panel);
+            this.fond_panel.Controls.Add(this.soc_panel);
+            this.fond_panel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.fond_panel.Location = new System.Drawing.Point(2, 2);
+            this.fond_panel.Name = "fond_panel";
+            this.fond_panel.Size = new System.Drawing.Size(790, 1116);
+            this.fond_panel.TabIndex = 4;
+            // 
+            // colis_label2
+            // 
+            this.colis_label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.colis_label2.Location = new System.Drawing.Point(189, 201);
+            this.colis_label2.Name = "colis_label2";
+            this.colis_label2.Size = new System.Drawing.Size(175, 22);
+            this.colis_label2.TabIndex = 13;
+            this.colis_label2.Text = "COLIS";
+            // 
+            // elem_panel1
+            // 
+            this.elem_panel1.Location = new System.Drawing.Point(33, 306);
+            this.elem_panel1.Name = "elem_panel1";
+            this.elem_panel1.Size = new System.Drawing.Size(744, 650);
+            this.elem_panel1.TabIndex = 12;
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Dock = System.Windows.Forms.DockStyle.None;
+            this.toolStrip1.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.impr_toolStripButton1,
+            this.toolStripSeparator1,
+            this.bl_toolStripButton1,
+            this.toolStripSeparator2,
+            this.gen_code_toolStripButton1});
+            this.toolStrip1.Location = new System.Drawing.Point(2, 1);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Size = new System.Drawing.Size(411, 25);
+            this.toolStrip1.TabIndex = 11;
+            this.toolStrip1.TabStop = true;
+            this.toolStrip1.Text = "toolStrip1";
+            // 
+            // impr_toolStripButton1
+            // 
+            this.impr_toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("impr_toolStripButton1.Image")));
+            this.impr_toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.impr_toolStripButton1.Name = "impr_toolStripButton1";
+            this.impr_toolStripButton1.Size = new System.Drawing.Size(148, 22);
+            this.impr_toolStripButton1.Text = "Imprimer (ctrl+P )";
+            this.impr_toolStripButton1.Click += new System.EventHandler(this.impr_toolStripButton1_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
+            // 
+            // bl_toolStripButton1
+            // 
+            this.bl_toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.bl_toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("bl_toolStripButton1.Image")));
+            this.bl_toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.bl_toolStripButton1.Name = "bl_toolStripButton1";
+            this.bl_toolStripButton1.Size = new System.Drawing.Size(79, 22);
+            this.bl_toolStripButton1.Text = " Edition BL";
+            this.bl_toolStripButton1.Click += new System.EventHandler(this.bl_toolStripButton1_Click);
+            // 
+            // cli_num_label
+            // 
+            this.cli_num_label.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cli_num_label.Location = new System.Drawing.Point(349, 198);
+            this.cli_num_label.Name = "cli_num_label";
+            this.cli_num_label.Size = new System.Drawing.Size(52, 18);
+            this.cli_num_label.TabIndex = 10;
+            // 
+            // page_label
+            // 
+            this.page_label.Location = new System.Drawing.Point(30, 201);
+            this.page_label.Name = "page_label";
+            this.page_label.Size = new System.Drawing.Size(98, 18);
+            this.page_label.TabIndex = 9;
+            this.page_label.Tag = "page1";
+            this.page_label.Text = "Page 1/1";
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Location = new System.Drawing.Point(410, 18);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(364, 150);
+            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureBox1.TabIndex = 8;
+            this.pictureBox1.TabStop = false;
+            // 
+            // recap_panel
+            // 
+            this.recap_panel.Controls.Add(this.regl_bl_panel1);
+            this.recap_panel.Controls.Add(this.retard_label);
+            this.recap_panel.Controls.Add(this.regl_label);
+            this.recap_panel.Controls.Add(this.net_panel);
+            this.recap_panel.Controls.Add(this.recap_tva_dataGridView1);
+            this.recap_panel.Location = new System.Drawing.Point(33, 965);
+            this.recap_panel.Name = "recap_panel";
+            this.recap_panel.Size = new System.Drawing.Size(754, 146);
+            this.recap_panel.TabIndex = 7;
+            // 
+            // regl_bl_panel1
+            // 
+            this.regl_bl_panel1.Controls.Add(this.checkBox9);
+            this.regl_bl_panel1.Controls.Add(this.checkBox8);
+            this.regl_bl_panel1.Controls.Add(this.checkBox7);
+            this.regl_bl_panel1.Controls.Add(this.checkBox6);
+            this.regl_bl_panel1.Controls.Add(this.checkBox5);
+            this.regl_bl_panel1.Controls.Add(this.label3);
+            this.regl_bl_panel1.Controls.Add(this.checkBox4);
+            this.regl_bl_panel1.Controls.Add(this.checkBox3);
+            this.regl_bl_panel1.Controls.Add(this.checkBox2);
+            this.regl_bl_panel1.Controls.Add(this.label2);
+            this.regl_bl_panel1.Controls.Add(this.checkBox1);
+            this.regl_bl_panel1.Location = new System.Drawing.Point(0, 87);
+            this.regl_bl_panel1.Name = "regl_bl_panel1";
+            this.regl_bl_panel1.Size = new System.Drawing.Size(534, 61);
+            this.regl_bl_panel1.TabIndex = 9;
+            this.regl_bl_panel1.Visible = false;
+            // 
+            // checkBox9
+            // 
+            this.checkBox9.Location = new System.Drawing.Point(473, 19);
+            this.checkBox9.Name = "checkBox9";
+            this.checkBox9.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.checkBox9.Size = new System.Drawing.Size(47, 18);
+            this.checkBox9.TabIndex = 10;
+            this.checkBox9.Text = "CB";
+            this.checkBox9.UseVisualStyleBackColor = true;
+            // 
+            // checkBox8
+            // 
+            this.checkBox8.Location = new System.Drawing.Point(351, 37);
+            this.checkBox8.Name = "checkBox8";
+            this.checkBox8.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.checkBox8.Size = new System.Drawing.Size(103, 18);
+            this.checkBox8.TabIndex = 9;
+            this.checkBox8.Text = "TRAITE";
+            this.checkBox8.UseVisualStyleBackColor = true;
+            // 
+            // checkBox7
+            // 
+            this.checkBox7.Location = new System.Drawing.Point(351, 19);
+            this.checkBox7.Name = "checkBox7";
+            this.checkBox7.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.checkBox7.Size = new System.Drawing.Size(103, 18);
+            this.checkBox7.TabIndex = 8;
+            this.checkBox7.Text = "VIREMENT";
+            this.checkBox7.UseVisualStyleBackColor = true;
+            // 
+            // checkBox6
+            // 
+            this.checkBox6.Location = new System.Drawing.Point(246, 37);
+            this.checkBox6.Name = "checkBox6";
+            this.checkBox6.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.checkBox6.Size = new System.Drawing.Size(90, 18);
+            this.checkBox6.TabIndex = 7;
+            this.checkBox6.Text = "CHEQUE ";
+            this.checkBox6.UseVisualStyleBackColor = true;
+            // 
+            // checkBox5
+            // 
+            this.checkBox5.Location = new System.Drawing.Point(246, 19);
+            this.checkBox5.Name = "checkBox5";
+            this.checkBox5.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.checkBox5.Size = new System.Drawing.Size(90, 18);
+            this.checkBox5.TabIndex = 6;
+            this.checkBox5.Text = "ESPECES";
+            this.checkBox5.UseVisualStyleBackColor = true;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label3.Location = new System.Drawing.Point(243, 0);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(131, 16);
+            this.label3.TabIndex = 5;
+            this.label3.Text = "Mode de règlement :";
+            // 
+            // checkBox4
+            // 
+            this.checkBox4.Location = new System.Drawing.Point(104, 37);
+            this.checkBox4.Name = "checkBox4";
+            this.checkBox4.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.checkBox4.Size = new System.Drawing.Size(90, 18);
+            this.checkBox4.TabIndex = 4;
+            this.checkBox4.Text = "à 90 jours";
+            this.checkBox4.UseVisualStyleBackColor = true;
+            // 
+            // checkBox3
+            // 
+            this.checkBox3.Location = new System.Drawing.Point(104, 19);
+            this.checkBox3.Name = "checkBox3";
+            this.checkBox3.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.checkBox3.Size = new System.Drawing.Size(90, 18);
+            this.checkBox3.TabIndex = 3;
+            this.checkBox3.Text = "à 60 jours";
+            this.checkBox3.UseVisualStyleBackColor = true;
+            // 
+            // checkBox2
+            // 
+            this.checkBox2.Location = new System.Drawing.Point(8, 37);
+            this.checkBox2.Name = "checkBox2";
+            this.checkBox2.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.checkBox2.Size = new System.Drawing.Size(90, 18);
+            this.checkBox2.TabIndex = 2;
+            this.checkBox2.Text = "à 30 jours";
+            this.checkBox2.UseVisualStyleBackColor = true;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label2.Location = new System.Drawing.Point(1, 0);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(128, 16);
+            this.label2.TabIndex = 1;
+            this.label2.Text = "Délai de règlement :";
+            // 
+            // checkBox1
+            // 
+            this.checkBox1.Location = new System.Drawing.Point(8, 19);
+            this.checkBox1.Name = "checkBox1";
+            this.checkBox1.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.checkBox1.Size = new System.Drawing.Size(90, 18);
+            this.checkBox1.TabIndex = 0;
+            this.checkBox1.Text = "comptant";
+            this.checkBox1.UseVisualStyleBackColor = true;
+            // 
+            // retard_label
+            // 
+            this.retard_label.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.retard_label.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.retard_label.Location = new System.Drawing.Point(0, 87);
+            this.retard_label.Name = "retard_label";
+            this.retard_label.Size = new System.Drawing.Size(754, 59);
+            this.retard_label.TabIndex = 8;
+            this.retard_label.Text = "message retard et interets";
+            // 
+            // regl_label
+            // 
+            this.regl_label.Location = new System.Drawing.Point(1, 87);
+            this.regl_label.Name = "regl_label";
+            this.regl_label.Size = new System.Drawing.Size(736, 30);
+            this.regl_label.TabIndex = 7;
+            // 
+            // net_panel
+            // 
+            this.net_panel.BackColor = System.Drawing.Color.White;
+            this.net_panel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.net_panel.Controls.Add(this.a_payer_label);
+            this.net_panel.Controls.Add(this.label1);
+            this.net_panel.Location = new System.Drawing.Point(544, 3);
+            this.net_panel.Name = "net_panel";
+            this.net_panel.Size = new System.Drawing.Size(196, 80);
+            this.net_panel.TabIndex = 6;
+            // 
+            // a_payer_label
+            // 
+            this.a_payer_label.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.a_payer_label.BackColor = System.Drawing.Color.Gainsboro;
+            this.a_payer_label.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.a_payer_label.Location = new System.Drawing.Point(1, 40);
+            this.a_payer_label.Name = "a_payer_label";
+            this.a_payer_label.Size = new System.Drawing.Size(194, 39);
+            this.a_payer_label.TabIndex = 1;
+            this.a_payer_label.Text = "0,00";
+            this.a_payer_label.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label1
+            // 
+            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.label1.BackColor = System.Drawing.Color.Gainsboro;
+            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label1.Location = new System.Drawing.Point(1, 1);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(194, 40);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "Net à Payer";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // recap_tva_dataGridView1
+            // 
+            this.recap_tva_dataGridView1.AllowUserToAddRows = false;
+            this.recap_tva_dataGridView1.AllowUserToDeleteRows = false;
+            this.recap_tva_dataGridView1.AllowUserToResizeColumns = false;
+            this.recap_tva_dataGridView1.AllowUserToResizeRows = false;
+            this.recap_tva_dataGridView1.BackgroundColor = System.Drawing.Color.White;
+            this.recap_tva_dataGridView1.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.recap_tva_dataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.recap_tva_dataGridView1.ColumnHeadersHeight = 22;
+            this.recap_tva_dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.recap_tva_dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.code_tva_Column2,
+            this.taux_tva_Column2,
+            this.base_ht_Column2,
+            this.tva_Column2});
+            this.recap_tva_dataGridView1.Location = new System.Drawing.Point(1, 3);
+            this.recap_tva_dataGridView1.MultiSelect = false;
+            this.recap_tva_dataGridView1.Name = "recap_tva_dataGridView1";
+            this.recap_tva_dataGridView1.ReadOnly = true;
+            this.recap_tva_dataGridView1.RowHeadersVisible = false;
+            this.recap_tva_dataGridView1.RowTemplate.Height = 16;
+            this.recap_tva_dataGridView1.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.recap_tva_dataGridView1.Size = new System.Drawing.Size(404, 26);
+            this.recap_tva_dataGridView1.TabIndex = 5;
+            // 
+            // code_tva_Column2
+            // 
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.code_tva_Column2.DefaultCellStyle = dataGridViewCellStyle2;
+            this.code_tva_Column2.HeaderText = "Code";
+            this.code_tva_Column2.Name = "code_tva_Column2";
+            this.code_tva_Column2.ReadOnly = true;
+            this.code_tva_Column2.Width = 60;
+            // 
+            // taux_tva_Column2
+            // 
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.taux_tva_Column2.DefaultCellStyle = dataGridViewCellStyle3;
+            this.taux_tva_Column2.HeaderText = "Taux";
+            this.taux_tva_Column2.Name = "taux_tva_Column2";
+            this.taux_tva_Column2.ReadOnly = true;
+            this.taux_tva_Column2.Width = 120;
+            // 
+            // base_ht_Column2
+            // 
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.base_ht_Column2.DefaultCellStyle = dataGridViewCellStyle4;
+            this.base_ht_Column2.HeaderText = "Base HT";
+            this.base_ht_Column2.Name = "base_ht_Column2";
+            this.base_ht_Column2.ReadOnly = true;
+            this.base_ht_Column2.Width = 110;
+            // 
+            // tva_Column2
+            // 
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.tva_Column2.DefaultCellStyle = dataGridViewCellStyle5;
+            this.tva_Column2.HeaderText = "Mt TVA";
+            this.tva_Column2.Name = "tva_Column2";
+            this.tva_Column2.ReadOnly = true;
+            this.tva_Column2.Width = 110;
+            // 
+            // fac_panel
+            // 
+            this.fac_panel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.fac_panel.Controls.Add(this.avoir_label4);
+            this.fac_panel.Controls.Add(this.fac_date_label);
+            this.fac_panel.Controls.Add(this.fac_num_label);
+            this.fac_panel.Location = new System.Drawing.Point(33, 224);
+            this.fac_panel.Name = "fac_panel";
+            this.fac_panel.Size = new System.Drawing.Size(371, 78);
+            this.fac_panel.TabIndex = 2;
+            // 
+            // avoir_label4
+            // 
+            this.avoir_label4.Font = new System.Drawing.Font("Times New Roman", 12F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.avoir_label4.Location = new System.Drawing.Point(2, 56);
+            this.avoir_label4.Name = "avoir_label4";
+            this.avoir_label4.Size = new System.Drawing.Size(360, 20);
+            this.avoir_label4.TabIndex = 2;
+            this.avoir_label4.Tag = "date";
+            this.avoir_label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // fac_date_label
+            // 
+            this.fac_date_label.Font = new System.Drawing.Font("Times New Roman", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.fac_date_label.Location = new System.Drawing.Point(3, 34);
+            this.fac_date_label.Name = "fac_date_label";
+            this.fac_date_label.Size = new System.Drawing.Size(290, 20);
+            this.fac_date_label.TabIndex = 1;
+            this.fac_date_label.Tag = "date";
+            this.fac_date_label.Text = "établie le ";
+            this.fac_date_label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // fac_num_label
+            // 
+            this.fac_num_label.Font = new System.Drawing.Font("Times New Roman", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.fac_num_label.Location = new System.Drawing.Point(3, 0);
+            this.fac_num_label.Name = "fac_num_label";
+            this.fac_num_label.Size = new System.Drawing.Size(363, 30);
+            this.fac_num_label.TabIndex = 0;
+            this.fac_num_label.Tag = "fac";
+            this.fac_num_label.Text = "FACTURE N°";
+            this.fac_num_label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // cli_panel
+            // 
+            this.cli_panel.Controls.Add(this.cli_adr_label);
+            this.cli_panel.Controls.Add(this.cli_nom_label);
+            this.cli_panel.Location = new System.Drawing.Point(433, 174);
+            this.cli_panel.Name = "cli_panel";
+            this.cli_panel.Size = new System.Drawing.Size(340, 126);
+            this.cli_panel.TabIndex = 1;
+            // 
+            // cli_adr_label
+            // 
+            this.cli_adr_label.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cli_adr_label.Location = new System.Drawing.Point(14, 40);
+            this.cli_adr_label.Name = "cli_adr_label";
+            this.cli_adr_label.Size = new System.Drawing.Size(323, 70);
+            this.cli_adr_label.TabIndex = 10;
+            // 
+            // cli_nom_label
+            // 
+            this.cli_nom_label.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cli_nom_label.Location = new System.Drawing.Point(13, 16);
+            this.cli_nom_label.Name = "cli_nom_label";
+            this.cli_nom_label.Size = new System.Drawing.Size(324, 20);
+            this.cli_nom_label.TabIndex = 9;
+            this.cli_nom_label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // soc_panel
+            // 
+            this.soc_panel.Controls.Add(this.soc_adr_label);
+            this.soc_panel.Controls.Add(this.soc_label);
+            this.soc_panel.Location = new System.Drawing.Point(33, 18);
+            this.soc_panel.Name = "soc_panel";
+            this.soc_panel.Size = new System.Drawing.Size(371, 180);
+            this.soc_panel.TabIndex = 0;
+            // 
+            // soc_adr_label
+            // 
+            this.soc_adr_label.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.soc_adr_label.Location = new System.Drawing.Point(7, 36);
+            this.soc_adr_label.Name = "soc_adr_label";
+            this.soc_adr_label.Size = new System.Drawing.Size(364, 140);
+            this.soc_adr_label.TabIndex = 2;
+            // 
+            // soc_label
+            // 
+            this.soc_label.Font = new System.Drawing.Font("Times New Roman", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.soc_label.Location = new System.Drawing.Point(3, 8);
+            this.soc_label.Name = "soc_label";
+            this.soc_label.Size = new System.Drawing.Size(368, 24);
+            this.soc_label.TabIndex = 1;
+            this.soc_label.Text = "BRALEZO";
+            this.soc_label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(6, 25);
+            // 
+            // gen_code_toolStripButton1
+            // 
+            this.gen_code_toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.gen_code_toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("gen_code_toolStripButton1.Image")));
+            this.gen_code_toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.gen_code_toolStripButton1.Name = "gen_code_toolStripButton1";
+            this.gen_code_toolStripButton1.Size = new System.Drawing.Size(129, 22);
+            this.gen_code_toolStripButton1.Text = "Edition Gen Codes";
+            this.gen_code_toolStripButton1.Click += new System.EventHandler(this.gen_code_toolStripButton1_Click);
+            // 
+            // Form_edit_fac_bl_vetement_gros
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.AutoScroll = true;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(784, 717);
+            this.Controls.Add(this.fond_panel);
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.MaximumSize = new System.Drawing.Size(800, 70000);
+            this.MinimizeBox = false;
+            this.Name = "Form_edit_fac_bl_vetement_gros";
+            this.Text = "EDITION FACTURE";
+            this.Load += new System.EventHandler(this.Form_fac_cli_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_fac_cli_FormClosing);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form_edit_fac_bl_vetement_KeyDown);
+            this.fond_panel.ResumeLayout(false);
+            this.fond_panel.PerformLayout();
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            this.recap_panel.ResumeLayout(false);
+            this.regl_bl_panel1.ResumeLayout(false);
+            this.regl_bl_panel1.PerformLayout();
+            this.net_panel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.recap_tva_dataGridView1)).EndInit();
+            this.fac_panel.ResumeLayout(false);
+            this.cli_panel.ResumeLayout(false);
+            this.soc_panel.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        private System.Windows.Forms.Panel fond_panel;
+        private System.Windows.Forms.Label cli_num_label;
+        private System.Windows.Forms.Label page_label;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.Panel recap_panel;
+        private System.Windows.Forms.Panel net_panel;
+        private System.Windows.Forms.Label a_payer_label;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.DataGridView recap_tva_dataGridView1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn code_tva_Column2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn taux_tva_Column2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn base_ht_Column2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn tva_Column2;
+        private System.Windows.Forms.Panel fac_panel;
+        private System.Windows.Forms.Label fac_date_label;
+        private System.Windows.Forms.Label fac_num_label;
+        private System.Windows.Forms.Panel cli_panel;
+        private System.Windows.Forms.Label cli_adr_label;
+        private System.Windows.Forms.Label cli_nom_label;
+        private System.Windows.Forms.Panel soc_panel;
+        private System.Windows.Forms.Label soc_adr_label;
+        private System.Windows.Forms.Label soc_label;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton impr_toolStripButton1;
+        private System.Windows.Forms.Label regl_label;
+        private System.Windows.Forms.Label retard_label;
+        private System.Windows.Forms.Panel elem_panel1;
+        private System.Windows.Forms.Label colis_label2;
+        private System.Windows.Forms.Panel regl_bl_panel1;
+        private System.Windows.Forms.CheckBox checkBox2;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.CheckBox checkBox4;
+        private System.Windows.Forms.CheckBox checkBox3;
+        private System.Windows.Forms.CheckBox checkBox7;
+        private System.Windows.Forms.CheckBox checkBox6;
+        private System.Windows.Forms.CheckBox checkBox5;
+        private System.Windows.Forms.CheckBox checkBox9;
+        private System.Windows.Forms.CheckBox checkBox8;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripButton bl_toolStripButton1;
+        private System.Windows.Forms.Label avoir_label4;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripButton gen_code_toolStripButton1;
+    }
+}

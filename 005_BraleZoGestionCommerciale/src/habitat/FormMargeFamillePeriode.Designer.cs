@@ -1,0 +1,389 @@
+namespace BraleZo.GestionCommerciale.habitat
+{
+    partial class FormMargeFamillePeriode
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMargeFamillePeriode));
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance32 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand2 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn REVIENT = new Infragistics.Win.UltraWinGrid.UltraGridColumn("REVIENT HT");
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn VENTE = new Infragistics.Win.UltraWinGrid.UltraGridColumn("VENTE HT");
+            Infragistics.Win.Appearance appearance20 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn MARGE = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MARGE");
+            Infragistics.Win.Appearance appearance25 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn COEFF = new Infragistics.Win.UltraWinGrid.UltraGridColumn("COEFF");
+            Infragistics.Win.Appearance appearance26 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn FAMILLE = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FAMILLE");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn IDFAM = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IDFAM");
+            Infragistics.Win.Appearance appearance28 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance30 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance31 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance27 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn1 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("IDFAM");
+            Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn4 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("FAMILLE");
+            Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn10 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("REVIENT HT");
+            Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn11 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("VENTE HT");
+            Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn12 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("MARGE");
+            Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn13 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("COEFF");
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.impr_toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.excel_toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.ultraGroupBox5 = new Infragistics.Win.Misc.UltraGroupBox();
+            this.ok_date_ultraButton1 = new Infragistics.Win.Misc.UltraButton();
+            this.periode_panel = new System.Windows.Forms.Panel();
+            this.fin_ultraDateTimeEditor1 = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.deb_ultraDateTimeEditor2 = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraGroupBox2 = new Infragistics.Win.Misc.UltraGroupBox();
+            this.ultraGrid = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.ultraCalcManager1 = new Infragistics.Win.UltraWinCalcManager.UltraCalcManager(this.components);
+            this.ultraDataSource1 = new Infragistics.Win.UltraWinDataSource.UltraDataSource(this.components);
+            this.ultraGridPrintDocument1 = new Infragistics.Win.UltraWinGrid.UltraGridPrintDocument(this.components);
+            this.ultraGridExcelExporter1 = new Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter(this.components);
+            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            this.printDialog1 = new System.Windows.Forms.PrintDialog();
+            this.toolStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox5)).BeginInit();
+            this.ultraGroupBox5.SuspendLayout();
+            this.periode_panel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fin_ultraDateTimeEditor1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deb_ultraDateTimeEditor2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).BeginInit();
+            this.ultraGroupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCalcManager1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraDataSource1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.impr_toolStripButton1,
+            this.excel_toolStripButton1});
+            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Size = new System.Drawing.Size(1119, 25);
+            this.toolStrip1.TabIndex = 61;
+            this.toolStrip1.Text = "toolStrip1";
+            // 
+            // impr_toolStripButton1
+            // 
+            this.impr_toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("impr_toolStripButton1.Image")));
+            this.impr_toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.impr_toolStripButton1.Name = "impr_toolStripButton1";
+            this.impr_toolStripButton1.Size = new System.Drawing.Size(143, 22);
+            this.impr_toolStripButton1.Text = "Imprimer (ctrl+P)";
+            this.impr_toolStripButton1.Click += new System.EventHandler(this.Impr_toolStripButton1_Click);
+            // 
+            // excel_toolStripButton1
+            // 
+            this.excel_toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("excel_toolStripButton1.Image")));
+            this.excel_toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.excel_toolStripButton1.Name = "excel_toolStripButton1";
+            this.excel_toolStripButton1.Size = new System.Drawing.Size(210, 22);
+            this.excel_toolStripButton1.Text = "Exporter vers Excel (ctrl+X)";
+            this.excel_toolStripButton1.Click += new System.EventHandler(this.Excel_toolStripButton1_Click);
+            // 
+            // ultraGroupBox5
+            // 
+            this.ultraGroupBox5.BorderStyle = Infragistics.Win.Misc.GroupBoxBorderStyle.RoundedSharp;
+            appearance2.BackColor = System.Drawing.Color.White;
+            appearance2.BackColor2 = System.Drawing.Color.DodgerBlue;
+            appearance2.BackGradientStyle = Infragistics.Win.GradientStyle.ForwardDiagonal;
+            appearance2.BorderColor = System.Drawing.Color.White;
+            appearance2.BorderColor2 = System.Drawing.Color.White;
+            this.ultraGroupBox5.ContentAreaAppearance = appearance2;
+            this.ultraGroupBox5.Controls.Add(this.ok_date_ultraButton1);
+            this.ultraGroupBox5.Controls.Add(this.periode_panel);
+            this.ultraGroupBox5.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ultraGroupBox5.Font = new System.Drawing.Font("Microsoft Sans Serif", 12.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            appearance6.BackColor = System.Drawing.Color.White;
+            appearance6.BackColor2 = System.Drawing.Color.DodgerBlue;
+            appearance6.BackGradientStyle = Infragistics.Win.GradientStyle.GlassTop37;
+            appearance6.BorderColor = System.Drawing.Color.White;
+            appearance6.BorderColor2 = System.Drawing.Color.White;
+            appearance6.FontData.BoldAsString = "True";
+            this.ultraGroupBox5.HeaderAppearance = appearance6;
+            this.ultraGroupBox5.HeaderBorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded1Etched;
+            this.ultraGroupBox5.HeaderPosition = Infragistics.Win.Misc.GroupBoxHeaderPosition.LeftTop;
+            this.ultraGroupBox5.Location = new System.Drawing.Point(0, 25);
+            this.ultraGroupBox5.Name = "ultraGroupBox5";
+            this.ultraGroupBox5.Size = new System.Drawing.Size(1119, 88);
+            this.ultraGroupBox5.TabIndex = 62;
+            this.ultraGroupBox5.Text = " CHOIX DE LA PERIODE";
+            this.ultraGroupBox5.ViewStyle = Infragistics.Win.Misc.GroupBoxViewStyle.HeaderOverlappedWithBorder;
+            // 
+            // ok_date_ultraButton1
+            // 
+            this.ok_date_ultraButton1.Location = new System.Drawing.Point(483, 42);
+            this.ok_date_ultraButton1.Name = "ok_date_ultraButton1";
+            this.ok_date_ultraButton1.Size = new System.Drawing.Size(96, 29);
+            this.ok_date_ultraButton1.TabIndex = 5;
+            this.ok_date_ultraButton1.Text = "OK";
+            this.ok_date_ultraButton1.Click += new System.EventHandler(this.Ok_date_ultraButton1_Click);
+            // 
+            // periode_panel
+            // 
+            this.periode_panel.BackColor = System.Drawing.Color.Transparent;
+            this.periode_panel.Controls.Add(this.fin_ultraDateTimeEditor1);
+            this.periode_panel.Controls.Add(this.deb_ultraDateTimeEditor2);
+            this.periode_panel.Controls.Add(this.ultraLabel2);
+            this.periode_panel.Controls.Add(this.ultraLabel3);
+            this.periode_panel.Location = new System.Drawing.Point(21, 42);
+            this.periode_panel.Name = "periode_panel";
+            this.periode_panel.Size = new System.Drawing.Size(427, 36);
+            this.periode_panel.TabIndex = 0;
+            // 
+            // fin_ultraDateTimeEditor1
+            // 
+            this.fin_ultraDateTimeEditor1.DateTime = new System.DateTime(2017, 4, 10, 0, 0, 0, 0);
+            this.fin_ultraDateTimeEditor1.Location = new System.Drawing.Point(275, 0);
+            this.fin_ultraDateTimeEditor1.Name = "fin_ultraDateTimeEditor1";
+            this.fin_ultraDateTimeEditor1.Size = new System.Drawing.Size(124, 29);
+            this.fin_ultraDateTimeEditor1.TabIndex = 4;
+            this.fin_ultraDateTimeEditor1.Value = new System.DateTime(2017, 4, 10, 0, 0, 0, 0);
+            this.fin_ultraDateTimeEditor1.Enter += new System.EventHandler(this.Deb_ultraDateTimeEditor2_Enter);
+            this.fin_ultraDateTimeEditor1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Deb_ultraDateTimeEditor2_KeyDown);
+            // 
+            // deb_ultraDateTimeEditor2
+            // 
+            this.deb_ultraDateTimeEditor2.DateTime = new System.DateTime(2017, 4, 10, 0, 0, 0, 0);
+            this.deb_ultraDateTimeEditor2.Location = new System.Drawing.Point(103, 0);
+            this.deb_ultraDateTimeEditor2.Name = "deb_ultraDateTimeEditor2";
+            this.deb_ultraDateTimeEditor2.Size = new System.Drawing.Size(124, 29);
+            this.deb_ultraDateTimeEditor2.TabIndex = 3;
+            this.deb_ultraDateTimeEditor2.Value = new System.DateTime(2017, 4, 10, 0, 0, 0, 0);
+            this.deb_ultraDateTimeEditor2.Enter += new System.EventHandler(this.Deb_ultraDateTimeEditor2_Enter);
+            this.deb_ultraDateTimeEditor2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Deb_ultraDateTimeEditor2_KeyDown);
+            // 
+            // ultraLabel2
+            // 
+            this.ultraLabel2.Location = new System.Drawing.Point(233, 5);
+            this.ultraLabel2.Name = "ultraLabel2";
+            this.ultraLabel2.Size = new System.Drawing.Size(36, 23);
+            this.ultraLabel2.TabIndex = 1;
+            this.ultraLabel2.Text = "au";
+            // 
+            // ultraLabel3
+            // 
+            this.ultraLabel3.Location = new System.Drawing.Point(3, 5);
+            this.ultraLabel3.Name = "ultraLabel3";
+            this.ultraLabel3.Size = new System.Drawing.Size(95, 23);
+            this.ultraLabel3.TabIndex = 0;
+            this.ultraLabel3.Text = "Période du :";
+            // 
+            // ultraGroupBox2
+            // 
+            appearance9.BackColor = System.Drawing.Color.White;
+            appearance9.BackColor2 = System.Drawing.Color.DodgerBlue;
+            appearance9.BackGradientStyle = Infragistics.Win.GradientStyle.ForwardDiagonal;
+            appearance9.BorderColor = System.Drawing.Color.White;
+            this.ultraGroupBox2.ContentAreaAppearance = appearance9;
+            this.ultraGroupBox2.Controls.Add(this.ultraGrid);
+            this.ultraGroupBox2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraGroupBox2.Location = new System.Drawing.Point(0, 113);
+            this.ultraGroupBox2.Name = "ultraGroupBox2";
+            this.ultraGroupBox2.Size = new System.Drawing.Size(1119, 337);
+            this.ultraGroupBox2.TabIndex = 63;
+            // 
+            // ultraGrid
+            // 
+            this.ultraGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.ultraGrid.CalcManager = this.ultraCalcManager1;
+            this.ultraGrid.DataSource = this.ultraDataSource1;
+            appearance32.BackColor = System.Drawing.Color.Transparent;
+            appearance32.BackColor2 = System.Drawing.Color.Transparent;
+            appearance32.BackGradientStyle = Infragistics.Win.GradientStyle.ForwardDiagonal;
+            appearance32.BorderColor = System.Drawing.Color.White;
+            appearance32.BorderColor2 = System.Drawing.Color.White;
+            appearance32.BorderColor3DBase = System.Drawing.Color.White;
+            this.ultraGrid.DisplayLayout.Appearance = appearance32;
+            appearance7.TextHAlignAsString = "Right";
+            REVIENT.CellAppearance = appearance7;
+            REVIENT.Format = "0.00";
+            REVIENT.Header.VisiblePosition = 2;
+            REVIENT.Width = 165;
+            appearance20.TextHAlignAsString = "Right";
+            VENTE.CellAppearance = appearance20;
+            VENTE.Format = "0.00";
+            VENTE.Header.VisiblePosition = 3;
+            VENTE.Width = 185;
+            appearance25.TextHAlignAsString = "Right";
+            MARGE.CellAppearance = appearance25;
+            MARGE.Format = "0.00";
+            MARGE.Header.VisiblePosition = 4;
+            MARGE.Width = 153;
+            appearance26.TextHAlignAsString = "Right";
+            COEFF.CellAppearance = appearance26;
+            COEFF.Format = "0.00";
+            COEFF.Header.VisiblePosition = 5;
+            COEFF.Width = 80;
+            FAMILLE.Header.VisiblePosition = 1;
+            FAMILLE.Width = 267;
+            IDFAM.Header.VisiblePosition = 0;
+            IDFAM.Hidden = true;
+            ultraGridBand2.Columns.AddRange(new object[] {
+            REVIENT,
+            VENTE,
+            MARGE,
+            COEFF,
+            FAMILLE,
+            IDFAM});
+            this.ultraGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand2);
+            this.ultraGrid.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.ultraGrid.DisplayLayout.InterBandSpacing = 10;
+            this.ultraGrid.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
+            this.ultraGrid.DisplayLayout.Override.AllowRowSummaries = Infragistics.Win.UltraWinGrid.AllowRowSummaries.True;
+            appearance28.BackColor = System.Drawing.Color.Transparent;
+            this.ultraGrid.DisplayLayout.Override.CardAreaAppearance = appearance28;
+            this.ultraGrid.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            this.ultraGrid.DisplayLayout.Override.FilterUIType = Infragistics.Win.UltraWinGrid.FilterUIType.FilterRow;
+            appearance29.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(149)))), ((int)(((byte)(255)))));
+            appearance29.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(68)))), ((int)(((byte)(208)))));
+            appearance29.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance29.ForeColor = System.Drawing.Color.White;
+            appearance29.TextHAlignAsString = "Left";
+            appearance29.ThemedElementAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
+            this.ultraGrid.DisplayLayout.Override.HeaderAppearance = appearance29;
+            appearance30.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(68)))), ((int)(((byte)(208)))));
+            this.ultraGrid.DisplayLayout.Override.RowAppearance = appearance30;
+            appearance31.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(149)))), ((int)(((byte)(255)))));
+            appearance31.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(68)))), ((int)(((byte)(208)))));
+            appearance31.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.ultraGrid.DisplayLayout.Override.RowSelectorAppearance = appearance31;
+            this.ultraGrid.DisplayLayout.Override.RowSelectorWidth = 12;
+            this.ultraGrid.DisplayLayout.Override.RowSpacingBefore = 2;
+            appearance27.BackColor = System.Drawing.Color.Orange;
+            appearance27.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+            appearance27.BackGradientStyle = Infragistics.Win.GradientStyle.GlassLowerPopUp;
+            appearance27.ForeColor = System.Drawing.Color.Black;
+            this.ultraGrid.DisplayLayout.Override.SelectedRowAppearance = appearance27;
+            this.ultraGrid.DisplayLayout.Override.WrapHeaderText = Infragistics.Win.DefaultableBoolean.True;
+            this.ultraGrid.DisplayLayout.RowConnectorColor = System.Drawing.Color.FromArgb(((int)(((byte)(1)))), ((int)(((byte)(68)))), ((int)(((byte)(208)))));
+            this.ultraGrid.DisplayLayout.RowConnectorStyle = Infragistics.Win.UltraWinGrid.RowConnectorStyle.Dotted;
+            this.ultraGrid.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
+            this.ultraGrid.DisplayLayout.ViewStyle = Infragistics.Win.UltraWinGrid.ViewStyle.SingleBand;
+            this.ultraGrid.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
+            this.ultraGrid.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ultraGrid.Location = new System.Drawing.Point(6, 8);
+            this.ultraGrid.Name = "ultraGrid";
+            this.ultraGrid.Size = new System.Drawing.Size(1107, 321);
+            this.ultraGrid.TabIndex = 49;
+            this.ultraGrid.DoubleClickRow += new Infragistics.Win.UltraWinGrid.DoubleClickRowEventHandler(this.UltraGrid_DoubleClickRow);
+            // 
+            // ultraCalcManager1
+            // 
+            this.ultraCalcManager1.ContainingControl = this;
+            // 
+            // ultraDataSource1
+            // 
+            ultraDataColumn1.DataType = typeof(short);
+            ultraDataColumn10.DataType = typeof(decimal);
+            ultraDataColumn11.DataType = typeof(decimal);
+            ultraDataColumn12.DataType = typeof(decimal);
+            ultraDataColumn13.DataType = typeof(decimal);
+            this.ultraDataSource1.Band.Columns.AddRange(new object[] {
+            ultraDataColumn1,
+            ultraDataColumn4,
+            ultraDataColumn10,
+            ultraDataColumn11,
+            ultraDataColumn12,
+            ultraDataColumn13});
+            // 
+            // ultraGridPrintDocument1
+            // 
+            this.ultraGridPrintDocument1.FitWidthToPages = 1;
+            this.ultraGridPrintDocument1.Grid = this.ultraGrid;
+            // 
+            // printDialog1
+            // 
+            this.printDialog1.UseEXDialog = true;
+            // 
+            // FormMargeFamillePeriode
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(1119, 450);
+            this.Controls.Add(this.ultraGroupBox2);
+            this.Controls.Add(this.ultraGroupBox5);
+            this.Controls.Add(this.toolStrip1);
+            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.KeyPreview = true;
+            this.Name = "FormMargeFamillePeriode";
+            this.Text = "Marge par bon et facture sur période";
+            this.Load += new System.EventHandler(this.FormReciprociteCaisseCompta_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form_KeyDown);
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox5)).EndInit();
+            this.ultraGroupBox5.ResumeLayout(false);
+            this.periode_panel.ResumeLayout(false);
+            this.periode_panel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fin_ultraDateTimeEditor1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deb_ultraDateTimeEditor2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).EndInit();
+            this.ultraGroupBox2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCalcManager1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraDataSource1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton impr_toolStripButton1;
+        private System.Windows.Forms.ToolStripButton excel_toolStripButton1;
+        public Infragistics.Win.Misc.UltraGroupBox ultraGroupBox5;
+        private Infragistics.Win.Misc.UltraButton ok_date_ultraButton1;
+        private System.Windows.Forms.Panel periode_panel;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor fin_ultraDateTimeEditor1;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor deb_ultraDateTimeEditor2;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+        public Infragistics.Win.Misc.UltraGroupBox ultraGroupBox2;
+        private Infragistics.Win.UltraWinGrid.UltraGrid ultraGrid;
+        private Infragistics.Win.UltraWinCalcManager.UltraCalcManager ultraCalcManager1;
+        private Infragistics.Win.UltraWinDataSource.UltraDataSource ultraDataSource1;
+        private Infragistics.Win.UltraWinGrid.UltraGridPrintDocument ultraGridPrintDocument1;
+        private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter ultraGridExcelExporter1;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
+        private System.Windows.Forms.PrintDialog printDialog1;
+    }
+}

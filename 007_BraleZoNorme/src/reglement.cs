@@ -1,0 +1,22 @@
+namespace BraleZo.Norme
+{
+	public class reglement
+	{
+		public int mode;
+		public decimal montant;
+		public decimal a_rendre;
+		public string libelle="";
+		public bool portefeuille;
+		public int ordre;
+		//constructeur
+		public reglement(int mode, decimal montant, string libelle, bool plus_tard, int ordre, decimal rendu)
+		{
+			this.mode= mode;
+			this.montant= montant;
+			this.libelle = libelle;
+			this .portefeuille = plus_tard;
+			this.ordre = ordre;
+			this.a_rendre= rendu;
+		}
+	}
+}

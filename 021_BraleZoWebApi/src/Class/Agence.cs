@@ -1,0 +1,29 @@
+using System;
+using System.Web;
+
+namespace BraleZo.WebApi.Class
+{
+    public class Agence
+    {
+        public short ag_soc { get; set; }
+        public short ag_id { get; set; }
+        public string ag_nom_courant { get; set; }
+        public string ag_adresse1 { get; set; }
+        public string ag_adresse2 { get; set; }
+        public int? ag_cpost { get; set; }
+        public string ag_bdis { get; set; }
+        public string ag_tel { get; set; }
+        public string ag_gsm { get; set; }
+        public string ag_fax { get; set; }
+        public string ag_email { get; set; }
+        public string ag_tel_vpn { get; set; }
+        public string ag_ip_vpn { get; set; }
+        public string ag_connexion_vpn { get; set; }
+        public string ag_login_vpn { get; set; }
+        public string ag_pass_vpn { get; set; }
+        public string ag_responsable { get; set; }
+        public DateTime? ag_date_creation { get; set; }
+        public byte? ag_stock_vente { get; set; }
+        public string ag_siret { get; set; }
+    }
+}

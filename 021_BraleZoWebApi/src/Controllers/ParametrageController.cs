@@ -1,0 +1,160 @@
+using BraleZo.WebApi.Class;
+using BraleZo.WebApi.Models;
+using System;
+using System.Linq;
+using System.Web.Http;
+
+namespace BraleZo.WebApi.Controllers
+{
+    public class ParametrageController : ApiController
+    {
+        public Parametrage Get()
+        {
+            Entities cn = new Entities();
+            try
+            {
+                // Lecture des infos table
+                Parametrage param = cn.PARAMETRAGE.Select(
+                p => new Parametrage()
+                {
+                    param_id = p.param_id,
+                    param_caisse = p.param_caisse,
+                    param_sous_caisse = p.param_sous_caisse,
+                    param_paye = p.param_paye,
+                    param_compta = p.param_compta,
+                    param_garage = p.param_garage,
+                    param_ardp = p.param_ardp,
+                    param_credit_tiket = p.param_credit_tiket,
+                    param_qte_neg_caisse = p.param_qte_neg_caisse,
+                    param_code_compte_station = p.param_code_compte_station,
+                    param_niveau_max_rectif = p.param_niveau_max_rectif,
+                    param_rappel_jaugeage = p.param_rappel_jaugeage,
+                    param_rectif_stk_carbu = p.param_rectif_stk_carbu,
+                    param_modif_index_carbu = p.param_modif_index_carbu,
+                    param_index_litrage = p.param_index_litrage,
+                    param_gel_pompe = p.param_gel_pompe,
+                    param_raz_index = p.param_raz_index,
+                    param_vet_ref_auto = p.param_vet_ref_auto,
+                    param_location_veh = p.param_location_veh,
+                    param_message_tiket = p.param_message_tiket,
+                    param_niv_histo_achats = p.param_niv_histo_achats,
+                    param_chauffeur = p.param_chauffeur,
+                    param_force_montant = p.param_force_montant,
+                    param_compte_soc_max = p.param_compte_soc_max,
+                    param_commission_pompiste = p.param_commission_pompiste,
+                    param_edit_confirm = p.param_edit_confirm,
+                    param_date_liv_bl = p.param_date_liv_bl,
+                    param_kheops = p.param_kheops,
+                    param_affiche_remise = p.param_affiche_remise,
+                    param_vente_kdo = p.param_vente_kdo,
+                    param_delai_fac = p.param_delai_fac,
+                    param_period_fac = p.param_period_fac,
+                    param_cli_divers = p.param_cli_divers,
+                    param_redev_carbu = p.param_redev_carbu,
+                    param_point_cli_fidel = p.param_point_cli_fidel,
+                    param_jour_bloque_credit = p.param_jour_bloque_credit,
+                    param_cadencier = p.param_cadencier,
+                    param_echap_caisse = p.param_echap_caisse,
+                    param_option_telecollecte = p.param_option_telecollecte,
+                    param_option_prorata_tva = p.param_option_prorata_tva,
+                    param_affich_qte_caisse = p.param_affich_qte_caisse,
+                    param_gm_vending = p.param_gm_vending,
+                    param_afacturage = p.param_afacturage,
+                    param_id_ardp = p.param_id_ardp,
+                    param_comm_ardp = p.param_comm_ardp,
+                    param_lecteur_sauvegarde = p.param_lecteur_sauvegarde,
+                    param_tiket_auto = p.param_tiket_auto,
+                    param_nb_transaction_carbu = p.param_nb_transaction_carbu,
+                    param_facturation_immediate = p.param_facturation_immediate,
+                    param_reglement = p.param_reglement,
+                    param_multi_stock_vente = p.param_multi_stock_vente,
+                    param_stock_depot = p.param_stock_depot,
+                    param_prix_client_credit = p.param_prix_client_credit,
+                    param_stock_caisse = p.param_stock_caisse,
+                    param_detail_mvt_portefeuille = p.param_detail_mvt_portefeuille,
+                    param_stock_sav = p.param_stock_sav,
+                    param_compte_ecosysteme = p.param_compte_ecosysteme,
+                    param_num_bl_libre = p.param_num_bl_libre,
+                    param_vendeur = p.param_vendeur,
+                    param_saisie_apres_controle = p.param_saisie_apres_controle,
+                    param_choix_agence = p.param_choix_agence,
+                    param_une_sous_caisse = p.param_une_sous_caisse,
+                    param_impression_caisse_pdf = p.param_impression_caisse_pdf,
+                    param_tiket_toute_vente = p.param_tiket_toute_vente,
+                    param_mess_ouverture = p.param_mess_ouverture,
+                    param_edit_caisse_ticket = p.param_edit_caisse_ticket,
+                    param_fond_de_caisse = p.param_fond_de_caisse,
+                    param_affiche_remise_caisse = p.param_affiche_remise_caisse,
+                    param_niveau_total_vente = p.param_niveau_total_vente,
+                    param_edit_bl_A4 = p.param_edit_bl_A4,
+                    param_vendeur_comptoir = p.param_vendeur_comptoir,
+                    param_edit_recu = p.param_edit_recu,
+                    param_cli_repertoire = p.param_cli_repertoire,
+                    param_art_id_libre = p.param_art_id_libre,
+                    param_cheq_echeance_billetage = p.param_cheq_echeance_billetage,
+                    param_demande_fidele = p.param_demande_fidele,
+                    param_affiche_raison_siret = p.param_affiche_raison_siret,
+                    param_credit_solde_mois = p.param_credit_solde_mois,
+                    param_fac_non_recap_bl = p.param_fac_non_recap_bl,
+                    param_fourn_reassort = p.param_fourn_reassort,
+                    param_ouvre_tiroir_tte_vente = p.param_ouvre_tiroir_tte_vente,
+                    param_sens_banque = p.param_sens_banque,
+                    param_ticket_compte_soc_auto = p.param_ticket_compte_soc_auto,
+                    param_cpt_soc_neg = p.param_cpt_soc_neg,
+                    param_ajout_ch_billetage = p.param_ajout_ch_billetage,
+                    param_compte_ecomeuble = p.param_compte_ecomeuble,
+                    param_bloc_vente_negatif = p.param_bloc_vente_negatif,
+                    param_sa_caisse = p.param_sa_caisse,
+                    param_pas_modif_ss_caisse = p.param_pas_modif_ss_caisse,
+                    param_presente_controle_bl_par_bon = p.param_presente_controle_bl_par_bon,
+                    param_controle_fond_de_caisse = p.param_controle_fond_de_caisse,
+                    param_ed_1_page_controle = p.param_ed_1_page_controle,
+                    param_stock_affich_saisie_fac = p.param_stock_affich_saisie_fac,
+                    param_stat_caisse_meme_jour = p.param_stat_caisse_meme_jour,
+                    param_paye_ordre_arrivee = p.param_paye_ordre_arrivee,
+                    param_compta_exo_courant = p.param_compta_exo_courant,
+                    param_fac_caisse = p.param_fac_caisse,
+                    param_force_cheque_echeance = p.param_force_cheque_echeance,
+                    param_edit_ticket_carbu = p.param_edit_ticket_carbu,
+                    param_un_seul_controle = p.param_un_seul_controle,
+                    param_achat_caisse = p.param_achat_caisse,
+                    param_non_corrige_sc = p.param_non_corrige_sc,
+                    param_pompe_vendeur = p.param_pompe_vendeur,
+                    param_geko = p.param_geko,
+                    param_visu_prod_echap = p.param_visu_prod_echap,
+                    param_rappel_echeancier = p.param_rappel_echeancier,
+                    param_appel_client_V1 = p.param_appel_client_V1,
+                    param_billetage_auto = p.param_billetage_auto,
+                    param_arret_control = p.param_arret_control,
+                    param_date_limite = p.param_date_limite,
+                    param_menu_V1 = p.param_menu_V1,
+                    param_nb_visiteurs = p.param_nb_visiteurs,
+                    param_comm_vendeur_encaiss = p.param_comm_vendeur_encaiss,
+                    param_long_lib = p.param_long_lib,
+                    param_fac_ref_bl = p.param_fac_ref_bl,
+                    param_fac_escompte = p.param_fac_escompte,
+                    param_long_colref = p.param_long_colref,
+                    param_jour_portefeuille = p.param_jour_portefeuille,
+                    param_multiregl_classique = p.param_multiregl_classique,
+                    param_montant_min_impr = p.param_montant_min_impr,
+                    param_affiche_salarie_repertoire = p.param_affiche_salarie_repertoire,
+                    param_recherche_vente_ancien = p.param_recherche_vente_ancien,
+                    param_caisse_deportee = p.param_caisse_deportee,
+                    param_montant_caisse = p.param_montant_caisse,
+                    param_num_fac_libre = p.param_num_fac_libre,
+                    param_sans_report = p.param_sans_report,
+                    param_wacom = p.param_wacom,
+                    param_import_isis = p.param_import_isis,
+                    param_id_article_inconnu = p.param_id_article_inconnu,
+
+                }).OrderByDescending(u => u.param_id).FirstOrDefault();
+
+                return param;
+            }
+            catch(Exception)
+            {
+                return null;
+            }
+        }
+    }
+}

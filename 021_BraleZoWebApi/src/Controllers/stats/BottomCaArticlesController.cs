@@ -1,0 +1,42 @@
+using BraleZo.WebApi.Class.stats;
+using BraleZo.WebApi.Data;
+using BraleZo.WebApi.Models;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web.Http;
+
+namespace BraleZo.WebApi.Controllers.stats
+{
+    public class BottomCaArticlesController : ApiController
+    {
+        public IEnumerable<StatArticle> Get(DateTime debut, DateTime fin, int qte)
+        {
+            // Callers without the stats right get null, not an error.
+            if (!ClassVerif.VerifDroitSocieteStats()) return null;
+            var db = new Entities();
+            // The range includes debut and excludes fin. Only sales with no imputation or one of
+            // the two listed imputations count, the same filter used for the stock deduction.
+            var vente = db.vente.Where(x => x.v_date >= debut && x.v_date < fin && (x.v_imput == null || x.v_imput == 41010000 || x.v_imput == 41100000));
+
+            // Stock deducts sales from any register with no closing date, whatever their date.
+            // Ascending CaTTC means Take(qte) keeps the lowest takings.
+            var ht = db.article.Where(p => p.art_type != "C" && p.art_actif != "N" && p.stock_article.Sum(w => w.sa_qte) != 0)
+                .Select(p => new StatArticle
+                {
+                    Art_id = p.art_id,Art_libelle = p.art_libelle + " " + p.art_capacite.ToString() + " " + p.art_unite,Prix_vente_ttc = p.art_puvttc,
+                    Stock = p.stock_article.Sum(w => w.sa_qte) - db.vente.Where(x => x.caisse.cais_date_cloture==null && x.v_art == p.art_id && (x.v_imput == null || x.v_imput == 41010000 || x.v_imput == 41100000)).Sum(x => x.v_qte),
+                    CaTTC = vente.Where(x => x.v_art == p.art_id).Sum(x => x.v_ht + x.v_tva),
+                    CaHT = vente.Where(x => x.v_art == p.art_id).Sum(x => x.v_ht),
+                    Marge = vente.Where(x => x.v_art == p.art_id).Sum(x => x.v_ht - (decimal)x.v_pruht),
+                    Qte = vente.Where(x => x.v_art == p.art_id).Sum(x => x.v_qte),
+                    PourcCa = 100 * vente.Where(x => x.v_art == p.art_id).Sum(x => x.v_ht) / vente.Where(x => x.v_art == p.art_id && x.article.art_type != "C").Sum(x => x.v_ht),
+                    PourcMarge = 100 * vente.Where(x => x.v_art == p.art_id).Sum(x => x.v_ht - (decimal)x.v_pruht) / vente.Where(x => x.v_art == p.art_id && x.article.art_type != "C").Sum(x => x.v_ht - (decimal)x.v_pruht),
+                    PourcQte = 100 * vente.Where(x => x.v_art == p.art_id).Sum(x => x.v_qte) / vente.Where(x => x.v_art == p.art_id && x.article.art_type != "C").Sum(x => x.v_qte)
+                }).OrderBy(x => x.CaTTC).Take(qte);
+            // The query only runs when the result is enumerated, so the context must stay alive
+            // until then.
+            return ht;
+        }
+    }
+}
