@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using static BraleZo.Norme.ClassNorme;
 using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.RecupErreur;

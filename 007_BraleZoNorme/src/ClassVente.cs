@@ -17,11 +17,15 @@ namespace BraleZo.Norme
         public const string type_station = "station";
         public const string type_bralezo = "bralezo";
 
+        // Login SQL et mot de passe des connexions de ClassBD (uid=clients)
+        public const string NOM_IDENTIFICATION_CGNORME_NOUVEAU = "clients";
+        public const string MDP_NOUVEAU = "<mot_de_passe>";
+
         public static DateTime dateFinExoCourant = new DateTime();
         public static DateTime dateVerrou = new DateTime();
 
         public static void SetParams(ClassBD BD, bool EstDegrade, bool EstCaisse, ClassBD bddegrade, string NomSocetMaj, int NumPoste,
-            int NumAgence, DateTime dateFinexoCourant, DateTime DateVerrou, int StockVenteID, bool Longlib, int _poste_client_centralisateur, bool cli_gene, int poste_bl_418)
+            int NumAgence, DateTime dateFinexoCourant, DateTime DateVerrou, int StockVenteID, bool Longlib, int _poste_client_centralisateur = 41010000, bool cli_gene = false, int poste_bl_418 = 41810000)
         {
             try
             {

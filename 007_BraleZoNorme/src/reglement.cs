@@ -1,6 +1,6 @@
 namespace BraleZo.Norme
 {
-	public class reglement
+	public class Reglement
 	{
 		public int mode;
 		public decimal montant;
@@ -8,8 +8,9 @@ namespace BraleZo.Norme
 		public string libelle="";
 		public bool portefeuille;
 		public int ordre;
+		public long id_seq;
 		//constructeur
-		public reglement(int mode, decimal montant, string libelle, bool plus_tard, int ordre, decimal rendu)
+		public Reglement(int mode, decimal montant, string libelle, bool plus_tard, int ordre, decimal rendu)
 		{
 			this.mode= mode;
 			this.montant= montant;

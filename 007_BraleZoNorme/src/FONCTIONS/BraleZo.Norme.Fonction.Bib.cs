@@ -149,7 +149,7 @@ namespace BraleZo.Norme.FONCTIONS
                 // Records dated on or after the switch date use the newer scheme.
                 if (date >= DateVersionNouvelleSignature2025)
                 {
-                    SignatureLNE.VerifierSignature2025(data, signature);
+                    ok = SignatureLNE.VerifierSignature2025(data, signature);
                 }
                 else
                 {

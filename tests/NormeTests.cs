@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using BraleZo.Norme;
+using BraleZo.Norme.FONCTIONS;
+using BraleZo.RecupErreur;
+using Xunit;
+
+namespace BraleZo.Tests
+{
+    public class NormeTests
+    {
+        public NormeTests() { ClassErreur.affiche_messagebox = false; }
+
+        static readonly DateTime Heure = new DateTime(2024, 2, 14, 13, 45, 25);
+
+        [Fact]
+        public void Empreinte_du_ticket_enchaine_taux_total_heure_numero_et_signature_precedente()
+        {
+            var montants = new List<ClassFonctions.MontantTtcTaux>
+            {
+                new ClassFonctions.MontantTtcTaux(12.50m, 20m, 10.42m, 1, 12.50m),
+                new ClassFonctions.MontantTtcTaux(3.345m, 5.5m, 3.17m, 2, 3.345m),
+            };
+            string e = ClassFonctions.EmpreinteTicket(montants, 15.845m, Heure, 12, "VENTE", "SIGPREC", 3, "SOC");
+            Assert.Equal("12502000335550,1585,20240214134525,123,VENTE,O,SIGPREC", e);
+
+            // Premier maillon de la chaîne : une signature précédente blanche donne N
+            Assert.EndsWith(",VENTE,N", ClassFonctions.EmpreinteTicket(montants, 15.845m, Heure, 12, "VENTE", "  ", 3, "SOC"));
+            // Une signature précédente absente n'est pas une empreinte
+            Assert.Equal("", ClassFonctions.EmpreinteTicket(montants, 15.845m, Heure, 12, "VENTE", null, 3, "SOC"));
+        }
+
+        [Fact]
+        public void Empreinte_de_vente_place_id_seq_et_poste_avant_le_ticket()
+        {
+            string e = ClassFonctions.EmpreinteVente(-3.5m, Heure, 3000000000000001, 1000000000000005, "", 1, "SOC");
+            Assert.Equal("-350,20240214134525,10000000000000051,3000000000000001,N", e);
+        }
+
+        [Fact]
+        public void Parametres_de_vente_sans_centralisateur_gardent_les_comptes_par_defaut()
+        {
+            ClassVente.SetParams(null, false, true, null, "SOC", 2, 1, DateTime.Today, DateTime.Today, 1, false);
+            Assert.Equal(41010000, ClassVente.poste_client_centralisateur);
+            Assert.Equal(41810000, ClassVente.poste_bl);
+            Assert.False(ClassVente.client_gene);
+        }
+    }
+}
