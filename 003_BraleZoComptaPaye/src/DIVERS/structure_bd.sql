@@ -9,11 +9,11 @@ create table bon_commande (
  bc_cli bigint,
  bc_util smallint,
  bc_date_valid datetime,
- bc_poste int,
- bc_vendeur int,
+ bc_poste smallint,
+ bc_vendeur smallint,
  bc_date_liv datetime,
- bc_etat nvarchar(255),
- primary key (bc_id)
+ bc_etat smallint,
+ primary key (bc_id,bc_id)
 )
 GO
 if object_id('dbo.commentaire_bon_commande') is null
@@ -21,7 +21,7 @@ create table commentaire_bon_commande (
  combc_bc int not null,
  combc_ligne smallint not null,
  combc_comm nvarchar(255),
- primary key (combc_bc,combc_ligne)
+ primary key (combc_bc,combc_ligne,combc_bc,combc_ligne)
 )
 GO
 if object_id('dbo.info_compl_bon_commande') is null
@@ -38,7 +38,8 @@ create table info_compl_bon_commande (
  icbc_contact int,
  icbc_date_accompte datetime,
  icbc_devis int,
- primary key (icbc_bon)
+ icbc_adresse int,
+ primary key (icbc_bon,icbc_bon)
 )
 GO
 if object_id('dbo.objet_bon_commande') is null
@@ -46,7 +47,7 @@ create table objet_bon_commande (
  obc_bc int not null,
  obc_num smallint not null,
  obc_libelle nvarchar(255),
- primary key (obc_bc,obc_num)
+ primary key (obc_bc,obc_num,obc_bc,obc_num)
 )
 GO
 if object_id('dbo.observation_bon_commande') is null
@@ -54,7 +55,7 @@ create table observation_bon_commande (
  obsbc_bc int not null,
  obsbc_num smallint not null,
  obsbc_libelle nvarchar(255),
- primary key (obsbc_bc,obsbc_num)
+ primary key (obsbc_bc,obsbc_num,obsbc_bc,obsbc_num)
 )
 GO
 if object_id('dbo.elem_bon_commande') is null
@@ -72,7 +73,7 @@ create table elem_bon_commande (
  ebc_remise decimal(18,4),
  ebc_ctva tinyint,
  ebc_colis smallint,
- primary key (ebc_bc,ebc_ligne)
+ primary key (ebc_bc,ebc_ligne,ebc_bc,ebc_ligne)
 )
 GO
 if object_id('dbo.commentaire_devis') is null
@@ -80,7 +81,7 @@ create table commentaire_devis (
  comd_devis int not null,
  comd_ligne smallint not null,
  comd_comm nvarchar(255),
- primary key (comd_devis,comd_ligne)
+ primary key (comd_devis,comd_ligne,comd_devis,comd_ligne)
 )
 GO
 if object_id('dbo.devis') is null
@@ -99,7 +100,7 @@ create table devis (
  dev_adresse_3 nvarchar(255),
  dev_agence tinyint,
  dev_date_valid datetime,
- primary key (dev_id)
+ primary key (dev_id,dev_id)
 )
 GO
 if object_id('dbo.observation_devis') is null
@@ -107,22 +108,22 @@ create table observation_devis (
  obsd_devis int not null,
  obsd_num smallint not null,
  obsd_libelle nvarchar(255),
- primary key (obsd_devis,obsd_num)
+ primary key (obsd_devis,obsd_num,obsd_devis,obsd_num)
 )
 GO
 if object_id('dbo.info_compl_devis') is null
 create table info_compl_devis (
  icd_devis int not null,
- icd_commercial nvarchar(255),
+ icd_commercial smallint,
  icd_date_validite datetime,
- icd_adr_livr nvarchar(255),
+ icd_adr_livr int,
  icd_date_livr datetime,
- icd_contact nvarchar(255),
+ icd_contact int,
  icd_retrait_livr nvarchar(255),
  icd_sans_electro nvarchar(255),
- icd_exo int,
+ icd_exo nvarchar(255),
  icd_btob nvarchar(255),
- primary key (icd_devis)
+ primary key (icd_devis,icd_devis)
 )
 GO
 if object_id('dbo.objet_devis') is null
@@ -130,7 +131,7 @@ create table objet_devis (
  od_devis int not null,
  od_num smallint not null,
  od_libelle nvarchar(255),
- primary key (od_devis,od_num)
+ primary key (od_devis,od_num,od_devis,od_num)
 )
 GO
 if object_id('dbo.elem_devis') is null
@@ -147,7 +148,7 @@ create table elem_devis (
  ed_tva decimal(18,4),
  ed_remise decimal(18,4),
  ed_ctva tinyint,
- primary key (ed_devis,ed_ligne)
+ primary key (ed_devis,ed_ligne,ed_devis,ed_ligne)
 )
 GO
 if object_id('dbo.facture_vente') is null
@@ -170,7 +171,7 @@ create table facture_vente (
  fv_num_imp tinyint,
  fv_agence tinyint,
  fv_1ere_sign bit,
- primary key (fv_id)
+ primary key (fv_id,fv_id)
 )
 GO
 if object_id('dbo.commentaire_fac') is null
@@ -178,7 +179,7 @@ create table commentaire_fac (
  com_fac int not null,
  com_ligne smallint not null,
  com_comm nvarchar(255),
- primary key (com_fac,com_ligne)
+ primary key (com_fac,com_ligne,com_fac,com_ligne)
 )
 GO
 if object_id('dbo.objet_facture') is null
@@ -186,7 +187,7 @@ create table objet_facture (
  of_fac int not null,
  of_num smallint not null,
  of_libelle nvarchar(255),
- primary key (of_fac,of_num)
+ primary key (of_fac,of_num,of_fac,of_num)
 )
 GO
 if object_id('dbo.observation_fac') is null
@@ -194,39 +195,40 @@ create table observation_fac (
  obsf_fac int not null,
  obsf_num smallint not null,
  obsf_libelle nvarchar(255),
- primary key (obsf_fac,obsf_num)
+ primary key (obsf_fac,obsf_num,obsf_fac,obsf_num)
 )
 GO
 if object_id('dbo.info_compl_facture') is null
 create table info_compl_facture (
  icf_fac int not null,
- icf_commercial nvarchar(255),
+ icf_commercial smallint,
  icf_date_validite datetime,
- icf_adr_livr nvarchar(255),
+ icf_adr_livr int,
  icf_date_livr datetime,
- icf_contact nvarchar(255),
- icf_accompte nvarchar(255),
+ icf_contact int,
+ icf_accompte decimal(18,4),
  icf_date_accompte datetime,
  icf_bon int,
- primary key (icf_fac)
+ primary key (icf_fac,icf_fac)
 )
 GO
 if object_id('dbo.elem_fac_vente') is null
 create table elem_fac_vente (
- efv_fac int,
- efv_ligne int,
+ efv_fac int not null,
+ efv_ligne smallint not null,
  efv_art int,
- efv_ref nvarchar(255),
+ efv_ref smallint,
  efv_libelle nvarchar(255),
- efv_famille int,
+ efv_famille smallint,
  efv_qte decimal(18,4),
  efv_pruht decimal(18,4),
  efv_ht decimal(18,4),
- efv_tva nvarchar(255),
+ efv_tva decimal(18,4),
  efv_remise decimal(18,4),
- efv_ctva nvarchar(255),
- efv_colis nvarchar(255),
- efv_bc int
+ efv_ctva tinyint,
+ efv_colis tinyint,
+ efv_bc int,
+ primary key (efv_fac,efv_ligne)
 )
 GO
 if object_id('dbo.mvt_caisse') is null
@@ -434,7 +436,7 @@ create table reservation_loc (
 GO
 if object_id('dbo.personne') is null
 create table personne (
- pers_id int,
+ pers_id int not null,
  pers_nom nvarchar(255),
  pers_prenom nvarchar(255),
  pers_civ nvarchar(255),
@@ -462,7 +464,8 @@ create table personne (
  pers_adr12 nvarchar(255),
  pers_adr22 nvarchar(255),
  pers_cpost2 nvarchar(255),
- pers_bdis2 nvarchar(255)
+ pers_bdis2 nvarchar(255),
+ primary key (pers_id)
 )
 GO
 if object_id('dbo.client_credit') is null
@@ -610,7 +613,7 @@ create table mode_reglement (
  mr_poste int,
  mr_ordre smallint,
  mr_niveau tinyint,
- primary key (mr_id)
+ primary key (mr_id,mr_id)
 )
 GO
 if object_id('dbo.plan_comptable') is null
@@ -660,7 +663,7 @@ create table caisse (
  cais_fond decimal(18,4),
  cais_date_cloture datetime,
  cais_prec nvarchar(255),
- primary key (cais_id)
+ primary key (cais_id,cais_id)
 )
 GO
 if object_id('dbo.article') is null
@@ -683,17 +686,17 @@ create table article (
  art_ref_fourn nvarchar(255),
  art_valeur_stk decimal(18,4),
  art_fournisseur int,
- art_conditionnement nvarchar(255),
+ art_conditionnement smallint,
  art_capacite decimal(18,4),
  art_puaht decimal(18,4),
  art_pruht decimal(18,4),
- art_stock_min nvarchar(255),
- art_rayon int,
- art_unite_commande int,
+ art_stock_min smallint,
+ art_rayon smallint,
+ art_unite_commande smallint,
  art_majoration decimal(18,4),
  art_promo decimal(18,4),
  art_ecotaxe decimal(18,4),
- primary key (art_id)
+ primary key (art_id,art_id)
 )
 GO
 if object_id('dbo.agence') is null
@@ -1117,7 +1120,7 @@ create table facture_achat (
  fa_stock tinyint,
  fa_tva nvarchar(255),
  fa_enregistrement int,
- primary key (fa_id)
+ primary key (fa_id,fa_id)
 )
 GO
 if object_id('dbo.famille') is null
@@ -1138,7 +1141,7 @@ create table famille (
  fam_remise_possible nvarchar(255),
  fam_actif nvarchar(255),
  fam_tva_defaut tinyint,
- primary key (fam_id)
+ primary key (fam_id,fam_id)
 )
 GO
 if object_id('dbo.fichier') is null
@@ -1188,7 +1191,7 @@ create table elem_achat (
  ea_ligne smallint not null,
  ea_ecotaxe decimal(18,4),
  ea_colis nvarchar(255),
- primary key (ea_fac,ea_ligne)
+ primary key (ea_fac,ea_ligne,ea_fac,ea_ligne)
 )
 GO
 if object_id('dbo.elem_bon') is null
@@ -1857,7 +1860,7 @@ create table vendeur (
  vend_id smallint not null,
  vend_libelle nvarchar(255),
  vend_agence smallint,
- primary key (vend_id)
+ primary key (vend_id,vend_id)
 )
 GO
 if object_id('dbo.mappage_compta') is null
@@ -2295,7 +2298,7 @@ create table vente_stock_fac (
  vsf_caisse_traite int,
  vsf_id bigint not null,
  vsf_date_traite datetime,
- primary key (vsf_id)
+ primary key (vsf_id,vsf_id)
 )
 GO
 if object_id('dbo.commande_menu_menu_article') is null
@@ -2520,7 +2523,7 @@ create table utilisateur (
  util_majo nvarchar(255),
  util_pers int,
  util_coul2 int,
- primary key (util_id)
+ primary key (util_id,util_id)
 )
 GO
 if object_id('dbo.code_sortie') is null
@@ -2767,7 +2770,8 @@ if object_id('dbo.createur_client') is null
 create table createur_client (
  cc_client int not null,
  cc_util smallint,
- primary key (cc_client)
+ cc_date datetime,
+ primary key (cc_client,cc_client)
 )
 GO
 if object_id('dbo.cadeau_client_fidel') is null
@@ -2887,14 +2891,15 @@ create table facture_reglt (
 GO
 if object_id('dbo.elem_facture_acompte') is null
 create table elem_facture_acompte (
- efa_id int,
- efa_ligne int,
- efa_art int,
+ efa_id int not null,
+ efa_ligne smallint not null,
+ efa_art int not null,
  efa_libelle nvarchar(255),
- efa_qte decimal(18,4),
- efa_ht decimal(18,4),
- efa_tva nvarchar(255),
- efa_ctva nvarchar(255)
+ efa_qte decimal(18,4) not null,
+ efa_ht decimal(18,4) not null,
+ efa_tva decimal(18,4) not null,
+ efa_ctva tinyint not null,
+ primary key (efa_id,efa_ligne,efa_art,efa_qte,efa_ht,efa_tva,efa_ctva)
 )
 GO
 if object_id('dbo.facture_acompte') is null
@@ -2904,7 +2909,7 @@ create table facture_acompte (
  fa_acompte_client int,
  fa_date datetime,
  fa_montant decimal(18,4),
- primary key (fa_id)
+ primary key (fa_id,fa_id)
 )
 GO
 if object_id('dbo.suivi_tc_facture') is null
@@ -2969,30 +2974,30 @@ create table info_compl_bon_commande_habitat (
  icbc_btob nvarchar(255),
  icbc_date_pose datetime,
  icbc_date_livr datetime,
- icbc_poseur_1 nvarchar(255),
- icbc_poseur_2 nvarchar(255),
- icbc_facture nvarchar(255),
+ icbc_poseur_1 smallint,
+ icbc_poseur_2 smallint,
+ icbc_facture int,
  icbc_date_cotes datetime,
  icbc_date_valid_cotes datetime,
  icbc_commercial smallint,
  icbc_date_validite datetime,
- icbc_adr_livr nvarchar(255),
- icbc_contact nvarchar(255),
- icbc_etat_pose nvarchar(255),
+ icbc_adr_livr int,
+ icbc_contact int,
+ icbc_etat_pose tinyint,
  icbc_devis int,
- icbc_poseur_3 nvarchar(255),
- icbc_poseur_4 nvarchar(255),
+ icbc_poseur_3 smallint,
+ icbc_poseur_4 smallint,
  icbc_date_commande_electro datetime,
  icbc_date_reception_electro datetime,
  icbc_ctrl_pose nvarchar(255),
  icbc_date_retour_pc datetime,
- primary key (icbc_bon)
+ primary key (icbc_bon,icbc_bon)
 )
 GO
 if object_id('dbo.bon_commande_salon_maison') is null
 create table bon_commande_salon_maison (
  bcsm_bon int not null,
- primary key (bcsm_bon)
+ primary key (bcsm_bon,bcsm_bon)
 )
 GO
 if object_id('dbo.elem_bon_livraison') is null
@@ -3043,7 +3048,7 @@ create table bon_preparation (
  bp_id2 int,
  bp_date datetime,
  bp_date_valid datetime,
- primary key (bp_id)
+ primary key (bp_id,bp_id)
 )
 GO
 if object_id('dbo.type_livraison_devis') is null
@@ -3051,7 +3056,7 @@ create table type_livraison_devis (
  tld_devis int not null,
  tld_type nvarchar(255),
  tld_tva210 nvarchar(255),
- primary key (tld_devis)
+ primary key (tld_devis,tld_devis)
 )
 GO
 if object_id('dbo.type_livraison_bon_commande') is null
@@ -3059,7 +3064,7 @@ create table type_livraison_bon_commande (
  tlbc_bon int not null,
  tlbc_type nvarchar(255),
  tlbc_tva210 nvarchar(255),
- primary key (tlbc_bon)
+ primary key (tlbc_bon,tlbc_bon)
 )
 GO
 if object_id('dbo.modif_stock_douane') is null
@@ -3204,7 +3209,7 @@ create table commercial (
  cm_personne int,
  cm_util smallint,
  cm_libelle nvarchar(255),
- primary key (cm_id)
+ primary key (cm_id,cm_id)
 )
 GO
 if object_id('dbo.client_bd') is null
@@ -4101,7 +4106,7 @@ create table tva (
  tva_libelle nvarchar(255),
  tva_code_decl nvarchar(255),
  tva_1 nvarchar(255),
- primary key (tva_id)
+ primary key (tva_id,tva_id)
 )
 GO
 if object_id('dbo.meuble') is null
@@ -4134,7 +4139,7 @@ create table ref_article (
  ra_art int not null,
  ra_id smallint not null,
  ra_ref nvarchar(255),
- primary key (ra_art,ra_id)
+ primary key (ra_art,ra_id,ra_art,ra_id)
 )
 GO
 if object_id('dbo.sous_rayon') is null
@@ -4178,7 +4183,7 @@ if object_id('dbo.conditionnement') is null
 create table conditionnement (
  cond_id smallint not null,
  cond_libelle nvarchar(255),
- primary key (cond_id)
+ primary key (cond_id,cond_id)
 )
 GO
 if object_id('dbo.taille') is null
@@ -4389,7 +4394,7 @@ if object_id('dbo.type_client') is null
 create table type_client (
  tc_id nvarchar(50) not null,
  tc_libelle nvarchar(255),
- primary key (tc_id)
+ primary key (tc_id,tc_id)
 )
 GO
 if object_id('dbo.pays_vente') is null
@@ -4536,9 +4541,10 @@ create table piste_audit (
 GO
 if object_id('dbo.etat_bon_livraison') is null
 create table etat_bon_livraison (
- ebl_id smallint,
+ ebl_id smallint not null,
  ebl_libelle nvarchar(255),
- ebl_couleur int
+ ebl_couleur int,
+ primary key (ebl_id)
 )
 GO
 if object_id('dbo.categorie') is null
@@ -4581,9 +4587,10 @@ create table client_transfert (
 GO
 if object_id('dbo.etat_bon_preparation') is null
 create table etat_bon_preparation (
- ebp_id smallint,
+ ebp_id smallint not null,
  ebp_libelle nvarchar(255),
- ebp_couleur int
+ ebp_couleur int,
+ primary key (ebp_id)
 )
 GO
 if object_id('dbo.commentaire_pose') is null
@@ -5682,7 +5689,7 @@ create table remise_type_client (
  rtc_type_cli nvarchar(50) not null,
  rtc_pourc smallint,
  rtc_remise_sup_aut smallint,
- primary key (rtc_type_cli)
+ primary key (rtc_type_cli,rtc_type_cli)
 )
 GO
 if object_id('dbo.cadeau_client_credit') is null
@@ -5822,7 +5829,8 @@ create table prop_ampoule (
  pa_remarque nvarchar(255),
  pa_garantie nvarchar(255),
  pa_photo nvarchar(255),
- primary key (pa_art)
+ pa_image varbinary(max),
+ primary key (pa_art,pa_art)
 )
 GO
 if object_id('dbo.journal_connexion_siteweb') is null
@@ -6694,8 +6702,9 @@ create table adresse_serveur_principal (
 GO
 if object_id('dbo.poseur') is null
 create table poseur (
- p_id int,
- p_libelle nvarchar(255)
+ p_id smallint not null,
+ p_libelle nvarchar(255),
+ primary key (p_id)
 )
 GO
 if object_id('dbo.prop_meuble') is null
@@ -7814,10 +7823,10 @@ create table j_bon_commande (
  jbc_cli bigint,
  jbc_util smallint,
  jbc_date_valid datetime,
- jbc_poste int,
- jbc_vendeur int,
+ jbc_poste smallint,
+ jbc_vendeur smallint,
  jbc_date_liv datetime,
- jbc_etat nvarchar(255),
+ jbc_etat smallint,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -8258,18 +8267,18 @@ GO
 if object_id('dbo.j_elem_fac_vente') is null
 create table j_elem_fac_vente (
  jefv_fac int,
- jefv_ligne int,
+ jefv_ligne smallint,
  jefv_art int,
- jefv_ref nvarchar(255),
+ jefv_ref smallint,
  jefv_libelle nvarchar(255),
- jefv_famille int,
+ jefv_famille smallint,
  jefv_qte decimal(18,4),
  jefv_pruht decimal(18,4),
  jefv_ht decimal(18,4),
- jefv_tva nvarchar(255),
+ jefv_tva decimal(18,4),
  jefv_remise decimal(18,4),
- jefv_ctva nvarchar(255),
- jefv_colis nvarchar(255),
+ jefv_ctva tinyint,
+ jefv_colis tinyint,
  jefv_bc int,
  j_date datetime,
  j_type nvarchar(1),
@@ -9088,19 +9097,19 @@ create table j_info_compl_bon_commande_habitat (
  jicbc_btob nvarchar(255),
  jicbc_date_pose datetime,
  jicbc_date_livr datetime,
- jicbc_poseur_1 nvarchar(255),
- jicbc_poseur_2 nvarchar(255),
- jicbc_facture nvarchar(255),
+ jicbc_poseur_1 smallint,
+ jicbc_poseur_2 smallint,
+ jicbc_facture int,
  jicbc_date_cotes datetime,
  jicbc_date_valid_cotes datetime,
  jicbc_commercial smallint,
  jicbc_date_validite datetime,
- jicbc_adr_livr nvarchar(255),
- jicbc_contact nvarchar(255),
- jicbc_etat_pose nvarchar(255),
+ jicbc_adr_livr int,
+ jicbc_contact int,
+ jicbc_etat_pose tinyint,
  jicbc_devis int,
- jicbc_poseur_3 nvarchar(255),
- jicbc_poseur_4 nvarchar(255),
+ jicbc_poseur_3 smallint,
+ jicbc_poseur_4 smallint,
  jicbc_date_commande_electro datetime,
  jicbc_date_reception_electro datetime,
  jicbc_ctrl_pose nvarchar(255),
