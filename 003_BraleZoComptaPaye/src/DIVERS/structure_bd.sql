@@ -13,7 +13,7 @@ create table bon_commande (
  bc_vendeur smallint,
  bc_date_liv datetime,
  bc_etat smallint,
- primary key (bc_id,bc_id)
+ primary key (bc_id)
 )
 GO
 if object_id('dbo.commentaire_bon_commande') is null
@@ -21,7 +21,7 @@ create table commentaire_bon_commande (
  combc_bc int not null,
  combc_ligne smallint not null,
  combc_comm nvarchar(255),
- primary key (combc_bc,combc_ligne,combc_bc,combc_ligne)
+ primary key (combc_bc,combc_ligne)
 )
 GO
 if object_id('dbo.info_compl_bon_commande') is null
@@ -39,7 +39,7 @@ create table info_compl_bon_commande (
  icbc_date_accompte datetime,
  icbc_devis int,
  icbc_adresse int,
- primary key (icbc_bon,icbc_bon)
+ primary key (icbc_bon)
 )
 GO
 if object_id('dbo.objet_bon_commande') is null
@@ -47,7 +47,7 @@ create table objet_bon_commande (
  obc_bc int not null,
  obc_num smallint not null,
  obc_libelle nvarchar(255),
- primary key (obc_bc,obc_num,obc_bc,obc_num)
+ primary key (obc_bc,obc_num)
 )
 GO
 if object_id('dbo.observation_bon_commande') is null
@@ -55,7 +55,7 @@ create table observation_bon_commande (
  obsbc_bc int not null,
  obsbc_num smallint not null,
  obsbc_libelle nvarchar(255),
- primary key (obsbc_bc,obsbc_num,obsbc_bc,obsbc_num)
+ primary key (obsbc_bc,obsbc_num)
 )
 GO
 if object_id('dbo.elem_bon_commande') is null
@@ -73,7 +73,7 @@ create table elem_bon_commande (
  ebc_remise decimal(18,4),
  ebc_ctva tinyint,
  ebc_colis smallint,
- primary key (ebc_bc,ebc_ligne,ebc_bc,ebc_ligne)
+ primary key (ebc_bc,ebc_ligne)
 )
 GO
 if object_id('dbo.commentaire_devis') is null
@@ -81,7 +81,7 @@ create table commentaire_devis (
  comd_devis int not null,
  comd_ligne smallint not null,
  comd_comm nvarchar(255),
- primary key (comd_devis,comd_ligne,comd_devis,comd_ligne)
+ primary key (comd_devis,comd_ligne)
 )
 GO
 if object_id('dbo.devis') is null
@@ -100,7 +100,7 @@ create table devis (
  dev_adresse_3 nvarchar(255),
  dev_agence tinyint,
  dev_date_valid datetime,
- primary key (dev_id,dev_id)
+ primary key (dev_id)
 )
 GO
 if object_id('dbo.observation_devis') is null
@@ -108,7 +108,7 @@ create table observation_devis (
  obsd_devis int not null,
  obsd_num smallint not null,
  obsd_libelle nvarchar(255),
- primary key (obsd_devis,obsd_num,obsd_devis,obsd_num)
+ primary key (obsd_devis,obsd_num)
 )
 GO
 if object_id('dbo.info_compl_devis') is null
@@ -123,7 +123,7 @@ create table info_compl_devis (
  icd_sans_electro nvarchar(255),
  icd_exo nvarchar(255),
  icd_btob nvarchar(255),
- primary key (icd_devis,icd_devis)
+ primary key (icd_devis)
 )
 GO
 if object_id('dbo.objet_devis') is null
@@ -131,7 +131,7 @@ create table objet_devis (
  od_devis int not null,
  od_num smallint not null,
  od_libelle nvarchar(255),
- primary key (od_devis,od_num,od_devis,od_num)
+ primary key (od_devis,od_num)
 )
 GO
 if object_id('dbo.elem_devis') is null
@@ -148,7 +148,7 @@ create table elem_devis (
  ed_tva decimal(18,4),
  ed_remise decimal(18,4),
  ed_ctva tinyint,
- primary key (ed_devis,ed_ligne,ed_devis,ed_ligne)
+ primary key (ed_devis,ed_ligne)
 )
 GO
 if object_id('dbo.facture_vente') is null
@@ -171,7 +171,7 @@ create table facture_vente (
  fv_num_imp tinyint,
  fv_agence tinyint,
  fv_1ere_sign bit,
- primary key (fv_id,fv_id)
+ primary key (fv_id)
 )
 GO
 if object_id('dbo.commentaire_fac') is null
@@ -179,7 +179,7 @@ create table commentaire_fac (
  com_fac int not null,
  com_ligne smallint not null,
  com_comm nvarchar(255),
- primary key (com_fac,com_ligne,com_fac,com_ligne)
+ primary key (com_fac,com_ligne)
 )
 GO
 if object_id('dbo.objet_facture') is null
@@ -187,7 +187,7 @@ create table objet_facture (
  of_fac int not null,
  of_num smallint not null,
  of_libelle nvarchar(255),
- primary key (of_fac,of_num,of_fac,of_num)
+ primary key (of_fac,of_num)
 )
 GO
 if object_id('dbo.observation_fac') is null
@@ -195,7 +195,7 @@ create table observation_fac (
  obsf_fac int not null,
  obsf_num smallint not null,
  obsf_libelle nvarchar(255),
- primary key (obsf_fac,obsf_num,obsf_fac,obsf_num)
+ primary key (obsf_fac,obsf_num)
 )
 GO
 if object_id('dbo.info_compl_facture') is null
@@ -209,7 +209,7 @@ create table info_compl_facture (
  icf_accompte decimal(18,4),
  icf_date_accompte datetime,
  icf_bon int,
- primary key (icf_fac,icf_fac)
+ primary key (icf_fac)
 )
 GO
 if object_id('dbo.elem_fac_vente') is null
@@ -613,7 +613,7 @@ create table mode_reglement (
  mr_poste int,
  mr_ordre smallint,
  mr_niveau tinyint,
- primary key (mr_id,mr_id)
+ primary key (mr_id)
 )
 GO
 if object_id('dbo.plan_comptable') is null
@@ -663,7 +663,7 @@ create table caisse (
  cais_fond decimal(18,4),
  cais_date_cloture datetime,
  cais_prec nvarchar(255),
- primary key (cais_id,cais_id)
+ primary key (cais_id)
 )
 GO
 if object_id('dbo.article') is null
@@ -696,7 +696,7 @@ create table article (
  art_majoration decimal(18,4),
  art_promo decimal(18,4),
  art_ecotaxe decimal(18,4),
- primary key (art_id,art_id)
+ primary key (art_id)
 )
 GO
 if object_id('dbo.agence') is null
@@ -1120,7 +1120,7 @@ create table facture_achat (
  fa_stock tinyint,
  fa_tva nvarchar(255),
  fa_enregistrement int,
- primary key (fa_id,fa_id)
+ primary key (fa_id)
 )
 GO
 if object_id('dbo.famille') is null
@@ -1141,7 +1141,7 @@ create table famille (
  fam_remise_possible nvarchar(255),
  fam_actif nvarchar(255),
  fam_tva_defaut tinyint,
- primary key (fam_id,fam_id)
+ primary key (fam_id)
 )
 GO
 if object_id('dbo.fichier') is null
@@ -1191,7 +1191,7 @@ create table elem_achat (
  ea_ligne smallint not null,
  ea_ecotaxe decimal(18,4),
  ea_colis nvarchar(255),
- primary key (ea_fac,ea_ligne,ea_fac,ea_ligne)
+ primary key (ea_fac,ea_ligne)
 )
 GO
 if object_id('dbo.elem_bon') is null
@@ -1860,7 +1860,7 @@ create table vendeur (
  vend_id smallint not null,
  vend_libelle nvarchar(255),
  vend_agence smallint,
- primary key (vend_id,vend_id)
+ primary key (vend_id)
 )
 GO
 if object_id('dbo.mappage_compta') is null
@@ -2298,7 +2298,7 @@ create table vente_stock_fac (
  vsf_caisse_traite int,
  vsf_id bigint not null,
  vsf_date_traite datetime,
- primary key (vsf_id,vsf_id)
+ primary key (vsf_id)
 )
 GO
 if object_id('dbo.commande_menu_menu_article') is null
@@ -2523,7 +2523,7 @@ create table utilisateur (
  util_majo nvarchar(255),
  util_pers int,
  util_coul2 int,
- primary key (util_id,util_id)
+ primary key (util_id)
 )
 GO
 if object_id('dbo.code_sortie') is null
@@ -2565,6 +2565,7 @@ GO
 if object_id('dbo.adresse_livraison_client') is null
 create table adresse_livraison_client (
  adrl_cli bigint not null,
+ adrl_pers int not null,
  primary key (adrl_cli,adrl_pers)
 )
 GO
@@ -2771,7 +2772,7 @@ create table createur_client (
  cc_client int not null,
  cc_util smallint,
  cc_date datetime,
- primary key (cc_client,cc_client)
+ primary key (cc_client)
 )
 GO
 if object_id('dbo.cadeau_client_fidel') is null
@@ -2909,7 +2910,7 @@ create table facture_acompte (
  fa_acompte_client int,
  fa_date datetime,
  fa_montant decimal(18,4),
- primary key (fa_id,fa_id)
+ primary key (fa_id)
 )
 GO
 if object_id('dbo.suivi_tc_facture') is null
@@ -2991,13 +2992,13 @@ create table info_compl_bon_commande_habitat (
  icbc_date_reception_electro datetime,
  icbc_ctrl_pose nvarchar(255),
  icbc_date_retour_pc datetime,
- primary key (icbc_bon,icbc_bon)
+ primary key (icbc_bon)
 )
 GO
 if object_id('dbo.bon_commande_salon_maison') is null
 create table bon_commande_salon_maison (
  bcsm_bon int not null,
- primary key (bcsm_bon,bcsm_bon)
+ primary key (bcsm_bon)
 )
 GO
 if object_id('dbo.elem_bon_livraison') is null
@@ -3048,7 +3049,7 @@ create table bon_preparation (
  bp_id2 int,
  bp_date datetime,
  bp_date_valid datetime,
- primary key (bp_id,bp_id)
+ primary key (bp_id)
 )
 GO
 if object_id('dbo.type_livraison_devis') is null
@@ -3056,7 +3057,7 @@ create table type_livraison_devis (
  tld_devis int not null,
  tld_type nvarchar(255),
  tld_tva210 nvarchar(255),
- primary key (tld_devis,tld_devis)
+ primary key (tld_devis)
 )
 GO
 if object_id('dbo.type_livraison_bon_commande') is null
@@ -3064,7 +3065,7 @@ create table type_livraison_bon_commande (
  tlbc_bon int not null,
  tlbc_type nvarchar(255),
  tlbc_tva210 nvarchar(255),
- primary key (tlbc_bon,tlbc_bon)
+ primary key (tlbc_bon)
 )
 GO
 if object_id('dbo.modif_stock_douane') is null
@@ -3209,7 +3210,7 @@ create table commercial (
  cm_personne int,
  cm_util smallint,
  cm_libelle nvarchar(255),
- primary key (cm_id,cm_id)
+ primary key (cm_id)
 )
 GO
 if object_id('dbo.client_bd') is null
@@ -4106,7 +4107,7 @@ create table tva (
  tva_libelle nvarchar(255),
  tva_code_decl nvarchar(255),
  tva_1 nvarchar(255),
- primary key (tva_id,tva_id)
+ primary key (tva_id)
 )
 GO
 if object_id('dbo.meuble') is null
@@ -4139,7 +4140,7 @@ create table ref_article (
  ra_art int not null,
  ra_id smallint not null,
  ra_ref nvarchar(255),
- primary key (ra_art,ra_id,ra_art,ra_id)
+ primary key (ra_art,ra_id)
 )
 GO
 if object_id('dbo.sous_rayon') is null
@@ -4183,7 +4184,7 @@ if object_id('dbo.conditionnement') is null
 create table conditionnement (
  cond_id smallint not null,
  cond_libelle nvarchar(255),
- primary key (cond_id,cond_id)
+ primary key (cond_id)
 )
 GO
 if object_id('dbo.taille') is null
@@ -4394,7 +4395,7 @@ if object_id('dbo.type_client') is null
 create table type_client (
  tc_id nvarchar(50) not null,
  tc_libelle nvarchar(255),
- primary key (tc_id,tc_id)
+ primary key (tc_id)
 )
 GO
 if object_id('dbo.pays_vente') is null
@@ -5689,7 +5690,7 @@ create table remise_type_client (
  rtc_type_cli nvarchar(50) not null,
  rtc_pourc smallint,
  rtc_remise_sup_aut smallint,
- primary key (rtc_type_cli,rtc_type_cli)
+ primary key (rtc_type_cli)
 )
 GO
 if object_id('dbo.cadeau_client_credit') is null
@@ -5830,7 +5831,7 @@ create table prop_ampoule (
  pa_garantie nvarchar(255),
  pa_photo nvarchar(255),
  pa_image varbinary(max),
- primary key (pa_art,pa_art)
+ primary key (pa_art)
 )
 GO
 if object_id('dbo.journal_connexion_siteweb') is null
