@@ -13,6 +13,9 @@ create table bon_commande (
  bc_vendeur smallint,
  bc_date_liv datetime,
  bc_etat smallint,
+ bc_ttc decimal(18,4),
+ bc_ht decimal(18,4),
+ bc_tva nvarchar(255),
  primary key (bc_id)
 )
 GO
@@ -251,6 +254,9 @@ create table mvt_caisse (
  mc_id_seq bigint,
  mc_signature nvarchar(255),
  mc_nb_imp int,
+ mc_mode nvarchar(255),
+ mc_modep nvarchar(255),
+ mc_nom_cheque nvarchar(255),
  primary key (mc_id)
 )
 GO
@@ -323,7 +329,7 @@ create table modele_fournisseur_doc_attente (
 GO
 if object_id('dbo.prix_cat') is null
 create table prix_cat (
- pc_cat nvarchar(255),
+ pc_cat int,
  pc_deb nvarchar(255),
  pc_fin datetime,
  pc_prix decimal(18,4)
@@ -331,7 +337,7 @@ create table prix_cat (
 GO
 if object_id('dbo.categorie_loc') is null
 create table categorie_loc (
- catloc_cat nvarchar(255),
+ catloc_cat int,
  catloc_descr nvarchar(255),
  catloc_franchise nvarchar(255),
  catloc_rachat nvarchar(255),
@@ -395,10 +401,10 @@ create table reservation_loc (
  rl_vol nvarchar(255),
  rl_lieu_liv nvarchar(255),
  rl_raison nvarchar(255),
- rl_mode_accompte nvarchar(255),
+ rl_mode_accompte smallint,
  rl_vehicule nvarchar(255),
  rl_longue_duree nvarchar(255),
- rl_contrat nvarchar(255),
+ rl_contrat int,
  rl_date_contrat datetime,
  rl_logincont nvarchar(255),
  rl_cond_1 bigint,
@@ -430,7 +436,7 @@ create table reservation_loc (
  rl_date_compta datetime,
  rl_date_cloture datetime,
  rl_agent_cloture int,
- rl_num_reserv nvarchar(255),
+ rl_num_reserv int,
  rl_date datetime
 )
 GO
@@ -501,7 +507,7 @@ create table client_credit (
 GO
 if object_id('dbo.vehicule_loc') is null
 create table vehicule_loc (
- vl_num_vehic nvarchar(255),
+ vl_num_vehic int,
  vl_immat nvarchar(255),
  vl_marque nvarchar(255),
  vl_model nvarchar(255),
@@ -663,6 +669,8 @@ create table caisse (
  cais_fond decimal(18,4),
  cais_date_cloture datetime,
  cais_prec nvarchar(255),
+ cais_min nvarchar(255),
+ cais_max nvarchar(255),
  primary key (cais_id)
 )
 GO
@@ -696,6 +704,7 @@ create table article (
  art_majoration decimal(18,4),
  art_promo decimal(18,4),
  art_ecotaxe decimal(18,4),
+ art_sel nvarchar(255),
  primary key (art_id)
 )
 GO
@@ -953,6 +962,11 @@ create table ecriture_comptable (
  ec_export nvarchar(255),
  ec_origine nvarchar(255),
  ec_export_serveur bit,
+ ec_debut datetime,
+ ec_mt decimal(18,4),
+ ec_client int,
+ ec_cli int,
+ ec_date datetime,
  primary key (ec_id)
 )
 GO
@@ -977,6 +991,10 @@ create table ecriture_client (
  ec_origine nvarchar(255),
  ec_id bigint identity(1,1) not null,
  ec_export nvarchar(255),
+ ec_poste int,
+ ec_cli int,
+ ec_num_ecr nvarchar(255),
+ ec_date datetime,
  primary key (ec_id)
 )
 GO
@@ -1021,7 +1039,8 @@ create table exercice_comptable (
  ec_debut datetime,
  ec_fin datetime,
  ec_prorata_tva decimal(18,4),
- ec_cloture nvarchar(255)
+ ec_cloture nvarchar(255),
+ ec_exo_cpt datetime
 )
 GO
 if object_id('dbo.compteur') is null
@@ -1152,12 +1171,13 @@ create table fichier (
  fic_numero nvarchar(255),
  fic_type nvarchar(255),
  fic_fournisseur int,
- fic_filename nvarchar(255)
+ fic_filename nvarchar(255),
+ fic_id int
 )
 GO
 if object_id('dbo.immobilisation') is null
 create table immobilisation (
- immo_dern_dot nvarchar(255),
+ immo_dern_dot int,
  immo_date_cession datetime,
  immo_valeur_cession_ht decimal(18,4),
  immo_exo_cpt int,
@@ -1171,7 +1191,7 @@ create table immobilisation (
  immo_type_amort nvarchar(255),
  immo_duree nvarchar(255),
  immo_amorti nvarchar(255),
- immo_imputation nvarchar(255),
+ immo_imputation int,
  immo_taux_tva decimal(18,6),
  immo_fournisseur int,
  immo_code_ana nvarchar(255),
@@ -1225,7 +1245,7 @@ GO
 if object_id('dbo.droits_conges') is null
 create table droits_conges (
  dc_dif nvarchar(255),
- dc_sal nvarchar(255),
+ dc_sal smallint,
  dc_annee datetime,
  dc_droit decimal(18,4)
 )
@@ -1657,7 +1677,8 @@ create table taux_cotisation (
  tc_participation_construction_20 decimal(18,4),
  tc_taxe_salaire decimal(18,4),
  tc_forfait_social decimal(18,4),
- tc_forfait_social_bis decimal(18,4)
+ tc_forfait_social_bis decimal(18,4),
+ tc_fin_periode datetime
 )
 GO
 if object_id('dbo.compte_penibilite') is null
@@ -1703,8 +1724,8 @@ create table retraite_salarie (
 GO
 if object_id('dbo.cotisation_chomage_partiel') is null
 create table cotisation_chomage_partiel (
- ccp_num_paye int,
- ccp_num_sala int,
+ ccp_num_paye smallint,
+ ccp_num_sala smallint,
  ccp_num_emploi int,
  ccp_montant_chomage decimal(18,4),
  ccp_base decimal(18,4),
@@ -1716,9 +1737,9 @@ create table cotisation_chomage_partiel (
  ccp_ctp_rds nvarchar(255),
  ccp_taux_rds decimal(18,6),
  ccp_montant_rds decimal(18,4),
- ccp_ecretement nvarchar(255),
+ ccp_ecretement decimal(18,4),
  ccp_poste int,
- ccp_charge nvarchar(255)
+ ccp_charge int
 )
 GO
 if object_id('dbo.journal_comptable') is null
@@ -1865,7 +1886,7 @@ create table vendeur (
 GO
 if object_id('dbo.mappage_compta') is null
 create table mappage_compta (
- mc_poste_local nvarchar(255),
+ mc_poste_local int,
  mc_poste_serveur nvarchar(255),
  mc_libelle_serveur nvarchar(255)
 )
@@ -1933,7 +1954,7 @@ create table elem_guide (
  eg_num_ligne int,
  eg_journal nvarchar(255),
  eg_cpt_code nvarchar(255),
- eg_cpt_val nvarchar(255),
+ eg_cpt_val int,
  eg_lib_code nvarchar(255),
  eg_lib_lig nvarchar(255),
  eg_lib_val nvarchar(255),
@@ -2047,10 +2068,11 @@ GO
 if object_id('dbo.suivi_article') is null
 create table suivi_article (
  suiv_art_caisse int,
- suiv_art_article nvarchar(255),
+ suiv_art_article int,
  suiv_art_ouverture decimal(18,4),
  suiv_art_achat decimal(18,4),
- suiv_art_fermeture decimal(18,4)
+ suiv_art_fermeture decimal(18,4),
+ suiv_caisse int
 )
 GO
 if object_id('dbo.ticket') is null
@@ -2107,9 +2129,9 @@ if object_id('dbo.indice_carburant') is null
 create table indice_carburant (
  ic_nb int,
  ic_caisse int,
- ic_article nvarchar(255),
+ ic_article int,
  ic_index1 nvarchar(255),
- ic_index2 nvarchar(255)
+ ic_index2 decimal(18,4)
 )
 GO
 if object_id('dbo.indice_carburant_sous_caisse') is null
@@ -2141,8 +2163,9 @@ if object_id('dbo.remise_en_cuve') is null
 create table remise_en_cuve (
  rec_caisse int,
  rec_sous_caisse int,
- rec_carb nvarchar(255),
- rec_qte decimal(18,4)
+ rec_carb int,
+ rec_qte decimal(18,4),
+ rec_date datetime
 )
 GO
 if object_id('dbo.vente_ardp') is null
@@ -2159,11 +2182,13 @@ if object_id('dbo.points_fidelite') is null
 create table points_fidelite (
  pf_client int,
  pf_date datetime,
- pf_points nvarchar(255),
- pf_agent nvarchar(255),
+ pf_points int,
+ pf_agent smallint,
  pf_caisse int,
  pf_sous_caisse int,
- pf_raison nvarchar(255)
+ pf_raison nvarchar(255),
+ pf_perime nvarchar(255),
+ pf_acquis nvarchar(255)
 )
 GO
 if object_id('dbo.commande_menu') is null
@@ -2175,7 +2200,8 @@ create table commande_menu (
  com_sous_caisse int,
  com_num int,
  com_table nvarchar(255),
- com_couverts nvarchar(255)
+ com_couverts nvarchar(255),
+ com_id_max nvarchar(255)
 )
 GO
 if object_id('dbo.heure_cadeau_caisse') is null
@@ -2202,7 +2228,10 @@ create table sous_caisse (
  sc_controle nvarchar(255),
  sc_majo nvarchar(255),
  sc_fond decimal(18,4),
- sc_difference decimal(18,4)
+ sc_difference decimal(18,4),
+ sc_login nvarchar(255),
+ sc_sous_caisse int,
+ sc_date datetime
 )
 GO
 if object_id('dbo.j_ecriture_client') is null
@@ -2226,6 +2255,10 @@ create table j_ecriture_client (
  jec_origine nvarchar(255),
  jec_id bigint,
  jec_export nvarchar(255),
+ jec_poste int,
+ jec_cli int,
+ jec_num_ecr nvarchar(255),
+ jec_date datetime,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -2307,7 +2340,7 @@ create table commande_menu_menu_article (
  cmma_commande int,
  cmma_menu nvarchar(255),
  cmma_ordre_commande int,
- cmma_rubrique nvarchar(255),
+ cmma_rubrique int,
  cmma_article nvarchar(255),
  cmma_commentaire varchar(max),
  primary key (cmma_id)
@@ -2341,7 +2374,7 @@ create table cheque_encaiss (
  ch_traite nvarchar(255),
  ch_caisse int,
  ch_sous_caisse int,
- ch_caisse_sortie nvarchar(255),
+ ch_caisse_sortie int,
  ch_date_sortie datetime,
  ch_agent_sortie int,
  ch_a_echanger nvarchar(255),
@@ -2400,45 +2433,46 @@ create table achat_promo (
 GO
 if object_id('dbo.montant_total_encaissement') is null
 create table montant_total_encaissement (
- mte_numero nvarchar(255),
+ mte_numero bigint,
  mte_total_ht decimal(18,4),
  mte_total_ttc decimal(18,4),
- mte_transf nvarchar(255)
+ mte_transf int
 )
 GO
 if object_id('dbo.total_encaissement') is null
 create table total_encaissement (
- te_numero nvarchar(255),
+ te_numero bigint,
  te_num_ligne int,
  te_total_ht decimal(18,4),
  te_code_tva nvarchar(255),
  te_taux_tva decimal(18,6),
  te_montant_tva decimal(18,4),
  te_total_ttc decimal(18,4),
- te_transf nvarchar(255)
+ te_transf int
 )
 GO
 if object_id('dbo.duplicata_ticket') is null
 create table duplicata_ticket (
- dt_transf nvarchar(255),
+ dt_transf int,
  dt_date datetime,
  dt_num_impression nvarchar(255),
  dt_nb_lignes nvarchar(255),
- dt_no_ticket nvarchar(255),
+ dt_no_ticket bigint,
  dt_utilisateur nvarchar(255),
  dt_1ere_sign nvarchar(255),
  dt_signature varchar(max),
  dt_num_poste int,
  dt_num_agence int,
- dt_degrade nvarchar(255)
+ dt_degrade nvarchar(255),
+ dt_id int
 )
 GO
 if object_id('dbo.commentaire_ticket') is null
 create table commentaire_ticket (
- ct_numero nvarchar(255),
+ ct_numero bigint,
  ct_numero_annul nvarchar(255),
  ct_commentaire varchar(max),
- ct_transf nvarchar(255)
+ ct_transf int
 )
 GO
 if object_id('dbo.bon_liv_vente') is null
@@ -2479,8 +2513,14 @@ GO
 if object_id('dbo.transfert_article') is null
 create table transfert_article (
  ta_id int identity(1,1) not null,
- ta_ref nvarchar(255),
- ta_origine nvarchar(255),
+ ta_ref smallint,
+ ta_origine tinyint,
+ ta_date_appli datetime,
+ ta_qte decimal(18,4),
+ ta_art int,
+ ta_destination tinyint,
+ ta_orig nvarchar(255),
+ ta_dest nvarchar(255),
  primary key (ta_id)
 )
 GO
@@ -2580,7 +2620,7 @@ GO
 if object_id('dbo.sous_type_client_client') is null
 create table sous_type_client_client (
  stcc_cli bigint not null,
- stcc_st nvarchar(255),
+ stcc_st smallint,
  primary key (stcc_cli)
 )
 GO
@@ -2598,7 +2638,7 @@ create table fiche_sav (
  fs_local nvarchar(255),
  fs_gros_electro nvarchar(255),
  fs_fourn int,
- fs_agence int,
+ fs_agence smallint,
  fs_art int,
  fs_id int
 )
@@ -2642,12 +2682,14 @@ create table livraison (
 GO
 if object_id('dbo.utilisateur_client') is null
 create table utilisateur_client (
- uc_client bigint
+ uc_client bigint,
+ uc_util int
 )
 GO
 if object_id('dbo.region_client') is null
 create table region_client (
  regcli_client bigint not null,
+ regcli_region smallint,
  primary key (regcli_client)
 )
 GO
@@ -2781,7 +2823,7 @@ create table cadeau_client_fidel (
  ccf_art int,
  ccf_date datetime,
  ccf_points nvarchar(255),
- ccf_agent nvarchar(255),
+ ccf_agent smallint,
  ccf_caisse int,
  ccf_sous_caisse int
 )
@@ -2823,12 +2865,12 @@ create table cadeau_aleatoire (
 GO
 if object_id('dbo.sav_pose') is null
 create table sav_pose (
- sp_poseur_1 nvarchar(255),
- sp_poseur_2 nvarchar(255),
- sp_poseur_3 nvarchar(255),
+ sp_poseur_1 smallint,
+ sp_poseur_2 smallint,
+ sp_poseur_3 smallint,
  sp_poseur_4 nvarchar(255),
  sp_id int,
- sp_client int,
+ sp_client bigint,
  sp_date datetime,
  sp_etat_dossier nvarchar(255),
  sp_bon_commande int,
@@ -2837,7 +2879,7 @@ create table sav_pose (
  sp_util int,
  sp_date_creation datetime,
  sp_date_pose_initiale datetime,
- sp_client_livre nvarchar(255),
+ sp_client_livre int,
  sp_vendeur int,
  sp_transf nvarchar(255),
  sp_motif_code nvarchar(255),
@@ -2877,8 +2919,8 @@ create table elem_facture_reglt (
  efr_libelle nvarchar(255),
  efr_qte decimal(18,4),
  efr_ht decimal(18,4),
- efr_tva nvarchar(255),
- efr_ctva nvarchar(255)
+ efr_tva decimal(18,4),
+ efr_ctva tinyint
 )
 GO
 if object_id('dbo.facture_reglt') is null
@@ -2915,16 +2957,16 @@ create table facture_acompte (
 GO
 if object_id('dbo.suivi_tc_facture') is null
 create table suivi_tc_facture (
- stcf_prof nvarchar(255),
+ stcf_prof int,
  stcf_fac int,
- stcf_tc nvarchar(255)
+ stcf_tc smallint
 )
 GO
 if object_id('dbo.proforma_fourn') is null
 create table proforma_fourn (
  pf_id int,
  pf_date_facture datetime,
- pf_etat nvarchar(255),
+ pf_etat int,
  pf_fournisseur int,
  pf_date_saisie datetime,
  pf_date_depart datetime,
@@ -3133,7 +3175,7 @@ create table client_client_info (
 GO
 if object_id('dbo.elem_bon_reception') is null
 create table elem_bon_reception (
- ebc_dossier nvarchar(255),
+ ebc_dossier int,
  ebc_ligne int,
  ebc_art int,
  ebc_qte_doc decimal(18,4),
@@ -3144,7 +3186,7 @@ create table elem_bon_reception (
 GO
 if object_id('dbo.bon_reception') is null
 create table bon_reception (
- bc_dossier nvarchar(255),
+ bc_dossier int,
  bc_date datetime,
  bc_etat nvarchar(255),
  bc_date_valid datetime
@@ -3154,6 +3196,7 @@ if object_id('dbo.j_article_sous_famille') is null
 create table j_article_sous_famille (
  jasf_sous_fam int,
  jasf_art int,
+ jasf_soufam nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -3161,7 +3204,7 @@ create table j_article_sous_famille (
 GO
 if object_id('dbo.cashdro_util') is null
 create table cashdro_util (
- cu_util int,
+ cu_util smallint,
  cu_login nvarchar(255),
  cu_mdp nvarchar(255)
 )
@@ -3215,7 +3258,15 @@ create table commercial (
 GO
 if object_id('dbo.client_bd') is null
 create table client_bd (
- cbd_dern_fac int
+ cbd_dern_fac int,
+ cbd_client bigint,
+ cbd_catalogue nvarchar(255),
+ cbd_serveur nvarchar(255),
+ cbd_instance nvarchar(255),
+ cbd_dern_bon int,
+ cbd_date_dern_bon datetime,
+ cbd_option nvarchar(255),
+ cbd_num_fourn int
 )
 GO
 if object_id('dbo.elem_fac_import') is null
@@ -3223,15 +3274,15 @@ create table elem_fac_import (
  efi_fac int,
  efi_art int,
  efi_mt_revient decimal(18,4),
- efi_ligne int
+ efi_ligne smallint
 )
 GO
 if object_id('dbo.suivi_tc') is null
 create table suivi_tc (
- stc_num_proforma nvarchar(255),
- stc_etat nvarchar(255),
+ stc_num_proforma int,
+ stc_etat int,
  stc_date_flottant datetime,
- stc_num_facture nvarchar(255),
+ stc_num_facture int,
  stc_ref_fac int,
  stc_id int,
  stc_num_tc nvarchar(255),
@@ -3242,8 +3293,16 @@ create table suivi_tc (
  stc_monnaire nvarchar(255),
  stc_date_depart datetime,
  stc_ref_prof nvarchar(255),
- stc_famille int,
- stc_fourn_origine int
+ stc_famille smallint,
+ stc_fourn_origine int,
+ stc_date_prev_arrivee datetime,
+ stc_date_arrivee datetime,
+ stc_date_accompte datetime,
+ stc_accompte nvarchar(255),
+ stc_delai nvarchar(255),
+ stc_banque smallint,
+ stc_solde decimal(18,4),
+ stc_date_solde datetime
 )
 GO
 if object_id('dbo.passage_client') is null
@@ -3267,7 +3326,7 @@ if object_id('dbo.vente_vendeur') is null
 create table vente_vendeur (
  vv_id int identity(1,1) not null,
  vv_art int,
- vv_vendeur int,
+ vv_vendeur smallint,
  vv_date datetime,
  vv_transf nvarchar(255),
  vv_qte decimal(18,4),
@@ -3358,8 +3417,8 @@ create table dossier_import (
  di_num_enregistrement nvarchar(255),
  di_date datetime,
  di_total_tva decimal(18,4),
- di_coeff1 nvarchar(255),
- di_coeff2 nvarchar(255),
+ di_coeff1 int,
+ di_coeff2 int,
  di_util int,
  di_frais_sup_ht decimal(18,4)
 )
@@ -3396,7 +3455,7 @@ create table date_limite (
 GO
 if object_id('dbo.vente_date_limite') is null
 create table vente_date_limite (
- vdl_id_seq nvarchar(255),
+ vdl_id_seq bigint,
  vdl_art int,
  vdl_qte decimal(18,4),
  vdl_date datetime
@@ -3405,7 +3464,7 @@ GO
 if object_id('dbo.commande_date_limite') is null
 create table commande_date_limite (
  cdl_bc int,
- cdl_ligne int,
+ cdl_ligne smallint,
  cdl_art int,
  cdl_qte decimal(18,4),
  cdl_date datetime
@@ -3453,10 +3512,11 @@ create table elem_inventaire (
  ev_puht decimal(18,4),
  ev_art int,
  ev_id int,
- ev_ref nvarchar(255),
+ ev_ref smallint,
  ev_ligne int,
  ev_res int,
- ev_date datetime
+ ev_date datetime,
+ ev_qte decimal(18,4)
 )
 GO
 if object_id('dbo.entree_stock') is null
@@ -3500,6 +3560,7 @@ create table j_article (
  jart_majoration decimal(18,4),
  jart_promo decimal(18,4),
  jart_ecotaxe decimal(18,4),
+ jart_sel nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -3542,7 +3603,7 @@ create table remarque_vente (
 GO
 if object_id('dbo.duplicata_bl') is null
 create table duplicata_bl (
- db_transf nvarchar(255),
+ db_transf int,
  db_date datetime,
  db_num_impression nvarchar(255),
  db_nb_lignes nvarchar(255),
@@ -3553,12 +3614,13 @@ create table duplicata_bl (
  db_num_poste int,
  db_num_agence int,
  db_no_bl int,
- db_degrade nvarchar(255)
+ db_degrade nvarchar(255),
+ db_id int
 )
 GO
 if object_id('dbo.duplicata_facture') is null
 create table duplicata_facture (
- df_transf nvarchar(255),
+ df_transf int,
  df_date datetime,
  df_num_impression nvarchar(255),
  df_nb_lignes nvarchar(255),
@@ -3626,7 +3688,8 @@ create table grand_total_exercice_montant (
  gtem_ttc decimal(18,4),
  gtem_code_tva nvarchar(255),
  gtem_taux_tva decimal(18,6),
- gtem_ttc_reel decimal(18,4)
+ gtem_ttc_reel decimal(18,4),
+ gtem_numero_periode nvarchar(255)
 )
 GO
 if object_id('dbo.grand_total_exercice') is null
@@ -3642,6 +3705,7 @@ create table grand_total_exercice (
  gte_perpetuel_reel nvarchar(255),
  gte_exercice_periode nvarchar(255),
  gte_id int identity(1,1) not null,
+ gte_numero_periode nvarchar(255),
  primary key (gte_id)
 )
 GO
@@ -3734,7 +3798,8 @@ create table client_fidele (
  cf_actif nvarchar(255),
  cf_date_impr datetime,
  cf_1ere_vente datetime,
- cf_date_raz datetime
+ cf_date_raz datetime,
+ cf_id int
 )
 GO
 if object_id('dbo.j_fournisseur') is null
@@ -4118,15 +4183,15 @@ create table meuble (
  m_materiau nvarchar(255),
  m_a_monter_soi_meme nvarchar(255),
  m_dimension_apres_transformation nvarchar(255),
- m_specifique nvarchar(255),
- m_procede_mise_oeuvre nvarchar(255),
- m_nature_finition nvarchar(255),
- m_textile nvarchar(255),
- m_cuir_animal nvarchar(255),
- m_cuir_etat_surface nvarchar(255),
- m_cuir_type_finition nvarchar(255),
- m_style_copie nvarchar(255),
- m_imitation nvarchar(255)
+ m_specifique int,
+ m_procede_mise_oeuvre int,
+ m_nature_finition int,
+ m_textile int,
+ m_cuir_animal int,
+ m_cuir_etat_surface int,
+ m_cuir_type_finition int,
+ m_style_copie int,
+ m_imitation int
 )
 GO
 if object_id('dbo.rayon') is null
@@ -4151,7 +4216,7 @@ create table sous_rayon (
 GO
 if object_id('dbo.article_sous_rayon') is null
 create table article_sous_rayon (
- asr_sous_rayon int,
+ asr_sous_rayon smallint,
  asr_art int
 )
 GO
@@ -4175,9 +4240,9 @@ GO
 if object_id('dbo.prop_vetement') is null
 create table prop_vetement (
  pv_art int,
- pv_ref nvarchar(255),
- pv_couleur nvarchar(255),
- pv_taille nvarchar(255)
+ pv_ref smallint,
+ pv_couleur int,
+ pv_taille int
 )
 GO
 if object_id('dbo.conditionnement') is null
@@ -4215,8 +4280,8 @@ if object_id('dbo.stock_article_ext') is null
 create table stock_article_ext (
  sae_qte decimal(18,4),
  sae_art int,
- sae_stock int,
- sae_ref nvarchar(255)
+ sae_stock tinyint,
+ sae_ref smallint
 )
 GO
 if object_id('dbo.elem_lot') is null
@@ -4265,7 +4330,7 @@ create table dilicom_livres (
 GO
 if object_id('dbo.marque') is null
 create table marque (
- m_id int,
+ m_id smallint,
  m_libelle nvarchar(255)
 )
 GO
@@ -4282,7 +4347,7 @@ create table fac_cli_period (
 GO
 if object_id('dbo.cheque_cadeau') is null
 create table cheque_cadeau (
- kdo_caisse_retour nvarchar(255),
+ kdo_caisse_retour int,
  kdo_sous_caisse_retour nvarchar(255),
  kdo_id int,
  kdo_soc int,
@@ -4304,7 +4369,10 @@ if object_id('dbo.reservation_client') is null
 create table reservation_client (
  res_caisse_retour nvarchar(255),
  res_sous_caisse_retour nvarchar(255),
- res_clos nvarchar(255)
+ res_clos nvarchar(255),
+ res_accompte nvarchar(255),
+ res_personne int,
+ res_id int
 )
 GO
 if object_id('dbo.elem_dispatch') is null
@@ -4352,7 +4420,8 @@ create table reservation_client_labo (
  res_sous_caisse_retour smallint,
  res_date_accompte datetime,
  res_lieu_livraison nvarchar(255),
- res_fini nvarchar(255)
+ res_fini nvarchar(255),
+ res_fac int
 )
 GO
 if object_id('dbo.mode_reglement_labo') is null
@@ -4411,7 +4480,7 @@ create table eligible_titre_resto (
 GO
 if object_id('dbo.cuve') is null
 create table cuve (
- cuv_carburant nvarchar(255),
+ cuv_carburant int,
  cuv_capacite decimal(18,4),
  cuv_fond decimal(18,4),
  cuv_limite nvarchar(255),
@@ -4451,13 +4520,14 @@ create table famille_taille (
 GO
 if object_id('dbo.param_ean13') is null
 create table param_ean13 (
- pe13_num_cour nvarchar(255)
+ pe13_num_cour nvarchar(255),
+ pe13_num int
 )
 GO
 if object_id('dbo.elem_depotage') is null
 create table elem_depotage (
  ed_ref nvarchar(255),
- ed_depotage nvarchar(255),
+ ed_depotage int,
  ed_art int,
  ed_ligne int,
  ed_colis nvarchar(255),
@@ -4478,7 +4548,7 @@ create table elem_retouche (
 GO
 if object_id('dbo.famille_exclue_recherche_vente') is null
 create table famille_exclue_recherche_vente (
- ferv_fam int
+ ferv_fam smallint
 )
 GO
 if object_id('dbo.majoration_jour_divers') is null
@@ -4556,7 +4626,7 @@ create table categorie (
 GO
 if object_id('dbo.article_categorie') is null
 create table article_categorie (
- artcat_cat nvarchar(255),
+ artcat_cat smallint,
  artcat_art int
 )
 GO
@@ -4570,7 +4640,8 @@ GO
 if object_id('dbo.article_sous_famille') is null
 create table article_sous_famille (
  asf_sous_fam int,
- asf_art int
+ asf_art int,
+ asf_soufam nvarchar(255)
 )
 GO
 if object_id('dbo.sous_famille') is null
@@ -4599,12 +4670,12 @@ create table commentaire_pose (
  cp_commentaire varchar(max),
  cp_ordre int,
  cp_bc int,
- cp_sav nvarchar(255)
+ cp_sav int
 )
 GO
 if object_id('dbo.article_vendable') is null
 create table article_vendable (
- av_article nvarchar(255)
+ av_article int
 )
 GO
 if object_id('dbo.suivi_rgt_finct_params') is null
@@ -4614,7 +4685,7 @@ create table suivi_rgt_finct_params (
 GO
 if object_id('dbo.suivi_rgt_finct') is null
 create table suivi_rgt_finct (
- srf_regl_id int,
+ srf_regl_id bigint,
  srf_date_pose datetime,
  srf_bc_fac int,
  srf_client int,
@@ -4632,7 +4703,7 @@ create table suivi_rgt_finct (
 GO
 if object_id('dbo.elem_proforma') is null
 create table elem_proforma (
- ep_prof nvarchar(255),
+ ep_prof int,
  ep_qte decimal(18,4),
  ep_ht decimal(18,4),
  ep_tva nvarchar(255),
@@ -4670,18 +4741,20 @@ if object_id('dbo.article_rub_menu') is null
 create table article_rub_menu (
  arm_menu nvarchar(255),
  arm_rubrique nvarchar(255),
- arm_article nvarchar(255),
+ arm_article int,
  arm_surcout nvarchar(255)
 )
 GO
 if object_id('dbo.garantie_article') is null
 create table garantie_article (
- ga_garantie nvarchar(255)
+ ga_garantie nvarchar(255),
+ ga_art int
 )
 GO
 if object_id('dbo.article_pret') is null
 create table article_pret (
- ap_sav nvarchar(255)
+ ap_sav nvarchar(255),
+ ap_id int
 )
 GO
 if object_id('dbo.fiche_sav_commentaire') is null
@@ -4723,7 +4796,9 @@ create table suivi_sav_fournisseur (
 GO
 if object_id('dbo.article_pret_sav') is null
 create table article_pret_sav (
- aps_date_fin datetime
+ aps_date_fin datetime,
+ aps_sav nvarchar(255),
+ aps_art int
 )
 GO
 if object_id('dbo.reglement_pnl') is null
@@ -4749,7 +4824,7 @@ GO
 if object_id('dbo.nomenclature_douaniere_famille') is null
 create table nomenclature_douaniere_famille (
  ndf_nomenclature nvarchar(255),
- ndf_famille int
+ ndf_famille smallint
 )
 GO
 if object_id('dbo.plages_stat_horaires') is null
@@ -4787,7 +4862,7 @@ create table parametrage_declaration_ca_lanvofen (
 GO
 if object_id('dbo.detail_livraison') is null
 create table detail_livraison (
- dl_facture nvarchar(255)
+ dl_facture int
 )
 GO
 if object_id('dbo.livraison_meuble') is null
@@ -4867,7 +4942,8 @@ create table stock_min_groupe_article_article (
 GO
 if object_id('dbo.inventaire_zone_liste') is null
 create table inventaire_zone_liste (
- izl_zone nvarchar(255)
+ izl_zone nvarchar(255),
+ izl_id int
 )
 GO
 if object_id('dbo.elem_inventaire_zone_scan') is null
@@ -4878,7 +4954,7 @@ create table elem_inventaire_zone_scan (
  eiz_ref nvarchar(255),
  eiz_date datetime,
  eiz_art int,
- eiz_ra_id int,
+ eiz_ra_id smallint,
  eiz_qte decimal(18,4)
 )
 GO
@@ -4891,7 +4967,8 @@ create table inventaire_zone_vetement (
  izv_compteur nvarchar(255),
  izv_zone nvarchar(255),
  izv_agent nvarchar(255),
- izv_valid nvarchar(255)
+ izv_valid nvarchar(255),
+ izv_inv nvarchar(255)
 )
 GO
 if object_id('dbo.elem_art_inv_zone_vet') is null
@@ -4910,7 +4987,7 @@ create table elem_ref_inv_zone_vet (
  erz_inv nvarchar(255),
  erz_ligne int,
  erz_art int,
- erz_ref nvarchar(255),
+ erz_ref smallint,
  erz_qte decimal(18,4)
 )
 GO
@@ -5244,7 +5321,7 @@ GO
 if object_id('dbo.rubrique_article_snack') is null
 create table rubrique_article_snack (
  ras_art int,
- ras_rub nvarchar(255),
+ ras_rub int,
  ras_libelle nvarchar(255),
  ras_ordre int
 )
@@ -5252,7 +5329,7 @@ GO
 if object_id('dbo.option_article_snack') is null
 create table option_article_snack (
  oas_art int,
- oas_option nvarchar(255),
+ oas_option int,
  oas_libelle nvarchar(255),
  oas_ordre int
 )
@@ -5260,14 +5337,14 @@ GO
 if object_id('dbo.recette_article') is null
 create table recette_article (
  rec_art int,
- rec_ingredient nvarchar(255),
+ rec_ingredient int,
  rec_qte decimal(18,4)
 )
 GO
 if object_id('dbo.ingredient_recette') is null
 create table ingredient_recette (
- ic_recette nvarchar(255),
- ic_ingredient nvarchar(255),
+ ic_recette int,
+ ic_ingredient int,
  ic_unite nvarchar(255),
  ic_qte decimal(18,4)
 )
@@ -5277,7 +5354,7 @@ create table config_panel_vente (
  cpv_panel nvarchar(255),
  cpv_position nvarchar(255),
  cpv_art int,
- cpv_groupe nvarchar(255),
+ cpv_groupe int,
  cpv_couleur nvarchar(255)
 )
 GO
@@ -5370,7 +5447,7 @@ create table stock_manuel_article (
  sma_util int,
  sma_qte decimal(18,4),
  sma_art int,
- sma_stk nvarchar(255)
+ sma_stk int
 )
 GO
 if object_id('dbo.gestion_commande') is null
@@ -5394,20 +5471,23 @@ create table elem_gestion_commande (
 GO
 if object_id('dbo.famille_cat_meuble') is null
 create table famille_cat_meuble (
- fcm_cat nvarchar(255)
+ fcm_cat smallint,
+ fcm_famille smallint
 )
 GO
 if object_id('dbo.categorie_meuble') is null
 create table categorie_meuble (
- cm_libelle nvarchar(255)
+ cm_libelle nvarchar(255),
+ cm_stock int,
+ cm_id int
 )
 GO
 if object_id('dbo.prix_mini') is null
 create table prix_mini (
  pm_prix decimal(18,4),
  pm_art int,
- pm_ref nvarchar(255),
- pm_couleur nvarchar(255)
+ pm_ref smallint,
+ pm_couleur int
 )
 GO
 if object_id('dbo.max_rayon_art') is null
@@ -5547,6 +5627,7 @@ create table reg_fourn (
  rf_sync bit,
  rf_actif bit,
  rf_datesync datetime,
+ rf_image nvarchar(255),
  primary key (rf_id)
 )
 GO
@@ -5680,6 +5761,7 @@ create table j_reservation_client_labo (
  jres_date_accompte datetime,
  jres_lieu_livraison nvarchar(255),
  jres_fini nvarchar(255),
+ jres_fac int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -5733,20 +5815,8 @@ create table duplicata_recu (
  dr_degrade nvarchar(255),
  dr_id_reglt nvarchar(255),
  dr_id int identity(1,1) not null,
+ dr_id_seq nvarchar(255),
  primary key (dr_id)
-)
-GO
-if object_id('dbo.planning') is null
-create table planning (
- employe nvarchar(50) not null,
- dat datetime not null,
- hfin1 nvarchar(255),
- hdeb1 nvarchar(255),
- hfin2 nvarchar(255),
- hdeb2 nvarchar(255),
- occupation nvarchar(255),
- abscence nvarchar(255),
- primary key (employe,dat)
 )
 GO
 if object_id('dbo.employe') is null
@@ -5754,14 +5824,6 @@ create table employe (
  num_emp nvarchar(255),
  date_sortie datetime,
  nbh_sem nvarchar(255)
-)
-GO
-if object_id('dbo.retard') is null
-create table retard (
- employe nvarchar(50) not null,
- dat datetime not null,
- retard nvarchar(255),
- primary key (employe,dat)
 )
 GO
 if object_id('dbo.planning_simu') is null
@@ -6128,8 +6190,8 @@ create table ordre_reparation (
  or_facture nvarchar(255),
  or_id int,
  or_km decimal(18,4),
- or_mecanicien nvarchar(255),
- or_vehicule nvarchar(255)
+ or_mecanicien int,
+ or_vehicule int
 )
 GO
 if object_id('dbo.famille_immo') is null
@@ -6139,12 +6201,13 @@ create table famille_immo (
 GO
 if object_id('dbo.compte_charge_pn') is null
 create table compte_charge_pn (
- compte_charge_pn_id int
+ ccp_charge int,
+ ccp_poste int
 )
 GO
 if object_id('dbo.table_1') is null
 create table table_1 (
- t1 nvarchar(255)
+ t1 int
 )
 GO
 if object_id('dbo.createur_article') is null
@@ -6656,9 +6719,15 @@ create table majoration_client (
 GO
 if object_id('dbo.majoration') is null
 create table majoration (
- code_maj nvarchar(255),
- libelle_maj nvarchar(255),
- pourc_maj nvarchar(255)
+ majo_arrondi_cent nvarchar(255),
+ majo_credit decimal(18,4),
+ majo_dimanche nvarchar(255),
+ majo_divers nvarchar(255),
+ majo_hdeb nvarchar(255),
+ majo_hfin nvarchar(255),
+ majo_mdeb nvarchar(255),
+ majo_mfin nvarchar(255),
+ majo_nuit int
 )
 GO
 if object_id('dbo.rubrique_menu_general') is null
@@ -6676,15 +6745,15 @@ create table veh_marque (
 GO
 if object_id('dbo.veh_modele') is null
 create table veh_modele (
- vmo_id int,
+ vmo_id smallint,
  vmo_libelle nvarchar(255),
- vmo_marque nvarchar(255),
+ vmo_marque int,
  vmo_modele nvarchar(255)
 )
 GO
 if object_id('dbo.veh_type') is null
 create table veh_type (
- vt_id int,
+ vt_id smallint,
  vt_libelle nvarchar(255)
 )
 GO
@@ -6711,29 +6780,37 @@ GO
 if object_id('dbo.prop_meuble') is null
 create table prop_meuble (
  pm_art int,
- pm_couleur nvarchar(255),
- pm_ref nvarchar(255)
+ pm_couleur int,
+ pm_ref smallint
 )
 GO
 if object_id('dbo.personnel_pnl') is null
 create table personnel_pnl (
- personnel_pnl_id int
+ pp_cat int,
+ pp_num_sala smallint
 )
 GO
 if object_id('dbo.categorie_personnel_pnl') is null
 create table categorie_personnel_pnl (
- categorie_personnel_pnl_id int
+ catpnl_colonne_cout decimal(18,4),
+ catpnl_colonne_nb int,
+ catpnl_id int,
+ catpnl_libelle nvarchar(255),
+ catpnl_ligne int
 )
 GO
 if object_id('dbo.charge_pnl') is null
 create table charge_pnl (
- charge_pnl_id int
+ cp_colonne nvarchar(255),
+ cp_id int,
+ cp_libelle nvarchar(255),
+ cp_ligne int
 )
 GO
 if object_id('dbo.groupe') is null
 create table groupe (
  groupe_famille_total decimal(18,4),
- groupe_id int,
+ groupe_id smallint,
  groupe_libelle nvarchar(255),
  groupe_ligne int,
  groupe_non_fuel_report nvarchar(255),
@@ -6749,7 +6826,8 @@ create table famille_total (
 GO
 if object_id('dbo.elem_rel_pnl') is null
 create table elem_rel_pnl (
- elem_rel_pnl_id int
+ erp_reglid smallint,
+ erp_reglpnl nvarchar(255)
 )
 GO
 if object_id('dbo.taxe_soda') is null
@@ -6759,7 +6837,7 @@ create table taxe_soda (
 GO
 if object_id('dbo.stock_externe') is null
 create table stock_externe (
- stke_id int,
+ stke_id tinyint,
  stke_libelle nvarchar(255)
 )
 GO
@@ -6788,6 +6866,11 @@ create table stock_manuel (
  sm_agence int,
  sm_id int,
  sm_libelle nvarchar(255)
+)
+GO
+if object_id('dbo.scumvent') is null
+create table scumvent (
+ scumvent_id int
 )
 GO
 if object_id('dbo.famille_exclue_2_total') is null
@@ -6896,6 +6979,9 @@ create table j_mvt_caisse (
  jmc_id_seq bigint,
  jmc_signature nvarchar(255),
  jmc_nb_imp int,
+ jmc_mode nvarchar(255),
+ jmc_modep nvarchar(255),
+ jmc_nom_cheque nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -6946,10 +7032,11 @@ GO
 if object_id('dbo.j_suivi_article') is null
 create table j_suivi_article (
  jsuiv_art_caisse int,
- jsuiv_art_article nvarchar(255),
+ jsuiv_art_article int,
  jsuiv_art_ouverture decimal(18,4),
  jsuiv_art_achat decimal(18,4),
  jsuiv_art_fermeture decimal(18,4),
+ jsuiv_caisse int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -6976,8 +7063,9 @@ if object_id('dbo.j_remise_en_cuve') is null
 create table j_remise_en_cuve (
  jrec_caisse int,
  jrec_sous_caisse int,
- jrec_carb nvarchar(255),
+ jrec_carb int,
  jrec_qte decimal(18,4),
+ jrec_date datetime,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -6987,11 +7075,13 @@ if object_id('dbo.j_points_fidelite') is null
 create table j_points_fidelite (
  jpf_client int,
  jpf_date datetime,
- jpf_points nvarchar(255),
- jpf_agent nvarchar(255),
+ jpf_points int,
+ jpf_agent smallint,
  jpf_caisse int,
  jpf_sous_caisse int,
  jpf_raison nvarchar(255),
+ jpf_perime nvarchar(255),
+ jpf_acquis nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7009,6 +7099,9 @@ create table j_sous_caisse (
  jsc_majo nvarchar(255),
  jsc_fond decimal(18,4),
  jsc_difference decimal(18,4),
+ jsc_login nvarchar(255),
+ jsc_sous_caisse int,
+ jsc_date datetime,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7038,6 +7131,11 @@ create table j_ecriture_comptable (
  jec_export nvarchar(255),
  jec_origine nvarchar(255),
  jec_export_serveur bit,
+ jec_debut datetime,
+ jec_mt decimal(18,4),
+ jec_client int,
+ jec_cli int,
+ jec_date datetime,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7045,7 +7143,7 @@ create table j_ecriture_comptable (
 GO
 if object_id('dbo.j_immobilisation') is null
 create table j_immobilisation (
- jimmo_dern_dot nvarchar(255),
+ jimmo_dern_dot int,
  jimmo_date_cession datetime,
  jimmo_valeur_cession_ht decimal(18,4),
  jimmo_exo_cpt int,
@@ -7059,7 +7157,7 @@ create table j_immobilisation (
  jimmo_type_amort nvarchar(255),
  jimmo_duree nvarchar(255),
  jimmo_amorti nvarchar(255),
- jimmo_imputation nvarchar(255),
+ jimmo_imputation int,
  jimmo_taux_tva decimal(18,6),
  jimmo_fournisseur int,
  jimmo_code_ana nvarchar(255),
@@ -7176,6 +7274,7 @@ create table j_taux_cotisation (
  jtc_taxe_salaire decimal(18,4),
  jtc_forfait_social decimal(18,4),
  jtc_forfait_social_bis decimal(18,4),
+ jtc_fin_periode datetime,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7457,9 +7556,9 @@ if object_id('dbo.j_indice_carburant') is null
 create table j_indice_carburant (
  jic_nb int,
  jic_caisse int,
- jic_article nvarchar(255),
+ jic_article int,
  jic_index1 nvarchar(255),
- jic_index2 nvarchar(255),
+ jic_index2 decimal(18,4),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7514,7 +7613,7 @@ create table j_cheque_encaiss (
  jch_traite nvarchar(255),
  jch_caisse int,
  jch_sous_caisse int,
- jch_caisse_sortie nvarchar(255),
+ jch_caisse_sortie int,
  jch_date_sortie datetime,
  jch_agent_sortie int,
  jch_a_echanger nvarchar(255),
@@ -7624,8 +7723,8 @@ create table j_ordre_reparation (
  jor_facture nvarchar(255),
  jor_id int,
  jor_km decimal(18,4),
- jor_mecanicien nvarchar(255),
- jor_vehicule nvarchar(255),
+ jor_mecanicien int,
+ jor_vehicule int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7650,8 +7749,14 @@ create table j_modif_stock_article (
 GO
 if object_id('dbo.j_transfert_article') is null
 create table j_transfert_article (
- jta_ref nvarchar(255),
- jta_origine nvarchar(255),
+ jta_ref smallint,
+ jta_origine tinyint,
+ jta_date_appli datetime,
+ jta_qte decimal(18,4),
+ jta_art int,
+ jta_destination tinyint,
+ jta_orig nvarchar(255),
+ jta_dest nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7680,10 +7785,11 @@ create table j_elem_inventaire (
  jev_puht decimal(18,4),
  jev_art int,
  jev_id int,
- jev_ref nvarchar(255),
+ jev_ref smallint,
  jev_ligne int,
  jev_res int,
  jev_date datetime,
+ jev_qte decimal(18,4),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7735,6 +7841,8 @@ create table j_caisse (
  jcais_fond decimal(18,4),
  jcais_date_cloture datetime,
  jcais_prec nvarchar(255),
+ jcais_min nvarchar(255),
+ jcais_max nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7759,7 +7867,7 @@ if object_id('dbo.j_proforma_fourn') is null
 create table j_proforma_fourn (
  jpf_id int,
  jpf_date_facture datetime,
- jpf_etat nvarchar(255),
+ jpf_etat int,
  jpf_fournisseur int,
  jpf_date_saisie datetime,
  jpf_date_depart datetime,
@@ -7828,6 +7936,9 @@ create table j_bon_commande (
  jbc_vendeur smallint,
  jbc_date_liv datetime,
  jbc_etat smallint,
+ jbc_ttc decimal(18,4),
+ jbc_ht decimal(18,4),
+ jbc_tva nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7839,8 +7950,8 @@ create table j_dossier_import (
  jdi_num_enregistrement nvarchar(255),
  jdi_date datetime,
  jdi_total_tva decimal(18,4),
- jdi_coeff1 nvarchar(255),
- jdi_coeff2 nvarchar(255),
+ jdi_coeff1 int,
+ jdi_coeff2 int,
  jdi_util int,
  jdi_frais_sup_ht decimal(18,4),
  j_date datetime,
@@ -8327,9 +8438,15 @@ create table j_remise_client (
 GO
 if object_id('dbo.j_majoration') is null
 create table j_majoration (
- jcode_maj nvarchar(255),
- jlibelle_maj nvarchar(255),
- jpourc_maj nvarchar(255),
+ jmajo_arrondi_cent nvarchar(255),
+ jmajo_credit decimal(18,4),
+ jmajo_dimanche nvarchar(255),
+ jmajo_divers nvarchar(255),
+ jmajo_hdeb nvarchar(255),
+ jmajo_hfin nvarchar(255),
+ jmajo_mdeb nvarchar(255),
+ jmajo_mfin nvarchar(255),
+ jmajo_nuit int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -8343,6 +8460,7 @@ create table j_exercice_comptable (
  jec_fin datetime,
  jec_prorata_tva decimal(18,4),
  jec_cloture nvarchar(255),
+ jec_exo_cpt datetime,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -8404,6 +8522,7 @@ create table j_client_fidele (
  jcf_date_impr datetime,
  jcf_1ere_vente datetime,
  jcf_date_raz datetime,
+ jcf_id int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -8756,9 +8875,9 @@ create table j_veh_marque (
 GO
 if object_id('dbo.j_veh_modele') is null
 create table j_veh_modele (
- jvmo_id int,
+ jvmo_id smallint,
  jvmo_libelle nvarchar(255),
- jvmo_marque nvarchar(255),
+ jvmo_marque int,
  jvmo_modele nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
@@ -8767,7 +8886,7 @@ create table j_veh_modele (
 GO
 if object_id('dbo.j_veh_type') is null
 create table j_veh_type (
- jvt_id int,
+ jvt_id smallint,
  jvt_libelle nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
@@ -8777,7 +8896,7 @@ GO
 if object_id('dbo.j_groupe') is null
 create table j_groupe (
  jgroupe_famille_total decimal(18,4),
- jgroupe_id int,
+ jgroupe_id smallint,
  jgroupe_libelle nvarchar(255),
  jgroupe_ligne int,
  jgroupe_non_fuel_report nvarchar(255),
@@ -8946,7 +9065,7 @@ create table j_elem_lot (
 GO
 if object_id('dbo.j_cuve') is null
 create table j_cuve (
- jcuv_carburant nvarchar(255),
+ jcuv_carburant int,
  jcuv_capacite decimal(18,4),
  jcuv_fond decimal(18,4),
  jcuv_limite nvarchar(255),
@@ -8988,9 +9107,9 @@ GO
 if object_id('dbo.j_prop_vetement') is null
 create table j_prop_vetement (
  jpv_art int,
- jpv_ref nvarchar(255),
- jpv_couleur nvarchar(255),
- jpv_taille nvarchar(255),
+ jpv_ref smallint,
+ jpv_couleur int,
+ jpv_taille int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -9045,6 +9164,7 @@ GO
 if object_id('dbo.j_garantie_article') is null
 create table j_garantie_article (
  jga_garantie nvarchar(255),
+ jga_art int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -9132,8 +9252,8 @@ if object_id('dbo.j_stock_article_ext') is null
 create table j_stock_article_ext (
  jsae_qte decimal(18,4),
  jsae_art int,
- jsae_stock int,
- jsae_ref nvarchar(255),
+ jsae_stock tinyint,
+ jsae_ref smallint,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -9180,8 +9300,8 @@ if object_id('dbo.j_prix_mini') is null
 create table j_prix_mini (
  jpm_prix decimal(18,4),
  jpm_art int,
- jpm_ref nvarchar(255),
- jpm_couleur nvarchar(255),
+ jpm_ref smallint,
+ jpm_couleur int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -9189,7 +9309,7 @@ create table j_prix_mini (
 GO
 if object_id('dbo.j_cheque_cadeau') is null
 create table j_cheque_cadeau (
- jkdo_caisse_retour nvarchar(255),
+ jkdo_caisse_retour int,
  jkdo_sous_caisse_retour nvarchar(255),
  jkdo_id int,
  jkdo_soc int,
