@@ -3786,7 +3786,8 @@ GO
 if object_id('dbo.client_gnr') is null
 create table client_gnr (
  cg_pers int,
- cg_conteneur nvarchar(255)
+ cg_conteneur nvarchar(255),
+ cf_pers int
 )
 GO
 if object_id('dbo.client_fidele') is null
@@ -4593,7 +4594,8 @@ create table journal_transfert_donnees (
  jtd_util smallint,
  jtd_succes nvarchar(255),
  jtd_tentative smallint,
- jtd_raison nvarchar(255)
+ jtd_raison nvarchar(255),
+ succes nvarchar(255)
 )
 GO
 if object_id('dbo.piste_audit') is null
@@ -6141,7 +6143,8 @@ create table totalisateur (
  tot_caisse int,
  tot_montant decimal(18,4),
  tot_sous_caisse int,
- tot_util int
+ tot_util int,
+ bil_caisse int
 )
 GO
 if object_id('dbo.tot_cheq_dej') is null
@@ -6759,7 +6762,8 @@ create table veh_type (
 GO
 if object_id('dbo.marque_article') is null
 create table marque_article (
- marque_article_id int
+ ma_art int,
+ ma_marque smallint
 )
 GO
 if object_id('dbo.adresse_serveur_principal') is null
@@ -6865,7 +6869,8 @@ if object_id('dbo.stock_manuel') is null
 create table stock_manuel (
  sm_agence int,
  sm_id int,
- sm_libelle nvarchar(255)
+ sm_libelle nvarchar(255),
+ sm_ref_stk nvarchar(255)
 )
 GO
 if object_id('dbo.scumvent') is null
