@@ -9372,11 +9372,11 @@ insert into infos_paye (ip_code_ape,ip_periode_anciennete,ip_pourc_anciennete) v
 GO
 if not exists (select * from tva)
 begin
-insert into tva (tva_id,tva_taux,tva_libelle) values (0,0,'EXONERE')
-insert into tva (tva_id,tva_taux,tva_libelle) values (1,20,'TVA 20%')
-insert into tva (tva_id,tva_taux,tva_libelle) values (2,10,'TVA 10%')
-insert into tva (tva_id,tva_taux,tva_libelle) values (3,5.5,'TVA 5,5%')
-insert into tva (tva_id,tva_taux,tva_libelle) values (4,2.1,'TVA 2,1%')
+insert into tva (tva_id,tva_taux,tva_libelle,tva_code_decl) values (0,0,'EXONERE','')
+insert into tva (tva_id,tva_taux,tva_libelle,tva_code_decl) values (1,20,'TVA 20%','08')
+insert into tva (tva_id,tva_taux,tva_libelle,tva_code_decl) values (2,10,'TVA 10%','9B')
+insert into tva (tva_id,tva_taux,tva_libelle,tva_code_decl) values (3,5.5,'TVA 5,5%','09')
+insert into tva (tva_id,tva_taux,tva_libelle,tva_code_decl) values (4,2.1,'TVA 2,1%','10')
 end
 GO
 if not exists (select * from plan_comptable)
