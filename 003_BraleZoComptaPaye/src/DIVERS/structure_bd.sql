@@ -13,9 +13,6 @@ create table bon_commande (
  bc_vendeur smallint,
  bc_date_liv datetime,
  bc_etat smallint,
- bc_ttc decimal(18,4),
- bc_ht decimal(18,4),
- bc_tva nvarchar(255),
  primary key (bc_id)
 )
 GO
@@ -254,9 +251,6 @@ create table mvt_caisse (
  mc_id_seq bigint,
  mc_signature nvarchar(255),
  mc_nb_imp int,
- mc_mode nvarchar(255),
- mc_modep nvarchar(255),
- mc_nom_cheque nvarchar(255),
  primary key (mc_id)
 )
 GO
@@ -395,8 +389,8 @@ create table reservation_loc (
  rl_telloc nvarchar(255),
  rl_bdisloc nvarchar(255),
  rl_cat int,
- rl_debut_loc nvarchar(255),
- rl_fin_loc nvarchar(255),
+ rl_debut_loc datetime,
+ rl_fin_loc datetime,
  rl_accompte nvarchar(255),
  rl_vol nvarchar(255),
  rl_lieu_liv nvarchar(255),
@@ -459,18 +453,6 @@ create table personne (
  pers_lieu_naiss nvarchar(255),
  pers_effacer nvarchar(255),
  pers_refus nvarchar(255),
- pers_nom1 nvarchar(255),
- pers_prenom1 nvarchar(255),
- pers_adr11 nvarchar(255),
- pers_adr21 nvarchar(255),
- pers_cpost1 nvarchar(255),
- pers_bdis1 nvarchar(255),
- pers_nom2 nvarchar(255),
- pers_prenom2 nvarchar(255),
- pers_adr12 nvarchar(255),
- pers_adr22 nvarchar(255),
- pers_cpost2 nvarchar(255),
- pers_bdis2 nvarchar(255),
  primary key (pers_id)
 )
 GO
@@ -563,13 +545,13 @@ create table societe (
  soc_site_internet nvarchar(255),
  soc_numero_tva nvarchar(255),
  soc_ajoute_0_fac_achat nvarchar(255),
- soc_debut_exo_cpt_prec nvarchar(255),
- soc_fin_exo_cpt_prec nvarchar(255),
- soc_debut_exo_cpt int,
- soc_fin_exo_cpt int,
+ soc_debut_exo_cpt_prec datetime,
+ soc_fin_exo_cpt_prec datetime,
+ soc_debut_exo_cpt datetime,
+ soc_fin_exo_cpt datetime,
  soc_annee_comptable nvarchar(255),
- soc_debut_exo_cpt_suiv nvarchar(255),
- soc_fin_exo_cpt_suiv nvarchar(255),
+ soc_debut_exo_cpt_suiv datetime,
+ soc_fin_exo_cpt_suiv datetime,
  soc_type_commerce nvarchar(255),
  soc_code_ape nvarchar(255),
  soc_convention_collective nvarchar(255),
@@ -668,9 +650,6 @@ create table caisse (
  cais_soc smallint,
  cais_fond decimal(18,4),
  cais_date_cloture datetime,
- cais_prec nvarchar(255),
- cais_min nvarchar(255),
- cais_max nvarchar(255),
  primary key (cais_id)
 )
 GO
@@ -704,7 +683,6 @@ create table article (
  art_majoration decimal(18,4),
  art_promo decimal(18,4),
  art_ecotaxe decimal(18,4),
- art_sel nvarchar(255),
  primary key (art_id)
 )
 GO
@@ -760,8 +738,7 @@ create table fournisseur (
  fourn_poste int,
  fourn_actif nvarchar(255),
  fourn_echeance tinyint,
- fourn_mode_regl nvarchar(255),
- fourn_libelle nvarchar(255)
+ fourn_mode_regl nvarchar(255)
 )
 GO
 if object_id('dbo.parametrage') is null
@@ -962,11 +939,6 @@ create table ecriture_comptable (
  ec_export nvarchar(255),
  ec_origine nvarchar(255),
  ec_export_serveur bit,
- ec_debut datetime,
- ec_mt decimal(18,4),
- ec_client int,
- ec_cli int,
- ec_date datetime,
  primary key (ec_id)
 )
 GO
@@ -991,10 +963,6 @@ create table ecriture_client (
  ec_origine nvarchar(255),
  ec_id bigint identity(1,1) not null,
  ec_export nvarchar(255),
- ec_poste int,
- ec_cli int,
- ec_num_ecr nvarchar(255),
- ec_date datetime,
  primary key (ec_id)
 )
 GO
@@ -1026,10 +994,7 @@ create table vente (
  v_fac int,
  v_imput int,
  v_ticket bigint,
- v_agence tinyint,
- v_hebdo_n_1 nvarchar(255),
- v_hebdo_m_1 nvarchar(255),
- v_hebdo_n nvarchar(255)
+ v_agence tinyint
 )
 GO
 if object_id('dbo.exercice_comptable') is null
@@ -1039,8 +1004,7 @@ create table exercice_comptable (
  ec_debut datetime,
  ec_fin datetime,
  ec_prorata_tva decimal(18,4),
- ec_cloture nvarchar(255),
- ec_exo_cpt datetime
+ ec_cloture nvarchar(255)
 )
 GO
 if object_id('dbo.compteur') is null
@@ -1195,9 +1159,7 @@ create table immobilisation (
  immo_taux_tva decimal(18,6),
  immo_fournisseur int,
  immo_code_ana nvarchar(255),
- immo_reference nvarchar(255),
- immo_immo nvarchar(255),
- immo_compta nvarchar(255)
+ immo_reference nvarchar(255)
 )
 GO
 if object_id('dbo.elem_achat') is null
@@ -1273,10 +1235,6 @@ create table paye (
  paye_fin_periode datetime,
  paye_date_paye datetime,
  paye_validee nvarchar(255),
- paye_a nvarchar(255),
- paye_b nvarchar(255),
- paye_c nvarchar(255),
- paye_cet nvarchar(255),
  paye_debut datetime,
  paye_fin datetime
 )
@@ -1316,47 +1274,6 @@ create table emploi (
 GO
 if object_id('dbo.salarie') is null
 create table salarie (
- identifiant bigint,
- nomfamille nvarchar(255),
- nomusage nvarchar(255),
- prenoms nvarchar(255),
- sexe nvarchar(255),
- lieunaissance nvarchar(255),
- voie nvarchar(255),
- localite nvarchar(255),
- codepays nvarchar(255),
- codedistetranger nvarchar(255),
- codificationue nvarchar(255),
- codedepartementnaissance smallint,
- codepaysnaissance nvarchar(255),
- complementconstruction nvarchar(255),
- complementvoie nvarchar(255),
- email nvarchar(255),
- matricule smallint,
- nombreenfantscharge int,
- numeroemploi smallint,
- numerosalarie smallint,
- datedebutcontrat datetime,
- dateanciennete datetime,
- debutpaye datetime,
- finpaye datetime,
- mutuellepp decimal(18,4),
- mutuelleps decimal(18,4),
- cotsal_mutuellepp decimal(18,4),
- cotsal_mutuellepo decimal(18,4),
- mutuellecodepopulation nvarchar(255),
- mutuellecodeoption nvarchar(255),
- prevoyancecodepopulation nvarchar(255),
- prevoyancecodeoption nvarchar(255),
- tauxprimeanciennete decimal(18,6),
- listcontrat nvarchar(255),
- listpenibilitev1 nvarchar(255),
- listchangementindividuv2s nvarchar(255),
- listchangementcontratv2s nvarchar(255),
- listchangementaffiliationprevoyancev2s nvarchar(255),
- indicetechniquesalarie int,
- listarretdetravailsansreprise nvarchar(255),
- forfait_jour nvarchar(255),
  sal_id smallint,
  sal_pers int,
  sal_situation nvarchar(255),
@@ -1770,11 +1687,7 @@ GO
 if object_id('dbo.contrat') is null
 create table contrat (
  cont_code nvarchar(255),
- cont_libelle nvarchar(255),
- cont_app nvarchar(255),
- cont_nom nvarchar(255),
- cont_tel nvarchar(255),
- cont_gsm nvarchar(255)
+ cont_libelle nvarchar(255)
 )
 GO
 if object_id('dbo.categorie_emploi') is null
@@ -2071,8 +1984,7 @@ create table suivi_article (
  suiv_art_article int,
  suiv_art_ouverture decimal(18,4),
  suiv_art_achat decimal(18,4),
- suiv_art_fermeture decimal(18,4),
- suiv_caisse int
+ suiv_art_fermeture decimal(18,4)
 )
 GO
 if object_id('dbo.ticket') is null
@@ -2187,8 +2099,7 @@ create table points_fidelite (
  pf_caisse int,
  pf_sous_caisse int,
  pf_raison nvarchar(255),
- pf_perime nvarchar(255),
- pf_acquis nvarchar(255)
+ pf_perime nvarchar(255)
 )
 GO
 if object_id('dbo.commande_menu') is null
@@ -2200,8 +2111,7 @@ create table commande_menu (
  com_sous_caisse int,
  com_num int,
  com_table nvarchar(255),
- com_couverts nvarchar(255),
- com_id_max nvarchar(255)
+ com_couverts nvarchar(255)
 )
 GO
 if object_id('dbo.heure_cadeau_caisse') is null
@@ -2228,10 +2138,7 @@ create table sous_caisse (
  sc_controle nvarchar(255),
  sc_majo nvarchar(255),
  sc_fond decimal(18,4),
- sc_difference decimal(18,4),
- sc_login nvarchar(255),
- sc_sous_caisse int,
- sc_date datetime
+ sc_difference decimal(18,4)
 )
 GO
 if object_id('dbo.j_ecriture_client') is null
@@ -2255,10 +2162,6 @@ create table j_ecriture_client (
  jec_origine nvarchar(255),
  jec_id bigint,
  jec_export nvarchar(255),
- jec_poste int,
- jec_cli int,
- jec_num_ecr nvarchar(255),
- jec_date datetime,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -2310,8 +2213,8 @@ create table archive_jour (
  aj_date datetime,
  aj_agent int,
  aj_caisse int,
- aj_debut_periode nvarchar(255),
- aj_fin_periode nvarchar(255),
+ aj_debut_periode datetime,
+ aj_fin_periode datetime,
  aj_signature varchar(max),
  aj_id int identity(1,1) not null,
  primary key (aj_id)
@@ -2519,8 +2422,6 @@ create table transfert_article (
  ta_qte decimal(18,4),
  ta_art int,
  ta_destination tinyint,
- ta_orig nvarchar(255),
- ta_dest nvarchar(255),
  primary key (ta_id)
 )
 GO
@@ -2858,9 +2759,7 @@ create table cadeau_aleatoire (
  ca_fin smallint,
  ca_agence int,
  ca_nb int,
- ca_art int,
- ca_bout nvarchar(255),
- ca_gaz nvarchar(255)
+ ca_art int
 )
 GO
 if object_id('dbo.sav_pose') is null
@@ -3146,8 +3045,8 @@ if object_id('dbo.client_client_solde') is null
 create table client_client_solde (
  ccs_bc int,
  ccs_montant decimal(18,4),
- ccs_date_recuperation datetime,
- ccs_date_reversion datetime
+ ccs_date_reversion datetime,
+ ccs_date_recuperation datetime
 )
 GO
 if object_id('dbo.client_client_reglement') is null
@@ -3196,7 +3095,6 @@ if object_id('dbo.j_article_sous_famille') is null
 create table j_article_sous_famille (
  jasf_sous_fam int,
  jasf_art int,
- jasf_soufam nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -3515,8 +3413,7 @@ create table elem_inventaire (
  ev_ref smallint,
  ev_ligne int,
  ev_res int,
- ev_date datetime,
- ev_qte decimal(18,4)
+ ev_date datetime
 )
 GO
 if object_id('dbo.entree_stock') is null
@@ -3560,7 +3457,6 @@ create table j_article (
  jart_majoration decimal(18,4),
  jart_promo decimal(18,4),
  jart_ecotaxe decimal(18,4),
- jart_sel nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -3688,8 +3584,7 @@ create table grand_total_exercice_montant (
  gtem_ttc decimal(18,4),
  gtem_code_tva nvarchar(255),
  gtem_taux_tva decimal(18,6),
- gtem_ttc_reel decimal(18,4),
- gtem_numero_periode nvarchar(255)
+ gtem_ttc_reel decimal(18,4)
 )
 GO
 if object_id('dbo.grand_total_exercice') is null
@@ -3705,7 +3600,6 @@ create table grand_total_exercice (
  gte_perpetuel_reel nvarchar(255),
  gte_exercice_periode nvarchar(255),
  gte_id int identity(1,1) not null,
- gte_numero_periode nvarchar(255),
  primary key (gte_id)
 )
 GO
@@ -3713,8 +3607,8 @@ if object_id('dbo.archive_mois') is null
 create table archive_mois (
  am_date datetime,
  am_agent int,
- am_debut_periode nvarchar(255),
- am_fin_periode nvarchar(255),
+ am_debut_periode datetime,
+ am_fin_periode datetime,
  am_signature varchar(max),
  am_id int identity(1,1) not null,
  primary key (am_id)
@@ -3724,8 +3618,8 @@ if object_id('dbo.archive_exercice') is null
 create table archive_exercice (
  ae_date datetime,
  ae_agent int,
- ae_debut_periode nvarchar(255),
- ae_fin_periode nvarchar(255),
+ ae_debut_periode datetime,
+ ae_fin_periode datetime,
  ae_signature varchar(max),
  ae_art int,
  ae_id int identity(1,1) not null,
@@ -3799,8 +3693,7 @@ create table client_fidele (
  cf_actif nvarchar(255),
  cf_date_impr datetime,
  cf_1ere_vente datetime,
- cf_date_raz datetime,
- cf_id int
+ cf_date_raz datetime
 )
 GO
 if object_id('dbo.j_fournisseur') is null
@@ -3811,7 +3704,6 @@ create table j_fournisseur (
  jfourn_actif nvarchar(255),
  jfourn_echeance smallint,
  jfourn_mode_regl nvarchar(255),
- jfourn_libelle nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -3855,13 +3747,13 @@ create table j_societe (
  jsoc_site_internet nvarchar(255),
  jsoc_numero_tva nvarchar(255),
  jsoc_ajoute_0_fac_achat nvarchar(255),
- jsoc_debut_exo_cpt_prec nvarchar(255),
- jsoc_fin_exo_cpt_prec nvarchar(255),
- jsoc_debut_exo_cpt int,
- jsoc_fin_exo_cpt int,
+ jsoc_debut_exo_cpt_prec datetime,
+ jsoc_fin_exo_cpt_prec datetime,
+ jsoc_debut_exo_cpt datetime,
+ jsoc_fin_exo_cpt datetime,
  jsoc_annee_comptable nvarchar(255),
- jsoc_debut_exo_cpt_suiv nvarchar(255),
- jsoc_fin_exo_cpt_suiv nvarchar(255),
+ jsoc_debut_exo_cpt_suiv datetime,
+ jsoc_fin_exo_cpt_suiv datetime,
  jsoc_type_commerce nvarchar(255),
  jsoc_code_ape nvarchar(255),
  jsoc_convention_collective nvarchar(255),
@@ -3925,7 +3817,6 @@ create table j_tva (
  jtva_taux decimal(18,6),
  jtva_libelle nvarchar(255),
  jtva_code_decl nvarchar(255),
- jtva_1 nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -3936,8 +3827,6 @@ create table j_stock (
  jstk_id tinyint,
  jstk_libelle nvarchar(255),
  jstk_ordre tinyint,
- jstk_dep nvarchar(255),
- jstk_fin datetime,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -3999,8 +3888,6 @@ create table dsn_changement_affiliation_prevoyance_v2 (
 GO
 if object_id('dbo.dsn_changement_contrat_v2') is null
 create table dsn_changement_contrat_v2 (
- numero_salarie int,
- date_modification datetime,
  a_statut_conventionnel nvarchar(255),
  a_statut_rc nvarchar(255),
  a_nature_contrat nvarchar(255),
@@ -4087,7 +3974,6 @@ create table dsn_ligne (
  dl_rubrique nvarchar(255),
  dl_libelle nvarchar(255),
  dl_valeur nvarchar(255),
- id int,
  dl_num_sala int,
  dl_num_emploi int
 )
@@ -4112,7 +3998,7 @@ create table param_points_fidele (
  ppf_art_activation_carte nvarchar(255),
  ppf_delai_peremption_points_mois int,
  ppf_delai_peremption_bon_jours nvarchar(255),
- ppf_alerte_fin_points_jours nvarchar(255),
+ ppf_alerte_fin_points_jours datetime,
  ppf_bon_pour_reduction nvarchar(255),
  ppf_libelle_point nvarchar(255),
  ppf_points_util_apres_jours nvarchar(255),
@@ -4172,7 +4058,6 @@ create table tva (
  tva_taux decimal(18,6),
  tva_libelle nvarchar(255),
  tva_code_decl nvarchar(255),
- tva_1 nvarchar(255),
  primary key (tva_id)
 )
 GO
@@ -4225,17 +4110,13 @@ if object_id('dbo.stock') is null
 create table stock (
  stk_id tinyint,
  stk_libelle nvarchar(255),
- stk_ordre tinyint,
- stk_dep nvarchar(255),
- stk_fin datetime
+ stk_ordre tinyint
 )
 GO
 if object_id('dbo.couleur') is null
 create table couleur (
  coul_id int,
- coul_libelle nvarchar(255),
- coul_vet nvarchar(255),
- coul_meuble nvarchar(255)
+ coul_libelle nvarchar(255)
 )
 GO
 if object_id('dbo.prop_vetement') is null
@@ -4421,8 +4302,7 @@ create table reservation_client_labo (
  res_sous_caisse_retour smallint,
  res_date_accompte datetime,
  res_lieu_livraison nvarchar(255),
- res_fini nvarchar(255),
- res_fac int
+ res_fini nvarchar(255)
 )
 GO
 if object_id('dbo.mode_reglement_labo') is null
@@ -4521,8 +4401,7 @@ create table famille_taille (
 GO
 if object_id('dbo.param_ean13') is null
 create table param_ean13 (
- pe13_num_cour nvarchar(255),
- pe13_num int
+ pe13_num_cour nvarchar(255)
 )
 GO
 if object_id('dbo.elem_depotage') is null
@@ -4642,8 +4521,7 @@ GO
 if object_id('dbo.article_sous_famille') is null
 create table article_sous_famille (
  asf_sous_fam int,
- asf_art int,
- asf_soufam nvarchar(255)
+ asf_art int
 )
 GO
 if object_id('dbo.sous_famille') is null
@@ -4969,8 +4847,7 @@ create table inventaire_zone_vetement (
  izv_compteur nvarchar(255),
  izv_zone nvarchar(255),
  izv_agent nvarchar(255),
- izv_valid nvarchar(255),
- izv_inv nvarchar(255)
+ izv_valid nvarchar(255)
 )
 GO
 if object_id('dbo.elem_art_inv_zone_vet') is null
@@ -5763,7 +5640,6 @@ create table j_reservation_client_labo (
  jres_date_accompte datetime,
  jres_lieu_livraison nvarchar(255),
  jres_fini nvarchar(255),
- jres_fac int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -5817,7 +5693,6 @@ create table duplicata_recu (
  dr_degrade nvarchar(255),
  dr_id_reglt nvarchar(255),
  dr_id int identity(1,1) not null,
- dr_id_seq nvarchar(255),
  primary key (dr_id)
 )
 GO
@@ -6984,9 +6859,6 @@ create table j_mvt_caisse (
  jmc_id_seq bigint,
  jmc_signature nvarchar(255),
  jmc_nb_imp int,
- jmc_mode nvarchar(255),
- jmc_modep nvarchar(255),
- jmc_nom_cheque nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7041,7 +6913,6 @@ create table j_suivi_article (
  jsuiv_art_ouverture decimal(18,4),
  jsuiv_art_achat decimal(18,4),
  jsuiv_art_fermeture decimal(18,4),
- jsuiv_caisse int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7086,7 +6957,6 @@ create table j_points_fidelite (
  jpf_sous_caisse int,
  jpf_raison nvarchar(255),
  jpf_perime nvarchar(255),
- jpf_acquis nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7104,9 +6974,6 @@ create table j_sous_caisse (
  jsc_majo nvarchar(255),
  jsc_fond decimal(18,4),
  jsc_difference decimal(18,4),
- jsc_login nvarchar(255),
- jsc_sous_caisse int,
- jsc_date datetime,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7136,11 +7003,6 @@ create table j_ecriture_comptable (
  jec_export nvarchar(255),
  jec_origine nvarchar(255),
  jec_export_serveur bit,
- jec_debut datetime,
- jec_mt decimal(18,4),
- jec_client int,
- jec_cli int,
- jec_date datetime,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7167,8 +7029,6 @@ create table j_immobilisation (
  jimmo_fournisseur int,
  jimmo_code_ana nvarchar(255),
  jimmo_reference nvarchar(255),
- jimmo_immo nvarchar(255),
- jimmo_compta nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7527,10 +7387,6 @@ create table j_paye (
  jpaye_fin_periode datetime,
  jpaye_date_paye datetime,
  jpaye_validee nvarchar(255),
- jpaye_a nvarchar(255),
- jpaye_b nvarchar(255),
- jpaye_c nvarchar(255),
- jpaye_cet nvarchar(255),
  jpaye_debut datetime,
  jpaye_fin datetime,
  j_date datetime,
@@ -7760,8 +7616,6 @@ create table j_transfert_article (
  jta_qte decimal(18,4),
  jta_art int,
  jta_destination tinyint,
- jta_orig nvarchar(255),
- jta_dest nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7794,7 +7648,6 @@ create table j_elem_inventaire (
  jev_ligne int,
  jev_res int,
  jev_date datetime,
- jev_qte decimal(18,4),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7845,9 +7698,6 @@ create table j_caisse (
  jcais_soc smallint,
  jcais_fond decimal(18,4),
  jcais_date_cloture datetime,
- jcais_prec nvarchar(255),
- jcais_min nvarchar(255),
- jcais_max nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7861,8 +7711,6 @@ create table j_cadeau_aleatoire (
  jca_agence int,
  jca_nb int,
  jca_art int,
- jca_bout nvarchar(255),
- jca_gaz nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7941,9 +7789,6 @@ create table j_bon_commande (
  jbc_vendeur smallint,
  jbc_date_liv datetime,
  jbc_etat smallint,
- jbc_ttc decimal(18,4),
- jbc_ht decimal(18,4),
- jbc_tva nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -8166,47 +8011,6 @@ create table j_permis (
 GO
 if object_id('dbo.j_salarie') is null
 create table j_salarie (
- jidentifiant bigint,
- jnomfamille nvarchar(255),
- jnomusage nvarchar(255),
- jprenoms nvarchar(255),
- jsexe nvarchar(255),
- jlieunaissance nvarchar(255),
- jvoie nvarchar(255),
- jlocalite nvarchar(255),
- jcodepays nvarchar(255),
- jcodedistetranger nvarchar(255),
- jcodificationue nvarchar(255),
- jcodedepartementnaissance smallint,
- jcodepaysnaissance nvarchar(255),
- jcomplementconstruction nvarchar(255),
- jcomplementvoie nvarchar(255),
- jemail nvarchar(255),
- jmatricule smallint,
- jnombreenfantscharge int,
- jnumeroemploi smallint,
- jnumerosalarie smallint,
- jdatedebutcontrat datetime,
- jdateanciennete datetime,
- jdebutpaye datetime,
- jfinpaye datetime,
- jmutuellepp decimal(18,4),
- jmutuelleps decimal(18,4),
- jcotsal_mutuellepp decimal(18,4),
- jcotsal_mutuellepo decimal(18,4),
- jmutuellecodepopulation nvarchar(255),
- jmutuellecodeoption nvarchar(255),
- jprevoyancecodepopulation nvarchar(255),
- jprevoyancecodeoption nvarchar(255),
- jtauxprimeanciennete decimal(18,6),
- jlistcontrat nvarchar(255),
- jlistpenibilitev1 nvarchar(255),
- jlistchangementindividuv2s nvarchar(255),
- jlistchangementcontratv2s nvarchar(255),
- jlistchangementaffiliationprevoyancev2s nvarchar(255),
- jindicetechniquesalarie int,
- jlistarretdetravailsansreprise nvarchar(255),
- jforfait_jour nvarchar(255),
  jsal_id smallint,
  jsal_pers int,
  jsal_situation nvarchar(255),
@@ -8465,7 +8269,6 @@ create table j_exercice_comptable (
  jec_fin datetime,
  jec_prorata_tva decimal(18,4),
  jec_cloture nvarchar(255),
- jec_exo_cpt datetime,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -8527,7 +8330,6 @@ create table j_client_fidele (
  jcf_date_impr datetime,
  jcf_1ere_vente datetime,
  jcf_date_raz datetime,
- jcf_id int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -8596,18 +8398,6 @@ create table j_personne (
  jpers_lieu_naiss nvarchar(255),
  jpers_effacer nvarchar(255),
  jpers_refus nvarchar(255),
- jpers_nom1 nvarchar(255),
- jpers_prenom1 nvarchar(255),
- jpers_adr11 nvarchar(255),
- jpers_adr21 nvarchar(255),
- jpers_cpost1 nvarchar(255),
- jpers_bdis1 nvarchar(255),
- jpers_nom2 nvarchar(255),
- jpers_prenom2 nvarchar(255),
- jpers_adr12 nvarchar(255),
- jpers_adr22 nvarchar(255),
- jpers_cpost2 nvarchar(255),
- jpers_bdis2 nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -9085,8 +8875,6 @@ if object_id('dbo.j_couleur') is null
 create table j_couleur (
  jcoul_id int,
  jcoul_libelle nvarchar(255),
- jcoul_vet nvarchar(255),
- jcoul_meuble nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -9186,7 +8974,7 @@ create table j_param_points_fidele (
  jppf_art_activation_carte nvarchar(255),
  jppf_delai_peremption_points_mois int,
  jppf_delai_peremption_bon_jours nvarchar(255),
- jppf_alerte_fin_points_jours nvarchar(255),
+ jppf_alerte_fin_points_jours datetime,
  jppf_bon_pour_reduction nvarchar(255),
  jppf_libelle_point nvarchar(255),
  jppf_points_util_apres_jours nvarchar(255),
@@ -9293,9 +9081,6 @@ create table j_vente (
  jv_imput int,
  jv_ticket bigint,
  jv_agence tinyint,
- jv_hebdo_n_1 nvarchar(255),
- jv_hebdo_m_1 nvarchar(255),
- jv_hebdo_n nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
