@@ -4,13 +4,14 @@ using System.Threading;
 using System.Threading.Tasks;
 using System;
 using System.Linq;
+using System.Configuration;
 
 namespace BraleZo.WebApi.MessageHandlers
 {
     public class APIKeyHandler : DelegatingHandler
     {
         public const string ApiKeyName = "key";
-        private const string yourApiKey = "YOUR_API_KEY";
+        private static readonly string yourApiKey = ConfigurationManager.AppSettings["ApiKey"];
         protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
         {
             using (var cts = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken))

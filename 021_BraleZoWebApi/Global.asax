@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="BraleZo.WebApi.WebApiApplication" Language="C#" %>
