@@ -1,0 +1,17 @@
+using System;
+
+namespace BraleZo.WebApi.Models
+{
+    public class bon_commande
+    {
+        public int bc_id { get; set; }
+        public System.DateTime bc_date { get; set; }
+        public int bc_cli { get; set; }
+        public short bc_util { get; set; }
+        public Nullable<System.DateTime> bc_date_valid { get; set; }
+        public Nullable<short> bc_poste { get; set; }
+        public Nullable<short> bc_vendeur { get; set; }
+        public Nullable<System.DateTime> bc_date_liv { get; set; }
+        public string bc_etat { get; set; }
+    }
+}
