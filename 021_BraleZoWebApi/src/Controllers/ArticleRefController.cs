@@ -51,7 +51,7 @@ namespace BraleZo.WebApi.Controllers
                     // CALCUL DE LA QUANTITÉ DISPONIBLE POUR L'ARTICLE COURANT
                     // SOMME DES QUANTITÉS EN STOCK MOINS SOMME DES QUANTITÉS VENDUES
                     StockDispo = ((from c in db.stock_article where c.sa_art == ra.art_id select c.sa_qte).Sum() ?? 0) -
-                                    ((from c in db.vente where c.caisse.cais_date_cloture == null && c.v_art == ra.art_id select c.v_qte).Sum() ?? 0),
+                                    ((from c in db.vente where c.caisse.cais_date_cloture == null && c.v_art == ra.art_id select (decimal?)c.v_qte).Sum() ?? 0),
                     Image_url = (from u in db.url_image_article where (u.uia_art == ra.art_id) select u).FirstOrDefault().uia_url,
                     Contient_Image = (from w in db.image_article where (w.ia_art == ra.art_id) select w).FirstOrDefault() != null
                 })

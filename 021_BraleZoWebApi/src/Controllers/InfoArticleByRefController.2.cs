@@ -6,7 +6,7 @@ using System.Web.Http;
 
 namespace BraleZo.WebApi.Controllers
 {
-    public class InfoArticleByRefController : ApiController
+    public partial class InfoArticleByRefController : ApiController
     {
         public InfoArticle GetByRef(string refer)
         {

@@ -20,7 +20,7 @@ namespace BraleZo.WebApi.Controllers
     /// Each action takes an array of article requests and returns one priced article per request,
     /// in request order, wrapped in a Response whose Code field carries the outcome.
     /// </summary>
-    public class InfoArticleByRefController : ApiController
+    public partial class InfoArticleByRefController : ApiController
     {
         public InfoArticleByRefController() {
             

@@ -1,9 +1,5 @@
-using BraleZo.BD.Article;
-using BraleZo.BD.OperationZ;
 using BraleZo.WebApi.Class;
-using BraleZo.WebApi.Filters;
 using BraleZo.WebApi.Models;
-using BraleZo.WebApi.Models.Interfaces;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace BraleZo.WebApi.Models
 {
@@ -31,5 +32,12 @@ namespace BraleZo.WebApi.Models
         public decimal art_coeff_port { get; set; }
         public Nullable<decimal> art_valeur_stk { get; set; }
         public Nullable<decimal> art_ecotaxe { get; set; }
+
+        public virtual categorie categorie { get; set; }
+        public virtual sous_famille sous_famille { get; set; }
+        public virtual sous_rayon sous_rayon { get; set; }
+        public virtual ICollection<stock_article> stock_article { get; set; }
+        public virtual ICollection<vente> vente { get; set; }
+        public virtual ICollection<elem_bon_commande> elem_bon_commande { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace BraleZo.WebApi.Models
 {
@@ -13,5 +14,7 @@ namespace BraleZo.WebApi.Models
         public Nullable<short> bc_vendeur { get; set; }
         public Nullable<System.DateTime> bc_date_liv { get; set; }
         public string bc_etat { get; set; }
+
+        public virtual ICollection<info_compl_bon_commande> info_compl_bon_commande { get; set; }
     }
 }

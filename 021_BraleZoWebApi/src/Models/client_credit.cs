@@ -47,6 +47,7 @@ namespace BraleZo.WebApi.Models
         public Nullable<byte> cc_date_verrou { get; set; }
         public string cc_suivi_vehic { get; set; }
         public string cc_type { get; set; }
+        public Nullable<short> cc_region { get; set; }
         public string cc_actif { get; set; }
         public string cc_afacturage { get; set; }
         public Nullable<byte> cc_delai_reglement { get; set; }

@@ -8,7 +8,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Net.Http;
 using System.Web.Http;
-using System.Web.Http.Cors;
 
 namespace BraleZo.WebApi.Controllers.prixmalin
 {

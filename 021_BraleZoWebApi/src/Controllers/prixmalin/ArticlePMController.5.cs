@@ -7,7 +7,7 @@ using System.Web.Http;
 
 namespace BraleZo.WebApi.Controllers.prixmalin
 {
-    public class ArticlePMController : ApiController
+    public partial class ArticlePMController : ApiController
     {
         /// <summary>
         /// Returns null when no article has this id.

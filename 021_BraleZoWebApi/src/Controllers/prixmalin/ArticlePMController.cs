@@ -13,7 +13,7 @@ using Newtonsoft.Json.Linq;
 
 namespace BraleZo.WebApi.Controllers.prixmalin
 {
-    public class ArticlePMController : ApiController
+    public partial class ArticlePMController : ApiController
     {
 
         public IEnumerable<ArticlePM> Get()

@@ -49,7 +49,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     Caisse = caisseId,
                     NBClients = nbClient,
                     RevientHT = list.Sum(x => x.v_pruht == null ? 0 : x.v_pruht.Value),
-                    Litrage = entity.vente.Where(x => x.v_caisse == caisseId && x.famille.fam_poste_produit!=null && x.article.art_type == "C").Sum(x => x.v_qte) ?? 0,
+                    Litrage = entity.vente.Where(x => x.v_caisse == caisseId && x.famille.fam_poste_produit!=null && x.article.art_type == "C").Sum(x => (decimal?)x.v_qte) ?? 0,
                     MtCredit= entity.vente.Where(x => x.v_caisse == caisseId && (x.v_fac != null || x.v_bl != null)).Sum(x => (decimal?)x.v_ht + x.v_tva) ?? 0,
                     Compte_societe= entity.vente.Where(x => x.v_caisse == caisseId && (x.v_imput != null && x.v_imput!=41010000 && x.v_modp==null)).Sum(x => (decimal?)x.v_ht + x.v_tva),
                 };
@@ -86,7 +86,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     Caisse = entity.caisse.Where(x => x.cais_id == cais_id).First().cais_id,
                     NBClients = entity.TICKET.Where(x => x.caisse.cais_id == cais_id).Count(),
                     RevientHT = list.Sum(x => x.v_pruht).Value,
-                    Litrage = entity.vente.Where(x => x.v_caisse == cais_id && x.famille.fam_poste_produit != null && x.article.art_type == "C").Sum(x => x.v_qte) ?? 0,
+                    Litrage = entity.vente.Where(x => x.v_caisse == cais_id && x.famille.fam_poste_produit != null && x.article.art_type == "C").Sum(x => (decimal?)x.v_qte) ?? 0,
                     MtCredit = entity.vente.Where(x => x.v_caisse == cais_id && (x.v_fac != null || x.v_bl != null)).Sum(x => (decimal?)x.v_ht + x.v_tva) ?? 0,
                     Compte_societe = entity.vente.Where(x => x.v_caisse == cais_id && (x.v_imput != null && x.v_imput != 41010000 && x.v_modp == null)).Sum(x => (decimal?)x.v_ht + x.v_tva)
                 };
@@ -120,7 +120,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     Caisse = entity.caisse.Where(x => x.cais_id == cais_id).First().cais_id,
                     NBClients = entity.TICKET.Where(x => x.caisse.cais_id == cais_id).Count(),
                     RevientHT= list.Sum(x => x.v_pruht).Value,
-                    Litrage =entity.vente.Where(x=>x.v_caisse==cais_id && x.famille.fam_poste_produit != null && x.article.art_type=="C").Sum(x=>x.v_qte) ?? 0,
+                    Litrage =entity.vente.Where(x=>x.v_caisse==cais_id && x.famille.fam_poste_produit != null && x.article.art_type=="C").Sum(x => (decimal?)x.v_qte) ?? 0,
                     MtCredit= entity.vente.Where(x => x.v_caisse == cais_id && (x.v_fac != null || x.v_bl != null)).Sum(x => (decimal?)x.v_ht + x.v_tva) ?? 0,
                     Compte_societe = entity.vente.Where(x => x.v_caisse == cais_id && (x.v_imput != null && x.v_imput != 41010000 && x.v_modp == null)).Sum(x => (decimal?)x.v_ht + x.v_tva)
                 };
@@ -155,7 +155,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     Caisse = entity.caisse.Where(x => x.cais_id == cais_id).First().cais_id,
                     NBClients = entity.TICKET.Where(x => x.caisse.cais_id == cais_id && x.t_sous_caisse == souscaisse).Count(),
                     RevientHT = list.Sum(x => x.v_pruht).Value,
-                    Litrage = entity.vente.Where(x => x.v_caisse == cais_id && x.v_sous_caisse == souscaisse && x.famille.fam_poste_produit != null && x.article.art_type == "C").Sum(x => x.v_qte) ?? 0,
+                    Litrage = entity.vente.Where(x => x.v_caisse == cais_id && x.v_sous_caisse == souscaisse && x.famille.fam_poste_produit != null && x.article.art_type == "C").Sum(x => (decimal?)x.v_qte) ?? 0,
                     MtCredit= entity.vente.Where(x => x.v_caisse == cais_id && x.v_sous_caisse == souscaisse && (x.v_fac != null || x.v_bl != null)).Sum(x => (decimal?)x.v_ht + x.v_tva) ?? 0,
                     Compte_societe = entity.vente.Where(x => x.v_caisse == cais_id && x.v_sous_caisse == souscaisse && (x.v_imput != null && x.v_imput != 41010000 && x.v_modp == null)).Sum(x => (decimal?)x.v_ht + x.v_tva)
                 };

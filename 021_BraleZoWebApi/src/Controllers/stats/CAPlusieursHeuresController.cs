@@ -70,8 +70,8 @@ namespace BraleZo.WebApi.Controllers.stats
                         && x.v_date < borne_sup && x.famille.fam_poste_produit != null);
                     if (vtes != null)
                     {
-                        var totttc = vtes.Sum(x => x.v_ht + x.v_tva);
-                        var tot = vtes.Sum(x => x.v_ht);
+                        var totttc = vtes.Sum(x => (decimal?)(x.v_ht + x.v_tva));
+                        var tot = vtes.Sum(x => (decimal?)x.v_ht);
                         var revient = vtes.Sum(x => x.v_pruht);
 
                         // A database sum over no rows is null, so empty hours report 0.
@@ -97,8 +97,8 @@ namespace BraleZo.WebApi.Controllers.stats
                 var vtes_end = context.vente.Where(x => x.caisse.cais_id == caisse_id && x.v_date >= borne_inf
                 && x.famille.fam_poste_produit != null);
                 
-                var totttc_end = vtes_end.Sum(x => x.v_ht + x.v_tva);
-                var tot_end = vtes_end.Sum(x => x.v_ht);
+                var totttc_end = vtes_end.Sum(x => (decimal?)(x.v_ht + x.v_tva));
+                var tot_end = vtes_end.Sum(x => (decimal?)x.v_ht);
                 var revient_end = vtes_end.Sum(x => x.v_pruht);
 
                 ChiffreJour ca_champ_end = new ChiffreJour()

@@ -1,5 +1,4 @@
 using BraleZo.WebApi.Class.stats;
-using BraleZo.WebApi.Class.stats.analyse;
 using BraleZo.WebApi.Data;
 using BraleZo.WebApi.Models;
 using Newtonsoft.Json;

@@ -46,7 +46,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     IndiceCompte = "0",
                     Debut = mois,
                     Fin = finmois.AddDays(-1),
-                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 60000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 60000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => x.ec_montant) ?? 0)
+                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 60000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 60000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0)
                 });
                 // Class 6X covers [6X000000, 6X+1 000000). The ten ranges split the total's range
                 // exactly, so the category rows add up to the total row. IndiceCompte "0" marks
@@ -58,7 +58,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     IndiceCompte = "60",
                     Debut = mois,
                     Fin = finmois.AddDays(-1),
-                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 60000000 && x.ec_poste < 61000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 60000000 && x.ec_poste < 61000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => x.ec_montant) ?? 0)
+                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 60000000 && x.ec_poste < 61000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 60000000 && x.ec_poste < 61000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0)
                 });
                 items.Add(new Compta()
                 {
@@ -67,7 +67,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     IndiceCompte = "61",
                     Debut = mois,
                     Fin = finmois.AddDays(-1),
-                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 61000000 && x.ec_poste < 62000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 61000000 && x.ec_poste < 62000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => x.ec_montant) ?? 0)
+                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 61000000 && x.ec_poste < 62000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 61000000 && x.ec_poste < 62000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0)
                 });
                 items.Add(new Compta()
                 {
@@ -76,7 +76,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     IndiceCompte = "62",
                     Debut = mois,
                     Fin = finmois.AddDays(-1),
-                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 62000000 && x.ec_poste < 63000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 62000000 && x.ec_poste < 63000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => x.ec_montant) ?? 0)
+                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 62000000 && x.ec_poste < 63000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 62000000 && x.ec_poste < 63000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0)
                 });
                 items.Add(new Compta()
                 {
@@ -85,7 +85,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     IndiceCompte = "63",
                     Debut = mois,
                     Fin = finmois.AddDays(-1),
-                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 63000000 && x.ec_poste < 64000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 63000000 && x.ec_poste < 64000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => x.ec_montant) ?? 0)
+                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 63000000 && x.ec_poste < 64000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 63000000 && x.ec_poste < 64000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0)
                 });
                 items.Add(new Compta()
                 {
@@ -94,7 +94,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     IndiceCompte = "64",
                     Debut = mois,
                     Fin = finmois.AddDays(-1),
-                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 64000000 && x.ec_poste < 65000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 64000000 && x.ec_poste < 65000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => x.ec_montant) ?? 0)
+                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 64000000 && x.ec_poste < 65000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 64000000 && x.ec_poste < 65000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0)
                 });
                 items.Add(new Compta()
                 {
@@ -103,7 +103,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     IndiceCompte = "65",
                     Debut = mois,
                     Fin = finmois.AddDays(-1),
-                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 65000000 && x.ec_poste < 66000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 65000000 && x.ec_poste < 66000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => x.ec_montant) ?? 0)
+                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 65000000 && x.ec_poste < 66000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 65000000 && x.ec_poste < 66000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0)
                 });
                 items.Add(new Compta()
                 {
@@ -112,7 +112,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     IndiceCompte = "66",
                     Debut = mois,
                     Fin = finmois.AddDays(-1),
-                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 66000000 && x.ec_poste < 67000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 66000000 && x.ec_poste < 67000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => x.ec_montant) ?? 0)
+                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 66000000 && x.ec_poste < 67000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 66000000 && x.ec_poste < 67000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0)
                 });
                 items.Add(new Compta()
                 {
@@ -121,7 +121,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     IndiceCompte = "67",
                     Debut = mois,
                     Fin = finmois.AddDays(-1),
-                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 67000000 && x.ec_poste < 68000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 67000000 && x.ec_poste < 68000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => x.ec_montant) ?? 0)
+                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 67000000 && x.ec_poste < 68000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 67000000 && x.ec_poste < 68000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0)
                 });
                 items.Add(new Compta()
                 {
@@ -130,7 +130,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     IndiceCompte = "68",
                     Debut = mois,
                     Fin = finmois.AddDays(-1),
-                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 68000000 && x.ec_poste < 69000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 68000000 && x.ec_poste < 69000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => x.ec_montant) ?? 0)
+                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 68000000 && x.ec_poste < 69000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 68000000 && x.ec_poste < 69000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0)
                 });
                 items.Add(new Compta()
                 {
@@ -139,7 +139,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     IndiceCompte = "69",
                     Debut = mois,
                     Fin = finmois.AddDays(-1),
-                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 69000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 69000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => x.ec_montant) ?? 0)
+                    Solde_Credit = (context.ecriture_comptable.Where(x => x.ec_poste >= 69000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0) - (context.ecriture_comptable.Where(x => x.ec_poste >= 69000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= mois && x.ec_date_ecr < finmois && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0)
                 });
                 // mois is always the 1st, so AddMonths never clips the day and the months stay
                 // contiguous.

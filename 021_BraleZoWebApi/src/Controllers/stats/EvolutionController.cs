@@ -33,11 +33,11 @@ namespace BraleZo.WebApi.Controllers.stats
                         var sVentesCarburant = ventes.Where(x => x.article.art_type == "C");
 
                         ElemComparaison Comp = new ElemComparaison();
-                        Comp.CaTTC = sVentesArticles.Sum(x => x.v_ht + x.v_tva) ?? 0;
-                        Comp.CaHT = sVentesArticles.Sum(x => x.v_ht) ?? 0;
-                        Comp.Marge = sVentesArticles.Sum(x => x.v_ht - x.v_pruht) ?? 0;
-                        Comp.Qte = sVentesArticles.Sum(x => x.v_qte) ?? 0;
-                        Comp.QteCarburant = sVentesCarburant.Sum(x => x.v_qte) ?? 0;
+                        Comp.CaTTC = sVentesArticles.Sum(x => (decimal?)(x.v_ht + x.v_tva)) ?? 0;
+                        Comp.CaHT = sVentesArticles.Sum(x => (decimal?)x.v_ht) ?? 0;
+                        Comp.Marge = sVentesArticles.Sum(x => (decimal?)(x.v_ht - x.v_pruht)) ?? 0;
+                        Comp.Qte = sVentesArticles.Sum(x => (decimal?)x.v_qte) ?? 0;
+                        Comp.QteCarburant = sVentesCarburant.Sum(x => (decimal?)x.v_qte) ?? 0;
 
                         // On récupère la date du mois
                         Comp.Date = m.Date;

@@ -34,7 +34,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     Caisse = p.cais_id,
                     NBClients = 0,
                     Litrage = db.vente.Where(x => x.caisse.cais_id == p.cais_id && x.v_art == art_id)
-                                       .Sum(x => x.v_qte) ?? 0
+                                       .Sum(x => (decimal?)x.v_qte) ?? 0
                 });
             return r;
         }
@@ -63,7 +63,7 @@ namespace BraleZo.WebApi.Controllers.stats
                     Caisse = p.cais_id,
                     NBClients = 0,
                     Litrage = db.vente.Where(x => x.caisse.cais_id == p.cais_id && x.article.art_type == "C")
-                                       .Sum(x => x.v_qte) ?? 0
+                                       .Sum(x => (decimal?)x.v_qte) ?? 0
                 });
             return r;
         }

@@ -26,7 +26,7 @@ namespace BraleZo.WebApi.Controllers.stats
             decimal taux;
             // Opening stock is the position on the day before debut; it is 0 when no position
             // exists.
-            decimal count = db.position_stock.Where(x => x.ps_art == art_id && x.ps_date == deb1).Sum(x => x.ps_qte) ?? 0;
+            decimal count = db.position_stock.Where(x => x.ps_art == art_id && x.ps_date == deb1).Sum(x => (decimal?)x.ps_qte) ?? 0;
             position_stock posSto = db.position_stock.Where(x => x.ps_art == art_id && x.ps_date == fin1).FirstOrDefault();
             // Without a stock position on the end date, closing stock falls back to total article
             // stock minus sales in registers not yet closed that ended before the day after fin.
