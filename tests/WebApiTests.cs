@@ -1,15 +1,19 @@
 using System;
+using System.Data.Entity.Infrastructure;
+using System.Data.SqlClient;
 using System.IO;
 using System.Net.Http;
 using System.Text;
 using System.Web.Http;
+using BraleZo.WebApi.Models;
 using Xunit;
 
 namespace BraleZo.Tests
 {
     /// <summary>
     /// Calls the Web API through its whole pipeline (routes, API key check, controllers) in-process,
-    /// in an application domain whose config is the service's Web.config.
+    /// in an application domain whose config is the service's Web.config, pointed at a test catalog of
+    /// the SQL Server stand-in (stubs/SqlServer/start).
     /// </summary>
     public class WebApiTests
     {
@@ -20,11 +24,37 @@ namespace BraleZo.Tests
             if (serveur == null)
             {
                 string bin = Path.GetDirectoryName(typeof(WebApiTests).Assembly.Location);
-                var setup = new AppDomainSetup { ApplicationBase = bin, ConfigurationFile = Path.Combine(bin, "BraleZo.WebApi.config") };
+                string config = Path.Combine(Path.GetTempPath(), "BraleZo.WebApi.Tests.config");
+                File.WriteAllText(config, File.ReadAllText(Path.Combine(bin, "BraleZo.WebApi.config")).Replace("initial catalog=BraleZo;", "initial catalog=BraleZoTestsWebApi;"));
+                var setup = new AppDomainSetup { ApplicationBase = bin, ConfigurationFile = config };
                 AppDomain domaine = AppDomain.CreateDomain("WebApi", null, setup);
                 serveur = (ServeurWebApi)domaine.CreateInstanceAndUnwrap(typeof(ServeurWebApi).Assembly.FullName, typeof(ServeurWebApi).FullName);
             }
             return serveur;
+        }
+
+        private static ServeurWebApi Base()
+        {
+            DemarrerSqlServer();
+            Serveur().PreparerBase();
+            return serveur;
+        }
+
+        /// <summary>Starts the SQL Server stand-in (stubs/SqlServer/start) when nothing listens on 1433.</summary>
+        private static void DemarrerSqlServer()
+        {
+            try
+            {
+                using (var essai = new System.Net.Sockets.TcpClient("127.0.0.1", 1433))
+                    return;
+            }
+            catch (System.Net.Sockets.SocketException)
+            {
+            }
+            string bin = Path.GetDirectoryName(typeof(WebApiTests).Assembly.Location);
+            string start = Path.GetFullPath(Path.Combine(bin, "..", "stubs", "SqlServer", "start"));
+            var lancement = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("bash", "\"" + start + "\"") { UseShellExecute = false });
+            lancement.WaitForExit();
         }
 
         [Fact]
@@ -36,6 +66,120 @@ namespace BraleZo.Tests
             Assert.Equal("403", reponse[0]);
             reponse = Serveur().Appeler("GET", "api/Date", null, ServeurWebApi.Cle);
             Assert.Equal("200", reponse[0]);
+        }
+
+        private static string Ok(string[] reponse)
+        {
+            Assert.True(reponse[0] == "200", reponse[0] + " " + reponse[1]);
+            return reponse[1];
+        }
+
+        [Fact]
+        public void Article_par_sa_reference()
+        {
+            ServeurWebApi s = Base();
+            s.Executer("delete from ref_article where ra_art = {0}", 9101);
+            s.Executer("insert into ref_article (ra_art, ra_id, ra_ref) values ({0}, {1}, {2})", 9101, (short)1, "3560070123456");
+            string corps = Ok(s.Appeler("GET", "api/ReferenceRef?refer=3560070123456", null, ServeurWebApi.Cle));
+            Assert.Contains("\"Ra_art\":9101", corps);
+            Assert.Equal("null", Ok(s.Appeler("GET", "api/ReferenceRef?refer=0000000000000", null, ServeurWebApi.Cle)));
+        }
+
+        [Fact]
+        public void Terminal_familles_modifiees_depuis_une_date()
+        {
+            ServeurWebApi s = Base();
+            s.Executer("delete from famille where fam_id in ({0}, {1})", (short)901, (short)902);
+            s.Executer("delete from j_famille where jfam_id in ({0}, {1})", (short)901, (short)902);
+            s.Executer("insert into famille (fam_id, fam_libelle) values ({0}, {1})", (short)901, "Épicerie fine");
+            s.Executer("insert into famille (fam_id, fam_libelle) values ({0}, {1})", (short)902, "Boissons");
+            s.Executer("insert into j_famille (jfam_id, jfam_libelle, j_date, j_type) values ({0}, {1}, {2}, {3})", (short)901, "Épicerie fine", new DateTime(2024, 6, 10), "U");
+            s.Executer("insert into j_famille (jfam_id, jfam_libelle, j_date, j_type) values ({0}, {1}, {2}, {3})", (short)902, "Boissons", new DateTime(2024, 5, 1), "U");
+            string corps = Ok(s.Appeler("GET", "api/FamilleJ?date=2024-06-01", null, ServeurWebApi.Cle));
+            Assert.Contains("\"Fam_id\":901", corps);
+            Assert.DoesNotContain("\"Fam_id\":902", corps);
+        }
+
+        [Fact]
+        public void Rectification_de_stock()
+        {
+            ServeurWebApi s = Base();
+            s.Executer("delete from article where art_id = {0}", 9102);
+            s.Executer("delete from stock_article where sa_art = {0}", 9102);
+            s.Executer("delete from modif_stock_article where msa_art = {0}", 9102);
+            s.Executer("insert into article (art_id, art_libelle, art_famille, art_puvttc, art_tva, art_date_creation, art_util, art_coeff_port, art_valeur_stk) values ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8})",
+                9102, "Huile d'olive 1 l", (short)901, 9.90m, (byte)1, new DateTime(2024, 1, 15), (short)1, 1m, 60m);
+            s.Executer("insert into stock_article (sa_stock, sa_art, sa_qte) values ({0}, {1}, {2})", (byte)1, 9102, 10m);
+            string json = "{\"stock\":{\"Stk_id\":1},\"rectiStock\":-3,\"raison\":\"Casse\",\"article\":{\"Art\":{\"Art_Id\":9102,\"Art_pruht\":6.0}},\"date\":\"2024-06-01T00:00:00\"}";
+            Ok(s.Appeler("POST", "api/StockArticle?utilId=1", json, ServeurWebApi.Cle));
+            Assert.Equal("7.0000", s.Valeur("select sa_qte from stock_article where sa_art = {0}", 9102));
+            Assert.Equal("Casse", s.Valeur("select msa_libelle from modif_stock_article where msa_art = {0}", 9102));
+            Assert.Equal("-18.0000", s.Valeur("select msa_valeur from modif_stock_article where msa_art = {0}", 9102));
+        }
+
+        [Fact]
+        public void Solde_d_un_compte_client()
+        {
+            ServeurWebApi s = Base();
+            s.Executer("delete from personne where pers_id = {0}", 9201);
+            s.Executer("delete from client_credit where cc_id = {0}", 9201);
+            s.Executer("delete from ecriture_client where ec_client = {0}", 9201);
+            s.Executer("insert into personne (pers_id, pers_nom, pers_prenom) values ({0}, {1}, {2})", 9201, "DUPONT", "Marie");
+            s.Executer("insert into client_credit (cc_id, cc_pers, cc_actif) values ({0}, {1}, {2})", 9201, 9201, "O");
+            s.Executer("insert into ecriture_client (ec_client, ec_date_ecr, ec_montant, ec_deb_cred, ec_lt) values ({0}, {1}, {2}, {3}, {4})", 9201, new DateTime(2024, 3, 1), 500m, "D", "F");
+            s.Executer("insert into ecriture_client (ec_client, ec_date_ecr, ec_montant, ec_deb_cred, ec_lt) values ({0}, {1}, {2}, {3}, {4})", 9201, new DateTime(2024, 3, 5), 200m, "C", "R");
+            string corps = Ok(s.Appeler("GET", "api/ComptesClientsSoldeByClientID/9201", null, ServeurWebApi.Cle));
+            Assert.Contains("\"Pc_intitule\":\"DUPONT Marie\"", corps);
+            Assert.Contains("\"SoldeDB\":300", corps);
+        }
+
+        [Fact]
+        public void Factures_d_une_periode()
+        {
+            ServeurWebApi s = Base();
+            s.Executer("delete from facture_vente where fv_id = {0}", 9301);
+            s.Executer("delete from personne where pers_id = {0}", 9202);
+            s.Executer("delete from client_credit where cc_id = {0}", 9202);
+            s.Executer("insert into personne (pers_id, pers_nom, pers_prenom) values ({0}, {1}, {2})", 9202, "MARTIN", "Paul");
+            s.Executer("insert into client_credit (cc_id, cc_pers) values ({0}, {1})", 9202, 9202);
+            s.Executer("insert into facture_vente (fv_id, fv_date, fv_cli, fv_fac_num, fv_util, fv_stock) values ({0}, {1}, {2}, {3}, {4}, {5})", 9301, new DateTime(2024, 4, 2), 9202, 9301, (short)1, (byte)1);
+            string corps = Ok(s.Appeler("GET", "api/Facture?debut=2024-04-01&fin=2024-04-30", null, ServeurWebApi.Cle));
+            Assert.Contains("\"Fv_id\":9301", corps);
+            Assert.Contains("\"Nom\":\"MARTIN\"", corps);
+        }
+
+        [Fact]
+        public void Chiffre_du_jour_de_la_caisse_ouverte()
+        {
+            ServeurWebApi s = Base();
+            s.Executer("delete from societe");
+            s.Executer("insert into societe (soc_id, soc_nom_courant) values ({0}, {1})", (short)1, "SOCIETE DEMO");
+            s.Executer("update caisse set cais_arrete = {0}", "O");
+            s.Executer("delete from caisse where cais_id = {0}", 9401);
+            s.Executer("delete from vente where v_caisse = {0}", 9401);
+            s.Executer("delete from famille where fam_id = {0}", (short)903);
+            s.Executer("insert into famille (fam_id, fam_libelle, fam_poste_produit) values ({0}, {1}, {2})", (short)903, "Presse", 70710000);
+            s.Executer("insert into caisse (cais_id, cais_fin) values ({0}, {1})", 9401, new DateTime(2024, 6, 3));
+            s.Executer("insert into vente (v_caisse, v_date, v_art, v_famille, v_qte, v_ht, v_tva, v_remise, v_ctva, v_util, v_id_seq, v_pruht) values ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10}, {11})",
+                9401, new DateTime(2024, 6, 3, 9, 30, 0), 9101, (short)903, 2m, 10m, 2m, 0m, (byte)1, (short)1, 940101L, 7m);
+            s.Executer("insert into vente (v_caisse, v_date, v_art, v_famille, v_qte, v_ht, v_tva, v_remise, v_ctva, v_util, v_id_seq, v_pruht) values ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10}, {11})",
+                9401, new DateTime(2024, 6, 3, 10, 0, 0), 9101, (short)903, 1m, 5m, 1m, 0m, (byte)1, (short)1, 940102L, 3m);
+            string corps = Ok(s.Appeler("GET", "api/CAJour", null, ServeurWebApi.Cle));
+            Assert.Contains("\"CaTTC\":18", corps);
+            Assert.Contains("\"CaHT\":15", corps);
+            Assert.Contains("\"RevientHT\":10", corps);
+        }
+
+        [Fact]
+        public void Plan_comptable_actif()
+        {
+            ServeurWebApi s = Base();
+            s.Executer("delete from plan_comptable where pc_poste in ({0}, {1})", 70710000, 70720000);
+            s.Executer("insert into plan_comptable (pc_poste, pc_intitule, pc_actif) values ({0}, {1}, {2})", 70710000, "Ventes de marchandises", "O");
+            s.Executer("insert into plan_comptable (pc_poste, pc_intitule, pc_actif) values ({0}, {1}, {2})", 70720000, "Ancien compte", "N");
+            string corps = Ok(s.Appeler("GET", "api/PlanComptable", null, ServeurWebApi.Cle));
+            Assert.Contains("\"Pc_poste\":70710000", corps);
+            Assert.DoesNotContain("\"Pc_poste\":70720000", corps);
         }
     }
 
@@ -49,7 +193,65 @@ namespace BraleZo.Tests
         {
             var config = new HttpConfiguration();
             WebApi.WebApiConfig.Register(config);
+            config.IncludeErrorDetailPolicy = IncludeErrorDetailPolicy.Always;
             serveur = new HttpServer(config);
+        }
+
+        private bool basePrete;
+
+        /// <summary>Lays the tables of the EF model anew in the test catalog (EF writes their DDL).</summary>
+        public void PreparerBase()
+        {
+            if (basePrete) return;
+            using (var db = new Entities())
+            {
+                string script = ((IObjectContextAdapter)db).ObjectContext.CreateDatabaseScript();
+                foreach (string ordre in script.Split(new[] { ";\r\n", ";\n" }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    var table = System.Text.RegularExpressions.Regex.Match(ordre, @"^\s*create table (\[dbo\]\.\[\w+\])");
+                    if (table.Success)
+                    {
+                        try
+                        {
+                            db.Database.ExecuteSqlCommand("drop table " + table.Groups[1].Value);
+                        }
+                        catch (SqlException)
+                        {
+                            // First run: the table is not there yet.
+                        }
+                    }
+                    db.Database.ExecuteSqlCommand(ordre);
+                }
+            }
+            basePrete = true;
+        }
+
+        /// <summary>Runs one statement on the test catalog; {0}, {1}… are its parameters.</summary>
+        public void Executer(string sql, params object[] valeurs)
+        {
+            using (var db = new Entities())
+                db.Database.ExecuteSqlCommand(sql, valeurs);
+        }
+
+        /// <summary>Reads one value on the test catalog, as text.</summary>
+        public string Valeur(string sql, params object[] valeurs)
+        {
+            using (var db = new Entities())
+            {
+                object valeur;
+                var commande = db.Database.Connection.CreateCommand();
+                db.Database.Connection.Open();
+                commande.CommandText = string.Format(sql, "@p0", "@p1", "@p2");
+                for (int i = 0; i < valeurs.Length; i++)
+                {
+                    var parametre = commande.CreateParameter();
+                    parametre.ParameterName = "@p" + i;
+                    parametre.Value = valeurs[i];
+                    commande.Parameters.Add(parametre);
+                }
+                valeur = commande.ExecuteScalar();
+                return Convert.ToString(valeur, System.Globalization.CultureInfo.InvariantCulture);
+            }
         }
 
         public override object InitializeLifetimeService()
@@ -68,7 +270,8 @@ namespace BraleZo.Tests
                 if (json != null)
                     requete.Content = new StringContent(json, Encoding.UTF8, "application/json");
                 HttpResponseMessage reponse = client.SendAsync(requete).Result;
-                return new[] { ((int)reponse.StatusCode).ToString(), reponse.Content.ReadAsStringAsync().Result };
+                string corps = reponse.Content == null ? reponse.ReasonPhrase : reponse.Content.ReadAsStringAsync().Result;
+                return new[] { ((int)reponse.StatusCode).ToString(), corps };
             }
         }
     }
