@@ -20,6 +20,5 @@ namespace BraleZo.WebApi.Class.prixmalin
         public Byte[] Image_article { get; set; }
         public Decimal? Stock { get; set; }
         public Decimal? Prix2 { get; set; }
-        public DateTime Date_inscription { get; set; }
     }
 }

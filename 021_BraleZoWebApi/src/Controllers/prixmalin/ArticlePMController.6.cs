@@ -9,7 +9,7 @@ using System.Web.Http;
 
 namespace BraleZo.WebApi.Controllers.prixmalin
 {
-    public partial class ArticlePMController : ApiController
+    public class ArticlePMController : ApiController
     {
         #region récupération de PRIX MALIN
 
