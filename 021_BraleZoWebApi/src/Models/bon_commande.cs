@@ -13,7 +13,7 @@ namespace BraleZo.WebApi.Models
         public Nullable<short> bc_poste { get; set; }
         public Nullable<short> bc_vendeur { get; set; }
         public Nullable<System.DateTime> bc_date_liv { get; set; }
-        public string bc_etat { get; set; }
+        public Nullable<short> bc_etat { get; set; }
 
         public virtual ICollection<info_compl_bon_commande> info_compl_bon_commande { get; set; }
     }
