@@ -46,9 +46,9 @@ namespace BraleZo.WebApi.Controllers.compta
                 // is credits minus debits: credits 100 and debits 350 give -250, so expense rows
                 // are usually negative.
                 c.Solde_Credit = (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 60000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)(x.ec_montant)) ?? 0)
+                    .Where(x => x.ec_poste >= 60000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0)
                     - (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 60000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)(x.ec_montant)) ?? 0);
+                    .Where(x => x.ec_poste >= 60000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0);
                 // Rows are appended in a fixed order, so each month always contributes 11 rows,
                 // with the total first and then 60 through 69.
                 charges.Add(c);
@@ -62,9 +62,9 @@ namespace BraleZo.WebApi.Controllers.compta
                 c.Debut = m;
                 c.Fin = fm.AddDays(-1);
                 c.Solde_Credit = (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 60000000 && x.ec_poste < 61000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)(x.ec_montant)) ?? 0)
+                    .Where(x => x.ec_poste >= 60000000 && x.ec_poste < 61000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0)
                     - (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 60000000 && x.ec_poste < 61000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)(x.ec_montant)) ?? 0);
+                    .Where(x => x.ec_poste >= 60000000 && x.ec_poste < 61000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0);
                 charges.Add(c);
 
                 c = new Class.stats.Compta();
@@ -74,9 +74,9 @@ namespace BraleZo.WebApi.Controllers.compta
                 c.Debut = m;
                 c.Fin = fm.AddDays(-1);
                 c.Solde_Credit = (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 61000000 && x.ec_poste < 62000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)(x.ec_montant)) ?? 0)
+                    .Where(x => x.ec_poste >= 61000000 && x.ec_poste < 62000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0)
                     - (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 61000000 && x.ec_poste < 62000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)(x.ec_montant)) ?? 0);
+                    .Where(x => x.ec_poste >= 61000000 && x.ec_poste < 62000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0);
                 charges.Add(c);
 
                 c = new Class.stats.Compta();
@@ -86,9 +86,9 @@ namespace BraleZo.WebApi.Controllers.compta
                 c.Debut = m;
                 c.Fin = fm.AddDays(-1);
                 c.Solde_Credit = (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 62000000 && x.ec_poste < 63000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)(x.ec_montant)) ?? 0)
+                    .Where(x => x.ec_poste >= 62000000 && x.ec_poste < 63000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0)
                     - (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 62000000 && x.ec_poste < 63000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)(x.ec_montant)) ?? 0);
+                    .Where(x => x.ec_poste >= 62000000 && x.ec_poste < 63000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0);
                 charges.Add(c);
 
                 c = new Class.stats.Compta();
@@ -98,9 +98,9 @@ namespace BraleZo.WebApi.Controllers.compta
                 c.Debut = m;
                 c.Fin = fm.AddDays(-1);
                 c.Solde_Credit = (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 63000000 && x.ec_poste < 64000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)(x.ec_montant)) ?? 0)
+                    .Where(x => x.ec_poste >= 63000000 && x.ec_poste < 64000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0)
                     - (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 63000000 && x.ec_poste < 64000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)(x.ec_montant)) ?? 0);
+                    .Where(x => x.ec_poste >= 63000000 && x.ec_poste < 64000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0);
                 charges.Add(c);
 
                 c = new Class.stats.Compta();
@@ -110,9 +110,9 @@ namespace BraleZo.WebApi.Controllers.compta
                 c.Debut = m;
                 c.Fin = fm.AddDays(-1);
                 c.Solde_Credit = (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 64000000 && x.ec_poste < 65000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)(x.ec_montant)) ?? 0)
+                    .Where(x => x.ec_poste >= 64000000 && x.ec_poste < 65000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0)
                     - (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 64000000 && x.ec_poste < 65000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)(x.ec_montant)) ?? 0);
+                    .Where(x => x.ec_poste >= 64000000 && x.ec_poste < 65000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0);
                 charges.Add(c);
 
                 c = new Class.stats.Compta();
@@ -122,9 +122,9 @@ namespace BraleZo.WebApi.Controllers.compta
                 c.Debut = m;
                 c.Fin = fm.AddDays(-1);
                 c.Solde_Credit = (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 65000000 && x.ec_poste < 66000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)(x.ec_montant)) ?? 0)
+                    .Where(x => x.ec_poste >= 65000000 && x.ec_poste < 66000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0)
                     - (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 65000000 && x.ec_poste < 66000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)(x.ec_montant)) ?? 0);
+                    .Where(x => x.ec_poste >= 65000000 && x.ec_poste < 66000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0);
                 charges.Add(c);
 
                 c = new Class.stats.Compta();
@@ -134,9 +134,9 @@ namespace BraleZo.WebApi.Controllers.compta
                 c.Debut = m;
                 c.Fin = fm.AddDays(-1);
                 c.Solde_Credit = (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 66000000 && x.ec_poste < 67000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)(x.ec_montant)) ?? 0)
+                    .Where(x => x.ec_poste >= 66000000 && x.ec_poste < 67000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0)
                     - (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 66000000 && x.ec_poste < 67000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)(x.ec_montant)) ?? 0);
+                    .Where(x => x.ec_poste >= 66000000 && x.ec_poste < 67000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0);
                 charges.Add(c);
 
                 c = new Class.stats.Compta();
@@ -146,9 +146,9 @@ namespace BraleZo.WebApi.Controllers.compta
                 c.Debut = m;
                 c.Fin = fm.AddDays(-1);
                 c.Solde_Credit = (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 67000000 && x.ec_poste < 68000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)(x.ec_montant)) ?? 0)
+                    .Where(x => x.ec_poste >= 67000000 && x.ec_poste < 68000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0)
                     - (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 67000000 && x.ec_poste < 68000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)(x.ec_montant)) ?? 0);
+                    .Where(x => x.ec_poste >= 67000000 && x.ec_poste < 68000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0);
                 charges.Add(c);
 
                 c = new Class.stats.Compta();
@@ -158,9 +158,9 @@ namespace BraleZo.WebApi.Controllers.compta
                 c.Debut = m;
                 c.Fin = fm.AddDays(-1);
                 c.Solde_Credit = (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 68000000 && x.ec_poste < 69000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)(x.ec_montant)) ?? 0)
+                    .Where(x => x.ec_poste >= 68000000 && x.ec_poste < 69000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0)
                     - (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 68000000 && x.ec_poste < 69000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)(x.ec_montant)) ?? 0);
+                    .Where(x => x.ec_poste >= 68000000 && x.ec_poste < 69000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0);
                 charges.Add(c);
 
                 c = new Class.stats.Compta();
@@ -170,9 +170,9 @@ namespace BraleZo.WebApi.Controllers.compta
                 c.Debut = m;
                 c.Fin = fm.AddDays(-1);
                 c.Solde_Credit = (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 69000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)(x.ec_montant)) ?? 0)
+                    .Where(x => x.ec_poste >= 69000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "C").Sum(x => (decimal?)x.ec_montant) ?? 0)
                     - (basecg.ecriture_comptable
-                    .Where(x => x.ec_poste >= 69000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)(x.ec_montant)) ?? 0);
+                    .Where(x => x.ec_poste >= 69000000 && x.ec_poste < 70000000 && x.ec_date_ecr >= m && x.ec_date_ecr < fm && x.ec_deb_cred == "D").Sum(x => (decimal?)x.ec_montant) ?? 0);
                 charges.Add(c);
 
 

@@ -37,7 +37,7 @@ namespace BraleZo.WebApi.Controllers.stats
                           .Select(p => new ChiffreJour
                           {
                               CaHT = vente.Where(x => x.caisse.cais_id == p.cais_id)
-                                          .Sum(x => (decimal?)(x.v_ht))
+                                          .Sum(x => (decimal?)x.v_ht)
                                           ?? 0,
 
                               CaTTC = vente.Where(x => x.caisse.cais_id == p.cais_id)

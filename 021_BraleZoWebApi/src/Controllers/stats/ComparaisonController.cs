@@ -24,12 +24,12 @@ namespace BraleZo.WebApi.Controllers.stats
                 var sVentesBoutique = sVentesArticles.Where(x => x.article.art_type != "C");
                 decimal CATTC = sVentesArticles.Sum(x => (decimal?)(x.v_ht + x.v_tva)) ?? 0;
                 decimal CAHT = sVentesArticles.Sum(x => (decimal?)x.v_ht) ?? 0;
-                decimal Marge = sVentesArticles.Sum(x => (decimal?)(x.v_ht - x.v_pruht)) ?? 0;
+                decimal Marge = sVentesArticles.Sum(x => x.v_ht - x.v_pruht) ?? 0;
                 decimal Qte = sVentesArticles.Sum(x => (decimal?)x.v_qte) ?? 0;
                 decimal QteCarburant = sVentesCarburant.Sum(x => (decimal?)x.v_qte) ?? 0;
                 decimal cacarburant = sVentesCarburant.Sum(x => (decimal?)(x.v_ht + x.v_tva)) ?? 0;
-                decimal margeboutique = sVentesBoutique.Sum(x => (decimal?)(x.v_ht - x.v_pruht)) ?? 0;
-                decimal margecarburant = sVentesCarburant.Sum(x => (decimal?)(x.v_ht - x.v_pruht)) ?? 0;
+                decimal margeboutique = sVentesBoutique.Sum(x => x.v_ht - x.v_pruht) ?? 0;
+                decimal margecarburant = sVentesCarburant.Sum(x => x.v_ht - x.v_pruht) ?? 0;
                 return new ElemComparaison { CaTTC = CATTC, CaHT = CAHT, Marge = Marge, Qte = Qte, Date = deb, QteCarburant = QteCarburant, CACarburant = cacarburant, MargeBoutique = margeboutique, MargeCarburant = margecarburant };
             }
 

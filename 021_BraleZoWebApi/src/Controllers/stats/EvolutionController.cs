@@ -35,7 +35,7 @@ namespace BraleZo.WebApi.Controllers.stats
                         ElemComparaison Comp = new ElemComparaison();
                         Comp.CaTTC = sVentesArticles.Sum(x => (decimal?)(x.v_ht + x.v_tva)) ?? 0;
                         Comp.CaHT = sVentesArticles.Sum(x => (decimal?)x.v_ht) ?? 0;
-                        Comp.Marge = sVentesArticles.Sum(x => (decimal?)(x.v_ht - x.v_pruht)) ?? 0;
+                        Comp.Marge = sVentesArticles.Sum(x => x.v_ht - x.v_pruht) ?? 0;
                         Comp.Qte = sVentesArticles.Sum(x => (decimal?)x.v_qte) ?? 0;
                         Comp.QteCarburant = sVentesCarburant.Sum(x => (decimal?)x.v_qte) ?? 0;
 
