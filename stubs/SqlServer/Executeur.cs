@@ -22,7 +22,8 @@ namespace BraleZo.SqlServer
         public bool Rpc;
         int nbTran;
         long numTran;
-        bool nocount;
+        bool nocount, fmtonly;
+        (string Table, bool GarderIdentite)? bulk;
         long rowcount;
         int fetchStatus = -1;
         readonly Dictionary<string, (List<object[]> Lignes, int Pos, SelectStatement Select, Lot Lot)> curseurs = new Dictionary<string, (List<object[]>, int, SelectStatement, Lot)>(StringComparer.OrdinalIgnoreCase);
@@ -309,6 +310,7 @@ namespace BraleZo.SqlServer
                 case SaveTransactionStatement _: return;
                 case PredicateSetStatement ps:
                     if ((ps.Options & SetOptions.NoCount) != 0) nocount = ps.IsOn;
+                    if ((ps.Options & SetOptions.FmtOnly) != 0) fmtonly = ps.IsOn;
                     return;
                 case SetIdentityInsertStatement ii:
                     {
@@ -439,6 +441,13 @@ namespace BraleZo.SqlServer
                 case AlterViewStatement v:
                     sql = "create or replace view " + lot.Racine(v.SchemaObjectName) + " as " + lot.Racine(v.SelectStatement);
                     break;
+                case InsertBulkStatement ib:
+                    bulk = (lot.Racine(ib.To), ib.Options.Any(o => o.OptionKind == BulkInsertOptionKind.KeepIdentity));
+                    Done(0, -1);
+                    return;
+                case SelectStatement _ when fmtonly:
+                    sql = "select * from (" + lot.Racine(s) + ") as fmt limit 0";
+                    break;
                 case TruncateTableStatement tt:
                     sql = lot.Racine(s) + " restart identity";
                     break;
@@ -446,6 +455,7 @@ namespace BraleZo.SqlServer
                     sql = lot.Racine(s, true);
                     break;
                 default:
+                    if (fmtonly) return;
                     sql = lot.Racine(s);
                     break;
             }
@@ -493,8 +503,58 @@ namespace BraleZo.SqlServer
                         return;
                     }
                 case "sp_reset_connection": Reinitialiser(); return;
+                case "sp_tablecollations_100": case "sp_tablecollations_90": case "sp_tablecollations":
+                    Requete(lot, "select a.attnum::int as colid, a.attname::text as name, case when t.typname in ('citext', 'text', 'varchar', 'bpchar') then '\\x0c04d00000'::bytea end as tds_collation, "
+                        + "case when t.typname in ('citext', 'text', 'varchar', 'bpchar') then 'French_CI_AS' end as collation from pg_attribute a join pg_type t on t.oid = a.atttypid "
+                        + "where a.attrelid = ('dbo.' || public.nom_objet(" + Valeurs.Litteral(args[0].Valeur) + "))::regclass and a.attnum > 0 and not a.attisdropped order by a.attnum", false, out _, 0xC1);
+                    return;
                 default: throw new ErreurSql(2812, "Impossible de trouver la procédure stockée '" + nom + "'.");
             }
+        }
+
+        /// <summary>BULK LOAD message (SqlBulkCopy) after an INSERT BULK statement: COLMETADATA, ROWs, DONE.</summary>
+        public void ChargerBulk(Tampon t)
+        {
+            if (bulk == null) throw new ErreurSql(4804, "INSERT BULK attendu avant les données.");
+            var (table, garder) = bulk.Value;
+            bulk = null;
+            var noms = new List<string>();
+            var types = new List<Valeurs.TypeInfo>();
+            var lignes = new List<object[]>();
+            while (!t.Fin)
+            {
+                byte jeton = t.U8();
+                if (jeton == 0x81)
+                {
+                    int n = t.U16();
+                    for (int i = 0; i < n; i++)
+                    {
+                        t.U32(); t.U16();
+                        var ti = Valeurs.LireTypeInfo(t);
+                        if (ti.Type == 0x23 || ti.Type == 0x63 || ti.Type == 0x22) { int parts = t.U8(); for (int k = 0; k < parts; k++) t.UsVarchar(); }
+                        types.Add(ti);
+                        noms.Add(t.BVarchar());
+                    }
+                }
+                else if (jeton == 0xD1)
+                {
+                    var v = new object[types.Count];
+                    for (int i = 0; i < v.Length; i++) v[i] = Valeurs.LireValeur(t, types[i], true);
+                    lignes.Add(v);
+                }
+                else break;
+            }
+            var nomTable = table.Split('.').Last();
+            var identite = garder ? null : Scalaire("select public.colonne_identite(" + Valeurs.Litteral(nomTable.Trim('"')) + ")") as string;
+            var garde = Enumerable.Range(0, noms.Count).Where(i => identite == null || !string.Equals(noms[i], identite, StringComparison.OrdinalIgnoreCase)).ToList();
+            for (int debut = 0; debut < lignes.Count; debut += 200)
+            {
+                var sql = "insert into " + table + " (" + string.Join(", ", garde.Select(i => Lot.Ident(noms[i]))) + ") values "
+                    + string.Join(", ", lignes.Skip(debut).Take(200).Select(l => "(" + string.Join(", ", garde.Select(i => Valeurs.Litteral(l[i]))) + ")"));
+                Requete(null, sql, true, out _);
+            }
+            if (garder) Sql("select public.resync_identite(" + Valeurs.Litteral(nomTable.Trim('"')) + ")");
+            E.Done(0xFD, EcrivainTds.DoneCount, 0, lignes.Count);
         }
 
         // ---------- running SQL ----------
@@ -554,7 +614,16 @@ namespace BraleZo.SqlServer
         {
             int n = r.FieldCount;
             var types = new string[n];
-            for (int i = 0; i < n; i++) { types[i] = r.GetDataTypeName(i); var k = types[i].IndexOf('('); if (k > 0) types[i] = (types[i].Substring(0, k) + types[i].Substring(types[i].IndexOf(')') + 1)).Trim(); }
+            var echelles = new int[n];
+            for (int i = 0; i < n; i++)
+            {
+                types[i] = r.GetDataTypeName(i);
+                var k = types[i].IndexOf('(');
+                if (k < 0) continue;
+                var pe = types[i].Substring(k + 1, types[i].IndexOf(')') - k - 1).Split(',');
+                if (pe.Length == 2) int.TryParse(pe[1], out echelles[i]);
+                types[i] = (types[i].Substring(0, k) + types[i].Substring(types[i].IndexOf(')') + 1)).Trim();
+            }
             if (types.Contains("smallint"))
             {
                 var schema = r.GetColumnSchema();
@@ -580,7 +649,7 @@ namespace BraleZo.SqlServer
                 var nom = r.GetName(i);
                 if (nom == "?column?") nom = "";
                 else if (lot != null && nom == nom.ToLowerInvariant() && lot.Noms.TryGetValue(nom, out var orig)) nom = orig;
-                cols[i] = ColonneTds.Choisir(nom, types[i], lignes, i);
+                cols[i] = ColonneTds.Choisir(nom, types[i], echelles[i], lignes, i);
             }
             E.U8(0x81); E.U16(n);
             foreach (var c in cols) c.EcrireMeta(E);

@@ -40,6 +40,11 @@ namespace BraleZo.SqlServer
                         case 0x01: Lot(new Tampon(donnees), e); break;
                         case 0x03: Rpc(new Tampon(donnees), e); break;
                         case 0x0E: Transaction(new Tampon(donnees), e); break;
+                        case 0x07:
+                            ex.Rpc = false;
+                            try { ex.ChargerBulk(new Tampon(donnees)); }
+                            catch (Exception x) { ex.Erreur(x, null); e.Done(0xFD, EcrivainTds.DoneError, 0, 0); }
+                            break;
                         case 0x06: e.Done(0xFD, EcrivainTds.DoneAttn, 0, 0); break;
                         default:
                             e.Message(true, 50000, 16, "Type de requête TDS non géré : 0x" + type.ToString("X2"));

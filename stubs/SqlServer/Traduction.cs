@@ -236,7 +236,7 @@ namespace BraleZo.SqlServer
                         return "ext.citext";
                     case SqlDataTypeOption.Bit: return "tbit";
                     case SqlDataTypeOption.TinyInt: return "tinyint";
-                    case SqlDataTypeOption.Money: case SqlDataTypeOption.SmallMoney: return "tmoney";
+                    case SqlDataTypeOption.Money: case SqlDataTypeOption.SmallMoney: return "numeric(19,4)";
                     case SqlDataTypeOption.DateTime: case SqlDataTypeOption.SmallDateTime: return "timestamp(3)";
                     case SqlDataTypeOption.DateTime2: return "timestamp";
                     case SqlDataTypeOption.DateTimeOffset: return "timestamptz";

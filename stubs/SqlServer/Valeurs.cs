@@ -12,10 +12,31 @@ namespace BraleZo.SqlServer
         static readonly DateTime Base1900 = new DateTime(1900, 1, 1);
         static readonly Encoding Latin = Encoding.Latin1;
 
-        /// <summary>Reads a TYPE_INFO followed by its value (RPC parameter).</summary>
-        public static object LireParametre(Tampon t)
+        /// <summary>TYPE_INFO of a parameter or of a bulk-load column.</summary>
+        public class TypeInfo { public byte Type; public int Max; public byte Echelle; }
+
+        public static TypeInfo LireTypeInfo(Tampon t)
         {
-            byte type = t.U8();
+            var ti = new TypeInfo { Type = t.U8() };
+            switch (ti.Type)
+            {
+                case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24: ti.Max = t.U8(); break;
+                case 0x6A: case 0x6C: case 0x37: case 0x3F: ti.Max = t.U8(); t.U8(); ti.Echelle = t.U8(); break;
+                case 0x29: case 0x2A: case 0x2B: ti.Echelle = t.U8(); break;
+                case 0xA7: case 0xAF: case 0xE7: case 0xEF: ti.Max = t.U16(); t.Octets(5); break;
+                case 0xA5: case 0xAD: ti.Max = t.U16(); break;
+                case 0xF1: if (t.U8() != 0) { t.BVarchar(); t.BVarchar(); t.UsVarchar(); } ti.Max = 0xFFFF; break;
+                case 0x23: case 0x63: case 0x22: t.U32(); if (ti.Type != 0x22) t.Octets(5); break;
+            }
+            return ti;
+        }
+
+        /// <summary>Reads a TYPE_INFO followed by its value (RPC parameter).</summary>
+        public static object LireParametre(Tampon t) => LireValeur(t, LireTypeInfo(t), false);
+
+        public static object LireValeur(Tampon t, TypeInfo ti, bool bulk)
+        {
+            byte type = ti.Type;
             switch (type)
             {
                 case 0x1F: return null;
@@ -32,7 +53,6 @@ namespace BraleZo.SqlServer
                 case 0x7A: return t.I32() / 10000m;
                 case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24:
                     {
-                        t.U8();
                         int n = t.U8();
                         if (n == 0) return null;
                         switch (type)
@@ -47,26 +67,24 @@ namespace BraleZo.SqlServer
                     }
                 case 0x6A: case 0x6C: case 0x37: case 0x3F:
                     {
-                        t.U8(); t.U8(); int echelle = t.U8();
                         int n = t.U8();
                         if (n == 0) return null;
                         bool positif = t.U8() == 1;
                         var mag = new BigInteger(t.Octets(n - 1), true);
                         var d = (decimal)mag;
-                        for (int i = 0; i < echelle; i++) d /= 10;
+                        for (int i = 0; i < ti.Echelle; i++) d /= 10;
                         return positif ? d : -d;
                     }
                 case 0x28: { int n = t.U8(); if (n == 0) return null; return new DateTime(1, 1, 1).AddDays(Jours3(t)); }
                 case 0x29: case 0x2A: case 0x2B:
                     {
-                        int echelle = t.U8();
                         int n = t.U8();
                         if (n == 0) return null;
                         int lt = type == 0x29 ? n : type == 0x2A ? n - 3 : n - 5;
                         var b = t.Octets(lt);
                         long ticks = 0;
                         for (int i = lt - 1; i >= 0; i--) ticks = ticks * 256 + b[i];
-                        for (int i = echelle; i < 7; i++) ticks *= 10;
+                        for (int i = ti.Echelle; i < 7; i++) ticks *= 10;
                         if (type == 0x29) return new TimeSpan(ticks);
                         var dt = new DateTime(1, 1, 1).AddDays(Jours3(t)).AddTicks(ticks);
                         if (type == 0x2A) return dt;
@@ -77,11 +95,8 @@ namespace BraleZo.SqlServer
                     {
                         bool texte = type != 0xA5 && type != 0xAD;
                         bool unicode = type == 0xE7 || type == 0xEF || type == 0xF1;
-                        int max;
-                        if (type == 0xF1) { if (t.U8() != 0) { t.BVarchar(); t.BVarchar(); t.UsVarchar(); } max = 0xFFFF; }
-                        else { max = t.U16(); if (texte) t.Octets(5); }
                         byte[] octets;
-                        if (max == 0xFFFF)
+                        if (ti.Max == 0xFFFF)
                         {
                             ulong total = t.U64();
                             if (total == ulong.MaxValue) return null;
@@ -101,8 +116,12 @@ namespace BraleZo.SqlServer
                     }
                 case 0x23: case 0x63: case 0x22:
                     {
-                        t.U32();
-                        if (type != 0x22) t.Octets(5);
+                        if (bulk)
+                        {
+                            int lp = t.U8();
+                            if (lp == 0) return null;
+                            t.Octets(lp + 8);
+                        }
                         int n = t.I32();
                         if (n == -1) return null;
                         var o = t.Octets(n);
@@ -243,7 +262,7 @@ namespace BraleZo.SqlServer
         }
 
         /// <summary>Chooses the wire type of a PostgreSQL column from its type name and values.</summary>
-        public static ColonneTds Choisir(string nom, string typePg, List<object[]> lignes, int i)
+        public static ColonneTds Choisir(string nom, string typePg, int echelle, List<object[]> lignes, int i)
         {
             var c = new ColonneTds { Nom = nom };
             switch (typePg)
@@ -257,7 +276,7 @@ namespace BraleZo.SqlServer
                 case "double precision": c.Type = 0x6D; c.Taille = 8; break;
                 case "numeric": case "tmoney": case "money":
                     c.Type = 0x6A;
-                    int e = 0;
+                    int e = echelle;
                     foreach (var l in lignes)
                         if (l[i] is decimal d) e = Math.Max(e, (decimal.GetBits(d)[3] >> 16) & 0xFF);
                     c.Echelle = (byte)e;
@@ -270,7 +289,7 @@ namespace BraleZo.SqlServer
                     foreach (var l in lignes) if (l[i] is byte[] o && o.Length > 8000) c.Taille = -1;
                     break;
                 default:
-                    c.Type = 0xE7; c.Taille = 4000;
+                    c.Type = 0xE7; c.Taille = lignes.Count == 0 ? -1 : 4000;
                     foreach (var l in lignes) if (l[i] != null && !(l[i] is DBNull) && Texte(l[i]).Length > 4000) c.Taille = -1;
                     break;
             }
