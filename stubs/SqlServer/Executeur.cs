@@ -220,7 +220,7 @@ namespace BraleZo.SqlServer
             return Requete(lot, "select " + expr, true, out _);
         }
 
-        bool Condition(Lot lot, BooleanExpression b) => Convert.ToInt32(Requete(lot, "select case when " + lot.Racine(b) + " then 1 else 0 end", true, out _)) == 1;
+        bool Condition(Lot lot, BooleanExpression b) => Convert.ToInt32(Requete(lot, "select case when " + lot.Condition(b) + " then 1 else 0 end", true, out _)) == 1;
 
         static int Commande(TSqlStatement s) => s is SelectStatement ? 0xC1 : s is InsertStatement ? 0xC3 : s is DeleteStatement ? 0xC4 : s is UpdateStatement ? 0xC5 : 0;
 
@@ -228,6 +228,7 @@ namespace BraleZo.SqlServer
         {
             if (p.Retour || p.Sortie || p.Suite) return;
             lot.Variable = Variables(p);
+            lot.Colonnes = sql => { using var c = new NpgsqlCommand(sql, cn); using var r = c.ExecuteReader(); return Enumerable.Range(0, r.FieldCount).Select(r.GetName).ToList(); };
             switch (s)
             {
                 case BeginEndBlockStatement be:
@@ -726,21 +727,20 @@ namespace BraleZo.SqlServer
             return c;
         }
 
-        static void Programme(string prog, string args)
+        static void Programme(string prog, params string[] args)
         {
-            var psi = new ProcessStartInfo("/usr/lib/postgresql/15/bin/" + prog, args) { RedirectStandardError = true, UseShellExecute = false };
+            var psi = new ProcessStartInfo("/usr/lib/postgresql/15/bin/" + prog) { RedirectStandardError = true, UseShellExecute = false };
+            foreach (var a in args) psi.ArgumentList.Add(a);
             using var p = Process.Start(psi);
             var err = p.StandardError.ReadToEnd();
             p.WaitForExit();
             if (p.ExitCode != 0) throw new ErreurSql(3013, prog + " : " + err.Trim());
         }
 
-        static string Q(string s) => "'" + s.Replace("'", "'\\''") + "'";
-
         void Sauvegarder(string bd, string chemin)
         {
             PreparerBase(bd);
-            Programme("pg_dump", "-h 127.0.0.1 -p " + PgPort + " -U postgres -Fc -f " + Q(chemin) + " " + Q(bd));
+            Programme("pg_dump", "-h", "127.0.0.1", "-p", PgPort.ToString(), "-U", "postgres", "-Fc", "-f", chemin, bd);
             E.Message(false, 3014, 0, "BACKUP DATABASE a traité la base de données '" + bd + "' avec succès.");
         }
 
@@ -755,7 +755,7 @@ namespace BraleZo.SqlServer
                 new NpgsqlCommand("create database \"" + bd + "\"", c).ExecuteNonQuery();
             }
             lock (basesPretes) basesPretes.Remove(bd);
-            Programme("pg_restore", "-h 127.0.0.1 -p " + PgPort + " -U postgres --no-owner -d " + Q(bd) + " " + Q(chemin));
+            Programme("pg_restore", "-h", "127.0.0.1", "-p", PgPort.ToString(), "-U", "postgres", "--no-owner", "-d", bd, chemin);
             PreparerBase(bd);
             if (bd == Base) Ouvrir(bd);
             E.Message(false, 3014, 0, "RESTORE DATABASE a traité la base de données '" + bd + "' avec succès.");

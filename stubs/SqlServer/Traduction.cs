@@ -25,6 +25,7 @@ namespace BraleZo.SqlServer
         readonly Dictionary<int, List<Func<string>>> apres = new Dictionary<int, List<Func<string>>>();
         readonly HashSet<int> apresFaits = new HashSet<int>();
         public Func<string, object> Variable;   // @name -> value
+        public Func<string, List<string>> Colonnes;   // PostgreSQL query -> its column names (for PIVOT)
         public bool Ddl;
         /// <summary>Identifier spellings of the batch (lower case -> as written), to give result columns their case.</summary>
         public Dictionary<string, string> Noms = new Dictionary<string, string>();
@@ -93,6 +94,14 @@ namespace BraleZo.SqlServer
             apresFaits.Clear();
             Ddl = ddl;
             try { return T(f).Trim(); } finally { Ddl = false; }
+        }
+
+        /// <summary>A condition of IF/WHILE (ScriptDom starts an EXISTS predicate after its keyword).</summary>
+        public string Condition(BooleanExpression b)
+        {
+            int p = Precedent(b.FirstTokenIndex, 0);
+            apresFaits.Clear();
+            return (Est(p, TSqlTokenType.Exists) ? Traduire(p, b.LastTokenIndex) : T(b)).Trim();
         }
 
         int Suivant(int i, int fin)
@@ -335,8 +344,25 @@ namespace BraleZo.SqlServer
             public override void Visit(TryConvertCall c) => l.Remplacer(c, () => Conversion(c.DataType, l.T(c.Parameter).Trim(), c.Style == null ? null : l.T(c.Style).Trim()));
             public override void Visit(TryCastCall c) => l.Remplacer(c, () => Conversion(c.DataType, l.T(c.Parameter).Trim(), null));
             public override void Visit(IIfCall c) => l.Remplacer(c, () => "(case when " + l.T(c.Predicate) + " then " + l.T(c.ThenExpression) + " else " + l.T(c.ElseExpression) + " end)");
-            public override void Visit(LeftFunctionCall c) => l.Remplacer(c, () => "left(" + string.Join(", ", c.Parameters.Select(p => "(" + l.T(p).Trim() + ")::text")) + ")");
-            public override void Visit(RightFunctionCall c) => l.Remplacer(c, () => "right(" + string.Join(", ", c.Parameters.Select(p => "(" + l.T(p).Trim() + ")::text")) + ")");
+            public override void Visit(LeftFunctionCall c) => l.Remplacer(c, () => "left(" + string.Join(", ", c.Parameters.Select((p, i) => i == 0 ? "(" + l.T(p).Trim() + ")::text" : l.T(p).Trim())) + ")");
+            public override void Visit(RightFunctionCall c) => l.Remplacer(c, () => "right(" + string.Join(", ", c.Parameters.Select((p, i) => i == 0 ? "(" + l.T(p).Trim() + ")::text" : l.T(p).Trim())) + ")");
+
+            public override void Visit(PivotedTableReference pv)
+            {
+                l.Remplacer(pv, () =>
+                {
+                    var source = l.T(pv.TableReference).Trim();
+                    var valeur = pv.ValueColumns[0].MultiPartIdentifier.Identifiers.Last().Value;
+                    var pivot = pv.PivotColumn.MultiPartIdentifier.Identifiers.Last().Value;
+                    var groupe = l.Colonnes("select * from " + source + " limit 0")
+                        .Where(c => !c.Equals(valeur, StringComparison.OrdinalIgnoreCase) && !c.Equals(pivot, StringComparison.OrdinalIgnoreCase)).Select(Ident).ToList();
+                    var agg = pv.AggregateFunctionIdentifier.Identifiers.Last().Value.ToLowerInvariant();
+                    if (agg == "sum") agg = "public.tsum";
+                    if (agg == "count") agg = "count";
+                    var cols = pv.InColumns.Select(c => agg + "(case when " + Ident(pivot) + " = '" + c.Value.Replace("'", "''") + "' then " + Ident(valeur) + " end) as " + Ident(c.Value));
+                    return "(select " + string.Join(", ", groupe.Concat(cols)) + " from " + source + (groupe.Count > 0 ? " group by " + string.Join(", ", groupe) : "") + ") as " + Ident(pv.Alias.Value);
+                });
+            }
 
             public override void Visit(QuerySpecification q)
             {
@@ -373,6 +399,8 @@ namespace BraleZo.SqlServer
 
             public override void Visit(SelectScalarExpression s)
             {
+                if (s.ColumnName == null && !(s.Expression is ColumnReferenceExpression))
+                    l.Ajouter(s.LastTokenIndex, () => " as \"?column?\"");
                 if (s.ColumnName != null && s.Expression != null && s.ColumnName.FirstTokenIndex >= 0 && s.ColumnName.FirstTokenIndex < s.Expression.FirstTokenIndex)
                 {
                     var nom = s.ColumnName.Identifier != null ? s.ColumnName.Identifier.Value : s.ColumnName.Value;

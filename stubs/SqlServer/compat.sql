@@ -217,7 +217,7 @@ create or replace function public.nom_type_sql(t text, d text) returns text lang
   select case coalesce(d, '') when 'tbit' then 'bit' when 'tinyint' then 'tinyint' when 'tmoney' then 'money' else
     case t when 'USER-DEFINED' then 'nvarchar' when 'integer' then 'int' when 'character varying' then 'nvarchar' when 'text' then 'nvarchar'
       when 'timestamp without time zone' then 'datetime' when 'double precision' then 'float' when 'bytea' then 'varbinary'
-      when 'uuid' then 'uniqueidentifier' when 'character' then 'nchar' when 'boolean' then 'bit' else t end end $$;
+      when 'uuid' then 'uniqueidentifier' when 'character' then 'nchar' when 'boolean' then 'bit' when 'numeric' then 'decimal' else t end end $$;
 create or replace view isc.tables as
   select table_catalog::ext.citext, table_schema::ext.citext, table_name::ext.citext, table_type::ext.citext
   from information_schema.tables where table_schema = 'dbo';
