@@ -573,6 +573,21 @@ namespace BraleZo.SqlServer
             return l;
         }
 
+        NpgsqlCommand courante;
+
+        NpgsqlDataReader Lancer(NpgsqlCommand c)
+        {
+            lock (this) courante = c;
+            try { return c.ExecuteReader(); }
+            finally { lock (this) courante = null; }
+        }
+
+        /// <summary>Attention from the client: cancels the running PostgreSQL command.</summary>
+        public void Interrompre()
+        {
+            lock (this) try { courante?.Cancel(); } catch { }
+        }
+
         /// <summary>Runs one PostgreSQL statement; scalar: returns the first value and writes nothing.</summary>
         object Requete(Lot lot, string sql, bool scalaire, out long lignes, int cmd = 0)
         {
@@ -584,7 +599,7 @@ namespace BraleZo.SqlServer
             {
                 object premier = null;
                 using (var c = new NpgsqlCommand(sql, cn))
-                using (var r = c.ExecuteReader())
+                using (var r = Lancer(c))
                 {
                     bool resultat = false;
                     do

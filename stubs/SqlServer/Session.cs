@@ -19,23 +19,56 @@ namespace BraleZo.SqlServer
 
         public Session(TcpClient client) { this.client = client; }
 
+        readonly System.Collections.Concurrent.BlockingCollection<(byte Type, byte Statut, byte[] Donnees)> file = new System.Collections.Concurrent.BlockingCollection<(byte, byte, byte[])>();
+        readonly object verrou = new object();
+        bool enCours, attention;
+
+        /// <summary>Reads requests on its own thread so that an attention can cancel the running one.</summary>
+        void Lire()
+        {
+            try
+            {
+                var lecteur = new LecteurTds(flux);
+                while (true)
+                {
+                    byte type = lecteur.LireMessage(out var donnees);
+                    if (Executeur.Trace) Console.Error.WriteLine("paquet 0x" + type.ToString("X2") + " statut " + lecteur.Statut);
+                    if (type == 0x06)
+                    {
+                        lock (verrou)
+                        {
+                            if (enCours) { attention = true; ex.Interrompre(); continue; }
+                            var e = new EcrivainTds();
+                            e.Done(0xFD, EcrivainTds.DoneAttn, 0, 0);
+                            e.Envoyer(flux, taillePaquet);
+                        }
+                        continue;
+                    }
+                    lock (verrou) enCours = true;
+                    file.Add((type, lecteur.Statut, donnees));
+                }
+            }
+            catch (Exception) { }
+            finally { file.CompleteAdding(); }
+        }
+
         public void Servir()
         {
             try
             {
                 client.NoDelay = true;
                 flux = client.GetStream();
-                var lecteur = new LecteurTds(flux);
-                while (true)
+                new System.Threading.Thread(Lire) { IsBackground = true }.Start();
+                foreach (var (type, statut, donnees) in file.GetConsumingEnumerable())
                 {
-                    byte type = lecteur.LireMessage(out var donnees);
                     var e = new EcrivainTds();
                     ex.E = e;
-                    if ((lecteur.Statut & 0x18) != 0) ex.Reinitialiser();
+                    if ((statut & 0x18) != 0) ex.Reinitialiser();
+                    bool fin = false;
                     switch (type)
                     {
                         case 0x12: Prelogin(e); break;
-                        case 0x10: if (!Login(new Tampon(donnees), e)) { e.Envoyer(flux, taillePaquet); return; } break;
+                        case 0x10: if (!Login(new Tampon(donnees), e)) fin = true; break;
                         case 0x11: Sspi(e); break;
                         case 0x01: Lot(new Tampon(donnees), e); break;
                         case 0x03: Rpc(new Tampon(donnees), e); break;
@@ -45,13 +78,19 @@ namespace BraleZo.SqlServer
                             try { ex.ChargerBulk(new Tampon(donnees)); }
                             catch (Exception x) { ex.Erreur(x, null); e.Done(0xFD, EcrivainTds.DoneError, 0, 0); }
                             break;
-                        case 0x06: e.Done(0xFD, EcrivainTds.DoneAttn, 0, 0); break;
                         default:
                             e.Message(true, 50000, 16, "Type de requête TDS non géré : 0x" + type.ToString("X2"));
                             e.Done(0xFD, EcrivainTds.DoneError, 0, 0);
                             break;
                     }
-                    e.Envoyer(flux, taillePaquet);
+                    lock (verrou)
+                    {
+                        if (attention) e.Done(0xFD, EcrivainTds.DoneAttn, 0, 0);
+                        attention = false;
+                        enCours = false;
+                        e.Envoyer(flux, taillePaquet);
+                    }
+                    if (fin) return;
                 }
             }
             catch (EndOfStreamException) { }
