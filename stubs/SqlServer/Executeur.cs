@@ -377,12 +377,23 @@ namespace BraleZo.SqlServer
                         lock (basesPretes) basesPretes.Remove(nom);
                     }
                     return;
-                case CreateTriggerStatement _: case AlterTriggerStatement _: case CreateProcedureStatement _: case AlterProcedureStatement _:
-                case DropTriggerStatement _: case AlterDatabaseStatement _: case AlterLoginStatement _: case CreateLoginStatement _: case CreateUserStatement _:
+                case TriggerStatementBody tr:
+                    Declencheur(tr, lot);
+                    return;
+                case DropTriggerStatement dt:
+                    foreach (var n in dt.Objects)
+                    {
+                        var nom = Lot.Ident(n.BaseIdentifier.Value).Trim('"');
+                        foreach (var l in Lignes("select tgrelid::regclass::text from pg_trigger where tgname = " + Valeurs.Litteral(nom)))
+                            Sql("drop trigger if exists " + Lot.Ident(nom) + " on " + l[0] + "; drop function if exists dbo." + Lot.Ident(nom) + "()");
+                    }
+                    return;
+                case CreateProcedureStatement _: case AlterProcedureStatement _:
+                case AlterDatabaseStatement _: case AlterLoginStatement _: case CreateLoginStatement _: case CreateUserStatement _:
                 case AlterTableConstraintModificationStatement _: case AlterTableRebuildStatement _: case AlterIndexStatement _: case UpdateStatisticsStatement _:
                 case SetTransactionIsolationLevelStatement _: case SetCommandStatement _: case SetRowCountStatement _: case SetTextSizeStatement _: case SetErrorLevelStatement _:
                 case SetOnOffStatement _: case CheckpointStatement _: case WaitForStatement _:
-                    if (s is CreateTriggerStatement || s is CreateProcedureStatement) Console.Error.WriteLine("non traduit (ignoré) : " + s.GetType().Name);
+                    if (s is CreateProcedureStatement) Console.Error.WriteLine("non traduit (ignoré) : " + s.GetType().Name);
                     return;
             }
             Instruction(s, lot, p);
@@ -464,6 +475,36 @@ namespace BraleZo.SqlServer
             rowcount = Math.Max(n, 0);
             if (s is InsertStatement ins && identityInsert.Count > 0 && ins.InsertSpecification.Target is NamedTableReference nt && identityInsert.Contains(nt.SchemaObject.BaseIdentifier.Value))
                 Sql("select public.resync_identite('" + Lot.Ident(nt.SchemaObject.BaseIdentifier.Value).Replace("'", "''") + "')");
+        }
+
+        /// <summary>CREATE/ALTER TRIGGER ... AFTER|FOR INSERT, UPDATE, DELETE: a PL/pgSQL statement trigger per action,
+        /// with the inserted/deleted rows as transition tables.</summary>
+        void Declencheur(TriggerStatementBody tr, Lot lot)
+        {
+            if (tr.TriggerObject.TriggerScope != TriggerScope.Normal || tr.TriggerType == TriggerType.InsteadOf)
+            {
+                Console.Error.WriteLine("déclencheur non traduit (ignoré) : " + tr.Name.BaseIdentifier.Value);
+                return;
+            }
+            string Corps(IEnumerable<TSqlStatement> l) => string.Concat(l.Select(x =>
+                x is PredicateSetStatement ? ""
+                : x is BeginEndBlockStatement be ? Corps(be.StatementList.Statements)
+                : x is IfStatement si ? "if " + lot.Condition(si.Predicate) + " then " + Corps(new[] { si.ThenStatement }) + (si.ElseStatement != null ? " else " + Corps(new[] { si.ElseStatement }) : "") + " end if;\n"
+                : x is ReturnStatement ? "return null;\n"
+                : lot.Racine(x) + ";\n"));
+            var corps = Corps(tr.StatementList.Statements);
+            var table = lot.Racine(tr.TriggerObject.Name);
+            var nom = tr.Name.BaseIdentifier.Value;
+            foreach (var a in tr.TriggerActions)
+            {
+                var ev = a.TriggerActionType == TriggerActionType.Insert ? "insert" : a.TriggerActionType == TriggerActionType.Update ? "update" : "delete";
+                var n = Lot.Ident(tr.TriggerActions.Count > 1 ? nom + "_" + ev : nom);
+                var trans = ev == "insert" ? "new table as inserted" : ev == "delete" ? "old table as deleted" : "new table as inserted old table as deleted";
+                Sql("create or replace function dbo." + n + "() returns trigger language plpgsql as $corps$ begin\n" + corps + "return null; end $corps$");
+                Sql("drop trigger if exists " + n + " on " + table);
+                Sql("create trigger " + n + " after " + ev + " on " + table + " referencing " + trans + " for each statement execute function dbo." + n + "()");
+            }
+            Done(0, -1);
         }
 
         void Executer(ExecuteStatement ex, Lot lot, Portee p)

@@ -16,7 +16,7 @@ namespace BraleZo.SqlServer
         {
             int port = Reglage("BRALEZO_SQL_PORT", 1433);
             Executeur.PgPort = Reglage("BRALEZO_PG_PORT", 15432);
-            Executeur.PreparerBase("master");
+            try { Executeur.PreparerBase("master"); } catch (Exception x) { Console.Error.WriteLine(x.Message); }
             new Thread(() => Navigateur(Reglage("BRALEZO_SQL_BROWSER_PORT", 1434), port)) { IsBackground = true }.Start();
             var ecoute = new TcpListener(IPAddress.Loopback, port);
             ecoute.Start();

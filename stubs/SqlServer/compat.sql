@@ -4,8 +4,10 @@
 select pg_advisory_xact_lock(1433);
 create schema if not exists ext;
 create schema if not exists dbo;
-create schema if not exists sys;
-create schema if not exists isc;
+drop schema if exists sys cascade;
+drop schema if exists isc cascade;
+create schema sys;
+create schema isc;
 create extension if not exists citext schema ext;
 create extension if not exists pgcrypto schema ext;
 
@@ -170,39 +172,39 @@ create or replace function public.ident_current(text) returns bigint language sq
 -- System catalogs the code reads.
 create or replace view sys.databases as
   select datname::ext.citext as name, oid::bigint::int as database_id, now()::timestamp as create_date, 'ONLINE'::ext.citext as state_desc,
-    0::smallint as state, 100::smallint as compatibility_level, 'SIMPLE'::ext.citext as recovery_model_desc, 0::smallint as is_read_only
+    0::smallint as state, 100::smallint as compatibility_level, 'SIMPLE'::ext.citext as recovery_model_desc, 0::smallint::public.tbit as is_read_only
   from pg_database where not datistemplate and datname <> 'postgres';
 create or replace view sys.objects as
   select c.oid::bigint::int as object_id, c.relname::ext.citext as name, 0 as parent_object_id, 1 as schema_id,
     (case c.relkind when 'r' then 'U' when 'v' then 'V' when 'i' then 'IX' else 'SO' end)::ext.citext as type,
     (case c.relkind when 'r' then 'USER_TABLE' when 'v' then 'VIEW' else 'OTHER' end)::ext.citext as type_desc,
-    now()::timestamp as create_date, now()::timestamp as modify_date, 0::smallint as is_ms_shipped
+    now()::timestamp as create_date, now()::timestamp as modify_date, 0::smallint::public.tbit as is_ms_shipped
   from pg_class c join pg_namespace n on n.oid = c.relnamespace where n.nspname = 'dbo' and c.relkind in ('r', 'v')
   union all
-  select t.oid::bigint::int, t.tgname::ext.citext, t.tgrelid::bigint::int, 1, 'TR', 'SQL_TRIGGER', now()::timestamp, now()::timestamp, 0::smallint
+  select t.oid::bigint::int, t.tgname::ext.citext, t.tgrelid::bigint::int, 1, 'TR', 'SQL_TRIGGER', now()::timestamp, now()::timestamp, 0::smallint::public.tbit
   from pg_trigger t where not t.tgisinternal
   union all
   select k.oid::bigint::int, k.conname::ext.citext, k.conrelid::bigint::int, 1,
     (case k.contype when 'p' then 'PK' when 'f' then 'F' when 'u' then 'UQ' else 'C' end)::ext.citext,
     (case k.contype when 'p' then 'PRIMARY_KEY_CONSTRAINT' when 'f' then 'FOREIGN_KEY_CONSTRAINT' when 'u' then 'UNIQUE_CONSTRAINT' else 'CHECK_CONSTRAINT' end)::ext.citext,
-    now()::timestamp, now()::timestamp, 0::smallint
+    now()::timestamp, now()::timestamp, 0::smallint::public.tbit
   from pg_constraint k join pg_namespace n on n.oid = k.connamespace where n.nspname = 'dbo' and k.contype in ('p', 'f', 'u', 'c');
 create or replace view sys.tables as select * from sys.objects where type = 'U';
 create or replace view sys.views as select * from sys.objects where type = 'V';
 create or replace view sys.triggers as
   select t.tgname::ext.citext as name, t.oid::bigint::int as object_id, t.tgrelid::bigint::int as parent_id, 1::smallint as parent_class,
-    'TR'::ext.citext as type, 'SQL_TRIGGER'::ext.citext as type_desc, (t.tgenabled = 'D')::int::smallint as is_disabled,
-    0::smallint as is_instead_of_trigger, 0::smallint as is_ms_shipped
+    'TR'::ext.citext as type, 'SQL_TRIGGER'::ext.citext as type_desc, (t.tgenabled = 'D')::int::smallint::public.tbit as is_disabled,
+    0::smallint::public.tbit as is_instead_of_trigger, 0::smallint::public.tbit as is_ms_shipped
   from pg_trigger t where not t.tgisinternal;
 create or replace view sys.columns as
   select a.attrelid::bigint::int as object_id, a.attname::ext.citext as name, a.attnum::int as column_id,
-    (not a.attnotnull)::int::smallint as is_nullable, (a.attidentity <> '')::int::smallint as is_identity,
+    (not a.attnotnull)::int::smallint::public.tbit as is_nullable, (a.attidentity <> '')::int::smallint::public.tbit as is_identity,
     format_type(a.atttypid, a.atttypmod)::ext.citext as type_name
   from pg_attribute a join pg_class c on c.oid = a.attrelid join pg_namespace n on n.oid = c.relnamespace
   where n.nspname = 'dbo' and a.attnum > 0 and not a.attisdropped;
 create or replace view sys.indexes as
   select i.indrelid::bigint::int as object_id, c.relname::ext.citext as name, i.indexrelid::bigint::int as index_id,
-    i.indisprimary::int::smallint as is_primary_key, i.indisunique::int::smallint as is_unique
+    i.indisprimary::int::smallint::public.tbit as is_primary_key, i.indisunique::int::smallint::public.tbit as is_unique
   from pg_index i join pg_class c on c.oid = i.indexrelid join pg_namespace n on n.oid = c.relnamespace where n.nspname = 'dbo';
 create or replace view sys.schemas as select 'dbo'::ext.citext as name, 1 as schema_id;
 create or replace view sys.database_files as
