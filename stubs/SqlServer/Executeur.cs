@@ -66,7 +66,7 @@ namespace BraleZo.SqlServer
                     q.Parameters.AddWithValue("n", bd);
                     if (q.ExecuteScalar() == null)
                     {
-                        try { new NpgsqlCommand("create database \"" + bd.Replace("\"", "\"\"") + "\"", c).ExecuteNonQuery(); }
+                        try { CreerBase(c, bd); }
                         catch (PostgresException e) when (e.SqlState == "42P04") { }
                     }
                 }
@@ -87,6 +87,14 @@ namespace BraleZo.SqlServer
                 }
                 basesPretes.Add(bd);
             }
+        }
+
+        /// <summary>A database sorting as French does (ICU), else the cluster's default.</summary>
+        static void CreerBase(NpgsqlConnection c, string bd)
+        {
+            var nom = "\"" + bd.Replace("\"", "\"\"") + "\"";
+            try { new NpgsqlCommand("create database " + nom + " template template0 locale_provider icu icu_locale 'fr-FR' locale 'C.UTF-8'", c).ExecuteNonQuery(); }
+            catch (PostgresException e) when (e.SqlState != "42P04") { new NpgsqlCommand("create database " + nom, c).ExecuteNonQuery(); }
         }
 
         public void Ouvrir(string bd)
@@ -471,8 +479,9 @@ namespace BraleZo.SqlServer
                     sql = lot.Racine(s);
                     break;
             }
-            Requete(lot, sql, false, out long n, Commande(s));
-            rowcount = Math.Max(n, 0);
+            forces = Forces(s);
+            try { Requete(lot, sql, false, out long n0, Commande(s)); rowcount = Math.Max(n0, 0); }
+            finally { forces = null; }
             if (s is InsertStatement ins && identityInsert.Count > 0 && ins.InsertSpecification.Target is NamedTableReference nt && identityInsert.Contains(nt.SchemaObject.BaseIdentifier.Value))
                 Sql("select public.resync_identite('" + Lot.Ident(nt.SchemaObject.BaseIdentifier.Value).Replace("'", "''") + "')");
         }
@@ -615,6 +624,53 @@ namespace BraleZo.SqlServer
         }
 
         NpgsqlCommand courante;
+        string[] forces;
+
+        /// <summary>Wire types that an expression loses in PostgreSQL (CAST(... AS bit|tinyint) in the select list).</summary>
+        static string[] Forces(TSqlStatement s)
+        {
+            if (!(s is SelectStatement sel)) return null;
+            var q = sel.QueryExpression;
+            while (q is BinaryQueryExpression b) q = b.FirstQueryExpression;
+            while (q is QueryParenthesisExpression qp) q = qp.QueryExpression;
+            if (!(q is QuerySpecification qs) || !qs.SelectElements.All(x => x is SelectScalarExpression)) return null;
+            return qs.SelectElements.Select(x => TypeForce(((SelectScalarExpression)x).Expression, qs, 0)).ToArray();
+        }
+
+        static string TypeForce(ScalarExpression e, QuerySpecification qs, int prof)
+        {
+            if (prof > 10) return null;
+            while (e is ParenthesisExpression pe) e = pe.Expression;
+            switch (e)
+            {
+                case CastCall cc: return Force(cc.DataType);
+                case ConvertCall cv: return Force(cv.DataType);
+                case SearchedCaseExpression sc: return sc.WhenClauses.Select(w => TypeForce(w.ThenExpression, qs, prof + 1)).FirstOrDefault(x => x != null) ?? (sc.ElseExpression != null ? TypeForce(sc.ElseExpression, qs, prof + 1) : null);
+                case SimpleCaseExpression sc: return sc.WhenClauses.Select(w => TypeForce(w.ThenExpression, qs, prof + 1)).FirstOrDefault(x => x != null) ?? (sc.ElseExpression != null ? TypeForce(sc.ElseExpression, qs, prof + 1) : null);
+                case ColumnReferenceExpression cr when cr.MultiPartIdentifier != null && qs.FromClause != null:
+                    {
+                        var ids = cr.MultiPartIdentifier.Identifiers;
+                        var col = ids.Last().Value;
+                        foreach (var d in qs.FromClause.TableReferences.OfType<QueryDerivedTable>())
+                        {
+                            if (ids.Count > 1 && !string.Equals(d.Alias?.Value, ids[ids.Count - 2].Value, StringComparison.OrdinalIgnoreCase)) continue;
+                            var q = d.QueryExpression;
+                            while (q is BinaryQueryExpression b) q = b.FirstQueryExpression;
+                            if (!(q is QuerySpecification sq)) continue;
+                            var el = sq.SelectElements.OfType<SelectScalarExpression>().FirstOrDefault(x => string.Equals(x.ColumnName?.Value, col, StringComparison.OrdinalIgnoreCase));
+                            if (el != null) return TypeForce(el.Expression, sq, prof + 1);
+                        }
+                        return null;
+                    }
+                default: return null;
+            }
+        }
+
+        static string Force(DataTypeReference dt)
+        {
+            var o = (dt as SqlDataTypeReference)?.SqlDataTypeOption;
+            return o == SqlDataTypeOption.Bit ? "tbit" : o == SqlDataTypeOption.TinyInt ? "tinyint" : null;
+        }
 
         NpgsqlDataReader Lancer(NpgsqlCommand c)
         {
@@ -681,6 +737,8 @@ namespace BraleZo.SqlServer
                 if (pe.Length == 2) int.TryParse(pe[1], out echelles[i]);
                 types[i] = (types[i].Substring(0, k) + types[i].Substring(types[i].IndexOf(')') + 1)).Trim();
             }
+            if (forces != null)
+                for (int i = 0; i < n && i < forces.Length; i++) if (forces[i] != null && types[i] == "smallint") types[i] = forces[i];
             if (types.Contains("smallint"))
             {
                 var schema = r.GetColumnSchema();
@@ -808,7 +866,7 @@ namespace BraleZo.SqlServer
             {
                 c.Open();
                 new NpgsqlCommand("drop database if exists \"" + bd + "\" with (force)", c).ExecuteNonQuery();
-                new NpgsqlCommand("create database \"" + bd + "\"", c).ExecuteNonQuery();
+                CreerBase(c, bd);
             }
             lock (basesPretes) basesPretes.Remove(bd);
             Programme("pg_restore", "-h", "127.0.0.1", "-p", PgPort.ToString(), "-U", "postgres", "--no-owner", "-d", bd, chemin);

@@ -150,7 +150,8 @@ namespace BraleZo.SqlServer
                             var nom = NomJeton(j);
                             int s = Suivant(i, fin);
                             if (Est(s, TSqlTokenType.Dot) && Est(Suivant(s, fin), TSqlTokenType.Dot)) { i = Suivant(s, fin); break; } // base..table
-                            if (Est(s, TSqlTokenType.Dot) && EstMot(Suivant(s, fin), "dbo") && !nom.Equals("dbo", StringComparison.OrdinalIgnoreCase)) { i = s; break; } // base.dbo.table
+                            if (Est(s, TSqlTokenType.Dot) && (EstMot(Suivant(s, fin), "dbo") || EstMot(Suivant(s, fin), "sys") || EstMot(Suivant(s, fin), "information_schema"))
+                                && !nom.Equals("dbo", StringComparison.OrdinalIgnoreCase) && !nom.Equals("sys", StringComparison.OrdinalIgnoreCase)) { i = s; break; } // base.dbo.table
                             if (Ddl && nom.Equals("TEXTIMAGE_ON", StringComparison.OrdinalIgnoreCase)) { i = s; break; }
                             if (nom.Equals("information_schema", StringComparison.OrdinalIgnoreCase)) { sb.Append("isc"); break; }
                             sb.Append(Ident(nom));

@@ -129,7 +129,10 @@ create or replace function public.cvt_date(text, integer) returns timestamp lang
     when coalesce($2, 0) in (1, 101, 10, 110) then to_timestamp($1, public.format_style($2))::timestamp
     when coalesce($2, 0) in (12, 112) then to_timestamp($1, public.format_style($2))::timestamp
     else $1::timestamp end $$;
-create or replace function public.cvt_bit(anyelement) returns public.tbit language sql immutable as $$ select case when $1 is null then null when $1::text in ('0', 'false', 'False', 'f') then 0 else 1 end::smallint $$;
+drop function if exists public.cvt_bit(anyelement);
+create or replace function public.cvt_bit(text) returns public.tbit language sql immutable as $$ select case when $1 is null then null when lower(btrim($1)) in ('0', 'false') then 0 else 1 end::smallint $$;
+create or replace function public.cvt_bit(numeric) returns public.tbit language sql immutable as $$ select case when $1 is null then null when $1 = 0 then 0 else 1 end::smallint $$;
+create or replace function public.cvt_bit(boolean) returns public.tbit language sql immutable as $$ select $1::int::smallint $$;
 
 -- Other built-ins the code calls.
 create or replace function public.len(text) returns integer language sql immutable as $$ select length(rtrim($1)) $$;
