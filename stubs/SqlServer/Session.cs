@@ -19,37 +19,158 @@ namespace BraleZo.SqlServer
 
         public Session(TcpClient client) { this.client = client; }
 
-        readonly System.Collections.Concurrent.BlockingCollection<(byte Type, byte Statut, byte[] Donnees)> file = new System.Collections.Concurrent.BlockingCollection<(byte, byte, byte[])>();
+        /// <summary>A MARS (SMP) session: its own request stream and send window.</summary>
+        class Canal
+        {
+            public ushort Sid;
+            public uint SeqEnvoi, Fenetre = 4, SeqRecu;
+            public readonly Queue<byte[]> Attente = new Queue<byte[]>();
+            public MemoryStream Message = new MemoryStream();
+            public byte Statut;
+        }
+
+        readonly System.Collections.Concurrent.BlockingCollection<(ushort Sid, byte Type, byte Statut, byte[] Donnees)> file = new System.Collections.Concurrent.BlockingCollection<(ushort, byte, byte, byte[])>();
         readonly object verrou = new object();
-        bool enCours, attention;
+        readonly Dictionary<ushort, Canal> canaux = new Dictionary<ushort, Canal>();
+        bool mars, marsDemande, enCours, attention;
+        ushort sidCourant;
+
+        void Lire(byte[] buf, int n)
+        {
+            int lu = 0;
+            while (lu < n)
+            {
+                int k = flux.Read(buf, lu, n - lu);
+                if (k <= 0) throw new EndOfStreamException();
+                lu += k;
+            }
+        }
 
         /// <summary>Reads requests on its own thread so that an attention can cancel the running one.</summary>
-        void Lire()
+        void Lecture()
         {
             try
             {
                 var lecteur = new LecteurTds(flux);
-                while (true)
+                while (!mars)
                 {
                     byte type = lecteur.LireMessage(out var donnees);
-                    if (Executeur.Trace) Console.Error.WriteLine("paquet 0x" + type.ToString("X2") + " statut " + lecteur.Statut);
-                    if (type == 0x06)
+                    if (type == 0x12)
                     {
-                        lock (verrou)
-                        {
-                            if (enCours) { attention = true; ex.Interrompre(); continue; }
-                            var e = new EcrivainTds();
-                            e.Done(0xFD, EcrivainTds.DoneAttn, 0, 0);
-                            e.Envoyer(flux, taillePaquet);
-                        }
+                        var e = new EcrivainTds();
+                        marsDemande = Prelogin(new Tampon(donnees), e);
+                        Envoyer(0, e);
                         continue;
                     }
-                    lock (verrou) enCours = true;
-                    file.Add((type, lecteur.Statut, donnees));
+                    if (type == 0x10 || type == 0x11)
+                    {
+                        // Login answered here: with MARS the client speaks SMP right after LOGINACK.
+                        var e = new EcrivainTds();
+                        ex.E = e;
+                        bool ok = type == 0x10 ? Login(new Tampon(donnees), e) : Accepter(e);
+                        Envoyer(0, e);
+                        if (!ok) { client.Close(); break; }
+                        if (defiNtlm == null || type == 0x11) mars = marsDemande;
+                        continue;
+                    }
+                    Recu(0, type, lecteur.Statut, donnees);
+                }
+                var entete = new byte[16];
+                while (true)
+                {
+                    Lire(entete, 16);
+                    var sid = BitConverter.ToUInt16(entete, 2);
+                    var longueur = BitConverter.ToInt32(entete, 4);
+                    var seq = BitConverter.ToUInt32(entete, 8);
+                    var fenetre = BitConverter.ToUInt32(entete, 12);
+                    var donnees = new byte[longueur - 16];
+                    Lire(donnees, donnees.Length);
+                    byte drapeaux = entete[1];
+                    if (Executeur.Trace) Console.Error.WriteLine("smp " + BitConverter.ToString(entete) + " +" + donnees.Length);
+                    lock (verrou)
+                    {
+                        canaux.TryGetValue(sid, out var c);
+                        if (drapeaux == 0x01) { canaux[sid] = c = new Canal { Sid = sid }; Ecrire(Smp(0x02, c, null)); continue; }
+                        if (c == null) continue;
+                        if (drapeaux == 0x04) { canaux.Remove(sid); Ecrire(Smp(0x04, c, null)); continue; }
+                        c.Fenetre = fenetre;
+                        if (drapeaux == 0x08) c.SeqRecu = seq;
+                        Pomper(c);
+                        if (drapeaux != 0x08) continue;
+                        // DATA: TDS packets of this session
+                        for (int pos = 0; pos + 8 <= donnees.Length;)
+                        {
+                            int l = (donnees[pos + 2] << 8) | donnees[pos + 3];
+                            if (c.Message.Length == 0) c.Statut = 0;
+                            c.Statut |= donnees[pos + 1];
+                            c.Message.Write(donnees, pos + 8, l - 8);
+                            if ((donnees[pos + 1] & 1) != 0)
+                            {
+                                var m = c.Message.ToArray();
+                                c.Message = new MemoryStream();
+                                Recu(sid, donnees[pos], c.Statut, m);
+                            }
+                            pos += l;
+                        }
+                        if (c.SeqRecu % 64 == 0) Ecrire(Smp(0x02, c, null));
+                    }
                 }
             }
             catch (Exception) { }
             finally { file.CompleteAdding(); }
+        }
+
+        void Recu(ushort sid, byte type, byte statut, byte[] donnees)
+        {
+            if (Executeur.Trace) Console.Error.WriteLine("paquet 0x" + type.ToString("X2") + " statut " + statut + " session " + sid);
+            if (type == 0x06)
+            {
+                lock (verrou)
+                {
+                    if (enCours && sidCourant == sid) { attention = true; ex.Interrompre(); return; }
+                    var e = new EcrivainTds();
+                    e.Done(0xFD, EcrivainTds.DoneAttn, 0, 0);
+                    Envoyer(sid, e);
+                }
+                return;
+            }
+            file.Add((sid, type, statut, donnees));
+        }
+
+        byte[] Smp(byte drapeaux, Canal c, byte[] donnees)
+        {
+            int n = 16 + (donnees?.Length ?? 0);
+            var b = new byte[n];
+            b[0] = 0x53; b[1] = drapeaux;
+            BitConverter.GetBytes(c.Sid).CopyTo(b, 2);
+            BitConverter.GetBytes(n).CopyTo(b, 4);
+            BitConverter.GetBytes(c.SeqEnvoi).CopyTo(b, 8);
+            BitConverter.GetBytes(c.SeqRecu + 1000).CopyTo(b, 12);
+            donnees?.CopyTo(b, 16);
+            return b;
+        }
+
+        void Ecrire(byte[] b) { flux.Write(b, 0, b.Length); flux.Flush(); }
+
+        void Pomper(Canal c)
+        {
+            while (c.Attente.Count > 0 && c.SeqEnvoi < c.Fenetre)
+            {
+                c.SeqEnvoi++;
+                Ecrire(Smp(0x08, c, c.Attente.Dequeue()));
+            }
+        }
+
+        void Envoyer(ushort sid, EcrivainTds e)
+        {
+            lock (verrou)
+            {
+                var paquets = e.Paquets(taillePaquet);
+                if (!mars) { foreach (var p in paquets) flux.Write(p, 0, p.Length); flux.Flush(); return; }
+                if (!canaux.TryGetValue(sid, out var c)) return;
+                foreach (var p in paquets) c.Attente.Enqueue(p);
+                Pomper(c);
+            }
         }
 
         public void Servir()
@@ -58,18 +179,16 @@ namespace BraleZo.SqlServer
             {
                 client.NoDelay = true;
                 flux = client.GetStream();
-                new System.Threading.Thread(Lire) { IsBackground = true }.Start();
-                foreach (var (type, statut, donnees) in file.GetConsumingEnumerable())
+                new System.Threading.Thread(Lecture) { IsBackground = true }.Start();
+                foreach (var (sid, type, statut, donnees) in file.GetConsumingEnumerable())
                 {
                     var e = new EcrivainTds();
                     ex.E = e;
+                    lock (verrou) { enCours = true; sidCourant = sid; }
                     if ((statut & 0x18) != 0) ex.Reinitialiser();
                     bool fin = false;
                     switch (type)
                     {
-                        case 0x12: Prelogin(e); break;
-                        case 0x10: if (!Login(new Tampon(donnees), e)) fin = true; break;
-                        case 0x11: Sspi(e); break;
                         case 0x01: Lot(new Tampon(donnees), e); break;
                         case 0x03: Rpc(new Tampon(donnees), e); break;
                         case 0x0E: Transaction(new Tampon(donnees), e); break;
@@ -88,7 +207,7 @@ namespace BraleZo.SqlServer
                         if (attention) e.Done(0xFD, EcrivainTds.DoneAttn, 0, 0);
                         attention = false;
                         enCours = false;
-                        e.Envoyer(flux, taillePaquet);
+                        Envoyer(sid, e);
                     }
                     if (fin) return;
                 }
@@ -103,8 +222,16 @@ namespace BraleZo.SqlServer
             }
         }
 
-        void Prelogin(EcrivainTds e)
+        /// <summary>Answers PRELOGIN; returns whether the client asks for MARS (then granted).</summary>
+        bool Prelogin(Tampon t, EcrivainTds e)
         {
+            bool mars = false;
+            for (int i = 0; i + 5 <= t.B.Length && t.B[i] != 0xFF; i += 5)
+                if (t.B[i] == 4)
+                {
+                    int off = (t.B[i + 1] << 8) | t.B[i + 2];
+                    mars = off < t.B.Length && t.B[off] == 1;
+                }
             // VERSION, ENCRYPTION (not supported), INSTOPT, THREADID, MARS; then the data.
             var options = new (byte Id, byte[] Val)[]
             {
@@ -112,7 +239,7 @@ namespace BraleZo.SqlServer
                 (1, new byte[] { 2 }),
                 (2, new byte[] { 0 }),
                 (3, new byte[0]),
-                (4, new byte[] { 0 }),
+                (4, new byte[] { (byte)(mars ? 1 : 0) }),
             };
             int pos = options.Length * 5 + 1;
             foreach (var o in options)
@@ -122,6 +249,7 @@ namespace BraleZo.SqlServer
             }
             e.U8(0xFF);
             foreach (var o in options) e.Octets(o.Val);
+            return mars;
         }
 
         bool Login(Tampon t, EcrivainTds e)
@@ -160,8 +288,6 @@ namespace BraleZo.SqlServer
             defiNtlm = m.ToArray();
             e.U8(0xED); e.U16(defiNtlm.Length); e.Octets(defiNtlm);
         }
-
-        void Sspi(EcrivainTds e) => Accepter(e);
 
         bool Accepter(EcrivainTds e)
         {

@@ -1,5 +1,6 @@
 // Stand-in for Microsoft SQL Server: the TDS 7.x wire format (packets in, tokens out).
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net.Sockets;
 using System.Text;
@@ -132,9 +133,11 @@ namespace BraleZo.SqlServer
             U8(jeton); U16(statut); U16(cmd); I64(lignes);
         }
 
-        public void Envoyer(Stream flux, int tailleMax, byte type = 4)
+        /// <summary>The response cut into TDS packets of at most tailleMax bytes.</summary>
+        public List<byte[]> Paquets(int tailleMax, byte type = 4)
         {
             var donnees = M.ToArray();
+            var liste = new List<byte[]>();
             int utile = tailleMax - 8, pos = 0, num = 1;
             do
             {
@@ -145,11 +148,11 @@ namespace BraleZo.SqlServer
                 paquet[2] = (byte)((n + 8) >> 8); paquet[3] = (byte)(n + 8);
                 paquet[4] = 0; paquet[5] = 51; paquet[6] = (byte)num++; paquet[7] = 0;
                 Array.Copy(donnees, pos, paquet, 8, n);
-                flux.Write(paquet, 0, paquet.Length);
+                liste.Add(paquet);
                 pos += n;
             } while (pos < donnees.Length);
-            flux.Flush();
             M = new MemoryStream();
+            return liste;
         }
     }
 }
