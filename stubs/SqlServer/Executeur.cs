@@ -554,6 +554,7 @@ namespace BraleZo.SqlServer
                         return;
                     }
                 case "sp_reset_connection": Reinitialiser(); return;
+                case "sp_addextendedproperty": case "sp_updateextendedproperty": case "sp_dropextendedproperty": case "sp_configure": case "sp_dboption": return;
                 case "sp_tablecollations_100": case "sp_tablecollations_90": case "sp_tablecollations":
                     Requete(lot, "select a.attnum::int as colid, a.attname::text as name, case when t.typname in ('citext', 'text', 'varchar', 'bpchar') then '\\x0c04d00000'::bytea end as tds_collation, "
                         + "case when t.typname in ('citext', 'text', 'varchar', 'bpchar') then 'French_CI_AS' end as collation from pg_attribute a join pg_type t on t.oid = a.atttypid "

@@ -153,6 +153,7 @@ namespace BraleZo.SqlServer
                             if (Est(s, TSqlTokenType.Dot) && (EstMot(Suivant(s, fin), "dbo") || EstMot(Suivant(s, fin), "sys") || EstMot(Suivant(s, fin), "information_schema"))
                                 && !nom.Equals("dbo", StringComparison.OrdinalIgnoreCase) && !nom.Equals("sys", StringComparison.OrdinalIgnoreCase)) { i = s; break; } // base.dbo.table
                             if (Ddl && nom.Equals("TEXTIMAGE_ON", StringComparison.OrdinalIgnoreCase)) { i = s; break; }
+                            if (Ddl && nom.Equals("ROWGUIDCOL", StringComparison.OrdinalIgnoreCase)) break;
                             if (nom.Equals("information_schema", StringComparison.OrdinalIgnoreCase)) { sb.Append("isc"); break; }
                             sb.Append(Ident(nom));
                             break;
@@ -215,10 +216,21 @@ namespace BraleZo.SqlServer
                             sb.Append(j.Text);
                             break;
                         }
-                    case TSqlTokenType.Bang:
-                        sb.Append(j.Text);
+                    case TSqlTokenType.HexLiteral:
+                        sb.Append("'\\x" + j.Text.Substring(2) + "'::bytea");
                         break;
+                    case TSqlTokenType.Collate:
+                        i = Suivant(i, fin);
+                        break;
+                    case TSqlTokenType.Not:
+                        {
+                            int s1 = Suivant(i, fin), s2 = Suivant(s1, fin);
+                            if (Ddl && Est(s1, TSqlTokenType.For) && EstMot(s2, "REPLICATION")) { i = s2; break; }
+                            sb.Append(j.Text);
+                            break;
+                        }
                     default:
+                        if (Ddl && j.Text.Equals("ROWGUIDCOL", StringComparison.OrdinalIgnoreCase)) break;
                         sb.Append(j.Text == "^" ? "#" : j.Text);
                         break;
                 }
@@ -327,7 +339,7 @@ namespace BraleZo.SqlServer
                         case "char": case "nchar": return "chr(" + string.Join(", ", args) + ")";
                         case "getdate": case "getutcdate": case "sysdatetime": case "len": case "charindex": case "space": case "replicate": case "newid":
                         case "isnumeric": case "db_name": case "db_id": case "object_id": case "object_name": case "scope_identity": case "year": case "month": case "day":
-                        case "datalength": case "serverproperty": case "suser_sname": case "user_name": case "host_name": case "ident_current": case "str": case "eomonth":
+                        case "datalength": case "serverproperty": case "col_length": case "suser_sname": case "user_name": case "host_name": case "ident_current": case "str": case "eomonth":
                             return "public." + nom + "(" + string.Join(", ", args) + ")";
                         case "round":
                             return (args.Count == 3 ? "public.round(" : "round(") + string.Join(", ", args) + ")";

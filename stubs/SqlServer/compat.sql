@@ -172,6 +172,10 @@ create or replace function public.ident_current(text) returns bigint language sq
   select last_value from pg_sequences where sequencename = (select split_part(pg_get_serial_sequence('dbo.' || public.nom_objet($1), a.attname), '.', 2)
     from pg_attribute a where a.attrelid = ('dbo.' || public.nom_objet($1))::regclass and a.attidentity <> '' limit 1) $$;
 
+create or replace function public.col_length(t text, c text) returns integer language sql stable as $$
+  select (case when a.attlen > 0 then a.attlen when a.atttypmod > 4 then a.atttypmod - 4 else -1 end)::int from pg_attribute a
+  where a.attrelid = to_regclass('dbo.' || quote_ident(public.nom_objet(t))) and a.attname = lower(c) and not a.attisdropped $$;
+
 -- System catalogs the code reads.
 create or replace view sys.databases as
   select datname::ext.citext as name, oid::bigint::int as database_id, now()::timestamp as create_date, 'ONLINE'::ext.citext as state_desc,
