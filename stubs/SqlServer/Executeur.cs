@@ -18,6 +18,7 @@ namespace BraleZo.SqlServer
 
         NpgsqlConnection cn;
         public string Base = "master";
+        string baseInitiale;
         public EcrivainTds E;
         public bool Rpc;
         int nbTran;
@@ -106,6 +107,7 @@ namespace BraleZo.SqlServer
             cn?.Dispose();
             cn = c;
             Base = bd;
+            baseInitiale = baseInitiale ?? bd;
         }
 
         public void Dispose() { try { cn?.Dispose(); } catch { } }
@@ -147,9 +149,11 @@ namespace BraleZo.SqlServer
         public void Reinitialiser()
         {
             if (nbTran > 0) { nbTran = 0; try { Sql("rollback"); } catch { } }
-            nocount = false;
+            nocount = fmtonly = false;
+            bulk = null;
             identityInsert.Clear();
             curseurs.Clear();
+            if (baseInitiale != null && Base != baseInitiale) Ouvrir(baseInitiale);
         }
 
         // ---------- batches ----------

@@ -339,7 +339,7 @@ namespace BraleZo.SqlServer
                         case "char": case "nchar": return "chr(" + string.Join(", ", args) + ")";
                         case "getdate": case "getutcdate": case "sysdatetime": case "len": case "charindex": case "space": case "replicate": case "newid":
                         case "isnumeric": case "db_name": case "db_id": case "object_id": case "object_name": case "scope_identity": case "year": case "month": case "day":
-                        case "datalength": case "serverproperty": case "col_length": case "suser_sname": case "user_name": case "host_name": case "ident_current": case "str": case "eomonth":
+                        case "datalength": case "serverproperty": case "col_length": case "objectproperty": case "suser_sname": case "user_name": case "host_name": case "ident_current": case "str": case "eomonth":
                             return "public." + nom + "(" + string.Join(", ", args) + ")";
                         case "round":
                             return (args.Count == 3 ? "public.round(" : "round(") + string.Join(", ", args) + ")";

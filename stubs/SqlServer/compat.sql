@@ -163,6 +163,10 @@ create or replace function public.object_id(text) returns integer language sql s
     (select oid::bigint::int from pg_trigger where tgname = public.nom_objet($1) and not tgisinternal limit 1),
     (select c.oid::bigint::int from pg_constraint c join pg_namespace n on n.oid = c.connamespace where c.conname = public.nom_objet($1) and n.nspname = 'dbo' limit 1)) $$;
 create or replace function public.object_id(text, text) returns integer language sql stable as $$ select public.object_id($1) $$;
+create or replace function public.objectproperty(integer, text) returns integer language sql stable as $$
+  select case lower($2) when 'isusertable' then (select (relkind = 'r')::int from pg_class where oid = $1::bigint::oid)
+    when 'istrigger' then (select 1 from pg_trigger where oid = $1::bigint::oid)
+    when 'isview' then (select (relkind = 'v')::int from pg_class where oid = $1::bigint::oid) else null end $$;
 create or replace function public.object_name(integer) returns text language sql stable as $$
   select coalesce((select relname::text from pg_class where oid = $1::bigint::oid), (select tgname::text from pg_trigger where oid = $1::bigint::oid)) $$;
 create or replace function public.serverproperty(text) returns text language sql stable as $$
