@@ -31,6 +31,18 @@ do $$ begin
   create operator public.<> (leftarg = text, rightarg = ext.citext, function = public.ci_ne, negator = operator(public.=), restrict = neqsel, join = neqjoinsel);
 exception when duplicate_function or duplicate_object then null; end $$;
 
+-- A string compared with a number is read as a number, as SQL Server converts it.
+create or replace function public.num_eq(ext.citext, numeric) returns boolean language sql immutable as $$ select case when $1::text ~ '^\s*[-+]?(\d+\.?\d*|\.\d+)\s*$' then $1::text::numeric = $2 else false end $$;
+create or replace function public.num_ne(ext.citext, numeric) returns boolean language sql immutable as $$ select not public.num_eq($1, $2) $$;
+create or replace function public.num_eq(numeric, ext.citext) returns boolean language sql immutable as $$ select public.num_eq($2, $1) $$;
+create or replace function public.num_ne(numeric, ext.citext) returns boolean language sql immutable as $$ select not public.num_eq($2, $1) $$;
+do $$ begin
+  create operator public.= (leftarg = ext.citext, rightarg = numeric, function = public.num_eq, negator = operator(public.<>));
+  create operator public.<> (leftarg = ext.citext, rightarg = numeric, function = public.num_ne, negator = operator(public.=));
+  create operator public.= (leftarg = numeric, rightarg = ext.citext, function = public.num_eq, negator = operator(public.<>));
+  create operator public.<> (leftarg = numeric, rightarg = ext.citext, function = public.num_ne, negator = operator(public.=));
+exception when duplicate_function or duplicate_object then null; end $$;
+
 -- String '+', datetime + days.
 create or replace function public.plus_jours(timestamp, integer) returns timestamp language sql immutable as $$ select $1 + $2 * interval '1 day' $$;
 create or replace function public.moins_jours(timestamp, integer) returns timestamp language sql immutable as $$ select $1 - $2 * interval '1 day' $$;
