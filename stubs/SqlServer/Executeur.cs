@@ -459,9 +459,25 @@ namespace BraleZo.SqlServer
                         .Select(n => (a.TriggerEnforcement == TriggerEnforcement.Enable ? "enable" : "disable") + " trigger " + n));
                     break;
                 case DropIndexStatement d:
-                    sql = string.Join("; ", d.DropIndexClauses.Select(x =>
-                        "drop index if exists dbo." + Lot.Ident(x is DropIndexClause c ? c.Index.Value : ((BackwardsCompatibleDropIndexClause)x).Index.ChildIdentifier.Value)));
-                    break;
+                    // an index whose name another table's index already took was created as <table>_<index>
+                    foreach (var x in d.DropIndexClauses)
+                    {
+                        var (index, table) = x is DropIndexClause c ? (c.Index.Value, c.Object?.BaseIdentifier.Value)
+                            : (((BackwardsCompatibleDropIndexClause)x).Index.ChildIdentifier.Value, ((BackwardsCompatibleDropIndexClause)x).Index.BaseIdentifier.Value);
+                        Requete(lot, table == null ? "drop index if exists dbo." + Lot.Ident(index) : "select public.supprimer_index(" + Valeurs.Litteral(table) + ", " + Valeurs.Litteral(index) + ")", true, out _);
+                    }
+                    Done(0, -1);
+                    return;
+                case CreateIndexStatement ci:
+                    sql = lot.Racine(s, true);
+                    try { Requete(lot, sql, false, out _, 0); }
+                    catch (PostgresException e) when (e.SqlState == "42P07" && Scalaire("select 1 from pg_indexes where schemaname = 'dbo' and indexname = " + Valeurs.Litteral(Lot.Ident(ci.Name.Value).Trim('"')) + " and tablename <> " + Valeurs.Litteral(Lot.Ident(ci.OnName.BaseIdentifier.Value).Trim('"'))) != null)
+                    {
+                        var nom = lot.T(ci.Name).Trim();
+                        int k = sql.IndexOf(nom, StringComparison.Ordinal);
+                        Requete(lot, sql.Substring(0, k) + Lot.Ident(ci.OnName.BaseIdentifier.Value + "_" + ci.Name.Value) + sql.Substring(k + nom.Length), false, out _, 0);
+                    }
+                    return;
                 case AlterViewStatement v:
                     sql = "create or replace view " + lot.Racine(v.SchemaObjectName) + " as " + lot.Racine(v.SelectStatement);
                     break;
@@ -475,7 +491,7 @@ namespace BraleZo.SqlServer
                 case TruncateTableStatement tt:
                     sql = lot.Racine(s) + " restart identity";
                     break;
-                case CreateTableStatement _: case CreateIndexStatement _: case AlterTableStatement _:
+                case CreateTableStatement _: case AlterTableStatement _:
                     sql = lot.Racine(s, true);
                     break;
                 default:

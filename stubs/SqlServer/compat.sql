@@ -266,6 +266,16 @@ create or replace view isc.referential_constraints as
   from information_schema.referential_constraints where constraint_schema = 'dbo';
 create or replace view isc.schemata as select catalog_name::ext.citext, schema_name::ext.citext from information_schema.schemata;
 
+-- DROP INDEX i ON t: the index of that table, named i or t_i.
+create or replace function public.supprimer_index(t text, i text) returns void language plpgsql as $$
+declare n text;
+begin
+  for n in select indexname from pg_indexes where schemaname = 'dbo' and tablename = public.nom_objet(t)
+      and indexname in (public.nom_objet(i), public.nom_objet(t) || '_' || public.nom_objet(i)) loop
+    execute format('drop index dbo.%I', n);
+  end loop;
+end $$;
+
 -- IDENTITY: SET IDENTITY_INSERT ... OFF and DBCC CHECKIDENT.
 create or replace function public.colonne_identite(t text) returns text language sql stable as $$
   select a.attname::text from pg_attribute a where a.attrelid = ('dbo.' || public.nom_objet(t))::regclass and a.attidentity <> '' limit 1 $$;
