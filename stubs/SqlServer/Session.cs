@@ -1,4 +1,4 @@
-// Stand-in for Microsoft SQL Server: one client connection (PRELOGIN, LOGIN7, batches, RPC, transactions, attention).
+// Stand-in for Microsoft SQL Server: one client connection (PRELOGIN, LOGIN7, MARS sessions, batches, RPC, transactions, bulk load, attention).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,7 +13,6 @@ namespace BraleZo.SqlServer
         Stream flux;
         int taillePaquet = 4096;
         readonly Executeur ex = new Executeur();
-        byte[] defiNtlm;
         string baseLogin;
         uint versionTds;
 
@@ -62,15 +61,15 @@ namespace BraleZo.SqlServer
                         Envoyer(0, e);
                         continue;
                     }
-                    if (type == 0x10 || type == 0x11)
+                    if (type == 0x10)
                     {
-                        // Login answered here: with MARS the client speaks SMP right after LOGINACK.
+                        // Login answered here (any login, any password): with MARS the client speaks SMP right after LOGINACK.
                         var e = new EcrivainTds();
                         ex.E = e;
-                        bool ok = type == 0x10 ? Login(new Tampon(donnees), e) : Accepter(e);
+                        bool ok = Login(new Tampon(donnees), e);
                         Envoyer(0, e);
                         if (!ok) { client.Close(); break; }
-                        if (defiNtlm == null || type == 0x11) mars = marsDemande;
+                        mars = marsDemande;
                         continue;
                     }
                     Recu(0, type, lecteur.Statut, donnees);
@@ -186,7 +185,6 @@ namespace BraleZo.SqlServer
                     ex.E = e;
                     lock (verrou) { enCours = true; sidCourant = sid; }
                     if ((statut & 0x18) != 0) ex.Reinitialiser();
-                    bool fin = false;
                     switch (type)
                     {
                         case 0x01: Lot(new Tampon(donnees), e); break;
@@ -209,7 +207,6 @@ namespace BraleZo.SqlServer
                         enCours = false;
                         Envoyer(sid, e);
                     }
-                    if (fin) return;
                 }
             }
             catch (EndOfStreamException) { }
@@ -258,35 +255,9 @@ namespace BraleZo.SqlServer
             versionTds = BitConverter.ToUInt32(b, 4);
             int demande = BitConverter.ToInt32(b, 8);
             if (demande >= 512 && demande <= 32767) taillePaquet = demande;
-            bool integree = (b[25] & 0x80) != 0;
             string Champ(int off) { int ib = BitConverter.ToUInt16(b, off), cch = BitConverter.ToUInt16(b, off + 2); return cch == 0 ? "" : Encoding.Unicode.GetString(b, ib, cch * 2); }
             baseLogin = Champ(68);
-            if (integree)
-            {
-                // NTLM: answer the NEGOTIATE with a CHALLENGE; any AUTHENTICATE that follows is accepted.
-                int ib = BitConverter.ToUInt16(b, 78), cb = BitConverter.ToUInt16(b, 80);
-                if (cb > 0 && cb >= 8 && Encoding.ASCII.GetString(b, ib, 7) == "NTLMSSP")
-                {
-                    EcrireDefi(e);
-                    return true;
-                }
-            }
             return Accepter(e);
-        }
-
-        void EcrireDefi(EcrivainTds e)
-        {
-            var m = new MemoryStream();
-            var w = new BinaryWriter(m);
-            w.Write(Encoding.ASCII.GetBytes("NTLMSSP\0")); w.Write(2);
-            w.Write((short)0); w.Write((short)0); w.Write(48);            // target name (empty)
-            w.Write(0x00028233 | 0x00800000);                             // flags: unicode, NTLM, always sign, target info, version? (no)
-            var defi = new byte[8]; new Random().NextBytes(defi); w.Write(defi);
-            w.Write(0L);                                                    // reserved
-            w.Write((short)4); w.Write((short)4); w.Write(48);            // target info: MsvAvEOL
-            w.Write(0);                                                     // MsvAvEOL
-            defiNtlm = m.ToArray();
-            e.U8(0xED); e.U16(defiNtlm.Length); e.Octets(defiNtlm);
         }
 
         bool Accepter(EcrivainTds e)
