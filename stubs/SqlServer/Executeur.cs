@@ -499,6 +499,7 @@ namespace BraleZo.SqlServer
                     sql = lot.Racine(s);
                     break;
             }
+            if (!(s is SelectStatement || s is InsertStatement || s is UpdateStatement || s is DeleteStatement)) lock (domaines) domaines.Clear();
             forces = Forces(s);
             try { Requete(lot, sql, false, out long n0, Commande(s)); rowcount = Math.Max(n0, 0); }
             finally { forces = null; }
