@@ -178,6 +178,7 @@ namespace BraleZo.SqlServer
             catch (Exception ex)
             {
                 Erreur(ex, lot);
+                Console.Error.WriteLine("erreur renvoyée : " + ex.Message.Split('\n')[0] + " :: " + (sql.Length > 400 ? sql.Substring(0, 400) + "…" : sql).Replace('\n', ' '));
                 return false;
             }
         }

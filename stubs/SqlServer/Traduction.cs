@@ -360,6 +360,14 @@ namespace BraleZo.SqlServer
             public override void Visit(LeftFunctionCall c) => l.Remplacer(c, () => "left(" + string.Join(", ", c.Parameters.Select((p, i) => i == 0 ? "(" + l.T(p).Trim() + ")::text" : l.T(p).Trim())) + ")");
             public override void Visit(RightFunctionCall c) => l.Remplacer(c, () => "right(" + string.Join(", ", c.Parameters.Select((p, i) => i == 0 ? "(" + l.T(p).Trim() + ")::text" : l.T(p).Trim())) + ")");
 
+            public override void Visit(UnqualifiedJoin u)
+            {
+                if (u.UnqualifiedJoinType == UnqualifiedJoinType.OuterApply)
+                    l.Remplacer(u, () => l.T(u.FirstTableReference).Trim() + " left join lateral " + l.T(u.SecondTableReference).Trim() + " on true");
+                else if (u.UnqualifiedJoinType == UnqualifiedJoinType.CrossApply)
+                    l.Remplacer(u, () => l.T(u.FirstTableReference).Trim() + " cross join lateral " + l.T(u.SecondTableReference).Trim());
+            }
+
             public override void Visit(PivotedTableReference pv)
             {
                 l.Remplacer(pv, () =>
