@@ -390,7 +390,7 @@ namespace BraleZo.SqlServer
                 if (q.TopRowFilter == null) return;
                 var top = q.TopRowFilter;
                 l.Remplacer(top, () => "");
-                l.Ajouter(q.LastTokenIndex, () => " limit " + l.T(top.Expression).Trim());
+                if (!top.Percent) l.Ajouter(q.LastTokenIndex, () => " limit " + l.T(top.Expression).Trim());
             }
 
             public override void Visit(ColumnDefinition c)
