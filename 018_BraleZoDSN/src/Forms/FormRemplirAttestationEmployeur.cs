@@ -198,7 +198,7 @@ ORDER BY p.paye_id DESC";
                     float ligne_height = tableau_height_point / ligne_tableau2_count;
 
 
-                    Font font = new Font(iTextSharp.text.Font.FontFamily.HELVETICA, 6.5f, iTextSharp.text.Font.NORMAL, BaseColor.BLACK);
+                    Font font = new Font(iTextSharp.text.Font.HELVETICA, 6.5f, iTextSharp.text.Font.NORMAL, BaseColor.Black);
 
                     // Rows are newest first, and writing starts at row 2, so the two most recent
                     // pays are not written. The first page uses i itself as the line index, which
