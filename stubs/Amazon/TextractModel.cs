@@ -90,14 +90,11 @@ namespace Amazon.Textract.Model
     public class ExpenseType
     {
         public string Text { get; set; }
-        public float Confidence { get; set; }
     }
 
     public class ExpenseDetection
     {
         public string Text { get; set; }
-        public float Confidence { get; set; }
-        public Geometry Geometry { get; set; }
     }
 
     public class Block
@@ -107,7 +104,6 @@ namespace Amazon.Textract.Model
         public string Text { get; set; }
         public float Confidence { get; set; }
         public int ColumnIndex { get; set; }
-        public int RowIndex { get; set; }
         public Geometry Geometry { get; set; }
         public List<Relationship> Relationships { get; set; } = new List<Relationship>();
     }
@@ -119,14 +115,5 @@ namespace Amazon.Textract.Model
 
     public class Geometry
     {
-        public BoundingBox BoundingBox { get; set; }
-    }
-
-    public class BoundingBox
-    {
-        public float Left { get; set; }
-        public float Top { get; set; }
-        public float Width { get; set; }
-        public float Height { get; set; }
     }
 }

@@ -5,7 +5,6 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using Amazon;
 using Amazon.S3;
-using Amazon.S3.Transfer;
 using Amazon.Textract;
 using Amazon.Textract.Model;
 

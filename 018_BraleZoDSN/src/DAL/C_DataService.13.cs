@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Entity;
 using System.Linq;
-using TablesFoxPro;
 
 namespace BraleZo.DSN.DAL
 {

@@ -6,7 +6,7 @@ namespace BraleZo.DSN.DAL
     using System.Data.Entity.Core.EntityClient;
     using System.Data.SqlClient;
     using System.Linq;
-    using TablesFoxPro;
+    using static TablesFoxPro;
 
     public partial class C_DataService
     {

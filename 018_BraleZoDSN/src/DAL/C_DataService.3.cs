@@ -4,7 +4,6 @@ using System.Linq;
 using BraleZo.BD;
 using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
-using TablesFoxPro;
 using LinqToVfp;
 
 namespace BraleZo.DSN.DAL

@@ -13,7 +13,6 @@ using BraleZo.DSN.Classe.C_Enum;
 using BraleZo.DSN.Forms;
 using BraleZo.DSN.Services;
 using BraleZo.RecupErreur.Classe;
-using LinqToVfp.Evaluator;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -8,7 +8,7 @@ using System.Data;
 using System.Data.Common;
 using System.Data.Entity;
 using System.Linq;
-using TablesFoxPro;
+using static BraleZo.DSN.DAL.TablesFoxPro;
 
 namespace BraleZo.DSN.DAL
 {
