@@ -19,7 +19,6 @@ namespace BraleZo.GestionCommerciale
     using Infragistics.Win.UltraWinTabControl;
     using Infragistics.Win.UltraWinTabs;
     using Infragistics.Win.UltraWinToolbars;
-    using Microsoft.Reporting.WinForms;
 
     #endregion
 

@@ -16,10 +16,8 @@ using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
-using Syncfusion.Styles;
 
 using BraleZo.GestionCommerciale.divers;
-using Syncfusion.WinForms.Controls;
 
 namespace BraleZo.GestionCommerciale
 {

@@ -29,7 +29,6 @@ using BraleZo.GestionCommerciale.application.ventes.facturation;
 using BraleZo.GestionFacture;
 using BraleZo.Outils;
 using DefautMail;
-using Syncfusion.Windows.Forms.PivotGrid;
 namespace BraleZo.GestionCommerciale
 {
     public partial class FormFicheArticle : Form

@@ -21,7 +21,6 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Microsoft.Reporting.WinForms;
 using Microsoft.VisualBasic;
 using Zen.Barcode;
 using System.Drawing.Printing;

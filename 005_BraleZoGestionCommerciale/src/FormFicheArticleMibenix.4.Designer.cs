@@ -5,12 +5,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BraleZo.GestionFacture;
-using Syncfusion.Windows.Forms.PivotGrid;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Net.Mail;
 using Syncfusion.XlsIO;
-using Syncfusion.Drawing;
 using Infragistics.Win.UltraWinGrid;
 namespace BraleZo.GestionCommerciale
 {

@@ -12,7 +12,6 @@ using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
 using BraleZo.Cashlogy;
 using BraleZo.Printings;
-using Syncfusion.Windows.Forms.Tools;
 
 namespace BraleZo.GestionCommerciale
 {

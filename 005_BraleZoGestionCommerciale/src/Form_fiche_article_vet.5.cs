@@ -20,9 +20,7 @@ using System.Globalization;
 using BraleZo.ComptaPaye;
 using BraleZo.GestionCommerciale.stocks;
 using BraleZo.GestionCommerciale.stocks.article.ListeCodeBarre;
-using Microsoft.Reporting.WinForms;
 using Microsoft.VisualBasic.ApplicationServices;
-using ReportParameter = Microsoft.Reporting.WinForms.ReportParameter;
 
 namespace BraleZo.GestionCommerciale
 {

@@ -30,7 +30,6 @@ using Syncfusion.Licensing;
 using System.Security.Cryptography;
 using Infragistics.Win.UltraWinToolbars;
 using Syncfusion.XlsIO;
-using Syncfusion.XlsIO.Implementation;
 using System.Data.OleDb;
 using static BraleZo.GestionCommerciale.Form_fiche_facture_achat4;
 

@@ -18,7 +18,6 @@ using BraleZo.GestionCommerciale.FICHIER;
 using ControlAppli.ConnectDistant;
 using GestionCommerciale.divers;
 using Syncfusion.XlsIO;
-using BraleZo.GestionCommerciale.SyncfusionXlsIO;
 using GestionCommerciale.recup_immat;
 using BraleZo.GestionCommerciale.Village_de_l_Auto.Stat;
 using BraleZo.GestionCommerciale.Village_de_l_Auto;

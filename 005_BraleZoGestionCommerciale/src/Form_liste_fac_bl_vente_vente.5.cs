@@ -24,7 +24,6 @@ using System.Net.Mime;
 using RecupPdf = BraleZo.FormulairePDF.ClassPdfImage;
 using BraleZo.RecupErreur;
 using Syncfusion.XlsIO;
-using Syncfusion.Data;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using BraleZo.GestionCommerciale.comm;//SERVEUR WEB

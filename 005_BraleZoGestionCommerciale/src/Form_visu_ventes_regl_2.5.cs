@@ -21,7 +21,6 @@ using BraleZo.Printings;
 using BraleZo.RecupErreur;
 using BraleZo.Variables;
 using BraleZo.Utilisateur;
-using Microsoft.Reporting.WinForms;
 using BraleZo.Immobilisations;
 using WindowsFormsApplicationWebServiceJson;
 using Infragistics.Win.UltraWinEditors;

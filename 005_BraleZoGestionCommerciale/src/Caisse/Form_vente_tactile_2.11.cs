@@ -8,7 +8,6 @@ using System.IO;
 using BraleZo.Variables;
 using BraleZo.ComptaPaye;
 using Syncfusion.XlsIO;
-using Syncfusion.XlsIO.Implementation;
 using Infragistics.Win.UltraWinChart;
 using System.Data.SqlClient;
 using System.Management;

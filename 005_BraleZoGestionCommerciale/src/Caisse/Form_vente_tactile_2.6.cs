@@ -21,13 +21,9 @@ using System.Linq;
 using BraleZo.Printings;
 using Zen.Barcode;
 using System.IO.Ports;
-using Syncfusion.Windows.Forms.Tools;
-using ch.papers.escpos;
-using ch.papers.escpos.barcode;
 using BraleZo.BL;
 using System.Globalization;
 using static BraleZo.Printings.PrintSpace;
-using OpenNETCF.ComponentModel;
 using OpenNETCF.Desktop.Communication;
 namespace BraleZo.GestionCommerciale.caisse
 {

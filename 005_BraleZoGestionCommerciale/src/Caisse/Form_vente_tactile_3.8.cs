@@ -28,16 +28,10 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.Printing;
 using BraleZo.GestionCommerciale.datasets;
-using Syncfusion.GridCommon;
 using System.Data.SqlClient;
-using Syncfusion.GridHelperClasses;
 using System.Net.NetworkInformation;
 using System.Net.Mail;
-using Microsoft.Reporting.WinForms;
 using System.Data.Odbc;
-using Syncfusion.GridExcelConverter;
-using Syncfusion.PivotAnalysis.Base;
-using Syncfusion.Data.Extensions;
 
 
 using BraleZo.Data;

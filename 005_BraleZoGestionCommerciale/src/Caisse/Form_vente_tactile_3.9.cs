@@ -25,7 +25,6 @@ using static BraleZo.ComptaPaye.Class_printing;
 using Infragistics.Documents.Excel;
 using BraleZo.Norme.bd;
 using BraleZo.GestionCommerciale.methode_commerciale;
-using Syncfusion.Windows.Forms.Tools;
 using System.Media;
 using Infragistics.Win;
 using System.Drawing.Printing;

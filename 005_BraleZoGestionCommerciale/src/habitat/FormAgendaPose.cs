@@ -20,7 +20,6 @@ using System.Linq;
 using Wacom.Signature;
 using Infragistics.Win.Misc;
 using Infragistics.Win.Misc;
-using Syncfusion.Drawing;
 using Syncfusion.WinForms.Input;
 using Syncfusion.WinForms.Input.Enums;
 using Syncfusion.WinForms.Input.Events;

@@ -62,7 +62,6 @@ using Renci.SshNet;
 using Renci.SshNet.Common;
 using Renci.SshNet.Security;
 using Renci.SshNet.Security.Cryptography.Ciphers;
-using Syncfusion.SfInput;
 using Syncfusion.XlsIO;
 using System;
 using System.Data;

@@ -22,8 +22,6 @@ using BraleZo.Outils;
 using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.Class_achat;
 using Infragistics.UltraChart.Resources.Appearance;
-using Syncfusion.Grid.HelperClasses;
-using Syncfusion.Windows.Forms.Grid.Grouping;
 #endregion
 
 namespace BraleZo.GestionCommerciale.stocks

@@ -11,7 +11,6 @@ using BraleZo.Variables;
 using BraleZo.Outils;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinEditors;
-using Syncfusion.Windows.Forms.Grid.Grouping;
 
 namespace BraleZo.GestionCommerciale.stocks
 {

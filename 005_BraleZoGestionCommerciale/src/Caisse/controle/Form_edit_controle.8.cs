@@ -13,7 +13,6 @@ using System.Net.Mail;
 using BraleZo.Emails;
 using BraleZo.GestionCommerciale.caisse.parametres;
 
-using OpenNETCF.IO.Ports;
 using System.Management;
 
 using System.Runtime.InteropServices.ComTypes;

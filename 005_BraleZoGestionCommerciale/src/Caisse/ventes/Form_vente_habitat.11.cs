@@ -17,7 +17,6 @@ using Infragistics.Win.UltraWinToolbars;
 using AutoUpdaterDotNET;
 using BraleZo.FormulairePDF;
 using BraleZo.Data.Modele;
-using Syncfusion.PivotAnalysis.Windows;
 using BraleZo.RecupErreur;
 using Syncfusion.XlsIO;
 using System.Linq.Expressions;

@@ -40,7 +40,6 @@ using BraleZo.Variables;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Renci.SshNet;
-using Syncfusion.Windows.Forms.PivotGrid.XlsIO;
 using System;
 using System.Data;
 using System.Windows.Forms;

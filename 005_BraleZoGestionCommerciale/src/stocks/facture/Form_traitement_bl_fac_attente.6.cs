@@ -20,7 +20,6 @@ using BraleZo.GestionCommerciale.STATS;
 using Microsoft.Win32;
 using BraleZo.GestionCommerciale.Tarifs;
 using Infragistics.Win.UltraWinEditors;
-using edtFTPnet;
 using BraleZo.GestionCommerciale.facture;
 using BraleZo.GestionCommerciale.frd;
 using BraleZo.GestionCommerciale.tarif;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
-using Microsoft.Reporting.WinForms;
 using Infragistics.Win;
 using System.Data.OleDb;
 using System.Data.SqlClient;
