@@ -680,8 +680,8 @@ namespace pdfgenerateur
                         XPoint page = new XPoint(413, 1130);
                         // sommebl() is divided by 100 and shown in the current culture's currency
                         // format, for example 12345 shows as 123.45.
-                        gfx.DrawString(_client[_compteur_client].num_client + "  " + _client[_compteur_client].nom_client + " ( " + (((float)_client[_compteur_client].sommebl()) / 100).ToString("c", CultureInfo.CurrentCulture) + " )", new System.Drawing.Font("Arial", 10, GraphicsUnit.World), new XSolidBrush(Noir), titre);
-                        gfx.DrawString("< Page " + _page.ToString() + "/" + page_imprimer_corrige.ToString() + " >", new System.Drawing.Font("Arial", 10, GraphicsUnit.World), new XSolidBrush(Noir), page);
+                        gfx.DrawString(_client[_compteur_client].num_client + "  " + _client[_compteur_client].nom_client + " ( " + (((float)_client[_compteur_client].sommebl()) / 100).ToString("c", CultureInfo.CurrentCulture) + " )", new XFont("Arial", 10), new XSolidBrush(Noir), titre);
+                        gfx.DrawString("< Page " + _page.ToString() + "/" + page_imprimer_corrige.ToString() + " >", new XFont("Arial", 10), new XSolidBrush(Noir), page);
                     }
                     // Moves to a new row once X notes have been placed, going down by the cell
                     // height plus the 20-unit gap.
@@ -742,7 +742,7 @@ namespace pdfgenerateur
                     // The remark is drawn 110 units below the top of the cell, only when it holds
                     // more than whitespace.
                     if (!string.IsNullOrEmpty(_client[_compteur_client].liste_bl[i].wac_remarque) && !string.IsNullOrWhiteSpace(_client[_compteur_client].liste_bl[i].wac_remarque))
-                        gfx.DrawString("[" + _client[_compteur_client].liste_bl[i].wac_remarque + "]", new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold, GraphicsUnit.World),
+                        gfx.DrawString("[" + _client[_compteur_client].liste_bl[i].wac_remarque + "]", new XFont("Calibri", 9, XFontStyleEx.Bold),
                         new XSolidBrush(Noir), x, y + 110);
 
                     x = x + _size_image_to_print.Width + 15;
