@@ -65,7 +65,10 @@ namespace Syncfusion.WinForms.Input
             {
                 dateSelectionnee = value;
                 if (value.HasValue)
+                {
+                    moisAffiche = PremierDuMois(value.Value);
                     SetDate(value.Value);
+                }
             }
         }
 
