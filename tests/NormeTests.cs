@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using BraleZo.BD;
 using BraleZo.Norme;
 using BraleZo.Norme.FONCTIONS;
 using BraleZo.RecupErreur;
@@ -44,6 +45,31 @@ namespace BraleZo.Tests
             Assert.Equal(41010000, ClassVente.poste_client_centralisateur);
             Assert.Equal(41810000, ClassVente.poste_bl);
             Assert.False(ClassVente.client_gene);
+        }
+    
+        [Fact]
+        public void Numero_de_ticket_commence_au_bloc_du_poste_puis_suit_le_compteur()
+        {
+            var bd = new ClassBD("sql", "BraleZoTestsNorme", "127.0.0.1", "SQLEXPRESS2008");
+            bd.Cmd.Connection.Open();
+            bd.Cmd.CommandText = "if object_id('compteur') is null create table compteur (c_poste int, c_num_ticket bigint, c_signature_ticket nvarchar(255))";
+            bd.Cmd.ExecuteNonQuery();
+            bd.Cmd.CommandText = "delete from compteur where c_poste in (3, 4)";
+            bd.Cmd.ExecuteNonQuery();
+            bd.Cmd.CommandText = "insert into compteur (c_poste, c_num_ticket, c_signature_ticket) values (3, 0, ''), (4, @num, @sign)";
+            bd.AjouterParam("@num", 4000000000000041L);
+            bd.AjouterParam("@sign", "SIG41");
+            bd.Cmd.ExecuteNonQuery();
+            bd.Cmd.Connection.Close();
+            bd.Cmd.Parameters.Clear();
+
+            bool prem; string prec;
+            Assert.Equal(3000000000000001L, ClassFonctions.NumeroTicket(out prem, out prec, 3, bd, "SOC"));
+            Assert.Equal("", prec);
+            Assert.Equal(4000000000000042L, ClassFonctions.NumeroTicket(out prem, out prec, 4, bd, "SOC"));
+            Assert.Equal("SIG41", prec);
+            // Un poste sans compteur n'a pas de numéro
+            Assert.Equal(-1L, ClassFonctions.NumeroTicket(out prem, out prec, 9, bd, "SOC"));
         }
     }
 }
