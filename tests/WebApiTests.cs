@@ -171,6 +171,30 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Vente_comptant_refusee_par_le_controle_de_version()
+        {
+            // The shipped company (structure_bd.sql: soc_id 1) is not among those the controller lets record sales:
+            // the sale is refused before ClassVente, and nothing is written.
+            ServeurWebApi s = Base();
+            s.Executer("delete from societe");
+            s.Executer("insert into societe (soc_id, soc_nom_courant) values ({0}, {1})", (short)1, "SOCIETE DEMO");
+            s.Executer("delete from compteur where c_poste = {0}", (byte)5);
+            s.Executer("insert into compteur (c_agence, c_poste, c_num_ticket, c_num_vente, c_num_reglement, c_num_encaissement) values ({0}, {1}, {2}, {2}, {2}, {2})", (byte)1, (byte)5, 0L);
+            s.Executer("delete from caisse where cais_id = {0}", 9501);
+            s.Executer("insert into caisse (cais_id, cais_fin) values ({0}, {1})", 9501, new DateTime(2024, 6, 4));
+            string json = "{\"Dev_date\":\"2024-06-04T11:00:00\",\"Dev_util\":1,\"Dev_nom\":\"\",\"Dev_poste\":5,\"Dev_agence\":1,\"Comptant\":true,\"Caisse\":9501,\"SousCaisse\":1,"
+                + "\"Elements\":[{\"Ed_ligne\":1,\"Ed_art\":9102,\"Ed_libelle\":\"Huile d'olive 1 l\",\"Ed_famille\":901,\"Ed_qte\":1,\"Ed_pruht\":6.0,\"Ed_ht\":8.25,\"Ed_tva\":1.65,\"Ed_remise\":0,\"Ed_ctva\":1}],"
+                + "\"LReglements\":[{\"mode\":1,\"montant\":9.90,\"a_rendre\":0,\"ordre\":1,\"libelle\":\"ESPECES\"}]}";
+            string[] reponse = s.Appeler("POST", "api/Vente", json, ServeurWebApi.Cle);
+            Assert.Equal("403", reponse[0]);
+            Assert.Contains("version de demonstration", reponse[1]);
+            Assert.Equal("0", s.Valeur("select count(*) from TICKET where t_caisse = {0}", 9501));
+            Assert.Equal("0", s.Valeur("select count(*) from vente where v_caisse = {0}", 9501));
+            Assert.Equal("0", s.Valeur("select count(*) from reglement where regl_caisse = {0}", 9501));
+            Assert.Equal("0", s.Valeur("select c_num_ticket from compteur where c_poste = {0}", (byte)5));
+        }
+
+        [Fact]
         public void Plan_comptable_actif()
         {
             ServeurWebApi s = Base();
