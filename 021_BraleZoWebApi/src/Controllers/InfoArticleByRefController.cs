@@ -49,10 +49,12 @@ namespace BraleZo.WebApi.Controllers
             {
                 // Copies the id to the top level of each entry.
                 articles[i].Art_id = articles[i].Art.Art_Id;
+                // The queries below read the entry through a local: LINQ to Entities cannot translate the list indexer.
+                InfoArticle article_cour = articles[i];
                 if (articles != null)
                 {
                     // One query per article. Distinct drops duplicate reference rows.
-                    articles[i].Liste_Ref = db.ref_article.Where(p => p.ra_art == articles[i].Art.Art_Id).Select(p => new Reference()
+                    articles[i].Liste_Ref = db.ref_article.Where(p => p.ra_art == article_cour.Art.Art_Id).Select(p => new Reference()
                     {
                         Ra_art = p.ra_art,
                         Ra_id = p.ra_id,
@@ -74,11 +76,11 @@ namespace BraleZo.WebApi.Controllers
                                  from ach in db.facture_achat
                                     .Where(o => o.fa_enregistrement > 1000 &&
                                             o.fa_id == elem.ea_fac &&
-                                            elem.ea_art == articles[i].Art.Art_Id)
+                                            elem.ea_art == article_cour.Art.Art_Id)
                                  select new Achats
                                  {
                                      Date = ach.fa_date_facture,
-                                     Qte = db.elem_achat.Where(c => c.ea_art == articles[i].Art.Art_Id && c.ea_fac == ach.fa_id).Select(c => c.ea_qte).Sum(),
+                                     Qte = db.elem_achat.Where(c => c.ea_art == article_cour.Art.Art_Id && c.ea_fac == ach.fa_id).Select(c => c.ea_qte).Sum(),
                                      Montant = 0,
                                      Fournisseur = "",
                                      Enregistrement_Compta = 0
@@ -89,11 +91,11 @@ namespace BraleZo.WebApi.Controllers
                         var b = (from elem in db.elem_bon
                                  from ach in db.Bon_livraison
                                     .Where(o => o.bl_saisi == "O" && o.bl_id == elem.eb_bon &&
-                                            elem.eb_art == articles[i].Art.Art_Id)
+                                            elem.eb_art == article_cour.Art.Art_Id)
                                  select new Achats
                                  {
                                      Date = ach.bl_date_bon,
-                                     Qte = db.elem_bon.Where(c => c.eb_art == articles[i].Art.Art_Id && c.eb_bon == ach.bl_id).Select(c => c.eb_qte).Sum(),
+                                     Qte = db.elem_bon.Where(c => c.eb_art == article_cour.Art.Art_Id && c.eb_bon == ach.bl_id).Select(c => c.eb_qte).Sum(),
                                      Montant = 0,
                                      Fournisseur = "",
                                      Enregistrement_Compta = 0
@@ -125,11 +127,11 @@ namespace BraleZo.WebApi.Controllers
                         }
                     }
 
-                    articles[i].Famille = db.famille.Where(a => (((int)a.fam_id)) == ((int)articles[i].Art.Art_famille)).FirstOrDefault().fam_libelle;
+                    articles[i].Famille = db.famille.Where(a => (((int)a.fam_id)) == ((int)article_cour.Art.Art_famille)).FirstOrDefault().fam_libelle;
 
                     if (articles[i].Art.Art_rayon != null)
                     {
-                        articles[i].Rayon = db.rayon.Where(a => ((int?)((int)a.ray_id)) == ((int?)(int)articles[i].Art.Art_rayon)).FirstOrDefault().ray_libelle;
+                        articles[i].Rayon = db.rayon.Where(a => ((int?)((int)a.ray_id)) == ((int?)(int)article_cour.Art.Art_rayon)).FirstOrDefault().ray_libelle;
                     }
                     else
                     {
