@@ -27,7 +27,7 @@ namespace BraleZo.WebApi.Controllers.stats
 
             var db = new Entities();
             // Sessions are chosen by their close time, and each one appears even with no sale of
-            // the article.
+            // the article (its sums are then 0).
             var cais = from p in db.caisse
                        where p.cais_fin >= deb && p.cais_fin < find
                        orderby p.cais_id
@@ -37,14 +37,14 @@ namespace BraleZo.WebApi.Controllers.stats
                            Date = p.cais_fin,
                            Caisse = p.cais_id,
                            CaTTC = db.vente.Where(x => (x.caisse.cais_id == p.cais_id) && (x.v_art == art_id) && (x.famille.fam_poste_produit != null))
-                                           .Sum(x => x.v_ht + x.v_tva),
+                                           .Sum(x => (decimal?)(x.v_ht + x.v_tva)) ?? 0,
                            CaHT = db.vente.Where(x => (x.caisse.cais_id == p.cais_id) && (x.v_art == art_id) && (x.famille.fam_poste_produit != null))
-                                           .Sum(x => x.v_ht),
+                                           .Sum(x => (decimal?)x.v_ht) ?? 0,
                            NBClients = 0,
                            RevientHT = db.vente.Where(x => (x.caisse.cais_id == p.cais_id) && (x.v_art == art_id) && (x.famille.fam_poste_produit != null))
                                            .Sum(x => x.v_pruht) ?? 0,
                            Litrage = db.vente.Where(x => (x.caisse.cais_id == p.cais_id) && (x.v_art == art_id) && (x.famille.fam_poste_produit != null))
-                                           .Sum(x => x.v_qte),
+                                           .Sum(x => (decimal?)x.v_qte) ?? 0,
                        };
             // The query runs only when the result is enumerated.
             return cais;
