@@ -148,7 +148,8 @@ namespace BraleZo.WebApi.Controllers
                     {
                         ref_article newRef = new ref_article();
                         int id = 0;
-                        var maxId = (from r in db.ref_article where r.ra_art == art.Art_Id select r.ra_id).Max();
+                        // An article without any reference yet starts at 1.
+                        var maxId = (from r in db.ref_article where r.ra_art == art.Art_Id select (short?)r.ra_id).Max() ?? 0;
                         id = maxId + 1;
 
                         newRef.ra_id = (short) id;
