@@ -147,7 +147,8 @@ namespace BraleZo.SqlServer
                 case DBNull _: return "NULL";
                 case string s: return "'" + s.Replace("\0", "").Replace("'", "''") + "'";
                 case bool b: return b ? "1" : "0";
-                case byte _: case short _: case int _: case long _: case decimal _:
+                case decimal m: return "(" + m.ToString(ci) + "::numeric)";
+                case byte _: case short _: case int _: case long _:
                     {
                         var s = Convert.ToString(v, ci);
                         return s.StartsWith("-") ? "(" + s + ")" : s;
