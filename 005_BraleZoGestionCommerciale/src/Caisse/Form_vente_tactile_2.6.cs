@@ -15,19 +15,14 @@ using System.Management;
 using BraleZo.GestionCommerciale.datasets;
 using WacomSignature;
 using WacomSignature.Data;
-using System.Printing;
 using BraleZo.GestionCommerciale.gestion_commercialeDataSetTableAdapters;
 using System.Linq;
 using BraleZo.Printings;
 using Zen.Barcode;
 using System.IO.Ports;
-using Syncfusion.Windows.Forms.Tools;
-using ch.papers.escpos;
-using ch.papers.escpos.barcode;
 using BraleZo.BL;
 using System.Globalization;
 using static BraleZo.Printings.PrintSpace;
-using OpenNETCF.ComponentModel;
 using OpenNETCF.Desktop.Communication;
 namespace BraleZo.GestionCommerciale.caisse
 {
