@@ -12,7 +12,7 @@ namespace Infragistics.Win.UltraWinEditors
     {
         private Appearance appearance;
         public Appearance Appearance { get { if (appearance == null) Appearance = new Appearance(); return appearance; } set { appearance = Apparences.Lier(this, appearance, value, a => { a.Appliquer(this); TextAlign = a.TextHAlign == HAlign.Right ? HorizontalAlignment.Right : a.TextHAlign == HAlign.Center ? HorizontalAlignment.Center : TextAlign; }); } }
-        public Appearance NullTextAppearance { get; set; }
+        private Appearance _nullTextAppearance; public Appearance NullTextAppearance { get { return _nullTextAppearance ?? (_nullTextAppearance = new Appearance()); } set { _nullTextAppearance = value; } }
         public string NullText { get; set; }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
@@ -256,7 +256,7 @@ namespace Infragistics.Win.UltraWinEditors
         public Color DefaultColor { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
-        public Appearance Appearance { get; set; }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
         public event EventHandler ColorChanged;
         public event EventHandler ValueChanged;
         protected override void OnPaint(PaintEventArgs e)

@@ -42,7 +42,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private string caption;
         private int position;
-        public Appearance Appearance { get; set; }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
         public bool Fixed { get; set; }
         public string ToolTipText { get; set; }
         public virtual UltraGridColumn Column { get { return null; } }
@@ -101,9 +101,9 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Hidden { get { return hidden; } set { hidden = value; Changer(); } }
         public int Width { get { return width; } set { width = value; Changer(); } }
         public RowLayoutColumnInfo RowLayoutColumnInfo { get; private set; }
-        public Appearance CellAppearance { get; set; }
-        public Appearance CellButtonAppearance { get; set; }
-        public Appearance MaskLiteralsAppearance { get; set; }
+        private Appearance _cellAppearance; public Appearance CellAppearance { get { return _cellAppearance ?? (_cellAppearance = new Appearance()); } set { _cellAppearance = value; } }
+        private Appearance _cellButtonAppearance; public Appearance CellButtonAppearance { get { return _cellButtonAppearance ?? (_cellButtonAppearance = new Appearance()); } set { _cellButtonAppearance = value; } }
+        private Appearance _maskLiteralsAppearance; public Appearance MaskLiteralsAppearance { get { return _maskLiteralsAppearance ?? (_maskLiteralsAppearance = new Appearance()); } set { _maskLiteralsAppearance = value; } }
         public Activation CellActivation { get; set; }
         public string Format { get; set; }
         public IFormatProvider FormatInfo { get; set; }
@@ -200,7 +200,7 @@ namespace Infragistics.Win.UltraWinGrid
         public GroupHeader Header { get; private set; }
         public RowLayoutGroupInfo RowLayoutGroupInfo { get; private set; }
         public GroupColumnsCollection Columns { get; private set; }
-        public Appearance CellAppearance { get; set; }
+        private Appearance _cellAppearance; public Appearance CellAppearance { get { return _cellAppearance ?? (_cellAppearance = new Appearance()); } set { _cellAppearance = value; } }
         public int Width { get; set; }
         public bool Hidden { get; set; }
         public int Index { get; internal set; }
@@ -247,7 +247,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string DisplayFormat { get; set; }
         public UltraGridColumn SourceColumn { get; internal set; }
         public SummaryType SummaryType { get; internal set; }
-        public Appearance Appearance { get; set; }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
         public SummaryPosition SummaryPosition { get; set; }
         public SummaryDisplayAreas SummaryDisplayArea { get; set; }
         public object Value
@@ -389,26 +389,26 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridOverride
     {
-        public Appearance RowAppearance { get; set; }
-        public Appearance HeaderAppearance { get; set; }
-        public Appearance CardAreaAppearance { get; set; }
-        public Appearance SelectedRowAppearance { get; set; }
-        public Appearance RowSelectorAppearance { get; set; }
-        public Appearance CellAppearance { get; set; }
-        public Appearance ActiveCellAppearance { get; set; }
-        public Appearance GroupByRowAppearance { get; set; }
-        public Appearance TemplateAddRowAppearance { get; set; }
-        public Appearance ActiveRowAppearance { get; set; }
-        public Appearance RowAlternateAppearance { get; set; }
-        public Appearance HotTrackRowAppearance { get; set; }
-        public Appearance CellButtonAppearance { get; set; }
-        public Appearance FilterCellAppearance { get; set; }
-        public Appearance FilterClearButtonAppearance { get; set; }
-        public Appearance FilterRowPromptAppearance { get; set; }
-        public Appearance SelectedCellAppearance { get; set; }
-        public Appearance GroupByColumnAppearance { get; set; }
-        public Appearance AddRowAppearance { get; set; }
-        public Appearance ActiveRowCellAppearance { get; set; }
+        private Appearance _rowAppearance; public Appearance RowAppearance { get { return _rowAppearance ?? (_rowAppearance = new Appearance()); } set { _rowAppearance = value; } }
+        private Appearance _headerAppearance; public Appearance HeaderAppearance { get { return _headerAppearance ?? (_headerAppearance = new Appearance()); } set { _headerAppearance = value; } }
+        private Appearance _cardAreaAppearance; public Appearance CardAreaAppearance { get { return _cardAreaAppearance ?? (_cardAreaAppearance = new Appearance()); } set { _cardAreaAppearance = value; } }
+        private Appearance _selectedRowAppearance; public Appearance SelectedRowAppearance { get { return _selectedRowAppearance ?? (_selectedRowAppearance = new Appearance()); } set { _selectedRowAppearance = value; } }
+        private Appearance _rowSelectorAppearance; public Appearance RowSelectorAppearance { get { return _rowSelectorAppearance ?? (_rowSelectorAppearance = new Appearance()); } set { _rowSelectorAppearance = value; } }
+        private Appearance _cellAppearance; public Appearance CellAppearance { get { return _cellAppearance ?? (_cellAppearance = new Appearance()); } set { _cellAppearance = value; } }
+        private Appearance _activeCellAppearance; public Appearance ActiveCellAppearance { get { return _activeCellAppearance ?? (_activeCellAppearance = new Appearance()); } set { _activeCellAppearance = value; } }
+        private Appearance _groupByRowAppearance; public Appearance GroupByRowAppearance { get { return _groupByRowAppearance ?? (_groupByRowAppearance = new Appearance()); } set { _groupByRowAppearance = value; } }
+        private Appearance _templateAddRowAppearance; public Appearance TemplateAddRowAppearance { get { return _templateAddRowAppearance ?? (_templateAddRowAppearance = new Appearance()); } set { _templateAddRowAppearance = value; } }
+        private Appearance _activeRowAppearance; public Appearance ActiveRowAppearance { get { return _activeRowAppearance ?? (_activeRowAppearance = new Appearance()); } set { _activeRowAppearance = value; } }
+        private Appearance _rowAlternateAppearance; public Appearance RowAlternateAppearance { get { return _rowAlternateAppearance ?? (_rowAlternateAppearance = new Appearance()); } set { _rowAlternateAppearance = value; } }
+        private Appearance _hotTrackRowAppearance; public Appearance HotTrackRowAppearance { get { return _hotTrackRowAppearance ?? (_hotTrackRowAppearance = new Appearance()); } set { _hotTrackRowAppearance = value; } }
+        private Appearance _cellButtonAppearance; public Appearance CellButtonAppearance { get { return _cellButtonAppearance ?? (_cellButtonAppearance = new Appearance()); } set { _cellButtonAppearance = value; } }
+        private Appearance _filterCellAppearance; public Appearance FilterCellAppearance { get { return _filterCellAppearance ?? (_filterCellAppearance = new Appearance()); } set { _filterCellAppearance = value; } }
+        private Appearance _filterClearButtonAppearance; public Appearance FilterClearButtonAppearance { get { return _filterClearButtonAppearance ?? (_filterClearButtonAppearance = new Appearance()); } set { _filterClearButtonAppearance = value; } }
+        private Appearance _filterRowPromptAppearance; public Appearance FilterRowPromptAppearance { get { return _filterRowPromptAppearance ?? (_filterRowPromptAppearance = new Appearance()); } set { _filterRowPromptAppearance = value; } }
+        private Appearance _selectedCellAppearance; public Appearance SelectedCellAppearance { get { return _selectedCellAppearance ?? (_selectedCellAppearance = new Appearance()); } set { _selectedCellAppearance = value; } }
+        private Appearance _groupByColumnAppearance; public Appearance GroupByColumnAppearance { get { return _groupByColumnAppearance ?? (_groupByColumnAppearance = new Appearance()); } set { _groupByColumnAppearance = value; } }
+        private Appearance _addRowAppearance; public Appearance AddRowAppearance { get { return _addRowAppearance ?? (_addRowAppearance = new Appearance()); } set { _addRowAppearance = value; } }
+        private Appearance _activeRowCellAppearance; public Appearance ActiveRowCellAppearance { get { return _activeRowCellAppearance ?? (_activeRowCellAppearance = new Appearance()); } set { _activeRowCellAppearance = value; } }
         public int RowSpacingBefore { get; set; }
         public int RowSpacingAfter { get; set; }
         public int RowSelectorWidth { get; set; }
@@ -457,9 +457,9 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class GroupByBox
     {
-        public Appearance Appearance { get; set; }
-        public Appearance BandLabelAppearance { get; set; }
-        public Appearance PromptAppearance { get; set; }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
+        private Appearance _bandLabelAppearance; public Appearance BandLabelAppearance { get { return _bandLabelAppearance ?? (_bandLabelAppearance = new Appearance()); } set { _bandLabelAppearance = value; } }
+        private Appearance _promptAppearance; public Appearance PromptAppearance { get { return _promptAppearance ?? (_promptAppearance = new Appearance()); } set { _promptAppearance = value; } }
         public UIElementBorderStyle BorderStyle { get; set; }
         public UIElementBorderStyle ButtonBorderStyle { get; set; }
         public bool Hidden { get; set; }
@@ -468,8 +468,8 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class AddNewBox
     {
-        public Appearance Appearance { get; set; }
-        public Appearance ButtonAppearance { get; set; }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
+        private Appearance _buttonAppearance; public Appearance ButtonAppearance { get { return _buttonAppearance ?? (_buttonAppearance = new Appearance()); } set { _buttonAppearance = value; } }
         public UIElementBorderStyle BorderStyle { get; set; }
         public Color ButtonConnectorColor { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
@@ -523,8 +523,8 @@ namespace Infragistics.Win.UltraWinGrid
         public BandsCollection Bands { get; private set; }
         public BandsSerializerCollection BandsSerializer { get; private set; }
         public UltraGridOverride Override { get; private set; }
-        public Appearance Appearance { get; set; }
-        public Appearance CaptionAppearance { get; set; }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
+        private Appearance _captionAppearance; public Appearance CaptionAppearance { get { return _captionAppearance ?? (_captionAppearance = new Appearance()); } set { _captionAppearance = value; } }
         public UIElementBorderStyle BorderStyle { get; set; }
         public ScrollStyle ScrollStyle { get; set; }
         public int InterBandSpacing { get; set; }

@@ -40,9 +40,9 @@ namespace Infragistics.Win.UltraWinTabControl
         private UltraTabPageControl page;
         public bool Visible { get { return visible; } set { visible = value; if (Controle != null) Controle.Ranger(); } }
         public bool Enabled { get; set; }
-        public Appearance Appearance { get; set; }
-        public Appearance ActiveAppearance { get; set; }
-        public Appearance ClientAreaAppearance { get; set; }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
+        private Appearance _activeAppearance; public Appearance ActiveAppearance { get { return _activeAppearance ?? (_activeAppearance = new Appearance()); } set { _activeAppearance = value; } }
+        private Appearance _clientAreaAppearance; public Appearance ClientAreaAppearance { get { return _clientAreaAppearance ?? (_clientAreaAppearance = new Appearance()); } set { _clientAreaAppearance = value; } }
         public int Index { get { return Controle == null ? -1 : Controle.Tabs.IndexOf(this); } }
         public bool Active { get { return Selected; } set { Selected = value; } }
         public bool Selected
@@ -95,10 +95,10 @@ namespace Infragistics.Win.UltraWinTabControl
         public UltraTabControl() { Tabs = new UltraTabsCollection(this); Appearance = new Appearance(); ClientAreaAppearance = new Appearance(); TabHeaderAreaAppearance = new Appearance(); }
         public UltraTabsCollection Tabs { get; private set; }
         public new Appearance Appearance { get; set; }
-        public Appearance ClientAreaAppearance { get; set; }
-        public Appearance TabHeaderAreaAppearance { get; set; }
-        public Appearance ActiveTabAppearance { get; set; }
-        public Appearance SelectedTabAppearance { get; set; }
+        private Appearance _clientAreaAppearance; public Appearance ClientAreaAppearance { get { return _clientAreaAppearance ?? (_clientAreaAppearance = new Appearance()); } set { _clientAreaAppearance = value; } }
+        private Appearance _tabHeaderAreaAppearance; public Appearance TabHeaderAreaAppearance { get { return _tabHeaderAreaAppearance ?? (_tabHeaderAreaAppearance = new Appearance()); } set { _tabHeaderAreaAppearance = value; } }
+        private Appearance _activeTabAppearance; public Appearance ActiveTabAppearance { get { return _activeTabAppearance ?? (_activeTabAppearance = new Appearance()); } set { _activeTabAppearance = value; } }
+        private Appearance _selectedTabAppearance; public Appearance SelectedTabAppearance { get { return _selectedTabAppearance ?? (_selectedTabAppearance = new Appearance()); } set { _selectedTabAppearance = value; } }
         public ViewStyle ViewStyle { get; set; }
         public Infragistics.Win.UltraWinTabs.TabOrientation TabOrientation { get; set; }
         public Infragistics.Win.UltraWinTabs.TabLayoutStyle TabLayoutStyle { get; set; }
@@ -182,7 +182,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         public string Key { get; set; }
         public string Text { get { return Etiquette.Text; } set { Etiquette.Text = value; } }
         public int Width { get { return Etiquette.Width; } set { Etiquette.AutoSize = false; Etiquette.Width = value; } }
-        public Appearance Appearance { get; set; }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
         public PanelStyle Style { get { return style; } set { style = value; if (value == PanelStyle.DateTime) Etiquette.Text = DateTime.Now.ToShortDateString(); } }
         public PanelSizingMode SizingMode { get { return mode; } set { mode = value; if (value == PanelSizingMode.Automatic || value == PanelSizingMode.Spring) Etiquette.Spring = value == PanelSizingMode.Spring; } }
         private PanelSizingMode mode;
@@ -222,8 +222,8 @@ namespace Infragistics.Win.UltraWinStatusBar
             ItemClicked += (s, e) => { var p = e.ClickedItem.Tag as UltraStatusPanel; if (p != null && PanelClick != null) PanelClick(this, new PanelClickEventArgs(p, MouseButtons.Left)); };
         }
         public StatusPanelsCollection Panels { get; private set; }
-        public Appearance Appearance { get; set; }
-        public Appearance PanelAppearance { get; set; }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
+        private Appearance _panelAppearance; public Appearance PanelAppearance { get { return _panelAppearance ?? (_panelAppearance = new Appearance()); } set { _panelAppearance = value; } }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public bool UseAppStyling { get; set; }
         public event PanelEventHandler ButtonClick;
@@ -257,9 +257,9 @@ namespace Infragistics.Win.UltraWinTabbedMdi
 
     public class MdiTabSettings
     {
-        public Appearance TabAppearance { get; set; }
-        public Appearance SelectedTabAppearance { get; set; }
-        public Appearance HotTrackTabAppearance { get; set; }
+        private Appearance _tabAppearance; public Appearance TabAppearance { get { return _tabAppearance ?? (_tabAppearance = new Appearance()); } set { _tabAppearance = value; } }
+        private Appearance _selectedTabAppearance; public Appearance SelectedTabAppearance { get { return _selectedTabAppearance ?? (_selectedTabAppearance = new Appearance()); } set { _selectedTabAppearance = value; } }
+        private Appearance _hotTrackTabAppearance; public Appearance HotTrackTabAppearance { get { return _hotTrackTabAppearance ?? (_hotTrackTabAppearance = new Appearance()); } set { _hotTrackTabAppearance = value; } }
         public int TabHeight { get; set; }
         public DefaultableBoolean AllowClose { get; set; }
     }
@@ -273,7 +273,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public ViewStyle ViewStyle { get; set; }
         public MdiTabSettings TabSettings { get; private set; }
         public MdiTabSettings TabGroupSettings { get; private set; }
-        public Appearance Appearance { get; set; }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
         public bool Enabled { get; set; }
         public MdiTabGroupsCollection TabGroups
         {
@@ -326,11 +326,11 @@ namespace Infragistics.Win.UltraWinScrollBar
 {
     public class ScrollBarLook
     {
-        public Appearance Appearance { get; set; }
-        public Appearance AppearanceHorizontal { get; set; }
-        public Appearance AppearanceVertical { get; set; }
-        public Appearance TrackAppearanceHorizontal { get; set; }
-        public Appearance TrackAppearanceVertical { get; set; }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
+        private Appearance _appearanceHorizontal; public Appearance AppearanceHorizontal { get { return _appearanceHorizontal ?? (_appearanceHorizontal = new Appearance()); } set { _appearanceHorizontal = value; } }
+        private Appearance _appearanceVertical; public Appearance AppearanceVertical { get { return _appearanceVertical ?? (_appearanceVertical = new Appearance()); } set { _appearanceVertical = value; } }
+        private Appearance _trackAppearanceHorizontal; public Appearance TrackAppearanceHorizontal { get { return _trackAppearanceHorizontal ?? (_trackAppearanceHorizontal = new Appearance()); } set { _trackAppearanceHorizontal = value; } }
+        private Appearance _trackAppearanceVertical; public Appearance TrackAppearanceVertical { get { return _trackAppearanceVertical ?? (_trackAppearanceVertical = new Appearance()); } set { _trackAppearanceVertical = value; } }
     }
 }
 
@@ -535,11 +535,11 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         public UltraCalendarLook() { }
         public UltraCalendarLook(IContainer container) : this() { if (container != null) container.Add(this); }
-        public Appearance AppointmentAppearance { get; set; }
-        public Appearance DayHeaderAppearance { get; set; }
-        public Appearance ActiveDayAppearance { get; set; }
-        public Appearance DayWithActivityAppearance { get; set; }
-        public Appearance AllDayEventAppearance { get; set; }
+        private Appearance _appointmentAppearance; public Appearance AppointmentAppearance { get { return _appointmentAppearance ?? (_appointmentAppearance = new Appearance()); } set { _appointmentAppearance = value; } }
+        private Appearance _dayHeaderAppearance; public Appearance DayHeaderAppearance { get { return _dayHeaderAppearance ?? (_dayHeaderAppearance = new Appearance()); } set { _dayHeaderAppearance = value; } }
+        private Appearance _activeDayAppearance; public Appearance ActiveDayAppearance { get { return _activeDayAppearance ?? (_activeDayAppearance = new Appearance()); } set { _activeDayAppearance = value; } }
+        private Appearance _dayWithActivityAppearance; public Appearance DayWithActivityAppearance { get { return _dayWithActivityAppearance ?? (_dayWithActivityAppearance = new Appearance()); } set { _dayWithActivityAppearance = value; } }
+        private Appearance _allDayEventAppearance; public Appearance AllDayEventAppearance { get { return _allDayEventAppearance ?? (_allDayEventAppearance = new Appearance()); } set { _allDayEventAppearance = value; } }
         public ViewStyle ViewStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -560,8 +560,8 @@ namespace Infragistics.Win.UltraWinSchedule
 
     public class UltraDayView : UltraScheduleControlBase
     {
-        public Appearance AllDayEventAreaAppearance { get; set; }
-        public Appearance NonWorkingHourTimeSlotAppearance { get; set; }
+        private Appearance _allDayEventAreaAppearance; public Appearance AllDayEventAreaAppearance { get { return _allDayEventAreaAppearance ?? (_allDayEventAreaAppearance = new Appearance()); } set { _allDayEventAreaAppearance = value; } }
+        private Appearance _nonWorkingHourTimeSlotAppearance; public Appearance NonWorkingHourTimeSlotAppearance { get { return _nonWorkingHourTimeSlotAppearance ?? (_nonWorkingHourTimeSlotAppearance = new Appearance()); } set { _nonWorkingHourTimeSlotAppearance = value; } }
         public bool AllowColumnResizing { get; set; }
         public bool AppointmentShadowVisible { get; set; }
         public bool CurrentTimeIndicatorVisible { get; set; }
@@ -597,8 +597,8 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         public UltraCalendarCombo() { DateButtons = new List<CalendarCombo.DateButton>(); }
         public new object Value { get { return base.Value; } set { if (value is DateTime) base.Value = (DateTime)value; } }
-        public Appearance Appearance { get; set; }
-        public Appearance DateButtonAppearance { get; set; }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
+        private Appearance _dateButtonAppearance; public Appearance DateButtonAppearance { get { return _dateButtonAppearance ?? (_dateButtonAppearance = new Appearance()); } set { _dateButtonAppearance = value; } }
         public UIElementBorderStyle BorderStyle { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public List<CalendarCombo.DateButton> DateButtons { get; private set; }

@@ -47,9 +47,9 @@ namespace Infragistics.Win.UltraWinToolbars
         public string Category { get; set; }
         public Shortcut Shortcut { get; set; }
         public object Tag { get; set; }
-        public Appearance AppearancesSmall { get; set; }
-        public Appearance AppearancesLarge { get; set; }
-        public Appearance Appearance { get; set; }
+        private Appearance _appearancesSmall; public Appearance AppearancesSmall { get { return _appearancesSmall ?? (_appearancesSmall = new Appearance()); } set { _appearancesSmall = value; } }
+        private Appearance _appearancesLarge; public Appearance AppearancesLarge { get { return _appearancesLarge ?? (_appearancesLarge = new Appearance()); } set { _appearancesLarge = value; } }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
         public string CustomizerCaption { get; set; }
         private void Changer() { if (Outil != null) Outil.Changer(); }
     }
@@ -64,19 +64,19 @@ namespace Infragistics.Win.UltraWinToolbars
         public RibbonToolSize MaximumSizeOnRibbon { get; set; }
         public bool IsFirstInGroup { get; set; }
         public string Caption { get; set; }
-        public Appearance AppearancesSmall { get; set; }
-        public Appearance AppearancesLarge { get; set; }
+        private Appearance _appearancesSmall; public Appearance AppearancesSmall { get { return _appearancesSmall ?? (_appearancesSmall = new Appearance()); } set { _appearancesSmall = value; } }
+        private Appearance _appearancesLarge; public Appearance AppearancesLarge { get { return _appearancesLarge ?? (_appearancesLarge = new Appearance()); } set { _appearancesLarge = value; } }
     }
 
     public class ToolbarSettings
     {
-        public Appearance Appearance { get; set; }
-        public Appearance ToolAppearance { get; set; }
-        public Appearance HotTrackAppearance { get; set; }
-        public Appearance CaptionAppearance { get; set; }
-        public Appearance HotTrackGroupAppearance { get; set; }
-        public Appearance ActiveTabItemAppearance { get; set; }
-        public Appearance IconAreaAppearance { get; set; }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
+        private Appearance _toolAppearance; public Appearance ToolAppearance { get { return _toolAppearance ?? (_toolAppearance = new Appearance()); } set { _toolAppearance = value; } }
+        private Appearance _hotTrackAppearance; public Appearance HotTrackAppearance { get { return _hotTrackAppearance ?? (_hotTrackAppearance = new Appearance()); } set { _hotTrackAppearance = value; } }
+        private Appearance _captionAppearance; public Appearance CaptionAppearance { get { return _captionAppearance ?? (_captionAppearance = new Appearance()); } set { _captionAppearance = value; } }
+        private Appearance _hotTrackGroupAppearance; public Appearance HotTrackGroupAppearance { get { return _hotTrackGroupAppearance ?? (_hotTrackGroupAppearance = new Appearance()); } set { _hotTrackGroupAppearance = value; } }
+        private Appearance _activeTabItemAppearance; public Appearance ActiveTabItemAppearance { get { return _activeTabItemAppearance ?? (_activeTabItemAppearance = new Appearance()); } set { _activeTabItemAppearance = value; } }
+        private Appearance _iconAreaAppearance; public Appearance IconAreaAppearance { get { return _iconAreaAppearance ?? (_iconAreaAppearance = new Appearance()); } set { _iconAreaAppearance = value; } }
         public DefaultableBoolean CanCollapse { get; set; }
     }
 
@@ -362,10 +362,10 @@ namespace Infragistics.Win.UltraWinToolbars
         public ToolbarSettings TabSettings { get; private set; }
         public ApplicationMenu ApplicationMenu { get; private set; }
         public QuickAccessToolbar QuickAccessToolbar { get; private set; }
-        public Appearance CaptionAreaAppearance { get; set; }
-        public Appearance CaptionAreaActiveAppearance { get; set; }
-        public Appearance TabAreaAppearance { get; set; }
-        public Appearance RibbonAreaAppearance { get; set; }
+        private Appearance _captionAreaAppearance; public Appearance CaptionAreaAppearance { get { return _captionAreaAppearance ?? (_captionAreaAppearance = new Appearance()); } set { _captionAreaAppearance = value; } }
+        private Appearance _captionAreaActiveAppearance; public Appearance CaptionAreaActiveAppearance { get { return _captionAreaActiveAppearance ?? (_captionAreaActiveAppearance = new Appearance()); } set { _captionAreaActiveAppearance = value; } }
+        private Appearance _tabAreaAppearance; public Appearance TabAreaAppearance { get { return _tabAreaAppearance ?? (_tabAreaAppearance = new Appearance()); } set { _tabAreaAppearance = value; } }
+        private Appearance _ribbonAreaAppearance; public Appearance RibbonAreaAppearance { get { return _ribbonAreaAppearance ?? (_ribbonAreaAppearance = new Appearance()); } set { _ribbonAreaAppearance = value; } }
         public bool IsMinimized { get; set; }
         public string Caption { get; set; }
         public bool Visible { get { return visible; } set { visible = value; Gestionnaire.Reconstruire(); } }
@@ -398,9 +398,9 @@ namespace Infragistics.Win.UltraWinToolbars
         public int ShowFullMenusDelay { get; set; }
         public ToolbarStyle Style { get; set; }
         public DefaultableBoolean AlwaysShowMenusExpanded { get; set; }
-        public Appearance Appearance { get; set; }
-        public Appearance DockAreaAppearance { get; set; }
-        public Appearance DockAreaVerticalAppearance { get; set; }
+        private Appearance _appearance; public Appearance Appearance { get { return _appearance ?? (_appearance = new Appearance()); } set { _appearance = value; } }
+        private Appearance _dockAreaAppearance; public Appearance DockAreaAppearance { get { return _dockAreaAppearance ?? (_dockAreaAppearance = new Appearance()); } set { _dockAreaAppearance = value; } }
+        private Appearance _dockAreaVerticalAppearance; public Appearance DockAreaVerticalAppearance { get { return _dockAreaVerticalAppearance ?? (_dockAreaVerticalAppearance = new Appearance()); } set { _dockAreaVerticalAppearance = value; } }
         public MenuAnimationStyle MenuAnimationStyle { get; set; }
         public bool IsGlassSupported { get; set; }
         public DefaultableBoolean ShowMenuShadows { get; set; }
