@@ -15,7 +15,6 @@ namespace BraleZo.GestionCommerciale
     using Infragistics.Win.UltraWinDataSource;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;
-    using Infragistics.Win.UltraWinPrintPreviewDialog;
     using Infragistics.Win.UltraWinTabControl;
     using Infragistics.Win.UltraWinTabs;
     using Infragistics.Win.UltraWinToolbars;

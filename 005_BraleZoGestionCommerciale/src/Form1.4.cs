@@ -39,7 +39,6 @@ using BraleZo.RecupErreur;
 using BraleZo.Variables;
 using eDocGED;
 using GainCAdo;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
@@ -49,7 +48,6 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTree;
 using Microsoft.VisualBasic;
 
 using BraleZo.GestionCommerciale.Outils.ctrForms;

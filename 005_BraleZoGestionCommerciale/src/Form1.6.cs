@@ -9,7 +9,6 @@ using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTree;
 using System;
 using System.Data;
 using System.Windows.Forms;

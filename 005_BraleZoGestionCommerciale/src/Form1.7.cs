@@ -1,6 +1,5 @@
 namespace BraleZo.GestionCommerciale
 {
-    using Infragistics.Documents.Excel;
     using Infragistics.Shared;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinDataSource;

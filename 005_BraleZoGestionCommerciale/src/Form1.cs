@@ -15,7 +15,6 @@ using BraleZo.GestionCommerciale.societe_parametres;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTree;
 using Syncfusion.Styles;
 
 using BraleZo.GestionCommerciale.divers;

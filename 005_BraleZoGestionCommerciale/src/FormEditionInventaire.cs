@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.CalcEngine;
 using Infragistics.Win.Misc;
@@ -1947,7 +1946,7 @@ left join article_sous_rayon on asr_art=art_id
         /// A dot typed in Qté becomes a comma. The grid converts the text with the current culture,
         /// so this relies on a comma decimal separator.
         /// </summary>
-        private void UltraGrid1_BeforeExitEditMode(object sender, BeforeExitEditModeEventArgs e)
+        private void UltraGrid1_BeforeExitEditMode(object sender, Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventArgs e)
         {
             try
             {

@@ -15,7 +15,6 @@ using BraleZo.ComptaPaye;
 using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.stocks;
 using BraleZo.LegalySpace;
-using Infragistics.Documents.Excel;
 using Microsoft.VisualBasic;
 using System.Management;
 

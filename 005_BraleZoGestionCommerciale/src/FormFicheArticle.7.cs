@@ -15,7 +15,6 @@ using Compta;
 using BraleZo.ComptaPaye;
 
 using BraleZo.BD;
-using Infragistics.Win.UltraWinTree;
 using BraleZo.GestionCommerciale.societe_parametres;
 using BraleZo.GestionCommerciale.dates_ecriture;
 using BraleZo.GestionCommerciale.stocks.article;

@@ -12,7 +12,6 @@ using BraleZo.RecupErreur;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.UltraWinTree;
 using Zen.Barcode;
 
 namespace BraleZo.GestionCommerciale

@@ -1,7 +1,6 @@
 using BraleZo.Data.Modele;
 using BraleZo.Norme;
 using BraleZo.Printings;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using System;

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Documents.Excel;
 using System.CodeDom.Compiler;
 using System.Drawing;
 using System.Resources;

@@ -2,7 +2,6 @@ using BraleZo.Printings;
 using BraleZo.Trace;
 using BraleZo.Variables;
 using DynamicMethod;
-using Infragistics.Documents.Report.Report;
 using Infragistics.Win.UltraWinGrid;
 using Syncfusion.XlsIO;
 using System;

@@ -5,7 +5,6 @@ namespace BraleZo.GestionCommerciale
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using Infragistics.Documents.Excel;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinChart;
     using Infragistics.Win.UltraWinEditors;

@@ -9,7 +9,6 @@ using BraleZo.BD;
 using Infragistics.Win;
 using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.stocks;
-using Infragistics.Win.UltraWinTree;
 using System.Collections;
 using BraleZo.GestionCommerciale.stocks.article;
 using BraleZo.GestionCommerciale.reglements;

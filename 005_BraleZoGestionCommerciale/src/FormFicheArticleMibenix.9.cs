@@ -9,7 +9,6 @@ using BraleZo.Outils;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
-using Infragistics.Documents.Excel;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -17,7 +16,6 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.UltraWinTree;
 using Microsoft.VisualBasic.CompilerServices;
 #region
 using System.Collections;

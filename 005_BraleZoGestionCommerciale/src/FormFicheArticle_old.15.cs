@@ -12,7 +12,6 @@ using BraleZo.GestionCommerciale;
 using BraleZo.GestionCommerciale.Properties;
 using Microsoft.VisualBasic;
 using BraleZo.Printings;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using BraleZo.Norme;
 using BraleZo.Outils;

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Infragistics.UltraChart.Core.Primitives;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.Win;
-using Infragistics.Win.Layout;
 using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;

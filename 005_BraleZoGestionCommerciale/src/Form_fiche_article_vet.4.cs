@@ -11,7 +11,6 @@ namespace BraleZo.GestionCommerciale
     using BraleZo.UserControlCollection;
     using BraleZo.Utilisateur;
     using BraleZo.Variables;
-    using Infragistics.Documents.Excel;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;

@@ -9,7 +9,6 @@ using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Documents.Excel;
 
 namespace BraleZo.GestionCommerciale
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinTree;
 
 using BraleZo.Norme;
 

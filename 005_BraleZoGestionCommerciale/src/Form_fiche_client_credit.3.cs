@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinCalcManager;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
-using Excel = Infragistics3.Excel;
 using BraleZo.BD;
 using System.Data.SqlClient;
 using BraleZo.Outils;

@@ -8,12 +8,6 @@ namespace BraleZo.GestionCommerciale
     using System.Windows.Forms;
     using BraleZo.RecupErreur;
     using Infragistics.Win;
-    using Infragistics.Win.AppearanceBasedStyles.Office2003.Luna2003.DateButtonStyles;
-    using Infragistics.Win.AppearanceBasedStyles.Office2003.Luna2003.DropDownEditorButtonStyles;
-    using Infragistics.Win.AppearanceBasedStyles.Office2003.Luna2003.SpinButtonStyles;
-    using Infragistics.Win.AppearanceBasedStyles.Office2003.Luna2003.SpinEditorButtonStyles;
-    using Infragistics.Win.Appearances;
-    using Infragistics.Win.AppearanceBasedStyles.Office2003.Silver.ButtonStyles;
     using CGoutils;
     using BraleZo.ComptaPaye;
     using Infragistics.Win.Misc;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Documents.Excel;
 using System.IO;
 using System.Media;
 using BraleZo.Comptabilite.Payements;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using System.Drawing;

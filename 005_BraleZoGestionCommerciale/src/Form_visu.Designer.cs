@@ -2,7 +2,6 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinToolbars;
 using BraleZo.Outils;
 using System.Security.Permissions;

@@ -6,7 +6,6 @@ namespace BraleZo.GestionCommerciale
     using BraleZo.Outils;
     using BraleZo.RecupErreur;
     using BraleZo.Utilisateur;
-    using Infragistics.Documents.Excel;
     using Infragistics.Shared;
     using Infragistics.Win;
     using Infragistics.Win.Printing;

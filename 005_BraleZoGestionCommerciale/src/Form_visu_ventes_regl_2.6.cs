@@ -1,4 +1,3 @@
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Collections.Generic;

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Documents.Excel;
-using Infragistics.Documents.Report;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using BraleZo.ComptaPaye;

@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Data.Objects;
 using System.Linq;
 using System.Windows.Forms;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using System.Data.SqlClient;

@@ -113,7 +113,10 @@ namespace BraleZo.Utilisateur.Utilisateur_DataSetTableAdapters
             }
             finally
             {
-                bd.Cmd.Connection.Close();
+                if (bd.Cmd != null && bd.Cmd.Connection != null)
+                {
+                    bd.Cmd.Connection.Close();
+                }
             }
         }
     }

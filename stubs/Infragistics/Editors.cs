@@ -10,6 +10,7 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraTextEditor : TextBox, ISupportInitialize
     {
+        public override Color BackColor { get { return base.BackColor; } set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
         private Appearance appearance;
         public Appearance Appearance { get { if (appearance == null) Appearance = new Appearance(); return appearance; } set { appearance = Apparences.Lier(this, appearance, value, a => { a.Appliquer(this); TextAlign = a.TextHAlign == HAlign.Right ? HorizontalAlignment.Right : a.TextHAlign == HAlign.Center ? HorizontalAlignment.Center : TextAlign; }); } }
         private Appearance _nullTextAppearance; public Appearance NullTextAppearance { get { return _nullTextAppearance ?? (_nullTextAppearance = new Appearance()); } set { _nullTextAppearance = value; } }
@@ -43,6 +44,7 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
     {
+        public override Color BackColor { get { return base.BackColor; } set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
         private bool vide;
         private Appearance appearance;
         public UltraDateTimeEditor() { Format = DateTimePickerFormat.Short; }
@@ -104,6 +106,7 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraNumericEditor : NumericUpDown
     {
+        public override Color BackColor { get { return base.BackColor; } set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
         private bool vide;
         private NumericType type = NumericType.Integer;
         private Appearance appearance;
@@ -165,6 +168,7 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraComboEditor : ComboBox, ISupportInitialize
     {
+        public override Color BackColor { get { return base.BackColor; } set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
         private Appearance appearance;
         private bool remplissage;
         public UltraComboEditor()
@@ -278,6 +282,7 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraFontNameEditor : ComboBox, ISupportInitialize
     {
+        public override Color BackColor { get { return base.BackColor; } set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
         public UltraFontNameEditor()
         {
             DropDownStyle = ComboBoxStyle.DropDown;
@@ -304,6 +309,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     /// <summary>A text box whose value is read as the type EditAs names.</summary>
     public class UltraMaskedEdit : TextBox, ISupportInitialize
     {
+        public override Color BackColor { get { return base.BackColor; } set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
         public delegate void MaskChangedEventHandler(object sender, MaskChangedEventArgs e);
         private Appearance appearance;
         private string masque;

@@ -6,7 +6,6 @@ using BraleZo.Variables;
 using BraleZo.Calendrier;
 using BraleZo.RecupErreur;
 using Infragistics.Win.Printing;
-using Infragistics.Documents.Report;
 using BraleZo.ComptaPaye.COMPTA;
 using BraleZo.BD;
 using System.Data.SqlClient;

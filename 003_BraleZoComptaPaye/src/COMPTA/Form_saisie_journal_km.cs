@@ -1008,7 +1008,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
         }
 
-        private void UltraGrid1_BeforeExitEditMode(object sender, BeforeExitEditModeEventArgs e)
+        private void UltraGrid1_BeforeExitEditMode(object sender, Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventArgs e)
         {
             try
             {

@@ -1,4 +1,3 @@
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using System;
 using System.Data;

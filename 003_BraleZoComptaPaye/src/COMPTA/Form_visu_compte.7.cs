@@ -7,7 +7,6 @@ using BraleZo.LegalySpace;
 using BraleZo.Printings;
 using BraleZo.BD;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinCalcManager;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;

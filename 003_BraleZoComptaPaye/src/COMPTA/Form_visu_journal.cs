@@ -5,7 +5,6 @@ using BraleZo.ComptaPaye.LETTRAGES;
 using BraleZo.Utilisateur;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinCalcManager.FormulaEditor;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

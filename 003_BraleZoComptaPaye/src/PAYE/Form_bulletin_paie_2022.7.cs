@@ -4,7 +4,6 @@ using System.Data;
 using BraleZo.BD;
 using BraleZo.ComptaPaye.Outils.Bulletin_Paye;
 using System.Drawing.Printing;
-using Infragistics.Documents.Excel;
 using BraleZo.Printings;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 

@@ -1,4 +1,3 @@
-using Infragistics.Documents.Excel;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;

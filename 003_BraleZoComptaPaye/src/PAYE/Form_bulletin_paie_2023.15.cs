@@ -4,7 +4,6 @@ using BraleZo.ComptaPaye.SOCIAL;
 using BraleZo.LegalySpace;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

@@ -4,7 +4,6 @@ using BraleZo.ComptaPaye.DIVERS.mail;
 using BraleZo.ComptaPaye.PAYE.saisie;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
-using Infragistics.Documents.Excel;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

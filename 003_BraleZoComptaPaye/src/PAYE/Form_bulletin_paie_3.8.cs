@@ -2,7 +2,6 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.ComptaPaye.PAYE.Var;
 using BraleZo.RecupErreur;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;

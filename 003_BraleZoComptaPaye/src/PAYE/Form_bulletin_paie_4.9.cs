@@ -16,7 +16,6 @@ using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinDataSource;
 
 
-using Infragistics.Documents.Excel;
 
 
 

@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Documents.Excel;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.Data.Modele;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinTree;
 using BraleZo.Variables;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;

@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinTree;
 using BraleZo.RecupErreur;
 using Infragistics.Win.UltraWinToolbars;
 using System.Management;

@@ -6,7 +6,6 @@ using BraleZo.BD;
 using System;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.Variables;
-using UltraGridEventArgs = Infragistics.Win.UltraWinGrid.UltraGridEventArgs;
 using RowEventArgs = Infragistics.Win.UltraWinGrid.RowEventArgs;
 using RowsCollection = Infragistics.Win.UltraWinGrid.RowsCollection;
 using RowScrollRegion = Infragistics.Win.UltraWinGrid.RowScrollRegion;

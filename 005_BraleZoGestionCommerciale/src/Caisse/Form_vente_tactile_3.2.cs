@@ -14,7 +14,6 @@ using BraleZo.GestionCommerciale.cheques_cadeau;
 using System.IO;
 using BraleZo.OutilFormulaire;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Documents.Excel;
 using BraleZo.GestionCommerciale.datasets.gestion_commercialeDataSet1TableAdapters;
 using BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters;
 using System.Data;

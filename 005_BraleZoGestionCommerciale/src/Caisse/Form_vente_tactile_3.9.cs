@@ -5,7 +5,6 @@ using System.Linq;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 
-using Infragistics.Win.UltraWinEditors.UIStateManager;
 using Infragistics.Win.UltraWinToolbars;
 
 using Norme;
@@ -22,7 +21,6 @@ using BraleZo.Cashlogy;
 using BraleZo.ComptaPaye.Utilitaires;
 using Infragistics.Shared;
 using static BraleZo.ComptaPaye.Class_printing;
-using Infragistics.Documents.Excel;
 using BraleZo.Norme.bd;
 using BraleZo.GestionCommerciale.methode_commerciale;
 using Syncfusion.Windows.Forms.Tools;
@@ -32,7 +30,6 @@ using System.Drawing.Printing;
 using CJBaseLib.ClassPrinting;
 using Infragistics.Win.Misc;
 using System.Linq.Expressions;
-using Infragistics.Shared.Serialization;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.GestionCommerciale.stocks.vetement.Form_rotation;
 using BraleZo.GestionCommerciale.fidelite;

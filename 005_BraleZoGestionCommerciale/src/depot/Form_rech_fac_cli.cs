@@ -6,7 +6,6 @@ using Infragistics.Shared;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using BraleZo.GestionCommerciale.datasets;
-using Infragistics.Documents.Excel;
 using BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters;
 using System.Drawing.Printing;
 using BraleZo.RecupErreur;

@@ -8,11 +8,8 @@ using System.Xml.Linq;
 
 using BraleZo.BD;
 
-using Infragistics.Documents.Report;
 
 
-using Infragistics.Documents.Report.Document;
-using Infragistics.Documents.Report.Text;
 
 
 using Infragistics.Win.UltraWinGrid;

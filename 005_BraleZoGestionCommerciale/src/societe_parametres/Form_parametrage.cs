@@ -1,5 +1,4 @@
 using FonctionSocket;
-using Infragistics.Documents.Report.Text;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

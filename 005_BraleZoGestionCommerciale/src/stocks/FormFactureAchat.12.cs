@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Mime;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinEditors;
@@ -614,7 +613,7 @@ namespace BraleZo.GestionCommerciale.stocks
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Vente_ultraGrid_BeforeExitEditMode(object sender, BeforeExitEditModeEventArgs e)
+        private void Vente_ultraGrid_BeforeExitEditMode(object sender, Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventArgs e)
         {
             try
             {

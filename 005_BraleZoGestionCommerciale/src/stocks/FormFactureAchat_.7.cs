@@ -9,7 +9,6 @@ using System.IO;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Documents.Excel;
 using BraleZo.ComptaPaye;
 using BraleZo.GestionCommerciale.pdf;
 using BraleZo.Utilisateur;

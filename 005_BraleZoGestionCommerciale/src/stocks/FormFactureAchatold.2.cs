@@ -15,7 +15,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using ReportOrientation=Infragistics.Excel.ReportOrientation;
 
 
 

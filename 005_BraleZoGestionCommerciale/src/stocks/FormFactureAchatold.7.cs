@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using System.Globalization;
 using BraleZo.Variables;
 using BraleZo.Outils;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinEditors;
 using Syncfusion.Windows.Forms.Grid.Grouping;
 

@@ -11,9 +11,6 @@ using BraleZo.ComptaPaye;
 using BraleZo.Variables;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Printing;
-using Infragistics.Documents.Report;
-using Infragistics.Documents.Report.Document;
-using Infragistics.Documents.Report.Text;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
@@ -463,7 +460,7 @@ namespace BraleZo.GestionCommerciale.stocks
             ImprimerGrille();
         }
 
-        private void vente_ultraGrid_BeforeExitEditMode(object sender, BeforeExitEditModeEventArgs e)
+        private void vente_ultraGrid_BeforeExitEditMode(object sender, Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventArgs e)
         {
 
             try

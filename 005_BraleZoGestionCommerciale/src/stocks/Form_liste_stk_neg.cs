@@ -4,14 +4,11 @@ using BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
 using System.Data.SqlClient;
 
 using Infragistics.Excel;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Documents.Report;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
 
 
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Excel = Infragistics.Documents.Excel;
 
 using BraleZo.ComptaPaye.Properties;
 using Infragistics.Win.UltraWinGrid;

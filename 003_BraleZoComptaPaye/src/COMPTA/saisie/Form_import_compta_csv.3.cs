@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using GrpBox = Infragistics.Win.Misc.UltraGroupBox;
 using UltraTextEditor = Infragistics.Win.UltraWinEditors.UltraTextEditor;
 using UltraButton = Infragistics.Win.Misc.UltraButton;
-using UltraCombo = Infragistics.Win.UltraWinGrid.UltraCombo;
 using UltraGrid = Infragistics.Win.UltraWinGrid.UltraGrid;
 using UltraLabel = Infragistics.Win.Misc.UltraLabel;
 using UltraNumericEditor = Infragistics.Win.UltraWinEditors.UltraNumericEditor;

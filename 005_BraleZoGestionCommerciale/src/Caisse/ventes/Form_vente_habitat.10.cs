@@ -30,7 +30,6 @@ using WindowsFormsApplicationWebServiceJson;
 using BraleZo.WebServiceMobile;
 
 
-using Infragistics.Win.UltraWinPrintPreviewDialog;
 
 
 using pdfgenerateur;

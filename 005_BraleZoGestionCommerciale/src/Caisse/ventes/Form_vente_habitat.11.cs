@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.BD;
 using BraleZo.Cashlogy;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
 using Infragistics.Win;
 using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;

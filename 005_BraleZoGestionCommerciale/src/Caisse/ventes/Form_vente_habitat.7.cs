@@ -8,7 +8,6 @@ using BraleZo.Norme.FONCTIONS;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTree;
 using Microsoft.VisualBasic;
 using BraleZo.GestionCommerciale.habitat;
 using BraleZo.GestionCommerciale.outils;

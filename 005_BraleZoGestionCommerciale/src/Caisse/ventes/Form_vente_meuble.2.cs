@@ -16,7 +16,6 @@ using BraleZo.GestionCommerciale.datasets;
 using BraleZo.GestionCommerciale.Outils;
 using BraleZo.GestionCommerciale.transfert_data;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Documents.Excel;
 using System.Data.SqlClient;
 
 

@@ -3,7 +3,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using BraleZo.GestionCommerciale.datasets;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.CalcEngine;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
 using Infragistics.Win.Printing;
-using Infragistics.Documents.Report;
 
 
 namespace BraleZo.GestionCommerciale.STATS.boutique

@@ -3,9 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BraleZo.Variables;
 using BraleZo.ComptaPaye;
-using Infragistics.Documents.Report;
-using Infragistics.Documents.Report.Report;
-using Infragistics.Documents.Report.Text;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.RecupErreur;
 

@@ -1,6 +1,5 @@
 using BraleZo.Data.Modele;
 
-using Infragistics.Win.UltraWinTree;
 
 using System;
 using System.Collections.Generic;

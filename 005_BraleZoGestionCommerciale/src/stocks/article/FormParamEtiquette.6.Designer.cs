@@ -3,7 +3,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinTree;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

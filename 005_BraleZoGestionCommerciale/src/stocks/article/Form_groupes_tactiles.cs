@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 using BraleZo.RecupErreur;
-using Infragistics.Win.UltraWinTree;
 using BraleZo.ComptaPaye;
 
 

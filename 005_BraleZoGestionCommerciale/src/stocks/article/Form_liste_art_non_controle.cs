@@ -14,7 +14,6 @@ using BraleZo.GestionCommerciale.FOURNISSEURS;
 using BraleZo.GestionCommerciale.PRODUITS;
 using BraleZo.BD;
 using BraleZo.RecupErreur;
-using Infragistics.Win.AppearanceHelpers;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinGrid.ExcelExport;

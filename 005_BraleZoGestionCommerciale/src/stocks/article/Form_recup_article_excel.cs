@@ -21,7 +21,6 @@ using System.Drawing.Imaging;
 using BraleZo.FormulairePDF;
 using AutoUpdaterDotNET;
 using BraleZo.Norme;
-using Infragistics.Documents.Excel;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
 using System.Runtime.InteropServices;

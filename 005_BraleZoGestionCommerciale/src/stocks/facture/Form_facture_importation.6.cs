@@ -22,7 +22,6 @@ using BraleZo.Cashlogy;
 using BraleZo.Scanner;
 using BraleZo.Printings;
 using Infragistics.Win.Misc;
-using Infragistics.Documents.Excel;
 using System.Diagnostics.Eventing.Reader;
 
 namespace BraleZo.GestionCommerciale.stocks.facture

@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinGrid;
 
 using BraleZo.Utilisateur;
 using BraleZo.Norme;
-using Infragistics.Documents.Report.Text;
 
 using System.Runtime.InteropServices.ComTypes;
 using Infragistics.Win;

@@ -5,7 +5,6 @@ using BraleZo.GestionCommerciale.stocks.article;
 using BraleZo.Norme;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDataSource;

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Globalization;
 using System.Runtime.InteropServices;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;

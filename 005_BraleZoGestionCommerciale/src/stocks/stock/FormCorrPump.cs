@@ -6,7 +6,6 @@ using BraleZo.ComptaPaye;
 using Infragistics.Win;
 using System.Drawing;
 using Infragistics.Win.CalcEngine;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinEditors;
@@ -372,7 +371,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
         }
 
-        private void UltraGrid_BeforeExitEditMode(object sender, BeforeExitEditModeEventArgs e)
+        private void UltraGrid_BeforeExitEditMode(object sender, Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventArgs e)
         {
             try
             {

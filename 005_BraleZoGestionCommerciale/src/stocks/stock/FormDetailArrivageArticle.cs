@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinTree;
 using BraleZo.Utilisateur;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid.ExcelExport;

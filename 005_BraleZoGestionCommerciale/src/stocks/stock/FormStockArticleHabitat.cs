@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 
-using Infragistics.Documents.Excel;
 
 using BraleZo.Utilisateur;
 using BraleZo.BD;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
-using Infragistics.Documents.Excel;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.Utilisateur;

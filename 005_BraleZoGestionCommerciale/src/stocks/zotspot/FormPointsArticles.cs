@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using System.IO;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinEditors;
 using System.Collections.Generic;
 using Infragistics.Win.UltraWinMaskedEdit;

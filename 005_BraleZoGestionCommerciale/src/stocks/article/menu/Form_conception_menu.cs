@@ -401,7 +401,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.menu
 
         }
 
-        private void ultraGrid_BeforeExitEditMode(object sender, BeforeExitEditModeEventArgs e)
+        private void ultraGrid_BeforeExitEditMode(object sender, Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventArgs e)
         {
             try
             {

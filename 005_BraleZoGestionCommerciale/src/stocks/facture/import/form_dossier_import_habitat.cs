@@ -1,4 +1,3 @@
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;

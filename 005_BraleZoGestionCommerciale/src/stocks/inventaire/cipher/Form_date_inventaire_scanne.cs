@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Infragistics.Documents.Report;
-using Infragistics.Documents.Report.Document.Table;
-using Infragistics.Documents.Report.Text;
 
 namespace BraleZo.GestionCommerciale.stocks.inventaire.cipher
 {

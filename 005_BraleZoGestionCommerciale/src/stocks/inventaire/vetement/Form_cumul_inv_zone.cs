@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using BraleZo.ComptaPaye;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.RecupErreur;
-using Infragistics.Documents.Excel;
 using BraleZo.BD;
 using BraleZo.GestionCommerciale.stocks.inventaire.cipher;
 
