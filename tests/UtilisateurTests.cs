@@ -55,11 +55,9 @@ namespace BraleZo.Tests
         }
     }
 
-    /// <summary>Un écran X pour les fenêtres : un Xvfb sur un numéro libre quand DISPLAY n'est pas donné.</summary>
+    /// <summary>Un écran X pour les fenêtres : un Xvfb sur un numéro libre quand DISPLAY n'est pas donné ; il s'arrête avec le processus des tests.</summary>
     internal static class Ecran
     {
-        private static Process xvfb;
-
         internal static void Assurer()
         {
             if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")) || Environment.OSVersion.Platform != PlatformID.Unix)
@@ -67,28 +65,19 @@ namespace BraleZo.Tests
                 return;
             }
             int n = 97;
-            while (System.IO.File.Exists("/tmp/.X" + n + "-lock"))
+            while (System.IO.File.Exists("/tmp/.X" + n + "-lock") || System.IO.File.Exists("/tmp/.X11-unix/X" + n))
             {
                 n++;
             }
-            xvfb = Process.Start(new ProcessStartInfo("Xvfb", ":" + n + " -screen 0 1280x1024x24 -nolisten tcp") { UseShellExecute = false });
-            for (int i = 0; i < 50 && !System.IO.File.Exists("/tmp/.X11-unix/X" + n); i++)
+            int parent = Process.GetCurrentProcess().Id;
+            string script = "Xvfb :" + n + " -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 & x=$!; while kill -0 " + parent + " 2>/dev/null; do sleep 1; done; kill $x";
+            Process.Start(new ProcessStartInfo("sh", "-c '" + script + "'") { UseShellExecute = false });
+            for (int i = 0; i < 100 && !System.IO.File.Exists("/tmp/.X11-unix/X" + n); i++)
             {
                 Thread.Sleep(100);
             }
+            Thread.Sleep(300);
             Environment.SetEnvironmentVariable("DISPLAY", ":" + n);
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => Arreter();
-        }
-
-        private static void Arreter()
-        {
-            try
-            {
-                Process.Start(new ProcessStartInfo("kill", "-TERM " + xvfb.Id) { UseShellExecute = false }).WaitForExit();
-            }
-            catch (Exception)
-            {
-            }
         }
     }
 }

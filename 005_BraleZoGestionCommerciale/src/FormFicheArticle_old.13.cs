@@ -1,4 +1,5 @@
 using Infragistics.Win;
+using AutoCompleteMode = System.Windows.Forms.AutoCompleteMode;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System;

@@ -186,6 +186,7 @@ namespace Infragistics.Win.UltraWinGrid
         public void Remove(UltraGridColumn c) { colonnes.Remove(c); c.Changer(); c.Band = null; }
         public void Remove(string key) { var c = Trouver(key); if (c != null) Remove(c); }
         public void RemoveAt(int index) { Remove(colonnes[index]); }
+        public void Remove(int index) { Remove(colonnes[index]); }
         public void ClearUnbound() { foreach (var c in colonnes.Where(x => !x.IsBound && x.Calcul == null).ToList()) Remove(c); }
         public IEnumerator<UltraGridColumn> GetEnumerator() { return colonnes.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return colonnes.GetEnumerator(); }
@@ -232,6 +233,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridGroup Add(string key) { return Add(key, key); }
         public UltraGridGroup Add(string key, string caption) { var g = new UltraGridGroup(key, groupes.Count); g.Header.Caption = caption; Ajouter(g); return g; }
         public void AddRange(UltraGridGroup[] liste) { foreach (var g in liste) Ajouter(g); }
+        public UltraGridGroup Add(UltraGridGroup g) { Ajouter(g); return g; }
         private void Ajouter(UltraGridGroup g) { g.Band = bande; g.Index = groupes.Count; groupes.Add(g); }
         public bool Exists(string key) { return groupes.Any(g => string.Equals(g.Key, key, StringComparison.OrdinalIgnoreCase)); }
         public void Clear() { groupes.Clear(); }

@@ -123,7 +123,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Selected Selected { get; private set; }
         public RowScrollRegion ActiveRowScrollRegion { get; private set; }
         public UpdateMode UpdateMode { get; set; }
-        public bool UseOsThemes { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public DefaultableBoolean UseAppStyling { get; set; }
         public object CalcManager { get; set; }
         public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; Lier(); } }
@@ -205,6 +205,12 @@ namespace Infragistics.Win.UltraWinGrid
                 object ds = dataSource;
                 string dm = dataMember;
                 if (ds is DataSet && string.IsNullOrEmpty(dm) && ((DataSet)ds).Tables.Count > 0) dm = ((DataSet)ds).Tables[0].TableName;
+                var enCours = ds as ISupportInitializeNotification;
+                if (enCours != null && !enCours.IsInitialized)
+                {
+                    enCours.Initialized -= Source_Initialized;
+                    enCours.Initialized += Source_Initialized;
+                }
                 if (ds != null)
                 {
                     source = ds is BindingSource && string.IsNullOrEmpty(dm) ? (BindingSource)ds : new BindingSource(ds, dm);
@@ -222,6 +228,12 @@ namespace Infragistics.Win.UltraWinGrid
             }
             finally { liaison = false; }
             AppliquerVisibilite();
+        }
+
+        private void Source_Initialized(object sender, EventArgs e)
+        {
+            ((ISupportInitializeNotification)sender).Initialized -= Source_Initialized;
+            if (sender == dataSource) Lier();
         }
 
         private void PreparerBandes(string nom)
@@ -311,7 +323,6 @@ namespace Infragistics.Win.UltraWinGrid
                 else dc = new DataGridViewTextBoxColumn();
                 dc.Tag = c;
                 dc.Name = c.Key;
-                if (c.IsBound && c.Calcul == null) dc.DataPropertyName = c.Key;
                 ReglerColonne(dc, c);
                 Vue.Columns.Add(dc);
             }
@@ -321,6 +332,8 @@ namespace Infragistics.Win.UltraWinGrid
         private void ReglerColonne(DataGridViewColumn dc, UltraGridColumn c)
         {
             dc.HeaderText = c.Header.Caption;
+            string propriete = c.IsBound && c.Calcul == null && !(dc is DataGridViewButtonColumn) ? c.Key : "";
+            if (dc.DataPropertyName != propriete) dc.DataPropertyName = propriete;
             if (c.Width > 0) dc.Width = Math.Max(5, c.Width);
             dc.SortMode = layout.Override.HeaderClickAction == HeaderClickAction.Select ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
             if (c.Calcul != null || c.Style == ColumnStyle.Button) dc.SortMode = DataGridViewColumnSortMode.NotSortable;
@@ -777,7 +790,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (r == null || col == null) return;
             UltraGridCell cell = null;
             r.Cells.Existe(col, out cell);
-            object v = col.IsBound && col.Calcul == null ? e.Value : r.LireValeur(col);
+            object v = !string.IsNullOrEmpty(Vue.Columns[e.ColumnIndex].DataPropertyName) ? e.Value : r.LireValeur(col);
             IValueList vl = (cell != null ? cell.ValueList : null) ?? col.ValueList;
             if (Vue.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
@@ -846,7 +859,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var c = CelluleVue(e.RowIndex, e.ColumnIndex);
             if (c == null) return;
-            if (!c.Column.IsBound && c.Column.Calcul == null) c.Row.EcrireValeur(c.Column, Vue.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, false);
+            if (string.IsNullOrEmpty(Vue.Columns[e.ColumnIndex].DataPropertyName) && c.Column.Calcul == null) c.Row.EcrireValeur(c.Column, Vue.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, false);
             modifiee = true;
             if (c.Row.niveauEcriture > 0) return;
             c.Row.niveauEcriture++;

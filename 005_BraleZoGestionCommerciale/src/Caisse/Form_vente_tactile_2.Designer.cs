@@ -1,4 +1,5 @@
 using Infragistics.Win;
+using Appearance = Infragistics.Win.Appearance;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.GestionCommerciale.datasets;

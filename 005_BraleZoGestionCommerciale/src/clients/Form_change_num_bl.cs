@@ -4,6 +4,7 @@ namespace BraleZo.GestionCommerciale.clients {
     using BraleZo.Utilisateur;
     using BraleZo.ComptaPaye;
     using Infragistics.Win;
+    using Appearance = Infragistics.Win.Appearance;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using System;

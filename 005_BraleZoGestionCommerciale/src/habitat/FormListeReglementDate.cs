@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win;
 using BraleZo.BD;
 using BraleZo.RecupErreur;

@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
+using AutoCompleteMode = System.Windows.Forms.AutoCompleteMode;
 using Infragistics.Win.Misc;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;

@@ -5,6 +5,7 @@ using BraleZo.Utilisateur;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinDataSource;
 
 using System;
 using System.Collections.Generic;
