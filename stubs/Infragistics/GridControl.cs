@@ -402,8 +402,23 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (source == null) throw new InvalidOperationException("The grid has no data source");
             if (Vue.IsCurrentCellInEditMode) Vue.EndEdit();
-            object item = source.AddNew();
-            try { source.EndEdit(); } catch (Exception) { }
+            object item = null;
+            var vue = source.List as DataView;
+            if (vue != null && vue.Table != null)
+            {
+                DataRow ligne = vue.Table.NewRow();
+                try
+                {
+                    vue.Table.Rows.Add(ligne);
+                    item = source.List.Cast<object>().FirstOrDefault(o => o is DataRowView && ((DataRowView)o).Row == ligne);
+                }
+                catch (Exception) { }
+            }
+            if (item == null)
+            {
+                item = source.AddNew();
+                try { source.EndEdit(); } catch (Exception) { }
+            }
             UltraGridRow r = Rows.Envelopper(item);
             ActiveRow = r;
             OnAfterRowInsert(new RowEventArgs(r));
@@ -745,6 +760,7 @@ namespace Infragistics.Win.UltraWinGrid
             Vue.ColumnWidthChanged += (s, e) => { var c = e.Column.Tag as UltraGridColumn; if (c != null && !liaison) { liaison = true; c.Width = e.Column.Width; liaison = false; colonnesAFaire = false; } };
             Vue.KeyDown += (s, e) =>
             {
+                if (Levee(e)) return;
                 OnKeyDown(e);
                 if (!e.Handled && e.KeyCode == Keys.Delete && !Vue.IsCurrentCellInEditMode && layout.Override.AllowDelete != DefaultableBoolean.False && layout.Bands[0].Override.AllowDelete != DefaultableBoolean.False)
                 {
@@ -771,7 +787,10 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         private bool modifiee;
-        private void Edition_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
+        private Keys dejaLevee = Keys.None;
+        internal void ToucheAvance(KeyEventArgs e) { dejaLevee = e.KeyData; OnKeyDown(e); }
+        private bool Levee(KeyEventArgs e) { if (dejaLevee != Keys.None && dejaLevee == e.KeyData) { dejaLevee = Keys.None; return true; } return false; }
+        private void Edition_KeyDown(object sender, KeyEventArgs e) { if (!Levee(e)) OnKeyDown(e); }
         private void Edition_KeyPress(object sender, KeyPressEventArgs e) { OnKeyPress(e); }
 
         private UltraGridCell CelluleVue(int ligne, int colonne)
@@ -953,12 +972,16 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridBase grille;
         internal GrilleInterne(UltraGridBase g) { grille = g; DoubleBuffered = true; }
+
+        /// <summary>Enter, Tab and Escape reach the grid's KeyDown handlers before the DataGridView moves.</summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (IsCurrentCellInEditMode && (keyData == Keys.Enter || keyData == Keys.Escape || keyData == Keys.Tab))
+            Keys k = keyData & Keys.KeyCode;
+            if (k == Keys.Enter || k == Keys.Tab || k == Keys.Escape)
             {
                 var e = new KeyEventArgs(keyData);
-                grille.GetType();
+                grille.ToucheAvance(e);
+                if (e.Handled) return true;
             }
             return base.ProcessDialogKey(keyData);
         }
@@ -992,6 +1015,18 @@ namespace Infragistics.Win.UltraWinGrid
                     return string.IsNullOrEmpty(DisplayMember) || !b.Columns.Exists(DisplayMember) ? Convert.ToString(v) : Convert.ToString(r.Cells[DisplayMember].Value);
             }
             return null;
+        }
+    }
+
+    /// <summary>Texts of the grid that the code customises, and the version of this stand-in.</summary>
+    public static class Resources
+    {
+        private static readonly Infragistics.Shared.ResourceCustomizer personnalisation = new Infragistics.Shared.ResourceCustomizer();
+        public static Infragistics.Shared.ResourceCustomizer Customizer { get { return personnalisation; } }
+
+        public static class Version
+        {
+            public static readonly string GC_Version = typeof(Resources).Assembly.GetName().Version.ToString();
         }
     }
 }

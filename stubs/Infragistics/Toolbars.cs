@@ -431,18 +431,24 @@ namespace Infragistics.Win.UltraWinToolbars
         public event EventHandler AfterApplicationMenuCloseUp;
 
         public void BeginInit() { initialisation = true; }
-        public void EndInit() { initialisation = false; Reconstruire(); }
+        public void EndInit() { initialisation = false; Construire(); }
 
         internal void Reconstruire()
         {
             if (initialisation || conteneur == null || aReconstruire) return;
             aReconstruire = true;
-            Application.Idle += Inactif;
+            if (conteneur.IsHandleCreated) conteneur.BeginInvoke((MethodInvoker)Differe);
+            else { conteneur.HandleCreated -= Conteneur_HandleCreated; conteneur.HandleCreated += Conteneur_HandleCreated; }
         }
 
-        private void Inactif(object sender, EventArgs e)
+        private void Conteneur_HandleCreated(object sender, EventArgs e)
         {
-            Application.Idle -= Inactif;
+            conteneur.HandleCreated -= Conteneur_HandleCreated;
+            Differe();
+        }
+
+        private void Differe()
+        {
             aReconstruire = false;
             Construire();
         }
@@ -529,11 +535,6 @@ namespace Infragistics.Win.UltraWinToolbars
             if (t != null && AfterRibbonTabSelected != null) AfterRibbonTabSelected(this, new RibbonTabEventArgs(t));
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            Application.Idle -= Inactif;
-            base.Dispose(disposing);
-        }
     }
 
     /// <summary>The dock areas of the designer: the menu is on the form, so they stay empty and hidden.</summary>
