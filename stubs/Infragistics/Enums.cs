@@ -60,6 +60,7 @@ namespace Infragistics.Win.UltraWinEditors
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum Activation { AllowEdit, ActivateOnly, NoEdit, Disabled }
+    public enum CellDisplayStyle { Default, FullEditorDisplay }
     public enum ScrollStyle { Immediate, Deferred }
     public enum RowConnectorStyle { None, Solid, Dotted, Dash, Dashed, Raised, Dot, Detailed, ChildBand, Dash_0_6, Dotted2, DottedSolid, StaggeredDotted, StartsAtTop, TreeNodes }
     public enum ViewStyle { SingleBand, MultiBand, Standard }

@@ -94,6 +94,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn(string key, int index, object valueList, int id, int a, int b, int c, SortIndicator sortIndicator, bool hidden) : this(key, index, valueList) { SortIndicator = sortIndicator; Hidden = hidden; }
 
         internal string NomListeValeurs;
+        /// <summary>Kept only: the DataGridView cell shows its value in every style.</summary>
+        public CellDisplayStyle CellDisplayStyle { get; set; }
         public string Key { get; set; }
         public ColumnHeader Header { get; private set; }
         public UltraGridBand Band { get; internal set; }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace BraleZo.GestionFacture.Class
 {
-    public class EnvoyerInfoServeurBralezo
+    public partial class EnvoyerInfoServeurBralezo
     {
         /// <summary>
         /// This is async void, so callers cannot await it or see its failures; every exception must
@@ -28,7 +28,7 @@ namespace BraleZo.GestionFacture.Class
                     {
                     StringContent content = new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(donneeEnvoi), Encoding.UTF8, "application/json");
 
-                    var reponse = await client.PostAsync("http://203.0.113.10:64200/api/DonneesClientOCR", content);
+                    var reponse = await client.PostAsync(Adresse_serveur() + "/api/DonneesClientOCR", content);
 
                     // A non-success status is shown to the user, while thrown errors are only
                     // logged.

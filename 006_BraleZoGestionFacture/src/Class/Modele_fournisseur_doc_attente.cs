@@ -9,7 +9,7 @@ namespace BraleZo.GestionFacture.Class
     /// <summary>
     /// Classe contenant les informations nécessaires à la récupération des factures en attentes ("Fac et Avoirs en attente"), permettant de distinguer les fournisseurs.
     /// </summary>
-    public class Modele_fournisseur_doc_attente
+    public partial class Modele_fournisseur_doc_attente
     {
         /// <summary>
         /// Zero marks a layout not yet saved; EnregistrerModele replaces it with the new id on

@@ -3,7 +3,7 @@ namespace BraleZo.GestionFacture.Class
     using System;
     using System.Text;
 
-    internal class Utils
+    internal partial class Utils
     {
         public static string RemoveDiacritics(string text)
         {

@@ -1,4 +1,3 @@
-using BraleZo.BD.Console;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using System;
