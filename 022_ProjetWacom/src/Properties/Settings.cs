@@ -1,0 +1,24 @@
+namespace pdfgenerateur.Properties
+{
+    /// <summary>
+    /// Paramètres de la bibliothèque : la base des images signées, sur cette machine (SQL Server
+    /// stand-in) par défaut.
+    /// </summary>
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
+    {
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+
+        public static Settings Default
+        {
+            get { return defaultInstance; }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1\\SQLEXPRESS;Initial Catalog=DONNEES_IMAGES;Persist Security Info=True;User ID=clients")]
+        public string DONNEES_IMAGESConnectionString
+        {
+            get { return ((string)(this["DONNEES_IMAGESConnectionString"])); }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Data.SqlClient;
+
+namespace pdfgenerateur
+{
+    /// <summary>
+    /// Connexion à la base des images signées (DONNEES_IMAGES) d'après le paramétrage réseau du
+    /// poste (wacom.ini) : instance locale quand l'adresse est vide.
+    /// </summary>
+    internal static class Utilitaires
+    {
+        internal static string connexion_string_Donneesim(string adresse_ip, string instance, string port)
+        {
+            string serveur = adresse_ip == string.Empty ? "localhost" : adresse_ip;
+            string source = serveur + @"\" + instance;
+            if (!string.IsNullOrEmpty(port))
+            {
+                source = serveur + "," + port;
+            }
+            return "Data Source=" + source + ";Initial Catalog=DONNEES_IMAGES;Persist Security Info=True;User ID=clients";
+        }
+
+        /// <summary>
+        /// Vrai quand la base répond.
+        /// </summary>
+        internal static bool checkconnexion_donnimage(string adresse_ip, string instance, string port)
+        {
+            try
+            {
+                using (SqlConnection sqlconnexion = new SqlConnection(connexion_string_Donneesim(adresse_ip, instance, port)))
+                using (SqlCommand commande = new SqlCommand("select 1", sqlconnexion))
+                {
+                    sqlconnexion.Open();
+                    commande.ExecuteScalar();
+                    return true;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+    }
+}
