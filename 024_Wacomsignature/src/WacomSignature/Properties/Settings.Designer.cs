@@ -17,7 +17,7 @@ namespace WacomSignature.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=.\\sqlexpress2014;Initial Catalog=DONNEES_IMAGES;Persist Security I" +
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1\\SQLEXPRESS;Initial Catalog=DONNEES_IMAGES;Persist Security I" +
             "nfo=True;User ID=clients")]
         public string DONNEES_IMAGESConnectionString {
             get {
