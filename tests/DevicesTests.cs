@@ -1,9 +1,18 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Text;
+using System.Threading;
 using BraleZo.FormulairePDF;
+using BraleZo.GestionFacture.Class;
+using BraleZo.GestionFacture.Modeles;
 using BraleZo.RecupErreur;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
@@ -97,6 +106,94 @@ namespace BraleZo.Tests
             Assert.Equal(Color.Red.ToArgb(), pages[0].GetPixel(530 + 110, 845 + 125).ToArgb());
             Assert.Equal(Color.Red.ToArgb(), pages[2].GetPixel(30 + 110, 20 + 125).ToArgb());
             Assert.Equal(Color.White.ToArgb(), pages[2].GetPixel(280 + 110, 20 + 125).ToArgb());
+        }
+
+        [Fact]
+        public void Extraction_lit_les_montants_selon_le_modele_du_fournisseur()
+        {
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            try
+            {
+                Extraction extraction = new Extraction();
+                // Sans modèle : devise, espaces et point décimal
+                Assert.Equal(1234.56m, extraction.ConvertToMontant("1 234.56 €"));
+                Assert.Equal(12.5m, extraction.ConvertToMontant("12,50 EUR"));
+                // Modèle YONG : un montant sur deux lignes s'additionne
+                typeof(Extraction).GetField("modele_fournisseur_en_cours", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(extraction, new Boulangerie_Yong_Model());
+                Assert.Equal(12.5m, extraction.ConvertToMontant("10.00\n2.50"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = avant;
+            }
+        }
+
+        [Fact]
+        public void Impression_Image_BL_imprime_douze_bons_par_page_trois_de_large()
+        {
+            Type t = typeof(pdfgenerateur.Impression_Image_BL);
+            Assembly a = t.Assembly;
+            Type tBon = a.GetType("pdfgenerateur.Bondelivraison");
+            Type tWacom = a.GetType("pdfgenerateur.Wacom_table");
+            byte[] png;
+            using (Bitmap bmp = new Bitmap(40, 50))
+            using (MemoryStream ms = new MemoryStream())
+            {
+                using (Graphics g = Graphics.FromImage(bmp)) g.Clear(Color.Red);
+                bmp.Save(ms, ImageFormat.Png);
+                png = ms.ToArray();
+            }
+            IList bons = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(tWacom));
+            for (int i = 0; i < 25; i++)
+            {
+                object w = Activator.CreateInstance(tWacom);
+                PropertyInfo image = tWacom.GetProperty("wac_image");
+                image.SetValue(w, Activator.CreateInstance(image.PropertyType, png));
+                tWacom.GetProperty("wac_montant").SetValue(w, 100);
+                bons.Add(w);
+            }
+            object client = Activator.CreateInstance(tBon, 7, "CLIENT");
+            tBon.GetMethod("insertbl").Invoke(client, new object[] { bons });
+            IList clients = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(tBon));
+            clients.Add(client);
+
+            // Ce que prépare StartToPrint avant d'imprimer
+            object impression = FormatterServices.GetUninitializedObject(t);
+            BindingFlags prive = BindingFlags.NonPublic | BindingFlags.Instance;
+            BindingFlags statique = BindingFlags.NonPublic | BindingFlags.Static;
+            t.GetField("_client", prive).SetValue(impression, clients);
+            t.GetField("_affichage", prive).SetValue(impression, new Point(3, 4));
+            t.GetField("_size_image_to_print", prive).SetValue(impression, new Size((727 - 15 * 2) / 3, (1069 - 20 * 3) / 4));
+            t.GetField("_nbre_bl_a_imprimer", statique).SetValue(null, 12);
+            t.GetField("_compteur_client", statique).SetValue(null, 0);
+            t.GetField("_compteur_detail", statique).SetValue(null, 0);
+            t.GetField("_page", statique).SetValue(null, 1);
+            MethodInfo imprimer_page = t.GetMethod("PrintPage_Image_bl", prive);
+
+            List<Bitmap> pages = new List<Bitmap>();
+            bool suite = true;
+            while (suite && pages.Count < 10)
+            {
+                Bitmap page = new Bitmap(850, 1200);
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    PrintPageEventArgs e = new PrintPageEventArgs(g, new Rectangle(0, 0, 850, 1200), new Rectangle(0, 0, 850, 1200), null);
+                    imprimer_page.Invoke(impression, new object[] { null, e });
+                    suite = e.HasMorePages;
+                }
+                pages.Add(page);
+            }
+
+            Assert.Equal(3, pages.Count);
+            int rouge = Color.Red.ToArgb();
+            // Cases de 232 x 252, pas de 247 en largeur et 272 en hauteur depuis (50, 50)
+            Assert.Equal(rouge, pages[0].GetPixel(50 + 116, 50 + 126).ToArgb());
+            Assert.Equal(rouge, pages[0].GetPixel(50 + 2 * 247 + 116, 50 + 3 * 272 + 126).ToArgb());
+            Assert.Equal(rouge, pages[1].GetPixel(50 + 2 * 247 + 116, 50 + 3 * 272 + 126).ToArgb());
+            Assert.Equal(rouge, pages[2].GetPixel(50 + 116, 50 + 126).ToArgb());
+            Assert.NotEqual(rouge, pages[2].GetPixel(50 + 247 + 116, 50 + 126).ToArgb());
         }
     }
 }
