@@ -100,7 +100,7 @@ namespace BraleZo.Cashlogy.Forms
 			this.dossier_textBox1.Name = "dossier_textBox1";
 			this.dossier_textBox1.Size = new System.Drawing.Size(204, 20);
 			this.dossier_textBox1.TabIndex = 5;
-			this.dossier_textBox1.Text = "c:\\cashlogy";
+			this.dossier_textBox1.Text = global::BraleZo.Cashlogy.Properties.Settings.Default.dossier_cashlogy;
 			// 
 			// test_panel1
 			// 
