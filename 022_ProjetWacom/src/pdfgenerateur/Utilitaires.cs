@@ -5,13 +5,13 @@ namespace pdfgenerateur
 {
     /// <summary>
     /// Connexion à la base des images signées (DONNEES_IMAGES) d'après le paramétrage réseau du
-    /// poste (wacom.ini) : instance locale quand l'adresse est vide.
+    /// poste (wacom.ini) : instance de cette machine (127.0.0.1) quand l'adresse est vide.
     /// </summary>
     internal static class Utilitaires
     {
         internal static string connexion_string_Donneesim(string adresse_ip, string instance, string port)
         {
-            string serveur = adresse_ip == string.Empty ? "localhost" : adresse_ip;
+            string serveur = adresse_ip == string.Empty ? "127.0.0.1" : adresse_ip;
             string source = serveur + @"\" + instance;
             if (!string.IsNullOrEmpty(port))
             {
