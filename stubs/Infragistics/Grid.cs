@@ -333,7 +333,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool GroupHeadersVisible { get; set; }
         public bool HeaderVisible { get; set; }
         public int Indentation { get; set; }
-        public DefaultableBoolean Expandable { get; set; }
+        public bool Expandable { get; set; }
         public int VisiblePosition { get; set; }
         public UltraGridColumn this[string key] { get { return Columns[key]; } }
 

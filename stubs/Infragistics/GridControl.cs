@@ -777,11 +777,9 @@ namespace Infragistics.Win.UltraWinGrid
             };
             Vue.MouseClick += (s, e) => OnMouseClick(e);
             Vue.Click += (s, e) => OnClick(e);
-            Vue.Enter += (s, e) => OnEnter(e);
             Vue.Leave += (s, e) =>
             {
                 if (UpdateMode == UpdateMode.OnCellChangeOrLostFocus || UpdateMode == UpdateMode.OnRowChangeOrLostFocus) { try { if (Vue.IsCurrentCellInEditMode) Vue.EndEdit(); } catch (Exception) { } }
-                OnLeave(e);
             };
             Vue.MouseHover += (s, e) => OnMouseHover(e);
         }

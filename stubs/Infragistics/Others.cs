@@ -209,7 +209,13 @@ namespace Infragistics.Win.UltraWinStatusBar
         public bool Exists(string key) { return panneaux.Any(x => string.Equals(x.Key, key, StringComparison.OrdinalIgnoreCase)); }
         public UltraStatusPanel Add(string key) { var p = new UltraStatusPanel { Key = key }; Ajouter(p); return p; }
         public void AddRange(UltraStatusPanel[] liste) { foreach (var p in liste) Ajouter(p); }
-        private void Ajouter(UltraStatusPanel p) { panneaux.Add(p); barre.Items.Add(p.Etiquette); }
+        private void Ajouter(UltraStatusPanel p)
+        {
+            panneaux.Add(p);
+            p.Etiquette.DoubleClickEnabled = true;
+            p.Etiquette.DoubleClick += (s, e) => barre.DoubleCliquer(p);
+            barre.Items.Add(p.Etiquette);
+        }
         public IEnumerator<UltraStatusPanel> GetEnumerator() { return panneaux.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return panneaux.GetEnumerator(); }
     }
@@ -227,8 +233,9 @@ namespace Infragistics.Win.UltraWinStatusBar
         public UIElementButtonStyle ButtonStyle { get; set; }
         public bool UseAppStyling { get; set; }
         public event PanelEventHandler ButtonClick;
-        public event PanelEventHandler PanelDoubleClick;
+        public event PanelClickEventHandler PanelDoubleClick;
         public event PanelClickEventHandler PanelClick;
+        internal void DoubleCliquer(UltraStatusPanel p) { if (PanelDoubleClick != null) PanelDoubleClick(this, new PanelClickEventArgs(p, MouseButtons.Left)); }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -551,8 +558,8 @@ namespace Infragistics.Win.UltraWinSchedule
         public UltraCalendarInfo CalendarInfo { get; set; }
         public UltraCalendarLook CalendarLook { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
-        public DefaultableBoolean AutoAppointmentDialog { get; set; }
-        public bool ShowOwnerHeader { get; set; }
+        public bool AutoAppointmentDialog { get; set; }
+        public DefaultableBoolean ShowOwnerHeader { get; set; }
         public event UIElementEventHandler MouseEnterElement;
         public void BeginInit() { }
         public void EndInit() { }
@@ -562,9 +569,9 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         private Appearance _allDayEventAreaAppearance; public Appearance AllDayEventAreaAppearance { get { return _allDayEventAreaAppearance ?? (_allDayEventAreaAppearance = new Appearance()); } set { _allDayEventAreaAppearance = value; } }
         private Appearance _nonWorkingHourTimeSlotAppearance; public Appearance NonWorkingHourTimeSlotAppearance { get { return _nonWorkingHourTimeSlotAppearance ?? (_nonWorkingHourTimeSlotAppearance = new Appearance()); } set { _nonWorkingHourTimeSlotAppearance = value; } }
-        public bool AllowColumnResizing { get; set; }
-        public bool AppointmentShadowVisible { get; set; }
-        public bool CurrentTimeIndicatorVisible { get; set; }
+        public DefaultableBoolean AllowColumnResizing { get; set; }
+        public DefaultableBoolean AppointmentShadowVisible { get; set; }
+        public DefaultableBoolean CurrentTimeIndicatorVisible { get; set; }
         public TimeSlotInterval TimeSlotInterval { get; set; }
         public event BeforeAppointmentEditedEventHandler BeforeAppointmentEdited;
         public event AfterAppointmentEditedEventHandler AfterAppointmentEdited;
