@@ -284,7 +284,7 @@ namespace BraleZo.ComptaPaye
             {
                 // Any failure stops the load midway, so fields already assigned keep new values
                 // while later ones keep old ones.
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + BraleZo.ComptaPaye.Version.version + "");
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + Class_Version._version + "");
             }
         }
 
@@ -471,7 +471,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), _nom_courant + " " + BraleZo.ComptaPaye.Version.version + "");
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), _nom_courant + " " + Class_Version._version + "");
             }
         }
     }

@@ -30,6 +30,7 @@ namespace BraleZo.ComptaPaye
         public const bool _code_periode = true;
         public static System.IO.StreamReader reader;
         public static bool _modif_largeur_col_compta = true;
+        public static int _version = Program.maj;
         private static string _bd_type = "";
         /// <summary>
         /// Each setter also passes the value to BraleZo.Utilisateur.Class_var, so both modules open

@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using BraleZo.RecupErreur;
 
 using BraleZo.BD;
-using BraleZo.LegalySpace;
-using Emploi;
-using BraleZo.IMPORTACTION;
 
 namespace BraleZo.ComptaPaye.DIVERS
 {

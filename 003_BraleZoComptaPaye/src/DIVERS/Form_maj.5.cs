@@ -12,7 +12,6 @@ using Newtonsoft.Json;
 
 
 using BraleZo.Utilisateur;
-using BraleZo.LegalySpace;
 
 using BraleZo.BD;
 using BraleZo.RecupErreur;

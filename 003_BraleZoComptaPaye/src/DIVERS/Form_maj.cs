@@ -4,7 +4,6 @@ namespace BraleZo.ComptaPaye.DIVERS
 {
     public partial class Form_maj : Form
     {
-        private IContainer components;
 
         public Form_maj()
         {

@@ -1,4 +1,4 @@
-namespace BraleZo.TalmeTro.DIVERS
+namespace BraleZo.ComptaPaye.DIVERS
 {
     partial class Form_agenda
     {

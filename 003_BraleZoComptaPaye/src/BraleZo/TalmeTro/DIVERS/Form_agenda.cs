@@ -8,7 +8,7 @@ using BraleZo.DefautMail;
 using BraleZo.LegalySpace;
 using BraleZo.RecupErreur;
 
-namespace BraleZo.TalmeTro.DIVERS
+namespace BraleZo.ComptaPaye.DIVERS
 {
     public partial class Form_agenda : Form
     {

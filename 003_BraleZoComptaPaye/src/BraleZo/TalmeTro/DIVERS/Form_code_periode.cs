@@ -4,7 +4,7 @@ using BraleZo.Utilisateur;
 using System;
 using System.Windows.Forms;
 
-namespace BraleZo.TalmeTro.DIVERS
+namespace BraleZo.ComptaPaye.DIVERS
 {
     public partial class Form_code_periode : Form
     {
