@@ -152,7 +152,7 @@ namespace BraleZo.ComptaPaye
             catch (Exception exp)
             {
                 // An error leaves some agency fields updated and others not.
-                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Version.version + "");
+                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Class_Version._version + "");
             }
         }
     }

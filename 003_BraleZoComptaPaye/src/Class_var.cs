@@ -10,7 +10,7 @@ using System.IO;
 
 namespace BraleZo.ComptaPaye
 {
-    public class Class_var
+    public partial class Class_var
     {
         /// <summary>
         /// Condition pour saisir en tactile ou pas ( coche global.cs)
@@ -30,7 +30,7 @@ namespace BraleZo.ComptaPaye
         public const bool _code_periode = true;
         public static System.IO.StreamReader reader;
         public static bool _modif_largeur_col_compta = true;
-        public static int _version = Program.maj;
+        public static int _version = Class_Version._version;
         private static string _bd_type = "";
         /// <summary>
         /// Each setter also passes the value to BraleZo.Utilisateur.Class_var, so both modules open
@@ -808,7 +808,7 @@ namespace BraleZo.ComptaPaye
         /// <summary>
         /// mettre en % du poste 70 sur classe 6
         /// </summary>
-        public static int Calcul_prorata(DateTime date, ClassBD ref_bd)
+        public static int Calcul_prorata(DateTime date, ClassBD ref_bd = null)
         {
             int prorata = 100;
             ClassBD bd;
@@ -973,7 +973,7 @@ namespace BraleZo.ComptaPaye
         /// <summary>
         /// mettre en % du poste 70 sur classe 6 en tenant compte du carburant
         /// </summary>
-        public static int Calcul_prorata_avec_carbu(DateTime date, ClassBD ref_bd)
+        public static int Calcul_prorata_avec_carbu(DateTime date, ClassBD ref_bd = null)
         {
             int prorata = 100;
             ClassBD bd;

@@ -1,4 +1,3 @@
-using BraleZo.ComptaPaye.PARAMETRE;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using System;
@@ -67,7 +66,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
                 catch (Exception ex)
                 {
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + BraleZo.ComptaPaye.version.de_prog);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_Version._version);
                 }
             }
         }
@@ -83,7 +82,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
                 catch (Exception ex)
                 {
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + BraleZo.ComptaPaye.version.de_prog);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_Version._version);
                 }
             }
         }
@@ -119,7 +118,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + BraleZo.ComptaPaye.version.de_prog);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_Version._version);
             }
         }
 
@@ -136,7 +135,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + BraleZo.ComptaPaye.version.de_prog);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_Version._version);
             }
         }
 

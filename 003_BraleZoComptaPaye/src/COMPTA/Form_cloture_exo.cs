@@ -10,7 +10,6 @@ using BraleZo.ComptaPaye.DIVERS;
 using BraleZo.BD;
 using Infragistics.Win;
 using BraleZo.Variables;
-using BraleZo.ComptaPaye.COMPTA_ANAL;
 
 namespace BraleZo.ComptaPaye.COMPTA
 {

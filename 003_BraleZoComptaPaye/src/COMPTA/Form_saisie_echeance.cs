@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using BraleZo.Desarchiver;
 using BraleZo.Variables;
-using BraleZo.Calendrier;
 using BraleZo.RecupErreur;
 using Infragistics.Win.Printing;
 using Infragistics.Documents.Report;

@@ -8,7 +8,6 @@ using BraleZo.Utilisateur;
 using Infragistics.Win;
 using BraleZo.BD;
 using BraleZo.Printings;
-using BraleZo.LegalySpace;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using BraleZo.RecupErreur;
 

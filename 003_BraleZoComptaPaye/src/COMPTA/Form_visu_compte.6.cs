@@ -6,8 +6,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 
-using BraleZo.ComptaPaye.COMMUN;
-using BraleZo.ComptaPaye.FonctionDivers;
 namespace BraleZo.ComptaPaye.COMPTA
 {
     public partial class Form_visu_compte : Form

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using BraleZo.LegalySpace;
 using BraleZo.Printings;
 using BraleZo.BD;
 using Infragistics.Win.UltraWinGrid.ExcelExport;

@@ -1,5 +1,3 @@
-using BraleZo.ComptaPaye.BD;
-using BraleZo.Initialise;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;

@@ -18,8 +18,6 @@ using BraleZo.ComptaPaye.COMPTA.banque;
 using BraleZo.ComptaPaye.COMPTA.saisie;
 using BraleZo.ComptaPaye.PAYE;
 using BraleZo.ComptaPaye.PAYE.editions;
-using BraleZo.ComptaPaye.PAYE.btp;
-using BraleZo.ComptaPaye.PAYE.btp.edition;
 
 namespace BraleZo.ComptaPaye.DIVERS
 {

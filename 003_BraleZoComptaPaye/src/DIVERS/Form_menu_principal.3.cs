@@ -1,9 +1,5 @@
 using AutoUpdaterDotNET;
 using BraleZo.BD;
-using BraleZo.ComptaPaye.DIVERS.Fiches;
-using BraleZo.ComptaPaye.DIVERS.SocieteDossiers;
-using BraleZo.ComptaPaye.WinPDF;
-using BraleZo.LegalySpace;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;

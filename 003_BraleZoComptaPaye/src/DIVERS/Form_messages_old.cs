@@ -5,7 +5,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BraleZo.RecupErreur;
-using BraleZo.ComptaPaye.LOCATION;
 using BraleZo.Variables;
 
 namespace BraleZo.ComptaPaye.DIVERS

@@ -88,7 +88,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception EX)
             {
-                ClassErreur.Erreur(EX.ToString(), Class_societe._nom_courant + " v." + Class_societe._no_version);
+                ClassErreur.Erreur(EX.ToString(), Class_societe._nom_courant + " v." + Class_Version._version);
             }
         }
 
@@ -143,11 +143,11 @@ namespace BraleZo.ComptaPaye.DIVERS
             {
                 bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(DB.ToString(), Class_societe._nom_courant + " " +Class_societe._no_version);
+                ClassErreur.Erreur(DB.ToString(), Class_societe._nom_courant + " " +Class_Version._version);
             }
             catch (Exception EX)
             {
-                ClassErreur.Erreur(EX.ToString(), Class_societe._nom_courant + " v." + Class_societe._no_version);
+                ClassErreur.Erreur(EX.ToString(), Class_societe._nom_courant + " v." + Class_Version._version);
             }
             finally
             {
@@ -189,7 +189,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             catch (Exception EX)
             {
 
-                ClassErreur.Erreur(EX.ToString(), Class_societe._nom_courant + " v." + Class_societe._no_version);
+                ClassErreur.Erreur(EX.ToString(), Class_societe._nom_courant + " v." + Class_Version._version);
                 return false;
             }
         }
@@ -215,7 +215,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception EX)
             {
-                ClassErreur.Erreur(EX.ToString(), Class_societe._nom_courant + " v." + Class_societe._no_version);
+                ClassErreur.Erreur(EX.ToString(), Class_societe._nom_courant + " v." + Class_Version._version);
             }
         }
 

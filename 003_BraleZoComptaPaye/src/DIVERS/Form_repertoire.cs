@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using BraleZo.BD;
 using System.Drawing;
-using BraleZo.LegalySpace;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.Printing;

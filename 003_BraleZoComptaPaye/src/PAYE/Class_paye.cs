@@ -4,12 +4,9 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using BraleZo.ComptaPaye.BD;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using Infragistics.Win.UltraWinEditors;
-using BraleZo.ComptaPaye.Paie;
-using BraleZo.ComptaPaye.VariablesR;
 
 namespace BraleZo.ComptaPaye.PAYE
 {

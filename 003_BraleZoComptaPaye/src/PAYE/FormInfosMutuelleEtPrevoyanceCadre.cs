@@ -1,5 +1,4 @@
 using BraleZo.BD;
-using BraleZo.LegalySpace;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;

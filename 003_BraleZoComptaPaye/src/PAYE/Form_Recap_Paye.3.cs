@@ -1,4 +1,3 @@
-using BraleZo.ComptaPaye.PARAMETRES;
 
 using BraleZo.Variables;
 

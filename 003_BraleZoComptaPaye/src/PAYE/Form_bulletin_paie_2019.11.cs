@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using BraleZo.LegalySpace;
 using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

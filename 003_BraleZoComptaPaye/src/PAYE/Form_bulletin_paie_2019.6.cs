@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BraleZo.Printings;
-using ComptaPaye.PAYE;
-using BraleZo.LegalySpace;
 using System.Linq;
 
 namespace BraleZo.ComptaPaye.PAYE

@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.DefautMail;
-using BraleZo.LegalySpace;
 using BraleZo.Printings;
 using BraleZo.Variables;
 using Infragistics.Win.UltraWinGrid;

@@ -7,8 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using BraleZo.BD;
 using BraleZo.ComptaPaye.PAYE;
 using Infragistics.Win.UltraWinToolbars;
-using BraleZo.ComptaPaye.SAL;
-using BraleZo.ComptaPaye.GUIDE;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using BraleZo.RecupErreur;

@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using BraleZo.Printings;
 using System.Drawing.Printing;
-using BraleZo.BD_INI;
-using BraleZo.LegalySpace;
 
 namespace BraleZo.ComptaPaye.PAYE
 {

@@ -10,10 +10,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 using BraleZo.Printings;
-using BraleZo.ComptaPaye.Messages;
-using BraleZo.ComptaPaye.DonnesEntreprise;
-using BraleZo.ComptaPaye.BULLETIN;
-using BraleZo.ComptaPaye.DSN;
 using BraleZo.DefautMail;
 using BraleZo.RecupErreur;
 using BraleZo;

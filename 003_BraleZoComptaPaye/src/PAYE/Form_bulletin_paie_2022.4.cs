@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabs;
 using System.Drawing.Printing;
-using static BraleZo.Printings.Class_Print;
 using BraleZo.Utilisateur;
 using BraleZo.DefautMail;
 

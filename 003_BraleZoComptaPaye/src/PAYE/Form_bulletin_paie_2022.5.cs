@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BraleZo.BD;
-using BraleZo.LegalySpace;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye.PAYE;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using BraleZo.BD;
-using BraleZo.ComptaPaye.Outils.Bulletin_Paye;
 using System.Drawing.Printing;
 using Infragistics.Documents.Excel;
 using BraleZo.Printings;

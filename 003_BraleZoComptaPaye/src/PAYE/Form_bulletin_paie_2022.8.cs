@@ -1,6 +1,4 @@
 using BraleZo.BD;
-using BraleZo.LegalySpace.ComptaPaye;
-using BraleZo.LegalySpace.ComptaPaye.Cumuls;
 using BraleZo.RecupErreur;
 using System;
 using System.Data;

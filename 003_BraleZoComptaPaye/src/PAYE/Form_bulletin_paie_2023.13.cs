@@ -7,13 +7,11 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;
 
-using BraleZo.Sociale;
 
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
 using BraleZo.BD;
-using BraleZo.FonctionsSociales;
 
 namespace BraleZo.ComptaPaye.PAYE
 {

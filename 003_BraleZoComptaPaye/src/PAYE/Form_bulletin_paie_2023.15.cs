@@ -1,7 +1,5 @@
 using BraleZo.BD;
 using BraleZo.ComptaPaye.COMPTA;
-using BraleZo.ComptaPaye.SOCIAL;
-using BraleZo.LegalySpace;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using Infragistics.Documents.Excel;

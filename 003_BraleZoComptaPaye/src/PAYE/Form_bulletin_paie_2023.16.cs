@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BraleZo.ComptaPaye.Common;
 using BraleZo.RecupErreur;
 
 // ReSharper disable UseNullPropagation

@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Resources;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using BraleZo.ComptaPaye.COMPANY;
-using BraleZo.ComptaPaye.EMPLOYEE;
 
 namespace BraleZo.ComptaPaye.PAYE
 {

@@ -1,7 +1,5 @@
 using BraleZo.BD;
-using BraleZo.ComptaPaye.IMPRESSION;
 using BraleZo.ComptaPaye.PAYE;
-using BraleZo.ComptaPaye.SOCIETE;
 using BraleZo.DefautMail;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;

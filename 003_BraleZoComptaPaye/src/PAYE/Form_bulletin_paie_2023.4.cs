@@ -3,9 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BraleZo.BD;
 using System.Data;
-using BraleZo.Printings.Printing;
 using BraleZo.Variables;
-using BraleZo.LegalySpace;
 using System.Drawing;
 using System.Net.Http;
 

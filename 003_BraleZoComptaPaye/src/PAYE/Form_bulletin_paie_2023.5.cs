@@ -1,8 +1,6 @@
 using BraleZo;
 using BraleZo.ComptaPaye.DIVERS.mail;
-using BraleZo.ComptaPaye.PAYE.ELEMENTS;
 using BraleZo.DefautMail;
-using BraleZo.LegalySpace;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;

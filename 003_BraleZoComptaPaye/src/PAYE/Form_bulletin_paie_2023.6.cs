@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BraleZo.LegalySpace;
-using BraleZo.ComptaPaye.Fonctions;
 using System.Media;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -2,9 +2,6 @@
 #pragma warning disable CS0162 // Code inaccessible dtect
 
 using BraleZo.BD;
-using BraleZo.ComptaPaye.Parametre;
-using BraleZo.DropDownLists;
-using BraleZo.Parametres;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using BraleZo.Printings;
 using Infragistics.Win.Misc;
 using BraleZo.ComptaPaye;
-using BraleZo.LegalySpace;
 using Infragistics.Win.UltraWinGrid.DocumentExport;
 using BraleZo.RecupErreur;
 using Infragistics.Excel;

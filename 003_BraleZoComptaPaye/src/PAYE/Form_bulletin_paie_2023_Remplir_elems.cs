@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 
 using BraleZo.Printings;
-using BraleZo.LegalySpace;
 using BraleZo.RecupErreur;
 
 namespace BraleZo.ComptaPaye.PAYE

@@ -9,9 +9,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using BraleZo.ComptaPaye.GENE;
-using BraleZo.ComptaPaye.AUTR;
-using BraleZo.ComptaPaye.COPA;
 
 
 

@@ -9,7 +9,6 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye.Properties;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
-using BraleZo.LegalySpace;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
 using Infragistics.Excel;
@@ -20,11 +19,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
-using BraleZo.ComptaPaye.PAYE.DataSetPayeTableAdapters;
-using BraleZo.ComptaPaye.PAYE.GRH.COLLABORATEURS;
-using BraleZo.ComptaPaye.PAYE.Outils_Paye;
 using Newtonsoft.Json;
-using BraleZo.ComptaPaye.PAYE.Outils_Paye.Json;
 using System.Security.Policy;
 
 namespace BraleZo.ComptaPaye.PAYE

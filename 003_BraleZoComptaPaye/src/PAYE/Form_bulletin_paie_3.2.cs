@@ -1,7 +1,5 @@
 using BraleZo.BD;
-using BraleZo.ComptaPaye.CONTRAT;
 using BraleZo.ComptaPaye.DIVERS.mail;
-using BraleZo.ComptaPaye.PAYE.saisie;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
 using Infragistics.Documents.Excel;

@@ -1,5 +1,4 @@
 using BraleZo.BD;
-using BraleZo.LegalySpace;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
 using Infragistics.Excel;

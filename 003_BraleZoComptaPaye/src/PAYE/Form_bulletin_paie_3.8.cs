@@ -1,6 +1,5 @@
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.ComptaPaye.PAYE.Var;
 using BraleZo.RecupErreur;
 using Infragistics.Documents.Excel;
 using Infragistics.Win;

@@ -1,5 +1,4 @@
 using BraleZo.BD;
-using BraleZo.LegalySpace;
 using BraleZo.Printings;
 using System.Data.OleDb;
 using System.Data.SqlClient;

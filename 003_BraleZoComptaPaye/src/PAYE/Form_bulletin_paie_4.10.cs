@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.Printings;
-using BraleZo.LegalySpace;
 using BraleZo.Utilisateur;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;

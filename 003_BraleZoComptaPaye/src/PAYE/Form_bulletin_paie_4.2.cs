@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye.PAYE;
-using BraleZo.ComptaPaye.relations;
 
 namespace BraleZo.ComptaPaye.PAYE
 {

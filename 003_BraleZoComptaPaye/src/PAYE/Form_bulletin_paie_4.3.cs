@@ -2,10 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BraleZo.BD;
-using BraleZo.Exporte_excel;
 using Infragistics.Win.UltraWinGrid;
-using BraleZo.LegalySpace.Utils.Int64Ext;
-using BraleZo.LegalySpace.Utils.StringExt;
 
 
 namespace BraleZo.ComptaPaye.PAYE

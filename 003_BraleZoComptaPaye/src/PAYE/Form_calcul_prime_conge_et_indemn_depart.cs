@@ -6,8 +6,6 @@ using BraleZo.Variables;
 
 using BraleZo.RecupErreur;
 
-using BraleZo.ComptaPaye.Variables;
-using BraleZo.ComptaPaye.Class_file;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinEditors;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using BraleZo.BD;
 using BraleZo.Utilisateur;
-using BraleZo.LegalySpace;
 using BraleZo.RecupErreur;
 
 namespace BraleZo.ComptaPaye.PAYE

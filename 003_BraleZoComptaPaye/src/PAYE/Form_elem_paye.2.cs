@@ -5,7 +5,6 @@ using DataGridView = System.Windows.Forms.DataGridView;
 using System.Net.Http;
 using BraleZo.RecupErreur;
 using Newtonsoft.Json;
-using BraleZo.LegalySpace;
 using BraleZo.Printings;
 using System.Net.Http.Headers;
 using System.Linq;

@@ -4,7 +4,6 @@ using System.Drawing;
 using BraleZo.Utilisateur ;
 using BraleZo.BD ;
 using System.Drawing.Printing ;
-using Outils  ;
 using BraleZo.RecupErreur ;
 
 namespace BraleZo.ComptaPaye.PAYE

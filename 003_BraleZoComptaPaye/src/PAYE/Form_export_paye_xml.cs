@@ -1,4 +1,3 @@
-using BraleZo.LegalySpace;
 using System;
 using System.Windows.Forms;
 using BraleZo.ComptaPaye.DIVERS;

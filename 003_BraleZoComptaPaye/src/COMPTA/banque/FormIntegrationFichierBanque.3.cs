@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using BraleZo.BD;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
-using BraleZo.LegalySpace;
 
 namespace BraleZo.ComptaPaye.COMPTA.banque
 {

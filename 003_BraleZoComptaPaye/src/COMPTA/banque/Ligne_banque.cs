@@ -1,4 +1,3 @@
-using BraleZo.ComptaPaye.Valeurs_générales;
 using System;
 
 namespace BraleZo.ComptaPaye.COMPTA.banque

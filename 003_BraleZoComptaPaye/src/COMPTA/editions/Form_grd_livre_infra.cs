@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using BraleZo.RecupErreur;
 using BraleZo.Printings;
-using BraleZo.LegalySpace;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Excel;

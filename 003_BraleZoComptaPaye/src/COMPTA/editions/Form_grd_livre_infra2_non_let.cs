@@ -1,7 +1,4 @@
-using BraleZo.ComptaPaye.COMPTA.plan_comptable;
 using BraleZo.ComptaPaye.COMPTA.saisie;
-using BraleZo.ComptaPaye.COMPTA.solde_client;
-using BraleZo.ComptaPaye.COMPTA.solde_fournisseur;
 using BraleZo.RecupErreur;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinGrid.DocumentExport;
@@ -11,7 +8,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
-using BraleZo.ComptaPaye.COMPTA.lettrage;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using System.ComponentModel;

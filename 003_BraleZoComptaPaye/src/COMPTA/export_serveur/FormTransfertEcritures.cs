@@ -4,13 +4,10 @@ using System.Windows.Forms;
 
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
-using BraleZo.LegalySpace;
 using BraleZo.BD;
 using Infragistics.Win.UltraWinGrid;
 
-using BraleZo.ComptaPaye.Utilitaire.Recalcul;
 using Infragistics.Excel;
-using BraleZo.ComptaPaye.Utilitaire.generation_ecritures;
 
 
 namespace BraleZo.ComptaPaye.COMPTA.export_serveur

@@ -13,8 +13,6 @@ using System.Drawing.Text;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using BraleZo.RecupErreur;
-using BraleZo.UTILISATEUR;
-using BraleZo.CGS;
 using BraleZo.BD;
 using Infragistics.Win.UltraWinGrid.DocumentExport;
 using Infragistics.Win.UltraWinGrid.ExcelExport;

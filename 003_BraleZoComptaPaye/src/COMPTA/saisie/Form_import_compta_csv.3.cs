@@ -1,5 +1,4 @@
 using BraleZo.BD;
-using BraleZo.ComptaPaye.COMPTA.Declaration;
 using BraleZo.RecupErreur;
 using Infragistics.Shared;
 using Infragistics.Win;

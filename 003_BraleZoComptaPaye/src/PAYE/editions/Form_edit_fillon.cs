@@ -8,11 +8,7 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
-using BraleZo.Defaut;
-using BraleZo.BienDemarrer;
 using BraleZo.Printings;
-using BraleZo.Alertes;
-using BraleZo.RecupererClasses.CalendrierDD;
 
 namespace BraleZo.ComptaPaye.PAYE.editions
 {

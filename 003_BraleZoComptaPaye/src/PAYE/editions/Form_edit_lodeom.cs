@@ -5,7 +5,6 @@ using BraleZo.RecupErreur;
 using BraleZo.BD;
 using BraleZo.Printings;
 using System.Data.OleDb;
-using BraleZo.LegalySpace;
 
 namespace BraleZo.ComptaPaye.PAYE.editions
 {

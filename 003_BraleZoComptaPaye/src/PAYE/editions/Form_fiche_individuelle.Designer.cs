@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using BraleZo.Printings;
-using BraleZo.LegalySpace;
 using BraleZo.BD;
 using BraleZo.Utilisateur;
 using BraleZo.DefautMail;

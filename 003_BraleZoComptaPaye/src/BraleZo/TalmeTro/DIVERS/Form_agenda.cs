@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.DefautMail;
-using BraleZo.LegalySpace;
 using BraleZo.RecupErreur;
 
 namespace BraleZo.ComptaPaye.DIVERS

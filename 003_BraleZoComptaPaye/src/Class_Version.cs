@@ -1,0 +1,19 @@
+namespace BraleZo.ComptaPaye
+{
+    /// <summary>
+    /// Numéro de mise à jour du programme (le même que Program.maj), ajouté aux rapports d'erreur
+    /// sous les noms que le code emploie.
+    /// </summary>
+    public static class Class_Version
+    {
+        public const int _version = 602;
+    }
+
+    /// <summary>
+    /// Même numéro, sous le nom Global.Version.
+    /// </summary>
+    public static class Global
+    {
+        public static int Version { get { return Class_Version._version; } }
+    }
+}
