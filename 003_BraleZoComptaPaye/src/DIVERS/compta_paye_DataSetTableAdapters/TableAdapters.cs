@@ -150,19 +150,19 @@ namespace BraleZo.ComptaPaye.DIVERS.compta_paye_DataSetTableAdapters
     }
 
     /// <summary>
-    /// Lit la table fournisseur_coord.
+    /// Fournisseurs avec leurs coordonnées (fournisseur et sa personne).
     /// </summary>
     public partial class fournisseur_coordTableAdapter : TableAdapterBase
     {
         public virtual int Fill(compta_paye_DataSet.fournisseur_coordDataTable dataTable)
         {
-            return Remplir(dataTable, "select * from fournisseur_coord");
+            return Remplir(dataTable, "select * from fournisseur left join personne on fourn_pers=pers_id");
         }
 
         public virtual compta_paye_DataSet.fournisseur_coordDataTable GetData()
         {
             compta_paye_DataSet.fournisseur_coordDataTable dataTable = new compta_paye_DataSet.fournisseur_coordDataTable();
-            Remplir(dataTable, "select * from fournisseur_coord");
+            Remplir(dataTable, "select * from fournisseur left join personne on fourn_pers=pers_id");
             return dataTable;
         }
     }

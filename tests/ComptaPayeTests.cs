@@ -1,0 +1,175 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using BraleZo.BD;
+using BraleZo.ComptaPaye;
+using BraleZo.ComptaPaye.DIVERS;
+using BraleZo.RecupErreur;
+using Class_user = BraleZo.Utilisateur.Class_user;
+using Class_var = BraleZo.ComptaPaye.Class_var;
+using Xunit;
+
+namespace BraleZo.Tests
+{
+    /// <summary>
+    /// Base de test neuve sur le stand-in SQL Server (stubs/SqlServer/start), écran virtuel
+    /// (Xvfb) quand il n'y a pas d'affichage : Class_var crée un formulaire à son chargement.
+    /// </summary>
+    public class BaseComptaPaye : IDisposable
+    {
+        private Process xvfb;
+
+        public readonly string Catalog = "compta_test_" + DateTime.Now.ToString("yyyyMMddHHmmssfff");
+
+        public BaseComptaPaye()
+        {
+            ClassErreur.affiche_messagebox = false;
+            string racine = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(BaseComptaPaye).Assembly.Location), ".."));
+            // Le stand-in déjà à l'écoute (lancé par ailleurs) sert tel quel.
+            if (!Ecoute(1433))
+            {
+                Lancer("bash", "\"" + Path.Combine(racine, "stubs", "SqlServer", "start") + "\"", true);
+            }
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
+            {
+                int n = 90;
+                while (File.Exists("/tmp/.X" + n + "-lock")) n++;
+                xvfb = Lancer("Xvfb", ":" + n + " -screen 0 1280x1024x24 -nolisten tcp", false);
+                for (int i = 0; i < 100 && !File.Exists("/tmp/.X11-unix/X" + n); i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+                Environment.SetEnvironmentVariable("DISPLAY", ":" + n);
+            }
+            Class_var.Set_type("sql");
+            Class_var.Set_serveur("127.0.0.1");
+            Class_var.Set_instance("SQLEXPRESS");
+            Class_var.Set_catalog(Catalog);
+        }
+
+        private static bool Ecoute(int port)
+        {
+            try
+            {
+                using (System.Net.Sockets.TcpClient c = new System.Net.Sockets.TcpClient())
+                {
+                    c.Connect("127.0.0.1", port);
+                    return true;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        private static Process Lancer(string programme, string arguments, bool attendre)
+        {
+            Process p = Process.Start(new ProcessStartInfo(programme, arguments) { UseShellExecute = false });
+            if (attendre)
+            {
+                p.WaitForExit();
+                Assert.Equal(0, p.ExitCode);
+            }
+            return p;
+        }
+
+        public void Dispose()
+        {
+            if (xvfb != null && !xvfb.HasExited)
+            {
+                // SIGTERM : Xvfb retire son verrou et sa socket en partant.
+                Lancer("kill", xvfb.Id.ToString(), true);
+            }
+        }
+
+        public ClassBD Bd()
+        {
+            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+        }
+
+        public object Valeur(string requete)
+        {
+            ClassBD bd = Bd();
+            try
+            {
+                bd.Cmd.Connection.Open();
+                bd.Cmd.CommandText = requete;
+                return bd.Cmd.ExecuteScalar();
+            }
+            finally
+            {
+                bd.Cmd.Connection.Close();
+            }
+        }
+
+        public void Executer(string requete)
+        {
+            ClassBD bd = Bd();
+            try
+            {
+                bd.Cmd.Connection.Open();
+                bd.Cmd.CommandText = requete;
+                bd.Cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                bd.Cmd.Connection.Close();
+            }
+        }
+    }
+
+    public class ComptaPayeTests : IClassFixture<BaseComptaPaye>
+    {
+        private readonly BaseComptaPaye b;
+
+        public ComptaPayeTests(BaseComptaPaye b)
+        {
+            this.b = b;
+            // Chaque test part d'une base à jour (la mise à jour ne refait rien sur une base à jour).
+            ClassBD bd = b.Bd();
+            Form_maj.Maj(ref bd);
+        }
+
+        [Fact]
+        public void Maj_sur_base_vide_puis_chargements_du_demarrage()
+        {
+            Assert.Equal(Form_maj.version_bd, Convert.ToInt32(b.Valeur("select max(version_bd) from version")));
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from version")));
+
+            Class_societe.Charger_infos_soc();
+            Assert.Equal(1, Class_societe._id);
+            Assert.Equal("SOCIETE DEMO", Class_societe._nom_courant);
+            Assert.NotNull(Class_societe.agence);
+            Assert.Equal(new DateTime(2026, 12, 31), Class_societe._date_fin_exo_courant);
+            Assert.True(Class_var.data.compta_paye_DataSet1.plan_comptable.Rows.Count > 0);
+
+            Class_parametres.Charger_params();
+            Assert.True(Class_parametres._exo_courant);
+
+            Class_user._id = 1;
+            Class_user._niveau = 1;
+            Class_user.Charger_droits();
+            Assert.True((bool)Class_user.tab_droits["ua_caisse"]);
+            Assert.True((bool)Class_user.tab_droits["ua_divers"]);
+        }
+
+        [Fact]
+        public void Code_de_periode_faux_desactive_et_compte_la_tentative()
+        {
+            // Code faux (0) ; 15 tentatives déjà faites, au-delà desquelles aucune boîte de
+            // réactivation ne s'ouvre.
+            b.Executer("update societe set soc_code_courant=0, soc_code_suivant=0, soc_tentatives=15, soc_opt=''");
+            Class_societe.Charger_infos_soc();
+            Class_parametres._actif = true;
+
+            Assert.True(Form_code_periode.Calcul_code_periode());
+
+            Assert.False(Class_parametres._actif);
+            // La tentative est comptée après le 15 du mois.
+            int attendu = DateTime.Now.Day > 15 ? 16 : 15;
+            Assert.Equal(attendu, Convert.ToInt32(b.Valeur("select soc_tentatives from societe")));
+        }
+    }
+}
