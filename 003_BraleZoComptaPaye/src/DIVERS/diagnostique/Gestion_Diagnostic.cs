@@ -9,7 +9,7 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
     /// Checks that the internet and the support server can be reached, then posts the current
     /// company's health report to that server.
     /// </summary>
-    public class Gestion_Diagnostic
+    public partial class Gestion_Diagnostic
     {
         #region TESTER LA CONNEXION INTERNET ET L'ACCES AU SERVEUR BRALEZO
         /// <summary>
@@ -41,7 +41,7 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
                 {
                     using (System.Net.Http.HttpClient client = new System.Net.Http.HttpClient())
                     {
-                        string url = "http://203.0.113.25:64200/api/region";
+                        string url = Adresse_serveur() + "/api/region";
                         // Any non-2xx status, like a thrown error (DNS failure, refused
                         // connection), counts as the server being unreachable.
                         var response = await client.GetAsync(url);
@@ -129,7 +129,7 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
                     {
                         var jsonPost = new System.Net.Http.StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(donnees),
                         Encoding.UTF8, "application/json");
-                        var response = await client.PostAsync("http://203.0.113.25:64200/api/DonneesClientDiag", jsonPost);
+                        var response = await client.PostAsync(Adresse_serveur() + "/api/DonneesClientDiag", jsonPost);
                     }
                     catch (Exception e)
                     {
