@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using BraleZo.Variables;
 using BraleZo.RecupErreur;
 using Infragistics.Win.Printing;
-using Infragistics.Documents.Report;
 using BraleZo.ComptaPaye.COMPTA;
 using BraleZo.BD;
 using System.Data.SqlClient;

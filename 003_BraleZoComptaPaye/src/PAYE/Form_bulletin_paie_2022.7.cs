@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using BraleZo.BD;
 using System.Drawing.Printing;
-using Infragistics.Documents.Excel;
 using BraleZo.Printings;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 

@@ -2,7 +2,6 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye.DIVERS.mail;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
-using Infragistics.Documents.Excel;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
