@@ -18,11 +18,13 @@ namespace BraleZo.SqlServer
 
         NpgsqlConnection cn;
         public string Base = "master";
+        string baseInitiale;
         public EcrivainTds E;
         public bool Rpc;
         int nbTran;
         long numTran;
-        bool nocount;
+        bool nocount, fmtonly;
+        (string Table, bool GarderIdentite)? bulk;
         long rowcount;
         int fetchStatus = -1;
         readonly Dictionary<string, (List<object[]> Lignes, int Pos, SelectStatement Select, Lot Lot)> curseurs = new Dictionary<string, (List<object[]>, int, SelectStatement, Lot)>(StringComparer.OrdinalIgnoreCase);
@@ -65,7 +67,7 @@ namespace BraleZo.SqlServer
                     q.Parameters.AddWithValue("n", bd);
                     if (q.ExecuteScalar() == null)
                     {
-                        try { new NpgsqlCommand("create database \"" + bd.Replace("\"", "\"\"") + "\"", c).ExecuteNonQuery(); }
+                        try { CreerBase(c, bd); }
                         catch (PostgresException e) when (e.SqlState == "42P04") { }
                     }
                 }
@@ -88,6 +90,14 @@ namespace BraleZo.SqlServer
             }
         }
 
+        /// <summary>A database sorting as French does (ICU), else the cluster's default.</summary>
+        static void CreerBase(NpgsqlConnection c, string bd)
+        {
+            var nom = "\"" + bd.Replace("\"", "\"\"") + "\"";
+            try { new NpgsqlCommand("create database " + nom + " template template0 locale_provider icu icu_locale 'fr-FR' locale 'C.UTF-8'", c).ExecuteNonQuery(); }
+            catch (PostgresException e) when (e.SqlState != "42P04") { new NpgsqlCommand("create database " + nom, c).ExecuteNonQuery(); }
+        }
+
         public void Ouvrir(string bd)
         {
             bd = NomBase(bd);
@@ -97,6 +107,7 @@ namespace BraleZo.SqlServer
             cn?.Dispose();
             cn = c;
             Base = bd;
+            baseInitiale = baseInitiale ?? bd;
         }
 
         public void Dispose() { try { cn?.Dispose(); } catch { } }
@@ -138,9 +149,11 @@ namespace BraleZo.SqlServer
         public void Reinitialiser()
         {
             if (nbTran > 0) { nbTran = 0; try { Sql("rollback"); } catch { } }
-            nocount = false;
+            nocount = fmtonly = false;
+            bulk = null;
             identityInsert.Clear();
             curseurs.Clear();
+            if (baseInitiale != null && Base != baseInitiale) Ouvrir(baseInitiale);
         }
 
         // ---------- batches ----------
@@ -165,6 +178,7 @@ namespace BraleZo.SqlServer
             catch (Exception ex)
             {
                 Erreur(ex, lot);
+                Console.Error.WriteLine("erreur renvoyée : " + ex.Message.Split('\n')[0] + " :: " + (sql.Length > 400 ? sql.Substring(0, 400) + "…" : sql).Replace('\n', ' '));
                 return false;
             }
         }
@@ -219,7 +233,7 @@ namespace BraleZo.SqlServer
             return Requete(lot, "select " + expr, true, out _);
         }
 
-        bool Condition(Lot lot, BooleanExpression b) => Convert.ToInt32(Requete(lot, "select case when " + lot.Racine(b) + " then 1 else 0 end", true, out _)) == 1;
+        bool Condition(Lot lot, BooleanExpression b) => Convert.ToInt32(Requete(lot, "select case when " + lot.Condition(b) + " then 1 else 0 end", true, out _)) == 1;
 
         static int Commande(TSqlStatement s) => s is SelectStatement ? 0xC1 : s is InsertStatement ? 0xC3 : s is DeleteStatement ? 0xC4 : s is UpdateStatement ? 0xC5 : 0;
 
@@ -227,6 +241,7 @@ namespace BraleZo.SqlServer
         {
             if (p.Retour || p.Sortie || p.Suite) return;
             lot.Variable = Variables(p);
+            lot.Colonnes = sql => { using var c = new NpgsqlCommand(sql, cn); using var r = c.ExecuteReader(); return Enumerable.Range(0, r.FieldCount).Select(r.GetName).ToList(); };
             switch (s)
             {
                 case BeginEndBlockStatement be:
@@ -309,6 +324,7 @@ namespace BraleZo.SqlServer
                 case SaveTransactionStatement _: return;
                 case PredicateSetStatement ps:
                     if ((ps.Options & SetOptions.NoCount) != 0) nocount = ps.IsOn;
+                    if ((ps.Options & SetOptions.FmtOnly) != 0) fmtonly = ps.IsOn;
                     return;
                 case SetIdentityInsertStatement ii:
                     {
@@ -374,12 +390,23 @@ namespace BraleZo.SqlServer
                         lock (basesPretes) basesPretes.Remove(nom);
                     }
                     return;
-                case CreateTriggerStatement _: case AlterTriggerStatement _: case CreateProcedureStatement _: case AlterProcedureStatement _:
-                case DropTriggerStatement _: case AlterDatabaseStatement _: case AlterLoginStatement _: case CreateLoginStatement _: case CreateUserStatement _:
+                case TriggerStatementBody tr:
+                    Declencheur(tr, lot);
+                    return;
+                case DropTriggerStatement dt:
+                    foreach (var n in dt.Objects)
+                    {
+                        var nom = Lot.Ident(n.BaseIdentifier.Value).Trim('"');
+                        foreach (var l in Lignes("select tgrelid::regclass::text from pg_trigger where tgname = " + Valeurs.Litteral(nom)))
+                            Sql("drop trigger if exists " + Lot.Ident(nom) + " on " + l[0] + "; drop function if exists dbo." + Lot.Ident(nom) + "()");
+                    }
+                    return;
+                case CreateProcedureStatement _: case AlterProcedureStatement _:
+                case AlterDatabaseStatement _: case AlterLoginStatement _: case CreateLoginStatement _: case CreateUserStatement _:
                 case AlterTableConstraintModificationStatement _: case AlterTableRebuildStatement _: case AlterIndexStatement _: case UpdateStatisticsStatement _:
                 case SetTransactionIsolationLevelStatement _: case SetCommandStatement _: case SetRowCountStatement _: case SetTextSizeStatement _: case SetErrorLevelStatement _:
                 case SetOnOffStatement _: case CheckpointStatement _: case WaitForStatement _:
-                    if (s is CreateTriggerStatement || s is CreateProcedureStatement) Console.Error.WriteLine("non traduit (ignoré) : " + s.GetType().Name);
+                    if (s is CreateProcedureStatement) Console.Error.WriteLine("non traduit (ignoré) : " + s.GetType().Name);
                     return;
             }
             Instruction(s, lot, p);
@@ -433,26 +460,82 @@ namespace BraleZo.SqlServer
                         .Select(n => (a.TriggerEnforcement == TriggerEnforcement.Enable ? "enable" : "disable") + " trigger " + n));
                     break;
                 case DropIndexStatement d:
-                    sql = string.Join("; ", d.DropIndexClauses.Select(x =>
-                        "drop index if exists dbo." + Lot.Ident(x is DropIndexClause c ? c.Index.Value : ((BackwardsCompatibleDropIndexClause)x).Index.ChildIdentifier.Value)));
-                    break;
+                    // an index whose name another table's index already took was created as <table>_<index>
+                    foreach (var x in d.DropIndexClauses)
+                    {
+                        var (index, table) = x is DropIndexClause c ? (c.Index.Value, c.Object?.BaseIdentifier.Value)
+                            : (((BackwardsCompatibleDropIndexClause)x).Index.ChildIdentifier.Value, ((BackwardsCompatibleDropIndexClause)x).Index.BaseIdentifier.Value);
+                        Requete(lot, table == null ? "drop index if exists dbo." + Lot.Ident(index) : "select public.supprimer_index(" + Valeurs.Litteral(table) + ", " + Valeurs.Litteral(index) + ")", true, out _);
+                    }
+                    Done(0, -1);
+                    return;
+                case CreateIndexStatement ci:
+                    sql = lot.Racine(s, true);
+                    try { Requete(lot, sql, false, out _, 0); }
+                    catch (PostgresException e) when (e.SqlState == "42P07" && Scalaire("select 1 from pg_indexes where schemaname = 'dbo' and indexname = " + Valeurs.Litteral(Lot.Ident(ci.Name.Value).Trim('"')) + " and tablename <> " + Valeurs.Litteral(Lot.Ident(ci.OnName.BaseIdentifier.Value).Trim('"'))) != null)
+                    {
+                        var nom = lot.T(ci.Name).Trim();
+                        int k = sql.IndexOf(nom, StringComparison.Ordinal);
+                        Requete(lot, sql.Substring(0, k) + Lot.Ident(ci.OnName.BaseIdentifier.Value + "_" + ci.Name.Value) + sql.Substring(k + nom.Length), false, out _, 0);
+                    }
+                    return;
                 case AlterViewStatement v:
                     sql = "create or replace view " + lot.Racine(v.SchemaObjectName) + " as " + lot.Racine(v.SelectStatement);
+                    break;
+                case InsertBulkStatement ib:
+                    bulk = (lot.Racine(ib.To), ib.Options.Any(o => o.OptionKind == BulkInsertOptionKind.KeepIdentity));
+                    Done(0, -1);
+                    return;
+                case SelectStatement _ when fmtonly:
+                    sql = "select * from (" + lot.Racine(s) + ") as fmt limit 0";
                     break;
                 case TruncateTableStatement tt:
                     sql = lot.Racine(s) + " restart identity";
                     break;
-                case CreateTableStatement _: case CreateIndexStatement _: case AlterTableStatement _:
+                case CreateTableStatement _: case AlterTableStatement _:
                     sql = lot.Racine(s, true);
                     break;
                 default:
+                    if (fmtonly) return;
                     sql = lot.Racine(s);
                     break;
             }
-            Requete(lot, sql, false, out long n, Commande(s));
-            rowcount = Math.Max(n, 0);
+            if (!(s is SelectStatement || s is InsertStatement || s is UpdateStatement || s is DeleteStatement)) lock (domaines) domaines.Clear();
+            forces = Forces(s);
+            try { Requete(lot, sql, false, out long n0, Commande(s)); rowcount = Math.Max(n0, 0); }
+            finally { forces = null; }
             if (s is InsertStatement ins && identityInsert.Count > 0 && ins.InsertSpecification.Target is NamedTableReference nt && identityInsert.Contains(nt.SchemaObject.BaseIdentifier.Value))
                 Sql("select public.resync_identite('" + Lot.Ident(nt.SchemaObject.BaseIdentifier.Value).Replace("'", "''") + "')");
+        }
+
+        /// <summary>CREATE/ALTER TRIGGER ... AFTER|FOR INSERT, UPDATE, DELETE: a PL/pgSQL statement trigger per action,
+        /// with the inserted/deleted rows as transition tables.</summary>
+        void Declencheur(TriggerStatementBody tr, Lot lot)
+        {
+            if (tr.TriggerObject.TriggerScope != TriggerScope.Normal || tr.TriggerType == TriggerType.InsteadOf)
+            {
+                Console.Error.WriteLine("déclencheur non traduit (ignoré) : " + tr.Name.BaseIdentifier.Value);
+                return;
+            }
+            string Corps(IEnumerable<TSqlStatement> l) => string.Concat(l.Select(x =>
+                x is PredicateSetStatement ? ""
+                : x is BeginEndBlockStatement be ? Corps(be.StatementList.Statements)
+                : x is IfStatement si ? "if " + lot.Condition(si.Predicate) + " then " + Corps(new[] { si.ThenStatement }) + (si.ElseStatement != null ? " else " + Corps(new[] { si.ElseStatement }) : "") + " end if;\n"
+                : x is ReturnStatement ? "return null;\n"
+                : lot.Racine(x) + ";\n"));
+            var corps = Corps(tr.StatementList.Statements);
+            var table = lot.Racine(tr.TriggerObject.Name);
+            var nom = tr.Name.BaseIdentifier.Value;
+            foreach (var a in tr.TriggerActions)
+            {
+                var ev = a.TriggerActionType == TriggerActionType.Insert ? "insert" : a.TriggerActionType == TriggerActionType.Update ? "update" : "delete";
+                var n = Lot.Ident(tr.TriggerActions.Count > 1 ? nom + "_" + ev : nom);
+                var trans = ev == "insert" ? "new table as inserted" : ev == "delete" ? "old table as deleted" : "new table as inserted old table as deleted";
+                Sql("create or replace function dbo." + n + "() returns trigger language plpgsql as $corps$ begin\n" + corps + "return null; end $corps$");
+                Sql("drop trigger if exists " + n + " on " + table);
+                Sql("create trigger " + n + " after " + ev + " on " + table + " referencing " + trans + " for each statement execute function dbo." + n + "()");
+            }
+            Done(0, -1);
         }
 
         void Executer(ExecuteStatement ex, Lot lot, Portee p)
@@ -493,8 +576,59 @@ namespace BraleZo.SqlServer
                         return;
                     }
                 case "sp_reset_connection": Reinitialiser(); return;
+                case "sp_addextendedproperty": case "sp_updateextendedproperty": case "sp_dropextendedproperty": case "sp_configure": case "sp_dboption": return;
+                case "sp_tablecollations_100": case "sp_tablecollations_90": case "sp_tablecollations":
+                    Requete(lot, "select a.attnum::int as colid, a.attname::text as name, case when t.typname in ('citext', 'text', 'varchar', 'bpchar') then '\\x0c04d00000'::bytea end as tds_collation, "
+                        + "case when t.typname in ('citext', 'text', 'varchar', 'bpchar') then 'French_CI_AS' end as collation from pg_attribute a join pg_type t on t.oid = a.atttypid "
+                        + "where a.attrelid = ('dbo.' || public.nom_objet(" + Valeurs.Litteral(args[0].Valeur) + "))::regclass and a.attnum > 0 and not a.attisdropped order by a.attnum", false, out _, 0xC1);
+                    return;
                 default: throw new ErreurSql(2812, "Impossible de trouver la procédure stockée '" + nom + "'.");
             }
+        }
+
+        /// <summary>BULK LOAD message (SqlBulkCopy) after an INSERT BULK statement: COLMETADATA, ROWs, DONE.</summary>
+        public void ChargerBulk(Tampon t)
+        {
+            if (bulk == null) throw new ErreurSql(4804, "INSERT BULK attendu avant les données.");
+            var (table, garder) = bulk.Value;
+            bulk = null;
+            var noms = new List<string>();
+            var types = new List<Valeurs.TypeInfo>();
+            var lignes = new List<object[]>();
+            while (!t.Fin)
+            {
+                byte jeton = t.U8();
+                if (jeton == 0x81)
+                {
+                    int n = t.U16();
+                    for (int i = 0; i < n; i++)
+                    {
+                        t.U32(); t.U16();
+                        var ti = Valeurs.LireTypeInfo(t);
+                        if (ti.Type == 0x23 || ti.Type == 0x63 || ti.Type == 0x22) { int parts = t.U8(); for (int k = 0; k < parts; k++) t.UsVarchar(); }
+                        types.Add(ti);
+                        noms.Add(t.BVarchar());
+                    }
+                }
+                else if (jeton == 0xD1)
+                {
+                    var v = new object[types.Count];
+                    for (int i = 0; i < v.Length; i++) v[i] = Valeurs.LireValeur(t, types[i], true);
+                    lignes.Add(v);
+                }
+                else break;
+            }
+            var nomTable = table.Split('.').Last();
+            var identite = garder ? null : Scalaire("select public.colonne_identite(" + Valeurs.Litteral(nomTable.Trim('"')) + ")") as string;
+            var garde = Enumerable.Range(0, noms.Count).Where(i => identite == null || !string.Equals(noms[i], identite, StringComparison.OrdinalIgnoreCase)).ToList();
+            for (int debut = 0; debut < lignes.Count; debut += 200)
+            {
+                var sql = "insert into " + table + " (" + string.Join(", ", garde.Select(i => Lot.Ident(noms[i]))) + ") values "
+                    + string.Join(", ", lignes.Skip(debut).Take(200).Select(l => "(" + string.Join(", ", garde.Select(i => Valeurs.Litteral(l[i]))) + ")"));
+                Requete(null, sql, true, out _);
+            }
+            if (garder) Sql("select public.resync_identite(" + Valeurs.Litteral(nomTable.Trim('"')) + ")");
+            E.Done(0xFD, EcrivainTds.DoneCount, 0, lignes.Count);
         }
 
         // ---------- running SQL ----------
@@ -512,6 +646,68 @@ namespace BraleZo.SqlServer
             return l;
         }
 
+        NpgsqlCommand courante;
+        string[] forces;
+
+        /// <summary>Wire types that an expression loses in PostgreSQL (CAST(... AS bit|tinyint) in the select list).</summary>
+        static string[] Forces(TSqlStatement s)
+        {
+            if (!(s is SelectStatement sel)) return null;
+            var q = sel.QueryExpression;
+            while (q is BinaryQueryExpression b) q = b.FirstQueryExpression;
+            while (q is QueryParenthesisExpression qp) q = qp.QueryExpression;
+            if (!(q is QuerySpecification qs) || !qs.SelectElements.All(x => x is SelectScalarExpression)) return null;
+            return qs.SelectElements.Select(x => TypeForce(((SelectScalarExpression)x).Expression, qs, 0)).ToArray();
+        }
+
+        static string TypeForce(ScalarExpression e, QuerySpecification qs, int prof)
+        {
+            if (prof > 10) return null;
+            while (e is ParenthesisExpression pe) e = pe.Expression;
+            switch (e)
+            {
+                case CastCall cc: return Force(cc.DataType);
+                case ConvertCall cv: return Force(cv.DataType);
+                case SearchedCaseExpression sc: return sc.WhenClauses.Select(w => TypeForce(w.ThenExpression, qs, prof + 1)).FirstOrDefault(x => x != null) ?? (sc.ElseExpression != null ? TypeForce(sc.ElseExpression, qs, prof + 1) : null);
+                case SimpleCaseExpression sc: return sc.WhenClauses.Select(w => TypeForce(w.ThenExpression, qs, prof + 1)).FirstOrDefault(x => x != null) ?? (sc.ElseExpression != null ? TypeForce(sc.ElseExpression, qs, prof + 1) : null);
+                case ColumnReferenceExpression cr when cr.MultiPartIdentifier != null && qs.FromClause != null:
+                    {
+                        var ids = cr.MultiPartIdentifier.Identifiers;
+                        var col = ids.Last().Value;
+                        foreach (var d in qs.FromClause.TableReferences.OfType<QueryDerivedTable>())
+                        {
+                            if (ids.Count > 1 && !string.Equals(d.Alias?.Value, ids[ids.Count - 2].Value, StringComparison.OrdinalIgnoreCase)) continue;
+                            var q = d.QueryExpression;
+                            while (q is BinaryQueryExpression b) q = b.FirstQueryExpression;
+                            if (!(q is QuerySpecification sq)) continue;
+                            var el = sq.SelectElements.OfType<SelectScalarExpression>().FirstOrDefault(x => string.Equals(x.ColumnName?.Value, col, StringComparison.OrdinalIgnoreCase));
+                            if (el != null) return TypeForce(el.Expression, sq, prof + 1);
+                        }
+                        return null;
+                    }
+                default: return null;
+            }
+        }
+
+        static string Force(DataTypeReference dt)
+        {
+            var o = (dt as SqlDataTypeReference)?.SqlDataTypeOption;
+            return o == SqlDataTypeOption.Bit ? "tbit" : o == SqlDataTypeOption.TinyInt ? "tinyint" : null;
+        }
+
+        NpgsqlDataReader Lancer(NpgsqlCommand c)
+        {
+            lock (this) courante = c;
+            try { return c.ExecuteReader(); }
+            finally { lock (this) courante = null; }
+        }
+
+        /// <summary>Attention from the client: cancels the running PostgreSQL command.</summary>
+        public void Interrompre()
+        {
+            lock (this) try { courante?.Cancel(); } catch { }
+        }
+
         /// <summary>Runs one PostgreSQL statement; scalar: returns the first value and writes nothing.</summary>
         object Requete(Lot lot, string sql, bool scalaire, out long lignes, int cmd = 0)
         {
@@ -523,7 +719,7 @@ namespace BraleZo.SqlServer
             {
                 object premier = null;
                 using (var c = new NpgsqlCommand(sql, cn))
-                using (var r = c.ExecuteReader())
+                using (var r = Lancer(c))
                 {
                     bool resultat = false;
                     do
@@ -554,7 +750,18 @@ namespace BraleZo.SqlServer
         {
             int n = r.FieldCount;
             var types = new string[n];
-            for (int i = 0; i < n; i++) { types[i] = r.GetDataTypeName(i); var k = types[i].IndexOf('('); if (k > 0) types[i] = (types[i].Substring(0, k) + types[i].Substring(types[i].IndexOf(')') + 1)).Trim(); }
+            var echelles = new int[n];
+            for (int i = 0; i < n; i++)
+            {
+                types[i] = r.GetDataTypeName(i);
+                var k = types[i].IndexOf('(');
+                if (k < 0) continue;
+                var pe = types[i].Substring(k + 1, types[i].IndexOf(')') - k - 1).Split(',');
+                if (pe.Length == 2) int.TryParse(pe[1], out echelles[i]);
+                types[i] = (types[i].Substring(0, k) + types[i].Substring(types[i].IndexOf(')') + 1)).Trim();
+            }
+            if (forces != null)
+                for (int i = 0; i < n && i < forces.Length; i++) if (forces[i] != null && types[i] == "smallint") types[i] = forces[i];
             if (types.Contains("smallint"))
             {
                 var schema = r.GetColumnSchema();
@@ -580,7 +787,7 @@ namespace BraleZo.SqlServer
                 var nom = r.GetName(i);
                 if (nom == "?column?") nom = "";
                 else if (lot != null && nom == nom.ToLowerInvariant() && lot.Noms.TryGetValue(nom, out var orig)) nom = orig;
-                cols[i] = ColonneTds.Choisir(nom, types[i], lignes, i);
+                cols[i] = ColonneTds.Choisir(nom, types[i], echelles[i], lignes, i);
             }
             E.U8(0x81); E.U16(n);
             foreach (var c in cols) c.EcrireMeta(E);
@@ -657,21 +864,20 @@ namespace BraleZo.SqlServer
             return c;
         }
 
-        static void Programme(string prog, string args)
+        static void Programme(string prog, params string[] args)
         {
-            var psi = new ProcessStartInfo("/usr/lib/postgresql/15/bin/" + prog, args) { RedirectStandardError = true, UseShellExecute = false };
+            var psi = new ProcessStartInfo("/usr/lib/postgresql/15/bin/" + prog) { RedirectStandardError = true, UseShellExecute = false };
+            foreach (var a in args) psi.ArgumentList.Add(a);
             using var p = Process.Start(psi);
             var err = p.StandardError.ReadToEnd();
             p.WaitForExit();
             if (p.ExitCode != 0) throw new ErreurSql(3013, prog + " : " + err.Trim());
         }
 
-        static string Q(string s) => "'" + s.Replace("'", "'\\''") + "'";
-
         void Sauvegarder(string bd, string chemin)
         {
             PreparerBase(bd);
-            Programme("pg_dump", "-h 127.0.0.1 -p " + PgPort + " -U postgres -Fc -f " + Q(chemin) + " " + Q(bd));
+            Programme("pg_dump", "-h", "127.0.0.1", "-p", PgPort.ToString(), "-U", "postgres", "-Fc", "-f", chemin, bd);
             E.Message(false, 3014, 0, "BACKUP DATABASE a traité la base de données '" + bd + "' avec succès.");
         }
 
@@ -683,10 +889,10 @@ namespace BraleZo.SqlServer
             {
                 c.Open();
                 new NpgsqlCommand("drop database if exists \"" + bd + "\" with (force)", c).ExecuteNonQuery();
-                new NpgsqlCommand("create database \"" + bd + "\"", c).ExecuteNonQuery();
+                CreerBase(c, bd);
             }
             lock (basesPretes) basesPretes.Remove(bd);
-            Programme("pg_restore", "-h 127.0.0.1 -p " + PgPort + " -U postgres --no-owner -d " + Q(bd) + " " + Q(chemin));
+            Programme("pg_restore", "-h", "127.0.0.1", "-p", PgPort.ToString(), "-U", "postgres", "--no-owner", "-d", bd, chemin);
             PreparerBase(bd);
             if (bd == Base) Ouvrir(bd);
             E.Message(false, 3014, 0, "RESTORE DATABASE a traité la base de données '" + bd + "' avec succès.");

@@ -25,6 +25,7 @@ namespace BraleZo.SqlServer
         readonly Dictionary<int, List<Func<string>>> apres = new Dictionary<int, List<Func<string>>>();
         readonly HashSet<int> apresFaits = new HashSet<int>();
         public Func<string, object> Variable;   // @name -> value
+        public Func<string, List<string>> Colonnes;   // PostgreSQL query -> its column names (for PIVOT)
         public bool Ddl;
         /// <summary>Identifier spellings of the batch (lower case -> as written), to give result columns their case.</summary>
         public Dictionary<string, string> Noms = new Dictionary<string, string>();
@@ -95,6 +96,14 @@ namespace BraleZo.SqlServer
             try { return T(f).Trim(); } finally { Ddl = false; }
         }
 
+        /// <summary>A condition of IF/WHILE (ScriptDom starts an EXISTS predicate after its keyword).</summary>
+        public string Condition(BooleanExpression b)
+        {
+            int p = Precedent(b.FirstTokenIndex, 0);
+            apresFaits.Clear();
+            return (Est(p, TSqlTokenType.Exists) ? Traduire(p, b.LastTokenIndex) : T(b)).Trim();
+        }
+
         int Suivant(int i, int fin)
         {
             for (i++; i <= fin; i++)
@@ -141,8 +150,10 @@ namespace BraleZo.SqlServer
                             var nom = NomJeton(j);
                             int s = Suivant(i, fin);
                             if (Est(s, TSqlTokenType.Dot) && Est(Suivant(s, fin), TSqlTokenType.Dot)) { i = Suivant(s, fin); break; } // base..table
-                            if (Est(s, TSqlTokenType.Dot) && EstMot(Suivant(s, fin), "dbo") && !nom.Equals("dbo", StringComparison.OrdinalIgnoreCase)) { i = s; break; } // base.dbo.table
+                            if (Est(s, TSqlTokenType.Dot) && (EstMot(Suivant(s, fin), "dbo") || EstMot(Suivant(s, fin), "sys") || EstMot(Suivant(s, fin), "information_schema"))
+                                && !nom.Equals("dbo", StringComparison.OrdinalIgnoreCase) && !nom.Equals("sys", StringComparison.OrdinalIgnoreCase)) { i = s; break; } // base.dbo.table
                             if (Ddl && nom.Equals("TEXTIMAGE_ON", StringComparison.OrdinalIgnoreCase)) { i = s; break; }
+                            if (Ddl && nom.Equals("ROWGUIDCOL", StringComparison.OrdinalIgnoreCase)) break;
                             if (nom.Equals("information_schema", StringComparison.OrdinalIgnoreCase)) { sb.Append("isc"); break; }
                             sb.Append(Ident(nom));
                             break;
@@ -205,10 +216,21 @@ namespace BraleZo.SqlServer
                             sb.Append(j.Text);
                             break;
                         }
-                    case TSqlTokenType.Bang:
-                        sb.Append(j.Text);
+                    case TSqlTokenType.HexLiteral:
+                        sb.Append("'\\x" + j.Text.Substring(2) + "'::bytea");
                         break;
+                    case TSqlTokenType.Collate:
+                        i = Suivant(i, fin);
+                        break;
+                    case TSqlTokenType.Not:
+                        {
+                            int s1 = Suivant(i, fin), s2 = Suivant(s1, fin);
+                            if (Ddl && Est(s1, TSqlTokenType.For) && EstMot(s2, "REPLICATION")) { i = s2; break; }
+                            sb.Append(j.Text);
+                            break;
+                        }
                     default:
+                        if (Ddl && j.Text.Equals("ROWGUIDCOL", StringComparison.OrdinalIgnoreCase)) break;
                         sb.Append(j.Text == "^" ? "#" : j.Text);
                         break;
                 }
@@ -236,7 +258,7 @@ namespace BraleZo.SqlServer
                         return "ext.citext";
                     case SqlDataTypeOption.Bit: return "tbit";
                     case SqlDataTypeOption.TinyInt: return "tinyint";
-                    case SqlDataTypeOption.Money: case SqlDataTypeOption.SmallMoney: return "tmoney";
+                    case SqlDataTypeOption.Money: case SqlDataTypeOption.SmallMoney: return "numeric(19,4)";
                     case SqlDataTypeOption.DateTime: case SqlDataTypeOption.SmallDateTime: return "timestamp(3)";
                     case SqlDataTypeOption.DateTime2: return "timestamp";
                     case SqlDataTypeOption.DateTimeOffset: return "timestamptz";
@@ -317,7 +339,7 @@ namespace BraleZo.SqlServer
                         case "char": case "nchar": return "chr(" + string.Join(", ", args) + ")";
                         case "getdate": case "getutcdate": case "sysdatetime": case "len": case "charindex": case "space": case "replicate": case "newid":
                         case "isnumeric": case "db_name": case "db_id": case "object_id": case "object_name": case "scope_identity": case "year": case "month": case "day":
-                        case "datalength": case "serverproperty": case "suser_sname": case "user_name": case "host_name": case "ident_current": case "str": case "eomonth":
+                        case "datalength": case "serverproperty": case "col_length": case "objectproperty": case "suser_sname": case "user_name": case "host_name": case "ident_current": case "str": case "eomonth":
                             return "public." + nom + "(" + string.Join(", ", args) + ")";
                         case "round":
                             return (args.Count == 3 ? "public.round(" : "round(") + string.Join(", ", args) + ")";
@@ -335,15 +357,40 @@ namespace BraleZo.SqlServer
             public override void Visit(TryConvertCall c) => l.Remplacer(c, () => Conversion(c.DataType, l.T(c.Parameter).Trim(), c.Style == null ? null : l.T(c.Style).Trim()));
             public override void Visit(TryCastCall c) => l.Remplacer(c, () => Conversion(c.DataType, l.T(c.Parameter).Trim(), null));
             public override void Visit(IIfCall c) => l.Remplacer(c, () => "(case when " + l.T(c.Predicate) + " then " + l.T(c.ThenExpression) + " else " + l.T(c.ElseExpression) + " end)");
-            public override void Visit(LeftFunctionCall c) => l.Remplacer(c, () => "left(" + string.Join(", ", c.Parameters.Select(p => "(" + l.T(p).Trim() + ")::text")) + ")");
-            public override void Visit(RightFunctionCall c) => l.Remplacer(c, () => "right(" + string.Join(", ", c.Parameters.Select(p => "(" + l.T(p).Trim() + ")::text")) + ")");
+            public override void Visit(LeftFunctionCall c) => l.Remplacer(c, () => "left(" + string.Join(", ", c.Parameters.Select((p, i) => i == 0 ? "(" + l.T(p).Trim() + ")::text" : l.T(p).Trim())) + ")");
+            public override void Visit(RightFunctionCall c) => l.Remplacer(c, () => "right(" + string.Join(", ", c.Parameters.Select((p, i) => i == 0 ? "(" + l.T(p).Trim() + ")::text" : l.T(p).Trim())) + ")");
+
+            public override void Visit(UnqualifiedJoin u)
+            {
+                if (u.UnqualifiedJoinType == UnqualifiedJoinType.OuterApply)
+                    l.Remplacer(u, () => l.T(u.FirstTableReference).Trim() + " left join lateral " + l.T(u.SecondTableReference).Trim() + " on true");
+                else if (u.UnqualifiedJoinType == UnqualifiedJoinType.CrossApply)
+                    l.Remplacer(u, () => l.T(u.FirstTableReference).Trim() + " cross join lateral " + l.T(u.SecondTableReference).Trim());
+            }
+
+            public override void Visit(PivotedTableReference pv)
+            {
+                l.Remplacer(pv, () =>
+                {
+                    var source = l.T(pv.TableReference).Trim();
+                    var valeur = pv.ValueColumns[0].MultiPartIdentifier.Identifiers.Last().Value;
+                    var pivot = pv.PivotColumn.MultiPartIdentifier.Identifiers.Last().Value;
+                    var groupe = l.Colonnes("select * from " + source + " limit 0")
+                        .Where(c => !c.Equals(valeur, StringComparison.OrdinalIgnoreCase) && !c.Equals(pivot, StringComparison.OrdinalIgnoreCase)).Select(Ident).ToList();
+                    var agg = pv.AggregateFunctionIdentifier.Identifiers.Last().Value.ToLowerInvariant();
+                    if (agg == "sum") agg = "public.tsum";
+                    if (agg == "count") agg = "count";
+                    var cols = pv.InColumns.Select(c => agg + "(case when " + Ident(pivot) + " = '" + c.Value.Replace("'", "''") + "' then " + Ident(valeur) + " end) as " + Ident(c.Value));
+                    return "(select " + string.Join(", ", groupe.Concat(cols)) + " from " + source + (groupe.Count > 0 ? " group by " + string.Join(", ", groupe) : "") + ") as " + Ident(pv.Alias.Value);
+                });
+            }
 
             public override void Visit(QuerySpecification q)
             {
                 if (q.TopRowFilter == null) return;
                 var top = q.TopRowFilter;
                 l.Remplacer(top, () => "");
-                l.Ajouter(q.LastTokenIndex, () => " limit " + l.T(top.Expression).Trim());
+                if (!top.Percent) l.Ajouter(q.LastTokenIndex, () => " limit " + l.T(top.Expression).Trim());
             }
 
             public override void Visit(ColumnDefinition c)
@@ -373,6 +420,8 @@ namespace BraleZo.SqlServer
 
             public override void Visit(SelectScalarExpression s)
             {
+                if (s.ColumnName == null && !(s.Expression is ColumnReferenceExpression))
+                    l.Ajouter(s.LastTokenIndex, () => " as \"?column?\"");
                 if (s.ColumnName != null && s.Expression != null && s.ColumnName.FirstTokenIndex >= 0 && s.ColumnName.FirstTokenIndex < s.Expression.FirstTokenIndex)
                 {
                     var nom = s.ColumnName.Identifier != null ? s.ColumnName.Identifier.Value : s.ColumnName.Value;

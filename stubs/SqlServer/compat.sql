@@ -4,8 +4,10 @@
 select pg_advisory_xact_lock(1433);
 create schema if not exists ext;
 create schema if not exists dbo;
-create schema if not exists sys;
-create schema if not exists isc;
+drop schema if exists sys cascade;
+drop schema if exists isc cascade;
+create schema sys;
+create schema isc;
 create extension if not exists citext schema ext;
 create extension if not exists pgcrypto schema ext;
 
@@ -27,6 +29,18 @@ do $$ begin
   create operator public.<> (leftarg = ext.citext, rightarg = text, function = public.ci_ne, negator = operator(public.=), restrict = neqsel, join = neqjoinsel);
   create operator public.= (leftarg = text, rightarg = ext.citext, function = public.ci_eq, negator = operator(public.<>), restrict = eqsel, join = eqjoinsel);
   create operator public.<> (leftarg = text, rightarg = ext.citext, function = public.ci_ne, negator = operator(public.=), restrict = neqsel, join = neqjoinsel);
+exception when duplicate_function or duplicate_object then null; end $$;
+
+-- A string compared with a number is read as a number, as SQL Server converts it.
+create or replace function public.num_eq(ext.citext, numeric) returns boolean language sql immutable as $$ select case when $1::text ~ '^\s*[-+]?(\d+\.?\d*|\.\d+)\s*$' then $1::text::numeric = $2 else false end $$;
+create or replace function public.num_ne(ext.citext, numeric) returns boolean language sql immutable as $$ select not public.num_eq($1, $2) $$;
+create or replace function public.num_eq(numeric, ext.citext) returns boolean language sql immutable as $$ select public.num_eq($2, $1) $$;
+create or replace function public.num_ne(numeric, ext.citext) returns boolean language sql immutable as $$ select not public.num_eq($2, $1) $$;
+do $$ begin
+  create operator public.= (leftarg = ext.citext, rightarg = numeric, function = public.num_eq, negator = operator(public.<>));
+  create operator public.<> (leftarg = ext.citext, rightarg = numeric, function = public.num_ne, negator = operator(public.=));
+  create operator public.= (leftarg = numeric, rightarg = ext.citext, function = public.num_eq, negator = operator(public.<>));
+  create operator public.<> (leftarg = numeric, rightarg = ext.citext, function = public.num_ne, negator = operator(public.=));
 exception when duplicate_function or duplicate_object then null; end $$;
 
 -- String '+', datetime + days.
@@ -127,7 +141,10 @@ create or replace function public.cvt_date(text, integer) returns timestamp lang
     when coalesce($2, 0) in (1, 101, 10, 110) then to_timestamp($1, public.format_style($2))::timestamp
     when coalesce($2, 0) in (12, 112) then to_timestamp($1, public.format_style($2))::timestamp
     else $1::timestamp end $$;
-create or replace function public.cvt_bit(anyelement) returns public.tbit language sql immutable as $$ select case when $1 is null then null when $1::text in ('0', 'false', 'False', 'f') then 0 else 1 end::smallint $$;
+drop function if exists public.cvt_bit(anyelement);
+create or replace function public.cvt_bit(text) returns public.tbit language sql immutable as $$ select case when $1 is null then null when lower(btrim($1)) in ('0', 'false') then 0 else 1 end::smallint $$;
+create or replace function public.cvt_bit(numeric) returns public.tbit language sql immutable as $$ select case when $1 is null then null when $1 = 0 then 0 else 1 end::smallint $$;
+create or replace function public.cvt_bit(boolean) returns public.tbit language sql immutable as $$ select $1::int::smallint $$;
 
 -- Other built-ins the code calls.
 create or replace function public.len(text) returns integer language sql immutable as $$ select length(rtrim($1)) $$;
@@ -158,6 +175,10 @@ create or replace function public.object_id(text) returns integer language sql s
     (select oid::bigint::int from pg_trigger where tgname = public.nom_objet($1) and not tgisinternal limit 1),
     (select c.oid::bigint::int from pg_constraint c join pg_namespace n on n.oid = c.connamespace where c.conname = public.nom_objet($1) and n.nspname = 'dbo' limit 1)) $$;
 create or replace function public.object_id(text, text) returns integer language sql stable as $$ select public.object_id($1) $$;
+create or replace function public.objectproperty(integer, text) returns integer language sql stable as $$
+  select case lower($2) when 'isusertable' then (select (relkind = 'r')::int from pg_class where oid = $1::bigint::oid)
+    when 'istrigger' then (select 1 from pg_trigger where oid = $1::bigint::oid)
+    when 'isview' then (select (relkind = 'v')::int from pg_class where oid = $1::bigint::oid) else null end $$;
 create or replace function public.object_name(integer) returns text language sql stable as $$
   select coalesce((select relname::text from pg_class where oid = $1::bigint::oid), (select tgname::text from pg_trigger where oid = $1::bigint::oid)) $$;
 create or replace function public.serverproperty(text) returns text language sql stable as $$
@@ -167,42 +188,46 @@ create or replace function public.ident_current(text) returns bigint language sq
   select last_value from pg_sequences where sequencename = (select split_part(pg_get_serial_sequence('dbo.' || public.nom_objet($1), a.attname), '.', 2)
     from pg_attribute a where a.attrelid = ('dbo.' || public.nom_objet($1))::regclass and a.attidentity <> '' limit 1) $$;
 
+create or replace function public.col_length(t text, c text) returns integer language sql stable as $$
+  select (case when a.attlen > 0 then a.attlen when a.atttypmod > 4 then a.atttypmod - 4 else -1 end)::int from pg_attribute a
+  where a.attrelid = to_regclass('dbo.' || quote_ident(public.nom_objet(t))) and a.attname = lower(c) and not a.attisdropped $$;
+
 -- System catalogs the code reads.
 create or replace view sys.databases as
   select datname::ext.citext as name, oid::bigint::int as database_id, now()::timestamp as create_date, 'ONLINE'::ext.citext as state_desc,
-    0::smallint as state, 100::smallint as compatibility_level, 'SIMPLE'::ext.citext as recovery_model_desc, 0::smallint as is_read_only
+    0::smallint as state, 100::smallint as compatibility_level, 'SIMPLE'::ext.citext as recovery_model_desc, 0::smallint::public.tbit as is_read_only
   from pg_database where not datistemplate and datname <> 'postgres';
 create or replace view sys.objects as
   select c.oid::bigint::int as object_id, c.relname::ext.citext as name, 0 as parent_object_id, 1 as schema_id,
     (case c.relkind when 'r' then 'U' when 'v' then 'V' when 'i' then 'IX' else 'SO' end)::ext.citext as type,
     (case c.relkind when 'r' then 'USER_TABLE' when 'v' then 'VIEW' else 'OTHER' end)::ext.citext as type_desc,
-    now()::timestamp as create_date, now()::timestamp as modify_date, 0::smallint as is_ms_shipped
+    now()::timestamp as create_date, now()::timestamp as modify_date, 0::smallint::public.tbit as is_ms_shipped
   from pg_class c join pg_namespace n on n.oid = c.relnamespace where n.nspname = 'dbo' and c.relkind in ('r', 'v')
   union all
-  select t.oid::bigint::int, t.tgname::ext.citext, t.tgrelid::bigint::int, 1, 'TR', 'SQL_TRIGGER', now()::timestamp, now()::timestamp, 0::smallint
+  select t.oid::bigint::int, t.tgname::ext.citext, t.tgrelid::bigint::int, 1, 'TR', 'SQL_TRIGGER', now()::timestamp, now()::timestamp, 0::smallint::public.tbit
   from pg_trigger t where not t.tgisinternal
   union all
   select k.oid::bigint::int, k.conname::ext.citext, k.conrelid::bigint::int, 1,
     (case k.contype when 'p' then 'PK' when 'f' then 'F' when 'u' then 'UQ' else 'C' end)::ext.citext,
     (case k.contype when 'p' then 'PRIMARY_KEY_CONSTRAINT' when 'f' then 'FOREIGN_KEY_CONSTRAINT' when 'u' then 'UNIQUE_CONSTRAINT' else 'CHECK_CONSTRAINT' end)::ext.citext,
-    now()::timestamp, now()::timestamp, 0::smallint
+    now()::timestamp, now()::timestamp, 0::smallint::public.tbit
   from pg_constraint k join pg_namespace n on n.oid = k.connamespace where n.nspname = 'dbo' and k.contype in ('p', 'f', 'u', 'c');
 create or replace view sys.tables as select * from sys.objects where type = 'U';
 create or replace view sys.views as select * from sys.objects where type = 'V';
 create or replace view sys.triggers as
   select t.tgname::ext.citext as name, t.oid::bigint::int as object_id, t.tgrelid::bigint::int as parent_id, 1::smallint as parent_class,
-    'TR'::ext.citext as type, 'SQL_TRIGGER'::ext.citext as type_desc, (t.tgenabled = 'D')::int::smallint as is_disabled,
-    0::smallint as is_instead_of_trigger, 0::smallint as is_ms_shipped
+    'TR'::ext.citext as type, 'SQL_TRIGGER'::ext.citext as type_desc, (t.tgenabled = 'D')::int::smallint::public.tbit as is_disabled,
+    0::smallint::public.tbit as is_instead_of_trigger, 0::smallint::public.tbit as is_ms_shipped
   from pg_trigger t where not t.tgisinternal;
 create or replace view sys.columns as
   select a.attrelid::bigint::int as object_id, a.attname::ext.citext as name, a.attnum::int as column_id,
-    (not a.attnotnull)::int::smallint as is_nullable, (a.attidentity <> '')::int::smallint as is_identity,
+    (not a.attnotnull)::int::smallint::public.tbit as is_nullable, (a.attidentity <> '')::int::smallint::public.tbit as is_identity,
     format_type(a.atttypid, a.atttypmod)::ext.citext as type_name
   from pg_attribute a join pg_class c on c.oid = a.attrelid join pg_namespace n on n.oid = c.relnamespace
   where n.nspname = 'dbo' and a.attnum > 0 and not a.attisdropped;
 create or replace view sys.indexes as
   select i.indrelid::bigint::int as object_id, c.relname::ext.citext as name, i.indexrelid::bigint::int as index_id,
-    i.indisprimary::int::smallint as is_primary_key, i.indisunique::int::smallint as is_unique
+    i.indisprimary::int::smallint::public.tbit as is_primary_key, i.indisunique::int::smallint::public.tbit as is_unique
   from pg_index i join pg_class c on c.oid = i.indexrelid join pg_namespace n on n.oid = c.relnamespace where n.nspname = 'dbo';
 create or replace view sys.schemas as select 'dbo'::ext.citext as name, 1 as schema_id;
 create or replace view sys.database_files as
@@ -217,7 +242,7 @@ create or replace function public.nom_type_sql(t text, d text) returns text lang
   select case coalesce(d, '') when 'tbit' then 'bit' when 'tinyint' then 'tinyint' when 'tmoney' then 'money' else
     case t when 'USER-DEFINED' then 'nvarchar' when 'integer' then 'int' when 'character varying' then 'nvarchar' when 'text' then 'nvarchar'
       when 'timestamp without time zone' then 'datetime' when 'double precision' then 'float' when 'bytea' then 'varbinary'
-      when 'uuid' then 'uniqueidentifier' when 'character' then 'nchar' when 'boolean' then 'bit' else t end end $$;
+      when 'uuid' then 'uniqueidentifier' when 'character' then 'nchar' when 'boolean' then 'bit' when 'numeric' then 'decimal' else t end end $$;
 create or replace view isc.tables as
   select table_catalog::ext.citext, table_schema::ext.citext, table_name::ext.citext, table_type::ext.citext
   from information_schema.tables where table_schema = 'dbo';
@@ -240,6 +265,16 @@ create or replace view isc.referential_constraints as
     update_rule::ext.citext, delete_rule::ext.citext
   from information_schema.referential_constraints where constraint_schema = 'dbo';
 create or replace view isc.schemata as select catalog_name::ext.citext, schema_name::ext.citext from information_schema.schemata;
+
+-- DROP INDEX i ON t: the index of that table, named i or t_i.
+create or replace function public.supprimer_index(t text, i text) returns void language plpgsql as $$
+declare n text;
+begin
+  for n in select indexname from pg_indexes where schemaname = 'dbo' and tablename = public.nom_objet(t)
+      and indexname in (public.nom_objet(i), public.nom_objet(t) || '_' || public.nom_objet(i)) loop
+    execute format('drop index dbo.%I', n);
+  end loop;
+end $$;
 
 -- IDENTITY: SET IDENTITY_INSERT ... OFF and DBCC CHECKIDENT.
 create or replace function public.colonne_identite(t text) returns text language sql stable as $$
