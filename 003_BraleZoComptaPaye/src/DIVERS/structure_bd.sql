@@ -9,10 +9,10 @@ create table bon_commande (
  bc_cli bigint,
  bc_util smallint,
  bc_date_valid datetime,
- bc_poste int,
- bc_vendeur int,
+ bc_poste smallint,
+ bc_vendeur smallint,
  bc_date_liv datetime,
- bc_etat nvarchar(255),
+ bc_etat smallint,
  primary key (bc_id)
 )
 GO
@@ -38,6 +38,7 @@ create table info_compl_bon_commande (
  icbc_contact int,
  icbc_date_accompte datetime,
  icbc_devis int,
+ icbc_adresse int,
  primary key (icbc_bon)
 )
 GO
@@ -113,14 +114,14 @@ GO
 if object_id('dbo.info_compl_devis') is null
 create table info_compl_devis (
  icd_devis int not null,
- icd_commercial nvarchar(255),
+ icd_commercial smallint,
  icd_date_validite datetime,
- icd_adr_livr nvarchar(255),
+ icd_adr_livr int,
  icd_date_livr datetime,
- icd_contact nvarchar(255),
+ icd_contact int,
  icd_retrait_livr nvarchar(255),
  icd_sans_electro nvarchar(255),
- icd_exo int,
+ icd_exo nvarchar(255),
  icd_btob nvarchar(255),
  primary key (icd_devis)
 )
@@ -200,12 +201,12 @@ GO
 if object_id('dbo.info_compl_facture') is null
 create table info_compl_facture (
  icf_fac int not null,
- icf_commercial nvarchar(255),
+ icf_commercial smallint,
  icf_date_validite datetime,
- icf_adr_livr nvarchar(255),
+ icf_adr_livr int,
  icf_date_livr datetime,
- icf_contact nvarchar(255),
- icf_accompte nvarchar(255),
+ icf_contact int,
+ icf_accompte decimal(18,4),
  icf_date_accompte datetime,
  icf_bon int,
  primary key (icf_fac)
@@ -213,20 +214,21 @@ create table info_compl_facture (
 GO
 if object_id('dbo.elem_fac_vente') is null
 create table elem_fac_vente (
- efv_fac int,
- efv_ligne int,
+ efv_fac int not null,
+ efv_ligne smallint not null,
  efv_art int,
- efv_ref nvarchar(255),
+ efv_ref smallint,
  efv_libelle nvarchar(255),
- efv_famille int,
+ efv_famille smallint,
  efv_qte decimal(18,4),
  efv_pruht decimal(18,4),
  efv_ht decimal(18,4),
- efv_tva nvarchar(255),
+ efv_tva decimal(18,4),
  efv_remise decimal(18,4),
- efv_ctva nvarchar(255),
- efv_colis nvarchar(255),
- efv_bc int
+ efv_ctva tinyint,
+ efv_colis tinyint,
+ efv_bc int,
+ primary key (efv_fac,efv_ligne)
 )
 GO
 if object_id('dbo.mvt_caisse') is null
@@ -321,7 +323,7 @@ create table modele_fournisseur_doc_attente (
 GO
 if object_id('dbo.prix_cat') is null
 create table prix_cat (
- pc_cat nvarchar(255),
+ pc_cat int,
  pc_deb nvarchar(255),
  pc_fin datetime,
  pc_prix decimal(18,4)
@@ -329,7 +331,7 @@ create table prix_cat (
 GO
 if object_id('dbo.categorie_loc') is null
 create table categorie_loc (
- catloc_cat nvarchar(255),
+ catloc_cat int,
  catloc_descr nvarchar(255),
  catloc_franchise nvarchar(255),
  catloc_rachat nvarchar(255),
@@ -387,16 +389,16 @@ create table reservation_loc (
  rl_telloc nvarchar(255),
  rl_bdisloc nvarchar(255),
  rl_cat int,
- rl_debut_loc nvarchar(255),
- rl_fin_loc nvarchar(255),
+ rl_debut_loc datetime,
+ rl_fin_loc datetime,
  rl_accompte nvarchar(255),
  rl_vol nvarchar(255),
  rl_lieu_liv nvarchar(255),
  rl_raison nvarchar(255),
- rl_mode_accompte nvarchar(255),
+ rl_mode_accompte smallint,
  rl_vehicule nvarchar(255),
  rl_longue_duree nvarchar(255),
- rl_contrat nvarchar(255),
+ rl_contrat int,
  rl_date_contrat datetime,
  rl_logincont nvarchar(255),
  rl_cond_1 bigint,
@@ -428,13 +430,13 @@ create table reservation_loc (
  rl_date_compta datetime,
  rl_date_cloture datetime,
  rl_agent_cloture int,
- rl_num_reserv nvarchar(255),
+ rl_num_reserv int,
  rl_date datetime
 )
 GO
 if object_id('dbo.personne') is null
 create table personne (
- pers_id int,
+ pers_id int not null,
  pers_nom nvarchar(255),
  pers_prenom nvarchar(255),
  pers_civ nvarchar(255),
@@ -451,18 +453,7 @@ create table personne (
  pers_lieu_naiss nvarchar(255),
  pers_effacer nvarchar(255),
  pers_refus nvarchar(255),
- pers_nom1 nvarchar(255),
- pers_prenom1 nvarchar(255),
- pers_adr11 nvarchar(255),
- pers_adr21 nvarchar(255),
- pers_cpost1 nvarchar(255),
- pers_bdis1 nvarchar(255),
- pers_nom2 nvarchar(255),
- pers_prenom2 nvarchar(255),
- pers_adr12 nvarchar(255),
- pers_adr22 nvarchar(255),
- pers_cpost2 nvarchar(255),
- pers_bdis2 nvarchar(255)
+ primary key (pers_id)
 )
 GO
 if object_id('dbo.client_credit') is null
@@ -498,7 +489,7 @@ create table client_credit (
 GO
 if object_id('dbo.vehicule_loc') is null
 create table vehicule_loc (
- vl_num_vehic nvarchar(255),
+ vl_num_vehic int,
  vl_immat nvarchar(255),
  vl_marque nvarchar(255),
  vl_model nvarchar(255),
@@ -554,13 +545,13 @@ create table societe (
  soc_site_internet nvarchar(255),
  soc_numero_tva nvarchar(255),
  soc_ajoute_0_fac_achat nvarchar(255),
- soc_debut_exo_cpt_prec nvarchar(255),
- soc_fin_exo_cpt_prec nvarchar(255),
- soc_debut_exo_cpt int,
- soc_fin_exo_cpt int,
+ soc_debut_exo_cpt_prec datetime,
+ soc_fin_exo_cpt_prec datetime,
+ soc_debut_exo_cpt datetime,
+ soc_fin_exo_cpt datetime,
  soc_annee_comptable nvarchar(255),
- soc_debut_exo_cpt_suiv nvarchar(255),
- soc_fin_exo_cpt_suiv nvarchar(255),
+ soc_debut_exo_cpt_suiv datetime,
+ soc_fin_exo_cpt_suiv datetime,
  soc_type_commerce nvarchar(255),
  soc_code_ape nvarchar(255),
  soc_convention_collective nvarchar(255),
@@ -659,7 +650,6 @@ create table caisse (
  cais_soc smallint,
  cais_fond decimal(18,4),
  cais_date_cloture datetime,
- cais_prec nvarchar(255),
  primary key (cais_id)
 )
 GO
@@ -683,13 +673,13 @@ create table article (
  art_ref_fourn nvarchar(255),
  art_valeur_stk decimal(18,4),
  art_fournisseur int,
- art_conditionnement nvarchar(255),
+ art_conditionnement smallint,
  art_capacite decimal(18,4),
  art_puaht decimal(18,4),
  art_pruht decimal(18,4),
- art_stock_min nvarchar(255),
- art_rayon int,
- art_unite_commande int,
+ art_stock_min smallint,
+ art_rayon smallint,
+ art_unite_commande smallint,
  art_majoration decimal(18,4),
  art_promo decimal(18,4),
  art_ecotaxe decimal(18,4),
@@ -748,8 +738,7 @@ create table fournisseur (
  fourn_poste int,
  fourn_actif nvarchar(255),
  fourn_echeance tinyint,
- fourn_mode_regl nvarchar(255),
- fourn_libelle nvarchar(255)
+ fourn_mode_regl nvarchar(255)
 )
 GO
 if object_id('dbo.parametrage') is null
@@ -1005,10 +994,7 @@ create table vente (
  v_fac int,
  v_imput int,
  v_ticket bigint,
- v_agence tinyint,
- v_hebdo_n_1 nvarchar(255),
- v_hebdo_m_1 nvarchar(255),
- v_hebdo_n nvarchar(255)
+ v_agence tinyint
 )
 GO
 if object_id('dbo.exercice_comptable') is null
@@ -1149,12 +1135,13 @@ create table fichier (
  fic_numero nvarchar(255),
  fic_type nvarchar(255),
  fic_fournisseur int,
- fic_filename nvarchar(255)
+ fic_filename nvarchar(255),
+ fic_id int
 )
 GO
 if object_id('dbo.immobilisation') is null
 create table immobilisation (
- immo_dern_dot nvarchar(255),
+ immo_dern_dot int,
  immo_date_cession datetime,
  immo_valeur_cession_ht decimal(18,4),
  immo_exo_cpt int,
@@ -1168,13 +1155,11 @@ create table immobilisation (
  immo_type_amort nvarchar(255),
  immo_duree nvarchar(255),
  immo_amorti nvarchar(255),
- immo_imputation nvarchar(255),
+ immo_imputation int,
  immo_taux_tva decimal(18,6),
  immo_fournisseur int,
  immo_code_ana nvarchar(255),
- immo_reference nvarchar(255),
- immo_immo nvarchar(255),
- immo_compta nvarchar(255)
+ immo_reference nvarchar(255)
 )
 GO
 if object_id('dbo.elem_achat') is null
@@ -1222,7 +1207,7 @@ GO
 if object_id('dbo.droits_conges') is null
 create table droits_conges (
  dc_dif nvarchar(255),
- dc_sal nvarchar(255),
+ dc_sal smallint,
  dc_annee datetime,
  dc_droit decimal(18,4)
 )
@@ -1250,10 +1235,6 @@ create table paye (
  paye_fin_periode datetime,
  paye_date_paye datetime,
  paye_validee nvarchar(255),
- paye_a nvarchar(255),
- paye_b nvarchar(255),
- paye_c nvarchar(255),
- paye_cet nvarchar(255),
  paye_debut datetime,
  paye_fin datetime
 )
@@ -1293,47 +1274,6 @@ create table emploi (
 GO
 if object_id('dbo.salarie') is null
 create table salarie (
- identifiant bigint,
- nomfamille nvarchar(255),
- nomusage nvarchar(255),
- prenoms nvarchar(255),
- sexe nvarchar(255),
- lieunaissance nvarchar(255),
- voie nvarchar(255),
- localite nvarchar(255),
- codepays nvarchar(255),
- codedistetranger nvarchar(255),
- codificationue nvarchar(255),
- codedepartementnaissance smallint,
- codepaysnaissance nvarchar(255),
- complementconstruction nvarchar(255),
- complementvoie nvarchar(255),
- email nvarchar(255),
- matricule smallint,
- nombreenfantscharge int,
- numeroemploi smallint,
- numerosalarie smallint,
- datedebutcontrat datetime,
- dateanciennete datetime,
- debutpaye datetime,
- finpaye datetime,
- mutuellepp decimal(18,4),
- mutuelleps decimal(18,4),
- cotsal_mutuellepp decimal(18,4),
- cotsal_mutuellepo decimal(18,4),
- mutuellecodepopulation nvarchar(255),
- mutuellecodeoption nvarchar(255),
- prevoyancecodepopulation nvarchar(255),
- prevoyancecodeoption nvarchar(255),
- tauxprimeanciennete decimal(18,6),
- listcontrat nvarchar(255),
- listpenibilitev1 nvarchar(255),
- listchangementindividuv2s nvarchar(255),
- listchangementcontratv2s nvarchar(255),
- listchangementaffiliationprevoyancev2s nvarchar(255),
- indicetechniquesalarie int,
- listarretdetravailsansreprise nvarchar(255),
- forfait_jour nvarchar(255),
  sal_id smallint,
  sal_pers int,
  sal_situation nvarchar(255),
@@ -1654,7 +1594,8 @@ create table taux_cotisation (
  tc_participation_construction_20 decimal(18,4),
  tc_taxe_salaire decimal(18,4),
  tc_forfait_social decimal(18,4),
- tc_forfait_social_bis decimal(18,4)
+ tc_forfait_social_bis decimal(18,4),
+ tc_fin_periode datetime
 )
 GO
 if object_id('dbo.compte_penibilite') is null
@@ -1700,8 +1641,8 @@ create table retraite_salarie (
 GO
 if object_id('dbo.cotisation_chomage_partiel') is null
 create table cotisation_chomage_partiel (
- ccp_num_paye int,
- ccp_num_sala int,
+ ccp_num_paye smallint,
+ ccp_num_sala smallint,
  ccp_num_emploi int,
  ccp_montant_chomage decimal(18,4),
  ccp_base decimal(18,4),
@@ -1713,9 +1654,9 @@ create table cotisation_chomage_partiel (
  ccp_ctp_rds nvarchar(255),
  ccp_taux_rds decimal(18,6),
  ccp_montant_rds decimal(18,4),
- ccp_ecretement nvarchar(255),
+ ccp_ecretement decimal(18,4),
  ccp_poste int,
- ccp_charge nvarchar(255)
+ ccp_charge int
 )
 GO
 if object_id('dbo.journal_comptable') is null
@@ -1746,11 +1687,7 @@ GO
 if object_id('dbo.contrat') is null
 create table contrat (
  cont_code nvarchar(255),
- cont_libelle nvarchar(255),
- cont_app nvarchar(255),
- cont_nom nvarchar(255),
- cont_tel nvarchar(255),
- cont_gsm nvarchar(255)
+ cont_libelle nvarchar(255)
 )
 GO
 if object_id('dbo.categorie_emploi') is null
@@ -1862,7 +1799,7 @@ create table vendeur (
 GO
 if object_id('dbo.mappage_compta') is null
 create table mappage_compta (
- mc_poste_local nvarchar(255),
+ mc_poste_local int,
  mc_poste_serveur nvarchar(255),
  mc_libelle_serveur nvarchar(255)
 )
@@ -1930,7 +1867,7 @@ create table elem_guide (
  eg_num_ligne int,
  eg_journal nvarchar(255),
  eg_cpt_code nvarchar(255),
- eg_cpt_val nvarchar(255),
+ eg_cpt_val int,
  eg_lib_code nvarchar(255),
  eg_lib_lig nvarchar(255),
  eg_lib_val nvarchar(255),
@@ -2044,7 +1981,7 @@ GO
 if object_id('dbo.suivi_article') is null
 create table suivi_article (
  suiv_art_caisse int,
- suiv_art_article nvarchar(255),
+ suiv_art_article int,
  suiv_art_ouverture decimal(18,4),
  suiv_art_achat decimal(18,4),
  suiv_art_fermeture decimal(18,4)
@@ -2104,9 +2041,9 @@ if object_id('dbo.indice_carburant') is null
 create table indice_carburant (
  ic_nb int,
  ic_caisse int,
- ic_article nvarchar(255),
+ ic_article int,
  ic_index1 nvarchar(255),
- ic_index2 nvarchar(255)
+ ic_index2 decimal(18,4)
 )
 GO
 if object_id('dbo.indice_carburant_sous_caisse') is null
@@ -2138,8 +2075,9 @@ if object_id('dbo.remise_en_cuve') is null
 create table remise_en_cuve (
  rec_caisse int,
  rec_sous_caisse int,
- rec_carb nvarchar(255),
- rec_qte decimal(18,4)
+ rec_carb int,
+ rec_qte decimal(18,4),
+ rec_date datetime
 )
 GO
 if object_id('dbo.vente_ardp') is null
@@ -2156,11 +2094,12 @@ if object_id('dbo.points_fidelite') is null
 create table points_fidelite (
  pf_client int,
  pf_date datetime,
- pf_points nvarchar(255),
- pf_agent nvarchar(255),
+ pf_points int,
+ pf_agent smallint,
  pf_caisse int,
  pf_sous_caisse int,
- pf_raison nvarchar(255)
+ pf_raison nvarchar(255),
+ pf_perime nvarchar(255)
 )
 GO
 if object_id('dbo.commande_menu') is null
@@ -2274,8 +2213,8 @@ create table archive_jour (
  aj_date datetime,
  aj_agent int,
  aj_caisse int,
- aj_debut_periode nvarchar(255),
- aj_fin_periode nvarchar(255),
+ aj_debut_periode datetime,
+ aj_fin_periode datetime,
  aj_signature varchar(max),
  aj_id int identity(1,1) not null,
  primary key (aj_id)
@@ -2304,7 +2243,7 @@ create table commande_menu_menu_article (
  cmma_commande int,
  cmma_menu nvarchar(255),
  cmma_ordre_commande int,
- cmma_rubrique nvarchar(255),
+ cmma_rubrique int,
  cmma_article nvarchar(255),
  cmma_commentaire varchar(max),
  primary key (cmma_id)
@@ -2338,7 +2277,7 @@ create table cheque_encaiss (
  ch_traite nvarchar(255),
  ch_caisse int,
  ch_sous_caisse int,
- ch_caisse_sortie nvarchar(255),
+ ch_caisse_sortie int,
  ch_date_sortie datetime,
  ch_agent_sortie int,
  ch_a_echanger nvarchar(255),
@@ -2397,45 +2336,46 @@ create table achat_promo (
 GO
 if object_id('dbo.montant_total_encaissement') is null
 create table montant_total_encaissement (
- mte_numero nvarchar(255),
+ mte_numero bigint,
  mte_total_ht decimal(18,4),
  mte_total_ttc decimal(18,4),
- mte_transf nvarchar(255)
+ mte_transf int
 )
 GO
 if object_id('dbo.total_encaissement') is null
 create table total_encaissement (
- te_numero nvarchar(255),
+ te_numero bigint,
  te_num_ligne int,
  te_total_ht decimal(18,4),
  te_code_tva nvarchar(255),
  te_taux_tva decimal(18,6),
  te_montant_tva decimal(18,4),
  te_total_ttc decimal(18,4),
- te_transf nvarchar(255)
+ te_transf int
 )
 GO
 if object_id('dbo.duplicata_ticket') is null
 create table duplicata_ticket (
- dt_transf nvarchar(255),
+ dt_transf int,
  dt_date datetime,
  dt_num_impression nvarchar(255),
  dt_nb_lignes nvarchar(255),
- dt_no_ticket nvarchar(255),
+ dt_no_ticket bigint,
  dt_utilisateur nvarchar(255),
  dt_1ere_sign nvarchar(255),
  dt_signature varchar(max),
  dt_num_poste int,
  dt_num_agence int,
- dt_degrade nvarchar(255)
+ dt_degrade nvarchar(255),
+ dt_id int
 )
 GO
 if object_id('dbo.commentaire_ticket') is null
 create table commentaire_ticket (
- ct_numero nvarchar(255),
+ ct_numero bigint,
  ct_numero_annul nvarchar(255),
  ct_commentaire varchar(max),
- ct_transf nvarchar(255)
+ ct_transf int
 )
 GO
 if object_id('dbo.bon_liv_vente') is null
@@ -2476,8 +2416,12 @@ GO
 if object_id('dbo.transfert_article') is null
 create table transfert_article (
  ta_id int identity(1,1) not null,
- ta_ref nvarchar(255),
- ta_origine nvarchar(255),
+ ta_ref smallint,
+ ta_origine tinyint,
+ ta_date_appli datetime,
+ ta_qte decimal(18,4),
+ ta_art int,
+ ta_destination tinyint,
  primary key (ta_id)
 )
 GO
@@ -2562,6 +2506,7 @@ GO
 if object_id('dbo.adresse_livraison_client') is null
 create table adresse_livraison_client (
  adrl_cli bigint not null,
+ adrl_pers int not null,
  primary key (adrl_cli,adrl_pers)
 )
 GO
@@ -2576,7 +2521,7 @@ GO
 if object_id('dbo.sous_type_client_client') is null
 create table sous_type_client_client (
  stcc_cli bigint not null,
- stcc_st nvarchar(255),
+ stcc_st smallint,
  primary key (stcc_cli)
 )
 GO
@@ -2594,7 +2539,7 @@ create table fiche_sav (
  fs_local nvarchar(255),
  fs_gros_electro nvarchar(255),
  fs_fourn int,
- fs_agence int,
+ fs_agence smallint,
  fs_art int,
  fs_id int
 )
@@ -2638,12 +2583,14 @@ create table livraison (
 GO
 if object_id('dbo.utilisateur_client') is null
 create table utilisateur_client (
- uc_client bigint
+ uc_client bigint,
+ uc_util int
 )
 GO
 if object_id('dbo.region_client') is null
 create table region_client (
  regcli_client bigint not null,
+ regcli_region smallint,
  primary key (regcli_client)
 )
 GO
@@ -2767,6 +2714,7 @@ if object_id('dbo.createur_client') is null
 create table createur_client (
  cc_client int not null,
  cc_util smallint,
+ cc_date datetime,
  primary key (cc_client)
 )
 GO
@@ -2776,7 +2724,7 @@ create table cadeau_client_fidel (
  ccf_art int,
  ccf_date datetime,
  ccf_points nvarchar(255),
- ccf_agent nvarchar(255),
+ ccf_agent smallint,
  ccf_caisse int,
  ccf_sous_caisse int
 )
@@ -2811,19 +2759,17 @@ create table cadeau_aleatoire (
  ca_fin smallint,
  ca_agence int,
  ca_nb int,
- ca_art int,
- ca_bout nvarchar(255),
- ca_gaz nvarchar(255)
+ ca_art int
 )
 GO
 if object_id('dbo.sav_pose') is null
 create table sav_pose (
- sp_poseur_1 nvarchar(255),
- sp_poseur_2 nvarchar(255),
- sp_poseur_3 nvarchar(255),
+ sp_poseur_1 smallint,
+ sp_poseur_2 smallint,
+ sp_poseur_3 smallint,
  sp_poseur_4 nvarchar(255),
  sp_id int,
- sp_client int,
+ sp_client bigint,
  sp_date datetime,
  sp_etat_dossier nvarchar(255),
  sp_bon_commande int,
@@ -2832,7 +2778,7 @@ create table sav_pose (
  sp_util int,
  sp_date_creation datetime,
  sp_date_pose_initiale datetime,
- sp_client_livre nvarchar(255),
+ sp_client_livre int,
  sp_vendeur int,
  sp_transf nvarchar(255),
  sp_motif_code nvarchar(255),
@@ -2872,8 +2818,8 @@ create table elem_facture_reglt (
  efr_libelle nvarchar(255),
  efr_qte decimal(18,4),
  efr_ht decimal(18,4),
- efr_tva nvarchar(255),
- efr_ctva nvarchar(255)
+ efr_tva decimal(18,4),
+ efr_ctva tinyint
 )
 GO
 if object_id('dbo.facture_reglt') is null
@@ -2887,14 +2833,15 @@ create table facture_reglt (
 GO
 if object_id('dbo.elem_facture_acompte') is null
 create table elem_facture_acompte (
- efa_id int,
- efa_ligne int,
- efa_art int,
+ efa_id int not null,
+ efa_ligne smallint not null,
+ efa_art int not null,
  efa_libelle nvarchar(255),
- efa_qte decimal(18,4),
- efa_ht decimal(18,4),
- efa_tva nvarchar(255),
- efa_ctva nvarchar(255)
+ efa_qte decimal(18,4) not null,
+ efa_ht decimal(18,4) not null,
+ efa_tva decimal(18,4) not null,
+ efa_ctva tinyint not null,
+ primary key (efa_id,efa_ligne,efa_art,efa_qte,efa_ht,efa_tva,efa_ctva)
 )
 GO
 if object_id('dbo.facture_acompte') is null
@@ -2909,16 +2856,16 @@ create table facture_acompte (
 GO
 if object_id('dbo.suivi_tc_facture') is null
 create table suivi_tc_facture (
- stcf_prof nvarchar(255),
+ stcf_prof int,
  stcf_fac int,
- stcf_tc nvarchar(255)
+ stcf_tc smallint
 )
 GO
 if object_id('dbo.proforma_fourn') is null
 create table proforma_fourn (
  pf_id int,
  pf_date_facture datetime,
- pf_etat nvarchar(255),
+ pf_etat int,
  pf_fournisseur int,
  pf_date_saisie datetime,
  pf_date_depart datetime,
@@ -2969,19 +2916,19 @@ create table info_compl_bon_commande_habitat (
  icbc_btob nvarchar(255),
  icbc_date_pose datetime,
  icbc_date_livr datetime,
- icbc_poseur_1 nvarchar(255),
- icbc_poseur_2 nvarchar(255),
- icbc_facture nvarchar(255),
+ icbc_poseur_1 smallint,
+ icbc_poseur_2 smallint,
+ icbc_facture int,
  icbc_date_cotes datetime,
  icbc_date_valid_cotes datetime,
  icbc_commercial smallint,
  icbc_date_validite datetime,
- icbc_adr_livr nvarchar(255),
- icbc_contact nvarchar(255),
- icbc_etat_pose nvarchar(255),
+ icbc_adr_livr int,
+ icbc_contact int,
+ icbc_etat_pose tinyint,
  icbc_devis int,
- icbc_poseur_3 nvarchar(255),
- icbc_poseur_4 nvarchar(255),
+ icbc_poseur_3 smallint,
+ icbc_poseur_4 smallint,
  icbc_date_commande_electro datetime,
  icbc_date_reception_electro datetime,
  icbc_ctrl_pose nvarchar(255),
@@ -3098,8 +3045,8 @@ if object_id('dbo.client_client_solde') is null
 create table client_client_solde (
  ccs_bc int,
  ccs_montant decimal(18,4),
- ccs_date_recuperation datetime,
- ccs_date_reversion datetime
+ ccs_date_reversion datetime,
+ ccs_date_recuperation datetime
 )
 GO
 if object_id('dbo.client_client_reglement') is null
@@ -3127,7 +3074,7 @@ create table client_client_info (
 GO
 if object_id('dbo.elem_bon_reception') is null
 create table elem_bon_reception (
- ebc_dossier nvarchar(255),
+ ebc_dossier int,
  ebc_ligne int,
  ebc_art int,
  ebc_qte_doc decimal(18,4),
@@ -3138,7 +3085,7 @@ create table elem_bon_reception (
 GO
 if object_id('dbo.bon_reception') is null
 create table bon_reception (
- bc_dossier nvarchar(255),
+ bc_dossier int,
  bc_date datetime,
  bc_etat nvarchar(255),
  bc_date_valid datetime
@@ -3155,7 +3102,7 @@ create table j_article_sous_famille (
 GO
 if object_id('dbo.cashdro_util') is null
 create table cashdro_util (
- cu_util int,
+ cu_util smallint,
  cu_login nvarchar(255),
  cu_mdp nvarchar(255)
 )
@@ -3209,7 +3156,15 @@ create table commercial (
 GO
 if object_id('dbo.client_bd') is null
 create table client_bd (
- cbd_dern_fac int
+ cbd_dern_fac int,
+ cbd_client bigint,
+ cbd_catalogue nvarchar(255),
+ cbd_serveur nvarchar(255),
+ cbd_instance nvarchar(255),
+ cbd_dern_bon int,
+ cbd_date_dern_bon datetime,
+ cbd_option nvarchar(255),
+ cbd_num_fourn int
 )
 GO
 if object_id('dbo.elem_fac_import') is null
@@ -3217,15 +3172,15 @@ create table elem_fac_import (
  efi_fac int,
  efi_art int,
  efi_mt_revient decimal(18,4),
- efi_ligne int
+ efi_ligne smallint
 )
 GO
 if object_id('dbo.suivi_tc') is null
 create table suivi_tc (
- stc_num_proforma nvarchar(255),
- stc_etat nvarchar(255),
+ stc_num_proforma int,
+ stc_etat int,
  stc_date_flottant datetime,
- stc_num_facture nvarchar(255),
+ stc_num_facture int,
  stc_ref_fac int,
  stc_id int,
  stc_num_tc nvarchar(255),
@@ -3236,8 +3191,16 @@ create table suivi_tc (
  stc_monnaire nvarchar(255),
  stc_date_depart datetime,
  stc_ref_prof nvarchar(255),
- stc_famille int,
- stc_fourn_origine int
+ stc_famille smallint,
+ stc_fourn_origine int,
+ stc_date_prev_arrivee datetime,
+ stc_date_arrivee datetime,
+ stc_date_accompte datetime,
+ stc_accompte nvarchar(255),
+ stc_delai nvarchar(255),
+ stc_banque smallint,
+ stc_solde decimal(18,4),
+ stc_date_solde datetime
 )
 GO
 if object_id('dbo.passage_client') is null
@@ -3261,7 +3224,7 @@ if object_id('dbo.vente_vendeur') is null
 create table vente_vendeur (
  vv_id int identity(1,1) not null,
  vv_art int,
- vv_vendeur int,
+ vv_vendeur smallint,
  vv_date datetime,
  vv_transf nvarchar(255),
  vv_qte decimal(18,4),
@@ -3352,8 +3315,8 @@ create table dossier_import (
  di_num_enregistrement nvarchar(255),
  di_date datetime,
  di_total_tva decimal(18,4),
- di_coeff1 nvarchar(255),
- di_coeff2 nvarchar(255),
+ di_coeff1 int,
+ di_coeff2 int,
  di_util int,
  di_frais_sup_ht decimal(18,4)
 )
@@ -3390,7 +3353,7 @@ create table date_limite (
 GO
 if object_id('dbo.vente_date_limite') is null
 create table vente_date_limite (
- vdl_id_seq nvarchar(255),
+ vdl_id_seq bigint,
  vdl_art int,
  vdl_qte decimal(18,4),
  vdl_date datetime
@@ -3399,7 +3362,7 @@ GO
 if object_id('dbo.commande_date_limite') is null
 create table commande_date_limite (
  cdl_bc int,
- cdl_ligne int,
+ cdl_ligne smallint,
  cdl_art int,
  cdl_qte decimal(18,4),
  cdl_date datetime
@@ -3447,7 +3410,7 @@ create table elem_inventaire (
  ev_puht decimal(18,4),
  ev_art int,
  ev_id int,
- ev_ref nvarchar(255),
+ ev_ref smallint,
  ev_ligne int,
  ev_res int,
  ev_date datetime
@@ -3536,7 +3499,7 @@ create table remarque_vente (
 GO
 if object_id('dbo.duplicata_bl') is null
 create table duplicata_bl (
- db_transf nvarchar(255),
+ db_transf int,
  db_date datetime,
  db_num_impression nvarchar(255),
  db_nb_lignes nvarchar(255),
@@ -3547,12 +3510,13 @@ create table duplicata_bl (
  db_num_poste int,
  db_num_agence int,
  db_no_bl int,
- db_degrade nvarchar(255)
+ db_degrade nvarchar(255),
+ db_id int
 )
 GO
 if object_id('dbo.duplicata_facture') is null
 create table duplicata_facture (
- df_transf nvarchar(255),
+ df_transf int,
  df_date datetime,
  df_num_impression nvarchar(255),
  df_nb_lignes nvarchar(255),
@@ -3643,8 +3607,8 @@ if object_id('dbo.archive_mois') is null
 create table archive_mois (
  am_date datetime,
  am_agent int,
- am_debut_periode nvarchar(255),
- am_fin_periode nvarchar(255),
+ am_debut_periode datetime,
+ am_fin_periode datetime,
  am_signature varchar(max),
  am_id int identity(1,1) not null,
  primary key (am_id)
@@ -3654,8 +3618,8 @@ if object_id('dbo.archive_exercice') is null
 create table archive_exercice (
  ae_date datetime,
  ae_agent int,
- ae_debut_periode nvarchar(255),
- ae_fin_periode nvarchar(255),
+ ae_debut_periode datetime,
+ ae_fin_periode datetime,
  ae_signature varchar(max),
  ae_art int,
  ae_id int identity(1,1) not null,
@@ -3716,7 +3680,8 @@ GO
 if object_id('dbo.client_gnr') is null
 create table client_gnr (
  cg_pers int,
- cg_conteneur nvarchar(255)
+ cg_conteneur nvarchar(255),
+ cf_pers int
 )
 GO
 if object_id('dbo.client_fidele') is null
@@ -3739,7 +3704,6 @@ create table j_fournisseur (
  jfourn_actif nvarchar(255),
  jfourn_echeance smallint,
  jfourn_mode_regl nvarchar(255),
- jfourn_libelle nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -3783,13 +3747,13 @@ create table j_societe (
  jsoc_site_internet nvarchar(255),
  jsoc_numero_tva nvarchar(255),
  jsoc_ajoute_0_fac_achat nvarchar(255),
- jsoc_debut_exo_cpt_prec nvarchar(255),
- jsoc_fin_exo_cpt_prec nvarchar(255),
- jsoc_debut_exo_cpt int,
- jsoc_fin_exo_cpt int,
+ jsoc_debut_exo_cpt_prec datetime,
+ jsoc_fin_exo_cpt_prec datetime,
+ jsoc_debut_exo_cpt datetime,
+ jsoc_fin_exo_cpt datetime,
  jsoc_annee_comptable nvarchar(255),
- jsoc_debut_exo_cpt_suiv nvarchar(255),
- jsoc_fin_exo_cpt_suiv nvarchar(255),
+ jsoc_debut_exo_cpt_suiv datetime,
+ jsoc_fin_exo_cpt_suiv datetime,
  jsoc_type_commerce nvarchar(255),
  jsoc_code_ape nvarchar(255),
  jsoc_convention_collective nvarchar(255),
@@ -3853,7 +3817,6 @@ create table j_tva (
  jtva_taux decimal(18,6),
  jtva_libelle nvarchar(255),
  jtva_code_decl nvarchar(255),
- jtva_1 nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -3864,8 +3827,6 @@ create table j_stock (
  jstk_id tinyint,
  jstk_libelle nvarchar(255),
  jstk_ordre tinyint,
- jstk_dep nvarchar(255),
- jstk_fin datetime,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -3927,8 +3888,6 @@ create table dsn_changement_affiliation_prevoyance_v2 (
 GO
 if object_id('dbo.dsn_changement_contrat_v2') is null
 create table dsn_changement_contrat_v2 (
- numero_salarie int,
- date_modification datetime,
  a_statut_conventionnel nvarchar(255),
  a_statut_rc nvarchar(255),
  a_nature_contrat nvarchar(255),
@@ -4015,7 +3974,6 @@ create table dsn_ligne (
  dl_rubrique nvarchar(255),
  dl_libelle nvarchar(255),
  dl_valeur nvarchar(255),
- id int,
  dl_num_sala int,
  dl_num_emploi int
 )
@@ -4040,7 +3998,7 @@ create table param_points_fidele (
  ppf_art_activation_carte nvarchar(255),
  ppf_delai_peremption_points_mois int,
  ppf_delai_peremption_bon_jours nvarchar(255),
- ppf_alerte_fin_points_jours nvarchar(255),
+ ppf_alerte_fin_points_jours datetime,
  ppf_bon_pour_reduction nvarchar(255),
  ppf_libelle_point nvarchar(255),
  ppf_points_util_apres_jours nvarchar(255),
@@ -4100,7 +4058,6 @@ create table tva (
  tva_taux decimal(18,6),
  tva_libelle nvarchar(255),
  tva_code_decl nvarchar(255),
- tva_1 nvarchar(255),
  primary key (tva_id)
 )
 GO
@@ -4112,15 +4069,15 @@ create table meuble (
  m_materiau nvarchar(255),
  m_a_monter_soi_meme nvarchar(255),
  m_dimension_apres_transformation nvarchar(255),
- m_specifique nvarchar(255),
- m_procede_mise_oeuvre nvarchar(255),
- m_nature_finition nvarchar(255),
- m_textile nvarchar(255),
- m_cuir_animal nvarchar(255),
- m_cuir_etat_surface nvarchar(255),
- m_cuir_type_finition nvarchar(255),
- m_style_copie nvarchar(255),
- m_imitation nvarchar(255)
+ m_specifique int,
+ m_procede_mise_oeuvre int,
+ m_nature_finition int,
+ m_textile int,
+ m_cuir_animal int,
+ m_cuir_etat_surface int,
+ m_cuir_type_finition int,
+ m_style_copie int,
+ m_imitation int
 )
 GO
 if object_id('dbo.rayon') is null
@@ -4145,7 +4102,7 @@ create table sous_rayon (
 GO
 if object_id('dbo.article_sous_rayon') is null
 create table article_sous_rayon (
- asr_sous_rayon int,
+ asr_sous_rayon smallint,
  asr_art int
 )
 GO
@@ -4153,25 +4110,21 @@ if object_id('dbo.stock') is null
 create table stock (
  stk_id tinyint,
  stk_libelle nvarchar(255),
- stk_ordre tinyint,
- stk_dep nvarchar(255),
- stk_fin datetime
+ stk_ordre tinyint
 )
 GO
 if object_id('dbo.couleur') is null
 create table couleur (
  coul_id int,
- coul_libelle nvarchar(255),
- coul_vet nvarchar(255),
- coul_meuble nvarchar(255)
+ coul_libelle nvarchar(255)
 )
 GO
 if object_id('dbo.prop_vetement') is null
 create table prop_vetement (
  pv_art int,
- pv_ref nvarchar(255),
- pv_couleur nvarchar(255),
- pv_taille nvarchar(255)
+ pv_ref smallint,
+ pv_couleur int,
+ pv_taille int
 )
 GO
 if object_id('dbo.conditionnement') is null
@@ -4209,8 +4162,8 @@ if object_id('dbo.stock_article_ext') is null
 create table stock_article_ext (
  sae_qte decimal(18,4),
  sae_art int,
- sae_stock int,
- sae_ref nvarchar(255)
+ sae_stock tinyint,
+ sae_ref smallint
 )
 GO
 if object_id('dbo.elem_lot') is null
@@ -4259,7 +4212,7 @@ create table dilicom_livres (
 GO
 if object_id('dbo.marque') is null
 create table marque (
- m_id int,
+ m_id smallint,
  m_libelle nvarchar(255)
 )
 GO
@@ -4276,7 +4229,7 @@ create table fac_cli_period (
 GO
 if object_id('dbo.cheque_cadeau') is null
 create table cheque_cadeau (
- kdo_caisse_retour nvarchar(255),
+ kdo_caisse_retour int,
  kdo_sous_caisse_retour nvarchar(255),
  kdo_id int,
  kdo_soc int,
@@ -4298,7 +4251,10 @@ if object_id('dbo.reservation_client') is null
 create table reservation_client (
  res_caisse_retour nvarchar(255),
  res_sous_caisse_retour nvarchar(255),
- res_clos nvarchar(255)
+ res_clos nvarchar(255),
+ res_accompte nvarchar(255),
+ res_personne int,
+ res_id int
 )
 GO
 if object_id('dbo.elem_dispatch') is null
@@ -4405,7 +4361,7 @@ create table eligible_titre_resto (
 GO
 if object_id('dbo.cuve') is null
 create table cuve (
- cuv_carburant nvarchar(255),
+ cuv_carburant int,
  cuv_capacite decimal(18,4),
  cuv_fond decimal(18,4),
  cuv_limite nvarchar(255),
@@ -4451,7 +4407,7 @@ GO
 if object_id('dbo.elem_depotage') is null
 create table elem_depotage (
  ed_ref nvarchar(255),
- ed_depotage nvarchar(255),
+ ed_depotage int,
  ed_art int,
  ed_ligne int,
  ed_colis nvarchar(255),
@@ -4472,7 +4428,7 @@ create table elem_retouche (
 GO
 if object_id('dbo.famille_exclue_recherche_vente') is null
 create table famille_exclue_recherche_vente (
- ferv_fam int
+ ferv_fam smallint
 )
 GO
 if object_id('dbo.majoration_jour_divers') is null
@@ -4517,7 +4473,8 @@ create table journal_transfert_donnees (
  jtd_util smallint,
  jtd_succes nvarchar(255),
  jtd_tentative smallint,
- jtd_raison nvarchar(255)
+ jtd_raison nvarchar(255),
+ succes nvarchar(255)
 )
 GO
 if object_id('dbo.piste_audit') is null
@@ -4536,9 +4493,10 @@ create table piste_audit (
 GO
 if object_id('dbo.etat_bon_livraison') is null
 create table etat_bon_livraison (
- ebl_id smallint,
+ ebl_id smallint not null,
  ebl_libelle nvarchar(255),
- ebl_couleur int
+ ebl_couleur int,
+ primary key (ebl_id)
 )
 GO
 if object_id('dbo.categorie') is null
@@ -4549,7 +4507,7 @@ create table categorie (
 GO
 if object_id('dbo.article_categorie') is null
 create table article_categorie (
- artcat_cat nvarchar(255),
+ artcat_cat smallint,
  artcat_art int
 )
 GO
@@ -4581,9 +4539,10 @@ create table client_transfert (
 GO
 if object_id('dbo.etat_bon_preparation') is null
 create table etat_bon_preparation (
- ebp_id smallint,
+ ebp_id smallint not null,
  ebp_libelle nvarchar(255),
- ebp_couleur int
+ ebp_couleur int,
+ primary key (ebp_id)
 )
 GO
 if object_id('dbo.commentaire_pose') is null
@@ -4591,12 +4550,12 @@ create table commentaire_pose (
  cp_commentaire varchar(max),
  cp_ordre int,
  cp_bc int,
- cp_sav nvarchar(255)
+ cp_sav int
 )
 GO
 if object_id('dbo.article_vendable') is null
 create table article_vendable (
- av_article nvarchar(255)
+ av_article int
 )
 GO
 if object_id('dbo.suivi_rgt_finct_params') is null
@@ -4606,7 +4565,7 @@ create table suivi_rgt_finct_params (
 GO
 if object_id('dbo.suivi_rgt_finct') is null
 create table suivi_rgt_finct (
- srf_regl_id int,
+ srf_regl_id bigint,
  srf_date_pose datetime,
  srf_bc_fac int,
  srf_client int,
@@ -4624,7 +4583,7 @@ create table suivi_rgt_finct (
 GO
 if object_id('dbo.elem_proforma') is null
 create table elem_proforma (
- ep_prof nvarchar(255),
+ ep_prof int,
  ep_qte decimal(18,4),
  ep_ht decimal(18,4),
  ep_tva nvarchar(255),
@@ -4662,18 +4621,20 @@ if object_id('dbo.article_rub_menu') is null
 create table article_rub_menu (
  arm_menu nvarchar(255),
  arm_rubrique nvarchar(255),
- arm_article nvarchar(255),
+ arm_article int,
  arm_surcout nvarchar(255)
 )
 GO
 if object_id('dbo.garantie_article') is null
 create table garantie_article (
- ga_garantie nvarchar(255)
+ ga_garantie nvarchar(255),
+ ga_art int
 )
 GO
 if object_id('dbo.article_pret') is null
 create table article_pret (
- ap_sav nvarchar(255)
+ ap_sav nvarchar(255),
+ ap_id int
 )
 GO
 if object_id('dbo.fiche_sav_commentaire') is null
@@ -4715,7 +4676,9 @@ create table suivi_sav_fournisseur (
 GO
 if object_id('dbo.article_pret_sav') is null
 create table article_pret_sav (
- aps_date_fin datetime
+ aps_date_fin datetime,
+ aps_sav nvarchar(255),
+ aps_art int
 )
 GO
 if object_id('dbo.reglement_pnl') is null
@@ -4741,7 +4704,7 @@ GO
 if object_id('dbo.nomenclature_douaniere_famille') is null
 create table nomenclature_douaniere_famille (
  ndf_nomenclature nvarchar(255),
- ndf_famille int
+ ndf_famille smallint
 )
 GO
 if object_id('dbo.plages_stat_horaires') is null
@@ -4779,7 +4742,7 @@ create table parametrage_declaration_ca_lanvofen (
 GO
 if object_id('dbo.detail_livraison') is null
 create table detail_livraison (
- dl_facture nvarchar(255)
+ dl_facture int
 )
 GO
 if object_id('dbo.livraison_meuble') is null
@@ -4859,7 +4822,8 @@ create table stock_min_groupe_article_article (
 GO
 if object_id('dbo.inventaire_zone_liste') is null
 create table inventaire_zone_liste (
- izl_zone nvarchar(255)
+ izl_zone nvarchar(255),
+ izl_id int
 )
 GO
 if object_id('dbo.elem_inventaire_zone_scan') is null
@@ -4870,7 +4834,7 @@ create table elem_inventaire_zone_scan (
  eiz_ref nvarchar(255),
  eiz_date datetime,
  eiz_art int,
- eiz_ra_id int,
+ eiz_ra_id smallint,
  eiz_qte decimal(18,4)
 )
 GO
@@ -4902,7 +4866,7 @@ create table elem_ref_inv_zone_vet (
  erz_inv nvarchar(255),
  erz_ligne int,
  erz_art int,
- erz_ref nvarchar(255),
+ erz_ref smallint,
  erz_qte decimal(18,4)
 )
 GO
@@ -5236,7 +5200,7 @@ GO
 if object_id('dbo.rubrique_article_snack') is null
 create table rubrique_article_snack (
  ras_art int,
- ras_rub nvarchar(255),
+ ras_rub int,
  ras_libelle nvarchar(255),
  ras_ordre int
 )
@@ -5244,7 +5208,7 @@ GO
 if object_id('dbo.option_article_snack') is null
 create table option_article_snack (
  oas_art int,
- oas_option nvarchar(255),
+ oas_option int,
  oas_libelle nvarchar(255),
  oas_ordre int
 )
@@ -5252,14 +5216,14 @@ GO
 if object_id('dbo.recette_article') is null
 create table recette_article (
  rec_art int,
- rec_ingredient nvarchar(255),
+ rec_ingredient int,
  rec_qte decimal(18,4)
 )
 GO
 if object_id('dbo.ingredient_recette') is null
 create table ingredient_recette (
- ic_recette nvarchar(255),
- ic_ingredient nvarchar(255),
+ ic_recette int,
+ ic_ingredient int,
  ic_unite nvarchar(255),
  ic_qte decimal(18,4)
 )
@@ -5269,7 +5233,7 @@ create table config_panel_vente (
  cpv_panel nvarchar(255),
  cpv_position nvarchar(255),
  cpv_art int,
- cpv_groupe nvarchar(255),
+ cpv_groupe int,
  cpv_couleur nvarchar(255)
 )
 GO
@@ -5362,7 +5326,7 @@ create table stock_manuel_article (
  sma_util int,
  sma_qte decimal(18,4),
  sma_art int,
- sma_stk nvarchar(255)
+ sma_stk int
 )
 GO
 if object_id('dbo.gestion_commande') is null
@@ -5386,20 +5350,23 @@ create table elem_gestion_commande (
 GO
 if object_id('dbo.famille_cat_meuble') is null
 create table famille_cat_meuble (
- fcm_cat nvarchar(255)
+ fcm_cat smallint,
+ fcm_famille smallint
 )
 GO
 if object_id('dbo.categorie_meuble') is null
 create table categorie_meuble (
- cm_libelle nvarchar(255)
+ cm_libelle nvarchar(255),
+ cm_stock int,
+ cm_id int
 )
 GO
 if object_id('dbo.prix_mini') is null
 create table prix_mini (
  pm_prix decimal(18,4),
  pm_art int,
- pm_ref nvarchar(255),
- pm_couleur nvarchar(255)
+ pm_ref smallint,
+ pm_couleur int
 )
 GO
 if object_id('dbo.max_rayon_art') is null
@@ -5539,6 +5506,7 @@ create table reg_fourn (
  rf_sync bit,
  rf_actif bit,
  rf_datesync datetime,
+ rf_image nvarchar(255),
  primary key (rf_id)
 )
 GO
@@ -5728,32 +5696,11 @@ create table duplicata_recu (
  primary key (dr_id)
 )
 GO
-if object_id('dbo.planning') is null
-create table planning (
- employe nvarchar(50) not null,
- dat datetime not null,
- hfin1 nvarchar(255),
- hdeb1 nvarchar(255),
- hfin2 nvarchar(255),
- hdeb2 nvarchar(255),
- occupation nvarchar(255),
- abscence nvarchar(255),
- primary key (employe,dat)
-)
-GO
 if object_id('dbo.employe') is null
 create table employe (
  num_emp nvarchar(255),
  date_sortie datetime,
  nbh_sem nvarchar(255)
-)
-GO
-if object_id('dbo.retard') is null
-create table retard (
- employe nvarchar(50) not null,
- dat datetime not null,
- retard nvarchar(255),
- primary key (employe,dat)
 )
 GO
 if object_id('dbo.planning_simu') is null
@@ -5822,6 +5769,7 @@ create table prop_ampoule (
  pa_remarque nvarchar(255),
  pa_garantie nvarchar(255),
  pa_photo nvarchar(255),
+ pa_image varbinary(max),
  primary key (pa_art)
 )
 GO
@@ -6070,7 +6018,8 @@ create table totalisateur (
  tot_caisse int,
  tot_montant decimal(18,4),
  tot_sous_caisse int,
- tot_util int
+ tot_util int,
+ bil_caisse int
 )
 GO
 if object_id('dbo.tot_cheq_dej') is null
@@ -6119,8 +6068,8 @@ create table ordre_reparation (
  or_facture nvarchar(255),
  or_id int,
  or_km decimal(18,4),
- or_mecanicien nvarchar(255),
- or_vehicule nvarchar(255)
+ or_mecanicien int,
+ or_vehicule int
 )
 GO
 if object_id('dbo.famille_immo') is null
@@ -6130,12 +6079,13 @@ create table famille_immo (
 GO
 if object_id('dbo.compte_charge_pn') is null
 create table compte_charge_pn (
- compte_charge_pn_id int
+ ccp_charge int,
+ ccp_poste int
 )
 GO
 if object_id('dbo.table_1') is null
 create table table_1 (
- t1 nvarchar(255)
+ t1 int
 )
 GO
 if object_id('dbo.createur_article') is null
@@ -6647,9 +6597,15 @@ create table majoration_client (
 GO
 if object_id('dbo.majoration') is null
 create table majoration (
- code_maj nvarchar(255),
- libelle_maj nvarchar(255),
- pourc_maj nvarchar(255)
+ majo_arrondi_cent nvarchar(255),
+ majo_credit decimal(18,4),
+ majo_dimanche nvarchar(255),
+ majo_divers nvarchar(255),
+ majo_hdeb nvarchar(255),
+ majo_hfin nvarchar(255),
+ majo_mdeb nvarchar(255),
+ majo_mfin nvarchar(255),
+ majo_nuit int
 )
 GO
 if object_id('dbo.rubrique_menu_general') is null
@@ -6667,21 +6623,22 @@ create table veh_marque (
 GO
 if object_id('dbo.veh_modele') is null
 create table veh_modele (
- vmo_id int,
+ vmo_id smallint,
  vmo_libelle nvarchar(255),
- vmo_marque nvarchar(255),
+ vmo_marque int,
  vmo_modele nvarchar(255)
 )
 GO
 if object_id('dbo.veh_type') is null
 create table veh_type (
- vt_id int,
+ vt_id smallint,
  vt_libelle nvarchar(255)
 )
 GO
 if object_id('dbo.marque_article') is null
 create table marque_article (
- marque_article_id int
+ ma_art int,
+ ma_marque smallint
 )
 GO
 if object_id('dbo.adresse_serveur_principal') is null
@@ -6694,36 +6651,45 @@ create table adresse_serveur_principal (
 GO
 if object_id('dbo.poseur') is null
 create table poseur (
- p_id int,
- p_libelle nvarchar(255)
+ p_id smallint not null,
+ p_libelle nvarchar(255),
+ primary key (p_id)
 )
 GO
 if object_id('dbo.prop_meuble') is null
 create table prop_meuble (
  pm_art int,
- pm_couleur nvarchar(255),
- pm_ref nvarchar(255)
+ pm_couleur int,
+ pm_ref smallint
 )
 GO
 if object_id('dbo.personnel_pnl') is null
 create table personnel_pnl (
- personnel_pnl_id int
+ pp_cat int,
+ pp_num_sala smallint
 )
 GO
 if object_id('dbo.categorie_personnel_pnl') is null
 create table categorie_personnel_pnl (
- categorie_personnel_pnl_id int
+ catpnl_colonne_cout decimal(18,4),
+ catpnl_colonne_nb int,
+ catpnl_id int,
+ catpnl_libelle nvarchar(255),
+ catpnl_ligne int
 )
 GO
 if object_id('dbo.charge_pnl') is null
 create table charge_pnl (
- charge_pnl_id int
+ cp_colonne nvarchar(255),
+ cp_id int,
+ cp_libelle nvarchar(255),
+ cp_ligne int
 )
 GO
 if object_id('dbo.groupe') is null
 create table groupe (
  groupe_famille_total decimal(18,4),
- groupe_id int,
+ groupe_id smallint,
  groupe_libelle nvarchar(255),
  groupe_ligne int,
  groupe_non_fuel_report nvarchar(255),
@@ -6739,7 +6705,8 @@ create table famille_total (
 GO
 if object_id('dbo.elem_rel_pnl') is null
 create table elem_rel_pnl (
- elem_rel_pnl_id int
+ erp_reglid smallint,
+ erp_reglpnl nvarchar(255)
 )
 GO
 if object_id('dbo.taxe_soda') is null
@@ -6749,7 +6716,7 @@ create table taxe_soda (
 GO
 if object_id('dbo.stock_externe') is null
 create table stock_externe (
- stke_id int,
+ stke_id tinyint,
  stke_libelle nvarchar(255)
 )
 GO
@@ -6777,7 +6744,13 @@ if object_id('dbo.stock_manuel') is null
 create table stock_manuel (
  sm_agence int,
  sm_id int,
- sm_libelle nvarchar(255)
+ sm_libelle nvarchar(255),
+ sm_ref_stk nvarchar(255)
+)
+GO
+if object_id('dbo.scumvent') is null
+create table scumvent (
+ scumvent_id int
 )
 GO
 if object_id('dbo.famille_exclue_2_total') is null
@@ -6936,7 +6909,7 @@ GO
 if object_id('dbo.j_suivi_article') is null
 create table j_suivi_article (
  jsuiv_art_caisse int,
- jsuiv_art_article nvarchar(255),
+ jsuiv_art_article int,
  jsuiv_art_ouverture decimal(18,4),
  jsuiv_art_achat decimal(18,4),
  jsuiv_art_fermeture decimal(18,4),
@@ -6966,8 +6939,9 @@ if object_id('dbo.j_remise_en_cuve') is null
 create table j_remise_en_cuve (
  jrec_caisse int,
  jrec_sous_caisse int,
- jrec_carb nvarchar(255),
+ jrec_carb int,
  jrec_qte decimal(18,4),
+ jrec_date datetime,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -6977,11 +6951,12 @@ if object_id('dbo.j_points_fidelite') is null
 create table j_points_fidelite (
  jpf_client int,
  jpf_date datetime,
- jpf_points nvarchar(255),
- jpf_agent nvarchar(255),
+ jpf_points int,
+ jpf_agent smallint,
  jpf_caisse int,
  jpf_sous_caisse int,
  jpf_raison nvarchar(255),
+ jpf_perime nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7035,7 +7010,7 @@ create table j_ecriture_comptable (
 GO
 if object_id('dbo.j_immobilisation') is null
 create table j_immobilisation (
- jimmo_dern_dot nvarchar(255),
+ jimmo_dern_dot int,
  jimmo_date_cession datetime,
  jimmo_valeur_cession_ht decimal(18,4),
  jimmo_exo_cpt int,
@@ -7049,13 +7024,11 @@ create table j_immobilisation (
  jimmo_type_amort nvarchar(255),
  jimmo_duree nvarchar(255),
  jimmo_amorti nvarchar(255),
- jimmo_imputation nvarchar(255),
+ jimmo_imputation int,
  jimmo_taux_tva decimal(18,6),
  jimmo_fournisseur int,
  jimmo_code_ana nvarchar(255),
  jimmo_reference nvarchar(255),
- jimmo_immo nvarchar(255),
- jimmo_compta nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7166,6 +7139,7 @@ create table j_taux_cotisation (
  jtc_taxe_salaire decimal(18,4),
  jtc_forfait_social decimal(18,4),
  jtc_forfait_social_bis decimal(18,4),
+ jtc_fin_periode datetime,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7413,10 +7387,6 @@ create table j_paye (
  jpaye_fin_periode datetime,
  jpaye_date_paye datetime,
  jpaye_validee nvarchar(255),
- jpaye_a nvarchar(255),
- jpaye_b nvarchar(255),
- jpaye_c nvarchar(255),
- jpaye_cet nvarchar(255),
  jpaye_debut datetime,
  jpaye_fin datetime,
  j_date datetime,
@@ -7447,9 +7417,9 @@ if object_id('dbo.j_indice_carburant') is null
 create table j_indice_carburant (
  jic_nb int,
  jic_caisse int,
- jic_article nvarchar(255),
+ jic_article int,
  jic_index1 nvarchar(255),
- jic_index2 nvarchar(255),
+ jic_index2 decimal(18,4),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7504,7 +7474,7 @@ create table j_cheque_encaiss (
  jch_traite nvarchar(255),
  jch_caisse int,
  jch_sous_caisse int,
- jch_caisse_sortie nvarchar(255),
+ jch_caisse_sortie int,
  jch_date_sortie datetime,
  jch_agent_sortie int,
  jch_a_echanger nvarchar(255),
@@ -7614,8 +7584,8 @@ create table j_ordre_reparation (
  jor_facture nvarchar(255),
  jor_id int,
  jor_km decimal(18,4),
- jor_mecanicien nvarchar(255),
- jor_vehicule nvarchar(255),
+ jor_mecanicien int,
+ jor_vehicule int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7640,8 +7610,12 @@ create table j_modif_stock_article (
 GO
 if object_id('dbo.j_transfert_article') is null
 create table j_transfert_article (
- jta_ref nvarchar(255),
- jta_origine nvarchar(255),
+ jta_ref smallint,
+ jta_origine tinyint,
+ jta_date_appli datetime,
+ jta_qte decimal(18,4),
+ jta_art int,
+ jta_destination tinyint,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7670,7 +7644,7 @@ create table j_elem_inventaire (
  jev_puht decimal(18,4),
  jev_art int,
  jev_id int,
- jev_ref nvarchar(255),
+ jev_ref smallint,
  jev_ligne int,
  jev_res int,
  jev_date datetime,
@@ -7724,7 +7698,6 @@ create table j_caisse (
  jcais_soc smallint,
  jcais_fond decimal(18,4),
  jcais_date_cloture datetime,
- jcais_prec nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7738,8 +7711,6 @@ create table j_cadeau_aleatoire (
  jca_agence int,
  jca_nb int,
  jca_art int,
- jca_bout nvarchar(255),
- jca_gaz nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7749,7 +7720,7 @@ if object_id('dbo.j_proforma_fourn') is null
 create table j_proforma_fourn (
  jpf_id int,
  jpf_date_facture datetime,
- jpf_etat nvarchar(255),
+ jpf_etat int,
  jpf_fournisseur int,
  jpf_date_saisie datetime,
  jpf_date_depart datetime,
@@ -7814,10 +7785,10 @@ create table j_bon_commande (
  jbc_cli bigint,
  jbc_util smallint,
  jbc_date_valid datetime,
- jbc_poste int,
- jbc_vendeur int,
+ jbc_poste smallint,
+ jbc_vendeur smallint,
  jbc_date_liv datetime,
- jbc_etat nvarchar(255),
+ jbc_etat smallint,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -7829,8 +7800,8 @@ create table j_dossier_import (
  jdi_num_enregistrement nvarchar(255),
  jdi_date datetime,
  jdi_total_tva decimal(18,4),
- jdi_coeff1 nvarchar(255),
- jdi_coeff2 nvarchar(255),
+ jdi_coeff1 int,
+ jdi_coeff2 int,
  jdi_util int,
  jdi_frais_sup_ht decimal(18,4),
  j_date datetime,
@@ -8040,47 +8011,6 @@ create table j_permis (
 GO
 if object_id('dbo.j_salarie') is null
 create table j_salarie (
- jidentifiant bigint,
- jnomfamille nvarchar(255),
- jnomusage nvarchar(255),
- jprenoms nvarchar(255),
- jsexe nvarchar(255),
- jlieunaissance nvarchar(255),
- jvoie nvarchar(255),
- jlocalite nvarchar(255),
- jcodepays nvarchar(255),
- jcodedistetranger nvarchar(255),
- jcodificationue nvarchar(255),
- jcodedepartementnaissance smallint,
- jcodepaysnaissance nvarchar(255),
- jcomplementconstruction nvarchar(255),
- jcomplementvoie nvarchar(255),
- jemail nvarchar(255),
- jmatricule smallint,
- jnombreenfantscharge int,
- jnumeroemploi smallint,
- jnumerosalarie smallint,
- jdatedebutcontrat datetime,
- jdateanciennete datetime,
- jdebutpaye datetime,
- jfinpaye datetime,
- jmutuellepp decimal(18,4),
- jmutuelleps decimal(18,4),
- jcotsal_mutuellepp decimal(18,4),
- jcotsal_mutuellepo decimal(18,4),
- jmutuellecodepopulation nvarchar(255),
- jmutuellecodeoption nvarchar(255),
- jprevoyancecodepopulation nvarchar(255),
- jprevoyancecodeoption nvarchar(255),
- jtauxprimeanciennete decimal(18,6),
- jlistcontrat nvarchar(255),
- jlistpenibilitev1 nvarchar(255),
- jlistchangementindividuv2s nvarchar(255),
- jlistchangementcontratv2s nvarchar(255),
- jlistchangementaffiliationprevoyancev2s nvarchar(255),
- jindicetechniquesalarie int,
- jlistarretdetravailsansreprise nvarchar(255),
- jforfait_jour nvarchar(255),
  jsal_id smallint,
  jsal_pers int,
  jsal_situation nvarchar(255),
@@ -8258,18 +8188,18 @@ GO
 if object_id('dbo.j_elem_fac_vente') is null
 create table j_elem_fac_vente (
  jefv_fac int,
- jefv_ligne int,
+ jefv_ligne smallint,
  jefv_art int,
- jefv_ref nvarchar(255),
+ jefv_ref smallint,
  jefv_libelle nvarchar(255),
- jefv_famille int,
+ jefv_famille smallint,
  jefv_qte decimal(18,4),
  jefv_pruht decimal(18,4),
  jefv_ht decimal(18,4),
- jefv_tva nvarchar(255),
+ jefv_tva decimal(18,4),
  jefv_remise decimal(18,4),
- jefv_ctva nvarchar(255),
- jefv_colis nvarchar(255),
+ jefv_ctva tinyint,
+ jefv_colis tinyint,
  jefv_bc int,
  j_date datetime,
  j_type nvarchar(1),
@@ -8317,9 +8247,15 @@ create table j_remise_client (
 GO
 if object_id('dbo.j_majoration') is null
 create table j_majoration (
- jcode_maj nvarchar(255),
- jlibelle_maj nvarchar(255),
- jpourc_maj nvarchar(255),
+ jmajo_arrondi_cent nvarchar(255),
+ jmajo_credit decimal(18,4),
+ jmajo_dimanche nvarchar(255),
+ jmajo_divers nvarchar(255),
+ jmajo_hdeb nvarchar(255),
+ jmajo_hfin nvarchar(255),
+ jmajo_mdeb nvarchar(255),
+ jmajo_mfin nvarchar(255),
+ jmajo_nuit int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -8462,18 +8398,6 @@ create table j_personne (
  jpers_lieu_naiss nvarchar(255),
  jpers_effacer nvarchar(255),
  jpers_refus nvarchar(255),
- jpers_nom1 nvarchar(255),
- jpers_prenom1 nvarchar(255),
- jpers_adr11 nvarchar(255),
- jpers_adr21 nvarchar(255),
- jpers_cpost1 nvarchar(255),
- jpers_bdis1 nvarchar(255),
- jpers_nom2 nvarchar(255),
- jpers_prenom2 nvarchar(255),
- jpers_adr12 nvarchar(255),
- jpers_adr22 nvarchar(255),
- jpers_cpost2 nvarchar(255),
- jpers_bdis2 nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -8746,9 +8670,9 @@ create table j_veh_marque (
 GO
 if object_id('dbo.j_veh_modele') is null
 create table j_veh_modele (
- jvmo_id int,
+ jvmo_id smallint,
  jvmo_libelle nvarchar(255),
- jvmo_marque nvarchar(255),
+ jvmo_marque int,
  jvmo_modele nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
@@ -8757,7 +8681,7 @@ create table j_veh_modele (
 GO
 if object_id('dbo.j_veh_type') is null
 create table j_veh_type (
- jvt_id int,
+ jvt_id smallint,
  jvt_libelle nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
@@ -8767,7 +8691,7 @@ GO
 if object_id('dbo.j_groupe') is null
 create table j_groupe (
  jgroupe_famille_total decimal(18,4),
- jgroupe_id int,
+ jgroupe_id smallint,
  jgroupe_libelle nvarchar(255),
  jgroupe_ligne int,
  jgroupe_non_fuel_report nvarchar(255),
@@ -8936,7 +8860,7 @@ create table j_elem_lot (
 GO
 if object_id('dbo.j_cuve') is null
 create table j_cuve (
- jcuv_carburant nvarchar(255),
+ jcuv_carburant int,
  jcuv_capacite decimal(18,4),
  jcuv_fond decimal(18,4),
  jcuv_limite nvarchar(255),
@@ -8951,8 +8875,6 @@ if object_id('dbo.j_couleur') is null
 create table j_couleur (
  jcoul_id int,
  jcoul_libelle nvarchar(255),
- jcoul_vet nvarchar(255),
- jcoul_meuble nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -8978,9 +8900,9 @@ GO
 if object_id('dbo.j_prop_vetement') is null
 create table j_prop_vetement (
  jpv_art int,
- jpv_ref nvarchar(255),
- jpv_couleur nvarchar(255),
- jpv_taille nvarchar(255),
+ jpv_ref smallint,
+ jpv_couleur int,
+ jpv_taille int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -9035,6 +8957,7 @@ GO
 if object_id('dbo.j_garantie_article') is null
 create table j_garantie_article (
  jga_garantie nvarchar(255),
+ jga_art int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -9051,7 +8974,7 @@ create table j_param_points_fidele (
  jppf_art_activation_carte nvarchar(255),
  jppf_delai_peremption_points_mois int,
  jppf_delai_peremption_bon_jours nvarchar(255),
- jppf_alerte_fin_points_jours nvarchar(255),
+ jppf_alerte_fin_points_jours datetime,
  jppf_bon_pour_reduction nvarchar(255),
  jppf_libelle_point nvarchar(255),
  jppf_points_util_apres_jours nvarchar(255),
@@ -9088,19 +9011,19 @@ create table j_info_compl_bon_commande_habitat (
  jicbc_btob nvarchar(255),
  jicbc_date_pose datetime,
  jicbc_date_livr datetime,
- jicbc_poseur_1 nvarchar(255),
- jicbc_poseur_2 nvarchar(255),
- jicbc_facture nvarchar(255),
+ jicbc_poseur_1 smallint,
+ jicbc_poseur_2 smallint,
+ jicbc_facture int,
  jicbc_date_cotes datetime,
  jicbc_date_valid_cotes datetime,
  jicbc_commercial smallint,
  jicbc_date_validite datetime,
- jicbc_adr_livr nvarchar(255),
- jicbc_contact nvarchar(255),
- jicbc_etat_pose nvarchar(255),
+ jicbc_adr_livr int,
+ jicbc_contact int,
+ jicbc_etat_pose tinyint,
  jicbc_devis int,
- jicbc_poseur_3 nvarchar(255),
- jicbc_poseur_4 nvarchar(255),
+ jicbc_poseur_3 smallint,
+ jicbc_poseur_4 smallint,
  jicbc_date_commande_electro datetime,
  jicbc_date_reception_electro datetime,
  jicbc_ctrl_pose nvarchar(255),
@@ -9122,8 +9045,8 @@ if object_id('dbo.j_stock_article_ext') is null
 create table j_stock_article_ext (
  jsae_qte decimal(18,4),
  jsae_art int,
- jsae_stock int,
- jsae_ref nvarchar(255),
+ jsae_stock tinyint,
+ jsae_ref smallint,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -9158,9 +9081,6 @@ create table j_vente (
  jv_imput int,
  jv_ticket bigint,
  jv_agence tinyint,
- jv_hebdo_n_1 nvarchar(255),
- jv_hebdo_m_1 nvarchar(255),
- jv_hebdo_n nvarchar(255),
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -9170,8 +9090,8 @@ if object_id('dbo.j_prix_mini') is null
 create table j_prix_mini (
  jpm_prix decimal(18,4),
  jpm_art int,
- jpm_ref nvarchar(255),
- jpm_couleur nvarchar(255),
+ jpm_ref smallint,
+ jpm_couleur int,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
@@ -9179,7 +9099,7 @@ create table j_prix_mini (
 GO
 if object_id('dbo.j_cheque_cadeau') is null
 create table j_cheque_cadeau (
- jkdo_caisse_retour nvarchar(255),
+ jkdo_caisse_retour int,
  jkdo_sous_caisse_retour nvarchar(255),
  jkdo_id int,
  jkdo_soc int,
@@ -9237,11 +9157,11 @@ insert into infos_paye (ip_code_ape,ip_periode_anciennete,ip_pourc_anciennete) v
 GO
 if not exists (select * from tva)
 begin
-insert into tva (tva_id,tva_taux,tva_libelle) values (0,0,'EXONERE')
-insert into tva (tva_id,tva_taux,tva_libelle) values (1,20,'TVA 20%')
-insert into tva (tva_id,tva_taux,tva_libelle) values (2,10,'TVA 10%')
-insert into tva (tva_id,tva_taux,tva_libelle) values (3,5.5,'TVA 5,5%')
-insert into tva (tva_id,tva_taux,tva_libelle) values (4,2.1,'TVA 2,1%')
+insert into tva (tva_id,tva_taux,tva_libelle,tva_code_decl) values (0,0,'EXONERE','')
+insert into tva (tva_id,tva_taux,tva_libelle,tva_code_decl) values (1,20,'TVA 20%','08')
+insert into tva (tva_id,tva_taux,tva_libelle,tva_code_decl) values (2,10,'TVA 10%','9B')
+insert into tva (tva_id,tva_taux,tva_libelle,tva_code_decl) values (3,5.5,'TVA 5,5%','09')
+insert into tva (tva_id,tva_taux,tva_libelle,tva_code_decl) values (4,2.1,'TVA 2,1%','10')
 end
 GO
 if not exists (select * from plan_comptable)
