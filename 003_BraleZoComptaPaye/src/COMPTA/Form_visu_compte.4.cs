@@ -313,10 +313,6 @@ namespace BraleZo.ComptaPaye.COMPTA
         }
 
 
-        /// <summary>
-        /// Upper bound for both characters of a letter. Neither character ever steps past it.
-        /// </summary>
-        private static int max_index = 90;
 
         /// <summary>
         /// Steps a two-character letter. For example, "AB" gives "AC", "AZ" gives "BA", and "ZZ"

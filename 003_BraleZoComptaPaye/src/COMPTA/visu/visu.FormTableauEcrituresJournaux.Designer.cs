@@ -1,4 +1,4 @@
-namespace BraleZo.ComptaPaye.COMPTA.visu;
+namespace BraleZo.ComptaPaye.COMPTA.visu {
 
 partial class FormTableauEcrituresJournaux
 {
@@ -359,4 +359,5 @@ partial class FormTableauEcrituresJournaux
     private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter ultraGridExcelExporter1;
     private Infragistics.Win.UltraWinGrid.UltraGridPrintDocument ultraGridPrintDocument1;
     private System.Windows.Forms.CheckBox recent_ancien_checkBox1;
+}
 }

@@ -1,4 +1,4 @@
-namespace BraleZo.ComptaPaye.COMPTA.visu;
+namespace BraleZo.ComptaPaye.COMPTA.visu {
 
 using System;
 using System.Data;
@@ -345,4 +345,5 @@ public partial class FormTableauEcrituresJournaux : Form {
 
     private void ultraGridExcelExporter1_RowExported(object sender, RowExportedEventArgs e) {
     }
+}
 }

@@ -46,8 +46,8 @@ namespace BraleZo.ComptaPaye.DIVERS
             this.ultraDayView1 = new Infragistics.Win.UltraWinSchedule.UltraDayView();
             this.ultraCalendarLook2 = new Infragistics.Win.UltraWinSchedule.UltraCalendarLook(this.components);
             this.calendrierBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.calendrierTableAdapter = new BraleZo.TalmeTro.DIVERS.DataSet1TableAdapters.calendrierTableAdapter();
-            this.dest_messageTableAdapter = new BraleZo.TalmeTro.DIVERS.DataSet1TableAdapters.dest_messageTableAdapter();
+            this.calendrierTableAdapter = new BraleZo.ComptaPaye.DIVERS.DataSet1TableAdapters.calendrierTableAdapter();
+            this.dest_messageTableAdapter = new BraleZo.ComptaPaye.DIVERS.DataSet1TableAdapters.dest_messageTableAdapter();
             this.toolStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ultraMonthViewSingle1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
@@ -329,13 +329,13 @@ namespace BraleZo.ComptaPaye.DIVERS
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private DataSet1 dataSet1;
         private System.Windows.Forms.BindingSource calendrierBindingSource;
-        private BraleZo.TalmeTro.DIVERS.DataSet1TableAdapters.calendrierTableAdapter calendrierTableAdapter;
+        private BraleZo.ComptaPaye.DIVERS.DataSet1TableAdapters.calendrierTableAdapter calendrierTableAdapter;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
         private System.Windows.Forms.ComboBox dest_comboBox1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private System.Windows.Forms.BindingSource destmessageBindingSource;
-        private BraleZo.TalmeTro.DIVERS.DataSet1TableAdapters.dest_messageTableAdapter dest_messageTableAdapter;
+        private BraleZo.ComptaPaye.DIVERS.DataSet1TableAdapters.dest_messageTableAdapter dest_messageTableAdapter;
         private System.Windows.Forms.ToolStripButton raz_toolStripButton3;
         private Infragistics.Win.Misc.UltraLabel mess_ultraLabel2;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
