@@ -19,6 +19,7 @@ namespace BraleZo.ComptaPaye.DIVERS
         public periodicite_declDataTable periodicite_decl { get; private set; }
         public DECL_TVADataTable DECL_TVA { get; private set; }
         public taux_cotisationDataTable taux_cotisation { get; private set; }
+        public client_creditDataTable client_credit { get; private set; }
 
         public compta_paye_DataSet()
         {
@@ -43,6 +44,8 @@ namespace BraleZo.ComptaPaye.DIVERS
             this.Tables.Add(this.DECL_TVA);
             this.taux_cotisation = new taux_cotisationDataTable();
             this.Tables.Add(this.taux_cotisation);
+            this.client_credit = new client_creditDataTable();
+            this.Tables.Add(this.client_credit);
         }
 
         /// <summary>
@@ -123,6 +126,14 @@ namespace BraleZo.ComptaPaye.DIVERS
         public partial class taux_cotisationDataTable : DataTable
         {
             public taux_cotisationDataTable() : base("taux_cotisation") { }
+        }
+
+        /// <summary>
+        /// Clients en compte (client_credit et leur personne).
+        /// </summary>
+        public partial class client_creditDataTable : DataTable
+        {
+            public client_creditDataTable() : base("client_credit") { }
         }
     }
 }

@@ -316,11 +316,14 @@ namespace BraleZo.ComptaPaye.DIVERS.compta_paye_DataSetTableAdapters
     }
 
     /// <summary>
-    /// Adaptateur de la table client_credit (déclaré par Form_dataset ; ses lectures viennent avec les
-    /// écrans qui s'en servent).
+    /// Clients en compte avec leur nom (client_credit et sa personne).
     /// </summary>
     public partial class client_creditTableAdapter : TableAdapterBase
     {
+        public virtual int Fill(compta_paye_DataSet.client_creditDataTable dataTable)
+        {
+            return Remplir(dataTable, "select * from client_credit left join personne on cc_pers=pers_id");
+        }
     }
 
     /// <summary>
