@@ -10,16 +10,18 @@ using Class_user = BraleZo.Utilisateur.Class_user;
 using Class_var = BraleZo.ComptaPaye.Class_var;
 using Xunit;
 
+// Le code essayé garde son état dans des champs statiques (Class_var, Class_user...) que
+// d'autres classes de tests règlent autrement : les tests ne tournent pas en parallèle.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace BraleZo.Tests
 {
     /// <summary>
     /// Base de test neuve sur le stand-in SQL Server (stubs/SqlServer/start), écran virtuel
     /// (Xvfb) quand il n'y a pas d'affichage : Class_var crée un formulaire à son chargement.
     /// </summary>
-    public class BaseComptaPaye : IDisposable
+    public class BaseComptaPaye
     {
-        private Process xvfb;
-
         public readonly string Catalog = "compta_test_" + DateTime.Now.ToString("yyyyMMddHHmmssfff");
 
         public BaseComptaPaye()
@@ -35,13 +37,22 @@ namespace BraleZo.Tests
             {
                 int n = 90;
                 while (File.Exists("/tmp/.X" + n + "-lock")) n++;
-                xvfb = Lancer("Xvfb", ":" + n + " -screen 0 1280x1024x24 -nolisten tcp", false);
+                // -terminate : l'écran virtuel s'arrête quand ce processus, son seul client, s'en va.
+                Lancer("Xvfb", ":" + n + " -screen 0 1280x1024x24 -nolisten tcp -terminate", false);
                 for (int i = 0; i < 100 && !File.Exists("/tmp/.X11-unix/X" + n); i++)
                 {
                     System.Threading.Thread.Sleep(100);
                 }
                 Environment.SetEnvironmentVariable("DISPLAY", ":" + n);
             }
+            Connecter();
+        }
+
+        /// <summary>
+        /// La base de test devient celle de Class_var (et de BraleZo.Utilisateur).
+        /// </summary>
+        public void Connecter()
+        {
             Class_var.Set_type("sql");
             Class_var.Set_serveur("127.0.0.1");
             Class_var.Set_instance("SQLEXPRESS");
@@ -73,15 +84,6 @@ namespace BraleZo.Tests
                 Assert.Equal(0, p.ExitCode);
             }
             return p;
-        }
-
-        public void Dispose()
-        {
-            if (xvfb != null && !xvfb.HasExited)
-            {
-                // SIGTERM : Xvfb retire son verrou et sa socket en partant.
-                Lancer("kill", xvfb.Id.ToString(), true);
-            }
         }
 
         public ClassBD Bd()
@@ -127,6 +129,7 @@ namespace BraleZo.Tests
         public ComptaPayeTests(BaseComptaPaye b)
         {
             this.b = b;
+            b.Connecter();
             // Chaque test part d'une base à jour (la mise à jour ne refait rien sur une base à jour).
             ClassBD bd = b.Bd();
             Form_maj.Maj(ref bd);
