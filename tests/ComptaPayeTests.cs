@@ -37,8 +37,9 @@ namespace BraleZo.Tests
             {
                 int n = 90;
                 while (File.Exists("/tmp/.X" + n + "-lock")) n++;
-                // -terminate : l'écran virtuel s'arrête quand ce processus, son seul client, s'en va.
-                Lancer("Xvfb", ":" + n + " -screen 0 1280x1024x24 -nolisten tcp -terminate", false);
+                // Lancé à part, l'écran virtuel est arrêté quand ce processus se termine.
+                Lancer("bash", "-c \"Xvfb :" + n + " -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 & x=$!; " +
+                    "(while kill -0 " + Process.GetCurrentProcess().Id + " 2>/dev/null; do sleep 2; done; kill $x) >/dev/null 2>&1 &\"", true);
                 for (int i = 0; i < 100 && !File.Exists("/tmp/.X11-unix/X" + n); i++)
                 {
                     System.Threading.Thread.Sleep(100);
