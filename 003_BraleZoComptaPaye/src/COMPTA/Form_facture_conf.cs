@@ -1,7 +1,6 @@
 namespace BraleZo.ComptaPaye.COMPTA
 {
     using BraleZo.ComptaPaye;
-    using BraleZo.ComptaPaye.COMPTA.Classes;
     using BraleZo.RecupErreur;
     using Infragistics.Win;
     using Infragistics.Win.Misc;

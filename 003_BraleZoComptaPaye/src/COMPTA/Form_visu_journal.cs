@@ -1,7 +1,5 @@
 using AutoUpdaterDotNET;
-using BraleZo.ComptaPaye.COMPTA.IMMOS;
 using BraleZo.ComptaPaye.DIVERS;
-using BraleZo.ComptaPaye.LETTRAGES;
 using BraleZo.Utilisateur;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -19,11 +17,9 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using static BraleZo.RecupErreur.ClassErreur;
-using BraleZo.ComptaPaye.PAIE;
 using BraleZo.BD;
 using System.Net.Http;
 using Newtonsoft.Json;
-using BraleZo.LegalySpace;
 using BraleZo.DefautMail;
 
 namespace BraleZo.ComptaPaye.COMPTA

@@ -6,12 +6,10 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
     using System.Windows.Forms;
     using System.Data;
     using Infragistics.Shared;
-    using BraleZo.ComptaPaye.COMPTA.reglt;
     using Infragistics.Win.UltraWinGrid.ExcelExport;
     using System.IO;
     using Infragistics.Win.UltraWinDataSource;
     using System.Collections.Generic;
-    using BraleZo.ComptaPaye.COMPTA.chargement;
     using Infragistics.Win.UltraWinGrid.DocumentExport;
     public class Form_grd_livre_export_centr_67_paye : System.Windows.Forms.Form {
         private int exo_id;
