@@ -64,8 +64,8 @@ namespace Infragistics.Win.UltraWinGrid
     public enum RowConnectorStyle { None, Solid, Dotted, Dash, Dashed, Raised, Dot, Detailed, ChildBand, Dash_0_6, Dotted2, DottedSolid, StaggeredDotted, StartsAtTop, TreeNodes }
     public enum ViewStyle { SingleBand, MultiBand, Standard }
     public enum CellClickAction { Default, RowSelect, EditAndSelectText, CellSelect, Edit }
-    public enum HeaderClickAction { SortMulti, SortSingle, Select, ExtendFirstCell, ExternalSortSingle, SelectWithClickPreventSort, SortMultiSelect }
-    public enum SelectType { None, Single, Extended, SingleAutoDrag, ExtendedAutoDrag }
+    public enum HeaderClickAction { Default, SortMulti, SortSingle, Select, ExtendFirstCell, ExternalSortSingle, SelectWithClickPreventSort, SortMultiSelect }
+    public enum SelectType { Default, None, Single, Extended, SingleAutoDrag, ExtendedAutoDrag }
     public enum AllowRowSummaries { True, False, BaseOnSummaryBandSetting, BasedOnDataType }
     public enum UltraGridAction { EnterEditMode, ExitEditMode, PrevCell, AppendRow, PreviousCellByTab, CommitRow, NextCellByTab, DeactivateCell, LastRowInGrid, AboveCell, ActivateCell, BelowCellEditMode, Click, NextCell, EnterEditModeAndDropdown, UndoRow, UndoCell, NextCellInBand, PrevCellInBand, PrevRow, NextRow, BelowCell, FirstRowInGrid, FirstRowInBand, LastRowInBand, DeleteRows, ToggleRowSel }
     public enum ViewStyleBand { OutlookGroupBy, Horizontal, Vertical, ExcelXP }
@@ -73,7 +73,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum ScrollBounds { ScrollToFill, ScrollToLastItem }
     public enum FilterUIType { FilterRow, HeaderIcons }
     public enum ColumnStyle { DropDownList, EditButton, Button, DropDown, CheckBox, Edit, Image, DropDownValidate }
-    public enum AllowAddNew { No, Yes }
+    public enum AllowAddNew { Default, No, Yes }
     public enum UpdateMode { OnCellChangeOrLostFocus, OnCellChange, OnRowChange, OnRowChangeOrLostFocus }
     public enum AutoFitStyle { ResizeAllColumns, ExtendLastColumn }
     public enum RowLayoutSizing { None, Horizontal }

@@ -301,6 +301,13 @@ namespace Infragistics.Win.UltraWinGrid
         {
             colonnesAFaire = false;
             if (IsDisposed) return;
+            var o = layout.Override;
+            DataGridViewSelectionMode mode = o.CellClickAction == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
+            if (Vue.SelectionMode != mode) { try { Vue.SelectionMode = mode; } catch (InvalidOperationException) { } }
+            Vue.MultiSelect = o.SelectTypeRow != SelectType.Single && o.SelectTypeRow != SelectType.SingleAutoDrag && o.SelectTypeRow != SelectType.None;
+            Vue.AllowUserToAddRows = false;
+            Vue.ColumnHeadersVisible = layout.Bands[0].ColHeadersVisible;
+            Vue.RowHeadersVisible = o.RowSelectors != DefaultableBoolean.False;
             UltraGridBand b0 = layout.Bands[0];
             var visibles = b0.Columns.Where(c => !c.Hidden).OrderBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index).ToList();
             var actuelles = Vue.Columns.Cast<DataGridViewColumn>().Select(d => d.Tag).ToList();
