@@ -301,6 +301,13 @@ namespace Infragistics.Win.UltraWinGrid
         {
             colonnesAFaire = false;
             if (IsDisposed) return;
+            var o = layout.Override;
+            DataGridViewSelectionMode mode = o.CellClickAction == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
+            if (Vue.SelectionMode != mode) { try { Vue.SelectionMode = mode; } catch (InvalidOperationException) { } }
+            Vue.MultiSelect = o.SelectTypeRow != SelectType.Single && o.SelectTypeRow != SelectType.SingleAutoDrag && o.SelectTypeRow != SelectType.None;
+            Vue.AllowUserToAddRows = false;
+            Vue.ColumnHeadersVisible = layout.Bands[0].ColHeadersVisible;
+            Vue.RowHeadersVisible = o.RowSelectors != DefaultableBoolean.False;
             UltraGridBand b0 = layout.Bands[0];
             var visibles = b0.Columns.Where(c => !c.Hidden).OrderBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index).ToList();
             var actuelles = Vue.Columns.Cast<DataGridViewColumn>().Select(d => d.Tag).ToList();
@@ -402,8 +409,23 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (source == null) throw new InvalidOperationException("The grid has no data source");
             if (Vue.IsCurrentCellInEditMode) Vue.EndEdit();
-            object item = source.AddNew();
-            try { source.EndEdit(); } catch (Exception) { }
+            object item = null;
+            var vue = source.List as DataView;
+            if (vue != null && vue.Table != null)
+            {
+                DataRow ligne = vue.Table.NewRow();
+                try
+                {
+                    vue.Table.Rows.Add(ligne);
+                    item = source.List.Cast<object>().FirstOrDefault(o => o is DataRowView && ((DataRowView)o).Row == ligne);
+                }
+                catch (Exception) { }
+            }
+            if (item == null)
+            {
+                item = source.AddNew();
+                try { source.EndEdit(); } catch (Exception) { }
+            }
             UltraGridRow r = Rows.Envelopper(item);
             ActiveRow = r;
             OnAfterRowInsert(new RowEventArgs(r));
@@ -745,6 +767,7 @@ namespace Infragistics.Win.UltraWinGrid
             Vue.ColumnWidthChanged += (s, e) => { var c = e.Column.Tag as UltraGridColumn; if (c != null && !liaison) { liaison = true; c.Width = e.Column.Width; liaison = false; colonnesAFaire = false; } };
             Vue.KeyDown += (s, e) =>
             {
+                if (Levee(e)) return;
                 OnKeyDown(e);
                 if (!e.Handled && e.KeyCode == Keys.Delete && !Vue.IsCurrentCellInEditMode && layout.Override.AllowDelete != DefaultableBoolean.False && layout.Bands[0].Override.AllowDelete != DefaultableBoolean.False)
                 {
@@ -761,17 +784,18 @@ namespace Infragistics.Win.UltraWinGrid
             };
             Vue.MouseClick += (s, e) => OnMouseClick(e);
             Vue.Click += (s, e) => OnClick(e);
-            Vue.Enter += (s, e) => OnEnter(e);
             Vue.Leave += (s, e) =>
             {
                 if (UpdateMode == UpdateMode.OnCellChangeOrLostFocus || UpdateMode == UpdateMode.OnRowChangeOrLostFocus) { try { if (Vue.IsCurrentCellInEditMode) Vue.EndEdit(); } catch (Exception) { } }
-                OnLeave(e);
             };
             Vue.MouseHover += (s, e) => OnMouseHover(e);
         }
 
         private bool modifiee;
-        private void Edition_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
+        private Keys dejaLevee = Keys.None;
+        internal void ToucheAvance(KeyEventArgs e) { dejaLevee = e.KeyData; OnKeyDown(e); }
+        private bool Levee(KeyEventArgs e) { if (dejaLevee != Keys.None && dejaLevee == e.KeyData) { dejaLevee = Keys.None; return true; } return false; }
+        private void Edition_KeyDown(object sender, KeyEventArgs e) { if (!Levee(e)) OnKeyDown(e); }
         private void Edition_KeyPress(object sender, KeyPressEventArgs e) { OnKeyPress(e); }
 
         private UltraGridCell CelluleVue(int ligne, int colonne)
@@ -953,12 +977,16 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridBase grille;
         internal GrilleInterne(UltraGridBase g) { grille = g; DoubleBuffered = true; }
+
+        /// <summary>Enter, Tab and Escape reach the grid's KeyDown handlers before the DataGridView moves.</summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (IsCurrentCellInEditMode && (keyData == Keys.Enter || keyData == Keys.Escape || keyData == Keys.Tab))
+            Keys k = keyData & Keys.KeyCode;
+            if (k == Keys.Enter || k == Keys.Tab || k == Keys.Escape)
             {
                 var e = new KeyEventArgs(keyData);
-                grille.GetType();
+                grille.ToucheAvance(e);
+                if (e.Handled) return true;
             }
             return base.ProcessDialogKey(keyData);
         }
@@ -992,6 +1020,18 @@ namespace Infragistics.Win.UltraWinGrid
                     return string.IsNullOrEmpty(DisplayMember) || !b.Columns.Exists(DisplayMember) ? Convert.ToString(v) : Convert.ToString(r.Cells[DisplayMember].Value);
             }
             return null;
+        }
+    }
+
+    /// <summary>Texts of the grid that the code customises, and the version of this stand-in.</summary>
+    public static class Resources
+    {
+        private static readonly Infragistics.Shared.ResourceCustomizer personnalisation = new Infragistics.Shared.ResourceCustomizer();
+        public static Infragistics.Shared.ResourceCustomizer Customizer { get { return personnalisation; } }
+
+        public static class Version
+        {
+            public static readonly string GC_Version = typeof(Resources).Assembly.GetName().Version.ToString();
         }
     }
 }
