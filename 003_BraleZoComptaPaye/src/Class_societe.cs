@@ -153,6 +153,9 @@ namespace BraleZo.ComptaPaye
                     _fax = Compta_DT_Soc.Rows[0]["soc_fax"].ToString();
                     _email = Compta_DT_Soc.Rows[0]["soc_email"].ToString();
                     _raison_sociale = Compta_DT_Soc.Rows[0]["soc_raison_sociale"].ToString();
+                    // Les parties qui lisent BraleZo.Variables voient la même société.
+                    BraleZo.Variables.Class_societe._nom_courant = _nom_courant;
+                    BraleZo.Variables.Class_societe._raison_sociale = _raison_sociale;
                     _forme_juridique = Compta_DT_Soc.Rows[0]["soc_forme_juridique"].ToString();
                     if (Compta_DT_Soc.Rows[0]["soc_capital"].ToString().Trim() != "")
                     {

@@ -36,7 +36,7 @@ namespace BraleZo.ComptaPaye
         /// Each setter also passes the value to BraleZo.Utilisateur.Class_var, so both modules open
         /// the same database.
         /// </summary>
-        public static void Set_type(string type) { _bd_type = type; BraleZo.Utilisateur.Class_var.Set_type(type); }
+        public static void Set_type(string type) { _bd_type = type; BraleZo.Utilisateur.Class_var.Set_type(type); BraleZo.Variables.Class_var.Set_type(type); }
         private static string _serveur = "";
         private static string Catalog = "";
         private static string _instance = "";
@@ -45,9 +45,9 @@ namespace BraleZo.ComptaPaye
         public static string rep_calc = "";
         public  static Class_societe soc = new Class_societe();
 
-        public static void Set_serveur(string serveur) { _serveur = serveur;BraleZo.Utilisateur.Class_var.Set_serveur(serveur); }
-        public static void Set_catalog(string catalog) { Catalog = catalog; BraleZo.Utilisateur.Class_var.Set_catalog(catalog); }
-        public static void Set_instance(string instance) { _instance = instance; BraleZo.Utilisateur.Class_var.Set_instance(instance); }
+        public static void Set_serveur(string serveur) { _serveur = serveur;BraleZo.Utilisateur.Class_var.Set_serveur(serveur); BraleZo.Variables.Class_var.Set_serveur(serveur); }
+        public static void Set_catalog(string catalog) { Catalog = catalog; BraleZo.Utilisateur.Class_var.Set_catalog(catalog); BraleZo.Variables.Class_var.Set_catalog(catalog); }
+        public static void Set_instance(string instance) { _instance = instance; BraleZo.Utilisateur.Class_var.Set_instance(instance); BraleZo.Variables.Class_var.Set_instance(instance); }
         public static string Get_bd_type() { return _bd_type; }
         public static string Get_serveur() { return _serveur; }
         public static string Get_catalog() { return Catalog; }
