@@ -129,12 +129,20 @@ namespace BraleZo.ComptaPaye.DIVERS
         /// </summary>
         private static void Reprises(ref ClassBD bd)
         {
+            // Chaque reprise ajoute ses paramètres à la commande partagée : elle repart vide.
+            bd.Cmd.Parameters.Clear();
             MAjFamille(bd);
+            bd.Cmd.Parameters.Clear();
             Maj_codes_sorties(bd);
+            bd.Cmd.Parameters.Clear();
             Maj_stock_article(ref bd);
+            bd.Cmd.Parameters.Clear();
             MajAgircArcco2019(ref bd);
+            bd.Cmd.Parameters.Clear();
             ModifierTypeClientBigInt(ref bd);
+            bd.Cmd.Parameters.Clear();
             AjouteThumbnail(ref bd);
+            bd.Cmd.Parameters.Clear();
             try
             {
                 MajMontantsBull(ref bd);
