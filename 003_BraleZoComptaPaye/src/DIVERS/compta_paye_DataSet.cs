@@ -20,6 +20,7 @@ namespace BraleZo.ComptaPaye.DIVERS
         public DECL_TVADataTable DECL_TVA { get; private set; }
         public taux_cotisationDataTable taux_cotisation { get; private set; }
         public client_creditDataTable client_credit { get; private set; }
+        public liste_noireDataTable liste_noire { get; private set; }
 
         public compta_paye_DataSet()
         {
@@ -46,6 +47,8 @@ namespace BraleZo.ComptaPaye.DIVERS
             this.Tables.Add(this.taux_cotisation);
             this.client_credit = new client_creditDataTable();
             this.Tables.Add(this.client_credit);
+            this.liste_noire = new liste_noireDataTable();
+            this.Tables.Add(this.liste_noire);
         }
 
         /// <summary>
@@ -134,6 +137,14 @@ namespace BraleZo.ComptaPaye.DIVERS
         public partial class client_creditDataTable : DataTable
         {
             public client_creditDataTable() : base("client_credit") { }
+        }
+
+        /// <summary>
+        /// Liste noire des chèques impayés.
+        /// </summary>
+        public partial class liste_noireDataTable : DataTable
+        {
+            public liste_noireDataTable() : base("liste_noire") { }
         }
     }
 }

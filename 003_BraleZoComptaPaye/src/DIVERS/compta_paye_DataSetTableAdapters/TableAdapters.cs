@@ -333,4 +333,15 @@ namespace BraleZo.ComptaPaye.DIVERS.compta_paye_DataSetTableAdapters
     public partial class visu_compte_cliTableAdapter : TableAdapterBase
     {
     }
+
+    /// <summary>
+    /// Liste noire des chèques impayés.
+    /// </summary>
+    public partial class liste_noireTableAdapter : TableAdapterBase
+    {
+        public virtual int Fill(compta_paye_DataSet.liste_noireDataTable dataTable)
+        {
+            return Remplir(dataTable, "select * from liste_noire");
+        }
+    }
 }
