@@ -153,6 +153,9 @@ namespace BraleZo.ComptaPaye
                     _fax = Compta_DT_Soc.Rows[0]["soc_fax"].ToString();
                     _email = Compta_DT_Soc.Rows[0]["soc_email"].ToString();
                     _raison_sociale = Compta_DT_Soc.Rows[0]["soc_raison_sociale"].ToString();
+                    // Les parties qui lisent BraleZo.Variables voient la même société.
+                    BraleZo.Variables.Class_societe._nom_courant = _nom_courant;
+                    BraleZo.Variables.Class_societe._raison_sociale = _raison_sociale;
                     _forme_juridique = Compta_DT_Soc.Rows[0]["soc_forme_juridique"].ToString();
                     if (Compta_DT_Soc.Rows[0]["soc_capital"].ToString().Trim() != "")
                     {
@@ -284,7 +287,7 @@ namespace BraleZo.ComptaPaye
             {
                 // Any failure stops the load midway, so fields already assigned keep new values
                 // while later ones keep old ones.
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + BraleZo.ComptaPaye.Version.version + "");
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + Class_Version._version + "");
             }
         }
 
@@ -471,7 +474,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), _nom_courant + " " + BraleZo.ComptaPaye.Version.version + "");
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), _nom_courant + " " + Class_Version._version + "");
             }
         }
     }

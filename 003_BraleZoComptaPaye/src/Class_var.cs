@@ -10,7 +10,7 @@ using System.IO;
 
 namespace BraleZo.ComptaPaye
 {
-    public class Class_var
+    public partial class Class_var
     {
         /// <summary>
         /// Condition pour saisir en tactile ou pas ( coche global.cs)
@@ -30,12 +30,13 @@ namespace BraleZo.ComptaPaye
         public const bool _code_periode = true;
         public static System.IO.StreamReader reader;
         public static bool _modif_largeur_col_compta = true;
+        public static int _version = Class_Version._version;
         private static string _bd_type = "";
         /// <summary>
         /// Each setter also passes the value to BraleZo.Utilisateur.Class_var, so both modules open
         /// the same database.
         /// </summary>
-        public static void Set_type(string type) { _bd_type = type; BraleZo.Utilisateur.Class_var.Set_type(type); }
+        public static void Set_type(string type) { _bd_type = type; BraleZo.Utilisateur.Class_var.Set_type(type); BraleZo.Variables.Class_var.Set_type(type); }
         private static string _serveur = "";
         private static string Catalog = "";
         private static string _instance = "";
@@ -44,9 +45,9 @@ namespace BraleZo.ComptaPaye
         public static string rep_calc = "";
         public  static Class_societe soc = new Class_societe();
 
-        public static void Set_serveur(string serveur) { _serveur = serveur;BraleZo.Utilisateur.Class_var.Set_serveur(serveur); }
-        public static void Set_catalog(string catalog) { Catalog = catalog; BraleZo.Utilisateur.Class_var.Set_catalog(catalog); }
-        public static void Set_instance(string instance) { _instance = instance; BraleZo.Utilisateur.Class_var.Set_instance(instance); }
+        public static void Set_serveur(string serveur) { _serveur = serveur;BraleZo.Utilisateur.Class_var.Set_serveur(serveur); BraleZo.Variables.Class_var.Set_serveur(serveur); }
+        public static void Set_catalog(string catalog) { Catalog = catalog; BraleZo.Utilisateur.Class_var.Set_catalog(catalog); BraleZo.Variables.Class_var.Set_catalog(catalog); }
+        public static void Set_instance(string instance) { _instance = instance; BraleZo.Utilisateur.Class_var.Set_instance(instance); BraleZo.Variables.Class_var.Set_instance(instance); }
         public static string Get_bd_type() { return _bd_type; }
         public static string Get_serveur() { return _serveur; }
         public static string Get_catalog() { return Catalog; }
@@ -807,7 +808,7 @@ namespace BraleZo.ComptaPaye
         /// <summary>
         /// mettre en % du poste 70 sur classe 6
         /// </summary>
-        public static int Calcul_prorata(DateTime date, ClassBD ref_bd)
+        public static int Calcul_prorata(DateTime date, ClassBD ref_bd = null)
         {
             int prorata = 100;
             ClassBD bd;
@@ -972,7 +973,7 @@ namespace BraleZo.ComptaPaye
         /// <summary>
         /// mettre en % du poste 70 sur classe 6 en tenant compte du carburant
         /// </summary>
-        public static int Calcul_prorata_avec_carbu(DateTime date, ClassBD ref_bd)
+        public static int Calcul_prorata_avec_carbu(DateTime date, ClassBD ref_bd = null)
         {
             int prorata = 100;
             ClassBD bd;

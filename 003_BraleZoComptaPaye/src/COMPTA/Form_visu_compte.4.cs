@@ -6,10 +6,8 @@ using System.Drawing;
 using System.ComponentModel.Design;
 using System.Linq;
 using System.Windows.Forms;
-using BraleZo.ComptaPaye.DAL;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using BraleZo.ComptaPaye.DAL.Export.Ged;
 using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Color = System.Drawing.Color;
@@ -315,10 +313,6 @@ namespace BraleZo.ComptaPaye.COMPTA
         }
 
 
-        /// <summary>
-        /// Upper bound for both characters of a letter. Neither character ever steps past it.
-        /// </summary>
-        private static int max_index = 90;
 
         /// <summary>
         /// Steps a two-character letter. For example, "AB" gives "AC", "AZ" gives "BA", and "ZZ"

@@ -5,10 +5,9 @@ using System.Data;
 using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.DefautMail;
-using BraleZo.LegalySpace;
 using BraleZo.RecupErreur;
 
-namespace BraleZo.TalmeTro.DIVERS
+namespace BraleZo.ComptaPaye.DIVERS
 {
     public partial class Form_agenda : Form
     {
