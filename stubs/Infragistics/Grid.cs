@@ -779,6 +779,7 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly Dictionary<UltraGridColumn, object> originales = new Dictionary<UltraGridColumn, object>();
         internal RowsCollection Collection;
         internal int niveauEcriture;
+        internal int Indice = -1;
 
         internal UltraGridRow(UltraGridBase g, UltraGridBand b, RowsCollection coll, object objet)
         {
@@ -983,7 +984,9 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 if (Source == null || index < 0 || index >= Source.Count) throw new ArgumentOutOfRangeException("index");
-                return Envelopper(Source[index]);
+                var r = Envelopper(Source[index]);
+                r.Indice = index;
+                return r;
             }
         }
 
@@ -1005,6 +1008,14 @@ namespace Infragistics.Win.UltraWinGrid
         public int IndexOf(UltraGridRow r)
         {
             if (Source == null || r == null) return -1;
+            if (r.Indice >= 0 && r.Indice < Source.Count && Equals(Cle(Source[r.Indice]), Cle(r.ListObject))) return r.Indice;
+            int i = Chercher(r);
+            r.Indice = i;
+            return i;
+        }
+
+        private int Chercher(UltraGridRow r)
+        {
             var drv = r.ListObject as DataRowView;
             if (drv != null)
             {
@@ -1063,7 +1074,12 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (Source == null) yield break;
             var items = Source.Cast<object>().ToList();
-            foreach (var o in items) yield return Envelopper(o);
+            for (int i = 0; i < items.Count; i++)
+            {
+                var r = Envelopper(items[i]);
+                r.Indice = i;
+                yield return r;
+            }
         }
 
         internal void Vider() { cache.Clear(); }
