@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using BraleZo_BD_3_0;
 using System.Net.Mail;
 using FirebirdSql.Data.FirebirdClient;
 

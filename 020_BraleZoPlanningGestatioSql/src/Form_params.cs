@@ -1,0 +1,13 @@
+namespace BraleZo.PlanningGestatioSql
+{
+    /// <summary>
+    /// Paramètres du planning (la ligne de la table parametres).
+    /// </summary>
+    public class Form_params : Form_table_fb
+    {
+        public Form_params()
+            : base("Paramètres", "select * from parametres", true)
+        {
+        }
+    }
+}

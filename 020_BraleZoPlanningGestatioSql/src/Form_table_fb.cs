@@ -1,0 +1,78 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using FirebirdSql.Data.FirebirdClient;
+
+namespace BraleZo.PlanningGestatioSql
+{
+    /// <summary>
+    /// Liste modifiable d'une table de la base du planning (catégories, majorations, absences,
+    /// paramètres...) : une grille et un bouton Enregistrer.
+    /// </summary>
+    public class Form_table_fb : Form
+    {
+        private string requete;
+        private DataTable dt = new DataTable();
+        private FbDataAdapter da;
+        protected DataGridView dataGridView1;
+        protected Button button_enreg;
+
+        public Form_table_fb(string titre, string requete, bool modifiable)
+        {
+            this.requete = requete;
+            InitializeComponent();
+            Text = titre;
+            button_enreg.Visible = modifiable;
+            dataGridView1.ReadOnly = !modifiable;
+            dataGridView1.AllowUserToAddRows = modifiable;
+            dataGridView1.AllowUserToDeleteRows = modifiable;
+        }
+
+        private void Form_table_fb_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                da = new FbDataAdapter(requete, Main_form.connexion);
+                dt.Clear();
+                da.Fill(dt);
+                dataGridView1.DataSource = dt;
+            }
+            catch (Exception ex)
+            {
+                Main_form.Envoyer_erreur(ex.ToString());
+            }
+        }
+
+        private void button_enreg_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                new FbCommandBuilder(da);
+                da.Update(dt);
+                Main_form.modif = 0;
+            }
+            catch (Exception ex)
+            {
+                Main_form.Envoyer_erreur(ex.ToString());
+            }
+        }
+
+        private void InitializeComponent()
+        {
+            this.dataGridView1 = new DataGridView();
+            this.button_enreg = new Button();
+            this.dataGridView1.Dock = DockStyle.Fill;
+            this.dataGridView1.Name = "dataGridView1";
+            this.button_enreg.Dock = DockStyle.Bottom;
+            this.button_enreg.Name = "button_enreg";
+            this.button_enreg.Text = "Enregistrer";
+            this.button_enreg.Click += new EventHandler(this.button_enreg_Click);
+            this.ClientSize = new Size(600, 400);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.button_enreg);
+            this.Name = "Form_table_fb";
+            this.Load += new EventHandler(this.Form_table_fb_Load);
+        }
+    }
+}
