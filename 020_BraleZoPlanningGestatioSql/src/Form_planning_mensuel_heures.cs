@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 
 namespace BraleZo.PlanningGestatioSql
 {
@@ -10,6 +11,9 @@ namespace BraleZo.PlanningGestatioSql
         public Form_planning_mensuel_heures(DateTime jour)
             : base(jour.AddDays(1 - jour.Day), DateTime.DaysInMonth(jour.Year, jour.Month), null, true, "Heures de " + Form_planning_mensuel.mois_tostring(jour.Month) + " " + jour.Year)
         {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            menu.Items.Add("Heures par employé (éléments de paye)", null, (s, e) => new Form_heures_par_employe(debut) { MdiParent = MdiParent }.Show());
+            dataGridView1.ContextMenuStrip = menu;
         }
     }
 }

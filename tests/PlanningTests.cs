@@ -1,0 +1,120 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using BraleZo.PlanningGestatioSql;
+using Xunit;
+
+namespace BraleZo.Tests
+{
+    /// <summary>
+    /// Règles du planning (020) : heures d'une journée, majoration du dimanche, semaine de calcul
+    /// des heures supplémentaires, lundi de Pâques. Le programme est écrit pour un Windows français : les
+    /// dates qu'il lit et écrit sont en culture fr-FR.
+    /// </summary>
+    public class PlanningTests : IDisposable
+    {
+        private readonly CultureInfo culture_avant = Thread.CurrentThread.CurrentCulture;
+        private string recup_avant;
+        private string lundi_avant;
+
+        public PlanningTests()
+        {
+            Ecran.Assurer();
+            // Main_form lit sa date d'expiration en culture française dès son chargement : la
+            // culture est posée avant que la méthode qui le touche soit compilée.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            Garder_parametres();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void Garder_parametres()
+        {
+            recup_avant = Main_form.recup;
+            lundi_avant = Main_form.lundi;
+        }
+
+        public void Dispose()
+        {
+            Main_form.recup = recup_avant;
+            Main_form.lundi = lundi_avant;
+            Thread.CurrentThread.CurrentCulture = culture_avant;
+        }
+
+        /// <summary>Une ligne de la table planning comme Firebird la rend (heures en TimeSpan).</summary>
+        private static DataRow Ligne(DateTime dat, TimeSpan hdeb1, TimeSpan hfin1, object hdeb2, object hfin2)
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("dat", typeof(DateTime));
+            dt.Columns.Add("hdeb1", typeof(TimeSpan));
+            dt.Columns.Add("hfin1", typeof(TimeSpan));
+            dt.Columns.Add("hdeb2", typeof(TimeSpan));
+            dt.Columns.Add("hfin2", typeof(TimeSpan));
+            return dt.Rows.Add(dat, hdeb1, hfin1, hdeb2, hfin2);
+        }
+
+        private static TimeSpan Heures(DataRow dr)
+        {
+            using (Form_heures_par_employe f = new Form_heures_par_employe(new DateTime(2026, 12, 1)))
+            {
+                return (TimeSpan)typeof(Form_heures_par_employe).GetMethod("calc_h", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { dr });
+            }
+        }
+
+        private static DateTime Debut_semaine(DateTime debut_mois)
+        {
+            using (Form_heures_par_employe f = new Form_heures_par_employe(debut_mois))
+            {
+                typeof(Form_heures_par_employe).GetMethod("chercher_dimanche", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                return (DateTime)typeof(Form_heures_par_employe).GetField("semaine", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            }
+        }
+
+        [Fact]
+        public void Journee_en_deux_plages_fait_la_somme_des_deux()
+        {
+            Main_form.recup = "R";
+            // Jeudi 10/12/2026, 8h-12h et 14h-18h.
+            Assert.Equal(new TimeSpan(8, 0, 0), Heures(Ligne(new DateTime(2026, 12, 10), new TimeSpan(8, 0, 0), new TimeSpan(12, 0, 0), new TimeSpan(14, 0, 0), new TimeSpan(18, 0, 0))));
+        }
+
+        [Fact]
+        public void Plage_de_nuit_passe_minuit_sans_seconde_plage()
+        {
+            Main_form.recup = "R";
+            Assert.Equal(new TimeSpan(8, 0, 0), Heures(Ligne(new DateTime(2026, 12, 10), new TimeSpan(22, 0, 0), new TimeSpan(6, 0, 0), DBNull.Value, DBNull.Value)));
+        }
+
+        [Fact]
+        public void Dimanche_compte_moitie_en_plus_quand_recup_vaut_R()
+        {
+            DataRow dimanche = Ligne(new DateTime(2026, 12, 13), new TimeSpan(8, 0, 0), new TimeSpan(16, 0, 0), DBNull.Value, DBNull.Value);
+            Main_form.recup = "R";
+            Assert.Equal(new TimeSpan(12, 0, 0), Heures(dimanche));
+            Main_form.recup = "N";
+            Assert.Equal(new TimeSpan(8, 0, 0), Heures(dimanche));
+        }
+
+        [Fact]
+        public void Semaine_de_calcul_commence_au_dimanche_ou_au_lundi_avant_le_mois()
+        {
+            // Le 01/10/2026 est un jeudi, le 01/11/2026 un dimanche.
+            Main_form.lundi = "N";
+            Assert.Equal(new DateTime(2026, 9, 27), Debut_semaine(new DateTime(2026, 10, 1)));
+            Assert.Equal(new DateTime(2026, 11, 1), Debut_semaine(new DateTime(2026, 11, 1)));
+            Main_form.lundi = "O";
+            Assert.Equal(new DateTime(2026, 9, 28), Debut_semaine(new DateTime(2026, 10, 1)));
+            Assert.Equal(new DateTime(2026, 10, 26), Debut_semaine(new DateTime(2026, 11, 1)));
+        }
+
+        [Fact]
+        public void Lundi_de_Paques_jour_ferie_mobile()
+        {
+            // Le jour férié est le lundi : Pâques tombe le 05/04/2026 et le 20/04/2025.
+            Assert.Equal("06/04/2026", Main_form.Paque(2026));
+            Assert.Equal("21/04/2025", Main_form.Paque(2025));
+        }
+    }
+}
