@@ -118,3 +118,36 @@ namespace BraleZo.Tests
         }
     }
 }
+
+namespace BraleZo.Tests
+{
+    /// <summary>
+    /// Location (001) : nombre de jours facturés d'une location (Class_var.calcul_duree), qui
+    /// multiplie le prix au jour.
+    /// </summary>
+    public class AutogestTests
+    {
+        private static int Duree(DateTime debut, DateTime fin)
+        {
+            Type t = typeof(BraleZo.Autogest.Categorie).Assembly.GetType("BraleZo.Autogest.Class_var");
+            return (int)t.GetMethod("calcul_duree", BindingFlags.Public | BindingFlags.Static).Invoke(null, new object[] { debut, fin });
+        }
+
+        [Fact]
+        public void Jour_entame_de_plus_de_deux_heures_est_facture()
+        {
+            DateTime debut = new DateTime(2026, 12, 1, 9, 0, 0);
+            Assert.Equal(3, Duree(debut, debut.AddDays(2).AddHours(3)));
+            Assert.Equal(2, Duree(debut, debut.AddDays(2).AddHours(1)));
+            Assert.Equal(2, Duree(debut, debut.AddDays(2).AddHours(2).AddMinutes(-1)));
+        }
+
+        [Fact]
+        public void Location_facturee_un_jour_au_moins()
+        {
+            DateTime debut = new DateTime(2026, 12, 1, 9, 0, 0);
+            Assert.Equal(1, Duree(debut, debut.AddMinutes(30)));
+            Assert.Equal(1, Duree(debut, debut));
+        }
+    }
+}
