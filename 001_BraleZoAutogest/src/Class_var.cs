@@ -10,6 +10,10 @@ namespace BraleZo.Autogest
         public static DateTime date_null = Convert.ToDateTime("01/01/1900");
         public static Decimal taux_tva = 0.085M;
         public static bool _renseigner_km = true;
+        /// <summary>
+        /// Version tag appended to error reports (the number the other files write as 113).
+        /// </summary>
+        public static int Nversion_programme = 113;
 
         private static string _bd_type = "sql"; 
         private static string _serveur = @".";
