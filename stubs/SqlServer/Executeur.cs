@@ -22,7 +22,8 @@ namespace BraleZo.SqlServer
         public bool Rpc;
         int nbTran;
         long numTran;
-        bool nocount;
+        bool nocount, fmtonly;
+        (string Table, bool GarderIdentite)? bulk;
         long rowcount;
         int fetchStatus = -1;
         readonly Dictionary<string, (List<object[]> Lignes, int Pos, SelectStatement Select, Lot Lot)> curseurs = new Dictionary<string, (List<object[]>, int, SelectStatement, Lot)>(StringComparer.OrdinalIgnoreCase);
@@ -219,7 +220,7 @@ namespace BraleZo.SqlServer
             return Requete(lot, "select " + expr, true, out _);
         }
 
-        bool Condition(Lot lot, BooleanExpression b) => Convert.ToInt32(Requete(lot, "select case when " + lot.Racine(b) + " then 1 else 0 end", true, out _)) == 1;
+        bool Condition(Lot lot, BooleanExpression b) => Convert.ToInt32(Requete(lot, "select case when " + lot.Condition(b) + " then 1 else 0 end", true, out _)) == 1;
 
         static int Commande(TSqlStatement s) => s is SelectStatement ? 0xC1 : s is InsertStatement ? 0xC3 : s is DeleteStatement ? 0xC4 : s is UpdateStatement ? 0xC5 : 0;
 
@@ -227,6 +228,7 @@ namespace BraleZo.SqlServer
         {
             if (p.Retour || p.Sortie || p.Suite) return;
             lot.Variable = Variables(p);
+            lot.Colonnes = sql => { using var c = new NpgsqlCommand(sql, cn); using var r = c.ExecuteReader(); return Enumerable.Range(0, r.FieldCount).Select(r.GetName).ToList(); };
             switch (s)
             {
                 case BeginEndBlockStatement be:
@@ -309,6 +311,7 @@ namespace BraleZo.SqlServer
                 case SaveTransactionStatement _: return;
                 case PredicateSetStatement ps:
                     if ((ps.Options & SetOptions.NoCount) != 0) nocount = ps.IsOn;
+                    if ((ps.Options & SetOptions.FmtOnly) != 0) fmtonly = ps.IsOn;
                     return;
                 case SetIdentityInsertStatement ii:
                     {
@@ -374,12 +377,23 @@ namespace BraleZo.SqlServer
                         lock (basesPretes) basesPretes.Remove(nom);
                     }
                     return;
-                case CreateTriggerStatement _: case AlterTriggerStatement _: case CreateProcedureStatement _: case AlterProcedureStatement _:
-                case DropTriggerStatement _: case AlterDatabaseStatement _: case AlterLoginStatement _: case CreateLoginStatement _: case CreateUserStatement _:
+                case TriggerStatementBody tr:
+                    Declencheur(tr, lot);
+                    return;
+                case DropTriggerStatement dt:
+                    foreach (var n in dt.Objects)
+                    {
+                        var nom = Lot.Ident(n.BaseIdentifier.Value).Trim('"');
+                        foreach (var l in Lignes("select tgrelid::regclass::text from pg_trigger where tgname = " + Valeurs.Litteral(nom)))
+                            Sql("drop trigger if exists " + Lot.Ident(nom) + " on " + l[0] + "; drop function if exists dbo." + Lot.Ident(nom) + "()");
+                    }
+                    return;
+                case CreateProcedureStatement _: case AlterProcedureStatement _:
+                case AlterDatabaseStatement _: case AlterLoginStatement _: case CreateLoginStatement _: case CreateUserStatement _:
                 case AlterTableConstraintModificationStatement _: case AlterTableRebuildStatement _: case AlterIndexStatement _: case UpdateStatisticsStatement _:
                 case SetTransactionIsolationLevelStatement _: case SetCommandStatement _: case SetRowCountStatement _: case SetTextSizeStatement _: case SetErrorLevelStatement _:
                 case SetOnOffStatement _: case CheckpointStatement _: case WaitForStatement _:
-                    if (s is CreateTriggerStatement || s is CreateProcedureStatement) Console.Error.WriteLine("non traduit (ignoré) : " + s.GetType().Name);
+                    if (s is CreateProcedureStatement) Console.Error.WriteLine("non traduit (ignoré) : " + s.GetType().Name);
                     return;
             }
             Instruction(s, lot, p);
@@ -439,6 +453,13 @@ namespace BraleZo.SqlServer
                 case AlterViewStatement v:
                     sql = "create or replace view " + lot.Racine(v.SchemaObjectName) + " as " + lot.Racine(v.SelectStatement);
                     break;
+                case InsertBulkStatement ib:
+                    bulk = (lot.Racine(ib.To), ib.Options.Any(o => o.OptionKind == BulkInsertOptionKind.KeepIdentity));
+                    Done(0, -1);
+                    return;
+                case SelectStatement _ when fmtonly:
+                    sql = "select * from (" + lot.Racine(s) + ") as fmt limit 0";
+                    break;
                 case TruncateTableStatement tt:
                     sql = lot.Racine(s) + " restart identity";
                     break;
@@ -446,6 +467,7 @@ namespace BraleZo.SqlServer
                     sql = lot.Racine(s, true);
                     break;
                 default:
+                    if (fmtonly) return;
                     sql = lot.Racine(s);
                     break;
             }
@@ -453,6 +475,36 @@ namespace BraleZo.SqlServer
             rowcount = Math.Max(n, 0);
             if (s is InsertStatement ins && identityInsert.Count > 0 && ins.InsertSpecification.Target is NamedTableReference nt && identityInsert.Contains(nt.SchemaObject.BaseIdentifier.Value))
                 Sql("select public.resync_identite('" + Lot.Ident(nt.SchemaObject.BaseIdentifier.Value).Replace("'", "''") + "')");
+        }
+
+        /// <summary>CREATE/ALTER TRIGGER ... AFTER|FOR INSERT, UPDATE, DELETE: a PL/pgSQL statement trigger per action,
+        /// with the inserted/deleted rows as transition tables.</summary>
+        void Declencheur(TriggerStatementBody tr, Lot lot)
+        {
+            if (tr.TriggerObject.TriggerScope != TriggerScope.Normal || tr.TriggerType == TriggerType.InsteadOf)
+            {
+                Console.Error.WriteLine("déclencheur non traduit (ignoré) : " + tr.Name.BaseIdentifier.Value);
+                return;
+            }
+            string Corps(IEnumerable<TSqlStatement> l) => string.Concat(l.Select(x =>
+                x is PredicateSetStatement ? ""
+                : x is BeginEndBlockStatement be ? Corps(be.StatementList.Statements)
+                : x is IfStatement si ? "if " + lot.Condition(si.Predicate) + " then " + Corps(new[] { si.ThenStatement }) + (si.ElseStatement != null ? " else " + Corps(new[] { si.ElseStatement }) : "") + " end if;\n"
+                : x is ReturnStatement ? "return null;\n"
+                : lot.Racine(x) + ";\n"));
+            var corps = Corps(tr.StatementList.Statements);
+            var table = lot.Racine(tr.TriggerObject.Name);
+            var nom = tr.Name.BaseIdentifier.Value;
+            foreach (var a in tr.TriggerActions)
+            {
+                var ev = a.TriggerActionType == TriggerActionType.Insert ? "insert" : a.TriggerActionType == TriggerActionType.Update ? "update" : "delete";
+                var n = Lot.Ident(tr.TriggerActions.Count > 1 ? nom + "_" + ev : nom);
+                var trans = ev == "insert" ? "new table as inserted" : ev == "delete" ? "old table as deleted" : "new table as inserted old table as deleted";
+                Sql("create or replace function dbo." + n + "() returns trigger language plpgsql as $corps$ begin\n" + corps + "return null; end $corps$");
+                Sql("drop trigger if exists " + n + " on " + table);
+                Sql("create trigger " + n + " after " + ev + " on " + table + " referencing " + trans + " for each statement execute function dbo." + n + "()");
+            }
+            Done(0, -1);
         }
 
         void Executer(ExecuteStatement ex, Lot lot, Portee p)
@@ -493,8 +545,58 @@ namespace BraleZo.SqlServer
                         return;
                     }
                 case "sp_reset_connection": Reinitialiser(); return;
+                case "sp_tablecollations_100": case "sp_tablecollations_90": case "sp_tablecollations":
+                    Requete(lot, "select a.attnum::int as colid, a.attname::text as name, case when t.typname in ('citext', 'text', 'varchar', 'bpchar') then '\\x0c04d00000'::bytea end as tds_collation, "
+                        + "case when t.typname in ('citext', 'text', 'varchar', 'bpchar') then 'French_CI_AS' end as collation from pg_attribute a join pg_type t on t.oid = a.atttypid "
+                        + "where a.attrelid = ('dbo.' || public.nom_objet(" + Valeurs.Litteral(args[0].Valeur) + "))::regclass and a.attnum > 0 and not a.attisdropped order by a.attnum", false, out _, 0xC1);
+                    return;
                 default: throw new ErreurSql(2812, "Impossible de trouver la procédure stockée '" + nom + "'.");
             }
+        }
+
+        /// <summary>BULK LOAD message (SqlBulkCopy) after an INSERT BULK statement: COLMETADATA, ROWs, DONE.</summary>
+        public void ChargerBulk(Tampon t)
+        {
+            if (bulk == null) throw new ErreurSql(4804, "INSERT BULK attendu avant les données.");
+            var (table, garder) = bulk.Value;
+            bulk = null;
+            var noms = new List<string>();
+            var types = new List<Valeurs.TypeInfo>();
+            var lignes = new List<object[]>();
+            while (!t.Fin)
+            {
+                byte jeton = t.U8();
+                if (jeton == 0x81)
+                {
+                    int n = t.U16();
+                    for (int i = 0; i < n; i++)
+                    {
+                        t.U32(); t.U16();
+                        var ti = Valeurs.LireTypeInfo(t);
+                        if (ti.Type == 0x23 || ti.Type == 0x63 || ti.Type == 0x22) { int parts = t.U8(); for (int k = 0; k < parts; k++) t.UsVarchar(); }
+                        types.Add(ti);
+                        noms.Add(t.BVarchar());
+                    }
+                }
+                else if (jeton == 0xD1)
+                {
+                    var v = new object[types.Count];
+                    for (int i = 0; i < v.Length; i++) v[i] = Valeurs.LireValeur(t, types[i], true);
+                    lignes.Add(v);
+                }
+                else break;
+            }
+            var nomTable = table.Split('.').Last();
+            var identite = garder ? null : Scalaire("select public.colonne_identite(" + Valeurs.Litteral(nomTable.Trim('"')) + ")") as string;
+            var garde = Enumerable.Range(0, noms.Count).Where(i => identite == null || !string.Equals(noms[i], identite, StringComparison.OrdinalIgnoreCase)).ToList();
+            for (int debut = 0; debut < lignes.Count; debut += 200)
+            {
+                var sql = "insert into " + table + " (" + string.Join(", ", garde.Select(i => Lot.Ident(noms[i]))) + ") values "
+                    + string.Join(", ", lignes.Skip(debut).Take(200).Select(l => "(" + string.Join(", ", garde.Select(i => Valeurs.Litteral(l[i]))) + ")"));
+                Requete(null, sql, true, out _);
+            }
+            if (garder) Sql("select public.resync_identite(" + Valeurs.Litteral(nomTable.Trim('"')) + ")");
+            E.Done(0xFD, EcrivainTds.DoneCount, 0, lignes.Count);
         }
 
         // ---------- running SQL ----------
@@ -512,6 +614,21 @@ namespace BraleZo.SqlServer
             return l;
         }
 
+        NpgsqlCommand courante;
+
+        NpgsqlDataReader Lancer(NpgsqlCommand c)
+        {
+            lock (this) courante = c;
+            try { return c.ExecuteReader(); }
+            finally { lock (this) courante = null; }
+        }
+
+        /// <summary>Attention from the client: cancels the running PostgreSQL command.</summary>
+        public void Interrompre()
+        {
+            lock (this) try { courante?.Cancel(); } catch { }
+        }
+
         /// <summary>Runs one PostgreSQL statement; scalar: returns the first value and writes nothing.</summary>
         object Requete(Lot lot, string sql, bool scalaire, out long lignes, int cmd = 0)
         {
@@ -523,7 +640,7 @@ namespace BraleZo.SqlServer
             {
                 object premier = null;
                 using (var c = new NpgsqlCommand(sql, cn))
-                using (var r = c.ExecuteReader())
+                using (var r = Lancer(c))
                 {
                     bool resultat = false;
                     do
@@ -554,7 +671,16 @@ namespace BraleZo.SqlServer
         {
             int n = r.FieldCount;
             var types = new string[n];
-            for (int i = 0; i < n; i++) { types[i] = r.GetDataTypeName(i); var k = types[i].IndexOf('('); if (k > 0) types[i] = (types[i].Substring(0, k) + types[i].Substring(types[i].IndexOf(')') + 1)).Trim(); }
+            var echelles = new int[n];
+            for (int i = 0; i < n; i++)
+            {
+                types[i] = r.GetDataTypeName(i);
+                var k = types[i].IndexOf('(');
+                if (k < 0) continue;
+                var pe = types[i].Substring(k + 1, types[i].IndexOf(')') - k - 1).Split(',');
+                if (pe.Length == 2) int.TryParse(pe[1], out echelles[i]);
+                types[i] = (types[i].Substring(0, k) + types[i].Substring(types[i].IndexOf(')') + 1)).Trim();
+            }
             if (types.Contains("smallint"))
             {
                 var schema = r.GetColumnSchema();
@@ -580,7 +706,7 @@ namespace BraleZo.SqlServer
                 var nom = r.GetName(i);
                 if (nom == "?column?") nom = "";
                 else if (lot != null && nom == nom.ToLowerInvariant() && lot.Noms.TryGetValue(nom, out var orig)) nom = orig;
-                cols[i] = ColonneTds.Choisir(nom, types[i], lignes, i);
+                cols[i] = ColonneTds.Choisir(nom, types[i], echelles[i], lignes, i);
             }
             E.U8(0x81); E.U16(n);
             foreach (var c in cols) c.EcrireMeta(E);
@@ -657,21 +783,20 @@ namespace BraleZo.SqlServer
             return c;
         }
 
-        static void Programme(string prog, string args)
+        static void Programme(string prog, params string[] args)
         {
-            var psi = new ProcessStartInfo("/usr/lib/postgresql/15/bin/" + prog, args) { RedirectStandardError = true, UseShellExecute = false };
+            var psi = new ProcessStartInfo("/usr/lib/postgresql/15/bin/" + prog) { RedirectStandardError = true, UseShellExecute = false };
+            foreach (var a in args) psi.ArgumentList.Add(a);
             using var p = Process.Start(psi);
             var err = p.StandardError.ReadToEnd();
             p.WaitForExit();
             if (p.ExitCode != 0) throw new ErreurSql(3013, prog + " : " + err.Trim());
         }
 
-        static string Q(string s) => "'" + s.Replace("'", "'\\''") + "'";
-
         void Sauvegarder(string bd, string chemin)
         {
             PreparerBase(bd);
-            Programme("pg_dump", "-h 127.0.0.1 -p " + PgPort + " -U postgres -Fc -f " + Q(chemin) + " " + Q(bd));
+            Programme("pg_dump", "-h", "127.0.0.1", "-p", PgPort.ToString(), "-U", "postgres", "-Fc", "-f", chemin, bd);
             E.Message(false, 3014, 0, "BACKUP DATABASE a traité la base de données '" + bd + "' avec succès.");
         }
 
@@ -686,7 +811,7 @@ namespace BraleZo.SqlServer
                 new NpgsqlCommand("create database \"" + bd + "\"", c).ExecuteNonQuery();
             }
             lock (basesPretes) basesPretes.Remove(bd);
-            Programme("pg_restore", "-h 127.0.0.1 -p " + PgPort + " -U postgres --no-owner -d " + Q(bd) + " " + Q(chemin));
+            Programme("pg_restore", "-h", "127.0.0.1", "-p", PgPort.ToString(), "-U", "postgres", "--no-owner", "-d", bd, chemin);
             PreparerBase(bd);
             if (bd == Base) Ouvrir(bd);
             E.Message(false, 3014, 0, "RESTORE DATABASE a traité la base de données '" + bd + "' avec succès.");
