@@ -9,17 +9,13 @@ using BraleZo.Data;
 using System.Data.OleDb;
 using Infragistics.Win.UltraWinStatusBar;
 using BraleZo.GestionCommerciale.caisse;
-using BraleZo.GestionCommerciale.params_societes;
 using System.Diagnostics.Eventing.Reader;
 using BraleZo.GestionCommerciale.societe_parametres;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTree;
-using Syncfusion.Styles;
 
 using BraleZo.GestionCommerciale.divers;
-using Syncfusion.WinForms.Controls;
 
 namespace BraleZo.GestionCommerciale
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using BraleZo.Norme;
 using System.Data;
 using BraleZo.Utilisateur;
-using BraleZo.Scanner;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
 

@@ -13,7 +13,6 @@ using BraleZo.RecupErreur;
 using System.Xml.Serialization;
 using BraleZo.Variables;
 using Infragistics.Win.UltraWinEditors;
-using WacomSignaturePad;
 using BraleZo.DefautMail;
 
 namespace BraleZo.GestionCommerciale.societe_parametres

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using BraleZo.BD;
 using System.Data.SqlClient;
 using BraleZo.Norme;
-using BraleZo.GestionCommerciale.commun;
 
 namespace BraleZo.GestionCommerciale.societe_parametres
 {

@@ -1,14 +1,9 @@
 using System.Windows.Forms;
-using BraleZo.Bureau;
 using BraleZo.Utilisateur;
-using BraleZo.ConnexionBDD;
 using BraleZo.BD;
 using Infragistics.Win.UltraWinEditors;
 using BraleZo.Norme;
-using BraleZo.GestionCommerciale.Parametres_caisse;
 using Infragistics.Win.Misc;
-using BraleZo.GestionCommerciale.Gestion_client_fournisseur_Pays;
-using BraleZo.GestionCommerciale.Invoque_process;
 using BraleZo.ComptaPaye;
 
 namespace BraleZo.GestionCommerciale.societe_parametres

@@ -1,0 +1,501 @@
+using System;
+using System.Data;
+using System.IO.Ports;
+using System.Windows.Forms;
+using BraleZo.BD;
+using BraleZo.RecupErreur;
+
+namespace BraleZo.GestionCommerciale
+{
+    /// <summary>
+    /// Paramètres de la gestion commerciale, communs à tout le programme : ceux du poste (fichier
+    /// confgestcomm.xml, lu par Form_config_poste), ceux de la société (table parametrage, lue par
+    /// Charger_params) et les tables de référence chargées au démarrage. Jusqu'au chargement, les
+    /// valeurs par défaut ci-dessous s'appliquent.
+    /// </summary>
+    public class Class_params
+    {
+        public static int _accompte_cpt = 0;
+        public static int _accompte_reglement = 0;
+        public static bool _achat_caisse = false;
+        public static bool _affiche_remise = false;
+        public static int _alerte_fin_points_jours = 0;
+        public static int _art_id_creation_fiche_fidele = 0;
+        public static bool _billetage_auto = false;
+        public static int _bloque_saisie_apres_controle = 0;
+        public static int _carte_station_mode_regl = 0;
+        public static int _carte_station_poste = 0;
+        public static bool _cheq_echeance_billetage = false;
+        public static int _cheq_kdo_cpt = 0;
+        public static int _cheq_kdo_reglement = 0;
+        public static string _cheque_kdo_preimp = "";
+        public static int _client_divers = 0;
+        public static bool _client_repertoire = true;
+        public static string _code_compte_soc_ = "";
+        public static bool _controle_fond_de_caisse = false;
+        public static int _cpt_eco_mobilier = 0;
+        public static int _cpt_ecotaxe = 0;
+        public static bool _cpt_soc_neg = false;
+        public static bool _credit_solde_mois = false;
+        public static bool _degrade = false;
+        public static int _delai_peremption_pts_mois = 0;
+        public static bool _demande_fidele = false;
+        public static bool _detail_mvt_portefeuille = false;
+        public static DataTable _dt_cheq_kdo_param_soc = new DataTable();
+        public static DataTable _dt_familles_remise_fidel = new DataTable();
+        public static DataTable _dt_points_pourc_remise = new DataTable();
+        public static int _ean13_num_cour = 0;
+        public static string _ean13_prefixe = "";
+        public static bool _ed_1_page_controle = false;
+        public static bool _edit_caisse_ticket = false;
+        public static bool _edit_recu = false;
+        public static bool _edit_ticket_carb_auto = false;
+        public static bool _edite_ticket_compte_soc_auto = false;
+        public static bool _fac_caisse = false;
+        public static bool _facturation_immediate = false;
+        public static decimal _fidel_remise_sup_solde = 0m;
+        public static bool _fond_de_caisse = false;
+        public static bool _force_cheque_plus_tard = false;
+        public static bool _force_montant = false;
+        public static int _fourn_reassort = 0;
+        public static bool _id_art_libre = false;
+        public static bool _imp_ticket_star = false;
+        public static bool _import_isis = false;
+        public static bool _impr_bl_A4 = false;
+        public static bool _impr_heure_cont_caisse = false;
+        public static bool _inventaire_scanne = false;
+        public static string _lib_points_fidelite = "";
+        public static string _mess_ouverture = "";
+        public static string _mess_tiket = "";
+        public static bool _multi_stock_vente = false;
+        public static bool _nb_transaction_carbu = false;
+        public static int _niv_max_bloc_negatif = 0;
+        public static int _niv_max_pas_modif_caisse = 0;
+        public static int _niveau_echap = 0;
+        public static int _niveau_visu_total_ventes = 0;
+        public static int _non_corrige_sous_caisse = 0;
+        public static int _num_agence = 0;
+        public static bool _num_bl_libre = false;
+        public static bool _ouvre_tiroir_tte_vente = false;
+        public static bool _param_fac_non_recap_bl = false;
+        public static int _pourc_max_remise_fidele = 0;
+        public static bool _prix_client_credit = false;
+        public static int _pts_util_apres_jours = 0;
+        public static bool _pu_ticket = false;
+        public static bool _raison_siret = false;
+        public static bool _reglement = false;
+        public static bool _sel_cli_V1 = false;
+        public static int _seuil_remise = 0;
+        public static int _ss_vers = Class_var._version;
+        public static bool _stat_caisse_meme_jour = false;
+        public static int _stock_affich_saisie_fac = 0;
+        public static int _stock_caisse = 0;
+        public static int _stock_depot = 0;
+        public static int _stock_sav = 0;
+        public static bool _tactile = false;
+        public static bool _tiket_auto = false;
+        public static bool _tiroir_caisse = false;
+        public static decimal _un_pt_euro = 0m;
+        public static string _usb_tik = "";
+        public static string _usb_tik2 = "";
+        public static string _usb_wacom = "";
+        public static bool _vendeur = false;
+        public static int _vendeur_comptoir = 0;
+        public static int _version = Class_var._version;
+        public static bool _vet_ref_auto = false;
+        public static string adresse_etiquettes_electroniques = "";
+        public static int affacturage_num_cli = 0;
+        public static bool affiche_credit_tiket = false;
+        public static bool affiche_qte_neg = false;
+        public static bool afficher_qte_caisse = false;
+        public static int agence_id = 0;
+        public static bool ARDP = false;
+        public static int ardp_comm_poste = 0;
+        public static int ardp_id = 0;
+        public static bool arretCaisseControl = false;
+        public static bool AutoUpdate = false;
+        public static bool cadencier = false;
+        public static bool caisse = false;
+        public static bool caisse_deportee = false;
+        public static int caisse_jour = 0;
+        public static bool carbuUniquement = false;
+        public static bool carteGEKO = false;
+        public static bool cashDro = false;
+        public static string cashDroIp = "";
+        public static string cashDroName = "";
+        public static string cashDroPassword = "";
+        public static string cashlogy_dossier = "";
+        public static bool choix_agence = false;
+        public static bool cli_centr_411 = false;
+        public static bool client_credit_fidele_auto = false;
+        public static bool client_gene = false;
+        public static bool commVendeurReglement = false;
+        public static bool compta = false;
+        public static bool comptaFacEtReglImmediat = false;
+        public static DateTime date_derniere_sauvegarde = new DateTime(1900, 1, 1);
+        public static bool date_liv_bl = false;
+        public static DateTime date_null = new DateTime(1900, 1, 1);
+        public static bool dateLimite = false;
+        public static int delai_retard = 30;
+        public static string donnees_image_catalog = "donnees_images";
+        public static DataTable dt_familles = new DataTable();
+        public static DataTable dt_mode_reglt = new DataTable();
+        public static DataTable dt_tva = new DataTable();
+        public static DataTable dt_utils = new DataTable();
+        public static bool edit_cloture_auto = false;
+        public static bool escompte = false;
+        public static bool est_poste_caisse = false;
+        public static DateTime fin_caisse_jour = DateTime.Today;
+        public static bool formPdf = false;
+        public static bool garage = false;
+        public static int id_article_inconnu = -1;
+        public static string index_litrage = "";
+        public static int JourPortefeuille = 0;
+        public static int largColRef = 120;
+        public static string lecteur_gm_vending = "";
+        public static string lecteur_sauvegarde = "";
+        public static bool ledRunCommercial = false;
+        public static int libelleLongueur = 0;
+        public static string logcash = "";
+        public static int longueur_max_ref = 0;
+        public static int loto = 0;
+        public static string mdpcash = "";
+        public static string message_retard = "";
+        public static bool montant_carbu_caisse = false;
+        public static bool multi_regl_classique = false;
+        public static int nb_articles_total = 0;
+        public static int nb_tiket_credit = 0;
+        public static bool nbVisiteurs = false;
+        public static int num_poste = 0;
+        public static bool numFacLibre = false;
+        public static string option_caisse = "";
+        public static string option_sous_caisse = "N";
+        public static string option_telecollecte = "";
+        public static string param_api_etiqelec_cle = "";
+        public static string param_api_etiqelec_fichier = "";
+        public static string param_api_etiqelec_url = "";
+        public static bool paye = false;
+        public static bool piece_detachee = false;
+        public static int points_clients_fideles = 0;
+        public static int points_min_cadeau = 0;
+        public static bool pompe_pompiste = false;
+        public static SerialPort port_affich = null;
+        public static SerialPort port_cheq = null;
+        public static SerialPort port_tik = null;
+        public static SerialPort port_TPE = null;
+        public static int poste_bl_clients = 0;
+        public static bool poste_commande_uniquement = false;
+        public static int poste_remise_cheques = 0;
+        public static int poste_remise_especes = 0;
+        public static bool prix_vente_2_client = false;
+        public static bool propose_prix_vente_2 = false;
+        public static bool ptsFidelRazDate1ereVente = false;
+        public static int rappelEcheancier = 0;
+        public static string raz_index = "";
+        public static bool recherche_vente_ancien = false;
+        public static bool Salon_de_la_maison = false;
+        public static bool sansReport = false;
+        public static string ses_adresse = "";
+        public static string ses_entete = "";
+        public static string ses_pass = "";
+        public static string ses_user = "";
+        public static bool station = false;
+        public static string stFENNETRO = "";
+        public static string stGPO = "";
+        public enum stock { magasin = 1, depot = 2, livraison = 3, livraisonmontage = 4 }
+        public static int stock_vente_id = 1;
+        public static bool tactile = false;
+        public static int version = Class_var._version;
+        public static int version_courante = Class_var._version;
+        public static string Versionprogramme = Class_var._version.ToString();
+        public static bool visuProdEchap = false;
+        public static bool wacom = false;
+        public static int zotspot_bout_marge = 0;
+        public static int zotspot_bout_pts = 0;
+        public static int zotspot_part_litre_carbu = 0;
+        public static int zotspot_part_pts_carbu = 0;
+        public static int zotspot_pro_litre_carbu = 0;
+        public static int zotspot_pro_pts_carbu = 0;
+        public static int zotSpotFamille = 0;
+
+        private static Form_dataset _data;
+
+        /// <summary>
+        /// Tables partagées (Form_dataset), chargées à la première lecture.
+        /// </summary>
+        public static Form_dataset data
+        {
+            get
+            {
+                if (_data == null)
+                    _data = new Form_dataset();
+                return _data;
+            }
+        }
+
+        private static ClassBD NouvelleBD()
+        {
+            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+        }
+
+        private static DataTable Lire(string sql, params object[] parametres)
+        {
+            ClassBD bd = NouvelleBD();
+            bd.Cmd.CommandText = sql;
+            for (int i = 0; i + 1 < parametres.Length; i += 2)
+                bd.AjouterParam((string)parametres[i], parametres[i + 1]);
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            DataTable dt = new DataTable();
+            bd.DataAdapter.Fill(dt);
+            return dt;
+        }
+
+        private static bool Oui(DataRow dr, string colonne)
+        {
+            return dr[colonne].ToString().Trim().ToUpper() == "O";
+        }
+
+        private static int Entier(DataRow dr, string colonne, int defaut)
+        {
+            int v;
+            return int.TryParse(dr[colonne].ToString().Trim(), out v) ? v : defaut;
+        }
+
+        /// <summary>
+        /// Lit la ligne de paramétrage la plus récente (param_id décroissant). Une erreur est
+        /// journalisée et laisse les valeurs déjà en place.
+        /// </summary>
+        public static void Charger_params()
+        {
+            try
+            {
+                DataTable dt = Lire("select * from parametrage order by param_id desc");
+                if (dt.Rows.Count == 0) return;
+                DataRow dr = dt.Rows[0];
+
+                option_caisse = dr["param_caisse"].ToString().Trim().ToUpper();
+                caisse = option_caisse == "M" || option_caisse == "J";
+                option_sous_caisse = dr["param_sous_caisse"].ToString().Trim().ToUpper();
+                if (option_sous_caisse == "") option_sous_caisse = "N";
+                paye = Oui(dr, "param_paye");
+                compta = Oui(dr, "param_compta");
+                garage = Oui(dr, "param_garage");
+                ARDP = Oui(dr, "param_ardp");
+                affiche_credit_tiket = Oui(dr, "param_credit_tiket");
+                _inventaire_scanne = Oui(dr, "param_inventaire_scanne");
+                index_litrage = dr["param_index_litrage"].ToString().Trim();
+                raz_index = dr["param_raz_index"].ToString().Trim();
+                _vet_ref_auto = Oui(dr, "param_vet_ref_auto");
+                _mess_tiket = dr["param_message_tiket"].ToString();
+                _force_montant = Oui(dr, "param_force_montant");
+                date_liv_bl = Oui(dr, "param_date_liv_bl");
+                _affiche_remise = Oui(dr, "param_affiche_remise");
+                _client_divers = Entier(dr, "param_cli_divers", 0);
+                points_clients_fideles = Entier(dr, "param_point_cli_fidel", 0);
+                cadencier = Oui(dr, "param_cadencier");
+                _niveau_echap = Entier(dr, "param_echap_caisse", 0);
+                option_telecollecte = dr["param_option_telecollecte"].ToString().Trim();
+                afficher_qte_caisse = Entier(dr, "param_affich_qte_caisse", 0) > 0;
+                affacturage_num_cli = Entier(dr, "param_afacturage", 0);
+                ardp_id = Entier(dr, "param_id_ardp", 0);
+                ardp_comm_poste = Entier(dr, "param_comm_ardp", 0);
+                lecteur_sauvegarde = dr["param_lecteur_sauvegarde"].ToString().Trim();
+                if (dr["param_tiket_auto"].ToString().Trim() != "")
+                {
+                    nb_tiket_credit = Entier(dr, "param_tiket_auto", 0);
+                    _tiket_auto = nb_tiket_credit > 0;
+                }
+                _nb_transaction_carbu = Oui(dr, "param_nb_transaction_carbu");
+                _facturation_immediate = Oui(dr, "param_facturation_immediate");
+                _reglement = Oui(dr, "param_reglement");
+                _multi_stock_vente = Oui(dr, "param_multi_stock_vente");
+                _stock_depot = Entier(dr, "param_stock_depot", 0);
+                _prix_client_credit = Oui(dr, "param_prix_client_credit");
+                _stock_caisse = Entier(dr, "param_stock_caisse", 0);
+                _detail_mvt_portefeuille = Oui(dr, "param_detail_mvt_portefeuille");
+                _stock_sav = Entier(dr, "param_stock_sav", 0);
+                _num_bl_libre = Oui(dr, "param_num_bl_libre");
+                _vendeur = Oui(dr, "param_vendeur");
+                _bloque_saisie_apres_controle = Entier(dr, "param_saisie_apres_controle", 0);
+                choix_agence = Oui(dr, "param_choix_agence");
+                formPdf = Oui(dr, "param_impression_caisse_pdf");
+                _mess_ouverture = dr["param_mess_ouverture"].ToString();
+                _edit_caisse_ticket = Oui(dr, "param_edit_caisse_ticket");
+                _fond_de_caisse = Oui(dr, "param_fond_de_caisse");
+                _niveau_visu_total_ventes = Entier(dr, "param_niveau_total_vente", 0);
+                _impr_bl_A4 = Oui(dr, "param_edit_bl_a4");
+                _vendeur_comptoir = Entier(dr, "param_vendeur_comptoir", 0);
+                _edit_recu = Oui(dr, "param_edit_recu");
+                _client_repertoire = dr["param_cli_repertoire"].ToString().Trim() != "N";
+                _id_art_libre = Oui(dr, "param_art_id_libre");
+                _cheq_echeance_billetage = Oui(dr, "param_cheq_echeance_billetage");
+                _demande_fidele = Oui(dr, "param_demande_fidele");
+                _raison_siret = Oui(dr, "param_affiche_raison_siret");
+                _credit_solde_mois = Oui(dr, "param_credit_solde_mois");
+                _param_fac_non_recap_bl = Oui(dr, "param_fac_non_recap_bl");
+                _fourn_reassort = Entier(dr, "param_fourn_reassort", 0);
+                _ouvre_tiroir_tte_vente = Oui(dr, "param_ouvre_tiroir_tte_vente");
+                _edite_ticket_compte_soc_auto = Oui(dr, "param_ticket_compte_soc_auto");
+                _cpt_soc_neg = Oui(dr, "param_cpt_soc_neg");
+                _niv_max_bloc_negatif = Entier(dr, "param_bloc_vente_negatif", 0);
+                _niv_max_pas_modif_caisse = Entier(dr, "param_pas_modif_ss_caisse", 0);
+                _controle_fond_de_caisse = Oui(dr, "param_controle_fond_de_caisse");
+                _ed_1_page_controle = Oui(dr, "param_ed_1_page_controle");
+                _stock_affich_saisie_fac = Entier(dr, "param_stock_affich_saisie_fac", 0);
+                _stat_caisse_meme_jour = Oui(dr, "param_stat_caisse_meme_jour");
+                _fac_caisse = Oui(dr, "param_fac_caisse");
+                _force_cheque_plus_tard = Oui(dr, "param_force_cheque_echeance");
+                _edit_ticket_carb_auto = Oui(dr, "param_edit_ticket_carbu");
+                _achat_caisse = Oui(dr, "param_achat_caisse");
+                _non_corrige_sous_caisse = Entier(dr, "param_non_corrige_sc", 0);
+                pompe_pompiste = Oui(dr, "param_pompe_vendeur");
+                carteGEKO = Oui(dr, "param_geko");
+                visuProdEchap = Oui(dr, "param_visu_prod_echap");
+                rappelEcheancier = Entier(dr, "param_rappel_echeancier", 0);
+                _sel_cli_V1 = Oui(dr, "param_appel_client_v1");
+                _billetage_auto = Oui(dr, "param_billetage_auto");
+                arretCaisseControl = Oui(dr, "param_arret_control");
+                dateLimite = Oui(dr, "param_date_limite");
+                nbVisiteurs = Oui(dr, "param_nb_visiteurs");
+                commVendeurReglement = Oui(dr, "param_comm_vendeur_encaiss");
+                libelleLongueur = Entier(dr, "param_long_lib", 0);
+                escompte = Oui(dr, "param_fac_escompte");
+                largColRef = Entier(dr, "param_long_colref", 120);
+                JourPortefeuille = Entier(dr, "param_jour_portefeuille", 0);
+                multi_regl_classique = Oui(dr, "param_multiregl_classique");
+                recherche_vente_ancien = Oui(dr, "param_recherche_vente_ancien");
+                caisse_deportee = Oui(dr, "param_caisse_deportee");
+                montant_carbu_caisse = Oui(dr, "param_montant_caisse");
+                numFacLibre = Oui(dr, "param_num_fac_libre");
+                sansReport = Oui(dr, "param_sans_report");
+                wacom = Oui(dr, "param_wacom");
+                _import_isis = Oui(dr, "param_import_isis");
+                id_article_inconnu = Entier(dr, "param_id_article_inconnu", -1);
+                cli_centr_411 = BraleZo.ComptaPaye.Class_parametres.cli_centr_411;
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
+            }
+        }
+
+        /// <summary>
+        /// Familles d'articles (table famille).
+        /// </summary>
+        public static void ChargerFamilles()
+        {
+            dt_familles = Lire("select * from famille");
+        }
+
+        /// <summary>
+        /// Modes de règlement (table mode_reglement).
+        /// </summary>
+        public static void ChargerModesReglt()
+        {
+            dt_mode_reglt = Lire("select * from mode_reglement");
+        }
+
+        /// <summary>
+        /// Taux de TVA (table tva).
+        /// </summary>
+        public static void ChargerTva()
+        {
+            dt_tva = Lire("select * from tva");
+        }
+
+        /// <summary>
+        /// Utilisateurs (table utilisateur).
+        /// </summary>
+        public static void ChargerUtils()
+        {
+            dt_utils = Lire("select * from utilisateur");
+        }
+
+        public static void Set_tactile(bool t)
+        {
+            _tactile = t;
+            tactile = t;
+        }
+
+        /// <summary>
+        /// Retire les lignes de dates limites dont la quantité est retombée à zéro.
+        /// </summary>
+        public static void SupprimerDL0()
+        {
+            try
+            {
+                ClassBD bd = NouvelleBD();
+                bd.Cmd.Connection.Open();
+                bd.Cmd.CommandText = "delete from date_limite where dl_qte=0";
+                bd.Cmd.ExecuteNonQuery();
+                bd.Cmd.Connection.Close();
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
+            }
+        }
+
+        /// <summary>
+        /// Quand un délai de péremption des points de fidélité est fixé (en mois), les points
+        /// acquis avant ce délai sont marqués périmés.
+        /// </summary>
+        public static void Points_perimes()
+        {
+            if (_delai_peremption_pts_mois <= 0) return;
+            try
+            {
+                ClassBD bd = NouvelleBD();
+                bd.Cmd.Connection.Open();
+                bd.Cmd.CommandText = "update points_fidelite set pf_perime='O' where pf_perime is null and pf_points>0 and pf_date<@date";
+                bd.AjouterParam("@date", DateTime.Today.AddMonths(-_delai_peremption_pts_mois));
+                bd.Cmd.ExecuteNonQuery();
+                bd.Cmd.Connection.Close();
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
+            }
+        }
+
+        public static DataTable TableTVA(int tva)
+        {
+            return Lire("select * from tva where tva_id=@id", "@id", tva);
+        }
+
+        public static DataTable TableArticle(int art)
+        {
+            return Lire("select * from article where art_id=@id", "@id", art);
+        }
+
+        public static DataTable TableFamille(int famille)
+        {
+            return Lire("select * from famille where fam_id=@id", "@id", famille);
+        }
+
+        public static DataTable TableRefArticle(int art)
+        {
+            return Lire("select * from ref_article where ra_art=@id", "@id", art);
+        }
+
+        public static DataTable TableRemiseClient(int client)
+        {
+            return Lire("select * from remise_client where rc_cli=@id", "@id", client);
+        }
+
+        public static DataTable TableCaisse(int caisse)
+        {
+            return Lire("select * from caisse where cais_id=@id", "@id", caisse);
+        }
+
+        public static DataTable TableFourn(int fourn)
+        {
+            return Lire("select * from fournisseur where fourn_id=@id", "@id", fourn);
+        }
+
+        public static DataTable TableElemLot(int art)
+        {
+            return Lire("select * from elem_lot where el_lot=@id", "@id", art);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Data;
+
+namespace BraleZo.GestionCommerciale.datasets
+{
+    /// <summary>
+    /// DataSet typé DataSet_3 : les tables que le code remplit.
+    /// </summary>
+    public partial class DataSet_3 : DataSet
+    {
+        public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } }
+
+        private articleDataTable _article;
+        public articleDataTable article { get { if (_article == null) { _article = new articleDataTable(); Tables.Add(_article); } return _article; } }
+
+        public DataSet_3()
+        {
+            DataSetName = "DataSet_3";
+        }
+    }
+}
+
+namespace BraleZo.GestionCommerciale.datasets.DataSet_3TableAdapters
+{
+    public partial class articleTableAdapter : ClassTableAdapter { public articleTableAdapter() : base("select * from article") { } }
+}
