@@ -10,12 +10,12 @@ namespace BraleZo.GestionCommerciale.datasets
     {
         public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } }
 
-        private articleDataTable _article;
-        public articleDataTable article { get { if (_article == null) { _article = new articleDataTable(); Tables.Add(_article); } return _article; } }
+        public articleDataTable article { get; private set; }
 
         public DataSet_3()
         {
             DataSetName = "DataSet_3";
+            Tables.Add(article = new articleDataTable());
         }
     }
 }

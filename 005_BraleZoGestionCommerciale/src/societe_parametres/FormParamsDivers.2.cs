@@ -3,7 +3,6 @@ using BraleZo.Cashlogy;
 using BraleZo.ComptaPaye;
 using BraleZo.ComptaPaye.PAYE;
 using BraleZo.Data.Modele;
-using BraleZo.DefautMail.Modeles;
 using BraleZo.GestionCommerciale.Properties;
 using BraleZo.Norme;
 using BraleZo.Printings;

@@ -1,0 +1,179 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using BraleZo.BD;
+using BraleZo.RecupErreur;
+
+namespace BraleZo.GestionCommerciale
+{
+    /// <summary>
+    /// Un article (table article) avec sa première référence, son libellé complet et, à la
+    /// demande, son stock total ; et les calculs de stock faits sur tous les articles (prix moyen
+    /// pondéré, positions de fin de mois).
+    /// </summary>
+    public class ClassArticle
+    {
+        public int art_id;
+        public string art_libelle = "";
+        public int art_famille;
+        public string art_unite = "";
+        public decimal art_puvttc;
+        public int art_tva;
+        public string art_code_gestion = "";
+        public string art_valorisation_stock = "";
+        public DateTime art_date_creation;
+        public int art_util;
+        public string art_edition = "";
+        public string art_actif = "";
+        public string art_controler = "";
+        public string art_type = "";
+        public decimal art_coeff_port;
+        public decimal art_valeur_stk;
+        public int art_conditionnement;
+        public decimal art_capacite;
+        public decimal art_puaht;
+        public decimal art_pruht;
+        public int art_stock_min;
+        public int art_rayon;
+        public int art_unite_commande;
+        public decimal art_majoration;
+        public decimal art_promo;
+        public decimal art_ecotaxe;
+
+        /// <summary>
+        /// Première référence de l'article (ref_article de plus petit ra_id).
+        /// </summary>
+        public string ref0 = "";
+
+        /// <summary>
+        /// Libellé de l'article précédé de sa première référence.
+        /// </summary>
+        public string libelle_complet = "";
+
+        /// <summary>
+        /// Quantité en stock, tous stocks confondus (chargée quand le constructeur le demande).
+        /// </summary>
+        public decimal _art_stk_tot;
+
+        /// <summary>
+        /// Charge l'article art sur la connexion bd ; avec_stock ajoute le stock total.
+        /// </summary>
+        public ClassArticle(int art, bool avec_stock, ClassBD bd)
+        {
+            Charger(art, avec_stock, bd);
+        }
+
+        public ClassArticle(int art, bool avec_stock)
+            : this(art, avec_stock, new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance()))
+        {
+        }
+
+        private static decimal Dec(object o) { return o == DBNull.Value ? 0 : Convert.ToDecimal(o); }
+        private static int Ent(object o) { return o == DBNull.Value ? 0 : Convert.ToInt32(o); }
+
+        private void Charger(int art, bool avec_stock, ClassBD bd)
+        {
+            bd.Cmd.CommandText = "select * from article where art_id=@art_id_charge";
+            bd.AjouterParam("@art_id_charge", art);
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            DataTable dt = new DataTable();
+            bd.DataAdapter.Fill(dt);
+            if (dt.Rows.Count == 0) return;
+            DataRow r = dt.Rows[0];
+            art_id = art;
+            art_libelle = r["art_libelle"].ToString().Trim();
+            art_famille = Ent(r["art_famille"]);
+            art_unite = r["art_unite"].ToString().Trim();
+            art_puvttc = Dec(r["art_puvttc"]);
+            art_tva = Ent(r["art_tva"]);
+            art_code_gestion = r["art_code_gestion"].ToString().Trim();
+            art_valorisation_stock = r["art_valorisation_stock"].ToString().Trim();
+            art_date_creation = r["art_date_creation"] == DBNull.Value ? BraleZo.Variables.Class_constantes.date_nulle : Convert.ToDateTime(r["art_date_creation"]);
+            art_util = Ent(r["art_util"]);
+            art_edition = r["art_edition"].ToString().Trim();
+            art_actif = r["art_actif"].ToString().Trim();
+            art_controler = r["art_controler"].ToString().Trim();
+            art_type = r["art_type"].ToString().Trim();
+            art_coeff_port = Dec(r["art_coeff_port"]);
+            art_valeur_stk = Dec(r["art_valeur_stk"]);
+            art_conditionnement = Ent(r["art_conditionnement"]);
+            art_capacite = Dec(r["art_capacite"]);
+            art_puaht = Dec(r["art_puaht"]);
+            art_pruht = Dec(r["art_pruht"]);
+            art_stock_min = Ent(r["art_stock_min"]);
+            art_rayon = Ent(r["art_rayon"]);
+            art_unite_commande = Ent(r["art_unite_commande"]);
+            art_majoration = Dec(r["art_majoration"]);
+            art_promo = Dec(r["art_promo"]);
+            art_ecotaxe = Dec(r["art_ecotaxe"]);
+
+            bd.Cmd.CommandText = "select ra_ref from ref_article where ra_art=@art_id_charge order by ra_id";
+            dt = new DataTable();
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.Fill(dt);
+            if (dt.Rows.Count > 0) ref0 = dt.Rows[0]["ra_ref"].ToString().Trim();
+            libelle_complet = (ref0.Length > 0 ? ref0 + " " : "") + art_libelle;
+
+            if (avec_stock)
+            {
+                bd.Cmd.CommandText = "select sum(sa_qte) from stock_article where sa_art=@art_id_charge";
+                dt = new DataTable();
+                bd.DataAdapter.SelectCommand = bd.Cmd;
+                bd.DataAdapter.Fill(dt);
+                _art_stk_tot = Dec(dt.Rows[0][0]);
+            }
+        }
+
+        /// <summary>
+        /// Recalcule le prix de revient moyen pondéré (art_pruht) des articles en stock : valeur
+        /// du stock divisée par la quantité, tous stocks confondus. Les articles sans quantité ou
+        /// sans valeur gardent leur prix. message affiche l'erreur à l'écran en plus du journal.
+        /// </summary>
+        public static bool RecalculPump(bool message, DateTime date)
+        {
+            ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+            try
+            {
+                bd.Cmd.Connection.Open();
+                bd.Cmd.CommandText = "update article set art_pruht=(select sum(sa_valeur_stk)/sum(sa_qte) from stock_article where sa_art=art_id) " +
+                    " where (select sum(sa_qte) from stock_article where sa_art=art_id)>0 " +
+                    " and (select sum(sa_valeur_stk) from stock_article where sa_art=art_id)>0 ";
+                bd.Cmd.ExecuteNonQuery();
+                bd.Cmd.Connection.Close();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                if (bd.Cmd.Connection.State == ConnectionState.Open) bd.Cmd.Connection.Close();
+                if (message) MessageBox.Show("Le pump n'a pas ete évalué correctement !");
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Vérifie que les positions de stock de la fin du mois précédent existent ; sinon elles
+        /// sont prises sur le stock actuel (quantité et valeur de chaque article par stock).
+        /// </summary>
+        public static void VerifStockFinMois()
+        {
+            ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+            try
+            {
+                DateTime fin_mois = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddDays(-1);
+                bd.Cmd.Connection.Open();
+                bd.Cmd.CommandText = "if not exists (select ps_art from position_stock where ps_date=@finMois) " +
+                    " insert into position_stock (ps_art,ps_ref,ps_stock,ps_qte,ps_valeur,ps_date) " +
+                    " select sa_art,sa_ref,sa_stock,sa_qte,sa_valeur_stk,@finMois from stock_article ";
+                bd.AjouterParam("@finMois", fin_mois);
+                bd.Cmd.ExecuteNonQuery();
+                bd.Cmd.Connection.Close();
+            }
+            catch (Exception ex)
+            {
+                if (bd.Cmd.Connection.State == ConnectionState.Open) bd.Cmd.Connection.Close();
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
+            }
+        }
+    }
+}
