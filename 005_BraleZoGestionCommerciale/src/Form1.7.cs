@@ -97,6 +97,14 @@ namespace BraleZo.GestionCommerciale
     public partial class Form1 : Form
     {
         /// <summary>
+        /// Branche le choix d'un outil du ruban.
+        /// </summary>
+        partial void AbonnerToolClick()
+        {
+            this.ultraToolbarsManager1.ToolClick += this.UltraToolbarsManager1_ToolClick;
+        }
+
+        /// <summary>
         /// Handles every ribbon and menu click. The switch key must equal the tool's Key exactly,
         /// including case, accents and spacing. For example, "Réservations  labo" has two spaces.
         /// Any exception thrown by a screen's constructor, a rights lookup or a key-suffix parse

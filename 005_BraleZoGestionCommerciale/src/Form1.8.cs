@@ -466,6 +466,80 @@ namespace BraleZo.GestionCommerciale
         }
 
         /// <summary>
+        /// Branche les gestionnaires de la fenêtre, du ruban, de la barre d'état et de la minuterie
+        /// d'inactivité (celle des caisses non clôturées est branchée par Raz).
+        /// </summary>
+        partial void AbonnerEvenements()
+        {
+            this.Load += this.Form1_Load;
+            this.KeyDown += this.Form1_KeyDown;
+            this.Activated += this.Form1_Activated;
+            this.VisibleChanged += this.Form1_VisibleChanged;
+            this.FormClosed += this.Form1_FormClosed;
+            this.FormClosing += this.Form1_FormClosing;
+            this.MouseMove += this.Form1_MouseMove;
+            this.MouseClick += this.Form1_MouseClick;
+            this.Click += this.Form1_Click;
+            this.MdiChildActivate += this.Form1_MdiChildActivate;
+            this.ultraToolbarsManager1.ToolKeyDown += this.UltraToolbarsManager1_ToolKeyDown;
+            this.ultraToolbarsManager1.AfterRibbonTabSelected += this.UltraToolbarsManager1_AfterRibbonTabSelected;
+            this.ultraToolbarsManager1.AfterRibbonTabDropDown += this.UltraToolbarsManager1_AfterRibbonTabDropDown;
+            this.ultraToolbarsManager1.AfterRibbonGroupDropDown += this.UltraToolbarsManager1_AfterRibbonGroupDropDown;
+            this.ultraToolbarsManager1.AfterApplicationMenuDropDown += this.UltraToolbarsManager1_AfterApplicationMenuDropDown;
+            this.ultraToolbarsManager1.AfterRibbonGroupCloseUp += this.UltraToolbarsManager1_AfterRibbonGroupCloseUp;
+            this.ultraToolbarsManager1.AfterRibbonTabCloseUp += this.UltraToolbarsManager1_AfterRibbonTabCloseUp;
+            this.ultraToolbarsManager1.AfterApplicationMenuCloseUp += this.UltraToolbarsManager1_AfterApplicationMenuCloseUp;
+            this.ultraToolbarsManager1.BeforeToolActivate += this.UltraToolbarsManager1_BeforeToolActivate;
+            this.ultraToolbarsManager1.ToolbarModified += this.UltraToolbarsManager1_ToolbarModified;
+            this.ultraToolbarsManager1.MouseEnterElement += this.ultraToolbarsManager1_MouseEnterElement;
+            this.ultraStatusBar1.PanelDoubleClick += this.UltraStatusBar1_PanelDoubleClick;
+            this.ultraStatusBar1.ButtonClick += this.UltraStatusBar1_ButtonClick;
+            this.timer1.Tick += this.Timer1_Tick;
+        }
+
+        /// <summary>
+        /// Relance la minuterie d'inactivité : toute action de l'utilisateur repousse la
+        /// déconnexion automatique.
+        /// </summary>
+        private void ActiverTimer()
+        {
+            timer1.Stop();
+            timer1.Start();
+        }
+
+        /// <summary>
+        /// Transfert des données à la fermeture : rien à transférer depuis la fenêtre principale.
+        /// </summary>
+        private void Transfert_donnees()
+        {
+        }
+
+        /// <summary>
+        /// Déconnecte l'utilisateur : les fenêtres filles sont fermées, puis l'identification est
+        /// redemandée ; inactivite vient de la minuterie d'inactivité. Un refus ferme le programme.
+        /// </summary>
+        private void Connexion(bool inactivite)
+        {
+            timer1.Stop();
+            foreach (Form f in this.MdiChildren)
+            {
+                f.Close();
+            }
+            BraleZo.Utilisateur.Form_login fo = new BraleZo.Utilisateur.Form_login();
+            if (fo.ShowDialog() == DialogResult.OK)
+            {
+                forceClose = false;
+                BraleZo.Utilisateur.Class_var.Appliquer_couleur(this, ultraTabbedMdiManager1, ultraToolbarsManager1);
+                Raz();
+            }
+            else
+            {
+                forceClose = true;
+                Application.Exit();
+            }
+        }
+
+        /// <summary>
         /// Clean up any resources being used.
         /// </summary>
         protected override void Dispose(bool disposing)
