@@ -6,7 +6,6 @@ using Infragistics.Win;
 using BraleZo.Printings;
 using BraleZo.BD;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinCalcManager;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;

@@ -2,7 +2,6 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye.COMPTA;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
-using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
