@@ -23,7 +23,6 @@ using Infragistics.Shared;
 using static BraleZo.ComptaPaye.Class_printing;
 using BraleZo.Norme.bd;
 using BraleZo.GestionCommerciale.methode_commerciale;
-using Syncfusion.Windows.Forms.Tools;
 using System.Media;
 using Infragistics.Win;
 using System.Drawing.Printing;

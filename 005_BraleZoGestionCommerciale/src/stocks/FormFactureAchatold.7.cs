@@ -10,7 +10,6 @@ using System.Globalization;
 using BraleZo.Variables;
 using BraleZo.Outils;
 using Infragistics.Win.UltraWinEditors;
-using Syncfusion.Windows.Forms.Grid.Grouping;
 
 namespace BraleZo.GestionCommerciale.stocks
 {
