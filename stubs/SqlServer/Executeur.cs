@@ -18,6 +18,7 @@ namespace BraleZo.SqlServer
 
         NpgsqlConnection cn;
         public string Base = "master";
+        string baseInitiale;
         public EcrivainTds E;
         public bool Rpc;
         int nbTran;
@@ -66,7 +67,7 @@ namespace BraleZo.SqlServer
                     q.Parameters.AddWithValue("n", bd);
                     if (q.ExecuteScalar() == null)
                     {
-                        try { new NpgsqlCommand("create database \"" + bd.Replace("\"", "\"\"") + "\"", c).ExecuteNonQuery(); }
+                        try { CreerBase(c, bd); }
                         catch (PostgresException e) when (e.SqlState == "42P04") { }
                     }
                 }
@@ -89,6 +90,14 @@ namespace BraleZo.SqlServer
             }
         }
 
+        /// <summary>A database sorting as French does (ICU), else the cluster's default.</summary>
+        static void CreerBase(NpgsqlConnection c, string bd)
+        {
+            var nom = "\"" + bd.Replace("\"", "\"\"") + "\"";
+            try { new NpgsqlCommand("create database " + nom + " template template0 locale_provider icu icu_locale 'fr-FR' locale 'C.UTF-8'", c).ExecuteNonQuery(); }
+            catch (PostgresException e) when (e.SqlState != "42P04") { new NpgsqlCommand("create database " + nom, c).ExecuteNonQuery(); }
+        }
+
         public void Ouvrir(string bd)
         {
             bd = NomBase(bd);
@@ -98,6 +107,7 @@ namespace BraleZo.SqlServer
             cn?.Dispose();
             cn = c;
             Base = bd;
+            baseInitiale = baseInitiale ?? bd;
         }
 
         public void Dispose() { try { cn?.Dispose(); } catch { } }
@@ -139,9 +149,11 @@ namespace BraleZo.SqlServer
         public void Reinitialiser()
         {
             if (nbTran > 0) { nbTran = 0; try { Sql("rollback"); } catch { } }
-            nocount = false;
+            nocount = fmtonly = false;
+            bulk = null;
             identityInsert.Clear();
             curseurs.Clear();
+            if (baseInitiale != null && Base != baseInitiale) Ouvrir(baseInitiale);
         }
 
         // ---------- batches ----------
@@ -166,6 +178,7 @@ namespace BraleZo.SqlServer
             catch (Exception ex)
             {
                 Erreur(ex, lot);
+                Console.Error.WriteLine("erreur renvoyée : " + ex.Message.Split('\n')[0] + " :: " + (sql.Length > 400 ? sql.Substring(0, 400) + "…" : sql).Replace('\n', ' '));
                 return false;
             }
         }
@@ -447,9 +460,25 @@ namespace BraleZo.SqlServer
                         .Select(n => (a.TriggerEnforcement == TriggerEnforcement.Enable ? "enable" : "disable") + " trigger " + n));
                     break;
                 case DropIndexStatement d:
-                    sql = string.Join("; ", d.DropIndexClauses.Select(x =>
-                        "drop index if exists dbo." + Lot.Ident(x is DropIndexClause c ? c.Index.Value : ((BackwardsCompatibleDropIndexClause)x).Index.ChildIdentifier.Value)));
-                    break;
+                    // an index whose name another table's index already took was created as <table>_<index>
+                    foreach (var x in d.DropIndexClauses)
+                    {
+                        var (index, table) = x is DropIndexClause c ? (c.Index.Value, c.Object?.BaseIdentifier.Value)
+                            : (((BackwardsCompatibleDropIndexClause)x).Index.ChildIdentifier.Value, ((BackwardsCompatibleDropIndexClause)x).Index.BaseIdentifier.Value);
+                        Requete(lot, table == null ? "drop index if exists dbo." + Lot.Ident(index) : "select public.supprimer_index(" + Valeurs.Litteral(table) + ", " + Valeurs.Litteral(index) + ")", true, out _);
+                    }
+                    Done(0, -1);
+                    return;
+                case CreateIndexStatement ci:
+                    sql = lot.Racine(s, true);
+                    try { Requete(lot, sql, false, out _, 0); }
+                    catch (PostgresException e) when (e.SqlState == "42P07" && Scalaire("select 1 from pg_indexes where schemaname = 'dbo' and indexname = " + Valeurs.Litteral(Lot.Ident(ci.Name.Value).Trim('"')) + " and tablename <> " + Valeurs.Litteral(Lot.Ident(ci.OnName.BaseIdentifier.Value).Trim('"'))) != null)
+                    {
+                        var nom = lot.T(ci.Name).Trim();
+                        int k = sql.IndexOf(nom, StringComparison.Ordinal);
+                        Requete(lot, sql.Substring(0, k) + Lot.Ident(ci.OnName.BaseIdentifier.Value + "_" + ci.Name.Value) + sql.Substring(k + nom.Length), false, out _, 0);
+                    }
+                    return;
                 case AlterViewStatement v:
                     sql = "create or replace view " + lot.Racine(v.SchemaObjectName) + " as " + lot.Racine(v.SelectStatement);
                     break;
@@ -463,7 +492,7 @@ namespace BraleZo.SqlServer
                 case TruncateTableStatement tt:
                     sql = lot.Racine(s) + " restart identity";
                     break;
-                case CreateTableStatement _: case CreateIndexStatement _: case AlterTableStatement _:
+                case CreateTableStatement _: case AlterTableStatement _:
                     sql = lot.Racine(s, true);
                     break;
                 default:
@@ -471,8 +500,10 @@ namespace BraleZo.SqlServer
                     sql = lot.Racine(s);
                     break;
             }
-            Requete(lot, sql, false, out long n, Commande(s));
-            rowcount = Math.Max(n, 0);
+            if (!(s is SelectStatement || s is InsertStatement || s is UpdateStatement || s is DeleteStatement)) lock (domaines) domaines.Clear();
+            forces = Forces(s);
+            try { Requete(lot, sql, false, out long n0, Commande(s)); rowcount = Math.Max(n0, 0); }
+            finally { forces = null; }
             if (s is InsertStatement ins && identityInsert.Count > 0 && ins.InsertSpecification.Target is NamedTableReference nt && identityInsert.Contains(nt.SchemaObject.BaseIdentifier.Value))
                 Sql("select public.resync_identite('" + Lot.Ident(nt.SchemaObject.BaseIdentifier.Value).Replace("'", "''") + "')");
         }
@@ -545,6 +576,7 @@ namespace BraleZo.SqlServer
                         return;
                     }
                 case "sp_reset_connection": Reinitialiser(); return;
+                case "sp_addextendedproperty": case "sp_updateextendedproperty": case "sp_dropextendedproperty": case "sp_configure": case "sp_dboption": return;
                 case "sp_tablecollations_100": case "sp_tablecollations_90": case "sp_tablecollations":
                     Requete(lot, "select a.attnum::int as colid, a.attname::text as name, case when t.typname in ('citext', 'text', 'varchar', 'bpchar') then '\\x0c04d00000'::bytea end as tds_collation, "
                         + "case when t.typname in ('citext', 'text', 'varchar', 'bpchar') then 'French_CI_AS' end as collation from pg_attribute a join pg_type t on t.oid = a.atttypid "
@@ -615,6 +647,53 @@ namespace BraleZo.SqlServer
         }
 
         NpgsqlCommand courante;
+        string[] forces;
+
+        /// <summary>Wire types that an expression loses in PostgreSQL (CAST(... AS bit|tinyint) in the select list).</summary>
+        static string[] Forces(TSqlStatement s)
+        {
+            if (!(s is SelectStatement sel)) return null;
+            var q = sel.QueryExpression;
+            while (q is BinaryQueryExpression b) q = b.FirstQueryExpression;
+            while (q is QueryParenthesisExpression qp) q = qp.QueryExpression;
+            if (!(q is QuerySpecification qs) || !qs.SelectElements.All(x => x is SelectScalarExpression)) return null;
+            return qs.SelectElements.Select(x => TypeForce(((SelectScalarExpression)x).Expression, qs, 0)).ToArray();
+        }
+
+        static string TypeForce(ScalarExpression e, QuerySpecification qs, int prof)
+        {
+            if (prof > 10) return null;
+            while (e is ParenthesisExpression pe) e = pe.Expression;
+            switch (e)
+            {
+                case CastCall cc: return Force(cc.DataType);
+                case ConvertCall cv: return Force(cv.DataType);
+                case SearchedCaseExpression sc: return sc.WhenClauses.Select(w => TypeForce(w.ThenExpression, qs, prof + 1)).FirstOrDefault(x => x != null) ?? (sc.ElseExpression != null ? TypeForce(sc.ElseExpression, qs, prof + 1) : null);
+                case SimpleCaseExpression sc: return sc.WhenClauses.Select(w => TypeForce(w.ThenExpression, qs, prof + 1)).FirstOrDefault(x => x != null) ?? (sc.ElseExpression != null ? TypeForce(sc.ElseExpression, qs, prof + 1) : null);
+                case ColumnReferenceExpression cr when cr.MultiPartIdentifier != null && qs.FromClause != null:
+                    {
+                        var ids = cr.MultiPartIdentifier.Identifiers;
+                        var col = ids.Last().Value;
+                        foreach (var d in qs.FromClause.TableReferences.OfType<QueryDerivedTable>())
+                        {
+                            if (ids.Count > 1 && !string.Equals(d.Alias?.Value, ids[ids.Count - 2].Value, StringComparison.OrdinalIgnoreCase)) continue;
+                            var q = d.QueryExpression;
+                            while (q is BinaryQueryExpression b) q = b.FirstQueryExpression;
+                            if (!(q is QuerySpecification sq)) continue;
+                            var el = sq.SelectElements.OfType<SelectScalarExpression>().FirstOrDefault(x => string.Equals(x.ColumnName?.Value, col, StringComparison.OrdinalIgnoreCase));
+                            if (el != null) return TypeForce(el.Expression, sq, prof + 1);
+                        }
+                        return null;
+                    }
+                default: return null;
+            }
+        }
+
+        static string Force(DataTypeReference dt)
+        {
+            var o = (dt as SqlDataTypeReference)?.SqlDataTypeOption;
+            return o == SqlDataTypeOption.Bit ? "tbit" : o == SqlDataTypeOption.TinyInt ? "tinyint" : null;
+        }
 
         NpgsqlDataReader Lancer(NpgsqlCommand c)
         {
@@ -681,6 +760,8 @@ namespace BraleZo.SqlServer
                 if (pe.Length == 2) int.TryParse(pe[1], out echelles[i]);
                 types[i] = (types[i].Substring(0, k) + types[i].Substring(types[i].IndexOf(')') + 1)).Trim();
             }
+            if (forces != null)
+                for (int i = 0; i < n && i < forces.Length; i++) if (forces[i] != null && types[i] == "smallint") types[i] = forces[i];
             if (types.Contains("smallint"))
             {
                 var schema = r.GetColumnSchema();
@@ -808,7 +889,7 @@ namespace BraleZo.SqlServer
             {
                 c.Open();
                 new NpgsqlCommand("drop database if exists \"" + bd + "\" with (force)", c).ExecuteNonQuery();
-                new NpgsqlCommand("create database \"" + bd + "\"", c).ExecuteNonQuery();
+                CreerBase(c, bd);
             }
             lock (basesPretes) basesPretes.Remove(bd);
             Programme("pg_restore", "-h", "127.0.0.1", "-p", PgPort.ToString(), "-U", "postgres", "--no-owner", "-d", bd, chemin);

@@ -150,8 +150,10 @@ namespace BraleZo.SqlServer
                             var nom = NomJeton(j);
                             int s = Suivant(i, fin);
                             if (Est(s, TSqlTokenType.Dot) && Est(Suivant(s, fin), TSqlTokenType.Dot)) { i = Suivant(s, fin); break; } // base..table
-                            if (Est(s, TSqlTokenType.Dot) && EstMot(Suivant(s, fin), "dbo") && !nom.Equals("dbo", StringComparison.OrdinalIgnoreCase)) { i = s; break; } // base.dbo.table
+                            if (Est(s, TSqlTokenType.Dot) && (EstMot(Suivant(s, fin), "dbo") || EstMot(Suivant(s, fin), "sys") || EstMot(Suivant(s, fin), "information_schema"))
+                                && !nom.Equals("dbo", StringComparison.OrdinalIgnoreCase) && !nom.Equals("sys", StringComparison.OrdinalIgnoreCase)) { i = s; break; } // base.dbo.table
                             if (Ddl && nom.Equals("TEXTIMAGE_ON", StringComparison.OrdinalIgnoreCase)) { i = s; break; }
+                            if (Ddl && nom.Equals("ROWGUIDCOL", StringComparison.OrdinalIgnoreCase)) break;
                             if (nom.Equals("information_schema", StringComparison.OrdinalIgnoreCase)) { sb.Append("isc"); break; }
                             sb.Append(Ident(nom));
                             break;
@@ -214,10 +216,21 @@ namespace BraleZo.SqlServer
                             sb.Append(j.Text);
                             break;
                         }
-                    case TSqlTokenType.Bang:
-                        sb.Append(j.Text);
+                    case TSqlTokenType.HexLiteral:
+                        sb.Append("'\\x" + j.Text.Substring(2) + "'::bytea");
                         break;
+                    case TSqlTokenType.Collate:
+                        i = Suivant(i, fin);
+                        break;
+                    case TSqlTokenType.Not:
+                        {
+                            int s1 = Suivant(i, fin), s2 = Suivant(s1, fin);
+                            if (Ddl && Est(s1, TSqlTokenType.For) && EstMot(s2, "REPLICATION")) { i = s2; break; }
+                            sb.Append(j.Text);
+                            break;
+                        }
                     default:
+                        if (Ddl && j.Text.Equals("ROWGUIDCOL", StringComparison.OrdinalIgnoreCase)) break;
                         sb.Append(j.Text == "^" ? "#" : j.Text);
                         break;
                 }
@@ -326,7 +339,7 @@ namespace BraleZo.SqlServer
                         case "char": case "nchar": return "chr(" + string.Join(", ", args) + ")";
                         case "getdate": case "getutcdate": case "sysdatetime": case "len": case "charindex": case "space": case "replicate": case "newid":
                         case "isnumeric": case "db_name": case "db_id": case "object_id": case "object_name": case "scope_identity": case "year": case "month": case "day":
-                        case "datalength": case "serverproperty": case "suser_sname": case "user_name": case "host_name": case "ident_current": case "str": case "eomonth":
+                        case "datalength": case "serverproperty": case "col_length": case "objectproperty": case "suser_sname": case "user_name": case "host_name": case "ident_current": case "str": case "eomonth":
                             return "public." + nom + "(" + string.Join(", ", args) + ")";
                         case "round":
                             return (args.Count == 3 ? "public.round(" : "round(") + string.Join(", ", args) + ")";
@@ -346,6 +359,14 @@ namespace BraleZo.SqlServer
             public override void Visit(IIfCall c) => l.Remplacer(c, () => "(case when " + l.T(c.Predicate) + " then " + l.T(c.ThenExpression) + " else " + l.T(c.ElseExpression) + " end)");
             public override void Visit(LeftFunctionCall c) => l.Remplacer(c, () => "left(" + string.Join(", ", c.Parameters.Select((p, i) => i == 0 ? "(" + l.T(p).Trim() + ")::text" : l.T(p).Trim())) + ")");
             public override void Visit(RightFunctionCall c) => l.Remplacer(c, () => "right(" + string.Join(", ", c.Parameters.Select((p, i) => i == 0 ? "(" + l.T(p).Trim() + ")::text" : l.T(p).Trim())) + ")");
+
+            public override void Visit(UnqualifiedJoin u)
+            {
+                if (u.UnqualifiedJoinType == UnqualifiedJoinType.OuterApply)
+                    l.Remplacer(u, () => l.T(u.FirstTableReference).Trim() + " left join lateral " + l.T(u.SecondTableReference).Trim() + " on true");
+                else if (u.UnqualifiedJoinType == UnqualifiedJoinType.CrossApply)
+                    l.Remplacer(u, () => l.T(u.FirstTableReference).Trim() + " cross join lateral " + l.T(u.SecondTableReference).Trim());
+            }
 
             public override void Visit(PivotedTableReference pv)
             {
@@ -369,7 +390,7 @@ namespace BraleZo.SqlServer
                 if (q.TopRowFilter == null) return;
                 var top = q.TopRowFilter;
                 l.Remplacer(top, () => "");
-                l.Ajouter(q.LastTokenIndex, () => " limit " + l.T(top.Expression).Trim());
+                if (!top.Percent) l.Ajouter(q.LastTokenIndex, () => " limit " + l.T(top.Expression).Trim());
             }
 
             public override void Visit(ColumnDefinition c)

@@ -31,6 +31,18 @@ do $$ begin
   create operator public.<> (leftarg = text, rightarg = ext.citext, function = public.ci_ne, negator = operator(public.=), restrict = neqsel, join = neqjoinsel);
 exception when duplicate_function or duplicate_object then null; end $$;
 
+-- A string compared with a number is read as a number, as SQL Server converts it.
+create or replace function public.num_eq(ext.citext, numeric) returns boolean language sql immutable as $$ select case when $1::text ~ '^\s*[-+]?(\d+\.?\d*|\.\d+)\s*$' then $1::text::numeric = $2 else false end $$;
+create or replace function public.num_ne(ext.citext, numeric) returns boolean language sql immutable as $$ select not public.num_eq($1, $2) $$;
+create or replace function public.num_eq(numeric, ext.citext) returns boolean language sql immutable as $$ select public.num_eq($2, $1) $$;
+create or replace function public.num_ne(numeric, ext.citext) returns boolean language sql immutable as $$ select not public.num_eq($2, $1) $$;
+do $$ begin
+  create operator public.= (leftarg = ext.citext, rightarg = numeric, function = public.num_eq, negator = operator(public.<>));
+  create operator public.<> (leftarg = ext.citext, rightarg = numeric, function = public.num_ne, negator = operator(public.=));
+  create operator public.= (leftarg = numeric, rightarg = ext.citext, function = public.num_eq, negator = operator(public.<>));
+  create operator public.<> (leftarg = numeric, rightarg = ext.citext, function = public.num_ne, negator = operator(public.=));
+exception when duplicate_function or duplicate_object then null; end $$;
+
 -- String '+', datetime + days.
 create or replace function public.plus_jours(timestamp, integer) returns timestamp language sql immutable as $$ select $1 + $2 * interval '1 day' $$;
 create or replace function public.moins_jours(timestamp, integer) returns timestamp language sql immutable as $$ select $1 - $2 * interval '1 day' $$;
@@ -129,7 +141,10 @@ create or replace function public.cvt_date(text, integer) returns timestamp lang
     when coalesce($2, 0) in (1, 101, 10, 110) then to_timestamp($1, public.format_style($2))::timestamp
     when coalesce($2, 0) in (12, 112) then to_timestamp($1, public.format_style($2))::timestamp
     else $1::timestamp end $$;
-create or replace function public.cvt_bit(anyelement) returns public.tbit language sql immutable as $$ select case when $1 is null then null when $1::text in ('0', 'false', 'False', 'f') then 0 else 1 end::smallint $$;
+drop function if exists public.cvt_bit(anyelement);
+create or replace function public.cvt_bit(text) returns public.tbit language sql immutable as $$ select case when $1 is null then null when lower(btrim($1)) in ('0', 'false') then 0 else 1 end::smallint $$;
+create or replace function public.cvt_bit(numeric) returns public.tbit language sql immutable as $$ select case when $1 is null then null when $1 = 0 then 0 else 1 end::smallint $$;
+create or replace function public.cvt_bit(boolean) returns public.tbit language sql immutable as $$ select $1::int::smallint $$;
 
 -- Other built-ins the code calls.
 create or replace function public.len(text) returns integer language sql immutable as $$ select length(rtrim($1)) $$;
@@ -160,6 +175,10 @@ create or replace function public.object_id(text) returns integer language sql s
     (select oid::bigint::int from pg_trigger where tgname = public.nom_objet($1) and not tgisinternal limit 1),
     (select c.oid::bigint::int from pg_constraint c join pg_namespace n on n.oid = c.connamespace where c.conname = public.nom_objet($1) and n.nspname = 'dbo' limit 1)) $$;
 create or replace function public.object_id(text, text) returns integer language sql stable as $$ select public.object_id($1) $$;
+create or replace function public.objectproperty(integer, text) returns integer language sql stable as $$
+  select case lower($2) when 'isusertable' then (select (relkind = 'r')::int from pg_class where oid = $1::bigint::oid)
+    when 'istrigger' then (select 1 from pg_trigger where oid = $1::bigint::oid)
+    when 'isview' then (select (relkind = 'v')::int from pg_class where oid = $1::bigint::oid) else null end $$;
 create or replace function public.object_name(integer) returns text language sql stable as $$
   select coalesce((select relname::text from pg_class where oid = $1::bigint::oid), (select tgname::text from pg_trigger where oid = $1::bigint::oid)) $$;
 create or replace function public.serverproperty(text) returns text language sql stable as $$
@@ -168,6 +187,10 @@ create or replace function public.serverproperty(text) returns text language sql
 create or replace function public.ident_current(text) returns bigint language sql stable as $$
   select last_value from pg_sequences where sequencename = (select split_part(pg_get_serial_sequence('dbo.' || public.nom_objet($1), a.attname), '.', 2)
     from pg_attribute a where a.attrelid = ('dbo.' || public.nom_objet($1))::regclass and a.attidentity <> '' limit 1) $$;
+
+create or replace function public.col_length(t text, c text) returns integer language sql stable as $$
+  select (case when a.attlen > 0 then a.attlen when a.atttypmod > 4 then a.atttypmod - 4 else -1 end)::int from pg_attribute a
+  where a.attrelid = to_regclass('dbo.' || quote_ident(public.nom_objet(t))) and a.attname = lower(c) and not a.attisdropped $$;
 
 -- System catalogs the code reads.
 create or replace view sys.databases as
@@ -242,6 +265,16 @@ create or replace view isc.referential_constraints as
     update_rule::ext.citext, delete_rule::ext.citext
   from information_schema.referential_constraints where constraint_schema = 'dbo';
 create or replace view isc.schemata as select catalog_name::ext.citext, schema_name::ext.citext from information_schema.schemata;
+
+-- DROP INDEX i ON t: the index of that table, named i or t_i.
+create or replace function public.supprimer_index(t text, i text) returns void language plpgsql as $$
+declare n text;
+begin
+  for n in select indexname from pg_indexes where schemaname = 'dbo' and tablename = public.nom_objet(t)
+      and indexname in (public.nom_objet(i), public.nom_objet(t) || '_' || public.nom_objet(i)) loop
+    execute format('drop index dbo.%I', n);
+  end loop;
+end $$;
 
 -- IDENTITY: SET IDENTITY_INSERT ... OFF and DBCC CHECKIDENT.
 create or replace function public.colonne_identite(t text) returns text language sql stable as $$
