@@ -274,7 +274,8 @@ namespace BraleZo.GestionCommerciale
                 DataRow dr = dt.Rows[0];
 
                 option_caisse = dr["param_caisse"].ToString().Trim().ToUpper();
-                caisse = option_caisse == "M" || option_caisse == "J";
+                // M (manuelle), J (journalière) ; P : pas de gestion de caisse.
+                caisse = option_caisse != "P";
                 option_sous_caisse = dr["param_sous_caisse"].ToString().Trim().ToUpper();
                 if (option_sous_caisse == "") option_sous_caisse = "N";
                 paye = Oui(dr, "param_paye");

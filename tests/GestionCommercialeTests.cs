@@ -1,0 +1,63 @@
+using System;
+using BraleZo.BD;
+using BraleZo.ComptaPaye;
+using BraleZo.ComptaPaye.DIVERS;
+using BraleZo.GestionCommerciale;
+using Xunit;
+using Class_var = BraleZo.GestionCommerciale.Class_var;
+
+namespace BraleZo.Tests
+{
+    /// <summary>
+    /// Chargements du démarrage de la gestion commerciale, par son propre code, sur une base que
+    /// Form_maj.Maj a créée (stand-in SQL Server).
+    /// </summary>
+    public class GestionCommercialeTests : IClassFixture<BaseComptaPaye>
+    {
+        private readonly BaseComptaPaye b;
+
+        public GestionCommercialeTests(BaseComptaPaye b)
+        {
+            this.b = b;
+            // Comme Form_config_poste.Charger_infos_config : la base du poste devient celle de
+            // tous les modules.
+            Class_var.Set_type("sql");
+            Class_var.Set_serveur("127.0.0.1");
+            Class_var.Set_instance("SQLEXPRESS");
+            Class_var.Set_catalog(b.Catalog);
+            ClassBD bd = b.Bd();
+            Form_maj.Maj(ref bd);
+        }
+
+        [Fact]
+        public void Parametres_societe_et_agence_lus_au_demarrage()
+        {
+            Assert.Equal(b.Catalog, BraleZo.ComptaPaye.Class_var.Get_catalog());
+
+            b.Executer("update parametrage set param_caisse='J', param_sous_caisse='S', param_reglement='O', " +
+                "param_echap_caisse=3, param_cli_repertoire='N', param_id_article_inconnu=12 where param_id=1");
+            Class_params.Charger_params();
+            Assert.True(Class_params.caisse);
+            Assert.Equal("S", Class_params.option_sous_caisse);
+            Assert.True(Class_params._reglement);
+            Assert.Equal(3, Class_params._niveau_echap);
+            Assert.False(Class_params._client_repertoire);
+            Assert.Equal(12, Class_params.id_article_inconnu);
+
+            // La ligne de paramétrage la plus récente l'emporte : P, pas de gestion de caisse.
+            b.Executer("insert into parametrage (param_id,param_date_application,param_agence,param_soc,param_util,param_caisse,param_sous_caisse) " +
+                "values (2,'20260101',1,1,1,'P','N')");
+            Class_params.Charger_params();
+            Assert.False(Class_params.caisse);
+            Assert.Equal("N", Class_params.option_sous_caisse);
+
+            Class_societe.Charger_infos_soc();
+            Assert.Equal(1, Class_societe._id);
+            Assert.Equal("SOCIETE DEMO", Class_societe._nom_courant);
+
+            Class_params.ChargerTva();
+            Class_params.ChargerUtils();
+            Assert.Equal("admin", Class_params.dt_utils.Rows[0]["util_login"].ToString().Trim());
+        }
+    }
+}
