@@ -459,6 +459,30 @@ namespace BraleZo.GestionCommerciale
             }
         }
 
+        /// <summary>
+        /// Prix arrondi au centime (la moitié s'arrondit en s'éloignant de zéro).
+        /// </summary>
+        public static decimal Arrondir(decimal valeur)
+        {
+            return Math.Round(valeur, 2, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>
+        /// Valeur arrondie au nombre de décimales donné.
+        /// </summary>
+        public static decimal Arrondir(decimal valeur, int decimales)
+        {
+            return Math.Round(valeur, decimales, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>
+        /// Quantité arrondie au demi supérieur (1,2 donne 1,5 ; 1,6 donne 2).
+        /// </summary>
+        public static decimal ArrondirSup50Centieme(decimal quantite)
+        {
+            return Math.Ceiling(quantite * 2) / 2;
+        }
+
         public static DataTable TableTVA(int tva)
         {
             return Lire("select * from tva where tva_id=@id", "@id", tva);
