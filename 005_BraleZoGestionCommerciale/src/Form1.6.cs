@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinToolbars;
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Version = System.Version;
 
 namespace BraleZo.GestionCommerciale
 {

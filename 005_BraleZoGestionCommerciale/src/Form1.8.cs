@@ -12,6 +12,7 @@ using BraleZo.Utilisateur;
 using AutoUpdaterDotNET;
 using Application = System.Windows.Forms.Application;
 using Keys = System.Windows.Forms.Keys;
+using Version = System.Version;
 
 namespace BraleZo.GestionCommerciale
 {

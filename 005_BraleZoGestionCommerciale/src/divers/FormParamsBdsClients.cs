@@ -3,6 +3,7 @@ namespace BraleZo.GestionCommerciale.divers
     using BraleZo.BD;
     using BraleZo.ComptaPaye;
     using BraleZo.GestionCommerciale;
+    using Class_var = BraleZo.GestionCommerciale.Class_var;
     using BraleZo.GestionCommerciale.datasets;
     using BraleZo.GestionCommerciale.societe_parametres;
     using BraleZo.RecupErreur;
