@@ -11,6 +11,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinDataSource;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using BraleZo.BD;
 using Infragistics.Win.Misc;
 

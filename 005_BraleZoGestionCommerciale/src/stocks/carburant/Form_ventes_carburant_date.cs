@@ -16,6 +16,7 @@ using BraleZo.ComptaPaye;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 namespace BraleZo.GestionCommerciale.stocks.carburant

@@ -12,6 +12,7 @@ using BraleZo.GestionCommerciale;
 using System.Data.SqlClient;
 using BraleZo.RecupErreur;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using Infragistics.Win;
 using System.Data.Common;
 
