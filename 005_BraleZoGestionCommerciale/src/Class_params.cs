@@ -257,8 +257,14 @@ namespace BraleZo.GestionCommerciale
 
         private static int Entier(DataRow dr, string colonne, int defaut)
         {
-            int v;
-            return int.TryParse(dr[colonne].ToString().Trim(), out v) ? v : defaut;
+            object o = dr[colonne];
+            if (o == DBNull.Value) return defaut;
+            if (o is string)
+            {
+                int v;
+                return int.TryParse(((string)o).Trim(), out v) ? v : defaut;
+            }
+            return Convert.ToInt32(o);
         }
 
         /// <summary>
@@ -481,6 +487,30 @@ namespace BraleZo.GestionCommerciale
         public static decimal ArrondirSup50Centieme(decimal quantite)
         {
             return Math.Ceiling(quantite * 2) / 2;
+        }
+
+        /// <summary>
+        /// Comptes de remise en banque des espèces et des chèques (table remise_cheques_especes).
+        /// </summary>
+        public static void ChargerParamsPosteRemisesChequesEspeces()
+        {
+            DataTable dt = Lire("select rmc_poste_especes,rmc_poste_cheques from remise_cheques_especes");
+            if (dt.Rows.Count == 0) return;
+            poste_remise_especes = Entier(dt.Rows[0], "rmc_poste_especes", 0);
+            poste_remise_cheques = Entier(dt.Rows[0], "rmc_poste_cheques", 0);
+        }
+
+        /// <summary>
+        /// Compresse le fichier source en gzip dans le fichier destination (écrasé).
+        /// </summary>
+        public static void Compresse(string source, string destination)
+        {
+            using (System.IO.FileStream entree = System.IO.File.OpenRead(source))
+            using (System.IO.FileStream sortie = System.IO.File.Create(destination))
+            using (System.IO.Compression.GZipStream gz = new System.IO.Compression.GZipStream(sortie, System.IO.Compression.CompressionMode.Compress))
+            {
+                entree.CopyTo(gz);
+            }
         }
 
         public static DataTable TableTVA(int tva)
