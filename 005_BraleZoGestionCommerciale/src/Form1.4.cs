@@ -17,6 +17,7 @@ using BraleZo.Printings;
 using BraleZo.RecupErreur;
 
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 

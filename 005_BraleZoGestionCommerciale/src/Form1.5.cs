@@ -9,6 +9,7 @@ using BraleZo.ComptaPaye;
 using BraleZo.BD;
 using BraleZo.Data.Modele;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale
 {

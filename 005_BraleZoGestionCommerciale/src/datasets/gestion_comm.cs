@@ -9,69 +9,69 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class gestion_comm : DataSet
     {
-        public partial class rech_articleDataTable : DataTable { public rech_articleDataTable() : base("rech_article") { } }
-        public partial class agenceDataTable : DataTable { public agenceDataTable() : base("agence") { } }
-        public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } }
-        public partial class bon_liv_venteDataTable : DataTable { public bon_liv_venteDataTable() : base("bon_liv_vente") { } }
-        public partial class Bon_livraisonDataTable : DataTable { public Bon_livraisonDataTable() : base("Bon_livraison") { } }
-        public partial class caisseDataTable : DataTable { public caisseDataTable() : base("caisse") { } }
-        public partial class cheque_encaissDataTable : DataTable { public cheque_encaissDataTable() : base("cheque_encaiss") { } }
-        public partial class client_creditDataTable : DataTable { public client_creditDataTable() : base("client_credit") { } }
-        public partial class commentaire_facDataTable : DataTable { public commentaire_facDataTable() : base("commentaire_fac") { } }
-        public partial class conditionnementDataTable : DataTable { public conditionnementDataTable() : base("conditionnement") { } }
-        public partial class couleurDataTable : DataTable { public couleurDataTable() : base("couleur") { } }
-        public partial class dispatchDataTable : DataTable { public dispatchDataTable() : base("dispatch") { } }
-        public partial class ecriture_comptableDataTable : DataTable { public ecriture_comptableDataTable() : base("ecriture_comptable") { } }
-        public partial class elem_achatDataTable : DataTable { public elem_achatDataTable() : base("elem_achat") { } }
-        public partial class elem_bl_facDataTable : DataTable { public elem_bl_facDataTable() : base("elem_bl_fac") { } }
-        public partial class elem_bl_venteDataTable : DataTable { public elem_bl_venteDataTable() : base("elem_bl_vente") { } }
-        public partial class elem_bonDataTable : DataTable { public elem_bonDataTable() : base("elem_bon") { } }
-        public partial class elem_dispatchDataTable : DataTable { public elem_dispatchDataTable() : base("elem_dispatch") { } }
-        public partial class elem_fac_venteDataTable : DataTable { public elem_fac_venteDataTable() : base("elem_fac_vente") { } }
-        public partial class elem_inventaireDataTable : DataTable { public elem_inventaireDataTable() : base("elem_inventaire") { } }
-        public partial class elem_promoDataTable : DataTable { public elem_promoDataTable() : base("elem_promo") { } }
-        public partial class facture_achatDataTable : DataTable { public facture_achatDataTable() : base("facture_achat") { } }
-        public partial class facture_venteDataTable : DataTable { public facture_venteDataTable() : base("facture_vente") { } }
-        public partial class famille_tailleDataTable : DataTable { public famille_tailleDataTable() : base("famille_taille") { } }
-        public partial class familleDataTable : DataTable { public familleDataTable() : base("famille") { } }
-        public partial class fournisseurDataTable : DataTable { public fournisseurDataTable() : base("fournisseur") { } }
-        public partial class groupeDataTable : DataTable { public groupeDataTable() : base("groupe") { } }
-        public partial class inventaireDataTable : DataTable { public inventaireDataTable() : base("inventaire") { } }
-        public partial class journal_comptableDataTable : DataTable { public journal_comptableDataTable() : base("journal_comptable") { } }
-        public partial class JOURNAL_TRANSFERT_DONNEESDataTable : DataTable { public JOURNAL_TRANSFERT_DONNEESDataTable() : base("JOURNAL_TRANSFERT_DONNEES") { } }
-        public partial class liste_bl_facDataTable : DataTable { public liste_bl_facDataTable() : base("liste_bl_fac") { } }
-        public partial class magasin_dispatchDataTable : DataTable { public magasin_dispatchDataTable() : base("magasin_dispatch") { } }
-        public partial class mem_artDataTable : DataTable { public mem_artDataTable() : base("mem_art") { } }
-        public partial class mem_venteDataTable : DataTable { public mem_venteDataTable() : base("mem_vente") { } }
-        public partial class mode_reglementDataTable : DataTable { public mode_reglementDataTable() : base("mode_reglement") { } }
-        public partial class modif_stock_articleDataTable : DataTable { public modif_stock_articleDataTable() : base("modif_stock_article") { } }
-        public partial class PARAMETRAGEDataTable : DataTable { public PARAMETRAGEDataTable() : base("PARAMETRAGE") { } }
-        public partial class personneDataTable : DataTable { public personneDataTable() : base("personne") { } }
-        public partial class plan_analytiqueDataTable : DataTable { public plan_analytiqueDataTable() : base("plan_analytique") { } }
-        public partial class plan_comptableDataTable : DataTable { public plan_comptableDataTable() : base("plan_comptable") { } }
-        public partial class promotionDataTable : DataTable { public promotionDataTable() : base("promotion") { } }
-        public partial class prop_vetementDataTable : DataTable { public prop_vetementDataTable() : base("prop_vetement") { } }
-        public partial class ref_articleDataTable : DataTable { public ref_articleDataTable() : base("ref_article") { } }
-        public partial class reglementDataTable : DataTable { public reglementDataTable() : base("reglement") { } }
-        public partial class remise_clientDataTable : DataTable { public remise_clientDataTable() : base("remise_client") { } }
-        public partial class societeDataTable : DataTable { public societeDataTable() : base("societe") { } }
-        public partial class sous_caisseDataTable : DataTable { public sous_caisseDataTable() : base("sous_caisse") { } }
-        public partial class stock_articleDataTable : DataTable { public stock_articleDataTable() : base("stock_article") { } }
-        public partial class stockDataTable : DataTable { public stockDataTable() : base("stock") { } }
-        public partial class tailleDataTable : DataTable { public tailleDataTable() : base("taille") { } }
-        public partial class transfert_articleDataTable : DataTable { public transfert_articleDataTable() : base("transfert_article") { } }
-        public partial class TVADataTable : DataTable { public TVADataTable() : base("TVA") { } }
-        public partial class uniteDataTable : DataTable { public uniteDataTable() : base("unite") { } }
-        public partial class utilisateurDataTable : DataTable { public utilisateurDataTable() : base("utilisateur") { } }
-        public partial class vente_vetementDataTable : DataTable { public vente_vetementDataTable() : base("vente_vetement") { } }
-        public partial class venteDataTable : DataTable { public venteDataTable() : base("vente") { } }
-        public partial class exercice_comptableDataTable : DataTable { public exercice_comptableDataTable() : base("exercice_comptable") { } }
-        public partial class client_credit_soldeDataTable : DataTable { public client_credit_soldeDataTable() : base("client_credit_solde") { } }
-        public partial class mvt_caisseDataTable : DataTable { public mvt_caisseDataTable() : base("mvt_caisse") { } }
-        public partial class BANQUE_societeDataTable : DataTable { public BANQUE_societeDataTable() : base("BANQUE_societe") { } }
-        public partial class un_articleDataTable : DataTable { public un_articleDataTable() : base("un_article") { } }
-        public partial class indice_CARBURANTDataTable : DataTable { public indice_CARBURANTDataTable() : base("indice_CARBURANT") { } }
-        public partial class elem_LOTDataTable : DataTable { public elem_LOTDataTable() : base("elem_LOT") { } }
+        public partial class rech_articleDataTable : DataTable { public rech_articleDataTable() : base("rech_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class agenceDataTable : DataTable { public agenceDataTable() : base("agence") { } public int Count { get { return Rows.Count; } } }
+        public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } public int Count { get { return Rows.Count; } } }
+        public partial class bon_liv_venteDataTable : DataTable { public bon_liv_venteDataTable() : base("bon_liv_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class Bon_livraisonDataTable : DataTable { public Bon_livraisonDataTable() : base("Bon_livraison") { } public int Count { get { return Rows.Count; } } }
+        public partial class caisseDataTable : DataTable { public caisseDataTable() : base("caisse") { } public int Count { get { return Rows.Count; } } }
+        public partial class cheque_encaissDataTable : DataTable { public cheque_encaissDataTable() : base("cheque_encaiss") { } public int Count { get { return Rows.Count; } } }
+        public partial class client_creditDataTable : DataTable { public client_creditDataTable() : base("client_credit") { } public int Count { get { return Rows.Count; } } }
+        public partial class commentaire_facDataTable : DataTable { public commentaire_facDataTable() : base("commentaire_fac") { } public int Count { get { return Rows.Count; } } }
+        public partial class conditionnementDataTable : DataTable { public conditionnementDataTable() : base("conditionnement") { } public int Count { get { return Rows.Count; } } }
+        public partial class couleurDataTable : DataTable { public couleurDataTable() : base("couleur") { } public int Count { get { return Rows.Count; } } }
+        public partial class dispatchDataTable : DataTable { public dispatchDataTable() : base("dispatch") { } public int Count { get { return Rows.Count; } } }
+        public partial class ecriture_comptableDataTable : DataTable { public ecriture_comptableDataTable() : base("ecriture_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_achatDataTable : DataTable { public elem_achatDataTable() : base("elem_achat") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_bl_facDataTable : DataTable { public elem_bl_facDataTable() : base("elem_bl_fac") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_bl_venteDataTable : DataTable { public elem_bl_venteDataTable() : base("elem_bl_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_bonDataTable : DataTable { public elem_bonDataTable() : base("elem_bon") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_dispatchDataTable : DataTable { public elem_dispatchDataTable() : base("elem_dispatch") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_fac_venteDataTable : DataTable { public elem_fac_venteDataTable() : base("elem_fac_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_inventaireDataTable : DataTable { public elem_inventaireDataTable() : base("elem_inventaire") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_promoDataTable : DataTable { public elem_promoDataTable() : base("elem_promo") { } public int Count { get { return Rows.Count; } } }
+        public partial class facture_achatDataTable : DataTable { public facture_achatDataTable() : base("facture_achat") { } public int Count { get { return Rows.Count; } } }
+        public partial class facture_venteDataTable : DataTable { public facture_venteDataTable() : base("facture_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class famille_tailleDataTable : DataTable { public famille_tailleDataTable() : base("famille_taille") { } public int Count { get { return Rows.Count; } } }
+        public partial class familleDataTable : DataTable { public familleDataTable() : base("famille") { } public int Count { get { return Rows.Count; } } }
+        public partial class fournisseurDataTable : DataTable { public fournisseurDataTable() : base("fournisseur") { } public int Count { get { return Rows.Count; } } }
+        public partial class groupeDataTable : DataTable { public groupeDataTable() : base("groupe") { } public int Count { get { return Rows.Count; } } }
+        public partial class inventaireDataTable : DataTable { public inventaireDataTable() : base("inventaire") { } public int Count { get { return Rows.Count; } } }
+        public partial class journal_comptableDataTable : DataTable { public journal_comptableDataTable() : base("journal_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class JOURNAL_TRANSFERT_DONNEESDataTable : DataTable { public JOURNAL_TRANSFERT_DONNEESDataTable() : base("JOURNAL_TRANSFERT_DONNEES") { } public int Count { get { return Rows.Count; } } }
+        public partial class liste_bl_facDataTable : DataTable { public liste_bl_facDataTable() : base("liste_bl_fac") { } public int Count { get { return Rows.Count; } } }
+        public partial class magasin_dispatchDataTable : DataTable { public magasin_dispatchDataTable() : base("magasin_dispatch") { } public int Count { get { return Rows.Count; } } }
+        public partial class mem_artDataTable : DataTable { public mem_artDataTable() : base("mem_art") { } public int Count { get { return Rows.Count; } } }
+        public partial class mem_venteDataTable : DataTable { public mem_venteDataTable() : base("mem_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class mode_reglementDataTable : DataTable { public mode_reglementDataTable() : base("mode_reglement") { } public int Count { get { return Rows.Count; } } }
+        public partial class modif_stock_articleDataTable : DataTable { public modif_stock_articleDataTable() : base("modif_stock_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class PARAMETRAGEDataTable : DataTable { public PARAMETRAGEDataTable() : base("PARAMETRAGE") { } public int Count { get { return Rows.Count; } } }
+        public partial class personneDataTable : DataTable { public personneDataTable() : base("personne") { } public int Count { get { return Rows.Count; } } }
+        public partial class plan_analytiqueDataTable : DataTable { public plan_analytiqueDataTable() : base("plan_analytique") { } public int Count { get { return Rows.Count; } } }
+        public partial class plan_comptableDataTable : DataTable { public plan_comptableDataTable() : base("plan_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class promotionDataTable : DataTable { public promotionDataTable() : base("promotion") { } public int Count { get { return Rows.Count; } } }
+        public partial class prop_vetementDataTable : DataTable { public prop_vetementDataTable() : base("prop_vetement") { } public int Count { get { return Rows.Count; } } }
+        public partial class ref_articleDataTable : DataTable { public ref_articleDataTable() : base("ref_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class reglementDataTable : DataTable { public reglementDataTable() : base("reglement") { } public int Count { get { return Rows.Count; } } }
+        public partial class remise_clientDataTable : DataTable { public remise_clientDataTable() : base("remise_client") { } public int Count { get { return Rows.Count; } } }
+        public partial class societeDataTable : DataTable { public societeDataTable() : base("societe") { } public int Count { get { return Rows.Count; } } }
+        public partial class sous_caisseDataTable : DataTable { public sous_caisseDataTable() : base("sous_caisse") { } public int Count { get { return Rows.Count; } } }
+        public partial class stock_articleDataTable : DataTable { public stock_articleDataTable() : base("stock_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class stockDataTable : DataTable { public stockDataTable() : base("stock") { } public int Count { get { return Rows.Count; } } }
+        public partial class tailleDataTable : DataTable { public tailleDataTable() : base("taille") { } public int Count { get { return Rows.Count; } } }
+        public partial class transfert_articleDataTable : DataTable { public transfert_articleDataTable() : base("transfert_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class TVADataTable : DataTable { public TVADataTable() : base("TVA") { } public int Count { get { return Rows.Count; } } }
+        public partial class uniteDataTable : DataTable { public uniteDataTable() : base("unite") { } public int Count { get { return Rows.Count; } } }
+        public partial class utilisateurDataTable : DataTable { public utilisateurDataTable() : base("utilisateur") { } public int Count { get { return Rows.Count; } } }
+        public partial class vente_vetementDataTable : DataTable { public vente_vetementDataTable() : base("vente_vetement") { } public int Count { get { return Rows.Count; } } }
+        public partial class venteDataTable : DataTable { public venteDataTable() : base("vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class exercice_comptableDataTable : DataTable { public exercice_comptableDataTable() : base("exercice_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class client_credit_soldeDataTable : DataTable { public client_credit_soldeDataTable() : base("client_credit_solde") { } public int Count { get { return Rows.Count; } } }
+        public partial class mvt_caisseDataTable : DataTable { public mvt_caisseDataTable() : base("mvt_caisse") { } public int Count { get { return Rows.Count; } } }
+        public partial class BANQUE_societeDataTable : DataTable { public BANQUE_societeDataTable() : base("BANQUE_societe") { } public int Count { get { return Rows.Count; } } }
+        public partial class un_articleDataTable : DataTable { public un_articleDataTable() : base("un_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class indice_CARBURANTDataTable : DataTable { public indice_CARBURANTDataTable() : base("indice_CARBURANT") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_LOTDataTable : DataTable { public elem_LOTDataTable() : base("elem_LOT") { } public int Count { get { return Rows.Count; } } }
 
         public rech_articleDataTable rech_article { get; private set; }
         public agenceDataTable agence { get; private set; }

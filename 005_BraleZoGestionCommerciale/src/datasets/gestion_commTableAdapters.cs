@@ -8,7 +8,18 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class articleTableAdapter : ClassTableAdapter { public articleTableAdapter() : base("select * from article") { } }
     public partial class bon_liv_venteTableAdapter : ClassTableAdapter { public bon_liv_venteTableAdapter() : base("select * from bon_liv_vente") { } }
     public partial class Bon_livraisonTableAdapter : ClassTableAdapter { public Bon_livraisonTableAdapter() : base("select * from bon_livraison") { } }
-    public partial class caisseTableAdapter : ClassTableAdapter { public caisseTableAdapter() : base("select * from caisse") { } }
+    public partial class caisseTableAdapter : ClassTableAdapter
+    {
+        public caisseTableAdapter() : base("select * from caisse") { }
+
+        /// <summary>
+        /// Caisses non clôturées.
+        /// </summary>
+        public int Fillnonclot(DataTable dataTable)
+        {
+            return Remplir(dataTable, "select * from caisse where cais_date_cloture is null order by cais_id");
+        }
+    }
     public partial class cheque_encaissTableAdapter : ClassTableAdapter { public cheque_encaissTableAdapter() : base("select * from cheque_encaiss") { } }
     public partial class client_creditTableAdapter : ClassTableAdapter { public client_creditTableAdapter() : base("select * from client_credit") { } }
     public partial class commentaire_facTableAdapter : ClassTableAdapter { public commentaire_facTableAdapter() : base("select * from commentaire_fac") { } }
@@ -58,7 +69,18 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class uniteTableAdapter : ClassTableAdapter { public uniteTableAdapter() : base("select * from unite") { } }
     public partial class utilisateurTableAdapter : ClassTableAdapter { public utilisateurTableAdapter() : base("select * from utilisateur") { } }
     public partial class vente_vetementTableAdapter : ClassTableAdapter { public vente_vetementTableAdapter() : base(null) { } }
-    public partial class venteTableAdapter : ClassTableAdapter { public venteTableAdapter() : base("select * from vente") { } }
+    public partial class venteTableAdapter : ClassTableAdapter
+    {
+        public venteTableAdapter() : base("select * from vente") { }
+
+        /// <summary>
+        /// Ventes d'une caisse, dans l'ordre de l'heure.
+        /// </summary>
+        public int FillByheur(DataTable dataTable, int caisse)
+        {
+            return Remplir(dataTable, "select * from vente where v_caisse=@caisse order by v_date", "@caisse", caisse);
+        }
+    }
     public partial class exercice_comptableTableAdapter : ClassTableAdapter { public exercice_comptableTableAdapter() : base("select * from exercice_comptable") { } }
     public partial class client_credit_soldeTableAdapter : ClassTableAdapter { public client_credit_soldeTableAdapter() : base(null) { } }
     public partial class mvt_caisseTableAdapter : ClassTableAdapter { public mvt_caisseTableAdapter() : base("select * from mvt_caisse") { } }
