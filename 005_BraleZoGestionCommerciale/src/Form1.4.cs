@@ -9,36 +9,15 @@ using System.Windows.Forms;
 using AutoUpdaterDotNET;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.ComptaPaye.IHM;
-using BraleZo.ComptaPaye.Outils;
-using BraleZo.ComptaPaye.IHM.eDocGed;
 using BraleZo.ComptaPaye.PAYE;
 using BraleZo.Data.Modele;
-using BraleZo.Data.Modele.CompteCourant;
-using BraleZo.GestionCommerciale.EntretienInformatique;
-using BraleZo.GestionCommerciale.RelationsClient;
-using BraleZo.GestionCommerciale.RelationsClient.Client;
-using BraleZo.GestionCommerciale.RelationsClient.Commande;
-using BraleZo.GestionCommerciale.RelationsClient.Planning;
-using BraleZo.GestionCommerciale.RelationsClient.Projet;
-using BraleZo.GestionCommerciale.Reports;
-using BraleZo.GestionCommerciale.Reports.Reports;
-using BraleZo.GestionCommerciale.RelationsFournisseurs;
-using BraleZo.GestionCommerciale.IHM;
-using BraleZo.GestionCommerciale.Outils;
-using BraleZo.GestionCommerciale.RelationsFournisseurs.Fournisseur;
-using BraleZo.GestionCommerciale.RelationsFournisseurs.Reception;
-using BraleZo.GestionFacture.IHM;
-using BraleZo.GestionFacture.Repository;
-using BraleZo.GestionFacture.Services;
 using BraleZo.Norme;
 using BraleZo.Outils;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
 
 using BraleZo.Variables;
-using eDocGED;
-using GainCAdo;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
@@ -50,29 +29,14 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Microsoft.VisualBasic;
 
-using BraleZo.GestionCommerciale.Outils.ctrForms;
-using BraleZo.GestionCommerciale.RelationsClient.Reglements;
 
-using LibWacomSignature.DataType;
-using LibWacomSignature.LibUsbDevice;
-using LibWacomSignature.SigPlus;
 using Renci.SshNet;
 using Renci.SshNet.Common;
 using Timer = System.Windows.Forms.Timer;
 using Zen.Barcode;
 
 using AxWMPLib;
-using BraleZo.ComptaPaye.Fournisseurs;
-using BraleZo.GestionCommerciale.Caisses;
-using BraleZo.GestionCommerciale.ClasseServices;
-using BraleZo.GestionCommerciale.Connexion;
 
-using BraleZo.GestionCommerciale.DetailsCommande;
-using BraleZo.GestionCommerciale.Email;
-using BraleZo.GestionCommerciale.Finance;
-using BraleZo.GestionCommerciale.GestComm.Forms;
-using BraleZo.GestionCommerciale.Parametrages;
-using BraleZo.Variables.Repository;
 using Infragistics.Win.UltraWinEditors;
 using Button = System.Windows.Forms.Button;
 using CheckBox = System.Windows.Forms.CheckBox;

@@ -2,9 +2,7 @@ using AutoUpdaterDotNET;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.ComptaPaye.DIVERS;
-using BraleZo.GestionCommerciale.caisse.outils;
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.GestionCommerciale.DIVERS;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using Infragistics.Win.UltraWinEditors;
@@ -12,6 +10,7 @@ using Infragistics.Win.UltraWinToolbars;
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Version = System.Version;
 
 namespace BraleZo.GestionCommerciale
 {

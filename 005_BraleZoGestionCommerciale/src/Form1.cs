@@ -9,7 +9,6 @@ using BraleZo.Data;
 using System.Data.OleDb;
 using Infragistics.Win.UltraWinStatusBar;
 using BraleZo.GestionCommerciale.caisse;
-using BraleZo.GestionCommerciale.params_societes;
 using System.Diagnostics.Eventing.Reader;
 using BraleZo.GestionCommerciale.societe_parametres;
 using Infragistics.Shared;

@@ -1,0 +1,208 @@
+using System;
+using System.Data;
+
+namespace BraleZo.GestionCommerciale.datasets
+{
+    /// <summary>
+    /// DataSet typé gestion_comm : une table par table du schéma que le code remplit. Les colonnes
+    /// viennent de la requête au remplissage.
+    /// </summary>
+    public partial class gestion_comm : DataSet
+    {
+        public partial class rech_articleDataTable : DataTable { public rech_articleDataTable() : base("rech_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class agenceDataTable : DataTable { public agenceDataTable() : base("agence") { } public int Count { get { return Rows.Count; } } }
+        public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } public int Count { get { return Rows.Count; } } }
+        public partial class bon_liv_venteDataTable : DataTable { public bon_liv_venteDataTable() : base("bon_liv_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class Bon_livraisonDataTable : DataTable { public Bon_livraisonDataTable() : base("Bon_livraison") { } public int Count { get { return Rows.Count; } } }
+        public partial class caisseDataTable : DataTable { public caisseDataTable() : base("caisse") { } public int Count { get { return Rows.Count; } } }
+        public partial class cheque_encaissDataTable : DataTable { public cheque_encaissDataTable() : base("cheque_encaiss") { } public int Count { get { return Rows.Count; } } }
+        public partial class client_creditDataTable : DataTable { public client_creditDataTable() : base("client_credit") { } public int Count { get { return Rows.Count; } } }
+        public partial class commentaire_facDataTable : DataTable { public commentaire_facDataTable() : base("commentaire_fac") { } public int Count { get { return Rows.Count; } } }
+        public partial class conditionnementDataTable : DataTable { public conditionnementDataTable() : base("conditionnement") { } public int Count { get { return Rows.Count; } } }
+        public partial class couleurDataTable : DataTable { public couleurDataTable() : base("couleur") { } public int Count { get { return Rows.Count; } } }
+        public partial class dispatchDataTable : DataTable { public dispatchDataTable() : base("dispatch") { } public int Count { get { return Rows.Count; } } }
+        public partial class ecriture_comptableDataTable : DataTable { public ecriture_comptableDataTable() : base("ecriture_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_achatDataTable : DataTable { public elem_achatDataTable() : base("elem_achat") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_bl_facDataTable : DataTable { public elem_bl_facDataTable() : base("elem_bl_fac") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_bl_venteDataTable : DataTable { public elem_bl_venteDataTable() : base("elem_bl_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_bonDataTable : DataTable { public elem_bonDataTable() : base("elem_bon") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_dispatchDataTable : DataTable { public elem_dispatchDataTable() : base("elem_dispatch") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_fac_venteDataTable : DataTable { public elem_fac_venteDataTable() : base("elem_fac_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_inventaireDataTable : DataTable { public elem_inventaireDataTable() : base("elem_inventaire") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_promoDataTable : DataTable { public elem_promoDataTable() : base("elem_promo") { } public int Count { get { return Rows.Count; } } }
+        public partial class facture_achatDataTable : DataTable { public facture_achatDataTable() : base("facture_achat") { } public int Count { get { return Rows.Count; } } }
+        public partial class facture_venteDataTable : DataTable { public facture_venteDataTable() : base("facture_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class famille_tailleDataTable : DataTable { public famille_tailleDataTable() : base("famille_taille") { } public int Count { get { return Rows.Count; } } }
+        public partial class familleDataTable : DataTable { public familleDataTable() : base("famille") { } public int Count { get { return Rows.Count; } } }
+        public partial class fournisseurDataTable : DataTable { public fournisseurDataTable() : base("fournisseur") { } public int Count { get { return Rows.Count; } } }
+        public partial class groupeDataTable : DataTable { public groupeDataTable() : base("groupe") { } public int Count { get { return Rows.Count; } } }
+        public partial class inventaireDataTable : DataTable { public inventaireDataTable() : base("inventaire") { } public int Count { get { return Rows.Count; } } }
+        public partial class journal_comptableDataTable : DataTable { public journal_comptableDataTable() : base("journal_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class JOURNAL_TRANSFERT_DONNEESDataTable : DataTable { public JOURNAL_TRANSFERT_DONNEESDataTable() : base("JOURNAL_TRANSFERT_DONNEES") { } public int Count { get { return Rows.Count; } } }
+        public partial class liste_bl_facDataTable : DataTable { public liste_bl_facDataTable() : base("liste_bl_fac") { } public int Count { get { return Rows.Count; } } }
+        public partial class magasin_dispatchDataTable : DataTable { public magasin_dispatchDataTable() : base("magasin_dispatch") { } public int Count { get { return Rows.Count; } } }
+        public partial class mem_artDataTable : DataTable { public mem_artDataTable() : base("mem_art") { } public int Count { get { return Rows.Count; } } }
+        public partial class mem_venteDataTable : DataTable { public mem_venteDataTable() : base("mem_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class mode_reglementDataTable : DataTable { public mode_reglementDataTable() : base("mode_reglement") { } public int Count { get { return Rows.Count; } } }
+        public partial class modif_stock_articleDataTable : DataTable { public modif_stock_articleDataTable() : base("modif_stock_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class PARAMETRAGEDataTable : DataTable { public PARAMETRAGEDataTable() : base("PARAMETRAGE") { } public int Count { get { return Rows.Count; } } }
+        public partial class personneDataTable : DataTable { public personneDataTable() : base("personne") { } public int Count { get { return Rows.Count; } } }
+        public partial class plan_analytiqueDataTable : DataTable { public plan_analytiqueDataTable() : base("plan_analytique") { } public int Count { get { return Rows.Count; } } }
+        public partial class plan_comptableDataTable : DataTable { public plan_comptableDataTable() : base("plan_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class promotionDataTable : DataTable { public promotionDataTable() : base("promotion") { } public int Count { get { return Rows.Count; } } }
+        public partial class prop_vetementDataTable : DataTable { public prop_vetementDataTable() : base("prop_vetement") { } public int Count { get { return Rows.Count; } } }
+        public partial class ref_articleDataTable : DataTable { public ref_articleDataTable() : base("ref_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class reglementDataTable : DataTable { public reglementDataTable() : base("reglement") { } public int Count { get { return Rows.Count; } } }
+        public partial class remise_clientDataTable : DataTable { public remise_clientDataTable() : base("remise_client") { } public int Count { get { return Rows.Count; } } }
+        public partial class societeDataTable : DataTable { public societeDataTable() : base("societe") { } public int Count { get { return Rows.Count; } } }
+        public partial class sous_caisseDataTable : DataTable { public sous_caisseDataTable() : base("sous_caisse") { } public int Count { get { return Rows.Count; } } }
+        public partial class stock_articleDataTable : DataTable { public stock_articleDataTable() : base("stock_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class stockDataTable : DataTable { public stockDataTable() : base("stock") { } public int Count { get { return Rows.Count; } } }
+        public partial class tailleDataTable : DataTable { public tailleDataTable() : base("taille") { } public int Count { get { return Rows.Count; } } }
+        public partial class transfert_articleDataTable : DataTable { public transfert_articleDataTable() : base("transfert_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class TVADataTable : DataTable { public TVADataTable() : base("TVA") { } public int Count { get { return Rows.Count; } } }
+        public partial class uniteDataTable : DataTable { public uniteDataTable() : base("unite") { } public int Count { get { return Rows.Count; } } }
+        public partial class utilisateurDataTable : DataTable { public utilisateurDataTable() : base("utilisateur") { } public int Count { get { return Rows.Count; } } }
+        public partial class vente_vetementDataTable : DataTable { public vente_vetementDataTable() : base("vente_vetement") { } public int Count { get { return Rows.Count; } } }
+        public partial class venteDataTable : DataTable { public venteDataTable() : base("vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class exercice_comptableDataTable : DataTable { public exercice_comptableDataTable() : base("exercice_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class client_credit_soldeDataTable : DataTable { public client_credit_soldeDataTable() : base("client_credit_solde") { } public int Count { get { return Rows.Count; } } }
+        public partial class mvt_caisseDataTable : DataTable { public mvt_caisseDataTable() : base("mvt_caisse") { } public int Count { get { return Rows.Count; } } }
+        public partial class BANQUE_societeDataTable : DataTable { public BANQUE_societeDataTable() : base("BANQUE_societe") { } public int Count { get { return Rows.Count; } } }
+        public partial class un_articleDataTable : DataTable { public un_articleDataTable() : base("un_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class indice_CARBURANTDataTable : DataTable { public indice_CARBURANTDataTable() : base("indice_CARBURANT") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_LOTDataTable : DataTable { public elem_LOTDataTable() : base("elem_LOT") { } public int Count { get { return Rows.Count; } } }
+
+        public rech_articleDataTable rech_article { get; private set; }
+        public agenceDataTable agence { get; private set; }
+        public articleDataTable article { get; private set; }
+        public bon_liv_venteDataTable bon_liv_vente { get; private set; }
+        public Bon_livraisonDataTable Bon_livraison { get; private set; }
+        public caisseDataTable caisse { get; private set; }
+        public cheque_encaissDataTable cheque_encaiss { get; private set; }
+        public client_creditDataTable client_credit { get; private set; }
+        public commentaire_facDataTable commentaire_fac { get; private set; }
+        public conditionnementDataTable conditionnement { get; private set; }
+        public couleurDataTable couleur { get; private set; }
+        public dispatchDataTable dispatch { get; private set; }
+        public ecriture_comptableDataTable ecriture_comptable { get; private set; }
+        public elem_achatDataTable elem_achat { get; private set; }
+        public elem_bl_facDataTable elem_bl_fac { get; private set; }
+        public elem_bl_venteDataTable elem_bl_vente { get; private set; }
+        public elem_bonDataTable elem_bon { get; private set; }
+        public elem_dispatchDataTable elem_dispatch { get; private set; }
+        public elem_fac_venteDataTable elem_fac_vente { get; private set; }
+        public elem_inventaireDataTable elem_inventaire { get; private set; }
+        public elem_promoDataTable elem_promo { get; private set; }
+        public facture_achatDataTable facture_achat { get; private set; }
+        public facture_venteDataTable facture_vente { get; private set; }
+        public famille_tailleDataTable famille_taille { get; private set; }
+        public familleDataTable famille { get; private set; }
+        public fournisseurDataTable fournisseur { get; private set; }
+        public groupeDataTable groupe { get; private set; }
+        public inventaireDataTable inventaire { get; private set; }
+        public journal_comptableDataTable journal_comptable { get; private set; }
+        public JOURNAL_TRANSFERT_DONNEESDataTable JOURNAL_TRANSFERT_DONNEES { get; private set; }
+        public liste_bl_facDataTable liste_bl_fac { get; private set; }
+        public magasin_dispatchDataTable magasin_dispatch { get; private set; }
+        public mem_artDataTable mem_art { get; private set; }
+        public mem_venteDataTable mem_vente { get; private set; }
+        public mode_reglementDataTable mode_reglement { get; private set; }
+        public modif_stock_articleDataTable modif_stock_article { get; private set; }
+        public PARAMETRAGEDataTable PARAMETRAGE { get; private set; }
+        public personneDataTable personne { get; private set; }
+        public plan_analytiqueDataTable plan_analytique { get; private set; }
+        public plan_comptableDataTable plan_comptable { get; private set; }
+        public promotionDataTable promotion { get; private set; }
+        public prop_vetementDataTable prop_vetement { get; private set; }
+        public ref_articleDataTable ref_article { get; private set; }
+        public reglementDataTable reglement { get; private set; }
+        public remise_clientDataTable remise_client { get; private set; }
+        public societeDataTable societe { get; private set; }
+        public sous_caisseDataTable sous_caisse { get; private set; }
+        public stock_articleDataTable stock_article { get; private set; }
+        public stockDataTable stock { get; private set; }
+        public tailleDataTable taille { get; private set; }
+        public transfert_articleDataTable transfert_article { get; private set; }
+        public TVADataTable TVA { get; private set; }
+        public uniteDataTable unite { get; private set; }
+        public utilisateurDataTable utilisateur { get; private set; }
+        public vente_vetementDataTable vente_vetement { get; private set; }
+        public venteDataTable vente { get; private set; }
+        public exercice_comptableDataTable exercice_comptable { get; private set; }
+        public client_credit_soldeDataTable client_credit_solde { get; private set; }
+        public mvt_caisseDataTable mvt_caisse { get; private set; }
+        public BANQUE_societeDataTable BANQUE_societe { get; private set; }
+        public un_articleDataTable un_article { get; private set; }
+        public indice_CARBURANTDataTable indice_CARBURANT { get; private set; }
+        public elem_LOTDataTable elem_LOT { get; private set; }
+
+        public gestion_comm()
+        {
+            DataSetName = "gestion_comm";
+            Tables.Add(rech_article = new rech_articleDataTable());
+            Tables.Add(agence = new agenceDataTable());
+            Tables.Add(article = new articleDataTable());
+            Tables.Add(bon_liv_vente = new bon_liv_venteDataTable());
+            Tables.Add(Bon_livraison = new Bon_livraisonDataTable());
+            Tables.Add(caisse = new caisseDataTable());
+            Tables.Add(cheque_encaiss = new cheque_encaissDataTable());
+            Tables.Add(client_credit = new client_creditDataTable());
+            Tables.Add(commentaire_fac = new commentaire_facDataTable());
+            Tables.Add(conditionnement = new conditionnementDataTable());
+            Tables.Add(couleur = new couleurDataTable());
+            Tables.Add(dispatch = new dispatchDataTable());
+            Tables.Add(ecriture_comptable = new ecriture_comptableDataTable());
+            Tables.Add(elem_achat = new elem_achatDataTable());
+            Tables.Add(elem_bl_fac = new elem_bl_facDataTable());
+            Tables.Add(elem_bl_vente = new elem_bl_venteDataTable());
+            Tables.Add(elem_bon = new elem_bonDataTable());
+            Tables.Add(elem_dispatch = new elem_dispatchDataTable());
+            Tables.Add(elem_fac_vente = new elem_fac_venteDataTable());
+            Tables.Add(elem_inventaire = new elem_inventaireDataTable());
+            Tables.Add(elem_promo = new elem_promoDataTable());
+            Tables.Add(facture_achat = new facture_achatDataTable());
+            Tables.Add(facture_vente = new facture_venteDataTable());
+            Tables.Add(famille_taille = new famille_tailleDataTable());
+            Tables.Add(famille = new familleDataTable());
+            Tables.Add(fournisseur = new fournisseurDataTable());
+            Tables.Add(groupe = new groupeDataTable());
+            Tables.Add(inventaire = new inventaireDataTable());
+            Tables.Add(journal_comptable = new journal_comptableDataTable());
+            Tables.Add(JOURNAL_TRANSFERT_DONNEES = new JOURNAL_TRANSFERT_DONNEESDataTable());
+            Tables.Add(liste_bl_fac = new liste_bl_facDataTable());
+            Tables.Add(magasin_dispatch = new magasin_dispatchDataTable());
+            Tables.Add(mem_art = new mem_artDataTable());
+            Tables.Add(mem_vente = new mem_venteDataTable());
+            Tables.Add(mode_reglement = new mode_reglementDataTable());
+            Tables.Add(modif_stock_article = new modif_stock_articleDataTable());
+            Tables.Add(PARAMETRAGE = new PARAMETRAGEDataTable());
+            Tables.Add(personne = new personneDataTable());
+            Tables.Add(plan_analytique = new plan_analytiqueDataTable());
+            Tables.Add(plan_comptable = new plan_comptableDataTable());
+            Tables.Add(promotion = new promotionDataTable());
+            Tables.Add(prop_vetement = new prop_vetementDataTable());
+            Tables.Add(ref_article = new ref_articleDataTable());
+            Tables.Add(reglement = new reglementDataTable());
+            Tables.Add(remise_client = new remise_clientDataTable());
+            Tables.Add(societe = new societeDataTable());
+            Tables.Add(sous_caisse = new sous_caisseDataTable());
+            Tables.Add(stock_article = new stock_articleDataTable());
+            Tables.Add(stock = new stockDataTable());
+            Tables.Add(taille = new tailleDataTable());
+            Tables.Add(transfert_article = new transfert_articleDataTable());
+            Tables.Add(TVA = new TVADataTable());
+            Tables.Add(unite = new uniteDataTable());
+            Tables.Add(utilisateur = new utilisateurDataTable());
+            Tables.Add(vente_vetement = new vente_vetementDataTable());
+            Tables.Add(vente = new venteDataTable());
+            Tables.Add(exercice_comptable = new exercice_comptableDataTable());
+            Tables.Add(client_credit_solde = new client_credit_soldeDataTable());
+            Tables.Add(mvt_caisse = new mvt_caisseDataTable());
+            Tables.Add(BANQUE_societe = new BANQUE_societeDataTable());
+            Tables.Add(un_article = new un_articleDataTable());
+            Tables.Add(indice_CARBURANT = new indice_CARBURANTDataTable());
+            Tables.Add(elem_LOT = new elem_LOTDataTable());
+        }
+    }
+}
