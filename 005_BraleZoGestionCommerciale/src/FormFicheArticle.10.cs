@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using BraleZo.Printings;
 using BraleZo.Utilisateur;
 using BraleZo.BD;
-using BraleZo.GestionCommerciale.divers.mailing;
 using Syncfusion.XlsIO;
 using Zen.Barcode;
 using System.Drawing.Drawing2D;

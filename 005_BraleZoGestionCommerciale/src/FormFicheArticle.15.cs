@@ -8,7 +8,6 @@ using System.Drawing;
 using BraleZo.RecupErreur;
 using static BraleZo.GestionCommerciale.FormFicheArticle;
 using Infragistics.Win.UltraWinGrid;
-using BraleZo.Scanner;
 using Infragistics.Win.UltraWinToolbars;
 
 namespace BraleZo.GestionCommerciale

@@ -14,7 +14,6 @@ using BraleZo.GestionCommerciale.datasets.ref_fournDataSetTableAdapters;
 using BraleZo.ComptaPaye;
 using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.stocks;
-using BraleZo.LegalySpace;
 using Microsoft.VisualBasic;
 using System.Management;
 

@@ -9,7 +9,6 @@ using BraleZo.RecupErreur;
 using BraleZo.Variables;
 using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.GestionCommerciale.calculs;
 using Infragistics.Win.UltraWinGrid;
 using System.Globalization;
 using BraleZo.Printings;

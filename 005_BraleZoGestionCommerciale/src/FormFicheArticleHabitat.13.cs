@@ -1,7 +1,5 @@
 using BraleZo.Printings;
-using BraleZo.Trace;
 using BraleZo.Variables;
-using DynamicMethod;
 using Infragistics.Win.UltraWinGrid;
 using Syncfusion.XlsIO;
 using System;

@@ -1,12 +1,9 @@
-using BraleZo.Data.Modele.Metier;
 using BraleZo.Norme;
-using BraleZo.Scanner;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using WindowsFormsApplicationWebService;
 using System.Data.Entity;
 
 namespace BraleZo.GestionCommerciale

@@ -11,21 +11,15 @@ using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.stocks;
 using System.Collections;
 using BraleZo.GestionCommerciale.stocks.article;
-using BraleZo.GestionCommerciale.reglements;
 using BraleZo.Norme;
 using ZXing;
 using Zen.Barcode;
 using BraleZo.GestionCommerciale.stocks.vetement;
 using System.Net.Mail;
 using Syncfusion.XlsIO;
-using BraleZo.GestionCommerciale.devis_commandes.anomalie_expedition;
 using BraleZo.Outils;
 using BraleZo.Variables;
 using Infragistics.Win.UltraWinCalcManager;
-using BraleZo.GestionCommerciale.stocks.palettes;
-using BraleZo.GestionCommerciale.tarifs;
-using BraleZo.GestionCommerciale.devis_commandes;
-using BraleZo.Comptabilite;
 
 namespace BraleZo.GestionCommerciale
 {

@@ -8,7 +8,6 @@ using System.Data.OleDb;
 using Infragistics.Win;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.boutons;
 using BraleZo.RecupErreur;
 using BraleZo.GestionCommerciale;
 

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using System.Data.SqlClient;
 using BraleZo.Printings;
-using BraleZo.GestionCommerciale.Mibenix;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;

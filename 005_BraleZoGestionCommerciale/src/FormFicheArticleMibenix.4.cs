@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.RecupErreur;
-using BraleZo.Outils.Data;
 using BraleZo.ComptaPaye;
 using BraleZo.Utilisateur;
 using System.Data.SqlClient;

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.Printings;
-using BraleZo.GestionCommerciale.variables;
 using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.stocks.facture.proforma;
 using BraleZo.RecupErreur;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BraleZo.RecupErreur;
-using BraleZo.Data.Donnees;
 using BraleZo.GestionCommerciale.datasets;
 using Infragistics.Win.UltraWinToolbars;
 using System.Net.NetworkInformation;
@@ -14,17 +13,11 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using BraleZo.ComptaPaye;
 using BraleZo.BD;
-using BraleZo.GestionCommerciale.tarifs;
 using BraleZo.Norme;
 using BraleZo.Utilisateur;
-using BraleZo.GestionFacture.premiere.devis;
-using BraleZo.GestionCommerciale.releves;
 using System.Drawing.Imaging;
-using BraleZo.LegalySpace;
 using DataTable = System.Data.DataTable;
 using BraleZo.GestionCommerciale.stocks.article;
-using BraleZo.GestionCommerciale.qrcode;
-using BraleZo.GestionCommerciale.caisses;
 using BraleZo.DefautMail;
 
 namespace BraleZo.GestionCommerciale

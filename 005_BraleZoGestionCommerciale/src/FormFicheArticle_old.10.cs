@@ -6,7 +6,6 @@ using System.Management;
 using System.Windows.Forms;
 
 using BraleZo.ComptaPaye;
-using BraleZo.ComptaPaye.database;
 using BraleZo.GestionCommerciale.societe_parametres;
 using BraleZo.GestionCommerciale.stocks;
 using BraleZo.RecupErreur;

@@ -1,6 +1,4 @@
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.GestionCommerciale.stocks.article.approvisionnement;
-using BraleZo.GestionCommerciale.stocks.article.vente;
 using BraleZo.RecupErreur;
 using System;
 using System.Data;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Media;
 using BraleZo.Norme;
 using BraleZo.Printings;
-using BraleZo.LegalySpace;
 using BraleZo.RecupErreur;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

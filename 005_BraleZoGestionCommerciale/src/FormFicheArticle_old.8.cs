@@ -1,5 +1,4 @@
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.BDD;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters;
 using BraleZo.GestionCommerciale.stocks.article;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BraleZo.CtrlPrintings;
 using BraleZo.Norme;
 using BraleZo.RecupErreur;
 using System.Data.OleDb;
@@ -10,10 +9,8 @@ using System.Data.Common;
 using BraleZo.ComptaPaye;
 using BraleZo.BD;
 using Infragistics.Win.UltraWinEditors;
-using BraleZo.GestionCommerciale.modes_reg;
 using BraleZo.GestionCommerciale.stocks.article;
 using BraleZo.GestionCommerciale.stocks.facture.proforma;
-using BraleZo.GestionCommerciale.stocks.fournisseur;
 
 namespace BraleZo.GestionCommerciale
 {

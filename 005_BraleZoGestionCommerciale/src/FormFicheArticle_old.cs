@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BraleZo.Data.Modele;
 using BraleZo.GestionCommerciale.datasets;
 
-using BraleZo.GestionCommerciale.achats.achats1;
 using BraleZo.GestionCommerciale.stocks.meuble;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDataSource;
@@ -15,14 +14,9 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
-using BraleZo.GestionCommerciale.ventes.Ventes_1;
-using BraleZo.GestionCommerciale.stocks.ard_pro;
 using BraleZo.GestionCommerciale.datasets.CommandesClientDataSetTableAdapters;
-using BraleZo.GestionCommerciale.console;
 
-using BraleZo.PrintingsGestion;
 
-using BraleZo.GestionCommerciale.Tools.TreeFolder;
 
 
 namespace BraleZo.GestionCommerciale

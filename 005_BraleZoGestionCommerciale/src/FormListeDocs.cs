@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.Data.Modele;
-using BraleZo.GestionCommerciale.caisse.outils;
 using BraleZo.GestionCommerciale.habitat;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;

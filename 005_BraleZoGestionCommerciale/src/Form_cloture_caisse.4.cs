@@ -9,11 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using BraleZo.BD;
 using BraleZo.Utilisateur;
 using BraleZo.RecupErreur;
-using Formulaires;
-using modulegestioncommercial.Data;
 using BraleZo.Outils;
-using icones;
-using collections;
 using BraleZo.GestionCommerciale.societe_parametres;
 
 

@@ -3,7 +3,6 @@ namespace BraleZo.GestionCommerciale
     using BraleZo.BD;
     using BraleZo.ComptaPaye;
     using BraleZo.ComptaPaye.DIVERS.mail;
-    using BraleZo.GestionCommerciale.articles;
     using BraleZo.GestionCommerciale.caisse;
     using BraleZo.GestionCommerciale.clients;
     using BraleZo.GestionCommerciale.clients.credit;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Variables;
 
 using BraleZo.RecupErreur;
 using BraleZo.BD;

@@ -1,5 +1,4 @@
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.caisse.outils;
 using BraleZo.Outils;
 using Infragistics.Win.UltraWinGrid;
 using System;

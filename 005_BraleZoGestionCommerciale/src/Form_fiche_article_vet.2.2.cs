@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
-using BraleZo.GestionCommerciale.stocks.etiquette;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 namespace BraleZo.GestionCommerciale

@@ -16,8 +16,6 @@ using Button = Infragistics.Win.Misc.UltraButton;
 using ComboBox = Infragistics.Win.UltraWinEditors.UltraComboEditor;
 using Label = System.Windows.Forms.Label;
 using TextBox = Infragistics.Win.UltraWinEditors.UltraTextEditor;
-using AccesBD_Null;
-using TempPrinting.util;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Runtime.InteropServices.WindowsRuntime;

@@ -9,7 +9,6 @@ using BraleZo.ComptaPaye;
 using BraleZo.BD;
 using System.Data.SqlClient;
 using BraleZo.Outils;
-using BraleZo.GestionCommerciale.util;
 
 namespace BraleZo.GestionCommerciale
 {

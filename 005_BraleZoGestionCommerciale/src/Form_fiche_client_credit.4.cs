@@ -1,14 +1,12 @@
 namespace BraleZo.GestionCommerciale
 {
     using BraleZo.Norme;
-    using BraleZo.outils;
     using System;
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
     using BraleZo.RecupErreur;
     using Infragistics.Win;
-    using CGoutils;
     using BraleZo.ComptaPaye;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinGrid;

@@ -11,7 +11,6 @@ using BraleZo.Outils;
 using BraleZo.Utilisateur;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Variables;
 
 namespace BraleZo.GestionCommerciale
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.Media;
-using BraleZo.Comptabilite.Payements;
 using BraleZo.Cashlogy;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

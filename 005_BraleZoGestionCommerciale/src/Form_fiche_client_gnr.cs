@@ -9,7 +9,6 @@ using BraleZo.BD;
 using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;
 using System.Data.Common;
-using BraleZo.Printings.Class;
 using BraleZo.RecupErreur;
 using BraleZo.Printings;
 

@@ -11,7 +11,6 @@ using System.Data;
 using BraleZo.ComptaPaye.DIVERS;
 using BraleZo.FormulairePDF;
 using BraleZo.RecupErreur;
-using BraleZo.utilisateurs;
 
 namespace BraleZo.GestionCommerciale
 {

@@ -4,15 +4,11 @@ using System.Windows.Forms;
 
 using System.Data.SqlClient;
 
-using BraleZo.GestionCommerciale.Devis;
-using BraleZo.ClassArticle;
-using BraleZo.GestionCommerciale.Devis.Edtions_Devis;
 
 using BraleZo.RecupErreur;
 using BraleZo.DefautMail;
 using BraleZo.FormulairePDF;
 
-using BraleZo.ComptaPaye.EtatPaye;
 using BraleZo.Data.Modele;
 using System.Runtime.CompilerServices;
 

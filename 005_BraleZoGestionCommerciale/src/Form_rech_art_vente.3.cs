@@ -11,9 +11,6 @@ using BraleZo.Norme;
 using Infragistics.Win;
 using BraleZo.DefautMail;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.stat;
-using BraleZo.GestionCommerciale.Vente;
-using BraleZo.GestionCommerciale.Compta;
 using BraleZo.GestionCommerciale.societe_parametres;
 using BraleZo.RecupErreur;
 

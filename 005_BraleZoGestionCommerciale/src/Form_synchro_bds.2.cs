@@ -7,7 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.LegalySpace;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using Infragistics.Win;

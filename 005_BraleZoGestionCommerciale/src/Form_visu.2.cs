@@ -1,13 +1,7 @@
 using BraleZo.ComptaPaye;
 using BraleZo.ComptaPaye.DIVERS;
-using BraleZo.ComptaPaye.Outils;
-using BraleZo.GestionCommerciale.achats;
-using BraleZo.GestionCommerciale.Classes;
 using BraleZo.GestionCommerciale.clients;
-using BraleZo.GestionCommerciale.clients.factures;
 using BraleZo.GestionCommerciale.stocks;
-using BraleZo.GestionCommerciale.vente;
-using BraleZo.LegalySpace_client;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using Infragistics.Win;

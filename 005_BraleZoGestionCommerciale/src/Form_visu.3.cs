@@ -1,11 +1,7 @@
 using BraleZo.ComptaPaye;
 using BraleZo.Data.Modele;
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.GestionCommerciale.udm;
-using BraleZo.LegalySpace.udm;
-using BraleZo.NE;
 using BraleZo.Norme;
-using BraleZo.PDAProcos;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;

@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using BraleZo.RecupErreur;
 using BraleZo.Variables;
 using BraleZo.ComptaPaye;
-using BraleZo.Scanner;
 
 
 namespace BraleZo.GestionCommerciale

@@ -14,11 +14,8 @@ using BraleZo.RecupErreur;
 using System.Data.Common;
 using BraleZo.GestionCommerciale.caisse.ventes;
 using BraleZo.Utilisateur;
-using BraleZo.LegalySpace;
 using Infragistics.Win.UltraWinToolbars;
 using System.Xml.Serialization;
-using BraleZo.WebServiceJson;
-using BraleZo.GestionCommerciale.autocommandes;
 
 
 namespace BraleZo.GestionCommerciale

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using BraleZo.GestionCommerciale.Class_outils;
 
 namespace BraleZo.GestionCommerciale
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using BraleZo.Norme;
-using BraleZo.GestionCommerciale.ClassesGlobDivers;
 using BraleZo.BD;
 using Syncfusion.XlsIO;
 using System.Net.Http;
@@ -15,9 +14,7 @@ using Infragistics.Win.Misc;
 using BraleZo.GestionCommerciale.datasets;
 using System.Data.SqlClient;
 using BraleZo.GestionCommerciale.stocks.meuble;
-using BraleZo.GestionCommerciale.import_export.fichier_article_csv;
 using Zen.Barcode;
-using BraleZo.GestionCommerciale.import_export.article;
 
 namespace BraleZo.GestionCommerciale
 {

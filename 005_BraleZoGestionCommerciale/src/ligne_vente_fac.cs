@@ -1,7 +1,5 @@
 using BraleZo.Variables;
-using BraleZo.Norme.TVA;
 
-using RecupErreur;
 using BraleZo.BD;
 using BraleZo.Printings;
 using BraleZo.GestionFacture;
@@ -15,7 +13,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinCalcManager;
-using FORMULAIRE_PDF;
 
 namespace BraleZo.GestionCommerciale
 {

@@ -4,14 +4,12 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinDataSource;
-using BraleZo.GestionCommerciale.statistiques.stock;
 using BraleZo.BD;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
 using System.IO;
 using System.Drawing.Printing;
 using Zen.Barcode;
-using BraleZo.GestionCommerciale.Point_de_vente.modif_montant;
 namespace BraleZo.GestionCommerciale.caisse
 {
     public partial class Form_vente_tactile : Form

@@ -12,7 +12,6 @@ using BraleZo.GestionCommerciale.caisse;
 using BraleZo.BD;
 using BraleZo.GestionCommerciale;
 using Infragistics.Win.Printing;
-using BraleZo.PrintingUltra;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;

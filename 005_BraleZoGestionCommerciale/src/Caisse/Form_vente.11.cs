@@ -1,7 +1,5 @@
-using Codeus.CashlogyApi.V1.Response;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.DAL;
 using BraleZo.DefautMail;
 using BraleZo.FormulairePDF;
 using BraleZo.GestionCommerciale;
@@ -16,7 +14,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
-using PdfLib;
 using System;
 using System.Collections;
 using System.Collections.Generic;

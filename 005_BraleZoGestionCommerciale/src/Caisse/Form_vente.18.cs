@@ -7,7 +7,6 @@ using BraleZo;
 using BraleZo.ComptaPaye;
 using BraleZo.GestionCommerciale.caisse.controle;
 using BraleZo.GestionCommerciale.caisse.ventes;
-using BraleZo.GestionCommerciale.titre_paiement;
 using BraleZo.RecupErreur;
 using BraleZo.VerifUnSeulProc;
 using Infragistics.Win.UltraWinGrid;

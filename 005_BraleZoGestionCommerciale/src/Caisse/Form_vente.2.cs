@@ -5,33 +5,20 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.GestionCommerciale.caisse.ventes;
-using BraleZo.GestionCommerciale.caisse.pompes;
-using BraleZo.ScannerGS.Scanner;
 using BraleZo.GestionCommerciale.divers;
 using BraleZo.Variables;
-using BraleZo.LegalySpace;
-using BraleZo.Printings.printing;
 using BraleZo.Utilisateur;
 using BraleZo.BD;
 using BraleZo.Norme;
 using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
 using BraleZo.GestionCommerciale.societe_parametres;
-using BraleZo.GestionCommerciale.generique;
 using BraleZo.GestionCommerciale.stocks.piece_detachees;
 using BraleZo.GestionCommerciale.stocks.meuble;
-using BraleZo.Cashlogy.Printing;
 using BraleZo.GestionCommerciale.habitat;
-using BraleZo.GestionCommerciale.caisse.ventes._blocage;
 using BraleZo.Outils;
 using System.Collections.Generic;
-using BraleZo.GestionCommerciale.caisse.ticket_restaurant;
-using BraleZo.GestionCommerciale.stocks.restaurant;
 using BraleZo.GestionCommerciale.stocks.vetement;
-using BraleZo.GestionCommerciale.caisse.ventes.vol;
-using BraleZo.GestionCommerciale.restaurant;
-using BraleZo.GestionCommerciale.caisse.aplat_java;
-using BraleZo.GestionCommerciale.stocks.fiches_activités;
 
 
 namespace BraleZo.GestionCommerciale.caisse

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.IO.Ports;
 using System.Windows.Forms;
 using BraleZo.GestionCommerciale.caisse.ventes;
-using BraleZo.GestionCommerciale.caisse.menu;
 using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.societe_parametres;
 using BraleZo.BD;
@@ -15,17 +14,10 @@ using BraleZo.Norme;
 using BraleZo.GestionCommerciale.stocks.article;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.RecupErreur;
-using BraleZo.GestionCommerciale.client;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using BraleZo.GestionFacture.comptabilite;
-using BraleZo.LegalySpace.Otawa;
 using BraleZo.ComptaPaye;
-using BraleZo.data;
-using BraleZo.GestionCommerciale.reports;
-using BraleZo.Outils.Message;
-using BraleZo.GestionCommerciale.Graphics;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

@@ -8,7 +8,6 @@ using Infragistics.Win.Misc;
 
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
-using BraleZo.LegalySpace;
 using BraleZo.Cashlogy;
 using BraleZo.Norme;
 using BraleZo.GestionCommerciale.clients.carbu_bleu;

@@ -10,7 +10,6 @@ using BraleZo.GestionCommerciale.divers;
 using BraleZo.GestionCommerciale.caisse;
 using BraleZo.GestionCommerciale.clients;
 using BraleZo.GestionCommerciale.DataSet_comm;
-using BraleZo.GestionCommerciale.fournisseurs;
 using BraleZo.GestionCommerciale.caisse.outils;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.RecupErreur;

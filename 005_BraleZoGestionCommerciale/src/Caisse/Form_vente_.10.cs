@@ -7,7 +7,6 @@ using BraleZo.ComptaPaye;
 using BraleZo.Cashlogy;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.GestionCommerciale.stocks.article;
-using BraleZo.GestionCommerciale.tables.client;
 using BraleZo.RecupErreur;
 using BraleZo.Variables;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -16,10 +15,6 @@ using System.Data.SqlClient;
 using BraleZo.Printings;
 using System.Management;
 using Infragistics.Win;
-using BraleZo.GestionCommerciale.tables.fournisseur;
-using BraleZo.GestionCommerciale.rapports;
-using BraleZo.GestionCommerciale.caisse.moyen_paiement;
-using BraleZo.GestionCommerciale.inventaires;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

@@ -12,11 +12,6 @@ using System.Windows.Forms;
 using BraleZo.GestionCommerciale.stocks.article;
 using BraleZo.GestionCommerciale.caisse.ventes;
 using Infragistics.Win;
-using BraleZo.GestionCommerciale.stocks.reference;
-using BraleZo.GestionCommerciale.clients.commun;
-using BraleZo.CashLogy;
-using BraleZo.GestionCommerciale.caisse.ftp;
-using BraleZo.GestionCommerciale.caisse.menu;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

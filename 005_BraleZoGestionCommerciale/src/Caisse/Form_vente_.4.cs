@@ -3,7 +3,6 @@ using BraleZo.ComptaPaye;
 using BraleZo.Norme;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
-using BraleZoVariables;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Collections.Generic;

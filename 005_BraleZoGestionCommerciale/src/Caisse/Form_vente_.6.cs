@@ -1,13 +1,8 @@
-using BraleZo.Comm;
 using BraleZo.ComptaPaye;
-using BraleZo.Couleur;
 using BraleZo.Data.Modele;
 using BraleZo.DefautMail;
 using BraleZo.GestionFacture;
 using BraleZo.RecupErreur;
-using BraleZo.Scanner;
-using BraleZo.SignatureBio;
-using BraleZo.Textbox;
 using BraleZo.Utilisateur;
 using Infragistics.Win;
 using Infragistics.Win.Printing;

@@ -9,8 +9,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.ComptaPaye;
 using BraleZo.Norme;
-using BraleZo.GestionCommerciale.caisse.menu;
-using BraleZo.GestionCommerciale.caisse.par_pompe;
 using BraleZo.Variables;
 
 namespace BraleZo.GestionCommerciale.caisse

@@ -13,13 +13,10 @@ using Infragistics.Excel;
 using System.Globalization;
 using Infragistics.Win.UltraWinEditors;
 using BraleZo.BD;
-using Ideas.IdeasNet;
 using BraleZo.ComptaPaye;
 using BraleZo.Norme;
 using BraleZo.Cashlogy;
-using Signaturehdl;
 using Syncfusion.Windows.Forms.Grid;
-using BraleZo.ClientMail;
 using Infragistics.Shared;
 
 namespace BraleZo.GestionCommerciale.caisse

@@ -1,12 +1,9 @@
 using System;
 using System.Data;
-using BraleZo.CashLogy;
 using System.Windows.Forms;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.liaisons;
 using BraleZo.GestionCommerciale.societe_parametres;
-using BraleZo.GestionCommerciale.caisse.Comptoir;
 using Zen.Barcode;
 using BraleZo.BD;
 using BraleZo.Utilisateur;

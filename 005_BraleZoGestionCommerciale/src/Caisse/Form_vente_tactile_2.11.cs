@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinChart;
 using System.Data.SqlClient;
 using System.Management;
 using BraleZo.BD;
-using BraleZo.GestionCommerciale.finances.planning_echeancier;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

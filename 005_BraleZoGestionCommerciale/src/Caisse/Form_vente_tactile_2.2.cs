@@ -9,8 +9,6 @@ using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
-using BraleZo.GestionCommerciale.Autres;
-using BraleZo.GestionCommerciale.cartesprepayees;
 using BraleZo.GestionCommerciale.caisse;
 
 namespace BraleZo.GestionCommerciale.caisse

@@ -16,7 +16,6 @@ using BraleZo.GestionFacture;
 using BraleZo.GestionCommerciale.divers;
 using BraleZo.BD;
 using BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
-using BraleZo.GestionCommerciale.caisse.menu;
 using BraleZo.Printings;
 using BraleZo.Cashlogy;
 using BraleZo.GestionCommerciale.societe_parametres;

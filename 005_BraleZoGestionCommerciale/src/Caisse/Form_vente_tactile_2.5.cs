@@ -19,14 +19,12 @@ using BraleZo.FormulairePDF;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using ExcelExp = Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Excel;
-using BraleZo.TabletteScannette;
 using System.Drawing.Printing;
 using BraleZo.DefautMail;
 using System.Net.Mail;
 using System.Globalization;
 using BraleZo.Data.Modele;
 using System.Linq;
-using BraleZo.GestionCommerciale.ProduitServices;
 using BraleZo.RecupErreur;
 using BraleZo.Variables;
 

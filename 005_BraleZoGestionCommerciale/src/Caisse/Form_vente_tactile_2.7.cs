@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
-using BraleZo.GestionCommerciale.caisse.reporting;
 using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.caisse.ventes;
 using BraleZo.RecupErreur;
@@ -11,7 +10,6 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Excel;
 using System.Net.Http;
 using System.Security.Cryptography;
-using BraleZo.GestionCommerciale.caisse.remise;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using BraleZo.Cashlogy;
-using BraleZo.Scanner;
-using BraleZo.LegalySpace;
 using BraleZo.BD;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;

@@ -7,7 +7,6 @@ using System.Data;
 using System.IO;
 using Infragistics.Win.UltraWinGrid;
 using Modele = BraleZo.Data.Modele;
-using BraleZo.LegalySpace;
 using OpenNETCF.Desktop.Communication;
 using Infragistics.Win.UltraWinEditors;
 using BraleZo.GestionCommerciale.caisse.ventes;

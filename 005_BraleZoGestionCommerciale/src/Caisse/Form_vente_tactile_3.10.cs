@@ -11,7 +11,6 @@ using RowsCollection = Infragistics.Win.UltraWinGrid.RowsCollection;
 using RowScrollRegion = Infragistics.Win.UltraWinGrid.RowScrollRegion;
 using BraleZo.Printings;
 using BraleZo.Norme;
-using INISetting;
 using BraleZo.RecupErreur;
 using System.IO;
 using BraleZo.ComptaPaye;
@@ -21,7 +20,6 @@ using BraleZo.Utilisateur;
 using Infragistics.Win.UltraWinEditors;
 using BraleZo.Outils;
 using Infragistics.Shared;
-using BraleZo.GestionCommerciale.Outils;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

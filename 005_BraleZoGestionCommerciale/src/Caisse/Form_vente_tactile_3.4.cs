@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using BraleZo.GestionCommerciale.caisse.menu;
 using BraleZo.GestionCommerciale.societe_parametres;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

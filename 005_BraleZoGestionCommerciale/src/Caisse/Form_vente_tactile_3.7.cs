@@ -7,8 +7,6 @@ using System.Net.Mail;
 using BraleZo.Printings;
 using System.Data.SqlClient;
 using BraleZo.BD;
-using BraleZo.GestionCommerciale.Clients;
-using BraleZo.GestionCommerciale.produit;
 using System.Net.NetworkInformation;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.ComptaPaye;
@@ -18,7 +16,6 @@ using Zen.Barcode;
 using BraleZo.Variables;
 using BraleZo.Cashlogy;
 using Infragistics.Win.Misc;
-using BraleZo.GestionCommerciale.caisse.Divers;
 using BraleZo.Outils;
 
 #endregion

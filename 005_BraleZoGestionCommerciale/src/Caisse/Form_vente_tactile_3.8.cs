@@ -11,15 +11,10 @@ using BraleZo.ComptaPaye;
 using BraleZo.DefautMail;
 using BraleZo.FormulairePDF;
 using BraleZo.Printings;
-using BraleZo.GestionCommerciale.parametres;
-using BraleZo.GestionCommerciale.printings;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using BraleZo.GestionCommerciale.stocks;
-using BraleZo.GestionCommerciale.achats;
-using BraleZo.GestionCommerciale.ventes;
 using Microsoft.Win32;
 using BraleZo.VerifUnSeulProc;
-using BraleZo.GestionCommerciale.caisse.Cashlogy;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -35,19 +30,14 @@ using System.Data.Odbc;
 
 
 using BraleZo.Data;
-using BraleZo.GestionCommerciale.compta;
 using BraleZo.BD;
 using System.Data.OleDb;
 using System.Net.Http;
 using BraleZo.RecupErreur;
 using System.Security;
-using BraleZo.GestionCommerciale.caisse.Paiecb;
-using BraleZo.Scanner;
 using System.Security.Permissions;
 using Infragistics.Excel;
-using BraleZo.GestionCommerciale.produits;
 using BraleZo.GestionCommerciale.clients;
-using BraleZo.GestionCommerciale.doublons;
 
 
 

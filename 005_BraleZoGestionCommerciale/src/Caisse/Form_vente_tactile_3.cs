@@ -9,7 +9,6 @@ using BraleZo.ComptaPaye;
 using BraleZo.GestionCommerciale.caisse.outils;
 using BraleZo.GestionCommerciale.caisse.ventes;
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.GestionCommerciale.pesee_bascule;
 using BraleZo.GestionCommerciale.stocks.article;
 using BraleZo.Norme;
 using BraleZo.RecupErreur;

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
 using BraleZo.BD;
 using System.Data;
-using BraleZo.GestionCommerciale.VENTES;
 using System.Drawing.Printing;
 using Infragistics.Win.Printing;
 using System.Linq;

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 
-using BraleZo.GestionCommerciale.societe;
 
 using BraleZo.Data.Modele;
 using BraleZo.RecupErreur;
@@ -14,7 +13,6 @@ using BraleZo.RecupErreur;
 using BraleZo.BD;
 using BraleZo.Outils;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.bd;
 
 
 namespace BraleZo.GestionCommerciale.divers

@@ -1,6 +1,5 @@
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.Pc_Form;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using System;

@@ -7,7 +7,6 @@ using System.IO;
 using Microsoft.Win32;
 using BraleZo;
 using BraleZo.Printings;
-using BraleZo.GestionCommerciale.productionphp;
 using BraleZo.ComptaPaye;
 using BraleZo.ComptaPaye.DIVERS.mail;
 using BraleZo.BD;

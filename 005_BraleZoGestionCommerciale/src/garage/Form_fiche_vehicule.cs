@@ -10,7 +10,6 @@ using System.Windows.Forms;
 
 
 
-using BraleZo.LegalySpace;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
 using BraleZo.Variables;

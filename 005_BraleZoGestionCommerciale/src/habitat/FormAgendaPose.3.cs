@@ -1,14 +1,8 @@
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.Data.Modele;
-using BraleZo.GestionAchat;
-using BraleZo.GestionAchat.documents;
 using BraleZo.GestionCommerciale.habitat;
 using BraleZo.GestionCommerciale.societe_parametres;
-using BraleZo.GestionCommerciale.documents;
-using BraleZo.GestionCommerciale.documents.client.devis;
-using BraleZo.GestionCommerciale.documents.client.facture;
-using BraleZo.GestionCommerciale.documents.client.bon;
 using BraleZo.Outils;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;

@@ -1,5 +1,4 @@
 using BraleZo.ComptaPaye;
-using BraleZo.LegalySpace;
 using BraleZo.Norme;
 using Infragistics.Excel;
 using Infragistics.Win;
@@ -17,7 +16,6 @@ using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
 using System.Linq;
-using Wacom.Signature;
 using Infragistics.Win.Misc;
 using Infragistics.Win.Misc;
 using Syncfusion.WinForms.Input;

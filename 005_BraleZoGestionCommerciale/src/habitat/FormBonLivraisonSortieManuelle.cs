@@ -1,12 +1,8 @@
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.Data.Modele;
-using BraleZo.GestionCommerciale.fournisseurs.reception;
-using BraleZo.GestionCommerciale.habitat.commande;
-using BraleZo.GestionCommerciale.habitat.preparation;
 using BraleZo.Outils;
 using BraleZo.RecupErreur;
-using BraleZo.Scanner;
 using BraleZo.Utilisateur;
 using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinEditors;

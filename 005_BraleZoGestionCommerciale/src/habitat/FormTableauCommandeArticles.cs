@@ -27,7 +27,6 @@ using BraleZo.ComptaPaye;
 using BraleZo.Utilisateur;
 using Infragistics.Win.UltraWinEditors;
 using BraleZo.GestionCommerciale.stocks.stock.commande_produit;
-using BraleZo.GestionCommerciale.imp_exp;
 #endregion  //Using Directives
 
 namespace BraleZo.GestionCommerciale.habitat

@@ -1,5 +1,4 @@
 using BraleZo.ComptaPaye;
-using BraleZo.Norme.ColorFontManager;
 using BraleZo.RecupErreur;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

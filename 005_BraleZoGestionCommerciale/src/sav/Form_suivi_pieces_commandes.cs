@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BraleZo.Variables;
 using BraleZo.Utilisateur;
-using BraleZo.LegalySpace;
 using BraleZo.ComptaPaye;
 using BraleZo.Printings;
 using BraleZo.BD;

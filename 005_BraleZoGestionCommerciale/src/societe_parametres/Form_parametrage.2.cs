@@ -25,7 +25,6 @@ using System.IO.Pipes;
 using System.Linq;
 using System.Net.NetworkInformation;
 
-using ComptaPaye;
 using System.Drawing.Imaging;
 
 namespace BraleZo.GestionCommerciale.societe_parametres

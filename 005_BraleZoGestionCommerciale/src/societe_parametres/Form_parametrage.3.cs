@@ -4,7 +4,6 @@ using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.BD;
-using BraleZo.GestionCommerciale.reglements;
 using BraleZo.RecupErreur;
 
 namespace BraleZo.GestionCommerciale.societe_parametres

@@ -1,4 +1,3 @@
-using FonctionSocket;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

@@ -7,20 +7,14 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using BraleZo.GestionCommerciale.Class_etats;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using System.Linq;
-using BraleZo.GestionCommerciale.Class_stock;
 using System.Net.Mail;
-using Nat.Tools.Devices;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.Class_client;
-using BraleZo.ComptaPaye.Class_comptabilite;
 using BraleZo.GestionCommerciale.societe_parametres;
 using BraleZo.Outils;
 using BraleZo.Utilisateur;
-using BraleZo.GestionCommerciale.Class_achat;
 using Infragistics.UltraChart.Resources.Appearance;
 #endregion
 

@@ -11,7 +11,6 @@ namespace BraleZo.GestionCommerciale.stocks
     using System.Data;
     using BraleZo.GestionFacture;
     using Syncfusion.XlsIO;
-    using BraleZo.Norme.classeSNCF;
     using BraleZo.ComptaPaye;
 
     public partial class FormFactureAchat : Form

@@ -16,29 +16,16 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using BraleZo.Variables;
 using BraleZo.ComptaPaye;
-using BraleZo.LegalySpace;
 using BraleZo.Norme;
 using BraleZo.Printings;
-using BraleZo.Printing;
 using BraleZo.BD;
-using BraleZo.Barcode.windows;
-using BraleZo.Barcode;
 using BraleZo.GestionCommerciale.stocks.stock;
 using BraleZo.GestionCommerciale.stocks.facture;
-using BraleZo.GestionCommerciale.outils;
-using BraleZo.GestionCommerciale.uc;
 using BraleZo.RecupErreur;
-using BraleZo.GestionCommerciale.soldes;
-using BraleZo.Printing.pdf;
 using BraleZo.GestionCommerciale.divers;
-using BraleZo.GestionCommerciale.modeles;
 using BraleZo.Cashlogy;
 using BraleZo.Utilisateur;
-using BraleZo.GestionCommerciale.actions;
 using BraleZo.GestionCommerciale.societe_parametres;
-using BraleZo.Norme.BD;
-using BraleZo.Norme.fichiers;
-using BraleZo.GestionCommerciale.marges;
 
 namespace BraleZo.GestionCommerciale.stocks
 {

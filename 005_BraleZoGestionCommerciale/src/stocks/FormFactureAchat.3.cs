@@ -11,7 +11,6 @@ using BraleZo.RecupErreur;
 using BraleZo.FormulairePDF;
 using BraleZo.ComptaPaye;
 using System.Globalization;
-using BraleZo.outils;
 using Microsoft.VisualBasic;
 using Infragistics.Win.UltraWinGrid;
 namespace BraleZo.GestionCommerciale.stocks

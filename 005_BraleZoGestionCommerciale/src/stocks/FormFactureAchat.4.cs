@@ -4,17 +4,12 @@ using System.Data.Common;
 using System.Windows.Forms;
 
 using BraleZo.GestionCommerciale.stocks;
-using BraleZo.GestionCommerciale.client;
-using BraleZo.GestionCommerciale.fournisseurs;
-using BraleZo.GestionCommerciale.banque;
 using BraleZo.GestionCommerciale.societe_parametres;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using BraleZo.RecupErreur;
-using BraleZo.GestionCommerciale.finance;
 using BraleZo.Printings;
-using BraleZo.GestionCommerciale.salaries;
 using BraleZo.Utilisateur;
 using BraleZo.Norme;
 using BraleZo.BD;

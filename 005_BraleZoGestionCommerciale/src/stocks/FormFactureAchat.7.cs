@@ -3,7 +3,6 @@ using BraleZo.ComptaPaye;
 using BraleZo.Data.Modele;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
-using BraleZo.GestionCommerciale.Gestion_sql;
 using BraleZo.RecupErreur;
 using BraleZo.Variables;
 using Infragistics.Win;

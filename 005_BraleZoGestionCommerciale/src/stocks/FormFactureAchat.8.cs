@@ -2,7 +2,6 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.GestionCommerciale.stocks.facture;
 using BraleZo.GestionCommerciale.stocks.inventaire.cipher;
-using BraleZo.GestionCommerciale.stocks.print;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using Infragistics.Win;

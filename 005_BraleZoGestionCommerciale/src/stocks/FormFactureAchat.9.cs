@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.Common;
 using Infragistics.Win;
-using BraleZo.ComptaPaye.Modele;
 
 
 

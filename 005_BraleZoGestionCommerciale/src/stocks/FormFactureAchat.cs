@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinCalcManager;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
 using BraleZo.Variables;
-using BraleZo.Data.Modele.Ressource;
 using AxWMPLib;
 
 namespace BraleZo.GestionCommerciale.stocks

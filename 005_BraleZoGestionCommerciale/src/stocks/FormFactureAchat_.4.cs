@@ -3,10 +3,8 @@ namespace BraleZo.GestionCommerciale.stocks
     using BraleZo.ComptaPaye;
     using BraleZo.FormulairePDF;
     using BraleZo.GestionFacture;
-    using BraleZo.GestionPieceComptable;
     using BraleZo.Norme;
     using BraleZo.RecupErreur;
-    using BraleZo.ScanCom;
     using BraleZo.Variables;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;

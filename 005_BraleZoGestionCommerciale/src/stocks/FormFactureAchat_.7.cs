@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.pdf;
 using BraleZo.Utilisateur;
 using BraleZo.RecupErreur;
 using BraleZo.GestionCommerciale.stocks.scanpal;

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using BraleZo.GestionCommerciale.tiers;
-using BraleZo.GestionCommerciale.produits;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.RecupErreur;
 using BraleZo.GestionCommerciale.datasets;

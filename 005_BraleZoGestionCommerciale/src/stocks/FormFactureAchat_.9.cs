@@ -8,7 +8,6 @@ using BraleZo.Printings;
 using System.Globalization;
 using BraleZo.ComptaPaye;
 using BraleZo.Utilisateur;
-using BraleZo.GestionCommerciale.rapports;
 
 namespace BraleZo.GestionCommerciale.stocks
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BraleZo.Printings;
 using BraleZo.Utilisateur;
 using BraleZo.GestionFacture;
-using BraleZo.Varglo;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
 using Infragistics.Excel;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.classes;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

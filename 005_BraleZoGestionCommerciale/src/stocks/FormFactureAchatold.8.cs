@@ -18,8 +18,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Excel;
-using WindowsFormsApplicationWebServiceJson.ladom;
-using BraleZo.Scanner;
 using BraleZo.Outils;
 using BraleZo.GestionCommerciale.stocks.facture;
 using Excel = Microsoft.Office.Interop.Excel;

@@ -2,7 +2,6 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.GestionCommerciale.stocks.facture;
-using BraleZo.Scanner;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
 using Infragistics.Win;

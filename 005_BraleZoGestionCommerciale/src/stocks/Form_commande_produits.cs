@@ -2,7 +2,6 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.ComptaPaye.COMPTA;
 using BraleZo.DefautMail;
-using BraleZo.GestionCommerciale.comercial;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters;
 using BraleZo.GestionCommerciale.stocks.article;

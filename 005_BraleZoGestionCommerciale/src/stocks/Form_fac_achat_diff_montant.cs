@@ -1,7 +1,5 @@
 using BraleZo.ComptaPaye;
 using BraleZo.GestionCommerciale;
-using BraleZo.GestionCommerciale.achats;
-using BraleZo.GestionCommerciale.ventes;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using Infragistics.Win;

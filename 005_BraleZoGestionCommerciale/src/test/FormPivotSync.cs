@@ -9,7 +9,6 @@ using System.Windows.Forms;
 
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.Impression;
 using BraleZo.GestionCommerciale.Properties;
 using BraleZo.GestionFacture;
 using BraleZo.RecupErreur;

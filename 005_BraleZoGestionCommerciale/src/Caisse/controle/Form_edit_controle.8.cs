@@ -7,30 +7,22 @@ using Infragistics.Win.UltraWinGrid;
 using System.IO;
 using Zen.Barcode;
 using System.Drawing.Text;
-using BraleZo.CashLogy;
 using Infragistics.Win.UltraWinTabControl;
 using System.Net.Mail;
-using BraleZo.Emails;
-using BraleZo.GestionCommerciale.caisse.parametres;
 
 using System.Management;
 
 using System.Runtime.InteropServices.ComTypes;
 
-using BraleZo.Bqr.Exp;
 
 
-using BraleZo.Scanner.code;
-using BraleZo.Scanner.Ticket;
 using BraleZo.Scanner;
 
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.ComptaPaye.Donnee;
 using BraleZo.GestionFacture;
 
 using BraleZo.Printings;
-using BraleZo.GestionCommerciale.caisse.ficheClient;
 using System.Security.Cryptography;
 
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
-using BraleZo.GestionCommerciale.db;
 using BraleZo.Variables;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;

@@ -6,9 +6,7 @@ using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
 using BraleZo.BD;
 using BraleZo.Variables;
-using BraleZo.Ecran;
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.GestionCommerciale.tools;
 using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.divers;
 

@@ -16,18 +16,12 @@ using BraleZo.Norme;
 using BraleZo.Utilisateur;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
-using BraleZo.Caisse;
-using BraleZo.Art;
 using BraleZo.Variables;
-using BraleZo.LegalySpace;
-using BraleZo.Imprimante;
 using BraleZo.Cashlogy;
-using BraleZo.Scanner;
 using BraleZo.Outils;
 
 using AutoUpdaterDotNET;
 using WindowsFormsApplicationWebServiceJson;
-using BraleZo.WebServiceMobile;
 
 
 

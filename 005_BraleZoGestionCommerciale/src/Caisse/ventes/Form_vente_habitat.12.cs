@@ -7,10 +7,6 @@ using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.Data.Modele;
-using BraleZo.GestionCommerciale.caisse.achats;
-using BraleZo.GestionCommerciale.caisse.banque;
-using BraleZo.GestionCommerciale.caisse.clients;
-using BraleZo.GestionCommerciale.mail;
 using BraleZo.GestionCommerciale.societe_parametres;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
@@ -23,7 +19,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Syncfusion.XlsIO;
 using System.Data.Entity;
-using BraleZo.LegalySpace;
 
 #endregion
 

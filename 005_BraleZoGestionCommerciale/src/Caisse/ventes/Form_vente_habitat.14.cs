@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using BraleZo.ComptaPaye;
 using BraleZo.Data.Modele;
-using BraleZo.GestionCommerciale.default_code.default_code;
 using BraleZo.Outils;
 using BraleZo.RecupErreur;
 using BraleZo.Variables;

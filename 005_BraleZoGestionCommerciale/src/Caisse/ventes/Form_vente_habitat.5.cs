@@ -3,30 +3,16 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.ajouter_a_la_base;
-using BraleZo.GestionCommerciale.caisse.ajouter_a_la_base;
 using BraleZo.GestionCommerciale.stocks;
 using BraleZo.GestionCommerciale.caisse.ventes;
-using BraleZo.GestionCommerciale.caisse.ventes.eco_contribution;
-using BraleZo.GestionCommerciale.stocks.fournisseur;
 using BraleZo.BD;
 using BraleZo.Data.Modele;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using System.Media;
-using BraleZo.GestionCommerciale.outils;
-using BraleZo.GestionCommerciale.societe_parametres.garage;
-using BraleZo.GestionCommerciale.societe_parametres.prospects;
 using BraleZo.GestionCommerciale.stocks.piece_detachees;
-using BraleZo.GestionFacture.gestionFacture;
 using static BraleZo.GestionCommerciale.societe_parametres.garage.Form_gar_gestion_garages;
 using gar = BraleZo.GestionCommerciale.Service;
-using BraleZo.GestionCommerciale.caisse.ventes.commandes.imprimer;
-using BraleZo.GestionCommerciale.caisse.ventes.facture.imprimer;
-using BraleZo.GestionCommerciale.caisse.encaissement_clients;
-using BraleZo.GestionCommerciale.LOGISTIQUE.garage;
-using BraleZo.GestionCommerciale.caisse.ventes.devis.imprimer;
-using BraleZo.GestionCommerciale.FormHabitat;
 
 namespace BraleZo.GestionCommerciale.caisse.ventes
 {

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Microsoft.VisualBasic;
 using BraleZo.GestionCommerciale.habitat;
-using BraleZo.GestionCommerciale.outils;
 using BraleZo.BD;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;

@@ -1,17 +1,9 @@
 using BraleZo.Data.Modele;
-using BraleZo.GestionCommerciale.caisse.criteres;
 using BraleZo.GestionCommerciale.caisse.mvts;
-using BraleZo.GestionCommerciale.caisse.reglement;
 using BraleZo.GestionCommerciale.caisse.reservations;
-using BraleZo.GestionCommerciale.commande;
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.GestionCommerciale.Models;
-using BraleZo.GestionCommerciale.Models.Medical;
 using BraleZo.GestionFacture;
-using BraleZo.GestionFacture.Models;
 using BraleZo.Norme;
-using GestionnaireMenu;
-using GestionnaireMenu.Models;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -21,7 +13,6 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using WindowsFormsApplicationWebServiceJson.Class;
 using Version = BraleZo.Variables.Version;
 
 namespace BraleZo.GestionCommerciale.caisse.ventes

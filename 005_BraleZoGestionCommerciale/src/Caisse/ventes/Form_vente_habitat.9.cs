@@ -1,6 +1,4 @@
 using BraleZo.BD;
-using BraleZo.BD.Data;
-using BraleZo.BD.Query;
 using BraleZo.ComptaPaye;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;

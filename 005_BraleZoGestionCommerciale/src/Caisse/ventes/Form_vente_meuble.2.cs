@@ -13,8 +13,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Microsoft.VisualBasic;
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.GestionCommerciale.Outils;
-using BraleZo.GestionCommerciale.transfert_data;
 using Infragistics.Win.UltraWinToolbars;
 using System.Data.SqlClient;
 

@@ -5,10 +5,8 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
     using BraleZo.ComptaPaye;
     using BraleZo.GestionCommerciale;
     using BraleZo.GestionCommerciale.caisse.outils;
-    using BraleZo.LegalySpace;
     using BraleZo.Norme;
     using BraleZo.RecupErreur;
-    using BraleZo.Scanner;
     using BraleZo.Variables;
     using Infragistics.Shared;
     using Infragistics.Win;

@@ -2,14 +2,10 @@ using System;
 using System.Windows.Forms;
 using BraleZo.Printings;
 using BraleZo.ComptaPaye;
-using BraleZo.ComptaPaye.REGLEMENT;
-using BraleZo.GestionCommerciale.Client;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
-using BraleZo.GestionCommerciale.Stock;
 using Syncfusion.XlsIO;
 using BraleZo.Variables;
-using BraleZo.ComptaPaye.transPaye;
 using BraleZo.Norme;
 using BraleZo.RecupErreur;
 

@@ -2,12 +2,8 @@ using System;
 using System.Windows.Forms;
 using BraleZo.Printings;
 using BraleZo.ComptaPaye;
-using BraleZo.ComptaPaye.REGLEMENT;
-using BraleZo.GestionCommerciale.Client;
 using Infragistics.Win.UltraWinGrid;
-using BraleZo.GestionCommerciale.Stock;
 using BraleZo.Variables;
-using BraleZo.ComptaPaye.transPaye;
 using BraleZo.Norme;
 using BraleZo.RecupErreur;
 

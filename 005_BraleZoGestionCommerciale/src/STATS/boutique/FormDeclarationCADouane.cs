@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.Misc;
-using BraleZo.GestionCommerciale.boutique;
 
 namespace BraleZo.GestionCommerciale.STATS.boutique
 {

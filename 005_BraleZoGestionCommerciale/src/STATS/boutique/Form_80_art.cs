@@ -10,7 +10,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
-using BraleZo.GestionCommerciale.RPT.boutique;
 using System.Collections.Generic;
 
 namespace BraleZo.GestionCommerciale.STATS.boutique

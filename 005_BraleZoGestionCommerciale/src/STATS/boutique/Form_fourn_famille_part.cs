@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using BraleZo.GestionCommerciale.BD;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;

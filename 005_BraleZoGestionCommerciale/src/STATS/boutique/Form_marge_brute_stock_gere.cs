@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
 using BraleZo.BD;
-using BraleZo.GestionCommerciale.Programmes;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.Utilisateur;
 using Infragistics.Win;

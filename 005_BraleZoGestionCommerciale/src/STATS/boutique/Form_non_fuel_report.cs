@@ -6,9 +6,7 @@ using System.Data.SqlClient;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
-using BraleZo.Divers;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using BraleZo.Erreur;
 using BraleZo.GestionCommerciale;
 using BraleZo.Utilisateur;
  

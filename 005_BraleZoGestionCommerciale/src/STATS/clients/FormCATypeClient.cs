@@ -21,7 +21,6 @@ using BraleZo.GestionFacture;
 using BraleZo.Norme;
 
 using BraleZo.GestionCommerciale.STATS;
-using BraleZo.GestionCommerciale.CLIENTS;
 using Infragistics.Win.UltraWinDataSource;
 using System.Data.SqlClient;
 

@@ -9,7 +9,6 @@ using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;
 using Infragistics.Win.Printing;
 using System.Drawing.Printing;
-using BraleZo.GestionCommerciale.StatsVentes;
 
 namespace BraleZo.GestionCommerciale.STATS.meuble
 {

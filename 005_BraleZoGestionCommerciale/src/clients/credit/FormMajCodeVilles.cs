@@ -1,12 +1,9 @@
 namespace BraleZo.GestionCommerciale.clients.credit
 {
-    using ComptaPaye;
     using Infragistics.Win.UltraWinGrid;
-    using RecupErreur;
     using System;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using Utilisateur;
 
     public partial class FormMajCodeVilles : Form
     {

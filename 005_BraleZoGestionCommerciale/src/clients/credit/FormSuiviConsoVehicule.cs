@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using BraleZo.GestionCommerciale.STATS;
 using Infragistics.Excel;
 using BraleZo.Norme;
-using BraleZo.GestionCommerciale.Generique;
 using Microsoft.Win32;
 namespace BraleZo.GestionCommerciale.clients.credit
 {

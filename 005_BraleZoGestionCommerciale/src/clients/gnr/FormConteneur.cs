@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using BraleZo.GestionCommerciale.produit;
 using BraleZo.Data.Modele;
 using Infragistics.Win;
-using BraleZo.GestionCommerciale.reglement;
 
 namespace BraleZo.GestionCommerciale.clients.gnr
 {

@@ -1,7 +1,5 @@
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.Data.Modele.Identifiers;
-using BraleZo.GestionCommerciale.caisse.outils;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.RecupErreur;
 using Infragistics.Win;

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
-using BraleZo.LegalySpace;
 
 using BraleZo.BD;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.Depart;
 using Infragistics.Win.UltraWinGrid;
 
 namespace BraleZo.GestionCommerciale.stocks.article

@@ -1,5 +1,4 @@
 using BraleZo.BD;
-using BraleZo.StatusBarApplication;
 using Infragistics.Win.UltraWinGrid;
 
 namespace BraleZo.GestionCommerciale.stocks.article {

@@ -6,12 +6,8 @@ using System.Windows.Forms;
 using BraleZo.ComptaPaye;
 using BraleZo.Utilisateur;
 using BraleZo.Data.Modele;
-using BraleZo.GestionCommerciale.ACHATS;
-using BraleZo.GestionCommerciale.CLIENTS;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.GestionCommerciale.divers;
-using BraleZo.GestionCommerciale.FOURNISSEURS;
-using BraleZo.GestionCommerciale.PRODUITS;
 using BraleZo.BD;
 using BraleZo.RecupErreur;
 using Infragistics.Win.UltraWinTabControl;
@@ -23,7 +19,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using BraleZo.GestionCommerciale.CONFIGURATION;
 using System.Data.Common;
 
 namespace BraleZo.GestionCommerciale.stocks.article

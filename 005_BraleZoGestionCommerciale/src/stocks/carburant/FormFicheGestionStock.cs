@@ -15,26 +15,17 @@ using BraleZo.Data.Modele;
 using BraleZo.Outils;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
-using BraleZo.Securite;
 using BraleZo.Utilisateur;
-using BraleZo.UtilLicence;
 using BraleZo.Variables;
 using BraleZo.DefautMail;
 using BraleZo.FormulairePDF;
-using BraleZo.ExcelCas;
 using Infragistics.Excel;
 using Infragistics.UltraChart;
 using Infragistics.UltraChart.Resources.Appearance;
 using Microsoft.Win32;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinGrid;
-using BraleZo.Properties;
-using BraleZo.Net;
 using Infragistics.Win.UltraWinTabbedMdi;
-using BraleZo.GestionCommerciale.gescom;
-using BraleZo.GestionCommerciale.scans;
-using BraleZo.GestionCommerciale.dossierProspect;
-using BraleZo.GestionCommerciale.import;
 using BraleZo.GestionCommerciale.divers;
 
 namespace BraleZo.GestionCommerciale.stocks.carburant

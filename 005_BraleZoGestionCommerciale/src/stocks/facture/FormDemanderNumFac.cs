@@ -15,10 +15,6 @@ using BraleZo.Variables;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
-using BraleZo.GestionCommerciale.stocks.Operations;
-using BraleZo.GestionCommerciale.formulaires_gescom;
-using BraleZo.GestionCommerciale.stocks.divers;
-using BraleZo.GestionCommerciale.modules_gescom.gescom_oldgescom_interface_graph_modules_vente.Module_bons_achats.formulaires;
 
 
 namespace BraleZo.GestionCommerciale.stocks.facture

@@ -3,10 +3,8 @@ using BraleZo.Variables;
 using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
 using BraleZo.BD;
-using BraleZo.Data.Modele.facture_achat;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using BraleZo.Data.Modele.comptabilite;
 
 
 namespace BraleZo.GestionCommerciale.stocks.facture

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.ComptaPaye.comptabilite;
 using BraleZo.GestionFacture;
 using BraleZo.Norme;
 using BraleZo.RecupErreur;
@@ -16,10 +15,7 @@ using Infragistics.Excel;
 using outils = BraleZo.Outils.ClassOutils;
 using Infragistics.Win.CalcEngine;
 
-using BraleZo.GestionCommerciale.commercial;
-using BraleZo.GestionFacture.pramsGestionFacture;
 using BraleZo.Cashlogy;
-using BraleZo.Scanner;
 using BraleZo.Printings;
 using Infragistics.Win.Misc;
 using System.Diagnostics.Eventing.Reader;

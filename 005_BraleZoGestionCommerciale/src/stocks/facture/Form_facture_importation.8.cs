@@ -5,9 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using BraleZo.GestionCommerciale.Factory;
-using BraleZo.GestionCommerciale.BD;
-using BraleZo.GestionCommerciale.Tools;
 
 using Infragistics.Win.UltraWinGrid;
 

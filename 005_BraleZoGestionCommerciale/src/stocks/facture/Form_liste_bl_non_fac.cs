@@ -8,8 +8,6 @@ using BraleZo.Utilisateur;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
 using BraleZo.ComptaPaye.COMPTA;
-using BraleZo.ComptaPaye.GENERAL;
-using BraleZo.GestionCommerciale.stocks.affichage;
 
 
 

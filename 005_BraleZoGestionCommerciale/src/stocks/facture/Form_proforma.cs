@@ -1,9 +1,7 @@
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.DefautMail;
-using BraleZo.EtatDesignerDAL;
 using BraleZo.FormulairePDF;
-using BraleZo.GestionCommerciale.stocks.facture.BL;
 using BraleZo.GestionCommerciale.stocks.facture.proforma;
 using BraleZo.GestionCommerciale.stocks.vetement;
 using BraleZo.Norme;

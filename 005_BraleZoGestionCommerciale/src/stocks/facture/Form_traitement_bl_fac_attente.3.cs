@@ -1,7 +1,5 @@
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.Class_prog;
-using BraleZo.GestionCommerciale.donnees.Class_prog;
 using BraleZo.GestionCommerciale.societe_parametres;
 using BraleZo.GestionCommerciale.stocks.article;
 using BraleZo.RecupErreur;

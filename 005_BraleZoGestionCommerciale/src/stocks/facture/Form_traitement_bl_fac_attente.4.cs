@@ -1,6 +1,5 @@
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.stocks.achat;
 using BraleZo.GestionCommerciale.stocks.article;
 using BraleZo.Norme;
 using BraleZo.RecupErreur;

@@ -3,12 +3,9 @@ using BraleZo.ComptaPaye;
 using BraleZo.GestionFacture;
 using BraleZo.GestionFacture.Class;
 using BraleZo.GestionFacture.Form;
-using BraleZo.GestionFacture.frd;
-using BraleZo.GestionFacture.Tarif;
 using BraleZo.GestionCommerciale.societe_parametres;
 using BraleZo.Outils;
 using BraleZo.RecupErreur;
-using BraleZo.Scanner;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
 using Infragistics.Win.UltraWinGrid;
@@ -18,12 +15,7 @@ using System.Data;
 using System.Windows.Forms;
 using BraleZo.GestionCommerciale.STATS;
 using Microsoft.Win32;
-using BraleZo.GestionCommerciale.Tarifs;
 using Infragistics.Win.UltraWinEditors;
-using BraleZo.GestionCommerciale.facture;
-using BraleZo.GestionCommerciale.frd;
-using BraleZo.GestionCommerciale.tarif;
-using BraleZo.GestionCommerciale.tarifs;
 
 namespace BraleZo.GestionCommerciale.stocks.facture
 {

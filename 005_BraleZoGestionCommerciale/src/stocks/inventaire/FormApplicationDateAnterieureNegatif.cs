@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
 using BraleZo.Utilisateur;
-using BraleZo.GestionCommerciale.printings_gescom;
 using BraleZo.GestionCommerciale.STATS;
 
 namespace BraleZo.GestionCommerciale.stocks.inventaire

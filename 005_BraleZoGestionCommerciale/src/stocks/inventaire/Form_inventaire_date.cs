@@ -9,7 +9,6 @@ using BraleZo.BD;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.vente.encaissement;
 using BraleZo.GestionCommerciale.stocks.vetement;
 using BraleZo.GestionCommerciale.divers;
 using BraleZo.GestionCommerciale;

@@ -4,7 +4,6 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
 using Infragistics.Win.UltraWinGrid;
-using BraleZo.Scanner;
 
 namespace BraleZo.GestionCommerciale.stocks.meuble
 {

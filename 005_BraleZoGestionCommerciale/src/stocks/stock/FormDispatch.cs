@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using BraleZo;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.complements;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.Outils;
 using BraleZo.RecupErreur;

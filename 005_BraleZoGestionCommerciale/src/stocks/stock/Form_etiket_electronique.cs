@@ -9,10 +9,7 @@ using BraleZo.Data.Modele;
 using BraleZo.RecupErreur;
 using BraleZo.GestionCommerciale.stocks;
 using BraleZo.Utilisateur;
-using BraleZo.GestionCommerciale.outils;
 using BraleZo.GestionCommerciale.divers;
-using BraleZo.GestionCommerciale.divers.Messages;
-using BraleZo.GestionCommerciale.composants;
 using System.IO;
 
 

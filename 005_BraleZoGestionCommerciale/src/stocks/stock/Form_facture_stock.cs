@@ -11,7 +11,6 @@ using BraleZo.Printings;
 using BraleZo.Norme;
 using System.Globalization;
 using Microsoft.VisualBasic;
-using BraleZo.TableauSupport;
 using BraleZo.Utilisateur;
 using BraleZo.RecupErreur;
 

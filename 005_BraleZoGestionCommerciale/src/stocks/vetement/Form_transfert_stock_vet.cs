@@ -6,7 +6,6 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
-using BraleZo.GestionCommerciale.articles;
 using System.Drawing.Printing;
 using System.Data;
 using BraleZo.Printings;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using BraleZo.Utilisateur;
-using BraleZo.IxbeRel.stocks.stock;
 using BraleZo.ComptaPaye;
 using Infragistics.Win;
 using System.Linq;

@@ -1,13 +1,6 @@
-using BraleZo.GestionCommerciale.Articles;
 using System;
 using System.Windows.Forms;
-using appDal;
-using BraleZo.GestionCommerciale.Query;
-using BraleZo.GestionCommerciale.Edition;
-using BraleZo.GestionCommerciale.Export;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.TarifAchat;
-using BraleZo.GestionCommerciale.Preference;
 using BraleZo.RecupErreur;
 
 namespace BraleZo.GestionCommerciale.stocks.article.ampoule

@@ -14,14 +14,10 @@ using BraleZo.BD;
 using BraleZo.RecupErreur;
 using System.Collections;
 using BraleZo.GestionCommerciale.societe_parametres;
-using BraleZo.Windows;
 using Infragistics.Win.Printing;
 using System.Drawing.Printing;
-using BraleZo.GestionCommerciale.stocks.FormsDiversStock;
-using BraleZo.GestionCommerciale.fiche_article;
 using BraleZo.Scanner;
 using BraleZo.GestionFacture;
-using BraleZo.GestionCommerciale.menu_fiche_article;
 
 namespace BraleZo.GestionCommerciale.stocks.facture.import
 {

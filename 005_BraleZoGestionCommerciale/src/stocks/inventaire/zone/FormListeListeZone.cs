@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win;
 using BraleZo.RecupErreur;
-using BraleZo.GestionCommerciale.util.ouvrir;
 using BraleZo.Utilisateur;
 
 namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
