@@ -1657,7 +1657,7 @@ namespace BraleZo.GestionCommerciale
                     string num_p = Class_params.num_poste.ToString();
                     string login = Class_user._login;
                     string dossier = Class_params.cashlogy_dossier;
-                    using (Form1 f1=new Form1(true))
+                    using (BraleZo.Cashlogy.Forms.Form1 f1=new BraleZo.Cashlogy.Forms.Form1(true))
                     {
                         f1.LancerVente(num_vente, mt_e, num_p, login, dossier,false,5f);
                         if (f1.ShowDialog()==DialogResult.OK)
