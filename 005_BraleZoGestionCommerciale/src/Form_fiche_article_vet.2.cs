@@ -37,7 +37,7 @@ namespace BraleZo.GestionCommerciale
                     ultraLabel1.Visible = true;
                     // The barcode button is shown only when free reference entry is on and a
                     // barcode prefix is configured.
-                    if (BraleZo.Scanner.Class_params._ean13_prefixe.Trim() != "")
+                    if (Class_params._ean13_prefixe.Trim() != "")
                     {
                         ean13_ultraButton1.Visible = true;
                     }
@@ -334,7 +334,7 @@ namespace BraleZo.GestionCommerciale
                     Raz();
                     nvo = true;
                     actif_ultraCheckEditor1.Checked = true;
-                    if (BraleZo.Scanner.Class_params._id_art_libre)
+                    if (Class_params._id_art_libre)
                     {
                         id_ultraLabel.Enabled = true;
                     }

@@ -18,7 +18,6 @@ using BraleZo.LegalySpace.Classes;
 using System.Drawing;
 using Infragistics.Win.Printing;
 using BraleZo.Utilisateur;
-using BraleZo.Outils.JRT;
 using BraleZo.FormulairePDF;
 
 namespace BraleZo.GestionCommerciale

@@ -34,7 +34,6 @@ using BraleZo.ComptaPaye;
 using BraleZo.GestionFacture;
 using BraleZo.Norme;
 using BraleZo.RecupErreur;
-using BraleZo.Scanner;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
 using BraleZo.Printings;

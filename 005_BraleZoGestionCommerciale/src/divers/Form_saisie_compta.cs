@@ -37,7 +37,6 @@ using BraleZo.GestionCommerciale.vente.reglements.oprecap;
 using BraleZo.GestionCommerciale.disp_scanner;
 using BraleZo.Printings.gestion;
 using BraleZo.GestionCommerciale.vente.bl;
-using BraleZo.Scanner;
 
 namespace BraleZo.GestionCommerciale.divers
 {

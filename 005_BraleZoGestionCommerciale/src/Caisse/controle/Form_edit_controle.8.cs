@@ -16,7 +16,6 @@ using System.Runtime.InteropServices.ComTypes;
 
 
 
-using BraleZo.Scanner;
 
 using BraleZo.BD;
 using BraleZo.ComptaPaye;

@@ -12,7 +12,6 @@ using BraleZo.GestionCommerciale.stocks.inventaire;
 using BraleZo.Norme;
 using BraleZo.Outils;
 using BraleZo.RecupErreur;
-using BraleZo.Scanner;
 using BraleZo.Variables;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

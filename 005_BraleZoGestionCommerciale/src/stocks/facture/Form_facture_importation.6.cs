@@ -12,7 +12,6 @@ using BraleZo.Utilisateur;
 using BraleZo.Variables;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Excel;
-using outils = BraleZo.Outils.ClassOutils;
 using Infragistics.Win.CalcEngine;
 
 using BraleZo.Cashlogy;

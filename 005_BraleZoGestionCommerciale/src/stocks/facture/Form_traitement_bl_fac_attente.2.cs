@@ -19,7 +19,6 @@ using BraleZo.RecupErreur;
 using Infragistics.Win;
 using BraleZo.GestionFacture.Class;
 using BraleZo.GestionFacture.Class.Extraction;
-using BraleZo.Scanner;
 
 namespace BraleZo.GestionCommerciale.stocks.facture
 {

@@ -16,7 +16,6 @@ using System.Collections;
 using BraleZo.GestionCommerciale.societe_parametres;
 using Infragistics.Win.Printing;
 using System.Drawing.Printing;
-using BraleZo.Scanner;
 using BraleZo.GestionFacture;
 
 namespace BraleZo.GestionCommerciale.stocks.facture.import
