@@ -274,7 +274,8 @@ namespace BraleZo.GestionCommerciale
                 DataRow dr = dt.Rows[0];
 
                 option_caisse = dr["param_caisse"].ToString().Trim().ToUpper();
-                caisse = option_caisse == "M" || option_caisse == "J";
+                // M (manuelle), J (journalière) ; P : pas de gestion de caisse.
+                caisse = option_caisse != "P";
                 option_sous_caisse = dr["param_sous_caisse"].ToString().Trim().ToUpper();
                 if (option_sous_caisse == "") option_sous_caisse = "N";
                 paye = Oui(dr, "param_paye");
@@ -456,6 +457,30 @@ namespace BraleZo.GestionCommerciale
             {
                 ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
             }
+        }
+
+        /// <summary>
+        /// Prix arrondi au centime (la moitié s'arrondit en s'éloignant de zéro).
+        /// </summary>
+        public static decimal Arrondir(decimal valeur)
+        {
+            return Math.Round(valeur, 2, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>
+        /// Valeur arrondie au nombre de décimales donné.
+        /// </summary>
+        public static decimal Arrondir(decimal valeur, int decimales)
+        {
+            return Math.Round(valeur, decimales, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>
+        /// Quantité arrondie au demi supérieur (1,2 donne 1,5 ; 1,6 donne 2).
+        /// </summary>
+        public static decimal ArrondirSup50Centieme(decimal quantite)
+        {
+            return Math.Ceiling(quantite * 2) / 2;
         }
 
         public static DataTable TableTVA(int tva)

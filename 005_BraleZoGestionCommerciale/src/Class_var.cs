@@ -8,8 +8,8 @@ using BraleZo.RecupErreur;
 namespace BraleZo.GestionCommerciale
 {
     /// <summary>
-    /// Variables du poste de gestion commerciale : base principale (partagée avec les autres
-    /// modules par BraleZo.Variables.Class_var et BraleZo.Utilisateur.Class_var), base de secours du
+    /// Variables du poste de gestion commerciale : base principale (celle de la compta, que
+    /// BraleZo.ComptaPaye.Class_var passe aussi à BraleZo.Variables et BraleZo.Utilisateur), base de secours du
     /// poste caisse (mode dégradé), base d'audit, identifiant de la machine.
     /// </summary>
     public class Class_var
@@ -38,25 +38,21 @@ namespace BraleZo.GestionCommerciale
 
         public static void Set_type(string type)
         {
-            BraleZo.Variables.Class_var.Set_type(type);
             BraleZo.ComptaPaye.Class_var.Set_type(type);
         }
 
         public static void Set_serveur(string serveur)
         {
-            BraleZo.Variables.Class_var.Set_serveur(serveur);
             BraleZo.ComptaPaye.Class_var.Set_serveur(serveur);
         }
 
         public static void Set_catalog(string catalog)
         {
-            BraleZo.Variables.Class_var.Set_catalog(catalog);
             BraleZo.ComptaPaye.Class_var.Set_catalog(catalog);
         }
 
         public static void Set_instance(string instance)
         {
-            BraleZo.Variables.Class_var.Set_instance(instance);
             BraleZo.ComptaPaye.Class_var.Set_instance(instance);
         }
 
