@@ -19,6 +19,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Message = BraleZo.RecupErreur.ClassErreur;
 using Syncfusion.Windows.Forms.PivotAnalysis;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 namespace BraleZo.GestionCommerciale.test
 {
     public class FormPivotSync : Form

@@ -8,6 +8,7 @@ using Syncfusion.XlsIO;
 using BraleZo.Variables;
 using BraleZo.Norme;
 using BraleZo.RecupErreur;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse.ventes
 {
