@@ -13,15 +13,10 @@ using BraleZo.GestionCommerciale.caisse;
 using BraleZo.GestionCommerciale.caisse.ventes;
 using BraleZo.GestionCommerciale.societe_parametres;
 using BraleZo.Norme.FONCTIONS;
-using BraleZo.GestionCommerciale.clients.carte_station;
 using BraleZo.GestionCommerciale.clients.fideles;
-using BraleZo.GestionCommerciale.outils;
 using BraleZo.BD;
-using BraleZo.GestionCommerciale.caisse.outils;
 using BraleZo.Printings;
 using BraleZo.Utilisateur;
-using BraleZo.GestionCommerciale.caisse.menu;
-using BraleZo.Norme.Stock;
 using BraleZo.Norme;
 using BraleZo.GestionCommerciale.cheques_cadeau;
 using BraleZo.RecupErreur;
@@ -1662,7 +1657,7 @@ namespace BraleZo.GestionCommerciale
                     string num_p = Class_params.num_poste.ToString();
                     string login = Class_user._login;
                     string dossier = Class_params.cashlogy_dossier;
-                    using (Form1 f1=new Form1(true))
+                    using (BraleZo.Cashlogy.Forms.Form1 f1=new BraleZo.Cashlogy.Forms.Form1(true))
                     {
                         f1.LancerVente(num_vente, mt_e, num_p, login, dossier,false,5f);
                         if (f1.ShowDialog()==DialogResult.OK)

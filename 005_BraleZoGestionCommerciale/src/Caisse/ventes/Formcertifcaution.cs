@@ -2,16 +2,13 @@ using System;
 using System.Windows.Forms;
 using BraleZo.Printings;
 using BraleZo.ComptaPaye;
-using BraleZo.ComptaPaye.REGLEMENT;
-using BraleZo.GestionCommerciale.Client;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
-using BraleZo.GestionCommerciale.Stock;
 using Syncfusion.XlsIO;
 using BraleZo.Variables;
-using BraleZo.ComptaPaye.transPaye;
 using BraleZo.Norme;
 using BraleZo.RecupErreur;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse.ventes
 {
