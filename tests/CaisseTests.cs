@@ -18,5 +18,12 @@ namespace BraleZo.Tests
             Assert.Equal(500M + 150M + 2M + 0.07M + 10M + 12.30M + 8M, Form_billetage_2.Total(nombres, 12.30M, 8M));
             Assert.Equal(0M, Form_billetage_2.Total(new int[Form_billetage_2.valeurs.Length], 0M, 0M));
         }
+
+        [Fact]
+        public void Poste_418_d_un_client_depuis_son_poste_411()
+        {
+            Assert.Equal(41800023, BraleZo.GestionCommerciale.Class_client_credit.CalculerPoste418(23, 41100023));
+            Assert.Equal(0, BraleZo.GestionCommerciale.Class_client_credit.CalculerPoste418(23, 0));
+        }
     }
 }
