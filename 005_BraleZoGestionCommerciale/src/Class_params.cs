@@ -552,5 +552,87 @@ namespace BraleZo.GestionCommerciale
         {
             return Lire("select * from elem_lot where el_lot=@id", "@id", art);
         }
+            /// <summary>
+        /// Envoie un reçu à l'imprimante ticket du poste : le port série port_tik s'il est ouvert,
+        /// sinon l'imprimante USB _usb_tik (et sa copie _usb_tik2). Faux sans imprimante ticket.
+        /// </summary>
+        private static bool Imprimer_recu_tik(string texte)
+        {
+            try
+            {
+                string msg = texte + BraleZo.GestionCommerciale.caisse.Class_ticket.cut + "\n";
+                if (port_tik != null)
+                {
+                    if (!port_tik.IsOpen) port_tik.Open();
+                    port_tik.Write(msg);
+                    return true;
+                }
+                if (_usb_tik.Trim() != "")
+                {
+                    BraleZo.Printings.ClassImpressionDonneesBrutes.SendStringToPrinter(_usb_tik, msg);
+                    if (_usb_tik2.Trim().Length > 0)
+                    {
+                        BraleZo.Printings.ClassImpressionDonneesBrutes.SendStringToPrinter(_usb_tik2, msg);
+                    }
+                    return true;
+                }
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+            }
+            return false;
+        }
+
+        private static string Entete_recu(string titre, DateTime date)
+        {
+            return BraleZo.ComptaPaye.Class_societe._nom_courant + "\n\n" + titre + "\n\nLe " + date.ToString("dd/MM/yyyy HH:mm") + "\n";
+        }
+
+        /// <summary>
+        /// Reçu d'un encaissement client (movements E, M, K). Les appelants ne disent pas ce que
+        /// change le dernier argument (vrai pour E, faux pour K) : il est sans effet.
+        /// </summary>
+        public static bool Imprim_recu_client(int cli_id, string nom, decimal montant, string mode, DateTime date, bool client)
+        {
+            string t = Entete_recu("RECU", date);
+            t += "Reçu de : " + nom.Trim() + (cli_id > 0 ? " (client n° " + cli_id.ToString() + ")" : "") + "\n";
+            t += "La somme de : " + montant.ToString("0.00") + " EUR (" + mode.Trim() + ")\n";
+            return Imprimer_recu_tik(t);
+        }
+
+        /// <summary>Reçu d'un règlement fournisseur en caisse (movement F).</summary>
+        public static bool Imprim_reg_fourn(string nom, decimal montant, DateTime date, int caisse, int sous_caisse, int poste)
+        {
+            string t = Entete_recu("REGLEMENT FOURNISSEUR", date);
+            t += "Caisse " + caisse.ToString() + " / " + sous_caisse.ToString() + "\n";
+            t += "Payé à : " + nom.Trim() + " (compte " + poste.ToString() + ")\n";
+            t += "La somme de : " + montant.ToString("0.00") + " EUR\n\nSignature :\n\n";
+            return Imprimer_recu_tik(t);
+        }
+
+        /// <summary>Reçu d'un règlement fournisseur revu dans la liste des mouvements (avec l'utilisateur).</summary>
+        public static bool Imprim_reg_fourn(string nom, decimal montant, DateTime date, int util, int caisse, int sous_caisse, int poste)
+        {
+            return Imprim_reg_fourn(nom + " - util " + util.ToString(), montant, date, caisse, sous_caisse, poste);
+        }
+
+        /// <summary>Reçu d'une avance (movement A) ; paye : avance sur salaire.</summary>
+        public static bool Imprim_avance(string nom, decimal montant, DateTime date, bool paye)
+        {
+            string t = Entete_recu(paye ? "AVANCE SUR SALAIRE" : "AVANCE", date);
+            t += "Remis à : " + nom.Trim() + "\n";
+            t += "La somme de : " + montant.ToString("0.00") + " EUR\n\nSignature :\n\n";
+            return Imprimer_recu_tik(t);
+        }
+
+        /// <summary>Reçu d'un rechargement de carte station (movement S).</summary>
+        public static bool Imprim_recu_carte_station(int carte, string nom, decimal montant, string mode, DateTime date)
+        {
+            string t = Entete_recu("RECU CARTE STATION", date);
+            t += "Carte n° " + carte.ToString() + " : " + nom.Trim() + "\n";
+            t += "La somme de : " + montant.ToString("0.00") + " EUR (" + mode.Trim() + ")\n";
+            return Imprimer_recu_tik(t);
+        }
     }
 }
