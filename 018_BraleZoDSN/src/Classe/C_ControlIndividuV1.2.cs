@@ -1,4 +1,3 @@
-using BraleZo.DSN.Main;
 using BraleZo.DSN.DAL;
 using System;
 using System.Data.Entity.Validation;

@@ -1,13 +1,8 @@
 using BraleZo.BD;
-using BraleZo.DSN.BD;
-using BraleZo.DSN.Classe.C_Declaration.S21.G21;
 using BraleZo.DSN.DAL;
-using BraleZo.DSN.Outil;
-using BraleZo.Outil;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Data.Entity;
-using S21G00 = BraleZo.DSN.Classe.C_Declaration.S21.G21.S21G00;
 
 namespace BraleZo.DSN.Classe
 {

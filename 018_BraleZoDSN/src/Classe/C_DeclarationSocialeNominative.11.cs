@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System;
 using BraleZo.DSN.DAL;
 using BraleZo.DSN.Services;
-using LinqToVfp;
 
 namespace BraleZo.DSN.Classe
 {

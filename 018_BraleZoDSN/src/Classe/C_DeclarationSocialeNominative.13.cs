@@ -4,9 +4,7 @@ using System.Linq;
 using BraleZo.DSN.DAL;
 using System.Windows.Forms;
 using BraleZo.DSN.Services;
-using BraleZo.BD.Common;
 using BraleZo.DSN.Classe;
-using BraleZo.DSN.Utils;
 
 namespace BraleZo.DSN.Classe
 {

@@ -1,14 +1,8 @@
-using BraleZo.BD.Entity;
-using BraleZo.DSN.SystemReferentiels;
 using System;
 using System.Collections.Generic;
 using BraleZo.DSN.DAL;
-using BraleZo.DSN.Domain.Services;
-using BraleZo.DSN.Domain;
 using System.Linq;
 using BraleZo.RecupErreur;
-using BraleZo.DSN.Tools.Service.Interface;
-using BraleZo.DSN.SystemReferentiels.References;
 
 namespace BraleZo.DSN.Classe
 {

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.DSN.DAL;
 using BraleZo.DSN.Forms;
-using BraleZo.DSN.Tools;
-using Infragistics.Win.UltraWinGrid;
 using Newtonsoft.Json;
 
 namespace BraleZo.DSN.Classe

@@ -12,7 +12,7 @@ namespace BraleZo.DSN.Classe
         /// Builds the employer-side aggregated contribution lines for one payroll declaration from
         /// the per-code totals already accumulated on this object.
         /// </summary>
-        public class C_SousGroupeCotisationBordereau : C_SousGroupe
+        public partial class C_SousGroupeCotisationBordereau : C_SousGroupe
         {
             /// <summary>
             /// Rebuilds CotisationAgregee from scratch on every call, so the result depends only on

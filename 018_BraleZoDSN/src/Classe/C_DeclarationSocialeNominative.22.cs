@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using BraleZo.DSN.DAL;
 using BraleZo.DSN.Services;
 using System.Data;
-using BraleZo.DSN.Utilities;
-using BraleZo.DSN.Resources;
 using System.Windows.Forms;
 
 namespace BraleZo.DSN.Classe

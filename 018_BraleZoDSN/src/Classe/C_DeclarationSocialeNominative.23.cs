@@ -3,30 +3,18 @@ using System.Linq;
 
 using BraleZo.DSN.DAL;
 using BraleZo.RecupErreur;
-using Infragistics.Win.UltraWinGrid;
 using BraleZo.DSN.Forms;
 using System.Data;
 using BraleZo.DSN.Services;
 using System.Windows.Forms;
-using BraleZo.DSN.Divers;
 using BraleZo.DSN.Classe;
-using LosTechnology.GestionDesVersion;
-using BraleZo.DSN.DAL.Versions;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win;
 using System.Net.NetworkInformation;
-using BraleZo.DSN.Dal;
 using System.Security.Cryptography;
-using BraleZo.DSN.Reporting;
-using DateRangeC_Lib;
-using BraleZo.DSN.Javascript;
-using AutoUpdaterDotNET;
-using FusionChartsBraleZo_V2;
 using System.Deployment.Application;
 
 namespace BraleZo.DSN.Classe
 {
-    public class C_DeclarationSocialeNominative : C_Groupe
+    public partial class C_DeclarationSocialeNominative : C_Groupe
     {
 
         /// <summary>
@@ -34,7 +22,7 @@ namespace BraleZo.DSN.Classe
         /// declaration nature and on the norm version in use, and the sub-blocks added at the end
         /// depend on the nature as well.
         /// </summary>
-        public class C_SousGroupeContratTravail : C_SousGroupe
+        public partial class C_SousGroupeContratTravail : C_SousGroupe
         {
             public C_SousGroupeContratTravail(Salarie salarie, ContratTravail ct, C_DataService dsnDataService)
                 : base(dsnDataService)

@@ -1,6 +1,4 @@
-using BraleZo.DSN.Classe.C_Enum;
-using LinqToVfp;
-using Model;
+using static BraleZo.DSN.Classe.C_Enum;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

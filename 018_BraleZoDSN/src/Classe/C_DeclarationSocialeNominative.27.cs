@@ -4,15 +4,11 @@ using BraleZo.DSN.Services;
 using BraleZo.DSN;
 using BraleZo.BD;
 using BraleZo.DSN.DAL;
-using BraleZo.DSN.Outils;
 using System.Xml.Serialization;
 using System.Linq.Expressions;
-using BraleZo.DSN.IHM;
 using System.Windows.Forms;
 using BraleZo.RecupErreur;
-using BraleZo.RecupErreur.DAL;
 using System.Windows.Forms.VisualStyles;
-using VerificationLuhn;
 
 namespace BraleZo.DSN.Classe
 {

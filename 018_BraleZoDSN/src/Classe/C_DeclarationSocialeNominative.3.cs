@@ -2,9 +2,7 @@
 using System;
 using System.Data.SqlClient;
 using BraleZo.DSN.DAL;
-using LinqToVfp;
 using BraleZo.RecupErreur;
-using BraleZo.BD.DAL;
 #endregion
 
 namespace BraleZo.DSN.Classe

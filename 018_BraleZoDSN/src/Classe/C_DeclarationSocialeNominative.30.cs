@@ -1,10 +1,7 @@
 using BraleZo.BD;
 using BraleZo.DSN.DAL;
 using BraleZo.DSN.Services;
-using BraleZo.DSN.UI;
 using BraleZo.RecupErreur;
-using Infragistics.Win.UltraWinGrid;
-using LinqToVfp;
 using System;
 using System.Collections.Generic;
 using System.Data;

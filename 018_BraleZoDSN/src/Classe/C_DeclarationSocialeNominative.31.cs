@@ -1,9 +1,5 @@
 using BraleZo.DSN.DAL;
-using BraleZo.DSN.Inteface;
-using BraleZo.DSN.Model;
 using BraleZo.DSN.Services;
-using Infragistics.Win.UltraWinTabControl;
-using LinqToVfp;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

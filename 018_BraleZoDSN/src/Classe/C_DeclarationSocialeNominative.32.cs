@@ -1,5 +1,4 @@
 using BraleZo.DSN.DAL;
-using BraleZo.DSN.Delegates;
 using BraleZo.DSN.Services;
 using System;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ using System.Data;
 using System.Windows.Forms;
 using BraleZo.DSN.Forms;
 using System.Data.Entity;
-using BraleZo.DSN.Forms.Message;
 
 namespace BraleZo.DSN.Classe
 {

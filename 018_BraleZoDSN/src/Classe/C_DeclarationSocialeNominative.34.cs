@@ -1,15 +1,7 @@
 using System;
 
 using BraleZo.BD;
-using BraleZo.BD.Vfp;
-using BraleZo.Standard;
-using BraleZo.Standard.Extension;
 
-using T_Declaration = BraleZo.DSN.DAL.Vfp.T_Declaration;
-using T_DeclarationClasse = BraleZo.DSN.DAL.Vfp.T_DeclarationClasse;
-using V_DeclarationGroupeData = BraleZo.DSN.DAL.Vfp.V_DeclarationGroupeData;
-using V_DeclarationGroupeRubriqueData = BraleZo.DSN.DAL.Vfp.V_DeclarationGroupeRubriqueData;
-using V_DeclarationRubriqueData = BraleZo.DSN.DAL.Vfp.V_DeclarationRubriqueData;
 
 namespace BraleZo.DSN.Classe
 {

@@ -2,11 +2,11 @@ using BraleZo.DSN;
 
 namespace BraleZo.DSN.Classe
 {
-    public class C_DeclarationSocialeNominative : C_Groupe
+    public partial class C_DeclarationSocialeNominative : C_Groupe
     {
-        public class C_SousGroupeCotisationIndividuelle : C_SousGroupe
+        public partial class C_SousGroupeCotisationIndividuelle : C_SousGroupe
         {
-            public class C_RubriqueCodeCotisation : C_Rubrique
+            public partial class C_RubriqueCodeCotisation : C_Rubrique
             {
                 /// <summary>
                 /// Returns true only when the code is listed for the branch that matches the norm

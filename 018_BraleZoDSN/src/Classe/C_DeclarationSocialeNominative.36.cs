@@ -1,6 +1,5 @@
 using BraleZo.BD;
 using BraleZo.DSN.DAL;
-using BraleZo.DSN.UI.Forms;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -11,8 +10,6 @@ using System.Xml.Serialization;
 using BraleZo.RecupErreur;
 using System.Threading;
 using Newtonsoft.Json;
-using ConvertSifRib.Services;
-using BraleZo.DSN.ExportWagePackage;
 
 namespace BraleZo.DSN.Classe
 {

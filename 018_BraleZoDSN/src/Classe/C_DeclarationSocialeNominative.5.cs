@@ -3,7 +3,6 @@ using BraleZo.RecupErreur;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
 using BraleZo.DSN.Forms;
 using Newtonsoft.Json;

@@ -4,11 +4,7 @@
 
 using BraleZo.RecupErreur;
 using BraleZo.DSN.DAL;
-using BraleZo.DSN.DAL.ViewModels;
 using BraleZo.DSN.Forms;
-using Hypothese.Modele;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinTabControl;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -16,7 +12,6 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using System.Windows.Forms;
-using Whem.Commun;
 
 #endregion
 

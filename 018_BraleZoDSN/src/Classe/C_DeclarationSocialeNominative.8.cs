@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using Infragistics.Win.UltraWinGrid;
 using BraleZo.RecupErreur;
 using BraleZo.BD;
 using BraleZo.DSN.DAL;

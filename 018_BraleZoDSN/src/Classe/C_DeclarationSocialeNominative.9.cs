@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using BraleZo.DSN.TableRef;
 using BraleZo.BD;
 using BraleZo.DSN.Services;
 using BraleZo.DSN.DAL;

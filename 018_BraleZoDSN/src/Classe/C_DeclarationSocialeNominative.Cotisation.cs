@@ -1,6 +1,3 @@
-using AutoUpdaterDotNET;
-using BraleZo.BasesCommunes.Classe;
-using BraleZo.BD.Classe;
 using BraleZo.DSN.DAL;
 using System;
 using System.Collections.Generic;
@@ -16,9 +13,6 @@ namespace BraleZo.DSN.Classe
         /// </summary>
         public partial class C_SousGroupeCotisationBordereau : C_SousGroupe     //S20.G05.02
         {
-            public List<C_CotisationSalarieV2> ListCotisationV2 { get; set; }
-            public List<C_SousGroupeCotisationAgregee> CotisationAgregee { get; set; }
-            public string CodeInseeCommune { get; set; }
 
             private void AddNewCotisationAgregee(string rub, string identifiant, C_Enum.EQualifiantAssiette qualifiantAssiette, decimal taux, decimal montantAssiette, decimal montantCotisation, string codeInseeCommune)
             {

@@ -1,12 +1,9 @@
 using BraleZo.DSN.DAL;
 using System;
 using System.Collections.Generic;
-using LinqToEntitieBDD.Entities;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using BraleZo.DSN.Services;
-using AutoUpdaterDotNET;
-using BraleZo.DSN.ViewsModels;
 
 
 namespace BraleZo.DSN.Classe

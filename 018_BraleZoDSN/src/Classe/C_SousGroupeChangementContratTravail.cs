@@ -1,6 +1,6 @@
 namespace BraleZo.DSN.Classe
 {
-    using Luhn;
+    using static Luhn;
     using System;
     using System.Collections.Generic;
 

@@ -2,13 +2,13 @@ namespace BraleZo.DSN.Classe
 {
     using BraleZo.DSN.DAL;
     using BraleZo.DSN.Services;
-    using Luhn;
+    using static Luhn;
     using System;
     using System.Collections.Generic;
 
     public partial class C_DeclarationSocialeNominative
     {
-        public partial class C_SousGroupeVersementIndividu : C_DeclarationSocialeNominative.C_SousGroupe
+        public partial class C_SousGroupeVersementIndividu : C_SousGroupe
         {
             #region PropertyDatagetform
             public C_DeclarationSocialeNominative.C_RubriqueDateDeVersement DateDeVersement { get; set; }

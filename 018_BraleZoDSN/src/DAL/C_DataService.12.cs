@@ -1,8 +1,7 @@
-using BraleZo.DSN.Tablesgestatio;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TablesFoxPro;
+using static BraleZo.DSN.DAL.TablesFoxPro;
 
 namespace BraleZo.DSN.DAL
 {

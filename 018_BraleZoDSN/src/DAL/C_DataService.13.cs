@@ -1,7 +1,6 @@
 using BraleZo.BD;
 using BraleZo.DSN.Classe;
-using BraleZo.DSN.Classe.C_Enum;
-using BraleZo.DSN.Controles;
+using static BraleZo.DSN.Classe.C_Enum;
 using BraleZo.DSN.Services;
 using BraleZo.RecupErreur;
 using System;
@@ -9,7 +8,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Entity;
 using System.Linq;
-using TablesFoxPro;
+using static BraleZo.DSN.DAL.TablesFoxPro;
 
 namespace BraleZo.DSN.DAL
 {

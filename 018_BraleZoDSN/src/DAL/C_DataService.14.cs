@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using BraleZo.BD;
-using BraleZo.Systeme;
 using static BraleZo.DSN.Classe.C_Enum;
 using BraleZo.DSN.Classe;
 using static BraleZo.DSN.Classe.C_DeclarationSocialeNominative;
@@ -13,7 +12,6 @@ using System.Windows.Forms;
 using System.Net.Mail;
 using System.Configuration.Install;
 using Newtonsoft.Json;
-using AutoUpdaterDotNET;
 
 namespace BraleZo.DSN.DAL
 {

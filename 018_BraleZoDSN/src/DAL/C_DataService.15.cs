@@ -3,7 +3,6 @@ using BraleZo.DSN.Classe;
 using BraleZo.DSN.Forms;
 using BraleZo.DSN.Services;
 using BraleZo.RecupErreur;
-using LinqToVfp;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Validation;

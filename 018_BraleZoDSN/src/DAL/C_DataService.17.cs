@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using BraleZo.DSN.Common;
 using BraleZo.DSN.Classe;
 
 namespace BraleZo.DSN.DAL

@@ -1,12 +1,11 @@
 namespace BraleZo.DSN.DAL
 {
     using BraleZo.DSN.Classe;
-    using DSN.BOB;
     using System;
     using System.Data.Entity.Core.EntityClient;
     using System.Data.SqlClient;
     using System.Linq;
-    using TablesFoxPro;
+    using static TablesFoxPro;
 
     public partial class C_DataService
     {

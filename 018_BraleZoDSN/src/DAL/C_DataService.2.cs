@@ -10,7 +10,7 @@ namespace BraleZo.DSN.DAL
         ///
         /// Recupere les infos des declarations selon le type fourni en entree
         /// 
-        internal List<Classe.DsnDeclaration> F_GetListDeclaration(DateTime debutPeriode, Classe.C_Enum.ECodeEnvoiFichier codeEnvoiFichier, Salarie salarie)
+        internal List<DsnDeclaration> F_GetListDeclaration(DateTime debutPeriode, Classe.C_Enum.ECodeEnvoiFichier codeEnvoiFichier, Salarie salarie)
         {
             using (DsnEntities bd = new DsnEntities())
             {

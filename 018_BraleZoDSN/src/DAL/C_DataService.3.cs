@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BraleZo.BD;
-using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
-using TablesFoxPro;
-using LinqToVfp;
+using static BraleZo.DSN.DAL.TablesFoxPro;
 
 namespace BraleZo.DSN.DAL
 {

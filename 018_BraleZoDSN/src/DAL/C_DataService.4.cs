@@ -8,7 +8,6 @@ using System.Text;
 using static BraleZo.DSN.Services.C_DsnService;
 using static BraleZo.DSN.Classe.C_Enum;
 using System.Windows.Forms;
-using BraleZo.DSN.Win;
 using BraleZo.DSN.Classe;
 using System.Linq.Expressions;
 

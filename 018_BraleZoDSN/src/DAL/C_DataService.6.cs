@@ -1,10 +1,8 @@
 using BraleZo.BD;
-using BraleZo.BD.DAL;
-using BraleZo.BD.DAO;
 using BraleZo.DSN.Classe;
-using BraleZo.DSN.Classe.C_Enum;
-using BraleZo.DSN.Classe.C_DeclarationSocialeNominative;
-using BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeContratTravail;
+using static BraleZo.DSN.Classe.C_Enum;
+using static BraleZo.DSN.Classe.C_DeclarationSocialeNominative;
+using static BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeContratTravail;
 using BraleZo.DSN.Forms;
 using BraleZo.RecupErreur;
 using System;

@@ -1,6 +1,5 @@
 using BraleZo.DSN.Classe;
 using BraleZo.BD;
-using BraleZo.DSN.Classe.DSN_V2;
 using BraleZo.DSN.DAL;
 using BraleZo.RecupErreur;
 using System;

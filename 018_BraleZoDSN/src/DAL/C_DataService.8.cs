@@ -1,9 +1,6 @@
-using AutoUpdaterDotNET;
 using BraleZo.DSN.Classe;
 using BraleZo.DSN.Properties;
 using BraleZo.RecupErreur;
-using Infragistics.Win.UltraWinGrid;
-using LinqToVfp.Providers;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,4 @@
 using BraleZo.BD;
-using BraleZo.DSN.Common_V4.DAL;
-using BraleZo.DSN.Models;
 using iTextSharp.text;
 using System;
 using System.Collections.Generic;
@@ -8,7 +6,7 @@ using System.Data;
 using System.Data.Common;
 using System.Data.Entity;
 using System.Linq;
-using TablesFoxPro;
+using static BraleZo.DSN.DAL.TablesFoxPro;
 
 namespace BraleZo.DSN.DAL
 {

@@ -4,18 +4,14 @@ using System.Windows.Forms;
 using BraleZo.DSN.Classe;
 using BraleZo.DSN.Forms;
 using BraleZo.RecupErreur;
-using BraleZo.DSN.Classe.Cotisation;
-using BraleZo.DSN.Renumeration;
 using BraleZo.DSN.Retour;
 using System.Data.Entity;
 using System.Data.Entity.Validation;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Data.Entity.Core.EntityClient;
-using BraleZo.DSN.Pamc;
 using BraleZo.BD;
-using BraleZo.DSN.Classe.P69;
-using BraleZo.DSN.Classe.C_Enum;
+using static BraleZo.DSN.Classe.C_Enum;
 using static BraleZo.DSN.Classe.C_DeclarationSocialeNominative;
 
 namespace BraleZo.DSN.DAL

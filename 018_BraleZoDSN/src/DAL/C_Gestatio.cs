@@ -1,5 +1,5 @@
 using LinqToVfp;
-using TablesFoxPro;
+using static BraleZo.DSN.DAL.TablesFoxPro;
 
 namespace BraleZo.DSN.DAL
 {

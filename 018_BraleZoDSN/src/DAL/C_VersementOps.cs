@@ -1,4 +1,4 @@
-using BraleZo.DSN.Classe.C_Enum;
+using static BraleZo.DSN.Classe.C_Enum;
 using System;
 using System.Collections.Generic;
 

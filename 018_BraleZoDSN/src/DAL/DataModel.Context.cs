@@ -1,7 +1,6 @@
 namespace BraleZo.DSN.DAL
 {
     using BraleZo.DSN;
-    using BraleZo.DSN.KB;
     using System.Data.Common;
     using System.Data.Entity;
     using System.Data.Entity.Core.EntityClient;

@@ -1,6 +1,6 @@
 using System;
 
-using BraleZo.DSN.Classe.C_Enum;
+using static BraleZo.DSN.Classe.C_Enum;
 
 namespace BraleZo.DSN.DAL
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Infragistics.Win.Misc;
 using static BraleZo.DSN.Classe.C_Enum;
 using BraleZo.DSN.Classe;
 

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BraleZo.DSN.Services;
 using BraleZo.DSN.Classe;
-using BraleZo.DSN.Classe.C_Enum;
+using static BraleZo.DSN.Classe.C_Enum;
 using BraleZo.RecupErreur;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.DSN.DAL;

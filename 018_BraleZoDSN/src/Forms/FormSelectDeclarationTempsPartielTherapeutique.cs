@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BraleZo.DSN.Classe;
-using BraleZo.DSN.Classe.C_Enum;
+using static BraleZo.DSN.Classe.C_Enum;
 using BraleZo.DSN.DAL;
 using BraleZo.RecupErreur;
 using BraleZo.DSN.Services;

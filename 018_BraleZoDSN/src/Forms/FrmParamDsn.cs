@@ -19,7 +19,7 @@ using BraleZo.RecupErreur;
 using BraleZo.DSN.DAL;
 using System.Xml.Serialization;
 using BraleZo.DSN.Services;
-using BraleZo.DSN.Classe.C_Enum;
+using static BraleZo.DSN.Classe.C_Enum;
 
 
 namespace BraleZo.DSN.Forms

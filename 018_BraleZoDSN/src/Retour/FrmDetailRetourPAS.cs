@@ -10,7 +10,7 @@ namespace BraleZo.DSN.Retour
     using System.Xml.Xsl;
     using Classe;
     using BraleZo.DSN.Classe;
-    using BraleZo.DSN.Classe.C_Enum;
+    using static BraleZo.DSN.Classe.C_Enum;
     using Classe.Donnee;
     using Infragistics.Win.Misc;
     using RecupErreur;
