@@ -29,7 +29,7 @@ namespace BraleZo.DSN.Classe
         /// multi-dimensional arrays, elements therefore move position when inner sizes change. For
         /// example, resizing [1,2,3] to {2} gives [1,2].
         /// </summary>
-        public static System.Array ResizeArray(System.Array arr, int[] newSizes)
+        public static System.Array ResizeArray(System.Array arr, params int[] newSizes)
         {
             // Throws an ArgumentException when the rank differs, since CreateInstance would
             // produce an array of another rank.

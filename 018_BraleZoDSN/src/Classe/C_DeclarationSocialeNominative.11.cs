@@ -483,7 +483,7 @@ namespace BraleZo.DSN.Classe
 
                 #region Note de version DSN V2021.0 – Livrable 1 du 27/08/2020
                 // Ajout de la devise Euro dans toutes les DSN
-                if (C_DsnService.NormeUtilisee >= C_DsnService.ENorme.V2021)
+                if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2021V1)
                 {
                     Devise = new C_RubriqueDeclarationDevise(C_Enum.EDevise.Euro, this.P_ListRubrique);
                 }
@@ -533,7 +533,7 @@ namespace BraleZo.DSN.Classe
 
                 #region Note de version DSN V2021.0 – Livrable 1 du 27/08/2020
                 // Ajout de la devise Euro dans toutes les DSN
-                if (C_DsnService.NormeUtilisee >= C_DsnService.ENorme.V2021)
+                if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2021V1)
                 {
                     Devise = new C_RubriqueDeclarationDevise(C_Enum.EDevise.Euro, this.P_ListRubrique);
                 }
@@ -603,6 +603,10 @@ namespace BraleZo.DSN.Classe
 
         public class C_groupe78
         {
+            public string niveau = "";
+            public string v000Niveau = "";
+            public string valTraite = "";
+            public string codeBase = "";
             public string numSalarie = "";
             public string numEmploi = "";
             public string v001CodeBase = "";
@@ -615,6 +619,7 @@ namespace BraleZo.DSN.Classe
 
         public class C_groupe79
         {
+            public string niveau = "";
             public string numSalarie = "";
             public string numEmploi = "";
             public string codeBase = "";
@@ -627,6 +632,8 @@ namespace BraleZo.DSN.Classe
 
         public class C_groupe81
         {
+            public string niveau = "";
+            public string v000Niveau = "";
             public string numSalarie = "";
             public string numEmploi = "";
             public string codeBase = "";
@@ -641,6 +648,8 @@ namespace BraleZo.DSN.Classe
 
         public class C_groupe50
         {
+            public string val014TypePeriodePaie = "";
+            public string niveau = "";
             public string val001DateVersement = "";
             public string val002RemunerationNetteFiscale = "";
             public string val003NumeroVersement = "";
@@ -670,6 +679,7 @@ namespace BraleZo.DSN.Classe
 
         public class C_groupe52
         {
+            public string niveau = "";
             public string val001Type = "";
             public string val002Montant = "";
             public string val003DebutPeriode = "";
@@ -683,6 +693,7 @@ namespace BraleZo.DSN.Classe
 
         public class C_groupe54
         {
+            public string niveau = "";
             public string val001Type = "";
             public string val002Montant = "";
             public string val003DebutPeriode = "";
@@ -720,6 +731,9 @@ namespace BraleZo.DSN.Classe
 
         public class C_groupe58
         {
+            public string niveau = "";
+            public string v000niveau = "";
+            public string val006NumeroContrat = "";
             public string v001debutperiode = "";
             public string v002finperiode = "";
             public string v003type = "";

@@ -265,7 +265,7 @@ namespace BraleZo.DSN.Classe
 							// subjection row has daf_assujettis_cvae set, and only for norms older
 							// than R2022V01. From R2022V01 on, DateDebutRef and DateFinRef stay
 							// null.
-							if (isAssujetiCVAE && (C_DsnService.NormeUtilisee < C_Enum.ENumeroVersionNormeUtilisee.R2022V01))
+							if (isAssujetiCVAE && (C_DsnService.NormeUtilisee < C_Enum.ENumeroVersionNormeUtilisee.Annee2022V1))
 							{
 								// Roll the fiscal year forward one year at a time until it covers
 								// the declared period end. Example: with debutExo 01/04/2021,

@@ -205,7 +205,7 @@ namespace BraleZo.DSN.Classe {
                     }
 
                     // Casting to int relies on the enum values being in order of norm version.
-                    if ((int)C_DsnService.NormeUtilisee >= (int)C_Enum.ENumeroVersionNormeUtilisee.Phase2V8)//Ajout du 21/10/2022
+                    if ((int)C_DsnService.NormeUtilisee >= (int)C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)//Ajout du 21/10/2022
                     {
                         CodeConventionCollective = new C_CodeConventionCollectivePrincipale(InfosPaye.ip_idcc, P_ListRubrique);
                     }
@@ -213,7 +213,7 @@ namespace BraleZo.DSN.Classe {
                     // A non-empty training-body field is taken only when it is exactly two
                     // characters; any other length drops the OPCO rubric. A null field throws on
                     // Trim.
-                    if ((int)C_DsnService.NormeUtilisee >= (int)C_Enum.ENumeroVersionNormeUtilisee.Phase2V10 && InfosPaye.ip_org_formation.Trim().Length > 0)
+                    if ((int)C_DsnService.NormeUtilisee >= (int)C_Enum.ENumeroVersionNormeUtilisee.Phase2V1 && InfosPaye.ip_org_formation.Trim().Length > 0)
                     {
                         string codeOpco = InfosPaye.ip_org_formation;
                         //Certaines societe ont par erreur mis le code ape dans la case du  code de l'OPCO, donc si problème,  ne pas prendre en compte l’opco
@@ -253,7 +253,7 @@ namespace BraleZo.DSN.Classe {
                                 LoadSousGroupeOETH82();
                             }
 
-                            if ((int)C_DsnService.NormeUtilisee >= (int)C_Enum.ENumeroVersionNormeUtilisee.Phase2V9)//Ajout du 21/10/2022
+                            if ((int)C_DsnService.NormeUtilisee >= (int)C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)//Ajout du 21/10/2022
                             {
                                 LoadSousGroupeCotisationEtablisementSoldeTaxeApprentissage();
                             }
@@ -310,7 +310,7 @@ namespace BraleZo.DSN.Classe {
                              * Gestion de l’assujettissement *
                              * fiscal                        *
                              * *******************************/
-                            if ((int)C_DsnService.NormeUtilisee > (int)C_Enum.ENumeroVersionNormeUtilisee.Phase2V2 && C_DeclarationSocialeNominative.P_Asujettissement)
+                            if ((int)C_DsnService.NormeUtilisee > (int)C_Enum.ENumeroVersionNormeUtilisee.Phase2V1 && C_DeclarationSocialeNominative.P_Asujettissement)
                                 LoadSousGroupeAssujetissmentFiscal();
 
                             /************************************

@@ -414,7 +414,7 @@ namespace BraleZo.DSN.Classe
                     //Uniquement les cotisations du mois régularisé
                     if (g23VsG24Differe.valDebutPeriode != pMoisRegul) continue;
 
-                    C_Enum.EQualifiantAssiette eQualifiant = g23VsG24Differe.val002QualifiantAssiette == "920" ? C_Enum.EQualifiantAssiette.AssietteTrancheA : C_Enum.EQualifiantAssiette.AssietteTrancheB;
+                    C_Enum.EQualifiantAssiette eQualifiant = g23VsG24Differe.val002QualifiantAssiette == "920" ? C_Enum.EQualifiantAssiette.AutreAssiette : C_Enum.EQualifiantAssiette.AssiettePlafonnée;
                     decimal taux = g23VsG24Differe.val003TauxCotisation.Trim().Length == 0 ? 0 : Convert.ToDecimal(g23VsG24Differe.val003TauxCotisation.Replace(".", ","));
 
                     //Les rubriques contenant une cotisation

@@ -960,7 +960,7 @@ namespace BraleZo.DSN.Classe
                 // With norm P2019v01 or later, the 992 apprenticeship-tax line is always emitted,
                 // even when Assiette_TA is zero. The training lines test their own amounts but
                 // report the matching base.
-                if (C_DsnService.NormeUtilisee >= C_Enum.ENorme.NormeDSN_P2019v01)
+                if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2019V1)
                 {
                     AddNewCotisationAgregee(string.Format("992 {0}", "Taxe apprentissage"), "992",
                        C_Enum.EQualifiantAssiette.AutreAssiette, 0.000M

@@ -998,7 +998,7 @@ namespace BraleZo.DSN.Classe
 
                     // These training-contribution amounts and bases are added only from the
                     // NORMEV88 standard onward.
-                    if (C_DsnService.NormeUtilisee >= C_DsnService.NormeDSN.NORMEV88)
+                    if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2022V1)
                     {
                         this.MtCFPmoins11Ctp959 += Convert.ToDecimal(cot.Ctp959_FP_inf11);
                         this.MtCFPPlus11Ctp971 += Convert.ToDecimal(cot.Ctp971_FP_sup11);

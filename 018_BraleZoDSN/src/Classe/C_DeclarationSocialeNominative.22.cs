@@ -134,7 +134,7 @@ namespace BraleZo.DSN.Classe
                 // only before v1_1_6, and the apprentice diploma only from v1_1_6 onwards.
                 if (P_DsnDataService.P_NatureDeclaration == C_Enum.ENatureDeclaration.DsnMensuelle && C_DsnService.NormeUtilisee != C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)
                 {
-                    if (C_DsnService.NormeUtilisee < C_Enum.ENumeroVersionNormeUtilisee.v1_1_6)
+                    if (C_DsnService.NormeUtilisee < C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)
                         NombreEnfantsCharge = new C_RubriqueNombreEnfantsCharge(Salarie.NombreEnfantsCharge, P_ListRubrique);
                     if (Salarie.StatutEtranger != null)
                     {
@@ -145,7 +145,7 @@ namespace BraleZo.DSN.Classe
                     {
                         Embauche = new C_RubriqueEmbauche(Salarie.Embauche.Value, P_ListRubrique);
                     }
-                    if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.v1_1_6)
+                    if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)
                     {
                         // Each contract with a non-blank diploma overwrites the previous one, so
                         // the last such contract in the list wins.
@@ -248,7 +248,7 @@ namespace BraleZo.DSN.Classe
                     {
                         bool est50 = false;
 
-                        foreach (C_groupe50 item50dif in P_list50Diff)
+                        foreach (C_groupe50 item50dif in P_list50Diff_1)
                         {
                             if (Convert.ToInt32(item50dif.numEmploi) == item.LocalSalarie.NumeroEmploi && Convert.ToInt32(item50dif.numSalarie) == item.LocalSalarie.NumeroSalarie)
                             {
@@ -387,7 +387,7 @@ namespace BraleZo.DSN.Classe
                     {
                         bool est50 = false;
 
-                        foreach (C_groupe50 item50dif in P_list50Diff)
+                        foreach (C_groupe50 item50dif in P_list50Diff_1)
                         {
                             if (Convert.ToInt32(item50dif.numEmploi) == item.LocalSalarie.NumeroEmploi && Convert.ToInt32(item50dif.numSalarie) == item.LocalSalarie.NumeroSalarie)
                             {

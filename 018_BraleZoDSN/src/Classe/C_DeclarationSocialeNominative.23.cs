@@ -99,7 +99,7 @@ namespace BraleZo.DSN.Classe
                     }
 
                     // The reference salary is emitted only for norms older than V0300.
-                    if (C_DsnService.NormeUtilisee < C_Enum.ENumeroVersionNormeUtilisee.V0300)
+                    if (C_DsnService.NormeUtilisee < C_Enum.ENumeroVersionNormeUtilisee.Phase1V1)
                     {
                         SalaireReference = new C_RubriqueSalaireReference(ContratTravail.SalaireReference, P_ListRubrique);
                     }
@@ -141,7 +141,7 @@ namespace BraleZo.DSN.Classe
                         }
                     }
 
-                    StatusEmploi = new C_RubriqueStatusEmploi(C_DsnService.NormeUtilisee == C_Enum.ENumeroVersionNormeUtilisee.Phase2V1 ? C_Enum.EStatusEmploi.ContratTravailDeDroitPublic : C_Enum.EStatusEmploi.AAutreCas, P_ListRubrique);
+                    StatusEmploi = new C_RubriqueStatusEmploi(C_DsnService.NormeUtilisee == C_Enum.ENumeroVersionNormeUtilisee.Phase2V1 ? C_Enum.EStatusEmploi.NonConcernéP2 : C_Enum.EStatusEmploi.NonConcerné, P_ListRubrique);
 
 
                     if (dsnDataService.P_NatureDeclaration == C_Enum.ENatureDeclaration.DsnMensuelle || dsnDataService.P_NatureDeclaration == C_Enum.ENatureDeclaration.SignalementFCTU)
@@ -289,7 +289,7 @@ namespace BraleZo.DSN.Classe
 
                         // From norm V0500 the part-time rate is emitted only when below 100; a
                         // full-time ratio gives no field.
-                        if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.V0500)
+                        if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase1V1)
                         {
                             decimal pourcentageHoraire = dsnDataService.F_getPourcentageHoraire(salarie.NumeroSalarie.ToString(), P_ClassBd);
 

@@ -204,7 +204,7 @@ namespace BraleZo.DSN.Classe
                             // This comparison depends on the declaration order of
                             // ENumeroVersionNormeUtilisee, because later norms must compare as
                             // greater than or equal to Phase3V01.
-                            if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase3V01)
+                            if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase3V1)
                             {
                                 StatutBoeth = new C_RubriqueAncienStatutBoeth(changement.Value, P_ListRubrique);
                             }

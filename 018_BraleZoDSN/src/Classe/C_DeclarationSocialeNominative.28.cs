@@ -42,7 +42,7 @@ namespace BraleZo.DSN.Classe
                 Numero = new C_RubriqueNumeroVersement(C_SousGroupeIndividu.P_VariableNumVersement.ToString("00"), P_ListRubrique);
                 C_SousGroupeIndividu.P_VariableNumVersement++;
                 MontantNet = new C_RubriqueMontantNetVerse(montantNetVerse, P_ListRubrique);
-                if (C_DsnService.NormeUtilisee >= C_Enum.ENormeDsn.n05)
+                if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2019V1)
                 {
                     foreach (ContratTravail CT in pListContratTravail)
                     {
@@ -106,7 +106,7 @@ namespace BraleZo.DSN.Classe
                                     }
                                     // The potential net fiscal pay rubric is written only for
                                     // norms before n06.
-                                    if (C_DsnService.NormeUtilisee < C_Enum.ENormeDsn.n06)
+                                    if (C_DsnService.NormeUtilisee < C_Enum.ENumeroVersionNormeUtilisee.Annee2020V1)
                                     {
                                         RemunerationNettePotentielle = new C_RubriqueRémunérationNetteFiscalePotentielle(remunerationNetteFiscale, P_ListRubrique);
                                     }                                   
@@ -231,7 +231,7 @@ namespace BraleZo.DSN.Classe
                         C_Enum.ETypeRemuneration typeRemuneration;
                         // From norm n05 on, the "random" overtime type is used. Earlier norms use
                         // the plain overtime type.
-                        if (C_DsnService.NormeUtilisee >= C_Enum.ENormeDsn.n05)
+                        if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2019V1)
                         {
                             typeRemuneration = C_Enum.ETypeRemuneration.HeuresSupplémentairesOuComplémentairesAléatoires;
                         }
@@ -356,7 +356,7 @@ namespace BraleZo.DSN.Classe
                         if (contratTravail.MontantHeureComplementaire != 0 || contratTravail.MontantHeureSup != 0)
                         {
                             C_Enum.ETypeRemuneration typeRemuneration;
-                            if (C_DsnService.NormeUtilisee >= C_Enum.ENormeDsn.n05)
+                            if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2019V1)
                             {
                                 typeRemuneration = C_Enum.ETypeRemuneration.HeuresSupplémentairesOuComplémentairesAléatoires;
                             }
@@ -539,16 +539,16 @@ namespace BraleZo.DSN.Classe
                     }
                     ListElementRevenuCalculeNet.Clear();
                     // Below n10 the list is just emptied, so no item is declared.
-                    if (C_DsnService.NormeUtilisee >= C_Enum.ENormeDsn.n10)
+                    if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2024V1)
                     {
                         if (DateDeVersement.F_ValeurToDateTime() >= debutPeriode)
                         {
                             foreach (C_CotisationSalarieV2 CotSalV2 in contratTravail.ListCotisationSalarieV2S)
                             {
-                                C_SousGroupeElementRevenuCalculeNet revenuCalculeHsMajo = new C_SousGroupeElementRevenuCalculeNet(debutPeriode, finPeriode, C_Enum.ETypeElement.heuresSupplementairesMajorées, CotSalV2.MtHsupExoFisc ?? 0, P_DsnDataService);
+                                C_SousGroupeElementRevenuCalculeNet revenuCalculeHsMajo = new C_SousGroupeElementRevenuCalculeNet(debutPeriode, finPeriode, C_Enum.ETypeElement.HeuresComplementaire_supplementaires_exonerees_fiscalement, CotSalV2.MtHsupExoFisc ?? 0, P_DsnDataService);
                                 ListElementRevenuCalculeNet.Add(revenuCalculeHsMajo);
                                 P_ListSousGroupe.Add(revenuCalculeHsMajo);
-                                C_SousGroupeElementRevenuCalculeNet revenuCalculeAvNat = new C_SousGroupeElementRevenuCalculeNet(debutPeriode, finPeriode, C_Enum.ETypeElement.avantageEnNature, CotSalV2.MtNetSocial ?? 0, P_DsnDataService);
+                                C_SousGroupeElementRevenuCalculeNet revenuCalculeAvNat = new C_SousGroupeElementRevenuCalculeNet(debutPeriode, finPeriode, C_Enum.ETypeElement.MontantNetSocial, CotSalV2.MtNetSocial ?? 0, P_DsnDataService);
                                 ListElementRevenuCalculeNet.Add(revenuCalculeAvNat);
                                 P_ListSousGroupe.Add(revenuCalculeAvNat);
                             }

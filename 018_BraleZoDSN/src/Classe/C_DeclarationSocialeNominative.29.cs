@@ -64,7 +64,7 @@ namespace BraleZo.DSN.Classe
                             // Under the Phase2V1 standard only types up to E541 in the enum order
                             // are kept. Any higher type, whether chosen or mapped, is dropped
                             // silently. Other standards keep every type.
-                            if (eTypeAutreRevenu <= C_Enum.ETypeAutreRevenu.E541 || NormeUtilisee != C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)
+                            if (eTypeAutreRevenu <= C_Enum.ETypeAutreRevenu.DroitRediffusion || NormeUtilisee != C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)
                             {
                                 var sousGroupeRevenuAutre = new C_SousGroupeRevenuAutre(eTypeAutreRevenu, c_PrimeGratificationIndemnite.Montant, c_PrimeGratificationIndemnite.DateDebut, c_PrimeGratificationIndemnite.DateFin, contratTravail.Numero.ToString("00000"), P_DsnDataService);
                                 ListRevenuAutre.Add(sousGroupeRevenuAutre);
@@ -74,7 +74,7 @@ namespace BraleZo.DSN.Classe
                         else if (C_SousGroupeRevenuAutre.RubriqueToTypeAutreRevenu(rubrique) != null)
                         {
                             C_Enum.ETypeAutreRevenu eTypeAutreRevenu2 = (C_Enum.ETypeAutreRevenu)C_SousGroupeRevenuAutre.RubriqueToTypeAutreRevenu(rubrique);
-                            if (eTypeAutreRevenu2 <= C_Enum.ETypeAutreRevenu.E541 || NormeUtilisee != C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)
+                            if (eTypeAutreRevenu2 <= C_Enum.ETypeAutreRevenu.DroitRediffusion || NormeUtilisee != C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)
                             {
                                 var c_SousGroupeRevenuAutre2 = new C_SousGroupeRevenuAutre(eTypeAutreRevenu2, c_PrimeGratificationIndemnite.Montant, c_PrimeGratificationIndemnite.DateDebut, c_PrimeGratificationIndemnite.DateFin, contratTravail.Numero.ToString("00000"), P_DsnDataService);
                                 ListRevenuAutre.Add(c_SousGroupeRevenuAutre2);

@@ -77,7 +77,7 @@ namespace BraleZo.DSN.Classe
                         {
                             list.Add(new C_Cotisation.C_CotisationData
                             {
-                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnéeCombinéeSalarié : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
+                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
                                 ModaliteValorisation = C_Enum.EModaliteValorisation.Urssaf,
                                 MontantAssiette = current.TrancheA + current.TrancheB + current.TrancheC,
                                 MontantCotisation = current.MtAt,
@@ -103,7 +103,7 @@ namespace BraleZo.DSN.Classe
                             {
                                 list.Add(new C_Cotisation.C_CotisationData
                                 {
-                                    CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnéeCombinéeSalarié : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
+                                    CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
                                     ModaliteValorisation = C_Enum.EModaliteValorisation.Urssaf,
                                     MontantAssiette = (estApprenti ? current.Salaire_Brut.Value : current.TrancheA),
                                     MontantCotisation = current.MtAt,
@@ -150,7 +150,7 @@ namespace BraleZo.DSN.Classe
                         {
                             list.Add(new C_Cotisation.C_CotisationData
                             {
-                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnéeCombinéeSalarié : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
+                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
                                 ModaliteValorisation = C_Enum.EModaliteValorisation.Urssaf,
                                 MontantAssiette = (estApprenti ? current.BaseApprenti.Value : (current.TrancheA + current.TrancheB + current.TrancheC)),
                                 MontantCotisation = current.MtFnalPpDeplaf,
@@ -184,7 +184,7 @@ namespace BraleZo.DSN.Classe
                         {
                             list.Add(new C_Cotisation.C_CotisationData
                             {
-                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnéeCombinéeSalarié : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
+                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
                                 ModaliteValorisation = C_Enum.EModaliteValorisation.Urssaf,
                                 MontantAssiette = (estApprenti ? current.BaseApprenti.Value : current.TrancheA),
                                 MontantCotisation = current.MtFnalPpPlaf,
@@ -215,7 +215,7 @@ namespace BraleZo.DSN.Classe
                         {
                             list.Add(new C_Cotisation.C_CotisationData
                             {
-                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnéeCombinéeSalarié : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
+                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
                                 ModaliteValorisation = C_Enum.EModaliteValorisation.Urssaf,
                                 MontantAssiette = (estApprenti ? current.BaseApprenti.Value : (current.TrancheA + current.TrancheB + current.TrancheC)),
                                 MontantCotisation = current.MtAF,
@@ -249,7 +249,7 @@ namespace BraleZo.DSN.Classe
                         {
                             list.Add(new C_Cotisation.C_CotisationData
                             {
-                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnéeCombinéeSalarié : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
+                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
                                 ModaliteValorisation = C_Enum.EModaliteValorisation.Urssaf,
                                 MontantAssiette = current.BaseCpltAf.Value,
                                 MontantCotisation = current.MtCpltAf.Value,
@@ -283,7 +283,7 @@ namespace BraleZo.DSN.Classe
                         {
                             list.Add(new C_Cotisation.C_CotisationData
                             {
-                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnéeCombinéeSalarié : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
+                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
                                 ModaliteValorisation = C_Enum.EModaliteValorisation.Urssaf,
                                 MontantAssiette = current.BaseDedAf.Value,
                                 MontantCotisation = -current.MtDedAf.Value,
@@ -314,7 +314,7 @@ namespace BraleZo.DSN.Classe
                         {
                             list.Add(new C_Cotisation.C_CotisationData
                             {
-                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnéeCombinéeSalarié : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
+                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
                                 ModaliteValorisation = C_Enum.EModaliteValorisation.Urssaf,
                                 MontantAssiette = (estApprenti ? current.BaseApprenti.Value : (current.TrancheA + current.TrancheB + current.TrancheC)),
                                 MontantCotisation = current.MtTransportPp,
@@ -397,7 +397,7 @@ namespace BraleZo.DSN.Classe
                         {
                             list.Add(new C_Cotisation.C_CotisationData
                             {
-                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnéeCombinéeSalarié : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
+                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
                                 ModaliteValorisation = C_Enum.EModaliteValorisation.Urssaf,
                                 MontantAssiette = (estApprenti ? current.BaseApprenti.Value : current.AssDeplaf),
                                 MontantCotisation = current.MtSyndicat.Value,
@@ -488,7 +488,7 @@ namespace BraleZo.DSN.Classe
                         {
                             list.Add(new C_Cotisation.C_CotisationData
                             {
-                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnéeCombinéeSalarié : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
+                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
                                 ModaliteValorisation = C_Enum.EModaliteValorisation.Urssaf,
                                 MontantAssiette = (estApprenti ? current.BaseApprenti.Value : (current.TrancheA + current.TrancheB + current.TrancheC)),
                                 MontantCotisation = current.MtPenUniv.Value,
@@ -626,7 +626,7 @@ namespace BraleZo.DSN.Classe
                         {
                             list.Add(new C_Cotisation.C_CotisationData
                             {
-                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnéeCombinéeSalarié : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
+                                CodeBaseAssujettie = (estApprenti ? C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée : C_DeclarationSocialeNominative.ECodeBaseAssujettie.AssietteBrutePlafonnée),
                                 ModaliteValorisation = C_Enum.EModaliteValorisation.Urssaf,
                                 MontantAssiette = this.P_DsnDataService.P_ContratTravail.MontantHeureSup,
                                 MontantCotisation = -current.MtRedHsupPat,
@@ -900,7 +900,7 @@ namespace BraleZo.DSN.Classe
                     // The training-tax and professional-training lines are produced only from norm
                     // PhaseV12 onward. Each one is emitted only when its amount is present and
                     // non-zero.
-                    if (C_DsnService.NormeUtilisee >= C_ClassNorme.E_TypeNorme.PhaseV12)
+                    if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2022V1)
                     {
                         decimal? ctp992_TA = current.Ctp992_TA;
                         if (ctp992_TA.HasValue && !(ctp992_TA.GetValueOrDefault() == zero & ctp992_TA.HasValue))
@@ -1099,7 +1099,7 @@ namespace BraleZo.DSN.Classe
                         // The tag string only labels this sub-group. It tells a base dated to the
                         // current period apart from a back-dated base built at 992.
                         C_DeclarationSocialeNominative.C_SousGroupeBase c_SousGroupeBase = new C_DeclarationSocialeNominative.C_SousGroupeBase(current3, list2, this.P_DsnDataService, "S21.G00.50 Versement Individu 04");
-                        base.ListBases.Add(c_SousGroupeBase);
+                        this.ListBases.Add(c_SousGroupeBase);
                         base.P_ListSousGroupe.Add(c_SousGroupeBase);
                     }
                     else
@@ -1113,7 +1113,7 @@ namespace BraleZo.DSN.Classe
                                  select e).ToList<C_Cotisation.C_CotisationData>();
                         // Back-dated bases are labelled with this separate tag.
                         C_DeclarationSocialeNominative.C_SousGroupeBase c_SousGroupeBase2 = new C_DeclarationSocialeNominative.C_SousGroupeBase(current3, list3, this.P_DsnDataService, "S21.G00.50 Versement Individu 05");
-                        base.ListBases.Add(c_SousGroupeBase2);
+                        this.ListBases.Add(c_SousGroupeBase2);
                         base.P_ListSousGroupe.Add(c_SousGroupeBase2);
                     }
                 }

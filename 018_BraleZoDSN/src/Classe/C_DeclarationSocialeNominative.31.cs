@@ -272,7 +272,7 @@ namespace BraleZo.DSN.Classe
                 // From the Phase3 norm onward, the plain overtime type is always replaced by its
                 // "aléatoires" variant before the label and the type rubric are built, so both
                 // carry the substituted code.
-                if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase3)
+                if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase3V1)
                 {
                     if (typeRemuneration == C_Enum.ETypeRemuneration.HeuresSupplémentairesOuComplémentaires)
                     {

@@ -322,7 +322,7 @@ namespace BraleZo.DSN.Classe
                                 }
 
                                 // A partir de la norme S66.27
-                                if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.S66_27)
+                                if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)
                                     if (cotisation.CodeCotisationIndividuelle == C_Enum.ECodeCotisationIndividuelle.AssietteVersementTransport)
                                         continue;
                                 C_SousGroupeCotisationIndividuelle sousgroupecotisationindividuelle =
@@ -366,7 +366,7 @@ namespace BraleZo.DSN.Classe
                 // is what keeps that from duplicating the reduction component.
                 foreach (var item in ListData.Select(s => new { s.TypeBaseComposant, s.ModaliteValorisation, s.MontantAssiette }).Distinct())
                 {
-                    if (item.TypeBaseComposant != C_Enum.ETypeBaseComposant.Inconnu)
+                    if (item.TypeBaseComposant != C_Enum.ETypeBaseComposant.Rien)
                     {
                         if (item.ModaliteValorisation == C_Enum.EModaliteValorisation.Urssaf)
                         {
@@ -493,7 +493,7 @@ namespace BraleZo.DSN.Classe
                 // non-regularised version does not do. The output is the same.
                 foreach (var item in ListData.Select(s => new { s.TypeBaseComposant, s.ModaliteValorisation, s.MontantAssiette }).Distinct().ToList())
                 {
-                    if (item.TypeBaseComposant != C_Enum.ETypeBaseComposant.Inconnu)
+                    if (item.TypeBaseComposant != C_Enum.ETypeBaseComposant.Rien)
                     {
                         if (item.ModaliteValorisation == C_Enum.EModaliteValorisation.Urssaf)
                         {
@@ -607,7 +607,7 @@ namespace BraleZo.DSN.Classe
                 {
                     // The comparison relies on the enum order following the order of the standard
                     // versions.
-                    if (numeroVersionNormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase2V3_3)
+                    if (numeroVersionNormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)
                     {
                         switch (valeur)
                         {

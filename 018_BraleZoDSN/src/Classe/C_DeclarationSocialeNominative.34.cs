@@ -24,7 +24,7 @@ namespace BraleZo.DSN.Classe
                 , decimal? tauxCotisation
                 , DAL.C_DataService dsnDataService) : base(dsnDataService)
             {
-                P_Usage = BraleZo.DSN.C_Enum.ERubriqueUsage.Conditionnelle;
+                P_Usage = BraleZo.DSN.Classe.C_Enum.ERubriqueUsage.Conditionnelle;
                 P_GroupeCode = "S21.G00.81";
                 // The label comes from the enum description and is sent to the splash screen
                 // before any rubrique is built.
@@ -76,7 +76,7 @@ namespace BraleZo.DSN.Classe
                 ,DAL.C_DataService dsnDataService
                 ,string mLibelleRegul) : base(dsnDataService)
             {
-                P_Usage = BraleZo.DSN.C_Enum.ERubriqueUsage.Conditionnelle;
+                P_Usage = BraleZo.DSN.Classe.C_Enum.ERubriqueUsage.Conditionnelle;
                 P_GroupeCode = "S21.G00.81";
                 // For example, a correction label of "03/2023" appends " - Regul 03/2023 -". A
                 // null label still appends the markers with nothing between them.

@@ -18,7 +18,7 @@ namespace BraleZo.DSN.Classe
                     // The version tests use >= on the enum, so they depend on
                     // ENumeroVersionNormeUtilisee being declared in ascending release order.
                     // Inserting a version out of order would send it to the wrong list.
-                    if (numeroVersionNormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.V2019_1)
+                    if (numeroVersionNormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2019V1)
                     {
                         // This set is every V2019 code plus six more: the unified Agirc-Arrco-Apec
                         // amount, the general employer reduction on Agirc-Arrco, the three
@@ -139,7 +139,7 @@ namespace BraleZo.DSN.Classe
                         // version's list reach this line.
                         return false;
                     }
-                    else if (numeroVersionNormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.V2019)
+                    else if (numeroVersionNormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2019V1)
                     {
                         // This set is the oldest list plus the ordinary contribution codes. Those
                         // cover unemployment insurance, accident at work, AGS, training funds,

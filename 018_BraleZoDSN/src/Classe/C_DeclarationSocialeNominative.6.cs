@@ -210,13 +210,13 @@ namespace BraleZo.DSN.Classe
                 // already in the list.
                 if (dateFin < dateDebut)
                 {
-                    System.Windows.MessageBox.Show(
+                    System.Windows.Forms.MessageBox.Show(
                         $"La « Date de fin de période de rattachement - S21.G00.58.002 » doit être supérieure ou " +
                         $"égale à la « Date de début de période de rattachement - S21.G00.58.001 »." + $"\n\n" +
                         $"Date de début: {dateDebut.ToString("dd/MM/yyyy")}" +
                         $"\nDate de fin: {dateFin.ToString("dd/MM/yyyy")}",
                         this.P_GroupeLibelle + " - " + dsnDataService.P_Salarie.NomFamille + " " +
-                        dsnDataService.P_Salarie.Prenoms, MessageBoxButton.OK);
+                        dsnDataService.P_Salarie.Prenoms, MessageBoxButtons.OK);
                     return;
                 }
 
@@ -230,21 +230,21 @@ namespace BraleZo.DSN.Classe
 
                 if (dateFin > datemax)
                 {
-                    System.Windows.MessageBox.Show(
+                    System.Windows.Forms.MessageBox.Show(
                         $"La « Date de fin de période de rattachement - S21.G00.58.002 » doit être inférieure ou " +
                         $"égale au dernier jour civil du mois suivant le mois principal déclaré." + $"\n\n" +
                         $"Date de début: {dateDebut.ToString("dd/MM/yyyy")}" +
                         $"\nDate de fin: {dateFin.ToString("dd/MM/yyyy")}" +
                         $"\nDate du dernier jour civil du mois suivant: {datemax.ToString("dd/MM/yyyy")}",
                         this.P_GroupeLibelle + " - " + dsnDataService.P_Salarie.NomFamille + " " +
-                        dsnDataService.P_Salarie.Prenoms, MessageBoxButton.OK);
+                        dsnDataService.P_Salarie.Prenoms, MessageBoxButtons.OK);
                     return;
                 }
 
                 // The period must also stay within the start date's calendar year.
                 if (dateFin.Year != dateDebut.Year)
                 {
-                    System.Windows.MessageBox.Show(
+                    System.Windows.Forms.MessageBox.Show(
                         $"La « Date de fin de période de rattachement - S21.G00.58.002 » doit s’inscrire dans la " +
                         $"même année civile que la « Date de début de période de rattachement - S21.G00.58.001 »." +
                         $"\n\n" +
@@ -252,7 +252,7 @@ namespace BraleZo.DSN.Classe
                         $"\nDate de fin: {dateFin.ToString("dd/MM/yyyy")}" +
                         $"\nDate maximum: {new DateTime(dateDebut.Year, 12, 31).ToString("dd/MM/yyyy")}",
                         this.P_GroupeLibelle + " - " + dsnDataService.P_Salarie.NomFamille + " " +
-                        dsnDataService.P_Salarie.Prenoms, MessageBoxButton.OK);
+                        dsnDataService.P_Salarie.Prenoms, MessageBoxButtons.OK);
                     return;
                 }
 

@@ -570,7 +570,7 @@ namespace BraleZo.DSN.Classe
 				// From norm P20V01 onward, an "entreprise ou groupe" seniority is declared as
 				// seniority in the company; older norms keep the caller's type unchanged. Any
 				// other type passes through as given.
-				if (C_DsnService.NormeUtilisee >= C_Enum.ENormeDsn.P20V01 && typeAnciennete == C_Enum.ETypeAnciennete.EntrepriseOuGroupe)
+				if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2020V1 && typeAnciennete == C_Enum.ETypeAnciennete.EntrepriseOuGroupe)
 				{
 					myTypeAnciennete = C_Enum.ETypeAnciennete.AnciennetéDansLEntreprise;
 				}

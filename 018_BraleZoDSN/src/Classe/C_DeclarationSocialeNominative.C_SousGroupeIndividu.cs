@@ -124,7 +124,7 @@ namespace BraleZo.DSN.Classe
                 t = false;
                 // Difference rows are matched to this employee by Matricule and to the payment by
                 // its employment number.
-                string matricule = P_DsnDataService.P_Salarie.Matricule;
+                string matricule = P_DsnDataService.P_Salarie.Matricule.ToString();
                 if (traitement_50)
                 {
                     foreach (C_groupe50 g50 in C_DeclarationSocialeNominative.P_list50Diff_1.Where(x => x.val014TypePeriodePaie == "B"))

@@ -14,9 +14,9 @@ namespace BraleZo.DSN.Classe
         public partial class C_SousGroupeCotisationBordereau : C_SousGroupe     //S20.G05.02
         {
 
-            private void AddNewCotisationAgregee(string rub, string identifiant, C_Enum.EQualifiantAssiette qualifiantAssiette, decimal taux, decimal montantAssiette, decimal montantCotisation, string codeInseeCommune)
+            private void AddNewCotisationAgregee(string rub, string identifiant, C_Enum.EQualifiantAssiette qualifiantAssiette, decimal taux, decimal montantAssiette, decimal montantCotisation, string codeInseeCommune = null)
             {
-                C_SousGroupeCotisationAgregee cotisationAjoute = new C_SousGroupeCotisationAgregee(rub, identifiant, qualifiantAssiette, taux, montantAssiette, montantCotisation, codeInseeCommune, P_DsnDataService);
+                C_SousGroupeCotisationAgregee cotisationAjoute = new C_SousGroupeCotisationAgregee(rub, identifiant, qualifiantAssiette, taux, montantAssiette, montantCotisation, codeInseeCommune ?? CodeInseeCommune, P_DsnDataService);
                 CotisationAgregee.Add(cotisationAjoute);
                 // Each added entry is stored twice: in CotisationAgregee and as a generic
                 // sub-block in P_ListSousGroupe. Both lists must already exist, and removing an

@@ -196,7 +196,7 @@ namespace BraleZo.DSN.Classe
                 {
                     // The number of dependent children is written only for norms before Phase2V07.
                     // From Phase2V07 the apprentice diploma is written instead.
-                    if (C_DsnService.NormeUtilisee < C_Enum.ENumeroVersionNormeUtilisee.Phase2V07)
+                    if (C_DsnService.NormeUtilisee < C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)
                     {
                         this.NombreEnfantsCharge = new C_RubriqueNombreEnfantsCharge(Salarie.NombreEnfantsCharge, this.P_ListRubrique);
                     }
@@ -209,7 +209,7 @@ namespace BraleZo.DSN.Classe
                         this.Embauche = new C_RubriqueEmbauche(Salarie.Embauche.Value, this.P_ListRubrique);
                     }
 
-                    if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase2V07)
+                    if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)
                     {
                         // Only the first contract with a non-blank diploma is used. The other
                         // contracts are still looped over but ignored.

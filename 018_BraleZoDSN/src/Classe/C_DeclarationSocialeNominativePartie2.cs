@@ -87,7 +87,7 @@ namespace BraleZo.DSN.Classe
                     #region 10. DIF 2020
                     // This compares the norm enum by order, so every norm declared after
                     // Norme_2021_V01 also drops the unused DIF hours.
-                    if (C_DsnService.NormeUtilisee < ENormeUtilisee.Norme_2021_V01) {
+                    if (C_DsnService.NormeUtilisee < C_Enum.ENumeroVersionNormeUtilisee.Annee2021V1) {
                         // Retiré du déclaratif à partir des normes 2021
                         if (contratFin.NbHeuresDif.HasValue) {
                             NbHeuresDif = new C_RubriqueNbHeuresDif(contratFin.NbHeuresDif.Value, P_ListRubrique);
@@ -100,12 +100,12 @@ namespace BraleZo.DSN.Classe
                         // From the 2021 norms the notice duration is kept only for the CSP
                         // economic-breach reason. Before them it is kept for any reason. The two
                         // branches write the same rubric, and at most one of them runs.
-                        if ((C_DsnService.NormeUtilisee >= ENormeUtilisee.Norme_2021_V01) && (Motif.Valeur == C_Enum.EMotifRuptureContrat.RupturePourMotifEconomiqueDansCadreContratSécurisationProfessionnelleCsp))
+                        if ((C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2021V1) && (Motif.Valeur == C_Enum.EMotifRuptureContrat.RupturePourMotifEconomiqueDansCadreContratSécurisationProfessionnelleCsp))
                         {
                             DureePreavis = new C_RubriqueDureePreavis(contratFin.DureePreavis.Value, P_ListRubrique);
                         }
                         // Retiré du déclaratif à partir des normes 2021 hors CSP
-                        else if (C_DsnService.NormeUtilisee < ENormeUtilisee.Norme_2021_V01)
+                        else if (C_DsnService.NormeUtilisee < C_Enum.ENumeroVersionNormeUtilisee.Annee2021V1)
                         {
                             DureePreavis = new C_RubriqueDureePreavis(contratFin.DureePreavis.Value, P_ListRubrique);
                         }
@@ -118,7 +118,7 @@ namespace BraleZo.DSN.Classe
                     {
                         // The net hourly wage is read from the contract end but is emitted only
                         // under norms before 2021. Under later norms it is dropped silently.
-                        if (C_DsnService.NormeUtilisee < ENormeUtilisee.Norme_2021_V01)
+                        if (C_DsnService.NormeUtilisee < C_Enum.ENumeroVersionNormeUtilisee.Annee2021V1)
                         {
                             SalaireHoraireNet = new C_RubriqueSalaireHoraireNet(contratFin.SalaireHoraireNet.Value, P_ListRubrique);
                         }

@@ -310,7 +310,7 @@ namespace BraleZo.DSN.Classe
                         IdentifiantTechniqueAdhésion = new C_RubriqueIdentifiantTechniqueAdhésion(ap.IdentifiantTechniqueAdhésion, base.P_ListRubrique);
 
                         //S21.G00.70.014
-                        if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase2V2)
+                        if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)
                         {
                             // The start date is emitted only when the affiliation began after the
                             // contract start, so an affiliation on or before the contract's first

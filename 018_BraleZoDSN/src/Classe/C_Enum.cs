@@ -2318,6 +2318,7 @@ namespace BraleZo.DSN.Classe
       
         public enum ETypeTauxPAS
         {
+            Aucune = 0x00,
             [Description("Annee2019V1¤01 - Taux transmis par la DGFIP")]
             TauxTransmisParLaDGFIP = 0x01,
             [Description("Annee2019V1¤13 - Barème mensuel métropole")]

@@ -50,6 +50,7 @@ namespace BraleZo.DSN.Classe
             public List<C_DeclarationSocialeNominative.C_SousGroupePrimeGratificationIndemnite> ListPrime { get; set; }
 
             public List<C_DeclarationSocialeNominative.C_SousGroupeBase> ListBases { get; set; }
+            public string CodeSortieMatricule { get; set; }
 
             public List<C_DeclarationSocialeNominative.C_SousGroupeRevenuAutre> ListRevenuAutre { get; set; }
 
@@ -220,7 +221,7 @@ namespace BraleZo.DSN.Classe
 
                 }
 
-                if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2019)
+                if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Annee2019V1)
                 {
                     // Montant Soumis au PAS
                     if (P_DsnDataService.P_NatureDeclaration != C_Enum.ENatureDeclaration.SignalementFinContratTravail

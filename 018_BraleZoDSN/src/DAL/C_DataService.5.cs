@@ -273,7 +273,7 @@ namespace BraleZo.DSN.DAL
                 // Last day of the declared month, e.g. 1 February 2024 gives 29 February 2024.
                 finPeriode = debutPeriode.AddMonths(1).AddDays(-1);
                 // More than one contract in the list marks each of them as multiple employment.
-                contrat.CodeEmploisMultiples = salarie.ListContrat.Count > 1 ? ECodeEmploisMultiples.Multiple : ECodeEmploisMultiples.None;
+                contrat.CodeEmploisMultiples = salarie.ListContrat.Count > 1 ? ECodeEmploisMultiples.EmploisMultiples : ECodeEmploisMultiples.EmploiUnique;
                 contrat.CodeEmployeursMultiples = "01";
                 contrat.CodeRisqueAccidentTravail = string.IsNullOrEmpty(infos_paye.ip_risque_at.Trim()) ? "999ZZ" : infos_paye.ip_risque_at.Trim();
                 contrat.UniteQuotite = EUniteQuotite.Heure;

@@ -203,7 +203,7 @@ namespace BraleZo.DSN.DAL
                 l_Absence = new Activite
                 {
                     Mesure = l_ListAbsence.Sum(e => e.NombreHeure),
-                    UniteMesure = contrat.UniteQuotite == EUniteQuotite.ForfaitJour ? EUniteMesureActivite.Jour : EUniteMesureActivite.Heure,
+                    UniteMesure = contrat.UniteQuotite == EUniteQuotite.ForfaitJour ? EUniteMesureActivite.Journée : EUniteMesureActivite.Heure,
                     TypeActivite = ETypeActivite.DuréeAbsenceNonRémunérée
                 };
 
@@ -215,7 +215,7 @@ namespace BraleZo.DSN.DAL
             l_Activite = contrat.ListCotisationSalarieV2S.Select(a => new Activite
             {
                 Mesure = a.TotalHeure,
-                UniteMesure = contrat.UniteQuotite == EUniteQuotite.ForfaitJour ? EUniteMesureActivite.Jour : EUniteMesureActivite.Heure,
+                UniteMesure = contrat.UniteQuotite == EUniteQuotite.ForfaitJour ? EUniteMesureActivite.Journée : EUniteMesureActivite.Heure,
                 TypeActivite = ETypeActivite.TravailRémunéré
             }).ToList();
 

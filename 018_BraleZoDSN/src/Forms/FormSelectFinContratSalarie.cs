@@ -94,7 +94,7 @@ namespace BraleZo.DSN.Forms
 
             // The single-contract checkbox and its help icon are shown only from norm 2016.2
             // onward.
-            if (C_DsnService.NormeUtilisee >= C_Utilitaire.C_NormeDsn.Norme20162)
+            if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase2V1)
             {
                 checkBoxFCTU.Visible = true;
                 pictureBox_AideFCTU.Visible = true;

@@ -10,8 +10,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Application = System.Windows.Forms.Application;
-using Button = System.Windows.Controls.Button;
-using TextBox = System.Windows.Controls.TextBox;
 using BraleZo.DSN.Classe;
 using BraleZo.RecupErreur;
 using BraleZo.DSN.Properties;

@@ -11,11 +11,9 @@ namespace BraleZo.DSN.Retour
     using Classe;
     using BraleZo.DSN.Classe;
     using static BraleZo.DSN.Classe.C_Enum;
-    using Classe.Donnee;
     using Infragistics.Win.Misc;
     using RecupErreur;
     using Services;
-    using Utilitaire;
 
     public partial class FrmDetailRetourPAS : Form
     {
