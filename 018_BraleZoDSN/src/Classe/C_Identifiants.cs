@@ -1,4 +1,5 @@
 using System;
+using System.Xml;
 using BraleZo.BD;
 using BraleZo.DSN.DAL;
 using BraleZo.RecupErreur;
@@ -56,6 +57,16 @@ namespace BraleZo.DSN.Classe
             {
                 ClassErreur.Erreur(ex.ToString(), "DSN");
             }
+        }
+    
+        /// <summary>
+        /// Les identifiants en XML, sous un élément identifiants.
+        /// </summary>
+        public string GetIdentifiantsAsXml()
+        {
+            XmlDocument xmlDocument = new XmlDocument();
+            xmlDocument.LoadXml(Luhn.SerializeObject(this));
+            return string.Format("<identifiants>{0}</identifiants>", xmlDocument.DocumentElement.InnerXml);
         }
     }
 }

@@ -44,7 +44,7 @@ namespace BraleZo.DSN.DAL
                                     && (Convert.ToInt32(d.Numero_Ordre) == env.NumOrdre)
                                     && (f.Annulee == null || f.Annulee == false))// Pour recuperer les déclarations de fin de contrat, Verifier que le contrat n'est pas annule
                             orderby d.Numero_Ordre descending
-                            select new Classe.DsnDeclaration
+                            select new DsnDeclaration
                             {
                                 Nature_Declaration = (Classe.C_Enum.ENatureDeclaration)Enum.Parse(typeof(Classe.C_Enum.ENatureDeclaration), d.Nature_Declaration),
                                 Nature_Declaration_Description = Classe.Luhn.GetDescription((Classe.C_Enum.ENatureDeclaration)Enum.Parse(typeof(Classe.C_Enum.ENatureDeclaration), d.Nature_Declaration)),
@@ -75,7 +75,7 @@ namespace BraleZo.DSN.DAL
                         where ((env.Essai_Reel.Equals(Convert.ToInt16(codeEnvoiFichier).ToString("00")))
                                 && (Convert.ToInt32(d.Numero_Ordre) == env.NumOrdre))
                         orderby d.Numero_Ordre descending
-                        select new Classe.DsnDeclaration
+                        select new DsnDeclaration
                         {
                             // Enum.Parse throws when a stored nature, type or Essai_Reel value has
                             // no matching enum name or number, and the whole list then fails.

@@ -2,7 +2,7 @@ using BraleZo.BD;
 using BraleZo.DSN.Classe;
 using static BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeAffiliationPrevoyance;
 using static BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeActivite;
-using static BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeContratTravail.C_RubriqueStatutConventionnel;
+using C_RubriqueStatutConventionnel = BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeContratTravail.C_RubriqueStatutConventionnel;
 using static BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeDeclaration;
 using static BraleZo.DSN.Classe.C_Enum;
 using BraleZo.DSN.Forms;

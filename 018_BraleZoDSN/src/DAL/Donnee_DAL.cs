@@ -458,6 +458,8 @@ namespace BraleZo.DSN.DAL
     /// </summary>
     public class Salarie
     {
+        public decimal CalculMensuel { get; set; }
+
         /// <summary>
         /// Identianfiant unique du salarie
         /// </summary>

@@ -1,8 +1,17 @@
+using System;
+
 namespace BraleZo.DSN.DAL
 {
     public partial class C_DataService
     {
-        // Champs lus par hq.ToContratTravail : le numéro d'emploi et la période du salarié.
+        // Champs que lisent les contextes de requête de C_DataService.16 et .18.
+
+        private sealed partial class SalarieContext
+        {
+            public Salarie salarie;
+            public DateTime debutPeriode;
+        }
+
         private sealed partial class hq
         {
             public short emp_id;
