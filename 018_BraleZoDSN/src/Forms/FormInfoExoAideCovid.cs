@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using BraleZo.DSN.Classe;
 using BraleZo.RecupErreur;
 using BraleZo.DSN.DAL;
+using BraleZo.BD;
 
 namespace BraleZo.DSN.Forms
 {
