@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Entity;
 using System.Linq;
-using static BraleZo.DSN.DAL.TablesFoxPro;
 
 namespace BraleZo.DSN.DAL
 {

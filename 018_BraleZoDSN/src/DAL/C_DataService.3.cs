@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BraleZo.BD;
 using System.Windows.Forms;
-using static BraleZo.DSN.DAL.TablesFoxPro;
+using LinqToVfp;
 
 namespace BraleZo.DSN.DAL
 {
