@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Threading;
+using System.Windows.Forms;
+using BraleZo.DSN.Classe;
+using BraleZo.DSN.Services;
+using Xunit;
+
+namespace BraleZo.Tests
+{
+    public class DsnGenerationTests
+    {
+        /// <summary>
+        /// Les sous-groupes montrent l'écran d'attente : sans écran, un Xvfb est lancé.
+        /// </summary>
+        private static void EcranDisponible()
+        {
+            if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
+                return;
+            Process.Start(new ProcessStartInfo("/bin/sh", "-c \"Xvfb :97 -nolisten tcp >/dev/null 2>&1 </dev/null &\"") { UseShellExecute = false }).WaitForExit();
+            Thread.Sleep(1500);
+            Environment.SetEnvironmentVariable("DISPLAY", ":97");
+        }
+
+        private static C_SousGroupe Groupe(string code, params string[] rubriques)
+        {
+            C_SousGroupe groupe = new C_SousGroupe(null) { P_GroupeCode = code };
+            for (int i = 0; i < rubriques.Length; i += 2)
+            {
+                groupe.P_ListRubrique.Add(new C_Rubrique { P_RubriqueCode = rubriques[i], P_Valeur = rubriques[i + 1] });
+            }
+            return groupe;
+        }
+
+        [Fact]
+        public void Le_fichier_DSN_aligne_les_blocs_en_lignes_code_valeur_et_compte_les_rubriques()
+        {
+            EcranDisponible();
+            C_DeclarationSocialeNominative dsn = (C_DeclarationSocialeNominative)FormatterServices.GetUninitializedObject(typeof(C_DeclarationSocialeNominative));
+            dsn.ListSousGroupe = new List<C_SousGroupe>();
+
+            C_SousGroupe envoi = Groupe("S10.G00.00", "S10.G00.00.001", "BraleZo", "S10.G00.00.006", "P25V01");
+            C_SousGroupe declaration = Groupe("S20.G00.05", "S20.G00.05.001", "01", "S20.G00.05.005", "01012025");
+            C_SousGroupe individu = Groupe("S21.G00.30", "S21.G00.30.001", "1850775123456", "S21.G00.30.002", "DUPONT");
+            declaration.P_ListSousGroupe.Add(individu);
+            C_SousGroupe ignore = Groupe("S10.G00.03", "S10.G00.03.001", "absent");
+            dsn.P_TotalEnvoi = new C_DeclarationSocialeNominative.C_SousGroupeTotalEnvoi(0, 0, null);
+            dsn.ListSousGroupe.AddRange(new[] { envoi, ignore, declaration, dsn.P_TotalEnvoi });
+
+            string[] lignes = dsn.F_GenererFichier().ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+
+            Assert.Equal(new[]
+            {
+                "S10.G00.00.001,'BraleZo'",
+                "S10.G00.00.006,'P25V01'",
+                "S20.G00.05.001,'01'",
+                "S20.G00.05.005,'01012025'",
+                "S21.G00.30.001,'1850775123456'",
+                "S21.G00.30.002,'DUPONT'",
+                "S90.G00.90.001,'9'",
+                "S90.G00.90.002,'1'"
+            }, lignes);
+        }
+
+        [Theory]
+        [InlineData("1850775123456", C_Enum.ESexe.Masculin)]
+        [InlineData("2920133012345", C_Enum.ESexe.Féminin)]
+        public void Le_sexe_se_lit_sur_le_premier_chiffre_du_NIR(string nir, C_Enum.ESexe attendu)
+        {
+            Assert.Equal(attendu, C_DeclarationSocialeNominative.C_SousGroupeIndividu.C_RubriqueSexe.GetSexeByIdentifiant(nir));
+        }
+
+        [Theory]
+        [InlineData(C_Enum.ENumeroVersionNormeUtilisee.Annee2024V1, "P24V01")]
+        [InlineData(C_Enum.ENumeroVersionNormeUtilisee.Annee2025V1, "P25V01")]
+        [InlineData(C_Enum.ENumeroVersionNormeUtilisee.Phase3V1, "P03V01")]
+        public void La_norme_utilisee_donne_son_code_dans_le_fichier(C_Enum.ENumeroVersionNormeUtilisee norme, string code)
+        {
+            C_DeclarationSocialeNominative.C_SousGroupeEnvoi.C_RubriqueNumeroVersionNormeUtlisee rubrique =
+                new C_DeclarationSocialeNominative.C_SousGroupeEnvoi.C_RubriqueNumeroVersionNormeUtlisee(norme, new List<C_Rubrique>());
+            Assert.Equal("S10.G00.00.006,'" + code + "'", rubrique.F_GetDsnValue());
+        }
+
+        [Fact]
+        public void Les_valeurs_d_une_norme_plus_recente_sont_ecartees()
+        {
+            EcranDisponible();
+            C_DsnService.NormeUtilisee = C_Enum.ENumeroVersionNormeUtilisee.Phase3V1;
+            ComboBox combo = new ComboBox();
+            C_Utilitaire.F_LoadComboFiltre(combo, typeof(C_Enum.ETypeTauxPAS), null);
+            Assert.DoesNotContain("01 - Taux transmis par la DGFIP", combo.Items.Cast<string>());
+
+            C_DsnService.NormeUtilisee = C_Enum.ENumeroVersionNormeUtilisee.Annee2025V1;
+            C_Utilitaire.F_LoadComboFiltre(combo, typeof(C_Enum.ETypeTauxPAS), null);
+            Assert.Contains("01 - Taux transmis par la DGFIP", combo.Items.Cast<string>());
+        }
+    }
+}
