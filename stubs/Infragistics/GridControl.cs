@@ -123,7 +123,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Selected Selected { get; private set; }
         public RowScrollRegion ActiveRowScrollRegion { get; private set; }
         public UpdateMode UpdateMode { get; set; }
-        public bool UseOsThemes { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public DefaultableBoolean UseAppStyling { get; set; }
         public object CalcManager { get; set; }
         public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; Lier(); } }
@@ -205,6 +205,12 @@ namespace Infragistics.Win.UltraWinGrid
                 object ds = dataSource;
                 string dm = dataMember;
                 if (ds is DataSet && string.IsNullOrEmpty(dm) && ((DataSet)ds).Tables.Count > 0) dm = ((DataSet)ds).Tables[0].TableName;
+                var enCours = ds as ISupportInitializeNotification;
+                if (enCours != null && !enCours.IsInitialized)
+                {
+                    enCours.Initialized -= Source_Initialized;
+                    enCours.Initialized += Source_Initialized;
+                }
                 if (ds != null)
                 {
                     source = ds is BindingSource && string.IsNullOrEmpty(dm) ? (BindingSource)ds : new BindingSource(ds, dm);
@@ -222,6 +228,12 @@ namespace Infragistics.Win.UltraWinGrid
             }
             finally { liaison = false; }
             AppliquerVisibilite();
+        }
+
+        private void Source_Initialized(object sender, EventArgs e)
+        {
+            ((ISupportInitializeNotification)sender).Initialized -= Source_Initialized;
+            if (sender == dataSource) Lier();
         }
 
         private void PreparerBandes(string nom)
@@ -311,7 +323,6 @@ namespace Infragistics.Win.UltraWinGrid
                 else dc = new DataGridViewTextBoxColumn();
                 dc.Tag = c;
                 dc.Name = c.Key;
-                if (c.IsBound && c.Calcul == null) dc.DataPropertyName = c.Key;
                 ReglerColonne(dc, c);
                 Vue.Columns.Add(dc);
             }
@@ -321,6 +332,8 @@ namespace Infragistics.Win.UltraWinGrid
         private void ReglerColonne(DataGridViewColumn dc, UltraGridColumn c)
         {
             dc.HeaderText = c.Header.Caption;
+            string propriete = c.IsBound && c.Calcul == null && !(dc is DataGridViewButtonColumn) ? c.Key : "";
+            if (dc.DataPropertyName != propriete) dc.DataPropertyName = propriete;
             if (c.Width > 0) dc.Width = Math.Max(5, c.Width);
             dc.SortMode = layout.Override.HeaderClickAction == HeaderClickAction.Select ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
             if (c.Calcul != null || c.Style == ColumnStyle.Button) dc.SortMode = DataGridViewColumnSortMode.NotSortable;
@@ -389,8 +402,23 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (source == null) throw new InvalidOperationException("The grid has no data source");
             if (Vue.IsCurrentCellInEditMode) Vue.EndEdit();
-            object item = source.AddNew();
-            try { source.EndEdit(); } catch (Exception) { }
+            object item = null;
+            var vue = source.List as DataView;
+            if (vue != null && vue.Table != null)
+            {
+                DataRow ligne = vue.Table.NewRow();
+                try
+                {
+                    vue.Table.Rows.Add(ligne);
+                    item = source.List.Cast<object>().FirstOrDefault(o => o is DataRowView && ((DataRowView)o).Row == ligne);
+                }
+                catch (Exception) { }
+            }
+            if (item == null)
+            {
+                item = source.AddNew();
+                try { source.EndEdit(); } catch (Exception) { }
+            }
             UltraGridRow r = Rows.Envelopper(item);
             ActiveRow = r;
             OnAfterRowInsert(new RowEventArgs(r));
@@ -732,6 +760,7 @@ namespace Infragistics.Win.UltraWinGrid
             Vue.ColumnWidthChanged += (s, e) => { var c = e.Column.Tag as UltraGridColumn; if (c != null && !liaison) { liaison = true; c.Width = e.Column.Width; liaison = false; colonnesAFaire = false; } };
             Vue.KeyDown += (s, e) =>
             {
+                if (Levee(e)) return;
                 OnKeyDown(e);
                 if (!e.Handled && e.KeyCode == Keys.Delete && !Vue.IsCurrentCellInEditMode && layout.Override.AllowDelete != DefaultableBoolean.False && layout.Bands[0].Override.AllowDelete != DefaultableBoolean.False)
                 {
@@ -758,7 +787,10 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         private bool modifiee;
-        private void Edition_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
+        private Keys dejaLevee = Keys.None;
+        internal void ToucheAvance(KeyEventArgs e) { dejaLevee = e.KeyData; OnKeyDown(e); }
+        private bool Levee(KeyEventArgs e) { if (dejaLevee != Keys.None && dejaLevee == e.KeyData) { dejaLevee = Keys.None; return true; } return false; }
+        private void Edition_KeyDown(object sender, KeyEventArgs e) { if (!Levee(e)) OnKeyDown(e); }
         private void Edition_KeyPress(object sender, KeyPressEventArgs e) { OnKeyPress(e); }
 
         private UltraGridCell CelluleVue(int ligne, int colonne)
@@ -777,7 +809,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (r == null || col == null) return;
             UltraGridCell cell = null;
             r.Cells.Existe(col, out cell);
-            object v = col.IsBound && col.Calcul == null ? e.Value : r.LireValeur(col);
+            object v = !string.IsNullOrEmpty(Vue.Columns[e.ColumnIndex].DataPropertyName) ? e.Value : r.LireValeur(col);
             IValueList vl = (cell != null ? cell.ValueList : null) ?? col.ValueList;
             if (Vue.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
@@ -846,7 +878,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var c = CelluleVue(e.RowIndex, e.ColumnIndex);
             if (c == null) return;
-            if (!c.Column.IsBound && c.Column.Calcul == null) c.Row.EcrireValeur(c.Column, Vue.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, false);
+            if (string.IsNullOrEmpty(Vue.Columns[e.ColumnIndex].DataPropertyName) && c.Column.Calcul == null) c.Row.EcrireValeur(c.Column, Vue.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, false);
             modifiee = true;
             if (c.Row.niveauEcriture > 0) return;
             c.Row.niveauEcriture++;
@@ -940,12 +972,16 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridBase grille;
         internal GrilleInterne(UltraGridBase g) { grille = g; DoubleBuffered = true; }
+
+        /// <summary>Enter, Tab and Escape reach the grid's KeyDown handlers before the DataGridView moves.</summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (IsCurrentCellInEditMode && (keyData == Keys.Enter || keyData == Keys.Escape || keyData == Keys.Tab))
+            Keys k = keyData & Keys.KeyCode;
+            if (k == Keys.Enter || k == Keys.Tab || k == Keys.Escape)
             {
                 var e = new KeyEventArgs(keyData);
-                grille.GetType();
+                grille.ToucheAvance(e);
+                if (e.Handled) return true;
             }
             return base.ProcessDialogKey(keyData);
         }
@@ -979,6 +1015,18 @@ namespace Infragistics.Win.UltraWinGrid
                     return string.IsNullOrEmpty(DisplayMember) || !b.Columns.Exists(DisplayMember) ? Convert.ToString(v) : Convert.ToString(r.Cells[DisplayMember].Value);
             }
             return null;
+        }
+    }
+
+    /// <summary>Texts of the grid that the code customises, and the version of this stand-in.</summary>
+    public static class Resources
+    {
+        private static readonly Infragistics.Shared.ResourceCustomizer personnalisation = new Infragistics.Shared.ResourceCustomizer();
+        public static Infragistics.Shared.ResourceCustomizer Customizer { get { return personnalisation; } }
+
+        public static class Version
+        {
+            public static readonly string GC_Version = typeof(Resources).Assembly.GetName().Version.ToString();
         }
     }
 }
