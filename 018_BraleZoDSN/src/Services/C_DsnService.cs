@@ -2422,6 +2422,19 @@ namespace BraleZo.DSN.Services
         }
         #endregion
 
+        /// <summary>
+        /// Une ligne DSN_Services au nom du service remplace l'adresse choisie, comme la ligne
+        /// « Retours Declarant » : l'adresse des services est un réglage.
+        /// </summary>
+        private static string GetUriParametree(string service, string uri)
+        {
+            using (DsnEntities dsnEntity = new DsnEntities())
+            {
+                DSN_Services dsnService = dsnEntity.DSN_Services.FirstOrDefault(d => d.Service.Equals(service));
+                return dsnService != null && !string.IsNullOrWhiteSpace(dsnService.URL) ? dsnService.URL.Trim() : uri;
+            }
+        }
+
         private string GetUriAuthentification()
         {
             string testUri;
@@ -2432,6 +2445,7 @@ namespace BraleZo.DSN.Services
                 testUri = dsnEntity.DSN_Services.FirstOrDefault(s => s.Service == "Type Envoi").URL.Equals("Reel") ? @"https://services.net-entreprises.fr/authentifier/1.0/" : @"https://test-services.net-entreprises.fr/authentifier/1.0/";
             }
 
+            testUri = GetUriParametree("Authentifier", testUri);
             return testUri;
         }
 
@@ -2443,6 +2457,7 @@ namespace BraleZo.DSN.Services
                 testUri = dsnEntity.DSN_Services.FirstOrDefault(s => s.Service == "Type Envoi").URL.Equals("Reel") ? @"https://fpoc.net-entreprises.fr/lister-fiches-declarant/1.0/" : @"https://test-fpoc.net-entreprises.fr/lister-fiches-declarant/1.0/";
             }
 
+            testUri = GetUriParametree("Fiches OC", testUri);
             return testUri;
         }
 
@@ -2454,6 +2469,7 @@ namespace BraleZo.DSN.Services
                 testUri = dsnEntity.DSN_Services.FirstOrDefault(s => s.Service == "Type Envoi").URL.Equals("Reel") ? @"https://telechargement.dsnrg.net-entreprises.fr/telecharger-retour/1.0/" : @"https://telechargement-edit.dsnrg.net-entreprises.fr/telecharger-retour/1.0/";
             }
 
+            testUri = GetUriParametree("Telecharger Retour", testUri);
             return testUri;
         }
 
@@ -2465,6 +2481,7 @@ namespace BraleZo.DSN.Services
                 testUri = dsnEntity.DSN_Services.FirstOrDefault(s => s.Service == "Type Envoi").URL.Equals("Reel") ? @"https://depot.dsnrg.net-entreprises.fr/deposer-dsn/1.0/" : @"https://depot-edit.dsnrg.net-entreprises.fr/deposer-dsn/1.0/";
             }
 
+            testUri = GetUriParametree("Deposer DSN", testUri);
             return testUri;
         }
 
@@ -2478,6 +2495,7 @@ namespace BraleZo.DSN.Services
                 testUri = dsnEntity.DSN_Services.FirstOrDefault(s => s.Service == "Type Envoi").URL.Equals("Reel") ? @"https://pascrm.net-entreprises.fr/telecharger-retour/1.0/" : @"https://pascrm-edit.net-entreprises.fr/telecharger-retour/1.0/";
             }
 
+            testUri = GetUriParametree("Retours PAS", testUri);
             return testUri;
         }
 
@@ -2514,6 +2532,7 @@ namespace BraleZo.DSN.Services
                 testUri = dsnEntity.DSN_Services.FirstOrDefault(s => s.Service == "Type Envoi").URL.Equals("Reel") ? @"https://consultation.dsnrg.net-entreprises.fr/lister-retours-flux/1.0/" : @"https://consultation-edit.dsnrg.net-entreprises.fr/lister-retours-flux/1.0/";
             }
 
+            testUri = GetUriParametree("Retours Flux", testUri);
             return testUri;
         }
 
