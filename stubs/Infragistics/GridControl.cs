@@ -301,6 +301,13 @@ namespace Infragistics.Win.UltraWinGrid
         {
             colonnesAFaire = false;
             if (IsDisposed) return;
+            var o = layout.Override;
+            DataGridViewSelectionMode mode = o.CellClickAction == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
+            if (Vue.SelectionMode != mode) { try { Vue.SelectionMode = mode; } catch (InvalidOperationException) { } }
+            Vue.MultiSelect = o.SelectTypeRow != SelectType.Single && o.SelectTypeRow != SelectType.SingleAutoDrag && o.SelectTypeRow != SelectType.None;
+            Vue.AllowUserToAddRows = false;
+            Vue.ColumnHeadersVisible = layout.Bands[0].ColHeadersVisible;
+            Vue.RowHeadersVisible = o.RowSelectors != DefaultableBoolean.False;
             UltraGridBand b0 = layout.Bands[0];
             var visibles = b0.Columns.Where(c => !c.Hidden).OrderBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index).ToList();
             var actuelles = Vue.Columns.Cast<DataGridViewColumn>().Select(d => d.Tag).ToList();
@@ -777,11 +784,9 @@ namespace Infragistics.Win.UltraWinGrid
             };
             Vue.MouseClick += (s, e) => OnMouseClick(e);
             Vue.Click += (s, e) => OnClick(e);
-            Vue.Enter += (s, e) => OnEnter(e);
             Vue.Leave += (s, e) =>
             {
                 if (UpdateMode == UpdateMode.OnCellChangeOrLostFocus || UpdateMode == UpdateMode.OnRowChangeOrLostFocus) { try { if (Vue.IsCurrentCellInEditMode) Vue.EndEdit(); } catch (Exception) { } }
-                OnLeave(e);
             };
             Vue.MouseHover += (s, e) => OnMouseHover(e);
         }
