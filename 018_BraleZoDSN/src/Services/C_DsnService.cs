@@ -4339,8 +4339,37 @@ namespace BraleZo.DSN.Services
         /// or parameter gives null. Folders for 2019 onward end with a backslash and earlier ones
         /// do not; Path.Combine accepts both. Norms from 2022 on use the Win64 script.
         /// </summary>
+        /// <summary>
+        /// Un élément « validateur » + paramètre de conf_dsn.xml (validateurExecuteFileName,
+        /// validateurDsnPathIn…) remplace le chemin du validateur : son emplacement est un réglage.
+        /// </summary>
+        private static string GetReglageValidateur(string paramName)
+        {
+            try
+            {
+                string nomFichier = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), Program.file_conf);
+                if (File.Exists(nomFichier))
+                {
+                    XmlDocument document = new XmlDocument { XmlResolver = null };
+                    document.Load(nomFichier);
+                    XmlNode noeud = document.DocumentElement?.SelectSingleNode("validateur" + paramName);
+                    if (noeud != null && !string.IsNullOrWhiteSpace(noeud.InnerText))
+                        return noeud.InnerText.Trim();
+                }
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), "DSN");
+            }
+            return null;
+        }
+
         public static string GetValidateurConfig(string paramName)
         {
+            string reglage = GetReglageValidateur(paramName);
+            if (reglage != null)
+                return reglage;
+
             #region Version 2025
             if (NormeUtilisee.Equals(C_Enum.ENumeroVersionNormeUtilisee.Annee2025V1))
             {
