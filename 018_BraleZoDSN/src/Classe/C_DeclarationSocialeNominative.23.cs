@@ -3,30 +3,18 @@ using System.Linq;
 
 using BraleZo.DSN.DAL;
 using BraleZo.RecupErreur;
-using Infragistics.Win.UltraWinGrid;
 using BraleZo.DSN.Forms;
 using System.Data;
 using BraleZo.DSN.Services;
 using System.Windows.Forms;
-using BraleZo.DSN.Divers;
 using BraleZo.DSN.Classe;
-using LosTechnology.GestionDesVersion;
-using BraleZo.DSN.DAL.Versions;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win;
 using System.Net.NetworkInformation;
-using BraleZo.DSN.Dal;
 using System.Security.Cryptography;
-using BraleZo.DSN.Reporting;
-using DateRangeC_Lib;
-using BraleZo.DSN.Javascript;
-using AutoUpdaterDotNET;
-using FusionChartsBraleZo_V2;
 using System.Deployment.Application;
 
 namespace BraleZo.DSN.Classe
 {
-    public class C_DeclarationSocialeNominative : C_Groupe
+    public partial class C_DeclarationSocialeNominative : C_Groupe
     {
 
         /// <summary>
@@ -34,7 +22,7 @@ namespace BraleZo.DSN.Classe
         /// declaration nature and on the norm version in use, and the sub-blocks added at the end
         /// depend on the nature as well.
         /// </summary>
-        public class C_SousGroupeContratTravail : C_SousGroupe
+        public partial class C_SousGroupeContratTravail : C_SousGroupe
         {
             public C_SousGroupeContratTravail(Salarie salarie, ContratTravail ct, C_DataService dsnDataService)
                 : base(dsnDataService)
@@ -111,7 +99,7 @@ namespace BraleZo.DSN.Classe
                     }
 
                     // The reference salary is emitted only for norms older than V0300.
-                    if (C_DsnService.NormeUtilisee < C_Enum.ENumeroVersionNormeUtilisee.V0300)
+                    if (C_DsnService.NormeUtilisee < C_Enum.ENumeroVersionNormeUtilisee.Phase1V1)
                     {
                         SalaireReference = new C_RubriqueSalaireReference(ContratTravail.SalaireReference, P_ListRubrique);
                     }
@@ -153,7 +141,7 @@ namespace BraleZo.DSN.Classe
                         }
                     }
 
-                    StatusEmploi = new C_RubriqueStatusEmploi(C_DsnService.NormeUtilisee == C_Enum.ENumeroVersionNormeUtilisee.Phase2V1 ? C_Enum.EStatusEmploi.ContratTravailDeDroitPublic : C_Enum.EStatusEmploi.AAutreCas, P_ListRubrique);
+                    StatusEmploi = new C_RubriqueStatusEmploi(C_DsnService.NormeUtilisee == C_Enum.ENumeroVersionNormeUtilisee.Phase2V1 ? C_Enum.EStatusEmploi.NonConcernéP2 : C_Enum.EStatusEmploi.NonConcerné, P_ListRubrique);
 
 
                     if (dsnDataService.P_NatureDeclaration == C_Enum.ENatureDeclaration.DsnMensuelle || dsnDataService.P_NatureDeclaration == C_Enum.ENatureDeclaration.SignalementFCTU)
@@ -301,7 +289,7 @@ namespace BraleZo.DSN.Classe
 
                         // From norm V0500 the part-time rate is emitted only when below 100; a
                         // full-time ratio gives no field.
-                        if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.V0500)
+                        if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase1V1)
                         {
                             decimal pourcentageHoraire = dsnDataService.F_getPourcentageHoraire(salarie.NumeroSalarie.ToString(), P_ClassBd);
 

@@ -4,15 +4,11 @@ using BraleZo.DSN.Services;
 using BraleZo.DSN;
 using BraleZo.BD;
 using BraleZo.DSN.DAL;
-using BraleZo.DSN.Outils;
 using System.Xml.Serialization;
 using System.Linq.Expressions;
-using BraleZo.DSN.IHM;
 using System.Windows.Forms;
 using BraleZo.RecupErreur;
-using BraleZo.RecupErreur.DAL;
 using System.Windows.Forms.VisualStyles;
-using VerificationLuhn;
 
 namespace BraleZo.DSN.Classe
 {
@@ -208,7 +204,7 @@ namespace BraleZo.DSN.Classe
                             // This comparison depends on the declaration order of
                             // ENumeroVersionNormeUtilisee, because later norms must compare as
                             // greater than or equal to Phase3V01.
-                            if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase3V01)
+                            if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase3V1)
                             {
                                 StatutBoeth = new C_RubriqueAncienStatutBoeth(changement.Value, P_ListRubrique);
                             }

@@ -1,4 +1,3 @@
-using BraleZo.DSN.Tablesgestatio;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,6 @@
 using BraleZo.BD;
 using BraleZo.DSN.Classe;
-using BraleZo.DSN.Classe.C_Enum;
-using BraleZo.DSN.Controles;
+using static BraleZo.DSN.Classe.C_Enum;
 using BraleZo.DSN.Services;
 using BraleZo.RecupErreur;
 using System;
