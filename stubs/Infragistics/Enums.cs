@@ -48,7 +48,7 @@ namespace Infragistics.Win.Misc
     public enum GroupBoxBorderStyle { Default, HeaderDoubleSolid, RoundedSolid, RectangularSolid, HeaderSolid, RectangularSolidRounded, Rounded4, RoundedSoft, Square2, Etched, RectangularDoubleSolid, RectangularSoft, Rounded, RoundedRaised, Rounded3, RoundedSharp, Rounded2, Rectangle, RectangularRaised, RectangularRounded, RectangularSolid3D, RoundedFlat, Compact, DottedSoft, FlatWithShadow, HeaderDouble, HeaderLine, HeaderLinkStyled, IntegratedControl, IntegratedInHeader, Office2003, Office2007RibbonGroup, OfficeTempAccent6RightPanel, PanelFrameless, Picture, RectangleRounded, Rectangular3D, RectangularDouble, RectangularSolidAutoShadow, Rounded1, Rounded3DCutInBorder3D, RoundedRaisedSoft, RoundedRect36, RoundedShallow3D, RoundedSoftBorders, RoundedSoftRectangle, RoundedSolid3D, RoundedSolid3StartCap, ShowBorderRowPreview, Style3DWithSoftBorders, ThickFlat, UseRowAppearanceWithSeparator, WindowsVista }
     public enum GroupBoxCaptionAlignment { Near, Center }
     public enum GroupBoxVerticalTextOrientation { Horizontal, LeftToRight }
-    public enum NotificationAction { ShowErrorIndicator, Image, MessageBox }
+    [System.Flags] public enum NotificationAction { ShowErrorIndicator = 1, Image = 2, MessageBox = 4 }
     public enum ValidationTrigger { Programmatic }
 }
 
