@@ -25,6 +25,7 @@ namespace BraleZo.ComptaPaye.DIVERS
         public compta_paye_DataSet()
         {
             this.DataSetName = "compta_paye_DataSet";
+            this.Ajouter_tables_paye();
             this.societe = new societeDataTable();
             this.Tables.Add(this.societe);
             this.exercice_comptable = new exercice_comptableDataTable();
