@@ -157,6 +157,14 @@ namespace BraleZo.ComptaPaye.DIVERS
         }
 
         /// <summary>
+        /// Table societe : sa première ligne lue par son rang (export de la paye).
+        /// </summary>
+        public partial class societeDataTable
+        {
+            public DataRow this[int index] { get { return this.Rows[index]; } }
+        }
+
+        /// <summary>
         /// Bulletins des mois précédant la sortie d'un salarié (bordereau Pôle Emploi).
         /// </summary>
         public partial class bordereau_assedicDataTable : DataTable

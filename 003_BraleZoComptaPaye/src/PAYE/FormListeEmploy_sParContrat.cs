@@ -13,6 +13,7 @@ using BraleZo.BD;
 using BraleZo.Utilisateur;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye.DIVERS;
+using DataSet_payeTableAdapters = BraleZo.ComptaPaye.DIVERS.DataSet_payeTableAdapters;
 
 namespace BraleZo.ComptaPaye.PAYE
 {

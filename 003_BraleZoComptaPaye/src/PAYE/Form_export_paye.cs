@@ -1,4 +1,5 @@
 using BraleZo.ComptaPaye.DIVERS;
+using compta_paye_DataSetTableAdapters = BraleZo.ComptaPaye.DIVERS.compta_paye_DataSetTableAdapters;
 using System;
 using System.Data;
 using System.IO;

@@ -7,9 +7,8 @@ using BraleZo.Printings;
 using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinGrid.DocumentExport;
-using static BraleZo.ComptaPaye.PAYE.Class_societe;
+using static BraleZo.ComptaPaye.Class_societe;
 using static BraleZo.Utilisateur.Class_var;
-using static BraleZo.ComptaPaye.PAYE.Class_bulletin;
 
 namespace BraleZo.ComptaPaye.PAYE
 {
