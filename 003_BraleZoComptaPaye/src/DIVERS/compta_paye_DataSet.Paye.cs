@@ -11,7 +11,6 @@ namespace BraleZo.ComptaPaye.DIVERS
     public partial class compta_paye_DataSet
     {
         public salarieDataTable salarie { get; private set; }
-        public personneDataTable personne { get; private set; }
         public payeDataTable paye { get; private set; }
         public elem_payeDataTable elem_paye { get; private set; }
         public infos_payeDataTable infos_paye { get; private set; }
@@ -28,8 +27,6 @@ namespace BraleZo.ComptaPaye.DIVERS
         {
             this.salarie = new salarieDataTable();
             this.Tables.Add(this.salarie);
-            this.personne = new personneDataTable();
-            this.Tables.Add(this.personne);
             this.paye = new payeDataTable();
             this.Tables.Add(this.paye);
             this.elem_paye = new elem_payeDataTable();
@@ -57,14 +54,6 @@ namespace BraleZo.ComptaPaye.DIVERS
         public partial class salarieDataTable : DataTable
         {
             public salarieDataTable() : base("salarie") { }
-        }
-
-        /// <summary>
-        /// Table personne (colonnes prises à la lecture).
-        /// </summary>
-        public partial class personneDataTable : DataTable
-        {
-            public personneDataTable() : base("personne") { }
         }
 
         /// <summary>

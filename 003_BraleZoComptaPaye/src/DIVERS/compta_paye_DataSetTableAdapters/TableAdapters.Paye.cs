@@ -38,25 +38,6 @@ namespace BraleZo.ComptaPaye.DIVERS.compta_paye_DataSetTableAdapters
     }
 
     /// <summary>
-    /// Lit la table personne.
-    /// </summary>
-    public partial class personneTableAdapter : TableAdapterBase
-    {
-        public virtual int Fill(compta_paye_DataSet.personneDataTable dataTable)
-        {
-            return RemplissagePaye.Remplir(this, dataTable, "select * from personne");
-        }
-
-        /// <summary>
-        /// Les personnes qui sont des salariés.
-        /// </summary>
-        public virtual int FillBy_salarie(compta_paye_DataSet.personneDataTable dataTable)
-        {
-            return RemplissagePaye.Remplir(this, dataTable, "select * from personne where pers_id in (select sal_pers from salarie)");
-        }
-    }
-
-    /// <summary>
     /// Lit les périodes de paye.
     /// </summary>
     public partial class payeTableAdapter

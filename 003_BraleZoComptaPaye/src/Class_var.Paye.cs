@@ -1,0 +1,13 @@
+namespace BraleZo.ComptaPaye
+{
+    /// <summary>
+    /// Numéro de version du programme sous les noms que les éditions de la paye emploient dans
+    /// leurs rapports d'erreur (le même que Class_Version._version).
+    /// </summary>
+    public partial class Class_var
+    {
+        public static int _numero_version { get { return Class_Version._version; } }
+
+        public static int version { get { return Class_Version._version; } }
+    }
+}
