@@ -17,3 +17,14 @@ namespace BraleZo.ComptaPaye
         public static int Version { get { return Class_Version._version; } }
     }
 }
+
+namespace BraleZo.ComptaPaye
+{
+    /// <summary>
+    /// Même numéro, sous le nom Form_version._version (rapports d'erreur du bulletin de paie).
+    /// </summary>
+    public static class Form_version
+    {
+        public const int _version = Class_Version._version;
+    }
+}
