@@ -73,5 +73,50 @@ namespace BraleZo.Tests
             Assert.Single(ouvertes.Rows);
             Assert.Equal(2, Convert.ToInt32(ouvertes.Rows[0]["paye_id"]));
         }
+        /// <summary>
+        /// Bulletin de la paye précédente : un salarié, son emploi, son brut ; toutes les
+        /// cotisations patronales à zéro.
+        /// </summary>
+        private void Bulletin(string contrat, decimal brut)
+        {
+            b.Executer("delete from emploi");
+            b.Executer("delete from cotisation_sal");
+            b.Executer("delete from cotisation_retraite");
+            b.Executer("delete from elem_paye");
+            b.Executer("delete from taux_cotisation");
+            b.Executer("insert into emploi (emp_id, emp_num_sala, emp_date_debut, emp_contrat, emp_categorie, emp_heures_semaine) " +
+                "values (1, 1, '2023-09-01', '" + contrat + "', 'EM', 35)");
+            b.Executer("insert into cotisation_sal (cotsal_num_sala, cotsal_num_paye, cotsal_num_emploi) values (1, 1, 1)");
+            DataTable colonnes = new DataTable();
+            ClassBD bd = b.Bd();
+            bd.Cmd.CommandText = "select * from cotisation_sal where 1=0";
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.FillSchema(colonnes, SchemaType.Source);
+            foreach (DataColumn c in colonnes.Columns)
+            {
+                if (c.DataType == typeof(decimal))
+                {
+                    b.Executer("update cotisation_sal set " + c.ColumnName + "=0");
+                }
+            }
+            b.Executer("update cotisation_sal set cotsal_salaire_brut=" + brut.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            // SMIC mensuel en vigueur depuis 2023.
+            b.Executer("insert into taux_cotisation (tc_debut_periode, tc_smic_mensuel) values ('2023-01-01', 1766.92)");
+        }
+
+        [Fact]
+        public void Exoneration_taxe_apprentissage_jusqu_a_six_smic_de_masse_salariale()
+        {
+            // 6 x 1766,92 = 10601,52 : la borne est comprise.
+            Bulletin("APE", 10601.52m);
+            Assert.True(Class_paye.ExoTaxeApprentissage(2, new DateTime(2024, 3, 15)));
+
+            Bulletin("APE", 10601.53m);
+            Assert.False(Class_paye.ExoTaxeApprentissage(2, new DateTime(2024, 3, 15)));
+
+            // Sans apprenti (APE/APN) dans la paye précédente : pas d'exonération.
+            Bulletin("CDI", 1000m);
+            Assert.False(Class_paye.ExoTaxeApprentissage(2, new DateTime(2024, 3, 15)));
+        }
     }
 }
