@@ -11,3 +11,15 @@ namespace BraleZo.ComptaPaye
         public static int version { get { return Class_Version._version; } }
     }
 }
+
+namespace BraleZo.ComptaPaye
+{
+    /// <summary>
+    /// Même numéro, sous le nom Class_infos.Version (rapports d'erreur des éléments de paye
+    /// justifiant les réductions).
+    /// </summary>
+    public static class Class_infos
+    {
+        public static int Version { get { return Class_Version._version; } }
+    }
+}

@@ -120,7 +120,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 /* chargement des tables */
                 charger_tables();
                 /* ouvrir le fichier à remplir */
-                saveFileDialog1.FileName = "dadsu " + BraleZo.ComptaPaye.PAYE.Class_societe._nom_courant + ".txt";
+                saveFileDialog1.FileName = "dadsu " + BraleZo.ComptaPaye.Class_societe._nom_courant + ".txt";
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     FILE_DADS = saveFileDialog1.FileName;

@@ -85,7 +85,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 int totalBaseCsg = 0;
                 // Calcul_prorata is asked for the last day of the year. The result is shown
                 // rounded to a whole percent, while the unrounded value feeds baseTax.
-                Decimal prorata = (Decimal)BraleZo.ComptaPaye.Class_var.Calcul_prorata(this._date.AddYears(1).AddDays(-1.0), new bool?());
+                Decimal prorata = (Decimal)BraleZo.ComptaPaye.Class_var.Calcul_prorata(this._date.AddYears(1).AddDays(-1.0), null);
                 this.prorata_label3.Text = Math.Round(prorata, 0, MidpointRounding.AwayFromZero) + " %";
                 this.dataCrr[0] = this.crr_dataGridView1;
                 DataGridView gridCrr = this.dataCrr[0];

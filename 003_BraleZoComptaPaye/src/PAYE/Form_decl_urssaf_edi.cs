@@ -861,7 +861,7 @@ public class Form_decl_urssaf_edi : Form
                 ":",
                 Class_societe._bdis,
                 "++",
-                Class_societe._cpost
+                Class_societe._cpost.ToString()
             });
             num++;
             streamWriter.WriteLine("UNA:+.? '");
