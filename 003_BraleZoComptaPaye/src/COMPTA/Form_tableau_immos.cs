@@ -456,7 +456,7 @@ namespace BraleZo.ComptaPaye.COMPTA
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.BindingSource immobilisationBindingSource;
         private compta_paye_DataSet compta_paye_DataSet;
-        private compta_paye_DataSetTableAdapters.ImmobilisationTableAdapter immobilisationTableAdapter;
+        private DIVERS.compta_paye_DataSetTableAdapters.ImmobilisationTableAdapter immobilisationTableAdapter;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private Infragistics.Win.UltraWinGrid.UltraGrid ultraGrid1;
         private System.Windows.Forms.ToolStripButton cession_toolStripButton1;

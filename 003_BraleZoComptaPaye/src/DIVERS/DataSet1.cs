@@ -18,7 +18,15 @@ namespace BraleZo.ComptaPaye.DIVERS
             this.Tables.Add(this.calendrier);
             this.dest_message = new dest_messageDataTable();
             this.Tables.Add(this.dest_message);
+            Init_tables_compta();
+            Init_tables_paye();
         }
+
+        /// <summary>
+        /// Tables de la compta et de la paye, enregistrées par leurs fichiers (compta_paye_DataSet.Compta.cs...).
+        /// </summary>
+        partial void Init_tables_compta();
+        partial void Init_tables_paye();
 
         /// <summary>
         /// Rendez-vous et messages de l'agenda (table calendrier).

@@ -49,7 +49,15 @@ namespace BraleZo.ComptaPaye.DIVERS
             this.Tables.Add(this.client_credit);
             this.liste_noire = new liste_noireDataTable();
             this.Tables.Add(this.liste_noire);
+            Init_tables_compta();
+            Init_tables_paye();
         }
+
+        /// <summary>
+        /// Tables de la compta et de la paye, enregistrées par leurs fichiers (compta_paye_DataSet.Compta.cs...).
+        /// </summary>
+        partial void Init_tables_compta();
+        partial void Init_tables_paye();
 
         /// <summary>
         /// Table societe (colonnes prises à la lecture).

@@ -161,14 +161,5 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
         {
             EnregistrerSansPointer();
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

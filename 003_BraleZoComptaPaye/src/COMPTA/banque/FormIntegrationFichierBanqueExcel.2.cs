@@ -16,29 +16,6 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
 {
 	public partial class FormIntegrationFichierBanqueExcel : Form
 	{
-		private int xdate;
-		private int xlib;
-		private int xdetail;
-		private int xdebit;
-		private int xcredit;
-		private decimal solde_dernier_pointage;
-		private decimal nvo_solde;
-		private int poste_banque;
-		protected internal System.Windows.Forms.ToolStripButton enr_toolStripButton;
-		public Infragistics.Win.Misc.UltraGroupBox ultraGroupBox5;
-		private Infragistics.Win.UltraWinGrid.UltraGrid ultraGrid;
-		private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor fin_ultraDateTimeEditor1;
-		private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor deb_ultraDateTimeEditor2;
-		private OpenFileDialog openFileDialog1;
-		private Infragistics.Win.Misc.UltraLabel banque_ultraLabel4;
-		private Infragistics.Win.Misc.UltraLabel nvo_solde_date_ultraLabel6;
-		private Color coul_non_trouv;
-		private Color coul_trop_long;
-		private Color coul_ignore;
-		private Color coul_trouv;
-		private Color coul_non_trouv_verif_creer;
-		private Color coul_non_trouv_verif;
-		private DataTable dtElemGuide;
 
         private void ChargerFichier(string file)
 		{

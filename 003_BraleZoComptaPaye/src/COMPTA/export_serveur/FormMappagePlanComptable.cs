@@ -606,7 +606,7 @@ namespace BraleZo.ComptaPaye.COMPTA.export_serveur
         /// The longueur column is computed on screen only and is never saved. Labels longer than
         /// long_max (30) are flagged even though the column accepts 60 characters.
         /// </summary>
-        private void UltraGrid_AfterCellUpdate(object sender, UltraWinGrid.CellEventArgs e)
+        private void UltraGrid_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
             try
             {
