@@ -175,5 +175,27 @@ namespace BraleZo.Tests
             int attendu = DateTime.Now.Day > 15 ? 16 : 15;
             Assert.Equal(attendu, Convert.ToInt32(b.Valeur("select soc_tentatives from societe")));
         }
+
+        [Fact]
+        public void Numeros_d_ecriture_et_de_validation_suivent_les_ecritures_de_la_base()
+        {
+            b.Executer("delete from ecriture_comptable");
+            Class_societe.Charger_infos_soc();
+            int base_ag = Class_agence.ag_id * 100 * 1000000;
+            ClassBD bd = b.Bd();
+
+            // Aucune écriture : première pièce de l'agence ; puis la suivante de la plus haute.
+            Assert.Equal(base_ag + 1, Class_var.Calculer_num_ecriture(bd));
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_montant,ec_deb_cred,ec_ag,ec_num_ecr) values "
+                + "(60100000,'20260315','AC','ACHAT',120,'D'," + (base_ag + 7) + ",26000004),"
+                + "(40100001,'20260315','AC','ACHAT',120,'C'," + (base_ag + 7) + ",26000004)");
+            Assert.Equal(base_ag + 8, Class_var.Calculer_num_ecriture(bd));
+
+            // Numéro de validation : la base de l'année (26000000) sans écriture validée de
+            // l'exercice, sinon le plus haut numéro validé (l'appelant ajoute 1).
+            Assert.Equal(26000004, Class_var.Calculer_num_ecr_valid(new DateTime(2026, 6, 1), 0));
+            b.Executer("delete from ecriture_comptable");
+            Assert.Equal(26000000, Class_var.Calculer_num_ecr_valid(new DateTime(2026, 6, 1), 0));
+        }
     }
 }

@@ -16,4 +16,40 @@ namespace BraleZo.ComptaPaye
     {
         public static int Version { get { return Class_Version._version; } }
     }
+
+    /// <summary>
+    /// Même numéro, sous les noms Class_version._version et Class_version._num_version.
+    /// </summary>
+    public static class Class_version
+    {
+        public const int _version = Class_Version._version;
+        public const int _num_version = Class_Version._version;
+    }
+
+    /// <summary>
+    /// Même numéro, sous les noms Class_var.Version, _numver, Get_Num_version, Var_APP_num.
+    /// </summary>
+    public partial class Class_var
+    {
+        public static int Version { get { return Class_Version._version; } }
+        public static int _numver { get { return Class_Version._version; } }
+        public static int Get_Num_version { get { return Class_Version._version; } }
+        public static int Var_APP_num { get { return Class_Version._version; } }
+    }
+
+    /// <summary>
+    /// Même numéro, sous le nom Class_societe._version.
+    /// </summary>
+    public partial class Class_societe
+    {
+        public static int _version { get { return Class_Version._version; } }
+    }
+
+    /// <summary>
+    /// Même numéro, sous le nom Class_variables_publiques._version_cours.
+    /// </summary>
+    public static class Class_variables_publiques
+    {
+        public const int _version_cours = Class_Version._version;
+    }
 }

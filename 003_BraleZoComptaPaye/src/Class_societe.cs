@@ -8,7 +8,7 @@ namespace BraleZo.ComptaPaye
     /// <summary>
     /// Classe pour les infos concernant la societe
     /// </summary>
-    public class Class_societe
+    public partial class Class_societe
     {
         #region variables
 

@@ -10,7 +10,7 @@ using System.Data.SqlClient;
 
 namespace BraleZo.ComptaPaye
 {
-    static class Program
+    static partial class Program
     {
         /// <summary>
         /// Appended to every error report as a version tag.

@@ -141,6 +141,7 @@ namespace Infragistics.Win.UltraWinDataSource
             return c.DefaultValue ?? DBNull.Value;
         }
         public void SetCellValue(UltraDataColumn column, object value) { SetCellValue(column.Key, value); }
+        public void SetCellValue(int index, object value) { SetCellValue(Band.Columns[index].Key, value); }
         public void SetCellValue(string key, object value)
         {
             var c = Band.Columns.Trouver(key);

@@ -30,10 +30,11 @@ namespace BraleZo.ComptaPaye.COMPTA
         }
 
         /// <summary>
-        /// Grand livre d'un compte sur une période (depuis la consultation du compte) : let_deb,
-        /// let_cred et opt sont le lettrage choisi à l'écran ; report est le solde au jour par.
+        /// Grand livre d'un compte sur une période (depuis la consultation du compte) : let_deb et
+        /// let_cred sont les totaux lettrés de l'écran, opt le choix des écritures ; report est le
+        /// solde au jour par.
         /// </summary>
-        public Form_grand_livre_solde(string option, int poste, DateTime deb, DateTime fin, int exo_id, string let_deb, string let_cred, string opt, decimal report, DateTime par, bool colonne_solde) : this(option)
+        public Form_grand_livre_solde(string option, int poste, DateTime deb, DateTime fin, int exo_id, decimal let_deb, decimal let_cred, string opt, decimal report, DateTime par, bool colonne_solde) : this(option)
         {
             this.poste = poste;
             this.deb = deb;

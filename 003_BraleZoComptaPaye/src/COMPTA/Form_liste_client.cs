@@ -16,6 +16,11 @@ namespace BraleZo.ComptaPaye.COMPTA
         public int _cc_id = 0;
         public string _cc_nom = "";
         public int _cc_poste = 0;
+        /// <summary>
+        /// Vrai : le texte cherché s'efface à chaque ouverture ; faux : la liste rouvre sur la
+        /// dernière recherche.
+        /// </summary>
+        public bool _raz = true;
         public compta_paye_DataSet compta_paye_DataSet = new compta_paye_DataSet();
         private client_creditTableAdapter client_creditTableAdapter = new client_creditTableAdapter();
 
@@ -33,6 +38,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 {
                     client_creditTableAdapter.Fill(compta_paye_DataSet.client_credit);
                 }
+                if (_raz) rech_textBox1.Text = "";
                 Filtrer();
                 rech_textBox1.Focus();
             }

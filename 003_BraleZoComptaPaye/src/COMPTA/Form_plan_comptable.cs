@@ -60,6 +60,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 string intit = r["pc_intitule"].ToString().Trim();
                 if (!poste.StartsWith(filtre)) continue;
                 if (rech.Length > 0 && !poste.StartsWith(rech) && !intit.ToUpper().Contains(rech)) continue;
+                if (interdit_compte && !Compte_permis(Convert.ToInt32(poste))) continue;
                 plan_dataGridView1.Rows.Add(poste, intit);
             }
         }

@@ -308,7 +308,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 			{
 				// The rights are checked again here because Ctrl+P reaches this method without
 				// going through the hidden button.
-				if (! BraleZo.ComptaPaye.DIVERS.Class_societe.testPaye && ! (bool)BraleZo.Utilisateur.Class_user.tab_droits["ua_compta_editions_immos_imprimer"])
+				if (! BraleZo.ComptaPaye.Class_societe.testPaye && ! (bool)BraleZo.Utilisateur.Class_user.tab_droits["ua_compta_editions_immos_imprimer"])
 				{
 					System.Windows.Forms.MessageBox.Show("Vous ne pouvez pas imprimer ce tableau!");
 					return;

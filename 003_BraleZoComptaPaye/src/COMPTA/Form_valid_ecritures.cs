@@ -96,7 +96,7 @@ ORDER BY cpt.ec_date_ecr, cpt.ec_ref, cpt.ec_libelle ";
                 // This variant differs only in the account tested inside the ec_cli subquery. It
                 // is 41110000 instead of 41010000 when cli_centr_411 is set. Both queries must
                 // return the same columns, because the grid band and the code index them by key.
-                if (BraleZo.ComptaPaye.COMPTA.Class_parametres.cli_centr_411)
+                if (BraleZo.ComptaPaye.Class_parametres.cli_centr_411)
                 {
                     bd.Cmd.CommandText = @" SELECT        cpt.ec_poste, cpt.ec_date_ecr, cpt.ec_journal, cpt.ec_code_ana, cpt.ec_libelle, cpt.ec_ref, (CASE WHEN ec_deb_cred = 'D' THEN ec_montant ELSE NULL END) 
                          AS 'debit', (CASE WHEN ec_deb_cred = 'C' THEN ec_montant ELSE NULL END) AS 'credit', cpt.ec_lettrage, cpt.ec_date_let, cpt.ec_util, cpt.ec_lettrage AS 'let', 

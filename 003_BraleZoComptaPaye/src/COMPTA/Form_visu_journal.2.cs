@@ -298,7 +298,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.COMPTA.Class_societe._nom_courant +
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant +
                                   " v." + 602);
             }
         }
@@ -334,7 +334,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.COMPTA.Class_societe._nom_courant +
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant +
                                   " v." + 602);
             }
         }
@@ -370,7 +370,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.COMPTA.Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 602);
             }
         }
 
@@ -387,7 +387,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.COMPTA.Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 602);
             }
         }
 
@@ -459,7 +459,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.COMPTA.Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 602);
             }
         }
 
@@ -492,7 +492,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.COMPTA.Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 602);
             }
         }
 
@@ -711,7 +711,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
                 catch (System.Exception ex)
                 {
-                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.COMPTA.Class_societe._nom_courant + " " + 602);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 602);
                 }
             }
         }

@@ -21,6 +21,7 @@ namespace BraleZo.ComptaPaye.DIVERS
         public fournisseur1DataTable fournisseur1 { get; private set; }
         public ImmobilisationDataTable Immobilisation { get; private set; }
         public BANQUE_societeDataTable BANQUE_societe { get; private set; }
+        public elem_guideDataTable elem_guide { get; private set; }
 
         /// <summary>
         /// Enregistre les tables de la compta ; appelé par le constructeur.
@@ -59,6 +60,8 @@ namespace BraleZo.ComptaPaye.DIVERS
             this.Tables.Add(this.Immobilisation);
             this.BANQUE_societe = new BANQUE_societeDataTable();
             this.Tables.Add(this.BANQUE_societe);
+            this.elem_guide = new elem_guideDataTable();
+            this.Tables.Add(this.elem_guide);
         }
 
         /// <summary>
@@ -187,6 +190,14 @@ namespace BraleZo.ComptaPaye.DIVERS
         public partial class BANQUE_societeDataTable : DataTable
         {
             public BANQUE_societeDataTable() : base("BANQUE_societe") { }
+        }
+
+        /// <summary>
+        /// Lignes des guides de saisie.
+        /// </summary>
+        public partial class elem_guideDataTable : DataTable
+        {
+            public elem_guideDataTable() : base("elem_guide") { }
         }
     }
 }

@@ -6074,7 +6074,14 @@ create table ordre_reparation (
 GO
 if object_id('dbo.famille_immo') is null
 create table famille_immo (
- famille_immo_id int
+ famille_immo_id int,
+ fam_immo_id int,
+ fam_immo_imputation int,
+ fam_immo_libelle_immo nvarchar(255),
+ fam_immo_duree_an decimal(18,4),
+ fam_immo_duree_mois decimal(18,4),
+ fam_immo_type_amort nvarchar(255),
+ fam_immo_ref_plan_comptable int
 )
 GO
 if object_id('dbo.compte_charge_pn') is null

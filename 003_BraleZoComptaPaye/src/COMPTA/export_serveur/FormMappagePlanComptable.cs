@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
+using UltraWinGrid = Infragistics.Win.UltraWinGrid;
 using BraleZo.BD;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
@@ -606,7 +607,7 @@ namespace BraleZo.ComptaPaye.COMPTA.export_serveur
         /// The longueur column is computed on screen only and is never saved. Labels longer than
         /// long_max (30) are flagged even though the column accepts 60 characters.
         /// </summary>
-        private void UltraGrid_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
+        private void UltraGrid_AfterCellUpdate(object sender, UltraWinGrid.CellEventArgs e)
         {
             try
             {

@@ -352,6 +352,31 @@ namespace BraleZo.ComptaPaye.DIVERS.compta_paye_DataSetTableAdapters
         {
             return Lectures.Remplir(this, dataTable, "select * from journal_comptable where jc_actif=1");
         }
+        /// <summary>
+        /// Écrit les lignes ajoutées, modifiées et supprimées (clé jc_code).
+        /// </summary>
+        public virtual int Update(compta_paye_DataSet.journal_comptableDataTable dataTable)
+        {
+            return Lectures.Enregistrer(this, dataTable, "journal_comptable", "jc_code");
+        }
+    }
+
+    /// <summary>
+    /// Lectures de la table elem_guide pour les écrans de la compta.
+    /// </summary>
+    public partial class elem_guideTableAdapter : TableAdapterBase
+    {
+        public virtual int Fill(compta_paye_DataSet.elem_guideDataTable dataTable)
+        {
+            return Lectures.Remplir(this, dataTable, "select * from elem_guide");
+        }
+
+        public virtual compta_paye_DataSet.elem_guideDataTable GetData()
+        {
+            compta_paye_DataSet.elem_guideDataTable dataTable = new compta_paye_DataSet.elem_guideDataTable();
+            Fill(dataTable);
+            return dataTable;
+        }
     }
 
 }
