@@ -8,7 +8,7 @@ namespace BraleZo.Variables
     /// <summary>
     /// Outils partagés (images...).
     /// </summary>
-    public class ClassOutils
+    public partial class ClassOutils
     {
         /// <summary>
         /// Image lue depuis les octets d'une colonne image ; null si les octets ne forment pas une

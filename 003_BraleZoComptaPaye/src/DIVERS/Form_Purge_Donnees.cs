@@ -97,7 +97,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                 // whole or not at all.
                 bd_tempo.Trans = bd_tempo.Cmd.Connection.BeginTransaction();
                 bd_tempo.Cmd.Transaction = bd_tempo.Trans;
-                string _user = BraleZo.Utilisateur.Class_user._id;
+                int _user = BraleZo.Utilisateur.Class_user._id;
                 //chargement des droits util courant
                 ClassBD.ChargerUtilCour(bd_tempo, _user);
 

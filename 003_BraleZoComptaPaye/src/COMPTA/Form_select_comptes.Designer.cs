@@ -1,0 +1,106 @@
+namespace BraleZo.ComptaPaye.COMPTA
+{
+    partial class Form_select_comptes
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton impr_toolStripButton1;
+        private System.Windows.Forms.ToolStripButton excel_toolStripButton1;
+        private System.Windows.Forms.ToolStripButton ok_toolStripButton;
+        private System.Windows.Forms.Panel haut_panel;
+        private Infragistics.Win.UltraWinGrid.UltraGrid ultraGrid;
+        private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter ultraGridExcelExporter1;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
+        private System.Windows.Forms.CheckBox map_checkBox;
+        private System.Windows.Forms.Label du_label;
+        private System.Windows.Forms.TextBox du_textBox;
+        private System.Windows.Forms.Label au_label;
+        private System.Windows.Forms.TextBox au_textBox;
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.impr_toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.excel_toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.ok_toolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.haut_panel = new System.Windows.Forms.Panel();
+            this.ultraGrid = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.ultraGridExcelExporter1 = new Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter(this.components);
+            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            this.toolStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // toolStrip1
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ok_toolStripButton, this.impr_toolStripButton1, this.excel_toolStripButton1 });
+            this.toolStrip1.Name = "toolStrip1";
+            this.impr_toolStripButton1.Name = "impr_toolStripButton1";
+            this.impr_toolStripButton1.Text = "Imprimer";
+            this.impr_toolStripButton1.Click += new System.EventHandler(this.Impr_toolStripButton1_Click);
+            this.excel_toolStripButton1.Name = "excel_toolStripButton1";
+            this.excel_toolStripButton1.Text = "Excel";
+            this.excel_toolStripButton1.Click += new System.EventHandler(this.Excel_toolStripButton1_Click);
+            this.ok_toolStripButton.Name = "ok_toolStripButton";
+            this.ok_toolStripButton.Text = "Valider";
+            this.ok_toolStripButton.Visible = true;
+            this.ok_toolStripButton.Click += new System.EventHandler(this.Ok_toolStripButton_Click);
+            // haut_panel
+            this.haut_panel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.haut_panel.Height = 40;
+            this.haut_panel.Name = "haut_panel";
+            this.du_label = new System.Windows.Forms.Label();
+            this.du_label.Location = new System.Drawing.Point(8, 10);
+            this.du_label.Size = new System.Drawing.Size(70, 20);
+            this.du_label.Text = "Du compte";
+            this.du_textBox = new System.Windows.Forms.TextBox();
+            this.du_textBox.Location = new System.Drawing.Point(80, 8);
+            this.du_textBox.Size = new System.Drawing.Size(100, 20);
+            this.du_textBox.Name = "du_textBox";
+            this.au_label = new System.Windows.Forms.Label();
+            this.au_label.Location = new System.Drawing.Point(200, 10);
+            this.au_label.Size = new System.Drawing.Size(70, 20);
+            this.au_label.Text = "Au compte";
+            this.au_textBox = new System.Windows.Forms.TextBox();
+            this.au_textBox.Location = new System.Drawing.Point(272, 8);
+            this.au_textBox.Size = new System.Drawing.Size(100, 20);
+            this.au_textBox.Name = "au_textBox";
+            this.haut_panel.Controls.Add(this.du_label);
+            this.haut_panel.Controls.Add(this.du_textBox);
+            this.haut_panel.Controls.Add(this.au_label);
+            this.haut_panel.Controls.Add(this.au_textBox);
+            this.map_checkBox = new System.Windows.Forms.CheckBox();
+            this.map_checkBox.Location = new System.Drawing.Point(392, 8);
+            this.map_checkBox.Size = new System.Drawing.Size(260, 22);
+            this.map_checkBox.Text = "Comptes du serveur (mappage)";
+            this.map_checkBox.Name = "map_checkBox";
+            this.haut_panel.Controls.Add(this.map_checkBox);
+            // ultraGrid
+            this.ultraGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultraGrid.Name = "ultraGrid";
+            this.ultraGrid.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
+            this.ultraGrid.DoubleClickRow += new Infragistics.Win.UltraWinGrid.DoubleClickRowEventHandler(this.UltraGrid_DoubleClickRow);
+            this.saveFileDialog1.Filter = "Excel|*.xls";
+            // Form_select_comptes
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Controls.Add(this.ultraGrid);
+            this.Controls.Add(this.haut_panel);
+            this.Controls.Add(this.toolStrip1);
+            this.KeyPreview = true;
+            this.Name = "Form_select_comptes";
+            this.Text = "SELECTION DE COMPTES";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Load += new System.EventHandler(this.Form_select_comptes_Load);
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
