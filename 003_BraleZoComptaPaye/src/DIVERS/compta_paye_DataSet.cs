@@ -25,6 +25,7 @@ namespace BraleZo.ComptaPaye.DIVERS
         public compta_paye_DataSet()
         {
             this.DataSetName = "compta_paye_DataSet";
+            this.Ajouter_tables_paye();
             this.societe = new societeDataTable();
             this.Tables.Add(this.societe);
             this.exercice_comptable = new exercice_comptableDataTable();
@@ -50,14 +51,12 @@ namespace BraleZo.ComptaPaye.DIVERS
             this.liste_noire = new liste_noireDataTable();
             this.Tables.Add(this.liste_noire);
             Init_tables_compta();
-            Init_tables_paye();
         }
 
         /// <summary>
-        /// Tables de la compta et de la paye, enregistrées par leurs fichiers (compta_paye_DataSet.Compta.cs...).
+        /// Tables de la compta, enregistrées par compta_paye_DataSet.Compta.cs.
         /// </summary>
         partial void Init_tables_compta();
-        partial void Init_tables_paye();
 
         /// <summary>
         /// Table societe (colonnes prises à la lecture).
