@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinToolbars;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Version = System.Version;
 
 namespace BraleZo.ComptaPaye.DIVERS
 {
