@@ -42,7 +42,14 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { }
     }
 
-    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
+    /// <summary>The base of the masked date editor: the code selects all its text on entering it.</summary>
+    public abstract class UltraWinEditorMaskedControlBase : DateTimePicker
+    {
+        /// <summary>A date picker has no text selection: the whole date is the field.</summary>
+        public void SelectAll() { }
+    }
+
+    public class UltraDateTimeEditor : UltraWinEditorMaskedControlBase, ISupportInitialize
     {
         public override Color BackColor { get { return base.BackColor; } set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
         private bool vide;
