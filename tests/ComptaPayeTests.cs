@@ -197,5 +197,23 @@ namespace BraleZo.Tests
             b.Executer("delete from ecriture_comptable");
             Assert.Equal(26000000, Class_var.Calculer_num_ecr_valid(new DateTime(2026, 6, 1), 0));
         }
+
+        [Fact]
+        public void Prorata_de_TVA_part_des_produits_taxables_arrondie()
+        {
+            b.Executer("delete from ecriture_comptable");
+            // Produits dont le 7e chiffre du compte n'est pas 0 (taxables) : 30000 - 200 d'avoir ;
+            // tous les produits : 30000 + 90200 - 200 = 120000. 29800 / 120000 = 24,83 % -> 25.
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_montant,ec_deb_cred) values "
+                + "(70600010,'20260301','VE','VENTES',30000,'C'),"
+                + "(70600010,'20260302','VE','AVOIR',200,'D'),"
+                + "(70600000,'20260301','VE','VENTES',90200,'C'),"
+                + "(60100000,'20260301','AC','ACHATS',5000,'D')");
+            Assert.Equal(25, Class_var.Calcul_prorata(new DateTime(2026, 6, 1)));
+
+            // Aucun produit : 100 %.
+            b.Executer("delete from ecriture_comptable");
+            Assert.Equal(100, Class_var.Calcul_prorata(new DateTime(2026, 6, 1)));
+        }
     }
 }
