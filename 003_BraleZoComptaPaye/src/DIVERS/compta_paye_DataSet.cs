@@ -50,7 +50,13 @@ namespace BraleZo.ComptaPaye.DIVERS
             this.Tables.Add(this.client_credit);
             this.liste_noire = new liste_noireDataTable();
             this.Tables.Add(this.liste_noire);
+            Init_tables_compta();
         }
+
+        /// <summary>
+        /// Tables de la compta, enregistrées par compta_paye_DataSet.Compta.cs.
+        /// </summary>
+        partial void Init_tables_compta();
 
         /// <summary>
         /// Table societe (colonnes prises à la lecture).
