@@ -10,13 +10,85 @@ namespace BraleZo.GestionCommerciale.datasets
     public partial class DataSet_clients : DataSet
     {
         public partial class client_bdDataTable : DataTable { public client_bdDataTable() : base("client_bd") { } }
+        public partial class GroupsDataTable : DataTable { public GroupsDataTable() : base("Groups") { } }
+        public partial class reference_clientDataTable : DataTable { public reference_clientDataTable() : base("reference_client") { } }
+        public partial class RowsDataTable : DataTable { public RowsDataTable() : base("Rows") { } }
+        public partial class client_gnrDataTable : DataTable { public client_gnrDataTable() : base("client_gnr") { } }
+        public partial class sous_type_client_clientDataTable : DataTable { public sous_type_client_clientDataTable() : base("sous_type_client_client") { } }
+        public partial class vendeur_clientDataTable : DataTable { public vendeur_clientDataTable() : base("vendeur_client") { } }
+        public partial class client_fideleDataTable : DataTable { public client_fideleDataTable() : base("client_fidele") { } }
+        public partial class personne_reseauDataTable : DataTable { public personne_reseauDataTable() : base("personne_reseau") { } }
+        public partial class type_clientDataTable : DataTable { public type_clientDataTable() : base("type_client") { } }
+        public partial class prix_art_type_clientDataTable : DataTable { public prix_art_type_clientDataTable() : base("prix_art_type_client") { } }
+        public partial class sous_type_clientDataTable : DataTable { public sous_type_clientDataTable() : base("sous_type_client") { } }
+        public partial class vendeurDataTable : DataTable { public vendeurDataTable() : base("vendeur") { } }
+        public partial class ToStringDataTable : DataTable { public ToStringDataTable() : base("ToString") { } }
+        public partial class clientTypeDataTable : DataTable { public clientTypeDataTable() : base("clientType") { } }
+        public partial class liste_fac_dateDataTable : DataTable { public liste_fac_dateDataTable() : base("liste_fac_date") { } }
+        public partial class liste_cliDataTable : DataTable { public liste_cliDataTable() : base("liste_cli") { } }
+        public partial class villesDataTable : DataTable { public villesDataTable() : base("villes") { } }
+        public partial class listeclitelachatDataTable : DataTable { public listeclitelachatDataTable() : base("listeclitelachat") { } }
+        public partial class ContactClientDataTable : DataTable { public ContactClientDataTable() : base("ContactClient") { } }
+        public partial class telclientactifsDataTable : DataTable { public telclientactifsDataTable() : base("telclientactifs") { } }
+        public partial class prix_article_fideleDataTable : DataTable { public prix_article_fideleDataTable() : base("prix_article_fidele") { } }
+        public partial class points_fideliteDataTable : DataTable { public points_fideliteDataTable() : base("points_fidelite") { } }
+        public partial class fournisseur_bdDataTable : DataTable { public fournisseur_bdDataTable() : base("fournisseur_bd") { } }
+        public partial class HiddenDataTable : DataTable { public HiddenDataTable() : base("Hidden") { } }
 
         public client_bdDataTable client_bd { get; private set; }
+        public GroupsDataTable Groups { get; private set; }
+        public reference_clientDataTable reference_client { get; private set; }
+        public RowsDataTable Rows { get; private set; }
+        public client_gnrDataTable client_gnr { get; private set; }
+        public sous_type_client_clientDataTable sous_type_client_client { get; private set; }
+        public vendeur_clientDataTable vendeur_client { get; private set; }
+        public client_fideleDataTable client_fidele { get; private set; }
+        public personne_reseauDataTable personne_reseau { get; private set; }
+        public type_clientDataTable type_client { get; private set; }
+        public prix_art_type_clientDataTable prix_art_type_client { get; private set; }
+        public sous_type_clientDataTable sous_type_client { get; private set; }
+        public vendeurDataTable vendeur { get; private set; }
+        public ToStringDataTable ToString { get; private set; }
+        public clientTypeDataTable clientType { get; private set; }
+        public liste_fac_dateDataTable liste_fac_date { get; private set; }
+        public liste_cliDataTable liste_cli { get; private set; }
+        public villesDataTable villes { get; private set; }
+        public listeclitelachatDataTable listeclitelachat { get; private set; }
+        public ContactClientDataTable ContactClient { get; private set; }
+        public telclientactifsDataTable telclientactifs { get; private set; }
+        public prix_article_fideleDataTable prix_article_fidele { get; private set; }
+        public points_fideliteDataTable points_fidelite { get; private set; }
+        public fournisseur_bdDataTable fournisseur_bd { get; private set; }
+        public HiddenDataTable Hidden { get; private set; }
 
         public DataSet_clients()
         {
             DataSetName = "DataSet_clients";
             Tables.Add(client_bd = new client_bdDataTable());
+            Tables.Add(Groups = new GroupsDataTable());
+            Tables.Add(reference_client = new reference_clientDataTable());
+            Tables.Add(Rows = new RowsDataTable());
+            Tables.Add(client_gnr = new client_gnrDataTable());
+            Tables.Add(sous_type_client_client = new sous_type_client_clientDataTable());
+            Tables.Add(vendeur_client = new vendeur_clientDataTable());
+            Tables.Add(client_fidele = new client_fideleDataTable());
+            Tables.Add(personne_reseau = new personne_reseauDataTable());
+            Tables.Add(type_client = new type_clientDataTable());
+            Tables.Add(prix_art_type_client = new prix_art_type_clientDataTable());
+            Tables.Add(sous_type_client = new sous_type_clientDataTable());
+            Tables.Add(vendeur = new vendeurDataTable());
+            Tables.Add(ToString = new ToStringDataTable());
+            Tables.Add(clientType = new clientTypeDataTable());
+            Tables.Add(liste_fac_date = new liste_fac_dateDataTable());
+            Tables.Add(liste_cli = new liste_cliDataTable());
+            Tables.Add(villes = new villesDataTable());
+            Tables.Add(listeclitelachat = new listeclitelachatDataTable());
+            Tables.Add(ContactClient = new ContactClientDataTable());
+            Tables.Add(telclientactifs = new telclientactifsDataTable());
+            Tables.Add(prix_article_fidele = new prix_article_fideleDataTable());
+            Tables.Add(points_fidelite = new points_fideliteDataTable());
+            Tables.Add(fournisseur_bd = new fournisseur_bdDataTable());
+            Tables.Add(Hidden = new HiddenDataTable());
         }
     }
 }
@@ -30,7 +102,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters
     {
         private const string colonnes = "cbd_client,cbd_catalogue,cbd_serveur,cbd_instance,cbd_dern_fac,cbd_dern_bon,cbd_date_dern_bon,cbd_option,cbd_num_fourn";
 
-        public client_bdTableAdapter() : base("select " + colonnes + " from client_bd") { }
+        public client_bdTableAdapter() : base("select * from client_bd", "client_bd", "cbd_dern_fac") { }
 
         /// <summary>
         /// Enregistre les lignes ajoutées, modifiées et supprimées de la table.

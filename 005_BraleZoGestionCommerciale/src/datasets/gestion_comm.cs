@@ -72,6 +72,32 @@ namespace BraleZo.GestionCommerciale.datasets
         public partial class un_articleDataTable : DataTable { public un_articleDataTable() : base("un_article") { } }
         public partial class indice_CARBURANTDataTable : DataTable { public indice_CARBURANTDataTable() : base("indice_CARBURANT") { } }
         public partial class elem_LOTDataTable : DataTable { public elem_LOTDataTable() : base("elem_LOT") { } }
+        public partial class elem_fac_vente_editDataTable : DataTable { public elem_fac_vente_editDataTable() : base("elem_fac_vente_edit") { } }
+        public partial class rech_art_refDataTable : DataTable { public rech_art_refDataTable() : base("rech_art_ref") { } }
+        public partial class transaction_tag_melverioDataTable : DataTable { public transaction_tag_melverioDataTable() : base("transaction_tag_melverio") { } }
+        public partial class DateControleStockDataTable : DataTable { public DateControleStockDataTable() : base("DateControleStock") { } }
+        public partial class regionDataTable : DataTable { public regionDataTable() : base("region") { } }
+        public partial class referenceDataTable : DataTable { public referenceDataTable() : base("reference") { } }
+        public partial class Ordre_reparationDataTable : DataTable { public Ordre_reparationDataTable() : base("Ordre_reparation") { } }
+        public partial class veh_marqueDataTable : DataTable { public veh_marqueDataTable() : base("veh_marque") { } }
+        public partial class veh_modeleDataTable : DataTable { public veh_modeleDataTable() : base("veh_modele") { } }
+        public partial class vehicule_cliDataTable : DataTable { public vehicule_cliDataTable() : base("vehicule_cli") { } }
+        public partial class veh_typeDataTable : DataTable { public veh_typeDataTable() : base("veh_type") { } }
+        public partial class vente_familleDataTable : DataTable { public vente_familleDataTable() : base("vente_famille") { } }
+        public partial class vente_articleDataTable : DataTable { public vente_articleDataTable() : base("vente_article") { } }
+        public partial class vente_groupeDataTable : DataTable { public vente_groupeDataTable() : base("vente_groupe") { } }
+        public partial class vente_famille_groupeDataTable : DataTable { public vente_famille_groupeDataTable() : base("vente_famille_groupe") { } }
+        public partial class stock_minDataTable : DataTable { public stock_minDataTable() : base("stock_min") { } }
+        public partial class remise_en_cuveDataTable : DataTable { public remise_en_cuveDataTable() : base("remise_en_cuve") { } }
+        public partial class image_articleDataTable : DataTable { public image_articleDataTable() : base("image_article") { } }
+        public partial class prix_venteDataTable : DataTable { public prix_venteDataTable() : base("prix_vente") { } }
+        public partial class client_blDataTable : DataTable { public client_blDataTable() : base("client_bl") { } }
+        public partial class bon_liv_non_facDataTable : DataTable { public bon_liv_non_facDataTable() : base("bon_liv_non_fac") { } }
+        public partial class bon_liv_vente1DataTable : DataTable { public bon_liv_vente1DataTable() : base("bon_liv_vente1") { } }
+        public partial class vente1DataTable : DataTable { public vente1DataTable() : base("vente1") { } }
+        public partial class suivi_articleDataTable : DataTable { public suivi_articleDataTable() : base("suivi_article") { } }
+        public partial class indice_CARBURANT_sous_caisseDataTable : DataTable { public indice_CARBURANT_sous_caisseDataTable() : base("indice_CARBURANT_sous_caisse") { } }
+        public partial class vente_article_tailleDataTable : DataTable { public vente_article_tailleDataTable() : base("vente_article_taille") { } }
 
         public rech_articleDataTable rech_article { get; private set; }
         public agenceDataTable agence { get; private set; }
@@ -136,6 +162,32 @@ namespace BraleZo.GestionCommerciale.datasets
         public un_articleDataTable un_article { get; private set; }
         public indice_CARBURANTDataTable indice_CARBURANT { get; private set; }
         public elem_LOTDataTable elem_LOT { get; private set; }
+        public elem_fac_vente_editDataTable elem_fac_vente_edit { get; private set; }
+        public rech_art_refDataTable rech_art_ref { get; private set; }
+        public transaction_tag_melverioDataTable transaction_tag_melverio { get; private set; }
+        public DateControleStockDataTable DateControleStock { get; private set; }
+        public regionDataTable region { get; private set; }
+        public referenceDataTable reference { get; private set; }
+        public Ordre_reparationDataTable Ordre_reparation { get; private set; }
+        public veh_marqueDataTable veh_marque { get; private set; }
+        public veh_modeleDataTable veh_modele { get; private set; }
+        public vehicule_cliDataTable vehicule_cli { get; private set; }
+        public veh_typeDataTable veh_type { get; private set; }
+        public vente_familleDataTable vente_famille { get; private set; }
+        public vente_articleDataTable vente_article { get; private set; }
+        public vente_groupeDataTable vente_groupe { get; private set; }
+        public vente_famille_groupeDataTable vente_famille_groupe { get; private set; }
+        public stock_minDataTable stock_min { get; private set; }
+        public remise_en_cuveDataTable remise_en_cuve { get; private set; }
+        public image_articleDataTable image_article { get; private set; }
+        public prix_venteDataTable prix_vente { get; private set; }
+        public client_blDataTable client_bl { get; private set; }
+        public bon_liv_non_facDataTable bon_liv_non_fac { get; private set; }
+        public bon_liv_vente1DataTable bon_liv_vente1 { get; private set; }
+        public vente1DataTable vente1 { get; private set; }
+        public suivi_articleDataTable suivi_article { get; private set; }
+        public indice_CARBURANT_sous_caisseDataTable indice_CARBURANT_sous_caisse { get; private set; }
+        public vente_article_tailleDataTable vente_article_taille { get; private set; }
 
         public gestion_comm()
         {
@@ -203,6 +255,32 @@ namespace BraleZo.GestionCommerciale.datasets
             Tables.Add(un_article = new un_articleDataTable());
             Tables.Add(indice_CARBURANT = new indice_CARBURANTDataTable());
             Tables.Add(elem_LOT = new elem_LOTDataTable());
+            Tables.Add(elem_fac_vente_edit = new elem_fac_vente_editDataTable());
+            Tables.Add(rech_art_ref = new rech_art_refDataTable());
+            Tables.Add(transaction_tag_melverio = new transaction_tag_melverioDataTable());
+            Tables.Add(DateControleStock = new DateControleStockDataTable());
+            Tables.Add(region = new regionDataTable());
+            Tables.Add(reference = new referenceDataTable());
+            Tables.Add(Ordre_reparation = new Ordre_reparationDataTable());
+            Tables.Add(veh_marque = new veh_marqueDataTable());
+            Tables.Add(veh_modele = new veh_modeleDataTable());
+            Tables.Add(vehicule_cli = new vehicule_cliDataTable());
+            Tables.Add(veh_type = new veh_typeDataTable());
+            Tables.Add(vente_famille = new vente_familleDataTable());
+            Tables.Add(vente_article = new vente_articleDataTable());
+            Tables.Add(vente_groupe = new vente_groupeDataTable());
+            Tables.Add(vente_famille_groupe = new vente_famille_groupeDataTable());
+            Tables.Add(stock_min = new stock_minDataTable());
+            Tables.Add(remise_en_cuve = new remise_en_cuveDataTable());
+            Tables.Add(image_article = new image_articleDataTable());
+            Tables.Add(prix_vente = new prix_venteDataTable());
+            Tables.Add(client_bl = new client_blDataTable());
+            Tables.Add(bon_liv_non_fac = new bon_liv_non_facDataTable());
+            Tables.Add(bon_liv_vente1 = new bon_liv_vente1DataTable());
+            Tables.Add(vente1 = new vente1DataTable());
+            Tables.Add(suivi_article = new suivi_articleDataTable());
+            Tables.Add(indice_CARBURANT_sous_caisse = new indice_CARBURANT_sous_caisseDataTable());
+            Tables.Add(vente_article_taille = new vente_article_tailleDataTable());
         }
     }
 }

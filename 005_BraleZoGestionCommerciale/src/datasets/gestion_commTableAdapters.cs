@@ -27,7 +27,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class facture_achatTableAdapter : ClassTableAdapter { public facture_achatTableAdapter() : base("select * from facture_achat") { } }
     public partial class facture_venteTableAdapter : ClassTableAdapter { public facture_venteTableAdapter() : base("select * from facture_vente") { } }
     public partial class famille_tailleTableAdapter : ClassTableAdapter { public famille_tailleTableAdapter() : base("select * from famille_taille") { } }
-    public partial class familleTableAdapter : ClassTableAdapter { public familleTableAdapter() : base("select * from famille") { } }
+    public partial class familleTableAdapter : ClassTableAdapter { public familleTableAdapter() : base("select * from famille", "famille", "fam_id") { } }
     public partial class fournisseurTableAdapter : ClassTableAdapter { public fournisseurTableAdapter() : base("select * from fournisseur") { } }
     public partial class groupeTableAdapter : ClassTableAdapter { public groupeTableAdapter() : base("select * from groupe") { } }
     public partial class inventaireTableAdapter : ClassTableAdapter { public inventaireTableAdapter() : base("select * from inventaire") { } }
@@ -37,7 +37,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class magasin_dispatchTableAdapter : ClassTableAdapter { public magasin_dispatchTableAdapter() : base("select * from magasin_dispatch") { } }
     public partial class mem_artTableAdapter : ClassTableAdapter { public mem_artTableAdapter() : base("select * from mem_art") { } }
     public partial class mem_venteTableAdapter : ClassTableAdapter { public mem_venteTableAdapter() : base("select * from mem_vente") { } }
-    public partial class mode_reglementTableAdapter : ClassTableAdapter { public mode_reglementTableAdapter() : base("select * from mode_reglement") { } }
+    public partial class mode_reglementTableAdapter : ClassTableAdapter { public mode_reglementTableAdapter() : base("select * from mode_reglement", "mode_reglement", "mr_id") { } }
     public partial class modif_stock_articleTableAdapter : ClassTableAdapter { public modif_stock_articleTableAdapter() : base("select * from modif_stock_article") { } }
     public partial class PARAMETRAGETableAdapter : ClassTableAdapter { public PARAMETRAGETableAdapter() : base("select * from parametrage") { } }
     public partial class personneTableAdapter : ClassTableAdapter { public personneTableAdapter() : base("select * from personne") { } }

@@ -1,0 +1,203 @@
+using System;
+using System.Data;
+
+namespace BraleZo.GestionCommerciale.datasets
+{
+    /// <summary>
+    /// DataSet typé DataSet1 : les tables que le code remplit.
+    /// </summary>
+    public partial class DataSet1 : DataSet
+    {
+        public partial class equivalenceDataTable : DataTable { public equivalenceDataTable() : base("equivalence") { } }
+        public partial class prix_miniDataTable : DataTable { public prix_miniDataTable() : base("prix_mini") { } }
+        public partial class facture_venteDataTable : DataTable { public facture_venteDataTable() : base("facture_vente") { } }
+        public partial class visu_venteDataTable : DataTable { public visu_venteDataTable() : base("visu_vente") { } }
+        public partial class visu_reglDataTable : DataTable { public visu_reglDataTable() : base("visu_regl") { } }
+        public partial class remarque_venteDataTable : DataTable { public remarque_venteDataTable() : base("remarque_vente") { } }
+        public partial class commentaire_facDataTable : DataTable { public commentaire_facDataTable() : base("commentaire_fac") { } }
+        public partial class vendeurDataTable : DataTable { public vendeurDataTable() : base("vendeur") { } }
+        public partial class vente_stock_facDataTable : DataTable { public vente_stock_facDataTable() : base("vente_stock_fac") { } }
+        public partial class fac_a_livrerDataTable : DataTable { public fac_a_livrerDataTable() : base("fac_a_livrer") { } }
+        public partial class agenceDataTable : DataTable { public agenceDataTable() : base("agence") { } }
+        public partial class fac_vente_depotDataTable : DataTable { public fac_vente_depotDataTable() : base("fac_vente_depot") { } }
+        public partial class venteDataTable : DataTable { public venteDataTable() : base("vente") { } }
+        public partial class rech_art_meubleDataTable : DataTable { public rech_art_meubleDataTable() : base("rech_art_meuble") { } }
+        public partial class stock_articleDataTable : DataTable { public stock_articleDataTable() : base("stock_article") { } }
+        public partial class stock_manuel_articleDataTable : DataTable { public stock_manuel_articleDataTable() : base("stock_manuel_article") { } }
+        public partial class liste_nvo_articleDataTable : DataTable { public liste_nvo_articleDataTable() : base("liste_nvo_article") { } }
+        public partial class TVADataTable : DataTable { public TVADataTable() : base("TVA") { } }
+        public partial class prix_vente_agenceDataTable : DataTable { public prix_vente_agenceDataTable() : base("prix_vente_agence") { } }
+        public partial class facture_importDataTable : DataTable { public facture_importDataTable() : base("facture_import") { } }
+        public partial class fourn_importDataTable : DataTable { public fourn_importDataTable() : base("fourn_import") { } }
+        public partial class DEVISDataTable : DataTable { public DEVISDataTable() : base("DEVIS") { } }
+        public partial class heure_venteDataTable : DataTable { public heure_venteDataTable() : base("heure_vente") { } }
+        public partial class reglementDataTable : DataTable { public reglementDataTable() : base("reglement") { } }
+        public partial class stock_article_extDataTable : DataTable { public stock_article_extDataTable() : base("stock_article_ext") { } }
+
+        public equivalenceDataTable equivalence { get; private set; }
+        public prix_miniDataTable prix_mini { get; private set; }
+        public facture_venteDataTable facture_vente { get; private set; }
+        public visu_venteDataTable visu_vente { get; private set; }
+        public visu_reglDataTable visu_regl { get; private set; }
+        public remarque_venteDataTable remarque_vente { get; private set; }
+        public commentaire_facDataTable commentaire_fac { get; private set; }
+        public vendeurDataTable vendeur { get; private set; }
+        public vente_stock_facDataTable vente_stock_fac { get; private set; }
+        public fac_a_livrerDataTable fac_a_livrer { get; private set; }
+        public agenceDataTable agence { get; private set; }
+        public fac_vente_depotDataTable fac_vente_depot { get; private set; }
+        public venteDataTable vente { get; private set; }
+        public rech_art_meubleDataTable rech_art_meuble { get; private set; }
+        public stock_articleDataTable stock_article { get; private set; }
+        public stock_manuel_articleDataTable stock_manuel_article { get; private set; }
+        public liste_nvo_articleDataTable liste_nvo_article { get; private set; }
+        public TVADataTable TVA { get; private set; }
+        public prix_vente_agenceDataTable prix_vente_agence { get; private set; }
+        public facture_importDataTable facture_import { get; private set; }
+        public fourn_importDataTable fourn_import { get; private set; }
+        public DEVISDataTable DEVIS { get; private set; }
+        public heure_venteDataTable heure_vente { get; private set; }
+        public reglementDataTable reglement { get; private set; }
+        public stock_article_extDataTable stock_article_ext { get; private set; }
+
+        public DataSet1()
+        {
+            DataSetName = "DataSet1";
+            Tables.Add(equivalence = new equivalenceDataTable());
+            Tables.Add(prix_mini = new prix_miniDataTable());
+            Tables.Add(facture_vente = new facture_venteDataTable());
+            Tables.Add(visu_vente = new visu_venteDataTable());
+            Tables.Add(visu_regl = new visu_reglDataTable());
+            Tables.Add(remarque_vente = new remarque_venteDataTable());
+            Tables.Add(commentaire_fac = new commentaire_facDataTable());
+            Tables.Add(vendeur = new vendeurDataTable());
+            Tables.Add(vente_stock_fac = new vente_stock_facDataTable());
+            Tables.Add(fac_a_livrer = new fac_a_livrerDataTable());
+            Tables.Add(agence = new agenceDataTable());
+            Tables.Add(fac_vente_depot = new fac_vente_depotDataTable());
+            Tables.Add(vente = new venteDataTable());
+            Tables.Add(rech_art_meuble = new rech_art_meubleDataTable());
+            Tables.Add(stock_article = new stock_articleDataTable());
+            Tables.Add(stock_manuel_article = new stock_manuel_articleDataTable());
+            Tables.Add(liste_nvo_article = new liste_nvo_articleDataTable());
+            Tables.Add(TVA = new TVADataTable());
+            Tables.Add(prix_vente_agence = new prix_vente_agenceDataTable());
+            Tables.Add(facture_import = new facture_importDataTable());
+            Tables.Add(fourn_import = new fourn_importDataTable());
+            Tables.Add(DEVIS = new DEVISDataTable());
+            Tables.Add(heure_vente = new heure_venteDataTable());
+            Tables.Add(reglement = new reglementDataTable());
+            Tables.Add(stock_article_ext = new stock_article_extDataTable());
+        }
+    }
+}
+
+namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
+{
+    public partial class DEVISTableAdapter : ClassTableAdapter
+    {
+        public DEVISTableAdapter() : base("select * from devis") { }
+        public int FillByTypeDevis(DataTable dataTable, object p) { return Remplir(dataTable, "select * from devis", "@p", p); }
+    }
+    public partial class TVATableAdapter : ClassTableAdapter { public TVATableAdapter() : base("select * from tva") { } }
+    public partial class agenceTableAdapter : ClassTableAdapter { public agenceTableAdapter() : base("select * from agence") { } }
+    public partial class commentaire_facTableAdapter : ClassTableAdapter
+    {
+        public commentaire_facTableAdapter() : base("select * from commentaire_fac") { }
+        public int FillBy_fac(DataTable dataTable, object fv_id) { return Remplir(dataTable, "select * from commentaire_fac where com_fac is not null", "@fv_id", fv_id); }
+    }
+    public partial class equivalenceTableAdapter : ClassTableAdapter { public equivalenceTableAdapter() : base("select * from equivalence") { } }
+    public partial class fac_a_livrerTableAdapter : ClassTableAdapter
+    {
+        public fac_a_livrerTableAdapter() : base("select * from fac_a_livrer") { }
+        public int FillBy_fac(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from fac_a_livrer", "@num_fac", num_fac); }
+        public int FillBy_liv(DataTable dataTable, object planning_id) { return Remplir(dataTable, "select * from fac_a_livrer", "@planning_id", planning_id); }
+    }
+    public partial class fac_vente_depotTableAdapter : ClassTableAdapter
+    {
+        public fac_vente_depotTableAdapter() : base("select * from fac_vente_depot") { }
+        public int FillBy_fac_non_solde(DataTable dataTable) { return Remplir(dataTable, "select * from fac_vente_depot"); }
+        public int FillBy_fac_non_solde_date(DataTable dataTable, object date) { return Remplir(dataTable, "select * from fac_vente_depot", "@date", date); }
+        public int FillBy_nom(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from fac_vente_depot", "@cli", cli); }
+        public int FillBy_non_retr(DataTable dataTable) { return Remplir(dataTable, "select * from fac_vente_depot"); }
+        public int FillBynon_liv_mag(DataTable dataTable) { return Remplir(dataTable, "select * from fac_vente_depot"); }
+        public int Fillby_non_liv(DataTable dataTable) { return Remplir(dataTable, "select * from fac_vente_depot"); }
+    }
+    public partial class facture_importTableAdapter : ClassTableAdapter
+    {
+        public facture_importTableAdapter() : base("select * from facture_import") { }
+        public int FillBy_dossier_null(DataTable dataTable) { return Remplir(dataTable, "select * from facture_import where fi_dossier is null"); }
+        public int FillBy_num_dossier(DataTable dataTable, object di_id) { return Remplir(dataTable, "select * from facture_import", "@di_id", di_id); }
+    }
+    public partial class facture_venteTableAdapter : ClassTableAdapter
+    {
+        public facture_venteTableAdapter() : base("select * from facture_vente") { }
+        public int FillBy_fac(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from facture_vente", "@num_fac", num_fac); }
+    }
+    public partial class fourn_importTableAdapter : ClassTableAdapter
+    {
+        public fourn_importTableAdapter() : base("select * from fourn_import") { }
+        public int FillBy_num_dossier(DataTable dataTable, object di_id) { return Remplir(dataTable, "select * from fourn_import", "@di_id", di_id); }
+    }
+    public partial class heure_venteTableAdapter : ClassTableAdapter { public heure_venteTableAdapter() : base("select * from heure_vente") { } }
+    public partial class liste_nvo_articleTableAdapter : ClassTableAdapter
+    {
+        public liste_nvo_articleTableAdapter() : base("select * from liste_nvo_article") { }
+        public int FillBy_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select * from liste_nvo_article", "@p1", p1); }
+    }
+    public partial class prix_miniTableAdapter : ClassTableAdapter { public prix_miniTableAdapter() : base("select * from prix_mini") { } }
+    public partial class prix_vente_agenceTableAdapter : ClassTableAdapter { public prix_vente_agenceTableAdapter() : base("select * from prix_vente_agence") { } }
+    public partial class rech_art_meubleTableAdapter : ClassTableAdapter
+    {
+        public rech_art_meubleTableAdapter() : base("select * from rech_art_meuble") { }
+        public int FillByActifToutesRefs(DataTable dataTable) { return Remplir(dataTable, "select * from rech_art_meuble"); }
+        public int FillBy_actif(DataTable dataTable) { return Remplir(dataTable, "select * from rech_art_meuble"); }
+    }
+    public partial class reglementTableAdapter : ClassTableAdapter { public reglementTableAdapter() : base("select * from reglement") { } }
+    public partial class remarque_venteTableAdapter : ClassTableAdapter
+    {
+        public remarque_venteTableAdapter() : base("select * from remarque_vente") { }
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from remarque_vente where rv_caisse=@caisse", "@caisse", caisse); }
+        public int FillBy_sous_caisse(DataTable dataTable, object caisse, object nsous_caisse, object nfinsous_caisse) { return Remplir(dataTable, "select * from remarque_vente where rv_caisse=@caisse", "@caisse", caisse, "@nsous_caisse", nsous_caisse, "@nfinsous_caisse", nfinsous_caisse); }
+    }
+    public partial class stock_articleTableAdapter : ClassTableAdapter
+    {
+        public stock_articleTableAdapter() : base("select * from stock_article") { }
+        public int FillBySumVSFsansSavRecette(DataTable dataTable, object stock_sav) { return Remplir(dataTable, "select * from stock_article where sa_stock=@stock_sav", "@stock_sav", stock_sav); }
+        public int FillBysumVSF(DataTable dataTable) { return Remplir(dataTable, "select * from stock_article"); }
+        public int FillBysumVSF_sans_sav(DataTable dataTable, object stock_sav) { return Remplir(dataTable, "select * from stock_article where sa_stock=@stock_sav", "@stock_sav", stock_sav); }
+    }
+    public partial class stock_article_extTableAdapter : ClassTableAdapter { public stock_article_extTableAdapter() : base("select * from stock_article_ext") { } }
+    public partial class stock_manuel_articleTableAdapter : ClassTableAdapter { public stock_manuel_articleTableAdapter() : base("select * from stock_manuel_article") { } }
+    public partial class vendeurTableAdapter : ClassTableAdapter { public vendeurTableAdapter() : base("select * from vendeur") { } }
+    public partial class venteTableAdapter : ClassTableAdapter
+    {
+        public venteTableAdapter() : base("select * from vente") { }
+        public int FillBy_livres(DataTable dataTable) { return Remplir(dataTable, "select * from vente"); }
+        public int FillBy_nom(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from vente", "@cli", cli); }
+        public int FillBy_non_liv_mag(DataTable dataTable) { return Remplir(dataTable, "select * from vente"); }
+        public int FillBy_nonliv(DataTable dataTable) { return Remplir(dataTable, "select * from vente"); }
+        public int FillBy_nonretrait(DataTable dataTable) { return Remplir(dataTable, "select * from vente"); }
+    }
+    public partial class vente_stock_facTableAdapter : ClassTableAdapter
+    {
+        public vente_stock_facTableAdapter() : base("select * from vente_stock_fac") { }
+        public int FillBy_fac(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from vente_stock_fac where vsf_fac is not null", "@num_fac", num_fac); }
+        public int FillBy_liv(DataTable dataTable, object planning_id) { return Remplir(dataTable, "select * from vente_stock_fac where vsf_code_liv is not null", "@planning_id", planning_id); }
+        public int FillBy_non_liv(DataTable dataTable) { return Remplir(dataTable, "select * from vente_stock_fac where vsf_code_liv is null"); }
+    }
+    public partial class visu_reglTableAdapter : ClassTableAdapter
+    {
+        public visu_reglTableAdapter() : base("select * from visu_regl") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from visu_regl", "@caisse", caisse); }
+        public int FillBy_date_min(DataTable dataTable, object v) { return Remplir(dataTable, "select * from visu_regl", "@v", v); }
+        public int FillBy_sous_caisse(DataTable dataTable, object caisse, object nsous_caisse, object nfinsous_caisse) { return Remplir(dataTable, "select * from visu_regl", "@caisse", caisse, "@nsous_caisse", nsous_caisse, "@nfinsous_caisse", nfinsous_caisse); }
+    }
+    public partial class visu_venteTableAdapter : ClassTableAdapter
+    {
+        public visu_venteTableAdapter() : base("select * from visu_vente") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from visu_vente", "@caisse", caisse); }
+        public int FillBy_date_min(DataTable dataTable, object v) { return Remplir(dataTable, "select * from visu_vente", "@v", v); }
+        public int FillBy_sous_caisse(DataTable dataTable, object caisse, object nsous_caisse, object nfinsous_caisse) { return Remplir(dataTable, "select * from visu_vente", "@caisse", caisse, "@nsous_caisse", nsous_caisse, "@nfinsous_caisse", nfinsous_caisse); }
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Data;
+
+namespace BraleZo.GestionCommerciale.datasets
+{
+    /// <summary>
+    /// DataSet typé DataSet3 : les tables que le code remplit.
+    /// </summary>
+    public partial class DataSet3 : DataSet
+    {
+        public partial class agenceDataTable : DataTable { public agenceDataTable() : base("agence") { } }
+        public partial class fournisseur_caDataTable : DataTable { public fournisseur_caDataTable() : base("fournisseur_ca") { } }
+        public partial class fam_fourn_caDataTable : DataTable { public fam_fourn_caDataTable() : base("fam_fourn_ca") { } }
+        public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } }
+        public partial class article_proforma_familleDataTable : DataTable { public article_proforma_familleDataTable() : base("article_proforma_famille") { } }
+        public partial class fournisseurDataTable : DataTable { public fournisseurDataTable() : base("fournisseur") { } }
+        public partial class proforma_fournDataTable : DataTable { public proforma_fournDataTable() : base("proforma_fourn") { } }
+        public partial class elem_proformaDataTable : DataTable { public elem_proformaDataTable() : base("elem_proforma") { } }
+
+        public agenceDataTable agence { get; private set; }
+        public fournisseur_caDataTable fournisseur_ca { get; private set; }
+        public fam_fourn_caDataTable fam_fourn_ca { get; private set; }
+        public articleDataTable article { get; private set; }
+        public article_proforma_familleDataTable article_proforma_famille { get; private set; }
+        public fournisseurDataTable fournisseur { get; private set; }
+        public proforma_fournDataTable proforma_fourn { get; private set; }
+        public elem_proformaDataTable elem_proforma { get; private set; }
+
+        public DataSet3()
+        {
+            DataSetName = "DataSet3";
+            Tables.Add(agence = new agenceDataTable());
+            Tables.Add(fournisseur_ca = new fournisseur_caDataTable());
+            Tables.Add(fam_fourn_ca = new fam_fourn_caDataTable());
+            Tables.Add(article = new articleDataTable());
+            Tables.Add(article_proforma_famille = new article_proforma_familleDataTable());
+            Tables.Add(fournisseur = new fournisseurDataTable());
+            Tables.Add(proforma_fourn = new proforma_fournDataTable());
+            Tables.Add(elem_proforma = new elem_proformaDataTable());
+        }
+    }
+}
+
+namespace BraleZo.GestionCommerciale.datasets.DataSet3TableAdapters
+{
+    public partial class agenceTableAdapter : ClassTableAdapter { public agenceTableAdapter() : base("select * from agence") { } }
+    public partial class articleTableAdapter : ClassTableAdapter
+    {
+        public articleTableAdapter() : base("select * from article") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from article where art_date_creation>=@debut and art_date_creation<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_agence(DataTable dataTable, object debut, object fin, object ag0, object ag1) { return Remplir(dataTable, "select * from article where art_date_creation>=@debut and art_date_creation<=@fin", "@debut", debut, "@fin", fin, "@ag0", ag0, "@ag1", ag1); }
+    }
+    public partial class article_proforma_familleTableAdapter : ClassTableAdapter
+    {
+        public article_proforma_familleTableAdapter() : base("select * from article_proforma_famille") { }
+        public int Fill(DataTable dataTable, object fam) { return Remplir(dataTable, "select * from article_proforma_famille", "@fam", fam); }
+        public int FillBy_art(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from article_proforma_famille", "@art_id", art_id); }
+    }
+    public partial class elem_proformaTableAdapter : ClassTableAdapter { public elem_proformaTableAdapter() : base("select * from elem_proforma") { } }
+    public partial class fam_fourn_caTableAdapter : ClassTableAdapter
+    {
+        public fam_fourn_caTableAdapter() : base("select * from fam_fourn_ca") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from fam_fourn_ca", "@debut", debut, "@fin", fin); }
+        public int FillBy_agence(DataTable dataTable, object debut, object fin, object ag0, object ag1) { return Remplir(dataTable, "select * from fam_fourn_ca", "@debut", debut, "@fin", fin, "@ag0", ag0, "@ag1", ag1); }
+    }
+    public partial class fournisseurTableAdapter : ClassTableAdapter
+    {
+        public fournisseurTableAdapter() : base("select * from fournisseur") { }
+        public int FillBy_num_fac(DataTable dataTable, object fac) { return Remplir(dataTable, "select * from fournisseur", "@fac", fac); }
+        public int FillBy_num_prof(DataTable dataTable, object prof) { return Remplir(dataTable, "select * from fournisseur", "@prof", prof); }
+    }
+    public partial class fournisseur_caTableAdapter : ClassTableAdapter
+    {
+        public fournisseur_caTableAdapter() : base("select * from fournisseur_ca") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from fournisseur_ca", "@debut", debut, "@fin", fin); }
+        public int FillBy_agence(DataTable dataTable, object debut, object fin, object ag0, object ag1) { return Remplir(dataTable, "select * from fournisseur_ca", "@debut", debut, "@fin", fin, "@ag0", ag0, "@ag1", ag1); }
+    }
+    public partial class proforma_fournTableAdapter : ClassTableAdapter
+    {
+        public proforma_fournTableAdapter() : base("select * from proforma_fourn") { }
+        public int FillBy_num_fac(DataTable dataTable, object fac) { return Remplir(dataTable, "select * from proforma_fourn where pf_ref_fac=@fac and pf_ref_fac is not null", "@fac", fac); }
+        public int FillBy_num_prof(DataTable dataTable, object prof) { return Remplir(dataTable, "select * from proforma_fourn", "@prof", prof); }
+    }
+}

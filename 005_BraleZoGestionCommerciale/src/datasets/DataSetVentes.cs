@@ -1,0 +1,179 @@
+using System;
+using System.Data;
+
+namespace BraleZo.GestionCommerciale.datasets
+{
+    /// <summary>
+    /// DataSet typé DataSetVentes : les tables que le code remplit.
+    /// </summary>
+    public partial class DataSetVentes : DataSet
+    {
+        public partial class grand_total_journalierDataTable : DataTable { public grand_total_journalierDataTable() : base("grand_total_journalier") { } }
+        public partial class grand_total_journalier_montantDataTable : DataTable { public grand_total_journalier_montantDataTable() : base("grand_total_journalier_montant") { } }
+        public partial class grand_total_mensuelDataTable : DataTable { public grand_total_mensuelDataTable() : base("grand_total_mensuel") { } }
+        public partial class grand_total_mensuel_montantDataTable : DataTable { public grand_total_mensuel_montantDataTable() : base("grand_total_mensuel_montant") { } }
+        public partial class grand_total_exerciceDataTable : DataTable { public grand_total_exerciceDataTable() : base("grand_total_exercice") { } }
+        public partial class grand_total_exercice_montantDataTable : DataTable { public grand_total_exercice_montantDataTable() : base("grand_total_exercice_montant") { } }
+        public partial class INFORMATIONSDataTable : DataTable { public INFORMATIONSDataTable() : base("INFORMATIONS") { } }
+        public partial class SOCIETEDataTable : DataTable { public SOCIETEDataTable() : base("SOCIETE") { } }
+        public partial class CAISSEDataTable : DataTable { public CAISSEDataTable() : base("CAISSE") { } }
+        public partial class SOUS_CAISSEDataTable : DataTable { public SOUS_CAISSEDataTable() : base("SOUS_CAISSE") { } }
+        public partial class TICKETDataTable : DataTable { public TICKETDataTable() : base("TICKET") { } }
+        public partial class TOTAL_ENCAISSEMENTDataTable : DataTable { public TOTAL_ENCAISSEMENTDataTable() : base("TOTAL_ENCAISSEMENT") { } }
+        public partial class MONTANT_TOTAL_ENCAISSEMENTDataTable : DataTable { public MONTANT_TOTAL_ENCAISSEMENTDataTable() : base("MONTANT_TOTAL_ENCAISSEMENT") { } }
+        public partial class VENTEDataTable : DataTable { public VENTEDataTable() : base("VENTE") { } }
+        public partial class REGLEMENTSDataTable : DataTable { public REGLEMENTSDataTable() : base("REGLEMENTS") { } }
+        public partial class MOUVEMENT_CAISSEDataTable : DataTable { public MOUVEMENT_CAISSEDataTable() : base("MOUVEMENT_CAISSE") { } }
+        public partial class mode_reglementDataTable : DataTable { public mode_reglementDataTable() : base("mode_reglement") { } }
+        public partial class utilisateurDataTable : DataTable { public utilisateurDataTable() : base("utilisateur") { } }
+        public partial class COMMENTAIRE_TICKETDataTable : DataTable { public COMMENTAIRE_TICKETDataTable() : base("COMMENTAIRE_TICKET") { } }
+        public partial class vente_contrepasseDataTable : DataTable { public vente_contrepasseDataTable() : base("vente_contrepasse") { } }
+
+        public grand_total_journalierDataTable grand_total_journalier { get; private set; }
+        public grand_total_journalier_montantDataTable grand_total_journalier_montant { get; private set; }
+        public grand_total_mensuelDataTable grand_total_mensuel { get; private set; }
+        public grand_total_mensuel_montantDataTable grand_total_mensuel_montant { get; private set; }
+        public grand_total_exerciceDataTable grand_total_exercice { get; private set; }
+        public grand_total_exercice_montantDataTable grand_total_exercice_montant { get; private set; }
+        public INFORMATIONSDataTable INFORMATIONS { get; private set; }
+        public SOCIETEDataTable SOCIETE { get; private set; }
+        public CAISSEDataTable CAISSE { get; private set; }
+        public SOUS_CAISSEDataTable SOUS_CAISSE { get; private set; }
+        public TICKETDataTable TICKET { get; private set; }
+        public TOTAL_ENCAISSEMENTDataTable TOTAL_ENCAISSEMENT { get; private set; }
+        public MONTANT_TOTAL_ENCAISSEMENTDataTable MONTANT_TOTAL_ENCAISSEMENT { get; private set; }
+        public VENTEDataTable VENTE { get; private set; }
+        public REGLEMENTSDataTable REGLEMENTS { get; private set; }
+        public MOUVEMENT_CAISSEDataTable MOUVEMENT_CAISSE { get; private set; }
+        public mode_reglementDataTable mode_reglement { get; private set; }
+        public utilisateurDataTable utilisateur { get; private set; }
+        public COMMENTAIRE_TICKETDataTable COMMENTAIRE_TICKET { get; private set; }
+        public vente_contrepasseDataTable vente_contrepasse { get; private set; }
+
+        public DataSetVentes()
+        {
+            DataSetName = "DataSetVentes";
+            Tables.Add(grand_total_journalier = new grand_total_journalierDataTable());
+            Tables.Add(grand_total_journalier_montant = new grand_total_journalier_montantDataTable());
+            Tables.Add(grand_total_mensuel = new grand_total_mensuelDataTable());
+            Tables.Add(grand_total_mensuel_montant = new grand_total_mensuel_montantDataTable());
+            Tables.Add(grand_total_exercice = new grand_total_exerciceDataTable());
+            Tables.Add(grand_total_exercice_montant = new grand_total_exercice_montantDataTable());
+            Tables.Add(INFORMATIONS = new INFORMATIONSDataTable());
+            Tables.Add(SOCIETE = new SOCIETEDataTable());
+            Tables.Add(CAISSE = new CAISSEDataTable());
+            Tables.Add(SOUS_CAISSE = new SOUS_CAISSEDataTable());
+            Tables.Add(TICKET = new TICKETDataTable());
+            Tables.Add(TOTAL_ENCAISSEMENT = new TOTAL_ENCAISSEMENTDataTable());
+            Tables.Add(MONTANT_TOTAL_ENCAISSEMENT = new MONTANT_TOTAL_ENCAISSEMENTDataTable());
+            Tables.Add(VENTE = new VENTEDataTable());
+            Tables.Add(REGLEMENTS = new REGLEMENTSDataTable());
+            Tables.Add(MOUVEMENT_CAISSE = new MOUVEMENT_CAISSEDataTable());
+            Tables.Add(mode_reglement = new mode_reglementDataTable());
+            Tables.Add(utilisateur = new utilisateurDataTable());
+            Tables.Add(COMMENTAIRE_TICKET = new COMMENTAIRE_TICKETDataTable());
+            Tables.Add(vente_contrepasse = new vente_contrepasseDataTable());
+        }
+    }
+}
+
+namespace BraleZo.GestionCommerciale.datasets.DataSetVentesTableAdapters
+{
+    public partial class CAISSETableAdapter : ClassTableAdapter
+    {
+        public CAISSETableAdapter() : base("select * from caisse") { }
+        public int FillByCaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from caisse", "@caisse", caisse); }
+        public int FillByDate(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from caisse where cais_date_cloture>=@debut and cais_date_cloture<=@fin", "@debut", debut, "@fin", fin); }
+    }
+    public partial class COMMENTAIRE_TICKETTableAdapter : ClassTableAdapter
+    {
+        public COMMENTAIRE_TICKETTableAdapter() : base("select * from commentaire_ticket") { }
+        public int FillByCaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from commentaire_ticket", "@caisse", caisse); }
+        public int FillByDatesCaisses(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from commentaire_ticket", "@debut", debut, "@fin", fin); }
+    }
+    public partial class INFORMATIONSTableAdapter : ClassTableAdapter
+    {
+        public INFORMATIONSTableAdapter() : base("select * from informations") { }
+        public int Fill(DataTable dataTable, object info1, object info2, object info3, object toshortdatestring, object info6, object info4, object info5, object info7) { return Remplir(dataTable, "select * from informations", "@info1", info1, "@info2", info2, "@info3", info3, "@toshortdatestring", toshortdatestring, "@info6", info6, "@info4", info4, "@info5", info5, "@info7", info7); }
+    }
+    public partial class MONTANT_TOTAL_ENCAISSEMENTTableAdapter : ClassTableAdapter
+    {
+        public MONTANT_TOTAL_ENCAISSEMENTTableAdapter() : base("select * from montant_total_encaissement") { }
+        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from montant_total_encaissement", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
+        public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from montant_total_encaissement", "@debut", debut, "@fin", fin); }
+    }
+    public partial class MOUVEMENT_CAISSETableAdapter : ClassTableAdapter
+    {
+        public MOUVEMENT_CAISSETableAdapter() : base("select * from mouvement_caisse") { }
+        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from mouvement_caisse", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
+        public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from mouvement_caisse", "@debut", debut, "@fin", fin); }
+    }
+    public partial class REGLEMENTSTableAdapter : ClassTableAdapter
+    {
+        public REGLEMENTSTableAdapter() : base("select * from reglements") { }
+        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from reglements", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
+        public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from reglements", "@debut", debut, "@fin", fin); }
+    }
+    public partial class SOCIETETableAdapter : ClassTableAdapter { public SOCIETETableAdapter() : base("select * from societe") { } }
+    public partial class SOUS_CAISSETableAdapter : ClassTableAdapter
+    {
+        public SOUS_CAISSETableAdapter() : base("select * from sous_caisse") { }
+        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from sous_caisse", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
+    }
+    public partial class TICKETTableAdapter : ClassTableAdapter
+    {
+        public TICKETTableAdapter() : base("select * from ticket") { }
+        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from ticket", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
+        public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from ticket where t_horodatage>=@debut and t_horodatage<=@fin", "@debut", debut, "@fin", fin); }
+    }
+    public partial class TOTAL_ENCAISSEMENTTableAdapter : ClassTableAdapter
+    {
+        public TOTAL_ENCAISSEMENTTableAdapter() : base("select * from total_encaissement") { }
+        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from total_encaissement", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
+        public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from total_encaissement", "@debut", debut, "@fin", fin); }
+    }
+    public partial class VENTETableAdapter : ClassTableAdapter
+    {
+        public VENTETableAdapter() : base("select * from vente") { }
+        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from vente", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
+        public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from vente where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+    }
+    public partial class grand_total_exerciceTableAdapter : ClassTableAdapter
+    {
+        public grand_total_exerciceTableAdapter() : base("select * from grand_total_exercice") { }
+        public int FillByExercice(DataTable dataTable, object anneeex) { return Remplir(dataTable, "select * from grand_total_exercice", "@anneeex", anneeex); }
+    }
+    public partial class grand_total_exercice_montantTableAdapter : ClassTableAdapter
+    {
+        public grand_total_exercice_montantTableAdapter() : base("select * from grand_total_exercice_montant") { }
+        public int FillByExercice(DataTable dataTable, object anneeex) { return Remplir(dataTable, "select * from grand_total_exercice_montant", "@anneeex", anneeex); }
+    }
+    public partial class grand_total_journalierTableAdapter : ClassTableAdapter
+    {
+        public grand_total_journalierTableAdapter() : base("select * from grand_total_journalier") { }
+        public int FillByPeriode(DataTable dataTable, object filtreperiode) { return Remplir(dataTable, "select * from grand_total_journalier", "@filtreperiode", filtreperiode); }
+    }
+    public partial class grand_total_journalier_montantTableAdapter : ClassTableAdapter
+    {
+        public grand_total_journalier_montantTableAdapter() : base("select * from grand_total_journalier_montant") { }
+        public int FillByPeriode(DataTable dataTable, object filtreperiode) { return Remplir(dataTable, "select * from grand_total_journalier_montant", "@filtreperiode", filtreperiode); }
+    }
+    public partial class grand_total_mensuelTableAdapter : ClassTableAdapter
+    {
+        public grand_total_mensuelTableAdapter() : base("select * from grand_total_mensuel") { }
+        public int FillByPeriode(DataTable dataTable, object filtreperiode) { return Remplir(dataTable, "select * from grand_total_mensuel", "@filtreperiode", filtreperiode); }
+    }
+    public partial class grand_total_mensuel_montantTableAdapter : ClassTableAdapter
+    {
+        public grand_total_mensuel_montantTableAdapter() : base("select * from grand_total_mensuel_montant") { }
+        public int FillByPeriode(DataTable dataTable, object filtreperiode) { return Remplir(dataTable, "select * from grand_total_mensuel_montant", "@filtreperiode", filtreperiode); }
+    }
+    public partial class mode_reglementTableAdapter : ClassTableAdapter { public mode_reglementTableAdapter() : base("select * from mode_reglement") { } }
+    public partial class utilisateurTableAdapter : ClassTableAdapter { public utilisateurTableAdapter() : base("select * from utilisateur") { } }
+    public partial class vente_contrepasseTableAdapter : ClassTableAdapter
+    {
+        public vente_contrepasseTableAdapter() : base("select * from vente_contrepasse") { }
+        public int FillByCaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente_contrepasse", "@caisse", caisse); }
+        public int FillByDatesCaisses(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from vente_contrepasse", "@debut", debut, "@fin", fin); }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Data;
+
+namespace BraleZo.GestionCommerciale.datasets
+{
+    /// <summary>
+    /// DataSet typé DataSet_categorie_melverio : les tables que le code remplit.
+    /// </summary>
+    public partial class DataSet_categorie_melverio : DataSet
+    {
+        public partial class categorie_melverioDataTable : DataTable { public categorie_melverioDataTable() : base("categorie_melverio") { } }
+        public partial class familleDataTable : DataTable { public familleDataTable() : base("famille") { } }
+        public partial class liaison_familleDataTable : DataTable { public liaison_familleDataTable() : base("liaison_famille") { } }
+        public partial class lisaison_articleDataTable : DataTable { public lisaison_articleDataTable() : base("lisaison_article") { } }
+        public partial class liaison_categorie_melverioDataTable : DataTable { public liaison_categorie_melverioDataTable() : base("liaison_categorie_melverio") { } }
+
+        public categorie_melverioDataTable categorie_melverio { get; private set; }
+        public familleDataTable famille { get; private set; }
+        public liaison_familleDataTable liaison_famille { get; private set; }
+        public lisaison_articleDataTable lisaison_article { get; private set; }
+        public liaison_categorie_melverioDataTable liaison_categorie_melverio { get; private set; }
+
+        public DataSet_categorie_melverio()
+        {
+            DataSetName = "DataSet_categorie_melverio";
+            Tables.Add(categorie_melverio = new categorie_melverioDataTable());
+            Tables.Add(famille = new familleDataTable());
+            Tables.Add(liaison_famille = new liaison_familleDataTable());
+            Tables.Add(lisaison_article = new lisaison_articleDataTable());
+            Tables.Add(liaison_categorie_melverio = new liaison_categorie_melverioDataTable());
+        }
+    }
+}
+
+namespace BraleZo.GestionCommerciale.datasets.DataSet_categorie_melverioTableAdapters
+{
+    public partial class categorie_melverioTableAdapter : ClassTableAdapter { public categorie_melverioTableAdapter() : base("select * from categorie_melverio") { } }
+    public partial class familleTableAdapter : ClassTableAdapter { public familleTableAdapter() : base("select * from famille") { } }
+    public partial class liaison_categorie_melverioTableAdapter : ClassTableAdapter { public liaison_categorie_melverioTableAdapter() : base("select * from liaison_categorie_melverio") { } }
+    public partial class liaison_familleTableAdapter : ClassTableAdapter
+    {
+        public liaison_familleTableAdapter() : base("select * from liaison_famille") { }
+        public int FillBy_cat(DataTable dataTable, object cat_id) { return Remplir(dataTable, "select * from liaison_famille", "@cat_id", cat_id); }
+    }
+    public partial class lisaison_articleTableAdapter : ClassTableAdapter
+    {
+        public lisaison_articleTableAdapter() : base("select * from lisaison_article") { }
+        public int FillBy_cat(DataTable dataTable, object cat_id) { return Remplir(dataTable, "select * from lisaison_article", "@cat_id", cat_id); }
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Data;
+
+namespace BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters
+{
+    // Requêtes des TableAdapters de DataSet_clients que le code appelle, sur les tables du schéma livré.
+    public partial class ContactClientTableAdapter : ClassTableAdapter
+    {
+        public ContactClientTableAdapter() : base("select * from contactclient") { }
+        public int FillByClient(DataTable dataTable, object cliid) { return Remplir(dataTable, "select * from contactclient", "@cliid", cliid); }
+    }
+    public partial class clientTypeTableAdapter : ClassTableAdapter { public clientTypeTableAdapter() : base("select * from clienttype") { } }
+    public partial class client_fideleTableAdapter : ClassTableAdapter
+    {
+        public client_fideleTableAdapter() : base("select * from client_fidele") { }
+        public int FillBy_code_vide(DataTable dataTable) { return Remplir(dataTable, "select * from client_fidele"); }
+        public int FillBy_non_refus(DataTable dataTable) { return Remplir(dataTable, "select * from client_fidele"); }
+        public int FillBy_points_fidelite(DataTable dataTable) { return Remplir(dataTable, "select * from client_fidele"); }
+        public int FillBy_toute_personne(DataTable dataTable) { return Remplir(dataTable, "select * from client_fidele"); }
+    }
+    public partial class client_gnrTableAdapter : ClassTableAdapter
+    {
+        public client_gnrTableAdapter() : base("select * from client_gnr") { }
+        public int Fill_by_client_gnr(DataTable dataTable) { return Remplir(dataTable, "select * from client_gnr"); }
+    }
+    public partial class fournisseur_bdTableAdapter : ClassTableAdapter { public fournisseur_bdTableAdapter() : base("select * from fournisseur_bd", "fournisseur_bd", "fbd_catalogue") { } }
+    public partial class liste_cliTableAdapter : ClassTableAdapter { public liste_cliTableAdapter() : base("select * from liste_cli") { } }
+    public partial class liste_fac_dateTableAdapter : ClassTableAdapter
+    {
+        public liste_fac_dateTableAdapter() : base("select * from liste_fac_date") { }
+        public int Fill(DataTable dataTable, object date) { return Remplir(dataTable, "select * from liste_fac_date", "@date", date); }
+    }
+    public partial class listeclitelachatTableAdapter : ClassTableAdapter
+    {
+        public listeclitelachatTableAdapter() : base("select * from listeclitelachat") { }
+        public int FillBy_non_refus(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from listeclitelachat", "@debut", debut, "@fin", fin); }
+    }
+    public partial class personne_reseauTableAdapter : ClassTableAdapter { public personne_reseauTableAdapter() : base("select * from personne_reseau") { } }
+    public partial class points_fideliteTableAdapter : ClassTableAdapter
+    {
+        public points_fideliteTableAdapter() : base("select * from points_fidelite") { }
+        public int FillBy_cli(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from points_fidelite where pf_client=@cli", "@cli", cli); }
+    }
+    public partial class prix_art_type_clientTableAdapter : ClassTableAdapter
+    {
+        public prix_art_type_clientTableAdapter() : base("select * from prix_art_type_client") { }
+        public int FillByTypeArt(DataTable dataTable, object cc_type, object art_id) { return Remplir(dataTable, "select * from prix_art_type_client where patc_art=@art_id", "@cc_type", cc_type, "@art_id", art_id); }
+    }
+    public partial class prix_article_fideleTableAdapter : ClassTableAdapter { public prix_article_fideleTableAdapter() : base("select * from prix_article_fidele") { } }
+    public partial class reference_clientTableAdapter : ClassTableAdapter
+    {
+        public reference_clientTableAdapter() : base("select * from reference_client") { }
+        public int FillBy_cli(DataTable dataTable, object cc_id2) { return Remplir(dataTable, "select * from reference_client", "@cc_id2", cc_id2); }
+    }
+    public partial class sous_type_clientTableAdapter : ClassTableAdapter
+    {
+        public sous_type_clientTableAdapter() : base("select * from sous_type_client", "sous_type_client", "stc_id") { }
+        public int FillBynull(DataTable dataTable) { return Remplir(dataTable, "select * from sous_type_client"); }
+    }
+    public partial class sous_type_client_clientTableAdapter : ClassTableAdapter { public sous_type_client_clientTableAdapter() : base("select * from sous_type_client_client") { } }
+    public partial class telclientactifsTableAdapter : ClassTableAdapter
+    {
+        public telclientactifsTableAdapter() : base("select * from telclientactifs") { }
+        public int FillBy_non_refus(DataTable dataTable) { return Remplir(dataTable, "select * from telclientactifs"); }
+    }
+    public partial class type_clientTableAdapter : ClassTableAdapter
+    {
+        public type_clientTableAdapter() : base("select * from type_client", "type_client", "tc_id") { }
+        public int Fill_fiche_client(DataTable dataTable) { return Remplir(dataTable, "select * from type_client"); }
+    }
+    public partial class vendeurTableAdapter : ClassTableAdapter { public vendeurTableAdapter() : base("select * from vendeur") { } }
+    public partial class vendeur_clientTableAdapter : ClassTableAdapter { public vendeur_clientTableAdapter() : base("select * from vendeur_client") { } }
+    public partial class villesTableAdapter : ClassTableAdapter { public villesTableAdapter() : base("select * from villes") { } }
+}

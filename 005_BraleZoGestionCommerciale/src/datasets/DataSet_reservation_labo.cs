@@ -1,0 +1,55 @@
+using System;
+using System.Data;
+
+namespace BraleZo.GestionCommerciale.datasets
+{
+    /// <summary>
+    /// DataSet typé DataSet_reservation_labo : les tables que le code remplit.
+    /// </summary>
+    public partial class DataSet_reservation_labo : DataSet
+    {
+        public partial class mode_reglement_laboDataTable : DataTable { public mode_reglement_laboDataTable() : base("mode_reglement_labo") { } }
+        public partial class liste_reservationDataTable : DataTable { public liste_reservationDataTable() : base("liste_reservation") { } }
+        public partial class elem_reservation_client_laboDataTable : DataTable { public elem_reservation_client_laboDataTable() : base("elem_reservation_client_labo") { } }
+        public partial class reglement_reservationDataTable : DataTable { public reglement_reservationDataTable() : base("reglement_reservation") { } }
+        public partial class personneDataTable : DataTable { public personneDataTable() : base("personne") { } }
+
+        public mode_reglement_laboDataTable mode_reglement_labo { get; private set; }
+        public liste_reservationDataTable liste_reservation { get; private set; }
+        public elem_reservation_client_laboDataTable elem_reservation_client_labo { get; private set; }
+        public reglement_reservationDataTable reglement_reservation { get; private set; }
+        public personneDataTable personne { get; private set; }
+
+        public DataSet_reservation_labo()
+        {
+            DataSetName = "DataSet_reservation_labo";
+            Tables.Add(mode_reglement_labo = new mode_reglement_laboDataTable());
+            Tables.Add(liste_reservation = new liste_reservationDataTable());
+            Tables.Add(elem_reservation_client_labo = new elem_reservation_client_laboDataTable());
+            Tables.Add(reglement_reservation = new reglement_reservationDataTable());
+            Tables.Add(personne = new personneDataTable());
+        }
+    }
+}
+
+namespace BraleZo.GestionCommerciale.datasets.DataSet_reservation_laboTableAdapters
+{
+    public partial class elem_reservation_client_laboTableAdapter : ClassTableAdapter
+    {
+        public elem_reservation_client_laboTableAdapter() : base("select * from elem_reservation_client_labo") { }
+        public int FillBynonfacture(DataTable dataTable) { return Remplir(dataTable, "select * from elem_reservation_client_labo"); }
+    }
+    public partial class liste_reservationTableAdapter : ClassTableAdapter
+    {
+        public liste_reservationTableAdapter() : base("select * from liste_reservation") { }
+        public int FillBynonfacture(DataTable dataTable) { return Remplir(dataTable, "select * from liste_reservation"); }
+    }
+    public partial class mode_reglement_laboTableAdapter : ClassTableAdapter { public mode_reglement_laboTableAdapter() : base("select * from mode_reglement_labo") { } }
+    public partial class personneTableAdapter : ClassTableAdapter { public personneTableAdapter() : base("select * from personne") { } }
+    public partial class reglement_reservationTableAdapter : ClassTableAdapter
+    {
+        public reglement_reservationTableAdapter() : base("select * from reglement_reservation") { }
+        public int FillBynonfacture(DataTable dataTable) { return Remplir(dataTable, "select * from reglement_reservation"); }
+        public int FillByreservation(DataTable dataTable, object res_id) { return Remplir(dataTable, "select * from reglement_reservation", "@res_id", res_id); }
+    }
+}

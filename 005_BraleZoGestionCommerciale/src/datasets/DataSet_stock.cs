@@ -1,0 +1,191 @@
+using System;
+using System.Data;
+
+namespace BraleZo.GestionCommerciale.datasets
+{
+    /// <summary>
+    /// DataSet typé DataSet_stock : les tables que le code remplit.
+    /// </summary>
+    public partial class DataSet_stock : DataSet
+    {
+        public partial class image_articleDataTable : DataTable { public image_articleDataTable() : base("image_article") { } }
+        public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } }
+        public partial class stockDataTable : DataTable { public stockDataTable() : base("stock") { } }
+        public partial class val_stock_non_gereDataTable : DataTable { public val_stock_non_gereDataTable() : base("val_stock_non_gere") { } }
+        public partial class inventaire_zone_listeDataTable : DataTable { public inventaire_zone_listeDataTable() : base("inventaire_zone_liste") { } }
+        public partial class elem_listeDataTable : DataTable { public elem_listeDataTable() : base("elem_liste") { } }
+        public partial class inventaire_zoneDataTable : DataTable { public inventaire_zoneDataTable() : base("inventaire_zone") { } }
+        public partial class achat_articleDataTable : DataTable { public achat_articleDataTable() : base("achat_article") { } }
+        public partial class prix_dimDataTable : DataTable { public prix_dimDataTable() : base("prix_dim") { } }
+        public partial class ref_stock_art_vetementDataTable : DataTable { public ref_stock_art_vetementDataTable() : base("ref_stock_art_vetement") { } }
+        public partial class agence_transfertDataTable : DataTable { public agence_transfertDataTable() : base("agence_transfert") { } }
+        public partial class activ_stock_manuelDataTable : DataTable { public activ_stock_manuelDataTable() : base("activ_stock_manuel") { } }
+        public partial class comp_stock_art_manuelDataTable : DataTable { public comp_stock_art_manuelDataTable() : base("comp_stock_art_manuel") { } }
+        public partial class stock_negatifDataTable : DataTable { public stock_negatifDataTable() : base("stock_negatif") { } }
+        public partial class art_rayon_maxDataTable : DataTable { public art_rayon_maxDataTable() : base("art_rayon_max") { } }
+        public partial class inventaire_articleDataTable : DataTable { public inventaire_articleDataTable() : base("inventaire_article") { } }
+        public partial class inventaire_familleDataTable : DataTable { public inventaire_familleDataTable() : base("inventaire_famille") { } }
+        public partial class valeur_stock_TVADataTable : DataTable { public valeur_stock_TVADataTable() : base("valeur_stock_TVA") { } }
+        public partial class stock_article_avec_refDataTable : DataTable { public stock_article_avec_refDataTable() : base("stock_article_avec_ref") { } }
+        public partial class transfert_rayon_maxDataTable : DataTable { public transfert_rayon_maxDataTable() : base("transfert_rayon_max") { } }
+        public partial class elem_commandeDataTable : DataTable { public elem_commandeDataTable() : base("elem_commande") { } }
+        public partial class commande_produitDataTable : DataTable { public commande_produitDataTable() : base("commande_produit") { } }
+
+        public image_articleDataTable image_article { get; private set; }
+        public articleDataTable article { get; private set; }
+        public stockDataTable stock { get; private set; }
+        public val_stock_non_gereDataTable val_stock_non_gere { get; private set; }
+        public inventaire_zone_listeDataTable inventaire_zone_liste { get; private set; }
+        public elem_listeDataTable elem_liste { get; private set; }
+        public inventaire_zoneDataTable inventaire_zone { get; private set; }
+        public achat_articleDataTable achat_article { get; private set; }
+        public prix_dimDataTable prix_dim { get; private set; }
+        public ref_stock_art_vetementDataTable ref_stock_art_vetement { get; private set; }
+        public agence_transfertDataTable agence_transfert { get; private set; }
+        public activ_stock_manuelDataTable activ_stock_manuel { get; private set; }
+        public comp_stock_art_manuelDataTable comp_stock_art_manuel { get; private set; }
+        public stock_negatifDataTable stock_negatif { get; private set; }
+        public art_rayon_maxDataTable art_rayon_max { get; private set; }
+        public inventaire_articleDataTable inventaire_article { get; private set; }
+        public inventaire_familleDataTable inventaire_famille { get; private set; }
+        public valeur_stock_TVADataTable valeur_stock_TVA { get; private set; }
+        public stock_article_avec_refDataTable stock_article_avec_ref { get; private set; }
+        public transfert_rayon_maxDataTable transfert_rayon_max { get; private set; }
+        public elem_commandeDataTable elem_commande { get; private set; }
+        public commande_produitDataTable commande_produit { get; private set; }
+
+        public DataSet_stock()
+        {
+            DataSetName = "DataSet_stock";
+            Tables.Add(image_article = new image_articleDataTable());
+            Tables.Add(article = new articleDataTable());
+            Tables.Add(stock = new stockDataTable());
+            Tables.Add(val_stock_non_gere = new val_stock_non_gereDataTable());
+            Tables.Add(inventaire_zone_liste = new inventaire_zone_listeDataTable());
+            Tables.Add(elem_liste = new elem_listeDataTable());
+            Tables.Add(inventaire_zone = new inventaire_zoneDataTable());
+            Tables.Add(achat_article = new achat_articleDataTable());
+            Tables.Add(prix_dim = new prix_dimDataTable());
+            Tables.Add(ref_stock_art_vetement = new ref_stock_art_vetementDataTable());
+            Tables.Add(agence_transfert = new agence_transfertDataTable());
+            Tables.Add(activ_stock_manuel = new activ_stock_manuelDataTable());
+            Tables.Add(comp_stock_art_manuel = new comp_stock_art_manuelDataTable());
+            Tables.Add(stock_negatif = new stock_negatifDataTable());
+            Tables.Add(art_rayon_max = new art_rayon_maxDataTable());
+            Tables.Add(inventaire_article = new inventaire_articleDataTable());
+            Tables.Add(inventaire_famille = new inventaire_familleDataTable());
+            Tables.Add(valeur_stock_TVA = new valeur_stock_TVADataTable());
+            Tables.Add(stock_article_avec_ref = new stock_article_avec_refDataTable());
+            Tables.Add(transfert_rayon_max = new transfert_rayon_maxDataTable());
+            Tables.Add(elem_commande = new elem_commandeDataTable());
+            Tables.Add(commande_produit = new commande_produitDataTable());
+        }
+    }
+}
+
+namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
+{
+    public partial class achat_articleTableAdapter : ClassTableAdapter
+    {
+        public achat_articleTableAdapter() : base("select * from achat_article") { }
+        public int Fill(DataTable dataTable, object art_id, object debut, object fin) { return Remplir(dataTable, "select * from achat_article", "@art_id", art_id, "@debut", debut, "@fin", fin); }
+    }
+    public partial class activ_stock_manuelTableAdapter : ClassTableAdapter { public activ_stock_manuelTableAdapter() : base("select * from activ_stock_manuel") { } }
+    public partial class agence_transfertTableAdapter : ClassTableAdapter
+    {
+        public agence_transfertTableAdapter() : base("select * from agence_transfert") { }
+        public int FillBy_diff(DataTable dataTable, object ag_id) { return Remplir(dataTable, "select * from agence_transfert", "@ag_id", ag_id); }
+    }
+    public partial class art_rayon_maxTableAdapter : ClassTableAdapter
+    {
+        public art_rayon_maxTableAdapter() : base("select * from art_rayon_max") { }
+        public int FillBy_rayon_stock(DataTable dataTable, object stock, object rayon) { return Remplir(dataTable, "select * from art_rayon_max", "@stock", stock, "@rayon", rayon); }
+        public int Fill_by_fam_stock(DataTable dataTable, object stock, object fam) { return Remplir(dataTable, "select * from art_rayon_max", "@stock", stock, "@fam", fam); }
+    }
+    public partial class articleTableAdapter : ClassTableAdapter { public articleTableAdapter() : base("select * from article") { } }
+    public partial class commande_produitTableAdapter : ClassTableAdapter
+    {
+        public commande_produitTableAdapter() : base("select * from commande_produit") { }
+        public int FillBy_non_recu(DataTable dataTable) { return Remplir(dataTable, "select * from commande_produit where cp_date_recu is null"); }
+        public int FillBy_non_recu_fourn(DataTable dataTable, object fourn) { return Remplir(dataTable, "select * from commande_produit where cp_fourn=@fourn and cp_date_recu is null", "@fourn", fourn); }
+    }
+    public partial class comp_stock_art_manuelTableAdapter : ClassTableAdapter { public comp_stock_art_manuelTableAdapter() : base("select * from comp_stock_art_manuel") { } }
+    public partial class elem_commandeTableAdapter : ClassTableAdapter
+    {
+        public elem_commandeTableAdapter() : base("select * from elem_commande") { }
+        public int FillBy_non_recu(DataTable dataTable) { return Remplir(dataTable, "select * from elem_commande"); }
+        public int FillBy_non_recu_fourn(DataTable dataTable, object fourn) { return Remplir(dataTable, "select * from elem_commande", "@fourn", fourn); }
+    }
+    public partial class elem_listeTableAdapter : ClassTableAdapter { public elem_listeTableAdapter() : base("select * from elem_liste") { } }
+    public partial class image_articleTableAdapter : ClassTableAdapter
+    {
+        public image_articleTableAdapter() : base("select * from image_article", "image_article", "ia_id") { }
+        public int FillBy_art(DataTable dataTable, object id) { return Remplir(dataTable, "select * from image_article where ia_id=@id", "@id", id); }
+    }
+    public partial class inventaire_articleTableAdapter : ClassTableAdapter
+    {
+        public inventaire_articleTableAdapter() : base("select * from inventaire_article") { }
+        public int FillBy_fin_mois_stock_societe(DataTable dataTable, object warehouse, object date) { return Remplir(dataTable, "select * from inventaire_article", "@warehouse", warehouse, "@date", date); }
+        public int FillBy_fin_mois_tout_stock(DataTable dataTable, object date) { return Remplir(dataTable, "select * from inventaire_article", "@date", date); }
+        public int FillBy_stock_gere_societe_multi(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire_article"); }
+        public int FillBy_tout_stock(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire_article"); }
+        public int FillBy_tout_stock_multi(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire_article"); }
+        public int FillBy_un_stock_gere_fin_mois(DataTable dataTable, object date, object stk) { return Remplir(dataTable, "select * from inventaire_article", "@date", date, "@stk", stk); }
+        public int Fillby_stock_gere_societe(DataTable dataTable, object warehouse) { return Remplir(dataTable, "select * from inventaire_article", "@warehouse", warehouse); }
+    }
+    public partial class inventaire_familleTableAdapter : ClassTableAdapter
+    {
+        public inventaire_familleTableAdapter() : base("select * from inventaire_famille") { }
+        public int FillBy_stock_gere_societe_multi(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire_famille"); }
+        public int FillBy_stock_societe_fin_mois(DataTable dataTable, object warehouse, object date) { return Remplir(dataTable, "select * from inventaire_famille", "@warehouse", warehouse, "@date", date); }
+        public int FillBy_tout_stock(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire_famille"); }
+        public int FillBy_tout_stock_fin_mois(DataTable dataTable, object date) { return Remplir(dataTable, "select * from inventaire_famille", "@date", date); }
+        public int FillBy_tout_stock_multi(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire_famille"); }
+        public int FillBy_un_stock_gere_fin_mois(DataTable dataTable, object date, object stk) { return Remplir(dataTable, "select * from inventaire_famille", "@date", date, "@stk", stk); }
+        public int Fillby_stock_gere_societe(DataTable dataTable, object warehouse) { return Remplir(dataTable, "select * from inventaire_famille", "@warehouse", warehouse); }
+    }
+    public partial class inventaire_zoneTableAdapter : ClassTableAdapter
+    {
+        public inventaire_zoneTableAdapter() : base("select * from inventaire_zone") { }
+        public int FillByNonFusionne(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire_zone"); }
+        public int FillByNonSaisi(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire_zone"); }
+    }
+    public partial class inventaire_zone_listeTableAdapter : ClassTableAdapter { public inventaire_zone_listeTableAdapter() : base("select * from inventaire_zone_liste") { } }
+    public partial class prix_dimTableAdapter : ClassTableAdapter
+    {
+        public prix_dimTableAdapter() : base("select * from prix_dim") { }
+        public int Fill(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from prix_dim where pd_art=@art_id", "@art_id", art_id); }
+    }
+    public partial class ref_stock_art_vetementTableAdapter : ClassTableAdapter
+    {
+        public ref_stock_art_vetementTableAdapter() : base("select * from ref_stock_art_vetement") { }
+        public int FillBy_art(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from ref_stock_art_vetement", "@art_id", art_id); }
+    }
+    public partial class stockTableAdapter : ClassTableAdapter
+    {
+        public stockTableAdapter() : base("select * from stock") { }
+        public int FillBySANSTOUT(DataTable dataTable) { return Remplir(dataTable, "select * from stock"); }
+    }
+    public partial class stock_article_avec_refTableAdapter : ClassTableAdapter { public stock_article_avec_refTableAdapter() : base("select * from stock_article_avec_ref") { } }
+    public partial class stock_negatifTableAdapter : ClassTableAdapter
+    {
+        public stock_negatifTableAdapter() : base("select * from stock_negatif") { }
+        public int Fillby_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select * from stock_negatif", "@p1", p1); }
+    }
+    public partial class transfert_rayon_maxTableAdapter : ClassTableAdapter
+    {
+        public transfert_rayon_maxTableAdapter() : base("select * from transfert_rayon_max") { }
+        public int FillBy_rayon(DataTable dataTable, object dest, object rayon, object origine) { return Remplir(dataTable, "select * from transfert_rayon_max", "@dest", dest, "@rayon", rayon, "@origine", origine); }
+        public int Fill_by_famille(DataTable dataTable, object dest, object fam, object origine) { return Remplir(dataTable, "select * from transfert_rayon_max", "@dest", dest, "@fam", fam, "@origine", origine); }
+    }
+    public partial class val_stock_non_gereTableAdapter : ClassTableAdapter
+    {
+        public val_stock_non_gereTableAdapter() : base("select * from val_stock_non_gere") { }
+        public int Fill(DataTable dataTable, object date) { return Remplir(dataTable, "select * from val_stock_non_gere", "@date", date); }
+    }
+    public partial class valeur_stock_TVATableAdapter : ClassTableAdapter
+    {
+        public valeur_stock_TVATableAdapter() : base("select * from valeur_stock_tva") { }
+        public int Fill_by_fin_mois(DataTable dataTable, object date) { return Remplir(dataTable, "select * from valeur_stock_tva", "@date", date); }
+    }
+}

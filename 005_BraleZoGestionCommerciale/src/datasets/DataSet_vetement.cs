@@ -1,0 +1,216 @@
+using System;
+using System.Data;
+
+namespace BraleZo.GestionCommerciale.datasets
+{
+    /// <summary>
+    /// DataSet typé DataSet_vetement : les tables que le code remplit.
+    /// </summary>
+    public partial class DataSet_vetement : DataSet
+    {
+        public partial class sous_familleDataTable : DataTable { public sous_familleDataTable() : base("sous_famille") { } }
+        public partial class categorieDataTable : DataTable { public categorieDataTable() : base("categorie") { } }
+        public partial class familleDataTable : DataTable { public familleDataTable() : base("famille") { } }
+        public partial class vente_fam_taille_coulDataTable : DataTable { public vente_fam_taille_coulDataTable() : base("vente_fam_taille_coul") { } }
+        public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } }
+        public partial class vente_taille_coulDataTable : DataTable { public vente_taille_coulDataTable() : base("vente_taille_coul") { } }
+        public partial class vente_fam_tailleDataTable : DataTable { public vente_fam_tailleDataTable() : base("vente_fam_taille") { } }
+        public partial class vente_article_tailleDataTable : DataTable { public vente_article_tailleDataTable() : base("vente_article_taille") { } }
+        public partial class inventaire_zone_vetementDataTable : DataTable { public inventaire_zone_vetementDataTable() : base("inventaire_zone_vetement") { } }
+        public partial class elem_art_inv_zone_vetDataTable : DataTable { public elem_art_inv_zone_vetDataTable() : base("elem_art_inv_zone_vet") { } }
+        public partial class elem_ref_inv_zone_vetDataTable : DataTable { public elem_ref_inv_zone_vetDataTable() : base("elem_ref_inv_zone_vet") { } }
+        public partial class venteDataTable : DataTable { public venteDataTable() : base("vente") { } }
+        public partial class reassort1DataTable : DataTable { public reassort1DataTable() : base("reassort1") { } }
+        public partial class elem_reassort_remarqueDataTable : DataTable { public elem_reassort_remarqueDataTable() : base("elem_reassort_remarque") { } }
+        public partial class elem_reassortDataTable : DataTable { public elem_reassortDataTable() : base("elem_reassort") { } }
+        public partial class couleurDataTable : DataTable { public couleurDataTable() : base("couleur") { } }
+        public partial class tailleDataTable : DataTable { public tailleDataTable() : base("taille") { } }
+        public partial class ref_article_prop_vetDataTable : DataTable { public ref_article_prop_vetDataTable() : base("ref_article_prop_vet") { } }
+        public partial class recherche_vet_ref_modelDataTable : DataTable { public recherche_vet_ref_modelDataTable() : base("recherche_vet_ref_model") { } }
+        public partial class elem_retoucheDataTable : DataTable { public elem_retoucheDataTable() : base("elem_retouche") { } }
+        public partial class retoucheDataTable : DataTable { public retoucheDataTable() : base("retouche") { } }
+        public partial class depotageDataTable : DataTable { public depotageDataTable() : base("depotage") { } }
+        public partial class recap_depotage_articleDataTable : DataTable { public recap_depotage_articleDataTable() : base("recap_depotage_article") { } }
+        public partial class recap_depotage_article_taille_couleurDataTable : DataTable { public recap_depotage_article_taille_couleurDataTable() : base("recap_depotage_article_taille_couleur") { } }
+        public partial class seuil_ajout_pointsDataTable : DataTable { public seuil_ajout_pointsDataTable() : base("seuil_ajout_points") { } }
+        public partial class client_fideleDataTable : DataTable { public client_fideleDataTable() : base("client_fidele") { } }
+        public partial class personne_reseauDataTable : DataTable { public personne_reseauDataTable() : base("personne_reseau") { } }
+        public partial class personneDataTable : DataTable { public personneDataTable() : base("personne") { } }
+        public partial class param_soc_cheque_cadeauDataTable : DataTable { public param_soc_cheque_cadeauDataTable() : base("param_soc_cheque_cadeau") { } }
+        public partial class cheque_cadeauDataTable : DataTable { public cheque_cadeauDataTable() : base("cheque_cadeau") { } }
+
+        public sous_familleDataTable sous_famille { get; private set; }
+        public categorieDataTable categorie { get; private set; }
+        public familleDataTable famille { get; private set; }
+        public vente_fam_taille_coulDataTable vente_fam_taille_coul { get; private set; }
+        public articleDataTable article { get; private set; }
+        public vente_taille_coulDataTable vente_taille_coul { get; private set; }
+        public vente_fam_tailleDataTable vente_fam_taille { get; private set; }
+        public vente_article_tailleDataTable vente_article_taille { get; private set; }
+        public inventaire_zone_vetementDataTable inventaire_zone_vetement { get; private set; }
+        public elem_art_inv_zone_vetDataTable elem_art_inv_zone_vet { get; private set; }
+        public elem_ref_inv_zone_vetDataTable elem_ref_inv_zone_vet { get; private set; }
+        public venteDataTable vente { get; private set; }
+        public reassort1DataTable reassort1 { get; private set; }
+        public elem_reassort_remarqueDataTable elem_reassort_remarque { get; private set; }
+        public elem_reassortDataTable elem_reassort { get; private set; }
+        public couleurDataTable couleur { get; private set; }
+        public tailleDataTable taille { get; private set; }
+        public ref_article_prop_vetDataTable ref_article_prop_vet { get; private set; }
+        public recherche_vet_ref_modelDataTable recherche_vet_ref_model { get; private set; }
+        public elem_retoucheDataTable elem_retouche { get; private set; }
+        public retoucheDataTable retouche { get; private set; }
+        public depotageDataTable depotage { get; private set; }
+        public recap_depotage_articleDataTable recap_depotage_article { get; private set; }
+        public recap_depotage_article_taille_couleurDataTable recap_depotage_article_taille_couleur { get; private set; }
+        public seuil_ajout_pointsDataTable seuil_ajout_points { get; private set; }
+        public client_fideleDataTable client_fidele { get; private set; }
+        public personne_reseauDataTable personne_reseau { get; private set; }
+        public personneDataTable personne { get; private set; }
+        public param_soc_cheque_cadeauDataTable param_soc_cheque_cadeau { get; private set; }
+        public cheque_cadeauDataTable cheque_cadeau { get; private set; }
+
+        public DataSet_vetement()
+        {
+            DataSetName = "DataSet_vetement";
+            Tables.Add(sous_famille = new sous_familleDataTable());
+            Tables.Add(categorie = new categorieDataTable());
+            Tables.Add(famille = new familleDataTable());
+            Tables.Add(vente_fam_taille_coul = new vente_fam_taille_coulDataTable());
+            Tables.Add(article = new articleDataTable());
+            Tables.Add(vente_taille_coul = new vente_taille_coulDataTable());
+            Tables.Add(vente_fam_taille = new vente_fam_tailleDataTable());
+            Tables.Add(vente_article_taille = new vente_article_tailleDataTable());
+            Tables.Add(inventaire_zone_vetement = new inventaire_zone_vetementDataTable());
+            Tables.Add(elem_art_inv_zone_vet = new elem_art_inv_zone_vetDataTable());
+            Tables.Add(elem_ref_inv_zone_vet = new elem_ref_inv_zone_vetDataTable());
+            Tables.Add(vente = new venteDataTable());
+            Tables.Add(reassort1 = new reassort1DataTable());
+            Tables.Add(elem_reassort_remarque = new elem_reassort_remarqueDataTable());
+            Tables.Add(elem_reassort = new elem_reassortDataTable());
+            Tables.Add(couleur = new couleurDataTable());
+            Tables.Add(taille = new tailleDataTable());
+            Tables.Add(ref_article_prop_vet = new ref_article_prop_vetDataTable());
+            Tables.Add(recherche_vet_ref_model = new recherche_vet_ref_modelDataTable());
+            Tables.Add(elem_retouche = new elem_retoucheDataTable());
+            Tables.Add(retouche = new retoucheDataTable());
+            Tables.Add(depotage = new depotageDataTable());
+            Tables.Add(recap_depotage_article = new recap_depotage_articleDataTable());
+            Tables.Add(recap_depotage_article_taille_couleur = new recap_depotage_article_taille_couleurDataTable());
+            Tables.Add(seuil_ajout_points = new seuil_ajout_pointsDataTable());
+            Tables.Add(client_fidele = new client_fideleDataTable());
+            Tables.Add(personne_reseau = new personne_reseauDataTable());
+            Tables.Add(personne = new personneDataTable());
+            Tables.Add(param_soc_cheque_cadeau = new param_soc_cheque_cadeauDataTable());
+            Tables.Add(cheque_cadeau = new cheque_cadeauDataTable());
+        }
+    }
+}
+
+namespace BraleZo.GestionCommerciale.datasets.DataSet_vetementTableAdapters
+{
+    public partial class articleTableAdapter : ClassTableAdapter
+    {
+        public articleTableAdapter() : base("select * from article") { }
+        public int FillBy_fam(DataTable dataTable, object fam) { return Remplir(dataTable, "select * from article where art_famille=@fam", "@fam", fam); }
+    }
+    public partial class categorieTableAdapter : ClassTableAdapter { public categorieTableAdapter() : base("select * from categorie") { } }
+    public partial class cheque_cadeauTableAdapter : ClassTableAdapter
+    {
+        public cheque_cadeauTableAdapter() : base("select * from cheque_cadeau") { }
+        public int FillBy_non_retour(DataTable dataTable) { return Remplir(dataTable, "select * from cheque_cadeau where kdo_caisse_retour is null"); }
+    }
+    public partial class client_fideleTableAdapter : ClassTableAdapter { public client_fideleTableAdapter() : base("select * from client_fidele") { } }
+    public partial class couleurTableAdapter : ClassTableAdapter
+    {
+        public couleurTableAdapter() : base("select * from couleur") { }
+        public int Fill(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from couleur", "@art_id", art_id); }
+    }
+    public partial class depotageTableAdapter : ClassTableAdapter { public depotageTableAdapter() : base("select * from depotage") { } }
+    public partial class elem_art_inv_zone_vetTableAdapter : ClassTableAdapter
+    {
+        public elem_art_inv_zone_vetTableAdapter() : base("select * from elem_art_inv_zone_vet") { }
+        public int FillBy_inv(DataTable dataTable, object inventaire, object inv_id) { return Remplir(dataTable, "select * from elem_art_inv_zone_vet where eaz_inv=@inventaire and eaz_inv=@inv_id", "@inventaire", inventaire, "@inv_id", inv_id); }
+    }
+    public partial class elem_reassortTableAdapter : ClassTableAdapter
+    {
+        public elem_reassortTableAdapter() : base("select * from elem_reassort") { }
+        public int FillBy_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from elem_reassort"); }
+        public int FillBy_tous_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from elem_reassort", "@debut", debut, "@fin", fin); }
+    }
+    public partial class elem_reassort_remarqueTableAdapter : ClassTableAdapter
+    {
+        public elem_reassort_remarqueTableAdapter() : base("select * from elem_reassort_remarque") { }
+        public int FillBy_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from elem_reassort_remarque"); }
+    }
+    public partial class elem_ref_inv_zone_vetTableAdapter : ClassTableAdapter
+    {
+        public elem_ref_inv_zone_vetTableAdapter() : base("select * from elem_ref_inv_zone_vet") { }
+        public int FillBy_inv(DataTable dataTable, object inventaire, object inv_id) { return Remplir(dataTable, "select * from elem_ref_inv_zone_vet where erz_inv=@inventaire and erz_inv=@inv_id", "@inventaire", inventaire, "@inv_id", inv_id); }
+    }
+    public partial class elem_retoucheTableAdapter : ClassTableAdapter
+    {
+        public elem_retoucheTableAdapter() : base("select * from elem_retouche") { }
+        public int FillBy_retouche(DataTable dataTable, object ret_id) { return Remplir(dataTable, "select * from elem_retouche where er_retouche=@ret_id", "@ret_id", ret_id); }
+    }
+    public partial class familleTableAdapter : ClassTableAdapter { public familleTableAdapter() : base("select * from famille") { } }
+    public partial class inventaire_zone_vetementTableAdapter : ClassTableAdapter
+    {
+        public inventaire_zone_vetementTableAdapter() : base("select * from inventaire_zone_vetement") { }
+        public int FillBy_id(DataTable dataTable, object inv_id, object inventaire) { return Remplir(dataTable, "select * from inventaire_zone_vetement where izv_inventaire=@inv_id and izv_inventaire=@inventaire", "@inv_id", inv_id, "@inventaire", inventaire); }
+        public int FillBy_inv(DataTable dataTable, object inv_id) { return Remplir(dataTable, "select * from inventaire_zone_vetement where izv_inventaire=@inv_id", "@inv_id", inv_id); }
+    }
+    public partial class param_soc_cheque_cadeauTableAdapter : ClassTableAdapter { public param_soc_cheque_cadeauTableAdapter() : base("select * from param_soc_cheque_cadeau") { } }
+    public partial class personneTableAdapter : ClassTableAdapter { public personneTableAdapter() : base("select * from personne") { } }
+    public partial class personne_reseauTableAdapter : ClassTableAdapter { public personne_reseauTableAdapter() : base("select * from personne_reseau") { } }
+    public partial class reassort1TableAdapter : ClassTableAdapter
+    {
+        public reassort1TableAdapter() : base("select * from reassort", "reassort", "re_id") { }
+        public int FillBy_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from reassort where (re_valid is null or re_valid<>'O')"); }
+        public int Fill_by_tous_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from reassort where re_date>=@debut and re_date<=@fin", "@debut", debut, "@fin", fin); }
+    }
+    public partial class recap_depotage_articleTableAdapter : ClassTableAdapter
+    {
+        public recap_depotage_articleTableAdapter() : base("select * from recap_depotage_article") { }
+        public int FillBy_depotage(DataTable dataTable, object depotage) { return Remplir(dataTable, "select * from recap_depotage_article", "@depotage", depotage); }
+    }
+    public partial class recap_depotage_article_taille_couleurTableAdapter : ClassTableAdapter
+    {
+        public recap_depotage_article_taille_couleurTableAdapter() : base("select * from recap_depotage_article_taille_couleur") { }
+        public int Fill(DataTable dataTable, object depotage) { return Remplir(dataTable, "select * from recap_depotage_article_taille_couleur", "@depotage", depotage); }
+    }
+    public partial class recherche_vet_ref_modelTableAdapter : ClassTableAdapter { public recherche_vet_ref_modelTableAdapter() : base("select * from recherche_vet_ref_model") { } }
+    public partial class ref_article_prop_vetTableAdapter : ClassTableAdapter
+    {
+        public ref_article_prop_vetTableAdapter() : base("select * from ref_article_prop_vet") { }
+        public int Fill(DataTable dataTable, object art_id, object coul_id, object taille_id) { return Remplir(dataTable, "select * from ref_article_prop_vet", "@art_id", art_id, "@coul_id", coul_id, "@taille_id", taille_id); }
+    }
+    public partial class retoucheTableAdapter : ClassTableAdapter { public retoucheTableAdapter() : base("select * from retouche") { } }
+    public partial class seuil_ajout_pointsTableAdapter : ClassTableAdapter { public seuil_ajout_pointsTableAdapter() : base("select * from seuil_ajout_points", "seuil_ajout_points", "seuil_ajout_points_id") { } }
+    public partial class sous_familleTableAdapter : ClassTableAdapter { public sous_familleTableAdapter() : base("select * from sous_famille") { } }
+    public partial class tailleTableAdapter : ClassTableAdapter
+    {
+        public tailleTableAdapter() : base("select * from taille") { }
+        public int Fill(DataTable dataTable, object art_id, object coul) { return Remplir(dataTable, "select * from taille", "@art_id", art_id, "@coul", coul); }
+    }
+    public partial class venteTableAdapter : ClassTableAdapter
+    {
+        public venteTableAdapter() : base("select * from vente") { }
+        public int FillBy_art_date(DataTable dataTable, object art_id, object debut, object fin) { return Remplir(dataTable, "select * from vente where v_art=@art_id and v_date>=@debut and v_date<=@fin", "@art_id", art_id, "@debut", debut, "@fin", fin); }
+    }
+    public partial class vente_fam_tailleTableAdapter : ClassTableAdapter
+    {
+        public vente_fam_tailleTableAdapter() : base("select * from vente_fam_taille") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from vente_fam_taille", "@debut", debut, "@fin", fin); }
+    }
+    public partial class vente_fam_taille_coulTableAdapter : ClassTableAdapter
+    {
+        public vente_fam_taille_coulTableAdapter() : base("select * from vente_fam_taille_coul") { }
+        public int Fillby_taille_coul(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from vente_fam_taille_coul", "@debut", debut, "@fin", fin); }
+    }
+    public partial class vente_taille_coulTableAdapter : ClassTableAdapter
+    {
+        public vente_taille_coulTableAdapter() : base("select * from vente_taille_coul") { }
+        public int Fillby_famille_date(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, "select * from vente_taille_coul", "@debut", debut, "@fin", fin, "@fam", fam); }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Data;
+
+namespace BraleZo.GestionCommerciale.datasets
+{
+    /// <summary>
+    /// DataSet typé carbu_DataSet : les tables que le code remplit.
+    /// </summary>
+    public partial class carbu_DataSet : DataSet
+    {
+        public partial class stock_carbuDataTable : DataTable { public stock_carbuDataTable() : base("stock_carbu") { } }
+        public partial class prix_carbuDataTable : DataTable { public prix_carbuDataTable() : base("prix_carbu") { } }
+        public partial class cuveDataTable : DataTable { public cuveDataTable() : base("cuve") { } }
+        public partial class qte_caisseDataTable : DataTable { public qte_caisseDataTable() : base("qte_caisse") { } }
+
+        public stock_carbuDataTable stock_carbu { get; private set; }
+        public prix_carbuDataTable prix_carbu { get; private set; }
+        public cuveDataTable cuve { get; private set; }
+        public qte_caisseDataTable qte_caisse { get; private set; }
+
+        public carbu_DataSet()
+        {
+            DataSetName = "carbu_DataSet";
+            Tables.Add(stock_carbu = new stock_carbuDataTable());
+            Tables.Add(prix_carbu = new prix_carbuDataTable());
+            Tables.Add(cuve = new cuveDataTable());
+            Tables.Add(qte_caisse = new qte_caisseDataTable());
+        }
+    }
+}
+
+namespace BraleZo.GestionCommerciale.datasets.carbu_DataSetTableAdapters
+{
+    public partial class cuveTableAdapter : ClassTableAdapter { public cuveTableAdapter() : base("select * from cuve") { } }
+    public partial class prix_carbuTableAdapter : ClassTableAdapter
+    {
+        public prix_carbuTableAdapter() : base("select * from prix_carbu") { }
+        public int FillBy_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select * from prix_carbu", "@p1", p1); }
+    }
+    public partial class qte_caisseTableAdapter : ClassTableAdapter
+    {
+        public qte_caisseTableAdapter() : base("select * from qte_caisse") { }
+        public object qte_caisse(object art_id, object caisse) { return Scalaire("select sum(v_qte) from vente where v_art=@art_id and v_caisse=@caisse", "@art_id", art_id, "@caisse", caisse); }
+        public object qte_sous_caisse(object art_id, object caisse, object sous_caisse) { return Scalaire("select sum(v_qte) from vente where v_art=@art_id and v_caisse=@caisse and v_sous_caisse=@sous_caisse", "@art_id", art_id, "@caisse", caisse, "@sous_caisse", sous_caisse); }
+    }
+    public partial class stock_carbuTableAdapter : ClassTableAdapter
+    {
+        public stock_carbuTableAdapter() : base("select * from stock_carbu") { }
+        public int FillBycaissearrete(DataTable dataTable) { return Remplir(dataTable, "select * from stock_carbu"); }
+    }
+}

@@ -1,0 +1,287 @@
+using System;
+using System.Data;
+
+namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
+{
+    // Requêtes des TableAdapters de gestion_comm que le code appelle, sur les tables du schéma livré.
+    public partial class Bon_livraisonTableAdapter
+    {
+        public int FillBy_bon(DataTable dataTable, object id_doc) { return Remplir(dataTable, "select * from bon_livraison", "@id_doc", id_doc); }
+        public int Fill_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from bon_livraison"); }
+    }
+    public partial class DateControleStockTableAdapter : ClassTableAdapter
+    {
+        public DateControleStockTableAdapter() : base("select * from datecontrolestock") { }
+        public int FillByActif(DataTable dataTable) { return Remplir(dataTable, "select * from datecontrolestock"); }
+    }
+    public partial class Ordre_reparationTableAdapter : ClassTableAdapter
+    {
+        public Ordre_reparationTableAdapter() : base("select * from ordre_reparation") { }
+        public int FillBy_non_fac(DataTable dataTable) { return Remplir(dataTable, "select * from ordre_reparation"); }
+    }
+    public partial class articleTableAdapter
+    {
+        public int FillByActif(DataTable dataTable) { return Remplir(dataTable, "select * from article where art_actif='O'"); }
+        public int FillByart_lot_sans_elem(DataTable dataTable) { return Remplir(dataTable, "select * from article"); }
+    }
+    public partial class bon_liv_non_facTableAdapter : ClassTableAdapter
+    {
+        public bon_liv_non_facTableAdapter() : base("select * from bon_liv_non_fac") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_non_fac", "@caisse", caisse); }
+        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_non_fac", "@cli", cli, "@caisse", caisse); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_non_fac", "@debut", debut); }
+        public int FillByDateCli(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_non_fac", "@cli", cli, "@debut", debut); }
+    }
+    public partial class bon_liv_vente1TableAdapter : ClassTableAdapter
+    {
+        public bon_liv_vente1TableAdapter() : base("select * from bon_liv_vente") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente", "@caisse", caisse); }
+        public int FillByCaisseCLI(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente where blv_cli=@cli", "@cli", cli, "@caisse", caisse); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente", "@debut", debut); }
+        public int FillByDateCli(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente where blv_cli=@cli", "@cli", cli, "@debut", debut); }
+    }
+    public partial class bon_liv_venteTableAdapter
+    {
+        public int FillBy_non_fac_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select * from bon_liv_vente where blv_fac is null", "@p1", p1); }
+    }
+    public partial class caisseTableAdapter
+    {
+        public int Fillcaisseprec(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from caisse", "@caisse", caisse); }
+        public int Fillnonclot(DataTable dataTable) { return Remplir(dataTable, "select * from caisse where (cais_arrete is null or cais_arrete<>'O')"); }
+    }
+    public partial class cheque_encaissTableAdapter
+    {
+        public int FillBy_cheq_cli_non_encaiss(DataTable dataTable) { return Remplir(dataTable, "select * from cheque_encaiss where (ch_encaiss is null or ch_encaiss<>'O')"); }
+        public int FillBynonEncaissDateAgence(DataTable dataTable, object jourportefeuille, object ag_id) { return Remplir(dataTable, "select * from cheque_encaiss", "@jourportefeuille", jourportefeuille, "@ag_id", ag_id); }
+        public int FillBynon_encaiss(DataTable dataTable) { return Remplir(dataTable, "select * from cheque_encaiss where (ch_encaiss is null or ch_encaiss<>'O')"); }
+        public int Fill_cheq_cli(DataTable dataTable) { return Remplir(dataTable, "select * from cheque_encaiss"); }
+        public int Fillnon_encaiss_date(DataTable dataTable, object jourportefeuille) { return Remplir(dataTable, "select * from cheque_encaiss where (ch_encaiss is null or ch_encaiss<>'O')", "@jourportefeuille", jourportefeuille); }
+    }
+    public partial class client_blTableAdapter : ClassTableAdapter
+    {
+        public client_blTableAdapter() : base("select * from client_bl") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from client_bl", "@caisse", caisse); }
+        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from client_bl", "@cli", cli, "@caisse", caisse); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from client_bl", "@debut", debut); }
+        public int FillByDateCLI(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from client_bl", "@cli", cli, "@debut", debut); }
+    }
+    public partial class client_credit_soldeTableAdapter
+    {
+        public int FillBy_fact_imm(DataTable dataTable) { return Remplir(dataTable, "select * from client_credit_solde"); }
+    }
+    public partial class dispatchTableAdapter
+    {
+        public int Fill_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from dispatch where (d_valid is null or d_valid<>'O')"); }
+    }
+    public partial class ecriture_comptableTableAdapter
+    {
+        public object solde_compte(object poste) { return Scalaire("select sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end) from ecriture_comptable where ec_poste=@poste", "@poste", poste); }
+    }
+    public partial class elem_achatTableAdapter
+    {
+        public int FillBy_non_valid_import(DataTable dataTable) { return Remplir(dataTable, "select * from elem_achat"); }
+        public int FillByfac(DataTable dataTable, object fac_id) { return Remplir(dataTable, "select * from elem_achat where ea_fac=@fac_id and ea_fac is not null", "@fac_id", fac_id); }
+        public int Fill_ea_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from elem_achat"); }
+    }
+    public partial class elem_bonTableAdapter
+    {
+        public int FillBy_bon(DataTable dataTable, object doc_id) { return Remplir(dataTable, "select * from elem_bon", "@doc_id", doc_id); }
+        public int FillBy_fac_id(DataTable dataTable, object doc_id) { return Remplir(dataTable, "select * from elem_bon", "@doc_id", doc_id); }
+        public int Fill_eb_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from elem_bon"); }
+    }
+    public partial class elem_dispatchTableAdapter
+    {
+        public int Fill_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from elem_dispatch"); }
+    }
+    public partial class elem_fac_vente_editTableAdapter : ClassTableAdapter
+    {
+        public elem_fac_vente_editTableAdapter() : base("select * from elem_fac_vente_edit") { }
+        public int FillByBonCommande(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from elem_fac_vente_edit", "@num_fac", num_fac); }
+        public int FillBy_bl_num(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from elem_fac_vente_edit", "@num_fac", num_fac); }
+        public int FillBy_devis_id(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from elem_fac_vente_edit", "@num_fac", num_fac); }
+        public int Fill_by_fac_num(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from elem_fac_vente_edit", "@num_fac", num_fac); }
+    }
+    public partial class elem_inventaireTableAdapter
+    {
+        public int FillBy_inventaire(DataTable dataTable, object inv_id) { return Remplir(dataTable, "select * from elem_inventaire", "@inv_id", inv_id); }
+    }
+    public partial class facture_achatTableAdapter
+    {
+        public int FillBy_fac_id(DataTable dataTable, object fac_id) { return Remplir(dataTable, "select * from facture_achat where fa_ref_fac=@fac_id and fa_ref_fac='O'", "@fac_id", fac_id); }
+        public int FillBy_non_valid_import(DataTable dataTable) { return Remplir(dataTable, "select * from facture_achat"); }
+        public int FillByfac_rapp_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from facture_achat where fa_ref_fac='O'"); }
+        public int Fill_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from facture_achat"); }
+    }
+    public partial class familleTableAdapter
+    {
+        public int FillBy_actif_non_compte_soc(DataTable dataTable) { return Remplir(dataTable, "select * from famille where fam_actif='O'"); }
+    }
+    public partial class fournisseurTableAdapter
+    {
+        public int FillBy(DataTable dataTable) { return Remplir(dataTable, "select * from fournisseur"); }
+        public int FillByActif(DataTable dataTable) { return Remplir(dataTable, "select * from fournisseur where fourn_actif='O'"); }
+    }
+    public partial class image_articleTableAdapter : ClassTableAdapter { public image_articleTableAdapter() : base("select * from image_article") { } }
+    public partial class indice_CARBURANTTableAdapter
+    {
+        public int FillBy_max_indice_inferieur(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from indice_carburant where ic_caisse=@caisse", "@caisse", caisse); }
+        public int FillBycaisse(DataTable dataTable, object last_caisse) { return Remplir(dataTable, "select * from indice_carburant", "@last_caisse", last_caisse); }
+        public object moyenne() { return Scalaire("select avg(ic_index2) from indice_carburant"); }
+    }
+    public partial class indice_CARBURANT_sous_caisseTableAdapter : ClassTableAdapter
+    {
+        public indice_CARBURANT_sous_caisseTableAdapter() : base("select * from indice_carburant_sous_caisse") { }
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from indice_carburant_sous_caisse where icsc_caisse=@caisse", "@caisse", caisse); }
+        public int FillBycaisse_sous_caisse(DataTable dataTable, object caisse, object sous_caisse) { return Remplir(dataTable, "select * from indice_carburant_sous_caisse where icsc_caisse=@caisse and icsc_sous_caisse=@sous_caisse", "@caisse", caisse, "@sous_caisse", sous_caisse); }
+    }
+    public partial class inventaireTableAdapter
+    {
+        public int FillBy_inv_manuel_non_traite(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire"); }
+        public int FillBy_traite(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire"); }
+    }
+    public partial class liste_bl_facTableAdapter
+    {
+        public int FillByFacVenteSupEgalDate(DataTable dataTable, object d, object f) { return Remplir(dataTable, "select * from liste_bl_fac", "@d", d, "@f", f); }
+        public int FillByFacVenteSupEgalDateNom(DataTable dataTable, object debut, object date_fin, object cli) { return Remplir(dataTable, "select * from liste_bl_fac", "@debut", debut, "@date_fin", date_fin, "@cli", cli); }
+        public int FillByToutPeriode(DataTable dataTable, object d, object f) { return Remplir(dataTable, "select * from liste_bl_fac", "@d", d, "@f", f); }
+        public int FillByToutPeriodeNom(DataTable dataTable, object debut, object date_fin, object cli) { return Remplir(dataTable, "select * from liste_bl_fac", "@debut", debut, "@date_fin", date_fin, "@cli", cli); }
+        public int FillBy_fac_vente(DataTable dataTable) { return Remplir(dataTable, "select * from liste_bl_fac"); }
+        public int FillBy_sans_ecr_cli(DataTable dataTable) { return Remplir(dataTable, "select * from liste_bl_fac"); }
+        public int FillBy_sans_ecr_cli_nom_date_numfac(DataTable dataTable, object cli, object debut, object date_fin, object n_fac_deb, object n_fac_fin) { return Remplir(dataTable, "select * from liste_bl_fac", "@cli", cli, "@debut", debut, "@date_fin", date_fin, "@n_fac_deb", n_fac_deb, "@n_fac_fin", n_fac_fin); }
+    }
+    public partial class mode_reglementTableAdapter
+    {
+        public int FillByActifNiveau(DataTable dataTable, object niveau) { return Remplir(dataTable, "select * from mode_reglement where mr_niveau=@niveau", "@niveau", niveau); }
+    }
+    public partial class mvt_caisseTableAdapter
+    {
+        public int FillBycaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from mvt_caisse where mc_caisse=@caisse", "@caisse", caisse); }
+    }
+    public partial class prix_venteTableAdapter : ClassTableAdapter
+    {
+        public prix_venteTableAdapter() : base("select * from prix_vente") { }
+        public int FillBy(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from prix_vente where pv_art=@art_id", "@art_id", art_id); }
+        public int FillBy_sup_date(DataTable dataTable, object today) { return Remplir(dataTable, "select * from prix_vente", "@today", today); }
+    }
+    public partial class rech_art_refTableAdapter : ClassTableAdapter { public rech_art_refTableAdapter() : base("select * from rech_art_ref") { } }
+    public partial class ref_articleTableAdapter
+    {
+        public int FillBy_ardp(DataTable dataTable) { return Remplir(dataTable, "select * from ref_article"); }
+        public int FillBy_famille(DataTable dataTable, object fam_id) { return Remplir(dataTable, "select * from ref_article", "@fam_id", fam_id); }
+        public int FillBy_produit(DataTable dataTable) { return Remplir(dataTable, "select * from ref_article"); }
+    }
+    public partial class regionTableAdapter : ClassTableAdapter { public regionTableAdapter() : base("select * from region") { } }
+    public partial class reglementTableAdapter
+    {
+        public int FillByPeriode(DataTable dataTable, object jour, object fin) { return Remplir(dataTable, "select * from reglement where regl_date<=@jour", "@jour", jour, "@fin", fin); }
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from reglement where regl_caisse=@caisse", "@caisse", caisse); }
+        public int Fill_reg_cli(DataTable dataTable) { return Remplir(dataTable, "select * from reglement"); }
+    }
+    public partial class remise_clientTableAdapter
+    {
+        public int FillBy_today(DataTable dataTable) { return Remplir(dataTable, "select * from remise_client"); }
+    }
+    public partial class remise_en_cuveTableAdapter : ClassTableAdapter { public remise_en_cuveTableAdapter() : base("select * from remise_en_cuve") { } }
+    public partial class sous_caisseTableAdapter
+    {
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from sous_caisse where sc_caisse=@caisse", "@caisse", caisse); }
+    }
+    public partial class stock_minTableAdapter : ClassTableAdapter { public stock_minTableAdapter() : base("select * from stock_min") { } }
+    public partial class suivi_articleTableAdapter : ClassTableAdapter
+    {
+        public suivi_articleTableAdapter() : base("select * from suivi_article") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from suivi_article where suiv_art_caisse=@caisse", "@caisse", caisse); }
+        public object ScalarQuery_qte_article_a_controler() { return Scalaire("select count(*) from article where art_controler='O'"); }
+    }
+    public partial class transaction_tag_melverioTableAdapter : ClassTableAdapter
+    {
+        public transaction_tag_melverioTableAdapter() : base("select * from transaction_tag_melverio") { }
+        public int FillByPeriode(DataTable dataTable, object jour, object fin) { return Remplir(dataTable, "select * from transaction_tag_melverio where ttt_date<=@jour", "@jour", jour, "@fin", fin); }
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from transaction_tag_melverio where ttt_caisse_bralezo_id=@caisse", "@caisse", caisse); }
+    }
+    public partial class veh_marqueTableAdapter : ClassTableAdapter { public veh_marqueTableAdapter() : base("select * from veh_marque", "veh_marque", "vm_id") { } }
+    public partial class veh_modeleTableAdapter : ClassTableAdapter { public veh_modeleTableAdapter() : base("select * from veh_modele", "veh_modele", "vmo_id") { } }
+    public partial class veh_typeTableAdapter : ClassTableAdapter { public veh_typeTableAdapter() : base("select * from veh_type") { } }
+    public partial class vehicule_cliTableAdapter : ClassTableAdapter
+    {
+        public vehicule_cliTableAdapter() : base("select * from vehicule_cli") { }
+        public int FillBy_vehic(DataTable dataTable, object veh_id) { return Remplir(dataTable, "select * from vehicule_cli", "@veh_id", veh_id); }
+    }
+    public partial class vente1TableAdapter : ClassTableAdapter
+    {
+        public vente1TableAdapter() : base("select * from vente") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@caisse", caisse); }
+        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@cli", cli, "@caisse", caisse); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from vente", "@debut", debut); }
+        public int FillByDateCli(DataTable dataTable, object debut, object cli) { return Remplir(dataTable, "select * from vente", "@debut", debut, "@cli", cli); }
+    }
+    public partial class venteTableAdapter
+    {
+        public int FillBy_modp_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@caisse", caisse); }
+        public int FillBycaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@caisse", caisse); }
+        public int FillByheur(DataTable dataTable, object caisse_jour) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse_jour", "@caisse_jour", caisse_jour); }
+        public int Fillby_famille_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@caisse", caisse); }
+        public int Fillfacbl(DataTable dataTable) { return Remplir(dataTable, "select * from vente"); }
+    }
+    public partial class vente_articleTableAdapter : ClassTableAdapter
+    {
+        public vente_articleTableAdapter() : base("select * from vente_article") { }
+        public int Fill(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin); }
+        public int FillByPuaht(DataTable dataTable, object deprdvpp, object fin) { return Remplir(dataTable, "select * from vente_article", "@deprdvpp", deprdvpp, "@fin", fin); }
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente_article", "@caisse", caisse); }
+        public int FillBy_caisse_agence(DataTable dataTable, object d, object f, object caisse) { return Remplir(dataTable, "select * from vente_article", "@d", d, "@f", f, "@caisse", caisse); }
+        public int FillBy_caisse_sous_caisse(DataTable dataTable, object sous_caisse, object caisse) { return Remplir(dataTable, "select * from vente_article", "@sous_caisse", sous_caisse, "@caisse", caisse); }
+        public int FillBy_caissier_periode(DataTable dataTable, object util, object deb, object fin) { return Remplir(dataTable, "select * from vente_article", "@util", util, "@deb", deb, "@fin", fin); }
+        public int FillBy_cli_fac(DataTable dataTable, object cli, object deb, object fin) { return Remplir(dataTable, "select * from vente_article", "@cli", cli, "@deb", deb, "@fin", fin); }
+        public int FillBy_cpt_soc(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin); }
+        public int FillBy_date_caisse_agence(DataTable dataTable, object deb, object fin, object d, object f) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin, "@d", d, "@f", f); }
+        public int FillBy_date_famille_agence(DataTable dataTable, object ag1, object ag2, object fam, object debut, object fin) { return Remplir(dataTable, "select * from vente_article", "@ag1", ag1, "@ag2", ag2, "@fam", fam, "@debut", debut, "@fin", fin); }
+        public int FillBy_heure_agence(DataTable dataTable, object deb, object fin, object caisse_max, object caisse_min) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin, "@caisse_max", caisse_max, "@caisse_min", caisse_min); }
+        public int FillBy_heure_vente(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin); }
+        public int FillBy_heure_vente_cot_soc(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin); }
+        public int FillBy_v_agence_caisse(DataTable dataTable, object agence, object caisse) { return Remplir(dataTable, "select * from vente_article", "@agence", agence, "@caisse", caisse); }
+        public int FillBy_v_agence_heure(DataTable dataTable, object deb, object fin, object agence) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin, "@agence", agence); }
+        public int FillBy_v_caisse_date_caisse(DataTable dataTable, object deb, object fin, object agence) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin, "@agence", agence); }
+    }
+    public partial class vente_article_tailleTableAdapter : ClassTableAdapter
+    {
+        public vente_article_tailleTableAdapter() : base("select * from vente_article_taille") { }
+        public int Fill(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, "select * from vente_article_taille", "@debut", debut, "@fin", fin, "@fam", fam); }
+    }
+    public partial class vente_familleTableAdapter : ClassTableAdapter
+    {
+        public vente_familleTableAdapter() : base("select * from vente_famille") { }
+        public int Fill(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@deb", deb, "@fin", fin); }
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente_famille", "@caisse", caisse); }
+        public int FillBy_caisse_agence(DataTable dataTable, object d, object f, object caisse) { return Remplir(dataTable, "select * from vente_famille", "@d", d, "@f", f, "@caisse", caisse); }
+        public int FillBy_caisse_sous_caisse(DataTable dataTable, object sous_caisse, object caisse) { return Remplir(dataTable, "select * from vente_famille", "@sous_caisse", sous_caisse, "@caisse", caisse); }
+        public int FillBy_caissier_periode(DataTable dataTable, object util, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@util", util, "@deb", deb, "@fin", fin); }
+        public int FillBy_cli_fac(DataTable dataTable, object cli, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@cli", cli, "@deb", deb, "@fin", fin); }
+        public int FillBy_cpt_soc(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@deb", deb, "@fin", fin); }
+        public int FillBy_date_caisse_agence(DataTable dataTable, object d, object f, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@d", d, "@f", f, "@deb", deb, "@fin", fin); }
+        public int FillBy_heure_agence(DataTable dataTable, object deb, object fin, object caisse_max, object caisse_min) { return Remplir(dataTable, "select * from vente_famille", "@deb", deb, "@fin", fin, "@caisse_max", caisse_max, "@caisse_min", caisse_min); }
+        public int FillBy_heure_vente(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@deb", deb, "@fin", fin); }
+        public int FillBy_heure_vente_cpt_soc(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@deb", deb, "@fin", fin); }
+        public int FillBy_v_agence_caisse(DataTable dataTable, object agence, object caisse) { return Remplir(dataTable, "select * from vente_famille", "@agence", agence, "@caisse", caisse); }
+        public int FillBy_v_agence_date_caisse(DataTable dataTable, object agence, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@agence", agence, "@deb", deb, "@fin", fin); }
+        public int FillBy_v_agence_heure(DataTable dataTable, object deb, object fin, object agence) { return Remplir(dataTable, "select * from vente_famille", "@deb", deb, "@fin", fin, "@agence", agence); }
+    }
+    public partial class vente_famille_groupeTableAdapter : ClassTableAdapter
+    {
+        public vente_famille_groupeTableAdapter() : base("select * from vente_famille_groupe") { }
+        public int Fill(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille_groupe", "@deb", deb, "@fin", fin); }
+        public int FillBy_date_caisse_agence(DataTable dataTable, object caisse_max, object caisse_min, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille_groupe", "@caisse_max", caisse_max, "@caisse_min", caisse_min, "@deb", deb, "@fin", fin); }
+    }
+    public partial class vente_groupeTableAdapter : ClassTableAdapter
+    {
+        public vente_groupeTableAdapter() : base("select * from vente_groupe") { }
+        public int Fill(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_groupe", "@deb", deb, "@fin", fin); }
+        public int FillBy_date_caisse_agence(DataTable dataTable, object caisse_max, object caisse_min, object deb, object fin) { return Remplir(dataTable, "select * from vente_groupe", "@caisse_max", caisse_max, "@caisse_min", caisse_min, "@deb", deb, "@fin", fin); }
+    }
+    public partial class vente_vetementTableAdapter
+    {
+        public int FillByClientPeriode(DataTable dataTable, object cli, object jour, object fin) { return Remplir(dataTable, "select * from vente_vetement", "@cli", cli, "@jour", jour, "@fin", fin); }
+        public int FillByPeriode(DataTable dataTable, object today, object p2) { return Remplir(dataTable, "select * from vente_vetement", "@today", today, "@p2", p2); }
+        public int FillBycaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente_vetement", "@caisse", caisse); }
+    }
+}
