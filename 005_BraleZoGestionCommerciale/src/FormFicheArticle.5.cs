@@ -21,7 +21,6 @@ using System.Timers;
 using BraleZo.GestionCommerciale.Classes.Fichiers;
 using BraleZo.GestionCommerciale.Classes.SuiviFabrication;
 using BraleZo.GestionCommerciale.Classes.Ecom;
-using BraleZo.GestionCommerciale.datasets.gestion_commercialeDataSetTableAdapters;
 using BraleZo.GestionCommerciale.stocks.piece_detachees;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using BraleZo.GestionCommerciale.datasets.gestion_commercialeDataSetTableAdapters;
 using System.Data.SqlClient;
 using BraleZo.RecupErreur;
 using BraleZo.GestionCommerciale;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.OleDb;
 using BraleZo.ComptaPaye;
 using System.Data.Common;
-using BraleZo.GestionCommerciale.gestion_commDataSetTableAdapters;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.BD;
 using BraleZo.Utilisateur;

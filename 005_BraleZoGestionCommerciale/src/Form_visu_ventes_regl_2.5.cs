@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.gestion_comm20dataSetTableAdapters;
 
 using BraleZo.GestionCommerciale.logistique.famille;
 using BraleZo.GestionCommerciale.logistique.frac;

@@ -14,7 +14,6 @@ using BraleZo.GestionCommerciale.caisse.devis;
 using BraleZo.GestionCommerciale.caisse.encours;
 using BraleZo.GestionCommerciale.caisse.escompte;
 using BraleZo.GestionCommerciale.caisse.ventes;
-using BraleZo.GestionCommerciale.datasets.gestion_commercialeDataSetTableAdapters;
 using BraleZo.GestionCommerciale.fidelite;
 using BraleZo.GestionCommerciale.frmreception;
 using BraleZo.GestionCommerciale.frmventes;

@@ -15,7 +15,6 @@ using System.Management;
 using BraleZo.GestionCommerciale.datasets;
 using WacomSignature;
 using WacomSignature.Data;
-using BraleZo.GestionCommerciale.gestion_commercialeDataSetTableAdapters;
 using System.Linq;
 using BraleZo.Printings;
 using Zen.Barcode;

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using BraleZo.BD;
 
 namespace BraleZo.GestionCommerciale.datasets
@@ -15,6 +16,14 @@ namespace BraleZo.GestionCommerciale.datasets
         private readonly string[] cles;
 
         public bool ClearBeforeFill { get; set; }
+
+        /// <summary>
+        /// Connexion et transaction de l'appelant : quand elles sont données, l'adapter s'en sert
+        /// au lieu d'ouvrir la base courante.
+        /// </summary>
+        public SqlConnection Connection { get; set; }
+
+        public SqlTransaction Transaction { get; set; }
 
         protected ClassTableAdapter(string requete)
         {
@@ -43,12 +52,25 @@ namespace BraleZo.GestionCommerciale.datasets
         {
             if (ClearBeforeFill)
                 dataTable.Clear();
+            if (Connection != null)
+                return new SqlDataAdapter(Commande(sql, parametres)).Fill(dataTable);
             ClassBD bd = NouvelleBD();
             bd.Cmd.CommandText = sql;
             for (int i = 0; i + 1 < parametres.Length; i += 2)
                 bd.AjouterParam((string)parametres[i], parametres[i + 1] ?? DBNull.Value);
             bd.DataAdapter.SelectCommand = bd.Cmd;
             return bd.DataAdapter.Fill(dataTable);
+        }
+
+        /// <summary>
+        /// Commande sur la connexion et dans la transaction de l'appelant.
+        /// </summary>
+        private SqlCommand Commande(string sql, object[] parametres)
+        {
+            SqlCommand cmd = new SqlCommand(sql, Connection, Transaction);
+            for (int i = 0; i + 1 < parametres.Length; i += 2)
+                cmd.Parameters.AddWithValue((string)parametres[i], parametres[i + 1] ?? DBNull.Value);
+            return cmd;
         }
 
         public virtual int Fill(DataTable dataTable)
@@ -61,6 +83,20 @@ namespace BraleZo.GestionCommerciale.datasets
         /// </summary>
         protected object Scalaire(string sql, params object[] parametres)
         {
+            if (Connection != null)
+            {
+                bool ouvrir = Connection.State != ConnectionState.Open;
+                if (ouvrir) Connection.Open();
+                try
+                {
+                    object r = Commande(sql, parametres).ExecuteScalar();
+                    return r == DBNull.Value ? null : r;
+                }
+                finally
+                {
+                    if (ouvrir) Connection.Close();
+                }
+            }
             ClassBD bd = NouvelleBD();
             bd.Cmd.CommandText = sql;
             for (int i = 0; i + 1 < parametres.Length; i += 2)

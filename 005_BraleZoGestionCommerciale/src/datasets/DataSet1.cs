@@ -8,31 +8,31 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet1 : DataSet
     {
-        public partial class equivalenceDataTable : DataTable { public equivalenceDataTable() : base("equivalence") { } }
-        public partial class prix_miniDataTable : DataTable { public prix_miniDataTable() : base("prix_mini") { } }
-        public partial class facture_venteDataTable : DataTable { public facture_venteDataTable() : base("facture_vente") { } }
-        public partial class visu_venteDataTable : DataTable { public visu_venteDataTable() : base("visu_vente") { } }
-        public partial class visu_reglDataTable : DataTable { public visu_reglDataTable() : base("visu_regl") { } }
-        public partial class remarque_venteDataTable : DataTable { public remarque_venteDataTable() : base("remarque_vente") { } }
-        public partial class commentaire_facDataTable : DataTable { public commentaire_facDataTable() : base("commentaire_fac") { } }
-        public partial class vendeurDataTable : DataTable { public vendeurDataTable() : base("vendeur") { } }
-        public partial class vente_stock_facDataTable : DataTable { public vente_stock_facDataTable() : base("vente_stock_fac") { } }
-        public partial class fac_a_livrerDataTable : DataTable { public fac_a_livrerDataTable() : base("fac_a_livrer") { } }
-        public partial class agenceDataTable : DataTable { public agenceDataTable() : base("agence") { } }
-        public partial class fac_vente_depotDataTable : DataTable { public fac_vente_depotDataTable() : base("fac_vente_depot") { } }
-        public partial class venteDataTable : DataTable { public venteDataTable() : base("vente") { } }
-        public partial class rech_art_meubleDataTable : DataTable { public rech_art_meubleDataTable() : base("rech_art_meuble") { } }
-        public partial class stock_articleDataTable : DataTable { public stock_articleDataTable() : base("stock_article") { } }
-        public partial class stock_manuel_articleDataTable : DataTable { public stock_manuel_articleDataTable() : base("stock_manuel_article") { } }
-        public partial class liste_nvo_articleDataTable : DataTable { public liste_nvo_articleDataTable() : base("liste_nvo_article") { } }
-        public partial class TVADataTable : DataTable { public TVADataTable() : base("TVA") { } }
-        public partial class prix_vente_agenceDataTable : DataTable { public prix_vente_agenceDataTable() : base("prix_vente_agence") { } }
-        public partial class facture_importDataTable : DataTable { public facture_importDataTable() : base("facture_import") { } }
-        public partial class fourn_importDataTable : DataTable { public fourn_importDataTable() : base("fourn_import") { } }
-        public partial class DEVISDataTable : DataTable { public DEVISDataTable() : base("DEVIS") { } }
-        public partial class heure_venteDataTable : DataTable { public heure_venteDataTable() : base("heure_vente") { } }
-        public partial class reglementDataTable : DataTable { public reglementDataTable() : base("reglement") { } }
-        public partial class stock_article_extDataTable : DataTable { public stock_article_extDataTable() : base("stock_article_ext") { } }
+        public partial class equivalenceDataTable : ClassDataTable { public equivalenceDataTable() : base("equivalence") { } }
+        public partial class prix_miniDataTable : ClassDataTable { public prix_miniDataTable() : base("prix_mini") { } }
+        public partial class facture_venteDataTable : ClassDataTable { public facture_venteDataTable() : base("facture_vente") { } }
+        public partial class visu_venteDataTable : ClassDataTable { public visu_venteDataTable() : base("visu_vente") { } }
+        public partial class visu_reglDataTable : ClassDataTable { public visu_reglDataTable() : base("visu_regl") { } }
+        public partial class remarque_venteDataTable : ClassDataTable { public remarque_venteDataTable() : base("remarque_vente") { } }
+        public partial class commentaire_facDataTable : ClassDataTable { public commentaire_facDataTable() : base("commentaire_fac") { } }
+        public partial class vendeurDataTable : ClassDataTable { public vendeurDataTable() : base("vendeur") { } }
+        public partial class vente_stock_facDataTable : ClassDataTable { public vente_stock_facDataTable() : base("vente_stock_fac") { } }
+        public partial class fac_a_livrerDataTable : ClassDataTable { public fac_a_livrerDataTable() : base("fac_a_livrer") { } }
+        public partial class agenceDataTable : ClassDataTable { public agenceDataTable() : base("agence") { } }
+        public partial class fac_vente_depotDataTable : ClassDataTable { public fac_vente_depotDataTable() : base("fac_vente_depot") { } }
+        public partial class venteDataTable : ClassDataTable { public venteDataTable() : base("vente") { } }
+        public partial class rech_art_meubleDataTable : ClassDataTable { public rech_art_meubleDataTable() : base("rech_art_meuble") { } }
+        public partial class stock_articleDataTable : ClassDataTable { public stock_articleDataTable() : base("stock_article") { } }
+        public partial class stock_manuel_articleDataTable : ClassDataTable { public stock_manuel_articleDataTable() : base("stock_manuel_article") { } }
+        public partial class liste_nvo_articleDataTable : ClassDataTable { public liste_nvo_articleDataTable() : base("liste_nvo_article") { } }
+        public partial class TVADataTable : ClassDataTable { public TVADataTable() : base("TVA") { } }
+        public partial class prix_vente_agenceDataTable : ClassDataTable { public prix_vente_agenceDataTable() : base("prix_vente_agence") { } }
+        public partial class facture_importDataTable : ClassDataTable { public facture_importDataTable() : base("facture_import") { } }
+        public partial class fourn_importDataTable : ClassDataTable { public fourn_importDataTable() : base("fourn_import") { } }
+        public partial class DEVISDataTable : ClassDataTable { public DEVISDataTable() : base("DEVIS") { } }
+        public partial class heure_venteDataTable : ClassDataTable { public heure_venteDataTable() : base("heure_vente") { } }
+        public partial class reglementDataTable : ClassDataTable { public reglementDataTable() : base("reglement") { } }
+        public partial class stock_article_extDataTable : ClassDataTable { public stock_article_extDataTable() : base("stock_article_ext") { } }
 
         public equivalenceDataTable equivalence { get; private set; }
         public prix_miniDataTable prix_mini { get; private set; }

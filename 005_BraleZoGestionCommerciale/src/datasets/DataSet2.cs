@@ -8,19 +8,19 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet2 : DataSet
     {
-        public partial class prix_vente_agenceDataTable : DataTable { public prix_vente_agenceDataTable() : base("prix_vente_agence") { } }
-        public partial class rayonDataTable : DataTable { public rayonDataTable() : base("rayon") { } }
-        public partial class sous_rayonDataTable : DataTable { public sous_rayonDataTable() : base("sous_rayon") { } }
-        public partial class prix_fournDataTable : DataTable { public prix_fournDataTable() : base("prix_fourn") { } }
-        public partial class client_creditDataTable : DataTable { public client_creditDataTable() : base("client_credit") { } }
-        public partial class rayons_articlesDataTable : DataTable { public rayons_articlesDataTable() : base("rayons_articles") { } }
-        public partial class elem_bonDataTable : DataTable { public elem_bonDataTable() : base("elem_bon") { } }
-        public partial class Bon_livraisonDataTable : DataTable { public Bon_livraisonDataTable() : base("Bon_livraison") { } }
-        public partial class dossier_importDataTable : DataTable { public dossier_importDataTable() : base("dossier_import") { } }
-        public partial class fourn_importDataTable : DataTable { public fourn_importDataTable() : base("fourn_import") { } }
-        public partial class fact_importDataTable : DataTable { public fact_importDataTable() : base("fact_import") { } }
-        public partial class reglementDataTable : DataTable { public reglementDataTable() : base("reglement") { } }
-        public partial class cheque_encaissDataTable : DataTable { public cheque_encaissDataTable() : base("cheque_encaiss") { } }
+        public partial class prix_vente_agenceDataTable : ClassDataTable { public prix_vente_agenceDataTable() : base("prix_vente_agence") { } }
+        public partial class rayonDataTable : ClassDataTable { public rayonDataTable() : base("rayon") { } }
+        public partial class sous_rayonDataTable : ClassDataTable { public sous_rayonDataTable() : base("sous_rayon") { } }
+        public partial class prix_fournDataTable : ClassDataTable { public prix_fournDataTable() : base("prix_fourn") { } }
+        public partial class client_creditDataTable : ClassDataTable { public client_creditDataTable() : base("client_credit") { } }
+        public partial class rayons_articlesDataTable : ClassDataTable { public rayons_articlesDataTable() : base("rayons_articles") { } }
+        public partial class elem_bonDataTable : ClassDataTable { public elem_bonDataTable() : base("elem_bon") { } }
+        public partial class Bon_livraisonDataTable : ClassDataTable { public Bon_livraisonDataTable() : base("Bon_livraison") { } }
+        public partial class dossier_importDataTable : ClassDataTable { public dossier_importDataTable() : base("dossier_import") { } }
+        public partial class fourn_importDataTable : ClassDataTable { public fourn_importDataTable() : base("fourn_import") { } }
+        public partial class fact_importDataTable : ClassDataTable { public fact_importDataTable() : base("fact_import") { } }
+        public partial class reglementDataTable : ClassDataTable { public reglementDataTable() : base("reglement") { } }
+        public partial class cheque_encaissDataTable : ClassDataTable { public cheque_encaissDataTable() : base("cheque_encaiss") { } }
 
         public prix_vente_agenceDataTable prix_vente_agence { get; private set; }
         public rayonDataTable rayon { get; private set; }

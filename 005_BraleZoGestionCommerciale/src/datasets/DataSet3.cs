@@ -8,14 +8,14 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet3 : DataSet
     {
-        public partial class agenceDataTable : DataTable { public agenceDataTable() : base("agence") { } }
-        public partial class fournisseur_caDataTable : DataTable { public fournisseur_caDataTable() : base("fournisseur_ca") { } }
-        public partial class fam_fourn_caDataTable : DataTable { public fam_fourn_caDataTable() : base("fam_fourn_ca") { } }
-        public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } }
-        public partial class article_proforma_familleDataTable : DataTable { public article_proforma_familleDataTable() : base("article_proforma_famille") { } }
-        public partial class fournisseurDataTable : DataTable { public fournisseurDataTable() : base("fournisseur") { } }
-        public partial class proforma_fournDataTable : DataTable { public proforma_fournDataTable() : base("proforma_fourn") { } }
-        public partial class elem_proformaDataTable : DataTable { public elem_proformaDataTable() : base("elem_proforma") { } }
+        public partial class agenceDataTable : ClassDataTable { public agenceDataTable() : base("agence") { } }
+        public partial class fournisseur_caDataTable : ClassDataTable { public fournisseur_caDataTable() : base("fournisseur_ca") { } }
+        public partial class fam_fourn_caDataTable : ClassDataTable { public fam_fourn_caDataTable() : base("fam_fourn_ca") { } }
+        public partial class articleDataTable : ClassDataTable { public articleDataTable() : base("article") { } }
+        public partial class article_proforma_familleDataTable : ClassDataTable { public article_proforma_familleDataTable() : base("article_proforma_famille") { } }
+        public partial class fournisseurDataTable : ClassDataTable { public fournisseurDataTable() : base("fournisseur") { } }
+        public partial class proforma_fournDataTable : ClassDataTable { public proforma_fournDataTable() : base("proforma_fourn") { } }
+        public partial class elem_proformaDataTable : ClassDataTable { public elem_proformaDataTable() : base("elem_proforma") { } }
 
         public agenceDataTable agence { get; private set; }
         public fournisseur_caDataTable fournisseur_ca { get; private set; }

@@ -8,26 +8,26 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSetVentes : DataSet
     {
-        public partial class grand_total_journalierDataTable : DataTable { public grand_total_journalierDataTable() : base("grand_total_journalier") { } }
-        public partial class grand_total_journalier_montantDataTable : DataTable { public grand_total_journalier_montantDataTable() : base("grand_total_journalier_montant") { } }
-        public partial class grand_total_mensuelDataTable : DataTable { public grand_total_mensuelDataTable() : base("grand_total_mensuel") { } }
-        public partial class grand_total_mensuel_montantDataTable : DataTable { public grand_total_mensuel_montantDataTable() : base("grand_total_mensuel_montant") { } }
-        public partial class grand_total_exerciceDataTable : DataTable { public grand_total_exerciceDataTable() : base("grand_total_exercice") { } }
-        public partial class grand_total_exercice_montantDataTable : DataTable { public grand_total_exercice_montantDataTable() : base("grand_total_exercice_montant") { } }
-        public partial class INFORMATIONSDataTable : DataTable { public INFORMATIONSDataTable() : base("INFORMATIONS") { } }
-        public partial class SOCIETEDataTable : DataTable { public SOCIETEDataTable() : base("SOCIETE") { } }
-        public partial class CAISSEDataTable : DataTable { public CAISSEDataTable() : base("CAISSE") { } }
-        public partial class SOUS_CAISSEDataTable : DataTable { public SOUS_CAISSEDataTable() : base("SOUS_CAISSE") { } }
-        public partial class TICKETDataTable : DataTable { public TICKETDataTable() : base("TICKET") { } }
-        public partial class TOTAL_ENCAISSEMENTDataTable : DataTable { public TOTAL_ENCAISSEMENTDataTable() : base("TOTAL_ENCAISSEMENT") { } }
-        public partial class MONTANT_TOTAL_ENCAISSEMENTDataTable : DataTable { public MONTANT_TOTAL_ENCAISSEMENTDataTable() : base("MONTANT_TOTAL_ENCAISSEMENT") { } }
-        public partial class VENTEDataTable : DataTable { public VENTEDataTable() : base("VENTE") { } }
-        public partial class REGLEMENTSDataTable : DataTable { public REGLEMENTSDataTable() : base("REGLEMENTS") { } }
-        public partial class MOUVEMENT_CAISSEDataTable : DataTable { public MOUVEMENT_CAISSEDataTable() : base("MOUVEMENT_CAISSE") { } }
-        public partial class mode_reglementDataTable : DataTable { public mode_reglementDataTable() : base("mode_reglement") { } }
-        public partial class utilisateurDataTable : DataTable { public utilisateurDataTable() : base("utilisateur") { } }
-        public partial class COMMENTAIRE_TICKETDataTable : DataTable { public COMMENTAIRE_TICKETDataTable() : base("COMMENTAIRE_TICKET") { } }
-        public partial class vente_contrepasseDataTable : DataTable { public vente_contrepasseDataTable() : base("vente_contrepasse") { } }
+        public partial class grand_total_journalierDataTable : ClassDataTable { public grand_total_journalierDataTable() : base("grand_total_journalier") { } }
+        public partial class grand_total_journalier_montantDataTable : ClassDataTable { public grand_total_journalier_montantDataTable() : base("grand_total_journalier_montant") { } }
+        public partial class grand_total_mensuelDataTable : ClassDataTable { public grand_total_mensuelDataTable() : base("grand_total_mensuel") { } }
+        public partial class grand_total_mensuel_montantDataTable : ClassDataTable { public grand_total_mensuel_montantDataTable() : base("grand_total_mensuel_montant") { } }
+        public partial class grand_total_exerciceDataTable : ClassDataTable { public grand_total_exerciceDataTable() : base("grand_total_exercice") { } }
+        public partial class grand_total_exercice_montantDataTable : ClassDataTable { public grand_total_exercice_montantDataTable() : base("grand_total_exercice_montant") { } }
+        public partial class INFORMATIONSDataTable : ClassDataTable { public INFORMATIONSDataTable() : base("INFORMATIONS") { } }
+        public partial class SOCIETEDataTable : ClassDataTable { public SOCIETEDataTable() : base("SOCIETE") { } }
+        public partial class CAISSEDataTable : ClassDataTable { public CAISSEDataTable() : base("CAISSE") { } }
+        public partial class SOUS_CAISSEDataTable : ClassDataTable { public SOUS_CAISSEDataTable() : base("SOUS_CAISSE") { } }
+        public partial class TICKETDataTable : ClassDataTable { public TICKETDataTable() : base("TICKET") { } }
+        public partial class TOTAL_ENCAISSEMENTDataTable : ClassDataTable { public TOTAL_ENCAISSEMENTDataTable() : base("TOTAL_ENCAISSEMENT") { } }
+        public partial class MONTANT_TOTAL_ENCAISSEMENTDataTable : ClassDataTable { public MONTANT_TOTAL_ENCAISSEMENTDataTable() : base("MONTANT_TOTAL_ENCAISSEMENT") { } }
+        public partial class VENTEDataTable : ClassDataTable { public VENTEDataTable() : base("VENTE") { } }
+        public partial class REGLEMENTSDataTable : ClassDataTable { public REGLEMENTSDataTable() : base("REGLEMENTS") { } }
+        public partial class MOUVEMENT_CAISSEDataTable : ClassDataTable { public MOUVEMENT_CAISSEDataTable() : base("MOUVEMENT_CAISSE") { } }
+        public partial class mode_reglementDataTable : ClassDataTable { public mode_reglementDataTable() : base("mode_reglement") { } }
+        public partial class utilisateurDataTable : ClassDataTable { public utilisateurDataTable() : base("utilisateur") { } }
+        public partial class COMMENTAIRE_TICKETDataTable : ClassDataTable { public COMMENTAIRE_TICKETDataTable() : base("COMMENTAIRE_TICKET") { } }
+        public partial class vente_contrepasseDataTable : ClassDataTable { public vente_contrepasseDataTable() : base("vente_contrepasse") { } }
 
         public grand_total_journalierDataTable grand_total_journalier { get; private set; }
         public grand_total_journalier_montantDataTable grand_total_journalier_montant { get; private set; }

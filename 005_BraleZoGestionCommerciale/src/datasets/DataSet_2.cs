@@ -8,24 +8,24 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_2 : DataSet
     {
-        public partial class info_consoDataTable : DataTable { public info_consoDataTable() : base("info_conso") { } }
-        public partial class elem_edit_devisDataTable : DataTable { public elem_edit_devisDataTable() : base("elem_edit_devis") { } }
-        public partial class utilisateurDataTable : DataTable { public utilisateurDataTable() : base("utilisateur") { } }
-        public partial class commande_articleDataTable : DataTable { public commande_articleDataTable() : base("commande_article") { } }
-        public partial class carburantDataTable : DataTable { public carburantDataTable() : base("carburant") { } }
-        public partial class carbu_controleDataTable : DataTable { public carbu_controleDataTable() : base("carbu_controle") { } }
-        public partial class echeance_stockDataTable : DataTable { public echeance_stockDataTable() : base("echeance_stock") { } }
-        public partial class facture_achatDataTable : DataTable { public facture_achatDataTable() : base("facture_achat") { } }
-        public partial class Bon_livraisonDataTable : DataTable { public Bon_livraisonDataTable() : base("Bon_livraison") { } }
-        public partial class client_debiteurDataTable : DataTable { public client_debiteurDataTable() : base("client_debiteur") { } }
-        public partial class detail_solde_cli_non_letDataTable : DataTable { public detail_solde_cli_non_letDataTable() : base("detail_solde_cli_non_let") { } }
-        public partial class familleDataTable : DataTable { public familleDataTable() : base("famille") { } }
-        public partial class vehicule_cliDataTable : DataTable { public vehicule_cliDataTable() : base("vehicule_cli") { } }
-        public partial class famille_aut_vehiculDataTable : DataTable { public famille_aut_vehiculDataTable() : base("famille_aut_vehicul") { } }
-        public partial class majorationDataTable : DataTable { public majorationDataTable() : base("majoration") { } }
-        public partial class reference_gmDataTable : DataTable { public reference_gmDataTable() : base("reference_gm") { } }
-        public partial class RowsDataTable : DataTable { public RowsDataTable() : base("Rows") { } }
-        public partial class majorationTableAdapter1DataTable : DataTable { public majorationTableAdapter1DataTable() : base("majorationTableAdapter1") { } }
+        public partial class info_consoDataTable : ClassDataTable { public info_consoDataTable() : base("info_conso") { } }
+        public partial class elem_edit_devisDataTable : ClassDataTable { public elem_edit_devisDataTable() : base("elem_edit_devis") { } }
+        public partial class utilisateurDataTable : ClassDataTable { public utilisateurDataTable() : base("utilisateur") { } }
+        public partial class commande_articleDataTable : ClassDataTable { public commande_articleDataTable() : base("commande_article") { } }
+        public partial class carburantDataTable : ClassDataTable { public carburantDataTable() : base("carburant") { } }
+        public partial class carbu_controleDataTable : ClassDataTable { public carbu_controleDataTable() : base("carbu_controle") { } }
+        public partial class echeance_stockDataTable : ClassDataTable { public echeance_stockDataTable() : base("echeance_stock") { } }
+        public partial class facture_achatDataTable : ClassDataTable { public facture_achatDataTable() : base("facture_achat") { } }
+        public partial class Bon_livraisonDataTable : ClassDataTable { public Bon_livraisonDataTable() : base("Bon_livraison") { } }
+        public partial class client_debiteurDataTable : ClassDataTable { public client_debiteurDataTable() : base("client_debiteur") { } }
+        public partial class detail_solde_cli_non_letDataTable : ClassDataTable { public detail_solde_cli_non_letDataTable() : base("detail_solde_cli_non_let") { } }
+        public partial class familleDataTable : ClassDataTable { public familleDataTable() : base("famille") { } }
+        public partial class vehicule_cliDataTable : ClassDataTable { public vehicule_cliDataTable() : base("vehicule_cli") { } }
+        public partial class famille_aut_vehiculDataTable : ClassDataTable { public famille_aut_vehiculDataTable() : base("famille_aut_vehicul") { } }
+        public partial class majorationDataTable : ClassDataTable { public majorationDataTable() : base("majoration") { } }
+        public partial class reference_gmDataTable : ClassDataTable { public reference_gmDataTable() : base("reference_gm") { } }
+        public partial class RowsDataTable : ClassDataTable { public RowsDataTable() : base("Rows") { } }
+        public partial class majorationTableAdapter1DataTable : ClassDataTable { public majorationTableAdapter1DataTable() : base("majorationTableAdapter1") { } }
 
         public info_consoDataTable info_conso { get; private set; }
         public elem_edit_devisDataTable elem_edit_devis { get; private set; }
@@ -132,7 +132,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters
     public partial class utilisateurTableAdapter : ClassTableAdapter { public utilisateurTableAdapter() : base("select * from utilisateur") { } }
     public partial class vehicule_cliTableAdapter : ClassTableAdapter
     {
-        public vehicule_cliTableAdapter() : base("select * from vehicule_cli", "vehicule_cli", "vc_cli") { }
+        public vehicule_cliTableAdapter() : base("select * from vehicule_cli", "vehicule_cli", "vc_cli", "vc_id") { }
         public int Fill(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from vehicule_cli where vc_cli=@cli", "@cli", cli); }
         public int FillBy_cli_actif(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from vehicule_cli where vc_cli=@cli and vc_actif='O'", "@cli", cli); }
         public object maxid() { return Scalaire("select max(vc_id) from vehicule_cli"); }

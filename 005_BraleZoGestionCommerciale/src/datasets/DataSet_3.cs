@@ -8,17 +8,17 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_3 : DataSet
     {
-        public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } }
-        public partial class prop_ARDPDataTable : DataTable { public prop_ARDPDataTable() : base("prop_ARDP") { } }
-        public partial class CA_FOURN_FAMDataTable : DataTable { public CA_FOURN_FAMDataTable() : base("CA_FOURN_FAM") { } }
-        public partial class achats_famDataTable : DataTable { public achats_famDataTable() : base("achats_fam") { } }
-        public partial class famille_totalDataTable : DataTable { public famille_totalDataTable() : base("famille_total") { } }
-        public partial class vente_articleDataTable : DataTable { public vente_articleDataTable() : base("vente_article") { } }
-        public partial class ref_articleDataTable : DataTable { public ref_articleDataTable() : base("ref_article") { } }
-        public partial class garantie_articleDataTable : DataTable { public garantie_articleDataTable() : base("garantie_article") { } }
-        public partial class bl_ARDPDataTable : DataTable { public bl_ARDPDataTable() : base("bl_ARDP") { } }
-        public partial class vente_ARDPDataTable : DataTable { public vente_ARDPDataTable() : base("vente_ARDP") { } }
-        public partial class famille_carte_petrolierDataTable : DataTable { public famille_carte_petrolierDataTable() : base("famille_carte_petrolier") { } }
+        public partial class articleDataTable : ClassDataTable { public articleDataTable() : base("article") { } }
+        public partial class prop_ARDPDataTable : ClassDataTable { public prop_ARDPDataTable() : base("prop_ARDP") { } }
+        public partial class CA_FOURN_FAMDataTable : ClassDataTable { public CA_FOURN_FAMDataTable() : base("CA_FOURN_FAM") { } }
+        public partial class achats_famDataTable : ClassDataTable { public achats_famDataTable() : base("achats_fam") { } }
+        public partial class famille_totalDataTable : ClassDataTable { public famille_totalDataTable() : base("famille_total") { } }
+        public partial class vente_articleDataTable : ClassDataTable { public vente_articleDataTable() : base("vente_article") { } }
+        public partial class ref_articleDataTable : ClassDataTable { public ref_articleDataTable() : base("ref_article") { } }
+        public partial class garantie_articleDataTable : ClassDataTable { public garantie_articleDataTable() : base("garantie_article") { } }
+        public partial class bl_ARDPDataTable : ClassDataTable { public bl_ARDPDataTable() : base("bl_ARDP") { } }
+        public partial class vente_ARDPDataTable : ClassDataTable { public vente_ARDPDataTable() : base("vente_ARDP") { } }
+        public partial class famille_carte_petrolierDataTable : ClassDataTable { public famille_carte_petrolierDataTable() : base("famille_carte_petrolier") { } }
 
         public articleDataTable article { get; private set; }
         public prop_ARDPDataTable prop_ARDP { get; private set; }

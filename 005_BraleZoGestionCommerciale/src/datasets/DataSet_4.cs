@@ -8,38 +8,38 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_4 : DataSet
     {
-        public partial class editeurDataTable : DataTable { public editeurDataTable() : base("editeur") { } }
-        public partial class pneu_marqueDataTable : DataTable { public pneu_marqueDataTable() : base("pneu_marque") { } }
-        public partial class pneu_tailleDataTable : DataTable { public pneu_tailleDataTable() : base("pneu_taille") { } }
-        public partial class pneu_indice_vitesseDataTable : DataTable { public pneu_indice_vitesseDataTable() : base("pneu_indice_vitesse") { } }
-        public partial class pneu_dessinDataTable : DataTable { public pneu_dessinDataTable() : base("pneu_dessin") { } }
-        public partial class auteurDataTable : DataTable { public auteurDataTable() : base("auteur") { } }
-        public partial class prop_livreDataTable : DataTable { public prop_livreDataTable() : base("prop_livre") { } }
-        public partial class prop_pneuDataTable : DataTable { public prop_pneuDataTable() : base("prop_pneu") { } }
-        public partial class collectionDataTable : DataTable { public collectionDataTable() : base("collection") { } }
-        public partial class index_caisseDataTable : DataTable { public index_caisseDataTable() : base("index_caisse") { } }
-        public partial class non_fuel_report_3DataTable : DataTable { public non_fuel_report_3DataTable() : base("non_fuel_report_3") { } }
-        public partial class groupeDataTable : DataTable { public groupeDataTable() : base("groupe") { } }
-        public partial class non_fuel_reportDataTable : DataTable { public non_fuel_reportDataTable() : base("non_fuel_report") { } }
-        public partial class article_non_controleDataTable : DataTable { public article_non_controleDataTable() : base("article_non_controle") { } }
-        public partial class familleDataTable : DataTable { public familleDataTable() : base("famille") { } }
-        public partial class groupe_totalDataTable : DataTable { public groupe_totalDataTable() : base("groupe_total") { } }
-        public partial class famille_totalDataTable : DataTable { public famille_totalDataTable() : base("famille_total") { } }
-        public partial class article_groupeDataTable : DataTable { public article_groupeDataTable() : base("article_groupe") { } }
-        public partial class famille_groupeDataTable : DataTable { public famille_groupeDataTable() : base("famille_groupe") { } }
-        public partial class fournisseur_groupeDataTable : DataTable { public fournisseur_groupeDataTable() : base("fournisseur_groupe") { } }
-        public partial class autre_groupeDataTable : DataTable { public autre_groupeDataTable() : base("autre_groupe") { } }
-        public partial class groupe_venteDataTable : DataTable { public groupe_venteDataTable() : base("groupe_vente") { } }
-        public partial class config_panel_venteDataTable : DataTable { public config_panel_venteDataTable() : base("config_panel_vente") { } }
-        public partial class rayonDataTable : DataTable { public rayonDataTable() : base("rayon") { } }
-        public partial class produit_groupeDataTable : DataTable { public produit_groupeDataTable() : base("produit_groupe") { } }
-        public partial class sous_rayonDataTable : DataTable { public sous_rayonDataTable() : base("sous_rayon") { } }
-        public partial class bl_ARDPDataTable : DataTable { public bl_ARDPDataTable() : base("bl_ARDP") { } }
-        public partial class remarque_client_creditDataTable : DataTable { public remarque_client_creditDataTable() : base("remarque_client_credit") { } }
-        public partial class client_fideleDataTable : DataTable { public client_fideleDataTable() : base("client_fidele") { } }
-        public partial class points_fidelite_familleDataTable : DataTable { public points_fidelite_familleDataTable() : base("points_fidelite_famille") { } }
-        public partial class vente_non_clotDataTable : DataTable { public vente_non_clotDataTable() : base("vente_non_clot") { } }
-        public partial class montant_charge_pnlDataTable : DataTable { public montant_charge_pnlDataTable() : base("montant_charge_pnl") { } }
+        public partial class editeurDataTable : ClassDataTable { public editeurDataTable() : base("editeur") { } }
+        public partial class pneu_marqueDataTable : ClassDataTable { public pneu_marqueDataTable() : base("pneu_marque") { } }
+        public partial class pneu_tailleDataTable : ClassDataTable { public pneu_tailleDataTable() : base("pneu_taille") { } }
+        public partial class pneu_indice_vitesseDataTable : ClassDataTable { public pneu_indice_vitesseDataTable() : base("pneu_indice_vitesse") { } }
+        public partial class pneu_dessinDataTable : ClassDataTable { public pneu_dessinDataTable() : base("pneu_dessin") { } }
+        public partial class auteurDataTable : ClassDataTable { public auteurDataTable() : base("auteur") { } }
+        public partial class prop_livreDataTable : ClassDataTable { public prop_livreDataTable() : base("prop_livre") { } }
+        public partial class prop_pneuDataTable : ClassDataTable { public prop_pneuDataTable() : base("prop_pneu") { } }
+        public partial class collectionDataTable : ClassDataTable { public collectionDataTable() : base("collection") { } }
+        public partial class index_caisseDataTable : ClassDataTable { public index_caisseDataTable() : base("index_caisse") { } }
+        public partial class non_fuel_report_3DataTable : ClassDataTable { public non_fuel_report_3DataTable() : base("non_fuel_report_3") { } }
+        public partial class groupeDataTable : ClassDataTable { public groupeDataTable() : base("groupe") { } }
+        public partial class non_fuel_reportDataTable : ClassDataTable { public non_fuel_reportDataTable() : base("non_fuel_report") { } }
+        public partial class article_non_controleDataTable : ClassDataTable { public article_non_controleDataTable() : base("article_non_controle") { } }
+        public partial class familleDataTable : ClassDataTable { public familleDataTable() : base("famille") { } }
+        public partial class groupe_totalDataTable : ClassDataTable { public groupe_totalDataTable() : base("groupe_total") { } }
+        public partial class famille_totalDataTable : ClassDataTable { public famille_totalDataTable() : base("famille_total") { } }
+        public partial class article_groupeDataTable : ClassDataTable { public article_groupeDataTable() : base("article_groupe") { } }
+        public partial class famille_groupeDataTable : ClassDataTable { public famille_groupeDataTable() : base("famille_groupe") { } }
+        public partial class fournisseur_groupeDataTable : ClassDataTable { public fournisseur_groupeDataTable() : base("fournisseur_groupe") { } }
+        public partial class autre_groupeDataTable : ClassDataTable { public autre_groupeDataTable() : base("autre_groupe") { } }
+        public partial class groupe_venteDataTable : ClassDataTable { public groupe_venteDataTable() : base("groupe_vente") { } }
+        public partial class config_panel_venteDataTable : ClassDataTable { public config_panel_venteDataTable() : base("config_panel_vente") { } }
+        public partial class rayonDataTable : ClassDataTable { public rayonDataTable() : base("rayon") { } }
+        public partial class produit_groupeDataTable : ClassDataTable { public produit_groupeDataTable() : base("produit_groupe") { } }
+        public partial class sous_rayonDataTable : ClassDataTable { public sous_rayonDataTable() : base("sous_rayon") { } }
+        public partial class bl_ARDPDataTable : ClassDataTable { public bl_ARDPDataTable() : base("bl_ARDP") { } }
+        public partial class remarque_client_creditDataTable : ClassDataTable { public remarque_client_creditDataTable() : base("remarque_client_credit") { } }
+        public partial class client_fideleDataTable : ClassDataTable { public client_fideleDataTable() : base("client_fidele") { } }
+        public partial class points_fidelite_familleDataTable : ClassDataTable { public points_fidelite_familleDataTable() : base("points_fidelite_famille") { } }
+        public partial class vente_non_clotDataTable : ClassDataTable { public vente_non_clotDataTable() : base("vente_non_clot") { } }
+        public partial class montant_charge_pnlDataTable : ClassDataTable { public montant_charge_pnlDataTable() : base("montant_charge_pnl") { } }
 
         public editeurDataTable editeur { get; private set; }
         public pneu_marqueDataTable pneu_marque { get; private set; }
@@ -126,14 +126,14 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_4TableAdapters
     }
     public partial class client_fideleTableAdapter : ClassTableAdapter { public client_fideleTableAdapter() : base("select * from client_fidele") { } }
     public partial class collectionTableAdapter : ClassTableAdapter { public collectionTableAdapter() : base("select * from collection") { } }
-    public partial class config_panel_venteTableAdapter : ClassTableAdapter { public config_panel_venteTableAdapter() : base("select * from config_panel_vente", "config_panel_vente", "cpv_panel") { } }
+    public partial class config_panel_venteTableAdapter : ClassTableAdapter { public config_panel_venteTableAdapter() : base("select * from config_panel_vente", "config_panel_vente", "cpv_panel", "cpv_position") { } }
     public partial class editeurTableAdapter : ClassTableAdapter { public editeurTableAdapter() : base("select * from editeur") { } }
     public partial class familleTableAdapter : ClassTableAdapter
     {
         public familleTableAdapter() : base("select * from famille", "famille", "fam_id") { }
         public int FillBy_groupe_null(DataTable dataTable) { return Remplir(dataTable, "select * from famille where fam_groupe is null"); }
     }
-    public partial class famille_groupeTableAdapter : ClassTableAdapter { public famille_groupeTableAdapter() : base("select * from famille_groupe", "famille_groupe", "fg_fam") { } }
+    public partial class famille_groupeTableAdapter : ClassTableAdapter { public famille_groupeTableAdapter() : base("select * from famille_groupe", "famille_groupe", "fg_fam", "fg_groupe") { } }
     public partial class famille_totalTableAdapter : ClassTableAdapter { public famille_totalTableAdapter() : base("select * from famille_total", "famille_total", "ft_id") { } }
     public partial class fournisseur_groupeTableAdapter : ClassTableAdapter { public fournisseur_groupeTableAdapter() : base("select * from fournisseur_groupe", "fournisseur_groupe", "fournisseur_groupe_id") { } }
     public partial class groupeTableAdapter : ClassTableAdapter
@@ -168,7 +168,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_4TableAdapters
     public partial class pneu_marqueTableAdapter : ClassTableAdapter { public pneu_marqueTableAdapter() : base("select * from pneu_marque") { } }
     public partial class pneu_tailleTableAdapter : ClassTableAdapter { public pneu_tailleTableAdapter() : base("select * from pneu_taille") { } }
     public partial class points_fidelite_familleTableAdapter : ClassTableAdapter { public points_fidelite_familleTableAdapter() : base("select * from points_fidelite_famille") { } }
-    public partial class produit_groupeTableAdapter : ClassTableAdapter { public produit_groupeTableAdapter() : base("select * from produit_groupe", "produit_groupe", "pg_art") { } }
+    public partial class produit_groupeTableAdapter : ClassTableAdapter { public produit_groupeTableAdapter() : base("select * from produit_groupe", "produit_groupe", "pg_art", "pg_groupe") { } }
     public partial class prop_livreTableAdapter : ClassTableAdapter { public prop_livreTableAdapter() : base("select * from prop_livre") { } }
     public partial class prop_pneuTableAdapter : ClassTableAdapter { public prop_pneuTableAdapter() : base("select * from prop_pneu") { } }
     public partial class rayonTableAdapter : ClassTableAdapter { public rayonTableAdapter() : base("select * from rayon") { } }

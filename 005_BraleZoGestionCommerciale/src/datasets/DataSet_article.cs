@@ -8,20 +8,20 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_article : DataSet
     {
-        public partial class marqueDataTable : DataTable { public marqueDataTable() : base("marque") { } }
-        public partial class PointsArticlesZotSpotDataTable : DataTable { public PointsArticlesZotSpotDataTable() : base("PointsArticlesZotSpot") { } }
-        public partial class stock_min_groupe_article_articleDataTable : DataTable { public stock_min_groupe_article_articleDataTable() : base("stock_min_groupe_article_article") { } }
-        public partial class stock_min_groupe_articleDataTable : DataTable { public stock_min_groupe_articleDataTable() : base("stock_min_groupe_article") { } }
-        public partial class histo_promoDataTable : DataTable { public histo_promoDataTable() : base("histo_promo") { } }
-        public partial class sous_familleDataTable : DataTable { public sous_familleDataTable() : base("sous_famille") { } }
-        public partial class rayon1DataTable : DataTable { public rayon1DataTable() : base("rayon1") { } }
-        public partial class familleDataTable : DataTable { public familleDataTable() : base("famille") { } }
-        public partial class fournisseurDataTable : DataTable { public fournisseurDataTable() : base("fournisseur") { } }
-        public partial class stock_minDataTable : DataTable { public stock_minDataTable() : base("stock_min") { } }
-        public partial class article_challengeDataTable : DataTable { public article_challengeDataTable() : base("article_challenge") { } }
-        public partial class commentaire_articleDataTable : DataTable { public commentaire_articleDataTable() : base("commentaire_article") { } }
-        public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } }
-        public partial class TVADataTable : DataTable { public TVADataTable() : base("TVA") { } }
+        public partial class marqueDataTable : ClassDataTable { public marqueDataTable() : base("marque") { } }
+        public partial class PointsArticlesZotSpotDataTable : ClassDataTable { public PointsArticlesZotSpotDataTable() : base("PointsArticlesZotSpot") { } }
+        public partial class stock_min_groupe_article_articleDataTable : ClassDataTable { public stock_min_groupe_article_articleDataTable() : base("stock_min_groupe_article_article") { } }
+        public partial class stock_min_groupe_articleDataTable : ClassDataTable { public stock_min_groupe_articleDataTable() : base("stock_min_groupe_article") { } }
+        public partial class histo_promoDataTable : ClassDataTable { public histo_promoDataTable() : base("histo_promo") { } }
+        public partial class sous_familleDataTable : ClassDataTable { public sous_familleDataTable() : base("sous_famille") { } }
+        public partial class rayon1DataTable : ClassDataTable { public rayon1DataTable() : base("rayon1") { } }
+        public partial class familleDataTable : ClassDataTable { public familleDataTable() : base("famille") { } }
+        public partial class fournisseurDataTable : ClassDataTable { public fournisseurDataTable() : base("fournisseur") { } }
+        public partial class stock_minDataTable : ClassDataTable { public stock_minDataTable() : base("stock_min") { } }
+        public partial class article_challengeDataTable : ClassDataTable { public article_challengeDataTable() : base("article_challenge") { } }
+        public partial class commentaire_articleDataTable : ClassDataTable { public commentaire_articleDataTable() : base("commentaire_article") { } }
+        public partial class articleDataTable : ClassDataTable { public articleDataTable() : base("article") { } }
+        public partial class TVADataTable : ClassDataTable { public TVADataTable() : base("TVA") { } }
 
         public marqueDataTable marque { get; private set; }
         public PointsArticlesZotSpotDataTable PointsArticlesZotSpot { get; private set; }

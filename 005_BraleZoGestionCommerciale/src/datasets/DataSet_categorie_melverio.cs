@@ -8,11 +8,11 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_categorie_melverio : DataSet
     {
-        public partial class categorie_melverioDataTable : DataTable { public categorie_melverioDataTable() : base("categorie_melverio") { } }
-        public partial class familleDataTable : DataTable { public familleDataTable() : base("famille") { } }
-        public partial class liaison_familleDataTable : DataTable { public liaison_familleDataTable() : base("liaison_famille") { } }
-        public partial class lisaison_articleDataTable : DataTable { public lisaison_articleDataTable() : base("lisaison_article") { } }
-        public partial class liaison_categorie_melverioDataTable : DataTable { public liaison_categorie_melverioDataTable() : base("liaison_categorie_melverio") { } }
+        public partial class categorie_melverioDataTable : ClassDataTable { public categorie_melverioDataTable() : base("categorie_melverio") { } }
+        public partial class familleDataTable : ClassDataTable { public familleDataTable() : base("famille") { } }
+        public partial class liaison_familleDataTable : ClassDataTable { public liaison_familleDataTable() : base("liaison_famille") { } }
+        public partial class lisaison_articleDataTable : ClassDataTable { public lisaison_articleDataTable() : base("lisaison_article") { } }
+        public partial class liaison_categorie_melverioDataTable : ClassDataTable { public liaison_categorie_melverioDataTable() : base("liaison_categorie_melverio") { } }
 
         public categorie_melverioDataTable categorie_melverio { get; private set; }
         public familleDataTable famille { get; private set; }

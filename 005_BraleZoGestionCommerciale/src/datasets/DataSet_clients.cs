@@ -9,31 +9,31 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_clients : DataSet
     {
-        public partial class client_bdDataTable : DataTable { public client_bdDataTable() : base("client_bd") { } }
-        public partial class GroupsDataTable : DataTable { public GroupsDataTable() : base("Groups") { } }
-        public partial class reference_clientDataTable : DataTable { public reference_clientDataTable() : base("reference_client") { } }
-        public partial class RowsDataTable : DataTable { public RowsDataTable() : base("Rows") { } }
-        public partial class client_gnrDataTable : DataTable { public client_gnrDataTable() : base("client_gnr") { } }
-        public partial class sous_type_client_clientDataTable : DataTable { public sous_type_client_clientDataTable() : base("sous_type_client_client") { } }
-        public partial class vendeur_clientDataTable : DataTable { public vendeur_clientDataTable() : base("vendeur_client") { } }
-        public partial class client_fideleDataTable : DataTable { public client_fideleDataTable() : base("client_fidele") { } }
-        public partial class personne_reseauDataTable : DataTable { public personne_reseauDataTable() : base("personne_reseau") { } }
-        public partial class type_clientDataTable : DataTable { public type_clientDataTable() : base("type_client") { } }
-        public partial class prix_art_type_clientDataTable : DataTable { public prix_art_type_clientDataTable() : base("prix_art_type_client") { } }
-        public partial class sous_type_clientDataTable : DataTable { public sous_type_clientDataTable() : base("sous_type_client") { } }
-        public partial class vendeurDataTable : DataTable { public vendeurDataTable() : base("vendeur") { } }
-        public partial class ToStringDataTable : DataTable { public ToStringDataTable() : base("ToString") { } }
-        public partial class clientTypeDataTable : DataTable { public clientTypeDataTable() : base("clientType") { } }
-        public partial class liste_fac_dateDataTable : DataTable { public liste_fac_dateDataTable() : base("liste_fac_date") { } }
-        public partial class liste_cliDataTable : DataTable { public liste_cliDataTable() : base("liste_cli") { } }
-        public partial class villesDataTable : DataTable { public villesDataTable() : base("villes") { } }
-        public partial class listeclitelachatDataTable : DataTable { public listeclitelachatDataTable() : base("listeclitelachat") { } }
-        public partial class ContactClientDataTable : DataTable { public ContactClientDataTable() : base("ContactClient") { } }
-        public partial class telclientactifsDataTable : DataTable { public telclientactifsDataTable() : base("telclientactifs") { } }
-        public partial class prix_article_fideleDataTable : DataTable { public prix_article_fideleDataTable() : base("prix_article_fidele") { } }
-        public partial class points_fideliteDataTable : DataTable { public points_fideliteDataTable() : base("points_fidelite") { } }
-        public partial class fournisseur_bdDataTable : DataTable { public fournisseur_bdDataTable() : base("fournisseur_bd") { } }
-        public partial class HiddenDataTable : DataTable { public HiddenDataTable() : base("Hidden") { } }
+        public partial class client_bdDataTable : ClassDataTable { public client_bdDataTable() : base("client_bd") { } }
+        public partial class GroupsDataTable : ClassDataTable { public GroupsDataTable() : base("Groups") { } }
+        public partial class reference_clientDataTable : ClassDataTable { public reference_clientDataTable() : base("reference_client") { } }
+        public partial class RowsDataTable : ClassDataTable { public RowsDataTable() : base("Rows") { } }
+        public partial class client_gnrDataTable : ClassDataTable { public client_gnrDataTable() : base("client_gnr") { } }
+        public partial class sous_type_client_clientDataTable : ClassDataTable { public sous_type_client_clientDataTable() : base("sous_type_client_client") { } }
+        public partial class vendeur_clientDataTable : ClassDataTable { public vendeur_clientDataTable() : base("vendeur_client") { } }
+        public partial class client_fideleDataTable : ClassDataTable { public client_fideleDataTable() : base("client_fidele") { } }
+        public partial class personne_reseauDataTable : ClassDataTable { public personne_reseauDataTable() : base("personne_reseau") { } }
+        public partial class type_clientDataTable : ClassDataTable { public type_clientDataTable() : base("type_client") { } }
+        public partial class prix_art_type_clientDataTable : ClassDataTable { public prix_art_type_clientDataTable() : base("prix_art_type_client") { } }
+        public partial class sous_type_clientDataTable : ClassDataTable { public sous_type_clientDataTable() : base("sous_type_client") { } }
+        public partial class vendeurDataTable : ClassDataTable { public vendeurDataTable() : base("vendeur") { } }
+        public partial class ToStringDataTable : ClassDataTable { public ToStringDataTable() : base("ToString") { } }
+        public partial class clientTypeDataTable : ClassDataTable { public clientTypeDataTable() : base("clientType") { } }
+        public partial class liste_fac_dateDataTable : ClassDataTable { public liste_fac_dateDataTable() : base("liste_fac_date") { } }
+        public partial class liste_cliDataTable : ClassDataTable { public liste_cliDataTable() : base("liste_cli") { } }
+        public partial class villesDataTable : ClassDataTable { public villesDataTable() : base("villes") { } }
+        public partial class listeclitelachatDataTable : ClassDataTable { public listeclitelachatDataTable() : base("listeclitelachat") { } }
+        public partial class ContactClientDataTable : ClassDataTable { public ContactClientDataTable() : base("ContactClient") { } }
+        public partial class telclientactifsDataTable : ClassDataTable { public telclientactifsDataTable() : base("telclientactifs") { } }
+        public partial class prix_article_fideleDataTable : ClassDataTable { public prix_article_fideleDataTable() : base("prix_article_fidele") { } }
+        public partial class points_fideliteDataTable : ClassDataTable { public points_fideliteDataTable() : base("points_fidelite") { } }
+        public partial class fournisseur_bdDataTable : ClassDataTable { public fournisseur_bdDataTable() : base("fournisseur_bd") { } }
+        public partial class HiddenDataTable : ClassDataTable { public HiddenDataTable() : base("Hidden") { } }
 
         public client_bdDataTable client_bd { get; private set; }
         public GroupsDataTable Groups { get; private set; }
@@ -102,7 +102,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters
     {
         private const string colonnes = "cbd_client,cbd_catalogue,cbd_serveur,cbd_instance,cbd_dern_fac,cbd_dern_bon,cbd_date_dern_bon,cbd_option,cbd_num_fourn";
 
-        public client_bdTableAdapter() : base("select * from client_bd", "client_bd", "cbd_dern_fac") { }
+        public client_bdTableAdapter() : base("select * from client_bd", "client_bd", "cbd_client") { }
 
         /// <summary>
         /// Enregistre les lignes ajoutées, modifiées et supprimées de la table.

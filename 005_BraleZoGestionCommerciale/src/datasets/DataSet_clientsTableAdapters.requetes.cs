@@ -23,7 +23,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters
         public client_gnrTableAdapter() : base("select * from client_gnr") { }
         public int Fill_by_client_gnr(DataTable dataTable) { return Remplir(dataTable, "select * from client_gnr"); }
     }
-    public partial class fournisseur_bdTableAdapter : ClassTableAdapter { public fournisseur_bdTableAdapter() : base("select * from fournisseur_bd", "fournisseur_bd", "fbd_catalogue") { } }
+    public partial class fournisseur_bdTableAdapter : ClassTableAdapter { public fournisseur_bdTableAdapter() : base("select * from fournisseur_bd", "fournisseur_bd", "fbd_fournisseur") { } }
     public partial class liste_cliTableAdapter : ClassTableAdapter { public liste_cliTableAdapter() : base("select * from liste_cli") { } }
     public partial class liste_fac_dateTableAdapter : ClassTableAdapter
     {

@@ -8,7 +8,7 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_droits_acces : DataSet
     {
-        public partial class compteurDataTable : DataTable { public compteurDataTable() : base("compteur") { } }
+        public partial class compteurDataTable : ClassDataTable { public compteurDataTable() : base("compteur") { } }
 
         public compteurDataTable compteur { get; private set; }
 

@@ -8,7 +8,7 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_fidel : DataSet
     {
-        public partial class personneDataTable : DataTable { public personneDataTable() : base("personne") { } }
+        public partial class personneDataTable : ClassDataTable { public personneDataTable() : base("personne") { } }
 
         public personneDataTable personne { get; private set; }
 

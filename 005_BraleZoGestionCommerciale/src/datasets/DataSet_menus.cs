@@ -8,11 +8,11 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_menus : DataSet
     {
-        public partial class commande_menuDataTable : DataTable { public commande_menuDataTable() : base("commande_menu") { } }
-        public partial class rubrique_menu_generalDataTable : DataTable { public rubrique_menu_generalDataTable() : base("rubrique_menu_general") { } }
-        public partial class rubrique_menu_specifiqueDataTable : DataTable { public rubrique_menu_specifiqueDataTable() : base("rubrique_menu_specifique") { } }
-        public partial class article_menuDataTable : DataTable { public article_menuDataTable() : base("article_menu") { } }
-        public partial class prod_fam_rubrique_generalDataTable : DataTable { public prod_fam_rubrique_generalDataTable() : base("prod_fam_rubrique_general") { } }
+        public partial class commande_menuDataTable : ClassDataTable { public commande_menuDataTable() : base("commande_menu") { } }
+        public partial class rubrique_menu_generalDataTable : ClassDataTable { public rubrique_menu_generalDataTable() : base("rubrique_menu_general") { } }
+        public partial class rubrique_menu_specifiqueDataTable : ClassDataTable { public rubrique_menu_specifiqueDataTable() : base("rubrique_menu_specifique") { } }
+        public partial class article_menuDataTable : ClassDataTable { public article_menuDataTable() : base("article_menu") { } }
+        public partial class prod_fam_rubrique_generalDataTable : ClassDataTable { public prod_fam_rubrique_generalDataTable() : base("prod_fam_rubrique_general") { } }
 
         public commande_menuDataTable commande_menu { get; private set; }
         public rubrique_menu_generalDataTable rubrique_menu_general { get; private set; }

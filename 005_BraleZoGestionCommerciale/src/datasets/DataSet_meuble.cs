@@ -8,29 +8,29 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_meuble : DataSet
     {
-        public partial class meuble_style_copieDataTable : DataTable { public meuble_style_copieDataTable() : base("meuble_style_copie") { } }
-        public partial class meuble_imitationDataTable : DataTable { public meuble_imitationDataTable() : base("meuble_imitation") { } }
-        public partial class meuble_specifiqueDataTable : DataTable { public meuble_specifiqueDataTable() : base("meuble_specifique") { } }
-        public partial class meuble_procede_mise_oeuvreDataTable : DataTable { public meuble_procede_mise_oeuvreDataTable() : base("meuble_procede_mise_oeuvre") { } }
-        public partial class meuble_nature_finitionDataTable : DataTable { public meuble_nature_finitionDataTable() : base("meuble_nature_finition") { } }
-        public partial class meuble_textileDataTable : DataTable { public meuble_textileDataTable() : base("meuble_textile") { } }
-        public partial class meuble_cuir_animalDataTable : DataTable { public meuble_cuir_animalDataTable() : base("meuble_cuir_animal") { } }
-        public partial class meuble_cuir_etat_surfaceDataTable : DataTable { public meuble_cuir_etat_surfaceDataTable() : base("meuble_cuir_etat_surface") { } }
-        public partial class meuble_cuir_type_finitionDataTable : DataTable { public meuble_cuir_type_finitionDataTable() : base("meuble_cuir_type_finition") { } }
-        public partial class vente_fam_vendeurDataTable : DataTable { public vente_fam_vendeurDataTable() : base("vente_fam_vendeur") { } }
-        public partial class chauffeurDataTable : DataTable { public chauffeurDataTable() : base("chauffeur") { } }
-        public partial class manoeuvreDataTable : DataTable { public manoeuvreDataTable() : base("manoeuvre") { } }
-        public partial class liste_valid_expoDataTable : DataTable { public liste_valid_expoDataTable() : base("liste_valid_expo") { } }
-        public partial class liste_transfertsDataTable : DataTable { public liste_transfertsDataTable() : base("liste_transferts") { } }
-        public partial class elem_gestion_commandeDataTable : DataTable { public elem_gestion_commandeDataTable() : base("elem_gestion_commande") { } }
-        public partial class familleDataTable : DataTable { public familleDataTable() : base("famille") { } }
-        public partial class article_meubleDataTable : DataTable { public article_meubleDataTable() : base("article_meuble") { } }
-        public partial class etat_tcDataTable : DataTable { public etat_tcDataTable() : base("etat_tc") { } }
-        public partial class type_tcDataTable : DataTable { public type_tcDataTable() : base("type_tc") { } }
-        public partial class fournisseur_origineDataTable : DataTable { public fournisseur_origineDataTable() : base("fournisseur_origine") { } }
-        public partial class BANQUE_societeDataTable : DataTable { public BANQUE_societeDataTable() : base("BANQUE_societe") { } }
-        public partial class suivi_tcDataTable : DataTable { public suivi_tcDataTable() : base("suivi_tc") { } }
-        public partial class fournisseurDataTable : DataTable { public fournisseurDataTable() : base("fournisseur") { } }
+        public partial class meuble_style_copieDataTable : ClassDataTable { public meuble_style_copieDataTable() : base("meuble_style_copie") { } }
+        public partial class meuble_imitationDataTable : ClassDataTable { public meuble_imitationDataTable() : base("meuble_imitation") { } }
+        public partial class meuble_specifiqueDataTable : ClassDataTable { public meuble_specifiqueDataTable() : base("meuble_specifique") { } }
+        public partial class meuble_procede_mise_oeuvreDataTable : ClassDataTable { public meuble_procede_mise_oeuvreDataTable() : base("meuble_procede_mise_oeuvre") { } }
+        public partial class meuble_nature_finitionDataTable : ClassDataTable { public meuble_nature_finitionDataTable() : base("meuble_nature_finition") { } }
+        public partial class meuble_textileDataTable : ClassDataTable { public meuble_textileDataTable() : base("meuble_textile") { } }
+        public partial class meuble_cuir_animalDataTable : ClassDataTable { public meuble_cuir_animalDataTable() : base("meuble_cuir_animal") { } }
+        public partial class meuble_cuir_etat_surfaceDataTable : ClassDataTable { public meuble_cuir_etat_surfaceDataTable() : base("meuble_cuir_etat_surface") { } }
+        public partial class meuble_cuir_type_finitionDataTable : ClassDataTable { public meuble_cuir_type_finitionDataTable() : base("meuble_cuir_type_finition") { } }
+        public partial class vente_fam_vendeurDataTable : ClassDataTable { public vente_fam_vendeurDataTable() : base("vente_fam_vendeur") { } }
+        public partial class chauffeurDataTable : ClassDataTable { public chauffeurDataTable() : base("chauffeur") { } }
+        public partial class manoeuvreDataTable : ClassDataTable { public manoeuvreDataTable() : base("manoeuvre") { } }
+        public partial class liste_valid_expoDataTable : ClassDataTable { public liste_valid_expoDataTable() : base("liste_valid_expo") { } }
+        public partial class liste_transfertsDataTable : ClassDataTable { public liste_transfertsDataTable() : base("liste_transferts") { } }
+        public partial class elem_gestion_commandeDataTable : ClassDataTable { public elem_gestion_commandeDataTable() : base("elem_gestion_commande") { } }
+        public partial class familleDataTable : ClassDataTable { public familleDataTable() : base("famille") { } }
+        public partial class article_meubleDataTable : ClassDataTable { public article_meubleDataTable() : base("article_meuble") { } }
+        public partial class etat_tcDataTable : ClassDataTable { public etat_tcDataTable() : base("etat_tc") { } }
+        public partial class type_tcDataTable : ClassDataTable { public type_tcDataTable() : base("type_tc") { } }
+        public partial class fournisseur_origineDataTable : ClassDataTable { public fournisseur_origineDataTable() : base("fournisseur_origine") { } }
+        public partial class BANQUE_societeDataTable : ClassDataTable { public BANQUE_societeDataTable() : base("BANQUE_societe") { } }
+        public partial class suivi_tcDataTable : ClassDataTable { public suivi_tcDataTable() : base("suivi_tc") { } }
+        public partial class fournisseurDataTable : ClassDataTable { public fournisseurDataTable() : base("fournisseur") { } }
 
         public meuble_style_copieDataTable meuble_style_copie { get; private set; }
         public meuble_imitationDataTable meuble_imitation { get; private set; }

@@ -8,11 +8,11 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_reservation_labo : DataSet
     {
-        public partial class mode_reglement_laboDataTable : DataTable { public mode_reglement_laboDataTable() : base("mode_reglement_labo") { } }
-        public partial class liste_reservationDataTable : DataTable { public liste_reservationDataTable() : base("liste_reservation") { } }
-        public partial class elem_reservation_client_laboDataTable : DataTable { public elem_reservation_client_laboDataTable() : base("elem_reservation_client_labo") { } }
-        public partial class reglement_reservationDataTable : DataTable { public reglement_reservationDataTable() : base("reglement_reservation") { } }
-        public partial class personneDataTable : DataTable { public personneDataTable() : base("personne") { } }
+        public partial class mode_reglement_laboDataTable : ClassDataTable { public mode_reglement_laboDataTable() : base("mode_reglement_labo") { } }
+        public partial class liste_reservationDataTable : ClassDataTable { public liste_reservationDataTable() : base("liste_reservation") { } }
+        public partial class elem_reservation_client_laboDataTable : ClassDataTable { public elem_reservation_client_laboDataTable() : base("elem_reservation_client_labo") { } }
+        public partial class reglement_reservationDataTable : ClassDataTable { public reglement_reservationDataTable() : base("reglement_reservation") { } }
+        public partial class personneDataTable : ClassDataTable { public personneDataTable() : base("personne") { } }
 
         public mode_reglement_laboDataTable mode_reglement_labo { get; private set; }
         public liste_reservationDataTable liste_reservation { get; private set; }

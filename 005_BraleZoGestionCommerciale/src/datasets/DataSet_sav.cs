@@ -8,16 +8,16 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_sav : DataSet
     {
-        public partial class suivi_founirsseurDataTable : DataTable { public suivi_founirsseurDataTable() : base("suivi_founirsseur") { } }
-        public partial class technicien_savDataTable : DataTable { public technicien_savDataTable() : base("technicien_sav") { } }
-        public partial class marqueDataTable : DataTable { public marqueDataTable() : base("marque") { } }
-        public partial class situation_savDataTable : DataTable { public situation_savDataTable() : base("situation_sav") { } }
-        public partial class fiche_sav_interventionDataTable : DataTable { public fiche_sav_interventionDataTable() : base("fiche_sav_intervention") { } }
-        public partial class fiche_sav_pieceDataTable : DataTable { public fiche_sav_pieceDataTable() : base("fiche_sav_piece") { } }
-        public partial class fiche_sav_commentaireDataTable : DataTable { public fiche_sav_commentaireDataTable() : base("fiche_sav_commentaire") { } }
-        public partial class suivi_piece_commandeDataTable : DataTable { public suivi_piece_commandeDataTable() : base("suivi_piece_commande") { } }
-        public partial class liste_savDataTable : DataTable { public liste_savDataTable() : base("liste_sav") { } }
-        public partial class suivi_article_pretDataTable : DataTable { public suivi_article_pretDataTable() : base("suivi_article_pret") { } }
+        public partial class suivi_founirsseurDataTable : ClassDataTable { public suivi_founirsseurDataTable() : base("suivi_founirsseur") { } }
+        public partial class technicien_savDataTable : ClassDataTable { public technicien_savDataTable() : base("technicien_sav") { } }
+        public partial class marqueDataTable : ClassDataTable { public marqueDataTable() : base("marque") { } }
+        public partial class situation_savDataTable : ClassDataTable { public situation_savDataTable() : base("situation_sav") { } }
+        public partial class fiche_sav_interventionDataTable : ClassDataTable { public fiche_sav_interventionDataTable() : base("fiche_sav_intervention") { } }
+        public partial class fiche_sav_pieceDataTable : ClassDataTable { public fiche_sav_pieceDataTable() : base("fiche_sav_piece") { } }
+        public partial class fiche_sav_commentaireDataTable : ClassDataTable { public fiche_sav_commentaireDataTable() : base("fiche_sav_commentaire") { } }
+        public partial class suivi_piece_commandeDataTable : ClassDataTable { public suivi_piece_commandeDataTable() : base("suivi_piece_commande") { } }
+        public partial class liste_savDataTable : ClassDataTable { public liste_savDataTable() : base("liste_sav") { } }
+        public partial class suivi_article_pretDataTable : ClassDataTable { public suivi_article_pretDataTable() : base("suivi_article_pret") { } }
 
         public suivi_founirsseurDataTable suivi_founirsseur { get; private set; }
         public technicien_savDataTable technicien_sav { get; private set; }

@@ -8,13 +8,13 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_stats : DataSet
     {
-        public partial class groupeDataTable : DataTable { public groupeDataTable() : base("groupe") { } }
-        public partial class marge_famille_stock_gereDataTable : DataTable { public marge_famille_stock_gereDataTable() : base("marge_famille_stock_gere") { } }
-        public partial class marge_article_stock_gereDataTable : DataTable { public marge_article_stock_gereDataTable() : base("marge_article_stock_gere") { } }
-        public partial class plages_stat_horaires_detailDataTable : DataTable { public plages_stat_horaires_detailDataTable() : base("plages_stat_horaires_detail") { } }
-        public partial class stat_fam_tva_periodeDataTable : DataTable { public stat_fam_tva_periodeDataTable() : base("stat_fam_tva_periode") { } }
-        public partial class plages_stat_horairesDataTable : DataTable { public plages_stat_horairesDataTable() : base("plages_stat_horaires") { } }
-        public partial class Marge_article_stock_gereDataTable : DataTable { public Marge_article_stock_gereDataTable() : base("Marge_article_stock_gere") { } }
+        public partial class groupeDataTable : ClassDataTable { public groupeDataTable() : base("groupe") { } }
+        public partial class marge_famille_stock_gereDataTable : ClassDataTable { public marge_famille_stock_gereDataTable() : base("marge_famille_stock_gere") { } }
+        public partial class marge_article_stock_gereDataTable : ClassDataTable { public marge_article_stock_gereDataTable() : base("marge_article_stock_gere") { } }
+        public partial class plages_stat_horaires_detailDataTable : ClassDataTable { public plages_stat_horaires_detailDataTable() : base("plages_stat_horaires_detail") { } }
+        public partial class stat_fam_tva_periodeDataTable : ClassDataTable { public stat_fam_tva_periodeDataTable() : base("stat_fam_tva_periode") { } }
+        public partial class plages_stat_horairesDataTable : ClassDataTable { public plages_stat_horairesDataTable() : base("plages_stat_horaires") { } }
+        public partial class Marge_article_stock_gereDataTable : ClassDataTable { public Marge_article_stock_gereDataTable() : base("Marge_article_stock_gere") { } }
 
         public groupeDataTable groupe { get; private set; }
         public marge_famille_stock_gereDataTable marge_famille_stock_gere { get; private set; }

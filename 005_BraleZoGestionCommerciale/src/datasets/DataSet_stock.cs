@@ -8,28 +8,28 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_stock : DataSet
     {
-        public partial class image_articleDataTable : DataTable { public image_articleDataTable() : base("image_article") { } }
-        public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } }
-        public partial class stockDataTable : DataTable { public stockDataTable() : base("stock") { } }
-        public partial class val_stock_non_gereDataTable : DataTable { public val_stock_non_gereDataTable() : base("val_stock_non_gere") { } }
-        public partial class inventaire_zone_listeDataTable : DataTable { public inventaire_zone_listeDataTable() : base("inventaire_zone_liste") { } }
-        public partial class elem_listeDataTable : DataTable { public elem_listeDataTable() : base("elem_liste") { } }
-        public partial class inventaire_zoneDataTable : DataTable { public inventaire_zoneDataTable() : base("inventaire_zone") { } }
-        public partial class achat_articleDataTable : DataTable { public achat_articleDataTable() : base("achat_article") { } }
-        public partial class prix_dimDataTable : DataTable { public prix_dimDataTable() : base("prix_dim") { } }
-        public partial class ref_stock_art_vetementDataTable : DataTable { public ref_stock_art_vetementDataTable() : base("ref_stock_art_vetement") { } }
-        public partial class agence_transfertDataTable : DataTable { public agence_transfertDataTable() : base("agence_transfert") { } }
-        public partial class activ_stock_manuelDataTable : DataTable { public activ_stock_manuelDataTable() : base("activ_stock_manuel") { } }
-        public partial class comp_stock_art_manuelDataTable : DataTable { public comp_stock_art_manuelDataTable() : base("comp_stock_art_manuel") { } }
-        public partial class stock_negatifDataTable : DataTable { public stock_negatifDataTable() : base("stock_negatif") { } }
-        public partial class art_rayon_maxDataTable : DataTable { public art_rayon_maxDataTable() : base("art_rayon_max") { } }
-        public partial class inventaire_articleDataTable : DataTable { public inventaire_articleDataTable() : base("inventaire_article") { } }
-        public partial class inventaire_familleDataTable : DataTable { public inventaire_familleDataTable() : base("inventaire_famille") { } }
-        public partial class valeur_stock_TVADataTable : DataTable { public valeur_stock_TVADataTable() : base("valeur_stock_TVA") { } }
-        public partial class stock_article_avec_refDataTable : DataTable { public stock_article_avec_refDataTable() : base("stock_article_avec_ref") { } }
-        public partial class transfert_rayon_maxDataTable : DataTable { public transfert_rayon_maxDataTable() : base("transfert_rayon_max") { } }
-        public partial class elem_commandeDataTable : DataTable { public elem_commandeDataTable() : base("elem_commande") { } }
-        public partial class commande_produitDataTable : DataTable { public commande_produitDataTable() : base("commande_produit") { } }
+        public partial class image_articleDataTable : ClassDataTable { public image_articleDataTable() : base("image_article") { } }
+        public partial class articleDataTable : ClassDataTable { public articleDataTable() : base("article") { } }
+        public partial class stockDataTable : ClassDataTable { public stockDataTable() : base("stock") { } }
+        public partial class val_stock_non_gereDataTable : ClassDataTable { public val_stock_non_gereDataTable() : base("val_stock_non_gere") { } }
+        public partial class inventaire_zone_listeDataTable : ClassDataTable { public inventaire_zone_listeDataTable() : base("inventaire_zone_liste") { } }
+        public partial class elem_listeDataTable : ClassDataTable { public elem_listeDataTable() : base("elem_liste") { } }
+        public partial class inventaire_zoneDataTable : ClassDataTable { public inventaire_zoneDataTable() : base("inventaire_zone") { } }
+        public partial class achat_articleDataTable : ClassDataTable { public achat_articleDataTable() : base("achat_article") { } }
+        public partial class prix_dimDataTable : ClassDataTable { public prix_dimDataTable() : base("prix_dim") { } }
+        public partial class ref_stock_art_vetementDataTable : ClassDataTable { public ref_stock_art_vetementDataTable() : base("ref_stock_art_vetement") { } }
+        public partial class agence_transfertDataTable : ClassDataTable { public agence_transfertDataTable() : base("agence_transfert") { } }
+        public partial class activ_stock_manuelDataTable : ClassDataTable { public activ_stock_manuelDataTable() : base("activ_stock_manuel") { } }
+        public partial class comp_stock_art_manuelDataTable : ClassDataTable { public comp_stock_art_manuelDataTable() : base("comp_stock_art_manuel") { } }
+        public partial class stock_negatifDataTable : ClassDataTable { public stock_negatifDataTable() : base("stock_negatif") { } }
+        public partial class art_rayon_maxDataTable : ClassDataTable { public art_rayon_maxDataTable() : base("art_rayon_max") { } }
+        public partial class inventaire_articleDataTable : ClassDataTable { public inventaire_articleDataTable() : base("inventaire_article") { } }
+        public partial class inventaire_familleDataTable : ClassDataTable { public inventaire_familleDataTable() : base("inventaire_famille") { } }
+        public partial class valeur_stock_TVADataTable : ClassDataTable { public valeur_stock_TVADataTable() : base("valeur_stock_TVA") { } }
+        public partial class stock_article_avec_refDataTable : ClassDataTable { public stock_article_avec_refDataTable() : base("stock_article_avec_ref") { } }
+        public partial class transfert_rayon_maxDataTable : ClassDataTable { public transfert_rayon_maxDataTable() : base("transfert_rayon_max") { } }
+        public partial class elem_commandeDataTable : ClassDataTable { public elem_commandeDataTable() : base("elem_commande") { } }
+        public partial class commande_produitDataTable : ClassDataTable { public commande_produitDataTable() : base("commande_produit") { } }
 
         public image_articleDataTable image_article { get; private set; }
         public articleDataTable article { get; private set; }

@@ -8,8 +8,8 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_stock_2 : DataSet
     {
-        public partial class familleDataTable : DataTable { public familleDataTable() : base("famille") { } }
-        public partial class stockDataTable : DataTable { public stockDataTable() : base("stock") { } }
+        public partial class familleDataTable : ClassDataTable { public familleDataTable() : base("famille") { } }
+        public partial class stockDataTable : ClassDataTable { public stockDataTable() : base("stock") { } }
 
         public familleDataTable famille { get; private set; }
         public stockDataTable stock { get; private set; }

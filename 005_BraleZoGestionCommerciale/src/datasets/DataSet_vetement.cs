@@ -8,36 +8,36 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_vetement : DataSet
     {
-        public partial class sous_familleDataTable : DataTable { public sous_familleDataTable() : base("sous_famille") { } }
-        public partial class categorieDataTable : DataTable { public categorieDataTable() : base("categorie") { } }
-        public partial class familleDataTable : DataTable { public familleDataTable() : base("famille") { } }
-        public partial class vente_fam_taille_coulDataTable : DataTable { public vente_fam_taille_coulDataTable() : base("vente_fam_taille_coul") { } }
-        public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } }
-        public partial class vente_taille_coulDataTable : DataTable { public vente_taille_coulDataTable() : base("vente_taille_coul") { } }
-        public partial class vente_fam_tailleDataTable : DataTable { public vente_fam_tailleDataTable() : base("vente_fam_taille") { } }
-        public partial class vente_article_tailleDataTable : DataTable { public vente_article_tailleDataTable() : base("vente_article_taille") { } }
-        public partial class inventaire_zone_vetementDataTable : DataTable { public inventaire_zone_vetementDataTable() : base("inventaire_zone_vetement") { } }
-        public partial class elem_art_inv_zone_vetDataTable : DataTable { public elem_art_inv_zone_vetDataTable() : base("elem_art_inv_zone_vet") { } }
-        public partial class elem_ref_inv_zone_vetDataTable : DataTable { public elem_ref_inv_zone_vetDataTable() : base("elem_ref_inv_zone_vet") { } }
-        public partial class venteDataTable : DataTable { public venteDataTable() : base("vente") { } }
-        public partial class reassort1DataTable : DataTable { public reassort1DataTable() : base("reassort1") { } }
-        public partial class elem_reassort_remarqueDataTable : DataTable { public elem_reassort_remarqueDataTable() : base("elem_reassort_remarque") { } }
-        public partial class elem_reassortDataTable : DataTable { public elem_reassortDataTable() : base("elem_reassort") { } }
-        public partial class couleurDataTable : DataTable { public couleurDataTable() : base("couleur") { } }
-        public partial class tailleDataTable : DataTable { public tailleDataTable() : base("taille") { } }
-        public partial class ref_article_prop_vetDataTable : DataTable { public ref_article_prop_vetDataTable() : base("ref_article_prop_vet") { } }
-        public partial class recherche_vet_ref_modelDataTable : DataTable { public recherche_vet_ref_modelDataTable() : base("recherche_vet_ref_model") { } }
-        public partial class elem_retoucheDataTable : DataTable { public elem_retoucheDataTable() : base("elem_retouche") { } }
-        public partial class retoucheDataTable : DataTable { public retoucheDataTable() : base("retouche") { } }
-        public partial class depotageDataTable : DataTable { public depotageDataTable() : base("depotage") { } }
-        public partial class recap_depotage_articleDataTable : DataTable { public recap_depotage_articleDataTable() : base("recap_depotage_article") { } }
-        public partial class recap_depotage_article_taille_couleurDataTable : DataTable { public recap_depotage_article_taille_couleurDataTable() : base("recap_depotage_article_taille_couleur") { } }
-        public partial class seuil_ajout_pointsDataTable : DataTable { public seuil_ajout_pointsDataTable() : base("seuil_ajout_points") { } }
-        public partial class client_fideleDataTable : DataTable { public client_fideleDataTable() : base("client_fidele") { } }
-        public partial class personne_reseauDataTable : DataTable { public personne_reseauDataTable() : base("personne_reseau") { } }
-        public partial class personneDataTable : DataTable { public personneDataTable() : base("personne") { } }
-        public partial class param_soc_cheque_cadeauDataTable : DataTable { public param_soc_cheque_cadeauDataTable() : base("param_soc_cheque_cadeau") { } }
-        public partial class cheque_cadeauDataTable : DataTable { public cheque_cadeauDataTable() : base("cheque_cadeau") { } }
+        public partial class sous_familleDataTable : ClassDataTable { public sous_familleDataTable() : base("sous_famille") { } }
+        public partial class categorieDataTable : ClassDataTable { public categorieDataTable() : base("categorie") { } }
+        public partial class familleDataTable : ClassDataTable { public familleDataTable() : base("famille") { } }
+        public partial class vente_fam_taille_coulDataTable : ClassDataTable { public vente_fam_taille_coulDataTable() : base("vente_fam_taille_coul") { } }
+        public partial class articleDataTable : ClassDataTable { public articleDataTable() : base("article") { } }
+        public partial class vente_taille_coulDataTable : ClassDataTable { public vente_taille_coulDataTable() : base("vente_taille_coul") { } }
+        public partial class vente_fam_tailleDataTable : ClassDataTable { public vente_fam_tailleDataTable() : base("vente_fam_taille") { } }
+        public partial class vente_article_tailleDataTable : ClassDataTable { public vente_article_tailleDataTable() : base("vente_article_taille") { } }
+        public partial class inventaire_zone_vetementDataTable : ClassDataTable { public inventaire_zone_vetementDataTable() : base("inventaire_zone_vetement") { } }
+        public partial class elem_art_inv_zone_vetDataTable : ClassDataTable { public elem_art_inv_zone_vetDataTable() : base("elem_art_inv_zone_vet") { } }
+        public partial class elem_ref_inv_zone_vetDataTable : ClassDataTable { public elem_ref_inv_zone_vetDataTable() : base("elem_ref_inv_zone_vet") { } }
+        public partial class venteDataTable : ClassDataTable { public venteDataTable() : base("vente") { } }
+        public partial class reassort1DataTable : ClassDataTable { public reassort1DataTable() : base("reassort1") { } }
+        public partial class elem_reassort_remarqueDataTable : ClassDataTable { public elem_reassort_remarqueDataTable() : base("elem_reassort_remarque") { } }
+        public partial class elem_reassortDataTable : ClassDataTable { public elem_reassortDataTable() : base("elem_reassort") { } }
+        public partial class couleurDataTable : ClassDataTable { public couleurDataTable() : base("couleur") { } }
+        public partial class tailleDataTable : ClassDataTable { public tailleDataTable() : base("taille") { } }
+        public partial class ref_article_prop_vetDataTable : ClassDataTable { public ref_article_prop_vetDataTable() : base("ref_article_prop_vet") { } }
+        public partial class recherche_vet_ref_modelDataTable : ClassDataTable { public recherche_vet_ref_modelDataTable() : base("recherche_vet_ref_model") { } }
+        public partial class elem_retoucheDataTable : ClassDataTable { public elem_retoucheDataTable() : base("elem_retouche") { } }
+        public partial class retoucheDataTable : ClassDataTable { public retoucheDataTable() : base("retouche") { } }
+        public partial class depotageDataTable : ClassDataTable { public depotageDataTable() : base("depotage") { } }
+        public partial class recap_depotage_articleDataTable : ClassDataTable { public recap_depotage_articleDataTable() : base("recap_depotage_article") { } }
+        public partial class recap_depotage_article_taille_couleurDataTable : ClassDataTable { public recap_depotage_article_taille_couleurDataTable() : base("recap_depotage_article_taille_couleur") { } }
+        public partial class seuil_ajout_pointsDataTable : ClassDataTable { public seuil_ajout_pointsDataTable() : base("seuil_ajout_points") { } }
+        public partial class client_fideleDataTable : ClassDataTable { public client_fideleDataTable() : base("client_fidele") { } }
+        public partial class personne_reseauDataTable : ClassDataTable { public personne_reseauDataTable() : base("personne_reseau") { } }
+        public partial class personneDataTable : ClassDataTable { public personneDataTable() : base("personne") { } }
+        public partial class param_soc_cheque_cadeauDataTable : ClassDataTable { public param_soc_cheque_cadeauDataTable() : base("param_soc_cheque_cadeau") { } }
+        public partial class cheque_cadeauDataTable : ClassDataTable { public cheque_cadeauDataTable() : base("cheque_cadeau") { } }
 
         public sous_familleDataTable sous_famille { get; private set; }
         public categorieDataTable categorie { get; private set; }

@@ -8,10 +8,10 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class carbu_DataSet : DataSet
     {
-        public partial class stock_carbuDataTable : DataTable { public stock_carbuDataTable() : base("stock_carbu") { } }
-        public partial class prix_carbuDataTable : DataTable { public prix_carbuDataTable() : base("prix_carbu") { } }
-        public partial class cuveDataTable : DataTable { public cuveDataTable() : base("cuve") { } }
-        public partial class qte_caisseDataTable : DataTable { public qte_caisseDataTable() : base("qte_caisse") { } }
+        public partial class stock_carbuDataTable : ClassDataTable { public stock_carbuDataTable() : base("stock_carbu") { } }
+        public partial class prix_carbuDataTable : ClassDataTable { public prix_carbuDataTable() : base("prix_carbu") { } }
+        public partial class cuveDataTable : ClassDataTable { public cuveDataTable() : base("cuve") { } }
+        public partial class qte_caisseDataTable : ClassDataTable { public qte_caisseDataTable() : base("qte_caisse") { } }
 
         public stock_carbuDataTable stock_carbu { get; private set; }
         public prix_carbuDataTable prix_carbu { get; private set; }

@@ -8,13 +8,13 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class garageDataset : DataSet
     {
-        public partial class piece_typeDataTable : DataTable { public piece_typeDataTable() : base("piece_type") { } }
-        public partial class prop_piece_auto_pieceDataTable : DataTable { public prop_piece_auto_pieceDataTable() : base("prop_piece_auto_piece") { } }
-        public partial class veh_marqueDataTable : DataTable { public veh_marqueDataTable() : base("veh_marque") { } }
-        public partial class veh_modeleDataTable : DataTable { public veh_modeleDataTable() : base("veh_modele") { } }
-        public partial class piece_familleDataTable : DataTable { public piece_familleDataTable() : base("piece_famille") { } }
-        public partial class piece_sous_familleDataTable : DataTable { public piece_sous_familleDataTable() : base("piece_sous_famille") { } }
-        public partial class prop_piece_auto_vehiculeDataTable : DataTable { public prop_piece_auto_vehiculeDataTable() : base("prop_piece_auto_vehicule") { } }
+        public partial class piece_typeDataTable : ClassDataTable { public piece_typeDataTable() : base("piece_type") { } }
+        public partial class prop_piece_auto_pieceDataTable : ClassDataTable { public prop_piece_auto_pieceDataTable() : base("prop_piece_auto_piece") { } }
+        public partial class veh_marqueDataTable : ClassDataTable { public veh_marqueDataTable() : base("veh_marque") { } }
+        public partial class veh_modeleDataTable : ClassDataTable { public veh_modeleDataTable() : base("veh_modele") { } }
+        public partial class piece_familleDataTable : ClassDataTable { public piece_familleDataTable() : base("piece_famille") { } }
+        public partial class piece_sous_familleDataTable : ClassDataTable { public piece_sous_familleDataTable() : base("piece_sous_famille") { } }
+        public partial class prop_piece_auto_vehiculeDataTable : ClassDataTable { public prop_piece_auto_vehiculeDataTable() : base("prop_piece_auto_vehicule") { } }
 
         public piece_typeDataTable piece_type { get; private set; }
         public prop_piece_auto_pieceDataTable prop_piece_auto_piece { get; private set; }

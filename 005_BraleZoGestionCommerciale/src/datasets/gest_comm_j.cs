@@ -8,38 +8,38 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class gest_comm_j : DataSet
     {
-        public partial class agenceDataTable : DataTable { public agenceDataTable() : base("agence") { } }
-        public partial class j_agenceDataTable : DataTable { public j_agenceDataTable() : base("j_agence") { } }
-        public partial class j_articleDataTable : DataTable { public j_articleDataTable() : base("j_article") { } }
-        public partial class j_Bon_livraisonDataTable : DataTable { public j_Bon_livraisonDataTable() : base("j_Bon_livraison") { } }
-        public partial class j_client_creditDataTable : DataTable { public j_client_creditDataTable() : base("j_client_credit") { } }
-        public partial class j_conditionnementDataTable : DataTable { public j_conditionnementDataTable() : base("j_conditionnement") { } }
-        public partial class j_couleurDataTable : DataTable { public j_couleurDataTable() : base("j_couleur") { } }
-        public partial class j_ecriture_comptableDataTable : DataTable { public j_ecriture_comptableDataTable() : base("j_ecriture_comptable") { } }
-        public partial class j_facture_achatDataTable : DataTable { public j_facture_achatDataTable() : base("j_facture_achat") { } }
-        public partial class j_familleDataTable : DataTable { public j_familleDataTable() : base("j_famille") { } }
-        public partial class j_fournisseurDataTable : DataTable { public j_fournisseurDataTable() : base("j_fournisseur") { } }
-        public partial class j_groupeDataTable : DataTable { public j_groupeDataTable() : base("j_groupe") { } }
-        public partial class j_inventaireDataTable : DataTable { public j_inventaireDataTable() : base("j_inventaire") { } }
-        public partial class j_journal_comptableDataTable : DataTable { public j_journal_comptableDataTable() : base("j_journal_comptable") { } }
-        public partial class j_mode_reglementDataTable : DataTable { public j_mode_reglementDataTable() : base("j_mode_reglement") { } }
-        public partial class j_personneDataTable : DataTable { public j_personneDataTable() : base("j_personne") { } }
-        public partial class j_plan_analytiqueDataTable : DataTable { public j_plan_analytiqueDataTable() : base("j_plan_analytique") { } }
-        public partial class j_plan_comptableDataTable : DataTable { public j_plan_comptableDataTable() : base("j_plan_comptable") { } }
-        public partial class j_prop_vetementDataTable : DataTable { public j_prop_vetementDataTable() : base("j_prop_vetement") { } }
-        public partial class j_ref_articleDataTable : DataTable { public j_ref_articleDataTable() : base("j_ref_article") { } }
-        public partial class j_societeDataTable : DataTable { public j_societeDataTable() : base("j_societe") { } }
-        public partial class j_stock_articleDataTable : DataTable { public j_stock_articleDataTable() : base("j_stock_article") { } }
-        public partial class j_stockDataTable : DataTable { public j_stockDataTable() : base("j_stock") { } }
-        public partial class j_tailleDataTable : DataTable { public j_tailleDataTable() : base("j_taille") { } }
-        public partial class j_TVADataTable : DataTable { public j_TVADataTable() : base("j_TVA") { } }
-        public partial class j_uniteDataTable : DataTable { public j_uniteDataTable() : base("j_unite") { } }
-        public partial class j_utilisateurDataTable : DataTable { public j_utilisateurDataTable() : base("j_utilisateur") { } }
-        public partial class JOURNAL_TRANSFERT_DONNEESDataTable : DataTable { public JOURNAL_TRANSFERT_DONNEESDataTable() : base("JOURNAL_TRANSFERT_DONNEES") { } }
-        public partial class caisseDataTable : DataTable { public caisseDataTable() : base("caisse") { } }
-        public partial class sous_caisseDataTable : DataTable { public sous_caisseDataTable() : base("sous_caisse") { } }
-        public partial class PARAMETRAGEDataTable : DataTable { public PARAMETRAGEDataTable() : base("PARAMETRAGE") { } }
-        public partial class dateDataTable : DataTable { public dateDataTable() : base("date") { } }
+        public partial class agenceDataTable : ClassDataTable { public agenceDataTable() : base("agence") { } }
+        public partial class j_agenceDataTable : ClassDataTable { public j_agenceDataTable() : base("j_agence") { } }
+        public partial class j_articleDataTable : ClassDataTable { public j_articleDataTable() : base("j_article") { } }
+        public partial class j_Bon_livraisonDataTable : ClassDataTable { public j_Bon_livraisonDataTable() : base("j_Bon_livraison") { } }
+        public partial class j_client_creditDataTable : ClassDataTable { public j_client_creditDataTable() : base("j_client_credit") { } }
+        public partial class j_conditionnementDataTable : ClassDataTable { public j_conditionnementDataTable() : base("j_conditionnement") { } }
+        public partial class j_couleurDataTable : ClassDataTable { public j_couleurDataTable() : base("j_couleur") { } }
+        public partial class j_ecriture_comptableDataTable : ClassDataTable { public j_ecriture_comptableDataTable() : base("j_ecriture_comptable") { } }
+        public partial class j_facture_achatDataTable : ClassDataTable { public j_facture_achatDataTable() : base("j_facture_achat") { } }
+        public partial class j_familleDataTable : ClassDataTable { public j_familleDataTable() : base("j_famille") { } }
+        public partial class j_fournisseurDataTable : ClassDataTable { public j_fournisseurDataTable() : base("j_fournisseur") { } }
+        public partial class j_groupeDataTable : ClassDataTable { public j_groupeDataTable() : base("j_groupe") { } }
+        public partial class j_inventaireDataTable : ClassDataTable { public j_inventaireDataTable() : base("j_inventaire") { } }
+        public partial class j_journal_comptableDataTable : ClassDataTable { public j_journal_comptableDataTable() : base("j_journal_comptable") { } }
+        public partial class j_mode_reglementDataTable : ClassDataTable { public j_mode_reglementDataTable() : base("j_mode_reglement") { } }
+        public partial class j_personneDataTable : ClassDataTable { public j_personneDataTable() : base("j_personne") { } }
+        public partial class j_plan_analytiqueDataTable : ClassDataTable { public j_plan_analytiqueDataTable() : base("j_plan_analytique") { } }
+        public partial class j_plan_comptableDataTable : ClassDataTable { public j_plan_comptableDataTable() : base("j_plan_comptable") { } }
+        public partial class j_prop_vetementDataTable : ClassDataTable { public j_prop_vetementDataTable() : base("j_prop_vetement") { } }
+        public partial class j_ref_articleDataTable : ClassDataTable { public j_ref_articleDataTable() : base("j_ref_article") { } }
+        public partial class j_societeDataTable : ClassDataTable { public j_societeDataTable() : base("j_societe") { } }
+        public partial class j_stock_articleDataTable : ClassDataTable { public j_stock_articleDataTable() : base("j_stock_article") { } }
+        public partial class j_stockDataTable : ClassDataTable { public j_stockDataTable() : base("j_stock") { } }
+        public partial class j_tailleDataTable : ClassDataTable { public j_tailleDataTable() : base("j_taille") { } }
+        public partial class j_TVADataTable : ClassDataTable { public j_TVADataTable() : base("j_TVA") { } }
+        public partial class j_uniteDataTable : ClassDataTable { public j_uniteDataTable() : base("j_unite") { } }
+        public partial class j_utilisateurDataTable : ClassDataTable { public j_utilisateurDataTable() : base("j_utilisateur") { } }
+        public partial class JOURNAL_TRANSFERT_DONNEESDataTable : ClassDataTable { public JOURNAL_TRANSFERT_DONNEESDataTable() : base("JOURNAL_TRANSFERT_DONNEES") { } }
+        public partial class caisseDataTable : ClassDataTable { public caisseDataTable() : base("caisse") { } }
+        public partial class sous_caisseDataTable : ClassDataTable { public sous_caisseDataTable() : base("sous_caisse") { } }
+        public partial class PARAMETRAGEDataTable : ClassDataTable { public PARAMETRAGEDataTable() : base("PARAMETRAGE") { } }
+        public partial class dateDataTable : ClassDataTable { public dateDataTable() : base("date") { } }
 
         public agenceDataTable agence { get; private set; }
         public j_agenceDataTable j_agence { get; private set; }

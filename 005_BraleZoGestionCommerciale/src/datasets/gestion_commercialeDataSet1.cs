@@ -8,25 +8,25 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class gestion_commercialeDataSet1 : DataSet
     {
-        public partial class ref_articleDataTable : DataTable { public ref_articleDataTable() : base("ref_article") { } }
-        public partial class TVADataTable : DataTable { public TVADataTable() : base("TVA") { } }
-        public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } }
-        public partial class prop_vetementDataTable : DataTable { public prop_vetementDataTable() : base("prop_vetement") { } }
-        public partial class prop_meubleDataTable : DataTable { public prop_meubleDataTable() : base("prop_meuble") { } }
-        public partial class stockDataTable : DataTable { public stockDataTable() : base("stock") { } }
-        public partial class familleDataTable : DataTable { public familleDataTable() : base("famille") { } }
-        public partial class conditionnementDataTable : DataTable { public conditionnementDataTable() : base("conditionnement") { } }
-        public partial class uniteDataTable : DataTable { public uniteDataTable() : base("unite") { } }
-        public partial class tailleDataTable : DataTable { public tailleDataTable() : base("taille") { } }
-        public partial class couleurDataTable : DataTable { public couleurDataTable() : base("couleur") { } }
-        public partial class societeDataTable : DataTable { public societeDataTable() : base("societe") { } }
-        public partial class stock_articleDataTable : DataTable { public stock_articleDataTable() : base("stock_article") { } }
-        public partial class groupeDataTable : DataTable { public groupeDataTable() : base("groupe") { } }
-        public partial class agenceDataTable : DataTable { public agenceDataTable() : base("agence") { } }
-        public partial class caisseDataTable : DataTable { public caisseDataTable() : base("caisse") { } }
-        public partial class sous_caisseDataTable : DataTable { public sous_caisseDataTable() : base("sous_caisse") { } }
-        public partial class PARAMETRAGEDataTable : DataTable { public PARAMETRAGEDataTable() : base("PARAMETRAGE") { } }
-        public partial class commentaire_articleDataTable : DataTable { public commentaire_articleDataTable() : base("commentaire_article") { } }
+        public partial class ref_articleDataTable : ClassDataTable { public ref_articleDataTable() : base("ref_article") { } }
+        public partial class TVADataTable : ClassDataTable { public TVADataTable() : base("TVA") { } }
+        public partial class articleDataTable : ClassDataTable { public articleDataTable() : base("article") { } }
+        public partial class prop_vetementDataTable : ClassDataTable { public prop_vetementDataTable() : base("prop_vetement") { } }
+        public partial class prop_meubleDataTable : ClassDataTable { public prop_meubleDataTable() : base("prop_meuble") { } }
+        public partial class stockDataTable : ClassDataTable { public stockDataTable() : base("stock") { } }
+        public partial class familleDataTable : ClassDataTable { public familleDataTable() : base("famille") { } }
+        public partial class conditionnementDataTable : ClassDataTable { public conditionnementDataTable() : base("conditionnement") { } }
+        public partial class uniteDataTable : ClassDataTable { public uniteDataTable() : base("unite") { } }
+        public partial class tailleDataTable : ClassDataTable { public tailleDataTable() : base("taille") { } }
+        public partial class couleurDataTable : ClassDataTable { public couleurDataTable() : base("couleur") { } }
+        public partial class societeDataTable : ClassDataTable { public societeDataTable() : base("societe") { } }
+        public partial class stock_articleDataTable : ClassDataTable { public stock_articleDataTable() : base("stock_article") { } }
+        public partial class groupeDataTable : ClassDataTable { public groupeDataTable() : base("groupe") { } }
+        public partial class agenceDataTable : ClassDataTable { public agenceDataTable() : base("agence") { } }
+        public partial class caisseDataTable : ClassDataTable { public caisseDataTable() : base("caisse") { } }
+        public partial class sous_caisseDataTable : ClassDataTable { public sous_caisseDataTable() : base("sous_caisse") { } }
+        public partial class PARAMETRAGEDataTable : ClassDataTable { public PARAMETRAGEDataTable() : base("PARAMETRAGE") { } }
+        public partial class commentaire_articleDataTable : ClassDataTable { public commentaire_articleDataTable() : base("commentaire_article") { } }
 
         public ref_articleDataTable ref_article { get; private set; }
         public TVADataTable TVA { get; private set; }
@@ -78,7 +78,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commercialeDataSet1TableAd
 {
     public partial class PARAMETRAGETableAdapter : ClassTableAdapter { public PARAMETRAGETableAdapter() : base("select * from parametrage") { } }
     public partial class TVATableAdapter : ClassTableAdapter { public TVATableAdapter() : base("select * from tva", "tva", "tva_id") { } }
-    public partial class agenceTableAdapter : ClassTableAdapter { public agenceTableAdapter() : base("select * from agence", "agence", "ag_soc") { } }
+    public partial class agenceTableAdapter : ClassTableAdapter { public agenceTableAdapter() : base("select * from agence", "agence", "ag_id") { } }
     public partial class articleTableAdapter : ClassTableAdapter
     {
         public articleTableAdapter() : base("select * from article") { }
@@ -88,9 +88,9 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commercialeDataSet1TableAd
     public partial class conditionnementTableAdapter : ClassTableAdapter { public conditionnementTableAdapter() : base("select * from conditionnement") { } }
     public partial class couleurTableAdapter : ClassTableAdapter { public couleurTableAdapter() : base("select * from couleur", "couleur", "coul_id") { } }
     public partial class familleTableAdapter : ClassTableAdapter { public familleTableAdapter() : base("select * from famille", "famille", "fam_id") { } }
-    public partial class groupeTableAdapter : ClassTableAdapter { public groupeTableAdapter() : base("select * from groupe", "groupe", "groupe_famille_total") { } }
-    public partial class prop_meubleTableAdapter : ClassTableAdapter { public prop_meubleTableAdapter() : base("select * from prop_meuble", "prop_meuble", "pm_art") { } }
-    public partial class prop_vetementTableAdapter : ClassTableAdapter { public prop_vetementTableAdapter() : base("select * from prop_vetement", "prop_vetement", "pv_art") { } }
+    public partial class groupeTableAdapter : ClassTableAdapter { public groupeTableAdapter() : base("select * from groupe", "groupe", "groupe_id") { } }
+    public partial class prop_meubleTableAdapter : ClassTableAdapter { public prop_meubleTableAdapter() : base("select * from prop_meuble", "prop_meuble", "pm_art", "pm_ref") { } }
+    public partial class prop_vetementTableAdapter : ClassTableAdapter { public prop_vetementTableAdapter() : base("select * from prop_vetement", "prop_vetement", "pv_art", "pv_ref") { } }
     public partial class ref_articleTableAdapter : ClassTableAdapter { public ref_articleTableAdapter() : base("select * from ref_article", "ref_article", "ra_art", "ra_id") { } }
     public partial class societeTableAdapter : ClassTableAdapter { public societeTableAdapter() : base("select * from societe", "societe", "soc_id") { } }
     public partial class sous_caisseTableAdapter : ClassTableAdapter { public sous_caisseTableAdapter() : base("select * from sous_caisse") { } }

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using System.Data.SqlClient;
 using BraleZo.BD;
-using BraleZo.BD.gestion_comm1TableAdapters;
 using BraleZo.ComptaPaye;
 using System.IO;
 using System.Diagnostics;

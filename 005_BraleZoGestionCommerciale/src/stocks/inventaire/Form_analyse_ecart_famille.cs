@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win;
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.GestionCommerciale.datasets.dataset_Erreur_devisTableAdapters;
 using System.Drawing.Printing;
 using BraleZo.ComptaPaye;
 using BraleZo.Utilisateur;
