@@ -104,7 +104,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     public partial class commentaire_facTableAdapter : ClassTableAdapter
     {
         public commentaire_facTableAdapter() : base("select * from commentaire_fac") { }
-        public int FillBy_fac(DataTable dataTable, object fv_id) { return Remplir(dataTable, "select * from commentaire_fac where com_fac is not null", "@fv_id", fv_id); }
+        public int FillBy_fac(DataTable dataTable, object fv_id) { return Remplir(dataTable, "select * from commentaire_fac", "@fv_id", fv_id); }
     }
     public partial class equivalenceTableAdapter : ClassTableAdapter { public equivalenceTableAdapter() : base("select * from equivalence") { } }
     public partial class fac_a_livrerTableAdapter : ClassTableAdapter
@@ -182,8 +182,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     public partial class vente_stock_facTableAdapter : ClassTableAdapter
     {
         public vente_stock_facTableAdapter() : base("select * from vente_stock_fac") { }
-        public int FillBy_fac(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from vente_stock_fac where vsf_fac is not null", "@num_fac", num_fac); }
-        public int FillBy_liv(DataTable dataTable, object planning_id) { return Remplir(dataTable, "select * from vente_stock_fac where vsf_code_liv is not null", "@planning_id", planning_id); }
+        public int FillBy_fac(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from vente_stock_fac", "@num_fac", num_fac); }
+        public int FillBy_liv(DataTable dataTable, object planning_id) { return Remplir(dataTable, "select * from vente_stock_fac", "@planning_id", planning_id); }
         public int FillBy_non_liv(DataTable dataTable) { return Remplir(dataTable, "select * from vente_stock_fac where vsf_code_liv is null"); }
     }
     public partial class visu_reglTableAdapter : ClassTableAdapter

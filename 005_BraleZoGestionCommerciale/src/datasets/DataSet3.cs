@@ -78,7 +78,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet3TableAdapters
     public partial class proforma_fournTableAdapter : ClassTableAdapter
     {
         public proforma_fournTableAdapter() : base("select * from proforma_fourn") { }
-        public int FillBy_num_fac(DataTable dataTable, object fac) { return Remplir(dataTable, "select * from proforma_fourn where pf_ref_fac=@fac and pf_ref_fac is not null", "@fac", fac); }
+        public int FillBy_num_fac(DataTable dataTable, object fac) { return Remplir(dataTable, "select * from proforma_fourn where pf_ref_fac=@fac", "@fac", fac); }
         public int FillBy_num_prof(DataTable dataTable, object prof) { return Remplir(dataTable, "select * from proforma_fourn", "@prof", prof); }
     }
 }

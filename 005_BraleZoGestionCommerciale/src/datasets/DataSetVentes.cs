@@ -104,26 +104,26 @@ namespace BraleZo.GestionCommerciale.datasets.DataSetVentesTableAdapters
     }
     public partial class MOUVEMENT_CAISSETableAdapter : ClassTableAdapter
     {
-        public MOUVEMENT_CAISSETableAdapter() : base("select * from mouvement_caisse") { }
-        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from mouvement_caisse", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
-        public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from mouvement_caisse", "@debut", debut, "@fin", fin); }
+        public MOUVEMENT_CAISSETableAdapter() : base("select * from mvt_caisse") { }
+        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from mvt_caisse where mc_caisse>=@premcaisse and mc_caisse<=@derncaisse", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
+        public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from mvt_caisse where mc_date_mvt>=@debut and mc_date_mvt<=@fin", "@debut", debut, "@fin", fin); }
     }
     public partial class REGLEMENTSTableAdapter : ClassTableAdapter
     {
-        public REGLEMENTSTableAdapter() : base("select * from reglements") { }
-        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from reglements", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
-        public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from reglements", "@debut", debut, "@fin", fin); }
+        public REGLEMENTSTableAdapter() : base("select * from reglement") { }
+        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from reglement where regl_caisse>=@premcaisse and regl_caisse<=@derncaisse", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
+        public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from reglement where regl_date>=@debut and regl_date<=@fin", "@debut", debut, "@fin", fin); }
     }
     public partial class SOCIETETableAdapter : ClassTableAdapter { public SOCIETETableAdapter() : base("select * from societe") { } }
     public partial class SOUS_CAISSETableAdapter : ClassTableAdapter
     {
         public SOUS_CAISSETableAdapter() : base("select * from sous_caisse") { }
-        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from sous_caisse", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
+        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from sous_caisse where sc_caisse>=@premcaisse and sc_caisse<=@derncaisse", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
     }
     public partial class TICKETTableAdapter : ClassTableAdapter
     {
         public TICKETTableAdapter() : base("select * from ticket") { }
-        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from ticket", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
+        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from ticket where t_caisse>=@premcaisse and t_caisse<=@derncaisse", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
         public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from ticket where t_horodatage>=@debut and t_horodatage<=@fin", "@debut", debut, "@fin", fin); }
     }
     public partial class TOTAL_ENCAISSEMENTTableAdapter : ClassTableAdapter
@@ -135,7 +135,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSetVentesTableAdapters
     public partial class VENTETableAdapter : ClassTableAdapter
     {
         public VENTETableAdapter() : base("select * from vente") { }
-        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from vente", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
+        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from vente where v_caisse>=@premcaisse and v_caisse<=@derncaisse", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
         public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from vente where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
     }
     public partial class grand_total_exerciceTableAdapter : ClassTableAdapter
@@ -172,8 +172,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSetVentesTableAdapters
     public partial class utilisateurTableAdapter : ClassTableAdapter { public utilisateurTableAdapter() : base("select * from utilisateur") { } }
     public partial class vente_contrepasseTableAdapter : ClassTableAdapter
     {
-        public vente_contrepasseTableAdapter() : base("select * from vente_contrepasse") { }
-        public int FillByCaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente_contrepasse", "@caisse", caisse); }
-        public int FillByDatesCaisses(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from vente_contrepasse", "@debut", debut, "@fin", fin); }
+        public vente_contrepasseTableAdapter() : base("select * from vente where v_qte<0") { }
+        public int FillByCaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_qte<0 and v_caisse=@caisse", "@caisse", caisse); }
+        public int FillByDatesCaisses(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from vente where v_qte<0 and v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
     }
 }

@@ -76,7 +76,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters
     public partial class Bon_livraisonTableAdapter : ClassTableAdapter
     {
         public Bon_livraisonTableAdapter() : base("select * from bon_livraison") { }
-        public int FillBy_fac_fourn(DataTable dataTable, object doc_id, object fourn) { return Remplir(dataTable, "select * from bon_livraison where bl_fournisseur=@fourn and bl_fac is not null", "@doc_id", doc_id, "@fourn", fourn); }
+        public int FillBy_fac_fourn(DataTable dataTable, object doc_id, object fourn) { return Remplir(dataTable, "select * from bon_livraison where bl_fournisseur=@fourn", "@doc_id", doc_id, "@fourn", fourn); }
     }
     public partial class carbu_controleTableAdapter : ClassTableAdapter { public carbu_controleTableAdapter() : base("select * from carbu_controle") { } }
     public partial class carburantTableAdapter : ClassTableAdapter { public carburantTableAdapter() : base("select * from carburant") { } }
@@ -86,9 +86,9 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters
         public commande_articleTableAdapter() : base("select * from commande_article") { }
         public int FillBy_fam_tout_stock(DataTable dataTable, object id, object date_courante, object debut, object fin) { return Remplir(dataTable, "select * from commande_article", "@id", id, "@date_courante", date_courante, "@debut", debut, "@fin", fin); }
         public int FillBy_famille(DataTable dataTable, object id, object date_courante, object debut, object fin) { return Remplir(dataTable, "select * from commande_article", "@id", id, "@date_courante", date_courante, "@debut", debut, "@fin", fin); }
-        public int FillBy_familleParStock(DataTable dataTable, object stock_index, object id, object sat_deb, object sat_fin, object date_courante, object debut, object fin) { return Remplir(dataTable, "select * from commande_article", "@stock_index", stock_index, "@id", id, "@sat_deb", sat_deb, "@sat_fin", sat_fin, "@date_courante", date_courante, "@debut", debut, "@fin", fin); }
+        public int FillBy_familleParStock(DataTable dataTable, object stock_index, object id, object debut, object fin, object date_courante, object p6, object p7) { return Remplir(dataTable, "select * from commande_article", "@stock_index", stock_index, "@id", id, "@debut", debut, "@fin", fin, "@date_courante", date_courante, "@p6", p6, "@p7", p7); }
         public int FillBy_fourn_tout_stock(DataTable dataTable, object id, object date_courante, object debut, object fin) { return Remplir(dataTable, "select * from commande_article", "@id", id, "@date_courante", date_courante, "@debut", debut, "@fin", fin); }
-        public int FillBy_fournisseurParStock(DataTable dataTable, object stock_index, object id, object sat_deb, object sat_fin, object date_courante, object debut, object fin) { return Remplir(dataTable, "select * from commande_article", "@stock_index", stock_index, "@id", id, "@sat_deb", sat_deb, "@sat_fin", sat_fin, "@date_courante", date_courante, "@debut", debut, "@fin", fin); }
+        public int FillBy_fournisseurParStock(DataTable dataTable, object stock_index, object id, object debut, object fin, object date_courante, object p6, object p7) { return Remplir(dataTable, "select * from commande_article", "@stock_index", stock_index, "@id", id, "@debut", debut, "@fin", fin, "@date_courante", date_courante, "@p6", p6, "@p7", p7); }
         public int Fillby_fournisseur(DataTable dataTable, object id, object date_courante, object debut, object fin) { return Remplir(dataTable, "select * from commande_article", "@id", id, "@date_courante", date_courante, "@debut", debut, "@fin", fin); }
     }
     public partial class detail_solde_cli_non_letTableAdapter : ClassTableAdapter

@@ -23,9 +23,9 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_3TableAdapters
     public partial class vente_ARDPTableAdapter : ClassTableAdapter { public vente_ARDPTableAdapter() : base("select * from vente_ardp") { } }
     public partial class vente_articleTableAdapter : ClassTableAdapter
     {
-        public vente_articleTableAdapter() : base("select * from vente_article") { }
-        public int FillByUnivers(DataTable dataTable, object debut, object fin, object ft_id) { return Remplir(dataTable, "select * from vente_article", "@debut", debut, "@fin", fin, "@ft_id", ft_id); }
-        public int FillBy_fam_date(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, "select * from vente_article", "@debut", debut, "@fin", fin, "@fam", fam); }
-        public int Fill_tout_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from vente_article", "@debut", debut, "@fin", fin); }
+        public vente_articleTableAdapter() : base("select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art") { }
+        public int FillByUnivers(DataTable dataTable, object debut, object fin, object ft_id) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin, "@ft_id", ft_id); }
+        public int FillBy_fam_date(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin and v_famille=@fam", "@debut", debut, "@fin", fin, "@fam", fam); }
+        public int Fill_tout_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
     }
 }

@@ -42,7 +42,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_menusTableAdapters
     public partial class commande_menuTableAdapter : ClassTableAdapter
     {
         public commande_menuTableAdapter() : base("select * from commande_menu") { }
-        public int FillByPeriode(DataTable dataTable, object jour, object fin) { return Remplir(dataTable, "select * from commande_menu where com_date<=@jour", "@jour", jour, "@fin", fin); }
+        public int FillByPeriode(DataTable dataTable, object jour, object fin) { return Remplir(dataTable, "select * from commande_menu where com_date>=@jour and com_date<=@fin", "@jour", jour, "@fin", fin); }
         public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from commande_menu where com_caisse=@caisse", "@caisse", caisse); }
     }
     public partial class prod_fam_rubrique_generalTableAdapter : ClassTableAdapter

@@ -9,69 +9,69 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class gestion_comm : DataSet
     {
-        public partial class rech_articleDataTable : ClassDataTable { public rech_articleDataTable() : base("rech_article") { } }
-        public partial class agenceDataTable : ClassDataTable { public agenceDataTable() : base("agence") { } }
-        public partial class articleDataTable : ClassDataTable { public articleDataTable() : base("article") { } }
-        public partial class bon_liv_venteDataTable : ClassDataTable { public bon_liv_venteDataTable() : base("bon_liv_vente") { } }
-        public partial class Bon_livraisonDataTable : ClassDataTable { public Bon_livraisonDataTable() : base("Bon_livraison") { } }
-        public partial class caisseDataTable : ClassDataTable { public caisseDataTable() : base("caisse") { } }
-        public partial class cheque_encaissDataTable : ClassDataTable { public cheque_encaissDataTable() : base("cheque_encaiss") { } }
-        public partial class client_creditDataTable : ClassDataTable { public client_creditDataTable() : base("client_credit") { } }
-        public partial class commentaire_facDataTable : ClassDataTable { public commentaire_facDataTable() : base("commentaire_fac") { } }
-        public partial class conditionnementDataTable : ClassDataTable { public conditionnementDataTable() : base("conditionnement") { } }
-        public partial class couleurDataTable : ClassDataTable { public couleurDataTable() : base("couleur") { } }
-        public partial class dispatchDataTable : ClassDataTable { public dispatchDataTable() : base("dispatch") { } }
-        public partial class ecriture_comptableDataTable : ClassDataTable { public ecriture_comptableDataTable() : base("ecriture_comptable") { } }
-        public partial class elem_achatDataTable : ClassDataTable { public elem_achatDataTable() : base("elem_achat") { } }
-        public partial class elem_bl_facDataTable : ClassDataTable { public elem_bl_facDataTable() : base("elem_bl_fac") { } }
-        public partial class elem_bl_venteDataTable : ClassDataTable { public elem_bl_venteDataTable() : base("elem_bl_vente") { } }
-        public partial class elem_bonDataTable : ClassDataTable { public elem_bonDataTable() : base("elem_bon") { } }
-        public partial class elem_dispatchDataTable : ClassDataTable { public elem_dispatchDataTable() : base("elem_dispatch") { } }
-        public partial class elem_fac_venteDataTable : ClassDataTable { public elem_fac_venteDataTable() : base("elem_fac_vente") { } }
-        public partial class elem_inventaireDataTable : ClassDataTable { public elem_inventaireDataTable() : base("elem_inventaire") { } }
-        public partial class elem_promoDataTable : ClassDataTable { public elem_promoDataTable() : base("elem_promo") { } }
-        public partial class facture_achatDataTable : ClassDataTable { public facture_achatDataTable() : base("facture_achat") { } }
-        public partial class facture_venteDataTable : ClassDataTable { public facture_venteDataTable() : base("facture_vente") { } }
-        public partial class famille_tailleDataTable : ClassDataTable { public famille_tailleDataTable() : base("famille_taille") { } }
-        public partial class familleDataTable : ClassDataTable { public familleDataTable() : base("famille") { } }
-        public partial class fournisseurDataTable : ClassDataTable { public fournisseurDataTable() : base("fournisseur") { } }
-        public partial class groupeDataTable : ClassDataTable { public groupeDataTable() : base("groupe") { } }
-        public partial class inventaireDataTable : ClassDataTable { public inventaireDataTable() : base("inventaire") { } }
-        public partial class journal_comptableDataTable : ClassDataTable { public journal_comptableDataTable() : base("journal_comptable") { } }
-        public partial class JOURNAL_TRANSFERT_DONNEESDataTable : ClassDataTable { public JOURNAL_TRANSFERT_DONNEESDataTable() : base("JOURNAL_TRANSFERT_DONNEES") { } }
-        public partial class liste_bl_facDataTable : ClassDataTable { public liste_bl_facDataTable() : base("liste_bl_fac") { } }
-        public partial class magasin_dispatchDataTable : ClassDataTable { public magasin_dispatchDataTable() : base("magasin_dispatch") { } }
-        public partial class mem_artDataTable : ClassDataTable { public mem_artDataTable() : base("mem_art") { } }
-        public partial class mem_venteDataTable : ClassDataTable { public mem_venteDataTable() : base("mem_vente") { } }
-        public partial class mode_reglementDataTable : ClassDataTable { public mode_reglementDataTable() : base("mode_reglement") { } }
-        public partial class modif_stock_articleDataTable : ClassDataTable { public modif_stock_articleDataTable() : base("modif_stock_article") { } }
-        public partial class PARAMETRAGEDataTable : ClassDataTable { public PARAMETRAGEDataTable() : base("PARAMETRAGE") { } }
-        public partial class personneDataTable : ClassDataTable { public personneDataTable() : base("personne") { } }
-        public partial class plan_analytiqueDataTable : ClassDataTable { public plan_analytiqueDataTable() : base("plan_analytique") { } }
-        public partial class plan_comptableDataTable : ClassDataTable { public plan_comptableDataTable() : base("plan_comptable") { } }
-        public partial class promotionDataTable : ClassDataTable { public promotionDataTable() : base("promotion") { } }
-        public partial class prop_vetementDataTable : ClassDataTable { public prop_vetementDataTable() : base("prop_vetement") { } }
-        public partial class ref_articleDataTable : ClassDataTable { public ref_articleDataTable() : base("ref_article") { } }
-        public partial class reglementDataTable : ClassDataTable { public reglementDataTable() : base("reglement") { } }
-        public partial class remise_clientDataTable : ClassDataTable { public remise_clientDataTable() : base("remise_client") { } }
-        public partial class societeDataTable : ClassDataTable { public societeDataTable() : base("societe") { } }
-        public partial class sous_caisseDataTable : ClassDataTable { public sous_caisseDataTable() : base("sous_caisse") { } }
-        public partial class stock_articleDataTable : ClassDataTable { public stock_articleDataTable() : base("stock_article") { } }
-        public partial class stockDataTable : ClassDataTable { public stockDataTable() : base("stock") { } }
-        public partial class tailleDataTable : ClassDataTable { public tailleDataTable() : base("taille") { } }
-        public partial class transfert_articleDataTable : ClassDataTable { public transfert_articleDataTable() : base("transfert_article") { } }
-        public partial class TVADataTable : ClassDataTable { public TVADataTable() : base("TVA") { } }
-        public partial class uniteDataTable : ClassDataTable { public uniteDataTable() : base("unite") { } }
-        public partial class utilisateurDataTable : ClassDataTable { public utilisateurDataTable() : base("utilisateur") { } }
-        public partial class vente_vetementDataTable : ClassDataTable { public vente_vetementDataTable() : base("vente_vetement") { } }
-        public partial class venteDataTable : ClassDataTable { public venteDataTable() : base("vente") { } }
-        public partial class exercice_comptableDataTable : ClassDataTable { public exercice_comptableDataTable() : base("exercice_comptable") { } }
-        public partial class client_credit_soldeDataTable : ClassDataTable { public client_credit_soldeDataTable() : base("client_credit_solde") { } }
-        public partial class mvt_caisseDataTable : ClassDataTable { public mvt_caisseDataTable() : base("mvt_caisse") { } }
-        public partial class BANQUE_societeDataTable : ClassDataTable { public BANQUE_societeDataTable() : base("BANQUE_societe") { } }
-        public partial class un_articleDataTable : ClassDataTable { public un_articleDataTable() : base("un_article") { } }
-        public partial class indice_CARBURANTDataTable : ClassDataTable { public indice_CARBURANTDataTable() : base("indice_CARBURANT") { } }
-        public partial class elem_LOTDataTable : ClassDataTable { public elem_LOTDataTable() : base("elem_LOT") { } }
+        public partial class rech_articleDataTable : ClassDataTable { public rech_articleDataTable() : base("rech_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class agenceDataTable : ClassDataTable { public agenceDataTable() : base("agence") { } public int Count { get { return Rows.Count; } } }
+        public partial class articleDataTable : ClassDataTable { public articleDataTable() : base("article") { } public int Count { get { return Rows.Count; } } }
+        public partial class bon_liv_venteDataTable : ClassDataTable { public bon_liv_venteDataTable() : base("bon_liv_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class Bon_livraisonDataTable : ClassDataTable { public Bon_livraisonDataTable() : base("Bon_livraison") { } public int Count { get { return Rows.Count; } } }
+        public partial class caisseDataTable : ClassDataTable { public caisseDataTable() : base("caisse") { } public int Count { get { return Rows.Count; } } }
+        public partial class cheque_encaissDataTable : ClassDataTable { public cheque_encaissDataTable() : base("cheque_encaiss") { } public int Count { get { return Rows.Count; } } }
+        public partial class client_creditDataTable : ClassDataTable { public client_creditDataTable() : base("client_credit") { } public int Count { get { return Rows.Count; } } }
+        public partial class commentaire_facDataTable : ClassDataTable { public commentaire_facDataTable() : base("commentaire_fac") { } public int Count { get { return Rows.Count; } } }
+        public partial class conditionnementDataTable : ClassDataTable { public conditionnementDataTable() : base("conditionnement") { } public int Count { get { return Rows.Count; } } }
+        public partial class couleurDataTable : ClassDataTable { public couleurDataTable() : base("couleur") { } public int Count { get { return Rows.Count; } } }
+        public partial class dispatchDataTable : ClassDataTable { public dispatchDataTable() : base("dispatch") { } public int Count { get { return Rows.Count; } } }
+        public partial class ecriture_comptableDataTable : ClassDataTable { public ecriture_comptableDataTable() : base("ecriture_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_achatDataTable : ClassDataTable { public elem_achatDataTable() : base("elem_achat") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_bl_facDataTable : ClassDataTable { public elem_bl_facDataTable() : base("elem_bl_fac") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_bl_venteDataTable : ClassDataTable { public elem_bl_venteDataTable() : base("elem_bl_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_bonDataTable : ClassDataTable { public elem_bonDataTable() : base("elem_bon") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_dispatchDataTable : ClassDataTable { public elem_dispatchDataTable() : base("elem_dispatch") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_fac_venteDataTable : ClassDataTable { public elem_fac_venteDataTable() : base("elem_fac_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_inventaireDataTable : ClassDataTable { public elem_inventaireDataTable() : base("elem_inventaire") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_promoDataTable : ClassDataTable { public elem_promoDataTable() : base("elem_promo") { } public int Count { get { return Rows.Count; } } }
+        public partial class facture_achatDataTable : ClassDataTable { public facture_achatDataTable() : base("facture_achat") { } public int Count { get { return Rows.Count; } } }
+        public partial class facture_venteDataTable : ClassDataTable { public facture_venteDataTable() : base("facture_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class famille_tailleDataTable : ClassDataTable { public famille_tailleDataTable() : base("famille_taille") { } public int Count { get { return Rows.Count; } } }
+        public partial class familleDataTable : ClassDataTable { public familleDataTable() : base("famille") { } public int Count { get { return Rows.Count; } } }
+        public partial class fournisseurDataTable : ClassDataTable { public fournisseurDataTable() : base("fournisseur") { } public int Count { get { return Rows.Count; } } }
+        public partial class groupeDataTable : ClassDataTable { public groupeDataTable() : base("groupe") { } public int Count { get { return Rows.Count; } } }
+        public partial class inventaireDataTable : ClassDataTable { public inventaireDataTable() : base("inventaire") { } public int Count { get { return Rows.Count; } } }
+        public partial class journal_comptableDataTable : ClassDataTable { public journal_comptableDataTable() : base("journal_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class JOURNAL_TRANSFERT_DONNEESDataTable : ClassDataTable { public JOURNAL_TRANSFERT_DONNEESDataTable() : base("JOURNAL_TRANSFERT_DONNEES") { } public int Count { get { return Rows.Count; } } }
+        public partial class liste_bl_facDataTable : ClassDataTable { public liste_bl_facDataTable() : base("liste_bl_fac") { } public int Count { get { return Rows.Count; } } }
+        public partial class magasin_dispatchDataTable : ClassDataTable { public magasin_dispatchDataTable() : base("magasin_dispatch") { } public int Count { get { return Rows.Count; } } }
+        public partial class mem_artDataTable : ClassDataTable { public mem_artDataTable() : base("mem_art") { } public int Count { get { return Rows.Count; } } }
+        public partial class mem_venteDataTable : ClassDataTable { public mem_venteDataTable() : base("mem_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class mode_reglementDataTable : ClassDataTable { public mode_reglementDataTable() : base("mode_reglement") { } public int Count { get { return Rows.Count; } } }
+        public partial class modif_stock_articleDataTable : ClassDataTable { public modif_stock_articleDataTable() : base("modif_stock_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class PARAMETRAGEDataTable : ClassDataTable { public PARAMETRAGEDataTable() : base("PARAMETRAGE") { } public int Count { get { return Rows.Count; } } }
+        public partial class personneDataTable : ClassDataTable { public personneDataTable() : base("personne") { } public int Count { get { return Rows.Count; } } }
+        public partial class plan_analytiqueDataTable : ClassDataTable { public plan_analytiqueDataTable() : base("plan_analytique") { } public int Count { get { return Rows.Count; } } }
+        public partial class plan_comptableDataTable : ClassDataTable { public plan_comptableDataTable() : base("plan_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class promotionDataTable : ClassDataTable { public promotionDataTable() : base("promotion") { } public int Count { get { return Rows.Count; } } }
+        public partial class prop_vetementDataTable : ClassDataTable { public prop_vetementDataTable() : base("prop_vetement") { } public int Count { get { return Rows.Count; } } }
+        public partial class ref_articleDataTable : ClassDataTable { public ref_articleDataTable() : base("ref_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class reglementDataTable : ClassDataTable { public reglementDataTable() : base("reglement") { } public int Count { get { return Rows.Count; } } }
+        public partial class remise_clientDataTable : ClassDataTable { public remise_clientDataTable() : base("remise_client") { } public int Count { get { return Rows.Count; } } }
+        public partial class societeDataTable : ClassDataTable { public societeDataTable() : base("societe") { } public int Count { get { return Rows.Count; } } }
+        public partial class sous_caisseDataTable : ClassDataTable { public sous_caisseDataTable() : base("sous_caisse") { } public int Count { get { return Rows.Count; } } }
+        public partial class stock_articleDataTable : ClassDataTable { public stock_articleDataTable() : base("stock_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class stockDataTable : ClassDataTable { public stockDataTable() : base("stock") { } public int Count { get { return Rows.Count; } } }
+        public partial class tailleDataTable : ClassDataTable { public tailleDataTable() : base("taille") { } public int Count { get { return Rows.Count; } } }
+        public partial class transfert_articleDataTable : ClassDataTable { public transfert_articleDataTable() : base("transfert_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class TVADataTable : ClassDataTable { public TVADataTable() : base("TVA") { } public int Count { get { return Rows.Count; } } }
+        public partial class uniteDataTable : ClassDataTable { public uniteDataTable() : base("unite") { } public int Count { get { return Rows.Count; } } }
+        public partial class utilisateurDataTable : ClassDataTable { public utilisateurDataTable() : base("utilisateur") { } public int Count { get { return Rows.Count; } } }
+        public partial class vente_vetementDataTable : ClassDataTable { public vente_vetementDataTable() : base("vente_vetement") { } public int Count { get { return Rows.Count; } } }
+        public partial class venteDataTable : ClassDataTable { public venteDataTable() : base("vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class exercice_comptableDataTable : ClassDataTable { public exercice_comptableDataTable() : base("exercice_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class client_credit_soldeDataTable : ClassDataTable { public client_credit_soldeDataTable() : base("client_credit_solde") { } public int Count { get { return Rows.Count; } } }
+        public partial class mvt_caisseDataTable : ClassDataTable { public mvt_caisseDataTable() : base("mvt_caisse") { } public int Count { get { return Rows.Count; } } }
+        public partial class BANQUE_societeDataTable : ClassDataTable { public BANQUE_societeDataTable() : base("BANQUE_societe") { } public int Count { get { return Rows.Count; } } }
+        public partial class un_articleDataTable : ClassDataTable { public un_articleDataTable() : base("un_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class indice_CARBURANTDataTable : ClassDataTable { public indice_CARBURANTDataTable() : base("indice_CARBURANT") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_LOTDataTable : ClassDataTable { public elem_LOTDataTable() : base("elem_LOT") { } public int Count { get { return Rows.Count; } } }
         public partial class elem_fac_vente_editDataTable : ClassDataTable { public elem_fac_vente_editDataTable() : base("elem_fac_vente_edit") { } }
         public partial class rech_art_refDataTable : ClassDataTable { public rech_art_refDataTable() : base("rech_art_ref") { } }
         public partial class transaction_tag_melverioDataTable : ClassDataTable { public transaction_tag_melverioDataTable() : base("transaction_tag_melverio") { } }

@@ -26,19 +26,19 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class bon_liv_non_facTableAdapter : ClassTableAdapter
     {
-        public bon_liv_non_facTableAdapter() : base("select * from bon_liv_non_fac") { }
-        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_non_fac", "@caisse", caisse); }
-        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_non_fac", "@cli", cli, "@caisse", caisse); }
-        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_non_fac", "@debut", debut); }
-        public int FillByDateCli(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_non_fac", "@cli", cli, "@debut", debut); }
+        public bon_liv_non_facTableAdapter() : base("select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null", "@caisse", caisse); }
+        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_cli=@cli", "@cli", cli, "@caisse", caisse); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_date>=@debut", "@debut", debut); }
+        public int FillByDateCli(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_cli=@cli and blv_date>=@debut", "@cli", cli, "@debut", debut); }
     }
     public partial class bon_liv_vente1TableAdapter : ClassTableAdapter
     {
         public bon_liv_vente1TableAdapter() : base("select * from bon_liv_vente") { }
         public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente", "@caisse", caisse); }
         public int FillByCaisseCLI(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente where blv_cli=@cli", "@cli", cli, "@caisse", caisse); }
-        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente", "@debut", debut); }
-        public int FillByDateCli(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente where blv_cli=@cli", "@cli", cli, "@debut", debut); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente where blv_date>=@debut", "@debut", debut); }
+        public int FillByDateCli(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente where blv_cli=@cli and blv_date>=@debut", "@cli", cli, "@debut", debut); }
     }
     public partial class bon_liv_venteTableAdapter
     {
@@ -47,7 +47,6 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class caisseTableAdapter
     {
         public int Fillcaisseprec(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from caisse", "@caisse", caisse); }
-        public int Fillnonclot(DataTable dataTable) { return Remplir(dataTable, "select * from caisse where (cais_arrete is null or cais_arrete<>'O')"); }
     }
     public partial class cheque_encaissTableAdapter
     {
@@ -59,11 +58,11 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class client_blTableAdapter : ClassTableAdapter
     {
-        public client_blTableAdapter() : base("select * from client_bl") { }
-        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from client_bl", "@caisse", caisse); }
-        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from client_bl", "@cli", cli, "@caisse", caisse); }
-        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from client_bl", "@debut", debut); }
-        public int FillByDateCLI(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from client_bl", "@cli", cli, "@debut", debut); }
+        public client_blTableAdapter() : base("select * from bon_liv_vente inner join client_credit on cc_id=blv_cli") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli", "@caisse", caisse); }
+        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_cli=@cli", "@cli", cli, "@caisse", caisse); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_date>=@debut", "@debut", debut); }
+        public int FillByDateCLI(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_cli=@cli and blv_date>=@debut", "@cli", cli, "@debut", debut); }
     }
     public partial class client_credit_soldeTableAdapter
     {
@@ -80,7 +79,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class elem_achatTableAdapter
     {
         public int FillBy_non_valid_import(DataTable dataTable) { return Remplir(dataTable, "select * from elem_achat"); }
-        public int FillByfac(DataTable dataTable, object fac_id) { return Remplir(dataTable, "select * from elem_achat where ea_fac=@fac_id and ea_fac is not null", "@fac_id", fac_id); }
+        public int FillByfac(DataTable dataTable, object fac_id) { return Remplir(dataTable, "select * from elem_achat where ea_fac=@fac_id", "@fac_id", fac_id); }
         public int Fill_ea_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from elem_achat"); }
     }
     public partial class elem_bonTableAdapter
@@ -95,11 +94,11 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class elem_fac_vente_editTableAdapter : ClassTableAdapter
     {
-        public elem_fac_vente_editTableAdapter() : base("select * from elem_fac_vente_edit") { }
-        public int FillByBonCommande(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from elem_fac_vente_edit", "@num_fac", num_fac); }
-        public int FillBy_bl_num(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from elem_fac_vente_edit", "@num_fac", num_fac); }
-        public int FillBy_devis_id(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from elem_fac_vente_edit", "@num_fac", num_fac); }
-        public int Fill_by_fac_num(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from elem_fac_vente_edit", "@num_fac", num_fac); }
+        public elem_fac_vente_editTableAdapter() : base("select * from facture_vente inner join elem_fac_vente on efv_fac=fv_id left join client_credit on cc_id=fv_cli") { }
+        public int FillByBonCommande(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from bon_commande inner join elem_bon_commande on ebc_bc=bc_id left join info_compl_bon_commande on icbc_bon=bc_id left join client_credit on cc_id=bc_cli where bc_id=@num_fac", "@num_fac", num_fac); }
+        public int FillBy_bl_num(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id left join client_credit on cc_id=blv_cli where blv_id=@num_fac", "@num_fac", num_fac); }
+        public int FillBy_devis_id(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from devis inner join elem_devis on ed_devis=dev_id left join client_credit on cc_id=dev_cli where dev_id=@num_fac", "@num_fac", num_fac); }
+        public int Fill_by_fac_num(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from facture_vente inner join elem_fac_vente on efv_fac=fv_id left join client_credit on cc_id=fv_cli where fv_id=@num_fac", "@num_fac", num_fac); }
     }
     public partial class elem_inventaireTableAdapter
     {
@@ -107,9 +106,9 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class facture_achatTableAdapter
     {
-        public int FillBy_fac_id(DataTable dataTable, object fac_id) { return Remplir(dataTable, "select * from facture_achat where fa_ref_fac=@fac_id and fa_ref_fac='O'", "@fac_id", fac_id); }
+        public int FillBy_fac_id(DataTable dataTable, object fac_id) { return Remplir(dataTable, "select * from facture_achat where fa_ref_fac=@fac_id", "@fac_id", fac_id); }
         public int FillBy_non_valid_import(DataTable dataTable) { return Remplir(dataTable, "select * from facture_achat"); }
-        public int FillByfac_rapp_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from facture_achat where fa_ref_fac='O'"); }
+        public int FillByfac_rapp_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from facture_achat"); }
         public int Fill_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from facture_achat"); }
     }
     public partial class familleTableAdapter
@@ -141,13 +140,13 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class liste_bl_facTableAdapter
     {
-        public int FillByFacVenteSupEgalDate(DataTable dataTable, object d, object f) { return Remplir(dataTable, "select * from liste_bl_fac", "@d", d, "@f", f); }
-        public int FillByFacVenteSupEgalDateNom(DataTable dataTable, object debut, object date_fin, object cli) { return Remplir(dataTable, "select * from liste_bl_fac", "@debut", debut, "@date_fin", date_fin, "@cli", cli); }
-        public int FillByToutPeriode(DataTable dataTable, object d, object f) { return Remplir(dataTable, "select * from liste_bl_fac", "@d", d, "@f", f); }
-        public int FillByToutPeriodeNom(DataTable dataTable, object debut, object date_fin, object cli) { return Remplir(dataTable, "select * from liste_bl_fac", "@debut", debut, "@date_fin", date_fin, "@cli", cli); }
-        public int FillBy_fac_vente(DataTable dataTable) { return Remplir(dataTable, "select * from liste_bl_fac"); }
-        public int FillBy_sans_ecr_cli(DataTable dataTable) { return Remplir(dataTable, "select * from liste_bl_fac"); }
-        public int FillBy_sans_ecr_cli_nom_date_numfac(DataTable dataTable, object cli, object debut, object date_fin, object n_fac_deb, object n_fac_fin) { return Remplir(dataTable, "select * from liste_bl_fac", "@cli", cli, "@debut", debut, "@date_fin", date_fin, "@n_fac_deb", n_fac_deb, "@n_fac_fin", n_fac_fin); }
+        public int FillByFacVenteSupEgalDate(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente where blv_date>=@debut and blv_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillByFacVenteSupEgalDateNom(DataTable dataTable, object debut, object fin, object cli) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente where blv_date>=@debut and blv_date<=@fin and blv_cli=@cli", "@debut", debut, "@fin", fin, "@cli", cli); }
+        public int FillByToutPeriode(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente where blv_date>=@debut and blv_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillByToutPeriodeNom(DataTable dataTable, object debut, object fin, object cli) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente where blv_date>=@debut and blv_date<=@fin and blv_cli=@cli", "@debut", debut, "@fin", fin, "@cli", cli); }
+        public int FillBy_fac_vente(DataTable dataTable) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente"); }
+        public int FillBy_sans_ecr_cli(DataTable dataTable) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente"); }
+        public int FillBy_sans_ecr_cli_nom_date_numfac(DataTable dataTable, object cli, object debut, object fin, object p4, object p5) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente where blv_cli=@cli and blv_date>=@debut and blv_date<=@fin", "@cli", cli, "@debut", debut, "@fin", fin, "@p4", p4, "@p5", p5); }
     }
     public partial class mode_reglementTableAdapter
     {
@@ -163,7 +162,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
         public int FillBy(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from prix_vente where pv_art=@art_id", "@art_id", art_id); }
         public int FillBy_sup_date(DataTable dataTable, object today) { return Remplir(dataTable, "select * from prix_vente", "@today", today); }
     }
-    public partial class rech_art_refTableAdapter : ClassTableAdapter { public rech_art_refTableAdapter() : base("select * from rech_art_ref") { } }
+    public partial class rech_art_refTableAdapter : ClassTableAdapter { public rech_art_refTableAdapter() : base("select art_id, art_libelle, art_type, art_puvttc, art_code_gestion, art_actif, ra_id, ra_art, ra_ref, ra_ref as [Référence], art_libelle as Libelle from article inner join ref_article on ra_art=art_id") { } }
     public partial class ref_articleTableAdapter
     {
         public int FillBy_ardp(DataTable dataTable) { return Remplir(dataTable, "select * from ref_article"); }
@@ -173,7 +172,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class regionTableAdapter : ClassTableAdapter { public regionTableAdapter() : base("select * from region") { } }
     public partial class reglementTableAdapter
     {
-        public int FillByPeriode(DataTable dataTable, object jour, object fin) { return Remplir(dataTable, "select * from reglement where regl_date<=@jour", "@jour", jour, "@fin", fin); }
+        public int FillByPeriode(DataTable dataTable, object jour, object fin) { return Remplir(dataTable, "select * from reglement where regl_date>=@jour and regl_date<=@fin", "@jour", jour, "@fin", fin); }
         public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from reglement where regl_caisse=@caisse", "@caisse", caisse); }
         public int Fill_reg_cli(DataTable dataTable) { return Remplir(dataTable, "select * from reglement"); }
     }
@@ -196,7 +195,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class transaction_tag_melverioTableAdapter : ClassTableAdapter
     {
         public transaction_tag_melverioTableAdapter() : base("select * from transaction_tag_melverio") { }
-        public int FillByPeriode(DataTable dataTable, object jour, object fin) { return Remplir(dataTable, "select * from transaction_tag_melverio where ttt_date<=@jour", "@jour", jour, "@fin", fin); }
+        public int FillByPeriode(DataTable dataTable, object jour, object fin) { return Remplir(dataTable, "select * from transaction_tag_melverio where ttt_date>=@jour and ttt_date<=@fin", "@jour", jour, "@fin", fin); }
         public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from transaction_tag_melverio where ttt_caisse_bralezo_id=@caisse", "@caisse", caisse); }
     }
     public partial class veh_marqueTableAdapter : ClassTableAdapter { public veh_marqueTableAdapter() : base("select * from veh_marque", "veh_marque", "vm_id") { } }
@@ -212,36 +211,35 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
         public vente1TableAdapter() : base("select * from vente") { }
         public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@caisse", caisse); }
         public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@cli", cli, "@caisse", caisse); }
-        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from vente", "@debut", debut); }
-        public int FillByDateCli(DataTable dataTable, object debut, object cli) { return Remplir(dataTable, "select * from vente", "@debut", debut, "@cli", cli); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from vente where v_date>=@debut", "@debut", debut); }
+        public int FillByDateCli(DataTable dataTable, object debut, object cli) { return Remplir(dataTable, "select * from vente where v_date>=@debut", "@debut", debut, "@cli", cli); }
     }
     public partial class venteTableAdapter
     {
         public int FillBy_modp_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@caisse", caisse); }
         public int FillBycaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@caisse", caisse); }
-        public int FillByheur(DataTable dataTable, object caisse_jour) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse_jour", "@caisse_jour", caisse_jour); }
         public int Fillby_famille_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@caisse", caisse); }
         public int Fillfacbl(DataTable dataTable) { return Remplir(dataTable, "select * from vente"); }
     }
     public partial class vente_articleTableAdapter : ClassTableAdapter
     {
-        public vente_articleTableAdapter() : base("select * from vente_article") { }
-        public int Fill(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin); }
-        public int FillByPuaht(DataTable dataTable, object deprdvpp, object fin) { return Remplir(dataTable, "select * from vente_article", "@deprdvpp", deprdvpp, "@fin", fin); }
-        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente_article", "@caisse", caisse); }
-        public int FillBy_caisse_agence(DataTable dataTable, object d, object f, object caisse) { return Remplir(dataTable, "select * from vente_article", "@d", d, "@f", f, "@caisse", caisse); }
-        public int FillBy_caisse_sous_caisse(DataTable dataTable, object sous_caisse, object caisse) { return Remplir(dataTable, "select * from vente_article", "@sous_caisse", sous_caisse, "@caisse", caisse); }
-        public int FillBy_caissier_periode(DataTable dataTable, object util, object deb, object fin) { return Remplir(dataTable, "select * from vente_article", "@util", util, "@deb", deb, "@fin", fin); }
-        public int FillBy_cli_fac(DataTable dataTable, object cli, object deb, object fin) { return Remplir(dataTable, "select * from vente_article", "@cli", cli, "@deb", deb, "@fin", fin); }
-        public int FillBy_cpt_soc(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin); }
-        public int FillBy_date_caisse_agence(DataTable dataTable, object deb, object fin, object d, object f) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin, "@d", d, "@f", f); }
-        public int FillBy_date_famille_agence(DataTable dataTable, object ag1, object ag2, object fam, object debut, object fin) { return Remplir(dataTable, "select * from vente_article", "@ag1", ag1, "@ag2", ag2, "@fam", fam, "@debut", debut, "@fin", fin); }
-        public int FillBy_heure_agence(DataTable dataTable, object deb, object fin, object caisse_max, object caisse_min) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin, "@caisse_max", caisse_max, "@caisse_min", caisse_min); }
-        public int FillBy_heure_vente(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin); }
-        public int FillBy_heure_vente_cot_soc(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin); }
-        public int FillBy_v_agence_caisse(DataTable dataTable, object agence, object caisse) { return Remplir(dataTable, "select * from vente_article", "@agence", agence, "@caisse", caisse); }
-        public int FillBy_v_agence_heure(DataTable dataTable, object deb, object fin, object agence) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin, "@agence", agence); }
-        public int FillBy_v_caisse_date_caisse(DataTable dataTable, object deb, object fin, object agence) { return Remplir(dataTable, "select * from vente_article", "@deb", deb, "@fin", fin, "@agence", agence); }
+        public vente_articleTableAdapter() : base("select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillByPuaht(DataTable dataTable, object deprdvpp, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date<=@fin", "@deprdvpp", deprdvpp, "@fin", fin); }
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_caisse=@caisse", "@caisse", caisse); }
+        public int FillBy_caisse_agence(DataTable dataTable, object d, object f, object caisse) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_caisse=@caisse", "@d", d, "@f", f, "@caisse", caisse); }
+        public int FillBy_caisse_sous_caisse(DataTable dataTable, object sous_caisse, object caisse) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_sous_caisse=@sous_caisse and v_caisse=@caisse", "@sous_caisse", sous_caisse, "@caisse", caisse); }
+        public int FillBy_caissier_periode(DataTable dataTable, object util, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_util=@util and v_date>=@debut and v_date<=@fin", "@util", util, "@debut", debut, "@fin", fin); }
+        public int FillBy_cli_fac(DataTable dataTable, object cli, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@cli", cli, "@debut", debut, "@fin", fin); }
+        public int FillBy_cpt_soc(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_date_caisse_agence(DataTable dataTable, object debut, object fin, object d, object f) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin, "@d", d, "@f", f); }
+        public int FillBy_date_famille_agence(DataTable dataTable, object ag1, object ag2, object fam, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_famille=@fam and v_date>=@debut and v_date<=@fin", "@ag1", ag1, "@ag2", ag2, "@fam", fam, "@debut", debut, "@fin", fin); }
+        public int FillBy_heure_agence(DataTable dataTable, object debut, object fin, object caisse_max, object caisse_min) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin and v_caisse=@caisse_max and v_caisse=@caisse_min", "@debut", debut, "@fin", fin, "@caisse_max", caisse_max, "@caisse_min", caisse_min); }
+        public int FillBy_heure_vente(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_heure_vente_cot_soc(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_v_agence_caisse(DataTable dataTable, object agence, object caisse) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_agence=@agence and v_caisse=@caisse", "@agence", agence, "@caisse", caisse); }
+        public int FillBy_v_agence_heure(DataTable dataTable, object debut, object fin, object agence) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin and v_agence=@agence", "@debut", debut, "@fin", fin, "@agence", agence); }
+        public int FillBy_v_caisse_date_caisse(DataTable dataTable, object debut, object fin, object agence) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin and v_agence=@agence", "@debut", debut, "@fin", fin, "@agence", agence); }
     }
     public partial class vente_article_tailleTableAdapter : ClassTableAdapter
     {
@@ -250,33 +248,33 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class vente_familleTableAdapter : ClassTableAdapter
     {
-        public vente_familleTableAdapter() : base("select * from vente_famille") { }
-        public int Fill(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@deb", deb, "@fin", fin); }
-        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente_famille", "@caisse", caisse); }
-        public int FillBy_caisse_agence(DataTable dataTable, object d, object f, object caisse) { return Remplir(dataTable, "select * from vente_famille", "@d", d, "@f", f, "@caisse", caisse); }
-        public int FillBy_caisse_sous_caisse(DataTable dataTable, object sous_caisse, object caisse) { return Remplir(dataTable, "select * from vente_famille", "@sous_caisse", sous_caisse, "@caisse", caisse); }
-        public int FillBy_caissier_periode(DataTable dataTable, object util, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@util", util, "@deb", deb, "@fin", fin); }
-        public int FillBy_cli_fac(DataTable dataTable, object cli, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@cli", cli, "@deb", deb, "@fin", fin); }
-        public int FillBy_cpt_soc(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@deb", deb, "@fin", fin); }
-        public int FillBy_date_caisse_agence(DataTable dataTable, object d, object f, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@d", d, "@f", f, "@deb", deb, "@fin", fin); }
-        public int FillBy_heure_agence(DataTable dataTable, object deb, object fin, object caisse_max, object caisse_min) { return Remplir(dataTable, "select * from vente_famille", "@deb", deb, "@fin", fin, "@caisse_max", caisse_max, "@caisse_min", caisse_min); }
-        public int FillBy_heure_vente(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@deb", deb, "@fin", fin); }
-        public int FillBy_heure_vente_cpt_soc(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@deb", deb, "@fin", fin); }
-        public int FillBy_v_agence_caisse(DataTable dataTable, object agence, object caisse) { return Remplir(dataTable, "select * from vente_famille", "@agence", agence, "@caisse", caisse); }
-        public int FillBy_v_agence_date_caisse(DataTable dataTable, object agence, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille", "@agence", agence, "@deb", deb, "@fin", fin); }
-        public int FillBy_v_agence_heure(DataTable dataTable, object deb, object fin, object agence) { return Remplir(dataTable, "select * from vente_famille", "@deb", deb, "@fin", fin, "@agence", agence); }
+        public vente_familleTableAdapter() : base("select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_caisse=@caisse", "@caisse", caisse); }
+        public int FillBy_caisse_agence(DataTable dataTable, object d, object f, object caisse) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_caisse=@caisse", "@d", d, "@f", f, "@caisse", caisse); }
+        public int FillBy_caisse_sous_caisse(DataTable dataTable, object sous_caisse, object caisse) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_sous_caisse=@sous_caisse and v_caisse=@caisse", "@sous_caisse", sous_caisse, "@caisse", caisse); }
+        public int FillBy_caissier_periode(DataTable dataTable, object util, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_util=@util and v_date>=@debut and v_date<=@fin", "@util", util, "@debut", debut, "@fin", fin); }
+        public int FillBy_cli_fac(DataTable dataTable, object cli, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@cli", cli, "@debut", debut, "@fin", fin); }
+        public int FillBy_cpt_soc(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_date_caisse_agence(DataTable dataTable, object d, object f, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@d", d, "@f", f, "@debut", debut, "@fin", fin); }
+        public int FillBy_heure_agence(DataTable dataTable, object debut, object fin, object caisse_max, object caisse_min) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin and v_caisse=@caisse_max and v_caisse=@caisse_min", "@debut", debut, "@fin", fin, "@caisse_max", caisse_max, "@caisse_min", caisse_min); }
+        public int FillBy_heure_vente(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_heure_vente_cpt_soc(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_v_agence_caisse(DataTable dataTable, object agence, object caisse) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_agence=@agence and v_caisse=@caisse", "@agence", agence, "@caisse", caisse); }
+        public int FillBy_v_agence_date_caisse(DataTable dataTable, object agence, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_agence=@agence and v_date>=@debut and v_date<=@fin", "@agence", agence, "@debut", debut, "@fin", fin); }
+        public int FillBy_v_agence_heure(DataTable dataTable, object debut, object fin, object agence) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin and v_agence=@agence", "@debut", debut, "@fin", fin, "@agence", agence); }
     }
     public partial class vente_famille_groupeTableAdapter : ClassTableAdapter
     {
-        public vente_famille_groupeTableAdapter() : base("select * from vente_famille_groupe") { }
-        public int Fill(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille_groupe", "@deb", deb, "@fin", fin); }
-        public int FillBy_date_caisse_agence(DataTable dataTable, object caisse_max, object caisse_min, object deb, object fin) { return Remplir(dataTable, "select * from vente_famille_groupe", "@caisse_max", caisse_max, "@caisse_min", caisse_min, "@deb", deb, "@fin", fin); }
+        public vente_famille_groupeTableAdapter() : base("select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_date_caisse_agence(DataTable dataTable, object caisse_max, object caisse_min, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_caisse=@caisse_max and v_caisse=@caisse_min and v_date>=@debut and v_date<=@fin", "@caisse_max", caisse_max, "@caisse_min", caisse_min, "@debut", debut, "@fin", fin); }
     }
     public partial class vente_groupeTableAdapter : ClassTableAdapter
     {
-        public vente_groupeTableAdapter() : base("select * from vente_groupe") { }
-        public int Fill(DataTable dataTable, object deb, object fin) { return Remplir(dataTable, "select * from vente_groupe", "@deb", deb, "@fin", fin); }
-        public int FillBy_date_caisse_agence(DataTable dataTable, object caisse_max, object caisse_min, object deb, object fin) { return Remplir(dataTable, "select * from vente_groupe", "@caisse_max", caisse_max, "@caisse_min", caisse_min, "@deb", deb, "@fin", fin); }
+        public vente_groupeTableAdapter() : base("select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_date_caisse_agence(DataTable dataTable, object caisse_max, object caisse_min, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_caisse=@caisse_max and v_caisse=@caisse_min and v_date>=@debut and v_date<=@fin", "@caisse_max", caisse_max, "@caisse_min", caisse_min, "@debut", debut, "@fin", fin); }
     }
     public partial class vente_vetementTableAdapter
     {
