@@ -5,6 +5,7 @@ using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.ComptaPaye;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using BraleZo.GestionCommerciale.datasets.DataSet_4TableAdapters;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;

@@ -9,6 +9,7 @@ using BraleZo.GestionCommerciale.datasets;
 using BraleZo.BD;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
 

@@ -1,5 +1,6 @@
 using BraleZo.RecupErreur;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using BraleZo.BD;
 using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;
