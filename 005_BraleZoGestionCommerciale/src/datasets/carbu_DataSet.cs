@@ -9,7 +9,12 @@ namespace BraleZo.GestionCommerciale.datasets
     public partial class carbu_DataSet : DataSet
     {
         public partial class stock_carbuDataTable : ClassDataTable { public stock_carbuDataTable() : base("stock_carbu") { } }
-        public partial class prix_carbuDataTable : ClassDataTable { public prix_carbuDataTable() : base("prix_carbu") { } }
+        public partial class prix_carbuDataTable : ClassDataTable<prix_carbuRow> { public prix_carbuDataTable() : base("prix_carbu") { } }
+        public partial class prix_carbuRow : DataRow
+        {
+            internal prix_carbuRow(DataRowBuilder builder) : base(builder) { }
+            public DateTime pv_date_application { get { return (DateTime)this["pv_date_application"]; } set { this["pv_date_application"] = value; } }
+        }
         public partial class cuveDataTable : ClassDataTable { public cuveDataTable() : base("cuve") { } }
         public partial class qte_caisseDataTable : ClassDataTable { public qte_caisseDataTable() : base("qte_caisse") { } }
 
@@ -34,8 +39,8 @@ namespace BraleZo.GestionCommerciale.datasets.carbu_DataSetTableAdapters
     public partial class cuveTableAdapter : ClassTableAdapter { public cuveTableAdapter() : base("select * from cuve") { } }
     public partial class prix_carbuTableAdapter : ClassTableAdapter
     {
-        public prix_carbuTableAdapter() : base("select * from prix_carbu") { }
-        public int FillBy_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select * from prix_carbu", "@p1", p1); }
+        public prix_carbuTableAdapter() : base("select prix_vente.*, art_libelle from prix_vente inner join article on art_id=pv_art where pv_art in (select cuv_carburant from cuve)") { }
+        public int FillBy_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select prix_vente.*, art_libelle from prix_vente inner join article on art_id=pv_art where pv_art in (select cuv_carburant from cuve)", "@p1", p1); }
     }
     public partial class qte_caisseTableAdapter : ClassTableAdapter
     {
