@@ -104,7 +104,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     public partial class commentaire_facTableAdapter : ClassTableAdapter
     {
         public commentaire_facTableAdapter() : base("select * from commentaire_fac") { }
-        public int FillBy_fac(DataTable dataTable, object fv_id) { return Remplir(dataTable, "select * from commentaire_fac", "@fv_id", fv_id); }
+        public int FillBy_fac(DataTable dataTable, object fv_id) { return Remplir(dataTable, "select * from commentaire_fac where com_fac=@fv_id", "@fv_id", fv_id); }
     }
     public partial class equivalenceTableAdapter : ClassTableAdapter { public equivalenceTableAdapter() : base("select * from equivalence") { } }
     public partial class fac_a_livrerTableAdapter : ClassTableAdapter
@@ -142,8 +142,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     public partial class heure_venteTableAdapter : ClassTableAdapter { public heure_venteTableAdapter() : base("select * from heure_vente") { } }
     public partial class liste_nvo_articleTableAdapter : ClassTableAdapter
     {
-        public liste_nvo_articleTableAdapter() : base("select * from liste_nvo_article") { }
-        public int FillBy_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select * from liste_nvo_article", "@p1", p1); }
+        public liste_nvo_articleTableAdapter() : base("select article.*, ra_ref from article left join ref_article on ra_art=art_id") { }
+        public int FillBy_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select article.*, ra_ref from article left join ref_article on ra_art=art_id where art_date_creation>=@p1", "@p1", p1); }
     }
     public partial class prix_miniTableAdapter : ClassTableAdapter { public prix_miniTableAdapter() : base("select * from prix_mini") { } }
     public partial class prix_vente_agenceTableAdapter : ClassTableAdapter { public prix_vente_agenceTableAdapter() : base("select * from prix_vente_agence") { } }
@@ -182,7 +182,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     public partial class vente_stock_facTableAdapter : ClassTableAdapter
     {
         public vente_stock_facTableAdapter() : base("select * from vente_stock_fac") { }
-        public int FillBy_fac(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from vente_stock_fac", "@num_fac", num_fac); }
+        public int FillBy_fac(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from vente_stock_fac where vsf_fac=@num_fac", "@num_fac", num_fac); }
         public int FillBy_liv(DataTable dataTable, object planning_id) { return Remplir(dataTable, "select * from vente_stock_fac", "@planning_id", planning_id); }
         public int FillBy_non_liv(DataTable dataTable) { return Remplir(dataTable, "select * from vente_stock_fac where vsf_code_liv is null"); }
     }

@@ -89,8 +89,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet2TableAdapters
     }
     public partial class prix_fournTableAdapter : ClassTableAdapter
     {
-        public prix_fournTableAdapter() : base("select * from prix_fourn") { }
-        public int FillBy_art(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from prix_fourn", "@art_id", art_id); }
+        public prix_fournTableAdapter() : base("select facture_achat.*, elem_achat.*, pers_nom from facture_achat inner join elem_achat on ea_fac=fa_id left join fournisseur on fourn_id=fa_fournisseur left join personne on pers_id=fourn_pers") { }
+        public int FillBy_art(DataTable dataTable, object art_id) { return Remplir(dataTable, "select facture_achat.*, elem_achat.*, pers_nom from facture_achat inner join elem_achat on ea_fac=fa_id left join fournisseur on fourn_id=fa_fournisseur left join personne on pers_id=fourn_pers where ea_art=@art_id", "@art_id", art_id); }
     }
     public partial class prix_vente_agenceTableAdapter : ClassTableAdapter
     {

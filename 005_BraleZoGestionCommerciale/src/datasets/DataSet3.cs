@@ -52,16 +52,16 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet3TableAdapters
     }
     public partial class article_proforma_familleTableAdapter : ClassTableAdapter
     {
-        public article_proforma_familleTableAdapter() : base("select * from article_proforma_famille") { }
-        public int Fill(DataTable dataTable, object fam) { return Remplir(dataTable, "select * from article_proforma_famille", "@fam", fam); }
-        public int FillBy_art(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from article_proforma_famille", "@art_id", art_id); }
+        public article_proforma_familleTableAdapter() : base("select proforma_fourn.*, elem_proforma.*, art_libelle, art_famille from proforma_fourn inner join elem_proforma on ep_prof=pf_id inner join article on art_id=ep_art") { }
+        public int Fill(DataTable dataTable, object fam) { return Remplir(dataTable, "select proforma_fourn.*, elem_proforma.*, art_libelle, art_famille from proforma_fourn inner join elem_proforma on ep_prof=pf_id inner join article on art_id=ep_art where art_famille=@fam", "@fam", fam); }
+        public int FillBy_art(DataTable dataTable, object art_id) { return Remplir(dataTable, "select proforma_fourn.*, elem_proforma.*, art_libelle, art_famille from proforma_fourn inner join elem_proforma on ep_prof=pf_id inner join article on art_id=ep_art where ep_art=@art_id", "@art_id", art_id); }
     }
     public partial class elem_proformaTableAdapter : ClassTableAdapter { public elem_proformaTableAdapter() : base("select * from elem_proforma") { } }
     public partial class fam_fourn_caTableAdapter : ClassTableAdapter
     {
-        public fam_fourn_caTableAdapter() : base("select * from fam_fourn_ca") { }
-        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from fam_fourn_ca", "@debut", debut, "@fin", fin); }
-        public int FillBy_agence(DataTable dataTable, object debut, object fin, object ag0, object ag1) { return Remplir(dataTable, "select * from fam_fourn_ca", "@debut", debut, "@fin", fin, "@ag0", ag0, "@ag1", ag1); }
+        public fam_fourn_caTableAdapter() : base("select facture_achat.*, elem_achat.*, pers_nom from facture_achat inner join elem_achat on ea_fac=fa_id left join fournisseur on fourn_id=fa_fournisseur left join personne on pers_id=fourn_pers") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select facture_achat.*, elem_achat.*, pers_nom from facture_achat inner join elem_achat on ea_fac=fa_id left join fournisseur on fourn_id=fa_fournisseur left join personne on pers_id=fourn_pers where fa_date_facture>=@debut and fa_date_facture<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_agence(DataTable dataTable, object debut, object fin, object ag0, object ag1) { return Remplir(dataTable, "select facture_achat.*, elem_achat.*, pers_nom from facture_achat inner join elem_achat on ea_fac=fa_id left join fournisseur on fourn_id=fa_fournisseur left join personne on pers_id=fourn_pers where fa_date_facture>=@debut and fa_date_facture<=@fin", "@debut", debut, "@fin", fin, "@ag0", ag0, "@ag1", ag1); }
     }
     public partial class fournisseurTableAdapter : ClassTableAdapter
     {
@@ -71,9 +71,9 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet3TableAdapters
     }
     public partial class fournisseur_caTableAdapter : ClassTableAdapter
     {
-        public fournisseur_caTableAdapter() : base("select * from fournisseur_ca") { }
-        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from fournisseur_ca", "@debut", debut, "@fin", fin); }
-        public int FillBy_agence(DataTable dataTable, object debut, object fin, object ag0, object ag1) { return Remplir(dataTable, "select * from fournisseur_ca", "@debut", debut, "@fin", fin, "@ag0", ag0, "@ag1", ag1); }
+        public fournisseur_caTableAdapter() : base("select facture_achat.*, elem_achat.*, pers_nom from facture_achat inner join elem_achat on ea_fac=fa_id left join fournisseur on fourn_id=fa_fournisseur left join personne on pers_id=fourn_pers") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select facture_achat.*, elem_achat.*, pers_nom from facture_achat inner join elem_achat on ea_fac=fa_id left join fournisseur on fourn_id=fa_fournisseur left join personne on pers_id=fourn_pers where fa_date_facture>=@debut and fa_date_facture<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_agence(DataTable dataTable, object debut, object fin, object ag0, object ag1) { return Remplir(dataTable, "select facture_achat.*, elem_achat.*, pers_nom from facture_achat inner join elem_achat on ea_fac=fa_id left join fournisseur on fourn_id=fa_fournisseur left join personne on pers_id=fourn_pers where fa_date_facture>=@debut and fa_date_facture<=@fin", "@debut", debut, "@fin", fin, "@ag0", ag0, "@ag1", ag1); }
     }
     public partial class proforma_fournTableAdapter : ClassTableAdapter
     {

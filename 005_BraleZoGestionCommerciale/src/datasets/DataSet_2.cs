@@ -79,7 +79,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters
         public int FillBy_fac_fourn(DataTable dataTable, object doc_id, object fourn) { return Remplir(dataTable, "select * from bon_livraison where bl_fournisseur=@fourn", "@doc_id", doc_id, "@fourn", fourn); }
     }
     public partial class carbu_controleTableAdapter : ClassTableAdapter { public carbu_controleTableAdapter() : base("select * from carbu_controle") { } }
-    public partial class carburantTableAdapter : ClassTableAdapter { public carburantTableAdapter() : base("select * from carburant") { } }
+    public partial class carburantTableAdapter : ClassTableAdapter { public carburantTableAdapter() : base("select * from article where art_id in (select cuv_carburant from cuve)") { } }
     public partial class client_debiteurTableAdapter : ClassTableAdapter { public client_debiteurTableAdapter() : base("select * from client_debiteur") { } }
     public partial class commande_articleTableAdapter : ClassTableAdapter
     {

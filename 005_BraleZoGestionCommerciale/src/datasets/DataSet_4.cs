@@ -143,15 +143,15 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_4TableAdapters
     }
     public partial class groupe_totalTableAdapter : ClassTableAdapter
     {
-        public groupe_totalTableAdapter() : base("select * from groupe_total") { }
-        public int FillBy_fam_tot_null(DataTable dataTable) { return Remplir(dataTable, "select * from groupe_total"); }
+        public groupe_totalTableAdapter() : base("select * from groupe", "groupe", "groupe_id") { }
+        public int FillBy_fam_tot_null(DataTable dataTable) { return Remplir(dataTable, "select * from groupe where groupe_famille_total is null"); }
     }
     public partial class groupe_venteTableAdapter : ClassTableAdapter
     {
         public groupe_venteTableAdapter() : base("select * from groupe_vente", "groupe_vente", "gv_id") { }
         public int FillBy_non_affecte(DataTable dataTable) { return Remplir(dataTable, "select * from groupe_vente"); }
     }
-    public partial class index_caisseTableAdapter : ClassTableAdapter { public index_caisseTableAdapter() : base("select * from index_caisse") { } }
+    public partial class index_caisseTableAdapter : ClassTableAdapter { public index_caisseTableAdapter() : base("select * from indice_carburant") { } }
     public partial class montant_charge_pnlTableAdapter : ClassTableAdapter { public montant_charge_pnlTableAdapter() : base("select * from montant_charge_pnl") { } }
     public partial class non_fuel_reportTableAdapter : ClassTableAdapter
     {

@@ -63,8 +63,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_articleTableAdapters
 {
     public partial class PointsArticlesZotSpotTableAdapter : ClassTableAdapter
     {
-        public PointsArticlesZotSpotTableAdapter() : base("select * from pointsarticleszotspot") { }
-        public int FillByRetrait(DataTable dataTable) { return Remplir(dataTable, "select * from pointsarticleszotspot"); }
+        public PointsArticlesZotSpotTableAdapter() : base("select article.*, points_article.* from points_article inner join article on art_id=pa_art") { }
+        public int FillByRetrait(DataTable dataTable) { return Remplir(dataTable, "select article.*, points_article.* from points_article inner join article on art_id=pa_art where pa_points_retrait>0"); }
     }
     public partial class TVATableAdapter : ClassTableAdapter { public TVATableAdapter() : base("select * from tva") { } }
     public partial class articleTableAdapter : ClassTableAdapter { public articleTableAdapter() : base("select * from article") { } }
@@ -78,8 +78,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_articleTableAdapters
     public partial class fournisseurTableAdapter : ClassTableAdapter { public fournisseurTableAdapter() : base("select * from fournisseur") { } }
     public partial class histo_promoTableAdapter : ClassTableAdapter
     {
-        public histo_promoTableAdapter() : base("select * from histo_promo") { }
-        public int FillBy_art(DataTable dataTable, object art) { return Remplir(dataTable, "select * from histo_promo", "@art", art); }
+        public histo_promoTableAdapter() : base("select promotion.*, elem_promo.* from promotion inner join elem_promo on ep_promo=promo_id") { }
+        public int FillBy_art(DataTable dataTable, object art) { return Remplir(dataTable, "select promotion.*, elem_promo.* from promotion inner join elem_promo on ep_promo=promo_id where ep_art=@art", "@art", art); }
     }
     public partial class marqueTableAdapter : ClassTableAdapter
     {
@@ -88,7 +88,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_articleTableAdapters
     }
     public partial class rayon1TableAdapter : ClassTableAdapter { public rayon1TableAdapter() : base("select * from rayon") { } }
     public partial class sous_familleTableAdapter : ClassTableAdapter { public sous_familleTableAdapter() : base("select * from sous_famille") { } }
-    public partial class stock_minTableAdapter : ClassTableAdapter { public stock_minTableAdapter() : base("select * from stock_min") { } }
+    public partial class stock_minTableAdapter : ClassTableAdapter { public stock_minTableAdapter() : base("select article.*, stock_article.* from article inner join stock_article on sa_art=art_id where sa_qte<art_stock_min") { } }
     public partial class stock_min_groupe_articleTableAdapter : ClassTableAdapter { public stock_min_groupe_articleTableAdapter() : base("select * from stock_min_groupe_article") { } }
     public partial class stock_min_groupe_article_articleTableAdapter : ClassTableAdapter { public stock_min_groupe_article_articleTableAdapter() : base("select * from stock_min_groupe_article_article") { } }
 }

@@ -6,10 +6,10 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters
     // Requêtes des TableAdapters de DataSet_clients que le code appelle, sur les tables du schéma livré.
     public partial class ContactClientTableAdapter : ClassTableAdapter
     {
-        public ContactClientTableAdapter() : base("select * from contactclient") { }
-        public int FillByClient(DataTable dataTable, object cliid) { return Remplir(dataTable, "select * from contactclient", "@cliid", cliid); }
+        public ContactClientTableAdapter() : base("select contact_client.*, personne.* from contact_client left join personne on pers_id=contc_pers") { }
+        public int FillByClient(DataTable dataTable, object cliid) { return Remplir(dataTable, "select contact_client.*, personne.* from contact_client left join personne on pers_id=contc_pers where contc_cli=@cliid", "@cliid", cliid); }
     }
-    public partial class clientTypeTableAdapter : ClassTableAdapter { public clientTypeTableAdapter() : base("select * from clienttype") { } }
+    public partial class clientTypeTableAdapter : ClassTableAdapter { public clientTypeTableAdapter() : base("select * from type_client") { } }
     public partial class client_fideleTableAdapter : ClassTableAdapter
     {
         public client_fideleTableAdapter() : base("select * from client_fidele") { }
@@ -50,7 +50,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters
     public partial class reference_clientTableAdapter : ClassTableAdapter
     {
         public reference_clientTableAdapter() : base("select * from reference_client") { }
-        public int FillBy_cli(DataTable dataTable, object cc_id2) { return Remplir(dataTable, "select * from reference_client", "@cc_id2", cc_id2); }
+        public int FillBy_cli(DataTable dataTable, object cc_id2) { return Remplir(dataTable, "select * from reference_client where refcli_cli=@cc_id2", "@cc_id2", cc_id2); }
     }
     public partial class sous_type_clientTableAdapter : ClassTableAdapter
     {

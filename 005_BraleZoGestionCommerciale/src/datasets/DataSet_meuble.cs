@@ -131,8 +131,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_meubleTableAdapters
     public partial class type_tcTableAdapter : ClassTableAdapter { public type_tcTableAdapter() : base("select * from type_tc") { } }
     public partial class vente_fam_vendeurTableAdapter : ClassTableAdapter
     {
-        public vente_fam_vendeurTableAdapter() : base("select * from vente_fam_vendeur") { }
-        public int Fill(DataTable dataTable, object fam, object debut, object fin) { return Remplir(dataTable, "select * from vente_fam_vendeur", "@fam", fam, "@debut", debut, "@fin", fin); }
-        public int FillBy_util_vente(DataTable dataTable, object fam, object debut, object fin) { return Remplir(dataTable, "select * from vente_fam_vendeur", "@fam", fam, "@debut", debut, "@fin", fin); }
+        public vente_fam_vendeurTableAdapter() : base("select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille") { }
+        public int Fill(DataTable dataTable, object fam, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_famille=@fam and v_date>=@debut and v_date<=@fin", "@fam", fam, "@debut", debut, "@fin", fin); }
+        public int FillBy_util_vente(DataTable dataTable, object fam, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_famille=@fam and v_date>=@debut and v_date<=@fin", "@fam", fam, "@debut", debut, "@fin", fin); }
     }
 }

@@ -50,10 +50,10 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_statsTableAdapters
     }
     public partial class marge_famille_stock_gereTableAdapter : ClassTableAdapter
     {
-        public marge_famille_stock_gereTableAdapter() : base("select * from marge_famille_stock_gere") { }
-        public int FillBy_boutique_periode(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from marge_famille_stock_gere", "@debut", debut, "@fin", fin); }
-        public int FillBy_hydrocarbure(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from marge_famille_stock_gere", "@debut", debut, "@fin", fin); }
-        public int FillBy_tout(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from marge_famille_stock_gere", "@debut", debut, "@fin", fin); }
+        public marge_famille_stock_gereTableAdapter() : base("select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille") { }
+        public int FillBy_boutique_periode(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_hydrocarbure(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_tout(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
     }
     public partial class plages_stat_horairesTableAdapter : ClassTableAdapter { public plages_stat_horairesTableAdapter() : base("select * from plages_stat_horaires") { } }
     public partial class plages_stat_horaires_detailTableAdapter : ClassTableAdapter { public plages_stat_horaires_detailTableAdapter() : base("select * from plages_stat_horaires_detail") { } }

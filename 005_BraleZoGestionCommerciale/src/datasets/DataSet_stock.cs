@@ -98,9 +98,9 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
     }
     public partial class art_rayon_maxTableAdapter : ClassTableAdapter
     {
-        public art_rayon_maxTableAdapter() : base("select * from art_rayon_max") { }
-        public int FillBy_rayon_stock(DataTable dataTable, object stock, object rayon) { return Remplir(dataTable, "select * from art_rayon_max", "@stock", stock, "@rayon", rayon); }
-        public int Fill_by_fam_stock(DataTable dataTable, object stock, object fam) { return Remplir(dataTable, "select * from art_rayon_max", "@stock", stock, "@fam", fam); }
+        public art_rayon_maxTableAdapter() : base("select article.*, stock_article.* from article inner join stock_article on sa_art=art_id") { }
+        public int FillBy_rayon_stock(DataTable dataTable, object stock, object rayon) { return Remplir(dataTable, "select article.*, stock_article.* from article inner join stock_article on sa_art=art_id where sa_stock=@stock and art_rayon=@rayon", "@stock", stock, "@rayon", rayon); }
+        public int Fill_by_fam_stock(DataTable dataTable, object stock, object fam) { return Remplir(dataTable, "select article.*, stock_article.* from article inner join stock_article on sa_art=art_id where sa_stock=@stock and art_famille=@fam", "@stock", stock, "@fam", fam); }
     }
     public partial class articleTableAdapter : ClassTableAdapter { public articleTableAdapter() : base("select * from article") { } }
     public partial class commande_produitTableAdapter : ClassTableAdapter
@@ -120,7 +120,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
     public partial class image_articleTableAdapter : ClassTableAdapter
     {
         public image_articleTableAdapter() : base("select * from image_article", "image_article", "ia_id") { }
-        public int FillBy_art(DataTable dataTable, object id) { return Remplir(dataTable, "select * from image_article where ia_id=@id", "@id", id); }
+        public int FillBy_art(DataTable dataTable, object id) { return Remplir(dataTable, "select * from image_article where ia_art=@id", "@id", id); }
     }
     public partial class inventaire_articleTableAdapter : ClassTableAdapter
     {
@@ -166,11 +166,11 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
         public stockTableAdapter() : base("select * from stock") { }
         public int FillBySANSTOUT(DataTable dataTable) { return Remplir(dataTable, "select * from stock"); }
     }
-    public partial class stock_article_avec_refTableAdapter : ClassTableAdapter { public stock_article_avec_refTableAdapter() : base("select * from stock_article_avec_ref") { } }
+    public partial class stock_article_avec_refTableAdapter : ClassTableAdapter { public stock_article_avec_refTableAdapter() : base("select stock_article.*, art_libelle, ra_ref from stock_article inner join article on art_id=sa_art left join ref_article on ra_art=sa_art and ra_id=sa_ref") { } }
     public partial class stock_negatifTableAdapter : ClassTableAdapter
     {
-        public stock_negatifTableAdapter() : base("select * from stock_negatif") { }
-        public int Fillby_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select * from stock_negatif", "@p1", p1); }
+        public stock_negatifTableAdapter() : base("select article.*, stock_article.* from article inner join stock_article on sa_art=art_id where sa_qte<0") { }
+        public int Fillby_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select article.*, stock_article.* from article inner join stock_article on sa_art=art_id where sa_qte<0 and (sa_dernier_mvt is null or sa_dernier_mvt<=@p1)", "@p1", p1); }
     }
     public partial class transfert_rayon_maxTableAdapter : ClassTableAdapter
     {

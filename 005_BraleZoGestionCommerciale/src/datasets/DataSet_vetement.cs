@@ -171,19 +171,19 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_vetementTableAdapters
     }
     public partial class recap_depotage_articleTableAdapter : ClassTableAdapter
     {
-        public recap_depotage_articleTableAdapter() : base("select * from recap_depotage_article") { }
-        public int FillBy_depotage(DataTable dataTable, object depotage) { return Remplir(dataTable, "select * from recap_depotage_article", "@depotage", depotage); }
+        public recap_depotage_articleTableAdapter() : base("select depotage.*, elem_depotage.*, art_libelle from depotage inner join elem_depotage on ed_depotage=depot_id inner join article on art_id=ed_art") { }
+        public int FillBy_depotage(DataTable dataTable, object depotage) { return Remplir(dataTable, "select depotage.*, elem_depotage.*, art_libelle from depotage inner join elem_depotage on ed_depotage=depot_id inner join article on art_id=ed_art where ed_depotage=@depotage", "@depotage", depotage); }
     }
     public partial class recap_depotage_article_taille_couleurTableAdapter : ClassTableAdapter
     {
-        public recap_depotage_article_taille_couleurTableAdapter() : base("select * from recap_depotage_article_taille_couleur") { }
-        public int Fill(DataTable dataTable, object depotage) { return Remplir(dataTable, "select * from recap_depotage_article_taille_couleur", "@depotage", depotage); }
+        public recap_depotage_article_taille_couleurTableAdapter() : base("select elem_depotage.*, art_libelle, taille_libelle, coul_libelle from elem_depotage inner join article on art_id=ed_art left join prop_vetement on pv_art=ed_art and pv_ref=ed_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { }
+        public int Fill(DataTable dataTable, object depotage) { return Remplir(dataTable, "select elem_depotage.*, art_libelle, taille_libelle, coul_libelle from elem_depotage inner join article on art_id=ed_art left join prop_vetement on pv_art=ed_art and pv_ref=ed_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where ed_depotage=@depotage", "@depotage", depotage); }
     }
-    public partial class recherche_vet_ref_modelTableAdapter : ClassTableAdapter { public recherche_vet_ref_modelTableAdapter() : base("select * from recherche_vet_ref_model") { } }
+    public partial class recherche_vet_ref_modelTableAdapter : ClassTableAdapter { public recherche_vet_ref_modelTableAdapter() : base("select ref_article.*, prop_vetement.*, art_libelle, art_famille, taille_libelle, coul_libelle from ref_article inner join prop_vetement on pv_art=ra_art and pv_ref=ra_id inner join article on art_id=ra_art left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { } }
     public partial class ref_article_prop_vetTableAdapter : ClassTableAdapter
     {
-        public ref_article_prop_vetTableAdapter() : base("select * from ref_article_prop_vet") { }
-        public int Fill(DataTable dataTable, object art_id, object coul_id, object taille_id) { return Remplir(dataTable, "select * from ref_article_prop_vet", "@art_id", art_id, "@coul_id", coul_id, "@taille_id", taille_id); }
+        public ref_article_prop_vetTableAdapter() : base("select ref_article.*, prop_vetement.*, art_libelle, art_famille, taille_libelle, coul_libelle from ref_article inner join prop_vetement on pv_art=ra_art and pv_ref=ra_id inner join article on art_id=ra_art left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { }
+        public int Fill(DataTable dataTable, object art_id, object coul_id, object taille_id) { return Remplir(dataTable, "select ref_article.*, prop_vetement.*, art_libelle, art_famille, taille_libelle, coul_libelle from ref_article inner join prop_vetement on pv_art=ra_art and pv_ref=ra_id inner join article on art_id=ra_art left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where art_id=@art_id and pv_couleur=@coul_id and pv_taille=@taille_id", "@art_id", art_id, "@coul_id", coul_id, "@taille_id", taille_id); }
     }
     public partial class retoucheTableAdapter : ClassTableAdapter { public retoucheTableAdapter() : base("select * from retouche") { } }
     public partial class seuil_ajout_pointsTableAdapter : ClassTableAdapter { public seuil_ajout_pointsTableAdapter() : base("select * from seuil_ajout_points", "seuil_ajout_points", "seuil_ajout_points_id") { } }
@@ -200,17 +200,17 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_vetementTableAdapters
     }
     public partial class vente_fam_tailleTableAdapter : ClassTableAdapter
     {
-        public vente_fam_tailleTableAdapter() : base("select * from vente_fam_taille") { }
-        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from vente_fam_taille", "@debut", debut, "@fin", fin); }
+        public vente_fam_tailleTableAdapter() : base("select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
     }
     public partial class vente_fam_taille_coulTableAdapter : ClassTableAdapter
     {
-        public vente_fam_taille_coulTableAdapter() : base("select * from vente_fam_taille_coul") { }
-        public int Fillby_taille_coul(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from vente_fam_taille_coul", "@debut", debut, "@fin", fin); }
+        public vente_fam_taille_coulTableAdapter() : base("select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { }
+        public int Fillby_taille_coul(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
     }
     public partial class vente_taille_coulTableAdapter : ClassTableAdapter
     {
-        public vente_taille_coulTableAdapter() : base("select * from vente_taille_coul") { }
-        public int Fillby_famille_date(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, "select * from vente_taille_coul", "@debut", debut, "@fin", fin, "@fam", fam); }
+        public vente_taille_coulTableAdapter() : base("select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { }
+        public int Fillby_famille_date(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_date>=@debut and v_date<=@fin and v_famille=@fam", "@debut", debut, "@fin", fin, "@fam", fam); }
     }
 }

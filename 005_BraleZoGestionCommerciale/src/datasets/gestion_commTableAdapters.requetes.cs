@@ -84,7 +84,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class elem_bonTableAdapter
     {
-        public int FillBy_bon(DataTable dataTable, object doc_id) { return Remplir(dataTable, "select * from elem_bon", "@doc_id", doc_id); }
+        public int FillBy_bon(DataTable dataTable, object doc_id) { return Remplir(dataTable, "select * from elem_bon where eb_bon=@doc_id", "@doc_id", doc_id); }
         public int FillBy_fac_id(DataTable dataTable, object doc_id) { return Remplir(dataTable, "select * from elem_bon", "@doc_id", doc_id); }
         public int Fill_eb_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from elem_bon"); }
     }
@@ -124,7 +124,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class indice_CARBURANTTableAdapter
     {
         public int FillBy_max_indice_inferieur(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from indice_carburant where ic_caisse=@caisse", "@caisse", caisse); }
-        public int FillBycaisse(DataTable dataTable, object last_caisse) { return Remplir(dataTable, "select * from indice_carburant", "@last_caisse", last_caisse); }
+        public int FillBycaisse(DataTable dataTable, object last_caisse) { return Remplir(dataTable, "select * from indice_carburant where ic_caisse=@last_caisse", "@last_caisse", last_caisse); }
         public object moyenne() { return Scalaire("select avg(ic_index2) from indice_carburant"); }
     }
     public partial class indice_CARBURANT_sous_caisseTableAdapter : ClassTableAdapter
@@ -185,7 +185,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     {
         public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from sous_caisse where sc_caisse=@caisse", "@caisse", caisse); }
     }
-    public partial class stock_minTableAdapter : ClassTableAdapter { public stock_minTableAdapter() : base("select * from stock_min") { } }
+    public partial class stock_minTableAdapter : ClassTableAdapter { public stock_minTableAdapter() : base("select article.*, stock_article.* from article inner join stock_article on sa_art=art_id where sa_qte<art_stock_min") { } }
     public partial class suivi_articleTableAdapter : ClassTableAdapter
     {
         public suivi_articleTableAdapter() : base("select * from suivi_article") { }
