@@ -180,7 +180,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_4TableAdapters
     public partial class sous_rayonTableAdapter : ClassTableAdapter { public sous_rayonTableAdapter() : base("select * from sous_rayon") { } }
     public partial class vente_non_clotTableAdapter : ClassTableAdapter
     {
-        public vente_non_clotTableAdapter() : base("select * from vente_non_clot") { }
+        public vente_non_clotTableAdapter() : base("select vente.* from vente inner join caisse on cais_id=v_caisse where (cais_arrete is null or cais_arrete<>\'O\')") { }
         public object sum_qte_non_clot(object dte, object art_id) { return Scalaire("select sum(v_qte) from vente inner join caisse on cais_id=v_caisse where v_art=@art_id and v_date<=@dte and (cais_arrete is null or cais_arrete<>'O')", "@dte", dte, "@art_id", art_id); }
     }
 }

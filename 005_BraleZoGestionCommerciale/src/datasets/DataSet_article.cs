@@ -64,7 +64,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_articleTableAdapters
     public partial class PointsArticlesZotSpotTableAdapter : ClassTableAdapter
     {
         public PointsArticlesZotSpotTableAdapter() : base("select article.*, points_article.* from points_article inner join article on art_id=pa_art") { }
-        public int FillByRetrait(DataTable dataTable) { return Remplir(dataTable, "select article.*, points_article.* from points_article inner join article on art_id=pa_art where pa_points_retrait>0"); }
+        public int FillByRetrait(DataTable dataTable) { return Remplir(dataTable, "select article.*, points_article.* from points_article inner join article on art_id=pa_art where pa_points_retrait is not null and pa_points_retrait<>'0'"); }
     }
     public partial class TVATableAdapter : ClassTableAdapter { public TVATableAdapter() : base("select * from tva") { } }
     public partial class articleTableAdapter : ClassTableAdapter { public articleTableAdapter() : base("select * from article") { } }

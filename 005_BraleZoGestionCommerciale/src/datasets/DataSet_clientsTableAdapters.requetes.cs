@@ -24,16 +24,16 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters
         public int Fill_by_client_gnr(DataTable dataTable) { return Remplir(dataTable, "select * from client_gnr"); }
     }
     public partial class fournisseur_bdTableAdapter : ClassTableAdapter { public fournisseur_bdTableAdapter() : base("select * from fournisseur_bd", "fournisseur_bd", "fbd_fournisseur") { } }
-    public partial class liste_cliTableAdapter : ClassTableAdapter { public liste_cliTableAdapter() : base("select * from liste_cli") { } }
+    public partial class liste_cliTableAdapter : ClassTableAdapter { public liste_cliTableAdapter() : base("select client_credit.*, personne.* from client_credit inner join personne on pers_id=cc_pers") { } }
     public partial class liste_fac_dateTableAdapter : ClassTableAdapter
     {
-        public liste_fac_dateTableAdapter() : base("select * from liste_fac_date") { }
-        public int Fill(DataTable dataTable, object date) { return Remplir(dataTable, "select * from liste_fac_date", "@date", date); }
+        public liste_fac_dateTableAdapter() : base("select facture_vente.*, client_credit.*, personne.* from facture_vente inner join client_credit on cc_id=fv_cli inner join personne on pers_id=cc_pers") { }
+        public int Fill(DataTable dataTable, object date) { return Remplir(dataTable, "select facture_vente.*, client_credit.*, personne.* from facture_vente inner join client_credit on cc_id=fv_cli inner join personne on pers_id=cc_pers where fv_date<=@date", "@date", date); }
     }
     public partial class listeclitelachatTableAdapter : ClassTableAdapter
     {
-        public listeclitelachatTableAdapter() : base("select * from listeclitelachat") { }
-        public int FillBy_non_refus(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from listeclitelachat", "@debut", debut, "@fin", fin); }
+        public listeclitelachatTableAdapter() : base("select client_credit.*, personne.* from client_credit inner join personne on pers_id=cc_pers") { }
+        public int FillBy_non_refus(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select client_credit.*, personne.* from client_credit inner join personne on pers_id=cc_pers where cc_date_creation>=@debut and cc_date_creation<=@fin and (pers_refus is null or pers_refus<>'O')", "@debut", debut, "@fin", fin); }
     }
     public partial class personne_reseauTableAdapter : ClassTableAdapter { public personne_reseauTableAdapter() : base("select * from personne_reseau") { } }
     public partial class points_fideliteTableAdapter : ClassTableAdapter
@@ -60,8 +60,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters
     public partial class sous_type_client_clientTableAdapter : ClassTableAdapter { public sous_type_client_clientTableAdapter() : base("select * from sous_type_client_client") { } }
     public partial class telclientactifsTableAdapter : ClassTableAdapter
     {
-        public telclientactifsTableAdapter() : base("select * from telclientactifs") { }
-        public int FillBy_non_refus(DataTable dataTable) { return Remplir(dataTable, "select * from telclientactifs"); }
+        public telclientactifsTableAdapter() : base("select client_credit.*, personne.* from client_credit inner join personne on pers_id=cc_pers where cc_actif=\'O\'") { }
+        public int FillBy_non_refus(DataTable dataTable) { return Remplir(dataTable, "select client_credit.*, personne.* from client_credit inner join personne on pers_id=cc_pers where cc_actif=\'O\' and (pers_refus is null or pers_refus<>'O')"); }
     }
     public partial class type_clientTableAdapter : ClassTableAdapter
     {
@@ -70,5 +70,5 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters
     }
     public partial class vendeurTableAdapter : ClassTableAdapter { public vendeurTableAdapter() : base("select * from vendeur") { } }
     public partial class vendeur_clientTableAdapter : ClassTableAdapter { public vendeur_clientTableAdapter() : base("select * from vendeur_client") { } }
-    public partial class villesTableAdapter : ClassTableAdapter { public villesTableAdapter() : base("select * from villes") { } }
+    public partial class villesTableAdapter : ClassTableAdapter { public villesTableAdapter() : base("select distinct pers_cpost, pers_bdis from personne") { } }
 }

@@ -87,8 +87,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
 {
     public partial class achat_articleTableAdapter : ClassTableAdapter
     {
-        public achat_articleTableAdapter() : base("select * from achat_article") { }
-        public int Fill(DataTable dataTable, object art_id, object debut, object fin) { return Remplir(dataTable, "select * from achat_article", "@art_id", art_id, "@debut", debut, "@fin", fin); }
+        public achat_articleTableAdapter() : base("select facture_achat.*, elem_achat.*, pers_nom from facture_achat inner join elem_achat on ea_fac=fa_id left join fournisseur on fourn_id=fa_fournisseur left join personne on pers_id=fourn_pers") { }
+        public int Fill(DataTable dataTable, object art_id, object debut, object fin) { return Remplir(dataTable, "select facture_achat.*, elem_achat.*, pers_nom from facture_achat inner join elem_achat on ea_fac=fa_id left join fournisseur on fourn_id=fa_fournisseur left join personne on pers_id=fourn_pers where ea_art=@art_id and fa_date_facture>=@debut and fa_date_facture<=@fin", "@art_id", art_id, "@debut", debut, "@fin", fin); }
     }
     public partial class activ_stock_manuelTableAdapter : ClassTableAdapter { public activ_stock_manuelTableAdapter() : base("select * from activ_stock_manuel") { } }
     public partial class agence_transfertTableAdapter : ClassTableAdapter
@@ -124,25 +124,25 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
     }
     public partial class inventaire_articleTableAdapter : ClassTableAdapter
     {
-        public inventaire_articleTableAdapter() : base("select * from inventaire_article") { }
-        public int FillBy_fin_mois_stock_societe(DataTable dataTable, object warehouse, object date) { return Remplir(dataTable, "select * from inventaire_article", "@warehouse", warehouse, "@date", date); }
-        public int FillBy_fin_mois_tout_stock(DataTable dataTable, object date) { return Remplir(dataTable, "select * from inventaire_article", "@date", date); }
-        public int FillBy_stock_gere_societe_multi(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire_article"); }
-        public int FillBy_tout_stock(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire_article"); }
-        public int FillBy_tout_stock_multi(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire_article"); }
-        public int FillBy_un_stock_gere_fin_mois(DataTable dataTable, object date, object stk) { return Remplir(dataTable, "select * from inventaire_article", "@date", date, "@stk", stk); }
-        public int Fillby_stock_gere_societe(DataTable dataTable, object warehouse) { return Remplir(dataTable, "select * from inventaire_article", "@warehouse", warehouse); }
+        public inventaire_articleTableAdapter() : base("select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille") { }
+        public int FillBy_fin_mois_stock_societe(DataTable dataTable, object stock, object date) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where sa_stock=@stock and art_date_creation<=@date", "@stock", stock, "@date", date); }
+        public int FillBy_fin_mois_tout_stock(DataTable dataTable, object date) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where art_date_creation<=@date", "@date", date); }
+        public int FillBy_stock_gere_societe_multi(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
+        public int FillBy_tout_stock(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
+        public int FillBy_tout_stock_multi(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
+        public int FillBy_un_stock_gere_fin_mois(DataTable dataTable, object date, object stk) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where art_date_creation<=@date and art_valeur_stk=@stk", "@date", date, "@stk", stk); }
+        public int Fillby_stock_gere_societe(DataTable dataTable, object stock) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where sa_stock=@stock", "@stock", stock); }
     }
     public partial class inventaire_familleTableAdapter : ClassTableAdapter
     {
-        public inventaire_familleTableAdapter() : base("select * from inventaire_famille") { }
-        public int FillBy_stock_gere_societe_multi(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire_famille"); }
-        public int FillBy_stock_societe_fin_mois(DataTable dataTable, object warehouse, object date) { return Remplir(dataTable, "select * from inventaire_famille", "@warehouse", warehouse, "@date", date); }
-        public int FillBy_tout_stock(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire_famille"); }
-        public int FillBy_tout_stock_fin_mois(DataTable dataTable, object date) { return Remplir(dataTable, "select * from inventaire_famille", "@date", date); }
-        public int FillBy_tout_stock_multi(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire_famille"); }
-        public int FillBy_un_stock_gere_fin_mois(DataTable dataTable, object date, object stk) { return Remplir(dataTable, "select * from inventaire_famille", "@date", date, "@stk", stk); }
-        public int Fillby_stock_gere_societe(DataTable dataTable, object warehouse) { return Remplir(dataTable, "select * from inventaire_famille", "@warehouse", warehouse); }
+        public inventaire_familleTableAdapter() : base("select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille") { }
+        public int FillBy_stock_gere_societe_multi(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
+        public int FillBy_stock_societe_fin_mois(DataTable dataTable, object stock, object date) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where sa_stock=@stock and art_date_creation<=@date", "@stock", stock, "@date", date); }
+        public int FillBy_tout_stock(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
+        public int FillBy_tout_stock_fin_mois(DataTable dataTable, object date) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where art_date_creation<=@date", "@date", date); }
+        public int FillBy_tout_stock_multi(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
+        public int FillBy_un_stock_gere_fin_mois(DataTable dataTable, object date, object stk) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where art_date_creation<=@date and art_valeur_stk=@stk", "@date", date, "@stk", stk); }
+        public int Fillby_stock_gere_societe(DataTable dataTable, object stock) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where sa_stock=@stock", "@stock", stock); }
     }
     public partial class inventaire_zoneTableAdapter : ClassTableAdapter
     {
@@ -180,12 +180,12 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
     }
     public partial class val_stock_non_gereTableAdapter : ClassTableAdapter
     {
-        public val_stock_non_gereTableAdapter() : base("select * from val_stock_non_gere") { }
-        public int Fill(DataTable dataTable, object date) { return Remplir(dataTable, "select * from val_stock_non_gere", "@date", date); }
+        public val_stock_non_gereTableAdapter() : base("select * from article where (art_code_gestion is null or art_code_gestion<>\'O\')") { }
+        public int Fill(DataTable dataTable, object date) { return Remplir(dataTable, "select * from article where (art_code_gestion is null or art_code_gestion<>\'O\') and art_date_creation<=@date", "@date", date); }
     }
     public partial class valeur_stock_TVATableAdapter : ClassTableAdapter
     {
-        public valeur_stock_TVATableAdapter() : base("select * from valeur_stock_tva") { }
-        public int Fill_by_fin_mois(DataTable dataTable, object date) { return Remplir(dataTable, "select * from valeur_stock_tva", "@date", date); }
+        public valeur_stock_TVATableAdapter() : base("select article.*, stock_article.*, tva_taux from article inner join stock_article on sa_art=art_id left join tva on tva_id=art_tva") { }
+        public int Fill_by_fin_mois(DataTable dataTable, object date) { return Remplir(dataTable, "select article.*, stock_article.*, tva_taux from article inner join stock_article on sa_art=art_id left join tva on tva_id=art_tva where art_date_creation<=@date", "@date", date); }
     }
 }

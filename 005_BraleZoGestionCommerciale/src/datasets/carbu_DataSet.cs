@@ -50,7 +50,7 @@ namespace BraleZo.GestionCommerciale.datasets.carbu_DataSetTableAdapters
     }
     public partial class stock_carbuTableAdapter : ClassTableAdapter
     {
-        public stock_carbuTableAdapter() : base("select * from stock_carbu") { }
-        public int FillBycaissearrete(DataTable dataTable) { return Remplir(dataTable, "select * from stock_carbu"); }
+        public stock_carbuTableAdapter() : base("select cuve.*, art_libelle, sa_qte from cuve inner join article on art_id=cuv_carburant left join stock_article on sa_art=cuv_carburant and sa_stock=cuv_stock") { }
+        public int FillBycaissearrete(DataTable dataTable) { return Remplir(dataTable, "select cuve.*, art_libelle, sa_qte from cuve inner join article on art_id=cuv_carburant left join stock_article on sa_art=cuv_carburant and sa_stock=cuv_stock"); }
     }
 }

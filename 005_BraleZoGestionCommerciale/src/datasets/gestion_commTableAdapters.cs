@@ -68,7 +68,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class TVATableAdapter : ClassTableAdapter { public TVATableAdapter() : base("select * from tva") { } }
     public partial class uniteTableAdapter : ClassTableAdapter { public uniteTableAdapter() : base("select * from unite") { } }
     public partial class utilisateurTableAdapter : ClassTableAdapter { public utilisateurTableAdapter() : base("select * from utilisateur") { } }
-    public partial class vente_vetementTableAdapter : ClassTableAdapter { public vente_vetementTableAdapter() : base(null) { } }
+    public partial class vente_vetementTableAdapter : ClassTableAdapter { public vente_vetementTableAdapter() : base("select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { } }
     public partial class venteTableAdapter : ClassTableAdapter
     {
         public venteTableAdapter() : base("select * from vente") { }

@@ -243,8 +243,8 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class vente_article_tailleTableAdapter : ClassTableAdapter
     {
-        public vente_article_tailleTableAdapter() : base("select * from vente_article_taille") { }
-        public int Fill(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, "select * from vente_article_taille", "@debut", debut, "@fin", fin, "@fam", fam); }
+        public vente_article_tailleTableAdapter() : base("select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { }
+        public int Fill(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_date>=@debut and v_date<=@fin and v_famille=@fam", "@debut", debut, "@fin", fin, "@fam", fam); }
     }
     public partial class vente_familleTableAdapter : ClassTableAdapter
     {
@@ -278,8 +278,8 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class vente_vetementTableAdapter
     {
-        public int FillByClientPeriode(DataTable dataTable, object cli, object jour, object fin) { return Remplir(dataTable, "select * from vente_vetement", "@cli", cli, "@jour", jour, "@fin", fin); }
-        public int FillByPeriode(DataTable dataTable, object today, object p2) { return Remplir(dataTable, "select * from vente_vetement", "@today", today, "@p2", p2); }
-        public int FillBycaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente_vetement", "@caisse", caisse); }
+        public int FillByClientPeriode(DataTable dataTable, object cli, object jour, object fin) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_date>=@jour and v_date<=@fin", "@cli", cli, "@jour", jour, "@fin", fin); }
+        public int FillByPeriode(DataTable dataTable, object today, object p2) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur", "@today", today, "@p2", p2); }
+        public int FillBycaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_caisse=@caisse", "@caisse", caisse); }
     }
 }
