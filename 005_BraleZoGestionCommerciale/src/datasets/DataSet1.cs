@@ -11,7 +11,11 @@ namespace BraleZo.GestionCommerciale.datasets
         public partial class equivalenceDataTable : ClassDataTable { public equivalenceDataTable() : base("equivalence") { } }
         public partial class prix_miniDataTable : ClassDataTable { public prix_miniDataTable() : base("prix_mini") { } }
         public partial class facture_venteDataTable : ClassDataTable { public facture_venteDataTable() : base("facture_vente") { } }
-        public partial class visu_venteDataTable : ClassDataTable { public visu_venteDataTable() : base("visu_vente") { } }
+        public partial class visu_venteDataTable : ClassDataTable<visu_venteRow> { public visu_venteDataTable() : base("visu_vente") { } }
+        public partial class visu_venteRow : DataRow
+        {
+            internal visu_venteRow(DataRowBuilder builder) : base(builder) { }
+        }
         public partial class visu_reglDataTable : ClassDataTable { public visu_reglDataTable() : base("visu_regl") { } }
         public partial class remarque_venteDataTable : ClassDataTable { public remarque_venteDataTable() : base("remarque_vente") { } }
         public partial class commentaire_facDataTable : ClassDataTable { public commentaire_facDataTable() : base("commentaire_fac") { } }
@@ -188,16 +192,16 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     }
     public partial class visu_reglTableAdapter : ClassTableAdapter
     {
-        public visu_reglTableAdapter() : base("select * from visu_regl") { }
-        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from visu_regl", "@caisse", caisse); }
-        public int FillBy_date_min(DataTable dataTable, object v) { return Remplir(dataTable, "select * from visu_regl", "@v", v); }
-        public int FillBy_sous_caisse(DataTable dataTable, object caisse, object nsous_caisse, object nfinsous_caisse) { return Remplir(dataTable, "select * from visu_regl", "@caisse", caisse, "@nsous_caisse", nsous_caisse, "@nfinsous_caisse", nfinsous_caisse); }
+        public visu_reglTableAdapter() : base("select reglement.*, mr_libelle from reglement left join mode_reglement on mr_id=regl_mode") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select reglement.*, mr_libelle from reglement left join mode_reglement on mr_id=regl_mode where regl_caisse=@caisse", "@caisse", caisse); }
+        public int FillBy_date_min(DataTable dataTable, object v) { return Remplir(dataTable, "select reglement.*, mr_libelle from reglement left join mode_reglement on mr_id=regl_mode where regl_date>=@v", "@v", v); }
+        public int FillBy_sous_caisse(DataTable dataTable, object caisse, object nsous_caisse, object nfinsous_caisse) { return Remplir(dataTable, "select reglement.*, mr_libelle from reglement left join mode_reglement on mr_id=regl_mode where regl_caisse=@caisse and regl_sous_caisse>=@nsous_caisse and regl_sous_caisse<=@nfinsous_caisse", "@caisse", caisse, "@nsous_caisse", nsous_caisse, "@nfinsous_caisse", nfinsous_caisse); }
     }
     public partial class visu_venteTableAdapter : ClassTableAdapter
     {
-        public visu_venteTableAdapter() : base("select * from visu_vente") { }
-        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from visu_vente", "@caisse", caisse); }
-        public int FillBy_date_min(DataTable dataTable, object v) { return Remplir(dataTable, "select * from visu_vente", "@v", v); }
-        public int FillBy_sous_caisse(DataTable dataTable, object caisse, object nsous_caisse, object nfinsous_caisse) { return Remplir(dataTable, "select * from visu_vente", "@caisse", caisse, "@nsous_caisse", nsous_caisse, "@nfinsous_caisse", nfinsous_caisse); }
+        public visu_venteTableAdapter() : base("select vente.*, art_libelle from vente left join article on art_id=v_art") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select vente.*, art_libelle from vente left join article on art_id=v_art where v_caisse=@caisse", "@caisse", caisse); }
+        public int FillBy_date_min(DataTable dataTable, object v) { return Remplir(dataTable, "select vente.*, art_libelle from vente left join article on art_id=v_art where v_date>=@v", "@v", v); }
+        public int FillBy_sous_caisse(DataTable dataTable, object caisse, object nsous_caisse, object nfinsous_caisse) { return Remplir(dataTable, "select vente.*, art_libelle from vente left join article on art_id=v_art where v_caisse=@caisse and v_sous_caisse>=@nsous_caisse and v_sous_caisse<=@nfinsous_caisse", "@caisse", caisse, "@nsous_caisse", nsous_caisse, "@nfinsous_caisse", nfinsous_caisse); }
     }
 }
