@@ -11,6 +11,7 @@ using BraleZo.GestionCommerciale.clients.fideles;
 using System.Windows;
 using BraleZo.GestionCommerciale.divers;
 using BraleZo.Printings;
+using DataSet_clientsTableAdapters = BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters;
 namespace BraleZo.GestionCommerciale
 {
 	public class Form_fiche_client_fidele : System.Windows.Forms.Form

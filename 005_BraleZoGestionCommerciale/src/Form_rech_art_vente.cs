@@ -10,6 +10,7 @@ using BraleZo.GestionCommerciale.datasets;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.Utilisateur;
+using DataSet_3TableAdapters = BraleZo.GestionCommerciale.datasets.DataSet_3TableAdapters;
 namespace BraleZo.GestionCommerciale
 {
     public partial class Form_rech_art_vente : Form

@@ -19,6 +19,7 @@ using BraleZo.GestionCommerciale.societe_parametres;
 using BraleZo.GestionCommerciale.utilisateur;
 using BraleZo.Norme;
 using BraleZo.GestionCommerciale.datasets;
+using DataSet_clientsTableAdapters = BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters;
 using BraleZo.LegalySpace;using BraleZo.RecupErreur;using BraleZo.Variables;using BraleZo.Utilisateur;using BraleZo.Outils;
 using BraleZo.GestionCommerciale.nav_clients;using BraleZo.GestionCommerciale.clients;using BraleZo.GestionCommerciale.clients.carbu_bleu;using BraleZo.GestionCommerciale.phonix;
 

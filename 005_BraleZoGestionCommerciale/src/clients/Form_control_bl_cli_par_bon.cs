@@ -17,6 +17,7 @@ using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;
 using BraleZo.Norme.FONCTIONS;
 using BraleZo.RecupErreur;
+using DataSet_2TableAdapters = BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters;
 
 namespace BraleZo.GestionCommerciale.clients
 {

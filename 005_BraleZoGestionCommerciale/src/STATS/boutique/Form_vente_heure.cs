@@ -5,6 +5,8 @@ using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using DataSet_statsTableAdapters = BraleZo.GestionCommerciale.datasets.DataSet_statsTableAdapters;
+using gestion_commTableAdapters = BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
 
 namespace BraleZo.GestionCommerciale.STATS.boutique
 {

@@ -18,6 +18,8 @@ using BraleZo.Norme.FONCTIONS;
 using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;
 using BraleZo.GestionCommerciale.datasets;
+using DataSet_clientsTableAdapters = BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters;
+using DataSet_reservation_laboTableAdapters = BraleZo.GestionCommerciale.datasets.DataSet_reservation_laboTableAdapters;
 
 namespace BraleZo.GestionCommerciale.clients.reservation_labo
 {

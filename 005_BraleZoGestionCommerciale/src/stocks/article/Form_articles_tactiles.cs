@@ -10,6 +10,7 @@ using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
 using Infragistics.Win;
+using gestion_commTableAdapters = BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
 
 namespace BraleZo.GestionCommerciale.stocks.article
 {

@@ -26,6 +26,7 @@ using System.Reflection;
 using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using gestion_commTableAdapters = BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
 
 namespace BraleZo.GestionCommerciale.stocks.facture
 {

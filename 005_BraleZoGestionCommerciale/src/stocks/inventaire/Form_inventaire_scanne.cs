@@ -15,6 +15,7 @@ using BraleZo.BD;
 using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
+using DataSet_4TableAdapters = BraleZo.GestionCommerciale.datasets.DataSet_4TableAdapters;
 
 namespace BraleZo.GestionCommerciale.stocks.inventaire
 {

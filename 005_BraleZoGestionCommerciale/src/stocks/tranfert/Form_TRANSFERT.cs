@@ -26,6 +26,7 @@ namespace BraleZo.GestionCommerciale.stocks.tranfert
     using System.IO;
     using System.Text;
     using System.Windows.Forms;
+    using DataSet_stockTableAdapters = BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters;
 
     public class Form_TRANSFERT : Form
     {

@@ -10,6 +10,7 @@ using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using DataSet_menusTableAdapters = BraleZo.GestionCommerciale.datasets.DataSet_menusTableAdapters;
 
 namespace BraleZo.GestionCommerciale.stocks.article.menu
 {

@@ -9,6 +9,7 @@ using BraleZo.GestionCommerciale.datasets;
 using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
+using DataSet_4TableAdapters = BraleZo.GestionCommerciale.datasets.DataSet_4TableAdapters;
 
 namespace BraleZo.GestionCommerciale.stocks.article.tactile
 {
