@@ -13,7 +13,7 @@ using BraleZo.GestionCommerciale.stocks.vetement;
 using BraleZo.GestionCommerciale.societe_parametres;
 using BraleZo.Norme;
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.GestionCommerciale.datasets.DataSet_etatsTableAdapters;
+using DataSet_clientsTableAdapters = BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters;
 using BraleZo.LegalySpace;using BraleZo.RecupErreur;using BraleZo.Variables;using BraleZo.Utilisateur;using BraleZo.Outils;
 using BraleZo.GestionCommerciale.nav_clients;using BraleZo.GestionCommerciale.clients;using BraleZo.GestionCommerciale.clients.carbu_bleu;using BraleZo.GestionCommerciale.phonix;
 

@@ -9,69 +9,95 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class gestion_comm : DataSet
     {
-        public partial class rech_articleDataTable : DataTable { public rech_articleDataTable() : base("rech_article") { } public int Count { get { return Rows.Count; } } }
-        public partial class agenceDataTable : DataTable { public agenceDataTable() : base("agence") { } public int Count { get { return Rows.Count; } } }
-        public partial class articleDataTable : DataTable { public articleDataTable() : base("article") { } public int Count { get { return Rows.Count; } } }
-        public partial class bon_liv_venteDataTable : DataTable { public bon_liv_venteDataTable() : base("bon_liv_vente") { } public int Count { get { return Rows.Count; } } }
-        public partial class Bon_livraisonDataTable : DataTable { public Bon_livraisonDataTable() : base("Bon_livraison") { } public int Count { get { return Rows.Count; } } }
-        public partial class caisseDataTable : DataTable { public caisseDataTable() : base("caisse") { } public int Count { get { return Rows.Count; } } }
-        public partial class cheque_encaissDataTable : DataTable { public cheque_encaissDataTable() : base("cheque_encaiss") { } public int Count { get { return Rows.Count; } } }
-        public partial class client_creditDataTable : DataTable { public client_creditDataTable() : base("client_credit") { } public int Count { get { return Rows.Count; } } }
-        public partial class commentaire_facDataTable : DataTable { public commentaire_facDataTable() : base("commentaire_fac") { } public int Count { get { return Rows.Count; } } }
-        public partial class conditionnementDataTable : DataTable { public conditionnementDataTable() : base("conditionnement") { } public int Count { get { return Rows.Count; } } }
-        public partial class couleurDataTable : DataTable { public couleurDataTable() : base("couleur") { } public int Count { get { return Rows.Count; } } }
-        public partial class dispatchDataTable : DataTable { public dispatchDataTable() : base("dispatch") { } public int Count { get { return Rows.Count; } } }
-        public partial class ecriture_comptableDataTable : DataTable { public ecriture_comptableDataTable() : base("ecriture_comptable") { } public int Count { get { return Rows.Count; } } }
-        public partial class elem_achatDataTable : DataTable { public elem_achatDataTable() : base("elem_achat") { } public int Count { get { return Rows.Count; } } }
-        public partial class elem_bl_facDataTable : DataTable { public elem_bl_facDataTable() : base("elem_bl_fac") { } public int Count { get { return Rows.Count; } } }
-        public partial class elem_bl_venteDataTable : DataTable { public elem_bl_venteDataTable() : base("elem_bl_vente") { } public int Count { get { return Rows.Count; } } }
-        public partial class elem_bonDataTable : DataTable { public elem_bonDataTable() : base("elem_bon") { } public int Count { get { return Rows.Count; } } }
-        public partial class elem_dispatchDataTable : DataTable { public elem_dispatchDataTable() : base("elem_dispatch") { } public int Count { get { return Rows.Count; } } }
-        public partial class elem_fac_venteDataTable : DataTable { public elem_fac_venteDataTable() : base("elem_fac_vente") { } public int Count { get { return Rows.Count; } } }
-        public partial class elem_inventaireDataTable : DataTable { public elem_inventaireDataTable() : base("elem_inventaire") { } public int Count { get { return Rows.Count; } } }
-        public partial class elem_promoDataTable : DataTable { public elem_promoDataTable() : base("elem_promo") { } public int Count { get { return Rows.Count; } } }
-        public partial class facture_achatDataTable : DataTable { public facture_achatDataTable() : base("facture_achat") { } public int Count { get { return Rows.Count; } } }
-        public partial class facture_venteDataTable : DataTable { public facture_venteDataTable() : base("facture_vente") { } public int Count { get { return Rows.Count; } } }
-        public partial class famille_tailleDataTable : DataTable { public famille_tailleDataTable() : base("famille_taille") { } public int Count { get { return Rows.Count; } } }
-        public partial class familleDataTable : DataTable { public familleDataTable() : base("famille") { } public int Count { get { return Rows.Count; } } }
-        public partial class fournisseurDataTable : DataTable { public fournisseurDataTable() : base("fournisseur") { } public int Count { get { return Rows.Count; } } }
-        public partial class groupeDataTable : DataTable { public groupeDataTable() : base("groupe") { } public int Count { get { return Rows.Count; } } }
-        public partial class inventaireDataTable : DataTable { public inventaireDataTable() : base("inventaire") { } public int Count { get { return Rows.Count; } } }
-        public partial class journal_comptableDataTable : DataTable { public journal_comptableDataTable() : base("journal_comptable") { } public int Count { get { return Rows.Count; } } }
-        public partial class JOURNAL_TRANSFERT_DONNEESDataTable : DataTable { public JOURNAL_TRANSFERT_DONNEESDataTable() : base("JOURNAL_TRANSFERT_DONNEES") { } public int Count { get { return Rows.Count; } } }
-        public partial class liste_bl_facDataTable : DataTable { public liste_bl_facDataTable() : base("liste_bl_fac") { } public int Count { get { return Rows.Count; } } }
-        public partial class magasin_dispatchDataTable : DataTable { public magasin_dispatchDataTable() : base("magasin_dispatch") { } public int Count { get { return Rows.Count; } } }
-        public partial class mem_artDataTable : DataTable { public mem_artDataTable() : base("mem_art") { } public int Count { get { return Rows.Count; } } }
-        public partial class mem_venteDataTable : DataTable { public mem_venteDataTable() : base("mem_vente") { } public int Count { get { return Rows.Count; } } }
-        public partial class mode_reglementDataTable : DataTable { public mode_reglementDataTable() : base("mode_reglement") { } public int Count { get { return Rows.Count; } } }
-        public partial class modif_stock_articleDataTable : DataTable { public modif_stock_articleDataTable() : base("modif_stock_article") { } public int Count { get { return Rows.Count; } } }
-        public partial class PARAMETRAGEDataTable : DataTable { public PARAMETRAGEDataTable() : base("PARAMETRAGE") { } public int Count { get { return Rows.Count; } } }
-        public partial class personneDataTable : DataTable { public personneDataTable() : base("personne") { } public int Count { get { return Rows.Count; } } }
-        public partial class plan_analytiqueDataTable : DataTable { public plan_analytiqueDataTable() : base("plan_analytique") { } public int Count { get { return Rows.Count; } } }
-        public partial class plan_comptableDataTable : DataTable { public plan_comptableDataTable() : base("plan_comptable") { } public int Count { get { return Rows.Count; } } }
-        public partial class promotionDataTable : DataTable { public promotionDataTable() : base("promotion") { } public int Count { get { return Rows.Count; } } }
-        public partial class prop_vetementDataTable : DataTable { public prop_vetementDataTable() : base("prop_vetement") { } public int Count { get { return Rows.Count; } } }
-        public partial class ref_articleDataTable : DataTable { public ref_articleDataTable() : base("ref_article") { } public int Count { get { return Rows.Count; } } }
-        public partial class reglementDataTable : DataTable { public reglementDataTable() : base("reglement") { } public int Count { get { return Rows.Count; } } }
-        public partial class remise_clientDataTable : DataTable { public remise_clientDataTable() : base("remise_client") { } public int Count { get { return Rows.Count; } } }
-        public partial class societeDataTable : DataTable { public societeDataTable() : base("societe") { } public int Count { get { return Rows.Count; } } }
-        public partial class sous_caisseDataTable : DataTable { public sous_caisseDataTable() : base("sous_caisse") { } public int Count { get { return Rows.Count; } } }
-        public partial class stock_articleDataTable : DataTable { public stock_articleDataTable() : base("stock_article") { } public int Count { get { return Rows.Count; } } }
-        public partial class stockDataTable : DataTable { public stockDataTable() : base("stock") { } public int Count { get { return Rows.Count; } } }
-        public partial class tailleDataTable : DataTable { public tailleDataTable() : base("taille") { } public int Count { get { return Rows.Count; } } }
-        public partial class transfert_articleDataTable : DataTable { public transfert_articleDataTable() : base("transfert_article") { } public int Count { get { return Rows.Count; } } }
-        public partial class TVADataTable : DataTable { public TVADataTable() : base("TVA") { } public int Count { get { return Rows.Count; } } }
-        public partial class uniteDataTable : DataTable { public uniteDataTable() : base("unite") { } public int Count { get { return Rows.Count; } } }
-        public partial class utilisateurDataTable : DataTable { public utilisateurDataTable() : base("utilisateur") { } public int Count { get { return Rows.Count; } } }
-        public partial class vente_vetementDataTable : DataTable { public vente_vetementDataTable() : base("vente_vetement") { } public int Count { get { return Rows.Count; } } }
-        public partial class venteDataTable : DataTable { public venteDataTable() : base("vente") { } public int Count { get { return Rows.Count; } } }
-        public partial class exercice_comptableDataTable : DataTable { public exercice_comptableDataTable() : base("exercice_comptable") { } public int Count { get { return Rows.Count; } } }
-        public partial class client_credit_soldeDataTable : DataTable { public client_credit_soldeDataTable() : base("client_credit_solde") { } public int Count { get { return Rows.Count; } } }
-        public partial class mvt_caisseDataTable : DataTable { public mvt_caisseDataTable() : base("mvt_caisse") { } public int Count { get { return Rows.Count; } } }
-        public partial class BANQUE_societeDataTable : DataTable { public BANQUE_societeDataTable() : base("BANQUE_societe") { } public int Count { get { return Rows.Count; } } }
-        public partial class un_articleDataTable : DataTable { public un_articleDataTable() : base("un_article") { } public int Count { get { return Rows.Count; } } }
-        public partial class indice_CARBURANTDataTable : DataTable { public indice_CARBURANTDataTable() : base("indice_CARBURANT") { } public int Count { get { return Rows.Count; } } }
-        public partial class elem_LOTDataTable : DataTable { public elem_LOTDataTable() : base("elem_LOT") { } public int Count { get { return Rows.Count; } } }
+        public partial class rech_articleDataTable : ClassDataTable { public rech_articleDataTable() : base("rech_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class agenceDataTable : ClassDataTable { public agenceDataTable() : base("agence") { } public int Count { get { return Rows.Count; } } }
+        public partial class articleDataTable : ClassDataTable { public articleDataTable() : base("article") { } public int Count { get { return Rows.Count; } } }
+        public partial class bon_liv_venteDataTable : ClassDataTable { public bon_liv_venteDataTable() : base("bon_liv_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class Bon_livraisonDataTable : ClassDataTable { public Bon_livraisonDataTable() : base("Bon_livraison") { } public int Count { get { return Rows.Count; } } }
+        public partial class caisseDataTable : ClassDataTable { public caisseDataTable() : base("caisse") { } public int Count { get { return Rows.Count; } } }
+        public partial class cheque_encaissDataTable : ClassDataTable { public cheque_encaissDataTable() : base("cheque_encaiss") { } public int Count { get { return Rows.Count; } } }
+        public partial class client_creditDataTable : ClassDataTable { public client_creditDataTable() : base("client_credit") { } public int Count { get { return Rows.Count; } } }
+        public partial class commentaire_facDataTable : ClassDataTable { public commentaire_facDataTable() : base("commentaire_fac") { } public int Count { get { return Rows.Count; } } }
+        public partial class conditionnementDataTable : ClassDataTable { public conditionnementDataTable() : base("conditionnement") { } public int Count { get { return Rows.Count; } } }
+        public partial class couleurDataTable : ClassDataTable { public couleurDataTable() : base("couleur") { } public int Count { get { return Rows.Count; } } }
+        public partial class dispatchDataTable : ClassDataTable { public dispatchDataTable() : base("dispatch") { } public int Count { get { return Rows.Count; } } }
+        public partial class ecriture_comptableDataTable : ClassDataTable { public ecriture_comptableDataTable() : base("ecriture_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_achatDataTable : ClassDataTable { public elem_achatDataTable() : base("elem_achat") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_bl_facDataTable : ClassDataTable { public elem_bl_facDataTable() : base("elem_bl_fac") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_bl_venteDataTable : ClassDataTable { public elem_bl_venteDataTable() : base("elem_bl_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_bonDataTable : ClassDataTable { public elem_bonDataTable() : base("elem_bon") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_dispatchDataTable : ClassDataTable { public elem_dispatchDataTable() : base("elem_dispatch") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_fac_venteDataTable : ClassDataTable { public elem_fac_venteDataTable() : base("elem_fac_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_inventaireDataTable : ClassDataTable { public elem_inventaireDataTable() : base("elem_inventaire") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_promoDataTable : ClassDataTable { public elem_promoDataTable() : base("elem_promo") { } public int Count { get { return Rows.Count; } } }
+        public partial class facture_achatDataTable : ClassDataTable { public facture_achatDataTable() : base("facture_achat") { } public int Count { get { return Rows.Count; } } }
+        public partial class facture_venteDataTable : ClassDataTable { public facture_venteDataTable() : base("facture_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class famille_tailleDataTable : ClassDataTable { public famille_tailleDataTable() : base("famille_taille") { } public int Count { get { return Rows.Count; } } }
+        public partial class familleDataTable : ClassDataTable { public familleDataTable() : base("famille") { } public int Count { get { return Rows.Count; } } }
+        public partial class fournisseurDataTable : ClassDataTable { public fournisseurDataTable() : base("fournisseur") { } public int Count { get { return Rows.Count; } } }
+        public partial class groupeDataTable : ClassDataTable { public groupeDataTable() : base("groupe") { } public int Count { get { return Rows.Count; } } }
+        public partial class inventaireDataTable : ClassDataTable { public inventaireDataTable() : base("inventaire") { } public int Count { get { return Rows.Count; } } }
+        public partial class journal_comptableDataTable : ClassDataTable { public journal_comptableDataTable() : base("journal_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class JOURNAL_TRANSFERT_DONNEESDataTable : ClassDataTable { public JOURNAL_TRANSFERT_DONNEESDataTable() : base("JOURNAL_TRANSFERT_DONNEES") { } public int Count { get { return Rows.Count; } } }
+        public partial class liste_bl_facDataTable : ClassDataTable { public liste_bl_facDataTable() : base("liste_bl_fac") { } public int Count { get { return Rows.Count; } } }
+        public partial class magasin_dispatchDataTable : ClassDataTable { public magasin_dispatchDataTable() : base("magasin_dispatch") { } public int Count { get { return Rows.Count; } } }
+        public partial class mem_artDataTable : ClassDataTable { public mem_artDataTable() : base("mem_art") { } public int Count { get { return Rows.Count; } } }
+        public partial class mem_venteDataTable : ClassDataTable { public mem_venteDataTable() : base("mem_vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class mode_reglementDataTable : ClassDataTable { public mode_reglementDataTable() : base("mode_reglement") { } public int Count { get { return Rows.Count; } } }
+        public partial class modif_stock_articleDataTable : ClassDataTable { public modif_stock_articleDataTable() : base("modif_stock_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class PARAMETRAGEDataTable : ClassDataTable { public PARAMETRAGEDataTable() : base("PARAMETRAGE") { } public int Count { get { return Rows.Count; } } }
+        public partial class personneDataTable : ClassDataTable { public personneDataTable() : base("personne") { } public int Count { get { return Rows.Count; } } }
+        public partial class plan_analytiqueDataTable : ClassDataTable { public plan_analytiqueDataTable() : base("plan_analytique") { } public int Count { get { return Rows.Count; } } }
+        public partial class plan_comptableDataTable : ClassDataTable { public plan_comptableDataTable() : base("plan_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class promotionDataTable : ClassDataTable { public promotionDataTable() : base("promotion") { } public int Count { get { return Rows.Count; } } }
+        public partial class prop_vetementDataTable : ClassDataTable { public prop_vetementDataTable() : base("prop_vetement") { } public int Count { get { return Rows.Count; } } }
+        public partial class ref_articleDataTable : ClassDataTable { public ref_articleDataTable() : base("ref_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class reglementDataTable : ClassDataTable { public reglementDataTable() : base("reglement") { } public int Count { get { return Rows.Count; } } }
+        public partial class remise_clientDataTable : ClassDataTable { public remise_clientDataTable() : base("remise_client") { } public int Count { get { return Rows.Count; } } }
+        public partial class societeDataTable : ClassDataTable { public societeDataTable() : base("societe") { } public int Count { get { return Rows.Count; } } }
+        public partial class sous_caisseDataTable : ClassDataTable { public sous_caisseDataTable() : base("sous_caisse") { } public int Count { get { return Rows.Count; } } }
+        public partial class stock_articleDataTable : ClassDataTable { public stock_articleDataTable() : base("stock_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class stockDataTable : ClassDataTable { public stockDataTable() : base("stock") { } public int Count { get { return Rows.Count; } } }
+        public partial class tailleDataTable : ClassDataTable { public tailleDataTable() : base("taille") { } public int Count { get { return Rows.Count; } } }
+        public partial class transfert_articleDataTable : ClassDataTable { public transfert_articleDataTable() : base("transfert_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class TVADataTable : ClassDataTable { public TVADataTable() : base("TVA") { } public int Count { get { return Rows.Count; } } }
+        public partial class uniteDataTable : ClassDataTable { public uniteDataTable() : base("unite") { } public int Count { get { return Rows.Count; } } }
+        public partial class utilisateurDataTable : ClassDataTable { public utilisateurDataTable() : base("utilisateur") { } public int Count { get { return Rows.Count; } } }
+        public partial class vente_vetementDataTable : ClassDataTable { public vente_vetementDataTable() : base("vente_vetement") { } public int Count { get { return Rows.Count; } } }
+        public partial class venteDataTable : ClassDataTable { public venteDataTable() : base("vente") { } public int Count { get { return Rows.Count; } } }
+        public partial class exercice_comptableDataTable : ClassDataTable { public exercice_comptableDataTable() : base("exercice_comptable") { } public int Count { get { return Rows.Count; } } }
+        public partial class client_credit_soldeDataTable : ClassDataTable { public client_credit_soldeDataTable() : base("client_credit_solde") { } public int Count { get { return Rows.Count; } } }
+        public partial class mvt_caisseDataTable : ClassDataTable { public mvt_caisseDataTable() : base("mvt_caisse") { } public int Count { get { return Rows.Count; } } }
+        public partial class BANQUE_societeDataTable : ClassDataTable { public BANQUE_societeDataTable() : base("BANQUE_societe") { } public int Count { get { return Rows.Count; } } }
+        public partial class un_articleDataTable : ClassDataTable { public un_articleDataTable() : base("un_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class indice_CARBURANTDataTable : ClassDataTable { public indice_CARBURANTDataTable() : base("indice_CARBURANT") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_LOTDataTable : ClassDataTable { public elem_LOTDataTable() : base("elem_LOT") { } public int Count { get { return Rows.Count; } } }
+        public partial class elem_fac_vente_editDataTable : ClassDataTable { public elem_fac_vente_editDataTable() : base("elem_fac_vente_edit") { } }
+        public partial class rech_art_refDataTable : ClassDataTable { public rech_art_refDataTable() : base("rech_art_ref") { } }
+        public partial class transaction_tag_melverioDataTable : ClassDataTable { public transaction_tag_melverioDataTable() : base("transaction_tag_melverio") { } }
+        public partial class DateControleStockDataTable : ClassDataTable { public DateControleStockDataTable() : base("DateControleStock") { } }
+        public partial class regionDataTable : ClassDataTable { public regionDataTable() : base("region") { } }
+        public partial class referenceDataTable : ClassDataTable { public referenceDataTable() : base("reference") { } }
+        public partial class Ordre_reparationDataTable : ClassDataTable { public Ordre_reparationDataTable() : base("Ordre_reparation") { } }
+        public partial class veh_marqueDataTable : ClassDataTable { public veh_marqueDataTable() : base("veh_marque") { } }
+        public partial class veh_modeleDataTable : ClassDataTable { public veh_modeleDataTable() : base("veh_modele") { } }
+        public partial class vehicule_cliDataTable : ClassDataTable { public vehicule_cliDataTable() : base("vehicule_cli") { } }
+        public partial class veh_typeDataTable : ClassDataTable { public veh_typeDataTable() : base("veh_type") { } }
+        public partial class vente_familleDataTable : ClassDataTable { public vente_familleDataTable() : base("vente_famille") { } }
+        public partial class vente_articleDataTable : ClassDataTable { public vente_articleDataTable() : base("vente_article") { } }
+        public partial class vente_groupeDataTable : ClassDataTable { public vente_groupeDataTable() : base("vente_groupe") { } }
+        public partial class vente_famille_groupeDataTable : ClassDataTable { public vente_famille_groupeDataTable() : base("vente_famille_groupe") { } }
+        public partial class stock_minDataTable : ClassDataTable { public stock_minDataTable() : base("stock_min") { } }
+        public partial class remise_en_cuveDataTable : ClassDataTable { public remise_en_cuveDataTable() : base("remise_en_cuve") { } }
+        public partial class image_articleDataTable : ClassDataTable { public image_articleDataTable() : base("image_article") { } }
+        public partial class prix_venteDataTable : ClassDataTable { public prix_venteDataTable() : base("prix_vente") { } }
+        public partial class client_blDataTable : ClassDataTable { public client_blDataTable() : base("client_bl") { } }
+        public partial class bon_liv_non_facDataTable : ClassDataTable { public bon_liv_non_facDataTable() : base("bon_liv_non_fac") { } }
+        public partial class bon_liv_vente1DataTable : ClassDataTable { public bon_liv_vente1DataTable() : base("bon_liv_vente1") { } }
+        public partial class vente1DataTable : ClassDataTable { public vente1DataTable() : base("vente1") { } }
+        public partial class suivi_articleDataTable : ClassDataTable { public suivi_articleDataTable() : base("suivi_article") { } }
+        public partial class indice_CARBURANT_sous_caisseDataTable : ClassDataTable { public indice_CARBURANT_sous_caisseDataTable() : base("indice_CARBURANT_sous_caisse") { } }
+        public partial class vente_article_tailleDataTable : ClassDataTable { public vente_article_tailleDataTable() : base("vente_article_taille") { } }
 
         public rech_articleDataTable rech_article { get; private set; }
         public agenceDataTable agence { get; private set; }
@@ -136,6 +162,32 @@ namespace BraleZo.GestionCommerciale.datasets
         public un_articleDataTable un_article { get; private set; }
         public indice_CARBURANTDataTable indice_CARBURANT { get; private set; }
         public elem_LOTDataTable elem_LOT { get; private set; }
+        public elem_fac_vente_editDataTable elem_fac_vente_edit { get; private set; }
+        public rech_art_refDataTable rech_art_ref { get; private set; }
+        public transaction_tag_melverioDataTable transaction_tag_melverio { get; private set; }
+        public DateControleStockDataTable DateControleStock { get; private set; }
+        public regionDataTable region { get; private set; }
+        public referenceDataTable reference { get; private set; }
+        public Ordre_reparationDataTable Ordre_reparation { get; private set; }
+        public veh_marqueDataTable veh_marque { get; private set; }
+        public veh_modeleDataTable veh_modele { get; private set; }
+        public vehicule_cliDataTable vehicule_cli { get; private set; }
+        public veh_typeDataTable veh_type { get; private set; }
+        public vente_familleDataTable vente_famille { get; private set; }
+        public vente_articleDataTable vente_article { get; private set; }
+        public vente_groupeDataTable vente_groupe { get; private set; }
+        public vente_famille_groupeDataTable vente_famille_groupe { get; private set; }
+        public stock_minDataTable stock_min { get; private set; }
+        public remise_en_cuveDataTable remise_en_cuve { get; private set; }
+        public image_articleDataTable image_article { get; private set; }
+        public prix_venteDataTable prix_vente { get; private set; }
+        public client_blDataTable client_bl { get; private set; }
+        public bon_liv_non_facDataTable bon_liv_non_fac { get; private set; }
+        public bon_liv_vente1DataTable bon_liv_vente1 { get; private set; }
+        public vente1DataTable vente1 { get; private set; }
+        public suivi_articleDataTable suivi_article { get; private set; }
+        public indice_CARBURANT_sous_caisseDataTable indice_CARBURANT_sous_caisse { get; private set; }
+        public vente_article_tailleDataTable vente_article_taille { get; private set; }
 
         public gestion_comm()
         {
@@ -203,6 +255,32 @@ namespace BraleZo.GestionCommerciale.datasets
             Tables.Add(un_article = new un_articleDataTable());
             Tables.Add(indice_CARBURANT = new indice_CARBURANTDataTable());
             Tables.Add(elem_LOT = new elem_LOTDataTable());
+            Tables.Add(elem_fac_vente_edit = new elem_fac_vente_editDataTable());
+            Tables.Add(rech_art_ref = new rech_art_refDataTable());
+            Tables.Add(transaction_tag_melverio = new transaction_tag_melverioDataTable());
+            Tables.Add(DateControleStock = new DateControleStockDataTable());
+            Tables.Add(region = new regionDataTable());
+            Tables.Add(reference = new referenceDataTable());
+            Tables.Add(Ordre_reparation = new Ordre_reparationDataTable());
+            Tables.Add(veh_marque = new veh_marqueDataTable());
+            Tables.Add(veh_modele = new veh_modeleDataTable());
+            Tables.Add(vehicule_cli = new vehicule_cliDataTable());
+            Tables.Add(veh_type = new veh_typeDataTable());
+            Tables.Add(vente_famille = new vente_familleDataTable());
+            Tables.Add(vente_article = new vente_articleDataTable());
+            Tables.Add(vente_groupe = new vente_groupeDataTable());
+            Tables.Add(vente_famille_groupe = new vente_famille_groupeDataTable());
+            Tables.Add(stock_min = new stock_minDataTable());
+            Tables.Add(remise_en_cuve = new remise_en_cuveDataTable());
+            Tables.Add(image_article = new image_articleDataTable());
+            Tables.Add(prix_vente = new prix_venteDataTable());
+            Tables.Add(client_bl = new client_blDataTable());
+            Tables.Add(bon_liv_non_fac = new bon_liv_non_facDataTable());
+            Tables.Add(bon_liv_vente1 = new bon_liv_vente1DataTable());
+            Tables.Add(vente1 = new vente1DataTable());
+            Tables.Add(suivi_article = new suivi_articleDataTable());
+            Tables.Add(indice_CARBURANT_sous_caisse = new indice_CARBURANT_sous_caisseDataTable());
+            Tables.Add(vente_article_taille = new vente_article_tailleDataTable());
         }
     }
 }

@@ -1,0 +1,285 @@
+using System;
+using System.Data;
+
+namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
+{
+    // Requêtes des TableAdapters de gestion_comm que le code appelle, sur les tables du schéma livré.
+    public partial class Bon_livraisonTableAdapter
+    {
+        public int FillBy_bon(DataTable dataTable, object id_doc) { return Remplir(dataTable, "select * from bon_livraison", "@id_doc", id_doc); }
+        public int Fill_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from bon_livraison"); }
+    }
+    public partial class DateControleStockTableAdapter : ClassTableAdapter
+    {
+        public DateControleStockTableAdapter() : base("select * from datecontrolestock") { }
+        public int FillByActif(DataTable dataTable) { return Remplir(dataTable, "select * from datecontrolestock"); }
+    }
+    public partial class Ordre_reparationTableAdapter : ClassTableAdapter
+    {
+        public Ordre_reparationTableAdapter() : base("select * from ordre_reparation") { }
+        public int FillBy_non_fac(DataTable dataTable) { return Remplir(dataTable, "select * from ordre_reparation"); }
+    }
+    public partial class articleTableAdapter
+    {
+        public int FillByActif(DataTable dataTable) { return Remplir(dataTable, "select * from article where art_actif='O'"); }
+        public int FillByart_lot_sans_elem(DataTable dataTable) { return Remplir(dataTable, "select * from article"); }
+    }
+    public partial class bon_liv_non_facTableAdapter : ClassTableAdapter
+    {
+        public bon_liv_non_facTableAdapter() : base("select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null", "@caisse", caisse); }
+        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_cli=@cli", "@cli", cli, "@caisse", caisse); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_date>=@debut", "@debut", debut); }
+        public int FillByDateCli(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_cli=@cli and blv_date>=@debut", "@cli", cli, "@debut", debut); }
+    }
+    public partial class bon_liv_vente1TableAdapter : ClassTableAdapter
+    {
+        public bon_liv_vente1TableAdapter() : base("select * from bon_liv_vente") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente", "@caisse", caisse); }
+        public int FillByCaisseCLI(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente where blv_cli=@cli", "@cli", cli, "@caisse", caisse); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente where blv_date>=@debut", "@debut", debut); }
+        public int FillByDateCli(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente where blv_cli=@cli and blv_date>=@debut", "@cli", cli, "@debut", debut); }
+    }
+    public partial class bon_liv_venteTableAdapter
+    {
+        public int FillBy_non_fac_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select * from bon_liv_vente where blv_fac is null", "@p1", p1); }
+    }
+    public partial class caisseTableAdapter
+    {
+        public int Fillcaisseprec(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from caisse", "@caisse", caisse); }
+    }
+    public partial class cheque_encaissTableAdapter
+    {
+        public int FillBy_cheq_cli_non_encaiss(DataTable dataTable) { return Remplir(dataTable, "select * from cheque_encaiss where (ch_encaiss is null or ch_encaiss<>'O')"); }
+        public int FillBynonEncaissDateAgence(DataTable dataTable, object jourportefeuille, object ag_id) { return Remplir(dataTable, "select * from cheque_encaiss", "@jourportefeuille", jourportefeuille, "@ag_id", ag_id); }
+        public int FillBynon_encaiss(DataTable dataTable) { return Remplir(dataTable, "select * from cheque_encaiss where (ch_encaiss is null or ch_encaiss<>'O')"); }
+        public int Fill_cheq_cli(DataTable dataTable) { return Remplir(dataTable, "select * from cheque_encaiss"); }
+        public int Fillnon_encaiss_date(DataTable dataTable, object jourportefeuille) { return Remplir(dataTable, "select * from cheque_encaiss where (ch_encaiss is null or ch_encaiss<>'O')", "@jourportefeuille", jourportefeuille); }
+    }
+    public partial class client_blTableAdapter : ClassTableAdapter
+    {
+        public client_blTableAdapter() : base("select * from bon_liv_vente inner join client_credit on cc_id=blv_cli") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli", "@caisse", caisse); }
+        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_cli=@cli", "@cli", cli, "@caisse", caisse); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_date>=@debut", "@debut", debut); }
+        public int FillByDateCLI(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_cli=@cli and blv_date>=@debut", "@cli", cli, "@debut", debut); }
+    }
+    public partial class client_credit_soldeTableAdapter
+    {
+        public int FillBy_fact_imm(DataTable dataTable) { return Remplir(dataTable, "select * from client_credit_solde"); }
+    }
+    public partial class dispatchTableAdapter
+    {
+        public int Fill_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from dispatch where (d_valid is null or d_valid<>'O')"); }
+    }
+    public partial class ecriture_comptableTableAdapter
+    {
+        public object solde_compte(object poste) { return Scalaire("select sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end) from ecriture_comptable where ec_poste=@poste", "@poste", poste); }
+    }
+    public partial class elem_achatTableAdapter
+    {
+        public int FillBy_non_valid_import(DataTable dataTable) { return Remplir(dataTable, "select * from elem_achat"); }
+        public int FillByfac(DataTable dataTable, object fac_id) { return Remplir(dataTable, "select * from elem_achat where ea_fac=@fac_id", "@fac_id", fac_id); }
+        public int Fill_ea_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from elem_achat"); }
+    }
+    public partial class elem_bonTableAdapter
+    {
+        public int FillBy_bon(DataTable dataTable, object doc_id) { return Remplir(dataTable, "select * from elem_bon where eb_bon=@doc_id", "@doc_id", doc_id); }
+        public int FillBy_fac_id(DataTable dataTable, object doc_id) { return Remplir(dataTable, "select * from elem_bon", "@doc_id", doc_id); }
+        public int Fill_eb_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from elem_bon"); }
+    }
+    public partial class elem_dispatchTableAdapter
+    {
+        public int Fill_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from elem_dispatch"); }
+    }
+    public partial class elem_fac_vente_editTableAdapter : ClassTableAdapter
+    {
+        public elem_fac_vente_editTableAdapter() : base("select * from facture_vente inner join elem_fac_vente on efv_fac=fv_id left join client_credit on cc_id=fv_cli") { }
+        public int FillByBonCommande(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from bon_commande inner join elem_bon_commande on ebc_bc=bc_id left join info_compl_bon_commande on icbc_bon=bc_id left join client_credit on cc_id=bc_cli where bc_id=@num_fac", "@num_fac", num_fac); }
+        public int FillBy_bl_num(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id left join client_credit on cc_id=blv_cli where blv_id=@num_fac", "@num_fac", num_fac); }
+        public int FillBy_devis_id(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from devis inner join elem_devis on ed_devis=dev_id left join client_credit on cc_id=dev_cli where dev_id=@num_fac", "@num_fac", num_fac); }
+        public int Fill_by_fac_num(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from facture_vente inner join elem_fac_vente on efv_fac=fv_id left join client_credit on cc_id=fv_cli where fv_id=@num_fac", "@num_fac", num_fac); }
+    }
+    public partial class elem_inventaireTableAdapter
+    {
+        public int FillBy_inventaire(DataTable dataTable, object inv_id) { return Remplir(dataTable, "select * from elem_inventaire", "@inv_id", inv_id); }
+    }
+    public partial class facture_achatTableAdapter
+    {
+        public int FillBy_fac_id(DataTable dataTable, object fac_id) { return Remplir(dataTable, "select * from facture_achat where fa_ref_fac=@fac_id", "@fac_id", fac_id); }
+        public int FillBy_non_valid_import(DataTable dataTable) { return Remplir(dataTable, "select * from facture_achat"); }
+        public int FillByfac_rapp_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from facture_achat"); }
+        public int Fill_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from facture_achat"); }
+    }
+    public partial class familleTableAdapter
+    {
+        public int FillBy_actif_non_compte_soc(DataTable dataTable) { return Remplir(dataTable, "select * from famille where fam_actif='O'"); }
+    }
+    public partial class fournisseurTableAdapter
+    {
+        public int FillBy(DataTable dataTable) { return Remplir(dataTable, "select * from fournisseur"); }
+        public int FillByActif(DataTable dataTable) { return Remplir(dataTable, "select * from fournisseur where fourn_actif='O'"); }
+    }
+    public partial class image_articleTableAdapter : ClassTableAdapter { public image_articleTableAdapter() : base("select * from image_article") { } }
+    public partial class indice_CARBURANTTableAdapter
+    {
+        public int FillBy_max_indice_inferieur(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from indice_carburant where ic_caisse=@caisse", "@caisse", caisse); }
+        public int FillBycaisse(DataTable dataTable, object last_caisse) { return Remplir(dataTable, "select * from indice_carburant where ic_caisse=@last_caisse", "@last_caisse", last_caisse); }
+        public object moyenne() { return Scalaire("select avg(ic_index2) from indice_carburant"); }
+    }
+    public partial class indice_CARBURANT_sous_caisseTableAdapter : ClassTableAdapter
+    {
+        public indice_CARBURANT_sous_caisseTableAdapter() : base("select * from indice_carburant_sous_caisse") { }
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from indice_carburant_sous_caisse where icsc_caisse=@caisse", "@caisse", caisse); }
+        public int FillBycaisse_sous_caisse(DataTable dataTable, object caisse, object sous_caisse) { return Remplir(dataTable, "select * from indice_carburant_sous_caisse where icsc_caisse=@caisse and icsc_sous_caisse=@sous_caisse", "@caisse", caisse, "@sous_caisse", sous_caisse); }
+    }
+    public partial class inventaireTableAdapter
+    {
+        public int FillBy_inv_manuel_non_traite(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire"); }
+        public int FillBy_traite(DataTable dataTable) { return Remplir(dataTable, "select * from inventaire"); }
+    }
+    public partial class liste_bl_facTableAdapter
+    {
+        public int FillByFacVenteSupEgalDate(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente where blv_date>=@debut and blv_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillByFacVenteSupEgalDateNom(DataTable dataTable, object debut, object fin, object cli) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente where blv_date>=@debut and blv_date<=@fin and blv_cli=@cli", "@debut", debut, "@fin", fin, "@cli", cli); }
+        public int FillByToutPeriode(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente where blv_date>=@debut and blv_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillByToutPeriodeNom(DataTable dataTable, object debut, object fin, object cli) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente where blv_date>=@debut and blv_date<=@fin and blv_cli=@cli", "@debut", debut, "@fin", fin, "@cli", cli); }
+        public int FillBy_fac_vente(DataTable dataTable) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente"); }
+        public int FillBy_sans_ecr_cli(DataTable dataTable) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente"); }
+        public int FillBy_sans_ecr_cli_nom_date_numfac(DataTable dataTable, object cli, object debut, object fin, object p4, object p5) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente where blv_cli=@cli and blv_date>=@debut and blv_date<=@fin", "@cli", cli, "@debut", debut, "@fin", fin, "@p4", p4, "@p5", p5); }
+    }
+    public partial class mode_reglementTableAdapter
+    {
+        public int FillByActifNiveau(DataTable dataTable, object niveau) { return Remplir(dataTable, "select * from mode_reglement where mr_niveau=@niveau", "@niveau", niveau); }
+    }
+    public partial class mvt_caisseTableAdapter
+    {
+        public int FillBycaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from mvt_caisse where mc_caisse=@caisse", "@caisse", caisse); }
+    }
+    public partial class prix_venteTableAdapter : ClassTableAdapter
+    {
+        public prix_venteTableAdapter() : base("select * from prix_vente") { }
+        public int FillBy(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from prix_vente where pv_art=@art_id", "@art_id", art_id); }
+        public int FillBy_sup_date(DataTable dataTable, object today) { return Remplir(dataTable, "select * from prix_vente", "@today", today); }
+    }
+    public partial class rech_art_refTableAdapter : ClassTableAdapter { public rech_art_refTableAdapter() : base("select art_id, art_libelle, art_type, art_puvttc, art_code_gestion, art_actif, ra_id, ra_art, ra_ref, ra_ref as [Référence], art_libelle as Libelle from article inner join ref_article on ra_art=art_id") { } }
+    public partial class ref_articleTableAdapter
+    {
+        public int FillBy_ardp(DataTable dataTable) { return Remplir(dataTable, "select * from ref_article"); }
+        public int FillBy_famille(DataTable dataTable, object fam_id) { return Remplir(dataTable, "select * from ref_article", "@fam_id", fam_id); }
+        public int FillBy_produit(DataTable dataTable) { return Remplir(dataTable, "select * from ref_article"); }
+    }
+    public partial class regionTableAdapter : ClassTableAdapter { public regionTableAdapter() : base("select * from region") { } }
+    public partial class reglementTableAdapter
+    {
+        public int FillByPeriode(DataTable dataTable, object jour, object fin) { return Remplir(dataTable, "select * from reglement where regl_date>=@jour and regl_date<=@fin", "@jour", jour, "@fin", fin); }
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from reglement where regl_caisse=@caisse", "@caisse", caisse); }
+        public int Fill_reg_cli(DataTable dataTable) { return Remplir(dataTable, "select * from reglement"); }
+    }
+    public partial class remise_clientTableAdapter
+    {
+        public int FillBy_today(DataTable dataTable) { return Remplir(dataTable, "select * from remise_client"); }
+    }
+    public partial class remise_en_cuveTableAdapter : ClassTableAdapter { public remise_en_cuveTableAdapter() : base("select * from remise_en_cuve") { } }
+    public partial class sous_caisseTableAdapter
+    {
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from sous_caisse where sc_caisse=@caisse", "@caisse", caisse); }
+    }
+    public partial class stock_minTableAdapter : ClassTableAdapter { public stock_minTableAdapter() : base("select article.*, stock_article.* from article inner join stock_article on sa_art=art_id where sa_qte<art_stock_min") { } }
+    public partial class suivi_articleTableAdapter : ClassTableAdapter
+    {
+        public suivi_articleTableAdapter() : base("select * from suivi_article") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from suivi_article where suiv_art_caisse=@caisse", "@caisse", caisse); }
+        public object ScalarQuery_qte_article_a_controler() { return Scalaire("select count(*) from article where art_controler='O'"); }
+    }
+    public partial class transaction_tag_melverioTableAdapter : ClassTableAdapter
+    {
+        public transaction_tag_melverioTableAdapter() : base("select * from transaction_tag_melverio") { }
+        public int FillByPeriode(DataTable dataTable, object jour, object fin) { return Remplir(dataTable, "select * from transaction_tag_melverio where ttt_date>=@jour and ttt_date<=@fin", "@jour", jour, "@fin", fin); }
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from transaction_tag_melverio where ttt_caisse_bralezo_id=@caisse", "@caisse", caisse); }
+    }
+    public partial class veh_marqueTableAdapter : ClassTableAdapter { public veh_marqueTableAdapter() : base("select * from veh_marque", "veh_marque", "vm_id") { } }
+    public partial class veh_modeleTableAdapter : ClassTableAdapter { public veh_modeleTableAdapter() : base("select * from veh_modele", "veh_modele", "vmo_id") { } }
+    public partial class veh_typeTableAdapter : ClassTableAdapter { public veh_typeTableAdapter() : base("select * from veh_type") { } }
+    public partial class vehicule_cliTableAdapter : ClassTableAdapter
+    {
+        public vehicule_cliTableAdapter() : base("select * from vehicule_cli") { }
+        public int FillBy_vehic(DataTable dataTable, object veh_id) { return Remplir(dataTable, "select * from vehicule_cli", "@veh_id", veh_id); }
+    }
+    public partial class vente1TableAdapter : ClassTableAdapter
+    {
+        public vente1TableAdapter() : base("select * from vente") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@caisse", caisse); }
+        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@cli", cli, "@caisse", caisse); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from vente where v_date>=@debut", "@debut", debut); }
+        public int FillByDateCli(DataTable dataTable, object debut, object cli) { return Remplir(dataTable, "select * from vente where v_date>=@debut", "@debut", debut, "@cli", cli); }
+    }
+    public partial class venteTableAdapter
+    {
+        public int FillBy_modp_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@caisse", caisse); }
+        public int FillBycaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@caisse", caisse); }
+        public int Fillby_famille_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@caisse", caisse); }
+        public int Fillfacbl(DataTable dataTable) { return Remplir(dataTable, "select * from vente"); }
+    }
+    public partial class vente_articleTableAdapter : ClassTableAdapter
+    {
+        public vente_articleTableAdapter() : base("select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillByPuaht(DataTable dataTable, object deprdvpp, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date<=@fin", "@deprdvpp", deprdvpp, "@fin", fin); }
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_caisse=@caisse", "@caisse", caisse); }
+        public int FillBy_caisse_agence(DataTable dataTable, object d, object f, object caisse) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_caisse=@caisse", "@d", d, "@f", f, "@caisse", caisse); }
+        public int FillBy_caisse_sous_caisse(DataTable dataTable, object sous_caisse, object caisse) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_sous_caisse=@sous_caisse and v_caisse=@caisse", "@sous_caisse", sous_caisse, "@caisse", caisse); }
+        public int FillBy_caissier_periode(DataTable dataTable, object util, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_util=@util and v_date>=@debut and v_date<=@fin", "@util", util, "@debut", debut, "@fin", fin); }
+        public int FillBy_cli_fac(DataTable dataTable, object cli, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@cli", cli, "@debut", debut, "@fin", fin); }
+        public int FillBy_cpt_soc(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_date_caisse_agence(DataTable dataTable, object debut, object fin, object d, object f) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin, "@d", d, "@f", f); }
+        public int FillBy_date_famille_agence(DataTable dataTable, object ag1, object ag2, object fam, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_famille=@fam and v_date>=@debut and v_date<=@fin", "@ag1", ag1, "@ag2", ag2, "@fam", fam, "@debut", debut, "@fin", fin); }
+        public int FillBy_heure_agence(DataTable dataTable, object debut, object fin, object caisse_max, object caisse_min) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin and v_caisse=@caisse_max and v_caisse=@caisse_min", "@debut", debut, "@fin", fin, "@caisse_max", caisse_max, "@caisse_min", caisse_min); }
+        public int FillBy_heure_vente(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_heure_vente_cot_soc(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_v_agence_caisse(DataTable dataTable, object agence, object caisse) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_agence=@agence and v_caisse=@caisse", "@agence", agence, "@caisse", caisse); }
+        public int FillBy_v_agence_heure(DataTable dataTable, object debut, object fin, object agence) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin and v_agence=@agence", "@debut", debut, "@fin", fin, "@agence", agence); }
+        public int FillBy_v_caisse_date_caisse(DataTable dataTable, object debut, object fin, object agence) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin and v_agence=@agence", "@debut", debut, "@fin", fin, "@agence", agence); }
+    }
+    public partial class vente_article_tailleTableAdapter : ClassTableAdapter
+    {
+        public vente_article_tailleTableAdapter() : base("select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { }
+        public int Fill(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_date>=@debut and v_date<=@fin and v_famille=@fam", "@debut", debut, "@fin", fin, "@fam", fam); }
+    }
+    public partial class vente_familleTableAdapter : ClassTableAdapter
+    {
+        public vente_familleTableAdapter() : base("select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_caisse=@caisse", "@caisse", caisse); }
+        public int FillBy_caisse_agence(DataTable dataTable, object d, object f, object caisse) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_caisse=@caisse", "@d", d, "@f", f, "@caisse", caisse); }
+        public int FillBy_caisse_sous_caisse(DataTable dataTable, object sous_caisse, object caisse) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_sous_caisse=@sous_caisse and v_caisse=@caisse", "@sous_caisse", sous_caisse, "@caisse", caisse); }
+        public int FillBy_caissier_periode(DataTable dataTable, object util, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_util=@util and v_date>=@debut and v_date<=@fin", "@util", util, "@debut", debut, "@fin", fin); }
+        public int FillBy_cli_fac(DataTable dataTable, object cli, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@cli", cli, "@debut", debut, "@fin", fin); }
+        public int FillBy_cpt_soc(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_date_caisse_agence(DataTable dataTable, object d, object f, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@d", d, "@f", f, "@debut", debut, "@fin", fin); }
+        public int FillBy_heure_agence(DataTable dataTable, object debut, object fin, object caisse_max, object caisse_min) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin and v_caisse=@caisse_max and v_caisse=@caisse_min", "@debut", debut, "@fin", fin, "@caisse_max", caisse_max, "@caisse_min", caisse_min); }
+        public int FillBy_heure_vente(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_heure_vente_cpt_soc(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_v_agence_caisse(DataTable dataTable, object agence, object caisse) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_agence=@agence and v_caisse=@caisse", "@agence", agence, "@caisse", caisse); }
+        public int FillBy_v_agence_date_caisse(DataTable dataTable, object agence, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_agence=@agence and v_date>=@debut and v_date<=@fin", "@agence", agence, "@debut", debut, "@fin", fin); }
+        public int FillBy_v_agence_heure(DataTable dataTable, object debut, object fin, object agence) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin and v_agence=@agence", "@debut", debut, "@fin", fin, "@agence", agence); }
+    }
+    public partial class vente_famille_groupeTableAdapter : ClassTableAdapter
+    {
+        public vente_famille_groupeTableAdapter() : base("select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_date_caisse_agence(DataTable dataTable, object caisse_max, object caisse_min, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_caisse=@caisse_max and v_caisse=@caisse_min and v_date>=@debut and v_date<=@fin", "@caisse_max", caisse_max, "@caisse_min", caisse_min, "@debut", debut, "@fin", fin); }
+    }
+    public partial class vente_groupeTableAdapter : ClassTableAdapter
+    {
+        public vente_groupeTableAdapter() : base("select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille") { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillBy_date_caisse_agence(DataTable dataTable, object caisse_max, object caisse_min, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_caisse=@caisse_max and v_caisse=@caisse_min and v_date>=@debut and v_date<=@fin", "@caisse_max", caisse_max, "@caisse_min", caisse_min, "@debut", debut, "@fin", fin); }
+    }
+    public partial class vente_vetementTableAdapter
+    {
+        public int FillByClientPeriode(DataTable dataTable, object cli, object jour, object fin) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_date>=@jour and v_date<=@fin", "@cli", cli, "@jour", jour, "@fin", fin); }
+        public int FillByPeriode(DataTable dataTable, object today, object p2) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur", "@today", today, "@p2", p2); }
+        public int FillBycaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_caisse=@caisse", "@caisse", caisse); }
+    }
+}
