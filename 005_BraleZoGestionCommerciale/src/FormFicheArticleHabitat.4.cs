@@ -16,6 +16,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ViewStyle = Infragistics.Win.UltraWinGrid.ViewStyle;
 using Infragistics.Win.UltraWinTabControl;
 
 #endregion

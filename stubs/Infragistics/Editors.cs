@@ -158,6 +158,7 @@ namespace Infragistics.Win.UltraWinEditors
         private Appearance appearance;
         public Appearance Appearance { get { if (appearance == null) Appearance = new Appearance(); return appearance; } set { appearance = Apparences.Lier(this, appearance, value, a => a.Appliquer(this)); } }
         public Color BackColorInternal { get { return BackColor; } set { if (value.A == 255) BackColor = value; } }
+        public TextRenderingMode TextRenderingMode { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public bool UseAppStyling { get; set; }
@@ -257,6 +258,7 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
         public object Value { get { return couleur; } set { Color = value is Color ? (Color)value : Color.Empty; } }
+        public int ColorWin32 { get { return ColorTranslator.ToWin32(couleur); } set { Color = ColorTranslator.FromWin32(value); } }
         public Color DefaultColor { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }

@@ -78,7 +78,7 @@ namespace Infragistics.Win.UltraWinGrid
         public override UltraGridBand Band { get { return bande; } }
     }
 
-    public class UltraGridColumn : Infragistics.Shared.SubObjectBase
+    public class UltraGridColumn : Infragistics.Shared.KeyedSubObjectBase
     {
         private bool hidden;
         private int width = 100;
@@ -94,7 +94,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn(string key, int index, object valueList, int id, int a, int b, int c, SortIndicator sortIndicator, bool hidden) : this(key, index, valueList) { SortIndicator = sortIndicator; Hidden = hidden; }
 
         internal string NomListeValeurs;
-        public string Key { get; set; }
         public ColumnHeader Header { get; private set; }
         public UltraGridBand Band { get; internal set; }
         public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }
@@ -192,12 +191,11 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() { return colonnes.GetEnumerator(); }
     }
 
-    public class UltraGridGroup : Infragistics.Shared.SubObjectBase
+    public class UltraGridGroup : Infragistics.Shared.KeyedSubObjectBase
     {
         public UltraGridGroup() { Header = new GroupHeader(this); RowLayoutGroupInfo = new RowLayoutGroupInfo(); CellAppearance = new Appearance(); Columns = new GroupColumnsCollection(); }
         public UltraGridGroup(int id) : this() { }
         public UltraGridGroup(string key, int id) : this() { Key = key; Header.Caption = key; }
-        public string Key { get; set; }
         public GroupHeader Header { get; private set; }
         public RowLayoutGroupInfo RowLayoutGroupInfo { get; private set; }
         public GroupColumnsCollection Columns { get; private set; }
@@ -304,7 +302,7 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() { return liste.GetEnumerator(); }
     }
 
-    public class UltraGridBand : Infragistics.Shared.SubObjectBase
+    public class UltraGridBand : Infragistics.Shared.KeyedSubObjectBase
     {
         private bool hidden;
         internal int IndexParent = -1;
@@ -315,7 +313,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridBand(string key, int parentIndex, UltraGridColumn[] columns) : this(key, parentIndex) { Columns.AddRange(columns); }
         public UltraGridBand(string key, UltraGridBand parent) : this(key, parent == null ? -1 : parent.Index) { BandeParent = parent; }
 
-        public string Key { get; set; }
         public ColumnsCollection Columns { get; private set; }
         public GroupsCollection Groups { get; private set; }
         public UltraGridOverride Override { get; private set; }
@@ -649,7 +646,12 @@ namespace Infragistics.Win.UltraWinGrid
 
     #region lignes et cellules
 
-    public class UltraGridCell : Infragistics.Shared.SubObjectBase
+    public abstract class GridItemBase : Infragistics.Shared.SubObjectBase
+    {
+        public abstract bool Selected { get; set; }
+    }
+
+    public class UltraGridCell : GridItemBase
     {
         private Appearance appearance;
         internal UltraGridCell(UltraGridRow r, UltraGridColumn c) { Row = r; Column = c; Activation = Activation.AllowEdit; }
@@ -686,7 +688,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool IsInEditMode { get { return Row.Grille != null && Row.Grille.EnEdition(this); } }
         public bool CanEnterEditMode { get { return Row.Grille != null && Row.Grille.ActivationEffective(this) == Activation.AllowEdit; } }
         public bool Activated { get { return IsActiveCell; } set { if (value) Activate(); } }
-        public bool Selected { get; set; }
+        public override bool Selected { get; set; }
         public void Activate() { if (Row.Grille != null) Row.Grille.ActiveCell = this; }
         public void SelectAll() { if (Row.Grille != null) Row.Grille.SelectionnerTexte(); }
         public void Refresh() { Row.Redessiner(); }
@@ -771,7 +773,7 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() { return Liste.GetEnumerator(); }
     }
 
-    public class UltraGridRow : Infragistics.Shared.SubObjectBase
+    public class UltraGridRow : GridItemBase
     {
         private Appearance appearance, cellAppearance;
         private bool hidden;
@@ -828,7 +830,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool HiddenResolved { get { return hidden || IsFilteredOut; } }
         public bool IsActiveRow { get { return Grille != null && Grille.ActiveRow == this; } }
 
-        public bool Selected
+        public override bool Selected
         {
             get { return Grille != null && Grille.LigneSelectionnee(this); }
             set { if (Grille != null) Grille.SelectionnerLigne(this, value); }
@@ -957,10 +959,10 @@ namespace Infragistics.Win.UltraWinGrid
     public enum GridRowType { DataRow, GroupByRow }
 
     /// <summary>Common base of the rows collections.</summary>
-    public abstract class UltraGridCollectionRows : IEnumerable<UltraGridRow>
+    public abstract class UltraGridCollectionRows : Infragistics.Shared.DisposableObjectCollectionBase, IEnumerable<UltraGridRow>
     {
         public abstract IEnumerator<UltraGridRow> GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+        protected override IEnumerator Enumerer() { return GetEnumerator(); }
     }
 
     public class RowsCollection : UltraGridCollectionRows

@@ -14,6 +14,7 @@ using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using System;
 using System.Collections.Generic;
 using System.Data;

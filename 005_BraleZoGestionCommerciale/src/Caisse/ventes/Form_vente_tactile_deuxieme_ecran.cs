@@ -2,6 +2,7 @@ using BraleZo.ComptaPaye;
 using BraleZo.GestionCommerciale.divers;
 using BraleZo.RecupErreur;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = System.Windows.Forms.ColumnStyle;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -4,6 +4,7 @@ using BraleZo.GestionCommerciale.datasets;
 using BraleZo.GestionCommerciale.datasets.DataSet_statsTableAdapters;
 using BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
 using Infragistics.Win;
+using AutoCompleteMode = System.Windows.Forms.AutoCompleteMode;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;

@@ -15,6 +15,7 @@ using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ViewStyle = Infragistics.Win.UltraWinGrid.ViewStyle;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using Syncfusion.XlsIO;

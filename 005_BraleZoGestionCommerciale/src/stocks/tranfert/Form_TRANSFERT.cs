@@ -10,6 +10,7 @@ namespace BraleZo.GestionCommerciale.stocks.tranfert
     using BraleZo.Printings;
     using BraleZo.RecupErreur;
     using Infragistics.Win;
+    using AutoCompleteMode = System.Windows.Forms.AutoCompleteMode;
     using Infragistics.Win.Misc;
     using Infragistics.Win.Printing;
     using Infragistics.Win.UltraWinDataSource;

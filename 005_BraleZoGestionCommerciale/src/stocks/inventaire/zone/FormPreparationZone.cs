@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinEditors;
 using BraleZo.Outils;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDataSource;
