@@ -1,6 +1,7 @@
 using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
 using Infragistics.Win;
+using Appearance = Infragistics.Win.Appearance;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;

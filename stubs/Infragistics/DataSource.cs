@@ -150,6 +150,8 @@ namespace Infragistics.Win.UltraWinDataSource
             if (Collection != null) Collection.Modifiee(this);
         }
         public void SetCellValue(UltraDataColumn column, object value, bool raiseEvents) { SetCellValue(column.Key, value); }
+        public void SetCellValue(int index, object value) { SetCellValue(Band.Columns[index].Key, value); }
+        public object GetCellValue(int index) { return GetCellValue(Band.Columns[index].Key); }
 
         public UltraDataRowsCollection GetChildRows(string key)
         {

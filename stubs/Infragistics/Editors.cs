@@ -8,6 +8,12 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
+    /// <summary>What the code reads through a cast to UltraWinEditorMaskedControlBase: editors whose text can be selected.</summary>
+    public interface UltraWinEditorMaskedControlBase
+    {
+        void SelectAll();
+    }
+
     public class UltraTextEditor : TextBox, ISupportInitialize
     {
         public override Color BackColor { get { return base.BackColor; } set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
@@ -42,7 +48,7 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { }
     }
 
-    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
+    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize, UltraWinEditorMaskedControlBase
     {
         public override Color BackColor { get { return base.BackColor; } set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
         private bool vide;
@@ -104,7 +110,7 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { }
     }
 
-    public class UltraNumericEditor : NumericUpDown
+    public class UltraNumericEditor : NumericUpDown, UltraWinEditorMaskedControlBase
     {
         public override Color BackColor { get { return base.BackColor; } set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
         private bool vide;

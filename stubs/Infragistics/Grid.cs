@@ -111,6 +111,7 @@ namespace Infragistics.Win.UltraWinGrid
         public AllowRowSummaries AllowRowSummaries { get; set; }
         public string Formula { get { return formula; } set { formula = value; Calcul = string.IsNullOrWhiteSpace(value) ? null : new CalculFormule(value); Changer(); } }
         public ColumnStyle Style { get; set; }
+        public CellDisplayStyle CellDisplayStyle { get; set; }
         public int MaxLength { get; set; }
         public UltraGridGroup Group { get; set; }
         public object DefaultCellValue { get; set; }
@@ -138,6 +139,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal void Changer() { if (Band != null && Band.Layout != null && Band.Layout.Grille != null) Band.Layout.Grille.MiseEnPageChangee(); }
     }
 
+    public enum CellDisplayStyle { Default, FullEditorDisplay }
     public enum PerformAutoSizeType { None, VisibleRows, AllRowsInBand }
 
     public class ColumnsCollection : IEnumerable<UltraGridColumn>

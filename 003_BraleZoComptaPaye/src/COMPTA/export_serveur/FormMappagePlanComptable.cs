@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
+using UltraWinGrid = Infragistics.Win.UltraWinGrid;
 using BraleZo.BD;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
