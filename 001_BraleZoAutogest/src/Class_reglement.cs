@@ -64,7 +64,7 @@ namespace BraleZo.Autogest
 
                 // The payment is written through a single-entry list; the last argument tags the
                 // source with the company name and program version.
-                long n_reglement = ClassFonctions.EnregistrerReglement(System.DateTime.Now, bd, null, false, -1, -1, Class_parametres._num_poste, Utilisateur.Class_user._id, cli, contrat, true, 0, Class_agence.ag_id, "",
+                long n_reglement = ClassFonctions.EnregistrerReglement(bd, null, false, -1, -1, Class_parametres._num_poste, Utilisateur.Class_user._id, cli, contrat, true, 0, Class_agence.ag_id, "",
                 1, lregl, "autogest "+Class_societe._nom_courant+" "+ BraleZo.Autogest.Class_var.Nversion_programme.ToString());
                 if (n_reglement > 0) return true;
                 return false;

@@ -5923,6 +5923,13 @@ create table lieu_livraison (
  ll_prix decimal(18,4)
 )
 GO
+if object_id('dbo.raison_loc') is null
+create table raison_loc (
+ rais_id int not null,
+ rais_libelle nvarchar(255),
+ primary key (rais_id)
+)
+GO
 if object_id('dbo.cout_option_divers') is null
 create table cout_option_divers (
  cod_id int,
