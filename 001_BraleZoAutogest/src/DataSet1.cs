@@ -9,12 +9,12 @@ namespace BraleZo.Autogest
     /// </summary>
     public partial class DataSet1 : DataSet
     {
-        public partial class mode_reglementDataTable : DataTable { public mode_reglementDataTable() : base("mode_reglement") { } }
-        public partial class raison_locDataTable : DataTable { public raison_locDataTable() : base("raison_loc") { } }
-        public partial class LIEU_livraisonDataTable : DataTable { public LIEU_livraisonDataTable() : base("LIEU_livraison") { } }
-        public partial class CATEGORIE_locDataTable : DataTable { public CATEGORIE_locDataTable() : base("CATEGORIE_loc") { } }
-        public partial class VEHICULE_locDataTable : DataTable { public VEHICULE_locDataTable() : base("VEHICULE_loc") { } }
-        public partial class reserv_loc_gridDataTable : DataTable { public reserv_loc_gridDataTable() : base("reserv_loc_grid") { } }
+        public partial class mode_reglementDataTable : DataTable { public mode_reglementDataTable() : base("mode_reglement") { } public int Count { get { return Rows.Count; } } public System.Collections.IEnumerator GetEnumerator() { return Rows.GetEnumerator(); } }
+        public partial class raison_locDataTable : DataTable { public raison_locDataTable() : base("raison_loc") { } public int Count { get { return Rows.Count; } } public System.Collections.IEnumerator GetEnumerator() { return Rows.GetEnumerator(); } }
+        public partial class LIEU_livraisonDataTable : DataTable { public LIEU_livraisonDataTable() : base("LIEU_livraison") { } public int Count { get { return Rows.Count; } } public System.Collections.IEnumerator GetEnumerator() { return Rows.GetEnumerator(); } }
+        public partial class CATEGORIE_locDataTable : DataTable { public CATEGORIE_locDataTable() : base("CATEGORIE_loc") { } public int Count { get { return Rows.Count; } } public System.Collections.IEnumerator GetEnumerator() { return Rows.GetEnumerator(); } }
+        public partial class VEHICULE_locDataTable : DataTable { public VEHICULE_locDataTable() : base("VEHICULE_loc") { } public int Count { get { return Rows.Count; } } public System.Collections.IEnumerator GetEnumerator() { return Rows.GetEnumerator(); } }
+        public partial class reserv_loc_gridDataTable : DataTable { public reserv_loc_gridDataTable() : base("reserv_loc_grid") { } public int Count { get { return Rows.Count; } } public System.Collections.IEnumerator GetEnumerator() { return Rows.GetEnumerator(); } }
 
         public mode_reglementDataTable mode_reglement { get; } = new mode_reglementDataTable();
         public raison_locDataTable raison_loc { get; } = new raison_locDataTable();
