@@ -10,7 +10,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Appearance = Infragistics.Win.Appearance;
 
 namespace BraleZo.Autogest
 {
