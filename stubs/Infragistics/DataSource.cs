@@ -141,6 +141,7 @@ namespace Infragistics.Win.UltraWinDataSource
             return c.DefaultValue ?? DBNull.Value;
         }
         public void SetCellValue(UltraDataColumn column, object value) { SetCellValue(column.Key, value); }
+        public void SetCellValue(int index, object value) { SetCellValue(Band.Columns[index].Key, value); }
         public void SetCellValue(string key, object value)
         {
             var c = Band.Columns.Trouver(key);
@@ -150,6 +151,7 @@ namespace Infragistics.Win.UltraWinDataSource
             if (Collection != null) Collection.Modifiee(this);
         }
         public void SetCellValue(UltraDataColumn column, object value, bool raiseEvents) { SetCellValue(column.Key, value); }
+        public object GetCellValue(int index) { return GetCellValue(Band.Columns[index].Key); }
 
         public UltraDataRowsCollection GetChildRows(string key)
         {

@@ -8,6 +8,12 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
+    /// <summary>What the code reads through a cast to UltraWinEditorMaskedControlBase: editors whose text can be selected.</summary>
+    public interface UltraWinEditorMaskedControlBase
+    {
+        void SelectAll();
+    }
+
     public class UltraTextEditor : TextBox, ISupportInitialize
     {
         public override Color BackColor { get { return base.BackColor; } set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
@@ -42,7 +48,7 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { }
     }
 
-    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
+    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize, UltraWinEditorMaskedControlBase
     {
         public override Color BackColor { get { return base.BackColor; } set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
         private bool vide;
@@ -104,7 +110,7 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { }
     }
 
-    public class UltraNumericEditor : NumericUpDown
+    public class UltraNumericEditor : NumericUpDown, UltraWinEditorMaskedControlBase
     {
         public override Color BackColor { get { return base.BackColor; } set { if (value.A == 255 || value.IsEmpty) base.BackColor = value; } }
         private bool vide;
@@ -158,6 +164,7 @@ namespace Infragistics.Win.UltraWinEditors
         private Appearance appearance;
         public Appearance Appearance { get { if (appearance == null) Appearance = new Appearance(); return appearance; } set { appearance = Apparences.Lier(this, appearance, value, a => a.Appliquer(this)); } }
         public Color BackColorInternal { get { return BackColor; } set { if (value.A == 255) BackColor = value; } }
+        public TextRenderingMode TextRenderingMode { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public bool UseAppStyling { get; set; }
@@ -257,6 +264,7 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
         public object Value { get { return couleur; } set { Color = value is Color ? (Color)value : Color.Empty; } }
+        public int ColorWin32 { get { return ColorTranslator.ToWin32(couleur); } set { Color = ColorTranslator.FromWin32(value); } }
         public Color DefaultColor { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }

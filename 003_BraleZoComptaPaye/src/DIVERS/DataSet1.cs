@@ -18,7 +18,13 @@ namespace BraleZo.ComptaPaye.DIVERS
             this.Tables.Add(this.calendrier);
             this.dest_message = new dest_messageDataTable();
             this.Tables.Add(this.dest_message);
+            Init_tables_compta();
         }
+
+        /// <summary>
+        /// Tables de la compta, enregistrées par DataSet1.Compta.cs.
+        /// </summary>
+        partial void Init_tables_compta();
 
         /// <summary>
         /// Rendez-vous et messages de l'agenda (table calendrier).

@@ -5923,6 +5923,13 @@ create table lieu_livraison (
  ll_prix decimal(18,4)
 )
 GO
+if object_id('dbo.raison_loc') is null
+create table raison_loc (
+ rais_id int not null,
+ rais_libelle nvarchar(255),
+ primary key (rais_id)
+)
+GO
 if object_id('dbo.cout_option_divers') is null
 create table cout_option_divers (
  cod_id int,
@@ -6074,7 +6081,14 @@ create table ordre_reparation (
 GO
 if object_id('dbo.famille_immo') is null
 create table famille_immo (
- famille_immo_id int
+ famille_immo_id int,
+ fam_immo_id int,
+ fam_immo_imputation int,
+ fam_immo_libelle_immo nvarchar(255),
+ fam_immo_duree_an decimal(18,4),
+ fam_immo_duree_mois decimal(18,4),
+ fam_immo_type_amort nvarchar(255),
+ fam_immo_ref_plan_comptable int
 )
 GO
 if object_id('dbo.compte_charge_pn') is null

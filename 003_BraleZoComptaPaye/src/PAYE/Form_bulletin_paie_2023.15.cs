@@ -52,7 +52,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 // "1253". Old lines have to be deleted here, because the not-exists guard only
                 // skips exact duplicates. Lines whose amounts changed would otherwise be posted a
                 // second time.
-                Form_visu_journal form_visu_journal = new Form_visu_journal(isPaye: true, null, "PA", "PAYE", fin_mois, 0, num_paye.ToString() + num_sala.ToString() + num_emploi.ToString());
+                Form_visu_journal form_visu_journal = new Form_visu_journal(true, null, "PA", "PAYE", fin_mois, 0, num_paye.ToString() + num_sala.ToString() + num_emploi.ToString());
                 form_visu_journal.ShowDialog();
                 if (MessageBox.Show("Si suppression des écritures bien faite , voulez vous comptabiliser les élements maintenant ?", "COMPTABILISATION", MessageBoxButtons.YesNo) == DialogResult.No)
                 {

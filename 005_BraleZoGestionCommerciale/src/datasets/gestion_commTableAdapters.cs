@@ -38,17 +38,17 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class facture_achatTableAdapter : ClassTableAdapter { public facture_achatTableAdapter() : base("select * from facture_achat") { } }
     public partial class facture_venteTableAdapter : ClassTableAdapter { public facture_venteTableAdapter() : base("select * from facture_vente") { } }
     public partial class famille_tailleTableAdapter : ClassTableAdapter { public famille_tailleTableAdapter() : base("select * from famille_taille") { } }
-    public partial class familleTableAdapter : ClassTableAdapter { public familleTableAdapter() : base("select * from famille") { } }
+    public partial class familleTableAdapter : ClassTableAdapter { public familleTableAdapter() : base("select * from famille", "famille", "fam_id") { } }
     public partial class fournisseurTableAdapter : ClassTableAdapter { public fournisseurTableAdapter() : base("select * from fournisseur") { } }
     public partial class groupeTableAdapter : ClassTableAdapter { public groupeTableAdapter() : base("select * from groupe") { } }
     public partial class inventaireTableAdapter : ClassTableAdapter { public inventaireTableAdapter() : base("select * from inventaire") { } }
     public partial class journal_comptableTableAdapter : ClassTableAdapter { public journal_comptableTableAdapter() : base("select * from journal_comptable") { } }
     public partial class JOURNAL_TRANSFERT_DONNEESTableAdapter : ClassTableAdapter { public JOURNAL_TRANSFERT_DONNEESTableAdapter() : base("select * from journal_transfert_donnees") { } }
-    public partial class liste_bl_facTableAdapter : ClassTableAdapter { public liste_bl_facTableAdapter() : base(null) { } }
+    public partial class liste_bl_facTableAdapter : ClassTableAdapter { public liste_bl_facTableAdapter() : base("select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente") { } }
     public partial class magasin_dispatchTableAdapter : ClassTableAdapter { public magasin_dispatchTableAdapter() : base("select * from magasin_dispatch") { } }
     public partial class mem_artTableAdapter : ClassTableAdapter { public mem_artTableAdapter() : base("select * from mem_art") { } }
     public partial class mem_venteTableAdapter : ClassTableAdapter { public mem_venteTableAdapter() : base("select * from mem_vente") { } }
-    public partial class mode_reglementTableAdapter : ClassTableAdapter { public mode_reglementTableAdapter() : base("select * from mode_reglement") { } }
+    public partial class mode_reglementTableAdapter : ClassTableAdapter { public mode_reglementTableAdapter() : base("select * from mode_reglement", "mode_reglement", "mr_id") { } }
     public partial class modif_stock_articleTableAdapter : ClassTableAdapter { public modif_stock_articleTableAdapter() : base("select * from modif_stock_article") { } }
     public partial class PARAMETRAGETableAdapter : ClassTableAdapter { public PARAMETRAGETableAdapter() : base("select * from parametrage") { } }
     public partial class personneTableAdapter : ClassTableAdapter { public personneTableAdapter() : base("select * from personne") { } }
@@ -68,7 +68,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class TVATableAdapter : ClassTableAdapter { public TVATableAdapter() : base("select * from tva") { } }
     public partial class uniteTableAdapter : ClassTableAdapter { public uniteTableAdapter() : base("select * from unite") { } }
     public partial class utilisateurTableAdapter : ClassTableAdapter { public utilisateurTableAdapter() : base("select * from utilisateur") { } }
-    public partial class vente_vetementTableAdapter : ClassTableAdapter { public vente_vetementTableAdapter() : base(null) { } }
+    public partial class vente_vetementTableAdapter : ClassTableAdapter { public vente_vetementTableAdapter() : base("select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { } }
     public partial class venteTableAdapter : ClassTableAdapter
     {
         public venteTableAdapter() : base("select * from vente") { }

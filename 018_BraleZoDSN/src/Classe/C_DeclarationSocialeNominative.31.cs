@@ -1,9 +1,5 @@
 using BraleZo.DSN.DAL;
-using BraleZo.DSN.Inteface;
-using BraleZo.DSN.Model;
 using BraleZo.DSN.Services;
-using Infragistics.Win.UltraWinTabControl;
-using LinqToVfp;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -276,7 +272,7 @@ namespace BraleZo.DSN.Classe
                 // From the Phase3 norm onward, the plain overtime type is always replaced by its
                 // "aléatoires" variant before the label and the type rubric are built, so both
                 // carry the substituted code.
-                if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase3)
+                if (C_DsnService.NormeUtilisee >= C_Enum.ENumeroVersionNormeUtilisee.Phase3V1)
                 {
                     if (typeRemuneration == C_Enum.ETypeRemuneration.HeuresSupplémentairesOuComplémentaires)
                     {

@@ -1,15 +1,7 @@
 using System;
 
 using BraleZo.BD;
-using BraleZo.BD.Vfp;
-using BraleZo.Standard;
-using BraleZo.Standard.Extension;
 
-using T_Declaration = BraleZo.DSN.DAL.Vfp.T_Declaration;
-using T_DeclarationClasse = BraleZo.DSN.DAL.Vfp.T_DeclarationClasse;
-using V_DeclarationGroupeData = BraleZo.DSN.DAL.Vfp.V_DeclarationGroupeData;
-using V_DeclarationGroupeRubriqueData = BraleZo.DSN.DAL.Vfp.V_DeclarationGroupeRubriqueData;
-using V_DeclarationRubriqueData = BraleZo.DSN.DAL.Vfp.V_DeclarationRubriqueData;
 
 namespace BraleZo.DSN.Classe
 {
@@ -32,7 +24,7 @@ namespace BraleZo.DSN.Classe
                 , decimal? tauxCotisation
                 , DAL.C_DataService dsnDataService) : base(dsnDataService)
             {
-                P_Usage = BraleZo.DSN.C_Enum.ERubriqueUsage.Conditionnelle;
+                P_Usage = BraleZo.DSN.Classe.C_Enum.ERubriqueUsage.Conditionnelle;
                 P_GroupeCode = "S21.G00.81";
                 // The label comes from the enum description and is sent to the splash screen
                 // before any rubrique is built.
@@ -84,7 +76,7 @@ namespace BraleZo.DSN.Classe
                 ,DAL.C_DataService dsnDataService
                 ,string mLibelleRegul) : base(dsnDataService)
             {
-                P_Usage = BraleZo.DSN.C_Enum.ERubriqueUsage.Conditionnelle;
+                P_Usage = BraleZo.DSN.Classe.C_Enum.ERubriqueUsage.Conditionnelle;
                 P_GroupeCode = "S21.G00.81";
                 // For example, a correction label of "03/2023" appends " - Regul 03/2023 -". A
                 // null label still appends the markers with nothing between them.

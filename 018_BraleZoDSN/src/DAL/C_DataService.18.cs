@@ -1,7 +1,6 @@
 namespace BraleZo.DSN.DAL
 {
     using BraleZo.DSN.Classe;
-    using DSN.BOB;
     using System;
     using System.Data.Entity.Core.EntityClient;
     using System.Data.SqlClient;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BraleZo.BD;
-using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
 using LinqToVfp;
 

@@ -1,18 +1,12 @@
 using BraleZo.BD;
-using BraleZo.CommunBD;
-using BraleZo.CommunClasse;
 using BraleZo.DSN.Classe;
-using BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeAffiliationPrevoyance;
-using BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeCotisation;
-using BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeCotisation.C_RubriqueRemuneration;
-using BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeCotisationRetraite;
-using BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeActivite;
-using BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeContratTravail.C_RubriqueStatutConventionnel;
-using BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeDeclaration;
-using BraleZo.DSN.Classe.C_Enum;
+using static BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeAffiliationPrevoyance;
+using static BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeActivite;
+using C_RubriqueStatutConventionnel = BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeContratTravail.C_RubriqueStatutConventionnel;
+using static BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeDeclaration;
+using static BraleZo.DSN.Classe.C_Enum;
 using BraleZo.DSN.Forms;
 using BraleZo.DSN.Services;
-using BraleZo.RecupErreur.Classe;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -279,7 +273,7 @@ namespace BraleZo.DSN.DAL
                 // Last day of the declared month, e.g. 1 February 2024 gives 29 February 2024.
                 finPeriode = debutPeriode.AddMonths(1).AddDays(-1);
                 // More than one contract in the list marks each of them as multiple employment.
-                contrat.CodeEmploisMultiples = salarie.ListContrat.Count > 1 ? ECodeEmploisMultiples.Multiple : ECodeEmploisMultiples.None;
+                contrat.CodeEmploisMultiples = salarie.ListContrat.Count > 1 ? ECodeEmploisMultiples.EmploisMultiples : ECodeEmploisMultiples.EmploiUnique;
                 contrat.CodeEmployeursMultiples = "01";
                 contrat.CodeRisqueAccidentTravail = string.IsNullOrEmpty(infos_paye.ip_risque_at.Trim()) ? "999ZZ" : infos_paye.ip_risque_at.Trim();
                 contrat.UniteQuotite = EUniteQuotite.Heure;

@@ -1,10 +1,8 @@
 using BraleZo.BD;
-using BraleZo.BD.DAL;
-using BraleZo.BD.DAO;
 using BraleZo.DSN.Classe;
-using BraleZo.DSN.Classe.C_Enum;
-using BraleZo.DSN.Classe.C_DeclarationSocialeNominative;
-using BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeContratTravail;
+using static BraleZo.DSN.Classe.C_Enum;
+using static BraleZo.DSN.Classe.C_DeclarationSocialeNominative;
+using static BraleZo.DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeContratTravail;
 using BraleZo.DSN.Forms;
 using BraleZo.RecupErreur;
 using System;
@@ -205,7 +203,7 @@ namespace BraleZo.DSN.DAL
                 l_Absence = new Activite
                 {
                     Mesure = l_ListAbsence.Sum(e => e.NombreHeure),
-                    UniteMesure = contrat.UniteQuotite == EUniteQuotite.ForfaitJour ? EUniteMesureActivite.Jour : EUniteMesureActivite.Heure,
+                    UniteMesure = contrat.UniteQuotite == EUniteQuotite.ForfaitJour ? EUniteMesureActivite.Journée : EUniteMesureActivite.Heure,
                     TypeActivite = ETypeActivite.DuréeAbsenceNonRémunérée
                 };
 
@@ -217,7 +215,7 @@ namespace BraleZo.DSN.DAL
             l_Activite = contrat.ListCotisationSalarieV2S.Select(a => new Activite
             {
                 Mesure = a.TotalHeure,
-                UniteMesure = contrat.UniteQuotite == EUniteQuotite.ForfaitJour ? EUniteMesureActivite.Jour : EUniteMesureActivite.Heure,
+                UniteMesure = contrat.UniteQuotite == EUniteQuotite.ForfaitJour ? EUniteMesureActivite.Journée : EUniteMesureActivite.Heure,
                 TypeActivite = ETypeActivite.TravailRémunéré
             }).ToList();
 

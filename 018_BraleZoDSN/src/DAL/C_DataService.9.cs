@@ -1,6 +1,4 @@
 using BraleZo.BD;
-using BraleZo.DSN.Common_V4.DAL;
-using BraleZo.DSN.Models;
 using iTextSharp.text;
 using System;
 using System.Collections.Generic;

@@ -10,12 +10,10 @@ namespace BraleZo.DSN.Retour
     using System.Xml.Xsl;
     using Classe;
     using BraleZo.DSN.Classe;
-    using BraleZo.DSN.Classe.C_Enum;
-    using Classe.Donnee;
+    using static BraleZo.DSN.Classe.C_Enum;
     using Infragistics.Win.Misc;
     using RecupErreur;
     using Services;
-    using Utilitaire;
 
     public partial class FrmDetailRetourPAS : Form
     {

@@ -12,6 +12,7 @@ using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ViewStyle = Infragistics.Win.UltraWinGrid.ViewStyle;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using Syncfusion.XlsIO;
@@ -23,6 +24,7 @@ using System.Reflection;
 using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using gestion_commTableAdapters = BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
 
 namespace BraleZo.GestionCommerciale.stocks.facture
 {

@@ -1,0 +1,26 @@
+using System;
+
+namespace BraleZo.DSN.DAL
+{
+    public partial class C_DataService
+    {
+        // Champs que lisent les contextes de requête de C_DataService.16 et .18.
+
+        private sealed partial class SalarieContext
+        {
+            public Salarie salarie;
+            public DateTime debutPeriode;
+        }
+
+        private sealed partial class hq
+        {
+            public short emp_id;
+            public hqContexte azk;
+        }
+
+        private sealed class hqContexte
+        {
+            public PeriodePaye azj;
+        }
+    }
+}
