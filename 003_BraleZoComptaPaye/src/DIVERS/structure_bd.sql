@@ -1711,7 +1711,10 @@ create table periodicite_decl (
  pd_assedic nvarchar(255),
  pd_crr nvarchar(255),
  pd_taxe_salaire decimal(18,4),
- pd_cgss nvarchar(255)
+ pd_cgss nvarchar(255),
+ pd_tva nvarchar(255),
+ pd_date_tva smallint,
+ pd_rappel_tva smallint
 )
 GO
 if object_id('dbo.elem_paye_repet') is null
@@ -8617,6 +8620,9 @@ create table j_periodicite_decl (
  jpd_crr nvarchar(255),
  jpd_taxe_salaire decimal(18,4),
  jpd_cgss nvarchar(255),
+ jpd_tva nvarchar(255),
+ jpd_date_tva smallint,
+ jpd_rappel_tva smallint,
  j_date datetime,
  j_type nvarchar(1),
  j_util smallint
