@@ -54,10 +54,10 @@ namespace BraleZo.ComptaPaye.COMPTA
             this.haut_panel.Name = "haut_panel";
             this.recherche_label = new System.Windows.Forms.Label();
             this.recherche_label.Location = new System.Drawing.Point(8, 10);
-            this.recherche_label.Size = new System.Drawing.Size(220, 20);
+            this.recherche_label.Size = new System.Drawing.Size(280, 20);
             this.recherche_label.Text = "Montant, libellé ou référence :";
             this.recherche_textBox = new System.Windows.Forms.TextBox();
-            this.recherche_textBox.Location = new System.Drawing.Point(230, 8);
+            this.recherche_textBox.Location = new System.Drawing.Point(290, 8);
             this.recherche_textBox.Size = new System.Drawing.Size(250, 20);
             this.recherche_textBox.Name = "recherche_textBox";
             this.haut_panel.Controls.Add(this.recherche_label);
