@@ -17,8 +17,8 @@ using Xunit;
 namespace BraleZo.Tests
 {
     /// <summary>
-    /// Base de test neuve sur le stand-in SQL Server (stubs/SqlServer/start), écran virtuel
-    /// (Xvfb) quand il n'y a pas d'affichage : Class_var crée un formulaire à son chargement.
+    /// Base de test neuve sur le stand-in SQL Server et l'écran virtuel que ./test démarre :
+    /// Class_var crée un formulaire à son chargement.
     /// </summary>
     public class BaseComptaPaye
     {
@@ -27,25 +27,6 @@ namespace BraleZo.Tests
         public BaseComptaPaye()
         {
             ClassErreur.affiche_messagebox = false;
-            string racine = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(BaseComptaPaye).Assembly.Location), ".."));
-            // Le stand-in déjà à l'écoute (lancé par ailleurs) sert tel quel.
-            if (!Ecoute(1433))
-            {
-                Lancer("bash", "\"" + Path.Combine(racine, "stubs", "SqlServer", "start") + "\"", true);
-            }
-            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
-            {
-                int n = 90;
-                while (File.Exists("/tmp/.X" + n + "-lock")) n++;
-                // Lancé à part, l'écran virtuel est arrêté quand ce processus se termine.
-                Lancer("bash", "-c \"Xvfb :" + n + " -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 & x=$!; " +
-                    "(while kill -0 " + Process.GetCurrentProcess().Id + " 2>/dev/null; do sleep 2; done; kill $x) >/dev/null 2>&1 &\"", true);
-                for (int i = 0; i < 100 && !File.Exists("/tmp/.X11-unix/X" + n); i++)
-                {
-                    System.Threading.Thread.Sleep(100);
-                }
-                Environment.SetEnvironmentVariable("DISPLAY", ":" + n);
-            }
             Connecter();
         }
 
@@ -58,33 +39,6 @@ namespace BraleZo.Tests
             Class_var.Set_serveur("127.0.0.1");
             Class_var.Set_instance("SQLEXPRESS");
             Class_var.Set_catalog(Catalog);
-        }
-
-        private static bool Ecoute(int port)
-        {
-            try
-            {
-                using (System.Net.Sockets.TcpClient c = new System.Net.Sockets.TcpClient())
-                {
-                    c.Connect("127.0.0.1", port);
-                    return true;
-                }
-            }
-            catch (Exception)
-            {
-                return false;
-            }
-        }
-
-        private static Process Lancer(string programme, string arguments, bool attendre)
-        {
-            Process p = Process.Start(new ProcessStartInfo(programme, arguments) { UseShellExecute = false });
-            if (attendre)
-            {
-                p.WaitForExit();
-                Assert.Equal(0, p.ExitCode);
-            }
-            return p;
         }
 
         public ClassBD Bd()

@@ -13,18 +13,6 @@ namespace BraleZo.Tests
 {
     public class DsnGenerationTests
     {
-        /// <summary>
-        /// Les sous-groupes montrent l'écran d'attente : sans écran, un Xvfb est lancé.
-        /// </summary>
-        private static void EcranDisponible()
-        {
-            if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
-                return;
-            Process.Start(new ProcessStartInfo("/bin/sh", "-c \"Xvfb :97 -nolisten tcp >/dev/null 2>&1 </dev/null &\"") { UseShellExecute = false }).WaitForExit();
-            Thread.Sleep(1500);
-            Environment.SetEnvironmentVariable("DISPLAY", ":97");
-        }
-
         private static C_SousGroupe Groupe(string code, params string[] rubriques)
         {
             C_SousGroupe groupe = new C_SousGroupe(null) { P_GroupeCode = code };
@@ -38,7 +26,6 @@ namespace BraleZo.Tests
         [Fact]
         public void Le_fichier_DSN_aligne_les_blocs_en_lignes_code_valeur_et_compte_les_rubriques()
         {
-            EcranDisponible();
             C_DeclarationSocialeNominative dsn = (C_DeclarationSocialeNominative)FormatterServices.GetUninitializedObject(typeof(C_DeclarationSocialeNominative));
             dsn.ListSousGroupe = new List<C_SousGroupe>();
 
@@ -87,7 +74,6 @@ namespace BraleZo.Tests
         [Fact]
         public void Les_valeurs_d_une_norme_plus_recente_sont_ecartees()
         {
-            EcranDisponible();
             C_DsnService.NormeUtilisee = C_Enum.ENumeroVersionNormeUtilisee.Phase3V1;
             ComboBox combo = new ComboBox();
             C_Utilitaire.F_LoadComboFiltre(combo, typeof(C_Enum.ETypeTauxPAS), null);

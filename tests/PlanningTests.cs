@@ -22,7 +22,6 @@ namespace BraleZo.Tests
 
         public PlanningTests()
         {
-            Ecran.Assurer();
             // Main_form lit sa date d'expiration en culture française dès son chargement : la
             // culture est posée avant que la méthode qui le touche soit compilée.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");

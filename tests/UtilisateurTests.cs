@@ -27,7 +27,6 @@ namespace BraleZo.Tests
         [Fact]
         public void Badge_coupe_au_premier_zero_en_login_et_mot_de_passe()
         {
-            Ecran.Assurer();
             ClassErreur.affiche_messagebox = false;
             // Aucune base : le remplissage de la liste échoue et se journalise.
             Class_var.Set_type("aucune");
@@ -55,29 +54,4 @@ namespace BraleZo.Tests
         }
     }
 
-    /// <summary>Un écran X pour les fenêtres : un Xvfb sur un numéro libre quand DISPLAY n'est pas donné ; il s'arrête avec le processus des tests.</summary>
-    internal static class Ecran
-    {
-        internal static void Assurer()
-        {
-            if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")) || Environment.OSVersion.Platform != PlatformID.Unix)
-            {
-                return;
-            }
-            int n = 97;
-            while (System.IO.File.Exists("/tmp/.X" + n + "-lock") || System.IO.File.Exists("/tmp/.X11-unix/X" + n))
-            {
-                n++;
-            }
-            int parent = Process.GetCurrentProcess().Id;
-            string script = "Xvfb :" + n + " -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 & x=$!; while kill -0 " + parent + " 2>/dev/null; do sleep 1; done; kill $x";
-            Process.Start(new ProcessStartInfo("sh", "-c '" + script + "'") { UseShellExecute = false });
-            for (int i = 0; i < 100 && !System.IO.File.Exists("/tmp/.X11-unix/X" + n); i++)
-            {
-                Thread.Sleep(100);
-            }
-            Thread.Sleep(300);
-            Environment.SetEnvironmentVariable("DISPLAY", ":" + n);
-        }
-    }
 }

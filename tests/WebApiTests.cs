@@ -35,26 +35,8 @@ namespace BraleZo.Tests
 
         private static ServeurWebApi Base()
         {
-            DemarrerSqlServer();
             Serveur().PreparerBase();
             return serveur;
-        }
-
-        /// <summary>Starts the SQL Server stand-in (stubs/SqlServer/start) when nothing listens on 1433.</summary>
-        private static void DemarrerSqlServer()
-        {
-            try
-            {
-                using (var essai = new System.Net.Sockets.TcpClient("127.0.0.1", 1433))
-                    return;
-            }
-            catch (System.Net.Sockets.SocketException)
-            {
-            }
-            string bin = Path.GetDirectoryName(typeof(WebApiTests).Assembly.Location);
-            string start = Path.GetFullPath(Path.Combine(bin, "..", "stubs", "SqlServer", "start"));
-            var lancement = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("bash", "\"" + start + "\"") { UseShellExecute = false });
-            lancement.WaitForExit();
         }
 
         [Fact]
