@@ -59,5 +59,23 @@ namespace BraleZo.Tests
             Class_params.ChargerUtils();
             Assert.Equal("admin", Class_params.dt_utils.Rows[0]["util_login"].ToString().Trim());
         }
+            [Fact]
+        public void Prix_moyen_pondere_valeur_sur_quantite_de_tous_les_stocks()
+        {
+            b.Executer("delete from stock_article");
+            b.Executer("delete from article where art_id in (901,902)");
+            b.Executer("insert into article (art_id,art_libelle,art_pruht) values (901,'VIS',1),(902,'ECROU',7)");
+            // 10 à 100 dans un stock, 30 à 500 dans l'autre : 600 / 40 = 15.
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte,sa_valeur_stk) values (1,901,10,100),(2,901,30,500)");
+            // Stock à zéro : le prix reste.
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte,sa_valeur_stk) values (1,902,0,0)");
+
+            Assert.True(ClassArticle.RecalculPump(false, DateTime.Today));
+
+            Assert.Equal(15m, Convert.ToDecimal(b.Valeur("select art_pruht from article where art_id=901")));
+            Assert.Equal(7m, Convert.ToDecimal(b.Valeur("select art_pruht from article where art_id=902")));
+            ClassArticle a = new ClassArticle(901, true, b.Bd());
+            Assert.Equal(40m, a._art_stk_tot);
+        }
     }
 }
