@@ -5,7 +5,7 @@ namespace BraleZo.Variables
     /// <summary>
     /// Constantes partagées par la compta/paye et la gestion commerciale.
     /// </summary>
-    public class Class_constantes
+    public partial class Class_constantes
     {
         /// <summary>
         /// Date "vide" : le 01/01/1900 tient lieu de date non saisie (valeur par défaut d'un

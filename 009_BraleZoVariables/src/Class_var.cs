@@ -5,7 +5,7 @@ namespace BraleZo.Variables
     /// les parties qui s'adressent à BraleZo.Variables ; le programme qui lit sa configuration
     /// la renseigne.
     /// </summary>
-    public class Class_var
+    public partial class Class_var
     {
         private static string _bd_type = "";
         private static string _serveur = "";

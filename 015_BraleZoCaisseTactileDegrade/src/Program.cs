@@ -11,6 +11,8 @@ using BraleZo.Data.Modele;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
 using BraleZo.BD;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
+using Form_config_poste = BraleZo.GestionCommerciale.Form_config_poste;
 
 
 
