@@ -5,7 +5,6 @@ using BraleZo.Data.Modele;
 using BraleZo.GestionCommerciale;
 using BraleZo.GestionCommerciale.caisse.ventes;
 using BraleZo.GestionCommerciale.FONCTIONS;
-using BraleZo.GestionCommerciale.TRANSFO;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;

@@ -13,7 +13,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using BraleZo.Variables;
 using BraleZo.Utilisateur;
-using BraleZo.GestionCommerciale.article;
 using BraleZo.GestionCommerciale.caisse;
 
 namespace BraleZo.Win.InterfaceCommerciale

@@ -20,7 +20,6 @@ using BraleZo.ComptaPaye;
 using Infragistics.Win.UltraWinDataSource;
 using System.Linq.Expressions;
 using BraleZo.Printings;
-using Outils = BraleZo.GestionCommerciale.Outils;
 
 namespace BraleZo.Win.InterfaceCommerciale
 {

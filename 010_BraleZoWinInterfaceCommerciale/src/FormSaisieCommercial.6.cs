@@ -1,20 +1,15 @@
 using System;
 using System.Windows.Forms;
 using BraleZo.GestionCommerciale;
-using BraleZo.BaseDonnees;
 
 using BraleZo.Variables;
 using BraleZo.Outils;
 
 using BraleZo.Data.Modele;
-using BraleZo.Data.Modele.ExtensionMethods;
 using Infragistics.Win.UltraWinGrid;
-using BraleZo.Win.Composant;
-using BraleZo.Win.Utilisateur.Properties;
 using Infragistics.Win;
 using BraleZo.Win.InterfaceCommerciale;
 using Infragistics.Win.AppStyling;
-using BraleZo.Win.Printings;
 
 namespace BraleZo.Win.InterfaceCommerciale
 {

@@ -27,6 +27,7 @@ using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using Infragistics.Win.UltraWinToolbars;
 using Class_var = BraleZo.GestionCommerciale.Class_var;
+using Form_config_poste = BraleZo.GestionCommerciale.Form_config_poste;
 
 namespace BraleZo.CaisseVetement
 {

@@ -9,6 +9,7 @@ using BraleZo.Utilisateur;
 using System;
 using System.Windows.Forms;
 using Class_var = BraleZo.GestionCommerciale.Class_var;
+using Form_config_poste = BraleZo.GestionCommerciale.Form_config_poste;
 
 
 namespace BraleZo.CaisseVetement

@@ -502,7 +502,7 @@ namespace BraleZo.Magasin
             {
                 if (args.IsUpdateAvailable)
                 {
-                    if (new Variables.Form_AutoUpdateQuestion().ShowDialog(args, "Nouvelle version disponible",
+                    if (new AutoUpdaterDotNET.Form_AutoUpdateQuestion().ShowDialog(args, "Nouvelle version disponible",
                                 string.Format("La nouvelle version {0} est disponible. vous utilisez la version {1}.", args.CurrentVersion, args.InstalledVersion))
                             .Equals(DialogResult.OK))
                     {
