@@ -11,15 +11,15 @@ namespace BraleZo.GestionCommerciale.divers
     /// Holds the state used to match sales recorded offline to a register and sub-register. The
     /// cache and the tables are read but not created in this method.
     /// </summary>
-    public class Form_maj_degrade : System.Windows.Forms.Form
+    public partial class Form_maj_degrade : System.Windows.Forms.Form
     {
         /// <summary>
         /// Sales on this register are matched against its own sub-registers. Sales on any other
         /// register are reassigned to a register picked by date.
         /// </summary>
         int dern_caisse;
-        DataTable dt_caisse;
-        DataTable dt_sous_caisse;
+        DataTable dt_caisse = new DataTable();
+        DataTable dt_sous_caisse = new DataTable();
         /// <summary>
         /// Set to false after the first "no offline sub-register" message, so that message appears
         /// once per form.
@@ -29,7 +29,7 @@ namespace BraleZo.GestionCommerciale.divers
         /// Maps "register;offline sub-register" to "register;sub-register", so a resolved pair
         /// skips the lookups and questions on later calls.
         /// </summary>
-        Hashtable tab_map_caisse_sous_caisse;
+        Hashtable tab_map_caisse_sous_caisse = new Hashtable();
         /// <summary>
         /// Returns the register a sale dated date belongs to, and through sous_caisse its
         /// sub-register, which is -1 when sub-registers are off. caisse and soucaisse are the

@@ -615,7 +615,7 @@ namespace BraleZo.GestionCommerciale.divers
                                     // so movements are signed only in mc_id order.
                                     numordmvt++;
                                     bd.AjouterParam("@mc_id_seq", numordmvt);
-                                    sordmvt = ClassFonctions.SignEncaissement(client, Convert.ToDecimal(dre["mc_montant"]), dtre, numordmvt, sordmvt,
+                                    sordmvt = ClassFonctions.SignEncaissement(client, dre["mc_code"].ToString(), Convert.ToDecimal(dre["mc_montant"]), dtre, numordmvt, sordmvt,
                                         Convert.ToInt32(dre["mc_poste"].ToString()), Class_societe._nom_courant + " " + 603);
                                     bd.AjouterParam("@mc_signature", sordmvt);
 

@@ -24,7 +24,6 @@ namespace BraleZo.GestionCommerciale.divers
         /// </summary>
         private bool synchro;
         private int sec;
-        private int dern_caisse;
         public long seqVdeb;
         public long seqVfin;
         public bool recupVenteDeg;
@@ -83,8 +82,6 @@ namespace BraleZo.GestionCommerciale.divers
         private DataTable dt_elem_lot = new DataTable();
         private DataTable dt_promotion = new DataTable();
         private DataTable dt_elem_promo = new DataTable();
-        private DataTable dt_caisse = new DataTable();
-        private DataTable dt_sous_caisse = new DataTable();
         private DataTable dt_mode_reglement = new DataTable();
         private DataTable dt_fourn = new DataTable();
         private DataTable dt_prop_vetement = new DataTable();
@@ -119,8 +116,6 @@ namespace BraleZo.GestionCommerciale.divers
         private Label label1;
         private string st_err = "";
         public System.Collections.Generic.List<long> listeSeq_manquante = new System.Collections.Generic.List<long>();
-        private bool messpassoucaisse = true;
-        private Hashtable tab_map_caisse_sous_caisse = new Hashtable();
 
         public Form_maj_degrade()
         {
