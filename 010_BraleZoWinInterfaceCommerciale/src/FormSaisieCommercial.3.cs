@@ -440,7 +440,7 @@ Class_societe._nom_courant + " " + "360");
                 }
                 // The type code is the upper-cased first letter of the selected type text, and it
                 // must match "D" or "B". An empty text makes Substring throw.
-                FormEditDocCommercial2 ff = new FormEditDocCommercial2(idDoc, typeDocComboBox.Text.Substring(0, 1).ToUpper());
+                GestionCommerciale.FormEditDocCommercialHabitat ff = new GestionCommerciale.FormEditDocCommercialHabitat(idDoc, typeDocComboBox.Text.Substring(0, 1).ToUpper());
                 ff.Show();
             }
             catch (Exception e1)
