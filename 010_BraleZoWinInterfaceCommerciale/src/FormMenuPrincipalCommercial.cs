@@ -14,6 +14,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
+using Form_config_poste = BraleZo.GestionCommerciale.Form_config_poste;
 
 namespace BraleZo.Win.InterfaceCommerciale
 {

@@ -10,6 +10,7 @@ using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
 using BraleZo.ComptaPaye;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.Win.InterfaceCommerciale 
 {

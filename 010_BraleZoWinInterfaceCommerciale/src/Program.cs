@@ -7,6 +7,7 @@ using BraleZo.Norme;
 using System;
 using System.Windows.Forms;
 using Class_var = BraleZo.GestionCommerciale.Class_var;
+using Form_config_poste = BraleZo.GestionCommerciale.Form_config_poste;
 
 namespace BraleZo.Win.InterfaceCommerciale
 {

@@ -1,4 +1,4 @@
-// Stand-in for AutoUpdaterDotNET.AutoUpdater (AutoUpdater.NET): Start(url) reads the update XML
+// Stand-in for AutoUpdaterDotNET.AutoUpdater (AutoUpdater.NET): Start(url[, assembly]) reads the update XML
 // at the URL in the background and raises CheckForUpdateEvent on the caller's thread; when the
 // URL cannot be read, the event says that no update is available. DownloadUpdate fetches the
 // file that the XML names and starts it.
@@ -17,6 +17,7 @@ namespace AutoUpdaterDotNET
     public static class AutoUpdater
     {
         private static UpdateInfoEventArgs derniere;
+        private static Assembly assemblageVerifie;
 
         public static event CheckForUpdateEventHandler CheckForUpdateEvent;
 
@@ -32,6 +33,16 @@ namespace AutoUpdaterDotNET
                     handler(derniere);
             };
             worker.RunWorkerAsync();
+        }
+
+        /// <summary>
+        /// Start(url) for the given assembly: its version is the installed one (the program's
+        /// when null).
+        /// </summary>
+        public static void Start(string appCast, Assembly assemblage)
+        {
+            assemblageVerifie = assemblage;
+            Start(appCast);
         }
 
         public static bool DownloadUpdate()
@@ -52,7 +63,7 @@ namespace AutoUpdaterDotNET
 
         private static Version VersionInstallee()
         {
-            Assembly assembly = Assembly.GetEntryAssembly() ?? Assembly.GetExecutingAssembly();
+            Assembly assembly = assemblageVerifie ?? Assembly.GetEntryAssembly() ?? Assembly.GetExecutingAssembly();
             return assembly.GetName().Version;
         }
 
