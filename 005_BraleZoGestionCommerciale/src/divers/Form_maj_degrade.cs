@@ -16,8 +16,6 @@ namespace BraleZo.GestionCommerciale.divers
 {
     public partial class Form_maj_degrade : Form
     {
-        private IContainer components = (IContainer)null;
-        private Timer timer1;
         private string ficUtil = "ficutil";
         /// <summary>
         /// Set by Charger when synchro.txt exists; while true, Charger loads nothing.
@@ -28,9 +26,6 @@ namespace BraleZo.GestionCommerciale.divers
         public long seqVfin;
         public bool recupVenteDeg;
         public bool bloquant = true;
-        private Button button1;
-        private Button button2;
-        private ProgressBar progressBar1;
         /// <summary>
         /// Holds the tables filled by the typed adapters declared below.
         /// </summary>
@@ -113,7 +108,6 @@ namespace BraleZo.GestionCommerciale.divers
         private DataTable dt_majo_divers = new DataTable();
         private DataTable dt_fam_majo = new DataTable();
         private DataTable dtCodesblocageArticles = new DataTable();
-        private Label label1;
         private string st_err = "";
         public System.Collections.Generic.List<long> listeSeq_manquante = new System.Collections.Generic.List<long>();
 
