@@ -185,7 +185,7 @@ namespace BraleZo.ComptaPaye.PAYE
                             // The 2023 branch builds the file name with NormaliserNomFichier,
                             // while the older branches only trim the title and replace "/" and "\"
                             // with "_".
-                            string nom_fichier = BraleZo.ComptaPaye.PAYE.Class_var.NormaliserNomFichier(f.Text);
+                            string nom_fichier = BraleZo.ComptaPaye.Class_var.NormaliserNomFichier(f.Text);
                             BraleZo.Printings.PrintForm pf = new BraleZo.Printings.PrintForm(f, false) { Name = nom_fichier };
                             // The form is disposed right after printing, and the PDF is then found
                             // only by its file name.

@@ -1002,27 +1002,6 @@ namespace BraleZo.ComptaPaye.PAYE
 			return result;
 		}
 
-		/// <summary>
-		/// Supplementary pension amounts for one scheme, split by band, with employer and employee
-		/// parts. The flat amounts are kept separately.
-		/// </summary>
-		private class Cot_retr_sup
-		{
-			public decimal mt_emp_A = 0m;
 
-			public decimal mt_emp_B = 0m;
-
-			public decimal mt_emp_C = 0m;
-
-			public decimal mt_sal_A = 0m;
-
-			public decimal mt_sal_B = 0m;
-
-			public decimal mt_sal_C = 0m;
-
-			public decimal mt_emp_forfait = 0m;
-
-			public decimal mt_sal_forfait = 0m;
-		}
 	}
 }

@@ -569,7 +569,7 @@ namespace BraleZo.ComptaPaye.PAYE
                             // id.
                             Decimal base_calcul_pas = Convert.ToDecimal(salaire_imposable_label.Text);
 
-                            taux_pas = BraleZo.ComptaPaye.Class_paye.CalculTauxPAs(base_calcul_pas, debut_periode.Year);
+                            taux_pas = BraleZo.ComptaPaye.PAYE.Class_paye.CalculTauxPAs(base_calcul_pas, debut_periode.Year);
                             id_taux_pas = "";
                             type_taux_pas = "23";
                         }

@@ -5,7 +5,6 @@ using BraleZo.RecupErreur;
 using BraleZo.Variables;
 using BraleZo.DefautMail;
 using Infragistics.Excel;
-using View = BraleZo.ComptaPaye.PAYE.Write.View;
 using BraleZo.Printings;
 
 namespace BraleZo.ComptaPaye.PAYE

@@ -60,11 +60,6 @@ namespace BraleZo.ComptaPaye.PAYE
 		private decimal conges_payes_pris;
 		private decimal dif_pris;
 		private decimal mt_cot_pat_prev;
-		/// <summary>
-		/// Decimal fields without an initializer start at zero, the same as those explicitly set to
-		/// 0 below, so totals built by adding into them begin from zero on each new form.
-		/// </summary>
-		private decimal salaire_brut;
 		private decimal mt_h_sup_exo;
 		private decimal nb_h_sup_exo;
 		private decimal red_h_sup_po;
@@ -128,7 +123,6 @@ namespace BraleZo.ComptaPaye.PAYE
 		private decimal mt_chom_part_rds;
 		private decimal nbh_chomage_partiel;
 		private decimal ecretement_csg;
-		private bool forfait_jour;
 		/// <summary>
 		/// Holds a reference to a single row between calls; it stays null until assigned, so any
 		/// use before that throws.

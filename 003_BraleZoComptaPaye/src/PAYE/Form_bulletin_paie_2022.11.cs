@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace BraleZo.ComptaPaye.PAYE
 {
-    public class Form_bulletin_paie_2022 : Form
+    public partial class Form_bulletin_paie_2022 : Form
     {
         #region Cotisations de retraite supplémentaire
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Classes = BraleZo.ComptaPaye.PAYE;
 
 namespace BraleZo.ComptaPaye.PAYE
 {

@@ -10,10 +10,6 @@ namespace BraleZo.ComptaPaye.PAYE
   public partial class Form_bulletin_paie_2022 : Form
   {
     /// <summary>
-    /// Public and per instance, so code outside the form can set it before the form uses it.
-    /// </summary>
-    public bool _recalc;
-    /// <summary>
     /// Static, so one value is shared by every instance of this form in the process. A value set
     /// while one payslip is open still applies to the next payslip opened.
     /// </summary>
@@ -25,21 +21,10 @@ namespace BraleZo.ComptaPaye.PAYE
     public static bool cp0;
     private decimal _smic_mensuel;
     private decimal _smic_horaire;
-    private int num_paye;
-    private int num_sala;
-    private int num_emploi;
     private decimal droits_conges;
     private decimal tot_heures_trav;
     private int nbj_abs;
-    /// <summary>
-    /// DateTime fields start at DateTime.MinValue until they are assigned. A period end read before
-    /// assignment is that minimum date, not today.
-    /// </summary>
-    private DateTime fin_periode;
-    private DateTime fin_mois;
     private DateTime debut_periode;
-    private bool deja_valide;
-    private DateTime date_anciennete;
     private bool periode_incomplete;
     private decimal remuneration_due;
     /// <summary>
@@ -85,7 +70,6 @@ namespace BraleZo.ComptaPaye.PAYE
     /// </summary>
     private short taux_anciennete;
     private decimal red_fillon;
-    private bool lodeom;
     private decimal limite_lodeom_emp;
     private decimal reduc_lodeom;
     private decimal to_red_lodeom;
@@ -95,7 +79,6 @@ namespace BraleZo.ComptaPaye.PAYE
     private decimal reduction_cgss;
     private decimal reduction_retraite;
     private decimal reduction_chomage;
-    private bool validation;
     private decimal mut_pp;
     private decimal mut_po;
     private decimal mt_bonus_csg;
@@ -113,7 +96,6 @@ namespace BraleZo.ComptaPaye.PAYE
     /// </summary>
     private bool _cp_0;
     private bool _fin_contrat;
-    private bool exopro45;
     private decimal mt_chom_part_620;
     private decimal mt_chom_part_380;
     private decimal mt_chom_part_0;

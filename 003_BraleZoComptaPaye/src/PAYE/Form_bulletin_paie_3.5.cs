@@ -291,7 +291,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 // capped at the base, and rounded to one decimal. Example: 75.835 h of 151.67
                 // gives 1.25, which rounds to 1.3.
                 droits_conges = Class_var.Arrondir(decimal.Round(
-                                              (2.5m * decimal.Min(this.tot_heures_trav + this.nb_heures_mater, heures_base_mensuel) / heures_base_mensuel)
+                                              (2.5m * Math.Min(this.tot_heures_trav + this.nb_heures_mater, heures_base_mensuel) / heures_base_mensuel)
                                               , 1, MidpointRounding.AwayFromZero),
                                                 5, 10);
                 // For a monthly base above the constant, the constant is used as both the cap and
@@ -299,7 +299,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 if (heures_base_mensuel > 151.67m)
                 {
                     droits_conges = Class_var.Arrondir(decimal.Round(
-                                             (2.5m * decimal.Min(this.tot_heures_trav + this.nb_heures_mater, 151.67m) / 151.67m)
+                                             (2.5m * Math.Min(this.tot_heures_trav + this.nb_heures_mater, 151.67m) / 151.67m)
                                              , 1, MidpointRounding.AwayFromZero),
                                                5, 10);
                 }
@@ -331,13 +331,13 @@ namespace BraleZo.ComptaPaye.PAYE
                     if (dt_r.Rows.Count > 0)
                     {
                         droits_conges = Class_var.Arrondir(decimal.Round(
-                                               (2.5m * decimal.Min(this.tot_heures_trav + this.nb_heures_mater, heures_base_mensuel_n) / heures_base_mensuel_n)
+                                               (2.5m * Math.Min(this.tot_heures_trav + this.nb_heures_mater, heures_base_mensuel_n) / heures_base_mensuel_n)
                                                , 1, MidpointRounding.AwayFromZero),
                                                  1, 10);
                         if (heures_base_mensuel_n > 151.67m)
                         {
                             droits_conges = Class_var.Arrondir(decimal.Round(
-                                                   (2.5m * decimal.Min(this.tot_heures_trav + this.nb_heures_mater, 151.67m) / 151.67m)
+                                                   (2.5m * Math.Min(this.tot_heures_trav + this.nb_heures_mater, 151.67m) / 151.67m)
                                                    , 1, MidpointRounding.AwayFromZero),
                                                      1, 10);
                         }
@@ -354,13 +354,13 @@ namespace BraleZo.ComptaPaye.PAYE
                     else
                     {
                         droits_conges = Class_var.Arrondir(decimal.Round(
-                                               (2.5m * decimal.Min(this.tot_heures_trav + this.nb_heures_mater, heures_base_mensuel_n) / heures_base_mensuel_n)
+                                               (2.5m * Math.Min(this.tot_heures_trav + this.nb_heures_mater, heures_base_mensuel_n) / heures_base_mensuel_n)
                                                , 1, MidpointRounding.AwayFromZero),
                                                  5, 10);
                         if (heures_base_mensuel_n > 151.67m)
                         {
                             droits_conges = Class_var.Arrondir(decimal.Round(
-                                                   (2.5m * decimal.Min(this.tot_heures_trav + this.nb_heures_mater, 151.67m) / 151.67m)
+                                                   (2.5m * Math.Min(this.tot_heures_trav + this.nb_heures_mater, 151.67m) / 151.67m)
                                                    , 1, MidpointRounding.AwayFromZero),
                                                      5, 10);
                         }

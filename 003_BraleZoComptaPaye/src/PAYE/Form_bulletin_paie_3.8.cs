@@ -51,7 +51,7 @@ namespace BraleZo.ComptaPaye.PAYE
             decimal mts_both = 0;
             // One connection and one transaction cover every write below, so the payslip is posted
             // either entirely or not at all.
-            BD.ClassBD bd_comptable = new BD.ClassBD(BraleZo.ComptaPaye.PAYE.Var.Class_var.Get_bd_type(), BraleZo.ComptaPaye.PAYE.Var.Class_var.Get_catalog(), BraleZo.ComptaPaye.PAYE.Var.Class_var.Get_serveur(), BraleZo.ComptaPaye.PAYE.Var.Class_var.Get_instance());
+            BD.ClassBD bd_comptable = new BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
             bd_comptable.Cmd.Connection.Open();
             bd_comptable.Trans = bd_comptable.Cmd.Connection.BeginTransaction();
             bd_comptable.Cmd.Transaction = bd_comptable.Trans;
@@ -78,11 +78,11 @@ namespace BraleZo.ComptaPaye.PAYE
                 // so every line posted by this call carries the same @ec_ag.
                 if (bd_comptable.Cmd.Parameters.Contains("@ec_ag"))
                 {
-                    bd_comptable.Cmd.Parameters["@ec_ag"].Value = BraleZo.ComptaPaye.PAYE.Var.Class_var.Calculer_num_ecriture(bd_comptable);
+                    bd_comptable.Cmd.Parameters["@ec_ag"].Value = Class_var.Calculer_num_ecriture(bd_comptable);
                 }
                 else
                 {
-                    bd_comptable.AjouterParam("@ec_ag", BraleZo.ComptaPaye.PAYE.Var.Class_var.Calculer_num_ecriture(bd_comptable));
+                    bd_comptable.AjouterParam("@ec_ag", Class_var.Calculer_num_ecriture(bd_comptable));
                 }
 
                 bd_comptable.Cmd.CommandText = cmd_journal_comptable; 
@@ -679,7 +679,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
                 else
                 {
-                    if (BraleZo.ComptaPaye.PAYE.Var.Class_infos_paye._cpt_tiket_resto == 0)
+                    if (Class_infos_paye._cpt_tiket_resto == 0)
                     {
                         MessageBox.Show("Vous devez définir le compte de ticket restaurant pour que les éléments de retenue TICKET RESTAURANT soient comptabilisés !");
                     }
@@ -697,7 +697,7 @@ namespace BraleZo.ComptaPaye.PAYE
                                 cmd_codeorder = "RBT TR " + this.nom;
                                 cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
                                 bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
-                                bd_comptable.Cmd.Parameters["@num_cpt"].Value = BraleZo.ComptaPaye.PAYE.Var.Class_infos_paye._cpt_tiket_resto;
+                                bd_comptable.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._cpt_tiket_resto;
                                 bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                                 bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
                                 bd_comptable.Cmd.Parameters["@intitule"].Value = "TICKETS RESTAURANT";

@@ -7,9 +7,9 @@ using BraleZo.BD;
 namespace BraleZo.ComptaPaye.PAYE
 {
     /// <summary>
-    /// Classe Form_bulletin_paie_4
+    /// Classe Form_bulletin_paie_3
     /// </summary>
-    public partial class Form_bulletin_paie_4 : Form
+    public partial class Form_bulletin_paie_3 : Form
     {
         /// <summary>
         /// Cette fonction calcule les charges patronales et salariale du salarié sélectionné pour l'établissement sélectionné
@@ -4005,7 +4005,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     cp_payes = new decimal(0);
                     // Calcul_droits_conges returns the entitlement for the next year and outputs
                     // the days already taken. Those days come out of the acquired balance.
-                    cp_droits_suiv_label4.Text = Calcul_droits_conges(out cp_payes).ToString("0.00");
+                    cp_droits_suiv_label4.Text = Calcul_droits_conges(out cp_payes, out _).ToString("0.00");
                     cp_acquis_label3.Text = (acquis_cp - cp_payes).ToString();
                     // The _cp_0 flag forces both leave figures to zero.
                     if (_cp_0)
