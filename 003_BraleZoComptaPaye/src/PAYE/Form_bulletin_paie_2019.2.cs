@@ -318,6 +318,10 @@ namespace BraleZo.ComptaPaye.PAYE
      
         //CHARGEMENT DU FORMULAIRE
         #region Constructeur
+        public Form_bulletin_paie_2019()
+        {
+            InitializeComponent();
+        }
         /// <summary>
         /// Constructeur principal
         /// </summary>

@@ -269,22 +269,6 @@ namespace BraleZo.ComptaPaye.PAYE
 		private Label label34;
 
 		#region Constructeur
-		/// <summary>
-		/// InitializeComponent runs first so that every control on the form exists before the
-		/// dataset tables are opened; reversing the two calls would leave anything touched by
-		/// Ouverture_DataSet without its controls.
-		/// </summary>
-		public Form_bulletin_paie_2019()
-		{
-			//
-			// Requis pour la prise en charge du Gestionnaire de composants Windows Forms
-			//
-			InitializeComponent();
-
-			//  Ouverture des tables du DataSet d'origine
-			//
-			Ouverture_DataSet();
-		}
 		#endregion
 
 		#region Méthode Dispose

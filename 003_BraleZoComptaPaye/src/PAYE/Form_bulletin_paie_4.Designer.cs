@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace BraleZo.ComptaPaye.PAYE
 {
-    partial class Form_bulletin_paie_4
+    partial class Form_bulletin_paie_3
     {
         private void InitializeComponent()
         {

@@ -1,0 +1,17 @@
+using System;
+
+namespace BraleZo.ComptaPaye.PAYE
+{
+    public partial class Form_bulletin_paie_2022
+    {
+        private void Imprim_toolStripButton1_Click(object sender, EventArgs e)
+        {
+            Imprimer(false);
+        }
+
+        private void Mail_toolStripButton1_Click(object sender, EventArgs e)
+        {
+            Mail(false);
+        }
+    }
+}
