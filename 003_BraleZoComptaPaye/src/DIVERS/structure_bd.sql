@@ -9214,3 +9214,32 @@ insert into journal_comptable (jc_code,jc_intitule) values ('PA','PAYE')
 insert into journal_comptable (jc_code,jc_intitule) values ('OD','OPERATIONS DIVERSES')
 end
 GO
+-- compta: taux de cotisation et périodicités que lit et enregistre Form_cotisations
+if col_length('dbo.taux_cotisation','tc_syndicat') is null alter table taux_cotisation add tc_syndicat decimal(18,4)
+GO
+if col_length('dbo.taux_cotisation','tc_complt_af') is null alter table taux_cotisation add tc_complt_af decimal(18,4)
+GO
+if col_length('dbo.taux_cotisation','tc_compl_maladie_pp') is null alter table taux_cotisation add tc_compl_maladie_pp decimal(18,4)
+GO
+if col_length('dbo.taux_cotisation','tc_penibilite_universelle') is null alter table taux_cotisation add tc_penibilite_universelle decimal(18,4)
+GO
+if col_length('dbo.taux_cotisation','tc_penibilite_expo_1_facteur') is null alter table taux_cotisation add tc_penibilite_expo_1_facteur decimal(18,4)
+GO
+if col_length('dbo.taux_cotisation','tc_penibilite_expo_plus_facteur') is null alter table taux_cotisation add tc_penibilite_expo_plus_facteur decimal(18,4)
+GO
+if col_length('dbo.periodicite_decl','pd_date_cgss') is null alter table periodicite_decl add pd_date_cgss smallint
+GO
+if col_length('dbo.periodicite_decl','pd_rappel_cgss') is null alter table periodicite_decl add pd_rappel_cgss smallint
+GO
+if col_length('dbo.periodicite_decl','pd_date_crr') is null alter table periodicite_decl add pd_date_crr smallint
+GO
+if col_length('dbo.periodicite_decl','pd_rappel_crr') is null alter table periodicite_decl add pd_rappel_crr smallint
+GO
+if col_length('dbo.periodicite_decl','pd_date_assedic') is null alter table periodicite_decl add pd_date_assedic smallint
+GO
+if col_length('dbo.periodicite_decl','pd_rappel_assedic') is null alter table periodicite_decl add pd_rappel_assedic smallint
+GO
+if col_length('dbo.periodicite_decl','pd_date_taxe') is null alter table periodicite_decl add pd_date_taxe smallint
+GO
+if col_length('dbo.periodicite_decl','pd_rappel_taxe') is null alter table periodicite_decl add pd_rappel_taxe smallint
+GO
