@@ -25,6 +25,18 @@ namespace BraleZo.ComptaPaye.PAYE
             Charger();
         }
 
+        /// <summary>
+        /// La comparaison sur la période du debut au fin (édition des bulletins).
+        /// </summary>
+        public Form_compare_charge_perso_compta(DateTime debut, DateTime fin)
+        {
+            InitializeComponent();
+            BraleZo.Utilisateur.Class_var.Appliquer_couleur(this);
+            deb_ultraDateTimeEditor1.DateTime = debut;
+            fin_ultraDateTimeEditor1.DateTime = fin;
+            Charger();
+        }
+
         ClassBD Bd()
         {
             return new ClassBD(BraleZo.ComptaPaye.Class_var.Get_bd_type(), BraleZo.ComptaPaye.Class_var.Get_catalog(), BraleZo.ComptaPaye.Class_var.Get_serveur(), BraleZo.ComptaPaye.Class_var.Get_instance());
