@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.RecupErreur;
+using Version = BraleZo.ComptaPaye.COMPTA.exports.Version;
 
 namespace BraleZo.ComptaPaye.PAYE
 {
