@@ -9243,3 +9243,10 @@ if col_length('dbo.periodicite_decl','pd_date_taxe') is null alter table periodi
 GO
 if col_length('dbo.periodicite_decl','pd_rappel_taxe') is null alter table periodicite_decl add pd_rappel_taxe smallint
 GO
+-- compta: familles douanières des factures d'import (Form_famille_douane, Form_facture_import)
+if object_id('dbo.famille_douane') is null
+create table famille_douane (
+ fd_id int not null,
+ fd_libelle nvarchar(255)
+)
+GO
