@@ -18,8 +18,6 @@ namespace BraleZo.ComptaPaye.PAYE
         private DateTime debut_periode, fin_periode;
         private DataTable dt_sal = new DataTable();
 
-        public int _num_paye { get { return num_paye; } }
-
         public Form_paye()
         {
             InitializeComponent();
