@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.ComptaPaye;
-using BraleZo.Printings.Concretes;
 
 namespace BraleZo.GestionCommerciale.STATS
 {

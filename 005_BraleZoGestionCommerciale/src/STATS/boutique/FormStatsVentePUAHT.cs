@@ -15,6 +15,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
     using System.Data;
     using System.Drawing.Printing;
     using System.Windows.Forms;
+    using Class_var = BraleZo.ComptaPaye.Class_var;
 
     public partial class FormStatsVentePUAHT : Form
     {

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Syncfusion.XlsIO;
 using BraleZo.GestionCommerciale.stocks.article;
-using BraleZo.GestionCommerciale.STATS.STATS_ventes;
 
 namespace BraleZo.GestionCommerciale.STATS.boutique
 {

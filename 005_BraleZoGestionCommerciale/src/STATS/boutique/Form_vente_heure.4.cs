@@ -15,6 +15,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
     using System.Data;
     using System.Data.Common;
     using System.Windows.Forms;
+    using Class_var = BraleZo.GestionCommerciale.Class_var;
 
     public partial class Form_vente_heure : Form
     {

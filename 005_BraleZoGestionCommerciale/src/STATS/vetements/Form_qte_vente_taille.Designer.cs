@@ -13,9 +13,11 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using LibPrintDialog = System.Windows.Forms.PrintDialog;
 using ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds;
+using familleTableAdapter = BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters.familleTableAdapter;
+using articleTableAdapter = BraleZo.GestionCommerciale.datasets.DataSet_vetementTableAdapters.articleTableAdapter;
 
-namespace BraleZo.GestionCommerciale.STATS.vetements;
-
+namespace BraleZo.GestionCommerciale.STATS.vetements
+{
 public class Form_qte_vente_taille : Form
 {
 	private IContainer components;
@@ -607,4 +609,5 @@ public class Form_qte_vente_taille : Form
 		base.ResumeLayout(false);
 		base.PerformLayout();
 	}
+}
 }

@@ -5,6 +5,7 @@ using BraleZo.Variables;
 using BraleZo.ComptaPaye;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.RecupErreur;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.stocks.article
 {

@@ -9,6 +9,7 @@ using BraleZo.Utilisateur;
 using System.Linq;
 using BraleZo.RecupErreur;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.stocks.article
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing.Printing;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.InfosBancaires;
 using BraleZo.GestionCommerciale.stocks.article.etiquettes;
 using BraleZo.RecupErreur;
 using Infragistics.Win;

@@ -16,6 +16,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
     using System.Drawing.Printing;
     using System.IO;
     using System.Windows.Forms;
+    using Class_var = BraleZo.ComptaPaye.Class_var;
 
     public class Form_NTEG_art_fam__VALTELIO : Form
     {

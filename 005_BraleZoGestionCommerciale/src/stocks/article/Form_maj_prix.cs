@@ -1,7 +1,6 @@
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
-using BraleZo.GestionCommerciale.stocks.reception;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using System;

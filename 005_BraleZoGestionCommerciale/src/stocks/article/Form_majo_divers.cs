@@ -12,8 +12,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-namespace BraleZo.GestionCommerciale.stocks.article;
-
+namespace BraleZo.GestionCommerciale.stocks.article
+{
 /// <summary>
 /// Settings screen for time- and day-based surcharges per product family. A setting is one
 /// majoration_divers row with its famille_majo rows, linked through md_id and fm_majo.
@@ -1308,4 +1308,5 @@ public class Form_majo_divers : System.Windows.Forms.Form
         this.ResumeLayout(false);
         this.PerformLayout();
     }
+}
 }

@@ -25,6 +25,7 @@ using System.Data.SqlClient;
 using System.Security.Cryptography;
 using System.Runtime.InteropServices;
 using System.Reflection;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.stocks.article
 {

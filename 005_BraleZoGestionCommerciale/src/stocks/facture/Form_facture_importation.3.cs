@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.mibenix;
 using BraleZo.GestionCommerciale.stocks.vetement;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.RecupErreur;

@@ -5,6 +5,7 @@ using BraleZo.RecupErreur;
 using BraleZo.BD;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 
 namespace BraleZo.GestionCommerciale.stocks.facture

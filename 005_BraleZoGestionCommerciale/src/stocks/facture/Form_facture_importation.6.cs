@@ -18,6 +18,7 @@ using BraleZo.Cashlogy;
 using BraleZo.Printings;
 using Infragistics.Win.Misc;
 using System.Diagnostics.Eventing.Reader;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.stocks.facture
 

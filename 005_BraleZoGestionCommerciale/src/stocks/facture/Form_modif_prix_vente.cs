@@ -5,6 +5,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
     using BraleZo.Utilisateur;
     using System;
     using System.Windows.Forms;
+    using Class_var = BraleZo.ComptaPaye.Class_var;
 
     public partial class Form_modif_prix_vente : System.Windows.Forms.Form
     {

@@ -18,6 +18,7 @@ using System.Drawing.Printing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.stocks.facture
 {

@@ -1,7 +1,6 @@
 using BraleZo.ComptaPaye;
 using BraleZo.Data.Modele;
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.GestionCommerciale.mibenix;
 using BraleZo.GestionCommerciale.stocks.vetement;
 using BraleZo.Norme;
 using BraleZo.Utilisateur;

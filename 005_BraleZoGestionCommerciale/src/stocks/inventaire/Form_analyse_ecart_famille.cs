@@ -11,7 +11,6 @@ using BraleZo.GestionCommerciale.datasets;
 using System.Drawing.Printing;
 using BraleZo.ComptaPaye;
 using BraleZo.Utilisateur;
-using BraleZo.GestionCommerciale.pieces;
 using BraleZo.Outils;
 
 namespace BraleZo.GestionCommerciale.stocks.inventaire

@@ -19,6 +19,7 @@ using Infragistics.Win;
 
 using BraleZo.GestionCommerciale.STATS;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.stocks.production
 {

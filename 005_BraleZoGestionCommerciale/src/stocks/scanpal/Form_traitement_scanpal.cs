@@ -18,6 +18,7 @@ using BraleZo.GestionCommerciale.stocks.inventaire;
 using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.stocks.inventaire.cipher;
 using BraleZo.GestionCommerciale.divers;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 
 namespace BraleZo.GestionCommerciale.stocks.scanpal

@@ -11,8 +11,6 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.Cashlogy;
 using BraleZo.GestionCommerciale.divers;
-using BraleZo.GestionCommerciale.segmentation;
-using BraleZo.GestionCommerciale.Tools;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using Infragistics.Win;

@@ -28,6 +28,7 @@ namespace BraleZo.GestionCommerciale.stocks.tranfert
     using System.Text;
     using System.Windows.Forms;
     using DataSet_stockTableAdapters = BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters;
+    using Class_var = BraleZo.GestionCommerciale.Class_var;
 
     public class Form_TRANSFERT : Form
     {

@@ -14,6 +14,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using BraleZo.Data.Modele;
 using BraleZo.BD;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.stocks.facture.ardp
 {
