@@ -298,7 +298,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public int MaxMRUItems { get; set; }
-        public string[] MRUList { get; set; }
+        public object[] MRUList { get; set; }
         public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public ShowInkButton ShowInkButton { get; set; }

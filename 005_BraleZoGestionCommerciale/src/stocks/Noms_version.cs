@@ -83,3 +83,11 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
         public static int _num_page { get { return Class_var._version; } }
     }
 }
+
+namespace BraleZo.GestionCommerciale.stocks.meuble
+{
+    public static class FormPrincipale
+    {
+        public static int _vers { get { return Class_var._version; } }
+    }
+}
