@@ -60,7 +60,44 @@ namespace BraleZo.GestionCommerciale
         /// </summary>
         public ClassArticle(int art, bool avec_stock, ClassBD bd)
         {
-            Charger(art, avec_stock, bd);
+            Charger(art, avec_stock, bd ?? new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance()));
+        }
+
+        public ClassArticle(int art)
+            : this(art, false)
+        {
+        }
+
+        /// <summary>
+        /// Table stock, chargée une fois par la recherche multi-stock et gardée pour les suivantes.
+        /// </summary>
+        public static DataTable dt_stkc_calc;
+
+        /// <summary>
+        /// Quantité de l'article en commande chez les fournisseurs : lignes des commandes
+        /// (commande_produit) pas encore reçues.
+        /// </summary>
+        public static decimal DetailCommandeFourn(int art, ClassBD bd = null)
+        {
+            try
+            {
+                if (bd == null)
+                {
+                    bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+                }
+                bd.Cmd.CommandText = "select sum(ec_qte) from elem_commande where ec_art=@art_commande_fourn " +
+                    " and ec_commande in (select cp_id from commande_produit where cp_date_recu is null)";
+                bd.AjouterParam("@art_commande_fourn", art);
+                bd.DataAdapter.SelectCommand = bd.Cmd;
+                DataTable dt = new DataTable();
+                bd.DataAdapter.Fill(dt);
+                return dt.Rows.Count > 0 ? Dec(dt.Rows[0][0]) : 0;
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
+                return 0;
+            }
         }
 
         public ClassArticle(int art, bool avec_stock)

@@ -14,6 +14,7 @@ using System.Xml.Serialization;
 using BraleZo.Variables;
 using Infragistics.Win.UltraWinEditors;
 using BraleZo.DefautMail;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.societe_parametres
 {

@@ -6,7 +6,6 @@ using BraleZo.Utilisateur;
 using System.Data;
 using BraleZo.Norme;
 using System.Data.SqlClient;
-using BraleZo.GestionCommerciale.meuble;
 using BraleZo.ComptaPaye;
 using System.Drawing.Printing;
 using BraleZo.RecupErreur;
