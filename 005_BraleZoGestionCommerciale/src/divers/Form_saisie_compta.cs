@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using BraleZo.GestionCommerciale.stocks.stock;
 using BraleZo.GestionCommerciale.stocks;
 
-using BraleZo.GestionCommerciale.bd.classes;
 
-using BraleZo.GestionCommerciale.bd;
 
 using BraleZo.Data.Modele;
 using BraleZo.RecupErreur;
@@ -16,27 +14,14 @@ using System.Xml.Serialization;
 
 using BraleZo.BD;
 
-using BraleZo.GestionCommerciale.FacturesGenerales;
-using BraleZo.GestionCommerciale.fournisseur;
-using BraleZo.ComptaPaye.COMPTA.classes;
 
 using BraleZo.ComptaPaye;
 using BraleZo.ComptaPaye.COMPTA;
 using BraleZo.ComptaPaye.COMPTA.editions;
-using BraleZo.GestionCommerciale.societe;
-using BraleZo.GestionCommerciale.reglements.classes;
 using BraleZo.ComptaPaye.COMPTA.tva;
 using BraleZo.Outils;
-using BraleZo.ComptaPaye.COMPTA.immos;
-using BraleZo.GestionCommerciale.reglements;
-using BraleZo.GestionCommerciale.vente.client;
 using BraleZo.GestionCommerciale.stocks.inventaire;
 using BraleZo.GestionCommerciale.societe_parametres;
-using BraleZo.GestionCommerciale.vente;
-using BraleZo.GestionCommerciale.vente.reglements.oprecap;
-using BraleZo.GestionCommerciale.disp_scanner;
-using BraleZo.Printings.gestion;
-using BraleZo.GestionCommerciale.vente.bl;
 
 namespace BraleZo.GestionCommerciale.divers
 {

@@ -4,6 +4,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
     using BraleZo.ComptaPaye;
     using BraleZo.RecupErreur;
     using BraleZo.Utilisateur;
+    using Class_var = BraleZo.GestionCommerciale.Class_var;
     using Infragistics.Win.Misc;
     using System;
     using System.Data.Common;

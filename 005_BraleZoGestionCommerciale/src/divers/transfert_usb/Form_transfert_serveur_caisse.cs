@@ -4,6 +4,7 @@ namespace BraleZo.GestionCommerciale.divers.transfert_usb
     using BraleZo.ComptaPaye;
     using BraleZo.RecupErreur;
     using BraleZo.Utilisateur;
+    using Class_var = BraleZo.GestionCommerciale.Class_var;
     using System;
     using System.ComponentModel;
     using System.Data;
