@@ -10,7 +10,7 @@ using System.Data.SqlClient;
 
 namespace BraleZo.ComptaPaye
 {
-    static partial class Program
+    public static partial class Program
     {
         /// <summary>
         /// Appended to every error report as a version tag.

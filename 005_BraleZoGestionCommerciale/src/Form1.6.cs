@@ -3,6 +3,7 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.ComptaPaye.DIVERS;
 using BraleZo.GestionCommerciale.datasets;
+using BraleZo.GestionCommerciale.caisse.outils;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using Infragistics.Win.UltraWinEditors;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using BraleZo.RecupErreur;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;
 using System.Data;

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;
-using BraleZo.GestionCommerciale.divers.correctifs;
 
 namespace BraleZo.GestionCommerciale
 {

@@ -19,7 +19,6 @@ using BraleZo.RecupErreur;
 using Syncfusion.XlsIO;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using BraleZo.GestionCommerciale.comm;//SERVEUR WEB
 using BraleZo.Norme;
 using System.Net.Http;
 

@@ -6,6 +6,7 @@ using BraleZo.GestionCommerciale.societe_parametres;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.ComponentModel;

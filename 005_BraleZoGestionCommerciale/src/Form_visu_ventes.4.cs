@@ -12,6 +12,7 @@ using BraleZo.Printings;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using Infragistics.Win.UltraWinGrid;
 
 namespace BraleZo.GestionCommerciale

@@ -429,6 +429,11 @@ namespace Infragistics.Win.UltraWinToolbars
         public event RibbonGroupEventHandler AfterRibbonGroupCloseUp;
         public event EventHandler AfterApplicationMenuDropDown;
         public event EventHandler AfterApplicationMenuCloseUp;
+        /// <summary>Raised by the real ribbon when the mouse enters one of its elements; the menu here has none.</summary>
+        public event UIElementEventHandler MouseEnterElement;
+
+        /// <summary>Shows or hides the whole ribbon (the menu bar).</summary>
+        public bool Visible { get { return Ribbon.Visible; } set { Ribbon.Visible = value; } }
 
         public void BeginInit() { initialisation = true; }
         public void EndInit() { initialisation = false; Construire(); }
