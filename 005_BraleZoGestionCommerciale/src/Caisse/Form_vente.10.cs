@@ -2,16 +2,8 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.Cashlogy;
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.GestionCommerciale.parametres;
-using BraleZo.GestionCommerciale.carte_cadeau;
-using BraleZo.GestionCommerciale.outils;
-using BraleZo.GestionCommerciale.voyage;
 using BraleZo.Norme;
 using BraleZo.RecupErreur;
-using BraleZo.GestionCommerciale.vente;
-using BraleZo.GestionCommerciale.carte_fidelite;
-using BraleZo.ComptaPaye.tools;
-using BraleZo.GestionCommerciale.station_service;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
@@ -20,22 +12,10 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using BraleZo.Tpe;
-using BraleZo.GestionCommerciale.magasin;
-using BraleZo.GestionCommerciale.caisse.conges;
 using BraleZo.GestionCommerciale.caisse.ventes;
 using BraleZo.GestionCommerciale.caisse.remise;
 using BraleZo.DefautMail;
 using BraleZo.FormulairePDF;
-using BraleZo.GestionCommerciale.caisse.impression;
-using BraleZo.ComptaPaye.facture;
-using BraleZo.GestionCommerciale.info_produit;
-using BraleZo.GestionCommerciale.parametres.affaires;
-using BraleZo.GestionCommerciale.caisse.tactile;
-using BraleZo.GestionCommerciale.caisse.librairie;
-using BraleZo.GestionCommerciale.caisse.imprimante_reseau;
-using BraleZo.GestionCommerciale.impressions_stock;
-using BraleZo.GestionCommerciale.caisse.notis;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

@@ -15,7 +15,7 @@ using BraleZo.Norme;
 using BraleZo.GestionCommerciale.datasets;
 using DataSet_clientsTableAdapters = BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters;
 using BraleZo.LegalySpace;using BraleZo.RecupErreur;using BraleZo.Variables;using BraleZo.Utilisateur;using BraleZo.Outils;
-using BraleZo.GestionCommerciale.nav_clients;using BraleZo.GestionCommerciale.clients;using BraleZo.GestionCommerciale.clients.carbu_bleu;using BraleZo.GestionCommerciale.phonix;
+using BraleZo.GestionCommerciale.clients;using BraleZo.GestionCommerciale.clients.carbu_bleu;
 
 namespace BraleZo.GestionCommerciale.caisse {
     public partial class Form_vente : Form {

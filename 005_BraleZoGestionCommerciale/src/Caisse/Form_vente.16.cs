@@ -16,6 +16,7 @@ using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
 using Infragistics.Win.UltraWinDataSource;
 using BraleZo.Utilisateur;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

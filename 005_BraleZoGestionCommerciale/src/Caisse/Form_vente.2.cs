@@ -19,6 +19,7 @@ using BraleZo.GestionCommerciale.habitat;
 using BraleZo.Outils;
 using System.Collections.Generic;
 using BraleZo.GestionCommerciale.stocks.vetement;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 
 namespace BraleZo.GestionCommerciale.caisse

@@ -1,13 +1,11 @@
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
-using BraleZo.Data.Gestion_Commerciale.DatasetUtilitaires;
 using BraleZo.Data.Modele;
 using BraleZo.DefautMail;
 using BraleZo.FormulairePDF;
 using BraleZo.GestionCommerciale;
 using BraleZo.GestionCommerciale.caisse;
 using BraleZo.GestionCommerciale.caisse.ventes;
-using BraleZo.GestionCommerciale.datasets.gestion_commercialeDataSetTableAdapters;
 using BraleZo.GestionCommerciale.sav;
 using BraleZo.GestionFacture;
 using BraleZo.Norme;
@@ -17,6 +15,7 @@ using System;
 using System.Data;
 using System.Net.Mail;
 using System.Windows.Forms;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

@@ -15,15 +15,12 @@ using BraleZo.Utilisateur;
 using BraleZo.Variables;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
-using BraleZo.GestionCommerciale.solde_cad;
-using BraleZo.GestionCommerciale.menu.factures;
 using BraleZo.GestionCommerciale.societe_parametres;
-using BraleZo.GestionCommerciale.telemesure;
 using System.Data.Entity;
 using BraleZo.GestionCommerciale.caisse.menu;
 using BraleZo.Outils;
 using BraleZo.GestionCommerciale.caisse.ventes;
-using BraleZo.Norme.zotspot;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 #endregion
 

@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using BraleZo.GestionCommerciale.caisse.ventes;
 using Infragistics.Win.UltraWinMaskedEdit;
 using BraleZo.GestionCommerciale.datasets;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

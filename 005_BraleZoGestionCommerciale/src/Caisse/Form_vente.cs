@@ -9,7 +9,6 @@ using BraleZo.GestionCommerciale.stocks;
 using BraleZo.GestionCommerciale.divers;
 using BraleZo.GestionCommerciale.caisse;
 using BraleZo.GestionCommerciale.clients;
-using BraleZo.GestionCommerciale.DataSet_comm;
 using BraleZo.GestionCommerciale.caisse.outils;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.RecupErreur;

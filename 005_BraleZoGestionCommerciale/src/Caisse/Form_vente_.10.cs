@@ -15,6 +15,7 @@ using System.Data.SqlClient;
 using BraleZo.Printings;
 using System.Management;
 using Infragistics.Win;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

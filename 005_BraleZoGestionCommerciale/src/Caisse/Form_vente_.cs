@@ -11,14 +11,7 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.Cashlogy;
-using BraleZo.GestionCommerciale.caisse.clients;
-using BraleZo.GestionCommerciale.caisse.ouverture_fermeture;
 using BraleZo.GestionCommerciale.caisse.outils;
-using BraleZo.GestionCommerciale.caisse.reglements;
-using BraleZo.GestionCommerciale.caisse.reglements.acomptes;
-using BraleZo.GestionCommerciale.caisse.reglements.cheques;
-using BraleZo.GestionCommerciale.caisse.reglements.comptes;
-using BraleZo.GestionCommerciale.caisse.vente_objet_regalos;
 using BraleZo.GestionCommerciale.caisse.ventes;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.GestionCommerciale.datasets.DataSet_articleTableAdapters;
@@ -38,6 +31,7 @@ using BraleZo.Utilisateur;
 using BraleZo.Variables;
 using BraleZo.Printings;
 using System.Linq;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

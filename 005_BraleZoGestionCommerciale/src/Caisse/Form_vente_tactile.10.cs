@@ -18,6 +18,7 @@ using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

@@ -15,6 +15,7 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.FormulairePDF;
 using BraleZo.Norme;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

@@ -13,6 +13,7 @@ using BraleZo.GestionCommerciale.caisse.ventes;
 using BraleZo.GestionCommerciale.caisse.menu;
 using BraleZo.GestionCommerciale.societe_parametres;
 using Infragistics.Win.UltraWinGrid;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

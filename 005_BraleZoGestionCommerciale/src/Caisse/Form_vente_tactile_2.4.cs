@@ -19,6 +19,7 @@ using BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
 using BraleZo.Printings;
 using BraleZo.Cashlogy;
 using BraleZo.GestionCommerciale.societe_parametres;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

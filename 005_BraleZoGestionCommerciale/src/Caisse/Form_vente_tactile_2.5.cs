@@ -27,6 +27,7 @@ using BraleZo.Data.Modele;
 using System.Linq;
 using BraleZo.RecupErreur;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

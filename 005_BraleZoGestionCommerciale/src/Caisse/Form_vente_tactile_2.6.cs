@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using System.Management;
 using BraleZo.GestionCommerciale.datasets;
 using WacomSignature;
-using BraleZo.GestionCommerciale.gestion_commercialeDataSetTableAdapters;
 using System.Linq;
 using BraleZo.Printings;
 using Zen.Barcode;

@@ -17,6 +17,7 @@ using System.Net.Http.Headers;
 using BraleZo.Variables;
 using WindowsFormsApplicationWebServiceJson;
 using BraleZo.Outils;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

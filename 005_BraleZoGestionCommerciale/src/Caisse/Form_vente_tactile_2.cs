@@ -17,16 +17,14 @@ using BraleZo.GestionCommerciale;
 using BraleZo.GestionCommerciale.stocks;
 using BraleZo.GestionCommerciale.divers;
 using BraleZo.GestionCommerciale.caisse.ventes;
-using BraleZo.GestionCommerciale.client_fournisseur.balances;
 using BraleZo.GestionCommerciale.stocks.article;
-using BraleZo.GestionCommerciale.client_fournisseur;
 using BraleZo.GestionCommerciale.societe_parametres;
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.GestionCommerciale.stocks.garage;
 using BraleZo.ComptaPaye;
 using BraleZo.Norme;
 using BraleZo.GestionCommerciale.stocks.meuble;
 using BraleZo.Outils;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

@@ -20,6 +20,7 @@ using BraleZo.Utilisateur;
 using Infragistics.Win.UltraWinEditors;
 using BraleZo.Outils;
 using Infragistics.Shared;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

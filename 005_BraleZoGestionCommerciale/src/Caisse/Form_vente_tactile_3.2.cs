@@ -17,7 +17,6 @@ using BraleZo.GestionCommerciale.datasets.gestion_commercialeDataSet1TableAdapte
 using BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters;
 using System.Data;
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.ComptaPaye.datasets.DataSet_gestion_comTableAdapters;
 using BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
 using BraleZo.GestionCommerciale.datasets.DataSet_articleTableAdapters;
 using System.Collections;
@@ -27,10 +26,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Shared;
 using Infragistics.Win;
 using BraleZo.GestionCommerciale.datasets.DataSet_categorie_melverioTableAdapters;
-using BraleZo.Norme.datasets.DataSet_normeTableAdapters;
 using BraleZo.GestionCommerciale.societe_parametres;
-using BraleZo.GestionCommerciale.datasets.DataSet_societeTableAdapters;
 using Renci.SshNet.Common;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

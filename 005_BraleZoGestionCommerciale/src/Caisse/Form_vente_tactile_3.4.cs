@@ -15,6 +15,7 @@ using BraleZo.Norme;
 using System.Drawing;
 using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

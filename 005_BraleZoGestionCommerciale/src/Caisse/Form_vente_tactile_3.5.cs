@@ -16,6 +16,7 @@ using BraleZo.RecupErreur;
 using BraleZo.Outils;
 using Renci.SshNet;
 using Infragistics.Excel;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {

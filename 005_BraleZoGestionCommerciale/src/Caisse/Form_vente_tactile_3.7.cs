@@ -17,6 +17,7 @@ using BraleZo.Variables;
 using BraleZo.Cashlogy;
 using Infragistics.Win.Misc;
 using BraleZo.Outils;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 #endregion
 

@@ -15,6 +15,7 @@ using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
 using BraleZo.GestionCommerciale.societe_parametres;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse {
 	public partial class Form_vente_tactile_3 : Form {

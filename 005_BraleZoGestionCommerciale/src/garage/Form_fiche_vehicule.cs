@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 #endregion
 
 namespace BraleZo.GestionCommerciale.garage

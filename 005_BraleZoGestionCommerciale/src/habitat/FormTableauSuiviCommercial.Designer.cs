@@ -10,10 +10,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-#nullable disable
 
 
-#nullable disable
 namespace BraleZo.GestionCommerciale.habitat
 {
     partial class FormTableauSuiviCommercial : System.Windows.Forms.Form

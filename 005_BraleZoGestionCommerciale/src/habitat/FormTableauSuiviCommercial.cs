@@ -16,10 +16,8 @@ using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
 
-#nullable disable
 
 
-#nullable disable
 namespace BraleZo.GestionCommerciale.habitat
 {
     public partial class FormTableauSuiviCommercial : Form

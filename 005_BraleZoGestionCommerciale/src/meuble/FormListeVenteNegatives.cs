@@ -22,6 +22,7 @@ using Infragistics.Win.UltraWinChart;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.meuble
 {

@@ -13,6 +13,7 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using System.Drawing.Printing;
 using BraleZo.Outils;
 using BraleZo.RecupErreur;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 
 

@@ -7,6 +7,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using WindowsFormsApplicationWebServiceJson;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse.controle
 {

@@ -9,6 +9,7 @@ using BraleZo.Variables;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.divers;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 
 

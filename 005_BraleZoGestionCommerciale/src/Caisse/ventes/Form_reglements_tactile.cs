@@ -20,14 +20,11 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
     using GestionCommerciale.cheques_cadeau;
     using Variables;
     using GestionCommerciale.caisse.outils;
-    using GestionCommerciale.caisse.eco_particpation;
     using GestionCommerciale.clients.carte_station;
     using GestionCommerciale.clients.fideles;
     using GestionCommerciale.clients.credit;
     using Utilisateur;
     using GestionCommerciale.caisse.menu;
-    using GestionCommerciale.caisse.gestion_caisse;
-    using GestionCommerciale.caisse.outils.stock;
     using System.Collections;
 
     public class Form_reglements_tactile : Form

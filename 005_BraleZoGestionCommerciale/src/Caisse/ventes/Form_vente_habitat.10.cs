@@ -29,6 +29,7 @@ using WindowsFormsApplicationWebServiceJson;
 using pdfgenerateur;
 using BraleZo.Data.Modele;
 using System.Data.SqlClient;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 
 namespace BraleZo.GestionCommerciale.caisse.ventes

@@ -15,6 +15,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse.ventes
 {

@@ -16,6 +16,7 @@ using BraleZo.Variables;
 using BraleZo.RecupErreur;
 using System.Net.Mail;
 using BraleZo.GestionCommerciale.societe_parametres;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse.ventes
 {

@@ -8,8 +8,6 @@ using BraleZo.ComptaPaye;
 using BraleZo.FormulairePDF;
 using BraleZo.GestionCommerciale.cheques_cadeau;
 using BraleZo.GestionCommerciale.habitat;
-using BraleZo.GestionCommerciale.ModeleComptable;
-using BraleZo.GestionCommerciale.prepa;
 using BraleZo.Variables;
 using BraleZo.Norme;
 using Infragistics.Win.UltraWinDataSource;
@@ -19,6 +17,7 @@ using BraleZo.RecupErreur;
 using Syncfusion.XlsIO;
 using BraleZo.Outils;
 using System.Net.Http;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using Form = System.Windows.Forms.Form;
 using TextBox = System.Windows.Forms.TextBox;
 

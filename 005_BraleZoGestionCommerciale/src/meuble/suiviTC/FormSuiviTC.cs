@@ -7,8 +7,6 @@ using BraleZo.BD;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.RecupErreur;
 using BraleZo.Printings;
-using BraleZo.GestionCommerciale.articles;
-using BraleZo.GestionCommerciale.stocks.facture.outils;
 using BraleZo.ComptaPaye;
 using BraleZo.GestionCommerciale.stocks.facture.import;
 using BraleZo.GestionCommerciale.STATS;
