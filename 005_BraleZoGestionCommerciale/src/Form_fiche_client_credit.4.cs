@@ -13,53 +13,6 @@ namespace BraleZo.GestionCommerciale
 
     public partial class Form_fiche_client_credit : Form
     {
-        private bool nvoRech;
-        private bool nvo_pers;
-        private bool nvo_cli;
-        private bool modif;
-        private bool select;
-        private bool debug;
-        public bool toutDroits;
-        private ToolStripButton modif_toolStripButton;
-        protected internal ToolStripButton nvo_toolStripButton;
-        protected internal ToolStripButton enr_toolStripButton;
-        protected internal ToolStripDropDownButton toolStripDropDownButton1;
-        protected internal UltraGrid rech_ultraGrid;
-        private datasets.gestion_comm gestion_comm;
-        private ToolStripMenuItem remises_toolStripMenuItem1;
-        private ComboBox civ_comboBox1;
-        private ComboBox actif_comboBox;
-        private BindingSource clientcreditsoldeBindingSource;
-        private ToolStripMenuItem voirDétailSituationToolStripMenuItem;
-        private ToolStripMenuItem parcVéhiculesToolStripMenuItem;
-        private ToolStripMenuItem remarquesToolStripMenuItem;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor recherche_ultraTextEditor;
-        private ToolStripMenuItem mettreEnRecouvrementToolStripMenuItem;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor rech_prenom_ultraTextEditor1;
-        private ToolStripMenuItem ajouterTypeToolStripMenuItem;
-        private ToolStripMenuItem voirCumulDesVentesSurUnePériodeToolStripMenuItem;
-        private ToolStripButton suppr_toolStripButton1;
-        protected internal UltraLabel solde_ultraLabel38;
-        protected internal UltraLabel afac_ultraLabel37;
-        protected internal UltraLabel imp_ultraLabel33;
-        private ToolStripMenuItem modifsRapidesToolStripMenuItem;
-        private ToolStripMenuItem lToolStripMenuItem;
-        private ToolStripMenuItem listeDesClientsSurUnePériodeToolStripMenuItem;
-        private ToolStripMenuItem modifsTypeRapidesToolStripMenuItem;
-        private ToolStripMenuItem remisesParTypeClientToolStripMenuItem;
-        private ToolStripMenuItem créerEnClientGNRToolStripMenuItem;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor actifultraCheckEditor1;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor adresseultraTextEditor1;
-        private ToolStripMenuItem facturerLeClientToolStripMenuItem;
-        private ComboBox type_comboBox1;
-        private UltraGroupBox banque_ultraGroupBox8;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor n_util_ultraTextEditor1;
-        private bool demandeCreation;
-        private Color coul_douteux;
-        private Color coul_inactif;
-        private string nom_recherche;
-        private Color coulNeg;
-        private Color coul0;
 
         private void Droits()
         {

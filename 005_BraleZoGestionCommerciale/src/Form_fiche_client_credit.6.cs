@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BraleZo.Data.Modele.lignes;
 using BraleZo.Data.Modele;
 using BraleZo.RecupErreur;
 using BraleZo.Norme;
@@ -9,18 +8,9 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using BraleZo.ComptaPaye;
 using System.IO.Ports;
-using GestionCommerciale.Draeger;
-using GestionCommerciale.Divers.Timbre_Fiscal;
 using Infragistics.Win.UltraWinEditors;
-using BraleZo.ComptaPaye.SirenInsee;
 using BraleZo.GestionCommerciale.clients;
-using BraleZo.GestionCommerciale.FICHIER;
-using ControlAppli.ConnectDistant;
-using GestionCommerciale.divers;
 using Syncfusion.XlsIO;
-using GestionCommerciale.recup_immat;
-using BraleZo.GestionCommerciale.Village_de_l_Auto.Stat;
-using BraleZo.GestionCommerciale.Village_de_l_Auto;
 using BraleZo.BD;
 
 namespace BraleZo.GestionCommerciale

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using BraleZo.GestionCommerciale.lignes;
-using GestionCommerciale;
 using BraleZo.GestionCommerciale.clients;
 using BraleZo.ComptaPaye;
 using BraleZo.Variables;

@@ -12,6 +12,7 @@ namespace BraleZo.GestionCommerciale.clients {
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
+    using Class_var = BraleZo.GestionCommerciale.Class_var;
 
     /// <summary>
     /// Modal dialog that edits the delivery note number of one sales delivery note, identified by

@@ -20,6 +20,7 @@ namespace BraleZo.GestionCommerciale.depot
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Windows.Forms;
+    using Class_var = BraleZo.GestionCommerciale.Class_var;
 
     /// <summary>
     /// Lists delivered invoices still owed. The "Reste" column is computed by the calc manager as

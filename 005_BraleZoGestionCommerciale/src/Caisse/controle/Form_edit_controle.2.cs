@@ -13,7 +13,6 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 {
     public partial class Form_edit_controle : Form
     {
-        private int sous_caisse;
 
         private void Controle_sous_caisse()
         {

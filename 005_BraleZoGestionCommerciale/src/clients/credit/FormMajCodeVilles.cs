@@ -4,6 +4,9 @@ namespace BraleZo.GestionCommerciale.clients.credit
     using System;
     using System.Drawing.Printing;
     using System.Windows.Forms;
+    using Class_user = BraleZo.Utilisateur.Class_user;
+    using Class_societe = BraleZo.ComptaPaye.Class_societe;
+    using ClassErreur = BraleZo.RecupErreur.ClassErreur;
 
     public partial class FormMajCodeVilles : Form
     {
