@@ -9,6 +9,7 @@ using BraleZo.ComptaPaye;
 using BraleZo.Utilisateur;
 using BraleZo.RecupErreur;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 
 namespace BraleZo.GestionCommerciale

@@ -14,6 +14,7 @@ using BraleZo.Variables;
 using BraleZo.Norme;
 using System.Data.SqlClient;
 using BraleZo.BD;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale
 {
