@@ -9214,3 +9214,28 @@ insert into journal_comptable (jc_code,jc_intitule) values ('PA','PAYE')
 insert into journal_comptable (jc_code,jc_intitule) values ('OD','OPERATIONS DIVERSES')
 end
 GO
+-- gc2: après-vente (situations et techniciens des fiches SAV, libellé des articles de prêt)
+if object_id('dbo.situation_sav') is null
+create table situation_sav (
+ ss_id smallint not null,
+ ss_libelle nvarchar(255),
+ ss_couleur int,
+ primary key (ss_id)
+)
+GO
+if object_id('dbo.technicien_sav') is null
+create table technicien_sav (
+ ts_id smallint not null,
+ ts_nom nvarchar(255),
+ primary key (ts_id)
+)
+GO
+if col_length('article_pret','ap_libelle') is null
+alter table article_pret add ap_libelle nvarchar(255)
+GO
+if col_length('article_pret','ap_description') is null
+alter table article_pret add ap_description nvarchar(255)
+GO
+if col_length('article_pret_sav','aps_date_debut') is null
+alter table article_pret_sav add aps_date_debut datetime
+GO

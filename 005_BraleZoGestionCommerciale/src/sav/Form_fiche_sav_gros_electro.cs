@@ -869,7 +869,7 @@ namespace BraleZo.GestionCommerciale.sav
             try
             {
 
-                using (ComptaPaye.Form_fiche_fournisseur frm = new ComptaPaye.Form_fiche_fournisseur(true))
+                using (ComptaPaye.COMPTA.Form_fiche_fournisseur frm = new ComptaPaye.COMPTA.Form_fiche_fournisseur(true))
                 {
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
