@@ -1,0 +1,215 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using BraleZo.BD;
+using BraleZo.RecupErreur;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinGrid;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
+using Class_user = BraleZo.Utilisateur.Class_user;
+
+namespace BraleZo.GestionCommerciale.meuble.suiviTC
+{
+    /// <summary>
+    /// États des containers (etat_tc) : libellé et couleur de chaque état (couleur ARGB en texte),
+    /// ajout, modification et suppression, enregistrés ensemble.
+    /// </summary>
+    public class FormEtatTC : Form
+    {
+        private DataTable dt = new DataTable();
+
+        private System.ComponentModel.IContainer components;
+        private UltraGrid ultraGrid;
+        private UltraButton couleur_ultraButton;
+        private UltraButton enr_ultraButton;
+        private UltraButton fermer_ultraButton;
+        private ColorDialog colorDialog1;
+
+        public FormEtatTC()
+        {
+            InitializeComponent();
+            Class_var.Appliquer_couleur(this);
+            Charger();
+        }
+
+        private ClassBD NouvelleBD()
+        {
+            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+        }
+
+        private void Charger()
+        {
+            try
+            {
+                ClassBD bd = NouvelleBD();
+                bd.Cmd.CommandText = "select etc_id, etc_libelle, etc_couleur from etat_tc order by etc_id";
+                dt = new DataTable();
+                bd.DataAdapter.SelectCommand = bd.Cmd;
+                bd.DataAdapter.Fill(dt);
+                ultraGrid.DataSource = dt;
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+            }
+        }
+
+        private void Couleur()
+        {
+            if (ultraGrid.ActiveRow == null) return;
+            if (colorDialog1.ShowDialog() == DialogResult.OK)
+            {
+                ultraGrid.ActiveRow.Cells["etc_couleur"].Value = colorDialog1.Color.ToArgb().ToString();
+            }
+        }
+
+        /// <summary>
+        /// Enregistre les lignes ajoutées (numérotées à la suite), modifiées et supprimées.
+        /// </summary>
+        private bool Enregistrer()
+        {
+            ultraGrid.UpdateData();
+            ClassBD bd = NouvelleBD();
+            try
+            {
+                bd.Cmd.Connection.Open();
+                bd.Trans = bd.Cmd.Connection.BeginTransaction();
+                bd.Cmd.Transaction = bd.Trans;
+                ClassBD.ChargerUtilCour(bd, Class_user._id);
+                bd.AjouterParam("@id", DBNull.Value);
+                bd.AjouterParam("@libelle", DBNull.Value);
+                bd.AjouterParam("@couleur", DBNull.Value);
+                foreach (DataRow r in dt.Rows)
+                {
+                    if (r.RowState == DataRowState.Deleted)
+                    {
+                        bd.Cmd.CommandText = "delete from etat_tc where etc_id=@id";
+                        bd.Cmd.Parameters["@id"].Value = r["etc_id", DataRowVersion.Original];
+                    }
+                    else if (r.RowState == DataRowState.Added)
+                    {
+                        bd.Cmd.CommandText = "select isnull(max(etc_id),0)+1 from etat_tc";
+                        r["etc_id"] = Convert.ToInt32(bd.Cmd.ExecuteScalar());
+                        bd.Cmd.CommandText = "insert into etat_tc (etc_id,etc_libelle,etc_couleur) values (@id,@libelle,@couleur)";
+                        bd.Cmd.Parameters["@id"].Value = r["etc_id"];
+                    }
+                    else if (r.RowState == DataRowState.Modified)
+                    {
+                        bd.Cmd.CommandText = "update etat_tc set etc_libelle=@libelle, etc_couleur=@couleur where etc_id=@id";
+                        bd.Cmd.Parameters["@id"].Value = r["etc_id", DataRowVersion.Original];
+                    }
+                    else
+                    {
+                        continue;
+                    }
+                    if (r.RowState != DataRowState.Deleted)
+                    {
+                        bd.Cmd.Parameters["@libelle"].Value = r["etc_libelle"];
+                        bd.Cmd.Parameters["@couleur"].Value = r["etc_couleur"];
+                    }
+                    bd.Cmd.ExecuteNonQuery();
+                }
+                bd.Trans.Commit();
+                dt.AcceptChanges();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                try { bd.Trans.Rollback(); } catch (Exception) { }
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                return false;
+            }
+            finally
+            {
+                bd.Cmd.Connection.Close();
+            }
+        }
+
+        private void Couleur_ultraButton_Click(object sender, EventArgs e)
+        {
+            Couleur();
+        }
+
+        private void Enr_ultraButton_Click(object sender, EventArgs e)
+        {
+            if (Enregistrer())
+            {
+                Charger();
+            }
+        }
+
+        private void Fermer_ultraButton_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ultraGrid = new UltraGrid();
+            this.couleur_ultraButton = new UltraButton();
+            this.enr_ultraButton = new UltraButton();
+            this.fermer_ultraButton = new UltraButton();
+            this.colorDialog1 = new ColorDialog();
+            this.SuspendLayout();
+            // 
+            // ultraGrid
+            // 
+            this.ultraGrid.DisplayLayout.Override.AllowAddNew = AllowAddNew.Yes;
+            this.ultraGrid.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
+            this.ultraGrid.Location = new Point(12, 12);
+            this.ultraGrid.Name = "ultraGrid";
+            this.ultraGrid.Size = new Size(460, 300);
+            this.ultraGrid.TabIndex = 0;
+            // 
+            // couleur_ultraButton
+            // 
+            this.couleur_ultraButton.Location = new Point(12, 322);
+            this.couleur_ultraButton.Name = "couleur_ultraButton";
+            this.couleur_ultraButton.Size = new Size(120, 34);
+            this.couleur_ultraButton.TabIndex = 1;
+            this.couleur_ultraButton.Text = "Couleur";
+            this.couleur_ultraButton.Click += new EventHandler(this.Couleur_ultraButton_Click);
+            // 
+            // enr_ultraButton
+            // 
+            this.enr_ultraButton.Location = new Point(224, 322);
+            this.enr_ultraButton.Name = "enr_ultraButton";
+            this.enr_ultraButton.Size = new Size(120, 34);
+            this.enr_ultraButton.TabIndex = 2;
+            this.enr_ultraButton.Text = "Enregistrer";
+            this.enr_ultraButton.Click += new EventHandler(this.Enr_ultraButton_Click);
+            // 
+            // fermer_ultraButton
+            // 
+            this.fermer_ultraButton.Location = new Point(352, 322);
+            this.fermer_ultraButton.Name = "fermer_ultraButton";
+            this.fermer_ultraButton.Size = new Size(120, 34);
+            this.fermer_ultraButton.TabIndex = 3;
+            this.fermer_ultraButton.Text = "Fermer";
+            this.fermer_ultraButton.Click += new EventHandler(this.Fermer_ultraButton_Click);
+            // 
+            // FormEtatTC
+            // 
+            this.ClientSize = new Size(484, 368);
+            this.Controls.Add(this.ultraGrid);
+            this.Controls.Add(this.couleur_ultraButton);
+            this.Controls.Add(this.enr_ultraButton);
+            this.Controls.Add(this.fermer_ultraButton);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.Name = "FormEtatTC";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "ETATS DES TC";
+            this.ResumeLayout(false);
+        }
+    }
+}
