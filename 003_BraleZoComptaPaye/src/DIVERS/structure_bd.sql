@@ -9250,3 +9250,35 @@ create table famille_douane (
  fd_libelle nvarchar(255)
 )
 GO
+-- gc2: après-vente (situations et techniciens des fiches SAV, libellé des articles de prêt)
+if object_id('dbo.situation_sav') is null
+create table situation_sav (
+ ss_id smallint not null,
+ ss_libelle nvarchar(255),
+ ss_couleur int,
+ primary key (ss_id)
+if object_id('dbo.technicien_sav') is null
+create table technicien_sav (
+ ts_id smallint not null,
+ ts_nom nvarchar(255),
+ primary key (ts_id)
+if col_length('article_pret','ap_libelle') is null
+alter table article_pret add ap_libelle nvarchar(255)
+if col_length('article_pret','ap_description') is null
+alter table article_pret add ap_description nvarchar(255)
+if col_length('article_pret_sav','aps_date_debut') is null
+alter table article_pret_sav add aps_date_debut datetime
+-- gc2: suivi des containers (types de TC, dates de franchise, de dépotage et de restitution)
+if object_id('dbo.type_tc') is null
+create table type_tc (
+ ttc_id int not null,
+ ttc_libelle nvarchar(255),
+ primary key (ttc_id)
+if col_length('suivi_tc','stc_date_fin_franchise') is null
+alter table suivi_tc add stc_date_fin_franchise datetime
+if col_length('suivi_tc','stc_date_extension_franchise') is null
+alter table suivi_tc add stc_date_extension_franchise datetime
+if col_length('suivi_tc','stc_date_depotage') is null
+alter table suivi_tc add stc_date_depotage datetime
+if col_length('suivi_tc','stc_date_restitution') is null
+alter table suivi_tc add stc_date_restitution datetime
