@@ -114,6 +114,34 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Script_de_structure_passe_sans_lot_en_erreur_sur_une_base_neuve()
+        {
+            // Un lot en erreur est journalisé dans Erreur.txt et les suivants passent : sur une
+            // base neuve, aucun ne doit l'être.
+            string journal = "Erreur.txt";
+            long avant = File.Exists(journal) ? new FileInfo(journal).Length : 0;
+            Class_var.Set_catalog(b.Catalog + "_neuve");
+            try
+            {
+                ClassBD bd = b.Bd();
+                Form_maj.Maj(ref bd);
+                Assert.Equal(Form_maj.version_bd, Convert.ToInt32(b.Valeur("select max(version_bd) from version")));
+            }
+            finally
+            {
+                b.Connecter();
+            }
+            string ajout = "";
+            if (File.Exists(journal))
+                using (FileStream f = new FileStream(journal, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                {
+                    f.Seek(avant, SeekOrigin.Begin);
+                    ajout = new StreamReader(f).ReadToEnd();
+                }
+            Assert.DoesNotContain("Script ", ajout);
+        }
+
+        [Fact]
         public void Code_de_periode_faux_desactive_et_compte_la_tentative()
         {
             // Code faux (0) ; 15 tentatives déjà faites, au-delà desquelles aucune boîte de
