@@ -20,9 +20,6 @@ using BraleZo.Autogest.PARAMS;
 using BraleZo.Autogest.STATS;
 using AutoUpdaterDotNET;
 using BraleZo.Printings;
-using BraleZo.Data.Modele.Metier;
-using BraleZo.Data.Modele.Dao.Implementations;
-using BraleZo.Data.Modele.Dao.Interfaces;
 
 namespace BraleZo.Autogest
 {

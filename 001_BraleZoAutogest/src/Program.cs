@@ -1,20 +1,55 @@
 using System;
+using System.Windows.Forms;
+using BraleZo.BD;
+using BraleZo.ComptaPaye;
+using BraleZo.ComptaPaye.DIVERS;
+using BraleZo.RecupErreur;
 
 namespace BraleZo.Autogest
 {
-    /// <summary>
-    /// Classe de démarrage d'Autogest.
-    /// </summary>
-    public static class Main_start
+    static class Program
     {
-        /// <summary>
-        /// Version du programme enregistrée avec les paramètres du poste de vente (Class_soc).
-        /// </summary>
-        public static int nvo_version = Class_var.Nversion_programme;
-        /// <summary>
-        /// Mode édition : la réservation validée est passée à EditionManager au lieu d'ouvrir le
-        /// contrat (Form_detail_prix).
-        /// </summary>
-        public static bool ModeEdition = false;
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+
+            // Le poste (serveur, instance, n° de poste) vient des réglages de la gestion
+            // commerciale ; la base d'Autogest est le catalogue "autogest".
+            BraleZo.GestionCommerciale.Form_config_poste.Charger_infos_config(false);
+            Class_var.Set_type("sql");
+            Class_var.Set_serveur(BraleZo.ComptaPaye.Class_var.Get_serveur());
+            Class_var.Set_instance(BraleZo.ComptaPaye.Class_var.Get_instance());
+            Class_var.Set_catalog("autogest");
+
+            if (Connexion_serveur())
+            {
+                ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+                Form_maj.Maj(ref bd);
+                Class_societe.Charger_infos_soc();
+                Form_infos_societe.infos_soc.Charger();
+
+                Form form = new Form1(null, true);
+                if (!form.IsDisposed)
+                    Application.Run(form);
+            }
+            else
+            {
+                Application.Exit();
+            }
+        }
+
+        private static bool Connexion_serveur()
+        {
+            try
+            {
+                return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance()).TesterConnexion();
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
+                return false;
+            }
+        }
     }
 }

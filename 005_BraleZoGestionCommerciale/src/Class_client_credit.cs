@@ -243,9 +243,9 @@ namespace BraleZo.GestionCommerciale
         }
 
         /// <summary>
-        /// Enregistre la personne, le client et sa banque dans une transaction.
+        /// Enregistre la personne, le client et sa banque dans une transaction : 1 si enregistré, 0 sinon.
         /// </summary>
-        public bool Enregistrer()
+        public int Enregistrer()
         {
             ClassBD bd = NouvelleBd();
             try
@@ -275,7 +275,7 @@ namespace BraleZo.GestionCommerciale
                     MessageBox.Show("Le N° de personne n'a pas été calculé !");
                     bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
-                    return false;
+                    return 0;
                 }
                 bd.AjouterParam("@pers_id", pers_id);
                 bd.AjouterParam("@nom", nom);
@@ -357,14 +357,14 @@ namespace BraleZo.GestionCommerciale
                 bd.Cmd.Connection.Close();
                 nvo_pers = false;
                 nvo_cli = false;
-                return true;
+                return 1;
             }
             catch (Exception ex)
             {
                 try { bd.Trans.Rollback(); } catch (Exception) { }
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
-                return false;
+                return 0;
             }
         }
 

@@ -9214,3 +9214,7 @@ insert into journal_comptable (jc_code,jc_intitule) values ('PA','PAYE')
 insert into journal_comptable (jc_code,jc_intitule) values ('OD','OPERATIONS DIVERSES')
 end
 GO
+-- autogest: la société de démonstration a un capital (0), que la fiche société d'Autogest (Class_soc.Charger) lit en nombre
+if exists (select * from societe where soc_id=1 and soc_nom_courant='SOCIETE DEMO' and soc_capital is null)
+update societe set soc_capital=0 where soc_id=1 and soc_nom_courant='SOCIETE DEMO' and soc_capital is null
+GO
