@@ -4,14 +4,13 @@ namespace BraleZo.Autogest
 {
     /// <summary>
     /// Annexe vierge au contrat de location : les montants du barème des dommages
-    /// (cout_dommage) que le locataire accepte, à signer avec le contrat.
+    /// (cout_dommage, lu au démarrage) que le locataire accepte, à signer avec le contrat.
     /// </summary>
     public class Annexe_contrat : Form_document
     {
         public Annexe_contrat()
         {
             Text = "ANNEXE CONTRAT";
-            cout_dommage.lire_dom();
             Ecrire(Entete(),
                 "",
                 "ANNEXE AU CONTRAT DE LOCATION N° ..........",

@@ -5,7 +5,7 @@ using BraleZo.RecupErreur;
 namespace BraleZo.Autogest
 {
     /// <summary>
-    /// Le contrat de location à imprimer : société, client, conducteurs, véhicule, période,
+    /// Le contrat de location à imprimer : société, client, conducteurs, véhicule (vehicule_loc), période,
     /// kilométrage, montants et options, lus par Class_reservation.Charger_reservation. Sans
     /// contrat à ce numéro, la fenêtre se ferme (IsDisposed).
     /// </summary>
@@ -22,6 +22,14 @@ namespace BraleZo.Autogest
                     Dispose();
                     return;
                 }
+                // Le véhicule du contrat (immatriculation, marque, modèle).
+                BraleZo.BD.ClassBD bd = new BraleZo.BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+                bd.Cmd.CommandText = "select vl_immat, vl_marque, vl_model from vehicule_loc where vl_num_vehic=@vl_num_vehic";
+                bd.AjouterParam("@vl_num_vehic", res.vehicule);
+                System.Data.DataTable vehicule = new System.Data.DataTable();
+                bd.DataAdapter.SelectCommand = bd.Cmd;
+                bd.DataAdapter.Fill(vehicule);
+                string voiture = vehicule.Rows.Count == 0 ? "" : vehicule.Rows[0]["vl_immat"] + "  " + vehicule.Rows[0]["vl_marque"] + " " + vehicule.Rows[0]["vl_model"];
                 decimal options = 0;
                 string lignes_options = "";
                 foreach (Option_divers o in res.liste_option)
@@ -40,7 +48,7 @@ namespace BraleZo.Autogest
                     "CONDUCTEUR 1 : " + res.cond1_nom + " " + res.cond1_prenom + "   permis n° " + res.cond1_num_perm,
                     "CONDUCTEUR 2 : " + res.cond2_nom + " " + res.cond2_prenom + "   permis n° " + res.cond2_num_perm,
                     "",
-                    "VEHICULE : " + res.immat + "  " + res.marque + " " + res.model + "   catégorie " + res.cat + " " + res.catloc_descr,
+                    "VEHICULE : " + voiture + "   catégorie " + res.cat + " " + res.catloc_descr,
                     "DEPART : " + res.debloc.ToString("dd/MM/yyyy HH:mm") + "  " + res.lieuliv_lib + "   km : " + res.kmdep,
                     "RETOUR : " + res.finloc.ToString("dd/MM/yyyy HH:mm") + "  " + res.lieuret_lib + (res.kmret > 0 ? "   km : " + res.kmret : ""),
                     "DUREE : " + res.nb_jours + " jour(s)   franchise : " + res.catloc_franchise.ToString("0.00") + "   km limités : " + res.catloc_kmlim,

@@ -7,7 +7,7 @@ namespace BraleZo.Autogest
 {
     /// <summary>
     /// Dommages constatés au retour d'un contrat : une ligne par élément du barème
-    /// (cout_dommage), la quantité saisie donne le montant ; « Valider » rend le total dans
+    /// (cout_dommage, lu au démarrage), la quantité saisie donne le montant ; « Valider » rend le total dans
     /// dommages avec DialogResult.OK.
     /// </summary>
     public partial class Form_fac_dommages : Form
@@ -22,7 +22,6 @@ namespace BraleZo.Autogest
             this.retour = retour;
             InitializeComponent();
             Text = "Dommages du contrat n° " + res.contrat;
-            cout_dommage.lire_dom();
             Ajouter("Aile (léger)", cout_dommage.aile_l);
             Ajouter("Aile (profond)", cout_dommage.aile_p);
             Ajouter("Aile (enfoncement)", cout_dommage.aile_e);

@@ -14,6 +14,19 @@ namespace BraleZo.Autogest
             Text = "RESERVATION N° " + res.id;
             try
             {
+                // Le nom du client (personne du client_credit de la réservation).
+                string client = (res.pers_nom + " " + res.pers_prenom).Trim();
+                if (client.Length == 0)
+                {
+                    BraleZo.BD.ClassBD bd = new BraleZo.BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+                    bd.Cmd.CommandText = "select pers_nom, pers_prenom from client_credit join personne on pers_id=cc_pers where cc_id=@cc_id";
+                    bd.AjouterParam("@cc_id", res.cli_num);
+                    System.Data.DataTable dt = new System.Data.DataTable();
+                    bd.DataAdapter.SelectCommand = bd.Cmd;
+                    bd.DataAdapter.Fill(dt);
+                    if (dt.Rows.Count > 0)
+                        client = dt.Rows[0]["pers_nom"] + " " + dt.Rows[0]["pers_prenom"];
+                }
                 decimal options = 0;
                 foreach (Option_divers o in res.liste_option)
                     options += o.ttc;
@@ -21,7 +34,7 @@ namespace BraleZo.Autogest
                     "",
                     "RESERVATION N° " + res.id + "   du " + (res.date_demande == Class_var.date_null ? DateTime.Today : res.date_demande).ToShortDateString(),
                     "",
-                    "CLIENT : " + res.pers_nom + " " + res.pers_prenom + "   n° " + res.cli_num,
+                    "CLIENT : " + client + "   n° " + res.cli_num,
                     "  " + res.adr_loc_1 + " " + res.adr_loc_2,
                     "  " + res.cpostloc + " " + res.bdisloc + "   Tél : " + res.telloc,
                     "",
