@@ -60,6 +60,7 @@ namespace BraleZo.Autogest
             this.liste_ultraGrid.Dock = DockStyle.Fill;
             this.liste_ultraGrid.Name = "liste_ultraGrid";
             this.liste_ultraGrid.DoubleClickRow += new DoubleClickRowEventHandler(this.Liste_ultraGrid_DoubleClickRow);
+            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.ClientSize = new System.Drawing.Size(900, 560);
             this.Controls.Add(this.liste_ultraGrid);
             this.Controls.Add(this.haut_panel);

@@ -110,6 +110,7 @@ namespace BraleZo.Autogest.PARAMS
             // 
             // Form_options_divers
             // 
+            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.ClientSize = new System.Drawing.Size(520, 520);
             this.Controls.Add(this.codes_ultraGrid);
             this.Controls.Add(this.edition_panel);
