@@ -9295,3 +9295,7 @@ GO
 if col_length('suivi_tc','stc_date_restitution') is null
 alter table suivi_tc add stc_date_restitution datetime
 GO
+-- autogest: la société de démonstration a un capital (0), que la fiche société d'Autogest (Class_soc.Charger) lit en nombre
+if exists (select * from societe where soc_id=1 and soc_nom_courant='SOCIETE DEMO' and soc_capital is null)
+update societe set soc_capital=0 where soc_id=1 and soc_nom_courant='SOCIETE DEMO' and soc_capital is null
+GO
