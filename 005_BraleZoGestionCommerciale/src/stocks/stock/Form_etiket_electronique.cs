@@ -32,7 +32,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
         {
             // The update is skipped only when the FTP address is "0" and no SFTP address is set.
             // Either one alone is enough to go on.
-            if (BraleZo.GestionCommerciale.stocks.stock.Class_params.adresse_etiquettes_electroniques == "0" && BraleZo.GestionCommerciale.stocks.stock.Class_params.ses_adresse.Trim().Length == 0)
+            if (BraleZo.GestionCommerciale.Class_params.adresse_etiquettes_electroniques == "0" && BraleZo.GestionCommerciale.Class_params.ses_adresse.Trim().Length == 0)
                 return;
             StreamWriter Fil_s = null;
             try
@@ -469,10 +469,10 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             // It relies on a day/month short date and a two-digit hour at the start of the short
             // time, so another culture yields different characters.
             string fichier = DateTime.Today.ToShortDateString().Substring(3, 2) + DateTime.Today.ToShortDateString().Substring(0, 2) + DateTime.Now.ToShortTimeString().Substring(0, 2) + DateTime.Now.ToShortTimeString().Substring(3, 2) + DateTime.Now.ToLongTimeString().Substring(6, 2) + ".dat";
-            if (BraleZo.GestionCommerciale.stocks.stock.Class_params.ses_entete.Trim().Length > 0)
+            if (BraleZo.GestionCommerciale.Class_params.ses_entete.Trim().Length > 0)
             {
                 // A set prefix is joined with "#". The same setting makes Envoyer_fic choose SFTP.
-                fichier = BraleZo.GestionCommerciale.stocks.stock.Class_params.ses_entete.Trim() + "#" + DateTime.Today.ToShortDateString().Substring(3, 2) + DateTime.Today.ToShortDateString().Substring(0, 2) + DateTime.Now.ToShortTimeString().Substring(0, 2) + DateTime.Now.ToShortTimeString().Substring(3, 2) + DateTime.Now.ToLongTimeString().Substring(6, 2) + ".dat";
+                fichier = BraleZo.GestionCommerciale.Class_params.ses_entete.Trim() + "#" + DateTime.Today.ToShortDateString().Substring(3, 2) + DateTime.Today.ToShortDateString().Substring(0, 2) + DateTime.Now.ToShortTimeString().Substring(0, 2) + DateTime.Now.ToShortTimeString().Substring(3, 2) + DateTime.Now.ToLongTimeString().Substring(6, 2) + ".dat";
             }
             // The pricer and long-label modes write ";"-separated text, so the extension becomes
             // .csv.
@@ -491,7 +491,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
         public static void Maj_famille(int famille)
         {
 
-            if (BraleZo.GestionCommerciale.stocks.stock.Class_params.adresse_etiquettes_electroniques == "0" && BraleZo.GestionCommerciale.stocks.stock.Class_params.ses_adresse.Trim().Length == 0)
+            if (BraleZo.GestionCommerciale.Class_params.adresse_etiquettes_electroniques == "0" && BraleZo.GestionCommerciale.Class_params.ses_adresse.Trim().Length == 0)
                 return;
 
             StreamWriter Fil_s = null;
@@ -860,7 +860,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
         /// </summary>
         public static void Maj_article(int art)
         {
-            if (BraleZo.GestionCommerciale.stocks.stock.Class_params.adresse_etiquettes_electroniques == "0" && BraleZo.GestionCommerciale.stocks.stock.Class_params.ses_adresse.Trim().Length == 0)
+            if (BraleZo.GestionCommerciale.Class_params.adresse_etiquettes_electroniques == "0" && BraleZo.GestionCommerciale.Class_params.ses_adresse.Trim().Length == 0)
                 return;
 
             StreamWriter Fil_s = null;
@@ -919,7 +919,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 // This name never carries the ses_entete prefix. It becomes .csv also when an SFTP
                 // address is set, which the other methods do not do.
                 string fichier = DateTime.Today.ToShortDateString().Substring(3, 2) + DateTime.Today.ToShortDateString().Substring(0, 2) + DateTime.Now.ToShortTimeString().Substring(0, 2) + DateTime.Now.ToShortTimeString().Substring(3, 2) + DateTime.Now.ToLongTimeString().Substring(6, 2);
-                if (Program._long_lib || BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.art_etik_pricer == true || BraleZo.GestionCommerciale.stocks.stock.Class_params.ses_adresse.Trim().Length > 0)
+                if (Program._long_lib || BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.art_etik_pricer == true || BraleZo.GestionCommerciale.Class_params.ses_adresse.Trim().Length > 0)
                     fichier = fichier + ".csv";
                 else
                     fichier = fichier + ".dat";
@@ -999,7 +999,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 DataTable DT_meuble_specifique = new DataTable();
                 // The header and CSV layout are also used when an SFTP address is set, and they
                 // must match the test made in the loop.
-                if (Program._long_lib || BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.art_etik_pricer == true || BraleZo.GestionCommerciale.stocks.stock.Class_params.ses_adresse.Trim().Length > 0)
+                if (Program._long_lib || BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.art_etik_pricer == true || BraleZo.GestionCommerciale.Class_params.ses_adresse.Trim().Length > 0)
                 {
                     CB.Cmd.CommandText = "select m_art,m_eco_mobilier,m_dimensions,m_materiau,m_a_monter_soi_meme,m_dimension_apres_transformation " +
                         " , ms_libelle as  specifique " +
@@ -1051,7 +1051,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 }
                 foreach (DataRow RLig_ref in DT_ref.Rows)
                 {
-                    if (Program._long_lib || BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.art_etik_pricer == true || BraleZo.GestionCommerciale.stocks.stock.Class_params.ses_adresse.Trim().Length > 0)
+                    if (Program._long_lib || BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.art_etik_pricer == true || BraleZo.GestionCommerciale.Class_params.ses_adresse.Trim().Length > 0)
                     {
                         decimal prix_ttc = prix;
                         decimal tva_taux = Convert.ToDecimal(DT_tva.Select("tva_id=" + CA.art_tva)[0]["tva_taux"]);
@@ -1233,7 +1233,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
         public static void MajListeArticles(List<int> liste_id)
         {
             // Same skip rule as the other update methods.
-            if (BraleZo.GestionCommerciale.stocks.stock.Class_params.adresse_etiquettes_electroniques == "0" && BraleZo.GestionCommerciale.stocks.stock.Class_params.ses_adresse.Trim().Length == 0)
+            if (BraleZo.GestionCommerciale.Class_params.adresse_etiquettes_electroniques == "0" && BraleZo.GestionCommerciale.Class_params.ses_adresse.Trim().Length == 0)
                 return;
 
             StreamWriter Fil_s = null;
@@ -1607,24 +1607,24 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 {
                     EnvoyerEtiquette(fil);
                 }
-                else if (BraleZo.GestionCommerciale.stocks.stock.Class_params.ses_entete.Trim().Length > 0)
+                else if (BraleZo.GestionCommerciale.Class_params.ses_entete.Trim().Length > 0)
                 {
                     // Success or failure of the SFTP send comes only from the boolean returned,
                     // and is written to the report file.
-                    if (BraleZo.GestionCommerciale.divers.SFTP.Class_SFTP.EnvoyerFichierSftp(new List<string> { fil }, BraleZo.GestionCommerciale.stocks.stock.Class_params.ses_adresse, BraleZo.GestionCommerciale.stocks.stock.Class_params.ses_user, BraleZo.GestionCommerciale.stocks.stock.Class_params.ses_pass))
+                    if (BraleZo.GestionCommerciale.divers.SFTP.Class_SFTP.EnvoyerFichierSftp(new List<string> { fil }, BraleZo.GestionCommerciale.Class_params.ses_adresse, BraleZo.GestionCommerciale.Class_params.ses_user, BraleZo.GestionCommerciale.Class_params.ses_pass))
                         Ecrire_succes(fil);
                     else
                         Ecrire_echec(fil, "");
                 }
-                else if (BraleZo.GestionCommerciale.stocks.stock.Class_params.adresse_etiquettes_electroniques.ToLower().StartsWith("c") || BraleZo.GestionCommerciale.stocks.stock.Class_params.adresse_etiquettes_electroniques.ToLower().StartsWith("p"))
+                else if (BraleZo.GestionCommerciale.Class_params.adresse_etiquettes_electroniques.ToLower().StartsWith("c") || BraleZo.GestionCommerciale.Class_params.adresse_etiquettes_electroniques.ToLower().StartsWith("p"))
                 {
-                    if (BraleZo.GestionCommerciale.stocks.stock.Class_params.adresse_etiquettes_electroniques.ToLower().StartsWith("p"))
+                    if (BraleZo.GestionCommerciale.Class_params.adresse_etiquettes_electroniques.ToLower().StartsWith("p"))
                         File.Copy(fil, "P:\\" + fil);
                     else
                     {
                         // For a "c" address, the address is taken as a folder and the file keeps
                         // its own name inside it.
-                        File.Copy(fil, BraleZo.GestionCommerciale.stocks.stock.Class_params.adresse_etiquettes_electroniques + @"\" + fil);
+                        File.Copy(fil, BraleZo.GestionCommerciale.Class_params.adresse_etiquettes_electroniques + @"\" + fil);
                     }
                 }
                 else
@@ -1639,7 +1639,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 {                 
                     ftpConnection1.UserName = "import";
                     ftpConnection1.Password = "<FTP_PASSWORD>";
-                    ftpConnection1.ServerAddress = BraleZo.GestionCommerciale.stocks.stock.Class_params.adresse_etiquettes_electroniques;
+                    ftpConnection1.ServerAddress = BraleZo.GestionCommerciale.Class_params.adresse_etiquettes_electroniques;
                     ftpConnection1.Connect();
                 }
                 if (ftpConnection1.IsConnected)
