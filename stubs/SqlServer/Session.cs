@@ -332,7 +332,9 @@ namespace BraleZo.SqlServer
                         {
                             var nm = noms[i];
                             if (string.IsNullOrEmpty(nm) && i - 2 < declares.Length) nm = declares[i - 2].Trim().Split(' ')[0];
-                            p[nm] = valeurs[i];
+                            // SQL Server matches a parameter name without its trailing spaces
+                            // (AjouterParam("@param_prix_client_credit ", ...) in Form_parametrage).
+                            p[nm.TrimEnd()] = valeurs[i];
                         }
                         ok = ex.ExecuterLot(Convert.ToString(valeurs[0]), p);
                     }

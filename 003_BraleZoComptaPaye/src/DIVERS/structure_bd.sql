@@ -9299,3 +9299,13 @@ GO
 if exists (select * from societe where soc_id=1 and soc_nom_courant='SOCIETE DEMO' and soc_capital is null)
 update societe set soc_capital=0 where soc_id=1 and soc_nom_courant='SOCIETE DEMO' and soc_capital is null
 GO
+-- param: la ligne de paramétrage de démonstration porte les nombres que la fenêtre des paramètres de la gestion commerciale (Form_parametrage) lit et réenregistre (0 : option sans effet), et la longueur maximale des références d'articles (19, la valeur que FormParamsDivers prend quand elle manque)
+if exists (select * from parametrage where param_id=1 and param_date_application='20200101' and param_qte_neg_caisse is null)
+update parametrage set param_qte_neg_caisse=0,param_niveau_max_rectif=0,param_modif_index_carbu=0,param_rappel_jaugeage=0,param_rectif_stk_carbu=0,
+ param_delai_fac=0,param_period_fac=0,param_jour_bloque_credit=0,param_niv_histo_achats=0,param_compte_soc_max=0,param_echap_caisse=0,param_affich_qte_caisse=0,
+ param_commission_pompiste=0,param_vente_kdo=0,param_redev_carbu=0,param_point_cli_fidel=0
+where param_id=1 and param_date_application='20200101' and param_qte_neg_caisse is null
+GO
+if not exists (select * from param_divers where pd_id=50)
+insert into param_divers (pd_id,pd_libelle,pd_valeur,pd_util) values (50,'art_long_max_ref','19',1)
+GO
