@@ -277,5 +277,143 @@ CREATE TABLE [dbo].[infos_dsn] (
     [dsn_code_insee_commune] nvarchar(255) NULL,
     CONSTRAINT [PK_infos_dsn] PRIMARY KEY ([dsn_id])
 );
+-- Une table DSN déjà posée en partie (ainsi par le schéma de la paye, structure_bd.sql) reçoit les colonnes qui lui
+-- manquent, et ses colonnes de numérotation automatique (IDENTITY) que lit le modèle.
+IF COL_LENGTH(N'DSN_Arret_Reprise_Travail', N'Date_Dernier_Jour_Travail') IS NULL
+ALTER TABLE [dbo].[DSN_Arret_Reprise_Travail] ADD [Date_Dernier_Jour_Travail] datetime NULL;
+IF COL_LENGTH(N'DSN_Arret_Reprise_Travail', N'Date_Fin_Prev') IS NULL
+ALTER TABLE [dbo].[DSN_Arret_Reprise_Travail] ADD [Date_Fin_Prev] datetime NULL;
+IF COL_LENGTH(N'DSN_Arret_Reprise_Travail', N'Debut_Subbrogation') IS NULL
+ALTER TABLE [dbo].[DSN_Arret_Reprise_Travail] ADD [Debut_Subbrogation] datetime NULL;
+IF COL_LENGTH(N'DSN_Arret_Reprise_Travail', N'Fin_Subbrogation') IS NULL
+ALTER TABLE [dbo].[DSN_Arret_Reprise_Travail] ADD [Fin_Subbrogation] datetime NULL;
+IF COL_LENGTH(N'DSN_Arret_Reprise_Travail', N'Date_Reprise') IS NULL
+ALTER TABLE [dbo].[DSN_Arret_Reprise_Travail] ADD [Date_Reprise] datetime NULL;
+IF COL_LENGTH(N'DSN_Arret_Reprise_Travail', N'Date_Accident_Premier_Constat') IS NULL
+ALTER TABLE [dbo].[DSN_Arret_Reprise_Travail] ADD [Date_Accident_Premier_Constat] datetime NULL;
+IF COL_LENGTH(N'DSN_Arret_Reprise_Travail', N'Annulee') IS NULL
+ALTER TABLE [dbo].[DSN_Arret_Reprise_Travail] ADD [Annulee] bit NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_assujetis_taxe_apprentisage') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_assujetis_taxe_apprentisage] bit NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_assujettis_contrib_supplem_apprentissage') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_assujettis_contrib_supplem_apprentissage] bit NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_assujettis_peec') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_assujettis_peec] bit NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_assujettis_fpc') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_assujettis_fpc] bit NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_assujettis_taxe_salaire') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_assujettis_taxe_salaire] bit NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_assujettis_cvae') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_assujettis_cvae] bit NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_pefc_cdd') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_pefc_cdd] bit NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_assiette_taxe_salaire_taux_1') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_assiette_taxe_salaire_taux_1] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_assiette_taxe_salaire_taux_2') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_assiette_taxe_salaire_taux_2] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_assiette_taxe_salaire_taux_3') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_assiette_taxe_salaire_taux_3] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_base_taxe_apprentissage') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_base_taxe_apprentissage] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_base_contrib_supplem_apprentissage') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_base_contrib_supplem_apprentissage] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_base_peec') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_base_peec] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_base_fpc') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_base_fpc] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_base_taxe_salaire') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_base_taxe_salaire] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_base_cvae') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_base_cvae] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_base_pefc_cdd') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_base_pefc_cdd] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Assujettissement_Fiscal', N'daf_millesime') IS NULL
+ALTER TABLE [dbo].[DSN_Assujettissement_Fiscal] ADD [daf_millesime] smallint NULL;
+IF EXISTS (SELECT * FROM sys.columns WHERE object_id = OBJECT_ID(N'DSN_BANQUE') AND name = N'db_id' AND is_identity = 0)
+BEGIN
+ALTER TABLE [dbo].[DSN_BANQUE] DROP COLUMN [db_id];
+ALTER TABLE [dbo].[DSN_BANQUE] ADD [db_id] smallint IDENTITY(1,1) NOT NULL;
+END
+IF COL_LENGTH(N'DSN_Changement_Contrat_V2', N'Numero_Salarie') IS NULL
+ALTER TABLE [dbo].[DSN_Changement_Contrat_V2] ADD [Numero_Salarie] int NULL;
+IF COL_LENGTH(N'DSN_Changement_Contrat_V2', N'Date_Modification') IS NULL
+ALTER TABLE [dbo].[DSN_Changement_Contrat_V2] ADD [Date_Modification] datetime NULL;
+IF COL_LENGTH(N'DSN_Changement_Contrat_V2', N'A_Quotite_Salarie') IS NULL
+ALTER TABLE [dbo].[DSN_Changement_Contrat_V2] ADD [A_Quotite_Salarie] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Changement_Contrat_V2', N'A_Salaire_Reference') IS NULL
+ALTER TABLE [dbo].[DSN_Changement_Contrat_V2] ADD [A_Salaire_Reference] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Changement_Contrat_V2', N'A_Taux_Frais_Professionnels') IS NULL
+ALTER TABLE [dbo].[DSN_Changement_Contrat_V2] ADD [A_Taux_Frais_Professionnels] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Changement_Contrat_V2', N'A_Date_Debut_Contrat') IS NULL
+ALTER TABLE [dbo].[DSN_Changement_Contrat_V2] ADD [A_Date_Debut_Contrat] datetime NULL;
+IF COL_LENGTH(N'DSN_Changement_Contrat_V2', N'A_Quotité_Categorie') IS NULL
+ALTER TABLE [dbo].[DSN_Changement_Contrat_V2] ADD [A_Quotité_Categorie] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Changement_Individu_V2', N'A_Date_Naissance') IS NULL
+ALTER TABLE [dbo].[DSN_Changement_Individu_V2] ADD [A_Date_Naissance] datetime NULL;
+IF EXISTS (SELECT * FROM sys.columns WHERE object_id = OBJECT_ID(N'DSN_Declaration') AND name = N'iD' AND is_identity = 0)
+BEGIN
+ALTER TABLE [dbo].[DSN_Declaration] DROP COLUMN [iD];
+ALTER TABLE [dbo].[DSN_Declaration] ADD [iD] int IDENTITY(1,1) NOT NULL;
+END
+IF COL_LENGTH(N'DSN_Declaration', N'Date_Envoi_DSN') IS NULL
+ALTER TABLE [dbo].[DSN_Declaration] ADD [Date_Envoi_DSN] datetime NULL;
+IF COL_LENGTH(N'DSN_Declaration', N'Date_Arret_Travail') IS NULL
+ALTER TABLE [dbo].[DSN_Declaration] ADD [Date_Arret_Travail] datetime NULL;
+IF COL_LENGTH(N'DSN_Declaration', N'Date_Reprise_Travail') IS NULL
+ALTER TABLE [dbo].[DSN_Declaration] ADD [Date_Reprise_Travail] datetime NULL;
+IF COL_LENGTH(N'DSN_EnvoiAAE', N'Reception') IS NULL
+ALTER TABLE [dbo].[DSN_EnvoiAAE] ADD [Reception] datetime NULL;
+IF COL_LENGTH(N'DSN_EnvoiAAE', N'Enregistrement') IS NULL
+ALTER TABLE [dbo].[DSN_EnvoiAAE] ADD [Enregistrement] datetime NULL;
+IF COL_LENGTH(N'DSN_Fin_Contrat', N'Date_Fin_Contrat') IS NULL
+ALTER TABLE [dbo].[DSN_Fin_Contrat] ADD [Date_Fin_Contrat] datetime NULL;
+IF COL_LENGTH(N'DSN_Fin_Contrat', N'Date_Notification_Rupture_Contrat') IS NULL
+ALTER TABLE [dbo].[DSN_Fin_Contrat] ADD [Date_Notification_Rupture_Contrat] datetime NULL;
+IF COL_LENGTH(N'DSN_Fin_Contrat', N'Date_Signature_Convention_Rupture') IS NULL
+ALTER TABLE [dbo].[DSN_Fin_Contrat] ADD [Date_Signature_Convention_Rupture] datetime NULL;
+IF COL_LENGTH(N'DSN_Fin_Contrat', N'Date_Engagement_Procedure_Licenciement') IS NULL
+ALTER TABLE [dbo].[DSN_Fin_Contrat] ADD [Date_Engagement_Procedure_Licenciement] datetime NULL;
+IF COL_LENGTH(N'DSN_Fin_Contrat', N'Dernier_Jour_Travaille_Paye_Salaire_Habituel') IS NULL
+ALTER TABLE [dbo].[DSN_Fin_Contrat] ADD [Dernier_Jour_Travaille_Paye_Salaire_Habituel] datetime NULL;
+IF COL_LENGTH(N'DSN_Fin_Contrat', N'Annulee') IS NULL
+ALTER TABLE [dbo].[DSN_Fin_Contrat] ADD [Annulee] bit NULL;
+IF COL_LENGTH(N'DSN_ligne', N'ID') IS NULL
+ALTER TABLE [dbo].[DSN_ligne] ADD [ID] int IDENTITY(1,1) NOT NULL;
+IF EXISTS (SELECT * FROM sys.columns WHERE object_id = OBJECT_ID(N'DSN_Organisme_Protection_Social') AND name = N'ID' AND is_identity = 0)
+BEGIN
+ALTER TABLE [dbo].[DSN_Organisme_Protection_Social] DROP COLUMN [ID];
+ALTER TABLE [dbo].[DSN_Organisme_Protection_Social] ADD [ID] int IDENTITY(1,1) NOT NULL;
+END
+IF COL_LENGTH(N'DSN_Remuneration', N'montant_salaire_base') IS NULL
+ALTER TABLE [dbo].[DSN_Remuneration] ADD [montant_salaire_base] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Remuneration', N'montant_salaire_retabli') IS NULL
+ALTER TABLE [dbo].[DSN_Remuneration] ADD [montant_salaire_retabli] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Remuneration', N'remuneration_brut_non_plaf') IS NULL
+ALTER TABLE [dbo].[DSN_Remuneration] ADD [remuneration_brut_non_plaf] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Remuneration', N'salaire_brut_soumis_contrib_assurance_chomage') IS NULL
+ALTER TABLE [dbo].[DSN_Remuneration] ADD [salaire_brut_soumis_contrib_assurance_chomage] decimal(18,4) NULL;
+IF COL_LENGTH(N'DSN_Remuneration', N'emploi_id') IS NULL
+ALTER TABLE [dbo].[DSN_Remuneration] ADD [emploi_id] smallint NULL;
+IF EXISTS (SELECT * FROM sys.columns WHERE object_id = OBJECT_ID(N'DSN_Remuneration') AND name = N'ID' AND is_identity = 0)
+BEGIN
+ALTER TABLE [dbo].[DSN_Remuneration] DROP COLUMN [ID];
+ALTER TABLE [dbo].[DSN_Remuneration] ADD [ID] int IDENTITY(1,1) NOT NULL;
+END
+IF EXISTS (SELECT * FROM sys.columns WHERE object_id = OBJECT_ID(N'DSN_Retour') AND name = N'iD' AND is_identity = 0)
+BEGIN
+ALTER TABLE [dbo].[DSN_Retour] DROP COLUMN [iD];
+ALTER TABLE [dbo].[DSN_Retour] ADD [iD] int IDENTITY(1,1) NOT NULL;
+END
+IF EXISTS (SELECT * FROM sys.columns WHERE object_id = OBJECT_ID(N'infos_dsn') AND name = N'dsn_id' AND is_identity = 0)
+BEGIN
+ALTER TABLE [dbo].[infos_dsn] DROP COLUMN [dsn_id];
+ALTER TABLE [dbo].[infos_dsn] ADD [dsn_id] int IDENTITY(1,1) NOT NULL;
+END
 IF NOT EXISTS (SELECT * FROM DSN_Version WHERE NumVersion = N'1.0.20')
 INSERT INTO DSN_Version (NumVersion) VALUES (N'1.0.20');
+-- Les deux comptes de connexion (FrmUtilisateurConnect), mot de passe « admin » pour chacun,
+-- enregistré comme la connexion le relit : chiffré par C_Encryption.Func_Xor avec sa clé.
+IF NOT EXISTS (SELECT * FROM DSN_Utilisateur_V1 WHERE utilisateur = N'admin')
+INSERT INTO DSN_Utilisateur_V1 (utilisateur, motdepasse) VALUES (N'admin', N'9+?6%');
+IF NOT EXISTS (SELECT * FROM DSN_Utilisateur_V1 WHERE utilisateur = N'utilisateur')
+INSERT INTO DSN_Utilisateur_V1 (utilisateur, motdepasse) VALUES (N'utilisateur', N'9+?6%');

@@ -55,6 +55,8 @@ namespace BraleZo.DSN.Forms
                 LocalDataService.P_Societe = LocalDataService.F_GetSociete();
                 C_DataService.Check_MAJ_BDD_Paye();
                 C_DsnService.CheckUpToDate(classBd);
+                // Tables DSN vides (base neuve) : codes PCS, codes Insee et DSN_Services (dont « Type Envoi ») depuis Data/*.csv.
+                LocalDataService.F_FillDsnTableInfo();
                 C_DataService.Check_Existance_Champs();
 
 
