@@ -309,6 +309,11 @@ namespace BraleZo.DSN.DAL
                     contrat.ListAffiliationPrevoyance = dsnDataService.F_GetListAffiliationPrevoyance(salarie, debutPaye);
                     F_CalculerRemunerations(debutPaye, finPaye, contrat, salarie);
                 }
+                // Arrêts et reprises, fin de contrat déjà signalés pour le mois : les sous-groupes du contrat les lisent.
+                DateTime debutArrets = recup_infos_paye_en_cours ? debutPaye : debutPeriode;
+                contrat.ListeArretRepriseTravail = dsnDataService.F_GetListeArretRepriseTravailPourDeclarationMensuelle(salarie, contrat.ListeElementPaye, debutArrets);
+                DSN_Fin_Contrat finDeContrat = dsnDataService.F_GetListeFinDeContratPourDeclarationMensuelle(salarie, debutArrets);
+                contrat.ListeFinDeContrat = finDeContrat != null ? new List<DSN_Fin_Contrat> { finDeContrat } : new List<DSN_Fin_Contrat>();
             }
             return salarie.ListContrat;
         }
