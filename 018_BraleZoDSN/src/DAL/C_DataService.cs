@@ -148,7 +148,10 @@ namespace BraleZo.DSN.DAL
                 InitialCatalog = ClassBd.Catalog,
                 UserID = "clients",
                 Password = "<db-password>",
-                IntegratedSecurity = false
+                IntegratedSecurity = false,
+                // Comme les autres chaînes du programme : sous Mono, une jointure en mémoire (Join)
+                // lit ses deux ensembles à la fois sur la même connexion.
+                MultipleActiveResultSets = true
             }.ToString();
             // The EF connection string wraps the SQL one with the model metadata.
             // P_ConnectionString must be rebuilt here after ClassBd changes.
