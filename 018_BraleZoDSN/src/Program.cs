@@ -34,7 +34,10 @@ namespace BraleZo.DSN
             Bdd_instance = Get_Element_Fichier_Configuration("instance");
             Bdd_serveur = Get_Element_Fichier_Configuration("serveur");
 
-            Application.Run(new FormAccueil(new BD.ClassBD("sql", Bdd_name, Bdd_serveur, Bdd_instance)));
+            BD.ClassBD bd = new BD.ClassBD("sql", Bdd_name, Bdd_serveur, Bdd_instance);
+            // La base de la paye, que la DSN lit, est créée ou mise à jour comme au lancement des autres programmes.
+            ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
+            Application.Run(new FormAccueil(bd));
         }
 
         //----------------------------------------------------------------------------
