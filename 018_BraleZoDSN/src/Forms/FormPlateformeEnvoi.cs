@@ -84,10 +84,11 @@ namespace BraleZo.DSN.Forms
 
 	    private void InitService()
 	    {
-	        // The radio button's Text is the endpoint URL itself, so editing that caption changes
-	        // the server contacted; a caption that is not an absolute URI makes the Uri
-	        // constructor throw before the try block.
+	        // The radio button's Text is the endpoint URL itself; the "Authentifier" row of
+	        // DSN_Services, when present, replaces it, as for the program's own authentication. A
+	        // caption that is not an absolute URI makes the Uri constructor throw before the try block.
 	        var serveur = (rbt_serveur_reel.Checked) ? (string) rbt_serveur_reel.Text : (string) rbt_serveur_test.Text;
+	        serveur = C_DsnService.GetUriParametree("Authentifier", serveur);
 	        var uri = new Uri(serveur);
 	        SendLogs("Serveur cible " + serveur);
 	        try

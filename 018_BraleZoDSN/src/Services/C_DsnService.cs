@@ -2426,7 +2426,7 @@ namespace BraleZo.DSN.Services
         /// Une ligne DSN_Services au nom du service remplace l'adresse choisie, comme la ligne
         /// « Retours Declarant » : l'adresse des services est un réglage.
         /// </summary>
-        private static string GetUriParametree(string service, string uri)
+        internal static string GetUriParametree(string service, string uri)
         {
             using (DsnEntities dsnEntity = new DsnEntities())
             {
