@@ -50,6 +50,11 @@ namespace BraleZo.DSN.Forms
             try
             {
                 ClassBd = classBd;
+                // Ouvert depuis la paye (Class_var.LancerDSN), Program.Main n'a pas lu conf_dsn.xml :
+                // les contextes Entity Framework (DsnEntities) prennent la base de la connexion reçue.
+                Program.Bdd_name = classBd.Catalog;
+                Program.Bdd_serveur = classBd.AdresseServeur;
+                Program.Bdd_instance = classBd.Instance;
                 Relancer = false;
                 LocalDataService = new C_DataService(classBd);
                 LocalDataService.P_Societe = LocalDataService.F_GetSociete();
