@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using BraleZo.BD;
@@ -54,6 +55,16 @@ namespace BraleZo.GestionCommerciale
         /// Quantité en stock, tous stocks confondus (chargée quand le constructeur le demande).
         /// </summary>
         public decimal _art_stk_tot;
+
+        /// <summary>
+        /// Chemin de la première image de l'article (image_article), vide sans image.
+        /// </summary>
+        public string url_image = "";
+
+        /// <summary>
+        /// Garantie de l'article en mois (garantie_article), 0 sans garantie.
+        /// </summary>
+        public int garantie;
 
         /// <summary>
         /// Charge l'article art sur la connexion bd ; avec_stock ajoute le stock total.
@@ -150,6 +161,22 @@ namespace BraleZo.GestionCommerciale
             bd.DataAdapter.Fill(dt);
             if (dt.Rows.Count > 0) ref0 = dt.Rows[0]["ra_ref"].ToString().Trim();
             libelle_complet = (ref0.Length > 0 ? ref0 + " " : "") + art_libelle;
+
+            bd.Cmd.CommandText = "select ia_path from image_article where ia_art=@art_id_charge order by ia_id";
+            dt = new DataTable();
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.Fill(dt);
+            if (dt.Rows.Count > 0) url_image = dt.Rows[0]["ia_path"].ToString().Trim();
+
+            bd.Cmd.CommandText = "select ga_garantie from garantie_article where ga_art=@art_id_charge";
+            dt = new DataTable();
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.Fill(dt);
+            if (dt.Rows.Count > 0)
+            {
+                string mois = new string(dt.Rows[0]["ga_garantie"].ToString().Trim().TakeWhile(char.IsDigit).ToArray());
+                if (mois.Length > 0) garantie = Convert.ToInt32(mois);
+            }
 
             if (avec_stock)
             {
