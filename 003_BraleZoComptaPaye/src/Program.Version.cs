@@ -3,7 +3,7 @@ namespace BraleZo.ComptaPaye
     /// <summary>
     /// Le numéro de mise à jour sous le nom Program.VERSION (rapports d'erreur de l'export FEC).
     /// </summary>
-    static partial class Program
+    public static partial class Program
     {
         public const int VERSION = Class_Version._version;
     }
