@@ -114,7 +114,7 @@ namespace BraleZo.Variables
             return dt;
         }
 
-        private static void Ajouter(DataTable dt, string[] valeurs, ref bool entete)
+        internal static void Ajouter(DataTable dt, string[] valeurs, ref bool entete)
         {
             if (entete)
             {
