@@ -9257,28 +9257,41 @@ create table situation_sav (
  ss_libelle nvarchar(255),
  ss_couleur int,
  primary key (ss_id)
+)
+GO
 if object_id('dbo.technicien_sav') is null
 create table technicien_sav (
  ts_id smallint not null,
  ts_nom nvarchar(255),
  primary key (ts_id)
+)
+GO
 if col_length('article_pret','ap_libelle') is null
 alter table article_pret add ap_libelle nvarchar(255)
+GO
 if col_length('article_pret','ap_description') is null
 alter table article_pret add ap_description nvarchar(255)
+GO
 if col_length('article_pret_sav','aps_date_debut') is null
 alter table article_pret_sav add aps_date_debut datetime
+GO
 -- gc2: suivi des containers (types de TC, dates de franchise, de dépotage et de restitution)
 if object_id('dbo.type_tc') is null
 create table type_tc (
  ttc_id int not null,
  ttc_libelle nvarchar(255),
  primary key (ttc_id)
+)
+GO
 if col_length('suivi_tc','stc_date_fin_franchise') is null
 alter table suivi_tc add stc_date_fin_franchise datetime
+GO
 if col_length('suivi_tc','stc_date_extension_franchise') is null
 alter table suivi_tc add stc_date_extension_franchise datetime
+GO
 if col_length('suivi_tc','stc_date_depotage') is null
 alter table suivi_tc add stc_date_depotage datetime
+GO
 if col_length('suivi_tc','stc_date_restitution') is null
 alter table suivi_tc add stc_date_restitution datetime
+GO

@@ -13,6 +13,7 @@ namespace BraleZo.GestionCommerciale.caisse
     using System.Drawing;
     using System.Windows.Forms;
     using WindowsFormsApplicationWebServiceJson;
+    using Class_societe = BraleZo.ComptaPaye.Class_societe;
     using Appearance = Infragistics.Win.Appearance;
 
     /// <summary>
