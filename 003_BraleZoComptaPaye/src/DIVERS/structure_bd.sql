@@ -9295,3 +9295,10 @@ GO
 if col_length('suivi_tc','stc_date_restitution') is null
 alter table suivi_tc add stc_date_restitution datetime
 GO
+-- gc2: fichier des clients en facturation périodique (n° du client et sa personne)
+if col_length('client_fac_periodique','cfp_id') is null
+alter table client_fac_periodique add cfp_id int
+GO
+if col_length('client_fac_periodique','cfp_pers') is null
+alter table client_fac_periodique add cfp_pers int
+GO
