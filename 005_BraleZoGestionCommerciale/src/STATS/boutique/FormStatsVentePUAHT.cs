@@ -263,7 +263,7 @@ GROUP BY cae_code,article.art_id, vente.v_famille,art_puaht,art_type, CASE WHEN 
         {
             try
             {
-                FormLayout.Form_affichage_colonnes d = new FormLayout.Form_affichage_colonnes(ultraGrid);
+                STATS.Form_affichage_colonnes d = new STATS.Form_affichage_colonnes(ultraGrid);
                 d.ShowDialog();
             }
             catch (Exception ex)
