@@ -38,14 +38,21 @@ namespace BraleZo.GestionCommerciale.STATS
             BraleZo.Utilisateur.Class_var.Appliquer_couleur(this);
         }
 
+        /// <summary>paramètres de la requête, par paires nom, valeur</summary>
+        protected virtual object[] Parametres()
+        {
+            return parametres;
+        }
+
         protected void Charger()
         {
             try
             {
                 ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                 bd.Cmd.CommandText = requete;
-                for (int i = 0; i + 1 < parametres.Length; i += 2)
-                    bd.AjouterParam((string)parametres[i], parametres[i + 1] ?? DBNull.Value);
+                object[] p = Parametres();
+                for (int i = 0; i + 1 < p.Length; i += 2)
+                    bd.AjouterParam((string)p[i], p[i + 1] ?? DBNull.Value);
                 bd.DataAdapter.SelectCommand = bd.Cmd;
                 dt = new DataTable();
                 bd.DataAdapter.Fill(dt);

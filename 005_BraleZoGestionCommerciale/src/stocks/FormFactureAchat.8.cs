@@ -709,41 +709,5 @@ namespace BraleZo.GestionCommerciale.stocks
             }
         }
 
-        #region variables
-
-        private ClassArticle art;
-        private bool init;
-        private bool _taxe_exo;
-        private decimal _taux_remise;
-        private ComboBox fourn_comboBox;
-        private UltraDateTimeEditor date_ultraDateTimeEditor1;
-        private UltraTextEditor ref_ultraTextEditor;
-        private decimal taxe_u;
-        private BraleZo.GestionCommerciale.datasets.gestion_comm gestion_comm1;
-        private UltraGrid vente_ultraGrid;
-        private OpenFileDialog openFileDialog1;
-        private UltraMaskedEdit pourc_remise_ultraMaskedEdit1;
-        private ComboBox remise_comboBox1;
-        private UltraCheckEditor calc_stock_ultraCheckEditor1;
-
-        #endregion variables
-
-        #region importation datacollector
-
-        private SaveFileDialog saveFileDialog1;
-        private string file_excel;
-        private bool _calc_stock;
-
-        #endregion importation datacollector
-
-        private bool conf_suppr;
-        private int docAttente;
-
-        public string rep_cipher;
-
-        private string fichier;
-        private string comport;
-        private string baudrate;
-        private string nom_fichier_retour;
     }
 }

@@ -91,3 +91,11 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
         public static int _vers { get { return Class_var._version; } }
     }
 }
+
+namespace BraleZo.GestionCommerciale.DiversStock
+{
+    public static class Classe_version
+    {
+        public static int _numversion { get { return Class_var._version; } }
+    }
+}
