@@ -9298,6 +9298,12 @@ GO
 -- autogest: la société de démonstration a un capital (0), que la fiche société d'Autogest (Class_soc.Charger) lit en nombre
 if exists (select * from societe where soc_id=1 and soc_nom_courant='SOCIETE DEMO' and soc_capital is null)
 update societe set soc_capital=0 where soc_id=1 and soc_nom_courant='SOCIETE DEMO' and soc_capital is null
+-- gc2: fichier des clients en facturation périodique (n° du client et sa personne)
+if col_length('client_fac_periodique','cfp_id') is null
+alter table client_fac_periodique add cfp_id int
+GO
+if col_length('client_fac_periodique','cfp_pers') is null
+alter table client_fac_periodique add cfp_pers int
 GO
 -- param: la ligne de paramétrage de démonstration porte les nombres que la fenêtre des paramètres de la gestion commerciale (Form_parametrage) lit et réenregistre (0 : option sans effet), et la longueur maximale des références d'articles (19, la valeur que FormParamsDivers prend quand elle manque)
 if exists (select * from parametrage where param_id=1 and param_date_application='20200101' and param_qte_neg_caisse is null)

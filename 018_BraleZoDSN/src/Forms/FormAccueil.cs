@@ -50,11 +50,18 @@ namespace BraleZo.DSN.Forms
             try
             {
                 ClassBd = classBd;
+                // Ouvert depuis la paye (Class_var.LancerDSN), Program.Main n'a pas lu conf_dsn.xml :
+                // les contextes Entity Framework (DsnEntities) prennent la base de la connexion reçue.
+                Program.Bdd_name = classBd.Catalog;
+                Program.Bdd_serveur = classBd.AdresseServeur;
+                Program.Bdd_instance = classBd.Instance;
                 Relancer = false;
                 LocalDataService = new C_DataService(classBd);
                 LocalDataService.P_Societe = LocalDataService.F_GetSociete();
                 C_DataService.Check_MAJ_BDD_Paye();
                 C_DsnService.CheckUpToDate(classBd);
+                // Tables DSN vides (base neuve) : codes PCS, codes Insee et DSN_Services (dont « Type Envoi ») depuis Data/*.csv.
+                LocalDataService.F_FillDsnTableInfo();
                 C_DataService.Check_Existance_Champs();
 
 
