@@ -9315,3 +9315,7 @@ GO
 if not exists (select * from param_divers where pd_id=50)
 insert into param_divers (pd_id,pd_libelle,pd_valeur,pd_util) values (50,'art_long_max_ref','19',1)
 GO
+-- param: la caisse de démonstration est journalière (J) : la fenêtre des paramètres ne connaît que M, J et P (pas de caisse), et y lisait O comme « Pas de caisse »
+if exists (select * from parametrage where param_id=1 and param_date_application='20200101' and param_caisse='O')
+update parametrage set param_caisse='J' where param_id=1 and param_date_application='20200101' and param_caisse='O'
+GO
