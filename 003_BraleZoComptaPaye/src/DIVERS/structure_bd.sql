@@ -9298,6 +9298,7 @@ GO
 -- autogest: la société de démonstration a un capital (0), que la fiche société d'Autogest (Class_soc.Charger) lit en nombre
 if exists (select * from societe where soc_id=1 and soc_nom_courant='SOCIETE DEMO' and soc_capital is null)
 update societe set soc_capital=0 where soc_id=1 and soc_nom_courant='SOCIETE DEMO' and soc_capital is null
+GO
 -- gc2: fichier des clients en facturation périodique (n° du client et sa personne)
 if col_length('client_fac_periodique','cfp_id') is null
 alter table client_fac_periodique add cfp_id int
