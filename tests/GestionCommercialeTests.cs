@@ -77,5 +77,21 @@ namespace BraleZo.Tests
             ClassArticle a = new ClassArticle(901, true, b.Bd());
             Assert.Equal(40m, a._art_stk_tot);
         }
+            [Fact]
+        public void Transfert_de_stock_sort_de_l_origine_et_entre_dans_la_destination()
+        {
+            b.Executer("delete from stock_article");
+            b.Executer("delete from transfert_article");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte) values (1,903,10)");
+            // Comme Form_transfert_articles : une case par ligne de grille, vide pour la ligne de saisie.
+            ClassTransfert t = new ClassTransfert(new DateTime(2026, 3, 2), 1, 2) { tab_lignes = new LigneTransfert[2] };
+            t.tab_lignes[0] = new LigneTransfert(903, 0, 4, 2.5m);
+
+            Assert.True(t.Enregistrer());
+
+            Assert.Equal(6m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=1 and sa_art=903")));
+            Assert.Equal(4m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=2 and sa_art=903")));
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from transfert_article where ta_art=903 and ta_origine=1 and ta_destination=2 and ta_qte=4")));
+        }
     }
 }
