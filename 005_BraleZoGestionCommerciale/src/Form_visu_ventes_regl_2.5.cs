@@ -10,17 +10,12 @@ using System.Xml.Serialization;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
 
-using BraleZo.GestionCommerciale.logistique.famille;
-using BraleZo.GestionCommerciale.logistique.frac;
-using BraleZo.GestionCommerciale.logistique.gestion_prix;
-using BraleZo.GestionCommerciale.proforma.ficheproforma;
 using BraleZo.GestionCommerciale.societe_parametres;
 using BraleZo.Norme;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
 using BraleZo.Variables;
 using BraleZo.Utilisateur;
-using BraleZo.Immobilisations;
 using WindowsFormsApplicationWebServiceJson;
 using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms.VisualStyles;
@@ -34,9 +29,6 @@ using Infragistics.Win.UltraWinTabControl;
 using BraleZo.Norme.FONCTIONS;
 using Syncfusion.XlsIO;
 using BraleZo.FormulairePDF;
-using BraleZo.GestionCommerciale.exportcompta;
-using E_Facture;
-using generation_facture;
 using Microsoft.VisualBasic.Devices;
 #pragma warning disable 472
 #pragma warning disable 108

@@ -503,14 +503,5 @@ namespace BraleZo.GestionCommerciale
         {
             Charger();
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

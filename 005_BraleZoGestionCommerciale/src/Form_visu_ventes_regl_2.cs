@@ -43,7 +43,6 @@ namespace BraleZo.GestionCommerciale
         private bool initrow = true;
 
         private Infragistics.Win.UltraWinGrid.UltraGrid grid;
-        private System.ComponentModel.IContainer components;
         private ToolStrip toolStrip1;
         private Panel total_panel;
         private Infragistics.Win.UltraWinGrid.UltraGrid ultraGrid1;

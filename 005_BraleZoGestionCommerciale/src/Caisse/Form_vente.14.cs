@@ -19,35 +19,6 @@ using BraleZo.GestionCommerciale.clients;using BraleZo.GestionCommerciale.client
 
 namespace BraleZo.GestionCommerciale.caisse {
     public partial class Form_vente : Form {
-        private bool estRemise;
-
-        public int caisse;
-
-
-        private Class_client_credit cli;
-        private bool ajout_ligne_auto;
-        private Form_rech_art_vente_lib rechl;
-        private int _km;
-        private Form_recherche_ref_modele_vetement rech_vet;
-
-        private Class_client_carbu_bleu cli_carb_bleu;
-        private bool remiseExpres;
-
-        private UltraGrid vente_ultraGrid;
-
-        private bool ne_pas_demander_date_peremption;
-
-        public bool appel_client;
-
-        private String st_carb_bleu;
-
-        private String mess_tab;
-
-
-        private DateTime _fin_caisse;
-        private DataSet_clients DataSet_clients;
-        private DataSet_clientsTableAdapters.prix_art_type_clientTableAdapter
-            prix_art_type_clientTableAdapter;
 
         private void ChercherArtLib() {
             try {

@@ -11,8 +11,6 @@ namespace BraleZo.GestionCommerciale.caisse
 {
 	public partial class Form_vente : Form
 	{
-		public int caisse;
-
 		private static ventes.FormListeMenusVentesF12 lF12 = new ventes.FormListeMenusVentesF12();
 
 		/// <summary>
