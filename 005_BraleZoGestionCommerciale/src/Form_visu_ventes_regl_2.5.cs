@@ -33,6 +33,7 @@ using Microsoft.VisualBasic.Devices;
 #pragma warning disable 472
 #pragma warning disable 108
 
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 namespace BraleZo.GestionCommerciale
 {
 	public partial class Form_visu_ventes_regl_2 : System.Windows.Forms.Form

@@ -18,6 +18,7 @@ using BraleZo.BD;
 using BraleZo.Norme;
 using Outils=BraleZo.VerifUnSeulProc.Outils;
 
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 namespace BraleZo.GestionCommerciale
 {
     public partial class Form_visu_ventes_regl_2 : Form

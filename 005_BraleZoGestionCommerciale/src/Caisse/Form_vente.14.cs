@@ -17,6 +17,7 @@ using DataSet_clientsTableAdapters = BraleZo.GestionCommerciale.datasets.DataSet
 using BraleZo.LegalySpace;using BraleZo.RecupErreur;using BraleZo.Variables;using BraleZo.Utilisateur;using BraleZo.Outils;
 using BraleZo.GestionCommerciale.clients;using BraleZo.GestionCommerciale.clients.carbu_bleu;
 
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 namespace BraleZo.GestionCommerciale.caisse {
     public partial class Form_vente : Form {
 
