@@ -5678,7 +5678,7 @@ GO
 if object_id('dbo.suivi_norme') is null
 create table suivi_norme (
  sn_date datetime,
- sn_version_majeure nvarchar(255),
+ sn_version_majeure int,
  sn_id int
 )
 GO
