@@ -18,6 +18,7 @@ using BraleZo.BD;
 using BraleZo.Norme;
 using Outils=BraleZo.VerifUnSeulProc.Outils;
 
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 namespace BraleZo.GestionCommerciale
 {
     public partial class Form_visu_ventes_regl_2 : Form
@@ -502,15 +503,6 @@ namespace BraleZo.GestionCommerciale
         private void Ok_date_ultraButton1_Click(object sender, EventArgs e)
         {
             Charger();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }
