@@ -54,7 +54,7 @@ namespace BraleZo.GestionCommerciale
                 bd.AjouterParam("@v_date", DateTime.Now);
                 bd.AjouterParam("@v_util", Class_user._id);
                 bd.AjouterParam("@raison", raison_textBox.Text.Trim().Length > 0 ? "ajout " + raison_textBox.Text.Trim() : "ajout");
-                bd.Cmd.CommandText = "update client_fidele set cf_points=cf_points+@points, cf_cumul_points=isnull(cf_cumul_points,0)+@points where cf_pers=@pers_id ";
+                bd.Cmd.CommandText = "update client_fidele set cf_points=isnull(cast(cf_points as int),0)+@points, cf_cumul_points=isnull(cf_cumul_points,0)+@points where cf_pers=@pers_id ";
                 bd.Cmd.ExecuteNonQuery();
                 bd.Cmd.CommandText = "insert into points_fidelite (pf_client,pf_date,pf_points,pf_agent,pf_caisse,pf_sous_caisse,pf_raison) "
                     + " values (@pers_id,@v_date,@points,@v_util,null,null,@raison) ";
