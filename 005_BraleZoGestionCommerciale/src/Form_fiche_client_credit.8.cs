@@ -12,6 +12,7 @@ using BraleZo.RecupErreur;
 using BraleZo.FormulairePDF;
 using BraleZo.Outils;
 using BraleZo.GestionFacture;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale
 {
