@@ -10,6 +10,7 @@ using System.Data;
 using System.Drawing.Printing;
 using Infragistics.Win.Printing;
 using System.Linq;
+using Version = BraleZo.GestionCommerciale.Class_version;
 
 namespace BraleZo.GestionCommerciale.depot
 {
