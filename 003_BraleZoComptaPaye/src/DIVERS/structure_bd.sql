@@ -3691,7 +3691,7 @@ if object_id('dbo.client_fidele') is null
 create table client_fidele (
  cf_pers int,
  cf_cumul_points decimal(18,4),
- cf_points nvarchar(255),
+ cf_points int,
  cf_code nvarchar(255),
  cf_actif nvarchar(255),
  cf_date_impr datetime,
