@@ -15,6 +15,7 @@ using System.Collections;
 using System.Drawing.Drawing2D;
 using BraleZo;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using BraleZo.Utilisateur;
 using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
