@@ -85,6 +85,32 @@ namespace BraleZo.GestionCommerciale
         public static DataTable dt_stkc_calc;
 
         /// <summary>
+        /// Quantité de l'article dans un stock (stock_article).
+        /// </summary>
+        public static decimal DetailStockArticle(int art, int stock, ClassBD bd = null)
+        {
+            try
+            {
+                if (bd == null)
+                {
+                    bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+                }
+                bd.Cmd.CommandText = "select sum(sa_qte) from stock_article where sa_art=@art_detail_stock and sa_stock=@stock_detail_stock";
+                bd.AjouterParam("@art_detail_stock", art);
+                bd.AjouterParam("@stock_detail_stock", stock);
+                bd.DataAdapter.SelectCommand = bd.Cmd;
+                DataTable dt = new DataTable();
+                bd.DataAdapter.Fill(dt);
+                return dt.Rows.Count > 0 ? Dec(dt.Rows[0][0]) : 0;
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
+                return 0;
+            }
+        }
+
+        /// <summary>
         /// Quantité de l'article en commande chez les fournisseurs : lignes des commandes
         /// (commande_produit) pas encore reçues.
         /// </summary>
