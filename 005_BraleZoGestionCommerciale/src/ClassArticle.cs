@@ -42,6 +42,11 @@ namespace BraleZo.GestionCommerciale
         public decimal art_ecotaxe;
 
         /// <summary>
+        /// Fournisseur de l'article (art_fournisseur), 0 sans fournisseur.
+        /// </summary>
+        public int fournisseur;
+
+        /// <summary>
         /// Première référence de l'article (ref_article de plus petit ra_id).
         /// </summary>
         public string ref0 = "";
@@ -76,6 +81,11 @@ namespace BraleZo.GestionCommerciale
 
         public ClassArticle(int art)
             : this(art, false)
+        {
+        }
+
+        public ClassArticle(int art, ClassBD bd)
+            : this(art, false, bd)
         {
         }
 
@@ -180,6 +190,7 @@ namespace BraleZo.GestionCommerciale
             art_majoration = Dec(r["art_majoration"]);
             art_promo = Dec(r["art_promo"]);
             art_ecotaxe = Dec(r["art_ecotaxe"]);
+            fournisseur = Ent(r["art_fournisseur"]);
 
             bd.Cmd.CommandText = "select ra_ref from ref_article where ra_art=@art_id_charge order by ra_id";
             dt = new DataTable();
