@@ -59,5 +59,39 @@ namespace BraleZo.Tests
             Class_params.ChargerUtils();
             Assert.Equal("admin", Class_params.dt_utils.Rows[0]["util_login"].ToString().Trim());
         }
+            [Fact]
+        public void Prix_moyen_pondere_valeur_sur_quantite_de_tous_les_stocks()
+        {
+            b.Executer("delete from stock_article");
+            b.Executer("delete from article where art_id in (901,902)");
+            b.Executer("insert into article (art_id,art_libelle,art_pruht) values (901,'VIS',1),(902,'ECROU',7)");
+            // 10 à 100 dans un stock, 30 à 500 dans l'autre : 600 / 40 = 15.
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte,sa_valeur_stk) values (1,901,10,100),(2,901,30,500)");
+            // Stock à zéro : le prix reste.
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte,sa_valeur_stk) values (1,902,0,0)");
+
+            Assert.True(ClassArticle.RecalculPump(false, DateTime.Today));
+
+            Assert.Equal(15m, Convert.ToDecimal(b.Valeur("select art_pruht from article where art_id=901")));
+            Assert.Equal(7m, Convert.ToDecimal(b.Valeur("select art_pruht from article where art_id=902")));
+            ClassArticle a = new ClassArticle(901, true, b.Bd());
+            Assert.Equal(40m, a._art_stk_tot);
+        }
+            [Fact]
+        public void Transfert_de_stock_sort_de_l_origine_et_entre_dans_la_destination()
+        {
+            b.Executer("delete from stock_article");
+            b.Executer("delete from transfert_article");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte) values (1,903,10)");
+            // Comme Form_transfert_articles : une case par ligne de grille, vide pour la ligne de saisie.
+            ClassTransfert t = new ClassTransfert(new DateTime(2026, 3, 2), 1, 2) { tab_lignes = new LigneTransfert[2] };
+            t.tab_lignes[0] = new LigneTransfert(903, 0, 4, 2.5m);
+
+            Assert.True(t.Enregistrer());
+
+            Assert.Equal(6m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=1 and sa_art=903")));
+            Assert.Equal(4m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=2 and sa_art=903")));
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from transfert_article where ta_art=903 and ta_origine=1 and ta_destination=2 and ta_qte=4")));
+        }
     }
 }

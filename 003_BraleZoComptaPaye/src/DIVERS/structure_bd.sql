@@ -9214,3 +9214,95 @@ insert into journal_comptable (jc_code,jc_intitule) values ('PA','PAYE')
 insert into journal_comptable (jc_code,jc_intitule) values ('OD','OPERATIONS DIVERSES')
 end
 GO
+-- compta: taux de cotisation et périodicités que lit et enregistre Form_cotisations
+if col_length('dbo.taux_cotisation','tc_syndicat') is null alter table taux_cotisation add tc_syndicat decimal(18,4)
+GO
+if col_length('dbo.taux_cotisation','tc_complt_af') is null alter table taux_cotisation add tc_complt_af decimal(18,4)
+GO
+if col_length('dbo.taux_cotisation','tc_compl_maladie_pp') is null alter table taux_cotisation add tc_compl_maladie_pp decimal(18,4)
+GO
+if col_length('dbo.taux_cotisation','tc_penibilite_universelle') is null alter table taux_cotisation add tc_penibilite_universelle decimal(18,4)
+GO
+if col_length('dbo.taux_cotisation','tc_penibilite_expo_1_facteur') is null alter table taux_cotisation add tc_penibilite_expo_1_facteur decimal(18,4)
+GO
+if col_length('dbo.taux_cotisation','tc_penibilite_expo_plus_facteur') is null alter table taux_cotisation add tc_penibilite_expo_plus_facteur decimal(18,4)
+GO
+if col_length('dbo.periodicite_decl','pd_date_cgss') is null alter table periodicite_decl add pd_date_cgss smallint
+GO
+if col_length('dbo.periodicite_decl','pd_rappel_cgss') is null alter table periodicite_decl add pd_rappel_cgss smallint
+GO
+if col_length('dbo.periodicite_decl','pd_date_crr') is null alter table periodicite_decl add pd_date_crr smallint
+GO
+if col_length('dbo.periodicite_decl','pd_rappel_crr') is null alter table periodicite_decl add pd_rappel_crr smallint
+GO
+if col_length('dbo.periodicite_decl','pd_date_assedic') is null alter table periodicite_decl add pd_date_assedic smallint
+GO
+if col_length('dbo.periodicite_decl','pd_rappel_assedic') is null alter table periodicite_decl add pd_rappel_assedic smallint
+GO
+if col_length('dbo.periodicite_decl','pd_date_taxe') is null alter table periodicite_decl add pd_date_taxe smallint
+GO
+if col_length('dbo.periodicite_decl','pd_rappel_taxe') is null alter table periodicite_decl add pd_rappel_taxe smallint
+GO
+-- compta: familles douanières des factures d'import (Form_famille_douane, Form_facture_import)
+if object_id('dbo.famille_douane') is null
+create table famille_douane (
+ fd_id int not null,
+ fd_libelle nvarchar(255)
+)
+GO
+-- gc2: après-vente (situations et techniciens des fiches SAV, libellé des articles de prêt)
+if object_id('dbo.situation_sav') is null
+create table situation_sav (
+ ss_id smallint not null,
+ ss_libelle nvarchar(255),
+ ss_couleur int,
+ primary key (ss_id)
+)
+GO
+if object_id('dbo.technicien_sav') is null
+create table technicien_sav (
+ ts_id smallint not null,
+ ts_nom nvarchar(255),
+ primary key (ts_id)
+)
+GO
+if col_length('article_pret','ap_libelle') is null
+alter table article_pret add ap_libelle nvarchar(255)
+GO
+if col_length('article_pret','ap_description') is null
+alter table article_pret add ap_description nvarchar(255)
+GO
+if col_length('article_pret_sav','aps_date_debut') is null
+alter table article_pret_sav add aps_date_debut datetime
+GO
+-- gc2: suivi des containers (types de TC, dates de franchise, de dépotage et de restitution)
+if object_id('dbo.type_tc') is null
+create table type_tc (
+ ttc_id int not null,
+ ttc_libelle nvarchar(255),
+ primary key (ttc_id)
+)
+GO
+if col_length('suivi_tc','stc_date_fin_franchise') is null
+alter table suivi_tc add stc_date_fin_franchise datetime
+GO
+if col_length('suivi_tc','stc_date_extension_franchise') is null
+alter table suivi_tc add stc_date_extension_franchise datetime
+GO
+if col_length('suivi_tc','stc_date_depotage') is null
+alter table suivi_tc add stc_date_depotage datetime
+GO
+if col_length('suivi_tc','stc_date_restitution') is null
+alter table suivi_tc add stc_date_restitution datetime
+GO
+-- autogest: la société de démonstration a un capital (0), que la fiche société d'Autogest (Class_soc.Charger) lit en nombre
+if exists (select * from societe where soc_id=1 and soc_nom_courant='SOCIETE DEMO' and soc_capital is null)
+update societe set soc_capital=0 where soc_id=1 and soc_nom_courant='SOCIETE DEMO' and soc_capital is null
+GO
+-- gc2: fichier des clients en facturation périodique (n° du client et sa personne)
+if col_length('client_fac_periodique','cfp_id') is null
+alter table client_fac_periodique add cfp_id int
+GO
+if col_length('client_fac_periodique','cfp_pers') is null
+alter table client_fac_periodique add cfp_pers int
+GO
