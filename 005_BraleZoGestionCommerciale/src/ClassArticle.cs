@@ -42,6 +42,11 @@ namespace BraleZo.GestionCommerciale
         public decimal art_ecotaxe;
 
         /// <summary>
+        /// Fournisseur de l'article (art_fournisseur), 0 sans fournisseur.
+        /// </summary>
+        public int fournisseur;
+
+        /// <summary>
         /// Première référence de l'article (ref_article de plus petit ra_id).
         /// </summary>
         public string ref0 = "";
@@ -79,10 +84,41 @@ namespace BraleZo.GestionCommerciale
         {
         }
 
+        public ClassArticle(int art, ClassBD bd)
+            : this(art, false, bd)
+        {
+        }
+
         /// <summary>
         /// Table stock, chargée une fois par la recherche multi-stock et gardée pour les suivantes.
         /// </summary>
         public static DataTable dt_stkc_calc;
+
+        /// <summary>
+        /// Quantité de l'article dans un stock (stock_article).
+        /// </summary>
+        public static decimal DetailStockArticle(int art, int stock, ClassBD bd = null)
+        {
+            try
+            {
+                if (bd == null)
+                {
+                    bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+                }
+                bd.Cmd.CommandText = "select sum(sa_qte) from stock_article where sa_art=@art_detail_stock and sa_stock=@stock_detail_stock";
+                bd.AjouterParam("@art_detail_stock", art);
+                bd.AjouterParam("@stock_detail_stock", stock);
+                bd.DataAdapter.SelectCommand = bd.Cmd;
+                DataTable dt = new DataTable();
+                bd.DataAdapter.Fill(dt);
+                return dt.Rows.Count > 0 ? Dec(dt.Rows[0][0]) : 0;
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
+                return 0;
+            }
+        }
 
         /// <summary>
         /// Quantité de l'article en commande chez les fournisseurs : lignes des commandes
@@ -154,6 +190,7 @@ namespace BraleZo.GestionCommerciale
             art_majoration = Dec(r["art_majoration"]);
             art_promo = Dec(r["art_promo"]);
             art_ecotaxe = Dec(r["art_ecotaxe"]);
+            fournisseur = Ent(r["art_fournisseur"]);
 
             bd.Cmd.CommandText = "select ra_ref from ref_article where ra_art=@art_id_charge order by ra_id";
             dt = new DataTable();
