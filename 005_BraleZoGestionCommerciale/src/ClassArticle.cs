@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using BraleZo.BD;
@@ -56,11 +57,58 @@ namespace BraleZo.GestionCommerciale
         public decimal _art_stk_tot;
 
         /// <summary>
+        /// Chemin de la première image de l'article (image_article), vide sans image.
+        /// </summary>
+        public string url_image = "";
+
+        /// <summary>
+        /// Garantie de l'article en mois (garantie_article), 0 sans garantie.
+        /// </summary>
+        public int garantie;
+
+        /// <summary>
         /// Charge l'article art sur la connexion bd ; avec_stock ajoute le stock total.
         /// </summary>
         public ClassArticle(int art, bool avec_stock, ClassBD bd)
         {
-            Charger(art, avec_stock, bd);
+            Charger(art, avec_stock, bd ?? new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance()));
+        }
+
+        public ClassArticle(int art)
+            : this(art, false)
+        {
+        }
+
+        /// <summary>
+        /// Table stock, chargée une fois par la recherche multi-stock et gardée pour les suivantes.
+        /// </summary>
+        public static DataTable dt_stkc_calc;
+
+        /// <summary>
+        /// Quantité de l'article en commande chez les fournisseurs : lignes des commandes
+        /// (commande_produit) pas encore reçues.
+        /// </summary>
+        public static decimal DetailCommandeFourn(int art, ClassBD bd = null)
+        {
+            try
+            {
+                if (bd == null)
+                {
+                    bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+                }
+                bd.Cmd.CommandText = "select sum(ec_qte) from elem_commande where ec_art=@art_commande_fourn " +
+                    " and ec_commande in (select cp_id from commande_produit where cp_date_recu is null)";
+                bd.AjouterParam("@art_commande_fourn", art);
+                bd.DataAdapter.SelectCommand = bd.Cmd;
+                DataTable dt = new DataTable();
+                bd.DataAdapter.Fill(dt);
+                return dt.Rows.Count > 0 ? Dec(dt.Rows[0][0]) : 0;
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
+                return 0;
+            }
         }
 
         public ClassArticle(int art, bool avec_stock)
@@ -113,6 +161,22 @@ namespace BraleZo.GestionCommerciale
             bd.DataAdapter.Fill(dt);
             if (dt.Rows.Count > 0) ref0 = dt.Rows[0]["ra_ref"].ToString().Trim();
             libelle_complet = (ref0.Length > 0 ? ref0 + " " : "") + art_libelle;
+
+            bd.Cmd.CommandText = "select ia_path from image_article where ia_art=@art_id_charge order by ia_id";
+            dt = new DataTable();
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.Fill(dt);
+            if (dt.Rows.Count > 0) url_image = dt.Rows[0]["ia_path"].ToString().Trim();
+
+            bd.Cmd.CommandText = "select ga_garantie from garantie_article where ga_art=@art_id_charge";
+            dt = new DataTable();
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.Fill(dt);
+            if (dt.Rows.Count > 0)
+            {
+                string mois = new string(dt.Rows[0]["ga_garantie"].ToString().Trim().TakeWhile(char.IsDigit).ToArray());
+                if (mois.Length > 0) garantie = Convert.ToInt32(mois);
+            }
 
             if (avec_stock)
             {

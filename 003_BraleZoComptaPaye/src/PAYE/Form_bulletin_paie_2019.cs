@@ -60,11 +60,6 @@ namespace BraleZo.ComptaPaye.PAYE
 		private decimal conges_payes_pris;
 		private decimal dif_pris;
 		private decimal mt_cot_pat_prev;
-		/// <summary>
-		/// Decimal fields without an initializer start at zero, the same as those explicitly set to
-		/// 0 below, so totals built by adding into them begin from zero on each new form.
-		/// </summary>
-		private decimal salaire_brut;
 		private decimal mt_h_sup_exo;
 		private decimal nb_h_sup_exo;
 		private decimal red_h_sup_po;
@@ -128,7 +123,6 @@ namespace BraleZo.ComptaPaye.PAYE
 		private decimal mt_chom_part_rds;
 		private decimal nbh_chomage_partiel;
 		private decimal ecretement_csg;
-		private bool forfait_jour;
 		/// <summary>
 		/// Holds a reference to a single row between calls; it stays null until assigned, so any
 		/// use before that throws.
@@ -275,22 +269,6 @@ namespace BraleZo.ComptaPaye.PAYE
 		private Label label34;
 
 		#region Constructeur
-		/// <summary>
-		/// InitializeComponent runs first so that every control on the form exists before the
-		/// dataset tables are opened; reversing the two calls would leave anything touched by
-		/// Ouverture_DataSet without its controls.
-		/// </summary>
-		public Form_bulletin_paie_2019()
-		{
-			//
-			// Requis pour la prise en charge du Gestionnaire de composants Windows Forms
-			//
-			InitializeComponent();
-
-			//  Ouverture des tables du DataSet d'origine
-			//
-			Ouverture_DataSet();
-		}
 		#endregion
 
 		#region Méthode Dispose

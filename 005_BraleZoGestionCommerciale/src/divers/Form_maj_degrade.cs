@@ -16,22 +16,16 @@ namespace BraleZo.GestionCommerciale.divers
 {
     public partial class Form_maj_degrade : Form
     {
-        private IContainer components = (IContainer)null;
-        private Timer timer1;
         private string ficUtil = "ficutil";
         /// <summary>
         /// Set by Charger when synchro.txt exists; while true, Charger loads nothing.
         /// </summary>
         private bool synchro;
         private int sec;
-        private int dern_caisse;
         public long seqVdeb;
         public long seqVfin;
         public bool recupVenteDeg;
         public bool bloquant = true;
-        private Button button1;
-        private Button button2;
-        private ProgressBar progressBar1;
         /// <summary>
         /// Holds the tables filled by the typed adapters declared below.
         /// </summary>
@@ -83,8 +77,6 @@ namespace BraleZo.GestionCommerciale.divers
         private DataTable dt_elem_lot = new DataTable();
         private DataTable dt_promotion = new DataTable();
         private DataTable dt_elem_promo = new DataTable();
-        private DataTable dt_caisse = new DataTable();
-        private DataTable dt_sous_caisse = new DataTable();
         private DataTable dt_mode_reglement = new DataTable();
         private DataTable dt_fourn = new DataTable();
         private DataTable dt_prop_vetement = new DataTable();
@@ -116,11 +108,8 @@ namespace BraleZo.GestionCommerciale.divers
         private DataTable dt_majo_divers = new DataTable();
         private DataTable dt_fam_majo = new DataTable();
         private DataTable dtCodesblocageArticles = new DataTable();
-        private Label label1;
         private string st_err = "";
         public System.Collections.Generic.List<long> listeSeq_manquante = new System.Collections.Generic.List<long>();
-        private bool messpassoucaisse = true;
-        private Hashtable tab_map_caisse_sous_caisse = new Hashtable();
 
         public Form_maj_degrade()
         {
