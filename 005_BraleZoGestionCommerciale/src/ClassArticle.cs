@@ -80,6 +80,14 @@ namespace BraleZo.GestionCommerciale
         }
 
         /// <summary>
+        /// Charge l'article art sur la connexion bd (une nouvelle connexion si bd est null), sans le stock.
+        /// </summary>
+        public ClassArticle(int art, ClassBD bd)
+            : this(art, false, bd)
+        {
+        }
+
+        /// <summary>
         /// Table stock, chargée une fois par la recherche multi-stock et gardée pour les suivantes.
         /// </summary>
         public static DataTable dt_stkc_calc;
