@@ -84,11 +84,6 @@ namespace BraleZo.GestionCommerciale
         {
         }
 
-        public ClassArticle(int art, ClassBD bd)
-            : this(art, false, bd)
-        {
-        }
-
         /// <summary>
         /// Charge l'article art sur la connexion bd (une nouvelle connexion si bd est null), sans le stock.
         /// </summary>
