@@ -55,7 +55,9 @@ namespace Infragistics.Win.UltraWinDataSource
         public UltraDataColumn Add(string key, Type type) { var c = new UltraDataColumn(key) { DataType = type }; Ajouter(c); return c; }
         public void AddRange(object[] liste) { foreach (var o in liste) { var c = o as UltraDataColumn; if (c != null) Ajouter(c); } }
         private void Ajouter(UltraDataColumn c) { c.Band = bande; colonnes.Add(c); bande.Changer(); }
+        public bool Contains(string key) { return Trouver(key) != null; }
         public void Remove(UltraDataColumn c) { colonnes.Remove(c); bande.Changer(); }
+        public void Remove(string key) { var c = Trouver(key); if (c != null) Remove(c); }
         public void RemoveAt(int i) { colonnes.RemoveAt(i); bande.Changer(); }
         public void Clear() { colonnes.Clear(); bande.Changer(); }
         public IEnumerator<UltraDataColumn> GetEnumerator() { return colonnes.GetEnumerator(); }
