@@ -13,7 +13,7 @@ namespace BraleZo.GestionCommerciale
     /// Charger_params) et les tables de référence chargées au démarrage. Jusqu'au chargement, les
     /// valeurs par défaut ci-dessous s'appliquent.
     /// </summary>
-    public class Class_params
+    public partial class Class_params
     {
         public static int _accompte_cpt = 0;
         public static int _accompte_reglement = 0;
@@ -56,7 +56,7 @@ namespace BraleZo.GestionCommerciale
         public static decimal _fidel_remise_sup_solde = 0m;
         public static bool _fond_de_caisse = false;
         public static bool _force_cheque_plus_tard = false;
-        public static bool _force_montant = false;
+        public static int _force_montant = 9;
         public static int _fourn_reassort = 0;
         public static bool _id_art_libre = false;
         public static bool _imp_ticket_star = false;
@@ -294,7 +294,7 @@ namespace BraleZo.GestionCommerciale
                 raz_index = dr["param_raz_index"].ToString().Trim();
                 _vet_ref_auto = Oui(dr, "param_vet_ref_auto");
                 _mess_tiket = dr["param_message_tiket"].ToString();
-                _force_montant = Oui(dr, "param_force_montant");
+                _force_montant = Entier(dr, "param_force_montant", 9);
                 date_liv_bl = Oui(dr, "param_date_liv_bl");
                 _affiche_remise = Oui(dr, "param_affiche_remise");
                 _client_divers = Entier(dr, "param_cli_divers", 0);

@@ -30,7 +30,10 @@ using BraleZo.Cashlogy.Forms;
 
 using WindowsFormsApplicationWebServiceJson;
 using BraleZo.GestionCommerciale.caisse.ventes;
+using BraleZo.GestionCommerciale.caisse.menu;
+using BraleZo.GestionCommerciale.clients.carte_station;
 using static BraleZo.Norme.FONCTIONS.ClassFonctions;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 using BraleZo.Utilisateur;
 using System.Collections.Generic;
