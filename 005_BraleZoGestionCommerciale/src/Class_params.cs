@@ -379,6 +379,7 @@ namespace BraleZo.GestionCommerciale
                 _import_isis = Oui(dr, "param_import_isis");
                 id_article_inconnu = Entier(dr, "param_id_article_inconnu", -1);
                 cli_centr_411 = BraleZo.ComptaPaye.Class_parametres.cli_centr_411;
+                societe_parametres.fidelite.FormPointsPourcRemise.Charger();
             }
             catch (Exception ex)
             {

@@ -9320,3 +9320,7 @@ GO
 if exists (select * from parametrage where param_id=1 and param_date_application='20200101' and param_caisse='O')
 update parametrage set param_caisse='J' where param_id=1 and param_date_application='20200101' and param_caisse='O'
 GO
+-- fidele: paliers de remise des clients fidèles (points dépensés, pourcentage de remise) que la gestion commerciale édite et propose au règlement (FormPointsPourcRemise)
+if object_id('dbo.points_pourc_remise') is null
+create table points_pourc_remise (ppr_id int identity(1,1) primary key, ppr_points int, ppr_pourc decimal(18,2))
+GO
