@@ -123,6 +123,8 @@ namespace BraleZo.GestionCommerciale
 		public Form_fiche_client_fidele(bool selection, bool nvo, bool toute_personne)
 		{
 			InitializeComponent();
+			// Tri posé une fois la source initialisée (Mono refuse un tri pendant BeginInit).
+			this.clientfideleBindingSource.Sort = "client asc";
 			BraleZo.Utilisateur.Class_var.Appliquer_couleur(this);
 			select = selection;
 			_nvo = nvo;
@@ -2204,7 +2206,6 @@ namespace BraleZo.GestionCommerciale
 			// 
 			this.clientfideleBindingSource.DataMember = "client_fidele";
 			this.clientfideleBindingSource.DataSource = this.dataSet_clients;
-			this.clientfideleBindingSource.Sort = "client asc";
 			// 
 			// dataSet_clients
 			// 

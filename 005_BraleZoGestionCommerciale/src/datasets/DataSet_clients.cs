@@ -16,7 +16,7 @@ namespace BraleZo.GestionCommerciale.datasets
         public partial class client_gnrDataTable : ClassDataTable { public client_gnrDataTable() : base("client_gnr") { } }
         public partial class sous_type_client_clientDataTable : ClassDataTable { public sous_type_client_clientDataTable() : base("sous_type_client_client") { } }
         public partial class vendeur_clientDataTable : ClassDataTable { public vendeur_clientDataTable() : base("vendeur_client") { } }
-        public partial class client_fideleDataTable : ClassDataTable { public client_fideleDataTable() : base("client_fidele") { } }
+        public partial class client_fideleDataTable : ClassDataTable { public client_fideleDataTable() : base("client_fidele") { Columns.Add("client", typeof(string)); } }
         public partial class personne_reseauDataTable : ClassDataTable { public personne_reseauDataTable() : base("personne_reseau") { } }
         public partial class type_clientDataTable : ClassDataTable { public type_clientDataTable() : base("type_client") { } }
         public partial class prix_art_type_clientDataTable : ClassDataTable { public prix_art_type_clientDataTable() : base("prix_art_type_client") { } }

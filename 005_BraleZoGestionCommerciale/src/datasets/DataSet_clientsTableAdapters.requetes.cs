@@ -12,11 +12,13 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters
     public partial class clientTypeTableAdapter : ClassTableAdapter { public clientTypeTableAdapter() : base("select * from type_client") { } }
     public partial class client_fideleTableAdapter : ClassTableAdapter
     {
-        public client_fideleTableAdapter() : base("select * from client_fidele") { }
-        public int FillBy_code_vide(DataTable dataTable) { return Remplir(dataTable, "select * from client_fidele"); }
-        public int FillBy_non_refus(DataTable dataTable) { return Remplir(dataTable, "select * from client_fidele"); }
-        public int FillBy_points_fidelite(DataTable dataTable) { return Remplir(dataTable, "select * from client_fidele"); }
-        public int FillBy_toute_personne(DataTable dataTable) { return Remplir(dataTable, "select * from client_fidele"); }
+        // Membres du programme de fidélité avec leur personne, leurs réseaux et leur nom complet (client).
+        private const string Membres = "select personne.*, client_fidele.*, pr_facebook, pr_twitter, rtrim(isnull(pers_nom,''))+' '+rtrim(isnull(pers_prenom,'')) as client from client_fidele inner join personne on pers_id=cf_pers left join personne_reseau on pr_pers=pers_id";
+        public client_fideleTableAdapter() : base(Membres) { }
+        public int FillBy_code_vide(DataTable dataTable) { return Remplir(dataTable, Membres + " where cf_code is null or rtrim(cf_code)=''"); }
+        public int FillBy_non_refus(DataTable dataTable) { return Remplir(dataTable, Membres + " where pers_refus is null or pers_refus<>'O'"); }
+        public int FillBy_points_fidelite(DataTable dataTable) { return Remplir(dataTable, Membres); }
+        public int FillBy_toute_personne(DataTable dataTable) { return Remplir(dataTable, "select personne.*, client_fidele.*, pr_facebook, pr_twitter, rtrim(isnull(pers_nom,''))+' '+rtrim(isnull(pers_prenom,'')) as client from personne left join client_fidele on cf_pers=pers_id left join personne_reseau on pr_pers=pers_id"); }
     }
     public partial class client_gnrTableAdapter : ClassTableAdapter
     {
