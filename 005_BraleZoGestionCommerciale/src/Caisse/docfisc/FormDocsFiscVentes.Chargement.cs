@@ -29,7 +29,21 @@ namespace BraleZo.GestionCommerciale.caisse.docfisc
         private DateTime debut = DateTime.Today;
         private DateTime fin = DateTime.Today;
         private List<Vente> ListVente = new List<Vente>();
-        private bdEntities cont = new bdEntities(new ConnexionModel(Class_var.Get_serveur(), Class_var.Get_instance(), Class_var.Get_catalog()).conn);
+        private bdEntities _cont;
+
+        /// <summary>
+        /// Contexte du modèle, ouvert au premier usage (les infos tickets) : la fenêtre s'ouvre
+        /// même quand le modèle ne se charge pas, l'erreur va alors au journal de cet usage.
+        /// </summary>
+        private bdEntities cont
+        {
+            get
+            {
+                if (_cont == null)
+                    _cont = new bdEntities(new ConnexionModel(Class_var.Get_serveur(), Class_var.Get_instance(), Class_var.Get_catalog()).conn);
+                return _cont;
+            }
+        }
 
         public FormDocsFiscVentes()
         {
