@@ -6,7 +6,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     // Requêtes des TableAdapters de gestion_comm que le code appelle, sur les tables du schéma livré.
     public partial class Bon_livraisonTableAdapter
     {
-        public int FillBy_bon(DataTable dataTable, object id_doc) { return Remplir(dataTable, "select * from bon_livraison", "@id_doc", id_doc); }
+        public int FillBy_bon(DataTable dataTable, object id_doc) { return Remplir(dataTable, "select * from bon_livraison where bl_id=@id_doc", "@id_doc", id_doc); }
         public int Fill_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from bon_livraison"); }
     }
     public partial class DateControleStockTableAdapter : ClassTableAdapter
@@ -27,40 +27,40 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class bon_liv_non_facTableAdapter : ClassTableAdapter
     {
         public bon_liv_non_facTableAdapter() : base("select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null") { }
-        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null", "@caisse", caisse); }
-        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_cli=@cli", "@cli", cli, "@caisse", caisse); }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_id in (select v_bl from vente where v_caisse=@caisse)", "@caisse", caisse); }
+        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_cli=@cli and blv_id in (select v_bl from vente where v_caisse=@caisse)", "@cli", cli, "@caisse", caisse); }
         public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_date>=@debut", "@debut", debut); }
         public int FillByDateCli(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_cli=@cli and blv_date>=@debut", "@cli", cli, "@debut", debut); }
     }
     public partial class bon_liv_vente1TableAdapter : ClassTableAdapter
     {
         public bon_liv_vente1TableAdapter() : base("select * from bon_liv_vente") { }
-        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente", "@caisse", caisse); }
-        public int FillByCaisseCLI(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente where blv_cli=@cli", "@cli", cli, "@caisse", caisse); }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente where blv_id in (select v_bl from vente where v_caisse=@caisse)", "@caisse", caisse); }
+        public int FillByCaisseCLI(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente where blv_cli=@cli and blv_id in (select v_bl from vente where v_caisse=@caisse)", "@cli", cli, "@caisse", caisse); }
         public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente where blv_date>=@debut", "@debut", debut); }
         public int FillByDateCli(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente where blv_cli=@cli and blv_date>=@debut", "@cli", cli, "@debut", debut); }
     }
     public partial class bon_liv_venteTableAdapter
     {
-        public int FillBy_non_fac_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select * from bon_liv_vente where blv_fac is null", "@p1", p1); }
+        public int FillBy_non_fac_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select * from bon_liv_vente where blv_fac is null and blv_date<@p1", "@p1", p1); }
     }
     public partial class caisseTableAdapter
     {
-        public int Fillcaisseprec(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from caisse", "@caisse", caisse); }
+        public int Fillcaisseprec(DataTable dataTable, object caisse) { return Remplir(dataTable, "select top 1 * from caisse where cais_id<@caisse order by cais_id desc", "@caisse", caisse); }
     }
     public partial class cheque_encaissTableAdapter
     {
         public int FillBy_cheq_cli_non_encaiss(DataTable dataTable) { return Remplir(dataTable, "select * from cheque_encaiss where (ch_encaiss is null or ch_encaiss<>'O')"); }
-        public int FillBynonEncaissDateAgence(DataTable dataTable, object jourportefeuille, object ag_id) { return Remplir(dataTable, "select * from cheque_encaiss", "@jourportefeuille", jourportefeuille, "@ag_id", ag_id); }
+        public int FillBynonEncaissDateAgence(DataTable dataTable, object jourportefeuille, object ag_id) { return Remplir(dataTable, "select * from cheque_encaiss where (ch_encaiss is null or ch_encaiss<>'O') and ch_date_echeance<=@jourportefeuille and ch_agence=@ag_id", "@jourportefeuille", jourportefeuille, "@ag_id", ag_id); }
         public int FillBynon_encaiss(DataTable dataTable) { return Remplir(dataTable, "select * from cheque_encaiss where (ch_encaiss is null or ch_encaiss<>'O')"); }
         public int Fill_cheq_cli(DataTable dataTable) { return Remplir(dataTable, "select * from cheque_encaiss"); }
-        public int Fillnon_encaiss_date(DataTable dataTable, object jourportefeuille) { return Remplir(dataTable, "select * from cheque_encaiss where (ch_encaiss is null or ch_encaiss<>'O')", "@jourportefeuille", jourportefeuille); }
+        public int Fillnon_encaiss_date(DataTable dataTable, object jourportefeuille) { return Remplir(dataTable, "select * from cheque_encaiss where (ch_encaiss is null or ch_encaiss<>'O') and ch_date_echeance<=@jourportefeuille", "@jourportefeuille", jourportefeuille); }
     }
     public partial class client_blTableAdapter : ClassTableAdapter
     {
         public client_blTableAdapter() : base("select * from bon_liv_vente inner join client_credit on cc_id=blv_cli") { }
-        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli", "@caisse", caisse); }
-        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_cli=@cli", "@cli", cli, "@caisse", caisse); }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_id in (select v_bl from vente where v_caisse=@caisse)", "@caisse", caisse); }
+        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_cli=@cli and blv_id in (select v_bl from vente where v_caisse=@caisse)", "@cli", cli, "@caisse", caisse); }
         public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_date>=@debut", "@debut", debut); }
         public int FillByDateCLI(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_cli=@cli and blv_date>=@debut", "@cli", cli, "@debut", debut); }
     }
@@ -85,7 +85,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class elem_bonTableAdapter
     {
         public int FillBy_bon(DataTable dataTable, object doc_id) { return Remplir(dataTable, "select * from elem_bon where eb_bon=@doc_id", "@doc_id", doc_id); }
-        public int FillBy_fac_id(DataTable dataTable, object doc_id) { return Remplir(dataTable, "select * from elem_bon", "@doc_id", doc_id); }
+        public int FillBy_fac_id(DataTable dataTable, object doc_id) { return Remplir(dataTable, "select * from elem_bon where eb_bon=@doc_id", "@doc_id", doc_id); }
         public int Fill_eb_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from elem_bon"); }
     }
     public partial class elem_dispatchTableAdapter
@@ -102,7 +102,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class elem_inventaireTableAdapter
     {
-        public int FillBy_inventaire(DataTable dataTable, object inv_id) { return Remplir(dataTable, "select * from elem_inventaire", "@inv_id", inv_id); }
+        public int FillBy_inventaire(DataTable dataTable, object inv_id) { return Remplir(dataTable, "select * from elem_inventaire where ev_id=@inv_id", "@inv_id", inv_id); }
     }
     public partial class facture_achatTableAdapter
     {
@@ -146,7 +146,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
         public int FillByToutPeriodeNom(DataTable dataTable, object debut, object fin, object cli) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente where blv_date>=@debut and blv_date<=@fin and blv_cli=@cli", "@debut", debut, "@fin", fin, "@cli", cli); }
         public int FillBy_fac_vente(DataTable dataTable) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente"); }
         public int FillBy_sans_ecr_cli(DataTable dataTable) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente"); }
-        public int FillBy_sans_ecr_cli_nom_date_numfac(DataTable dataTable, object cli, object debut, object fin, object p4, object p5) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente where blv_cli=@cli and blv_date>=@debut and blv_date<=@fin", "@cli", cli, "@debut", debut, "@fin", fin, "@p4", p4, "@p5", p5); }
+        public int FillBy_sans_ecr_cli_nom_date_numfac(DataTable dataTable, object cli, object debut, object fin, object p4, object p5) { return Remplir(dataTable, "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente where blv_cli=@cli and blv_date>=@debut and blv_date<=@fin and blv_fac in (select fv_id from facture_vente where fv_fac_num>=@p4 and fv_fac_num<=@p5)", "@cli", cli, "@debut", debut, "@fin", fin, "@p4", p4, "@p5", p5); }
     }
     public partial class mode_reglementTableAdapter
     {
@@ -160,13 +160,13 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     {
         public prix_venteTableAdapter() : base("select * from prix_vente") { }
         public int FillBy(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from prix_vente where pv_art=@art_id", "@art_id", art_id); }
-        public int FillBy_sup_date(DataTable dataTable, object today) { return Remplir(dataTable, "select * from prix_vente", "@today", today); }
+        public int FillBy_sup_date(DataTable dataTable, object today) { return Remplir(dataTable, "select * from prix_vente where pv_date_modif>=@today", "@today", today); }
     }
     public partial class rech_art_refTableAdapter : ClassTableAdapter { public rech_art_refTableAdapter() : base("select art_id, art_libelle, art_type, art_puvttc, art_code_gestion, art_actif, ra_id, ra_art, ra_ref, ra_ref as [Référence], art_libelle as Libelle from article inner join ref_article on ra_art=art_id") { } }
     public partial class ref_articleTableAdapter
     {
         public int FillBy_ardp(DataTable dataTable) { return Remplir(dataTable, "select * from ref_article"); }
-        public int FillBy_famille(DataTable dataTable, object fam_id) { return Remplir(dataTable, "select * from ref_article", "@fam_id", fam_id); }
+        public int FillBy_famille(DataTable dataTable, object fam_id) { return Remplir(dataTable, "select * from ref_article where ra_art in (select art_id from article where art_famille=@fam_id)", "@fam_id", fam_id); }
         public int FillBy_produit(DataTable dataTable) { return Remplir(dataTable, "select * from ref_article"); }
     }
     public partial class regionTableAdapter : ClassTableAdapter { public regionTableAdapter() : base("select * from region") { } }
@@ -204,15 +204,15 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class vehicule_cliTableAdapter : ClassTableAdapter
     {
         public vehicule_cliTableAdapter() : base("select * from vehicule_cli") { }
-        public int FillBy_vehic(DataTable dataTable, object veh_id) { return Remplir(dataTable, "select * from vehicule_cli", "@veh_id", veh_id); }
+        public int FillBy_vehic(DataTable dataTable, object veh_id) { return Remplir(dataTable, "select * from vehicule_cli where vc_id=@veh_id", "@veh_id", veh_id); }
     }
     public partial class vente1TableAdapter : ClassTableAdapter
     {
         public vente1TableAdapter() : base("select * from vente") { }
         public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@caisse", caisse); }
-        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@cli", cli, "@caisse", caisse); }
+        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse and v_bl in (select blv_id from bon_liv_vente where blv_cli=@cli)", "@cli", cli, "@caisse", caisse); }
         public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from vente where v_date>=@debut", "@debut", debut); }
-        public int FillByDateCli(DataTable dataTable, object debut, object cli) { return Remplir(dataTable, "select * from vente where v_date>=@debut", "@debut", debut, "@cli", cli); }
+        public int FillByDateCli(DataTable dataTable, object debut, object cli) { return Remplir(dataTable, "select * from vente where v_date>=@debut and v_bl in (select blv_id from bon_liv_vente where blv_cli=@cli)", "@debut", debut, "@cli", cli); }
     }
     public partial class venteTableAdapter
     {
@@ -225,15 +225,15 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     {
         public vente_articleTableAdapter() : base("select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art") { }
         public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
-        public int FillByPuaht(DataTable dataTable, object deprdvpp, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date<=@fin", "@deprdvpp", deprdvpp, "@fin", fin); }
+        public int FillByPuaht(DataTable dataTable, object deprdvpp, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@deprdvpp and v_date<=@fin", "@deprdvpp", deprdvpp, "@fin", fin); }
         public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_caisse=@caisse", "@caisse", caisse); }
-        public int FillBy_caisse_agence(DataTable dataTable, object d, object f, object caisse) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_caisse=@caisse", "@d", d, "@f", f, "@caisse", caisse); }
+        public int FillBy_caisse_agence(DataTable dataTable, object d, object f, object caisse) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_caisse=@caisse and v_sous_caisse>=@d and v_sous_caisse<@f", "@d", d, "@f", f, "@caisse", caisse); }
         public int FillBy_caisse_sous_caisse(DataTable dataTable, object sous_caisse, object caisse) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_sous_caisse=@sous_caisse and v_caisse=@caisse", "@sous_caisse", sous_caisse, "@caisse", caisse); }
         public int FillBy_caissier_periode(DataTable dataTable, object util, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_util=@util and v_date>=@debut and v_date<=@fin", "@util", util, "@debut", debut, "@fin", fin); }
-        public int FillBy_cli_fac(DataTable dataTable, object cli, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@cli", cli, "@debut", debut, "@fin", fin); }
+        public int FillBy_cli_fac(DataTable dataTable, object cli, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin and v_bl in (select blv_id from bon_liv_vente where blv_cli=@cli)", "@cli", cli, "@debut", debut, "@fin", fin); }
         public int FillBy_cpt_soc(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
         public int FillBy_date_caisse_agence(DataTable dataTable, object debut, object fin, object d, object f) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin, "@d", d, "@f", f); }
-        public int FillBy_date_famille_agence(DataTable dataTable, object ag1, object ag2, object fam, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_famille=@fam and v_date>=@debut and v_date<=@fin", "@ag1", ag1, "@ag2", ag2, "@fam", fam, "@debut", debut, "@fin", fin); }
+        public int FillBy_date_famille_agence(DataTable dataTable, object ag1, object ag2, object fam, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_famille=@fam and v_sous_caisse>=@ag1 and v_sous_caisse<@ag2 and v_date>=@debut and v_date<=@fin", "@ag1", ag1, "@ag2", ag2, "@fam", fam, "@debut", debut, "@fin", fin); }
         public int FillBy_heure_agence(DataTable dataTable, object debut, object fin, object caisse_max, object caisse_min) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin and v_caisse=@caisse_max and v_caisse=@caisse_min", "@debut", debut, "@fin", fin, "@caisse_max", caisse_max, "@caisse_min", caisse_min); }
         public int FillBy_heure_vente(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
         public int FillBy_heure_vente_cot_soc(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
@@ -251,10 +251,10 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
         public vente_familleTableAdapter() : base("select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille") { }
         public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
         public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_caisse=@caisse", "@caisse", caisse); }
-        public int FillBy_caisse_agence(DataTable dataTable, object d, object f, object caisse) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_caisse=@caisse", "@d", d, "@f", f, "@caisse", caisse); }
+        public int FillBy_caisse_agence(DataTable dataTable, object d, object f, object caisse) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_caisse=@caisse and v_sous_caisse>=@d and v_sous_caisse<@f", "@d", d, "@f", f, "@caisse", caisse); }
         public int FillBy_caisse_sous_caisse(DataTable dataTable, object sous_caisse, object caisse) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_sous_caisse=@sous_caisse and v_caisse=@caisse", "@sous_caisse", sous_caisse, "@caisse", caisse); }
         public int FillBy_caissier_periode(DataTable dataTable, object util, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_util=@util and v_date>=@debut and v_date<=@fin", "@util", util, "@debut", debut, "@fin", fin); }
-        public int FillBy_cli_fac(DataTable dataTable, object cli, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@cli", cli, "@debut", debut, "@fin", fin); }
+        public int FillBy_cli_fac(DataTable dataTable, object cli, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin and v_bl in (select blv_id from bon_liv_vente where blv_cli=@cli)", "@cli", cli, "@debut", debut, "@fin", fin); }
         public int FillBy_cpt_soc(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
         public int FillBy_date_caisse_agence(DataTable dataTable, object d, object f, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@d", d, "@f", f, "@debut", debut, "@fin", fin); }
         public int FillBy_heure_agence(DataTable dataTable, object debut, object fin, object caisse_max, object caisse_min) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin and v_caisse=@caisse_max and v_caisse=@caisse_min", "@debut", debut, "@fin", fin, "@caisse_max", caisse_max, "@caisse_min", caisse_min); }
@@ -278,8 +278,8 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class vente_vetementTableAdapter
     {
-        public int FillByClientPeriode(DataTable dataTable, object cli, object jour, object fin) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_date>=@jour and v_date<=@fin", "@cli", cli, "@jour", jour, "@fin", fin); }
-        public int FillByPeriode(DataTable dataTable, object today, object p2) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur", "@today", today, "@p2", p2); }
+        public int FillByClientPeriode(DataTable dataTable, object cli, object jour, object fin) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_date>=@jour and v_date<=@fin and v_bl in (select blv_id from bon_liv_vente where blv_cli=@cli)", "@cli", cli, "@jour", jour, "@fin", fin); }
+        public int FillByPeriode(DataTable dataTable, object today, object p2) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_date>=@today and v_date<@p2", "@today", today, "@p2", p2); }
         public int FillBycaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_caisse=@caisse", "@caisse", caisse); }
     }
 }
