@@ -82,14 +82,14 @@ namespace BraleZo.GestionCommerciale.datasets.DataSetVentesTableAdapters
     public partial class CAISSETableAdapter : ClassTableAdapter
     {
         public CAISSETableAdapter() : base("select * from caisse") { }
-        public int FillByCaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from caisse", "@caisse", caisse); }
+        public int FillByCaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from caisse where cais_id=@caisse", "@caisse", caisse); }
         public int FillByDate(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from caisse where cais_date_cloture>=@debut and cais_date_cloture<=@fin", "@debut", debut, "@fin", fin); }
     }
     public partial class COMMENTAIRE_TICKETTableAdapter : ClassTableAdapter
     {
         public COMMENTAIRE_TICKETTableAdapter() : base("select * from commentaire_ticket") { }
-        public int FillByCaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from commentaire_ticket", "@caisse", caisse); }
-        public int FillByDatesCaisses(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from commentaire_ticket", "@debut", debut, "@fin", fin); }
+        public int FillByCaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from commentaire_ticket where ct_numero in (select t_numero from ticket where t_caisse=@caisse)", "@caisse", caisse); }
+        public int FillByDatesCaisses(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from commentaire_ticket where ct_numero in (select t_numero from ticket where t_horodatage>=@debut and t_horodatage<@fin)", "@debut", debut, "@fin", fin); }
     }
     public partial class INFORMATIONSTableAdapter : ClassTableAdapter
     {
@@ -99,8 +99,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSetVentesTableAdapters
     public partial class MONTANT_TOTAL_ENCAISSEMENTTableAdapter : ClassTableAdapter
     {
         public MONTANT_TOTAL_ENCAISSEMENTTableAdapter() : base("select * from montant_total_encaissement") { }
-        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from montant_total_encaissement", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
-        public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from montant_total_encaissement", "@debut", debut, "@fin", fin); }
+        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from montant_total_encaissement where mte_numero in (select t_numero from ticket where t_caisse>=@premcaisse and t_caisse<=@derncaisse)", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
+        public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from montant_total_encaissement where mte_numero in (select t_numero from ticket where t_horodatage>=@debut and t_horodatage<@fin)", "@debut", debut, "@fin", fin); }
     }
     public partial class MOUVEMENT_CAISSETableAdapter : ClassTableAdapter
     {
@@ -129,8 +129,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSetVentesTableAdapters
     public partial class TOTAL_ENCAISSEMENTTableAdapter : ClassTableAdapter
     {
         public TOTAL_ENCAISSEMENTTableAdapter() : base("select * from total_encaissement") { }
-        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from total_encaissement", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
-        public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from total_encaissement", "@debut", debut, "@fin", fin); }
+        public int FillByCaisses(DataTable dataTable, object premcaisse, object derncaisse) { return Remplir(dataTable, "select * from total_encaissement where te_numero in (select t_numero from ticket where t_caisse>=@premcaisse and t_caisse<=@derncaisse)", "@premcaisse", premcaisse, "@derncaisse", derncaisse); }
+        public int FillByDates(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from total_encaissement where te_numero in (select t_numero from ticket where t_horodatage>=@debut and t_horodatage<@fin)", "@debut", debut, "@fin", fin); }
     }
     public partial class VENTETableAdapter : ClassTableAdapter
     {
@@ -141,32 +141,32 @@ namespace BraleZo.GestionCommerciale.datasets.DataSetVentesTableAdapters
     public partial class grand_total_exerciceTableAdapter : ClassTableAdapter
     {
         public grand_total_exerciceTableAdapter() : base("select * from grand_total_exercice") { }
-        public int FillByExercice(DataTable dataTable, object anneeex) { return Remplir(dataTable, "select * from grand_total_exercice", "@anneeex", anneeex); }
+        public int FillByExercice(DataTable dataTable, object anneeex) { return Remplir(dataTable, "select * from grand_total_exercice where gte_exercice=@anneeex", "@anneeex", anneeex); }
     }
     public partial class grand_total_exercice_montantTableAdapter : ClassTableAdapter
     {
         public grand_total_exercice_montantTableAdapter() : base("select * from grand_total_exercice_montant") { }
-        public int FillByExercice(DataTable dataTable, object anneeex) { return Remplir(dataTable, "select * from grand_total_exercice_montant", "@anneeex", anneeex); }
+        public int FillByExercice(DataTable dataTable, object anneeex) { return Remplir(dataTable, "select * from grand_total_exercice_montant where gtem_exercice=@anneeex", "@anneeex", anneeex); }
     }
     public partial class grand_total_journalierTableAdapter : ClassTableAdapter
     {
         public grand_total_journalierTableAdapter() : base("select * from grand_total_journalier") { }
-        public int FillByPeriode(DataTable dataTable, object filtreperiode) { return Remplir(dataTable, "select * from grand_total_journalier", "@filtreperiode", filtreperiode); }
+        public int FillByPeriode(DataTable dataTable, object filtreperiode) { return Remplir(dataTable, "select * from grand_total_journalier where gtj_numero_periode=@filtreperiode", "@filtreperiode", filtreperiode); }
     }
     public partial class grand_total_journalier_montantTableAdapter : ClassTableAdapter
     {
         public grand_total_journalier_montantTableAdapter() : base("select * from grand_total_journalier_montant") { }
-        public int FillByPeriode(DataTable dataTable, object filtreperiode) { return Remplir(dataTable, "select * from grand_total_journalier_montant", "@filtreperiode", filtreperiode); }
+        public int FillByPeriode(DataTable dataTable, object filtreperiode) { return Remplir(dataTable, "select * from grand_total_journalier_montant where gtjm_numero_periode=@filtreperiode", "@filtreperiode", filtreperiode); }
     }
     public partial class grand_total_mensuelTableAdapter : ClassTableAdapter
     {
         public grand_total_mensuelTableAdapter() : base("select * from grand_total_mensuel") { }
-        public int FillByPeriode(DataTable dataTable, object filtreperiode) { return Remplir(dataTable, "select * from grand_total_mensuel", "@filtreperiode", filtreperiode); }
+        public int FillByPeriode(DataTable dataTable, object filtreperiode) { return Remplir(dataTable, "select * from grand_total_mensuel where gtm_numero_periode=@filtreperiode", "@filtreperiode", filtreperiode); }
     }
     public partial class grand_total_mensuel_montantTableAdapter : ClassTableAdapter
     {
         public grand_total_mensuel_montantTableAdapter() : base("select * from grand_total_mensuel_montant") { }
-        public int FillByPeriode(DataTable dataTable, object filtreperiode) { return Remplir(dataTable, "select * from grand_total_mensuel_montant", "@filtreperiode", filtreperiode); }
+        public int FillByPeriode(DataTable dataTable, object filtreperiode) { return Remplir(dataTable, "select * from grand_total_mensuel_montant where gtmm_numero_periode=@filtreperiode", "@filtreperiode", filtreperiode); }
     }
     public partial class mode_reglementTableAdapter : ClassTableAdapter { public mode_reglementTableAdapter() : base("select * from mode_reglement") { } }
     public partial class utilisateurTableAdapter : ClassTableAdapter { public utilisateurTableAdapter() : base("select * from utilisateur") { } }
