@@ -101,7 +101,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     public partial class DEVISTableAdapter : ClassTableAdapter
     {
         public DEVISTableAdapter() : base("select * from devis") { }
-        public int FillByTypeDevis(DataTable dataTable, object p) { return Remplir(dataTable, "select * from devis", "@p", p); }
+        public int FillByTypeDevis(DataTable dataTable, object p) { return Remplir(dataTable, "select * from devis where dev_type=@p", "@p", p); }
     }
     public partial class TVATableAdapter : ClassTableAdapter { public TVATableAdapter() : base("select * from tva") { } }
     public partial class agenceTableAdapter : ClassTableAdapter { public agenceTableAdapter() : base("select * from agence") { } }
@@ -131,17 +131,17 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     {
         public facture_importTableAdapter() : base("select * from facture_import") { }
         public int FillBy_dossier_null(DataTable dataTable) { return Remplir(dataTable, "select * from facture_import where fi_dossier is null"); }
-        public int FillBy_num_dossier(DataTable dataTable, object di_id) { return Remplir(dataTable, "select * from facture_import", "@di_id", di_id); }
+        public int FillBy_num_dossier(DataTable dataTable, object di_id) { return Remplir(dataTable, "select * from facture_import where fi_dossier=@di_id", "@di_id", di_id); }
     }
     public partial class facture_venteTableAdapter : ClassTableAdapter
     {
         public facture_venteTableAdapter() : base("select * from facture_vente") { }
-        public int FillBy_fac(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from facture_vente", "@num_fac", num_fac); }
+        public int FillBy_fac(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from facture_vente where fv_id=@num_fac", "@num_fac", num_fac); }
     }
     public partial class fourn_importTableAdapter : ClassTableAdapter
     {
         public fourn_importTableAdapter() : base("select * from fourn_import") { }
-        public int FillBy_num_dossier(DataTable dataTable, object di_id) { return Remplir(dataTable, "select * from fourn_import", "@di_id", di_id); }
+        public int FillBy_num_dossier(DataTable dataTable, object di_id) { return Remplir(dataTable, "select * from fourn_import where fourni_dossier=@di_id", "@di_id", di_id); }
     }
     public partial class heure_venteTableAdapter : ClassTableAdapter { public heure_venteTableAdapter() : base("select * from heure_vente") { } }
     public partial class liste_nvo_articleTableAdapter : ClassTableAdapter
@@ -162,7 +162,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     {
         public remarque_venteTableAdapter() : base("select * from remarque_vente") { }
         public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from remarque_vente where rv_caisse=@caisse", "@caisse", caisse); }
-        public int FillBy_sous_caisse(DataTable dataTable, object caisse, object nsous_caisse, object nfinsous_caisse) { return Remplir(dataTable, "select * from remarque_vente where rv_caisse=@caisse", "@caisse", caisse, "@nsous_caisse", nsous_caisse, "@nfinsous_caisse", nfinsous_caisse); }
+        public int FillBy_sous_caisse(DataTable dataTable, object caisse, object nsous_caisse, object nfinsous_caisse) { return Remplir(dataTable, "select * from remarque_vente where rv_caisse=@caisse and rv_sous_caisse>=@nsous_caisse and rv_sous_caisse<=@nfinsous_caisse", "@caisse", caisse, "@nsous_caisse", nsous_caisse, "@nfinsous_caisse", nfinsous_caisse); }
     }
     public partial class stock_articleTableAdapter : ClassTableAdapter
     {
@@ -178,7 +178,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     {
         public venteTableAdapter() : base("select * from vente") { }
         public int FillBy_livres(DataTable dataTable) { return Remplir(dataTable, "select * from vente"); }
-        public int FillBy_nom(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from vente", "@cli", cli); }
+        public int FillBy_nom(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from vente where v_fac in (select fv_id from facture_vente inner join client_credit on cc_id=fv_cli inner join personne on pers_id=cc_pers where pers_nom like '%' + @cli + '%')", "@cli", cli); }
         public int FillBy_non_liv_mag(DataTable dataTable) { return Remplir(dataTable, "select * from vente"); }
         public int FillBy_nonliv(DataTable dataTable) { return Remplir(dataTable, "select * from vente"); }
         public int FillBy_nonretrait(DataTable dataTable) { return Remplir(dataTable, "select * from vente"); }
@@ -187,7 +187,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     {
         public vente_stock_facTableAdapter() : base("select * from vente_stock_fac") { }
         public int FillBy_fac(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from vente_stock_fac where vsf_fac=@num_fac", "@num_fac", num_fac); }
-        public int FillBy_liv(DataTable dataTable, object planning_id) { return Remplir(dataTable, "select * from vente_stock_fac", "@planning_id", planning_id); }
+        public int FillBy_liv(DataTable dataTable, object planning_id) { return Remplir(dataTable, "select * from vente_stock_fac where vsf_code_liv=@planning_id", "@planning_id", planning_id); }
         public int FillBy_non_liv(DataTable dataTable) { return Remplir(dataTable, "select * from vente_stock_fac where vsf_code_liv is null"); }
     }
     public partial class visu_reglTableAdapter : ClassTableAdapter
