@@ -76,7 +76,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters
     public partial class Bon_livraisonTableAdapter : ClassTableAdapter
     {
         public Bon_livraisonTableAdapter() : base("select * from bon_livraison") { }
-        public int FillBy_fac_fourn(DataTable dataTable, object doc_id, object fourn) { return Remplir(dataTable, "select * from bon_livraison where bl_fournisseur=@fourn", "@doc_id", doc_id, "@fourn", fourn); }
+        public int FillBy_fac_fourn(DataTable dataTable, object doc_id, object fourn) { return Remplir(dataTable, "select * from bon_livraison where bl_fournisseur=@fourn and (bl_fac is null or bl_fac=@doc_id)", "@doc_id", doc_id, "@fourn", fourn); }
     }
     public partial class carbu_controleTableAdapter : ClassTableAdapter { public carbu_controleTableAdapter() : base("select * from carbu_controle") { } }
     public partial class carburantTableAdapter : ClassTableAdapter { public carburantTableAdapter() : base("select * from article where art_id in (select cuv_carburant from cuve)") { } }
@@ -124,7 +124,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters
     public partial class info_consoTableAdapter : ClassTableAdapter
     {
         public info_consoTableAdapter() : base("select * from info_conso") { }
-        public int FillBy_cli(DataTable dataTable, object cliid) { return Remplir(dataTable, "select * from info_conso", "@cliid", cliid); }
+        public int FillBy_cli(DataTable dataTable, object cliid) { return Remplir(dataTable, "select * from info_conso where ic_num_veh in (select vc_id from vehicule_cli where vc_cli=@cliid)", "@cliid", cliid); }
         public int FillBy_fac(DataTable dataTable, object fac) { return Remplir(dataTable, "select * from info_conso", "@fac", fac); }
     }
     public partial class majorationTableAdapter : ClassTableAdapter { public majorationTableAdapter() : base("select * from majoration") { } }
