@@ -94,7 +94,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
     public partial class agence_transfertTableAdapter : ClassTableAdapter
     {
         public agence_transfertTableAdapter() : base("select * from agence_transfert") { }
-        public int FillBy_diff(DataTable dataTable, object ag_id) { return Remplir(dataTable, "select * from agence_transfert", "@ag_id", ag_id); }
+        public int FillBy_diff(DataTable dataTable, object ag_id) { return Remplir(dataTable, "select * from agence_transfert where at_agence<>@ag_id", "@ag_id", ag_id); }
     }
     public partial class art_rayon_maxTableAdapter : ClassTableAdapter
     {
@@ -113,8 +113,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
     public partial class elem_commandeTableAdapter : ClassTableAdapter
     {
         public elem_commandeTableAdapter() : base("select * from elem_commande") { }
-        public int FillBy_non_recu(DataTable dataTable) { return Remplir(dataTable, "select * from elem_commande"); }
-        public int FillBy_non_recu_fourn(DataTable dataTable, object fourn) { return Remplir(dataTable, "select * from elem_commande", "@fourn", fourn); }
+        public int FillBy_non_recu(DataTable dataTable) { return Remplir(dataTable, "select * from elem_commande where ec_commande in (select cp_id from commande_produit where cp_date_recu is null)"); }
+        public int FillBy_non_recu_fourn(DataTable dataTable, object fourn) { return Remplir(dataTable, "select * from elem_commande where ec_commande in (select cp_id from commande_produit where cp_fourn=@fourn and cp_date_recu is null)", "@fourn", fourn); }
     }
     public partial class elem_listeTableAdapter : ClassTableAdapter { public elem_listeTableAdapter() : base("select * from elem_liste") { } }
     public partial class image_articleTableAdapter : ClassTableAdapter

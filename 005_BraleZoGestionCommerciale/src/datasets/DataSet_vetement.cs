@@ -124,7 +124,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_vetementTableAdapters
     public partial class couleurTableAdapter : ClassTableAdapter
     {
         public couleurTableAdapter() : base("select * from couleur") { }
-        public int Fill(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from couleur", "@art_id", art_id); }
+        public int Fill(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from couleur where coul_id in (select pv_couleur from prop_vetement where pv_art=@art_id)", "@art_id", art_id); }
     }
     public partial class depotageTableAdapter : ClassTableAdapter { public depotageTableAdapter() : base("select * from depotage") { } }
     public partial class elem_art_inv_zone_vetTableAdapter : ClassTableAdapter
@@ -135,8 +135,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_vetementTableAdapters
     public partial class elem_reassortTableAdapter : ClassTableAdapter
     {
         public elem_reassortTableAdapter() : base("select * from elem_reassort") { }
-        public int FillBy_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from elem_reassort"); }
-        public int FillBy_tous_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from elem_reassort", "@debut", debut, "@fin", fin); }
+        public int FillBy_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from elem_reassort where er_id in (select re_id from reassort where (re_valid is null or re_valid<>'O'))"); }
+        public int FillBy_tous_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from elem_reassort where er_id in (select re_id from reassort where re_date>=@debut and re_date<@fin)", "@debut", debut, "@fin", fin); }
     }
     public partial class elem_reassort_remarqueTableAdapter : ClassTableAdapter
     {
@@ -191,7 +191,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_vetementTableAdapters
     public partial class tailleTableAdapter : ClassTableAdapter
     {
         public tailleTableAdapter() : base("select * from taille") { }
-        public int Fill(DataTable dataTable, object art_id, object coul) { return Remplir(dataTable, "select * from taille", "@art_id", art_id, "@coul", coul); }
+        public int Fill(DataTable dataTable, object art_id, object coul) { return Remplir(dataTable, "select * from taille where taille_id in (select pv_taille from prop_vetement where pv_art=@art_id and pv_couleur=@coul)", "@art_id", art_id, "@coul", coul); }
     }
     public partial class venteTableAdapter : ClassTableAdapter
     {
