@@ -66,8 +66,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet3TableAdapters
     public partial class fournisseurTableAdapter : ClassTableAdapter
     {
         public fournisseurTableAdapter() : base("select * from fournisseur") { }
-        public int FillBy_num_fac(DataTable dataTable, object fac) { return Remplir(dataTable, "select * from fournisseur", "@fac", fac); }
-        public int FillBy_num_prof(DataTable dataTable, object prof) { return Remplir(dataTable, "select * from fournisseur", "@prof", prof); }
+        public int FillBy_num_fac(DataTable dataTable, object fac) { return Remplir(dataTable, "select * from fournisseur where fourn_id in (select pf_fournisseur from proforma_fourn where pf_ref_fac like @fac)", "@fac", fac); }
+        public int FillBy_num_prof(DataTable dataTable, object prof) { return Remplir(dataTable, "select * from fournisseur where fourn_id in (select pf_fournisseur from proforma_fourn where cast(pf_id as varchar(20)) like @prof)", "@prof", prof); }
     }
     public partial class fournisseur_caTableAdapter : ClassTableAdapter
     {
@@ -78,7 +78,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet3TableAdapters
     public partial class proforma_fournTableAdapter : ClassTableAdapter
     {
         public proforma_fournTableAdapter() : base("select * from proforma_fourn") { }
-        public int FillBy_num_fac(DataTable dataTable, object fac) { return Remplir(dataTable, "select * from proforma_fourn where pf_ref_fac=@fac", "@fac", fac); }
-        public int FillBy_num_prof(DataTable dataTable, object prof) { return Remplir(dataTable, "select * from proforma_fourn", "@prof", prof); }
+        public int FillBy_num_fac(DataTable dataTable, object fac) { return Remplir(dataTable, "select * from proforma_fourn where pf_ref_fac like @fac", "@fac", fac); }
+        public int FillBy_num_prof(DataTable dataTable, object prof) { return Remplir(dataTable, "select * from proforma_fourn where cast(pf_id as varchar(20)) like @prof", "@prof", prof); }
     }
 }
