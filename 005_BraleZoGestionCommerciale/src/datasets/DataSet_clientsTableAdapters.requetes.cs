@@ -44,7 +44,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters
     public partial class prix_art_type_clientTableAdapter : ClassTableAdapter
     {
         public prix_art_type_clientTableAdapter() : base("select * from prix_art_type_client") { }
-        public int FillByTypeArt(DataTable dataTable, object cc_type, object art_id) { return Remplir(dataTable, "select * from prix_art_type_client where patc_art=@art_id", "@cc_type", cc_type, "@art_id", art_id); }
+        public int FillByTypeArt(DataTable dataTable, object cc_type, object art_id) { return Remplir(dataTable, "select * from prix_art_type_client where patc_art=@art_id and patc_type=@cc_type", "@cc_type", cc_type, "@art_id", art_id); }
     }
     public partial class prix_article_fideleTableAdapter : ClassTableAdapter { public prix_article_fideleTableAdapter() : base("select * from prix_article_fidele") { } }
     public partial class reference_clientTableAdapter : ClassTableAdapter

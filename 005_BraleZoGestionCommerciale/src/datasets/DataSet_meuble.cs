@@ -94,7 +94,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_meubleTableAdapters
     public partial class elem_gestion_commandeTableAdapter : ClassTableAdapter
     {
         public elem_gestion_commandeTableAdapter() : base("select * from elem_gestion_commande") { }
-        public int FillBy_commande(DataTable dataTable, object id_commande) { return Remplir(dataTable, "select * from elem_gestion_commande", "@id_commande", id_commande); }
+        public int FillBy_commande(DataTable dataTable, object id_commande) { return Remplir(dataTable, "select * from elem_gestion_commande where egc_id=@id_commande", "@id_commande", id_commande); }
     }
     public partial class etat_tcTableAdapter : ClassTableAdapter { public etat_tcTableAdapter() : base("select * from etat_tc") { } }
     public partial class familleTableAdapter : ClassTableAdapter { public familleTableAdapter() : base("select * from famille") { } }

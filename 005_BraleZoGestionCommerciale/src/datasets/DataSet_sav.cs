@@ -52,17 +52,17 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_savTableAdapters
     public partial class fiche_sav_commentaireTableAdapter : ClassTableAdapter
     {
         public fiche_sav_commentaireTableAdapter() : base("select * from fiche_sav_commentaire") { }
-        public int FillBy_comm_probleme(DataTable dataTable, object fs_id) { return Remplir(dataTable, "select * from fiche_sav_commentaire", "@fs_id", fs_id); }
+        public int FillBy_comm_probleme(DataTable dataTable, object fs_id) { return Remplir(dataTable, "select * from fiche_sav_commentaire where fsc_id=@fs_id", "@fs_id", fs_id); }
     }
     public partial class fiche_sav_interventionTableAdapter : ClassTableAdapter
     {
         public fiche_sav_interventionTableAdapter() : base("select * from fiche_sav_intervention") { }
-        public int FillBy_fiche(DataTable dataTable, object fs_id) { return Remplir(dataTable, "select * from fiche_sav_intervention", "@fs_id", fs_id); }
+        public int FillBy_fiche(DataTable dataTable, object fs_id) { return Remplir(dataTable, "select * from fiche_sav_intervention where fsi_id=@fs_id", "@fs_id", fs_id); }
     }
     public partial class fiche_sav_pieceTableAdapter : ClassTableAdapter
     {
         public fiche_sav_pieceTableAdapter() : base("select * from fiche_sav_piece") { }
-        public int FillBy_fiche(DataTable dataTable, object fs_id) { return Remplir(dataTable, "select * from fiche_sav_piece", "@fs_id", fs_id); }
+        public int FillBy_fiche(DataTable dataTable, object fs_id) { return Remplir(dataTable, "select * from fiche_sav_piece where fsp_id=@fs_id", "@fs_id", fs_id); }
     }
     public partial class liste_savTableAdapter : ClassTableAdapter
     {

@@ -40,7 +40,7 @@ namespace BraleZo.GestionCommerciale.datasets.carbu_DataSetTableAdapters
     public partial class prix_carbuTableAdapter : ClassTableAdapter
     {
         public prix_carbuTableAdapter() : base("select prix_vente.*, art_libelle from prix_vente inner join article on art_id=pv_art where pv_art in (select cuv_carburant from cuve)") { }
-        public int FillBy_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select prix_vente.*, art_libelle from prix_vente inner join article on art_id=pv_art where pv_art in (select cuv_carburant from cuve)", "@p1", p1); }
+        public int FillBy_date(DataTable dataTable, object p1) { return Remplir(dataTable, "select prix_vente.*, art_libelle from prix_vente inner join article on art_id=pv_art where pv_art in (select cuv_carburant from cuve) and pv_date_application>=@p1", "@p1", p1); }
     }
     public partial class qte_caisseTableAdapter : ClassTableAdapter
     {
