@@ -73,7 +73,7 @@ namespace BraleZo.GestionCommerciale
                         c.Activation = Infragistics.Win.UltraWinGrid.Activation.Disabled;
                     }
                 }
-                if (BraleZo.Utilisateur.Class_user.tab_droits["ua_clients_gestion_fiche_outils_remise_barre"] == false)
+                if ((bool)BraleZo.Utilisateur.Class_user.tab_droits["ua_clients_gestion_fiche_outils_remise_barre"] == false)
                 {
                     toolStrip2.Visible = false;
                 }
