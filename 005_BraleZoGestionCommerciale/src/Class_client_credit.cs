@@ -56,7 +56,7 @@ namespace BraleZo.GestionCommerciale
         public decimal _cc_montant_max_mois;
         public string _cc_mode_reglement = "";
         public bool forcer_km;
-        /// <summary>Pas de récapitulatif des immatriculations (cc_recap_immat = 'N').</summary>
+        /// <summary>Pas de récapitulatif des immatriculations (cc_recap_immat à faux).</summary>
         public bool pas_recap_immat;
 
         /// <summary>Montant impayé (cc_impaye).</summary>
@@ -217,8 +217,8 @@ namespace BraleZo.GestionCommerciale
                 type_delai = Texte(r, "cc_delai_type");
                 _cc_montant_max_mois = Montant(r, "cc_montant_max_mois");
                 _cc_mode_reglement = Texte(r, "cc_mode_reglement");
-                forcer_km = Texte(r, "cc_forcer_km").ToUpper() == "O";
-                pas_recap_immat = Texte(r, "cc_recap_immat").ToUpper() == "N";
+                forcer_km = r["cc_forcer_km"] is bool && (bool)r["cc_forcer_km"];
+                pas_recap_immat = r["cc_recap_immat"] is bool && !(bool)r["cc_recap_immat"];
 
                 if (cli_poste > 0)
                 {
@@ -335,8 +335,8 @@ namespace BraleZo.GestionCommerciale
                 bd.AjouterParam("@cc_delai_type", type_delai);
                 bd.AjouterParam("@cc_montant_max_mois", _cc_montant_max_mois);
                 bd.AjouterParam("@cc_mode_reglement", _cc_mode_reglement);
-                bd.AjouterParam("@cc_forcer_km", forcer_km ? "O" : "N");
-                bd.AjouterParam("@cc_recap_immat", pas_recap_immat ? "N" : "O");
+                bd.AjouterParam("@cc_forcer_km", forcer_km);
+                bd.AjouterParam("@cc_recap_immat", !pas_recap_immat);
                 bd.Cmd.ExecuteNonQuery();
 
                 if (banq_iban != "" || banq_compte != "")

@@ -1,0 +1,47 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+
+namespace BraleZo.GestionCommerciale.datasets
+{
+    public partial class gestion_comm
+    {
+        /// <summary>
+        /// Comptes clients : les colonnes sur lesquelles la fiche client filtre avant tout
+        /// chargement (cc_id, cc_actif) existent dès la création de la table ; le chargement
+        /// ajoute les autres.
+        /// </summary>
+        public partial class client_creditDataTable
+        {
+            protected override void OnPropertyChanging(PropertyChangedEventArgs pcevent)
+            {
+                base.OnPropertyChanging(pcevent);
+                if (pcevent.PropertyName == "TableName" && Columns.Count == 0)
+                {
+                    Columns.Add("cc_id", typeof(long));
+                    Columns.Add("cc_actif", typeof(string));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Soldes des comptes clients : les colonnes des filtres et du tri de la fiche client
+        /// existent dès la création de la table ; le chargement ajoute les autres.
+        /// </summary>
+        public partial class client_credit_soldeDataTable
+        {
+            protected override void OnPropertyChanging(PropertyChangedEventArgs pcevent)
+            {
+                base.OnPropertyChanging(pcevent);
+                if (pcevent.PropertyName == "TableName" && Columns.Count == 0)
+                {
+                    Columns.Add("cc_id", typeof(long));
+                    Columns.Add("cc_actif", typeof(string));
+                    Columns.Add("pers_nom", typeof(string));
+                    Columns.Add("pers_prenom", typeof(string));
+                    Columns.Add("pers_date_naiss", typeof(DateTime));
+                }
+            }
+        }
+    }
+}
