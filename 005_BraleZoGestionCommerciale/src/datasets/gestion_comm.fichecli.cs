@@ -25,8 +25,8 @@ namespace BraleZo.GestionCommerciale.datasets
         }
 
         /// <summary>
-        /// Soldes des comptes clients : les colonnes des filtres et du tri de la fiche client
-        /// existent dès la création de la table ; le chargement ajoute les autres.
+        /// Soldes des comptes clients : les colonnes des filtres et du tri de la fiche client, et le
+        /// montant non réglé, existent dès la création de la table ; le chargement ajoute les autres.
         /// </summary>
         public partial class client_credit_soldeDataTable
         {
@@ -40,6 +40,42 @@ namespace BraleZo.GestionCommerciale.datasets
                     Columns.Add("pers_nom", typeof(string));
                     Columns.Add("pers_prenom", typeof(string));
                     Columns.Add("pers_date_naiss", typeof(DateTime));
+                    // Les requêtes rendent le montant non réglé sous le nom « Impayé » (nul sans
+                    // écriture) ; la fiche le lit sous le nom « impaye ».
+                    Columns.Add("Impayé", typeof(decimal));
+                    Columns.Add("impaye", typeof(decimal), "IsNull([Impayé], 0)");
+                }
+            }
+        }
+        /// <summary>
+        /// Plan comptable : la fiche client y cherche l'intitulé d'un poste, même avant tout
+        /// chargement.
+        /// </summary>
+        public partial class plan_comptableDataTable
+        {
+            protected override void OnPropertyChanging(PropertyChangedEventArgs pcevent)
+            {
+                base.OnPropertyChanging(pcevent);
+                if (pcevent.PropertyName == "TableName" && Columns.Count == 0)
+                {
+                    Columns.Add("pc_poste", typeof(int));
+                    Columns.Add("pc_intitule", typeof(string));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Remises des clients : la fiche client y cherche les remises d'un client, même quand
+        /// aucune n'a été chargée.
+        /// </summary>
+        public partial class remise_clientDataTable
+        {
+            protected override void OnPropertyChanging(PropertyChangedEventArgs pcevent)
+            {
+                base.OnPropertyChanging(pcevent);
+                if (pcevent.PropertyName == "TableName" && Columns.Count == 0)
+                {
+                    Columns.Add("rc_cli", typeof(long));
                 }
             }
         }
