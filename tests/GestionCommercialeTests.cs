@@ -93,5 +93,18 @@ namespace BraleZo.Tests
             Assert.Equal(4m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=2 and sa_art=903")));
             Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from transfert_article where ta_art=903 and ta_origine=1 and ta_destination=2 and ta_qte=4")));
         }
+            [Fact]
+        public void Adaptateur_type_filtre_par_ses_parametres_caisse_precedente()
+        {
+            b.Executer("delete from caisse");
+            b.Executer("insert into caisse (cais_id,cais_fin) values (5,'20260301'),(7,'20260302'),(9,'20260303'),(12,'20260304')");
+            var ds = new BraleZo.GestionCommerciale.datasets.gestion_comm();
+
+            // Comme l'arrêt de caisse : la caisse qui précède la caisse 9.
+            new BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters.caisseTableAdapter().Fillcaisseprec(ds.caisse, 9);
+
+            Assert.Equal(1, ds.caisse.Rows.Count);
+            Assert.Equal(7, Convert.ToInt32(ds.caisse.Rows[0]["cais_id"]));
+        }
     }
 }
