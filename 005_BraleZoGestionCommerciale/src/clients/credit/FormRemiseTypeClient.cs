@@ -1,13 +1,8 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using BraleZo.BD;
-using BraleZo.RecupErreur;
-using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinGrid;
-using Class_societe = BraleZo.ComptaPaye.Class_societe;
-using Class_user = BraleZo.Utilisateur.Class_user;
+using BraleZo.GestionCommerciale.divers;
 
 namespace BraleZo.GestionCommerciale.clients.credit
 {
@@ -15,177 +10,28 @@ namespace BraleZo.GestionCommerciale.clients.credit
     /// Remises par type de client (remise_type_client) : pourcentage de remise du type et remise
     /// supplémentaire autorisée, ajout, modification et suppression, enregistrés ensemble.
     /// </summary>
-    public class FormRemiseTypeClient : Form
+    public class FormRemiseTypeClient : Form_liste_libelles
     {
-        private DataTable dt = new DataTable();
-
-        private System.ComponentModel.IContainer components;
-        private UltraGrid ultraGrid;
-        private UltraButton enr_ultraButton;
-        private UltraButton fermer_ultraButton;
-
         public FormRemiseTypeClient()
+            : base("FormRemiseTypeClient", "REMISES PAR TYPE DE CLIENT",
+                   "select rtc_type_cli, rtc_pourc, rtc_remise_sup_aut from remise_type_client order by rtc_type_cli",
+                   "remise_type_client", "rtc_type_cli", null,
+                   new[] { "rtc_pourc", "rtc_remise_sup_aut" }, new[] { "@libelle", "@ordre" }, null)
         {
-            InitializeComponent();
-            Class_var.Appliquer_couleur(this);
-            Charger();
-        }
-
-        private ClassBD NouvelleBD()
-        {
-            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-        }
-
-        private void Charger()
-        {
-            try
-            {
-                ClassBD bd = NouvelleBD();
-                bd.Cmd.CommandText = "select rtc_type_cli, rtc_pourc, rtc_remise_sup_aut from remise_type_client order by rtc_type_cli";
-                dt = new DataTable();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt);
-                ultraGrid.DataSource = dt;
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
         }
 
         /// <summary>
-        /// Enregistre les lignes ajoutées (numérotées à la suite), modifiées et supprimées.
+        /// Le type de client est la clé, saisie avec la remise : une ligne sans type n'est pas
+        /// enregistrée.
         /// </summary>
-        private bool Enregistrer()
+        protected override bool Numeroter(ClassBD bd, DataRow r)
         {
-            ultraGrid.UpdateData();
-            ClassBD bd = NouvelleBD();
-            try
+            if (r["rtc_type_cli"] == DBNull.Value || r["rtc_type_cli"].ToString().Trim() == "")
             {
-                bd.Cmd.Connection.Open();
-                bd.Trans = bd.Cmd.Connection.BeginTransaction();
-                bd.Cmd.Transaction = bd.Trans;
-                ClassBD.ChargerUtilCour(bd, Class_user._id);
-                bd.AjouterParam("@id", DBNull.Value);
-                bd.AjouterParam("@libelle", DBNull.Value);
-                bd.AjouterParam("@ordre", DBNull.Value);
-                foreach (DataRow r in dt.Rows)
-                {
-                    if (r.RowState == DataRowState.Deleted)
-                    {
-                        bd.Cmd.CommandText = "delete from remise_type_client where rtc_type_cli=@id";
-                        bd.Cmd.Parameters["@id"].Value = r["rtc_type_cli", DataRowVersion.Original];
-                    }
-                    else if (r.RowState == DataRowState.Added)
-                    {
-                        if (r["rtc_type_cli"] == DBNull.Value || r["rtc_type_cli"].ToString().Trim() == "")
-                        {
-                            MessageBox.Show("Saisissez le type de client de chaque remise.");
-                            bd.Trans.Rollback();
-                            return false;
-                        }
-                        bd.Cmd.CommandText = "insert into remise_type_client (rtc_type_cli,rtc_pourc,rtc_remise_sup_aut) values (@id,@libelle,@ordre)";
-                        bd.Cmd.Parameters["@id"].Value = r["rtc_type_cli"];
-                    }
-                    else if (r.RowState == DataRowState.Modified)
-                    {
-                        bd.Cmd.CommandText = "update remise_type_client set rtc_pourc=@libelle, rtc_remise_sup_aut=@ordre where rtc_type_cli=@id";
-                        bd.Cmd.Parameters["@id"].Value = r["rtc_type_cli", DataRowVersion.Original];
-                    }
-                    else
-                    {
-                        continue;
-                    }
-                    if (r.RowState != DataRowState.Deleted)
-                    {
-                        bd.Cmd.Parameters["@libelle"].Value = r["rtc_pourc"];
-                        bd.Cmd.Parameters["@ordre"].Value = r["rtc_remise_sup_aut"];
-                    }
-                    bd.Cmd.ExecuteNonQuery();
-                }
-                bd.Trans.Commit();
-                dt.AcceptChanges();
-                return true;
-            }
-            catch (Exception ex)
-            {
-                try { bd.Trans.Rollback(); } catch (Exception) { }
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                MessageBox.Show("Saisissez le type de client de chaque remise.");
                 return false;
             }
-            finally
-            {
-                bd.Cmd.Connection.Close();
-            }
-        }
-
-        private void Enr_ultraButton_Click(object sender, EventArgs e)
-        {
-            if (Enregistrer())
-            {
-                Charger();
-            }
-        }
-
-        private void Fermer_ultraButton_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.ultraGrid = new UltraGrid();
-            this.enr_ultraButton = new UltraButton();
-            this.fermer_ultraButton = new UltraButton();
-            this.SuspendLayout();
-            // 
-            // ultraGrid
-            // 
-            this.ultraGrid.DisplayLayout.Override.AllowAddNew = AllowAddNew.Yes;
-            this.ultraGrid.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
-            this.ultraGrid.Location = new Point(12, 12);
-            this.ultraGrid.Name = "ultraGrid";
-            this.ultraGrid.Size = new Size(460, 300);
-            this.ultraGrid.TabIndex = 0;
-            // 
-            // enr_ultraButton
-            // 
-            this.enr_ultraButton.Location = new Point(224, 322);
-            this.enr_ultraButton.Name = "enr_ultraButton";
-            this.enr_ultraButton.Size = new Size(120, 34);
-            this.enr_ultraButton.TabIndex = 2;
-            this.enr_ultraButton.Text = "Enregistrer";
-            this.enr_ultraButton.Click += new EventHandler(this.Enr_ultraButton_Click);
-            // 
-            // fermer_ultraButton
-            // 
-            this.fermer_ultraButton.Location = new Point(352, 322);
-            this.fermer_ultraButton.Name = "fermer_ultraButton";
-            this.fermer_ultraButton.Size = new Size(120, 34);
-            this.fermer_ultraButton.TabIndex = 3;
-            this.fermer_ultraButton.Text = "Fermer";
-            this.fermer_ultraButton.Click += new EventHandler(this.Fermer_ultraButton_Click);
-            // 
-            // FormRemiseTypeClient
-            // 
-            this.ClientSize = new Size(484, 368);
-            this.Controls.Add(this.ultraGrid);
-            this.Controls.Add(this.enr_ultraButton);
-            this.Controls.Add(this.fermer_ultraButton);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.Name = "FormRemiseTypeClient";
-            this.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = "REMISES PAR TYPE DE CLIENT";
-            this.ResumeLayout(false);
+            return true;
         }
     }
 }
