@@ -1,7 +1,4 @@
 using System;
-using System.Windows.Forms;
-using BraleZo.ComptaPaye;
-using BraleZo.RecupErreur;
 using Infragistics.Win.UltraWinGrid;
 
 namespace BraleZo.GestionCommerciale.caisse.ventes
@@ -12,21 +9,15 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
     /// montre le montant de la ligne, son prix de revient TTC et le montant remisé qui en
     /// résulte, en rouge sous le prix de revient.
     /// </summary>
-    public partial class Form_remise_article : Form
+    public class Form_remise_article : Form_remise_base
     {
         UltraGridCell cell;
-        decimal revient;
-        decimal montant;
 
-        public Form_remise_article(ref UltraGridCell cell, decimal revient, decimal montant)
+        public Form_remise_article(ref UltraGridCell cell, decimal revient, decimal montant) : base(revient, montant)
         {
-            InitializeComponent();
             this.cell = cell;
-            this.revient = revient;
-            this.montant = montant;
-            montant_label.Text = "Montant : " + montant.ToString("0.00");
-            revient_label.Text = "Prix de revient TTC : " + revient.ToString("0.00");
-            Calculer();
+            this.Name = "Form_remise_article";
+            this.Text = "REMISE";
         }
 
         public Form_remise_article(ref UltraGridCell cell, decimal revient, decimal montant, string libelle) : this(ref cell, revient, montant)
@@ -51,47 +42,16 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             return montant - val;
         }
 
-        void Calculer()
+        protected override bool LireRemise(out decimal net)
         {
-            decimal net = MontantRemise();
-            if (net < 0)
-            {
-                net_label.Text = "Remise incorrecte";
-                return;
-            }
-            net_label.Text = "Montant remisé : " + net.ToString("0.00");
-            net_label.ForeColor = net < revient ? System.Drawing.Color.Red : System.Drawing.Color.Black;
+            net = MontantRemise();
+            return net >= 0;
         }
 
-        private void Remise_textBox_TextChanged(object sender, EventArgs e)
+        protected override void Appliquer()
         {
-            Calculer();
-        }
-
-        private void Ok_button_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                if (MontantRemise() < 0)
-                {
-                    MessageBox.Show("Remise incorrecte");
-                    return;
-                }
-                cell.Row.Activate();
-                cell.Row.Cells["Remise"].Value = remise_textBox.Text.Trim();
-                DialogResult = DialogResult.OK;
-                Close();
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
-            }
-        }
-
-        private void Annuler_button_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.Cancel;
-            Close();
+            cell.Row.Activate();
+            cell.Row.Cells["Remise"].Value = remise_textBox.Text.Trim();
         }
     }
 }

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
-using BraleZo.ComptaPaye;
-using BraleZo.RecupErreur;
 using Infragistics.Win.UltraWinGrid;
 
 namespace BraleZo.GestionCommerciale.caisse.ventes
@@ -14,22 +11,16 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
     /// recalcule le montant. La fenêtre montre le montant de la vente, son prix de revient TTC et
     /// le montant remisé qui en résulte, en rouge sous le prix de revient.
     /// </summary>
-    public partial class Form_remise_globale : Form
+    public class Form_remise_globale : Form_remise_base
     {
         UltraGrid grille;
-        decimal revient;
-        decimal montant;
         bool sous_lignes;
 
-        public Form_remise_globale(ref UltraGrid grille, decimal revient, decimal montant)
+        public Form_remise_globale(ref UltraGrid grille, decimal revient, decimal montant) : base(revient, montant)
         {
-            InitializeComponent();
             this.grille = grille;
-            this.revient = revient;
-            this.montant = montant;
-            montant_label.Text = "Montant : " + montant.ToString("0.00");
-            revient_label.Text = "Prix de revient TTC : " + revient.ToString("0.00");
-            Calculer();
+            this.Name = "Form_remise_globale";
+            this.Text = "REMISE GLOBALE";
         }
 
         public Form_remise_globale(ref UltraGrid grille, decimal revient, decimal montant, bool sous_lignes) : this(ref grille, revient, montant)
@@ -51,22 +42,11 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             return Math.Round(val * 100 / montant, 4, MidpointRounding.AwayFromZero);
         }
 
-        void Calculer()
+        protected override bool LireRemise(out decimal net)
         {
             decimal taux = Taux();
-            if (taux < 0)
-            {
-                net_label.Text = "Remise incorrecte";
-                return;
-            }
-            decimal net = Math.Round(montant * (100 - taux) / 100, 2, MidpointRounding.AwayFromZero);
-            net_label.Text = "Montant remisé : " + net.ToString("0.00");
-            net_label.ForeColor = net < revient ? System.Drawing.Color.Red : System.Drawing.Color.Black;
-        }
-
-        private void Remise_textBox_TextChanged(object sender, EventArgs e)
-        {
-            Calculer();
+            net = taux < 0 ? 0 : Math.Round(montant * (100 - taux) / 100, 2, MidpointRounding.AwayFromZero);
+            return taux >= 0;
         }
 
         /// <summary>
@@ -92,37 +72,17 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             return lignes;
         }
 
-        private void Ok_button_Click(object sender, EventArgs e)
+        protected override void Appliquer()
         {
-            try
+            decimal taux = Taux();
+            string remise = taux == 0 ? "" : taux.ToString("0.####") + "%";
+            // Chaque ligne est activée avant d'écrire sa remise : la grille la calcule sur la
+            // ligne active.
+            foreach (UltraGridRow row in LignesArticles())
             {
-                decimal taux = Taux();
-                if (taux < 0)
-                {
-                    MessageBox.Show("Remise incorrecte");
-                    return;
-                }
-                string remise = taux == 0 ? "" : taux.ToString("0.####") + "%";
-                // Chaque ligne est activée avant d'écrire sa remise : la grille la calcule sur la
-                // ligne active.
-                foreach (UltraGridRow row in LignesArticles())
-                {
-                    row.Activate();
-                    row.Cells["Remise"].Value = remise;
-                }
-                DialogResult = DialogResult.OK;
-                Close();
+                row.Activate();
+                row.Cells["Remise"].Value = remise;
             }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
-            }
-        }
-
-        private void Annuler_button_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.Cancel;
-            Close();
         }
     }
 }

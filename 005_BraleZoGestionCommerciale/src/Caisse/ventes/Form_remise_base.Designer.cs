@@ -1,6 +1,6 @@
 namespace BraleZo.GestionCommerciale.caisse.ventes
 {
-    partial class Form_remise_globale
+    partial class Form_remise_base
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -75,7 +75,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             this.annuler_button.Text = "Annuler";
             this.annuler_button.Click += new System.EventHandler(this.Annuler_button_Click);
             // 
-            // Form_remise_globale
+            // Form_remise_base
             // 
             this.AcceptButton = this.ok_button;
             this.CancelButton = this.annuler_button;
@@ -90,9 +90,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "Form_remise_globale";
+            this.Name = "Form_remise_base";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "REMISE GLOBALE";
+            this.Text = "REMISE";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -100,7 +100,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
         private System.Windows.Forms.Label montant_label;
         private System.Windows.Forms.Label revient_label;
         private System.Windows.Forms.Label remise_label;
-        private System.Windows.Forms.TextBox remise_textBox;
+        protected System.Windows.Forms.TextBox remise_textBox;
         private System.Windows.Forms.Label net_label;
         private System.Windows.Forms.Button ok_button;
         private System.Windows.Forms.Button annuler_button;
