@@ -44,6 +44,20 @@ namespace BraleZo.GestionCommerciale.STATS
             return parametres;
         }
 
+        /// <summary>lit les données de la grille (la requête et ses paramètres sont déjà dans bd)</summary>
+        protected virtual object Lire(ClassBD bd)
+        {
+            dt = new DataTable();
+            bd.DataAdapter.Fill(dt);
+            return dt;
+        }
+
+        /// <summary>titre imprimé en tête de l'état</summary>
+        protected virtual string Entete()
+        {
+            return this.Text;
+        }
+
         protected void Charger()
         {
             try
@@ -54,9 +68,7 @@ namespace BraleZo.GestionCommerciale.STATS
                 for (int i = 0; i + 1 < p.Length; i += 2)
                     bd.AjouterParam((string)p[i], p[i + 1] ?? DBNull.Value);
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                dt = new DataTable();
-                bd.DataAdapter.Fill(dt);
-                ultraGrid.DataSource = dt;
+                ultraGrid.DataSource = Lire(bd);
             }
             catch (Exception ex)
             {
@@ -70,7 +82,7 @@ namespace BraleZo.GestionCommerciale.STATS
             {
                 if (ultraGrid.Rows.Count == 0) return;
                 ultraGridPrintDocument1.DocumentName = this.Text;
-                ultraGridPrintDocument1.Header.TextCenter = this.Text;
+                ultraGridPrintDocument1.Header.TextCenter = Entete();
                 ultraGridPrintDocument1.Header.TextLeft = Class_societe._nom_courant;
                 ultraGridPrintDocument1.Header.TextRight = "édité le " + DateTime.Today.ToShortDateString();
                 printDialog1.Document = ultraGridPrintDocument1;

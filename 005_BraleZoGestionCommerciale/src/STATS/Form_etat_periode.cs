@@ -41,6 +41,12 @@ namespace BraleZo.GestionCommerciale.STATS
             ultraGrid.BringToFront();
         }
 
+        protected override string Entete()
+        {
+            if (!periode) return base.Entete();
+            return this.Text + "\ndu " + deb_dateTimePicker.Value.ToShortDateString() + " au " + fin_dateTimePicker.Value.ToShortDateString();
+        }
+
         protected override object[] Parametres()
         {
             if (!periode) return autres;
