@@ -18,6 +18,7 @@ namespace BraleZo.GestionCommerciale.STATS
         private readonly string requete;
         private readonly object[] parametres;
         protected DataTable dt = new DataTable();
+        private bool charge;
 
         private ToolStrip toolStrip1;
         private ToolStripButton impr_toolStripButton1;
@@ -69,6 +70,7 @@ namespace BraleZo.GestionCommerciale.STATS
                     bd.AjouterParam((string)p[i], p[i + 1] ?? DBNull.Value);
                 bd.DataAdapter.SelectCommand = bd.Cmd;
                 ultraGrid.DataSource = Lire(bd);
+                charge = true;
             }
             catch (Exception ex)
             {
@@ -76,7 +78,8 @@ namespace BraleZo.GestionCommerciale.STATS
             }
         }
 
-        private void Imprimer()
+        /// <summary>imprime la grille (rien quand elle est vide) ; demande : choix de l'imprimante, sinon celle par défaut</summary>
+        protected void Imprimer(bool demande)
         {
             try
             {
@@ -85,9 +88,12 @@ namespace BraleZo.GestionCommerciale.STATS
                 ultraGridPrintDocument1.Header.TextCenter = Entete();
                 ultraGridPrintDocument1.Header.TextLeft = Class_societe._nom_courant;
                 ultraGridPrintDocument1.Header.TextRight = "édité le " + DateTime.Today.ToShortDateString();
-                printDialog1.Document = ultraGridPrintDocument1;
-                if (printDialog1.ShowDialog() == DialogResult.OK)
-                    ultraGridPrintDocument1.Print();
+                if (demande)
+                {
+                    printDialog1.Document = ultraGridPrintDocument1;
+                    if (printDialog1.ShowDialog() != DialogResult.OK) return;
+                }
+                ultraGridPrintDocument1.Print();
             }
             catch (Exception ex)
             {
@@ -129,7 +135,7 @@ namespace BraleZo.GestionCommerciale.STATS
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).BeginInit();
             this.SuspendLayout();
             this.impr_toolStripButton1.Text = "Imprimer";
-            this.impr_toolStripButton1.Click += (s, e) => Imprimer();
+            this.impr_toolStripButton1.Click += (s, e) => Imprimer(true);
             this.excel_toolStripButton1.Text = "Excel";
             this.excel_toolStripButton1.Click += (s, e) => Excel();
             this.colonnes_toolStripButton1.Text = "Colonnes";
@@ -142,7 +148,7 @@ namespace BraleZo.GestionCommerciale.STATS
             this.ClientSize = new Size(884, 561);
             this.Controls.Add(this.ultraGrid);
             this.Controls.Add(this.toolStrip1);
-            this.Load += (s, e) => Charger();
+            this.Load += (s, e) => { if (!charge) Charger(); };
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -1,12 +1,5 @@
 using System;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
-using BraleZo.BD;
-using BraleZo.RecupErreur;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Class_societe = BraleZo.ComptaPaye.Class_societe;
+using BraleZo.GestionCommerciale.STATS;
 
 namespace BraleZo.GestionCommerciale.caisse.controle
 {
@@ -16,61 +9,23 @@ namespace BraleZo.GestionCommerciale.caisse.controle
     /// jusqu'à elle. Sans chèque, la liste de la caisse se ferme d'elle-même (l'appelant teste
     /// IsDisposed).
     /// </summary>
-    public class Form_liste_cheques_a_verser : Form
+    public class Form_liste_cheques_a_verser : Form_etat_grille
     {
-        private int _caisse;
-        private bool _tous;
-
-        private System.ComponentModel.IContainer components;
-        private ToolStrip toolStrip1;
-        private ToolStripButton impr_toolStripButton1;
-        private ToolStripButton excel_toolStripButton1;
-        private UltraGrid ultraGrid;
-        private UltraGridExcelExporter ultraGridExcelExporter1;
-        private UltraGridPrintDocument ultraGridPrintDocument1;
-        private SaveFileDialog saveFileDialog1;
-        private PrintDialog printDialog1;
-
         public Form_liste_cheques_a_verser(int caisse, bool tous)
+            : base("CHEQUES A VERSER EN BANQUE" + (tous ? "" : " CAISSE " + caisse),
+                "select ch_caisse as caisse, ch_date as date, ch_date_echeance as echeance, ch_nom as nom, "
+                + " ch_banque as banque, ch_num_cheq as num_cheque, ch_facture as facture, ch_montant as montant "
+                + " from cheque_encaiss "
+                + " where ch_caisse_sortie is null "
+                + " and (ch_date_echeance is null or ch_date_echeance<=@jour) "
+                + (tous ? " and ch_caisse<=@caisse " : " and ch_caisse=@caisse ")
+                + " order by ch_date_echeance, ch_caisse ",
+                "@caisse", caisse, "@jour", DateTime.Today.AddDays(1))
         {
-            InitializeComponent();
-            Class_var.Appliquer_couleur(this);
-            _caisse = caisse;
-            _tous = tous;
-            this.Text = "CHEQUES A VERSER EN BANQUE" + (tous ? "" : " CAISSE " + caisse);
-            if (Charger() == 0 && !tous)
+            Charger();
+            if (dt.Rows.Count == 0 && !tous)
             {
                 this.Dispose();
-            }
-        }
-
-        /// <summary>
-        /// Charge les chèques ; rend leur nombre.
-        /// </summary>
-        private int Charger()
-        {
-            try
-            {
-                ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-                bd.Cmd.CommandText = "select ch_caisse as caisse, ch_date as date, ch_date_echeance as echeance, ch_nom as nom, "
-                    + " ch_banque as banque, ch_num_cheq as num_cheque, ch_facture as facture, ch_montant as montant "
-                    + " from cheque_encaiss "
-                    + " where ch_caisse_sortie is null "
-                    + " and (ch_date_echeance is null or ch_date_echeance<=@jour) ";
-                bd.Cmd.CommandText += _tous ? " and ch_caisse<=@caisse " : " and ch_caisse=@caisse ";
-                bd.Cmd.CommandText += " order by ch_date_echeance, ch_caisse ";
-                bd.AjouterParam("@caisse", _caisse);
-                bd.AjouterParam("@jour", DateTime.Today.AddDays(1));
-                DataTable dt = new DataTable();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt);
-                ultraGrid.DataSource = dt;
-                return dt.Rows.Count;
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-                return 0;
             }
         }
 
@@ -80,117 +35,6 @@ namespace BraleZo.GestionCommerciale.caisse.controle
         public void Imprimer()
         {
             Imprimer(false);
-        }
-
-        private void Imprimer(bool demande)
-        {
-            try
-            {
-                if (ultraGrid.Rows.Count == 0) return;
-                ultraGridPrintDocument1.DocumentName = this.Text;
-                ultraGridPrintDocument1.Header.TextCenter = this.Text;
-                ultraGridPrintDocument1.Header.TextRight = "\n\nédité le " + DateTime.Today.ToShortDateString();
-                ultraGridPrintDocument1.Header.TextLeft = "\n\n" + Class_societe._nom_courant;
-                if (demande)
-                {
-                    printDialog1.Document = ultraGridPrintDocument1;
-                    if (printDialog1.ShowDialog() != DialogResult.OK) return;
-                }
-                ultraGridPrintDocument1.Print();
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-        }
-
-        private void Excel()
-        {
-            try
-            {
-                saveFileDialog1.FileName = this.Text + ".xlsx";
-                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
-                {
-                    ultraGridExcelExporter1.Export(ultraGrid, saveFileDialog1.FileName);
-                }
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-        }
-
-        private void Impr_toolStripButton1_Click(object sender, EventArgs e)
-        {
-            Imprimer(true);
-        }
-
-        private void Excel_toolStripButton1_Click(object sender, EventArgs e)
-        {
-            Excel();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.toolStrip1 = new ToolStrip();
-            this.impr_toolStripButton1 = new ToolStripButton();
-            this.excel_toolStripButton1 = new ToolStripButton();
-            this.ultraGrid = new UltraGrid();
-            this.ultraGridExcelExporter1 = new UltraGridExcelExporter(this.components);
-            this.ultraGridPrintDocument1 = new UltraGridPrintDocument(this.components);
-            this.saveFileDialog1 = new SaveFileDialog();
-            this.printDialog1 = new PrintDialog();
-            this.toolStrip1.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // toolStrip1
-            // 
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.impr_toolStripButton1, this.excel_toolStripButton1 });
-            this.toolStrip1.Name = "toolStrip1";
-            // 
-            // impr_toolStripButton1
-            // 
-            this.impr_toolStripButton1.Name = "impr_toolStripButton1";
-            this.impr_toolStripButton1.Text = "Imprimer";
-            this.impr_toolStripButton1.Click += new EventHandler(this.Impr_toolStripButton1_Click);
-            // 
-            // excel_toolStripButton1
-            // 
-            this.excel_toolStripButton1.Name = "excel_toolStripButton1";
-            this.excel_toolStripButton1.Text = "Excel";
-            this.excel_toolStripButton1.Click += new EventHandler(this.Excel_toolStripButton1_Click);
-            // 
-            // ultraGrid
-            // 
-            this.ultraGrid.Dock = DockStyle.Fill;
-            this.ultraGrid.Name = "ultraGrid";
-            this.ultraGrid.TabIndex = 1;
-            // 
-            // ultraGridPrintDocument1
-            // 
-            this.ultraGridPrintDocument1.Grid = this.ultraGrid;
-            // 
-            // Form_liste_cheques_a_verser
-            // 
-            this.ClientSize = new Size(1000, 600);
-            this.Controls.Add(this.ultraGrid);
-            this.Controls.Add(this.toolStrip1);
-            this.Name = "Form_liste_cheques_a_verser";
-            this.StartPosition = FormStartPosition.CenterScreen;
-            this.toolStrip1.ResumeLayout(false);
-            this.toolStrip1.PerformLayout();
-            this.ResumeLayout(false);
-            this.PerformLayout();
         }
     }
 }

@@ -1,12 +1,7 @@
 using System;
 using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
 using BraleZo.BD;
-using BraleZo.RecupErreur;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Class_societe = BraleZo.ComptaPaye.Class_societe;
+using BraleZo.GestionCommerciale.STATS;
 
 namespace BraleZo.GestionCommerciale.caisse.controle
 {
@@ -14,80 +9,47 @@ namespace BraleZo.GestionCommerciale.caisse.controle
     /// Ventes à crédit de la caisse (ou d'une de ses sous-caisses) : factures dont le réglé
     /// n'atteint pas le TTC, avec client et reste dû.
     /// </summary>
-    public class Form_liste_ventes_credit : Form
+    public class Form_liste_ventes_credit : Form_etat_grille
     {
-        private int _caisse;
-        private int _sous_caisse = -1;
-        private DateTime _date_fin;
-
-        private System.ComponentModel.IContainer components;
-        private ToolStrip toolStrip1;
-        private ToolStripButton impr_toolStripButton1;
-        private ToolStripButton excel_toolStripButton1;
-        private UltraGrid ultraGrid;
-        private UltraGridExcelExporter ultraGridExcelExporter1;
-        private UltraGridPrintDocument ultraGridPrintDocument1;
-        private SaveFileDialog saveFileDialog1;
-        private PrintDialog printDialog1;
-
         public Form_liste_ventes_credit(int caisse, DateTime date_fin)
             : this(caisse, -1, date_fin)
         {
         }
 
         public Form_liste_ventes_credit(int caisse, int sous_caisse, DateTime date_fin)
+            : base("VENTES A CREDIT CAISSE " + caisse + (sous_caisse > 0 ? " SOUS-CAISSE " + sous_caisse : "")
+                + " DU " + date_fin.ToShortDateString(),
+                "select v_fac as facture, fv_cli as num_client, pers_nom+' '+pers_prenom as client, sum(v_ht+v_tva) as ttc, "
+                + " (select isnull(sum(regl_montant-regl_rendu),0) from reglement where regl_fac=v_fac) as regle "
+                + " from vente "
+                + " join facture_vente on fv_fac_num=v_fac "
+                + " left join client_credit on cc_id=fv_cli "
+                + " left join personne on pers_id=cc_pers "
+                + " where v_caisse=@caisse "
+                + (sous_caisse > 0 ? " and v_sous_caisse=@sous_caisse " : "")
+                + " group by v_fac, fv_cli, pers_nom, pers_prenom order by v_fac ",
+                "@caisse", caisse, "@sous_caisse", sous_caisse)
         {
-            InitializeComponent();
-            Class_var.Appliquer_couleur(this);
-            _caisse = caisse;
-            _sous_caisse = sous_caisse;
-            _date_fin = date_fin;
-            this.Text = "VENTES A CREDIT CAISSE " + caisse + (sous_caisse > 0 ? " SOUS-CAISSE " + sous_caisse : "")
-                + " DU " + date_fin.ToShortDateString();
             Charger();
         }
 
-        private void Charger()
+        protected override object Lire(ClassBD bd)
         {
-            try
+            base.Lire(bd);
+            dt.Columns.Add("reste", typeof(decimal));
+            for (int i = dt.Rows.Count - 1; i >= 0; i--)
             {
-                ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-                bd.Cmd.CommandText = "select v_fac as facture, fv_cli as num_client, pers_nom+' '+pers_prenom as client, sum(v_ht+v_tva) as ttc, "
-                    + " (select isnull(sum(regl_montant-regl_rendu),0) from reglement where regl_fac=v_fac) as regle "
-                    + " from vente "
-                    + " join facture_vente on fv_fac_num=v_fac "
-                    + " left join client_credit on cc_id=fv_cli "
-                    + " left join personne on pers_id=cc_pers "
-                    + " where v_caisse=@caisse ";
-                if (_sous_caisse > 0)
+                DataRow r = dt.Rows[i];
+                decimal ttc = r["ttc"] == DBNull.Value ? 0 : Convert.ToDecimal(r["ttc"]);
+                decimal regle = r["regle"] == DBNull.Value ? 0 : Convert.ToDecimal(r["regle"]);
+                if (ttc - regle <= 0)
                 {
-                    bd.Cmd.CommandText += " and v_sous_caisse=@sous_caisse ";
+                    dt.Rows.RemoveAt(i);
+                    continue;
                 }
-                bd.Cmd.CommandText += " group by v_fac, fv_cli, pers_nom, pers_prenom order by v_fac ";
-                bd.AjouterParam("@caisse", _caisse);
-                bd.AjouterParam("@sous_caisse", _sous_caisse);
-                DataTable dt = new DataTable();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt);
-                dt.Columns.Add("reste", typeof(decimal));
-                for (int i = dt.Rows.Count - 1; i >= 0; i--)
-                {
-                    DataRow r = dt.Rows[i];
-                    decimal ttc = r["ttc"] == DBNull.Value ? 0 : Convert.ToDecimal(r["ttc"]);
-                    decimal regle = r["regle"] == DBNull.Value ? 0 : Convert.ToDecimal(r["regle"]);
-                    if (ttc - regle <= 0)
-                    {
-                        dt.Rows.RemoveAt(i);
-                        continue;
-                    }
-                    r["reste"] = ttc - regle;
-                }
-                ultraGrid.DataSource = dt;
+                r["reste"] = ttc - regle;
             }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
+            return dt;
         }
 
         /// <summary>
@@ -96,117 +58,6 @@ namespace BraleZo.GestionCommerciale.caisse.controle
         public void Imprimer()
         {
             Imprimer(false);
-        }
-
-        private void Imprimer(bool demande)
-        {
-            try
-            {
-                if (ultraGrid.Rows.Count == 0) return;
-                ultraGridPrintDocument1.DocumentName = this.Text;
-                ultraGridPrintDocument1.Header.TextCenter = this.Text;
-                ultraGridPrintDocument1.Header.TextRight = "\n\nédité le " + DateTime.Today.ToShortDateString();
-                ultraGridPrintDocument1.Header.TextLeft = "\n\n" + Class_societe._nom_courant;
-                if (demande)
-                {
-                    printDialog1.Document = ultraGridPrintDocument1;
-                    if (printDialog1.ShowDialog() != DialogResult.OK) return;
-                }
-                ultraGridPrintDocument1.Print();
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-        }
-
-        private void Excel()
-        {
-            try
-            {
-                saveFileDialog1.FileName = this.Text + ".xlsx";
-                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
-                {
-                    ultraGridExcelExporter1.Export(ultraGrid, saveFileDialog1.FileName);
-                }
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-        }
-
-        private void Impr_toolStripButton1_Click(object sender, EventArgs e)
-        {
-            Imprimer(true);
-        }
-
-        private void Excel_toolStripButton1_Click(object sender, EventArgs e)
-        {
-            Excel();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.toolStrip1 = new ToolStrip();
-            this.impr_toolStripButton1 = new ToolStripButton();
-            this.excel_toolStripButton1 = new ToolStripButton();
-            this.ultraGrid = new UltraGrid();
-            this.ultraGridExcelExporter1 = new UltraGridExcelExporter(this.components);
-            this.ultraGridPrintDocument1 = new UltraGridPrintDocument(this.components);
-            this.saveFileDialog1 = new SaveFileDialog();
-            this.printDialog1 = new PrintDialog();
-            this.toolStrip1.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // toolStrip1
-            // 
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.impr_toolStripButton1, this.excel_toolStripButton1 });
-            this.toolStrip1.Name = "toolStrip1";
-            // 
-            // impr_toolStripButton1
-            // 
-            this.impr_toolStripButton1.Name = "impr_toolStripButton1";
-            this.impr_toolStripButton1.Text = "Imprimer";
-            this.impr_toolStripButton1.Click += new EventHandler(this.Impr_toolStripButton1_Click);
-            // 
-            // excel_toolStripButton1
-            // 
-            this.excel_toolStripButton1.Name = "excel_toolStripButton1";
-            this.excel_toolStripButton1.Text = "Excel";
-            this.excel_toolStripButton1.Click += new EventHandler(this.Excel_toolStripButton1_Click);
-            // 
-            // ultraGrid
-            // 
-            this.ultraGrid.Dock = DockStyle.Fill;
-            this.ultraGrid.Name = "ultraGrid";
-            this.ultraGrid.TabIndex = 1;
-            // 
-            // ultraGridPrintDocument1
-            // 
-            this.ultraGridPrintDocument1.Grid = this.ultraGrid;
-            // 
-            // Form_liste_ventes_credit
-            // 
-            this.ClientSize = new Size(1000, 600);
-            this.Controls.Add(this.ultraGrid);
-            this.Controls.Add(this.toolStrip1);
-            this.Name = "Form_liste_ventes_credit";
-            this.StartPosition = FormStartPosition.CenterScreen;
-            this.toolStrip1.ResumeLayout(false);
-            this.toolStrip1.PerformLayout();
-            this.ResumeLayout(false);
-            this.PerformLayout();
         }
     }
 }
