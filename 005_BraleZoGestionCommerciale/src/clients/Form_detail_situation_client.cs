@@ -1,12 +1,7 @@
 using System;
 using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
 using BraleZo.BD;
-using BraleZo.RecupErreur;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Class_societe = BraleZo.ComptaPaye.Class_societe;
+using BraleZo.GestionCommerciale.STATS;
 
 namespace BraleZo.GestionCommerciale.clients
 {
@@ -14,56 +9,37 @@ namespace BraleZo.GestionCommerciale.clients
     /// Détail de la situation d'un client en compte : chacune de ses factures avec son TTC, le
     /// réglé et le reste, puis le solde.
     /// </summary>
-    public class Form_detail_situation_client : Form
+    public class Form_detail_situation_client : Form_etat_grille
     {
         private int _cli;
-
-        private System.ComponentModel.IContainer components;
-        private ToolStrip toolStrip1;
-        private ToolStripButton impr_toolStripButton1;
-        private ToolStripButton excel_toolStripButton1;
-        private UltraGrid ultraGrid;
-        private UltraGridExcelExporter ultraGridExcelExporter1;
-        private UltraGridPrintDocument ultraGridPrintDocument1;
-        private SaveFileDialog saveFileDialog1;
-        private PrintDialog printDialog1;
+        private string _nom;
 
         public Form_detail_situation_client(int num_cli, string nom_cli)
+            : base("SITUATION DU CLIENT " + num_cli + " " + nom_cli,
+                "select fv_fac_num as facture, fv_date as date, "
+                + " (select isnull(sum(v_ht+v_tva),0) from vente where v_fac=fv_fac_num) as ttc, "
+                + " (select isnull(sum(regl_montant-isnull(regl_rendu,0)),0) from reglement where regl_fac=fv_fac_num) as regle "
+                + " from facture_vente where fv_cli=@cli order by fv_date",
+                "@cli", num_cli)
         {
-            InitializeComponent();
-            Class_var.Appliquer_couleur(this);
             _cli = num_cli;
-            Charger(nom_cli);
+            _nom = nom_cli;
+            Charger();
         }
 
-        private void Charger(string nom)
+        protected override object Lire(ClassBD bd)
         {
-            try
+            base.Lire(bd);
+            dt.Columns.Add("reste", typeof(decimal));
+            decimal solde = 0;
+            foreach (DataRow r in dt.Rows)
             {
-                ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-                bd.Cmd.CommandText = "select fv_fac_num as facture, fv_date as date, "
-                    + " (select isnull(sum(v_ht+v_tva),0) from vente where v_fac=fv_fac_num) as ttc, "
-                    + " (select isnull(sum(regl_montant-isnull(regl_rendu,0)),0) from reglement where regl_fac=fv_fac_num) as regle "
-                    + " from facture_vente where fv_cli=@cli order by fv_date";
-                bd.AjouterParam("@cli", _cli);
-                DataTable dt = new DataTable();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt);
-                dt.Columns.Add("reste", typeof(decimal));
-                decimal solde = 0;
-                foreach (DataRow r in dt.Rows)
-                {
-                    decimal reste = Convert.ToDecimal(r["ttc"]) - Convert.ToDecimal(r["regle"]);
-                    r["reste"] = reste;
-                    solde += reste;
-                }
-                ultraGrid.DataSource = dt;
-                this.Text = "SITUATION DU CLIENT " + _cli + " " + nom + " - SOLDE : " + solde.ToString("0.00");
+                decimal reste = Convert.ToDecimal(r["ttc"]) - Convert.ToDecimal(r["regle"]);
+                r["reste"] = reste;
+                solde += reste;
             }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
+            this.Text = "SITUATION DU CLIENT " + _cli + " " + _nom + " - SOLDE : " + solde.ToString("0.00");
+            return dt;
         }
 
         /// <summary>
@@ -72,117 +48,6 @@ namespace BraleZo.GestionCommerciale.clients
         public void Imprimer()
         {
             Imprimer(false);
-        }
-
-        private void Imprimer(bool demande)
-        {
-            try
-            {
-                if (ultraGrid.Rows.Count == 0) return;
-                ultraGridPrintDocument1.DocumentName = this.Text;
-                ultraGridPrintDocument1.Header.TextCenter = this.Text;
-                ultraGridPrintDocument1.Header.TextRight = "\n\nédité le " + DateTime.Today.ToShortDateString();
-                ultraGridPrintDocument1.Header.TextLeft = "\n\n" + Class_societe._nom_courant;
-                if (demande)
-                {
-                    printDialog1.Document = ultraGridPrintDocument1;
-                    if (printDialog1.ShowDialog() != DialogResult.OK) return;
-                }
-                ultraGridPrintDocument1.Print();
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-        }
-
-        private void Excel()
-        {
-            try
-            {
-                saveFileDialog1.FileName = this.Text + ".xlsx";
-                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
-                {
-                    ultraGridExcelExporter1.Export(ultraGrid, saveFileDialog1.FileName);
-                }
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-        }
-
-        private void Impr_toolStripButton1_Click(object sender, EventArgs e)
-        {
-            Imprimer(true);
-        }
-
-        private void Excel_toolStripButton1_Click(object sender, EventArgs e)
-        {
-            Excel();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.toolStrip1 = new ToolStrip();
-            this.impr_toolStripButton1 = new ToolStripButton();
-            this.excel_toolStripButton1 = new ToolStripButton();
-            this.ultraGrid = new UltraGrid();
-            this.ultraGridExcelExporter1 = new UltraGridExcelExporter(this.components);
-            this.ultraGridPrintDocument1 = new UltraGridPrintDocument(this.components);
-            this.saveFileDialog1 = new SaveFileDialog();
-            this.printDialog1 = new PrintDialog();
-            this.toolStrip1.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // toolStrip1
-            // 
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.impr_toolStripButton1, this.excel_toolStripButton1 });
-            this.toolStrip1.Name = "toolStrip1";
-            // 
-            // impr_toolStripButton1
-            // 
-            this.impr_toolStripButton1.Name = "impr_toolStripButton1";
-            this.impr_toolStripButton1.Text = "Imprimer";
-            this.impr_toolStripButton1.Click += new EventHandler(this.Impr_toolStripButton1_Click);
-            // 
-            // excel_toolStripButton1
-            // 
-            this.excel_toolStripButton1.Name = "excel_toolStripButton1";
-            this.excel_toolStripButton1.Text = "Excel";
-            this.excel_toolStripButton1.Click += new EventHandler(this.Excel_toolStripButton1_Click);
-            // 
-            // ultraGrid
-            // 
-            this.ultraGrid.Dock = DockStyle.Fill;
-            this.ultraGrid.Name = "ultraGrid";
-            this.ultraGrid.TabIndex = 1;
-            // 
-            // ultraGridPrintDocument1
-            // 
-            this.ultraGridPrintDocument1.Grid = this.ultraGrid;
-            // 
-            // Form_detail_situation_client
-            // 
-            this.ClientSize = new Size(1000, 600);
-            this.Controls.Add(this.ultraGrid);
-            this.Controls.Add(this.toolStrip1);
-            this.Name = "Form_detail_situation_client";
-            this.StartPosition = FormStartPosition.CenterScreen;
-            this.toolStrip1.ResumeLayout(false);
-            this.toolStrip1.PerformLayout();
-            this.ResumeLayout(false);
-            this.PerformLayout();
         }
     }
 }

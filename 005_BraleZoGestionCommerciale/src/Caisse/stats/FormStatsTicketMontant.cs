@@ -1,13 +1,6 @@
-using System;
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using BraleZo.BD;
-using BraleZo.RecupErreur;
-using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Class_societe = BraleZo.ComptaPaye.Class_societe;
+using BraleZo.GestionCommerciale.STATS;
 
 namespace BraleZo.GestionCommerciale.caisse.stats
 {
@@ -15,208 +8,30 @@ namespace BraleZo.GestionCommerciale.caisse.stats
     /// Tickets dont le montant TTC dépasse le montant saisi sur une période : caisse, ticket, date et
     /// montant de chacun (le nombre de tickets est celui des lignes de la liste).
     /// </summary>
-    public class FormStatsTicketMontant : Form
+    public class FormStatsTicketMontant : Form_etat_periode
     {
-        private System.ComponentModel.IContainer components;
-        private ToolStrip toolStrip1;
-        private ToolStripButton impr_toolStripButton1;
-        private ToolStripButton excel_toolStripButton1;
-        private Panel haut_panel;
-        private Label deb_label;
-        private DateTimePicker deb_dateTimePicker;
-        private Label fin_label;
-        private DateTimePicker fin_dateTimePicker;
-        private Label montant_label;
         private NumericUpDown montant_numericUpDown;
-        private UltraButton ok_ultraButton;
-        private UltraGrid ultraGrid;
-        private UltraGridExcelExporter ultraGridExcelExporter1;
-        private UltraGridPrintDocument ultraGridPrintDocument1;
-        private SaveFileDialog saveFileDialog1;
-        private PrintDialog printDialog1;
 
         public FormStatsTicketMontant()
+            : base("TICKETS SUPERIEURS A UN MONTANT",
+                "select v_caisse as caisse, v_ticket as ticket, min(v_date) as date, sum(v_ht+v_tva) as ttc "
+                + " from vente where v_date>=@deb and v_date<@fin and v_ticket is not null "
+                + " group by v_caisse, v_ticket having sum(v_ht+v_tva)>@montant "
+                + " order by min(v_date)")
         {
-            InitializeComponent();
-            Class_var.Appliquer_couleur(this);
-            this.Text = "TICKETS SUPERIEURS A UN MONTANT";
-            deb_dateTimePicker.Value = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-            fin_dateTimePicker.Value = DateTime.Today;
-            Charger();
+            montant_numericUpDown = new NumericUpDown { DecimalPlaces = 2, Maximum = 1000000, Value = 100, Location = new Point(700, 10), Size = new Size(110, 26) };
+            deb_dateTimePicker.Parent.Controls.Add(new Label { Text = "Montant >", Location = new Point(610, 13), Size = new Size(90, 20) });
+            deb_dateTimePicker.Parent.Controls.Add(montant_numericUpDown);
         }
 
-        private void Charger()
+        protected override object[] Parametres()
         {
-            try
-            {
-                ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-                bd.AjouterParam("@deb", deb_dateTimePicker.Value.Date);
-                bd.AjouterParam("@fin", fin_dateTimePicker.Value.Date.AddDays(1));
-                bd.AjouterParam("@montant", montant_numericUpDown.Value);
-                bd.Cmd.CommandText = "select v_caisse as caisse, v_ticket as ticket, min(v_date) as date, sum(v_ht+v_tva) as ttc "
-                    + " from vente where v_date>=@deb and v_date<@fin and v_ticket is not null "
-                    + " group by v_caisse, v_ticket having sum(v_ht+v_tva)>@montant "
-                    + " order by min(v_date)";
-                DataTable dt = new DataTable();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt);
-                ultraGrid.DataSource = dt;
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-        }
-
-        private void Imprimer()
-        {
-            try
-            {
-                if (ultraGrid.Rows.Count == 0) return;
-                ultraGridPrintDocument1.DocumentName = this.Text;
-                ultraGridPrintDocument1.Header.TextCenter = this.Text + "\ndu " + deb_dateTimePicker.Value.ToShortDateString() + " au " + fin_dateTimePicker.Value.ToShortDateString();
-                ultraGridPrintDocument1.Header.TextRight = "\n\nédité le " + DateTime.Today.ToShortDateString();
-                ultraGridPrintDocument1.Header.TextLeft = "\n\n" + Class_societe._nom_courant;
-                printDialog1.Document = ultraGridPrintDocument1;
-                if (printDialog1.ShowDialog() == DialogResult.OK)
-                {
-                    ultraGridPrintDocument1.Print();
-                }
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-        }
-
-        private void Excel()
-        {
-            try
-            {
-                saveFileDialog1.FileName = this.Text + ".xlsx";
-                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
-                {
-                    ultraGridExcelExporter1.Export(ultraGrid, saveFileDialog1.FileName);
-                }
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-        }
-
-        private void Ok_ultraButton_Click(object sender, EventArgs e)
-        {
-            Charger();
-        }
-
-        private void Impr_toolStripButton1_Click(object sender, EventArgs e)
-        {
-            Imprimer();
-        }
-
-        private void Excel_toolStripButton1_Click(object sender, EventArgs e)
-        {
-            Excel();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.toolStrip1 = new ToolStrip();
-            this.impr_toolStripButton1 = new ToolStripButton();
-            this.excel_toolStripButton1 = new ToolStripButton();
-            this.haut_panel = new Panel();
-            this.deb_label = new Label();
-            this.deb_dateTimePicker = new DateTimePicker();
-            this.fin_label = new Label();
-            this.fin_dateTimePicker = new DateTimePicker();
-            this.montant_label = new Label();
-            this.montant_numericUpDown = new NumericUpDown();
-            this.ok_ultraButton = new UltraButton();
-            this.ultraGrid = new UltraGrid();
-            this.ultraGridExcelExporter1 = new UltraGridExcelExporter(this.components);
-            this.ultraGridPrintDocument1 = new UltraGridPrintDocument(this.components);
-            this.saveFileDialog1 = new SaveFileDialog();
-            this.printDialog1 = new PrintDialog();
-            this.toolStrip1.SuspendLayout();
-            this.haut_panel.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // toolStrip1
-            // 
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.impr_toolStripButton1, this.excel_toolStripButton1 });
-            this.toolStrip1.Name = "toolStrip1";
-            this.impr_toolStripButton1.Name = "impr_toolStripButton1";
-            this.impr_toolStripButton1.Text = "Imprimer";
-            this.impr_toolStripButton1.Click += new EventHandler(this.Impr_toolStripButton1_Click);
-            this.excel_toolStripButton1.Name = "excel_toolStripButton1";
-            this.excel_toolStripButton1.Text = "Excel";
-            this.excel_toolStripButton1.Click += new EventHandler(this.Excel_toolStripButton1_Click);
-            // 
-            // haut_panel
-            // 
-            this.haut_panel.Controls.Add(this.deb_label);
-            this.haut_panel.Controls.Add(this.deb_dateTimePicker);
-            this.haut_panel.Controls.Add(this.fin_label);
-            this.haut_panel.Controls.Add(this.fin_dateTimePicker);
-            this.haut_panel.Controls.Add(this.montant_label);
-            this.haut_panel.Controls.Add(this.montant_numericUpDown);
-            this.haut_panel.Controls.Add(this.ok_ultraButton);
-            this.haut_panel.Dock = DockStyle.Top;
-            this.haut_panel.Name = "haut_panel";
-            this.haut_panel.Size = new Size(900, 46);
-            this.deb_label.Location = new Point(8, 14);
-            this.deb_label.Size = new Size(30, 20);
-            this.deb_label.Text = "Du";
-            this.deb_dateTimePicker.Location = new Point(40, 10);
-            this.deb_dateTimePicker.Size = new Size(140, 26);
-            this.fin_label.Location = new Point(190, 14);
-            this.fin_label.Size = new Size(30, 20);
-            this.fin_label.Text = "au";
-            this.fin_dateTimePicker.Location = new Point(222, 10);
-            this.fin_dateTimePicker.Size = new Size(140, 26);
-            this.montant_label.Location = new Point(372, 14);
-            this.montant_label.Size = new Size(90, 20);
-            this.montant_label.Text = "Montant >";
-            this.montant_numericUpDown.DecimalPlaces = 2;
-            this.montant_numericUpDown.Maximum = 1000000;
-            this.montant_numericUpDown.Value = 100;
-            this.montant_numericUpDown.Location = new Point(464, 10);
-            this.montant_numericUpDown.Size = new Size(110, 26);
-            this.ok_ultraButton.Location = new Point(584, 6);
-            this.ok_ultraButton.Size = new Size(110, 32);
-            this.ok_ultraButton.Text = "Afficher";
-            this.ok_ultraButton.Click += new EventHandler(this.Ok_ultraButton_Click);
-            // 
-            // ultraGrid
-            // 
-            this.ultraGrid.Dock = DockStyle.Fill;
-            this.ultraGrid.Name = "ultraGrid";
-            this.ultraGrid.TabIndex = 1;
-            this.ultraGridPrintDocument1.Grid = this.ultraGrid;
-            // 
-            // FormStatsTicketMontant
-            // 
-            this.ClientSize = new Size(900, 560);
-            this.Controls.Add(this.ultraGrid);
-            this.Controls.Add(this.haut_panel);
-            this.Controls.Add(this.toolStrip1);
-            this.Name = "FormStatsTicketMontant";
-            this.toolStrip1.ResumeLayout(false);
-            this.toolStrip1.PerformLayout();
-            this.haut_panel.ResumeLayout(false);
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            object[] p = base.Parametres();
+            object[] q = new object[p.Length + 2];
+            p.CopyTo(q, 0);
+            q[p.Length] = "@montant";
+            q[p.Length + 1] = montant_numericUpDown.Value;
+            return q;
         }
     }
 }
