@@ -1,12 +1,4 @@
-using System;
-using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
-using BraleZo.BD;
-using BraleZo.RecupErreur;
-using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinGrid;
-using Class_societe = BraleZo.ComptaPaye.Class_societe;
+using BraleZo.GestionCommerciale.divers;
 
 namespace BraleZo.GestionCommerciale.caisse.meuble
 {
@@ -14,130 +6,21 @@ namespace BraleZo.GestionCommerciale.caisse.meuble
     /// Recherche de la caisse depuis un n° de facture : caisse, sous-caisse, date de vente, client
     /// et montant de la facture saisie.
     /// </summary>
-    public class Form_rech_caisse_depuis_fac : Form
+    public class Form_rech_caisse_depuis_fac : Form_recherche_facture
     {
-        private System.ComponentModel.IContainer components;
-        private Label fac_label;
-        private TextBox fac_textBox;
-        private UltraButton rech_ultraButton;
-        private UltraGrid ultraGrid;
-
         public Form_rech_caisse_depuis_fac()
+            : base("RECHERCHE DE LA CAISSE D'UNE FACTURE",
+                "select v_caisse as caisse, v_sous_caisse as sous_caisse, min(v_date) as date_vente, "
+                + " v_fac as facture, pers_nom+' '+pers_prenom as client, sum(v_ht+v_tva) as ttc "
+                + " from vente "
+                + " left join facture_vente on fv_fac_num=v_fac "
+                + " left join client_credit on cc_id=fv_cli "
+                + " left join personne on pers_id=cc_pers "
+                + " where v_fac=@fac "
+                + " group by v_caisse, v_sous_caisse, v_fac, pers_nom, pers_prenom "
+                + " order by v_caisse, v_sous_caisse ",
+                "non trouvée.")
         {
-            InitializeComponent();
-            Class_var.Appliquer_couleur(this);
-        }
-
-        private void Rechercher()
-        {
-            try
-            {
-                int fac;
-                if (!int.TryParse(fac_textBox.Text.Trim(), out fac))
-                {
-                    MessageBox.Show("Saisissez un n° de facture.");
-                    return;
-                }
-                ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-                bd.Cmd.CommandText = "select v_caisse as caisse, v_sous_caisse as sous_caisse, min(v_date) as date_vente, "
-                    + " v_fac as facture, pers_nom+' '+pers_prenom as client, sum(v_ht+v_tva) as ttc "
-                    + " from vente "
-                    + " left join facture_vente on fv_fac_num=v_fac "
-                    + " left join client_credit on cc_id=fv_cli "
-                    + " left join personne on pers_id=cc_pers "
-                    + " where v_fac=@fac "
-                    + " group by v_caisse, v_sous_caisse, v_fac, pers_nom, pers_prenom "
-                    + " order by v_caisse, v_sous_caisse ";
-                bd.AjouterParam("@fac", fac);
-                DataTable dt = new DataTable();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt);
-                ultraGrid.DataSource = dt;
-                if (dt.Rows.Count == 0)
-                {
-                    MessageBox.Show("Facture n° " + fac + " non trouvée.");
-                }
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-        }
-
-        private void Rech_ultraButton_Click(object sender, EventArgs e)
-        {
-            Rechercher();
-        }
-
-        private void Fac_textBox_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                Rechercher();
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.fac_label = new Label();
-            this.fac_textBox = new TextBox();
-            this.rech_ultraButton = new UltraButton();
-            this.ultraGrid = new UltraGrid();
-            this.SuspendLayout();
-            // 
-            // fac_label
-            // 
-            this.fac_label.Location = new Point(12, 15);
-            this.fac_label.Name = "fac_label";
-            this.fac_label.Size = new Size(110, 24);
-            this.fac_label.Text = "N° facture";
-            // 
-            // fac_textBox
-            // 
-            this.fac_textBox.Location = new Point(128, 12);
-            this.fac_textBox.Name = "fac_textBox";
-            this.fac_textBox.Size = new Size(160, 26);
-            this.fac_textBox.TabIndex = 0;
-            this.fac_textBox.KeyDown += new KeyEventHandler(this.Fac_textBox_KeyDown);
-            // 
-            // rech_ultraButton
-            // 
-            this.rech_ultraButton.Location = new Point(300, 8);
-            this.rech_ultraButton.Name = "rech_ultraButton";
-            this.rech_ultraButton.Size = new Size(130, 34);
-            this.rech_ultraButton.TabIndex = 1;
-            this.rech_ultraButton.Text = "Rechercher";
-            this.rech_ultraButton.Click += new EventHandler(this.Rech_ultraButton_Click);
-            // 
-            // ultraGrid
-            // 
-            this.ultraGrid.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.ultraGrid.Location = new Point(12, 52);
-            this.ultraGrid.Name = "ultraGrid";
-            this.ultraGrid.Size = new Size(776, 336);
-            this.ultraGrid.TabIndex = 2;
-            // 
-            // Form_rech_caisse_depuis_fac
-            // 
-            this.ClientSize = new Size(800, 400);
-            this.Controls.Add(this.fac_label);
-            this.Controls.Add(this.fac_textBox);
-            this.Controls.Add(this.rech_ultraButton);
-            this.Controls.Add(this.ultraGrid);
-            this.Font = new Font("Microsoft Sans Serif", 10F);
-            this.Name = "Form_rech_caisse_depuis_fac";
-            this.Text = "RECHERCHE DE LA CAISSE D'UNE FACTURE";
-            this.ResumeLayout(false);
-            this.PerformLayout();
         }
     }
 }
