@@ -106,5 +106,22 @@ namespace BraleZo.Tests
             Assert.Equal(1, ds.caisse.Rows.Count);
             Assert.Equal(7, Convert.ToInt32(ds.caisse.Rows[0]["cais_id"]));
         }
+            [Fact]
+        public void Nouveau_client_en_compte_enregistre_puis_relu()
+        {
+            b.Executer("delete from client_credit");
+            b.Executer("delete from personne");
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            // Comme l'intégration des bons de commande : une personne et un client neufs.
+            Class_client_credit c = new Class_client_credit(true, true) { nom = "DURAND", prenom = "PAUL", ville = "SAINT-DENIS", cpost = 97400, forcer_km = true };
+
+            Assert.Equal(1, c.Enregistrer());
+
+            Assert.True(c.cli_id > 0);
+            Class_client_credit relu = new Class_client_credit(c.cli_id, b.Bd());
+            Assert.Equal("DURAND", relu.nom);
+            Assert.Equal("SAINT-DENIS", relu.ville);
+            Assert.True(relu.forcer_km);
+        }
     }
 }
