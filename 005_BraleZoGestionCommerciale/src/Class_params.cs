@@ -47,7 +47,7 @@ namespace BraleZo.GestionCommerciale
         public static int _ean13_num_cour = 0;
         public static string _ean13_prefixe = "";
         public static bool _ed_1_page_controle = false;
-        public static bool _edit_caisse_ticket = false;
+        public static string _edit_caisse_ticket = "N";
         public static bool _edit_recu = false;
         public static bool _edit_ticket_carb_auto = false;
         public static bool _edite_ticket_compte_soc_auto = false;
@@ -327,7 +327,7 @@ namespace BraleZo.GestionCommerciale
                 choix_agence = Oui(dr, "param_choix_agence");
                 formPdf = Oui(dr, "param_impression_caisse_pdf");
                 _mess_ouverture = dr["param_mess_ouverture"].ToString();
-                _edit_caisse_ticket = Oui(dr, "param_edit_caisse_ticket");
+                _edit_caisse_ticket = Oui(dr, "param_edit_caisse_ticket") ? "O" : "N";
                 _fond_de_caisse = Oui(dr, "param_fond_de_caisse");
                 _niveau_visu_total_ventes = Entier(dr, "param_niveau_total_vente", 0);
                 _impr_bl_A4 = Oui(dr, "param_edit_bl_a4");
