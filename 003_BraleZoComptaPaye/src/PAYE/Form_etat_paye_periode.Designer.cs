@@ -1,6 +1,6 @@
 namespace BraleZo.ComptaPaye.PAYE
 {
-    partial class Form_decl_mens_trim
+    partial class Form_etat_paye_periode
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -77,7 +77,7 @@ namespace BraleZo.ComptaPaye.PAYE
             // 
             this.ultraGridPrintDocument1.Grid = this.ultraGrid1;
             // 
-            // Form_decl_mens_trim
+            // Form_etat_paye_periode
             // 
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Controls.Add(this.ultraGrid1);
@@ -86,8 +86,7 @@ namespace BraleZo.ComptaPaye.PAYE
             this.Controls.Add(this.au_label);
             this.Controls.Add(this.fin_ultraDateTimeEditor1);
             this.Controls.Add(this.toolStrip1);
-            this.Name = "Form_decl_mens_trim";
-            this.Text = "Déclarations mensuelles et trimestrielles";
+            this.Name = "Form_etat_paye_periode";
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);
