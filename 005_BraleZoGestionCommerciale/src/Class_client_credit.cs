@@ -56,6 +56,8 @@ namespace BraleZo.GestionCommerciale
         public decimal _cc_montant_max_mois;
         public string _cc_mode_reglement = "";
         public bool forcer_km;
+        /// <summary>Cadeaux offerts par mois au plus (cc_nb_limite_cadeau, 0 : sans limite).</summary>
+        public int nb_limite_cadeau;
         /// <summary>Pas de récapitulatif des immatriculations (cc_recap_immat à faux).</summary>
         public bool pas_recap_immat;
 
@@ -218,6 +220,7 @@ namespace BraleZo.GestionCommerciale
                 _cc_montant_max_mois = Montant(r, "cc_montant_max_mois");
                 _cc_mode_reglement = Texte(r, "cc_mode_reglement");
                 forcer_km = r["cc_forcer_km"] is bool && (bool)r["cc_forcer_km"];
+                nb_limite_cadeau = Entier(r, "cc_nb_limite_cadeau");
                 pas_recap_immat = r["cc_recap_immat"] is bool && !(bool)r["cc_recap_immat"];
 
                 if (cli_poste > 0)

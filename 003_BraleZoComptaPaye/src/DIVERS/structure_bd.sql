@@ -9324,3 +9324,7 @@ GO
 if object_id('dbo.points_pourc_remise') is null
 create table points_pourc_remise (ppr_id int identity(1,1) primary key, ppr_points int, ppr_pourc decimal(18,2))
 GO
+-- fichecli: nombre de cadeaux offerts par mois à un client en compte (0 ou vide : sans limite), que FormLimiteCadeauxClient édite et que la vente lit (Class_client_credit.nb_limite_cadeau)
+if col_length('client_credit','cc_nb_limite_cadeau') is null
+alter table client_credit add cc_nb_limite_cadeau int
+GO
