@@ -129,7 +129,7 @@ namespace BraleZo.GestionCommerciale.clients
                 }
                 else
                 {
-                    if (BraleZo.ComptaPaye.Class_params._facturation_immediate)
+                    if (Class_params._facturation_immediate)
                     {
                         MessageBox.Show("Ce menu ne tient pas compte des caisses non cloturées");
                     }
