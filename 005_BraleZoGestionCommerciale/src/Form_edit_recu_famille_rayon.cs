@@ -166,7 +166,7 @@ namespace BraleZo.GestionCommerciale
                 signe_panel1.Visible = true;
                 _num_cli = cli;
                 _date_fac = Convert.ToDateTime(dt.Rows[0]["v_date"]);
-                int mr = Variables.Class_params.message_retard;
+                string mr = Class_params.message_retard;
                 Class_client_credit cl = new Class_client_credit(cli, db);
                 // For a customer whose cc_detail is "D", the name comes from the v_divers column
                 // and no address is shown.

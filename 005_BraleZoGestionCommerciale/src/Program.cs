@@ -12,6 +12,8 @@ namespace BraleZo.GestionCommerciale
     {
 		public const bool reel = true;
 		public const int maj = 603;
+		// The same update number under the other names that error reports use.
+		public const int num_version = maj, _version = maj, numVersion = maj, VERSION_PROGICIEL = maj;
 		public const bool vNorme = true;
 		public static bool _long_lib;
         /// <summary>

@@ -88,6 +88,14 @@ namespace BraleZo.Printings
             Print(f, apercu, 0, 1, null);
         }
 
+        /// <summary>
+        /// Le troisième argument demande le document entier : Print imprime toujours toutes ses pages.
+        /// </summary>
+        public void Print(Form f, bool apercu, bool toutes_pages)
+        {
+            Print(f, apercu);
+        }
+
         public void Print(Form f, bool apercu, short copies)
         {
             Print(f, apercu, 0, copies, null);
