@@ -10,7 +10,6 @@ using System.Data;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.GestionCommerciale.datasets;
-using BraleZo.GestionCommerciale.datasets.ref_fournDataSetTableAdapters;
 using BraleZo.ComptaPaye;
 using BraleZo.Utilisateur;
 using BraleZo.GestionCommerciale.stocks;

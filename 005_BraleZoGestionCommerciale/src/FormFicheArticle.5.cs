@@ -10,17 +10,10 @@ using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
 using BraleZo.GestionCommerciale.caisse.ventes;
 using Infragistics.Win;
-using BraleZo.GestionCommerciale.Outils;
 using BraleZo.GestionCommerciale.stocks.article;
 
-using BraleZo.GestionCommerciale.promos;
-using BraleZo.GestionCommerciale.stocks.divers;
-using BraleZo.GestionCommerciale.honopart;
 using BraleZo.GestionCommerciale.clients;
 using System.Timers;
-using BraleZo.GestionCommerciale.Classes.Fichiers;
-using BraleZo.GestionCommerciale.Classes.SuiviFabrication;
-using BraleZo.GestionCommerciale.Classes.Ecom;
 using BraleZo.GestionCommerciale.stocks.piece_detachees;
 
 
@@ -31,63 +24,6 @@ namespace BraleZo.GestionCommerciale
     public partial class FormFicheArticle : Form
     {
 
-        private bool nvo;
-        private ClassElemLot[] tab_elem_lots;
-        private ClassArticle article;
-        public int artIdSel = 0;
-
-        public const string vetement = "Vetement";
-        public const string carburant = "Carburant";
-        public const string livre = "Livre";
-        public const string piece_detachee = "Détachée (Pièce)";
-        public const string pneu = "Pneu";
-        public const string snack = "Snack";
-
-        protected internal Infragistics.Win.UltraWinEditors.UltraTextEditor recherche_ultraTextEditor;
-        protected internal UltraGrid rech_ultraGrid;
-        private BraleZo.GestionCommerciale.datasets.gestion_commercialeDataSet1 gestion_commercialeDataSet1;
-        private ToolStripDropDownButton vehicules_toolStripDropDownButton3;
-        protected internal Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit prix_mini_ultraMaskedEdit1;
-        protected internal Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit coeff_min_ultraMaskedEdit1;
-        protected internal Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit taxe_soda_ultraMaskedEdit1;
-        protected internal Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit prix_2_ultraMaskedEdit1;
-        protected internal Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit puvht_ultraMaskedEdit1;
-        protected internal Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ecomeuble_ultraMaskedEdit2;
-        protected internal Infragistics.Win.UltraWinEditors.UltraTextEditor dim_ultraTextEditor1;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor a_monter_ultraCheckEditor1;
-        protected internal Infragistics.Win.UltraWinEditors.UltraTextEditor materiau_ultraTextEditor1;
-        protected internal Infragistics.Win.UltraWinEditors.UltraTextEditor code_ecomobilier_ultraTextEditor1;
-        protected internal System.Windows.Forms.ComboBox marqueComboBox1;
-        private System.Windows.Forms.ComboBox achatMultcomboBox1;
-        protected internal Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit achatQtéultraMaskedEdit1;
-        protected internal Infragistics.Win.UltraWinEditors.UltraTextEditor dimAprTransfoultraTextEditor1;
-        private System.Windows.Forms.ComboBox cuirTypeFinitioncomboBox7;
-        private System.Windows.Forms.ComboBox cuirEtatSurfacecomboBox6;
-        private System.Windows.Forms.ComboBox cuirAnimalcomboBox5;
-        private System.Windows.Forms.ComboBox textilecomboBox4;
-        private System.Windows.Forms.ComboBox natureFinitioncomboBox3;
-        private System.Windows.Forms.ComboBox procedecomboBox2;
-        private System.Windows.Forms.ComboBox specifiquecomboBox1;
-        private System.Windows.Forms.ComboBox imitationcomboBox9;
-        private System.Windows.Forms.ComboBox styleCopiecomboBox8;
-        protected internal System.Windows.Forms.ComboBox pndessin_comboBox3;
-        protected internal System.Windows.Forms.ComboBox pnvitesse_comboBox4;
-        protected internal System.Windows.Forms.ComboBox pntaille_comboBox1;
-        protected internal System.Windows.Forms.ComboBox pnmarque_comboBox2;
-        protected internal System.Windows.Forms.ComboBox editeur_comboBox1;
-        protected internal System.Windows.Forms.ComboBox auteur_comboBox2;
-        protected internal System.Windows.Forms.ComboBox type_piece_comboBox1;
-        protected internal Infragistics.Win.UltraWinEditors.UltraTextEditor id_ultraLabel;
-        protected internal ComboBox famille_comboBox;
-        protected internal ComboBox type_comboBox;
-        protected internal Infragistics.Win.UltraWinEditors.UltraTextEditor libelle_ultraTextEditor;
-        private UltraGrid ref_ultraGrid;
-        protected internal Infragistics.Win.UltraWinEditors.UltraTextEditor url_image_ultraTextEditor1;
-        protected internal Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit duree_appro_jours_ultraMaskedEdit1;
-        private string taille;
-
-        BraleZo.GestionCommerciale.stocks.piece_detachees.Form_prop_piece_vehicule prop_piece;
-        private bool saisie_ref_libre;
 
         /// <summary>
         /// Creates or re-points one stock_article line per stock in

@@ -11,23 +11,17 @@ using Infragistics.Win.UltraWinTabControl;
 using System.Globalization;
 
 
-using Compta;
 using BraleZo.ComptaPaye;
 
 using BraleZo.BD;
 using BraleZo.GestionCommerciale.societe_parametres;
-using BraleZo.GestionCommerciale.dates_ecriture;
 using BraleZo.GestionCommerciale.stocks.article;
-using BraleZo.GestionCommerciale.tiers;
 using BraleZo.GestionCommerciale;
-using BraleZo.GestionCommerciale.stocks.fabriquant;
 using BraleZo.GestionCommerciale.stocks;
 using Infragistics.Win.UltraWinToolbars;
 using BraleZo.GestionCommerciale.stocks.pneus;
-using BraleZo.GestionCommerciale.application.ventes.facturation;
 using BraleZo.GestionFacture;
 using BraleZo.Outils;
-using DefautMail;
 namespace BraleZo.GestionCommerciale
 {
     public partial class FormFicheArticle : Form
