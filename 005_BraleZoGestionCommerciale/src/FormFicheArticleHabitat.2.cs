@@ -24,7 +24,6 @@ using BraleZo.GestionCommerciale.datasets.DataSet_4TableAdapters;
 using prop_pneuTableAdapter = BraleZo.GestionCommerciale.datasets.DataSet_4TableAdapters.prop_pneuTableAdapter;
 using dataSet_meubleTableAdapters = BraleZo.GestionCommerciale.datasets.gestion_commercialeDataSet1TableAdapters;
 using dataSet_garageTableAdapters = BraleZo.GestionCommerciale.datasets.garageDatasetTableAdapters;
-using GestionFacture;
 using BraleZo.GestionCommerciale.stocks.piece_detachees;
 using BraleZo.ComptaPaye;
 using BraleZo.Cashlogy;

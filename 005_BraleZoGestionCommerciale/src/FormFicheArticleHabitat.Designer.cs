@@ -2,53 +2,6 @@ using System;
 
 namespace BraleZo.GestionCommerciale {
     public partial class FormFicheArticleHabitat : System.Windows.Forms.Form {
-        private bool nvo, modif;
-        public const string vetement = "Vetement", 
-            poids_variable = "Poids variable",
-            prix_variable = "Prix variable",
-            meuble = "Meuble";
-        private ClassArticle article;
-        private int code_taille, code_couleur;
-        private System.Windows.Forms.ToolStripButton modif_toolStripButton;
-        protected internal System.Windows.Forms.ToolStripButton nvo_toolStripButton;
-        protected internal System.Windows.Forms.ToolStripButton enr_toolStripButton;
-        protected internal Infragistics.Win.UltraWinEditors.UltraTextEditor recherche_ultraTextEditor;
-        protected internal Infragistics.Win.UltraWinGrid.UltraGrid rech_ultraGrid;
-        private datasets.gestion_commercialeDataSet1 gestion_commercialeDataSet1;
-        private System.Windows.Forms.BindingSource articleBindingSource;
-        private datasets.gestion_commercialeDataSet1TableAdapters.couleurTableAdapter couleurTableAdapter1;
-        private datasets.gestion_commercialeDataSet1TableAdapters.ref_articleTableAdapter ref_articleTableAdapter1;
-        private datasets.gestion_commercialeDataSet1TableAdapters.tailleTableAdapter tailleTableAdapter1;
-        private System.Windows.Forms.ToolStripButton annul_toolStripButton1;
-        protected internal Infragistics.Win.Misc.UltraGroupBox equiv_ultraGroupBox1, 
-            ultraGroupBox2, ultraGroupBox3, pva_ultraGroupBox4, images_ultraGroupBox5;
-        protected internal Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
-        private Infragistics.Win.Misc.UltraLabel prix_revient_ultraLabel23;
-        protected internal Infragistics.Win.Misc.UltraGroupBox ultraGroupBox4;
-        protected internal Infragistics.Win.Misc.UltraGroupBox ultraGroupBox5;
-        protected internal Infragistics.Win.Misc.UltraGroupBox ultraGroupBox6;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor montre_actif_ultraCheckEditor1;
-        protected internal Infragistics.Win.Misc.UltraGroupBox produit_ultraGroupBox1;
-        protected internal System.Windows.Forms.ComboBox fourn_comboBox1;
-        protected internal Infragistics.Win.UltraWinEditors.UltraTextEditor id_ultraLabel;
-        protected internal Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit capa_ultraMaskedEdit;
-        protected internal System.Windows.Forms.ComboBox unite_comboBox, type_comboBox;
-        protected internal Infragistics.Win.UltraWinEditors.UltraTextEditor libelle_ultraTextEditor;
-        protected internal Infragistics.Win.Misc.UltraGroupBox ref_ultraGroupBox1;
-        protected internal Infragistics.Win.UltraWinEditors.UltraTextEditor ref_ultraTextEditor;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ref_ultraGrid;
-        protected internal Infragistics.Win.Misc.UltraGroupBox prix_ultraGroupBox1;
-        protected internal System.Windows.Forms.ComboBox code_tva_comboBox;
-        protected internal Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit puvttc_ultraMaskedEdit, puaht_ultraMaskedEdit;
-        protected internal Infragistics.Win.Misc.UltraGroupBox stock_ultraGroupBox1;
-        private Infragistics.Win.Misc.UltraButton lot_modif_ultraButton1;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor actif_ultraCheckEditor1;
-        protected internal Infragistics.Win.Misc.UltraLabel date_creation_ultraLabel;
-        private string filtre_fami;
-        private bool modifControl;
-        private Form_grille_couleurs grill_coul;
-        private Form_grille_tailles grill_taille;
-        private string taille, couleur, filtreGroupe;
         private void Rechercher() {
             try {
                 articleBindingSource.Filter = filtreGroupe + filtre_fami + "art_libelle like '" +
