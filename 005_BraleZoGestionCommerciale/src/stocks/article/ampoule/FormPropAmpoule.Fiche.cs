@@ -192,7 +192,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.ampoule
             ClassBD bd = NouvelleBD();
             try
             {
-                Validate();
+                EcrireSaisies(this);
                 prop_ampouleBindingSource.EndEdit();
                 ultraGrid.UpdateData();
                 produitAssociePourListeBindingSource.EndEdit();
@@ -247,13 +247,25 @@ namespace BraleZo.GestionCommerciale.stocks.article.ampoule
                 bd.Trans.Commit();
                 bd.Cmd.Connection.Close();
                 _existe = true;
-                MessageBox.Show("Propriétés enregistrées.");
             }
             catch (Exception ex)
             {
                 try { bd.Trans?.Rollback(); } catch (Exception) { }
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+            }
+        }
+
+        /// <summary>
+        /// Pushes what is typed in the bound fields into the properties.
+        /// </summary>
+        private static void EcrireSaisies(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                foreach (Binding b in c.DataBindings)
+                    b.WriteValue();
+                EcrireSaisies(c);
             }
         }
 
