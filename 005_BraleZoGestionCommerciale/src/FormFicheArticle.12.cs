@@ -23,6 +23,7 @@ using ToolStripMenuItem = System.Windows.Forms.ToolStripMenuItem;
 using UserControl = System.Windows.Forms.UserControl;
 using System.IO.Compression;
 using Syncfusion.XlsIO;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 #endregion
 

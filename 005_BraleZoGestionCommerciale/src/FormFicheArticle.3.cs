@@ -217,7 +217,7 @@ namespace BraleZo.GestionCommerciale
 				// when the in-progress warning was shown.
 				if (Class_societe._type_societe == "vetement" && Class_user._niveau > 3)
 				{
-					this.type_comboBox.SelectedValue = this.vetement;
+					this.type_comboBox.SelectedValue = vetement;
 					this.type_comboBox.Enabled = false;
 					this.puaht_ultraMaskedEdit.Value = 1;
 					this.puvttc_ultraMaskedEdit.Value = 1.1;
@@ -365,7 +365,7 @@ namespace BraleZo.GestionCommerciale
 				{
 					return;
 				}
-				if (this.type_comboBox.SelectedItem.ToString() == this.grattage)
+				if (this.type_comboBox.SelectedItem.ToString() == grattage)
 				{
 					// A scratch-card code of 12 or 15 characters keeps its first three characters
 					// and zero-fills the rest, so every card of one game maps to the same
@@ -433,7 +433,7 @@ namespace BraleZo.GestionCommerciale
 							Math.Round(Convert.ToDecimal(this.ref_ultraTextEditor.Text.Substring(7, 5)) / 6.55957m, 2, MidpointRounding.AwayFromZero);
 							this.ref_ultraTextEditor.Value = this.ref_ultraTextEditor.Text.Substring(0, 7) + "999999";
 							MessageBox.Show("Article à poids variable avec prix indiqué !");
-							this.type_comboBox.SelectedItem = this.prix_variable;
+							this.type_comboBox.SelectedItem = prix_variable;
 							this.unite_comboBox.SelectedValue = "KG";
 							this.type_comboBox.Enabled = false;
 							this.unite_comboBox.Enabled = false;
@@ -453,7 +453,7 @@ namespace BraleZo.GestionCommerciale
 							Convert.ToDecimal(this.ref_ultraTextEditor.Text.Substring(7, 5));
 							this.ref_ultraTextEditor.Text = this.ref_ultraTextEditor.Text.Substring(0, 7) + "999999";
 							MessageBox.Show("Article à poids variable avec poids indiqué !");
-							this.type_comboBox.SelectedItem = this.poids_variable;
+							this.type_comboBox.SelectedItem = poids_variable;
 							this.unite_comboBox.SelectedValue = "KG";
 							this.type_comboBox.Enabled = false;
 							this.unite_comboBox.Enabled = false;
@@ -470,7 +470,7 @@ namespace BraleZo.GestionCommerciale
 				this.ref_ultraGrid.DisplayLayout.Bands[0].AddNew();
 				if (this.type_comboBox.SelectedItem != null)
 				{
-					if (this.type_comboBox.SelectedItem.ToString() == this.vetement)
+					if (this.type_comboBox.SelectedItem.ToString() == vetement)
 					{
 						// The selection is offered only while the new reference has no size or
 						// colour row yet.

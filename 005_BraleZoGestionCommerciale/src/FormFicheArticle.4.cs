@@ -19,6 +19,7 @@ using BraleZo.Norme;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
     /// <summary>
     /// FormFicheArticle

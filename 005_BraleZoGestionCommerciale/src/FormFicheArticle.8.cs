@@ -19,6 +19,7 @@ using Infragistics.Win.UltraWinEditors;
 using BraleZo.GestionCommerciale.stocks;
 using System.Linq;
 using BraleZo.GestionCommerciale.stocks.article.ampoule;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale
 {

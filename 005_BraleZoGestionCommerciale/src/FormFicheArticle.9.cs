@@ -19,6 +19,7 @@ using BraleZo.Variables;
 using System.Runtime.ExceptionServices;
 using Microsoft.Win32;
 using AutoUpdaterDotNET;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale
 {
