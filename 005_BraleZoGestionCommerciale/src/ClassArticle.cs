@@ -12,7 +12,7 @@ namespace BraleZo.GestionCommerciale
     /// demande, son stock total ; et les calculs de stock faits sur tous les articles (prix moyen
     /// pondéré, positions de fin de mois).
     /// </summary>
-    public class ClassArticle
+    public partial class ClassArticle
     {
         public int art_id;
         public string art_libelle = "";
@@ -226,6 +226,8 @@ namespace BraleZo.GestionCommerciale
                 bd.DataAdapter.Fill(dt);
                 _art_stk_tot = Dec(dt.Rows[0][0]);
             }
+
+            ChargerPrixVente(bd);
         }
 
         /// <summary>

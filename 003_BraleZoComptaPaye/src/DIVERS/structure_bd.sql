@@ -9324,3 +9324,7 @@ GO
 if object_id('dbo.points_pourc_remise') is null
 create table points_pourc_remise (ppr_id int identity(1,1) primary key, ppr_points int, ppr_pourc decimal(18,2))
 GO
+-- vente: le prix minimum d'un article peut être un coefficient sur son prix de revient (fiche article, contrôle du prix à la caisse)
+if col_length('prix_mini','pm_coeff') is null
+alter table prix_mini add pm_coeff decimal(18,4)
+GO

@@ -1,0 +1,15 @@
+using System.Data;
+
+namespace BraleZo.GestionCommerciale
+{
+    public partial class Class_params
+    {
+        /// <summary>
+        /// La référence de numéro ra_id de l'article art (ref_article).
+        /// </summary>
+        public static DataTable TableRefArticle(int art, int ra_id)
+        {
+            return Lire("select * from ref_article where ra_art=@id and ra_id=@ra_id", "@id", art, "@ra_id", ra_id);
+        }
+    }
+}
