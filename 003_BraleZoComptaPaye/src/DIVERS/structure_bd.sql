@@ -9328,3 +9328,34 @@ GO
 if col_length('prix_mini','pm_coeff') is null
 alter table prix_mini add pm_coeff decimal(18,4)
 GO
+-- article: ce que la fiche article enregistre d'un article en plus de sa ligne (prix de vente HT conseillé, taxe soda, multiple d'achat, créateur, délai d'approvisionnement), la collection d'un vêtement, les propriétés des pneus et des pièces détachées (type de pièce, modèles de véhicules)
+if col_length('article','art_puvht') is null
+alter table article add art_puvht decimal(18,4)
+GO
+if col_length('article','art_taxe_soda') is null
+alter table article add art_taxe_soda decimal(18,4)
+GO
+if col_length('article','art_achat_qte') is null
+alter table article add art_achat_qte int
+GO
+if col_length('article','art_achat_mult') is null
+alter table article add art_achat_mult nvarchar(1)
+GO
+if col_length('article','art_util_creation') is null
+alter table article add art_util_creation smallint
+GO
+if col_length('article','art_duree_appro_jours') is null
+alter table article add art_duree_appro_jours int
+GO
+if col_length('article_collection','artcol_col') is null
+alter table article_collection add artcol_col int
+GO
+if object_id('dbo.prop_pneu') is null
+create table prop_pneu (pp_art int, pp_marque int, pp_taille int, pp_vitesse int, pp_dessin int)
+GO
+if object_id('dbo.prop_piece_auto_piece') is null
+create table prop_piece_auto_piece (ppap_art int, ppap_piece int)
+GO
+if object_id('dbo.prop_piece_auto_vehicule') is null
+create table prop_piece_auto_vehicule (ppav_art int, ppav_modele int)
+GO
