@@ -9359,3 +9359,19 @@ GO
 if object_id('dbo.prop_piece_auto_vehicule') is null
 create table prop_piece_auto_vehicule (ppav_art int, ppav_modele int)
 GO
+-- article: listes de la fiche article (marques, tailles, indices de vitesse et dessins de pneus ; collections de vêtements)
+if object_id('dbo.pneu_marque') is null
+create table pneu_marque (pnm_id int, pnm_libelle nvarchar(255))
+GO
+if object_id('dbo.pneu_taille') is null
+create table pneu_taille (pnt_id int, pnt_libelle nvarchar(255))
+GO
+if object_id('dbo.pneu_indice_vitesse') is null
+create table pneu_indice_vitesse (pniv_id int, pniv_libelle nvarchar(255))
+GO
+if object_id('dbo.pneu_dessin') is null
+create table pneu_dessin (pnd_id int, pnd_libelle nvarchar(255))
+GO
+if object_id('dbo.collection') is null
+create table collection (col_id int, col_collection nvarchar(255))
+GO
