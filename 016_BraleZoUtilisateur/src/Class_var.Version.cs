@@ -5,6 +5,6 @@ namespace BraleZo.Utilisateur
     /// </summary>
     public partial class Class_var
     {
-        public static string version_grp { get { return Version.No; } }
+        public static string version_grp { get { return BraleZo.Utilisateur.Version.No; } }
     }
 }
