@@ -689,7 +689,7 @@ namespace BraleZo.GestionCommerciale
                     _creat_fourn = true;
                     if (MessageBox.Show("Voulez vous créer un nouveau fournisseur ?", "FOURNISSEUR NON TROUVE", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
-                        using (BraleZo.ComptaPaye.Form_fiche_fournisseur frm = new BraleZo.ComptaPaye.Form_fiche_fournisseur(false, true))
+                        using (BraleZo.ComptaPaye.COMPTA.Form_fiche_fournisseur frm = new BraleZo.ComptaPaye.COMPTA.Form_fiche_fournisseur(false, true))
                         {
 
 
