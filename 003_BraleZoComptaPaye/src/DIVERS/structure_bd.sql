@@ -9324,6 +9324,56 @@ GO
 if object_id('dbo.points_pourc_remise') is null
 create table points_pourc_remise (ppr_id int identity(1,1) primary key, ppr_points int, ppr_pourc decimal(18,2))
 GO
+-- vente: le prix minimum d'un article peut être un coefficient sur son prix de revient (fiche article, contrôle du prix à la caisse)
+if col_length('prix_mini','pm_coeff') is null
+alter table prix_mini add pm_coeff decimal(18,4)
+GO
+-- article: ce que la fiche article enregistre d'un article en plus de sa ligne (prix de vente HT conseillé, taxe soda, multiple d'achat, créateur, délai d'approvisionnement), la collection d'un vêtement, les propriétés des pneus et des pièces détachées (type de pièce, modèles de véhicules)
+if col_length('article','art_puvht') is null
+alter table article add art_puvht decimal(18,4)
+GO
+if col_length('article','art_taxe_soda') is null
+alter table article add art_taxe_soda decimal(18,4)
+GO
+if col_length('article','art_achat_qte') is null
+alter table article add art_achat_qte int
+GO
+if col_length('article','art_achat_mult') is null
+alter table article add art_achat_mult nvarchar(1)
+GO
+if col_length('article','art_util_creation') is null
+alter table article add art_util_creation smallint
+GO
+if col_length('article','art_duree_appro_jours') is null
+alter table article add art_duree_appro_jours int
+GO
+if col_length('article_collection','artcol_col') is null
+alter table article_collection add artcol_col int
+GO
+if object_id('dbo.prop_pneu') is null
+create table prop_pneu (pp_art int, pp_marque int, pp_taille int, pp_vitesse int, pp_dessin int)
+GO
+if object_id('dbo.prop_piece_auto_piece') is null
+create table prop_piece_auto_piece (ppap_art int, ppap_piece int)
+GO
+if object_id('dbo.prop_piece_auto_vehicule') is null
+create table prop_piece_auto_vehicule (ppav_art int, ppav_modele int)
+GO
+-- article: listes de la fiche article (marques, tailles, indices de vitesse et dessins de pneus ; collections de vêtements)
+if object_id('dbo.pneu_marque') is null
+create table pneu_marque (pnm_id int, pnm_libelle nvarchar(255))
+GO
+if object_id('dbo.pneu_taille') is null
+create table pneu_taille (pnt_id int, pnt_libelle nvarchar(255))
+GO
+if object_id('dbo.pneu_indice_vitesse') is null
+create table pneu_indice_vitesse (pniv_id int, pniv_libelle nvarchar(255))
+GO
+if object_id('dbo.pneu_dessin') is null
+create table pneu_dessin (pnd_id int, pnd_libelle nvarchar(255))
+GO
+if object_id('dbo.collection') is null
+create table collection (col_id int, col_collection nvarchar(255))
 -- fichecli: nombre de cadeaux offerts par mois à un client en compte (0 ou vide : sans limite), que FormLimiteCadeauxClient édite et que la vente lit (Class_client_credit.nb_limite_cadeau)
 if col_length('client_credit','cc_nb_limite_cadeau') is null
 alter table client_credit add cc_nb_limite_cadeau int
