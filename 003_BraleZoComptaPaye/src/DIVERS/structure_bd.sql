@@ -9374,6 +9374,7 @@ create table pneu_dessin (pnd_id int, pnd_libelle nvarchar(255))
 GO
 if object_id('dbo.collection') is null
 create table collection (col_id int, col_collection nvarchar(255))
+GO
 -- fichecli: nombre de cadeaux offerts par mois à un client en compte (0 ou vide : sans limite), que FormLimiteCadeauxClient édite et que la vente lit (Class_client_credit.nb_limite_cadeau)
 if col_length('client_credit','cc_nb_limite_cadeau') is null
 alter table client_credit add cc_nb_limite_cadeau int
