@@ -11,7 +11,7 @@ namespace BraleZo.GestionCommerciale
     /// naissance) avec sa banque (banque_personne) : chargé par son numéro, enregistré
     /// par Enregistrer (nouvelle personne / nouveau client ou modification).
     /// </summary>
-    public class Class_client_credit : IDisposable
+    public partial class Class_client_credit : IDisposable
     {
         /// <summary>Numéro du client (cc_id).</summary>
         public int cli_id;
