@@ -45,7 +45,7 @@ namespace BraleZo.GestionCommerciale {
         /// matching their timestamp to heure. The finally block always closes the serial port and
         /// clears demandeNom, even after an early return or an exception.
         /// </summary>
-        void Impr_tiket(DateTime heure, string nom_fod, string conteneur_fod, string immat, int km, int poste, int agent, string cli_fidele, int pts_depart, int pts_retires, int pts_acquis, string[] zotSpotString) {
+        void Impr_tiket(DateTime heure, string nom_fod, string conteneur_fod, string immat, int km, int poste, int agent, string cli_fidele, int pts_depart, int pts_retires, int pts_acquis, string[] zotSpotString = null) {
 
             try {
 

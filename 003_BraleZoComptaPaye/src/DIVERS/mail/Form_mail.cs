@@ -54,6 +54,7 @@ namespace BraleZo.ComptaPaye.DIVERS.mail
                             client.Send(message);
                         }
                     }
+                    envoi_ok = true;
                     if (confirmer)
                     {
                         MessageBox.Show("Message envoyé.", "MAIL");
@@ -65,6 +66,7 @@ namespace BraleZo.ComptaPaye.DIVERS.mail
                     ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_Version._version);
                 }
             }
+            envoi_ok = false;
             return false;
         }
 
