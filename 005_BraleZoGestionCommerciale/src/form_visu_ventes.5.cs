@@ -439,7 +439,7 @@ namespace BraleZo.GestionCommerciale
                     }
                     // When _prix_client_credit is set, no price note is shown for this delivery
                     // note.
-                    if (!BraleZo.Variables.Class_params._prix_client_credit)
+                    if (!Class_params._prix_client_credit)
                     {
                         Form_edit_doc edit_doc = new Form_edit_doc(rows, titre, date_etat_envoyer, client, aux, date_etat_envoyer, cc_id);
                         edit_doc.Show();
