@@ -36,8 +36,21 @@ namespace BraleZo.GestionCommerciale
         }
 
         public Form_edit_doc(DataRow[] rows, string titre, DateTime heure, string client, string aux, DateTime date, int cc_id, bool prix_client_credit)
+            : this()
+        {
+            Afficher(rows, titre, heure, client, aux, date, cc_id, prix_client_credit);
+        }
+
+        /// <summary>
+        /// Document vide, rempli ensuite par Afficher (documents qui lisent eux-mêmes leurs lignes).
+        /// </summary>
+        protected Form_edit_doc()
         {
             InitializeComponent();
+        }
+
+        protected void Afficher(DataRow[] rows, string titre, DateTime heure, string client, string aux, DateTime date, int cc_id, bool prix_client_credit)
+        {
             this.Text = titre;
             soc_label.Text = Class_societe._nom_courant;
             titre_label.Text = titre;
@@ -109,16 +122,29 @@ namespace BraleZo.GestionCommerciale
                 {
                     return false;
                 }
-                toolStrip1.Visible = false;
-                new PrintForm(this, false) { Name = this.Text }.Print(this, false, 0, 1, printDialog1.PrinterSettings.PrinterName);
-                toolStrip1.Visible = true;
+                Imprimer_sur(1, printDialog1.PrinterSettings.PrinterName);
                 return true;
             }
             catch (Exception ex)
             {
-                toolStrip1.Visible = true;
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
+            }
+        }
+
+        /// <summary>
+        /// Imprime le document, sans sa barre d'outils, en copies exemplaires sur l'imprimante nommée.
+        /// </summary>
+        protected void Imprimer_sur(short copies, string imprimante)
+        {
+            toolStrip1.Visible = false;
+            try
+            {
+                new PrintForm(this, false) { Name = this.Text }.Print(this, false, 0, copies, imprimante);
+            }
+            finally
+            {
+                toolStrip1.Visible = true;
             }
         }
 
