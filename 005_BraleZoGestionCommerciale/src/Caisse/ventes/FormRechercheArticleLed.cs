@@ -38,7 +38,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             typeCli = typeClient;
         }
 
-        private void Raz2()
+        private void Raz()
         {
             try
             {
