@@ -9324,3 +9324,19 @@ GO
 if object_id('dbo.points_pourc_remise') is null
 create table points_pourc_remise (ppr_id int identity(1,1) primary key, ppr_points int, ppr_pourc decimal(18,2))
 GO
+-- prix: remises par famille sur une période (la caisse lit erf_famille, erf_pourc_remise, erf_mt_remise) et remise maximum par famille (la caisse habitat lit rmf_famille, rmf_pourc)
+if col_length('elem_remise_famille','erf_famille') is null
+alter table elem_remise_famille add erf_famille int
+GO
+if col_length('elem_remise_famille','erf_pourc_remise') is null
+alter table elem_remise_famille add erf_pourc_remise decimal(18,4)
+GO
+if col_length('elem_remise_famille','erf_mt_remise') is null
+alter table elem_remise_famille add erf_mt_remise decimal(18,4)
+GO
+if col_length('remise_max_famille','rmf_famille') is null
+alter table remise_max_famille add rmf_famille int
+GO
+if col_length('remise_max_famille','rmf_pourc') is null
+alter table remise_max_famille add rmf_pourc decimal(18,4)
+GO
