@@ -9375,3 +9375,19 @@ GO
 if object_id('dbo.collection') is null
 create table collection (col_id int, col_collection nvarchar(255))
 GO
+-- prix: remises par famille sur une période (la caisse lit erf_famille, erf_pourc_remise, erf_mt_remise) et remise maximum par famille (la caisse habitat lit rmf_famille, rmf_pourc)
+if col_length('elem_remise_famille','erf_famille') is null
+alter table elem_remise_famille add erf_famille int
+GO
+if col_length('elem_remise_famille','erf_pourc_remise') is null
+alter table elem_remise_famille add erf_pourc_remise decimal(18,4)
+GO
+if col_length('elem_remise_famille','erf_mt_remise') is null
+alter table elem_remise_famille add erf_mt_remise decimal(18,4)
+GO
+if col_length('remise_max_famille','rmf_famille') is null
+alter table remise_max_famille add rmf_famille int
+GO
+if col_length('remise_max_famille','rmf_pourc') is null
+alter table remise_max_famille add rmf_pourc decimal(18,4)
+GO
