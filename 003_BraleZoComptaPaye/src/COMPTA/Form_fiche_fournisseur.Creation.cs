@@ -9,5 +9,8 @@ namespace BraleZo.ComptaPaye.COMPTA
             : this(modif)
         {
         }
+
+        /// <summary>Nom du fournisseur enregistré (les fiches SAV le reprennent quand la fenêtre rend OK).</summary>
+        public string nom_fourn { get { return nom_textBox.Text.Trim(); } }
     }
 }
