@@ -9324,3 +9324,63 @@ GO
 if object_id('dbo.points_pourc_remise') is null
 create table points_pourc_remise (ppr_id int identity(1,1) primary key, ppr_points int, ppr_pourc decimal(18,2))
 GO
+-- facperiod: facturation périodique des clients (code, désignation et montant HT facturés à chaque période, taux de TVA, prélèvement SEPA : IBAN, BIC, référence et date du mandat, société dont les pages OCR sont facturées), famille et taux des lignes de factures, règlements et remises de prélèvements, pages OCR reçues ; listes de colisage et bills of entry (mibenix)
+if col_length('client_fac_periodique','cfp_code') is null
+alter table client_fac_periodique add cfp_code nvarchar(50), cfp_designation nvarchar(255), cfp_montant_ht decimal(18,4), cfp_taux_tva decimal(18,4),
+ cfp_prelevement bit, cfp_iban nvarchar(50), cfp_bic nvarchar(20), cfp_rum nvarchar(50), cfp_date_mandat datetime, cfp_soc_ocr int, cfp_actif bit
+GO
+if col_length('elem_fac_cli_period','efcp_famille') is null
+alter table elem_fac_cli_period add efcp_famille nvarchar(50), efcp_taux decimal(18,4)
+GO
+if object_id('dbo.reglement_fac_cli_period') is null
+create table reglement_fac_cli_period (
+ rfcp_id int identity(1,1) not null,
+ rfcp_fac int,
+ rfcp_date datetime,
+ rfcp_montant decimal(18,4),
+ rfcp_mode nvarchar(20),
+ rfcp_prelevement int,
+ rfcp_impaye bit,
+ rfcp_util int,
+ primary key (rfcp_id)
+)
+GO
+if object_id('dbo.prelevement_sepa') is null
+create table prelevement_sepa (
+ ps_id int identity(1,1) not null,
+ ps_date datetime,
+ ps_date_echeance datetime,
+ ps_fichier nvarchar(255),
+ ps_nb int,
+ ps_montant decimal(18,4),
+ primary key (ps_id)
+)
+GO
+if object_id('dbo.donnee_client_ocr') is null
+create table donnee_client_ocr (
+ dco_id int identity(1,1) not null,
+ dco_soc_id int,
+ dco_date datetime,
+ dco_util int,
+ dco_util_lib nvarchar(255),
+ dco_poste int,
+ dco_type_ocr nvarchar(50),
+ dco_nb_pages int,
+ primary key (dco_id)
+)
+GO
+if col_length('packing_list','pl_numero') is null
+alter table packing_list add pl_numero nvarchar(50), pl_date datetime, pl_fourn int, pl_conteneur nvarchar(50), pl_commentaire nvarchar(255)
+GO
+if col_length('elem_packing','ep_packing') is null
+alter table elem_packing add ep_packing int, ep_art int, ep_qte decimal(18,4), ep_colis int, ep_poids decimal(18,4), ep_volume decimal(18,4)
+GO
+if col_length('bill_of_entry','boe_numero') is null
+alter table bill_of_entry add boe_numero nvarchar(50), boe_date datetime, boe_packing int, boe_commentaire nvarchar(255)
+GO
+if col_length('item_boe','ib_boe') is null
+alter table item_boe add ib_boe int, ib_facture nvarchar(50), ib_date_facture datetime, ib_montant decimal(18,4), ib_droits decimal(18,4)
+GO
+if col_length('item_article_boe','iab_item') is null
+alter table item_article_boe add iab_item int, iab_art int, iab_qte decimal(18,4), iab_valeur decimal(18,4), iab_droits decimal(18,4)
+GO
