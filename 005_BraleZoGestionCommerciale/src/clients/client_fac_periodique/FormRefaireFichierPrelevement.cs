@@ -1,0 +1,117 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using BraleZo.BD;
+using BraleZo.RecupErreur;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinGrid;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
+
+namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
+{
+    /// <summary>
+    /// Remises de prélèvements déjà faites : le fichier SEPA de la remise choisie est écrit de
+    /// nouveau (ses prélèvements non revenus impayés).
+    /// </summary>
+    public class FormRefaireFichierPrelevement : Form
+    {
+        private System.ComponentModel.IContainer components;
+        private UltraGrid ultraGrid;
+        private UltraButton refaire_ultraButton;
+        private SaveFileDialog saveFileDialog1;
+
+        public FormRefaireFichierPrelevement()
+        {
+            InitializeComponent();
+            Class_var.Appliquer_couleur(this);
+            Charger();
+        }
+
+        private static ClassBD NouvelleBD()
+        {
+            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+        }
+
+        private void Charger()
+        {
+            try
+            {
+                ClassBD bd = NouvelleBD();
+                bd.Cmd.CommandText = "select ps_id as remise, ps_date as date, ps_date_echeance as echeance, ps_nb as nb, ps_montant as montant, ps_fichier as fichier "
+                    + " from prelevement_sepa order by ps_id desc";
+                DataTable dt = new DataTable();
+                bd.DataAdapter.SelectCommand = bd.Cmd;
+                bd.DataAdapter.Fill(dt);
+                ultraGrid.DataSource = dt;
+                ultraGrid.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+            }
+        }
+
+        private void Refaire()
+        {
+            if (ultraGrid.ActiveRow == null)
+            {
+                MessageBox.Show("Choisissez la remise.");
+                return;
+            }
+            int ps_id = Convert.ToInt32(ultraGrid.ActiveRow.Cells["remise"].Value);
+            saveFileDialog1.FileName = "prelevements_remise_" + ps_id + ".xml";
+            if (saveFileDialog1.ShowDialog() != DialogResult.OK) return;
+            ClassBD bd = NouvelleBD();
+            try
+            {
+                bd.Cmd.Connection.Open();
+                if (FormPrelevementSepa.EcrireFichier(bd, ps_id, saveFileDialog1.FileName))
+                    MessageBox.Show("Fichier écrit : " + saveFileDialog1.FileName);
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+            }
+            finally
+            {
+                bd.Cmd.Connection.Close();
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ultraGrid = new UltraGrid();
+            this.refaire_ultraButton = new UltraButton();
+            this.saveFileDialog1 = new SaveFileDialog();
+            Panel haut = new Panel { Dock = DockStyle.Top, Height = 44 };
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).BeginInit();
+            this.SuspendLayout();
+            this.refaire_ultraButton.Location = new Point(8, 5);
+            this.refaire_ultraButton.Size = new Size(200, 34);
+            this.refaire_ultraButton.Text = "Refaire le fichier";
+            this.refaire_ultraButton.Click += (s, e) => Refaire();
+            haut.Controls.Add(this.refaire_ultraButton);
+            this.saveFileDialog1.Filter = "Fichiers SEPA (*.xml)|*.xml";
+            this.ultraGrid.Dock = DockStyle.Fill;
+            this.ultraGrid.Name = "ultraGrid";
+            this.ClientSize = new Size(800, 500);
+            this.Controls.Add(this.ultraGrid);
+            this.Controls.Add(haut);
+            this.Name = "FormRefaireFichierPrelevement";
+            this.Text = "REFAIRE UN FICHIER DE PRELEVEMENTS";
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,179 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using BraleZo.BD;
+using BraleZo.RecupErreur;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinGrid;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
+
+namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
+{
+    /// <summary>
+    /// Facturation des pages OCR : pour chaque client dont la société envoie ses pages lues
+    /// (donnee_client_ocr), le nombre de pages de la période au prix HT de la page, et une facture
+    /// par client coché.
+    /// </summary>
+    public class Form_facturation_OCR : Form
+    {
+        private DataTable dt = new DataTable();
+
+        private System.ComponentModel.IContainer components;
+        private DateTimePicker deb_dateTimePicker;
+        private DateTimePicker fin_dateTimePicker;
+        private TextBox prix_textBox;
+        private UltraGrid ultraGrid;
+        private UltraButton afficher_ultraButton;
+        private UltraButton facturer_ultraButton;
+
+        public Form_facturation_OCR()
+        {
+            InitializeComponent();
+            Class_var.Appliquer_couleur(this);
+            DateTime mois = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(-1);
+            deb_dateTimePicker.Value = mois;
+            fin_dateTimePicker.Value = mois.AddMonths(1).AddDays(-1);
+            try
+            {
+                prix_textBox.Text = FormParamCliFacPeriod.Valeur(NouvelleBD(), FormParamCliFacPeriod.PRIX_PAGE_OCR);
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+            }
+            Charger();
+        }
+
+        private static ClassBD NouvelleBD()
+        {
+            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+        }
+
+        private decimal Prix()
+        {
+            decimal prix;
+            return decimal.TryParse(prix_textBox.Text.Trim(), out prix) ? prix : 0;
+        }
+
+        private void Charger()
+        {
+            try
+            {
+                ClassBD bd = NouvelleBD();
+                bd.Cmd.CommandText = "select * from (select cfp_id as client, cfp_code as code, isnull(pers_nom,'')+' '+isnull(pers_prenom,'') as nom, cfp_taux_tva as taux, "
+                    + " (select isnull(sum(dco_nb_pages),0) from donnee_client_ocr where dco_soc_id=c.cfp_soc_ocr and dco_date>=@deb and dco_date<@fin) as pages "
+                    + " from client_fac_periodique c left join personne on pers_id=c.cfp_pers where c.cfp_soc_ocr is not null) x where x.pages>0 order by x.nom";
+                bd.AjouterParam("@deb", deb_dateTimePicker.Value.Date);
+                bd.AjouterParam("@fin", fin_dateTimePicker.Value.Date.AddDays(1));
+                dt = new DataTable();
+                bd.DataAdapter.SelectCommand = bd.Cmd;
+                bd.DataAdapter.Fill(dt);
+                dt.Columns.Add("facturer", typeof(bool));
+                dt.Columns.Add("ht", typeof(decimal));
+                decimal prix = Prix();
+                foreach (DataRow r in dt.Rows)
+                {
+                    r["facturer"] = true;
+                    r["ht"] = Math.Round(Convert.ToDecimal(r["pages"]) * prix, 2);
+                }
+                ultraGrid.DataSource = dt;
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+            }
+        }
+
+        private void Facturer()
+        {
+            ultraGrid.UpdateData();
+            DataRow[] choisis = dt.Select("facturer=true and ht<>0");
+            if (choisis.Length == 0)
+            {
+                MessageBox.Show("Aucun client à facturer (voyez le prix de la page).");
+                return;
+            }
+            ClassBD bd = NouvelleBD();
+            try
+            {
+                bd.Cmd.Connection.Open();
+                bd.Trans = bd.Cmd.Connection.BeginTransaction();
+                bd.Cmd.Transaction = bd.Trans;
+                ClassBD.ChargerUtilCour(bd, BraleZo.Utilisateur.Class_user._id);
+                foreach (DataRow r in choisis)
+                {
+                    DataTable lignes = FormSaisieFacCliPeriod.NouvellesLignes();
+                    lignes.Rows.Add("Pages OCR du " + deb_dateTimePicker.Value.ToShortDateString() + " au " + fin_dateTimePicker.Value.ToShortDateString() + " : " + r["pages"] + " pages",
+                        "OCR", r["ht"], r["taux"]);
+                    FormSaisieFacCliPeriod.CreerFacture(bd, Convert.ToInt32(r["client"]), DateTime.Today, "F", lignes);
+                }
+                bd.Trans.Commit();
+                MessageBox.Show(choisis.Length + " facture(s) enregistrée(s).");
+            }
+            catch (Exception ex)
+            {
+                try { bd.Trans.Rollback(); } catch (Exception) { }
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+            }
+            finally
+            {
+                bd.Cmd.Connection.Close();
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.deb_dateTimePicker = new DateTimePicker();
+            this.fin_dateTimePicker = new DateTimePicker();
+            this.prix_textBox = new TextBox();
+            this.ultraGrid = new UltraGrid();
+            this.afficher_ultraButton = new UltraButton();
+            this.facturer_ultraButton = new UltraButton();
+            Panel haut = new Panel { Dock = DockStyle.Top, Height = 44 };
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).BeginInit();
+            this.SuspendLayout();
+            haut.Controls.Add(new Label { Text = "Du", Location = new Point(8, 13), Size = new Size(30, 20) });
+            this.deb_dateTimePicker.Location = new Point(40, 10);
+            this.deb_dateTimePicker.Size = new Size(180, 24);
+            haut.Controls.Add(this.deb_dateTimePicker);
+            haut.Controls.Add(new Label { Text = "au", Location = new Point(226, 13), Size = new Size(30, 20) });
+            this.fin_dateTimePicker.Location = new Point(258, 10);
+            this.fin_dateTimePicker.Size = new Size(180, 24);
+            haut.Controls.Add(this.fin_dateTimePicker);
+            haut.Controls.Add(new Label { Text = "Prix page HT", Location = new Point(448, 13), Size = new Size(90, 20) });
+            this.prix_textBox.Location = new Point(540, 10);
+            this.prix_textBox.Size = new Size(70, 24);
+            haut.Controls.Add(this.prix_textBox);
+            this.afficher_ultraButton.Location = new Point(620, 5);
+            this.afficher_ultraButton.Size = new Size(100, 34);
+            this.afficher_ultraButton.Text = "Afficher";
+            this.afficher_ultraButton.Click += (s, e) => Charger();
+            haut.Controls.Add(this.afficher_ultraButton);
+            this.facturer_ultraButton.Location = new Point(726, 5);
+            this.facturer_ultraButton.Size = new Size(100, 34);
+            this.facturer_ultraButton.Text = "Facturer";
+            this.facturer_ultraButton.Click += (s, e) => Facturer();
+            haut.Controls.Add(this.facturer_ultraButton);
+            this.ultraGrid.Dock = DockStyle.Fill;
+            this.ultraGrid.Name = "ultraGrid";
+            this.ClientSize = new Size(840, 500);
+            this.Controls.Add(this.ultraGrid);
+            this.Controls.Add(haut);
+            this.Name = "Form_facturation_OCR";
+            this.Text = "FACTURATION OCR";
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
