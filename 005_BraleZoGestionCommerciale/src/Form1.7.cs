@@ -4503,7 +4503,7 @@ namespace BraleZo.GestionCommerciale
 
                 case "Sélection libre":
                     {
-                        BraleZo.GestionCommerciale.divers.depannage.Form_divers_grille frm_gr = new BraleZo.GestionCommerciale.divers.depannage.Form_divers_grille() { MdiParent = this };
+                        BraleZo.ComptaPaye.DIVERS.Form_divers_grille frm_gr = new BraleZo.ComptaPaye.DIVERS.Form_divers_grille() { MdiParent = this };
                          frm_gr.Show();
                         break;
                     }

@@ -1,6 +1,6 @@
-namespace BraleZo.ComptaPaye.COMPTA
+namespace BraleZo.ComptaPaye.COMPTA.visu
 {
-    partial class Form_reedition_tva
+    partial class Form_resultat
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.ToolStrip toolStrip1;
@@ -11,7 +11,7 @@ namespace BraleZo.ComptaPaye.COMPTA
         private Infragistics.Win.UltraWinGrid.UltraGrid ultraGrid;
         private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter ultraGridExcelExporter1;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
-
+        private System.Windows.Forms.Label total_label;
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -51,23 +51,26 @@ namespace BraleZo.ComptaPaye.COMPTA
             this.haut_panel.Dock = System.Windows.Forms.DockStyle.Top;
             this.haut_panel.Height = 40;
             this.haut_panel.Name = "haut_panel";
-
+            this.total_label = new System.Windows.Forms.Label();
+            this.total_label.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.total_label.Name = "total_label";
+            this.haut_panel.Controls.Add(this.total_label);
             // ultraGrid
             this.ultraGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ultraGrid.Name = "ultraGrid";
             this.ultraGrid.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
             this.ultraGrid.DoubleClickRow += new Infragistics.Win.UltraWinGrid.DoubleClickRowEventHandler(this.UltraGrid_DoubleClickRow);
             this.saveFileDialog1.Filter = "Excel|*.xls";
-            // Form_reedition_tva
+            // Form_resultat
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Controls.Add(this.ultraGrid);
             this.Controls.Add(this.haut_panel);
             this.Controls.Add(this.toolStrip1);
             this.KeyPreview = true;
-            this.Name = "Form_reedition_tva";
-            this.Text = "REEDITION DECLARATION TVA";
+            this.Name = "Form_resultat";
+            this.Text = "COMPTE DE RESULTAT";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Load += new System.EventHandler(this.Form_reedition_tva_Load);
+            this.Load += new System.EventHandler(this.Form_resultat_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);

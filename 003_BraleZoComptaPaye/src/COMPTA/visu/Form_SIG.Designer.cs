@@ -1,4 +1,4 @@
-namespace BraleZo.ComptaPaye.COMPTA
+namespace BraleZo.ComptaPaye.COMPTA.visu
 {
     partial class Form_SIG
     {

@@ -1,6 +1,7 @@
 using System;
+using BraleZo.ComptaPaye.PAYE;
 
-namespace BraleZo.ComptaPaye.PAYE
+namespace BraleZo.ComptaPaye.COMPTA.visu
 {
     /// <summary>
     /// Comparaison des charges de personnel de la paye et de la comptabilité : pour chaque période

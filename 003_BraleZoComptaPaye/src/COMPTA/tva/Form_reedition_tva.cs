@@ -7,7 +7,7 @@ using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye.DIVERS;
 using BraleZo.Utilisateur;
 
-namespace BraleZo.ComptaPaye.COMPTA
+namespace BraleZo.ComptaPaye.COMPTA.tva
 {
     /// <summary>
     /// Réédition d'une déclaration de TVA enregistrée (DECL_TVA) : les dates de déclaration, puis

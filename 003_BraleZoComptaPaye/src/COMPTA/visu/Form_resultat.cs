@@ -7,21 +7,21 @@ using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye.DIVERS;
 using BraleZo.Utilisateur;
 
-namespace BraleZo.ComptaPaye.COMPTA
+namespace BraleZo.ComptaPaye.COMPTA.visu
 {
     /// <summary>
-    /// Soldes intermédiaires de gestion de l'exercice courant : totaux des comptes de charges
-    /// et de produits par rubrique (deux premiers chiffres du compte).
+    /// Compte de résultat de l'exercice courant : charges (classe 6), produits (classe 7)
+    /// et résultat (produits moins charges).
     /// </summary>
-    public partial class Form_SIG : Form
+    public partial class Form_resultat : Form
     {
 
-        public Form_SIG()
+        public Form_resultat()
         {
             InitializeComponent();
         }
 
-        private void Form_SIG_Load(object sender, EventArgs e)
+        private void Form_resultat_Load(object sender, EventArgs e)
         {
             Charger();
         }
@@ -33,16 +33,15 @@ namespace BraleZo.ComptaPaye.COMPTA
         {
             try
             {
-                DataTable dt = Lire("select ec_poste/1000000 as rubrique, sum(case when ec_deb_cred='C' then ec_montant else -ec_montant end) as montant "
-                    + "from ecriture_comptable where ec_exo_cpt is null and ec_poste>=60000000 and ec_poste<80000000 group by ec_poste/1000000 order by ec_poste/1000000");
-                dt.Columns.Add("cumul", typeof(decimal));
-                decimal cumul = 0;
+                DataTable dt = Lire("select pc_poste, pc_intitule, sum(case when ec_deb_cred='D' then ec_montant else 0 end) as debit, sum(case when ec_deb_cred='C' then ec_montant else 0 end) as credit, sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end) as solde from ecriture_comptable left join plan_comptable on pc_poste=ec_poste where ec_exo_cpt is null and ec_poste>=60000000 and ec_poste<80000000 group by pc_poste, pc_intitule order by pc_poste");
+                decimal charges = 0, produits = 0;
                 foreach (DataRow row in dt.Rows)
                 {
-                    cumul += Convert.ToDecimal(row["montant"]);
-                    row["cumul"] = cumul;
+                    if (Convert.ToInt32(row["pc_poste"]) < 70000000) charges += Convert.ToDecimal(row["solde"]);
+                    else produits -= Convert.ToDecimal(row["solde"]);
                 }
                 ultraGrid.DataSource = dt;
+                total_label.Text = "CHARGES : " + charges.ToString("N2") + "    PRODUITS : " + produits.ToString("N2") + "    RESULTAT : " + (produits - charges).ToString("N2");
             }
             catch (Exception ex)
             {
