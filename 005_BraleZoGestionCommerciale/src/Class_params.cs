@@ -380,6 +380,7 @@ namespace BraleZo.GestionCommerciale
                 id_article_inconnu = Entier(dr, "param_id_article_inconnu", -1);
                 cli_centr_411 = BraleZo.ComptaPaye.Class_parametres.cli_centr_411;
                 societe_parametres.fidelite.FormPointsPourcRemise.Charger();
+                societe_parametres.Form_param_ean13.Charger();
             }
             catch (Exception ex)
             {

@@ -9324,3 +9324,21 @@ GO
 if object_id('dbo.points_pourc_remise') is null
 create table points_pourc_remise (ppr_id int identity(1,1) primary key, ppr_points int, ppr_pourc decimal(18,2))
 GO
+-- compta005: adresses des machines CashDro (ci_ip, lue par le contrôle CashDro de la caisse et saisie dans FormCashdroIP) et manoeuvres des livraisons de meubles (Form_manoeuvre, le nom va dans lm_manoeuvre)
+if col_length('cashdro_ip','ci_id') is null
+alter table cashdro_ip add ci_id int
+GO
+if col_length('cashdro_ip','ci_ip') is null
+alter table cashdro_ip add ci_ip nvarchar(255)
+GO
+if object_id('dbo.manoeuvre') is null
+create table manoeuvre (
+ man_id smallint not null,
+ man_nom nvarchar(255),
+ primary key (man_id)
+)
+GO
+-- compta005: préfixe des codes EAN13 créés par la gestion commerciale (Form_param_ean13), à côté du numéro courant
+if col_length('param_ean13','pe13_prefixe') is null
+alter table param_ean13 add pe13_prefixe nvarchar(255)
+GO
