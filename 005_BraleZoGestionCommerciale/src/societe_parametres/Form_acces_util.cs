@@ -68,6 +68,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
         {
             if (v == null || v == DBNull.Value) return false;
             if (v is bool) return (bool)v;
+            if (!(v is string)) return Convert.ToDecimal(v) != 0;
             string s = v.ToString().Trim().ToUpper();
             return s == "TRUE" || s == "1" || s == "O";
         }
