@@ -4667,7 +4667,7 @@ namespace BraleZo.GestionCommerciale
 
                 case "Integration plan comptable":
                     {
-                       Form_import_plan_comptable frm = new Form_import_plan_comptable ();
+                       BraleZo.GestionCommerciale.divers.EVER.FormImportPlanComptable frm = new BraleZo.GestionCommerciale.divers.EVER.FormImportPlanComptable();
                         if (!(frm.IsDisposed))
                         {
                             frm.MdiParent = this;
