@@ -4478,7 +4478,7 @@ namespace BraleZo.GestionCommerciale
                 case "just_tt_stk_corr":
                     {
 
-                        BraleZo.GestionCommerciale.divers.depannage.Form_justif_tout_stock f = new BraleZo.GestionCommerciale.divers.depannage.Form_justif_tout_stock();
+                        BraleZo.GestionCommerciale.stocks.stock.Form_justif_tout_stock f = new BraleZo.GestionCommerciale.stocks.stock.Form_justif_tout_stock();
                         if (!(f.IsDisposed))
                         {
                             f.MdiParent = this;
