@@ -10,6 +10,7 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.Data.Modele;
 using BraleZo.GestionCommerciale.habitat;
+using BraleZo.GestionCommerciale.caisse.outils;
 using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using Infragistics.Win.UltraWinGrid;
