@@ -123,7 +123,6 @@ namespace BraleZo.GestionCommerciale
                         + " , util_id, util_login, util_niveau "
                         + " , (select sum(efa_ht) from elem_facture_acompte where efa_id=fa_id) as ht "
                         + " , (select sum(efa_tva) from elem_facture_acompte where efa_id=fa_id) as tva "
-                        + " , fa_montant as acomptes "
                         + " from facture_acompte "
                         + " left join bon_commande on bc_id=fa_bon_commande "
                         + " left join info_compl_bon_commande_habitat on icbc_bon=bc_id "
@@ -257,7 +256,7 @@ namespace BraleZo.GestionCommerciale
             bool bon = typeDoc == "B";
             col["NumFac"].Hidden = typeDoc != "F";
             col["DateValidite"].Hidden = typeDoc != "D";
-            col["Acomptes"].Hidden = col["RAP"].Hidden = !(bon || typeDoc == "F" || typeDoc == "fa");
+            col["Acomptes"].Hidden = col["RAP"].Hidden = !(bon || typeDoc == "F");
             foreach (string c in new[] { "DateLivr", "DatePose", "Prise_cote_OK", "Poseur_perso", "Deja_facture", "Date_prise_cotes", "Etat_bon_preparation", "Poseurs", "Etat_Pose", "Etat_Bon_commande_cloture" })
             {
                 col[c].Hidden = !bon;
