@@ -24,7 +24,7 @@ namespace BraleZo.GestionCommerciale
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _Form1_Toolbars_Dock_Area_Bottom;
         private Infragistics.Win.UltraWinStatusBar.UltraStatusBar ultraStatusBar1;
         private System.Windows.Forms.Timer timer1;
-        private System.Windows.Forms.Timer timer_caisse;
+        internal System.Windows.Forms.Timer timer_caisse;
 
         private datasets.gestion_comm gestion_comm1;
         private datasets.gestion_commTableAdapters.societeTableAdapter societeTableAdapter1;

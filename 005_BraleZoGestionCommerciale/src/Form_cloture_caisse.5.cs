@@ -15,6 +15,7 @@ using BraleZo.Norme;
 using System.Data.SqlClient;
 using BraleZo.BD;
 using Class_societe = BraleZo.ComptaPaye.Class_societe;
+using TypeGestionComm = BraleZo.GestionCommerciale.datasets.gestion_comm;
 
 namespace BraleZo.GestionCommerciale
 {

@@ -255,9 +255,9 @@ namespace BraleZo.GestionCommerciale
                                 }
                                 else
                                 {
-                                    string num_cpt_banq = Class_params.data.gestion_comm1.mode_reglement.Select( "mr_id=" + r[ "mc_mode_p" ].ToString() )[ 0 ][ "mr_poste" ].ToString();
-                                    if ( num_cpt_banq.StartsWith( "512" ) )
-                                        bd.Cmd.Parameters[ "@journal" ].Value = Class_params.data.gestion_comm1.BANQUE_societe.Select( "bs_poste=" + num_cpt_banq )[ 0 ][ "bs_journal" ].ToString();
+                                    string poste_mode = Class_params.data.gestion_comm1.mode_reglement.Select( "mr_id=" + r[ "mc_mode_p" ].ToString() )[ 0 ][ "mr_poste" ].ToString();
+                                    if ( poste_mode.StartsWith( "512" ) )
+                                        bd.Cmd.Parameters[ "@journal" ].Value = Class_params.data.gestion_comm1.BANQUE_societe.Select( "bs_poste=" + poste_mode )[ 0 ][ "bs_journal" ].ToString();
                                 }
                                 bd.Cmd.Parameters[ "@deb_cred" ].Value = "C";
 
@@ -306,9 +306,9 @@ namespace BraleZo.GestionCommerciale
                                 }
                                 else
                                 {
-                                    string num_cpt_banq = Class_params.data.gestion_comm1.mode_reglement.Select( "mr_id=" + r[ "mc_mode_p" ].ToString() )[ 0 ][ "mr_poste" ].ToString();
-                                    if ( num_cpt_banq.StartsWith( "512" ) )
-                                        bd.Cmd.Parameters[ "@journal" ].Value = Class_params.data.gestion_comm1.BANQUE_societe.Select( "bs_poste=" + num_cpt_banq )[ 0 ][ "bs_journal" ].ToString();
+                                    string poste_mode = Class_params.data.gestion_comm1.mode_reglement.Select( "mr_id=" + r[ "mc_mode_p" ].ToString() )[ 0 ][ "mr_poste" ].ToString();
+                                    if ( poste_mode.StartsWith( "512" ) )
+                                        bd.Cmd.Parameters[ "@journal" ].Value = Class_params.data.gestion_comm1.BANQUE_societe.Select( "bs_poste=" + poste_mode )[ 0 ][ "bs_journal" ].ToString();
                                     bd.Cmd.Parameters[ "@num_cpt" ].Value = Convert.ToInt32( Class_params.data.gestion_comm1.mode_reglement.Select( "mr_id=" + r[ "mc_mode_p" ].ToString() )[ 0 ][ "mr_poste" ] );
                                 }
 
