@@ -210,7 +210,8 @@ namespace BraleZo.GestionCommerciale.caisse.mvts
             if (!report)
             {
                 cheques_dataGridView.Enabled = cheques_radioButton.Checked;
-                lib_textBox.Text = (especes_radioButton.Checked ? "VERST ESP. " : "VERST CHQ. ") + banque_comboBox.Text;
+                DataRowView banque = banque_comboBox.SelectedItem as DataRowView;
+                lib_textBox.Text = (especes_radioButton.Checked ? "VERST ESP. " : "VERST CHQ. ") + (banque == null ? "" : banque["bs_nom"].ToString().Trim());
                 if (lib_textBox.Text.Length > 25) lib_textBox.Text = lib_textBox.Text.Substring(0, 25);
                 Total_cheques();
             }
