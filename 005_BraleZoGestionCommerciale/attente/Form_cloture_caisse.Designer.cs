@@ -132,7 +132,6 @@ namespace BraleZo.GestionCommerciale
             titre.Text = texte;
             panneau.Location = new Point(10, haut);
             panneau.Size = new Size(860, 200);
-            panneau.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             panneau.Controls.Add(grille);
             panneau.Controls.Add(titre);
         }
