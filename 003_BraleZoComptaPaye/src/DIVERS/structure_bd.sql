@@ -9375,3 +9375,25 @@ GO
 if object_id('dbo.collection') is null
 create table collection (col_id int, col_collection nvarchar(255))
 GO
+-- article: remise sur quantité d'un article (article, libellé, quantité achetée, pourcentage ou prix du lot), que la fiche article saisit et que la caisse annonce ; commentaire et description longue d'un article
+if col_length('remise_article_qte','raq_article') is null
+alter table remise_article_qte add raq_article int
+GO
+if col_length('remise_article_qte','raq_libelle') is null
+alter table remise_article_qte add raq_libelle nvarchar(255)
+GO
+if col_length('remise_article_qte','raq_qte_promo') is null
+alter table remise_article_qte add raq_qte_promo int
+GO
+if col_length('remise_article_qte','rq_pourc_promo') is null
+alter table remise_article_qte add rq_pourc_promo int
+GO
+if col_length('remise_article_qte','rq_prix') is null
+alter table remise_article_qte add rq_prix decimal(18,4)
+GO
+if object_id('dbo.commentaire_art') is null
+create table commentaire_art (coa_art int, coa_commentaire nvarchar(max))
+GO
+if object_id('dbo.description_article') is null
+create table description_article (da_art int, da_description nvarchar(max))
+GO
