@@ -64,6 +64,22 @@ namespace BraleZo.GestionCommerciale.stocks.article
         {
         }
     }
+
+    /// <summary>
+    /// Lignes livrées ou retirées d'un article (vente_stock_fac validées), de la plus récente à
+    /// la plus ancienne.
+    /// </summary>
+    public class Form_liste_valid_liv_art : STATS.Form_etat_grille
+    {
+        public Form_liste_valid_liv_art(int art_id, string libelle)
+            : base("LIVRAISONS / RETRAITS VALIDES : " + art_id + " " + libelle,
+                "select vsf_date_traite as Validation, vsf_fac as Facture, vsf_caisse as Caisse, vsf_ref as ref_id, vsf_qte as Quantite, " +
+                " stk_libelle as Stock, vsf_code_liv as Code_liv from vente_stock_fac left join stock on stk_id=vsf_stock " +
+                " where vsf_art=@art and vsf_livre='O' order by vsf_date_traite desc, vsf_id desc",
+                "@art", art_id)
+        {
+        }
+    }
 }
 
 namespace BraleZo.GestionCommerciale.stocks.article.stats
@@ -125,6 +141,45 @@ namespace BraleZo.GestionCommerciale.stocks.article.stats
             }
             ligne[mois[d.Month - 1]] = (decimal)ligne[mois[d.Month - 1]] + x;
             ligne["Total"] = (decimal)ligne["Total"] + x;
+        }
+    }
+}
+
+namespace BraleZo.GestionCommerciale.caisse.ventes
+{
+    /// <summary>
+    /// Prix de revient d'un carburant recalculé achat par achat : chaque livraison (ligne de
+    /// facture fournisseur), son prix unitaire, et le prix moyen pondéré des quantités achetées
+    /// jusque-là.
+    /// </summary>
+    public class FormRecalculRevientCarburantStats : STATS.Form_etat_grille
+    {
+        public FormRecalculRevientCarburantStats(int art_id)
+            : base("RECALCUL DU PRIX DE REVIENT : " + art_id + " " + new ClassArticle(art_id).art_libelle,
+                "select fa_date_facture as Date, fa_ref_fac as Facture, ea_qte as Quantite, ea_ht as HT " +
+                " from elem_achat join facture_achat on fa_id=ea_fac where ea_art=@art order by fa_date_facture, fa_id, ea_ligne",
+                "@art", art_id)
+        {
+        }
+
+        protected override object Lire(ClassBD bd)
+        {
+            base.Lire(bd);
+            dt.Columns.Add("PU_HT", typeof(decimal));
+            dt.Columns.Add("Qte_cumulee", typeof(decimal));
+            dt.Columns.Add("PUMP", typeof(decimal));
+            decimal qte_tot = 0, ht_tot = 0;
+            foreach (DataRow r in dt.Rows)
+            {
+                decimal qte = r["Quantite"] == DBNull.Value ? 0 : Convert.ToDecimal(r["Quantite"]);
+                decimal ht = r["HT"] == DBNull.Value ? 0 : Convert.ToDecimal(r["HT"]);
+                qte_tot += qte;
+                ht_tot += ht;
+                r["PU_HT"] = qte != 0 ? Math.Round(ht / qte, 4) : 0;
+                r["Qte_cumulee"] = qte_tot;
+                r["PUMP"] = qte_tot != 0 ? Math.Round(ht_tot / qte_tot, 4) : 0;
+            }
+            return dt;
         }
     }
 }
