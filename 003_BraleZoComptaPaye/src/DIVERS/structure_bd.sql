@@ -9328,3 +9328,23 @@ GO
 if col_length('prix_mini','pm_coeff') is null
 alter table prix_mini add pm_coeff decimal(18,4)
 GO
+-- vente: pièces détachées rattachées aux modèles de véhicules (Form_prop_piece_vehicule, Form_liste_piece_type_vehicule) et pointages des salariés à la caisse (FormPointageSalarie)
+if object_id('dbo.prop_piece_auto_vehicule') is null
+create table prop_piece_auto_vehicule (
+ ppav_id int identity(1,1) not null,
+ ppav_art int,
+ ppav_modele int,
+ primary key (ppav_id)
+)
+GO
+if object_id('dbo.pointage_salarie') is null
+create table pointage_salarie (
+ ps_id int identity(1,1) not null,
+ ps_sal int,
+ ps_date datetime,
+ ps_sens nvarchar(1),
+ ps_poste int,
+ ps_util int,
+ primary key (ps_id)
+)
+GO
