@@ -19,7 +19,6 @@ using BraleZo.Printings;
 using Zen.Barcode;
 using System.IO.Ports;
 using System.Globalization;
-using static BraleZo.Printings.PrintSpace;
 using OpenNETCF.Desktop.Communication;
 namespace BraleZo.GestionCommerciale.caisse
 {

@@ -25,7 +25,6 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
 {
     public partial class Form_fiche_reservation_labo : Form
     {
-        private IContainer components;
         private ToolStrip toolStrip1;
         private ToolStripButton impr_toolStripButton1;
         private ToolStripButton enr_toolStripButton1;
