@@ -9,6 +9,13 @@ namespace BraleZo.GestionCommerciale.divers
     /// </summary>
     public class Form_message : Form
     {
+        /// <summary>
+        /// Message en noir, sur une fenêtre de taille ordinaire (le montant à rendre des écrans de vente).
+        /// </summary>
+        public Form_message(string message) : this(message, Color.Black, 200, 500)
+        {
+        }
+
         public Form_message(string message, Color couleur, int hauteur, int largeur)
         {
             Label texte = new Label

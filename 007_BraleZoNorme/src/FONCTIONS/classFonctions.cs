@@ -889,10 +889,15 @@ namespace BraleZo.Norme.FONCTIONS
 
         public static long EnregistrerReglement(ClassBD bd, ClassBD bdDeg, bool OpenAndClose, int caisse, int sous_caisse, int numPoste, int util, int cli, int fac, bool immediat, long ticket, int agence, string typeOp, int qte, List<Reglement> lRegl, string nomSocetMaj)
         {
+            return EnregistrerReglement(DateTime.Now, bd, bdDeg, OpenAndClose, caisse, sous_caisse, numPoste, util, cli, fac, immediat, ticket, agence, typeOp, qte, lRegl, nomSocetMaj);
+        }
+
+        public static long EnregistrerReglement(DateTime date, ClassBD bd, ClassBD bdDeg, bool OpenAndClose, int caisse, int sous_caisse, int numPoste, int util, int cli, int fac, bool immediat, long ticket, int agence, string typeOp, int qte, List<Reglement> lRegl, string nomSocetMaj)
+        {
             String saveTextCommande = "";
             try
             {
-                DateTime timeReglement = DateTime.Now;
+                DateTime timeReglement = date;
                 // An empty list only sets the message; processing continues. No row is inserted,
                 // but the counter update below still runs with the unchanged @regl_id_seq and
                 // @regl_signature values, if any were already set on the command.

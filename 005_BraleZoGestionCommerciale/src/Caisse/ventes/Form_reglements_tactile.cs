@@ -26,6 +26,8 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
     using Utilisateur;
     using GestionCommerciale.caisse.menu;
     using System.Collections;
+    using Class_societe = BraleZo.ComptaPaye.Class_societe;
+    using Class_var = BraleZo.GestionCommerciale.Class_var;
 
     public class Form_reglements_tactile : Form
     {
