@@ -3,6 +3,7 @@ using Appearance = Infragistics.Win.Appearance;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using BraleZo.GestionCommerciale.datasets;
+using gestion_commercialeDataSet1TableAdapters = BraleZo.GestionCommerciale.datasets.gestion_commercialeDataSet1TableAdapters;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

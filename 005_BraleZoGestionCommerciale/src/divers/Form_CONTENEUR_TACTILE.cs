@@ -17,6 +17,7 @@ using BraleZo.GestionCommerciale.caisse;
 using BraleZo.GestionCommerciale.caisse.outils;
 using Form_arret_caisse_2 = BraleZo.GestionCommerciale.caisse.controle.Form_arret_caisse_2;
 using AutoUpdaterDotNET;
+using Version = System.Version;
 
 namespace BraleZo.GestionCommerciale.divers
 {
