@@ -13,6 +13,7 @@ namespace BraleZo.Utilisateur
 
         public static int _id = 0;
         public static string _version = BraleZo.Utilisateur.Version.No;
+        public static string _versionCourante { get { return _version; } }
         public static string _login = "Admin";
         public static string _mdp = "";
         public static int _niveau = 0;

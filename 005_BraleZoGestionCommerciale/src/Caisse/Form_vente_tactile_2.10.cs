@@ -265,7 +265,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 // If the first grid row holds an article, closing is refused while the database
                 // answers; if it cannot be reached the window closes anyway so the till is not
                 // stuck.
-                if (Class_user._niveau >= GestionCommerciale.societe_parametres.Class_params._niveau_echap)
+                if (Class_user._niveau >= GestionCommerciale.Class_params._niveau_echap)
                 {
                     if (vente_ultraGrid.Rows.Count >= 1 && vente_ultraGrid.Rows[0].Cells["art_id"].Text.Trim().Length > 0)
                     {
@@ -273,7 +273,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         {
                             // The connection is opened and closed only to test that the database
                             // is reachable.
-                            ClassBD bd = new ClassBD(GestionCommerciale.caisse.Comptoir.Class_var.Get_bd_type(), GestionCommerciale.caisse.Comptoir.Class_var.Get_catalog(), GestionCommerciale.caisse.Comptoir.Class_var.Get_serveur(), GestionCommerciale.caisse.Comptoir.Class_var.Get_instance(),3);
+                            ClassBD bd = new ClassBD(GestionCommerciale.Class_var.Get_bd_type(), GestionCommerciale.Class_var.Get_catalog(), GestionCommerciale.Class_var.Get_serveur(), GestionCommerciale.Class_var.Get_instance(),3);
                             bd.Cmd.Connection.Open();
                             bd.Cmd.Connection.Close();
                             MessageBox.Show("Vous ne pouvez pas fermer cette fenètre car il y a des ventes non validées !");

@@ -76,7 +76,7 @@ namespace BraleZo.GestionCommerciale.caisse
                             brut = brut + mess + "\n";
                             brut += Class_ticket.mode_simple;
                             brut += "\n";
-                            if (BraleZo.ComptaPaye.Class_params.agence_id > 0)
+                            if (BraleZo.GestionCommerciale.Class_params.agence_id > 0)
                             {
                                 brut = brut + BraleZo.ComptaPaye.Class_agence.ag_adresse1 + "\n";
                                 if (BraleZo.ComptaPaye.Class_agence.ag_adresse2.Trim() != "")

@@ -10,6 +10,7 @@ using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using BraleZo.Variables;
 using BraleZo.GestionCommerciale.caisse;
+using Cat_melverio = BraleZo.Norme.Cat_melverio;
 
 namespace BraleZo.GestionCommerciale.caisse
 {
