@@ -20,6 +20,7 @@ using BraleZo.Printings;
 using BraleZo.Cashlogy;
 using BraleZo.GestionCommerciale.societe_parametres;
 using Class_societe = BraleZo.ComptaPaye.Class_societe;
+using Form_choix_menu = BraleZo.GestionCommerciale.caisse.menu.Form_choix_menu;
 
 namespace BraleZo.GestionCommerciale.caisse
 {
