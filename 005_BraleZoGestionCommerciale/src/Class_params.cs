@@ -107,7 +107,7 @@ namespace BraleZo.GestionCommerciale
         public static int affacturage_num_cli = 0;
         public static bool affiche_credit_tiket = false;
         public static bool affiche_qte_neg = false;
-        public static bool afficher_qte_caisse = false;
+        public static int afficher_qte_caisse = 0;
         public static int agence_id = 0;
         public static bool ARDP = false;
         public static int ardp_comm_poste = 0;
@@ -302,7 +302,7 @@ namespace BraleZo.GestionCommerciale
                 cadencier = Oui(dr, "param_cadencier");
                 _niveau_echap = Entier(dr, "param_echap_caisse", 0);
                 option_telecollecte = dr["param_option_telecollecte"].ToString().Trim();
-                afficher_qte_caisse = Entier(dr, "param_affich_qte_caisse", 0) > 0;
+                afficher_qte_caisse = Entier(dr, "param_affich_qte_caisse", 0);
                 affacturage_num_cli = Entier(dr, "param_afacturage", 0);
                 ardp_id = Entier(dr, "param_id_ardp", 0);
                 ardp_comm_poste = Entier(dr, "param_comm_ardp", 0);

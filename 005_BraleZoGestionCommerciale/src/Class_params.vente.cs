@@ -5,6 +5,14 @@ namespace BraleZo.GestionCommerciale
     public partial class Class_params
     {
         /// <summary>
+        /// L'article de la référence reference (ref_article), vide sans article.
+        /// </summary>
+        public static DataTable TableArticle(string reference)
+        {
+            return Lire("select article.* from article join ref_article on ra_art=art_id where ra_ref=@ref", "@ref", reference);
+        }
+
+        /// <summary>
         /// La référence de numéro ra_id de l'article art (ref_article).
         /// </summary>
         public static DataTable TableRefArticle(int art, int ra_id)

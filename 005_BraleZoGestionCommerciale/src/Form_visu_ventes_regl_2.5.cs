@@ -506,7 +506,7 @@ namespace BraleZo.GestionCommerciale
                                 writer.Write(mess.ToCharArray(), 0, mess.ToCharArray().Length);
                                 writer.Write(separateur, 0, 2);
 
-                                signature_w_a_imprimer = ClassFonctions.InfosSignature(signature_ticket, nb_impr, Class_societe._nom_courant + " " + Class_variable.Version);
+                                signature_w_a_imprimer = ClassFonctions.InfosSignature(signature_ticket, nb_impr, Class_societe._nom_courant + " " + Class_var.Version);
                                 mess = signature_w_a_imprimer;
 
                                 writer.Write(mess.ToCharArray(), 0, mess.ToCharArray().Length);
@@ -1336,7 +1336,7 @@ namespace BraleZo.GestionCommerciale
                             // even when the ticket is 0.
                             d = d + "Ticket n " + ticket.ToString() + '\x000A';
 
-                            signature_w_a_imprimer = ClassFonctions.InfosSignature(signature_ticket, nb_impr, Class_societe._nom_courant + " " + Class_variable.Version);
+                            signature_w_a_imprimer = ClassFonctions.InfosSignature(signature_ticket, nb_impr, Class_societe._nom_courant + " " + Class_var.Version);
                             mess = signature_w_a_imprimer;
 
                             d = d + mess + '\x000A';
@@ -1997,7 +1997,7 @@ namespace BraleZo.GestionCommerciale
                 ClassFonctions.MajEditionTicket(ticket,
                     nb_impr + 1, nb_lignes, signature_a_imprimer, bd_retournant_id,
                     Class_user._id, Class_agence.ag_id,
-                    Class_params.num_poste, Class_societe._nom_courant + " " + Class_variable.Version);
+                    Class_params.num_poste, Class_societe._nom_courant + " " + Class_var.Version);
             }
             catch (Exception ecf)
             {
@@ -2006,7 +2006,7 @@ namespace BraleZo.GestionCommerciale
                 {
                     ClassFonctions.ImprimanteNonDisponible(nom_port, ecf);
                 }
-                ClassErreur.Erreur(ecf.ToString(), Class_societe._nom_courant + " " + Class_variable.Version);
+                ClassErreur.Erreur(ecf.ToString(), Class_societe._nom_courant + " " + Class_var.Version);
                 return;
             }
             finally

@@ -35,6 +35,10 @@ namespace BraleZo.GestionCommerciale.caisse
                 ultraTextEditor2.MaxLength = longueur;
         }
 
+        public Form_demande_nom(bool obligatoire, string titre) : this(obligatoire, titre, "")
+        {
+        }
+
         public Form_demande_nom(bool obligatoire, string titre, string valeur) : this(obligatoire)
         {
             ultraLabel1.Text = titre + " :";

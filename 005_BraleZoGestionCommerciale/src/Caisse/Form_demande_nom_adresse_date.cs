@@ -24,6 +24,14 @@ namespace BraleZo.GestionCommerciale.caisse
         private Button ok_button;
         private Button annuler_button;
 
+        /// <summary>
+        /// Longueurs ordinaires : 40 pour le nom et la seconde ligne d'adresse, 50 pour la première.
+        /// </summary>
+        public Form_demande_nom_adresse_date(bool est_fod, DateTime date)
+            : this(est_fod, date, 40, 50, 40, true)
+        {
+        }
+
         public Form_demande_nom_adresse_date(bool est_fod, DateTime date, int long_nom, int long_adr1, int long_adr2, bool afficher_date)
         {
             InitializeComponent();

@@ -262,7 +262,7 @@ namespace BraleZo.GestionCommerciale.caisse
 					// the menu object and in num_ardp, which link each item back to its menu line.
 					int ligne = vente_ultraGrid.ActiveRow.Index;
 
-					Form_choix_menu form_choix = new Form_choix_menu(art_id, prix);
+					menu.Form_choix_menu form_choix = new menu.Form_choix_menu(art_id, prix);
 					DialogResult résultat = form_choix.ShowDialog();
 					if (résultat == DialogResult.OK)
 					{

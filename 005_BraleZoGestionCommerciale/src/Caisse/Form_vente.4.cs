@@ -176,11 +176,11 @@ namespace BraleZo.GestionCommerciale.caisse
                             // entry. For example, 10.50 plus 4.00 under "21" gives 14.50.
                             if (Class_vente._tab_prod_melverio.ContainsKey(cut_tam))
                             {
-                                ((Cat_melverio)Class_vente._tab_prod_melverio[cut_tam])._mt_ttc += mttc;
+                                ((BraleZo.Norme.Cat_melverio)Class_vente._tab_prod_melverio[cut_tam])._mt_ttc += mttc;
                             }
                             else
                             {
-                                Class_vente._tab_prod_melverio.Add(cut_tam, new Cat_melverio(cut_tam, mttc));
+                                Class_vente._tab_prod_melverio.Add(cut_tam, new BraleZo.Norme.Cat_melverio(cut_tam, mttc));
                             }
                         }
                     }//fin parcour grille

@@ -566,7 +566,7 @@ join bon_liv_vente on blv_id=v_bl and v_fac is null and blv_cli=@cli ";
                 remise_carbu = false;
 
                 comptant = false;
-                vente_ultraGrid.DisplayLayout.Appearance.BackColor2 = Form_vente.coul_credit;
+                vente_ultraGrid.DisplayLayout.Appearance.BackColor2 = coul_credit;
                 bool recalc = false;
                 decimal avant = Convert.ToDecimal(total_ultraLabel.Text);
                 if (_devis_id == 0 && !Class_params._facturation_immediate)

@@ -16,7 +16,7 @@ namespace BraleZo.GestionCommerciale.divers
         {
         }
 
-        public Form_message(string message, Color couleur, int hauteur, int largeur)
+        public Form_message(string message, Color couleur, int hauteur = 200, int largeur = 500)
         {
             Label texte = new Label
             {
