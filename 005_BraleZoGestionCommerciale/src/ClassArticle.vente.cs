@@ -58,6 +58,37 @@ namespace BraleZo.GestionCommerciale
             }
         }
 
+        /// <summary>
+        /// Charge l'article de la référence reference (ref_article) sur la connexion bd (une
+        /// nouvelle connexion si bd est null), cette référence en première ; art_id reste 0 sans
+        /// article de cette référence.
+        /// </summary>
+        public ClassArticle(string reference, bool avec_stock, ClassBD bd)
+            : this(ArticleDeReference(reference, ref bd), avec_stock, bd)
+        {
+            foreach (ClassRef r in tab_ref)
+            {
+                if (r.ra_ref == (reference ?? "").Trim())
+                {
+                    ref0 = r.ra_ref;
+                    libelle_complet = (ref0.Length > 0 ? ref0 + " " : "") + art_libelle;
+                    break;
+                }
+            }
+        }
+
+        private static int ArticleDeReference(string reference, ref ClassBD bd)
+        {
+            if (bd == null)
+                bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+            bd.Cmd.CommandText = "select ra_art from ref_article where ra_ref=@ref_article_charge";
+            bd.AjouterParam("@ref_article_charge", (reference ?? "").Trim());
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            DataTable dt = new DataTable();
+            bd.DataAdapter.Fill(dt);
+            return dt.Rows.Count > 0 ? Ent(dt.Rows[0][0]) : 0;
+        }
+
         private void ChargerPrixVente(ClassBD bd)
         {
             bd.Cmd.CommandText = "select ra_id, ra_ref from ref_article where ra_art=@art_id_charge order by ra_id";

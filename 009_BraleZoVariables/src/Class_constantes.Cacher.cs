@@ -6,7 +6,7 @@ namespace BraleZo.Variables
     public partial class Class_constantes
     {
         /// <summary>
-        /// Cache le clavier visuel : ferme le programme que lancer_thread_clavier a ouvert, s'il
+        /// Cache le programme_clavier visuel : ferme le programme que lancer_thread_clavier a ouvert, s'il
         /// tourne encore.
         /// </summary>
         public static void hidekeyboard()
@@ -15,11 +15,11 @@ namespace BraleZo.Variables
             {
                 lock (typeof(Class_constantes))
                 {
-                    if (clavier != null && !clavier.HasExited)
+                    if (programme_clavier != null && !programme_clavier.HasExited)
                     {
-                        clavier.Kill();
+                        programme_clavier.Kill();
                     }
-                    clavier = null;
+                    programme_clavier = null;
                 }
             }
             catch (Exception ex)

@@ -7,7 +7,7 @@ namespace BraleZo.Variables
 {
     public partial class Class_constantes
     {
-        private static Process clavier;
+        private static Process programme_clavier;
 
         /// <summary>
         /// Clavier visuel des écrans tactiles. Le clavier de Windows n'existe pas ici : on lance,
@@ -24,12 +24,12 @@ namespace BraleZo.Variables
                 {
                     lock (typeof(Class_constantes))
                     {
-                        if (clavier != null && !clavier.HasExited)
+                        if (programme_clavier != null && !programme_clavier.HasExited)
                         {
                             if (!relancer) return;
-                            clavier.Kill();
+                            programme_clavier.Kill();
                         }
-                        clavier = Process.Start(programme);
+                        programme_clavier = Process.Start(programme);
                     }
                 }
                 catch (Exception ex)

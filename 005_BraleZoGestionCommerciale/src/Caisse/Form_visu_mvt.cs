@@ -682,7 +682,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                                     // rollback. The finally block still closes the
                                                     // connection, which drops the transaction, and no
                                                     // message or reload follows.
-                                                    if (!ClassFonctions.EnregistrerEncaissement(DateTime.Now, cnx, cnx_degrade, false, caisse, sous_caisse, Class_params.num_poste, Utilisateur.Class_user._id, cli_num, rw.Cells["mc_libelle"].Text.Trim(), "E", Convert.ToInt32(rw.Cells["mc_ref"].Value), rw.Cells["mc_mode_p"].Value.ToString(), -Convert.ToDecimal(rw.Cells["mc_montant"].Value), rw.Cells["mc_imput_cpt"].Text.Trim(), mode_crt, Class_agence.ag_id, Class_societe._nom_courant + " " + 603))
+                                                    if (!ClassFonctions.EnregistrerEncaissement(DateTime.Now, cnx, cnx_degrade, false, caisse, sous_caisse, Class_params.num_poste, Utilisateur.Class_user._id, cli_num, rw.Cells["mc_libelle"].Text.Trim(), "E", Convert.ToInt32(rw.Cells["mc_ref"].Value), rw.Cells["mc_mode_p"].Value.ToString(), -Convert.ToDecimal(rw.Cells["mc_montant"].Value), rw.Cells["mc_imput_cpt"].Text.Trim(), mode_crt, Class_agence.ag_id, Class_societe._nom_courant + " " + 603, out _))
                                                     {
                                                         return;
                                                     }

@@ -82,7 +82,10 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
         private void Choisir()
         {
             if (Valider(LigneChoisie))
+            {
                 DialogResult = DialogResult.OK;
+                if (!Modal) Close();
+            }
         }
 
         private void liste_dataGridView_KeyDown(object sender, KeyEventArgs e)
