@@ -5,11 +5,11 @@ namespace BraleZo.Utilisateur
     /// </summary>
     public partial class Class_var
     {
-        public static string version_grp { get { return Version.No; } }
+        public static string version_grp { get { return BraleZo.Utilisateur.Version.No; } }
 
         /// <summary>
         /// La même version, sous le nom que citent les rapports d'erreur des écrans tactiles.
         /// </summary>
-        public static string Version_windows { get { return Version.No; } }
+        public static string Version_windows { get { return BraleZo.Utilisateur.Version.No; } }
     }
 }
