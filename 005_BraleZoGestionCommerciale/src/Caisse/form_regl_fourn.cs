@@ -33,7 +33,7 @@ namespace BraleZo.GestionCommerciale.caisse
             this.sous_caisse = sous_caisse;
             // The supplier is picked before the form is shown. If the picker is cancelled, the
             // form is disposed at once, so callers must check DialogResult before using it.
-            BraleZo.ComptaPaye.Form_fiche_fournisseur form_fou = new ComptaPaye.Form_fiche_fournisseur(true);
+            BraleZo.ComptaPaye.COMPTA.Form_fiche_fournisseur form_fou = new ComptaPaye.COMPTA.Form_fiche_fournisseur(true);
             if (form_fou.ShowDialog() == DialogResult.OK)
             {
                 nom_fourn = form_fou.nom_fourn;
