@@ -4478,7 +4478,7 @@ namespace BraleZo.GestionCommerciale
                 case "just_tt_stk_corr":
                     {
 
-                        BraleZo.GestionCommerciale.divers.depannage.Form_justif_tout_stock f = new BraleZo.GestionCommerciale.divers.depannage.Form_justif_tout_stock();
+                        BraleZo.GestionCommerciale.stocks.stock.Form_justif_tout_stock f = new BraleZo.GestionCommerciale.stocks.stock.Form_justif_tout_stock();
                         if (!(f.IsDisposed))
                         {
                             f.MdiParent = this;
@@ -4503,7 +4503,7 @@ namespace BraleZo.GestionCommerciale
 
                 case "Sélection libre":
                     {
-                        BraleZo.GestionCommerciale.divers.depannage.Form_divers_grille frm_gr = new BraleZo.GestionCommerciale.divers.depannage.Form_divers_grille() { MdiParent = this };
+                        BraleZo.ComptaPaye.DIVERS.Form_divers_grille frm_gr = new BraleZo.ComptaPaye.DIVERS.Form_divers_grille() { MdiParent = this };
                          frm_gr.Show();
                         break;
                     }
@@ -4667,7 +4667,7 @@ namespace BraleZo.GestionCommerciale
 
                 case "Integration plan comptable":
                     {
-                       Form_import_plan_comptable frm = new Form_import_plan_comptable ();
+                       BraleZo.GestionCommerciale.divers.EVER.FormImportPlanComptable frm = new BraleZo.GestionCommerciale.divers.EVER.FormImportPlanComptable();
                         if (!(frm.IsDisposed))
                         {
                             frm.MdiParent = this;
