@@ -9495,3 +9495,15 @@ GO
 if object_id('dbo.description_article') is null
 create table description_article (da_art int, da_description nvarchar(max))
 GO
+-- vente: pointages des salariés à la caisse (FormPointageSalarie)
+if object_id('dbo.pointage_salarie') is null
+create table pointage_salarie (
+ ps_id int identity(1,1) not null,
+ ps_sal int,
+ ps_date datetime,
+ ps_sens nvarchar(1),
+ ps_poste int,
+ ps_util int,
+ primary key (ps_id)
+)
+GO

@@ -9,7 +9,14 @@ namespace BraleZo.GestionCommerciale.divers
     /// </summary>
     public class Form_message : Form
     {
-        public Form_message(string message, Color couleur, int hauteur, int largeur)
+        /// <summary>
+        /// Message en noir, sur une fenêtre de taille ordinaire (le montant à rendre des écrans de vente).
+        /// </summary>
+        public Form_message(string message) : this(message, Color.Black, 200, 500)
+        {
+        }
+
+        public Form_message(string message, Color couleur, int hauteur = 200, int largeur = 500)
         {
             Label texte = new Label
             {
