@@ -13,6 +13,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using BraleZo.Utilisateur;
+using Form_grille_caisse_2 = BraleZo.GestionCommerciale.caisse.outils.Form_grille_caisse_2;
 
 namespace BraleZo.GestionCommerciale.clients.reservation_labo
 {
