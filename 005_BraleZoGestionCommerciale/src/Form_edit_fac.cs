@@ -16,6 +16,7 @@ using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye.DIVERS;
 using BraleZo.GestionCommerciale.clients;
 using BraleZo.GestionCommerciale.caisse.ventes;
+using DataSet1 = BraleZo.GestionCommerciale.datasets.DataSet1;
 
 namespace BraleZo.GestionCommerciale
 {
@@ -99,7 +100,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         public Form_edit_fac(int num_fac, bool recap_bl, DataTable info_conso)
@@ -124,7 +125,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         public Form_edit_fac(int num_fac, bool recap_bl, DataTable info_conso, string presentation)
@@ -150,7 +151,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         public Form_edit_fac(int num_fac, bool bl)
@@ -174,7 +175,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         public Form_edit_fac(int num_bon, bool bon, bool ref_cadencier, bool edit_bl, short nb_pages, int num_bl, bool edit_devis)
@@ -203,7 +204,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         public Form_edit_fac(int num_fac, string nom, string adresse)
@@ -228,7 +229,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         public void Soc()
@@ -240,7 +241,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
 
         }
@@ -262,7 +263,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
 
@@ -371,7 +372,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         /// <summary>
@@ -944,7 +945,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 catch (Exception ex)
                 {
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
                 }
 
                 foreach (DataRow r in gestion_comm1.elem_fac_vente_edit.Select("1=1"))
@@ -2084,11 +2085,11 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.IndexOutOfRangeException ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         private void Calcul_nb_pages(DataRow[] dt, bool recap_bl)
@@ -2224,7 +2225,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         /// <summary>
@@ -2481,7 +2482,7 @@ namespace BraleZo.GestionCommerciale
                         }
                         catch (Exception ex)
                         {
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Version.info_version);
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Class_var._version);
                         }
                         finally
                         {
@@ -2493,7 +2494,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Class_var._version);
             }
         }
 
@@ -2568,7 +2569,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         public void Imprimer(int nb_pages_cli,string printername)
@@ -2601,7 +2602,7 @@ namespace BraleZo.GestionCommerciale
                }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         public void Imprimer_bl()
@@ -2631,7 +2632,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
 
         }
@@ -2659,7 +2660,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
 
@@ -2805,7 +2806,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
                 return false;
             }
         }
@@ -2864,7 +2865,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(tmp + "\n" + ex.ToString(), Class_societe._nom_courant + " v." + Version.info_version);
+                ClassErreur.Erreur(tmp + "\n" + ex.ToString(), Class_societe._nom_courant + " v." + Class_var._version);
                 return;
             }
             finally
@@ -2903,7 +2904,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         /// <summary>
@@ -2924,7 +2925,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Version.info_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         /// <summary>
@@ -2942,7 +2943,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(tmp + "\n" + ex.ToString(), Class_societe._nom_courant + " v." + Version.info_version);
+                ClassErreur.Erreur(tmp + "\n" + ex.ToString(), Class_societe._nom_courant + " v." + Class_var._version);
             }
         }
         public static bool ThumbnailCallback()

@@ -83,7 +83,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (GestionCommerciale_NameSpace.GestionCommercialeVersion.versionProgramme));
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         /// <summary>
@@ -109,7 +109,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (GestionCommerciale_NameSpace.GestionCommercialeVersion.versionProgramme));
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         void Annuler()
@@ -213,7 +213,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (GestionCommerciale_NameSpace.GestionCommercialeVersion.versionProgramme));
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
                 return false;
             }
         }
@@ -241,7 +241,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     dat = dat.AddSeconds(System.DateTime.Now.Second);
                     dat = dat.AddMilliseconds(System.DateTime.Now.Millisecond);
                 }
-                string s = BraleZo.ComptaPaye.Class_societe._nom_courant + " maj " + GestionCommerciale_NameSpace.GestionCommercialeVersion.versionProgramme.ToString();
+                string s = BraleZo.ComptaPaye.Class_societe._nom_courant + " maj " + Class_var._version.ToString();
                 int res = 0;
                 bool maj_stock = false;
                 decimal exo = 0;
@@ -340,7 +340,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (GestionCommerciale_NameSpace.GestionCommercialeVersion.versionProgramme));
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
 
@@ -391,7 +391,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (GestionCommerciale_NameSpace.GestionCommercialeVersion.versionProgramme));
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
 
@@ -409,7 +409,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (GestionCommerciale_NameSpace.GestionCommercialeVersion.versionProgramme));
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
 
@@ -428,7 +428,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (GestionCommerciale_NameSpace.GestionCommercialeVersion.versionProgramme));
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
 
@@ -448,7 +448,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (GestionCommerciale_NameSpace.GestionCommercialeVersion.versionProgramme));
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
 

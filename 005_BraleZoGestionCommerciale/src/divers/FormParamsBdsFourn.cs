@@ -9,6 +9,7 @@ using BraleZo.Outils;
 using BraleZo.RecupErreur;
 using BraleZo.Variables;
 using Infragistics.Win.UltraWinGrid;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.divers
 {
