@@ -13,7 +13,7 @@ namespace BraleZo.Printings
     {
         private readonly int _nb_pages;
 
-        public PrintForm2(Form formulaire, bool afficher, int nb_pages) : base(formulaire, afficher)
+        public PrintForm2(Form formulaire, bool afficher, int nb_pages = 1) : base(formulaire, afficher)
         {
             _nb_pages = Math.Max(1, nb_pages);
         }

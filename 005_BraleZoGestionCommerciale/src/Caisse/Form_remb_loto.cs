@@ -99,7 +99,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
                     int utili_id = 0;
                     string soustotaux_id = Class_params.loto.ToString();
-                    Class_mvt_caisse class_mvt_caisse = new Class_mvt_caisse("L", 0M, montant, date, this.caisse, this.sous_caisse, Class_user._id, "Rembt. gagnant LOTO", typ_mvt_ca, utili_id, soustotaux_id, "", Class_params.num_poste, "ESPECES", "");
+                    Class_mvt_caisse class_mvt_caisse = new Class_mvt_caisse("L", 0, montant, date, this.caisse, this.sous_caisse, Class_user._id, "Rembt. gagnant LOTO", typ_mvt_ca, utili_id, soustotaux_id, "", Class_params.num_poste, "ESPECES", "");
                     // The dialog closes with OK only when the movement was saved; on failure it
                     // stays open, but any cash already dispensed by the machine is not reversed
                     // here.

@@ -27,7 +27,7 @@ namespace BraleZo.ComptaPaye.DIVERS.mail
         /// Envoie le message ; tentatives : nouveaux essais après un échec. Avec confirmer, un
         /// message dit que l'envoi est fait. Rend true quand le serveur a accepté le message.
         /// </summary>
-        public bool Envoyer(bool confirmer, int tentatives)
+        public bool Envoyer(bool confirmer, int tentatives = 0)
         {
             for (int essai = 0; essai <= Math.Max(0, tentatives); essai++)
             {
