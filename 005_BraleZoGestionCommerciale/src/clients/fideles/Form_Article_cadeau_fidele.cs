@@ -115,7 +115,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + ClassBRALEZO.bralezoVersionActuelle.ToString());
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_var._version.ToString());
             }
         }
 
@@ -148,7 +148,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + ClassBRALEZO.bralezoVersionActuelle.ToString());
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_var._version.ToString());
             }
         }
 
@@ -210,12 +210,12 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             {
                 ClassBD.Trans.Rollback();
                 ClassBD.Cmd.Connection.Close();
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + ClassBRALEZO.bralezoVersionActuelle);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_var._version);
                 return (false);
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + ClassBRALEZO.bralezoVersionActuelle.ToString());
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_var._version.ToString());
                 return false;
             }
             finally
@@ -257,7 +257,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + ClassBRALEZO.bralezoVersionActuelle.ToString());
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_var._version.ToString());
             }
         }
 
@@ -290,7 +290,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + ClassBRALEZO.bralezoVersionActuelle.ToString());
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_var._version.ToString());
             }
         }
 
@@ -310,7 +310,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + ClassBRALEZO.bralezoVersionActuelle.ToString());
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_var._version.ToString());
             }
         }
 
@@ -330,7 +330,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + ClassBRALEZO.bralezoVersionActuelle.ToString());
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_var._version.ToString());
             }
         }
 
@@ -407,7 +407,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + ClassBRALEZO.bralezoVersionActuelle.ToString());
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_var._version.ToString());
             }
         }
 
@@ -466,7 +466,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + ClassBRALEZO.bralezoVersionActuelle.ToString());
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_var._version.ToString());
             }
         }
 
