@@ -6,10 +6,5 @@ namespace BraleZo.Utilisateur
     public partial class Class_var
     {
         public static string version_grp { get { return Version.No; } }
-
-        /// <summary>
-        /// La même version, sous le nom que citent les rapports d'erreur des écrans tactiles.
-        /// </summary>
-        public static string Version_windows { get { return Version.No; } }
     }
 }
