@@ -11,23 +11,17 @@ using Infragistics.Win.UltraWinTabControl;
 using System.Globalization;
 
 
-using Compta;
 using BraleZo.ComptaPaye;
 
 using BraleZo.BD;
 using BraleZo.GestionCommerciale.societe_parametres;
-using BraleZo.GestionCommerciale.dates_ecriture;
 using BraleZo.GestionCommerciale.stocks.article;
-using BraleZo.GestionCommerciale.tiers;
 using BraleZo.GestionCommerciale;
-using BraleZo.GestionCommerciale.stocks.fabriquant;
 using BraleZo.GestionCommerciale.stocks;
 using Infragistics.Win.UltraWinToolbars;
 using BraleZo.GestionCommerciale.stocks.pneus;
-using BraleZo.GestionCommerciale.application.ventes.facturation;
 using BraleZo.GestionFacture;
 using BraleZo.Outils;
-using DefautMail;
 namespace BraleZo.GestionCommerciale
 {
     public partial class FormFicheArticle : Form
@@ -695,7 +689,7 @@ namespace BraleZo.GestionCommerciale
                     _creat_fourn = true;
                     if (MessageBox.Show("Voulez vous créer un nouveau fournisseur ?", "FOURNISSEUR NON TROUVE", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
-                        using (BraleZo.ComptaPaye.Form_fiche_fournisseur frm = new BraleZo.ComptaPaye.Form_fiche_fournisseur(false, true))
+                        using (BraleZo.ComptaPaye.COMPTA.Form_fiche_fournisseur frm = new BraleZo.ComptaPaye.COMPTA.Form_fiche_fournisseur(false, true))
                         {
 
 

@@ -9328,15 +9328,152 @@ GO
 if col_length('prix_mini','pm_coeff') is null
 alter table prix_mini add pm_coeff decimal(18,4)
 GO
--- vente: pièces détachées rattachées aux modèles de véhicules (Form_prop_piece_vehicule, Form_liste_piece_type_vehicule) et pointages des salariés à la caisse (FormPointageSalarie)
+-- article: ce que la fiche article enregistre d'un article en plus de sa ligne (prix de vente HT conseillé, taxe soda, multiple d'achat, créateur, délai d'approvisionnement), la collection d'un vêtement, les propriétés des pneus et des pièces détachées (type de pièce, modèles de véhicules)
+if col_length('article','art_puvht') is null
+alter table article add art_puvht decimal(18,4)
+GO
+if col_length('article','art_taxe_soda') is null
+alter table article add art_taxe_soda decimal(18,4)
+GO
+if col_length('article','art_achat_qte') is null
+alter table article add art_achat_qte int
+GO
+if col_length('article','art_achat_mult') is null
+alter table article add art_achat_mult nvarchar(1)
+GO
+if col_length('article','art_util_creation') is null
+alter table article add art_util_creation smallint
+GO
+if col_length('article','art_duree_appro_jours') is null
+alter table article add art_duree_appro_jours int
+GO
+if col_length('article_collection','artcol_col') is null
+alter table article_collection add artcol_col int
+GO
+if object_id('dbo.prop_pneu') is null
+create table prop_pneu (pp_art int, pp_marque int, pp_taille int, pp_vitesse int, pp_dessin int)
+GO
+if object_id('dbo.prop_piece_auto_piece') is null
+create table prop_piece_auto_piece (ppap_art int, ppap_piece int)
+GO
 if object_id('dbo.prop_piece_auto_vehicule') is null
-create table prop_piece_auto_vehicule (
- ppav_id int identity(1,1) not null,
- ppav_art int,
- ppav_modele int,
- primary key (ppav_id)
+create table prop_piece_auto_vehicule (ppav_art int, ppav_modele int)
+GO
+-- article: listes de la fiche article (marques, tailles, indices de vitesse et dessins de pneus ; collections de vêtements)
+if object_id('dbo.pneu_marque') is null
+create table pneu_marque (pnm_id int, pnm_libelle nvarchar(255))
+GO
+if object_id('dbo.pneu_taille') is null
+create table pneu_taille (pnt_id int, pnt_libelle nvarchar(255))
+GO
+if object_id('dbo.pneu_indice_vitesse') is null
+create table pneu_indice_vitesse (pniv_id int, pniv_libelle nvarchar(255))
+GO
+if object_id('dbo.pneu_dessin') is null
+create table pneu_dessin (pnd_id int, pnd_libelle nvarchar(255))
+GO
+if object_id('dbo.collection') is null
+create table collection (col_id int, col_collection nvarchar(255))
+GO
+-- prix: remises par famille sur une période (la caisse lit erf_famille, erf_pourc_remise, erf_mt_remise) et remise maximum par famille (la caisse habitat lit rmf_famille, rmf_pourc)
+if col_length('elem_remise_famille','erf_famille') is null
+alter table elem_remise_famille add erf_famille int
+GO
+if col_length('elem_remise_famille','erf_pourc_remise') is null
+alter table elem_remise_famille add erf_pourc_remise decimal(18,4)
+GO
+if col_length('elem_remise_famille','erf_mt_remise') is null
+alter table elem_remise_famille add erf_mt_remise decimal(18,4)
+GO
+if col_length('remise_max_famille','rmf_famille') is null
+alter table remise_max_famille add rmf_famille int
+GO
+if col_length('remise_max_famille','rmf_pourc') is null
+alter table remise_max_famille add rmf_pourc decimal(18,4)
+GO
+-- facperiod: facturation périodique des clients (code, désignation et montant HT facturés à chaque période, taux de TVA, prélèvement SEPA : IBAN, BIC, référence et date du mandat, société dont les pages OCR sont facturées), famille et taux des lignes de factures, règlements et remises de prélèvements, pages OCR reçues ; listes de colisage et bills of entry (mibenix)
+if col_length('client_fac_periodique','cfp_code') is null
+alter table client_fac_periodique add cfp_code nvarchar(50), cfp_designation nvarchar(255), cfp_montant_ht decimal(18,4), cfp_taux_tva decimal(18,4),
+ cfp_prelevement bit, cfp_iban nvarchar(50), cfp_bic nvarchar(20), cfp_rum nvarchar(50), cfp_date_mandat datetime, cfp_soc_ocr int, cfp_actif bit
+GO
+if col_length('elem_fac_cli_period','efcp_famille') is null
+alter table elem_fac_cli_period add efcp_famille nvarchar(50), efcp_taux decimal(18,4)
+GO
+if object_id('dbo.reglement_fac_cli_period') is null
+create table reglement_fac_cli_period (
+ rfcp_id int identity(1,1) not null,
+ rfcp_fac int,
+ rfcp_date datetime,
+ rfcp_montant decimal(18,4),
+ rfcp_mode nvarchar(20),
+ rfcp_prelevement int,
+ rfcp_impaye bit,
+ rfcp_util int,
+ primary key (rfcp_id)
 )
 GO
+if object_id('dbo.prelevement_sepa') is null
+create table prelevement_sepa (
+ ps_id int identity(1,1) not null,
+ ps_date datetime,
+ ps_date_echeance datetime,
+ ps_fichier nvarchar(255),
+ ps_nb int,
+ ps_montant decimal(18,4),
+ primary key (ps_id)
+)
+GO
+if object_id('dbo.donnee_client_ocr') is null
+create table donnee_client_ocr (
+ dco_id int identity(1,1) not null,
+ dco_soc_id int,
+ dco_date datetime,
+ dco_util int,
+ dco_util_lib nvarchar(255),
+ dco_poste int,
+ dco_type_ocr nvarchar(50),
+ dco_nb_pages int,
+ primary key (dco_id)
+)
+GO
+if col_length('packing_list','pl_numero') is null
+alter table packing_list add pl_numero nvarchar(50), pl_date datetime, pl_fourn int, pl_conteneur nvarchar(50), pl_commentaire nvarchar(255)
+GO
+if col_length('elem_packing','ep_packing') is null
+alter table elem_packing add ep_packing int, ep_art int, ep_qte decimal(18,4), ep_colis int, ep_poids decimal(18,4), ep_volume decimal(18,4)
+GO
+if col_length('bill_of_entry','boe_numero') is null
+alter table bill_of_entry add boe_numero nvarchar(50), boe_date datetime, boe_packing int, boe_commentaire nvarchar(255)
+GO
+if col_length('item_boe','ib_boe') is null
+alter table item_boe add ib_boe int, ib_facture nvarchar(50), ib_date_facture datetime, ib_montant decimal(18,4), ib_droits decimal(18,4)
+GO
+if col_length('item_article_boe','iab_item') is null
+alter table item_article_boe add iab_item int, iab_art int, iab_qte decimal(18,4), iab_valeur decimal(18,4), iab_droits decimal(18,4)
+GO
+-- compta005: adresses des machines CashDro (ci_ip, lue par le contrôle CashDro de la caisse et saisie dans FormCashdroIP) et manoeuvres des livraisons de meubles (Form_manoeuvre, le nom va dans lm_manoeuvre)
+if col_length('cashdro_ip','ci_id') is null
+alter table cashdro_ip add ci_id int
+GO
+if col_length('cashdro_ip','ci_ip') is null
+alter table cashdro_ip add ci_ip nvarchar(255)
+GO
+if object_id('dbo.manoeuvre') is null
+create table manoeuvre (
+ man_id smallint not null,
+ man_nom nvarchar(255),
+ primary key (man_id)
+)
+GO
+-- compta005: préfixe des codes EAN13 créés par la gestion commerciale (Form_param_ean13), à côté du numéro courant
+if col_length('param_ean13','pe13_prefixe') is null
+alter table param_ean13 add pe13_prefixe nvarchar(255)
+GO
+-- fichecli: nombre de cadeaux offerts par mois à un client en compte (0 ou vide : sans limite), que FormLimiteCadeauxClient édite et que la vente lit (Class_client_credit.nb_limite_cadeau)
+if col_length('client_credit','cc_nb_limite_cadeau') is null
+alter table client_credit add cc_nb_limite_cadeau int
+GO
+-- vente: pointages des salariés à la caisse (FormPointageSalarie)
 if object_id('dbo.pointage_salarie') is null
 create table pointage_salarie (
  ps_id int identity(1,1) not null,
