@@ -1991,13 +1991,12 @@ namespace BraleZo.GestionCommerciale
                 }
                 #endregion
 
-                // Records one more print of the ticket, with the line count and document type read
-                // earlier. It runs after either print path, unless an A4 return or an exception
-                // happened first.
-                ClassFonctions.MajEditionTicket(ticket,
-                    nb_impr + 1, nb_lignes, signature_a_imprimer, bd_retournant_id,
+                // Records one more print of the ticket; the print count, line count and operation
+                // type are read back from the ticket row. It runs after either print path, unless
+                // an A4 return or an exception happened first.
+                ClassFonctions.MajEditionTicket(ticket, bd_retournant_id,
                     Class_user._id, Class_agence.ag_id,
-                    Class_params.num_poste, Class_societe._nom_courant + " " + Class_var.Version);
+                    Class_params.num_poste, Class_params._degrade, Class_societe._nom_courant + " " + Class_var.Version);
             }
             catch (Exception ecf)
             {

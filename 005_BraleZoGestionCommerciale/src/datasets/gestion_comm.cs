@@ -63,7 +63,7 @@ namespace BraleZo.GestionCommerciale.datasets
         public partial class TVADataTable : ClassDataTable { public TVADataTable() : base("TVA") { } public int Count { get { return Rows.Count; } } }
         public partial class uniteDataTable : ClassDataTable { public uniteDataTable() : base("unite") { } public int Count { get { return Rows.Count; } } }
         public partial class utilisateurDataTable : ClassDataTable { public utilisateurDataTable() : base("utilisateur") { } public int Count { get { return Rows.Count; } } }
-        public partial class vente_vetementDataTable : ClassDataTable { public vente_vetementDataTable() : base("vente_vetement") { } public int Count { get { return Rows.Count; } } }
+        public partial class vente_vetementDataTable : ClassDataTable<vente_vetementRow> { public vente_vetementDataTable() : base("vente_vetement") { } public int Count { get { return Rows.Count; } } }
         public partial class venteDataTable : ClassDataTable { public venteDataTable() : base("vente") { } public int Count { get { return Rows.Count; } } }
         public partial class exercice_comptableDataTable : ClassDataTable { public exercice_comptableDataTable() : base("exercice_comptable") { } public int Count { get { return Rows.Count; } } }
         public partial class client_credit_soldeDataTable : ClassDataTable { public client_credit_soldeDataTable() : base("client_credit_solde") { } public int Count { get { return Rows.Count; } } }
