@@ -277,8 +277,8 @@ namespace BraleZo.GestionCommerciale.divers
                                         // above; line ids count from 1 in the order of the sales
                                         // query.
                                         var lv = new Class_ligne_vente(artid, 0, drArtfRef["art_libelle"].ToString(), Convert.ToInt32(drArtfRef["art_famille"].ToString()),
-                                            qte, pruht*qte, total_ht, total_tva, Convert.ToInt32(drArtfRef["art_tva"]), remise_montant: 0, typereg: letypreg, num_ligne_gene: legene, num_lchamp_lie: lechId,
-                                            ligne_id: nb, clsTemp: clsTempFourn, article_type: drArtfRef["art_type"].ToString().Trim(), art_puvttc: Convert.ToDecimal(drArtfRef["art_puvttc"]));
+                                            qte, pruht*qte, total_ht, total_tva, Convert.ToInt32(drArtfRef["art_tva"]), remise: 0, imput: letypreg, num_ardp: legene, code_liv: lechId,
+                                            ligne: nb, bd: clsTempFourn, type: drArtfRef["art_type"].ToString().Trim(), puvttc: Convert.ToDecimal(drArtfRef["art_puvttc"]));
 
                                         alLvClient.Add(lv);
                                     }

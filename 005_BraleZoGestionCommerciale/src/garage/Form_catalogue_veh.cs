@@ -70,7 +70,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
         }
         private void chercher_marque()
@@ -83,7 +83,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
         }
         private void ajout_marque()
@@ -117,7 +117,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
         }
         private void ajout_modele()
@@ -144,7 +144,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
         }
         private void ajout_sous_modele()
@@ -193,7 +193,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
         }
         private void Enregistrer()
@@ -232,7 +232,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
         }
         private void annuler()
@@ -243,7 +243,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
          }
         private void reduire()
@@ -268,7 +268,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
         }
         private void filtrer()
@@ -281,7 +281,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
         }
         private void filtrer_model()
@@ -292,7 +292,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
         }
         private void selectionner()
@@ -314,7 +314,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
         }
         private void Form_catalogue_veh_Load(object sender, EventArgs e)
@@ -415,7 +415,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
         }
 
@@ -441,7 +441,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
         }
 
@@ -459,7 +459,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
         }
         private void ultraGrid1_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
@@ -481,7 +481,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Val_gr.Version_en_cour);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.Variables.Misc.Numero_de_version_du_programme);
             }
         }
     }
