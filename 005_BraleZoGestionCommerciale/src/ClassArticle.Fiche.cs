@@ -360,6 +360,7 @@ namespace BraleZo.GestionCommerciale
                     }
                 }
 
+                EnregistrerEan13(bd);
                 bd.Trans.Commit();
                 bd.Cmd.Connection.Close();
                 nvo = false;

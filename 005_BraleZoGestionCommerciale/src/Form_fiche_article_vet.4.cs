@@ -4,13 +4,11 @@ namespace BraleZo.GestionCommerciale
     using BraleZo.Data.Modele;
     using BraleZo.GestionCommerciale.stocks;
     using BraleZo.GestionCommerciale.stocks.article;
-    using BraleZo.GestionCommerciale.ventes.sql_client_dsTableAdapters;
     using BraleZo.Outils;
     using BraleZo.RecupErreur;
-    using BraleZo.SpecialInterface;
-    using BraleZo.UserControlCollection;
     using BraleZo.Utilisateur;
     using BraleZo.Variables;
+    using Class_societe = BraleZo.ComptaPaye.Class_societe;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;

@@ -11,7 +11,6 @@ using BraleZo.Utilisateur;
 using BraleZo.Outils;
 using BraleZo.BD;
 using BraleZo.GestionCommerciale.stocks.vetement;
-using BraleZo.GestionCommerciale.DAL;
 using System.Security.Cryptography;
 using System.Linq;
 using Syncfusion.XlsIO;
@@ -19,7 +18,6 @@ using BraleZo.GestionCommerciale.stocks.article;
 using System.Globalization;
 using BraleZo.ComptaPaye;
 using BraleZo.GestionCommerciale.stocks;
-using BraleZo.GestionCommerciale.stocks.article.ListeCodeBarre;
 using Microsoft.VisualBasic.ApplicationServices;
 
 namespace BraleZo.GestionCommerciale
@@ -99,8 +97,8 @@ namespace BraleZo.GestionCommerciale
                         MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
 
-                        using (BraleZo.ComptaPaye.Form_fiche_fournisseur f =
-                            new BraleZo.ComptaPaye.Form_fiche_fournisseur(false))
+                        using (BraleZo.ComptaPaye.COMPTA.Form_fiche_fournisseur f =
+                            new BraleZo.ComptaPaye.COMPTA.Form_fiche_fournisseur(false))
                         {
                             if (f.ShowDialog() == DialogResult.OK)
                             {
@@ -311,16 +309,16 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
-                stocks.Form_lot grille_lot;
+                Form_lot grille_lot;
                 // A new article has no id yet, so the lot form is opened with 0; an existing one
                 // passes its id to load its lines.
                 if (nvo)
                 {
-                    grille_lot = new stocks.Form_lot(0, type_comboBox.SelectedItem.ToString(), libelle_ultraTextEditor.Text);
+                    grille_lot = new Form_lot(0, type_comboBox.SelectedItem.ToString(), libelle_ultraTextEditor.Text);
                 }
                 else
                 {
-                    grille_lot = new stocks.Form_lot(Convert.ToInt32(id_ultraLabel.Text), type_comboBox.SelectedItem.ToString(), libelle_ultraTextEditor.Text);
+                    grille_lot = new Form_lot(Convert.ToInt32(id_ultraLabel.Text), type_comboBox.SelectedItem.ToString(), libelle_ultraTextEditor.Text);
                     // An existing article with no saved lot lines is treated as being edited, so
                     // the lot form opens for input.
                     if (grille_lot.tab_elem_lot == null)
@@ -505,7 +503,7 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
-                DataSet1TableAdapters.prix_miniTableAdapter tA_prix_mini = new DataSet1TableAdapters.prix_miniTableAdapter();
+                datasets.DataSet1TableAdapters.prix_miniTableAdapter tA_prix_mini = new datasets.DataSet1TableAdapters.prix_miniTableAdapter();
 
                 tA_prix_mini.Fill(dataSet1.prix_mini);
             }

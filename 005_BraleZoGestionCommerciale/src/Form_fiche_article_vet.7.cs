@@ -19,7 +19,6 @@ using TextBox = Infragistics.Win.UltraWinEditors.UltraTextEditor;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Runtime.InteropServices.WindowsRuntime;
-using static BraleZo.GestionCommerciale.Form_liste_documents_produit;
 using System.Reflection.Emit;
 using BraleZo.Norme;
 using Syncfusion.Licensing;
@@ -27,7 +26,6 @@ using System.Security.Cryptography;
 using Infragistics.Win.UltraWinToolbars;
 using Syncfusion.XlsIO;
 using System.Data.OleDb;
-using static BraleZo.GestionCommerciale.Form_fiche_facture_achat4;
 
 namespace BraleZo.GestionCommerciale
 {

@@ -92,7 +92,6 @@ namespace BraleZo.GestionCommerciale
         /// </summary>
         int num_ean13 = -1;
 
-        private System.ComponentModel.IContainer components;
         protected internal System.Windows.Forms.ToolStrip toolStrip2;
         private System.Windows.Forms.ToolStripButton modif_toolStripButton;
         protected internal System.Windows.Forms.ToolStripButton nvo_toolStripButton;

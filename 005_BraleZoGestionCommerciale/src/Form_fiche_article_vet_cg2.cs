@@ -546,20 +546,5 @@ namespace BraleZo.GestionCommerciale
                 RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
             }
         }
-
-        /// <summary>
-        /// Nettoyage des ressources utilisées.
-        /// </summary>
-        /// <param name="disposing">true si les ressources managées doivent être supprimées ; sinon, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            // components is null when the designer created no component container, so the check is
-            // needed before disposing it.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -1040,6 +1040,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             return Tout(this).Where(r => band == null || r.Band == band).ToList();
         }
+        public IEnumerable GetRowEnumerator(GridRowType type, UltraGridBand band) { return GetRowEnumerator(type, band, null); }
         private static IEnumerable<UltraGridRow> Tout(IEnumerable<UltraGridRow> lignes)
         {
             foreach (var r in lignes)
