@@ -9507,3 +9507,19 @@ create table pointage_salarie (
  primary key (ps_id)
 )
 GO
+-- articlevet: destinataires du dispatch (Form_dispatch, Form_grille_mag_dispatch)
+if col_length('magasin_dispatch','md_id') is null
+alter table magasin_dispatch add md_id int
+GO
+if col_length('magasin_dispatch','md_libelle') is null
+alter table magasin_dispatch add md_libelle nvarchar(255)
+GO
+if col_length('magasin_dispatch','md_agence') is null
+alter table magasin_dispatch add md_agence int
+GO
+if col_length('magasin_dispatch','md_stk_cli') is null
+alter table magasin_dispatch add md_stk_cli int
+GO
+if col_length('magasin_dispatch','md_fourn_cli') is null
+alter table magasin_dispatch add md_fourn_cli int
+GO
