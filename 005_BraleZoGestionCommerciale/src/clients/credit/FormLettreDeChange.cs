@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using BraleZo.ComptaPaye;
 using BraleZo.Printings;
 using BraleZo.RecupErreur;
-using BraleZo.Utilisateur;
 
 namespace BraleZo.GestionCommerciale.clients.credit
 {
@@ -21,7 +20,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
         public FormLettreDeChange(decimal montant, DateTime date_fac, int num_fac, int num_cli)
         {
             InitializeComponent();
-            Class_var.Appliquer_couleur(this);
+            Utilisateur.Class_var.Appliquer_couleur(this);
             try
             {
                 _montant = montant;
