@@ -223,8 +223,11 @@ namespace BraleZo.GestionCommerciale.stocks.article.etiquettes
                     if (capa <= 0) return null;
                     return Montant((Decimal(Valeur(row, "PUVTTC")) / capa).ToString()) + " € / " + Valeur(row, "Unité");
                 case "promo":
-                    if (v != "O" && v != "1" && v.ToUpper() != "TRUE") return null;
-                    return modele;
+                    // promo : prix promotionnel de la ligne (art_promo ou prix de la promotion),
+                    // pourc_promo : sa remise en pourcentage.
+                    if (Decimal(v) <= 0) return null;
+                    string pourc = Valeur(row, "pourc_promo");
+                    return (modele.Trim() != "" ? modele.Trim() + " " : "") + Montant(v) + " €" + (Decimal(pourc) > 0 ? " (-" + Decimal(pourc).ToString("0.##") + " %)" : "");
                 case "ecotaxe":
                     if (Decimal(v) == 0) return null;
                     return "Dont éco-participation : " + Montant(v) + " €";
