@@ -30,7 +30,7 @@ namespace BraleZo.GestionCommerciale
 		/// once through RecupErreur, and the remaining menus keep whatever visibility they had at
 		/// that point.
 		/// </summary>
-		private void Affiche_menus()
+		internal void Affiche_menus()
 		{
 			try
 			{

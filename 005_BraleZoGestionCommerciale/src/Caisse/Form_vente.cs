@@ -501,7 +501,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 {
                     if (MdiParent != null)
                     {
-                        ((Form1)MdiParent).ModifsControlsUtil();
+                        ((Form1)MdiParent).Affiche_menus();
                     }
                     Class_var.Appliquer_couleur(this);
                 }

@@ -1,4 +1,4 @@
-namespace BraleZo.IxbeRel.habitat
+namespace BraleZo.GestionCommerciale.habitat
 {
     partial class FormBonLivraison
     {

@@ -12,7 +12,7 @@ using System.Linq;
 using BraleZo.BD;
 using BraleZo.RecupErreur;
 
-namespace BraleZo.IxbeRel.habitat
+namespace BraleZo.GestionCommerciale.habitat
 {
     public partial class FormBonLivraison : Form
     {
