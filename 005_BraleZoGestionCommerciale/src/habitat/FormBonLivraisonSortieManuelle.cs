@@ -673,7 +673,7 @@ namespace BraleZo.GestionCommerciale.habitat
         {
             try
             {
-                using (BraleZo.GestionCommerciale.habitat.articles.Form_rech_art_vente formRechArt = new BraleZo.GestionCommerciale.habitat.articles.Form_rech_art_vente(false))
+                using (BraleZo.GestionCommerciale.Form_rech_art_vente formRechArt = new BraleZo.GestionCommerciale.Form_rech_art_vente(false))
                 {
                     if (Class_societe._type_societe == "habitat")
                     {

@@ -11,6 +11,7 @@ using Infragistics.Win;
 using System.Linq;
 using BraleZo.BD;
 using BraleZo.RecupErreur;
+using Version = BraleZo.IxbeRel.Version;
 
 namespace BraleZo.GestionCommerciale.habitat
 {
@@ -279,7 +280,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 {
                     int art = Convert.ToInt32(row["ebl_art"]);
                     decimal qte = Convert.ToDecimal(row["ebl_qte"]);
-                    FormStockArticleHabitat.ChercherComposantUnitaire(art, hasho, bd, qte);
+                    BraleZo.GestionCommerciale.stocks.stock.FormStockArticleHabitat.ChercherComposantUnitaire(art, hasho, bd, qte);
                 }
 
                 foreach (int artid in hasho.Keys)
