@@ -94,7 +94,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 // grid before the data loads below.
                 Afficher_deuxieme_ecran();
 
-                ClassJoursFeries.Remplir_Jours_feries();
+                FormAgendaPose.Remplir_Jours_feries();
                 #region "Paramétrage de règlement autorisé ou non"
                 if (Class_societe._type_societe == "habitat")
                 {
