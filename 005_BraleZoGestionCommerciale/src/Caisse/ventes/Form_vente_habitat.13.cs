@@ -19,64 +19,6 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 {
 	public partial class Form_vente_habitat : Form
 	{
-		public int caisse;
-		private bool _devis;
-		private int _devis_id;
-		private decimal mt_accompte;
-		private bool _modif;
-		private client_credit clientC;
-		private personne contact;
-		private personne adrlivr;
-		private DEVIS dev;
-		private bon_commande bon;
-		private bool init;
-		private bool vider;
-		private bool vidage;
-		private int idDoc;
-		private decimal mt_client;
-		private decimal regl_client;
-		private bool _bonCommande;
-		private int _bon_id;
-		private UltraTabControl ultraTabControl1;
-		private ToolStripDropDownButton mvt_toolStripDropDownButton1;
-		private UltraGrid vente_ultraGrid;
-		private UltraButton valid_transaction_ultraButton1;
-		private UltraLabel accompte1_ultraLabel25;
-		private UltraDateTimeEditor dateLivrUltraDateTimeEditor;
-		private UltraDateTimeEditor dateValidUltraDateTimeEditor;
-		protected internal UltraLabel cliUltraLabel;
-		protected internal UltraLabel numDocUltraLabel;
-		private UltraDateTimeEditor dateDocUltraDateTimeEditor;
-		private ComboBox typeDocComboBox;
-		protected internal UltraLabel contactCliUltraLabel;
-		protected internal UltraLabel adrLivrUltraLabel;
-		protected internal UltraLabel total_ultraLabel;
-		private UltraDateTimeEditor datePoseUltraDateTimeEditor1;
-		protected internal UltraLabel accomptes_ultraLabel4;
-		public UltraButton facturer_ultraButton1;
-		private CheckBox tva210_checkBox1;
-		private RadioButton retrait_radioButton2;
-		private RadioButton livraison_radioButton1;
-		private CheckBox sdm_checkBox1;
-		private Label num_dossier_label1;
-		private TextBox num_dossier_textBox1;
-		private CheckBox poseur_perso_checkBox1;
-		private CheckBox prise_cote_ok_checkBox1;
-		private Panel mt_client_final_panel4;
-		protected internal UltraLabel regl_cli_final_ultraLabel10;
-		protected internal UltraLabel ttc_cli_final_ultraLabel8;
-		public UltraButton sauv_devis_ultraButton1;
-		private TextBox anc_num_bc_textBox1;
-		private UltraDateTimeEditor ancienne_date_ultraDateTimeEditor2;
-		private RadioButton pose_radioButton1;
-		private CheckBox sans_electro_checkBox1;
-		private RadioButton compl_radioButton1;
-		private RichTextBox observ_richTextBox1;
-		private CheckBox tva_exo_checkBox1;
-		private CheckBox btob_checkBox1;
-		private int sous_caisse;
-		private Form_fac_credit option_credit;
-		private DateTime date_pose_origine;
 
 		/// <summary>
 		/// Resets every field, control and grid row so the next sale starts blank; the vidage flag

@@ -22,27 +22,6 @@ using System.Windows.Forms;
 
 namespace BraleZo.GestionCommerciale.caisse.ventes {
     public partial class Form_vente_habitat : Form {
-        #region buffer
-        public int caisse;
-        bool ajout_ligne_auto;
-        bool estRemise = false;
-        bool _offre_deja = false;
-        client_credit clientC;
-        #endregion
-
-        #region controls
-        Infragistics.Win.UltraWinGrid.UltraGrid vente_ultraGrid;
-        System.Windows.Forms.CheckBox tva210_checkBox1;
-        private System.Windows.Forms.CheckBox tva_exo_checkBox1;
-        #endregion
-
-        #region forms
-        Form_rech_art_vente rech = null;
-        #endregion
-
-        #region variables
-        string divers;
-        #endregion
         void Calcul_offre() {
             try {
                 // The offer is proposed at most once per sale. Once a gift is accepted, the flag
@@ -401,11 +380,5 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
             }
         }
         #endregion
-
-        #region datasets
-        DataSet_clients DataSet_clients;
-        DataSet_clientsTableAdapters.prix_art_type_clientTableAdapter prix_art_type_clientTableAdapter;
-        #endregion
-        DataTable dt_offres;
     }
 }

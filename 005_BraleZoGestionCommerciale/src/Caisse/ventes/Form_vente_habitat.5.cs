@@ -11,8 +11,6 @@ using BraleZo.RecupErreur;
 using BraleZo.Utilisateur;
 using System.Media;
 using BraleZo.GestionCommerciale.stocks.piece_detachees;
-using static BraleZo.GestionCommerciale.societe_parametres.garage.Form_gar_gestion_garages;
-using gar = BraleZo.GestionCommerciale.Service;
 
 namespace BraleZo.GestionCommerciale.caisse.ventes
 {

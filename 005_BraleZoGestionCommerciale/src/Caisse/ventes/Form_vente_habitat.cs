@@ -47,7 +47,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
         private string _promo = "PROMO";
         private System.Drawing.Color coul_expo = System.Drawing.Color.SandyBrown;
         private int sous_caisse = -1;
-        private BraleZo.GestionCommerciale.outils.Form_rech_art_vente rech = new Form_rech_art_vente(false);
+        private BraleZo.GestionCommerciale.Form_rech_art_vente rech = new Form_rech_art_vente(false);
         private DataTable dt_remise_famille = new DataTable();
         private DataTable dt_remise_sous_famille = new DataTable();
         private Form_fiche_client_credit clli = new Form_fiche_client_credit(true, 1);

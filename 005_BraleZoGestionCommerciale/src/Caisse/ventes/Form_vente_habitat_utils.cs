@@ -23,7 +23,7 @@ using TextBox = System.Windows.Forms.TextBox;
 
 namespace BraleZo.GestionCommerciale.caisse.ventes
 {
-    internal partial class Form_vente_habitat
+    public partial class Form_vente_habitat
     {
         /// <summary>
         /// remplir l'adresse de livraison
