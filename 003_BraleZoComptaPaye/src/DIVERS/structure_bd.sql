@@ -9507,3 +9507,7 @@ create table pointage_salarie (
  primary key (ps_id)
 )
 GO
+-- ventehabitat: article vendable dont le taux de TVA reste fixe (ClassArticle.Tva_fix)
+if col_length('article_vendable','av_tva_fix') is null
+alter table article_vendable add av_tva_fix bit
+GO

@@ -151,7 +151,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             ClassVente.accompte = true;
             ClassVente.utiliseReglement = true;
 
-            string Application_info = Class_societe._nom_courant + " maj " + Class_societe._maj_actuelle;
+            string Application_info = Class_societe._nom_courant + " maj " + Class_societe._version_courant;
 
 
             
@@ -696,7 +696,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                                      {
                                                          bd.Trans.Rollback();
                                                          bd.Cmd.Connection.Close();
-                                                         ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_societe._maj_actuelle);
+                                                         ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_societe._version_courant);
                                                      }
                                                  }
 
@@ -804,7 +804,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                             }
                             catch (Exception ex)
                             {
-                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_societe._maj_actuelle);
+                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_societe._version_courant);
                                 return;
                             }
                             finally { 
@@ -837,7 +837,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_societe._maj_actuelle);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_societe._version_courant);
             }
         }
 

@@ -100,8 +100,8 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                        
 
                 }
-                dataset.majorationTableAdapter1.Fill(dataset.majoration);
-                ref_gmtableAdapter1.Fill(dataset.reference_gm);
+                majo.Fill(dataset.majoration);
+                ref_gmtable.Fill(dataset.reference_gm);
                 this.caisseTableAdapter1.Fill(this.gestion_commercialeDataSet11.caisse);
                 this.sous_caisseTableAdapter1.Fill(this.gestion_commercialeDataSet11.sous_caisse);
                 this.parametrageTableAdapter1.Fill(this.gestion_commercialeDataSet11.PARAMETRAGE);

@@ -76,7 +76,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
         private bool salon_dela_maison;
         private decimal mt_client;
         private decimal regl_client;
-        public static bool _ancienne_saisie;
+        public bool _ancienne_saisie;
         private bool import_fichier;
         private int bl_modif;
         private bool debug;

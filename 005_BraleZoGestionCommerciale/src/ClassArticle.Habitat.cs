@@ -1,0 +1,38 @@
+using System;
+using BraleZo.BD;
+using BraleZo.RecupErreur;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
+
+namespace BraleZo.GestionCommerciale
+{
+    public partial class ClassArticle
+    {
+        /// <summary>
+        /// Habitat : vrai quand le taux de TVA de l'article vendable reste fixe (pas de TVA réduite
+        /// de la pose), article_vendable.av_tva_fix ; lu dans la base à chaque appel.
+        /// </summary>
+        public bool Tva_fix
+        {
+            get
+            {
+                ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+                try
+                {
+                    bd.Cmd.Connection.Open();
+                    bd.Cmd.CommandText = "select count(1) from article_vendable where av_article=@art and av_tva_fix=1";
+                    bd.AjouterParam("@art", art_id);
+                    return Convert.ToInt32(bd.Cmd.ExecuteScalar()) > 0;
+                }
+                catch (Exception ex)
+                {
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                    return false;
+                }
+                finally
+                {
+                    bd.Cmd.Connection.Close();
+                }
+            }
+        }
+    }
+}
