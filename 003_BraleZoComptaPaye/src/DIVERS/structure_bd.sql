@@ -9523,3 +9523,7 @@ GO
 if col_length('magasin_dispatch','md_fourn_cli') is null
 alter table magasin_dispatch add md_fourn_cli int
 GO
+-- ventehabitat: article vendable dont le taux de TVA reste fixe (ClassArticle.Tva_fix)
+if col_length('article_vendable','av_tva_fix') is null
+alter table article_vendable add av_tva_fix bit
+GO
