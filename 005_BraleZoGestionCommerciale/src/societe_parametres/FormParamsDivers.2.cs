@@ -64,6 +64,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
                     // The label is trimmed before the comparison, so padding in the stored value
                     // does not stop a match. The comparison is still case-sensitive.
                     string pdLibelle = row["pd_libelle"].ToString().Trim();
+                    if (pdLibelle == FormCodeCompteSoc.st_code_compte_soc) { Class_params._code_compte_soc_ = row["pd_valeur"].ToString().Trim(); }
                     if (pdLibelle == st_achat_marge) 
                     {
                         // Settings are read in one of two ways. When the test is against "N", the
