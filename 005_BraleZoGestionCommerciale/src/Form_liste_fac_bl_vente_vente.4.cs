@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Data;
 using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.RecupErreur;

@@ -207,10 +207,10 @@ namespace BraleZo.GestionCommerciale
                 infoconsotableadapter.Fill(dataset2.info_conso);
            
 
-                // The per-invoice cache and the Facture_v counters are reset on every reload.
+                // The per-invoice cache and the facture counters are reset on every reload.
                 tab_fac.Clear();
-                Facture_v.id_max = 0;
-                Facture_v.fac_num_max = 0;
+                facture.id_max = 0;
+                facture.fac_num_max = 0;
                 if (type_comboBox1.SelectedItem == null)
                 {
                     // Falls back to the first entry when nothing is selected. Later code compares
