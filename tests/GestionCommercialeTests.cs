@@ -123,5 +123,48 @@ namespace BraleZo.Tests
             Assert.Equal("SAINT-DENIS", relu.ville);
             Assert.True(relu.forcer_km);
         }
+        [Fact]
+        public void Article_cree_par_la_fiche_relu_modifie_puis_supprime()
+        {
+            b.Executer("delete from article where art_libelle='CHAISE TEST'");
+            // Comme la fiche article : un article neuf rempli puis enregistré en une transaction.
+            ClassArticle a = new ClassArticle(true) { art_libelle = "CHAISE TEST", art_puvttc = 49.9m, art_famille = 1, art_tva = 1, art_actif = "O" };
+            Assert.True(a.Enregistrer());
+            Assert.True(a.art_id > 0);
+
+            ClassArticle relu = new ClassArticle(a.art_id, true, true, b.Bd());
+            Assert.Equal("CHAISE TEST", relu.art_libelle.Trim());
+            Assert.Equal(49.9m, relu.art_puvttc);
+
+            relu.art_puvttc = 59.9m;
+            Assert.True(relu.Enregistrer());
+            Assert.Equal(59.9m, Convert.ToDecimal(b.Valeur("select art_puvttc from article where art_id=" + a.art_id)));
+
+            Assert.True(relu.Supprimer());
+            Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from article where art_id=" + a.art_id)));
+        }
+
+        [Fact]
+        public void Facture_periodique_numerotee_et_avoir_porte_en_negatif()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            BraleZo.Norme.ClassVente.AfficheMessageBox = false;
+            b.Executer("delete from elem_fac_cli_period");
+            b.Executer("delete from fac_cli_period");
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            var lignes = BraleZo.GestionCommerciale.clients.client_fac_periodique.FormSaisieFacCliPeriod.NouvellesLignes();
+            lignes.Rows.Add("ABONNEMENT", "SERVICES", 100m, 8.5m);
+            ClassBD bd = b.Bd();
+            bd.Cmd.Connection.Open();
+            int fac = BraleZo.GestionCommerciale.clients.client_fac_periodique.FormSaisieFacCliPeriod.CreerFacture(bd, 3, new DateTime(2026, 11, 30), "F", lignes);
+            int avoir = BraleZo.GestionCommerciale.clients.client_fac_periodique.FormSaisieFacCliPeriod.CreerFacture(bd, 3, new DateTime(2026, 12, 1), "A", lignes);
+            bd.Cmd.Connection.Close();
+
+            // Numéros qui se suivent ; l'avoir porte les montants en négatif, TVA arrondie au centime.
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select fcp_num_fac from fac_cli_period where fcp_id=" + fac)));
+            Assert.Equal(2, Convert.ToInt32(b.Valeur("select fcp_num_fac from fac_cli_period where fcp_id=" + avoir)));
+            Assert.Equal(-100m, Convert.ToDecimal(b.Valeur("select efcp_ht from elem_fac_cli_period where efcp_id=" + avoir)));
+            Assert.Equal(-8.5m, Convert.ToDecimal(b.Valeur("select efcp_tva from elem_fac_cli_period where efcp_id=" + avoir), System.Globalization.CultureInfo.InvariantCulture));
+        }
     }
 }
