@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.RecupErreur;
-using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
@@ -16,20 +15,14 @@ namespace BraleZo.GestionCommerciale.mibenix
     /// les factures qu'il couvre (montant, droits) et les articles de chaque facture (quantité,
     /// valeur, droits).
     /// </summary>
-    public class FormSaisieBOE : Form
+    public class FormSaisieBOE : FormSaisieEntete
     {
-        private int _id;
         private DataTable factures;
         private DataTable articles;
 
-        private System.ComponentModel.IContainer components;
-        private TextBox numero_textBox;
-        private DateTimePicker date_dateTimePicker;
         private ComboBox packing_comboBox;
-        private TextBox commentaire_textBox;
         private UltraGrid factures_ultraGrid;
         private UltraGrid articles_ultraGrid;
-        private UltraButton enr_ultraButton;
 
         public FormSaisieBOE() : this(0)
         {
@@ -37,8 +30,8 @@ namespace BraleZo.GestionCommerciale.mibenix
 
         /// <param name="id">bill of entry à modifier (bill_of_entry_id), 0 : nouveau</param>
         public FormSaisieBOE(int id)
+            : base(id, "bill_of_entry", "bill_of_entry_id", "Saisissez le n° du bill of entry.", "Bill of entry enregistré.")
         {
-            _id = id;
             InitializeComponent();
             Class_var.Appliquer_couleur(this);
             try
@@ -86,148 +79,80 @@ namespace BraleZo.GestionCommerciale.mibenix
             }
         }
 
-        private static ClassBD NouvelleBD()
-        {
-            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-        }
-
-        private void Enregistrer()
+        protected override void ValiderGrilles()
         {
             factures_ultraGrid.UpdateData();
             articles_ultraGrid.UpdateData();
-            if (numero_textBox.Text.Trim() == "")
-            {
-                MessageBox.Show("Saisissez le n° du bill of entry.");
-                return;
-            }
-            ClassBD bd = NouvelleBD();
-            try
-            {
-                bd.Cmd.Connection.Open();
-                bd.Trans = bd.Cmd.Connection.BeginTransaction();
-                bd.Cmd.Transaction = bd.Trans;
-                ClassBD.ChargerUtilCour(bd, BraleZo.Utilisateur.Class_user._id);
-                int id = _id;
-                if (id == 0)
-                {
-                    bd.Cmd.CommandText = "select isnull(max(bill_of_entry_id),0)+1 from bill_of_entry";
-                    id = Convert.ToInt32(bd.Cmd.ExecuteScalar());
-                    bd.AjouterParam("@id", id);
-                    bd.Cmd.CommandText = "insert into bill_of_entry (bill_of_entry_id) values (@id)";
-                    bd.Cmd.ExecuteNonQuery();
-                }
-                bd.AjouterParam("@id", id);
-                bd.AjouterParam("@boe_numero", numero_textBox.Text.Trim());
-                bd.AjouterParam("@boe_date", date_dateTimePicker.Value.Date);
-                bd.AjouterParam("@boe_packing", packing_comboBox.SelectedValue ?? DBNull.Value);
-                bd.AjouterParam("@boe_commentaire", commentaire_textBox.Text.Trim());
-                bd.Cmd.CommandText = "update bill_of_entry set boe_numero=@boe_numero, boe_date=@boe_date, boe_packing=@boe_packing, boe_commentaire=@boe_commentaire where bill_of_entry_id=@id";
-                bd.Cmd.ExecuteNonQuery();
-                bd.Cmd.CommandText = "delete from item_article_boe where iab_item in (select item_boe_id from item_boe where ib_boe=@id)";
-                bd.Cmd.ExecuteNonQuery();
-                bd.Cmd.CommandText = "delete from item_boe where ib_boe=@id";
-                bd.Cmd.ExecuteNonQuery();
-                Dictionary<string, int> items = new Dictionary<string, int>();
-                foreach (DataRow r in factures.Rows)
-                {
-                    string fac = r.RowState == DataRowState.Deleted ? "" : r["facture"].ToString().Trim();
-                    if (fac == "" || items.ContainsKey(fac)) continue;
-                    bd.Cmd.CommandText = "select isnull(max(item_boe_id),0)+1 from item_boe";
-                    int item = Convert.ToInt32(bd.Cmd.ExecuteScalar());
-                    bd.AjouterParam("@item", item);
-                    bd.AjouterParam("@ib_facture", fac);
-                    bd.AjouterParam("@ib_date_facture", r["date_facture"]);
-                    bd.AjouterParam("@ib_montant", r["montant"]);
-                    bd.AjouterParam("@ib_droits", r["droits"]);
-                    bd.Cmd.CommandText = "insert into item_boe (item_boe_id,ib_boe,ib_facture,ib_date_facture,ib_montant,ib_droits) values (@item,@id,@ib_facture,@ib_date_facture,@ib_montant,@ib_droits)";
-                    bd.Cmd.ExecuteNonQuery();
-                    items[fac] = item;
-                }
-                foreach (DataRow r in articles.Rows)
-                {
-                    if (r.RowState == DataRowState.Deleted || r["reference"].ToString().Trim() == "") continue;
-                    string fac = r["facture"].ToString().Trim();
-                    if (!items.ContainsKey(fac))
-                    {
-                        bd.Trans.Rollback();
-                        MessageBox.Show("L'article " + r["reference"] + " porte une facture absente de la liste des factures : " + fac);
-                        return;
-                    }
-                    int art = FormSaisiePacking.Article(bd, r["reference"].ToString().Trim());
-                    if (art == 0)
-                    {
-                        bd.Trans.Rollback();
-                        MessageBox.Show("Référence inconnue : " + r["reference"]);
-                        return;
-                    }
-                    bd.AjouterParam("@item", items[fac]);
-                    bd.AjouterParam("@iab_art", art);
-                    bd.AjouterParam("@iab_qte", r["qte"]);
-                    bd.AjouterParam("@iab_valeur", r["valeur"]);
-                    bd.AjouterParam("@iab_droits", r["droits"]);
-                    bd.Cmd.CommandText = "insert into item_article_boe (item_article_boe_id,iab_item,iab_art,iab_qte,iab_valeur,iab_droits) "
-                        + " select isnull(max(item_article_boe_id),0)+1,@item,@iab_art,@iab_qte,@iab_valeur,@iab_droits from item_article_boe";
-                    bd.Cmd.ExecuteNonQuery();
-                }
-                bd.Trans.Commit();
-                _id = id;
-                MessageBox.Show("Bill of entry enregistré.");
-                this.Close();
-            }
-            catch (Exception ex)
-            {
-                try { bd.Trans.Rollback(); } catch (Exception) { }
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-            finally
-            {
-                bd.Cmd.Connection.Close();
-            }
         }
 
-        protected override void Dispose(bool disposing)
+        protected override bool EnregistrerDocument(ClassBD bd)
         {
-            if (disposing && components != null)
+            bd.AjouterParam("@boe_numero", numero_textBox.Text.Trim());
+            bd.AjouterParam("@boe_date", date_dateTimePicker.Value.Date);
+            bd.AjouterParam("@boe_packing", packing_comboBox.SelectedValue ?? DBNull.Value);
+            bd.AjouterParam("@boe_commentaire", commentaire_textBox.Text.Trim());
+            bd.Cmd.CommandText = "update bill_of_entry set boe_numero=@boe_numero, boe_date=@boe_date, boe_packing=@boe_packing, boe_commentaire=@boe_commentaire where bill_of_entry_id=@id";
+            bd.Cmd.ExecuteNonQuery();
+            bd.Cmd.CommandText = "delete from item_article_boe where iab_item in (select item_boe_id from item_boe where ib_boe=@id)";
+            bd.Cmd.ExecuteNonQuery();
+            bd.Cmd.CommandText = "delete from item_boe where ib_boe=@id";
+            bd.Cmd.ExecuteNonQuery();
+            Dictionary<string, int> items = new Dictionary<string, int>();
+            foreach (DataRow r in factures.Rows)
             {
-                components.Dispose();
+                string fac = r.RowState == DataRowState.Deleted ? "" : r["facture"].ToString().Trim();
+                if (fac == "" || items.ContainsKey(fac)) continue;
+                bd.Cmd.CommandText = "select isnull(max(item_boe_id),0)+1 from item_boe";
+                int item = Convert.ToInt32(bd.Cmd.ExecuteScalar());
+                bd.AjouterParam("@item", item);
+                bd.AjouterParam("@ib_facture", fac);
+                bd.AjouterParam("@ib_date_facture", r["date_facture"]);
+                bd.AjouterParam("@ib_montant", r["montant"]);
+                bd.AjouterParam("@ib_droits", r["droits"]);
+                bd.Cmd.CommandText = "insert into item_boe (item_boe_id,ib_boe,ib_facture,ib_date_facture,ib_montant,ib_droits) values (@item,@id,@ib_facture,@ib_date_facture,@ib_montant,@ib_droits)";
+                bd.Cmd.ExecuteNonQuery();
+                items[fac] = item;
             }
-            base.Dispose(disposing);
+            foreach (DataRow r in articles.Rows)
+            {
+                if (r.RowState == DataRowState.Deleted || r["reference"].ToString().Trim() == "") continue;
+                string fac = r["facture"].ToString().Trim();
+                if (!items.ContainsKey(fac))
+                {
+                    bd.Trans.Rollback();
+                    MessageBox.Show("L'article " + r["reference"] + " porte une facture absente de la liste des factures : " + fac);
+                    return false;
+                }
+                int art = FormSaisiePacking.Article(bd, r["reference"].ToString().Trim());
+                if (art == 0)
+                {
+                    bd.Trans.Rollback();
+                    MessageBox.Show("Référence inconnue : " + r["reference"]);
+                    return false;
+                }
+                bd.AjouterParam("@item", items[fac]);
+                bd.AjouterParam("@iab_art", art);
+                bd.AjouterParam("@iab_qte", r["qte"]);
+                bd.AjouterParam("@iab_valeur", r["valeur"]);
+                bd.AjouterParam("@iab_droits", r["droits"]);
+                bd.Cmd.CommandText = "insert into item_article_boe (item_article_boe_id,iab_item,iab_art,iab_qte,iab_valeur,iab_droits) "
+                    + " select isnull(max(item_article_boe_id),0)+1,@item,@iab_art,@iab_qte,@iab_valeur,@iab_droits from item_article_boe";
+                bd.Cmd.ExecuteNonQuery();
+            }
+            return true;
         }
 
         private void InitializeComponent()
         {
-            this.numero_textBox = new TextBox();
-            this.date_dateTimePicker = new DateTimePicker();
             this.packing_comboBox = new ComboBox();
-            this.commentaire_textBox = new TextBox();
             this.factures_ultraGrid = new UltraGrid();
             this.articles_ultraGrid = new UltraGrid();
-            this.enr_ultraButton = new UltraButton();
-            Panel haut = new Panel { Dock = DockStyle.Top, Height = 80 };
+            Panel haut = Entete("Packing list", this.packing_comboBox, 180);
             ((System.ComponentModel.ISupportInitialize)(this.factures_ultraGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.articles_ultraGrid)).BeginInit();
             this.SuspendLayout();
-            haut.Controls.Add(new Label { Text = "N°", Location = new Point(8, 13), Size = new Size(30, 20) });
-            this.numero_textBox.Location = new Point(40, 10);
-            this.numero_textBox.Size = new Size(140, 24);
-            haut.Controls.Add(this.numero_textBox);
-            haut.Controls.Add(new Label { Text = "Date", Location = new Point(190, 13), Size = new Size(40, 20) });
-            this.date_dateTimePicker.Location = new Point(232, 10);
-            this.date_dateTimePicker.Size = new Size(180, 24);
-            haut.Controls.Add(this.date_dateTimePicker);
-            haut.Controls.Add(new Label { Text = "Packing list", Location = new Point(422, 13), Size = new Size(80, 20) });
-            this.packing_comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.packing_comboBox.Location = new Point(504, 10);
-            this.packing_comboBox.Size = new Size(180, 24);
-            haut.Controls.Add(this.packing_comboBox);
-            haut.Controls.Add(new Label { Text = "Commentaire", Location = new Point(8, 47), Size = new Size(90, 20) });
-            this.commentaire_textBox.Location = new Point(100, 44);
-            this.commentaire_textBox.Size = new Size(440, 24);
-            haut.Controls.Add(this.commentaire_textBox);
+            Champ(haut, "Commentaire", 8, 90, 44, this.commentaire_textBox, 440);
             this.enr_ultraButton.Location = new Point(564, 39);
-            this.enr_ultraButton.Size = new Size(120, 34);
-            this.enr_ultraButton.Text = "Enregistrer";
-            this.enr_ultraButton.Click += (s, e) => Enregistrer();
             haut.Controls.Add(this.enr_ultraButton);
             this.factures_ultraGrid.Dock = DockStyle.Top;
             this.factures_ultraGrid.Height = 170;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.RecupErreur;
-using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
@@ -14,19 +13,13 @@ namespace BraleZo.GestionCommerciale.mibenix
     /// Saisie d'une liste de colisage (packing list) d'un envoi : n°, date, fournisseur, conteneur,
     /// et ses lignes (référence de l'article, quantité, colis, poids, volume).
     /// </summary>
-    public class FormSaisiePacking : Form
+    public class FormSaisiePacking : FormSaisieEntete
     {
-        private int _id;
         private DataTable lignes;
 
-        private System.ComponentModel.IContainer components;
-        private TextBox numero_textBox;
-        private DateTimePicker date_dateTimePicker;
         private ComboBox fourn_comboBox;
         private TextBox conteneur_textBox;
-        private TextBox commentaire_textBox;
         private UltraGrid ultraGrid;
-        private UltraButton enr_ultraButton;
 
         public FormSaisiePacking() : this(0)
         {
@@ -34,8 +27,8 @@ namespace BraleZo.GestionCommerciale.mibenix
 
         /// <param name="id">liste à modifier (packing_list_id), 0 : nouvelle liste</param>
         public FormSaisiePacking(int id)
+            : base(id, "packing_list", "packing_list_id", "Saisissez le n° de la packing list.", "Packing list enregistrée.")
         {
-            _id = id;
             InitializeComponent();
             Class_var.Appliquer_couleur(this);
             try
@@ -79,11 +72,6 @@ namespace BraleZo.GestionCommerciale.mibenix
             }
         }
 
-        private static ClassBD NouvelleBD()
-        {
-            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-        }
-
         /// <summary>article d'une référence (ou de son n°), 0 quand il n'existe pas</summary>
         internal static int Article(ClassBD bd, string reference)
         {
@@ -95,121 +83,55 @@ namespace BraleZo.GestionCommerciale.mibenix
             return o == null || o == DBNull.Value ? 0 : Convert.ToInt32(o);
         }
 
-        private void Enregistrer()
+        protected override void ValiderGrilles()
         {
             ultraGrid.UpdateData();
-            if (numero_textBox.Text.Trim() == "")
-            {
-                MessageBox.Show("Saisissez le n° de la packing list.");
-                return;
-            }
-            ClassBD bd = NouvelleBD();
-            try
-            {
-                bd.Cmd.Connection.Open();
-                bd.Trans = bd.Cmd.Connection.BeginTransaction();
-                bd.Cmd.Transaction = bd.Trans;
-                ClassBD.ChargerUtilCour(bd, BraleZo.Utilisateur.Class_user._id);
-                int id = _id;
-                if (id == 0)
-                {
-                    bd.Cmd.CommandText = "select isnull(max(packing_list_id),0)+1 from packing_list";
-                    id = Convert.ToInt32(bd.Cmd.ExecuteScalar());
-                    bd.AjouterParam("@id", id);
-                    bd.Cmd.CommandText = "insert into packing_list (packing_list_id) values (@id)";
-                    bd.Cmd.ExecuteNonQuery();
-                }
-                bd.AjouterParam("@id", id);
-                bd.AjouterParam("@pl_numero", numero_textBox.Text.Trim());
-                bd.AjouterParam("@pl_date", date_dateTimePicker.Value.Date);
-                bd.AjouterParam("@pl_fourn", fourn_comboBox.SelectedValue ?? DBNull.Value);
-                bd.AjouterParam("@pl_conteneur", conteneur_textBox.Text.Trim());
-                bd.AjouterParam("@pl_commentaire", commentaire_textBox.Text.Trim());
-                bd.Cmd.CommandText = "update packing_list set pl_numero=@pl_numero, pl_date=@pl_date, pl_fourn=@pl_fourn, pl_conteneur=@pl_conteneur, pl_commentaire=@pl_commentaire where packing_list_id=@id";
-                bd.Cmd.ExecuteNonQuery();
-                bd.Cmd.CommandText = "delete from elem_packing where ep_packing=@id";
-                bd.Cmd.ExecuteNonQuery();
-                foreach (DataRow r in lignes.Rows)
-                {
-                    if (r.RowState == DataRowState.Deleted || r["reference"].ToString().Trim() == "") continue;
-                    int art = Article(bd, r["reference"].ToString().Trim());
-                    if (art == 0)
-                    {
-                        bd.Trans.Rollback();
-                        MessageBox.Show("Référence inconnue : " + r["reference"]);
-                        return;
-                    }
-                    bd.AjouterParam("@ep_art", art);
-                    bd.AjouterParam("@ep_qte", r["qte"]);
-                    bd.AjouterParam("@ep_colis", r["colis"]);
-                    bd.AjouterParam("@ep_poids", r["poids"]);
-                    bd.AjouterParam("@ep_volume", r["volume"]);
-                    bd.Cmd.CommandText = "insert into elem_packing (elem_packing_id,ep_packing,ep_art,ep_qte,ep_colis,ep_poids,ep_volume) "
-                        + " select isnull(max(elem_packing_id),0)+1,@id,@ep_art,@ep_qte,@ep_colis,@ep_poids,@ep_volume from elem_packing";
-                    bd.Cmd.ExecuteNonQuery();
-                }
-                bd.Trans.Commit();
-                _id = id;
-                MessageBox.Show("Packing list enregistrée.");
-                this.Close();
-            }
-            catch (Exception ex)
-            {
-                try { bd.Trans.Rollback(); } catch (Exception) { }
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-            finally
-            {
-                bd.Cmd.Connection.Close();
-            }
         }
 
-        protected override void Dispose(bool disposing)
+        protected override bool EnregistrerDocument(ClassBD bd)
         {
-            if (disposing && components != null)
+            bd.AjouterParam("@pl_numero", numero_textBox.Text.Trim());
+            bd.AjouterParam("@pl_date", date_dateTimePicker.Value.Date);
+            bd.AjouterParam("@pl_fourn", fourn_comboBox.SelectedValue ?? DBNull.Value);
+            bd.AjouterParam("@pl_conteneur", conteneur_textBox.Text.Trim());
+            bd.AjouterParam("@pl_commentaire", commentaire_textBox.Text.Trim());
+            bd.Cmd.CommandText = "update packing_list set pl_numero=@pl_numero, pl_date=@pl_date, pl_fourn=@pl_fourn, pl_conteneur=@pl_conteneur, pl_commentaire=@pl_commentaire where packing_list_id=@id";
+            bd.Cmd.ExecuteNonQuery();
+            bd.Cmd.CommandText = "delete from elem_packing where ep_packing=@id";
+            bd.Cmd.ExecuteNonQuery();
+            foreach (DataRow r in lignes.Rows)
             {
-                components.Dispose();
+                if (r.RowState == DataRowState.Deleted || r["reference"].ToString().Trim() == "") continue;
+                int art = Article(bd, r["reference"].ToString().Trim());
+                if (art == 0)
+                {
+                    bd.Trans.Rollback();
+                    MessageBox.Show("Référence inconnue : " + r["reference"]);
+                    return false;
+                }
+                bd.AjouterParam("@ep_art", art);
+                bd.AjouterParam("@ep_qte", r["qte"]);
+                bd.AjouterParam("@ep_colis", r["colis"]);
+                bd.AjouterParam("@ep_poids", r["poids"]);
+                bd.AjouterParam("@ep_volume", r["volume"]);
+                bd.Cmd.CommandText = "insert into elem_packing (elem_packing_id,ep_packing,ep_art,ep_qte,ep_colis,ep_poids,ep_volume) "
+                    + " select isnull(max(elem_packing_id),0)+1,@id,@ep_art,@ep_qte,@ep_colis,@ep_poids,@ep_volume from elem_packing";
+                bd.Cmd.ExecuteNonQuery();
             }
-            base.Dispose(disposing);
+            return true;
         }
 
         private void InitializeComponent()
         {
-            this.numero_textBox = new TextBox();
-            this.date_dateTimePicker = new DateTimePicker();
             this.fourn_comboBox = new ComboBox();
             this.conteneur_textBox = new TextBox();
-            this.commentaire_textBox = new TextBox();
             this.ultraGrid = new UltraGrid();
-            this.enr_ultraButton = new UltraButton();
-            Panel haut = new Panel { Dock = DockStyle.Top, Height = 80 };
+            Panel haut = Entete("Fournisseur", this.fourn_comboBox, 250);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).BeginInit();
             this.SuspendLayout();
-            haut.Controls.Add(new Label { Text = "N°", Location = new Point(8, 13), Size = new Size(30, 20) });
-            this.numero_textBox.Location = new Point(40, 10);
-            this.numero_textBox.Size = new Size(140, 24);
-            haut.Controls.Add(this.numero_textBox);
-            haut.Controls.Add(new Label { Text = "Date", Location = new Point(190, 13), Size = new Size(40, 20) });
-            this.date_dateTimePicker.Location = new Point(232, 10);
-            this.date_dateTimePicker.Size = new Size(180, 24);
-            haut.Controls.Add(this.date_dateTimePicker);
-            haut.Controls.Add(new Label { Text = "Fournisseur", Location = new Point(422, 13), Size = new Size(80, 20) });
-            this.fourn_comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.fourn_comboBox.Location = new Point(504, 10);
-            this.fourn_comboBox.Size = new Size(250, 24);
-            haut.Controls.Add(this.fourn_comboBox);
-            haut.Controls.Add(new Label { Text = "Conteneur", Location = new Point(8, 47), Size = new Size(70, 20) });
-            this.conteneur_textBox.Location = new Point(80, 44);
-            this.conteneur_textBox.Size = new Size(140, 24);
-            haut.Controls.Add(this.conteneur_textBox);
-            haut.Controls.Add(new Label { Text = "Commentaire", Location = new Point(230, 47), Size = new Size(90, 20) });
-            this.commentaire_textBox.Location = new Point(322, 44);
-            this.commentaire_textBox.Size = new Size(300, 24);
-            haut.Controls.Add(this.commentaire_textBox);
+            Champ(haut, "Conteneur", 8, 70, 44, this.conteneur_textBox, 140);
+            Champ(haut, "Commentaire", 230, 90, 44, this.commentaire_textBox, 300);
             this.enr_ultraButton.Location = new Point(634, 39);
-            this.enr_ultraButton.Size = new Size(120, 34);
-            this.enr_ultraButton.Text = "Enregistrer";
-            this.enr_ultraButton.Click += (s, e) => Enregistrer();
             haut.Controls.Add(this.enr_ultraButton);
             this.ultraGrid.Dock = DockStyle.Fill;
             this.ultraGrid.Name = "ultraGrid";

@@ -14,11 +14,10 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
     /// Facturation de la période (trimestre) : une facture par client coché, à la date choisie,
     /// d'une ligne reprenant sa désignation, la période et son montant HT au taux de TVA du client.
     /// </summary>
-    public class FormFacturationPeriodique : Form
+    public class FormFacturationPeriodique : Form_cli_period
     {
         private DataTable dt = new DataTable();
 
-        private System.ComponentModel.IContainer components;
         private DateTimePicker date_dateTimePicker;
         private TextBox periode_textBox;
         private UltraGrid ultraGrid;
@@ -33,11 +32,6 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             Charger();
         }
 
-        private static ClassBD NouvelleBD()
-        {
-            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-        }
-
         private void Charger()
         {
             try
@@ -46,9 +40,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                 bd.Cmd.CommandText = "select cast(case when isnull(cfp_actif,1)=1 then 1 else 0 end as bit) as facturer, cfp_id as client, cfp_code as code, "
                     + " isnull(pers_nom,'')+' '+isnull(pers_prenom,'') as nom, cfp_designation as designation, cfp_montant_ht as ht, cfp_taux_tva as taux "
                     + " from client_fac_periodique left join personne on pers_id=cfp_pers where isnull(cfp_montant_ht,0)<>0 order by pers_nom, pers_prenom";
-                dt = new DataTable();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt);
+                dt = Lire(bd);
                 ultraGrid.DataSource = dt;
             }
             catch (Exception ex)
@@ -68,40 +60,17 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             }
             if (MessageBox.Show("Facturer " + choisis.Length + " client(s) au " + date_dateTimePicker.Value.ToShortDateString() + " ?", "Facturation", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
-            ClassBD bd = NouvelleBD();
-            try
+            if (EnTransaction(bd =>
             {
-                bd.Cmd.Connection.Open();
-                bd.Trans = bd.Cmd.Connection.BeginTransaction();
-                bd.Cmd.Transaction = bd.Trans;
-                ClassBD.ChargerUtilCour(bd, BraleZo.Utilisateur.Class_user._id);
                 foreach (DataRow r in choisis)
                 {
                     DataTable lignes = FormSaisieFacCliPeriod.NouvellesLignes();
                     lignes.Rows.Add((r["designation"].ToString().Trim() + " " + periode_textBox.Text.Trim()).Trim(), null, r["ht"], r["taux"]);
                     FormSaisieFacCliPeriod.CreerFacture(bd, Convert.ToInt32(r["client"]), date_dateTimePicker.Value, "F", lignes);
                 }
-                bd.Trans.Commit();
+                return true;
+            }))
                 MessageBox.Show(choisis.Length + " facture(s) enregistrée(s).");
-            }
-            catch (Exception ex)
-            {
-                try { bd.Trans.Rollback(); } catch (Exception) { }
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-            finally
-            {
-                bd.Cmd.Connection.Close();
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -113,14 +82,8 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             Panel haut = new Panel { Dock = DockStyle.Top, Height = 44 };
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).BeginInit();
             this.SuspendLayout();
-            haut.Controls.Add(new Label { Text = "Date", Location = new Point(8, 13), Size = new Size(40, 20) });
-            this.date_dateTimePicker.Location = new Point(50, 10);
-            this.date_dateTimePicker.Size = new Size(200, 24);
-            haut.Controls.Add(this.date_dateTimePicker);
-            haut.Controls.Add(new Label { Text = "Période", Location = new Point(262, 13), Size = new Size(60, 20) });
-            this.periode_textBox.Location = new Point(324, 10);
-            this.periode_textBox.Size = new Size(220, 24);
-            haut.Controls.Add(this.periode_textBox);
+            Champ(haut, "Date", 8, 40, 10, this.date_dateTimePicker, 200);
+            Champ(haut, "Période", 262, 60, 10, this.periode_textBox, 220);
             this.facturer_ultraButton.Location = new Point(560, 5);
             this.facturer_ultraButton.Size = new Size(120, 34);
             this.facturer_ultraButton.Text = "Facturer";

@@ -13,9 +13,8 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
     /// Fichier des clients en facturation périodique : n°, nom, adresse et téléphones de chaque
     /// client, avec le nombre de ses factures périodiques.
     /// </summary>
-    public class FormListeCliFacPeriod : Form
+    public class FormListeCliFacPeriod : Form_cli_period
     {
-        private System.ComponentModel.IContainer components;
         private ToolStrip toolStrip1;
         private ToolStripButton actualiser_toolStripButton1;
         private UltraGrid ultraGrid;
@@ -31,14 +30,12 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
         {
             try
             {
-                ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+                ClassBD bd = NouvelleBD();
                 bd.Cmd.CommandText = "select cfp_id as client, pers_nom as nom, pers_prenom as prenom, pers_adr1 as adresse, pers_cpost as cpost, "
                     + " pers_bdis as ville, pers_tel as tel, pers_gsm as gsm, "
                     + " (select count(*) from fac_cli_period f where f.fcp_cli=c.cfp_id) as nb_factures "
                     + " from client_fac_periodique c left join personne on pers_id=c.cfp_pers order by pers_nom, pers_prenom";
-                DataTable dt = new DataTable();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt);
+                DataTable dt = Lire(bd);
                 ultraGrid.DataSource = dt;
             }
             catch (Exception ex)
@@ -50,15 +47,6 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
         private void Actualiser_toolStripButton1_Click(object sender, EventArgs e)
         {
             Charger();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

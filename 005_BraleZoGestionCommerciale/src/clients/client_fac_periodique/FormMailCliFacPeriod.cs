@@ -12,11 +12,10 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
     /// Envoi d'un même message (objet, texte, pièce jointe facultative) à une liste d'adresses de
     /// clients, un message par adresse, par la messagerie que la société a paramétrée.
     /// </summary>
-    public class FormMailCliFacPeriod : Form
+    public class FormMailCliFacPeriod : Form_cli_period
     {
         private List<string> _adresses;
 
-        private System.ComponentModel.IContainer components;
         private Label adresses_label;
         private Label objet_label;
         private TextBox objet_textBox;
@@ -89,15 +88,6 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
         private void Annuler_ultraButton_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

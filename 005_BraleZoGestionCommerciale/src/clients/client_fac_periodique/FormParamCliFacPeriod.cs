@@ -13,7 +13,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
     /// Paramètres de la facturation périodique, gardés dans param_divers (pd_libelle, pd_valeur) :
     /// créancier des prélèvements SEPA (nom, identifiant ICS, IBAN, BIC) et prix HT d'une page OCR.
     /// </summary>
-    public class FormParamCliFacPeriod : Form
+    public class FormParamCliFacPeriod : Form_cli_period
     {
         public const string SEPA_NOM = "sepa_nom_creancier";
         public const string SEPA_ICS = "sepa_ics";
@@ -24,7 +24,6 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
         private static readonly string[] cles = { SEPA_NOM, SEPA_ICS, SEPA_IBAN, SEPA_BIC, PRIX_PAGE_OCR };
         private static readonly string[] libelles = { "Créancier (nom)", "Identifiant créancier SEPA (ICS)", "IBAN du créancier", "BIC du créancier", "Prix HT d'une page OCR" };
 
-        private System.ComponentModel.IContainer components;
         private TextBox[] textBoxes = new TextBox[cles.Length];
         private UltraButton enr_ultraButton;
         private UltraButton annuler_ultraButton;
@@ -60,12 +59,8 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
 
         private bool Enregistrer()
         {
-            ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-            try
+            return EnTransaction(bd =>
             {
-                bd.Cmd.Connection.Open();
-                bd.Trans = bd.Cmd.Connection.BeginTransaction();
-                bd.Cmd.Transaction = bd.Trans;
                 for (int i = 0; i < cles.Length; i++)
                 {
                     bd.AjouterParam("@pd_libelle", cles[i]);
@@ -77,34 +72,14 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                         bd.Cmd.ExecuteNonQuery();
                     }
                 }
-                bd.Trans.Commit();
                 return true;
-            }
-            catch (Exception ex)
-            {
-                try { bd.Trans.Rollback(); } catch (Exception) { }
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-                return false;
-            }
-            finally
-            {
-                bd.Cmd.Connection.Close();
-            }
+            }, false);
         }
 
         private void Enr_ultraButton_Click(object sender, EventArgs e)
         {
             if (Enregistrer())
                 this.DialogResult = DialogResult.OK;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -18,11 +18,10 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
     /// prélèvement à la date d'échéance choisie (une remise), et la remise est écrite dans le
     /// fichier SEPA de prélèvements (ISO 20022 pain.008.001.02) à remettre à la banque.
     /// </summary>
-    public class FormPrelevementSepa : Form
+    public class FormPrelevementSepa : Form_cli_period
     {
         private DataTable dt = new DataTable();
 
-        private System.ComponentModel.IContainer components;
         private DateTimePicker echeance_dateTimePicker;
         private UltraGrid ultraGrid;
         private UltraButton fichier_ultraButton;
@@ -35,20 +34,13 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             Charger();
         }
 
-        private static ClassBD NouvelleBD()
-        {
-            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-        }
-
         private void Charger()
         {
             try
             {
                 ClassBD bd = NouvelleBD();
                 bd.Cmd.CommandText = FormRèglementCliPeriod.REQ_FACTURES + " where x.prel=1 and x.ttc-x.regle>0.005 order by x.nom, x.facture";
-                dt = new DataTable();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt);
+                dt = Lire(bd);
                 dt.Columns.Add("prelever", typeof(bool));
                 foreach (DataRow r in dt.Rows) r["prelever"] = true;
                 dt.Columns.Add("reste", typeof(decimal), "ttc-regle");
@@ -71,14 +63,11 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             }
             saveFileDialog1.FileName = "prelevements_" + echeance_dateTimePicker.Value.ToString("yyyyMMdd") + ".xml";
             if (saveFileDialog1.ShowDialog() != DialogResult.OK) return;
-            ClassBD bd = NouvelleBD();
-            try
+            int ps_id = 0;
+            decimal total = 0;
+            bool refus = false;
+            if (EnTransaction(bd =>
             {
-                bd.Cmd.Connection.Open();
-                bd.Trans = bd.Cmd.Connection.BeginTransaction();
-                bd.Cmd.Transaction = bd.Trans;
-                ClassBD.ChargerUtilCour(bd, BraleZo.Utilisateur.Class_user._id);
-                decimal total = 0;
                 foreach (DataRow r in choisis) total += Convert.ToDecimal(r["reste"]);
                 bd.AjouterParam("@ps_date", DateTime.Now);
                 bd.AjouterParam("@ps_date_echeance", echeance_dateTimePicker.Value.Date);
@@ -88,7 +77,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                 bd.Cmd.CommandText = "insert into prelevement_sepa (ps_date,ps_date_echeance,ps_fichier,ps_nb,ps_montant) values (@ps_date,@ps_date_echeance,@ps_fichier,@ps_nb,@ps_montant)";
                 bd.Cmd.ExecuteNonQuery();
                 bd.Cmd.CommandText = "select max(ps_id) from prelevement_sepa";
-                int ps_id = Convert.ToInt32(bd.Cmd.ExecuteScalar());
+                ps_id = Convert.ToInt32(bd.Cmd.ExecuteScalar());
                 bd.AjouterParam("@rfcp_prelevement", ps_id);
                 bd.AjouterParam("@rfcp_util", BraleZo.Utilisateur.Class_user._id);
                 bd.AjouterParam("@rfcp_fac", DBNull.Value);
@@ -103,20 +92,13 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                 if (!EcrireFichier(bd, ps_id, saveFileDialog1.FileName))
                 {
                     bd.Trans.Rollback();
-                    return;
+                    refus = true;
+                    return false;
                 }
-                bd.Trans.Commit();
+                return true;
+            }))
                 MessageBox.Show("Remise n° " + ps_id + " : " + choisis.Length + " prélèvement(s), " + total.ToString("N2") + " €.\n" + saveFileDialog1.FileName);
-            }
-            catch (Exception ex)
-            {
-                try { bd.Trans.Rollback(); } catch (Exception) { }
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-            finally
-            {
-                bd.Cmd.Connection.Close();
-            }
+            if (refus) return;
             Charger();
         }
 
@@ -156,9 +138,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                 + " from reglement_fac_cli_period r left join fac_cli_period f on f.fcp_id=r.rfcp_fac "
                 + " left join client_fac_periodique c on c.cfp_id=f.fcp_cli left join personne on pers_id=c.cfp_pers "
                 + " where r.rfcp_prelevement=@ps_id and r.rfcp_mode='PRL' and isnull(r.rfcp_impaye,0)=0 order by f.fcp_num_fac";
-            DataTable t = new DataTable();
-            bd.DataAdapter.SelectCommand = bd.Cmd;
-            bd.DataAdapter.Fill(t);
+            DataTable t = Lire(bd);
             decimal total = 0;
             foreach (DataRow r in t.Rows)
             {
@@ -238,15 +218,6 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             }
             w.WriteEndElement();
             w.WriteEndElement();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

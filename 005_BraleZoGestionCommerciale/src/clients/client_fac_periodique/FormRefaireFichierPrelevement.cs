@@ -14,9 +14,8 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
     /// Remises de prélèvements déjà faites : le fichier SEPA de la remise choisie est écrit de
     /// nouveau (ses prélèvements non revenus impayés).
     /// </summary>
-    public class FormRefaireFichierPrelevement : Form
+    public class FormRefaireFichierPrelevement : Form_cli_period
     {
-        private System.ComponentModel.IContainer components;
         private UltraGrid ultraGrid;
         private UltraButton refaire_ultraButton;
         private SaveFileDialog saveFileDialog1;
@@ -28,11 +27,6 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             Charger();
         }
 
-        private static ClassBD NouvelleBD()
-        {
-            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-        }
-
         private void Charger()
         {
             try
@@ -40,9 +34,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                 ClassBD bd = NouvelleBD();
                 bd.Cmd.CommandText = "select ps_id as remise, ps_date as date, ps_date_echeance as echeance, ps_nb as nb, ps_montant as montant, ps_fichier as fichier "
                     + " from prelevement_sepa order by ps_id desc";
-                DataTable dt = new DataTable();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt);
+                DataTable dt = Lire(bd);
                 ultraGrid.DataSource = dt;
                 ultraGrid.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
             }
@@ -62,30 +54,12 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             int ps_id = Convert.ToInt32(ultraGrid.ActiveRow.Cells["remise"].Value);
             saveFileDialog1.FileName = "prelevements_remise_" + ps_id + ".xml";
             if (saveFileDialog1.ShowDialog() != DialogResult.OK) return;
-            ClassBD bd = NouvelleBD();
-            try
+            Connecte(bd =>
             {
-                bd.Cmd.Connection.Open();
                 if (FormPrelevementSepa.EcrireFichier(bd, ps_id, saveFileDialog1.FileName))
                     MessageBox.Show("Fichier écrit : " + saveFileDialog1.FileName);
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-            finally
-            {
-                bd.Cmd.Connection.Close();
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
+                return true;
+            });
         }
 
         private void InitializeComponent()

@@ -14,12 +14,11 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
     /// Retour d'un prélèvement impayé : le règlement par prélèvement choisi est marqué impayé, et
     /// sa facture redevient due.
     /// </summary>
-    public class FormRetourPrelevementImpaye : Form
+    public class FormRetourPrelevementImpaye : Form_cli_period
     {
         private readonly int _regl;
         private DataTable dt = new DataTable();
 
-        private System.ComponentModel.IContainer components;
         private UltraGrid ultraGrid;
         private UltraButton impaye_ultraButton;
 
@@ -30,11 +29,6 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             InitializeComponent();
             Class_var.Appliquer_couleur(this);
             Charger();
-        }
-
-        private static ClassBD NouvelleBD()
-        {
-            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
         }
 
         private void Charger()
@@ -48,9 +42,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                     + " left join client_fac_periodique c on c.cfp_id=f.fcp_cli left join personne on pers_id=c.cfp_pers "
                     + " where r.rfcp_mode='PRL' and isnull(r.rfcp_impaye,0)=0 and (@regl=0 or r.rfcp_id=@regl) order by r.rfcp_date desc, f.fcp_num_fac";
                 bd.AjouterParam("@regl", _regl);
-                dt = new DataTable();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt);
+                dt = Lire(bd);
                 ultraGrid.DataSource = dt;
                 ultraGrid.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
             }
@@ -69,32 +61,14 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             }
             if (MessageBox.Show("Le prélèvement de la facture " + ultraGrid.ActiveRow.Cells["facture"].Text + " est-il revenu impayé ?", "Impayé", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
-            ClassBD bd = NouvelleBD();
-            try
+            Connecte(bd =>
             {
-                bd.Cmd.Connection.Open();
                 bd.Cmd.CommandText = "update reglement_fac_cli_period set rfcp_impaye=1 where rfcp_id=@rfcp_id";
                 bd.AjouterParam("@rfcp_id", Convert.ToInt32(ultraGrid.ActiveRow.Cells["id"].Value));
                 bd.Cmd.ExecuteNonQuery();
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-            finally
-            {
-                bd.Cmd.Connection.Close();
-            }
+                return true;
+            });
             Charger();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

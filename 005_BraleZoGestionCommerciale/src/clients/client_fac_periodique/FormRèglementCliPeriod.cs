@@ -14,7 +14,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
     /// Règlement d'une facture de client périodique : factures restant dues (TTC moins les
     /// règlements non revenus impayés), date, montant et mode du règlement.
     /// </summary>
-    public class FormRèglementCliPeriod : Form
+    public class FormRèglementCliPeriod : Form_cli_period
     {
         /// <summary>
         /// Factures et avoirs avec leur TTC, leur montant réglé et leur reste dû, le client en
@@ -30,7 +30,6 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
         private readonly int _fac;
         private DataTable dt = new DataTable();
 
-        private System.ComponentModel.IContainer components;
         private UltraGrid ultraGrid;
         private DateTimePicker date_dateTimePicker;
         private TextBox montant_textBox;
@@ -46,11 +45,6 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             Charger();
         }
 
-        private static ClassBD NouvelleBD()
-        {
-            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-        }
-
         private void Charger()
         {
             try
@@ -58,9 +52,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                 ClassBD bd = NouvelleBD();
                 bd.Cmd.CommandText = REQ_FACTURES + " where x.ttc-x.regle>0.005 and (@fac=0 or x.id=@fac) order by x.facture";
                 bd.AjouterParam("@fac", _fac);
-                dt = new DataTable();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt);
+                dt = Lire(bd);
                 dt.Columns.Add("reste", typeof(decimal), "ttc-regle");
                 ultraGrid.DataSource = dt;
                 ultraGrid.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
@@ -90,10 +82,8 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                 MessageBox.Show("Montant incorrect.");
                 return;
             }
-            ClassBD bd = NouvelleBD();
-            try
+            Connecte(bd =>
             {
-                bd.Cmd.Connection.Open();
                 bd.Cmd.CommandText = "insert into reglement_fac_cli_period (rfcp_fac,rfcp_date,rfcp_montant,rfcp_mode,rfcp_prelevement,rfcp_impaye,rfcp_util) values (@rfcp_fac,@rfcp_date,@rfcp_montant,@rfcp_mode,null,0,@rfcp_util)";
                 bd.AjouterParam("@rfcp_fac", Convert.ToInt32(ultraGrid.ActiveRow.Cells["id"].Value));
                 bd.AjouterParam("@rfcp_date", date_dateTimePicker.Value.Date);
@@ -102,24 +92,8 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                 bd.AjouterParam("@rfcp_util", BraleZo.Utilisateur.Class_user._id);
                 bd.Cmd.ExecuteNonQuery();
                 this.DialogResult = DialogResult.OK;
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-            finally
-            {
-                bd.Cmd.Connection.Close();
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
+                return true;
+            });
         }
 
         private void InitializeComponent()
@@ -135,14 +109,8 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             this.ultraGrid.Dock = DockStyle.Fill;
             this.ultraGrid.Name = "ultraGrid";
             this.ultraGrid.AfterRowActivate += (s, e) => ChoixFacture();
-            bas.Controls.Add(new Label { Text = "Date", Location = new Point(8, 15), Size = new Size(40, 20) });
-            this.date_dateTimePicker.Location = new Point(50, 12);
-            this.date_dateTimePicker.Size = new Size(180, 24);
-            bas.Controls.Add(this.date_dateTimePicker);
-            bas.Controls.Add(new Label { Text = "Montant", Location = new Point(240, 15), Size = new Size(60, 20) });
-            this.montant_textBox.Location = new Point(302, 12);
-            this.montant_textBox.Size = new Size(100, 24);
-            bas.Controls.Add(this.montant_textBox);
+            Champ(bas, "Date", 8, 40, 12, this.date_dateTimePicker, 180);
+            Champ(bas, "Montant", 240, 60, 12, this.montant_textBox, 100);
             this.mode_comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             this.mode_comboBox.Items.AddRange(new object[] { "Chèque", "Virement", "Espèces", "Prélèvement" });
             this.mode_comboBox.SelectedIndex = 0;

@@ -18,12 +18,11 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
     /// lignes (désignation, famille, HT, taux de TVA). Avec un n° de facture, affiche la facture
     /// enregistrée sans la modifier.
     /// </summary>
-    public class FormSaisieFacCliPeriod : Form
+    public class FormSaisieFacCliPeriod : Form_cli_period
     {
         private readonly int _fac;
         private DataTable lignes;
 
-        private System.ComponentModel.IContainer components;
         private ComboBox client_comboBox;
         private DateTimePicker date_dateTimePicker;
         private ComboBox type_comboBox;
@@ -43,9 +42,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                 ClassBD bd = NouvelleBD();
                 bd.Cmd.CommandText = "select cfp_id, isnull(cfp_code+' ','')+isnull(pers_nom,'')+' '+isnull(pers_prenom,'') as nom, cfp_designation, cfp_montant_ht, cfp_taux_tva "
                     + " from client_fac_periodique left join personne on pers_id=cfp_pers order by pers_nom, pers_prenom";
-                DataTable clients = new DataTable();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(clients);
+                DataTable clients = Lire(bd);
                 client_comboBox.DisplayMember = "nom";
                 client_comboBox.ValueMember = "cfp_id";
                 client_comboBox.DataSource = clients;
@@ -83,11 +80,6 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
-        }
-
-        private static ClassBD NouvelleBD()
-        {
-            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
         }
 
         /// <summary>lignes d'une facture : designation, famille, ht, taux (de TVA, en %)</summary>
@@ -192,36 +184,15 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                 MessageBox.Show("Saisissez au moins une ligne.");
                 return;
             }
-            ClassBD bd = NouvelleBD();
-            try
+            if (EnTransaction(bd =>
             {
-                bd.Cmd.Connection.Open();
-                bd.Trans = bd.Cmd.Connection.BeginTransaction();
-                bd.Cmd.Transaction = bd.Trans;
-                ClassBD.ChargerUtilCour(bd, BraleZo.Utilisateur.Class_user._id);
                 CreerFacture(bd, Convert.ToInt32(client_comboBox.SelectedValue), date_dateTimePicker.Value, type_comboBox.SelectedIndex == 1 ? "A" : "F", lignes);
-                bd.Trans.Commit();
+                return true;
+            }))
+            {
                 MessageBox.Show("Facture enregistrée.");
                 this.Close();
             }
-            catch (Exception ex)
-            {
-                try { bd.Trans.Rollback(); } catch (Exception) { }
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-            finally
-            {
-                bd.Cmd.Connection.Close();
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -241,10 +212,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             this.client_comboBox.Location = new Point(60, 10);
             this.client_comboBox.Size = new Size(320, 24);
             haut.Controls.Add(this.client_comboBox);
-            haut.Controls.Add(new Label { Text = "Date", Location = new Point(392, 13), Size = new Size(40, 20) });
-            this.date_dateTimePicker.Location = new Point(434, 10);
-            this.date_dateTimePicker.Size = new Size(200, 24);
-            haut.Controls.Add(this.date_dateTimePicker);
+            Champ(haut, "Date", 392, 40, 10, this.date_dateTimePicker, 200);
             this.type_comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             this.type_comboBox.Items.AddRange(new object[] { "Facture", "Avoir" });
             this.type_comboBox.SelectedIndex = 0;

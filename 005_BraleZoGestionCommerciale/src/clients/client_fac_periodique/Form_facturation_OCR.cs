@@ -15,11 +15,10 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
     /// (donnee_client_ocr), le nombre de pages de la période au prix HT de la page, et une facture
     /// par client coché.
     /// </summary>
-    public class Form_facturation_OCR : Form
+    public class Form_facturation_OCR : Form_cli_period
     {
         private DataTable dt = new DataTable();
 
-        private System.ComponentModel.IContainer components;
         private DateTimePicker deb_dateTimePicker;
         private DateTimePicker fin_dateTimePicker;
         private TextBox prix_textBox;
@@ -45,11 +44,6 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             Charger();
         }
 
-        private static ClassBD NouvelleBD()
-        {
-            return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-        }
-
         private decimal Prix()
         {
             decimal prix;
@@ -66,9 +60,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                     + " from client_fac_periodique c left join personne on pers_id=c.cfp_pers where c.cfp_soc_ocr is not null) x where x.pages>0 order by x.nom";
                 bd.AjouterParam("@deb", deb_dateTimePicker.Value.Date);
                 bd.AjouterParam("@fin", fin_dateTimePicker.Value.Date.AddDays(1));
-                dt = new DataTable();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt);
+                dt = Lire(bd);
                 dt.Columns.Add("facturer", typeof(bool));
                 dt.Columns.Add("ht", typeof(decimal));
                 decimal prix = Prix();
@@ -94,13 +86,8 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                 MessageBox.Show("Aucun client à facturer (voyez le prix de la page).");
                 return;
             }
-            ClassBD bd = NouvelleBD();
-            try
+            if (EnTransaction(bd =>
             {
-                bd.Cmd.Connection.Open();
-                bd.Trans = bd.Cmd.Connection.BeginTransaction();
-                bd.Cmd.Transaction = bd.Trans;
-                ClassBD.ChargerUtilCour(bd, BraleZo.Utilisateur.Class_user._id);
                 foreach (DataRow r in choisis)
                 {
                     DataTable lignes = FormSaisieFacCliPeriod.NouvellesLignes();
@@ -108,27 +95,9 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                         "OCR", r["ht"], r["taux"]);
                     FormSaisieFacCliPeriod.CreerFacture(bd, Convert.ToInt32(r["client"]), DateTime.Today, "F", lignes);
                 }
-                bd.Trans.Commit();
+                return true;
+            }))
                 MessageBox.Show(choisis.Length + " facture(s) enregistrée(s).");
-            }
-            catch (Exception ex)
-            {
-                try { bd.Trans.Rollback(); } catch (Exception) { }
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
-            finally
-            {
-                bd.Cmd.Connection.Close();
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -142,18 +111,9 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             Panel haut = new Panel { Dock = DockStyle.Top, Height = 44 };
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).BeginInit();
             this.SuspendLayout();
-            haut.Controls.Add(new Label { Text = "Du", Location = new Point(8, 13), Size = new Size(30, 20) });
-            this.deb_dateTimePicker.Location = new Point(40, 10);
-            this.deb_dateTimePicker.Size = new Size(180, 24);
-            haut.Controls.Add(this.deb_dateTimePicker);
-            haut.Controls.Add(new Label { Text = "au", Location = new Point(226, 13), Size = new Size(30, 20) });
-            this.fin_dateTimePicker.Location = new Point(258, 10);
-            this.fin_dateTimePicker.Size = new Size(180, 24);
-            haut.Controls.Add(this.fin_dateTimePicker);
-            haut.Controls.Add(new Label { Text = "Prix page HT", Location = new Point(448, 13), Size = new Size(90, 20) });
-            this.prix_textBox.Location = new Point(540, 10);
-            this.prix_textBox.Size = new Size(70, 24);
-            haut.Controls.Add(this.prix_textBox);
+            Champ(haut, "Du", 8, 30, 10, this.deb_dateTimePicker, 180);
+            Champ(haut, "au", 226, 30, 10, this.fin_dateTimePicker, 180);
+            Champ(haut, "Prix page HT", 448, 90, 10, this.prix_textBox, 70);
             this.afficher_ultraButton.Location = new Point(620, 5);
             this.afficher_ultraButton.Size = new Size(100, 34);
             this.afficher_ultraButton.Text = "Afficher";
