@@ -60,17 +60,8 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             }
             if (MessageBox.Show("Facturer " + choisis.Length + " client(s) au " + date_dateTimePicker.Value.ToShortDateString() + " ?", "Facturation", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
-            if (EnTransaction(bd =>
-            {
-                foreach (DataRow r in choisis)
-                {
-                    DataTable lignes = FormSaisieFacCliPeriod.NouvellesLignes();
-                    lignes.Rows.Add((r["designation"].ToString().Trim() + " " + periode_textBox.Text.Trim()).Trim(), null, r["ht"], r["taux"]);
-                    FormSaisieFacCliPeriod.CreerFacture(bd, Convert.ToInt32(r["client"]), date_dateTimePicker.Value, "F", lignes);
-                }
-                return true;
-            }))
-                MessageBox.Show(choisis.Length + " facture(s) enregistrée(s).");
+            FacturerClients(choisis, date_dateTimePicker.Value, r => new object[] {
+                (r["designation"].ToString().Trim() + " " + periode_textBox.Text.Trim()).Trim(), null, r["ht"], r["taux"] });
         }
 
         private void InitializeComponent()
@@ -84,21 +75,8 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             this.SuspendLayout();
             Champ(haut, "Date", 8, 40, 10, this.date_dateTimePicker, 200);
             Champ(haut, "Période", 262, 60, 10, this.periode_textBox, 220);
-            this.facturer_ultraButton.Location = new Point(560, 5);
-            this.facturer_ultraButton.Size = new Size(120, 34);
-            this.facturer_ultraButton.Text = "Facturer";
-            this.facturer_ultraButton.Click += (s, e) => Facturer();
-            haut.Controls.Add(this.facturer_ultraButton);
-            this.ultraGrid.Dock = DockStyle.Fill;
-            this.ultraGrid.Name = "ultraGrid";
-            this.ClientSize = new Size(800, 500);
-            this.Controls.Add(this.ultraGrid);
-            this.Controls.Add(haut);
-            this.Name = "FormFacturationPeriodique";
-            this.Text = "FACTURATION PERIODIQUE";
-            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            Bouton(haut, this.facturer_ultraButton, "Facturer", 560, 5, 120, Facturer);
+            Poser(this.ultraGrid, haut, 800, 500, "FormFacturationPeriodique", "FACTURATION PERIODIQUE");
         }
     }
 }

@@ -234,22 +234,9 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             this.echeance_dateTimePicker.Size = new Size(200, 24);
             this.echeance_dateTimePicker.Value = DateTime.Today.AddDays(7);
             haut.Controls.Add(this.echeance_dateTimePicker);
-            this.fichier_ultraButton.Location = new Point(300, 5);
-            this.fichier_ultraButton.Size = new Size(180, 34);
-            this.fichier_ultraButton.Text = "Créer le fichier";
-            this.fichier_ultraButton.Click += (s, e) => CreerRemise();
-            haut.Controls.Add(this.fichier_ultraButton);
+            Bouton(haut, this.fichier_ultraButton, "Créer le fichier", 300, 5, 180, CreerRemise);
             this.saveFileDialog1.Filter = "Fichiers SEPA (*.xml)|*.xml";
-            this.ultraGrid.Dock = DockStyle.Fill;
-            this.ultraGrid.Name = "ultraGrid";
-            this.ClientSize = new Size(800, 500);
-            this.Controls.Add(this.ultraGrid);
-            this.Controls.Add(haut);
-            this.Name = "FormPrelevementSepa";
-            this.Text = "FICHIER DES PRELEVEMENTS";
-            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            Poser(this.ultraGrid, haut, 800, 500, "FormPrelevementSepa", "FICHIER DES PRELEVEMENTS");
         }
     }
 }

@@ -70,22 +70,9 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             Panel haut = new Panel { Dock = DockStyle.Top, Height = 44 };
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).BeginInit();
             this.SuspendLayout();
-            this.refaire_ultraButton.Location = new Point(8, 5);
-            this.refaire_ultraButton.Size = new Size(200, 34);
-            this.refaire_ultraButton.Text = "Refaire le fichier";
-            this.refaire_ultraButton.Click += (s, e) => Refaire();
-            haut.Controls.Add(this.refaire_ultraButton);
+            Bouton(haut, this.refaire_ultraButton, "Refaire le fichier", 8, 5, 200, Refaire);
             this.saveFileDialog1.Filter = "Fichiers SEPA (*.xml)|*.xml";
-            this.ultraGrid.Dock = DockStyle.Fill;
-            this.ultraGrid.Name = "ultraGrid";
-            this.ClientSize = new Size(800, 500);
-            this.Controls.Add(this.ultraGrid);
-            this.Controls.Add(haut);
-            this.Name = "FormRefaireFichierPrelevement";
-            this.Text = "REFAIRE UN FICHIER DE PRELEVEMENTS";
-            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            Poser(this.ultraGrid, haut, 800, 500, "FormRefaireFichierPrelevement", "REFAIRE UN FICHIER DE PRELEVEMENTS");
         }
     }
 }

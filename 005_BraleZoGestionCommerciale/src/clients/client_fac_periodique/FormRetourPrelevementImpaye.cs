@@ -78,22 +78,9 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             Panel bas = new Panel { Dock = DockStyle.Bottom, Height = 48 };
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).BeginInit();
             this.SuspendLayout();
-            this.ultraGrid.Dock = DockStyle.Fill;
-            this.ultraGrid.Name = "ultraGrid";
-            this.impaye_ultraButton.Location = new Point(476, 7);
-            this.impaye_ultraButton.Size = new Size(190, 34);
-            this.impaye_ultraButton.Text = "Revenu impayé";
-            this.impaye_ultraButton.Click += (s, e) => Impaye();
-            bas.Controls.Add(this.impaye_ultraButton);
-            this.ClientSize = new Size(680, 420);
-            this.Controls.Add(this.ultraGrid);
-            this.Controls.Add(bas);
-            this.Name = "FormRetourPrelevementImpaye";
+            Bouton(bas, this.impaye_ultraButton, "Revenu impayé", 476, 7, 190, Impaye);
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = "RETOUR PRELEVEMENT IMPAYE";
-            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            Poser(this.ultraGrid, bas, 680, 420, "FormRetourPrelevementImpaye", "RETOUR PRELEVEMENT IMPAYE");
         }
     }
 }

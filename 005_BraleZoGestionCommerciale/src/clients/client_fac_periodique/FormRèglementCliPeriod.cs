@@ -106,8 +106,6 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             Panel bas = new Panel { Dock = DockStyle.Bottom, Height = 48 };
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).BeginInit();
             this.SuspendLayout();
-            this.ultraGrid.Dock = DockStyle.Fill;
-            this.ultraGrid.Name = "ultraGrid";
             this.ultraGrid.AfterRowActivate += (s, e) => ChoixFacture();
             Champ(bas, "Date", 8, 40, 12, this.date_dateTimePicker, 180);
             Champ(bas, "Montant", 240, 60, 12, this.montant_textBox, 100);
@@ -117,20 +115,9 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             this.mode_comboBox.Location = new Point(414, 12);
             this.mode_comboBox.Size = new Size(120, 24);
             bas.Controls.Add(this.mode_comboBox);
-            this.enr_ultraButton.Location = new Point(546, 7);
-            this.enr_ultraButton.Size = new Size(120, 34);
-            this.enr_ultraButton.Text = "Enregistrer";
-            this.enr_ultraButton.Click += (s, e) => Enregistrer();
-            bas.Controls.Add(this.enr_ultraButton);
-            this.ClientSize = new Size(680, 420);
-            this.Controls.Add(this.ultraGrid);
-            this.Controls.Add(bas);
-            this.Name = "FormRèglementCliPeriod";
+            Bouton(bas, this.enr_ultraButton, "Enregistrer", 546, 7, 120, Enregistrer);
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = "REGLEMENT CLIENT PERIODIQUE";
-            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            Poser(this.ultraGrid, bas, 680, 420, "FormRèglementCliPeriod", "REGLEMENT CLIENT PERIODIQUE");
         }
     }
 }

@@ -227,11 +227,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             this.total_label.Location = new Point(8, 14);
             this.total_label.Size = new Size(560, 24);
             bas.Controls.Add(this.total_label);
-            this.enr_ultraButton.Location = new Point(636, 6);
-            this.enr_ultraButton.Size = new Size(120, 34);
-            this.enr_ultraButton.Text = "Enregistrer";
-            this.enr_ultraButton.Click += (s, e) => Enregistrer();
-            bas.Controls.Add(this.enr_ultraButton);
+            Bouton(bas, this.enr_ultraButton, "Enregistrer", 636, 6, 120, Enregistrer);
             this.ClientSize = new Size(770, 420);
             this.Controls.Add(this.ultraGrid);
             this.Controls.Add(haut);

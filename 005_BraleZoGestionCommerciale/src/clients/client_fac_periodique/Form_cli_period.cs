@@ -4,6 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.RecupErreur;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinGrid;
 using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
@@ -72,6 +74,25 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             });
         }
 
+        /// <summary>
+        /// une facture (type F, à la date) par client choisi (colonne client), de la seule ligne que
+        /// ligne rend (désignation, famille, HT, taux) ; le nombre de factures est annoncé
+        /// </summary>
+        protected static void FacturerClients(DataRow[] choisis, DateTime date, Func<DataRow, object[]> ligne)
+        {
+            if (EnTransaction(bd =>
+            {
+                foreach (DataRow r in choisis)
+                {
+                    DataTable lignes = FormSaisieFacCliPeriod.NouvellesLignes();
+                    lignes.Rows.Add(ligne(r));
+                    FormSaisieFacCliPeriod.CreerFacture(bd, Convert.ToInt32(r["client"]), date, "F", lignes);
+                }
+                return true;
+            }))
+                MessageBox.Show(choisis.Length + " facture(s) enregistrée(s).");
+        }
+
         /// <summary>libellé à (x, y+3) de la largeur donnée, le champ juste à sa droite</summary>
         protected static void Champ(Panel p, string texte, int x, int largeur_lib, int y, Control c, int largeur)
         {
@@ -79,6 +100,34 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             c.Location = new Point(x + largeur_lib + 2, y);
             c.Size = new Size(largeur, 24);
             p.Controls.Add(c);
+        }
+
+        /// <summary>bouton de la barre (hauteur 34) à (x, y), qui lance clic</summary>
+        protected static void Bouton(Panel p, UltraButton b, string texte, int x, int y, int largeur, Action clic)
+        {
+            b.Location = new Point(x, y);
+            b.Size = new Size(largeur, 34);
+            b.Text = texte;
+            b.Click += (s, e) => clic();
+            p.Controls.Add(b);
+        }
+
+        /// <summary>
+        /// fin de InitializeComponent : la grille (ultraGrid) remplit la fenêtre, la barre de
+        /// boutons à son bord ; nom et titre de la fenêtre
+        /// </summary>
+        protected void Poser(UltraGrid g, Panel barre, int largeur, int hauteur, string nom, string texte)
+        {
+            g.Dock = DockStyle.Fill;
+            g.Name = "ultraGrid";
+            this.ClientSize = new Size(largeur, hauteur);
+            this.Controls.Add(g);
+            this.Controls.Add(barre);
+            this.Name = nom;
+            this.Text = texte;
+            ((System.ComponentModel.ISupportInitialize)(g)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         protected override void Dispose(bool disposing)

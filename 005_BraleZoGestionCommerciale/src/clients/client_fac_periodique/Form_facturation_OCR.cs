@@ -86,18 +86,9 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                 MessageBox.Show("Aucun client à facturer (voyez le prix de la page).");
                 return;
             }
-            if (EnTransaction(bd =>
-            {
-                foreach (DataRow r in choisis)
-                {
-                    DataTable lignes = FormSaisieFacCliPeriod.NouvellesLignes();
-                    lignes.Rows.Add("Pages OCR du " + deb_dateTimePicker.Value.ToShortDateString() + " au " + fin_dateTimePicker.Value.ToShortDateString() + " : " + r["pages"] + " pages",
-                        "OCR", r["ht"], r["taux"]);
-                    FormSaisieFacCliPeriod.CreerFacture(bd, Convert.ToInt32(r["client"]), DateTime.Today, "F", lignes);
-                }
-                return true;
-            }))
-                MessageBox.Show(choisis.Length + " facture(s) enregistrée(s).");
+            FacturerClients(choisis, DateTime.Today, r => new object[] {
+                "Pages OCR du " + deb_dateTimePicker.Value.ToShortDateString() + " au " + fin_dateTimePicker.Value.ToShortDateString() + " : " + r["pages"] + " pages",
+                "OCR", r["ht"], r["taux"] });
         }
 
         private void InitializeComponent()
@@ -114,26 +105,9 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             Champ(haut, "Du", 8, 30, 10, this.deb_dateTimePicker, 180);
             Champ(haut, "au", 226, 30, 10, this.fin_dateTimePicker, 180);
             Champ(haut, "Prix page HT", 448, 90, 10, this.prix_textBox, 70);
-            this.afficher_ultraButton.Location = new Point(620, 5);
-            this.afficher_ultraButton.Size = new Size(100, 34);
-            this.afficher_ultraButton.Text = "Afficher";
-            this.afficher_ultraButton.Click += (s, e) => Charger();
-            haut.Controls.Add(this.afficher_ultraButton);
-            this.facturer_ultraButton.Location = new Point(726, 5);
-            this.facturer_ultraButton.Size = new Size(100, 34);
-            this.facturer_ultraButton.Text = "Facturer";
-            this.facturer_ultraButton.Click += (s, e) => Facturer();
-            haut.Controls.Add(this.facturer_ultraButton);
-            this.ultraGrid.Dock = DockStyle.Fill;
-            this.ultraGrid.Name = "ultraGrid";
-            this.ClientSize = new Size(840, 500);
-            this.Controls.Add(this.ultraGrid);
-            this.Controls.Add(haut);
-            this.Name = "Form_facturation_OCR";
-            this.Text = "FACTURATION OCR";
-            ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            Bouton(haut, this.afficher_ultraButton, "Afficher", 620, 5, 100, Charger);
+            Bouton(haut, this.facturer_ultraButton, "Facturer", 726, 5, 100, Facturer);
+            Poser(this.ultraGrid, haut, 840, 500, "Form_facturation_OCR", "FACTURATION OCR");
         }
     }
 }
