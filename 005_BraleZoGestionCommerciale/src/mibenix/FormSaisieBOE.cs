@@ -4,9 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BraleZo.BD;
-using BraleZo.RecupErreur;
 using Infragistics.Win.UltraWinGrid;
-using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.mibenix
 {
@@ -34,18 +32,9 @@ namespace BraleZo.GestionCommerciale.mibenix
         {
             InitializeComponent();
             Class_var.Appliquer_couleur(this);
-            try
+            Charger(packing_comboBox, "select packing_list_id, pl_numero from packing_list order by pl_date desc",
+                "pl_numero", "packing_list_id", "boe_", "packing", bd =>
             {
-                ClassBD bd = NouvelleBD();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.Cmd.CommandText = "select packing_list_id, pl_numero from packing_list order by pl_date desc";
-                DataTable packings = new DataTable();
-                bd.DataAdapter.Fill(packings);
-                packing_comboBox.DisplayMember = "pl_numero";
-                packing_comboBox.ValueMember = "packing_list_id";
-                packing_comboBox.DataSource = packings;
-                packing_comboBox.SelectedIndex = -1;
-                bd.AjouterParam("@id", id);
                 bd.Cmd.CommandText = "select ib_facture as facture, ib_date_facture as date_facture, ib_montant as montant, ib_droits as droits from item_boe where ib_boe=@id order by item_boe_id";
                 factures = new DataTable();
                 bd.DataAdapter.Fill(factures);
@@ -57,26 +46,7 @@ namespace BraleZo.GestionCommerciale.mibenix
                 articles.Columns["libelle"].ReadOnly = true;
                 factures_ultraGrid.DataSource = factures;
                 articles_ultraGrid.DataSource = articles;
-                if (id > 0)
-                {
-                    bd.Cmd.CommandText = "select * from bill_of_entry where bill_of_entry_id=@id";
-                    DataTable t = new DataTable();
-                    bd.DataAdapter.Fill(t);
-                    if (t.Rows.Count > 0)
-                    {
-                        DataRow r = t.Rows[0];
-                        numero_textBox.Text = r["boe_numero"].ToString().Trim();
-                        if (r["boe_date"] != DBNull.Value) date_dateTimePicker.Value = Convert.ToDateTime(r["boe_date"]);
-                        if (r["boe_packing"] != DBNull.Value) packing_comboBox.SelectedValue = Convert.ToInt32(r["boe_packing"]);
-                        commentaire_textBox.Text = r["boe_commentaire"].ToString().Trim();
-                        this.Text = "BILL OF ENTRY " + numero_textBox.Text;
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
+            }, null);
         }
 
         protected override void ValiderGrilles()

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BraleZo.BD;
@@ -40,6 +41,49 @@ namespace BraleZo.GestionCommerciale.mibenix
         protected static ClassBD NouvelleBD()
         {
             return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+        }
+
+        /// <summary>
+        /// Lecture à l'ouverture : la liste déroulante (rien de choisi), les grilles (grilles, @id
+        /// posé), puis pour un document existant son n°, sa date, le choix de la liste
+        /// (prefixe + colonne), le reste (lire), son commentaire ; le titre prend le n°.
+        /// </summary>
+        protected void Charger(ComboBox c, string requete, string affiche, string valeur, string prefixe, string colonne, Action<ClassBD> grilles, Action<DataRow> lire)
+        {
+            try
+            {
+                ClassBD bd = NouvelleBD();
+                bd.DataAdapter.SelectCommand = bd.Cmd;
+                bd.Cmd.CommandText = requete;
+                DataTable liste = new DataTable();
+                bd.DataAdapter.Fill(liste);
+                c.DisplayMember = affiche;
+                c.ValueMember = valeur;
+                c.DataSource = liste;
+                c.SelectedIndex = -1;
+                bd.AjouterParam("@id", _id);
+                grilles(bd);
+                if (_id > 0)
+                {
+                    bd.Cmd.CommandText = "select * from " + table + " where " + cle + "=@id";
+                    DataTable t = new DataTable();
+                    bd.DataAdapter.Fill(t);
+                    if (t.Rows.Count > 0)
+                    {
+                        DataRow r = t.Rows[0];
+                        numero_textBox.Text = r[prefixe + "numero"].ToString().Trim();
+                        if (r[prefixe + "date"] != DBNull.Value) date_dateTimePicker.Value = Convert.ToDateTime(r[prefixe + "date"]);
+                        if (r[prefixe + colonne] != DBNull.Value) c.SelectedValue = Convert.ToInt32(r[prefixe + colonne]);
+                        if (lire != null) lire(r);
+                        commentaire_textBox.Text = r[prefixe + "commentaire"].ToString().Trim();
+                        this.Text = this.Text + " " + numero_textBox.Text;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+            }
         }
 
         /// <summary>libellé à (x, y+3) de la largeur donnée, le champ juste à sa droite</summary>

@@ -3,9 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BraleZo.BD;
-using BraleZo.RecupErreur;
 using Infragistics.Win.UltraWinGrid;
-using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.mibenix
 {
@@ -31,45 +29,16 @@ namespace BraleZo.GestionCommerciale.mibenix
         {
             InitializeComponent();
             Class_var.Appliquer_couleur(this);
-            try
+            Charger(fourn_comboBox, "select fourn_id, isnull(pers_nom,'')+' '+isnull(pers_prenom,'') as nom from fournisseur left join personne on pers_id=fourn_pers order by pers_nom",
+                "nom", "fourn_id", "pl_", "fourn", bd =>
             {
-                ClassBD bd = NouvelleBD();
-                bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.Cmd.CommandText = "select fourn_id, isnull(pers_nom,'')+' '+isnull(pers_prenom,'') as nom from fournisseur left join personne on pers_id=fourn_pers order by pers_nom";
-                DataTable fourn = new DataTable();
-                bd.DataAdapter.Fill(fourn);
-                fourn_comboBox.DisplayMember = "nom";
-                fourn_comboBox.ValueMember = "fourn_id";
-                fourn_comboBox.DataSource = fourn;
-                fourn_comboBox.SelectedIndex = -1;
-                bd.AjouterParam("@id", id);
                 bd.Cmd.CommandText = "select (select top 1 ra_ref from ref_article where ra_art=ep_art order by ra_id) as reference, art_libelle as libelle, "
                     + " ep_qte as qte, ep_colis as colis, ep_poids as poids, ep_volume as volume from elem_packing left join article on art_id=ep_art where ep_packing=@id order by elem_packing_id";
                 lignes = new DataTable();
                 bd.DataAdapter.Fill(lignes);
                 lignes.Columns["libelle"].ReadOnly = true;
                 ultraGrid.DataSource = lignes;
-                if (id > 0)
-                {
-                    bd.Cmd.CommandText = "select * from packing_list where packing_list_id=@id";
-                    DataTable t = new DataTable();
-                    bd.DataAdapter.Fill(t);
-                    if (t.Rows.Count > 0)
-                    {
-                        DataRow r = t.Rows[0];
-                        numero_textBox.Text = r["pl_numero"].ToString().Trim();
-                        if (r["pl_date"] != DBNull.Value) date_dateTimePicker.Value = Convert.ToDateTime(r["pl_date"]);
-                        if (r["pl_fourn"] != DBNull.Value) fourn_comboBox.SelectedValue = Convert.ToInt32(r["pl_fourn"]);
-                        conteneur_textBox.Text = r["pl_conteneur"].ToString().Trim();
-                        commentaire_textBox.Text = r["pl_commentaire"].ToString().Trim();
-                        this.Text = "PACKING LIST " + numero_textBox.Text;
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-            }
+            }, r => conteneur_textBox.Text = r["pl_conteneur"].ToString().Trim());
         }
 
         /// <summary>article d'une référence (ou de son n°), 0 quand il n'existe pas</summary>
