@@ -93,13 +93,8 @@ namespace BraleZo.GestionCommerciale.mibenix
                     MessageBox.Show("L'article " + r["reference"] + " porte une facture absente de la liste des factures : " + fac);
                     return false;
                 }
-                int art = FormSaisiePacking.Article(bd, r["reference"].ToString().Trim());
-                if (art == 0)
-                {
-                    bd.Trans.Rollback();
-                    MessageBox.Show("Référence inconnue : " + r["reference"]);
-                    return false;
-                }
+                int art = Article(bd, r);
+                if (art == 0) return false;
                 bd.AjouterParam("@item", items[fac]);
                 bd.AjouterParam("@iab_art", art);
                 bd.AjouterParam("@iab_qte", r["qte"]);

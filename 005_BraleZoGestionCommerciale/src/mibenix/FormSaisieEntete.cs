@@ -86,6 +86,27 @@ namespace BraleZo.GestionCommerciale.mibenix
             }
         }
 
+        /// <summary>
+        /// article de la référence de la ligne (ou de son n°) ; 0, après annulation de la
+        /// transaction et un message, quand il n'existe pas
+        /// </summary>
+        protected static int Article(ClassBD bd, DataRow r)
+        {
+            string reference = r["reference"].ToString().Trim();
+            bd.AjouterParam("@ref", reference);
+            int n;
+            bd.AjouterParam("@art_num", int.TryParse(reference, out n) ? n : -1);
+            bd.Cmd.CommandText = "select top 1 ra_art from ref_article where ra_ref=@ref union all select art_id from article where art_id=@art_num";
+            object o = bd.Cmd.ExecuteScalar();
+            int art = o == null || o == DBNull.Value ? 0 : Convert.ToInt32(o);
+            if (art == 0)
+            {
+                bd.Trans.Rollback();
+                MessageBox.Show("Référence inconnue : " + r["reference"]);
+            }
+            return art;
+        }
+
         /// <summary>libellé à (x, y+3) de la largeur donnée, le champ juste à sa droite</summary>
         protected static void Champ(Panel p, string texte, int x, int largeur_lib, int y, Control c, int largeur)
         {

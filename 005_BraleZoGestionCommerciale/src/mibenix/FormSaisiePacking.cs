@@ -41,17 +41,6 @@ namespace BraleZo.GestionCommerciale.mibenix
             }, r => conteneur_textBox.Text = r["pl_conteneur"].ToString().Trim());
         }
 
-        /// <summary>article d'une référence (ou de son n°), 0 quand il n'existe pas</summary>
-        internal static int Article(ClassBD bd, string reference)
-        {
-            bd.AjouterParam("@ref", reference);
-            int n;
-            bd.AjouterParam("@art_num", int.TryParse(reference, out n) ? n : -1);
-            bd.Cmd.CommandText = "select top 1 ra_art from ref_article where ra_ref=@ref union all select art_id from article where art_id=@art_num";
-            object o = bd.Cmd.ExecuteScalar();
-            return o == null || o == DBNull.Value ? 0 : Convert.ToInt32(o);
-        }
-
         protected override void ValiderGrilles()
         {
             ultraGrid.UpdateData();
@@ -71,13 +60,8 @@ namespace BraleZo.GestionCommerciale.mibenix
             foreach (DataRow r in lignes.Rows)
             {
                 if (r.RowState == DataRowState.Deleted || r["reference"].ToString().Trim() == "") continue;
-                int art = Article(bd, r["reference"].ToString().Trim());
-                if (art == 0)
-                {
-                    bd.Trans.Rollback();
-                    MessageBox.Show("Référence inconnue : " + r["reference"]);
-                    return false;
-                }
+                int art = Article(bd, r);
+                if (art == 0) return false;
                 bd.AjouterParam("@ep_art", art);
                 bd.AjouterParam("@ep_qte", r["qte"]);
                 bd.AjouterParam("@ep_colis", r["colis"]);

@@ -77,19 +77,8 @@ namespace BraleZo.GestionCommerciale.caisse.mvts
             try
             {
                 if (!Controler()) return;
-                decimal montant = Mvts_caisse.Montant(montant_textBox.Text);
-                if (montant <= 0)
-                {
-                    MessageBox.Show("Vous devez entrer un montant positif !");
-                    montant_textBox.Focus();
-                    return;
-                }
-                if (lib_textBox.Text.Trim() == "")
-                {
-                    MessageBox.Show("Il faut entrer un libellé ! ");
-                    lib_textBox.Focus();
-                    return;
-                }
+                decimal montant;
+                if (!Mvts_caisse.Montant_libelle(montant_textBox, lib_textBox, out montant)) return;
                 Class_mvt_caisse mvt = Mouvement(montant);
                 if (mvt != null && mvt.Enregistrer())
                 {

@@ -246,19 +246,8 @@ namespace BraleZo.GestionCommerciale.caisse.mvts
             ClassBD bd = Bd();
             try
             {
-                decimal montant = Mvts_caisse.Montant(montant_textBox.Text);
-                if (montant <= 0)
-                {
-                    MessageBox.Show("Vous devez entrer un montant positif !");
-                    montant_textBox.Focus();
-                    return;
-                }
-                if (lib_textBox.Text.Trim() == "")
-                {
-                    MessageBox.Show("Il faut entrer un libellé ! ");
-                    lib_textBox.Focus();
-                    return;
-                }
+                decimal montant;
+                if (!Mvts_caisse.Montant_libelle(montant_textBox, lib_textBox, out montant)) return;
                 if (Mvts_caisse.Caisse_cloturee(caisse)) return;
                 string lib = lib_textBox.Text.Trim();
                 if (lib.Length > 25) lib = lib.Substring(0, 25);

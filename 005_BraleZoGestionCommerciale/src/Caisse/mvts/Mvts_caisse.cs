@@ -65,6 +65,28 @@ namespace BraleZo.GestionCommerciale.caisse.mvts
             return 0;
         }
 
+        /// <summary>
+        /// Vrai quand le montant saisi (rendu) est positif et le libellé rempli ; sinon un message,
+        /// et le curseur revient au champ fautif.
+        /// </summary>
+        public static bool Montant_libelle(TextBox montant_textBox, TextBox lib_textBox, out decimal montant)
+        {
+            montant = Montant(montant_textBox.Text);
+            if (montant <= 0)
+            {
+                MessageBox.Show("Vous devez entrer un montant positif !");
+                montant_textBox.Focus();
+                return false;
+            }
+            if (lib_textBox.Text.Trim() == "")
+            {
+                MessageBox.Show("Il faut entrer un libellé ! ");
+                lib_textBox.Focus();
+                return false;
+            }
+            return true;
+        }
+
         private static DataTable Lire(string requete, int caisse)
         {
             ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
