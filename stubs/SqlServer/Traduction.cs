@@ -385,12 +385,23 @@ namespace BraleZo.SqlServer
                 });
             }
 
+            // A member of a UNION/EXCEPT/INTERSECT takes its TOP as a LIMIT only inside parentheses.
+            readonly HashSet<QuerySpecification> membres = new HashSet<QuerySpecification>();
+            public override void Visit(BinaryQueryExpression b)
+            {
+                if (b.FirstQueryExpression is QuerySpecification q1) membres.Add(q1);
+                if (b.SecondQueryExpression is QuerySpecification q2) membres.Add(q2);
+            }
+
             public override void Visit(QuerySpecification q)
             {
                 if (q.TopRowFilter == null) return;
                 var top = q.TopRowFilter;
                 l.Remplacer(top, () => "");
-                if (!top.Percent) l.Ajouter(q.LastTokenIndex, () => " limit " + l.T(top.Expression).Trim());
+                if (top.Percent) return;
+                bool membre = membres.Contains(q);
+                if (membre) l.Remplacer(q.FirstTokenIndex, q.FirstTokenIndex, () => "(select");
+                l.Ajouter(q.LastTokenIndex, () => " limit " + l.T(top.Expression).Trim() + (membre ? ")" : ""));
             }
 
             public override void Visit(ColumnDefinition c)
