@@ -75,7 +75,7 @@ namespace BraleZo.FormulairePDF
         private static Bitmap Capture(Control c, Size taille)
         {
             Bitmap bmp = new Bitmap(Math.Max(1, taille.Width), Math.Max(1, taille.Height));
-            c.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+            BraleZo.Variables.ClassOutils.Dessiner(c, bmp, new Rectangle(Point.Empty, bmp.Size), Point.Empty);
             return bmp;
         }
 

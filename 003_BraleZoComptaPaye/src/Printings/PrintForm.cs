@@ -62,7 +62,7 @@ namespace BraleZo.Printings
         {
             Size taille = f.AutoScroll ? new Size(Math.Max(f.Width, f.DisplayRectangle.Width), Math.Max(f.Height, f.DisplayRectangle.Height)) : f.Size;
             Bitmap bmp = new Bitmap(Math.Max(1, taille.Width), Math.Max(1, taille.Height));
-            f.DrawToBitmap(bmp, new Rectangle(Point.Empty, taille));
+            BraleZo.Variables.ClassOutils.Dessiner(f, bmp, new Rectangle(Point.Empty, taille), new Point(-f.AutoScrollPosition.X, -f.AutoScrollPosition.Y));
             return bmp;
         }
 
