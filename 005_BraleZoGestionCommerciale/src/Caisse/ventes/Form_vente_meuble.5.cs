@@ -6,7 +6,6 @@ using Infa = Infragistics.Win;
 using BD = BraleZo.BD;
 using Infragistics.Win;
 using Norme = BraleZo.Norme;
-using Req = BraleZo.Data.Modele.Request;
 using Utilisateur = BraleZo.Utilisateur;
 using Infragistics.Win.UltraWinGrid;
 using Out = BraleZo.Outils;
@@ -19,59 +18,6 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 {
     public partial class Form_vente_meuble : Form
     {
-        public int caisse;
-        private bool _vente_express = false;
-        private Form_visu_ventes_regl_2 visu_2;
-        private bool _tiket = false;
-        private bool _note_de_prix = false;
-        private decimal mt_accompte = 0;
-        private int _kdo_id = 0;
-        private decimal _montant = 0;
-        private decimal _reste = 0;
-        private int _nb_cheq = 0;
-        private decimal _a_rendre = 0;
-        public int _compte_soc = 0;
-        private decimal _accompte_res = 0;
-        private bool cheq_uniqt = false; //permet de savoir si on ne peux mettre qu'un seul chèque 
-        #region contrôler
-        private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
-        private Infragistics.Win.Misc.UltraLabel total_ultraLabel;
-        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor date_liv_ultraDateTimeEditor1;
-        private Infragistics.Win.UltraWinGrid.UltraGrid reglt_ultraGrid;
-        private System.Windows.Forms.ComboBox mode_comboBox1;
-        private Infa.UltraWinMaskedEdit.UltraMaskedEdit mt_ultraMaskedEdit1;
-        private Infragistics.Win.Misc.UltraLabel reste_ultraLabel6;
-        private Infragistics.Win.Misc.UltraLabel regl_ultraLabel5;
-        private Infragistics.Win.Misc.UltraLabel mt_ultraLabel4;
-        private datasets.gestion_comm gestion_comm;
-        private datasets.gestion_commTableAdapters.mode_reglementTableAdapter mode_reglementTableAdapter;
-        private Infragistics.Win.Misc.UltraButton regl_ultraButton1;
-        private Infragistics.Win.Misc.UltraLabel recap_total_ultraLabel2;
-        private System.Windows.Forms.ComboBox vendeur_comboBox1;
-        protected internal Infragistics.Win.Misc.UltraLabel recap_cli_ultraLabel;
-        protected internal Infragistics.Win.Misc.UltraLabel recap_date_liv_ultraLabel12;
-        protected internal Infragistics.Win.Misc.UltraLabel recap_vendeur_ultraLabel12;
-        private Infa.Misc.UltraPanel recap_reste_ultraPanel2;
-        protected internal Infragistics.Win.Misc.UltraLabel ultraLabel20;
-        private UltraGrid comm_ultraGrid;
-        #endregion
-        private Infragistics.Win.Misc.UltraLabel nom_ultraLabel;
-        private Infragistics.Win.Misc.UltraLabel ville_ultraLabel;
-        private Infragistics.Win.Misc.UltraLabel gsm_ultraLabel;
-        private Infragistics.Win.Misc.UltraLabel tel_ultraLabel;
-        private Infragistics.Win.Misc.UltraLabel cpost_ultraLabel;
-        private Infragistics.Win.Misc.UltraLabel adr2_ultraLabel;
-        private Infragistics.Win.Misc.UltraLabel adr1_ultraLabel;
-        private Infragistics.Win.Misc.UltraLabel prenom_ultraLabel;
-        private string divers = "";
-        private string cheq_nom;
-
-        private string cheq_banq;
-        private int cheq_num = 1;
-        public string _remarque_kdo = "";
-        private List<Norme.Class_cheq_encaiss> tab_cheq;
-        private List<Norme.Reglement> tab_regl;
-
         private void Vendeur_comboBox1_KeyDown(object sender, KeyEventArgs e)
         {
             try

@@ -19,6 +19,8 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using WindowsFormsApplicationWebServiceJson;
+    using Class_societe = BraleZo.ComptaPaye.Class_societe;
+    using Class_var = BraleZo.GestionCommerciale.Class_var;
 
     public partial class Form_vente_meuble : Form
     {
