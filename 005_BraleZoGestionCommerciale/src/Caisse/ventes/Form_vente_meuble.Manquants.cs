@@ -27,6 +27,10 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     return;
                 if (e.Cell.Column.Key == "Qté" || e.Cell.Column.Key == "PU")
                 {
+                    // Tant que la ligne n'a pas encore ses deux valeurs (ligne en cours de remplissage),
+                    // rien n'est calculé.
+                    if (e.Cell.Row.Cells["PU"].Text.Trim() == "" || e.Cell.Row.Cells["Qté"].Text.Trim() == "")
+                        return;
                     // Le montant suit prix x quantité, remise de la ligne déduite.
                     e.Cell.Row.Cells["Montant"].Value = Class_params.Arrondir(Math.Round(Convert.ToDecimal(e.Cell.Row.Cells["PU"].Value) * Convert.ToDecimal(e.Cell.Row.Cells["Qté"].Value), 2, MidpointRounding.AwayFromZero));
                     if (e.Cell.Row.Cells["Remise"].Text.Trim() != "" && e.Cell.Row.IsActiveRow)
