@@ -1796,7 +1796,6 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             // 
             this.modereglementBindingSource.DataMember = "mode_reglement";
             this.modereglementBindingSource.DataSource = this.gestion_comm;
-            this.modereglementBindingSource.Sort = "mr_ordre,mr_id";
             // 
             // gestion_comm
             // 
@@ -2685,6 +2684,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             this.ultraGroupBox9.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.modereglementBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
+            this.modereglementBindingSource.Sort = "mr_ordre,mr_id";
             this.panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox10)).EndInit();
             this.ultraGroupBox10.ResumeLayout(false);

@@ -40,10 +40,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 {
                     CalculRemise(e.Cell.Text);
                 }
-                else if (e.Cell.Column.Key == "Montant")
-                {
-                    Calculer_total();
-                }
+                Calculer_total();
             }
             catch (InvalidCastException)
             {
@@ -513,7 +510,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     bd.Cmd.CommandText = "delete from elem_devis where ed_devis=@dev_id";
                     bd.Cmd.ExecuteNonQuery();
                 }
-                bd.Cmd.CommandText = "insert into elem_devis (ed_devis,ed_ligne,ed_art,ed_libelle,ed_famille,ed_qte,ed_pruht,ed_ht,ed_tva,ed_remise,ed_ctva) " +
+                string insert_ligne = "insert into elem_devis (ed_devis,ed_ligne,ed_art,ed_libelle,ed_famille,ed_qte,ed_pruht,ed_ht,ed_tva,ed_remise,ed_ctva) " +
                     "values (@dev_id,@ed_ligne,@ed_art,@ed_libelle,@ed_famille,@ed_qte,@ed_pruht,@ed_ht,@ed_tva,0,@ed_ctva)";
                 foreach (string nom_param in new[] { "@ed_ligne", "@ed_art", "@ed_libelle", "@ed_famille", "@ed_qte", "@ed_pruht", "@ed_ht", "@ed_tva", "@ed_ctva" })
                     bd.AjouterParam(nom_param, DBNull.Value);
@@ -535,6 +532,8 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     bd.Cmd.Parameters["@ed_ht"].Value = ht;
                     bd.Cmd.Parameters["@ed_tva"].Value = ttc - ht;
                     bd.Cmd.Parameters["@ed_ctva"].Value = art.art_tva;
+                    // La lecture de l'article et de sa TVA sur bd a remplacé la requête : elle est remise.
+                    bd.Cmd.CommandText = insert_ligne;
                     bd.Cmd.ExecuteNonQuery();
                 }
                 bd.Trans.Commit();
