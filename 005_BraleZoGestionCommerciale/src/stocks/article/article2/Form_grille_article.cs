@@ -164,7 +164,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
         {
             try
             {
-                using (Form_sous_famille frmssFam = new Form_sous_famille())
+                using (Form_grille_sous_famille frmssFam = new Form_grille_sous_famille())
                 {
                     frmssFam.ShowDialog();
                     // The subfamily table is filled again after the dialog closes, so the dropdown
