@@ -906,7 +906,6 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
             this.familleBindingSource.DataSource = this.dataSet_article;
             this.familleBindingSource.Filter = "(fam_actif is null or fam_actif<>\'N\') and (fam_compte_societe is null or fam_comp" +
     "te_societe<>\'O\')";
-            this.familleBindingSource.Sort = "fam_libelle asc";
             // 
             // TVA_ultraDropDown1
             // 
@@ -1836,7 +1835,6 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
             // 
             this.articleBindingSource.DataMember = "article";
             this.articleBindingSource.DataSource = this.dataSet_article;
-            this.articleBindingSource.Sort = "art_libelle asc, art_id asc";
             // 
             // printDialog1
             // 

@@ -21,6 +21,9 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
         public Form_grille_article()
         {
             InitializeComponent();
+            // Tris posés une fois les sources initialisées (Mono refuse un tri pendant BeginInit).
+            familleBindingSource.Sort = "fam_libelle asc";
+            articleBindingSource.Sort = "art_libelle asc, art_id asc";
         }
 
         private void Form_grille_article_Load(object sender, EventArgs e)
@@ -31,8 +34,6 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
                 sous_familleTableAdapter.Fill(dataSet_article.sous_famille);
                 tVATableAdapter.Fill(dataSet_article.TVA);
                 fournisseurTableAdapter.Fill(dataSet_article.fournisseur);
-                articleBindingSource.DataSource = dataSet_article;
-                articleBindingSource.DataMember = "article";
                 Charger();
             }
             catch (Exception excep)
@@ -88,18 +89,15 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
                 bd.DataAdapter.SelectCommand = bd.Cmd;
                 DataTable dt = new DataTable();
                 bd.DataAdapter.Fill(dt);
-                if (bon_commande_ultraCheckEditor1.Checked)
-                {
-                    dt.Columns.Add("Stock dispo", typeof(decimal), "IsNull(stock, 0) - IsNull(Commandes, 0)");
-                }
 
-                articleBindingSource.SuspendBinding();
+                // les colonnes absentes de la table (ventes, commandes) y sont ajoutées
                 dataSet_article.article.Clear();
-                dataSet_article.article.Columns.Clear();
                 dataSet_article.article.Merge(dt, false, MissingSchemaAction.Add);
+                if (dataSet_article.article.Columns.Contains("Commandes") && !dataSet_article.article.Columns.Contains("Stock dispo"))
+                {
+                    dataSet_article.article.Columns.Add("Stock dispo", typeof(decimal), "IsNull(stock, 0) - IsNull(Commandes, 0)");
+                }
                 dataSet_article.article.AcceptChanges();
-                articleBindingSource.DataMember = "article";
-                articleBindingSource.ResumeBinding();
                 articleBindingSource.ResetBindings(true);
                 Text = "Grille des articles (" + dataSet_article.article.Rows.Count + ")";
             }
