@@ -3,19 +3,10 @@ using System;
 namespace BraleZo.GestionCommerciale
 {
     /// <summary>
-    /// Ce que lisent la fiche recette (conversion des quantités d'ingrédients) et le transfert
-    /// d'articles (article chargé sur une de ses références).
+    /// Ce que lit la fiche recette : conversion des quantités d'ingrédients.
     /// </summary>
     public partial class ClassArticle
     {
-        /// <summary>
-        /// Charge l'article art (sans le stock) avec pour première référence celle de numéro ra_id.
-        /// </summary>
-        public ClassArticle(int art, int ra_id)
-            : this(art, ra_id, false, null)
-        {
-        }
-
         /// <summary>
         /// Nombre d'articles de capacité capacite (en unite_fiche) que fait la quantité qte
         /// exprimée en unite : 500 G d'un article de 25 KG donnent 0,02. En "U" (ou dans l'unité

@@ -158,7 +158,16 @@ namespace BraleZo.GestionCommerciale
         private static decimal Dec(object o) { return o == DBNull.Value ? 0 : Convert.ToDecimal(o); }
         private static int Ent(object o) { return o == DBNull.Value ? 0 : Convert.ToInt32(o); }
 
+        // The caller's command is given back as it was: callers read an article between setting a
+        // command on their connection and running it.
         private void Charger(int art, bool avec_stock, ClassBD bd)
+        {
+            string commande = bd.Cmd.CommandText;
+            try { Lire(art, avec_stock, bd); }
+            finally { bd.Cmd.CommandText = commande; }
+        }
+
+        private void Lire(int art, bool avec_stock, ClassBD bd)
         {
             bd.Cmd.CommandText = "select * from article where art_id=@art_id_charge";
             bd.AjouterParam("@art_id_charge", art);
