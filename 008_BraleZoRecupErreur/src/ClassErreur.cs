@@ -28,7 +28,15 @@ namespace BraleZo.RecupErreur
 
         public static void Erreur(string err, string soc)
         {
-            // Runs on a separate thread so the caller never waits on file access or a message box.
+            // The caller never waits on file access or a message box. With a window open, the box
+            // goes to that window's thread: under Mono a box drawn on a second thread while the
+            // main thread draws crashes the process.
+            Form fenetre = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+            if (fenetre != null && fenetre.IsHandleCreated && !fenetre.IsDisposed)
+            {
+                fenetre.BeginInvoke((MethodInvoker)delegate { AfficherErreur(err, soc); });
+                return;
+            }
             Thread demarrage = new Thread(
                         delegate()
                         {
