@@ -10,6 +10,7 @@ using System.Data.Entity;
 using BraleZo.Data.Modele;
 using BraleZo.ComptaPaye;
 using BraleZo.GestionCommerciale.caisse.ventes;
+using BraleZo.GestionCommerciale;
 
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;

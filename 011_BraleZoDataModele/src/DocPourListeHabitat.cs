@@ -6,30 +6,12 @@ namespace BraleZo.Data.Modele
     /// <summary>
     /// Same list shape as DocPourListe plus user, fitting, deposit and status fields.
     /// </summary>
-    public class DocPourListeHabitat
+    public class DocPourListeHabitat : DocPourListe
     {
         public int UtilId { get; set; }
         public string UtilLogin { get; set; }
         public int UtilNiveau { get; set; }
-        public int Id { get; set; }
-        public string Type { get; set; }
-        public DateTime DateDoc { get; set; }
-        public DateTime? DateValidite { get; set; }
-        public DateTime? DateLivr { get; set; }
-        public DateTime? DateValid { get; set; }
         public DateTime? DatePose { get; set; }
-        public client_credit Client { get; set; }
-        public string Nom { get; set; }
-        public string Adresse { get; set; }
-        public string Tel { get; set; }
-        public string Gsm { get; set; }
-        public string Mail { get; set; }
-        public decimal? TTC { get; set; }
-        public decimal? HT { get; set; }
-        public decimal? Tva { get; set; }
-        public Nullable<int> CommercialId { get; set; }
-        public string CommercialLib { get; set; }
-        public Nullable<int> NumFac { get; set; }
         /// <summary>
         /// Nullable like the other amounts; this class never computes RAP from TTC and Acomptes.
         /// </summary>
@@ -40,8 +22,6 @@ namespace BraleZo.Data.Modele
         /// </summary>
         public client_client_info ClientClient { get; set; }
 
-        public List<ObservationPourliste> Observations { get; set; }
-        public List<ObjetPourListe> Objets { get; set; }
         /// <summary>
         /// Status flags are kept as strings and are not parsed or checked here.
         /// </summary>
