@@ -1058,7 +1058,7 @@ namespace BraleZo.GestionCommerciale.stocks.tranfert
             this.stock_ultraGroupBox1.BeginInit();
             this.stock_ultraGroupBox1.SuspendLayout();
             this.date_ultraDateTimeEditor1.BeginInit();
-            this.agencetransfertBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.agencetransfertBindingSource)).BeginInit();
             this.dataSet_stock.BeginInit();
             this.ultraGroupBox4.BeginInit();
             this.ultraGroupBox4.SuspendLayout();
@@ -1373,7 +1373,7 @@ namespace BraleZo.GestionCommerciale.stocks.tranfert
             this.stock_ultraGroupBox1.ResumeLayout(false);
             this.stock_ultraGroupBox1.PerformLayout();
             this.date_ultraDateTimeEditor1.EndInit();
-            this.agencetransfertBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.agencetransfertBindingSource)).EndInit();
             this.dataSet_stock.EndInit();
             this.ultraGroupBox4.EndInit();
             this.ultraGroupBox4.ResumeLayout(false);
