@@ -166,5 +166,33 @@ namespace BraleZo.Tests
             Assert.Equal(-100m, Convert.ToDecimal(b.Valeur("select efcp_ht from elem_fac_cli_period where efcp_id=" + avoir)));
             Assert.Equal(-8.5m, Convert.ToDecimal(b.Valeur("select efcp_tva from elem_fac_cli_period where efcp_id=" + avoir), System.Globalization.CultureInfo.InvariantCulture));
         }
+        [Fact]
+        public void Ticket_facture_sans_cle_de_signature_rien_n_est_ecrit()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            BraleZo.Norme.ClassVente.AfficheMessageBox = false;
+            b.Executer("delete from vente where v_ticket=7701");
+            b.Executer("insert into vente (v_caisse,v_date,v_art,v_libelle,v_qte,v_ht,v_tva,v_ctva,v_modp,v_ticket,v_poste,v_agence) " +
+                "values (1,'20261201',1,'CAFE',2,5,0.43,1,1,7701,0,1)");
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+
+            // Norme : sans la clé (cipher/confdata.ini), la facture ne se signe pas et tout est annulé.
+            int num_fac;
+            Assert.False(Class_vente.FacturerVente(7701, 0, "DURAND", "1 RUE DU PORT", "97400 SAINT-DENIS", out num_fac));
+            Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from vente where v_ticket=7701 and v_fac is not null")));
+        }
+
+        [Fact]
+        public void Lire_un_article_rend_sa_commande_a_l_appelant()
+        {
+            b.Executer("delete from article where art_id=903");
+            b.Executer("insert into article (art_id,art_libelle,art_pruht) values (903,'TABLE',80)");
+            ClassBD bd = b.Bd();
+            // Comme l'enregistrement d'un devis : la commande d'insertion est posée, l'article lu, puis elle s'exécute.
+            bd.Cmd.CommandText = "insert into elem_devis (ed_devis,ed_ligne,ed_art) values (1,1,903)";
+            ClassArticle a = new ClassArticle(903, false, bd);
+            Assert.Equal("TABLE", a.art_libelle);
+            Assert.Equal("insert into elem_devis (ed_devis,ed_ligne,ed_art) values (1,1,903)", bd.Cmd.CommandText);
+        }
     }
 }
