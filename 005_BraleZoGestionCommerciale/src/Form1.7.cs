@@ -34,7 +34,6 @@ namespace BraleZo.GestionCommerciale
     using BraleZo.GestionCommerciale.habitat;
     using BraleZo.GestionCommerciale.meuble;
     using BraleZo.GestionCommerciale.meuble.suiviTC;
-    using BraleZo.GestionCommerciale.Norme;
     using BraleZo.GestionCommerciale.sav;
     using BraleZo.GestionCommerciale.STATS;
     using BraleZo.GestionCommerciale.STATS.boutique;
@@ -42,13 +41,11 @@ namespace BraleZo.GestionCommerciale
     using BraleZo.GestionCommerciale.STATS.clients;
     using BraleZo.GestionCommerciale.STATS.meuble;
     using BraleZo.RecupErreur;
-    using BraleZo.Scanner;
     using BraleZo.Utilisateur;
     using System;
     using System.ComponentModel;
     using System.ComponentModel.Design;
     using System.Windows.Forms;
-    using BraleZo.ComptaPaye.divers;
     using BraleZo.GestionCommerciale.caisse.ventes;
     using BraleZo.GestionCommerciale.caisse;
     using BraleZo.GestionCommerciale.caisse.mvts;
@@ -59,7 +56,6 @@ namespace BraleZo.GestionCommerciale
     using BraleZo.GestionCommerciale.caisse.grandstotaux;
     using BraleZo.GestionCommerciale.caisse.outils;
     using BraleZo.GestionCommerciale.caisse.remise;
-    using BraleZo.ComptaPaye.sql;
     using BraleZo.GestionCommerciale.divers.PointageSalarie;
 
     using BraleZo.ComptaPaye.COMPTA.banque;
@@ -75,20 +71,15 @@ namespace BraleZo.GestionCommerciale
     using BraleZo.GestionCommerciale.stocks.carburant;
     using BraleZo.GestionCommerciale.societe_parametres;
     using BraleZo.GestionCommerciale.divers.correctifs;
-    using BraleZo.GestionCommerciale.divers.depannage;
     using BraleZo.GestionCommerciale.divers.import;
     using BraleZo.GestionCommerciale.compta;
-    using BraleZo.GestionCommerciale.divers.lanvofen_exploitation;
     using BraleZo.GestionCommerciale.stocks.zotspot;
 
-    using BraleZo.GestionCommerciale.divers.tag_melverio;
     using BraleZo.ComptaPaye.DIVERS;
     using BraleZo.ComptaPaye.COMPTA.correctif;
     using BraleZo.GestionCommerciale.stocks.inventaire;
     using BraleZo.GestionCommerciale.stocks.inventaire.zone;
     using BraleZo.GestionCommerciale.depot;
-    using BraleZo.ComptaPaye.COMPTA.lettrage;
-    using BraleZo.GestionCommerciale.clients.btob;
     using BraleZo.GestionCommerciale.stocks.inventaire.vetement;
     using BraleZo.ComptaPaye.COMPTA.saisie;
     using BraleZo.ComptaPaye.COMPTA.affacturage;
