@@ -71,10 +71,12 @@ namespace BraleZo.GestionCommerciale
     using BraleZo.GestionCommerciale.stocks.carburant;
     using BraleZo.GestionCommerciale.societe_parametres;
     using BraleZo.GestionCommerciale.divers.correctifs;
+    using BraleZo.GestionCommerciale.divers.depannage;
     using BraleZo.GestionCommerciale.divers.import;
     using BraleZo.GestionCommerciale.compta;
     using BraleZo.GestionCommerciale.stocks.zotspot;
 
+    using BraleZo.GestionCommerciale.divers.tag_melverio;
     using BraleZo.ComptaPaye.DIVERS;
     using BraleZo.ComptaPaye.COMPTA.correctif;
     using BraleZo.GestionCommerciale.stocks.inventaire;

@@ -9527,3 +9527,7 @@ GO
 if col_length('article_vendable','av_tva_fix') is null
 alter table article_vendable add av_tva_fix bit
 GO
+-- outils: journal of the lab reservation invoices (param_res_cli_labo, read by Form_fiche_reservation_labo)
+if col_length('dbo.param_res_cli_labo', 'prcl_journal') is null
+alter table param_res_cli_labo add prcl_journal nvarchar(255)
+GO
