@@ -71,13 +71,17 @@ namespace BraleZo.GestionCommerciale.divers.import
 
         private void Ouvrir()
         {
-            if (openFileDialog1.ShowDialog() != DialogResult.OK)
-                return;
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                ChargerFichier(openFileDialog1.FileName);
+        }
+
+        private void ChargerFichier(string chemin)
+        {
             DataTable t = NouvelleTable();
             ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
             try
             {
-                string[] fichier = File.ReadAllLines(openFileDialog1.FileName, System.Text.Encoding.Default);
+                string[] fichier = File.ReadAllLines(chemin, System.Text.Encoding.Default);
                 bd.Cmd.Connection.Open();
                 for (int i = 1; i < fichier.Length; i++)
                 {
