@@ -3158,7 +3158,7 @@ namespace BraleZo.GestionCommerciale
 
                 case "Affacturage1":
                     {
-                        Form_affacturage frm = new Form_affacturage();
+                        BraleZo.ComptaPaye.COMPTA.affacturage.Form_affacturage frm = new BraleZo.ComptaPaye.COMPTA.affacturage.Form_affacturage();
                         if (!frm.IsDisposed)
                         {
                             frm.MdiParent = this;
@@ -4045,7 +4045,7 @@ namespace BraleZo.GestionCommerciale
                             return;
                         }
 
-                        BraleZo.GestionCommerciale.Norme.FormControleSignatures frm2= new BraleZo.GestionCommerciale.Norme.FormControleSignatures() { MdiParent = this }; frm2.Show();
+                        BraleZo.GestionCommerciale.FormControleSignatures frm2= new BraleZo.GestionCommerciale.FormControleSignatures() { MdiParent = this }; frm2.Show();
                         break;
                     }
 
@@ -4056,7 +4056,7 @@ namespace BraleZo.GestionCommerciale
                             return;
                         }
 
-                        BraleZo.GestionCommerciale.Norme.FormClotureEtArchivage frm23 = new BraleZo.GestionCommerciale.Norme.FormClotureEtArchivage() { MdiParent = this }; frm23.Show();
+                        BraleZo.GestionCommerciale.FormClotureEtArchivage frm23 = new BraleZo.GestionCommerciale.FormClotureEtArchivage() { MdiParent = this }; frm23.Show();
                         break;
                     }
 

@@ -248,17 +248,15 @@ namespace Infragistics.Win.UltraWinToolbars
 
     #region ruban
 
-    public class RibbonGroup
+    public class RibbonGroup : Infragistics.Shared.KeyedSubObjectBase
     {
         private bool visible = true;
         private string caption;
         internal RibbonTab Onglet;
         public RibbonGroup(string key) { Key = key; Tools = new ToolsCollection(null) { Groupe = this }; Settings = new ToolbarSettings(); }
         public RibbonGroup(string key, string caption) : this(key) { Caption = caption; }
-        public string Key { get; set; }
         public string Caption { get { return caption; } set { caption = value; Changer(); } }
         public bool Visible { get { return visible; } set { visible = value; Changer(); } }
-        public object Tag { get; set; }
         public ToolsCollection Tools { get; private set; }
         public ToolbarSettings Settings { get; private set; }
         public RibbonTab Tab { get { return Onglet; } }

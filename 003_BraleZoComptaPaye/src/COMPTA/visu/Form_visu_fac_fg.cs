@@ -23,6 +23,14 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
             this.Text = "FACTURE FG " + reference;
         }
 
+        /// <summary>
+        /// Depuis le ruban : toutes les factures de frais généraux (journal FG), par référence.
+        /// </summary>
+        public Form_visu_fac_fg() : this("")
+        {
+            this.Text = "FACTURES FRAIS GENERAUX";
+        }
+
         private void Form_visu_fac_fg_Load(object sender, EventArgs e)
         {
             Charger();
@@ -37,7 +45,7 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
             {
                 DataTable dt = Lire("select ec_date_ecr, ec_poste, pc_intitule, ec_libelle, ec_ref, "
                     + "case when ec_deb_cred='D' then ec_montant else 0 end as debit, case when ec_deb_cred='C' then ec_montant else 0 end as credit "
-                    + "from ecriture_comptable left join plan_comptable on pc_poste=ec_poste where ec_journal=@jo and ec_ref=@ref order by ec_id", "@jo", "FG", "@ref", reference);
+                    + "from ecriture_comptable left join plan_comptable on pc_poste=ec_poste where ec_journal=@jo and (@ref='' or ec_ref=@ref) order by ec_ref, ec_id", "@jo", "FG", "@ref", reference);
                 ultraGrid.DataSource = dt;
             }
             catch (Exception ex)
