@@ -14,7 +14,7 @@ namespace BraleZo.GestionCommerciale.STATS
         public FormBalanceAgeeClientParVendeurDetail()
             : base("BALANCE AGEE CLIENTS PAR VENDEUR (DETAIL) AU " + DateTime.Today.ToShortDateString(),
                    "select vend_libelle as nom_vendeur, client, nom, facture, date, ttc, regle, reste "
-                   + " from (" + GestionCommerciale.clients.Form_recouvrement.factures_impayees + ") i left join vendeur on vend_id=vendeur "
+                   + " from (" + BraleZo.ComptaPaye.COMPTA.saisie.Form_recouvrement.factures_impayees + ") i left join vendeur on vend_id=vendeur "
                    + " order by vend_libelle, nom, client, date")
         {
         }

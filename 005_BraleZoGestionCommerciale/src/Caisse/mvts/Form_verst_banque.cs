@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using BraleZo.BD;
 
-namespace BraleZo.GestionCommerciale.caisse.stats
+namespace BraleZo.GestionCommerciale.caisse.mvts
 {
     /// <summary>
     /// Versements en banque de la période (mouvements de caisse 'V' enregistrés par
