@@ -6,9 +6,9 @@ namespace BraleZo.GestionCommerciale.caisse.mvts
 {
     /// <summary>
     /// Versements en banque de la période (mouvements de caisse 'V' enregistrés par
-    /// caisse.mvts.Form_versement_banque) : date, caisse, espèces ou chèques, banque et montant ;
-    /// sous un versement de chèques, les chèques sortis du portefeuille par la même caisse à la
-    /// même date (ch_caisse_sortie, ch_date_sortie).
+    /// Form_versement_banque) : date, caisse, espèces ou chèques, compte de la banque et montant ;
+    /// pour un versement de chèques, les chèques sortis du portefeuille par la même caisse à la
+    /// même date (ch_caisse_sortie, ch_date_sortie) : leur nombre et leur liste.
     /// </summary>
     public class Form_verst_banque : BraleZo.GestionCommerciale.STATS.Form_etat_periode
     {
@@ -24,24 +24,29 @@ namespace BraleZo.GestionCommerciale.caisse.mvts
 
         protected override object Lire(ClassBD bd)
         {
-            DataSet ds = new DataSet();
             DataTable versements = (DataTable)base.Lire(bd);
-            versements.TableName = "versements";
-            bd.Cmd.CommandText = "select ch_caisse_sortie as caisse, ch_date_sortie as date, ch_nom as nom, ch_banque as banque, "
-                + " ch_num_cheq as num_cheque, ch_facture as facture, ch_montant as montant "
-                + " from cheque_encaiss where ch_date_sortie>=@deb and ch_date_sortie<@fin order by ch_date_sortie, ch_num_cheq";
-            DataTable cheques = new DataTable("cheques");
+            bd.Cmd.CommandText = "select ch_caisse_sortie, ch_date_sortie, ch_num_cheq, ch_nom, ch_banque, ch_montant "
+                + " from cheque_encaiss where ch_date_sortie>=@deb and ch_date_sortie<@fin order by ch_num_cheq";
+            DataTable cheques = new DataTable();
             bd.DataAdapter.Fill(cheques);
-            versements.Columns.Add("cle", typeof(string));
-            cheques.Columns.Add("cle", typeof(string));
-            foreach (DataRow r in versements.Rows)
-                r["cle"] = r["nature"].ToString() == "CHEQUES" ? r["caisse"] + "|" + r["date"] : "";
-            foreach (DataRow r in cheques.Rows)
-                r["cle"] = r["caisse"] + "|" + r["date"];
-            ds.Tables.Add(versements);
-            ds.Tables.Add(cheques);
-            ds.Relations.Add("cheques", versements.Columns["cle"], cheques.Columns["cle"], false);
-            return ds;
+            versements.Columns.Add("nb_cheques", typeof(int));
+            versements.Columns.Add("cheques", typeof(string));
+            foreach (DataRow v in versements.Rows)
+            {
+                if (v["nature"].ToString() != "CHEQUES") continue;
+                int nb = 0;
+                string liste = "";
+                foreach (DataRow c in cheques.Rows)
+                {
+                    if (!Equals(c["ch_caisse_sortie"], v["caisse"]) || !Equals(c["ch_date_sortie"], v["date"])) continue;
+                    nb++;
+                    liste += (liste == "" ? "" : " ; ") + c["ch_num_cheq"].ToString().Trim() + " " + c["ch_nom"].ToString().Trim()
+                        + " " + c["ch_banque"].ToString().Trim() + " " + Convert.ToDecimal(c["ch_montant"] == DBNull.Value ? 0 : c["ch_montant"]).ToString("N2");
+                }
+                v["nb_cheques"] = nb;
+                v["cheques"] = liste;
+            }
+            return versements;
         }
     }
 }
