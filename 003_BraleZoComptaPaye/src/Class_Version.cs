@@ -18,12 +18,13 @@ namespace BraleZo.ComptaPaye
     }
 
     /// <summary>
-    /// Même numéro, sous les noms Class_version._version et Class_version._num_version.
+    /// Même numéro, sous les noms Class_version._version, _num_version et numero_version.
     /// </summary>
     public static class Class_version
     {
         public const int _version = Class_Version._version;
         public const int _num_version = Class_Version._version;
+        public const int numero_version = Class_Version._version;
     }
 
     /// <summary>
