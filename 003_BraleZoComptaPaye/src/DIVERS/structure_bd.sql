@@ -9527,3 +9527,25 @@ GO
 if col_length('article_vendable','av_tva_fix') is null
 alter table article_vendable add av_tva_fix bit
 GO
+-- vetement: lignes des groupes de vente de l'écran tactile par fournisseur et par rayon / sous-rayon (Form_gestion_groupe_vente, Form_groupes_tactiles)
+if col_length('fournisseur_groupe','fg_fourn') is null
+alter table fournisseur_groupe add fg_fourn int
+GO
+if col_length('fournisseur_groupe','fg_groupe') is null
+alter table fournisseur_groupe add fg_groupe int
+GO
+if col_length('fournisseur_groupe','fg_position') is null
+alter table fournisseur_groupe add fg_position int
+GO
+if col_length('autre_groupe','ag_id') is null
+alter table autre_groupe add ag_id int
+GO
+if col_length('autre_groupe','ag_type') is null
+alter table autre_groupe add ag_type nvarchar(1)
+GO
+if col_length('autre_groupe','ag_groupe') is null
+alter table autre_groupe add ag_groupe int
+GO
+if col_length('autre_groupe','ag_position') is null
+alter table autre_groupe add ag_position int
+GO
