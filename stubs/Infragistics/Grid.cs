@@ -749,12 +749,12 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 if (liste == null)
-                {
                     liste = new List<UltraGridChildBand>();
-                    if (ligne.Grille != null)
-                        foreach (var b in ligne.Grille.DisplayLayout.Bands.Where(x => x.BandeParent == ligne.Band))
+                // bands added to the layout after the row was made (child bands of an UltraDataSource) join its child bands
+                if (ligne.Grille != null)
+                    foreach (var b in ligne.Grille.DisplayLayout.Bands.Where(x => x.BandeParent == ligne.Band))
+                        if (!liste.Any(c => c.Band == b))
                             liste.Add(new UltraGridChildBand(ligne, b));
-                }
                 return liste;
             }
         }

@@ -261,7 +261,8 @@ namespace Infragistics.Win.UltraWinGrid
                     UltraGridBand enfant = layout.Bands.Liste.FirstOrDefault(b => string.Equals(b.Key, pd.Name, StringComparison.OrdinalIgnoreCase));
                     if (enfant == null)
                     {
-                        if (layout.ViewStyle == ViewStyle.SingleBand && layout.NewBandLoadStyle == NewBandLoadStyle.Hide) continue;
+                        // the child bands of an UltraDataSource are the ones the code puts there: shown as in a multi-band grid
+                        if (layout.ViewStyle == ViewStyle.SingleBand && layout.NewBandLoadStyle == NewBandLoadStyle.Hide && !(pd is Infragistics.Win.UltraWinDataSource.DescripteurBande)) continue;
                         enfant = new UltraGridBand(pd.Name, bande.Index);
                         layout.Bands.Ajouter(enfant);
                     }

@@ -97,6 +97,12 @@ namespace BraleZo.GestionCommerciale.datasets
             {
                 base.OnPropertyChanging(pcevent);
                 Colonne(this, pcevent, "cpv_groupe");
+                // filtre (panneau du bas B, de droite D) et tri des panneaux de Form_config_panel_bas
+                if (pcevent.PropertyName == "TableName" && !Columns.Contains("cpv_panel"))
+                {
+                    Columns.Add("cpv_panel", typeof(string));
+                    Columns.Add("cpv_position", typeof(int));
+                }
             }
         }
     }

@@ -301,7 +301,6 @@ namespace BraleZo.GestionCommerciale.stocks.article.tactile
             this.bas_configpanelventeBindingSource.DataMember = "config_panel_vente";
             this.bas_configpanelventeBindingSource.DataSource = this.dataSet_4;
             this.bas_configpanelventeBindingSource.Filter = "cpv_panel=\'B\'";
-            this.bas_configpanelventeBindingSource.Sort = "cpv_position";
             // 
             // dataSet_4
             // 
@@ -408,7 +407,6 @@ namespace BraleZo.GestionCommerciale.stocks.article.tactile
             this.droit_configpanelbindingSource1.DataMember = "config_panel_vente";
             this.droit_configpanelbindingSource1.DataSource = this.dataSet_4;
             this.droit_configpanelbindingSource1.Filter = "cpv_panel=\'D\'";
-            this.droit_configpanelbindingSource1.Sort = "cpv_position";
             // 
             // ultraGroupBox2
             // 

@@ -32,6 +32,9 @@ namespace BraleZo.GestionCommerciale.stocks.article.tactile
         public Form_config_panel_bas()
         {
             InitializeComponent();
+            // Tris posés une fois les sources initialisées (Mono refuse un tri pendant BeginInit).
+            bas_configpanelventeBindingSource.Sort = "cpv_position";
+            droit_configpanelbindingSource1.Sort = "cpv_position";
             Class_var.Appliquer_couleur(this);
         }
         /// <summary>
