@@ -9531,3 +9531,25 @@ GO
 if col_length('dbo.param_res_cli_labo', 'prcl_journal') is null
 alter table param_res_cli_labo add prcl_journal nvarchar(255)
 GO
+-- vetement: lignes des groupes de vente de l'écran tactile par fournisseur et par rayon / sous-rayon (Form_gestion_groupe_vente, Form_groupes_tactiles)
+if col_length('fournisseur_groupe','fg_fourn') is null
+alter table fournisseur_groupe add fg_fourn int
+GO
+if col_length('fournisseur_groupe','fg_groupe') is null
+alter table fournisseur_groupe add fg_groupe int
+GO
+if col_length('fournisseur_groupe','fg_position') is null
+alter table fournisseur_groupe add fg_position int
+GO
+if col_length('autre_groupe','ag_id') is null
+alter table autre_groupe add ag_id int
+GO
+if col_length('autre_groupe','ag_type') is null
+alter table autre_groupe add ag_type nvarchar(1)
+GO
+if col_length('autre_groupe','ag_groupe') is null
+alter table autre_groupe add ag_groupe int
+GO
+if col_length('autre_groupe','ag_position') is null
+alter table autre_groupe add ag_position int
+GO
