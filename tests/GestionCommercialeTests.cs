@@ -194,5 +194,81 @@ namespace BraleZo.Tests
             Assert.Equal("TABLE", a.art_libelle);
             Assert.Equal("insert into elem_devis (ed_devis,ed_ligne,ed_art) values (1,1,903)", bd.Cmd.CommandText);
         }
+
+        [Fact]
+        public void Compteurs_du_serveur_recopies_dans_la_base_degradee_seulement_s_ils_sont_en_avance()
+        {
+            // La base de repli du poste (015) : sa table compteur seule suffit.
+            string degrade = b.Catalog + "_degrade";
+            ClassBD bdDegrade = new ClassBD("sql", degrade, ".", "SQLEXPRESS2008");
+            bdDegrade.Cmd.Connection.Open();
+            bdDegrade.Cmd.CommandText = "if object_id('dbo.compteur') is null create table compteur (c_agence tinyint, c_poste tinyint, " +
+                "c_num_ticket bigint, c_signature_ticket nvarchar(255), c_num_vente bigint, c_signature_vente nvarchar(255), c_num_reglement bigint, " +
+                "c_signature_reglement nvarchar(255), c_num_encaissement bigint, c_signature_encaissement nvarchar(255))";
+            bdDegrade.Cmd.ExecuteNonQuery();
+            bdDegrade.Cmd.CommandText = "delete from compteur; insert into compteur (c_agence,c_poste,c_num_ticket,c_signature_ticket) values (1,0,1200,'ANCIENNE')";
+            bdDegrade.Cmd.ExecuteNonQuery();
+            bdDegrade.Cmd.Connection.Close();
+            Func<string, object> lireDegrade = requete =>
+            {
+                bdDegrade.Cmd.Connection.Open();
+                bdDegrade.Cmd.CommandText = requete;
+                object v = bdDegrade.Cmd.ExecuteScalar();
+                bdDegrade.Cmd.Connection.Close();
+                return v;
+            };
+            Class_params.num_poste = 0;
+            Class_var.SetCatalogDegrade(degrade);
+            Class_var.SetInstanceDegrade("SQLEXPRESS2008");
+
+            // Serveur en avance (1250 contre 1200) : les quatre numéros et leurs signatures passent.
+            b.Executer("update compteur set c_num_ticket=1250, c_signature_ticket='SIG1250', c_num_vente=80, c_signature_vente='SIGV' where c_poste=0");
+            BraleZo.GestionCommerciale.divers.Form_maj_degrade.MajCompteurDegradé();
+            Assert.Equal(1250L, Convert.ToInt64(lireDegrade("select c_num_ticket from compteur where c_poste=0")));
+            Assert.Equal("SIG1250", lireDegrade("select c_signature_ticket from compteur where c_poste=0").ToString());
+            Assert.Equal(80L, Convert.ToInt64(lireDegrade("select c_num_vente from compteur where c_poste=0")));
+
+            // Base de repli en avance (ventes du mode dégradé) : rien n'est recopié.
+            b.Executer("update compteur set c_num_ticket=1100, c_signature_ticket='SIG1100' where c_poste=0");
+            BraleZo.GestionCommerciale.divers.Form_maj_degrade.MajCompteurDegradé();
+            Assert.Equal(1250L, Convert.ToInt64(lireDegrade("select c_num_ticket from compteur where c_poste=0")));
+            Class_var.SetCatalogDegrade("");
+        }
+
+        [Fact]
+        public void Devis_et_commandes_non_valides_depuis_six_mois_supprimes_au_demarrage_du_commercial()
+        {
+            b.Executer("delete from elem_devis; delete from devis; delete from elem_bon_commande; delete from bon_commande; delete from info_compl_bon_commande");
+            DateTime vieux = DateTime.Today.AddMonths(-7);
+            string v = vieux.ToString("yyyyMMdd"), r = DateTime.Today.AddMonths(-1).ToString("yyyyMMdd");
+            // 1 : vieux, non validé ; 2 : vieux, validé ; 3 : récent ; 4 : vieux mais repris par une commande.
+            b.Executer("insert into devis (dev_id,dev_date,dev_date_valid) values (1,'" + v + "',null),(2,'" + v + "','" + v + "'),(3,'" + r + "',null),(4,'" + v + "',null)");
+            b.Executer("insert into elem_devis (ed_devis,ed_ligne) values (1,1),(3,1)");
+            b.Executer("insert into bon_commande (bc_id,bc_date,bc_date_valid) values (10,'" + v + "',null),(11,'" + v + "','" + v + "'),(12,'" + r + "',null)");
+            b.Executer("insert into info_compl_bon_commande (icbc_bon,icbc_devis) values (11,4)");
+
+            var menu = (BraleZo.Win.InterfaceCommerciale.FormMenuPrincipalCommercial)System.Runtime.Serialization.FormatterServices
+                .GetUninitializedObject(typeof(BraleZo.Win.InterfaceCommerciale.FormMenuPrincipalCommercial));
+            typeof(BraleZo.Win.InterfaceCommerciale.FormMenuPrincipalCommercial)
+                .GetMethod("SupprimerDocNonValid", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(menu, null);
+
+            Assert.Equal("2,3,4", string.Join(",", IdsRestants("select dev_id from devis order by dev_id")));
+            Assert.Equal("11,12", string.Join(",", IdsRestants("select bc_id from bon_commande order by bc_id")));
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from elem_devis")));
+        }
+
+        private System.Collections.Generic.List<int> IdsRestants(string requete)
+        {
+            var ids = new System.Collections.Generic.List<int>();
+            ClassBD bd = b.Bd();
+            System.Data.DataTable dt = new System.Data.DataTable();
+            bd.Cmd.CommandText = requete;
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.Fill(dt);
+            foreach (System.Data.DataRow row in dt.Rows)
+                ids.Add(Convert.ToInt32(row[0]));
+            return ids;
+        }
     }
 }
