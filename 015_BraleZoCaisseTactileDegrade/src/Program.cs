@@ -63,11 +63,11 @@ namespace BraleZo.CaisseTactileDegrade
 
             // Runs only after the till check passed, so a refused start never touches the fallback
             // counter.
+            GestionCommerciale.Class_var.Set_type("sql");
             GestionCommerciale.divers.Form_maj_degrade.MajCompteurDegradé();
 
             //............................Paramètres de la bd......................
             GestionCommerciale.Class_var.Set_serveur(".");
-            GestionCommerciale.Class_var.Set_type("sql");
 
             // A configured fallback catalog takes precedence; a blank or whitespace-only one falls
             // back to the built-in catalog and instance pair, so both values always come from the
