@@ -451,7 +451,7 @@ namespace BraleZo.ComptaPaye.PAYE
         {
             try
             {
-                Form_cot_sal f = new Form_cot_sal(num_sala, salarie_label.Text);
+                Form_aide_calcul_salaire_moyen f = new Form_aide_calcul_salaire_moyen(num_sala, salarie_label.Text);
                 if (!f.IsDisposed)
                 {
                     f.Show();
