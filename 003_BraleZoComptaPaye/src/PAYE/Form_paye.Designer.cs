@@ -4,6 +4,7 @@ namespace BraleZo.ComptaPaye.PAYE
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton elements_toolStripButton;
         private System.Windows.Forms.ToolStripButton bulletins_toolStripButton;
         private System.Windows.Forms.ToolStripButton fermer_toolStripButton;
         private System.Windows.Forms.Label periode_label;
@@ -22,14 +23,18 @@ namespace BraleZo.ComptaPaye.PAYE
         private void InitializeComponent()
         {
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.elements_toolStripButton = new System.Windows.Forms.ToolStripButton();
             this.bulletins_toolStripButton = new System.Windows.Forms.ToolStripButton();
             this.fermer_toolStripButton = new System.Windows.Forms.ToolStripButton();
             this.periode_label = new System.Windows.Forms.Label();
             this.nb_label = new System.Windows.Forms.Label();
             this.sal_dataGridView = new System.Windows.Forms.DataGridView();
             this.SuspendLayout();
-            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.bulletins_toolStripButton, this.fermer_toolStripButton });
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.elements_toolStripButton, this.bulletins_toolStripButton, this.fermer_toolStripButton });
             this.toolStrip1.Name = "toolStrip1";
+            this.elements_toolStripButton.Name = "elements_toolStripButton";
+            this.elements_toolStripButton.Text = "Eléments de paye";
+            this.elements_toolStripButton.Click += new System.EventHandler(this.Elements_toolStripButton_Click);
             this.bulletins_toolStripButton.Name = "bulletins_toolStripButton";
             this.bulletins_toolStripButton.Text = "Bulletins";
             this.bulletins_toolStripButton.Click += new System.EventHandler(this.Bulletins_toolStripButton_Click);
@@ -51,6 +56,7 @@ namespace BraleZo.ComptaPaye.PAYE
             this.sal_dataGridView.Name = "sal_dataGridView";
             this.sal_dataGridView.ReadOnly = true;
             this.sal_dataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.sal_dataGridView.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.Sal_dataGridView_CellDoubleClick);
             this.ClientSize = new System.Drawing.Size(700, 500);
             this.Controls.Add(this.sal_dataGridView);
             this.Controls.Add(this.nb_label);

@@ -122,6 +122,39 @@ namespace BraleZo.ComptaPaye.PAYE
             }
         }
 
+        /// <summary>
+        /// Saisie des éléments de paye de tous les salariés de la paye, un à un (suivant,
+        /// précédent) ; après le dernier, elle propose l'édition des bulletins.
+        /// </summary>
+        private void Elements_toolStripButton_Click(object sender, EventArgs e)
+        {
+            Ouvrir_elements(new Form_elem_paye(num_paye, debut_periode, fin_periode, 0));
+        }
+
+        /// <summary>
+        /// Saisie des éléments de paye du seul salarié (et emploi) de la ligne.
+        /// </summary>
+        private void Sal_dataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0) { return; }
+            DataRowView ligne = (DataRowView)sal_dataGridView.Rows[e.RowIndex].DataBoundItem;
+            Ouvrir_elements(new Form_elem_paye(num_paye, debut_periode, fin_periode, Convert.ToInt32(ligne["num_sala"]), Convert.ToInt32(ligne["num_emploi"])));
+        }
+
+        private void Ouvrir_elements(Form_elem_paye elements)
+        {
+            try
+            {
+                if (elements.IsDisposed) { return; }
+                elements.Disposed += (s, a) => { if (!IsDisposed) { Charger_salaries(); } };
+                elements.Show(this);
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+            }
+        }
+
         private void Bulletins_toolStripButton_Click(object sender, EventArgs e)
         {
             Form_edition_bulletins edition = new Form_edition_bulletins(num_paye);
