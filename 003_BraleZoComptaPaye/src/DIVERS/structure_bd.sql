@@ -9527,3 +9527,10 @@ GO
 if col_length('article_vendable','av_tva_fix') is null
 alter table article_vendable add av_tva_fix bit
 GO
+-- achat: libellé et référence MIBENIX de l'article (ClassArticle.mibenix_libelle, mibenix_ref ; Form_facture_importation)
+if col_length('article','art_mibenix_libelle') is null
+alter table article add art_mibenix_libelle nvarchar(255)
+GO
+if col_length('article','art_mibenix_ref') is null
+alter table article add art_mibenix_ref nvarchar(100)
+GO

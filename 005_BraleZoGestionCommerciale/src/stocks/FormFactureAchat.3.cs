@@ -10,6 +10,7 @@ using BraleZo.Cashlogy;
 using BraleZo.RecupErreur;
 using BraleZo.FormulairePDF;
 using BraleZo.ComptaPaye;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using System.Globalization;
 using Microsoft.VisualBasic;
 using Infragistics.Win.UltraWinGrid;

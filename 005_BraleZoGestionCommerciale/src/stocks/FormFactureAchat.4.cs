@@ -16,6 +16,7 @@ using BraleZo.BD;
 using BraleZo.Data.Modele;
 using BraleZo.Variables;
 using BraleZo.ComptaPaye;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.stocks
 {

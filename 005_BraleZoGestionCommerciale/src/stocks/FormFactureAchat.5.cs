@@ -6,6 +6,7 @@ using Infragistics.Win;
 using BraleZo.RecupErreur;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using BraleZo.Variables;
 using Infragistics.Win.UltraWinEditors;
 using BraleZo.Norme;

@@ -1,5 +1,6 @@
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using BraleZo.Data.Modele;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;

@@ -65,7 +65,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         private void Raz()
@@ -197,7 +197,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         private void Choix_fam_fourn()
@@ -250,7 +250,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         private void Charger_data()
@@ -431,7 +431,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         private void Edition()
@@ -453,7 +453,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         public void Activer_cell()
@@ -471,7 +471,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         private void AfficherListe()
@@ -541,7 +541,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         private void Imprimer()
@@ -571,7 +571,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         private void Excel()
@@ -589,7 +589,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         private void Enregistrer()
@@ -734,11 +734,11 @@ namespace BraleZo.GestionCommerciale.stocks
             {
                 bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Class_var._version);
             }
             finally
             {
@@ -790,7 +790,7 @@ namespace BraleZo.GestionCommerciale.stocks
             {
                 // The last row processed is logged with the error to show where the export
                 // stopped.
-                ClassErreur.Erreur(ligne + "\n" + ex.ToString(), Class_societe._nom_courant + " v." + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ligne + "\n" + ex.ToString(), Class_societe._nom_courant + " v." + Class_var._version);
             }
             finally
             {
@@ -826,7 +826,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         private void ultraGrid1_KeyDown(object sender, KeyEventArgs e)
@@ -861,7 +861,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         private void ultraGrid1_AfterCellUpdate(object sender, CellEventArgs e)
@@ -898,7 +898,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Class_var._mcx_info.Num_version);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
         }
         private void Impr_toolStripButton1_Click(object sender, EventArgs e)

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using System.Data.Odbc;
-using BraleZo.GestionCommerciale.Didge;
 using BraleZo.ComptaPaye;
 using BraleZo.BD;
 using BraleZo.Utilisateur;
@@ -18,7 +17,7 @@ using Infragistics.Win.UltraWinTabbedMdi;
 using BraleZo.RecupErreur;
 using Infragistics.Win;
 using BraleZo.GestionFacture.Class;
-using BraleZo.GestionFacture.Class.Extraction;
+using static BraleZo.GestionFacture.Class.Extraction;
 
 namespace BraleZo.GestionCommerciale.stocks.facture
 {
