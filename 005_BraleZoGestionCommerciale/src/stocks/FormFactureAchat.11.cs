@@ -414,7 +414,7 @@ private void Nvo_fourn_toolStripMenuItem1_Click(object sender, EventArgs e)
 {
     try
     {
-        ComptaPaye.Form_fiche_fournisseur fr = new ComptaPaye.Form_fiche_fournisseur(false);
+        ComptaPaye.COMPTA.Form_fiche_fournisseur fr = new ComptaPaye.COMPTA.Form_fiche_fournisseur(false);
         if(fr.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
             this.fournisseurTableAdapter1.FillByActif(this.gestion_comm1.fournisseur);

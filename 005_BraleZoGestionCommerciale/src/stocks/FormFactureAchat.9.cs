@@ -38,7 +38,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + societe_parametres.FormParamsElements.version);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
             }
         }
 
@@ -208,12 +208,12 @@ namespace BraleZo.GestionCommerciale.stocks
                         {
                             bd.Trans.Rollback();
                             bd.Cmd.Connection.Close();
-                            RecupErreur.ClassErreur.Erreur("Opération annulée !\n" + ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + societe_parametres.FormParamsElements.version);
+                            RecupErreur.ClassErreur.Erreur("Opération annulée !\n" + ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
                             return;
                         }
                         catch (Exception ex)
                         {
-                            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + societe_parametres.FormParamsElements.version);
+                            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
                             return;
                         }
                         finally
@@ -230,7 +230,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur("Opération  annulée !\n" + ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + societe_parametres.FormParamsElements.version);
+                RecupErreur.ClassErreur.Erreur("Opération  annulée !\n" + ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
             }
         }
 
@@ -273,7 +273,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + societe_parametres.FormParamsElements.version);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
             }
         }
 
@@ -430,7 +430,7 @@ namespace BraleZo.GestionCommerciale.stocks
                         }
                         catch (Exception ex)
                         {
-                            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + societe_parametres.FormParamsElements.version);
+                            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
 
                         }
                     }
@@ -522,7 +522,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + societe_parametres.FormParamsElements.version);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
 
             }
 
@@ -571,7 +571,7 @@ namespace BraleZo.GestionCommerciale.stocks
                     }
                     catch (Exception ex)
                     {
-                        RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + societe_parametres.FormParamsElements.version);
+                        RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
                     }
                 }
             }

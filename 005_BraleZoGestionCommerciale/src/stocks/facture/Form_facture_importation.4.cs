@@ -6,6 +6,7 @@ using BraleZo.BD;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Class_societe = BraleZo.ComptaPaye.Class_societe;
+using Form_fiche_fournisseur = BraleZo.ComptaPaye.COMPTA.Form_fiche_fournisseur;
 
 
 namespace BraleZo.GestionCommerciale.stocks.facture

@@ -19,6 +19,7 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Class_societe = BraleZo.ComptaPaye.Class_societe;
+using Form_fiche_fournisseur = BraleZo.ComptaPaye.COMPTA.Form_fiche_fournisseur;
 
 namespace BraleZo.GestionCommerciale.stocks.facture
 {

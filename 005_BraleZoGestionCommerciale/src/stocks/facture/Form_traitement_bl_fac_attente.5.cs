@@ -4,6 +4,7 @@ using BraleZo.BD;
 using BraleZo.Utilisateur;
 using BraleZo.RecupErreur;
 using BraleZo.ComptaPaye;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using System.Collections.Generic;
 using Infragistics.Win.UltraWinGrid;
 using System.IO;

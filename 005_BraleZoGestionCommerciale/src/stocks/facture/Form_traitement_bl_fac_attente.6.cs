@@ -1,5 +1,6 @@
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using BraleZo.GestionFacture;
 using BraleZo.GestionFacture.Class;
 using BraleZo.GestionFacture.Form;

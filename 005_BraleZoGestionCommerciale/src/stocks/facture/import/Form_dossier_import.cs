@@ -12,6 +12,7 @@ using BraleZo.GestionCommerciale.datasets;
 using BraleZo.ComptaPaye;
 using BraleZo.Utilisateur;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
+using Form_fiche_fournisseur = BraleZo.ComptaPaye.COMPTA.Form_fiche_fournisseur;
 
 namespace BraleZo.GestionCommerciale.stocks.facture.import{
     public partial class Form_dossier_import : Form

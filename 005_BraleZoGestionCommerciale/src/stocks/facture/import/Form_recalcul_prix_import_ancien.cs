@@ -405,13 +405,13 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                                     ultraGrid.Rows[r.Index - 1].Cells["ea_qte"].Value = 1;
                                 }
                                 ultraGrid.Rows[r.Index - 1].Cells["totecotaxe"].Value = Math.Round(eco * qte_global, 2, MidpointRounding.AwayFromZero);
-                                decimal pruht = Math.Round(Convert.ToDecimal(ultraGrid.Rows[r.Index - 1].Cells["ea_ht"].Value) * _coeff1 / qte_global + eco, 4, MidpointRounding.AwayFromZero);
-                                decimal pruht_car = Math.Round(Convert.ToDecimal(ultraGrid.Rows[r.Index - 1].Cells["ea_ht"].Value) * _coeff2 / qte_global + eco, 4, MidpointRounding.AwayFromZero);
-                                decimal px_base = Math.Round(pu_ref / (1 + Convert.ToDecimal(Class_params.data.gestion_comm1.TVA.Select("tva_id=" + Class_params.data.gestion_comm1.article.Select("art_id=" + ultraGrid.Rows[r.Index - 1].Cells["ea_art"].Value.ToString())[0]["art_tva"].ToString())[0]["tva_taux"]) / 100), 2, MidpointRounding.AwayFromZero);
-                                ultraGrid.Rows[r.Index - 1].Cells["pruht1"].Value = pruht;
-                                ultraGrid.Rows[r.Index - 1].Cells["pruht2"].Value = pruht_car;
-                                ultraGrid.Rows[r.Index - 1].Cells["coeff1"].Value = Math.Round(px_base / pruht, 4, MidpointRounding.AwayFromZero);
-                                ultraGrid.Rows[r.Index - 1].Cells["coeff2"].Value = Math.Round(px_base / pruht_car, 4, MidpointRounding.AwayFromZero);
+                                decimal pruht_prec = Math.Round(Convert.ToDecimal(ultraGrid.Rows[r.Index - 1].Cells["ea_ht"].Value) * _coeff1 / qte_global + eco, 4, MidpointRounding.AwayFromZero);
+                                decimal pruht_car_prec = Math.Round(Convert.ToDecimal(ultraGrid.Rows[r.Index - 1].Cells["ea_ht"].Value) * _coeff2 / qte_global + eco, 4, MidpointRounding.AwayFromZero);
+                                decimal px_base_prec = Math.Round(pu_ref / (1 + Convert.ToDecimal(Class_params.data.gestion_comm1.TVA.Select("tva_id=" + Class_params.data.gestion_comm1.article.Select("art_id=" + ultraGrid.Rows[r.Index - 1].Cells["ea_art"].Value.ToString())[0]["art_tva"].ToString())[0]["tva_taux"]) / 100), 2, MidpointRounding.AwayFromZero);
+                                ultraGrid.Rows[r.Index - 1].Cells["pruht1"].Value = pruht_prec;
+                                ultraGrid.Rows[r.Index - 1].Cells["pruht2"].Value = pruht_car_prec;
+                                ultraGrid.Rows[r.Index - 1].Cells["coeff1"].Value = Math.Round(px_base_prec / pruht_prec, 4, MidpointRounding.AwayFromZero);
+                                ultraGrid.Rows[r.Index - 1].Cells["coeff2"].Value = Math.Round(px_base_prec / pruht_car_prec, 4, MidpointRounding.AwayFromZero);
                                 // The counter resets for the new row. The quantity of the current
                                 // line is added after this branch.
                                 qte_global = 0;
@@ -1179,7 +1179,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
 
                             // In receipt mode a receipt header is added with state 100. The
                             // command text for its lines is then set but not run.
-                            if (BraleZo.GestionCommerciale.societe_parametres.Class_params_import.bon_reception)
+                            if (Class_params_import.bon_reception)
                             {
                                 // generation du bon de reception => declanche les maj de stock
                                 data.Cmd.CommandText = " insert into bon_reception (bc_dossier,bc_date,bc_etat) " +

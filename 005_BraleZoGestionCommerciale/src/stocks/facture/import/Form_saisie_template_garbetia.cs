@@ -103,7 +103,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_societe.Version);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.ComptaPaye.Class_societe.Version);
                 return false;
             }
             finally
@@ -194,7 +194,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_societe.Version);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.ComptaPaye.Class_societe.Version);
                 return false;
             }
             finally
@@ -320,7 +320,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_societe.Version);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.ComptaPaye.Class_societe.Version);
             }
             finally
             {
@@ -606,11 +606,11 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             {
                 myBD.Trans.Rollback();
                 myBD.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(lib + "\n" + dbe.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_societe.Version);
+                BraleZo.RecupErreur.ClassErreur.Erreur(lib + "\n" + dbe.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.ComptaPaye.Class_societe.Version);
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(lib + "\n" + exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.GestionCommerciale.Class_societe.Version);
+                BraleZo.RecupErreur.ClassErreur.Erreur(lib + "\n" + exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.ComptaPaye.Class_societe.Version);
             }
             finally
             {
@@ -655,7 +655,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(lib + "\n" + exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.GestionCommerciale.Class_societe.Version);
+                BraleZo.RecupErreur.ClassErreur.Erreur(lib + "\n" + exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.ComptaPaye.Class_societe.Version);
             }
         }
 
@@ -687,7 +687,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.GestionCommerciale.Class_societe.Version);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.ComptaPaye.Class_societe.Version);
             }
         }
 
@@ -707,7 +707,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.GestionCommerciale.Class_societe.Version);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.ComptaPaye.Class_societe.Version);
             }
         }
 
@@ -791,7 +791,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.GestionCommerciale.Class_societe.Version);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.ComptaPaye.Class_societe.Version);
             }
         }
 
@@ -861,7 +861,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.GestionCommerciale.Class_societe.Version);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.ComptaPaye.Class_societe.Version);
             }
         }
 
@@ -905,7 +905,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.GestionCommerciale.Class_societe.Version);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.ComptaPaye.Class_societe.Version);
             }
 
         }
@@ -918,7 +918,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.GestionCommerciale.Class_societe.Version);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + BraleZo.ComptaPaye.Class_societe.Version);
             }
         }
 

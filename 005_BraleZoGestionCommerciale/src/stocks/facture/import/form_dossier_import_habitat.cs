@@ -13,6 +13,7 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.Norme;
 using BraleZo.Utilisateur;
+using Form_fiche_fournisseur = BraleZo.ComptaPaye.COMPTA.Form_fiche_fournisseur;
 
 namespace BraleZo.GestionCommerciale.stocks.facture.import
 {
