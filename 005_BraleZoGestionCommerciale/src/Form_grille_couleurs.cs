@@ -414,7 +414,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.couleurBindingSource.DataMember = "couleur";
             this.couleurBindingSource.DataSource = this.gestion_commercialeDataSet1;
-            this.couleurBindingSource.Sort = "coul_libelle";
             // 
             // gestion_commercialeDataSet1
             // 
@@ -494,6 +493,7 @@ namespace BraleZo.GestionCommerciale
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.couleurBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gestion_commercialeDataSet1)).EndInit();
+            this.couleurBindingSource.Sort = "coul_libelle";
             this.toolStrip2.ResumeLayout(false);
             this.toolStrip2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.recherche_ultraTextEditor)).EndInit();

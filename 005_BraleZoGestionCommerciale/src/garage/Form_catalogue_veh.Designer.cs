@@ -487,7 +487,6 @@ namespace BraleZo.GestionCommerciale.garage
             // 
             this.vehmarqueBindingSource.DataMember = "veh_marque";
             this.vehmarqueBindingSource.DataSource = this.garageDataset1;
-            this.vehmarqueBindingSource.Sort = "vm_libelle asc";
             // 
             // garageDataset1
             // 
@@ -591,6 +590,7 @@ namespace BraleZo.GestionCommerciale.garage
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.vehmarqueBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.garageDataset1)).EndInit();
+            this.vehmarqueBindingSource.Sort = "vm_libelle asc";
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).EndInit();
             this.ultraGroupBox1.ResumeLayout(false);
             this.ultraGroupBox1.PerformLayout();
