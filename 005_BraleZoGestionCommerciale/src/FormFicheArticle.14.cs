@@ -515,7 +515,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.marqueBindingSource.DataMember = "marque";
             this.marqueBindingSource.DataSource = this.dataSet_article;
-            this.marqueBindingSource.Sort = "m_libelle";
             // 
             // dataSet_article
             // 
@@ -550,7 +549,6 @@ namespace BraleZo.GestionCommerciale
             this.categorieBindingSource.DataMember = "categorie";
             this.categorieBindingSource.DataSource = this.dataSet_vetement;
             this.categorieBindingSource.Filter = "";
-            this.categorieBindingSource.Sort = "cat_libelle asc";
             // 
             // dataSet_vetement
             // 
@@ -576,7 +574,6 @@ namespace BraleZo.GestionCommerciale
             this.sousfamilleBindingSource.DataMember = "sous_famille";
             this.sousfamilleBindingSource.DataSource = this.dataSet_vetement;
             this.sousfamilleBindingSource.Filter = "";
-            this.sousfamilleBindingSource.Sort = "soufam_libelle asc";
             appearance160.BackColor = System.Drawing.Color.Transparent;
             appearance160.TextHAlignAsString = "Right";
             this.ultraLabel47.Appearance = appearance160;

@@ -151,7 +151,6 @@ namespace BraleZo.GestionCommerciale
            
             this.articleBindingSource.DataSource = this.gestion_commercialeDataSet1;
             this.articleBindingSource.Filter = "art_actif='O'";
-            this.articleBindingSource.Sort = "art_libelle asc";
 
             this.ultraPanel1.ClientArea.Controls.Add(this.calc_stock_fiche_ultraCheckEditor1);
             this.ultraPanel1.ClientArea.Controls.Add(this.fam_ultraDropDown1);
@@ -464,7 +463,6 @@ namespace BraleZo.GestionCommerciale
             this.groupeBindingSource.DataMember = "groupe";
             
             this.groupeBindingSource.DataSource = this.gestion_commercialeDataSet1;
-            this.groupeBindingSource.Sort = "groupe_libelle";
             // 
             // id_ultraMaskedEdit1
             // 
@@ -536,7 +534,6 @@ namespace BraleZo.GestionCommerciale
             this.familleBindingSource1.DataMember = "famille";
             this.familleBindingSource1.DataSource = this.gestion_comm1;
             this.familleBindingSource1.Filter = "";
-            this.familleBindingSource1.Sort = "fam_libelle asc";
             // 
             // ultraLabel14
             // 

@@ -185,7 +185,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.fournisseurBindingSource.DataMember = "fournisseur";
             this.fournisseurBindingSource.DataSource = this.gestion_comm1;
-            this.fournisseurBindingSource.Sort = "pers_nom";
             // 
             // gestion_comm1
             // 
@@ -251,7 +250,6 @@ namespace BraleZo.GestionCommerciale
             this.familleBindingSource.DataMember = "famille";
             this.familleBindingSource.DataSource = this.gestion_commercialeDataSet1;
             this.familleBindingSource.Filter = "(fam_actif is null or fam_actif=\'O\') and fam_poste_produit is not null ";
-            this.familleBindingSource.Sort = "fam_libelle";
             // 
             // gestion_commercialeDataSet1
             // 
@@ -278,7 +276,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.uniteBindingSource.DataMember = "unite";
             this.uniteBindingSource.DataSource = this.gestion_commercialeDataSet1;
-            this.uniteBindingSource.Sort = "unite_libelle";
             // 
             // conditionnement_comboBox
             // 
@@ -299,7 +296,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.conditionnementBindingSource.DataMember = "conditionnement";
             this.conditionnementBindingSource.DataSource = this.gestion_commercialeDataSet1;
-            this.conditionnementBindingSource.Sort = "cond_libelle";
             // 
             // type_comboBox
             // 
@@ -428,7 +424,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.collectionBindingSource.DataMember = "collection";
             this.collectionBindingSource.DataSource = this.dataSet_4;
-            this.collectionBindingSource.Sort = "col_collection";
             // 
             // ultraLabel36
             // 
@@ -713,7 +708,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.refarticleBindingSource.DataMember = "ref_article";
             this.refarticleBindingSource.DataSource = this.gestion_commercialeDataSet1;
-            this.refarticleBindingSource.Sort = "ra_id";
             // 
             // prix_ultraGroupBox1
             // 
@@ -863,7 +857,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.tVABindingSource.DataMember = "TVA";
             this.tVABindingSource.DataSource = this.gestion_commercialeDataSet1;
-            this.tVABindingSource.Sort = "tva_libelle";
         }
     }
 }

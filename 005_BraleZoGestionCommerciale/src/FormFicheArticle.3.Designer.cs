@@ -233,7 +233,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.rayonBindingSource.DataMember = "rayon";
             this.rayonBindingSource.DataSource = this.dataSet2;
-            this.rayonBindingSource.Sort = "ray_libelle asc";
             // 
             // dataSet2
             // 
