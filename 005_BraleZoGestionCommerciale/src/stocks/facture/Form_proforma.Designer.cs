@@ -621,7 +621,6 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             // 
             this.fournisseurBindingSource.DataMember = "fournisseur";
             this.fournisseurBindingSource.DataSource = this.gestion_comm;
-            this.fournisseurBindingSource.Sort = "pers_nom";
             // 
             // vente_ultraGrid
             // 
@@ -1023,6 +1022,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             ((System.ComponentModel.ISupportInitialize)(this.date_ultraDateTimeEditor1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ref_ultraTextEditor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fournisseurBindingSource)).EndInit();
+            this.fournisseurBindingSource.Sort = "pers_nom";
             ((System.ComponentModel.ISupportInitialize)(this.vente_ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraCalcManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraDataSource1)).EndInit();

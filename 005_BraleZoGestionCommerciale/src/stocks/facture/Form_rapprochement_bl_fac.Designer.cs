@@ -674,7 +674,6 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             // 
             this.bonlivraisonBindingSource.DataMember = "Bon_livraison";
             this.bonlivraisonBindingSource.DataSource = this.dataSet_2;
-            this.bonlivraisonBindingSource.Sort = "bl_date_bon desc";
             // 
             // dataSet_2
             // 
@@ -741,6 +740,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             this.ultraGroupBox3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.bonlivraisonBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet_2)).EndInit();
+            this.bonlivraisonBindingSource.Sort = "bl_date_bon desc";
             ((System.ComponentModel.ISupportInitialize)(this.fournisseurBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             this.ResumeLayout(false);
