@@ -9553,3 +9553,10 @@ GO
 if col_length('autre_groupe','ag_position') is null
 alter table autre_groupe add ag_position int
 GO
+-- achat: libellé et référence MIBENIX de l'article (ClassArticle.mibenix_libelle, mibenix_ref ; Form_facture_importation)
+if col_length('article','art_mibenix_libelle') is null
+alter table article add art_mibenix_libelle nvarchar(255)
+GO
+if col_length('article','art_mibenix_ref') is null
+alter table article add art_mibenix_ref nvarchar(100)
+GO

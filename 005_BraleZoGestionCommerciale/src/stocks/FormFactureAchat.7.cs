@@ -1,5 +1,6 @@
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 using BraleZo.Data.Modele;
 using BraleZo.GestionCommerciale.datasets;
 using BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters;
@@ -14,6 +15,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Windows.Forms;
+using Form_fiche_fournisseur = BraleZo.ComptaPaye.COMPTA.Form_fiche_fournisseur;
 
 namespace BraleZo.GestionCommerciale.stocks
 {
