@@ -361,6 +361,7 @@ namespace BraleZo.GestionCommerciale
                 }
 
                 EnregistrerEan13(bd);
+                EnregistrerHabitat(bd);
                 bd.Trans.Commit();
                 bd.Cmd.Connection.Close();
                 nvo = false;

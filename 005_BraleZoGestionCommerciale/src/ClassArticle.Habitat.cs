@@ -7,14 +7,20 @@ namespace BraleZo.GestionCommerciale
 {
     public partial class ClassArticle
     {
+        private bool? _tva_fix_saisi;
+
         /// <summary>
         /// Habitat : vrai quand le taux de TVA de l'article vendable reste fixe (pas de TVA réduite
-        /// de la pose), article_vendable.av_tva_fix ; lu dans la base à chaque appel.
+        /// de la pose), article_vendable.av_tva_fix ; lu dans la base à chaque appel, sauf une
+        /// fois donné par la fiche (enregistré alors par Enregistrer).
         /// </summary>
         public bool Tva_fix
         {
+            set { _tva_fix_saisi = value; }
             get
             {
+                if (_tva_fix_saisi.HasValue)
+                    return _tva_fix_saisi.Value;
                 ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                 try
                 {

@@ -11,6 +11,7 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Zen.Barcode;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 
 namespace BraleZo.GestionCommerciale
@@ -601,7 +602,7 @@ namespace BraleZo.GestionCommerciale
                     _creat_fourn = true;
                     if (MessageBox.Show("Voulez vous créer un nouveau fournisseur ?", "FOURNISSEUR NON TROUVE", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
-                        using (var f = new BraleZo.ComptaPaye.Form_fiche_fournisseur(false, true))
+                        using (var f = new BraleZo.ComptaPaye.COMPTA.Form_fiche_fournisseur(false, true))
                         {
                             if (f.ShowDialog() == DialogResult.OK)
                             {

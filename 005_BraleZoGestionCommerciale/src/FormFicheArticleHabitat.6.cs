@@ -8,6 +8,7 @@ using BraleZo.GestionCommerciale.stocks.article.menu;
 using BraleZo.GestionCommerciale.stocks.article.ampoule;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using BraleZo.GestionCommerciale.sav;
 
 namespace BraleZo.GestionCommerciale
 {
@@ -776,14 +777,14 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
-                BraleZo.GestionCommerciale.stocks.Form_lot t;
+                Form_lot t;
                 if (nvo)
                 {
-                    t = new BraleZo.GestionCommerciale.stocks.Form_lot(0, type_comboBox.SelectedItem.ToString(), libelle_ultraTextEditor.Text);
+                    t = new Form_lot(0, type_comboBox.SelectedItem.ToString(), libelle_ultraTextEditor.Text);
                 }
                 else
                 {
-                    t = new BraleZo.GestionCommerciale.stocks.Form_lot(Convert.ToInt32(id_ultraLabel.Text), type_comboBox.SelectedItem.ToString(), libelle_ultraTextEditor.Text);
+                    t = new Form_lot(Convert.ToInt32(id_ultraLabel.Text), type_comboBox.SelectedItem.ToString(), libelle_ultraTextEditor.Text);
 
                     // An existing item with no stored elements is handled like a new one, so the
                     // dialog opens instead of showing an empty list.

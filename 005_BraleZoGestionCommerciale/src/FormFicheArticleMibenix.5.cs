@@ -216,16 +216,16 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
-                stocks.Form_lot f;
+                Form_lot f;
                 // A new article has no id yet, so the lot form opens with 0; an existing one loads
                 // its stored elements.
                 if (nvo)
                 {
-                    f = new stocks.Form_lot(0, type_comboBox.SelectedItem.ToString(), libelle_ultraTextEditor.Text);
+                    f = new Form_lot(0, type_comboBox.SelectedItem.ToString(), libelle_ultraTextEditor.Text);
                 }
                 else
                 {
-                    f = new stocks.Form_lot(Convert.ToInt32(id_ultraLabel.Text), type_comboBox.SelectedItem.ToString(), libelle_ultraTextEditor.Text);
+                    f = new Form_lot(Convert.ToInt32(id_ultraLabel.Text), type_comboBox.SelectedItem.ToString(), libelle_ultraTextEditor.Text);
                     // An existing article with no stored elements is forced into edit mode so its
                     // contents can be entered now.
                     if (f.tab_elem_lot == null)

@@ -9527,3 +9527,14 @@ GO
 if col_length('article_vendable','av_tva_fix') is null
 alter table article_vendable add av_tva_fix bit
 GO
+-- habitat: données de la fiche article habitat (ClassArticle poids, temps_montage, texte_description, fin_de_vie)
+if object_id('dbo.article_habitat') is null
+create table article_habitat (
+ ah_art int not null,
+ ah_poids decimal(18,4),
+ ah_temps_montage int,
+ ah_description nvarchar(max),
+ ah_fin_de_vie bit,
+ primary key (ah_art)
+)
+GO
