@@ -7,8 +7,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using BraleZo.ComptaPaye;
 using BraleZo.RecupErreur;
 using BraleZo.Norme;
-using BraleZo.Creation;
-using NorsaVel;
 
 namespace BraleZo.GestionCommerciale
 {

@@ -225,7 +225,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 BD.Trans = BD.Cmd.Connection.BeginTransaction();
                 BD.Cmd.Transaction = BD.Trans;
 
-                BD.ChargerUtilCour(Utilisateur.Class_user._id);
+                global::BraleZo.BD.ClassBD.ChargerUtilCour(BD, Utilisateur.Class_user._id);
 
                 BD.Trans.Commit();
                 BD.Cmd.Connection.Close();
