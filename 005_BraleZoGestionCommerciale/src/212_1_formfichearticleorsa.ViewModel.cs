@@ -195,7 +195,7 @@ namespace BraleZo.GestionCommerciale
                 // References, articles and stocks are loaded only when both flags are set;
                 // otherwise the reference table is emptied, and reference checks later reload it
                 // on demand.
-                if (this.chargerArt && this.chargerToutArt)
+                if (this.chargerArt && chargerToutArt)
 				{
 					// fill referances
 					this.ref_articleTableAdapter1.Fill(this.gestion_commercialeDataSet1.ref_article);

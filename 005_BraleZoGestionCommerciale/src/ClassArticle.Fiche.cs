@@ -362,6 +362,7 @@ namespace BraleZo.GestionCommerciale
 
                 EnregistrerEan13(bd);
                 EnregistrerHabitat(bd);
+                EnregistrerMibenix(bd);
                 bd.Trans.Commit();
                 bd.Cmd.Connection.Close();
                 nvo = false;

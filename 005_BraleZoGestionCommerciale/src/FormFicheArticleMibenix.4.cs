@@ -717,7 +717,7 @@ namespace BraleZo.GestionCommerciale
                     _creat_fourn = true;
                     if (MessageBox.Show("Voulez vous créer un nouveau fournisseur ?", "FOURNISSEUR NON TROUVE", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
-                        using (ComptaPaye.Form_fiche_fournisseur form = new Form_fiche_fournisseur(false, true))
+                        using (ComptaPaye.COMPTA.Form_fiche_fournisseur form = new ComptaPaye.COMPTA.Form_fiche_fournisseur(false, true))
                         {
                             if (form.ShowDialog() == DialogResult.OK)
                             {

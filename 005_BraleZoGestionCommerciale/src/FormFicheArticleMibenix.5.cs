@@ -18,6 +18,7 @@ using BraleZo.Norme;
 using System.Security.Policy;
 using System.Runtime.Remoting.Contexts;
 using BraleZo.Variables;
+using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 
 

@@ -14,7 +14,7 @@ namespace BraleZo.RecupErreur
     /// Static helper: logs an error to a text file, optionally shows it in a message box, and can
     /// mail it; soc is the company name, used only in the mail subject.
     /// </summary>
-    public static class ClassErreur
+    public static partial class ClassErreur
     {
         /// <summary>
         /// Shared by every caller; a background service must set it to false, since a message box

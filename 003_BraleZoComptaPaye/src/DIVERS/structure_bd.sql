@@ -9538,3 +9538,29 @@ create table article_habitat (
  primary key (ah_art)
 )
 GO
+-- habitat: données de la fiche article mibenix (ClassArticle mibenix_*, colisage_id, liste_code_hts)
+if object_id('dbo.article_mibenix') is null
+create table article_mibenix (
+ amb_art int not null,
+ amb_ref nvarchar(255),
+ amb_libelle nvarchar(255),
+ amb_hts_code nvarchar(255),
+ amb_poids_reel decimal(18,4),
+ amb_tax_duty int,
+ amb_couleur int,
+ amb_puvht decimal(18,4),
+ amb_volume decimal(18,4),
+ amb_qty_colis int,
+ amb_qte_colis decimal(18,4),
+ amb_colisage int,
+ primary key (amb_art)
+)
+GO
+if object_id('dbo.article_code_hts') is null
+create table article_code_hts (
+ ach_art int not null,
+ ach_pays int not null,
+ ach_pays_libelle nvarchar(255),
+ ach_code nvarchar(255)
+)
+GO
