@@ -8,17 +8,17 @@ namespace BraleZo.GestionCommerciale
 {
     /// <summary>
     /// Ce que la fiche article mibenix (articles importés) lit et enregistre d'un article en plus
-    /// de sa ligne (article_mibenix) : référence et libellé chez le fournisseur, code douanier
-    /// (HTS) et codes par pays de destination (article_code_hts), poids réel, taux de droits,
-    /// couleur, prix d'achat HT, volume, colisage et quantités par colis. Lus dans la base au
-    /// premier usage ; enregistrés par Enregistrer dès que la fiche en a donné un.
+    /// de sa ligne (article_mibenix) : code douanier (HTS) et codes par pays de destination
+    /// (article_code_hts), poids réel, taux de droits, couleur, prix d'achat HT, volume, colisage
+    /// et quantités par colis. Lus dans la base au premier usage ; enregistrés par Enregistrer dès
+    /// que la fiche en a donné un, avec la référence et le libellé MIBENIX de l'article
+    /// (mibenix_ref, mibenix_libelle : article.art_mibenix_ref, art_mibenix_libelle, lus par
+    /// ClassArticle.Achat).
     /// </summary>
     public partial class ClassArticle
     {
         private bool mibenix_charge;
         private bool mibenix_saisi;
-        private string _mibenix_ref = "";
-        private string _mibenix_libelle = "";
         private string _mibenix_hts_code = "";
         private decimal _mibenix_poids_reel;
         private int _mibenix_tax_duty;
@@ -30,32 +30,30 @@ namespace BraleZo.GestionCommerciale
         private int _colisage_id;
         private List<Code_hts_pays> _liste_code_hts = new List<Code_hts_pays>();
 
-        public string mibenix_ref { get { ChargerMibenix(); return _mibenix_ref; } set { Saisir(); _mibenix_ref = value ?? ""; } }
-        public string mibenix_libelle { get { ChargerMibenix(); return _mibenix_libelle; } set { Saisir(); _mibenix_libelle = value ?? ""; } }
-        public string mibenix_hts_code { get { ChargerMibenix(); return _mibenix_hts_code; } set { Saisir(); _mibenix_hts_code = value ?? ""; } }
-        public decimal mibenix_poids_reel { get { ChargerMibenix(); return _mibenix_poids_reel; } set { Saisir(); _mibenix_poids_reel = value; } }
-        public int mibenix_tax_duty { get { ChargerMibenix(); return _mibenix_tax_duty; } set { Saisir(); _mibenix_tax_duty = value; } }
-        public int mibenix_couleur_code { get { ChargerMibenix(); return _mibenix_couleur_code; } set { Saisir(); _mibenix_couleur_code = value; } }
-        public decimal mibenix_puvht { get { ChargerMibenix(); return _mibenix_puvht; } set { Saisir(); _mibenix_puvht = value; } }
-        public decimal mibenix_volume { get { ChargerMibenix(); return _mibenix_volume; } set { Saisir(); _mibenix_volume = value; } }
+        public string mibenix_hts_code { get { ChargerFicheMibenix(); return _mibenix_hts_code; } set { Saisir(); _mibenix_hts_code = value ?? ""; } }
+        public decimal mibenix_poids_reel { get { ChargerFicheMibenix(); return _mibenix_poids_reel; } set { Saisir(); _mibenix_poids_reel = value; } }
+        public int mibenix_tax_duty { get { ChargerFicheMibenix(); return _mibenix_tax_duty; } set { Saisir(); _mibenix_tax_duty = value; } }
+        public int mibenix_couleur_code { get { ChargerFicheMibenix(); return _mibenix_couleur_code; } set { Saisir(); _mibenix_couleur_code = value; } }
+        public decimal mibenix_puvht { get { ChargerFicheMibenix(); return _mibenix_puvht; } set { Saisir(); _mibenix_puvht = value; } }
+        public decimal mibenix_volume { get { ChargerFicheMibenix(); return _mibenix_volume; } set { Saisir(); _mibenix_volume = value; } }
         /// <summary>Nombre de colis.</summary>
-        public int mibenix_qty_colis { get { ChargerMibenix(); return _mibenix_qty_colis; } set { Saisir(); _mibenix_qty_colis = value; } }
+        public int mibenix_qty_colis { get { ChargerFicheMibenix(); return _mibenix_qty_colis; } set { Saisir(); _mibenix_qty_colis = value; } }
         /// <summary>Quantité d'articles par colis.</summary>
-        public decimal mibenix_qte_colis { get { ChargerMibenix(); return _mibenix_qte_colis; } set { Saisir(); _mibenix_qte_colis = value; } }
+        public decimal mibenix_qte_colis { get { ChargerFicheMibenix(); return _mibenix_qte_colis; } set { Saisir(); _mibenix_qte_colis = value; } }
         /// <summary>Colisage (table colisage), 0 sans colisage.</summary>
-        public int colisage_id { get { ChargerMibenix(); return _colisage_id; } set { Saisir(); _colisage_id = value; } }
-        public List<Code_hts_pays> liste_code_hts { get { ChargerMibenix(); return _liste_code_hts; } set { Saisir(); _liste_code_hts = value ?? new List<Code_hts_pays>(); } }
+        public int colisage_id { get { ChargerFicheMibenix(); return _colisage_id; } set { Saisir(); _colisage_id = value; } }
+        public List<Code_hts_pays> liste_code_hts { get { ChargerFicheMibenix(); return _liste_code_hts; } set { Saisir(); _liste_code_hts = value ?? new List<Code_hts_pays>(); } }
 
         private void Saisir()
         {
-            ChargerMibenix();
+            ChargerFicheMibenix();
             mibenix_saisi = true;
         }
 
         /// <summary>
         /// Lit une fois les données mibenix d'un article enregistré.
         /// </summary>
-        private void ChargerMibenix()
+        private void ChargerFicheMibenix()
         {
             if (mibenix_charge)
                 return;
@@ -68,8 +66,6 @@ namespace BraleZo.GestionCommerciale
                 DataRow r = Ligne(bd, "select * from article_mibenix where amb_art=@art");
                 if (r != null)
                 {
-                    _mibenix_ref = r["amb_ref"].ToString().Trim();
-                    _mibenix_libelle = r["amb_libelle"].ToString().Trim();
                     _mibenix_hts_code = r["amb_hts_code"].ToString().Trim();
                     _mibenix_poids_reel = Dec(r["amb_poids_reel"]);
                     _mibenix_tax_duty = Ent(r["amb_tax_duty"]);
@@ -103,8 +99,9 @@ namespace BraleZo.GestionCommerciale
         {
             if (!mibenix_saisi)
                 return;
-            Remplacer(bd, "article_mibenix", "amb_art", true, "amb_ref", _mibenix_ref, "amb_libelle", _mibenix_libelle,
-                "amb_hts_code", _mibenix_hts_code, "amb_poids_reel", _mibenix_poids_reel, "amb_tax_duty", _mibenix_tax_duty,
+            Executer(bd, "update article set art_mibenix_ref=@ref, art_mibenix_libelle=@lib where art_id=@art",
+                "@ref", mibenix_ref ?? "", "@lib", mibenix_libelle ?? "", "@art", art_id);
+            Remplacer(bd, "article_mibenix", "amb_art", true, "amb_hts_code", _mibenix_hts_code, "amb_poids_reel", _mibenix_poids_reel, "amb_tax_duty", _mibenix_tax_duty,
                 "amb_couleur", _mibenix_couleur_code, "amb_puvht", _mibenix_puvht, "amb_volume", _mibenix_volume,
                 "amb_qty_colis", _mibenix_qty_colis, "amb_qte_colis", _mibenix_qte_colis, "amb_colisage", _colisage_id);
             Executer(bd, "delete from article_code_hts where ach_art=@art", "@art", art_id);

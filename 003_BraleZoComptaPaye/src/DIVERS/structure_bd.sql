@@ -9538,12 +9538,16 @@ create table article_habitat (
  primary key (ah_art)
 )
 GO
--- habitat: données de la fiche article mibenix (ClassArticle mibenix_*, colisage_id, liste_code_hts)
+-- habitat: données de la fiche article mibenix (ClassArticle mibenix_*, colisage_id, liste_code_hts ; référence et libellé MIBENIX dans article, comme la section achat)
+if col_length('article','art_mibenix_libelle') is null
+alter table article add art_mibenix_libelle nvarchar(255)
+GO
+if col_length('article','art_mibenix_ref') is null
+alter table article add art_mibenix_ref nvarchar(100)
+GO
 if object_id('dbo.article_mibenix') is null
 create table article_mibenix (
  amb_art int not null,
- amb_ref nvarchar(255),
- amb_libelle nvarchar(255),
  amb_hts_code nvarchar(255),
  amb_poids_reel decimal(18,4),
  amb_tax_duty int,
