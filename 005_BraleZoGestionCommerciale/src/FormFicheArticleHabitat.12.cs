@@ -146,7 +146,6 @@ namespace BraleZo.GestionCommerciale
 			this.fourn_comboBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Control_KeyDown);
 			this.fournisseurBindingSource.DataMember = "fournisseur";
 			this.fournisseurBindingSource.DataSource = this.gestion_comm1;
-			this.fournisseurBindingSource.Sort = "pers_nom";
 			// 
 			// gestion_comm1
 			// 
@@ -200,7 +199,6 @@ namespace BraleZo.GestionCommerciale
 			this.familleBindingSource.DataMember = "famille";
 			this.familleBindingSource.DataSource = this.gestion_commercialeDataSet1;
 			this.familleBindingSource.Filter = "(fam_actif is null or fam_actif=\'O\') and fam_poste_produit is not null ";
-			this.familleBindingSource.Sort = "fam_libelle";
 			// 
 			// gestion_commercialeDataSet1
 			// 
@@ -221,7 +219,6 @@ namespace BraleZo.GestionCommerciale
 			this.unite_comboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Control_KeyDown);
 			this.uniteBindingSource.DataMember = "unite";
 			this.uniteBindingSource.DataSource = this.gestion_commercialeDataSet1;
-			this.uniteBindingSource.Sort = "unite_libelle";
 			this.conditionnement_comboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
 			this.conditionnement_comboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
 			this.conditionnement_comboBox.DataSource = this.conditionnementBindingSource;
@@ -236,7 +233,6 @@ namespace BraleZo.GestionCommerciale
 			this.conditionnement_comboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Control_KeyDown);
 			this.conditionnementBindingSource.DataMember = "conditionnement";
 			this.conditionnementBindingSource.DataSource = this.gestion_commercialeDataSet1;
-			this.conditionnementBindingSource.Sort = "cond_libelle";
 			this.type_comboBox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
 			this.type_comboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
 			this.type_comboBox.FormattingEnabled = true;
@@ -334,7 +330,6 @@ namespace BraleZo.GestionCommerciale
 			this.collection_comboBox2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Control_KeyDown);
 			this.collectionBindingSource.DataMember = "collection";
 			this.collectionBindingSource.DataSource = this.dataSet_4;
-			this.collectionBindingSource.Sort = "col_collection";
 			Infragistics.Win.Appearance appearance19 = new Infragistics.Win.Appearance();
 			appearance19.TextHAlignAsString = "Right";
 			this.ultraLabel36.Appearance = appearance19;
@@ -643,7 +638,6 @@ namespace BraleZo.GestionCommerciale
 			this.modif_ref_toolStripMenuItem1.Click += new System.EventHandler(this.Modif_ref_toolStripMenuItem1_Click);
 			this.refarticleBindingSource.DataMember = "ref_article";
 			this.refarticleBindingSource.DataSource = this.gestion_commercialeDataSet1;
-			this.refarticleBindingSource.Sort = "ra_id";
 			Infragistics.Win.Appearance appearance30 = new Infragistics.Win.Appearance();
 			appearance30.BackColor = System.Drawing.Color.DodgerBlue;
 			appearance30.BackColor2 = System.Drawing.Color.Transparent;

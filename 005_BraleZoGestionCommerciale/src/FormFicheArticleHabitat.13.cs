@@ -617,7 +617,6 @@ namespace BraleZo.GestionCommerciale
             //
             this.marqueBindingSource.DataMember = "marque";
             this.marqueBindingSource.DataSource = this.dataSet_article;
-            this.marqueBindingSource.Sort = "m_libelle";
             //
             // dataSet_article
             //
@@ -655,7 +654,6 @@ namespace BraleZo.GestionCommerciale
             this.categorieBindingSource.DataMember = "categorie";
             this.categorieBindingSource.DataSource = this.dataSet_vetement;
             this.categorieBindingSource.Filter = "";
-            this.categorieBindingSource.Sort = "cat_libelle asc";
             //
             // dataSet_vetement
             //
@@ -681,7 +679,6 @@ namespace BraleZo.GestionCommerciale
             this.sousfamilleBindingSource.DataMember = "sous_famille";
             this.sousfamilleBindingSource.DataSource = this.dataSet_vetement;
             this.sousfamilleBindingSource.Filter = "";
-            this.sousfamilleBindingSource.Sort = "soufam_libelle asc";
             //
             // ultraLabel47
             //

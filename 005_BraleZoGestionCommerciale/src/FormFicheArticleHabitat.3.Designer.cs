@@ -101,7 +101,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.tVABindingSource.DataMember = "TVA";
             this.tVABindingSource.DataSource = this.gestion_commercialeDataSet1;
-            this.tVABindingSource.Sort = "tva_libelle";
             // 
             // puvttc_ultraMaskedEdit
             // 
@@ -257,7 +256,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.rayonBindingSource.DataMember = "rayon";
             this.rayonBindingSource.DataSource = this.dataSet2;
-            this.rayonBindingSource.Sort = "ray_libelle asc";
             // 
             // dataSet2
             // 

@@ -877,7 +877,6 @@ namespace BraleZo.GestionCommerciale
             this.articleBindingSource.DataMember = "article";
             this.articleBindingSource.DataSource = this.gestion_commercialeDataSet1;
             this.articleBindingSource.Filter = "art_actif=\'O\'";
-            this.articleBindingSource.Sort = "art_libelle asc";
             //
             // ultraPanel1.ClientArea.Controls
             //

@@ -81,7 +81,6 @@ this.groupecomboBox1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSourc
             // 
             this.groupeBindingSource.DataMember = "groupe";
             this.groupeBindingSource.DataSource = this.gestion_commercialeDataSet1;
-            this.groupeBindingSource.Sort = "groupe_libelle";
             // 
             // id_ultraMaskedEdit1
             // 
@@ -156,7 +155,6 @@ this.fam_filtre_comboBox1.AutoCompleteSource = System.Windows.Forms.AutoComplete
             this.familleBindingSource1.DataMember = "famille";
             this.familleBindingSource1.DataSource = this.gestion_comm1;
             this.familleBindingSource1.Filter = "";
-            this.familleBindingSource1.Sort = "fam_libelle asc";
             // 
             // ultraLabel14
             // 
@@ -623,6 +621,21 @@ this.fam_filtre_comboBox1.AutoCompleteSource = System.Windows.Forms.AutoComplete
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.equivalenceBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox10)).EndInit();
+            // Sorts set once the binding sources and their DataSets are initialised.
+            this.groupeBindingSource.Sort = "groupe_libelle";
+            this.familleBindingSource1.Sort = "fam_libelle asc";
+            this.articleBindingSource.Sort = "art_libelle asc";
+            this.tVABindingSource.Sort = "tva_libelle";
+            this.rayonBindingSource.Sort = "ray_libelle asc";
+            this.marqueBindingSource.Sort = "m_libelle";
+            this.categorieBindingSource.Sort = "cat_libelle asc";
+            this.sousfamilleBindingSource.Sort = "soufam_libelle asc";
+            this.fournisseurBindingSource.Sort = "pers_nom";
+            this.familleBindingSource.Sort = "fam_libelle";
+            this.uniteBindingSource.Sort = "unite_libelle";
+            this.conditionnementBindingSource.Sort = "cond_libelle";
+            this.collectionBindingSource.Sort = "col_collection";
+            this.refarticleBindingSource.Sort = "ra_id";
             this.ultraGroupBox10.ResumeLayout(false);
             this.ultraGroupBox10.PerformLayout();
             this.ResumeLayout(false);

@@ -88,7 +88,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.fournisseurBindingSource.DataMember = "fournisseur";
             this.fournisseurBindingSource.DataSource = this.gestion_comm1;
-            this.fournisseurBindingSource.Sort = "pers_nom";
             // 
             // gestion_comm1
             // 
@@ -143,7 +142,6 @@ namespace BraleZo.GestionCommerciale
             this.familleBindingSource.DataMember = "famille";
             this.familleBindingSource.DataSource = this.gestion_commercialeDataSet1;
             this.familleBindingSource.Filter = "(fam_actif is null or fam_actif=\'O\') and fam_poste_produit is not null ";
-            this.familleBindingSource.Sort = "fam_libelle";
             // 
             // gestion_commercialeDataSet1
             // 
@@ -496,7 +494,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.refarticleBindingSource.DataMember = "ref_article";
             this.refarticleBindingSource.DataSource = this.gestion_commercialeDataSet1;
-            this.refarticleBindingSource.Sort = "ra_id";
             // 
             // prix_ultraGroupBox1
             // 
@@ -655,7 +652,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.tVABindingSource.DataMember = "TVA";
             this.tVABindingSource.DataSource = this.gestion_commercialeDataSet1;
-            this.tVABindingSource.Sort = "tva_libelle";
             // 
             // puvttc_ultraMaskedEdit
             // 

@@ -67,7 +67,6 @@ namespace BraleZo.GestionCommerciale
             this.ray_comboBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Control_KeyDown);
             this.rayonBindingSource.DataMember = "rayon";
             this.rayonBindingSource.DataSource = this.dataSet2;
-            this.rayonBindingSource.Sort = "ray_libelle asc";
             // 
             // dataSet2
             // 

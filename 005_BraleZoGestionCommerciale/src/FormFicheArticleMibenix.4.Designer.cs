@@ -594,7 +594,6 @@ namespace BraleZo.GestionCommerciale
 
             collectionBindingSource.DataMember = "collection";
             collectionBindingSource.DataSource = dataSet_4;
-            collectionBindingSource.Sort = "col_collection";
 
             #endregion collectionBindingSource
 

@@ -611,7 +611,6 @@ namespace BraleZo.GestionCommerciale
             this.articleBindingSource.DataMember = "article";
             this.articleBindingSource.DataSource = this.gestion_commercialeDataSet1;
             this.articleBindingSource.Filter = "art_actif=\'O\'";
-            this.articleBindingSource.Sort = "art_libelle asc";
             // 
             // ultraPanel1
             // 
@@ -686,7 +685,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.groupeBindingSource.DataMember = "groupe";
             this.groupeBindingSource.DataSource = this.gestion_commercialeDataSet1;
-            this.groupeBindingSource.Sort = "groupe_libelle";
             // 
             // id_ultraMaskedEdit1
             // 
@@ -758,7 +756,6 @@ namespace BraleZo.GestionCommerciale
             this.familleBindingSource1.DataMember = "famille";
             this.familleBindingSource1.DataSource = this.gestion_comm1;
             this.familleBindingSource1.Filter = "";
-            this.familleBindingSource1.Sort = "fam_libelle asc";
             // 
             // ultraLabel14
             // 

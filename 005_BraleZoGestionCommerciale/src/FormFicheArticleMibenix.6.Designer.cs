@@ -366,6 +366,17 @@ namespace BraleZo.GestionCommerciale {
             ((System.ComponentModel.ISupportInitialize)(this.refrefartBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox4)).EndInit();
+            // Sorts set once the binding sources and their DataSets are initialised.
+            this.sousfamilleBindingSource.Sort = "soufam_libelle asc";
+            this.articleBindingSource.Sort = "art_libelle asc";
+            this.groupeBindingSource.Sort = "groupe_libelle";
+            this.familleBindingSource1.Sort = "fam_libelle asc";
+            this.collectionBindingSource.Sort = "col_collection";
+            this.rayonBindingSource.Sort = "ray_libelle asc";
+            this.fournisseurBindingSource.Sort = "pers_nom";
+            this.familleBindingSource.Sort = "fam_libelle";
+            this.refarticleBindingSource.Sort = "ra_id";
+            this.tVABindingSource.Sort = "tva_libelle";
             this.ultraGroupBox4.ResumeLayout(false);
             this.ultraGroupBox4.PerformLayout();
             this.ResumeLayout(false);

@@ -731,7 +731,6 @@ namespace BraleZo.GestionCommerciale
             this.sousfamilleBindingSource.DataMember = "sous_famille";
             this.sousfamilleBindingSource.DataSource = this.dataSet_vetement;
             this.sousfamilleBindingSource.Filter = "";
-            this.sousfamilleBindingSource.Sort = "soufam_libelle asc";
             // 
             // dataSet_vetement
             // 
