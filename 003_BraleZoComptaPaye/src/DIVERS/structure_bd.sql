@@ -9568,3 +9568,12 @@ create table article_code_hts (
  ach_code nvarchar(255)
 )
 GO
+-- habitat: types de pièces détachées (garageDataset.piece_type que les fiches article chargent ; Form_grille_type_piece)
+if object_id('dbo.piece_type') is null
+create table piece_type (
+ pt_id smallint not null,
+ pt_libelle nvarchar(255),
+ pt_sous_famille int,
+ primary key (pt_id)
+)
+GO
