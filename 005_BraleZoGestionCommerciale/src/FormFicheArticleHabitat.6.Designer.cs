@@ -242,7 +242,6 @@ this.fam_filtre_comboBox1.AutoCompleteSource = System.Windows.Forms.AutoComplete
             //
             // refrefartBindingSource
             //            
-            this.refrefartBindingSource.DataMember = "ref_ref_art";
             this.refrefartBindingSource.DataSource = this.articleBindingSource;
             // 
             // fournisseurTableAdapter1
@@ -621,7 +620,9 @@ this.fam_filtre_comboBox1.AutoCompleteSource = System.Windows.Forms.AutoComplete
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.equivalenceBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox10)).EndInit();
-            // Sorts set once the binding sources and their DataSets are initialised.
+            // Sorts, and the relation member of the references list, set once the binding sources and
+            // their DataSets are initialised.
+            this.refrefartBindingSource.DataMember = "ref_ref_art";
             this.groupeBindingSource.Sort = "groupe_libelle";
             this.familleBindingSource1.Sort = "fam_libelle asc";
             this.articleBindingSource.Sort = "art_libelle asc";

@@ -41,7 +41,6 @@ namespace BraleZo.GestionCommerciale {
             // 
             // refrefartBindingSource
             // 
-            this.refrefartBindingSource.DataMember = "ref_ref_art";
             this.refrefartBindingSource.DataSource = this.articleBindingSource;
             // 
             // fournisseurTableAdapter1
@@ -366,7 +365,9 @@ namespace BraleZo.GestionCommerciale {
             ((System.ComponentModel.ISupportInitialize)(this.refrefartBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox4)).EndInit();
-            // Sorts set once the binding sources and their DataSets are initialised.
+            // Sorts, and the relation member of the references list, set once the binding sources and
+            // their DataSets are initialised.
+            this.refrefartBindingSource.DataMember = "ref_ref_art";
             this.sousfamilleBindingSource.Sort = "soufam_libelle asc";
             this.articleBindingSource.Sort = "art_libelle asc";
             this.groupeBindingSource.Sort = "groupe_libelle";
