@@ -361,6 +361,8 @@ namespace BraleZo.GestionCommerciale
                 }
 
                 EnregistrerEan13(bd);
+                EnregistrerHabitat(bd);
+                EnregistrerMibenix(bd);
                 bd.Trans.Commit();
                 bd.Cmd.Connection.Close();
                 nvo = false;

@@ -9554,9 +9554,54 @@ if col_length('autre_groupe','ag_position') is null
 alter table autre_groupe add ag_position int
 GO
 -- achat: libellé et référence MIBENIX de l'article (ClassArticle.mibenix_libelle, mibenix_ref ; Form_facture_importation)
+GO
+-- habitat: données de la fiche article habitat (ClassArticle poids, temps_montage, texte_description, fin_de_vie)
+if object_id('dbo.article_habitat') is null
+create table article_habitat (
+ ah_art int not null,
+ ah_poids decimal(18,4),
+ ah_temps_montage int,
+ ah_description nvarchar(max),
+ ah_fin_de_vie bit,
+ primary key (ah_art)
+)
+GO
+-- habitat: données de la fiche article mibenix (ClassArticle mibenix_*, colisage_id, liste_code_hts ; référence et libellé MIBENIX dans article, comme la section achat)
 if col_length('article','art_mibenix_libelle') is null
 alter table article add art_mibenix_libelle nvarchar(255)
 GO
 if col_length('article','art_mibenix_ref') is null
 alter table article add art_mibenix_ref nvarchar(100)
+GO
+if object_id('dbo.article_mibenix') is null
+create table article_mibenix (
+ amb_art int not null,
+ amb_hts_code nvarchar(255),
+ amb_poids_reel decimal(18,4),
+ amb_tax_duty int,
+ amb_couleur int,
+ amb_puvht decimal(18,4),
+ amb_volume decimal(18,4),
+ amb_qty_colis int,
+ amb_qte_colis decimal(18,4),
+ amb_colisage int,
+ primary key (amb_art)
+)
+GO
+if object_id('dbo.article_code_hts') is null
+create table article_code_hts (
+ ach_art int not null,
+ ach_pays int not null,
+ ach_pays_libelle nvarchar(255),
+ ach_code nvarchar(255)
+)
+GO
+-- habitat: types de pièces détachées (garageDataset.piece_type que les fiches article chargent ; Form_grille_type_piece)
+if object_id('dbo.piece_type') is null
+create table piece_type (
+ pt_id smallint not null,
+ pt_libelle nvarchar(255),
+ pt_sous_famille int,
+ primary key (pt_id)
+)
 GO
