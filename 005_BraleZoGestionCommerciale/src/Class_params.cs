@@ -381,6 +381,7 @@ namespace BraleZo.GestionCommerciale
                 cli_centr_411 = BraleZo.ComptaPaye.Class_parametres.cli_centr_411;
                 societe_parametres.fidelite.FormPointsPourcRemise.Charger();
                 societe_parametres.Form_param_ean13.Charger();
+                societe_parametres.Form_famille_reduction_fidel.Charger();
             }
             catch (Exception ex)
             {

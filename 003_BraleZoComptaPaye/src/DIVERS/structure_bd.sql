@@ -9527,3 +9527,18 @@ GO
 if col_length('article_vendable','av_tva_fix') is null
 alter table article_vendable add av_tva_fix bit
 GO
+-- divers: familles des réglages de la fidélité (Form_famille_reduction_fidel, Form_famille_points_fidel, Form_Familles_Points)
+if object_id('dbo.famille_redution') is null
+create table famille_redution (
+ fr_famille int
+)
+GO
+if col_length('famille_points','fp_famille') is null
+alter table famille_points add fp_famille int
+GO
+if col_length('points_fidelite_famille','pff_fam') is null
+alter table points_fidelite_famille add pff_fam int
+GO
+if col_length('points_fidelite_famille','pff_points') is null
+alter table points_fidelite_famille add pff_points decimal(18,4)
+GO

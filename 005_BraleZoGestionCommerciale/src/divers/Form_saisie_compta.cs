@@ -18,6 +18,7 @@ using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.ComptaPaye.COMPTA;
 using BraleZo.ComptaPaye.COMPTA.editions;
+using Form_grand_livre = BraleZo.ComptaPaye.COMPTA.Form_grand_livre_solde;
 using BraleZo.ComptaPaye.COMPTA.tva;
 using BraleZo.Outils;
 using BraleZo.GestionCommerciale.stocks.inventaire;

@@ -96,9 +96,9 @@ namespace BraleZo.GestionCommerciale.societe_parametres
 
                  // The in-memory settings change only after the commit succeeds, so a failed save
                  // leaves the running values as they were.
-                 BraleZo.ComptaPaye.Class_params.param_api_etiqelec_cle = cle_textBox2.Text.Trim();
-                 BraleZo.ComptaPaye.Class_params.param_api_etiqelec_fichier = fichier_textBox1.Text.Trim();
-                 BraleZo.ComptaPaye.Class_params.param_api_etiqelec_url = url_textBox1.Text.Trim();
+                 BraleZo.GestionCommerciale.Class_params.param_api_etiqelec_cle = cle_textBox2.Text.Trim();
+                 BraleZo.GestionCommerciale.Class_params.param_api_etiqelec_fichier = fichier_textBox1.Text.Trim();
+                 BraleZo.GestionCommerciale.Class_params.param_api_etiqelec_url = url_textBox1.Text.Trim();
                 
                 
                 // Refreshing every label runs after the new values are set in memory, so the

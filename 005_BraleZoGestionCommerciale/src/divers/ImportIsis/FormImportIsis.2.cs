@@ -11,6 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 using BraleZo.Utilisateur;
 using Infragistics.Win.UltraWinDataSource;
 using System.IO;
+using Module1 = BraleZo.GestionCommerciale.Program;
 
 namespace BraleZo.GestionCommerciale.divers.ImportIsis
 {

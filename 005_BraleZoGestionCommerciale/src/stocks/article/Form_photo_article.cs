@@ -10,7 +10,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
     /// <summary>
     /// Une image d'article (image_article.ia_image) en grand, sous son titre.
     /// </summary>
-    public class Form_photo_article : Form
+    public partial class Form_photo_article : Form
     {
         private PictureBox pictureBox1;
 
