@@ -280,11 +280,6 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
         /// </summary>
         private void ChargerVentes()
         {
-            int key_v_caisse = 1, key_v_ticket = 2, key_v_date = 3, key_v_caissier = 4, key_v_ean = 5, key_v_libelle = 6,
-                key_v_qte = 7, key_v_caht = 8, key_v_tva = 9, key_v_remise = 10, key_v_code_tva = 11, key_v_client = 12;
-            int key_r_caisse = 1, key_r_ticket = 2, key_r_date = 3, key_r_libelle = 4, key_r_montant = 5;
-            int key_p_ean = 1, key_p_produit = 2, key_p_qte = 3, key_p_caisse = 4, key_p_caissier = 5, key_p_motif = 6;
-            int ligne = 0;
             try
             {
                 string[] ventes = LireFichier("Fichier des VENTES");
@@ -307,6 +302,30 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
                     }
                 }
 
+                if (RemplirVentes(ventes, regls, casses))
+                {
+                    VerifierPbmsVentes(false);
+                }
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Module1.num_version.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Remplit les grilles des ventes, des règlements et des casses avec les lignes des
+        /// fichiers (la première ligne de chacun est l'en-tête) ; casses peut être null.
+        /// </summary>
+        private bool RemplirVentes(string[] ventes, string[] regls, string[] casses)
+        {
+            int key_v_caisse = 1, key_v_ticket = 2, key_v_date = 3, key_v_caissier = 4, key_v_ean = 5, key_v_libelle = 6,
+                key_v_qte = 7, key_v_caht = 8, key_v_tva = 9, key_v_remise = 10, key_v_code_tva = 11, key_v_client = 12;
+            int key_r_caisse = 1, key_r_ticket = 2, key_r_date = 3, key_r_libelle = 4, key_r_montant = 5;
+            int key_p_ean = 1, key_p_produit = 2, key_p_qte = 3, key_p_caisse = 4, key_p_caissier = 5, key_p_motif = 6;
+            int ligne = 0;
+            try
+            {
                 ventes_ultraDataSource1.Rows.Clear();
                 regl_ultraDataSource1.Rows.Clear();
                 perim_ultraDataSource1.Rows.Clear();
@@ -428,11 +447,12 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
                 }
 
                 progr_ultraLabel11.Text = "Chargement des fichiers :";
-                VerifierPbmsVentes(false);
+                return true;
             }
             catch (Exception ex)
             {
                 ClassErreur.Erreur("ligne " + (ligne + 1).ToString() + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Module1.num_version.ToString());
+                return false;
             }
         }
 
