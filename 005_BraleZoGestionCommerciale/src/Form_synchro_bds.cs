@@ -66,11 +66,11 @@ namespace BraleZo.GestionCommerciale
         private DataGridViewTextBoxColumn win_conn_Column1;
         private Label thread_label1;
         private Panel panel1;
-        private readonly RASDisplay ras = new RASDisplay();
+        private RASDisplay ras = new RASDisplay();
         /// <summary>
         /// The time the form was created.
         /// </summary>
-        private readonly DateTime deb = DateTime.Now;
+        private DateTime deb = DateTime.Now;
         private bool reussite_totale = true;
 
         /// <summary>

@@ -25,7 +25,6 @@ namespace BraleZo.GestionCommerciale
     {
         private System.Windows.Forms.Form _splash = null;
         private System.Threading.Thread clav_thread = null;
-        private System.ComponentModel.IContainer components;
         private ThreadHasFinishedDelegateHandler ThreadHasFinishedDelegate;
 
         public UltraTabbedMdiManager ultraTabbedMdiManager1;
