@@ -11,8 +11,7 @@ namespace BraleZo.GestionCommerciale
 {
     // Designer piece of the sales invoice/delivery note list: the controls its other pieces
     // declare, laid out as Form_liste_fac_bl_vente (filters on top, list below), each wired to its
-    // handler. Waits in 005/attente/ (move it to src/ with the Remove lines of the other pieces
-    // once they build: Form_edit_fac*, FormChoixPeriodeWacom, FormBLWacom, Form_mail.fac...).
+    // handler.
     public partial class Form_liste_fac_bl_vente_vente
     {
         private void InitializeComponent()
