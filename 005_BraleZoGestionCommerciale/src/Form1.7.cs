@@ -2491,7 +2491,7 @@ namespace BraleZo.GestionCommerciale
 
                 case "Catégorie/Stock/Famille":
                     {
-                         Form_association_famille_stock  frm = new Form_association_famille_stock ();
+                         BraleZo.GestionCommerciale.stocks.meuble.Form_association_famille_stock  frm = new BraleZo.GestionCommerciale.stocks.meuble.Form_association_famille_stock ();
                         if (!(frm.IsDisposed))
                         {
                             frm.MdiParent = this;

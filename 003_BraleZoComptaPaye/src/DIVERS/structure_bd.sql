@@ -9527,3 +9527,20 @@ GO
 if col_length('article_vendable','av_tva_fix') is null
 alter table article_vendable add av_tva_fix bit
 GO
+-- magasin: demande, facture et date de facture d'une fiche SAV (la nouvelle fiche SAV les enregistre, les fiches et listes SAV les lisent) ; chauffeurs des livraisons de meubles (Form_chauffeur, le numéro va dans lm_chauffeur)
+if col_length('fiche_sav','fs_date_demande') is null
+alter table fiche_sav add fs_date_demande datetime
+GO
+if col_length('fiche_sav','fs_fac') is null
+alter table fiche_sav add fs_fac int
+GO
+if col_length('fiche_sav','fs_date_fac') is null
+alter table fiche_sav add fs_date_fac datetime
+GO
+if object_id('dbo.chauffeur') is null
+create table chauffeur (
+ chauf_id smallint not null,
+ chauf_nom nvarchar(255),
+ primary key (chauf_id)
+)
+GO
