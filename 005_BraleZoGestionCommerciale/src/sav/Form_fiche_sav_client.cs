@@ -70,8 +70,7 @@ namespace BraleZo.GestionCommerciale.sav
                 _fac = 0;
                 _cli = 0;
                 client_label1.Text = "";
-                dt_lignes = new DataTable();
-                lignes_ultraGrid.DataSource = dt_lignes;
+                lignes_ultraGrid.DataSource = null;
                 int fac;
                 if (!int.TryParse(fac_textBox1.Text.Trim(), out fac))
                 {
@@ -96,7 +95,9 @@ namespace BraleZo.GestionCommerciale.sav
                 client_label1.Text = "Client n° " + _cli.ToString() + " " + dt.Rows[0]["client"].ToString().Trim()
                     + " - facture du " + _date_fac.ToShortDateString();
                 bd.Cmd.CommandText = "select v_art as art_id, v_libelle as article, v_qte as qte from vente where v_fac=@fac order by v_date";
-                bd.DataAdapter.Fill(dt_lignes);
+                DataTable lignes = new DataTable();
+                bd.DataAdapter.Fill(lignes);
+                dt_lignes = lignes;
                 lignes_ultraGrid.DataSource = dt_lignes;
             }
             catch (Exception ex)
