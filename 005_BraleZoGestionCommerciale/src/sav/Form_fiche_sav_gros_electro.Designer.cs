@@ -842,7 +842,6 @@ namespace BraleZo.GestionCommerciale.sav
             // 
             this.fichesavinterventionBindingSource.DataMember = "fiche_sav_intervention";
             this.fichesavinterventionBindingSource.DataSource = this.dataSet_sav;
-            this.fichesavinterventionBindingSource.Sort = "fsi_ordre asc";
             // 
             // ultraLabel19
             // 
@@ -1565,6 +1564,8 @@ namespace BraleZo.GestionCommerciale.sav
             ((System.ComponentModel.ISupportInitialize)(this.techniciensavBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fichesavinterventionBindingSource)).EndInit();
+            // Sorted once initialised: a binding source being initialised has no list to sort yet.
+            this.fichesavinterventionBindingSource.Sort = "fsi_ordre asc";
             this.ultraTabPageControl3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.comm_ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fichesavcommentaireBindingSource)).EndInit();
