@@ -9620,3 +9620,20 @@ GO
 if col_length('points_fidelite_famille','pff_points') is null
 alter table points_fidelite_famille add pff_points decimal(18,4)
 GO
+-- magasin: demande, facture et date de facture d'une fiche SAV (la nouvelle fiche SAV les enregistre, les fiches et listes SAV les lisent) ; chauffeurs des livraisons de meubles (Form_chauffeur, le numéro va dans lm_chauffeur)
+if col_length('fiche_sav','fs_date_demande') is null
+alter table fiche_sav add fs_date_demande datetime
+GO
+if col_length('fiche_sav','fs_fac') is null
+alter table fiche_sav add fs_fac int
+GO
+if col_length('fiche_sav','fs_date_fac') is null
+alter table fiche_sav add fs_date_fac datetime
+GO
+if object_id('dbo.chauffeur') is null
+create table chauffeur (
+ chauf_id smallint not null,
+ chauf_nom nvarchar(255),
+ primary key (chauf_id)
+)
+GO
