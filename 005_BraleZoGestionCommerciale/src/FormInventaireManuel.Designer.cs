@@ -508,7 +508,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.fournisseurBindingSource.DataMember = "fournisseur";
             this.fournisseurBindingSource.DataSource = this.gestion_comm;
-            this.fournisseurBindingSource.Sort = "pers_nom asc";
             // 
             // ultraGroupBox1
             // 
@@ -735,7 +734,6 @@ namespace BraleZo.GestionCommerciale
             this.familleBindingSource.DataMember = "famille";
             this.familleBindingSource.DataSource = this.gestion_comm;
             this.familleBindingSource.Filter = "(fam_actif is null or fam_actif<>'N')";
-            this.familleBindingSource.Sort = "fam_libelle asc";
             // 
             // ultraGroupBox2
             // 
@@ -944,6 +942,7 @@ namespace BraleZo.GestionCommerciale
             this.ultraGroupBox3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fournisseurBindingSource)).EndInit();
+            this.fournisseurBindingSource.Sort = "pers_nom asc";
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).EndInit();
             this.ultraGroupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rayonBindingSource)).EndInit();
@@ -951,6 +950,7 @@ namespace BraleZo.GestionCommerciale
             ((System.ComponentModel.ISupportInitialize)(this.inv_fam_ultraGroupBox1)).EndInit();
             this.inv_fam_ultraGroupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.familleBindingSource)).EndInit();
+            this.familleBindingSource.Sort = "fam_libelle asc";
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).EndInit();
             this.ultraGroupBox2.ResumeLayout(false);
             this.ultraGroupBox2.PerformLayout();

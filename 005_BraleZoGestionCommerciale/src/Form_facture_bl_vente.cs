@@ -2341,7 +2341,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.vendeurBindingSource.DataMember = "vendeur";
             this.vendeurBindingSource.DataSource = this.dataSet1;
-            this.vendeurBindingSource.Sort = "vend_libelle asc";
             // 
             // dataSet1
             // 
@@ -2502,7 +2501,6 @@ namespace BraleZo.GestionCommerciale
             this.clientcreditBindingSource.DataMember = "client_credit";
             this.clientcreditBindingSource.DataSource = this.gestion_comm;
             this.clientcreditBindingSource.Filter = "cc_id>0";
-            this.clientcreditBindingSource.Sort = "pers_nom";
             // 
             // vente_ultraGrid
             // 
@@ -2752,6 +2750,7 @@ namespace BraleZo.GestionCommerciale
             ((System.ComponentModel.ISupportInitialize)(this.DLultraDateTimeEditor1)).EndInit();
             this.vendpanel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.vendeurBindingSource)).EndInit();
+            this.vendeurBindingSource.Sort = "vend_libelle asc";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
             this.bl_ultraPanel1.ClientArea.ResumeLayout(false);
             this.bl_ultraPanel1.ClientArea.PerformLayout();
@@ -2761,6 +2760,7 @@ namespace BraleZo.GestionCommerciale
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.clientcreditBindingSource)).EndInit();
+            this.clientcreditBindingSource.Sort = "pers_nom";
             ((System.ComponentModel.ISupportInitialize)(this.vente_ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraDataSource1)).EndInit();
             this.ResumeLayout(false);

@@ -124,7 +124,6 @@ namespace BraleZo.GestionCommerciale
 		{
 			InitializeComponent();
 			// Tri posé une fois la source initialisée (Mono refuse un tri pendant BeginInit).
-			this.clientfideleBindingSource.Sort = "client asc";
 			BraleZo.Utilisateur.Class_var.Appliquer_couleur(this);
 			select = selection;
 			_nvo = nvo;
@@ -2862,6 +2861,7 @@ namespace BraleZo.GestionCommerciale
 			((System.ComponentModel.ISupportInitialize)(this.rech_ultraGrid)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.ultraCalcManager1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.clientfideleBindingSource)).EndInit();
+			this.clientfideleBindingSource.Sort = "client asc";
 			((System.ComponentModel.ISupportInitialize)(this.dataSet_clients)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.pts_ultraGroupBox2)).EndInit();
 			this.pts_ultraGroupBox2.ResumeLayout(false);

@@ -390,7 +390,6 @@ namespace BraleZo.GestionCommerciale
             this.modereglementBindingSource.DataMember = "mode_reglement";
             this.modereglementBindingSource.DataSource = this.gestion_commercialeDataSet1;
             this.modereglementBindingSource.Filter = "mr_inactif is null or mr_inactif<>'O'";
-            this.modereglementBindingSource.Sort = "mr_ordre asc, mr_id asc";
             // 
             // gestion_commercialeDataSet1
             // 
@@ -434,6 +433,7 @@ namespace BraleZo.GestionCommerciale
             this.toolStrip2.ResumeLayout(false);
             this.toolStrip2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.modereglementBindingSource)).EndInit();
+            this.modereglementBindingSource.Sort = "mr_ordre asc, mr_id asc";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_commercialeDataSet1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

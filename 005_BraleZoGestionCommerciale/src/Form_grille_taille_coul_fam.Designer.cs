@@ -426,7 +426,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.couleurBindingSource.DataMember = "couleur";
             this.couleurBindingSource.DataSource = this.gestion_comm;
-            this.couleurBindingSource.Sort = "coul_libelle";
             // 
             // gestion_comm
             // 
@@ -535,6 +534,7 @@ namespace BraleZo.GestionCommerciale
             ((System.ComponentModel.ISupportInitialize)(this.rech_ultraTextEditor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rech_ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.couleurBindingSource)).EndInit();
+            this.couleurBindingSource.Sort = "coul_libelle";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox4)).EndInit();

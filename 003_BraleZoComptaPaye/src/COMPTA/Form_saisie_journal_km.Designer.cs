@@ -414,7 +414,6 @@ namespace BraleZo.ComptaPaye.COMPTA
             // 
             this.visucompteBindingSource.DataMember = "visu_compte";
             this.visucompteBindingSource.DataSource = this.gestion_comm;
-            this.visucompteBindingSource.Sort = "ec_ref asc";
             // 
             // gestion_comm
             // 
@@ -460,6 +459,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             this.totaux_panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.visucompteBindingSource)).EndInit();
+            this.visucompteBindingSource.Sort = "ec_ref asc";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -1075,7 +1075,6 @@ namespace BraleZo.GestionCommerciale.caisse
             // 
             // stockBindingSource
             // 
-            this.stockBindingSource.Sort = "stk_id asc";
             // 
             // stockTableAdapter
             // 

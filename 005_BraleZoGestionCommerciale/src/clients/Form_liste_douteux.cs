@@ -665,7 +665,6 @@ namespace BraleZo.GestionCommerciale.clients
             this.clientcreditBindingSource.DataMember = "client_credit";
             this.clientcreditBindingSource.DataSource = this.gestion_comm;
             this.clientcreditBindingSource.Filter = "cc_douteux='O'";
-            this.clientcreditBindingSource.Sort = "pers_nom asc , pers_prenom asc";
             // 
             // gestion_comm
             // 
@@ -708,6 +707,7 @@ namespace BraleZo.GestionCommerciale.clients
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.clientcreditBindingSource)).EndInit();
+            this.clientcreditBindingSource.Sort = "pers_nom asc , pers_prenom asc";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -199,7 +199,6 @@ namespace BraleZo.GestionCommerciale.clients
             // 
             this.remarqueclientcreditBindingSource.DataMember = "remarque_client_credit";
             this.remarqueclientcreditBindingSource.DataSource = this.dataSet_4;
-            this.remarqueclientcreditBindingSource.Sort = "remcli_date desc";
             // 
             // remarque_client_creditTableAdapter
             // 
@@ -235,6 +234,7 @@ namespace BraleZo.GestionCommerciale.clients
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet_4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.remarqueclientcreditBindingSource)).EndInit();
+            this.remarqueclientcreditBindingSource.Sort = "remcli_date desc";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -584,13 +584,11 @@ namespace BraleZo.GestionCommerciale.depot
             // 
             this.facventedepotBindingSource.DataMember = "fac_vente_depot";
             this.facventedepotBindingSource.DataSource = this.dataSet1;
-            this.facventedepotBindingSource.Sort = "fv_date desc";
             // 
             // factureventeBindingSource
             // 
             this.factureventeBindingSource.DataMember = "facture_vente";
             this.factureventeBindingSource.DataSource = this.dataSet1;
-            this.factureventeBindingSource.Sort = "fv_date desc";
             // 
             // facture_venteTableAdapter
             // 
@@ -627,7 +625,9 @@ namespace BraleZo.GestionCommerciale.depot
             ((System.ComponentModel.ISupportInitialize)(this.ultraCalcManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.facventedepotBindingSource)).EndInit();
+            this.facventedepotBindingSource.Sort = "fv_date desc";
             ((System.ComponentModel.ISupportInitialize)(this.factureventeBindingSource)).EndInit();
+            this.factureventeBindingSource.Sort = "fv_date desc";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -771,7 +771,6 @@ namespace BraleZo.GestionCommerciale.stocks
             // 
             this.fournisseurBindingSource.DataMember = "fournisseur";
             this.fournisseurBindingSource.DataSource = this.gestion_comm1;
-            this.fournisseurBindingSource.Sort = "pers_nom";
             // 
             // toolStrip1
             // 
@@ -1438,6 +1437,7 @@ namespace BraleZo.GestionCommerciale.stocks
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fournisseurBindingSource)).EndInit();
+            this.fournisseurBindingSource.Sort = "pers_nom";
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ultraDataSource1)).EndInit();

@@ -694,7 +694,6 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             // 
             this.ecriturecomptable2BindingSource.DataMember = "ecriture_comptable2";
             this.ecriturecomptable2BindingSource.DataSource = this.compta_paye_DataSet;
-            this.ecriturecomptable2BindingSource.Sort = "";
             // 
             // compta_paye_DataSet
             // 
@@ -738,6 +737,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ecriturecomptable2BindingSource)).EndInit();
+            this.ecriturecomptable2BindingSource.Sort = "";
             ((System.ComponentModel.ISupportInitialize)(this.compta_paye_DataSet)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

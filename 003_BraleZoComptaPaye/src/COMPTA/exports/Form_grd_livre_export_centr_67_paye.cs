@@ -542,7 +542,6 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
                 // already marked deleted and do not appear.
                 this.visucompteBindingSource.Filter = _message;
 
-                this.visucompteBindingSource.Sort = " ec_poste asc, ec_date_ecr asc";
 
                 this.ultraGroupBox2.Show();
                 this.ultraGroupBox1.Hide();
@@ -1294,6 +1293,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.visucompteBindingSource)).EndInit();
+                this.visucompteBindingSource.Sort = " ec_poste asc, ec_date_ecr asc";
             ((System.ComponentModel.ISupportInitialize)(this.compta_paye_DataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraDataSource4)).EndInit();
             this.ResumeLayout(false);

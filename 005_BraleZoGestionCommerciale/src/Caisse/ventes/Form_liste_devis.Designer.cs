@@ -362,7 +362,6 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             // 
             this.dEVISBindingSource.DataMember = "DEVIS";
             this.dEVISBindingSource.DataSource = this.dataSet1;
-            this.dEVISBindingSource.Sort = "dev_date desc";
             // 
             // dataSet1
             // 
@@ -400,6 +399,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             this.contextMenuStrip1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dEVISBindingSource)).EndInit();
+            this.dEVISBindingSource.Sort = "dev_date desc";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

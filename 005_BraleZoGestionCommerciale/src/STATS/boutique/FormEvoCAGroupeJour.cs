@@ -486,7 +486,6 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 			// 
 			this.groupeBindingSource.DataMember = "groupe";
 			this.groupeBindingSource.DataSource = this.dataSet_stats;
-			this.groupeBindingSource.Sort = "groupe_libelle";
 			// 
 			// dataSet_stats
 			// 
@@ -699,6 +698,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 			((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox5)).EndInit();
 			this.ultraGroupBox5.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.groupeBindingSource)).EndInit();
+			this.groupeBindingSource.Sort = "groupe_libelle";
 			((System.ComponentModel.ISupportInitialize)(this.dataSet_stats)).EndInit();
 			this.periode_panel.ResumeLayout(false);
 			this.periode_panel.PerformLayout();

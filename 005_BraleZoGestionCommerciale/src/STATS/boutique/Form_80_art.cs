@@ -1502,7 +1502,6 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             // 
             this.familleBindingSource.DataMember = "famille";
             this.familleBindingSource.DataSource = this.gestion_comm;
-            this.familleBindingSource.Sort = "fam_libelle";
             // 
             // gestion_comm
             // 
@@ -1769,6 +1768,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             ((System.ComponentModel.ISupportInitialize)(this.familletotalBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet_31)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.familleBindingSource)).EndInit();
+            this.familleBindingSource.Sort = "fam_libelle";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fin_ultraDateTimeEditor1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deb_ultraDateTimeEditor1)).EndInit();

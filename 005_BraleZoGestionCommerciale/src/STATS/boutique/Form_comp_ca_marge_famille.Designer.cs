@@ -648,7 +648,6 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             // 
             this.familleBindingSource.DataMember = "famille";
             this.familleBindingSource.DataSource = this.gestion_comm;
-            this.familleBindingSource.Sort = "fam_libelle";
             // 
             // gestion_comm
             // 
@@ -976,6 +975,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             this.ultraGroupBox4.ResumeLayout(false);
             this.ultraGroupBox4.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.familleBindingSource)).EndInit();
+            this.familleBindingSource.Sort = "fam_libelle";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fin_ultraDateTimeEditor1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deb_ultraDateTimeEditor1)).EndInit();

@@ -190,7 +190,6 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             // 
             this.familleBindingSource.DataMember = "famille";
             this.familleBindingSource.DataSource = this.gestion_comm;
-            this.familleBindingSource.Sort = "fam_libelle";
             // 
             // gestion_comm
             // 
@@ -480,6 +479,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             this.ultraGroupBox1.ResumeLayout(false);
             this.ultraGroupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.familleBindingSource)).EndInit();
+            this.familleBindingSource.Sort = "fam_libelle";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fin_ultraDateTimeEditor2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deb_ultraDateTimeEditor1)).EndInit();

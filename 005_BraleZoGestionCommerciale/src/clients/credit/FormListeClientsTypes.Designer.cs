@@ -707,13 +707,11 @@ namespace BraleZo.GestionCommerciale.clients.credit
             // 
             this.soustypeclientBindingSource.DataMember = "sous_type_client";
             this.soustypeclientBindingSource.DataSource = this.dataSet_clients;
-            this.soustypeclientBindingSource.Sort = "stc_libelle asc";
             // 
             // typeclientBindingSource
             // 
             this.typeclientBindingSource.DataMember = "type_client";
             this.typeclientBindingSource.DataSource = this.dataSet_clients;
-            this.typeclientBindingSource.Sort = "tc_libelle asc";
             // 
             // clientTypeBindingSource
             // 
@@ -746,7 +744,9 @@ namespace BraleZo.GestionCommerciale.clients.credit
             ((System.ComponentModel.ISupportInitialize)(this.ultraDropDown1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.soustypeclientBindingSource)).EndInit();
+            this.soustypeclientBindingSource.Sort = "stc_libelle asc";
             ((System.ComponentModel.ISupportInitialize)(this.typeclientBindingSource)).EndInit();
+            this.typeclientBindingSource.Sort = "tc_libelle asc";
             ((System.ComponentModel.ISupportInitialize)(this.clientTypeBindingSource)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -213,7 +213,6 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             // 
             this.clientfideleBindingSource.DataMember = "client_fidele";
             this.clientfideleBindingSource.DataSource = this.dataSet_4;
-            this.clientfideleBindingSource.Sort = "";
             // 
             // dataSet_4
             // 
@@ -303,6 +302,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.clientfideleBindingSource)).EndInit();
+            this.clientfideleBindingSource.Sort = "";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet_4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox4)).EndInit();
             this.ultraGroupBox4.ResumeLayout(false);

@@ -111,7 +111,6 @@ namespace BraleZo.GestionCommerciale.divers.transfert_usb
             // 
             this.agenceBindingSource.DataMember = "agence";
             this.agenceBindingSource.DataSource = this.gestion_comm;
-            this.agenceBindingSource.Sort = "ag_id desc";
             // 
             // gestion_comm
             // 
@@ -193,6 +192,7 @@ namespace BraleZo.GestionCommerciale.divers.transfert_usb
             this.Text = "TRANSFERT SERVEUR -> MAGASIN";
             this.Load += new System.EventHandler(this.Form_transfert_serveur_caisse_Load);
             ((System.ComponentModel.ISupportInitialize)(this.agenceBindingSource)).EndInit();
+            this.agenceBindingSource.Sort = "ag_id desc";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

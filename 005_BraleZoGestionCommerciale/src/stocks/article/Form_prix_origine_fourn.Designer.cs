@@ -159,7 +159,6 @@ namespace BraleZo.GestionCommerciale.stocks.article
             // 
             this.fournisseurBindingSource.DataMember = "fournisseur";
             this.fournisseurBindingSource.DataSource = this.gestion_comm;
-            this.fournisseurBindingSource.Sort = "pers_nom asc";
             // 
             // gestion_comm
             // 
@@ -342,6 +341,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             this.nvo_ultraGroupBox4.ResumeLayout(false);
             this.nvo_ultraGroupBox4.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.fournisseurBindingSource)).EndInit();
+            this.fournisseurBindingSource.Sort = "pers_nom asc";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ref_ultraTextEditor1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).EndInit();

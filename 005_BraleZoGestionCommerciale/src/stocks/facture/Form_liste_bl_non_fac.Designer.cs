@@ -341,7 +341,6 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             // 
             this.bonlivraisonBindingSource.DataMember = "Bon_livraison";
             this.bonlivraisonBindingSource.DataSource = this.dataSet2;
-            this.bonlivraisonBindingSource.Sort = "bl_date_bon desc";
             // 
             // dataSet2
             // 
@@ -375,6 +374,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bonlivraisonBindingSource)).EndInit();
+            this.bonlivraisonBindingSource.Sort = "bl_date_bon desc";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet2)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

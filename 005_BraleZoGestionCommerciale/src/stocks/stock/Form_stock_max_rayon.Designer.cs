@@ -241,7 +241,6 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             // 
             this.rayon1BindingSource.DataMember = "rayon1";
             this.rayon1BindingSource.DataSource = this.dataSet_article;
-            this.rayon1BindingSource.Sort = "ray_libelle asc";
             // 
             // dataSet_article
             // 
@@ -265,7 +264,6 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             // 
             this.familleBindingSource.DataMember = "famille";
             this.familleBindingSource.DataSource = this.gestion_comm;
-            this.familleBindingSource.Sort = "fam_libelle asc";
             // 
             // gestion_comm
             // 
@@ -479,8 +477,10 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet_stock)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rayon1BindingSource)).EndInit();
+            this.rayon1BindingSource.Sort = "ray_libelle asc";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet_article)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.familleBindingSource)).EndInit();
+            this.familleBindingSource.Sort = "fam_libelle asc";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).EndInit();
             this.ultraGroupBox2.ResumeLayout(false);

@@ -306,7 +306,6 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             // 
             this.reassort1BindingSource.DataMember = "reassort1";
             this.reassort1BindingSource.DataSource = this.dataSet_vetement;
-            this.reassort1BindingSource.Sort = "re_date desc ,re_id desc";
             // 
             // dataSet_vetement
             // 
@@ -426,6 +425,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.reassort1BindingSource)).EndInit();
+            this.reassort1BindingSource.Sort = "re_date desc ,re_id desc";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet_vetement)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox5)).EndInit();
             this.ultraGroupBox5.ResumeLayout(false);

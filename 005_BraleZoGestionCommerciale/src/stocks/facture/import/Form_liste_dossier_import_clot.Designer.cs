@@ -434,7 +434,6 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             // 
             this.dossierimportBindingSource.DataMember = "dossier_import";
             this.dossierimportBindingSource.DataSource = this.dataSet2;
-            this.dossierimportBindingSource.Sort = "di_date desc";
             // 
             // dataSet2
             // 
@@ -478,6 +477,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dossierimportBindingSource)).EndInit();
+            this.dossierimportBindingSource.Sort = "di_date desc";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet2)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
