@@ -9637,3 +9637,20 @@ create table chauffeur (
  primary key (chauf_id)
 )
 GO
+-- garage: familles et sous-familles des pièces détachées (garageDataset.piece_famille / piece_sous_famille ; Form_grille_type_piece)
+if object_id('dbo.piece_famille') is null
+create table piece_famille (
+ pf_id smallint not null,
+ pf_libelle nvarchar(255),
+ pf_famille_compta int,
+ primary key (pf_id)
+)
+GO
+if object_id('dbo.piece_sous_famille') is null
+create table piece_sous_famille (
+ psf_id smallint not null,
+ psf_libelle nvarchar(255),
+ psf_famille int,
+ primary key (psf_id)
+)
+GO

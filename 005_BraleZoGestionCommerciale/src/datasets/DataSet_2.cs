@@ -118,8 +118,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters
     public partial class familleTableAdapter : ClassTableAdapter { public familleTableAdapter() : base("select * from famille") { } }
     public partial class famille_aut_vehiculTableAdapter : ClassTableAdapter
     {
-        public famille_aut_vehiculTableAdapter() : base("select * from famille_aut_vehicul") { }
-        public int FillBy_cli(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from famille_aut_vehicul", "@cli", cli); }
+        public famille_aut_vehiculTableAdapter() : base("select * from famille_aut_vehicule") { }
+        public int FillBy_cli(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from famille_aut_vehicule where fav_vehicule in (select vc_id from vehicule_cli where vc_cli=@cli)", "@cli", cli); }
     }
     public partial class info_consoTableAdapter : ClassTableAdapter
     {
