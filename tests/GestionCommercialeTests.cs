@@ -270,5 +270,29 @@ namespace BraleZo.Tests
                 ids.Add(Convert.ToInt32(row[0]));
             return ids;
         }
+
+        [Fact]
+        public void Un_clic_du_ruban_ouvre_sa_fenetre_dans_la_fenetre_principale()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            Class_params.Charger_params();
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            BraleZo.Utilisateur.Class_user._id = 1;
+            BraleZo.Utilisateur.Class_user._niveau = 0;
+            var main = new Form1(null, false);
+            try
+            {
+                main.Show();
+                var ruban = (Infragistics.Win.UltraWinToolbars.UltraToolbarsManager)typeof(Form1)
+                    .GetField("ultraToolbarsManager1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main);
+                typeof(Form1).GetMethod("UltraToolbarsManager1_ToolClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(main, new object[] { ruban, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(ruban.Tools["FICHIER CLIENTS"], null) });
+                Assert.Contains(main.MdiChildren, f => f is BraleZo.GestionCommerciale.clients.client_fac_periodique.FormListeCliFacPeriod);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
     }
 }
