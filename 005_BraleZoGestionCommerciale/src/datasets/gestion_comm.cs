@@ -9,7 +9,19 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class gestion_comm : DataSet
     {
-        public partial class rech_articleDataTable : ClassDataTable { public rech_articleDataTable() : base("rech_article") { } public int Count { get { return Rows.Count; } } }
+        public partial class rech_articleDataTable : ClassDataTable
+        {
+            // Les colonnes que le filtre de la recherche d'articles (Form_rech_art_vente.Trier) lit,
+            // quel que soit le remplissage choisi : une requête qui n'en rend pas une la laisse vide.
+            public rech_articleDataTable() : base("rech_article")
+            {
+                foreach (string c in new[] { "art_libelle", "ra_ref", "art_actif", "art_type" })
+                    if (!Columns.Contains(c)) Columns.Add(c, typeof(string));
+                foreach (string c in new[] { "art_id", "sa_stock" })
+                    if (!Columns.Contains(c)) Columns.Add(c, typeof(int));
+            }
+            public int Count { get { return Rows.Count; } }
+        }
         public partial class agenceDataTable : ClassDataTable { public agenceDataTable() : base("agence") { } public int Count { get { return Rows.Count; } } }
         public partial class articleDataTable : ClassDataTable { public articleDataTable() : base("article") { } public int Count { get { return Rows.Count; } } }
         public partial class bon_liv_venteDataTable : ClassDataTable { public bon_liv_venteDataTable() : base("bon_liv_vente") { } public int Count { get { return Rows.Count; } } }
