@@ -942,16 +942,16 @@ namespace BraleZo.GestionCommerciale
             this.ultraGroupBox3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fournisseurBindingSource)).EndInit();
-            this.fournisseurBindingSource.Sort = "pers_nom asc";
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).EndInit();
+            this.fournisseurBindingSource.Sort = "pers_nom asc";
             this.ultraGroupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rayonBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.inv_fam_ultraGroupBox1)).EndInit();
             this.inv_fam_ultraGroupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.familleBindingSource)).EndInit();
-            this.familleBindingSource.Sort = "fam_libelle asc";
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).EndInit();
+            this.familleBindingSource.Sort = "fam_libelle asc";
             this.ultraGroupBox2.ResumeLayout(false);
             this.ultraGroupBox2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.police_numericUpDown1)).EndInit();

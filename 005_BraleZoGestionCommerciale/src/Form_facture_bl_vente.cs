@@ -2750,8 +2750,8 @@ namespace BraleZo.GestionCommerciale
             ((System.ComponentModel.ISupportInitialize)(this.DLultraDateTimeEditor1)).EndInit();
             this.vendpanel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.vendeurBindingSource)).EndInit();
-            this.vendeurBindingSource.Sort = "vend_libelle asc";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
+            this.vendeurBindingSource.Sort = "vend_libelle asc";
             this.bl_ultraPanel1.ClientArea.ResumeLayout(false);
             this.bl_ultraPanel1.ClientArea.PerformLayout();
             this.bl_ultraPanel1.ResumeLayout(false);
@@ -2760,9 +2760,9 @@ namespace BraleZo.GestionCommerciale
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.clientcreditBindingSource)).EndInit();
-            this.clientcreditBindingSource.Sort = "pers_nom";
             ((System.ComponentModel.ISupportInitialize)(this.vente_ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraDataSource1)).EndInit();
+            this.clientcreditBindingSource.Sort = "pers_nom";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -2861,9 +2861,9 @@ namespace BraleZo.GestionCommerciale
 			((System.ComponentModel.ISupportInitialize)(this.rech_ultraGrid)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.ultraCalcManager1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.clientfideleBindingSource)).EndInit();
-			this.clientfideleBindingSource.Sort = "client asc";
 			((System.ComponentModel.ISupportInitialize)(this.dataSet_clients)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.pts_ultraGroupBox2)).EndInit();
+			this.clientfideleBindingSource.Sort = "client asc";
 			this.pts_ultraGroupBox2.ResumeLayout(false);
 			this.pts_ultraGroupBox2.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.code_ultraTextEditor1)).EndInit();

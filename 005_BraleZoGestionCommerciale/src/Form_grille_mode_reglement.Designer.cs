@@ -433,8 +433,8 @@ namespace BraleZo.GestionCommerciale
             this.toolStrip2.ResumeLayout(false);
             this.toolStrip2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.modereglementBindingSource)).EndInit();
-            this.modereglementBindingSource.Sort = "mr_ordre asc, mr_id asc";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_commercialeDataSet1)).EndInit();
+            this.modereglementBindingSource.Sort = "mr_ordre asc, mr_id asc";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -534,10 +534,10 @@ namespace BraleZo.GestionCommerciale
             ((System.ComponentModel.ISupportInitialize)(this.rech_ultraTextEditor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rech_ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.couleurBindingSource)).EndInit();
-            this.couleurBindingSource.Sort = "coul_libelle";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox4)).EndInit();
+            this.couleurBindingSource.Sort = "coul_libelle";
             this.ultraGroupBox4.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).EndInit();
             this.ultraGroupBox1.ResumeLayout(false);

@@ -459,8 +459,8 @@ namespace BraleZo.ComptaPaye.COMPTA
             this.totaux_panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.visucompteBindingSource)).EndInit();
-            this.visucompteBindingSource.Sort = "ec_ref asc";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
+            this.visucompteBindingSource.Sort = "ec_ref asc";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -671,8 +671,8 @@ namespace BraleZo.ComptaPaye.COMPTA
             ((System.ComponentModel.ISupportInitialize)(this.deb_ultraDateTimeEditor1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.visucompteBindingSource)).EndInit();
-            this.visucompteBindingSource.Sort = "ec_ref asc";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
+            this.visucompteBindingSource.Sort = "ec_ref asc";
             this.ResumeLayout(false);
             this.PerformLayout();
 

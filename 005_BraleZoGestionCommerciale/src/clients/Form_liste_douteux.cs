@@ -707,8 +707,8 @@ namespace BraleZo.GestionCommerciale.clients
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.clientcreditBindingSource)).EndInit();
-            this.clientcreditBindingSource.Sort = "pers_nom asc , pers_prenom asc";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
+            this.clientcreditBindingSource.Sort = "pers_nom asc , pers_prenom asc";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

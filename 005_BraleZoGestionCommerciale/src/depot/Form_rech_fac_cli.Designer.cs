@@ -625,8 +625,8 @@ namespace BraleZo.GestionCommerciale.depot
             ((System.ComponentModel.ISupportInitialize)(this.ultraCalcManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.facventedepotBindingSource)).EndInit();
-            this.facventedepotBindingSource.Sort = "fv_date desc";
             ((System.ComponentModel.ISupportInitialize)(this.factureventeBindingSource)).EndInit();
+            this.facventedepotBindingSource.Sort = "fv_date desc";
             this.factureventeBindingSource.Sort = "fv_date desc";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -737,8 +737,8 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ecriturecomptable2BindingSource)).EndInit();
-            this.ecriturecomptable2BindingSource.Sort = "";
             ((System.ComponentModel.ISupportInitialize)(this.compta_paye_DataSet)).EndInit();
+            this.ecriturecomptable2BindingSource.Sort = "";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

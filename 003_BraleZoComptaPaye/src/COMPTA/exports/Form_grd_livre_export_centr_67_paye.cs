@@ -1293,9 +1293,9 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.visucompteBindingSource)).EndInit();
-                this.visucompteBindingSource.Sort = " ec_poste asc, ec_date_ecr asc";
             ((System.ComponentModel.ISupportInitialize)(this.compta_paye_DataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraDataSource4)).EndInit();
+                this.visucompteBindingSource.Sort = " ec_poste asc, ec_date_ecr asc";
             this.ResumeLayout(false);
             this.PerformLayout();
 

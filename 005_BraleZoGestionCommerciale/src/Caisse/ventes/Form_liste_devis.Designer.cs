@@ -399,8 +399,8 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             this.contextMenuStrip1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dEVISBindingSource)).EndInit();
-            this.dEVISBindingSource.Sort = "dev_date desc";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
+            this.dEVISBindingSource.Sort = "dev_date desc";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -698,8 +698,8 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 			((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox5)).EndInit();
 			this.ultraGroupBox5.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.groupeBindingSource)).EndInit();
-			this.groupeBindingSource.Sort = "groupe_libelle";
 			((System.ComponentModel.ISupportInitialize)(this.dataSet_stats)).EndInit();
+			this.groupeBindingSource.Sort = "groupe_libelle";
 			this.periode_panel.ResumeLayout(false);
 			this.periode_panel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.fin_ultraDateTimeEditor1)).EndInit();

@@ -1768,11 +1768,11 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             ((System.ComponentModel.ISupportInitialize)(this.familletotalBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet_31)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.familleBindingSource)).EndInit();
-            this.familleBindingSource.Sort = "fam_libelle";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fin_ultraDateTimeEditor1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deb_ultraDateTimeEditor1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).EndInit();
+            this.familleBindingSource.Sort = "fam_libelle";
             this.ultraGroupBox1.ResumeLayout(false);
             this.ultraGroupBox1.PerformLayout();
             this.toolStrip2.ResumeLayout(false);

@@ -975,11 +975,11 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             this.ultraGroupBox4.ResumeLayout(false);
             this.ultraGroupBox4.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.familleBindingSource)).EndInit();
-            this.familleBindingSource.Sort = "fam_libelle";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fin_ultraDateTimeEditor1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deb_ultraDateTimeEditor1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).EndInit();
+            this.familleBindingSource.Sort = "fam_libelle";
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.periode_ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraDataSource1)).EndInit();

@@ -744,10 +744,10 @@ namespace BraleZo.GestionCommerciale.clients.credit
             ((System.ComponentModel.ISupportInitialize)(this.ultraDropDown1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.soustypeclientBindingSource)).EndInit();
-            this.soustypeclientBindingSource.Sort = "stc_libelle asc";
             ((System.ComponentModel.ISupportInitialize)(this.typeclientBindingSource)).EndInit();
-            this.typeclientBindingSource.Sort = "tc_libelle asc";
             ((System.ComponentModel.ISupportInitialize)(this.clientTypeBindingSource)).EndInit();
+            this.soustypeclientBindingSource.Sort = "stc_libelle asc";
+            this.typeclientBindingSource.Sort = "tc_libelle asc";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -302,9 +302,9 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.clientfideleBindingSource)).EndInit();
-            this.clientfideleBindingSource.Sort = "";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet_4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox4)).EndInit();
+            this.clientfideleBindingSource.Sort = "";
             this.ultraGroupBox4.ResumeLayout(false);
             this.ultraGroupBox4.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.rech_ultraTextEditor)).EndInit();

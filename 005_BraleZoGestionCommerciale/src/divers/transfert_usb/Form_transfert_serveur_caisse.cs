@@ -192,8 +192,8 @@ namespace BraleZo.GestionCommerciale.divers.transfert_usb
             this.Text = "TRANSFERT SERVEUR -> MAGASIN";
             this.Load += new System.EventHandler(this.Form_transfert_serveur_caisse_Load);
             ((System.ComponentModel.ISupportInitialize)(this.agenceBindingSource)).EndInit();
-            this.agenceBindingSource.Sort = "ag_id desc";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
+            this.agenceBindingSource.Sort = "ag_id desc";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -341,10 +341,10 @@ namespace BraleZo.GestionCommerciale.stocks.article
             this.nvo_ultraGroupBox4.ResumeLayout(false);
             this.nvo_ultraGroupBox4.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.fournisseurBindingSource)).EndInit();
-            this.fournisseurBindingSource.Sort = "pers_nom asc";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ref_ultraTextEditor1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).EndInit();
+            this.fournisseurBindingSource.Sort = "pers_nom asc";
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.prixfournBindingSource)).EndInit();

@@ -374,8 +374,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bonlivraisonBindingSource)).EndInit();
-            this.bonlivraisonBindingSource.Sort = "bl_date_bon desc";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet2)).EndInit();
+            this.bonlivraisonBindingSource.Sort = "bl_date_bon desc";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -652,12 +652,12 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             ((System.ComponentModel.ISupportInitialize)(this.stockBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet_stock)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rayon1BindingSource)).EndInit();
-            this.rayon1BindingSource.Sort = "ray_libelle asc";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet_article)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.familleBindingSource)).EndInit();
-            this.familleBindingSource.Sort = "fam_libelle asc";
             ((System.ComponentModel.ISupportInitialize)(this.gestion_comm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).EndInit();
+            this.rayon1BindingSource.Sort = "ray_libelle asc";
+            this.familleBindingSource.Sort = "fam_libelle asc";
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraCalcManager1)).EndInit();

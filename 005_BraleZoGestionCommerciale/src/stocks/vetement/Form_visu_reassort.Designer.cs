@@ -425,9 +425,9 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.reassort1BindingSource)).EndInit();
-            this.reassort1BindingSource.Sort = "re_date desc ,re_id desc";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet_vetement)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox5)).EndInit();
+            this.reassort1BindingSource.Sort = "re_date desc ,re_id desc";
             this.ultraGroupBox5.ResumeLayout(false);
             this.periode_panel.ResumeLayout(false);
             this.periode_panel.PerformLayout();

@@ -477,8 +477,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             this.ultraGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dossierimportBindingSource)).EndInit();
-            this.dossierimportBindingSource.Sort = "di_date desc";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet2)).EndInit();
+            this.dossierimportBindingSource.Sort = "di_date desc";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
