@@ -77,7 +77,14 @@ namespace BraleZo.ComptaPaye.DIVERS
         /// </summary>
         public partial class visu_compteDataTable : DataTable
         {
-            public visu_compteDataTable() : base("visu_compte") { }
+            // Les colonnes sur lesquelles les fenêtres trient avant le premier remplissage
+            // (Form_visu_journal, Form_grd_livre_export_centr_67_paye).
+            public visu_compteDataTable() : base("visu_compte")
+            {
+                Columns.Add("ec_poste", typeof(int));
+                Columns.Add("ec_date_ecr", typeof(System.DateTime));
+                Columns.Add("ec_ref", typeof(string));
+            }
         }
 
         /// <summary>

@@ -22,6 +22,16 @@ namespace BraleZo.ComptaPaye.DIVERS
         public client_creditDataTable client_credit { get; private set; }
         public liste_noireDataTable liste_noire { get; private set; }
 
+        private SchemaSerializationMode mode_schema = SchemaSerializationMode.IncludeSchema;
+
+        // Comme un jeu typé, il garde le mode que la fenêtre lui donne (Form_visu_journal,
+        // Form_saisie_journal_km le mettent à ExcludeSchema ; un DataSet non typé le refuse).
+        public override SchemaSerializationMode SchemaSerializationMode
+        {
+            get { return mode_schema; }
+            set { mode_schema = value; }
+        }
+
         public compta_paye_DataSet()
         {
             this.DataSetName = "compta_paye_DataSet";
