@@ -21,6 +21,9 @@ namespace BraleZo.Tests
             b.Connecter();
             ClassBD bd = b.Bd();
             Form_maj.Maj(ref bd);
+            // Les adaptateurs partagés gardent la connexion de la première base qu'ils ont lue
+            // (celle d'une autre classe de tests) : ceux de cette base-ci.
+            Class_var.data = new BraleZo.ComptaPaye.Form_dataset();
         }
 
         [Fact]

@@ -1075,7 +1075,7 @@ namespace BraleZo.GestionCommerciale
             outil441.SharedPropsInternal.Caption = "Compte d\'exploitation station";
             Infragistics.Win.UltraWinToolbars.ButtonTool outil442 = new Infragistics.Win.UltraWinToolbars.ButtonTool("calc_da_var");
             outil442.SharedPropsInternal.Caption = "calc da var";
-            Infragistics.Win.UltraWinToolbars.ButtonTool outil443 = new Infragistics.Win.UltraWinToolbars.ButtonTool("exo_courant");
+            Infragistics.Win.UltraWinToolbars.StateButtonTool outil443 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("exo_courant");
             outil443.SharedPropsInternal.Caption = "Exercice courant";
             Infragistics.Win.UltraWinToolbars.ButtonTool outil444 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Bilans");
             outil444.SharedPropsInternal.Caption = "Bilans et Comptes de résultat";
@@ -1329,7 +1329,7 @@ namespace BraleZo.GestionCommerciale
             outil1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] { instance576 });
             Infragistics.Win.UltraWinToolbars.ButtonTool instance577 = new Infragistics.Win.UltraWinToolbars.ButtonTool("cpt_exploit_benir");
             Infragistics.Win.UltraWinToolbars.ButtonTool instance578 = new Infragistics.Win.UltraWinToolbars.ButtonTool("calc_da_var");
-            Infragistics.Win.UltraWinToolbars.ButtonTool instance579 = new Infragistics.Win.UltraWinToolbars.ButtonTool("exo_courant");
+            Infragistics.Win.UltraWinToolbars.StateButtonTool instance579 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("exo_courant");
             Infragistics.Win.UltraWinToolbars.ButtonTool instance580 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Bilans");
             Infragistics.Win.UltraWinToolbars.ButtonTool instance581 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Journal centralisé");
             Infragistics.Win.UltraWinToolbars.ButtonTool instance582 = new Infragistics.Win.UltraWinToolbars.ButtonTool("JOURNAUX");

@@ -154,9 +154,11 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class PopupMenuTool : ToolBase
     {
-        public PopupMenuTool(string key) : base(key) { Tools = new ToolsCollection(null) { Menu = this }; }
-        public ToolsCollection Tools { get; private set; }
-        internal ToolsCollection ToolsEffectifs { get { var r = Racine() as PopupMenuTool; return r != null && r.Tools.Count > 0 ? r.Tools : Tools; } }
+        private readonly ToolsCollection propres;
+        public PopupMenuTool(string key) : base(key) { propres = new ToolsCollection(null) { Menu = this }; }
+        /// <summary>An instance placed in a group or another menu shows its root tool's items.</summary>
+        public ToolsCollection Tools { get { var r = Racine() as PopupMenuTool; return r != null && r != this && propres.Count == 0 ? r.Tools : propres; } }
+        internal ToolsCollection ToolsEffectifs { get { return Tools; } }
         public void ShowPopup() { }
         public void ClosePopup() { }
     }
