@@ -97,15 +97,6 @@ create or replace function public.dateadd(p text, n double precision, d timestam
     when 'second' then d + trunc(n) * interval '1 second'
     when 'ms' then d + trunc(n) * interval '1 millisecond'
     else d + trunc(n) * interval '1 day' end $$;
--- A number held in a string column is read as a number (blank as 0), as SQL Server converts it
--- (dateadd(dd, a_text_delay, a_date); a_text + 1).
-create or replace function public.dateadd(p text, n text, d timestamp) returns timestamp language sql immutable as $$ select public.dateadd(p, coalesce(nullif(btrim(n), ''), '0')::double precision, d) $$;
-create or replace function public.txt_plus(ext.citext, integer) returns integer language sql immutable as $$ select coalesce(nullif(btrim($1::text), ''), '0')::integer + $2 $$;
-create or replace function public.txt_plus(integer, ext.citext) returns integer language sql immutable as $$ select $1 + coalesce(nullif(btrim($2::text), ''), '0')::integer $$;
-do $$ begin
-  create operator public.+ (leftarg = ext.citext, rightarg = integer, function = public.txt_plus);
-  create operator public.+ (leftarg = integer, rightarg = ext.citext, function = public.txt_plus);
-exception when duplicate_function or duplicate_object then null; end $$;
 create or replace function public.datediff(p text, a timestamp, b timestamp) returns integer language sql immutable as $$
   select case public.partie(p)
     when 'year' then (extract(year from b) - extract(year from a))::int
