@@ -158,7 +158,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public PopupMenuTool(string key) : base(key) { propres = new ToolsCollection(null) { Menu = this }; }
         /// <summary>An instance placed in a group or another menu shows its root tool's items.</summary>
         public ToolsCollection Tools { get { var r = Racine() as PopupMenuTool; return r != null && r != this && propres.Count == 0 ? r.Tools : propres; } }
-        internal ToolsCollection ToolsEffectifs { get { return Tools; } }
         public void ShowPopup() { }
         public void ClosePopup() { }
     }
@@ -503,7 +502,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 if (pm != null)
                 {
                     var sous = new ToolStripMenuItem(texte) { Enabled = t.SharedProps.Enabled };
-                    if (profondeur < 5) Ajouter(sous.DropDownItems, pm.ToolsEffectifs, profondeur + 1);
+                    if (profondeur < 5) Ajouter(sous.DropDownItems, pm.Tools, profondeur + 1);
                     items.Add(sous);
                     continue;
                 }

@@ -14,10 +14,19 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
         private TextBox raison_textBox;
         private Button ok_button;
         private Button annuler_button;
+        private readonly string message;
 
-        public FormCommentaire()
+        public FormCommentaire() : this("RAISON", "Raison :", "Vous devez entrer la raison !")
         {
+        }
+
+        /// <summary>Même saisie obligatoire sous un autre titre (FormSaisieCommentaire).</summary>
+        protected FormCommentaire(string titre, string libelle, string message)
+        {
+            this.message = message;
             InitializeComponent();
+            Text = titre;
+            raison_label.Text = libelle;
             BraleZo.Utilisateur.Class_var.Appliquer_couleur(this);
         }
 
@@ -25,7 +34,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
         {
             if (raison_textBox.Text.Trim().Length == 0)
             {
-                MessageBox.Show("Vous devez entrer la raison !");
+                MessageBox.Show(message);
                 raison_textBox.Focus();
                 return;
             }
