@@ -391,6 +391,20 @@ namespace BraleZo.SqlServer
             {
                 if (b.FirstQueryExpression is QuerySpecification q1) membres.Add(q1);
                 if (b.SecondQueryExpression is QuerySpecification q2) membres.Add(q2);
+                // SQL Server finds an ORDER BY column of a UNION among the first member's columns by
+                // its output name or by the column it selects; PostgreSQL by output name only.
+                QueryExpression premier = b.FirstQueryExpression;
+                while (premier is BinaryQueryExpression bb) premier = bb.FirstQueryExpression;
+                if (b.OrderByClause == null || !(premier is QuerySpecification qs)) return;
+                var cols = qs.SelectElements.OfType<SelectScalarExpression>().ToList();
+                string Nom(ScalarExpression e) => (e as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value;
+                foreach (var o in b.OrderByClause.OrderByElements)
+                {
+                    var n = Nom(o.Expression);
+                    if (n == null || cols.Any(c => string.Equals(c.ColumnName?.Value ?? Nom(c.Expression), n, StringComparison.OrdinalIgnoreCase))) continue;
+                    var s = cols.FirstOrDefault(c => c.ColumnName != null && string.Equals(Nom(c.Expression), n, StringComparison.OrdinalIgnoreCase));
+                    if (s != null) l.Remplacer(o.Expression, () => Ident(s.ColumnName.Value));
+                }
             }
 
             public override void Visit(QuerySpecification q)

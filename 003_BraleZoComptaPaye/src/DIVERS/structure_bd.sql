@@ -1141,7 +1141,7 @@ create table fichier (
 GO
 if object_id('dbo.immobilisation') is null
 create table immobilisation (
- immo_dern_dot int,
+ immo_dern_dot decimal(18,4),
  immo_date_cession datetime,
  immo_valeur_cession_ht decimal(18,4),
  immo_exo_cpt int,
@@ -1154,7 +1154,7 @@ create table immobilisation (
  immo_valeur_fiscale decimal(18,4),
  immo_type_amort nvarchar(255),
  immo_duree nvarchar(255),
- immo_amorti nvarchar(255),
+ immo_amorti decimal(18,4),
  immo_imputation int,
  immo_taux_tva decimal(18,6),
  immo_fournisseur int,
@@ -2774,7 +2774,7 @@ create table sav_pose (
  sp_id int,
  sp_client bigint,
  sp_date datetime,
- sp_etat_dossier nvarchar(255),
+ sp_etat_dossier tinyint,
  sp_bon_commande int,
  sp_bon_commande_ancien int,
  sp_facture int,
@@ -3199,8 +3199,8 @@ create table suivi_tc (
  stc_date_prev_arrivee datetime,
  stc_date_arrivee datetime,
  stc_date_accompte datetime,
- stc_accompte nvarchar(255),
- stc_delai nvarchar(255),
+ stc_accompte decimal(18,4),
+ stc_delai int,
  stc_banque smallint,
  stc_solde decimal(18,4),
  stc_date_solde datetime
@@ -7027,7 +7027,7 @@ create table j_ecriture_comptable (
 GO
 if object_id('dbo.j_immobilisation') is null
 create table j_immobilisation (
- jimmo_dern_dot int,
+ jimmo_dern_dot decimal(18,4),
  jimmo_date_cession datetime,
  jimmo_valeur_cession_ht decimal(18,4),
  jimmo_exo_cpt int,
@@ -7040,7 +7040,7 @@ create table j_immobilisation (
  jimmo_valeur_fiscale decimal(18,4),
  jimmo_type_amort nvarchar(255),
  jimmo_duree nvarchar(255),
- jimmo_amorti nvarchar(255),
+ jimmo_amorti decimal(18,4),
  jimmo_imputation int,
  jimmo_taux_tva decimal(18,6),
  jimmo_fournisseur int,
