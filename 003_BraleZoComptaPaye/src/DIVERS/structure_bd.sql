@@ -9654,3 +9654,60 @@ create table piece_sous_famille (
  primary key (psf_id)
 )
 GO
+-- vstock: état des proformas fournisseurs en texte (le code y écrit 'V' à la validation, le compare à 'V' et à '10', Class_facture_achat l'enregistre depuis une chaîne) ; familles exclues du 2ème total de la caisse (les caisses lisent fe2t_famille, Form_famille_exclu_2_total l'enregistre)
+if exists (select 1 from information_schema.columns where table_name='proforma_fourn' and column_name='pf_etat' and data_type='int')
+alter table proforma_fourn alter column pf_etat nvarchar(255)
+GO
+if exists (select 1 from information_schema.columns where table_name='j_proforma_fourn' and column_name='jpf_etat' and data_type='int')
+alter table j_proforma_fourn alter column jpf_etat nvarchar(255)
+GO
+if col_length('famille_exclue_2_total','fe2t_famille') is null
+alter table famille_exclue_2_total add fe2t_famille smallint
+GO
+-- vstock: comptes des chèques cadeaux des autres sociétés (Form_param_cheque_cadeau, la clôture de caisse lit pscc_soc et pscc_cpt)
+if object_id('dbo.param_soc_cheque_cadeau') is null
+create table param_soc_cheque_cadeau (
+ pscc_soc int not null,
+ pscc_cpt int,
+ pscc_lib nvarchar(255),
+ primary key (pscc_soc)
+)
+GO
+-- vstock: lignes de factures prises hors stock dépôt et pas encore livrées (Form_liste_valid_expo, qui les marque vsf_livre='O')
+if object_id('dbo.liste_valid_expo') is not null drop view liste_valid_expo
+GO
+create view liste_valid_expo as
+select vsf_stock, vsf_fac, vsf_art, vsf_qte, v_libelle, pers_nom+' '+pers_prenom as client, v_date, fv_date_valid
+from vente_stock_fac
+join vente on v_fac=vsf_fac and v_art=vsf_art
+left join facture_vente on fv_fac_num=vsf_fac
+left join client_credit on cc_id=fv_cli
+left join personne on pers_id=cc_pers
+where vsf_livre is null or vsf_livre<>'O'
+GO
+-- vstock: carburants (articles des cuves) du registre carburant (Form_registre_carb)
+if object_id('dbo.carbu_controle') is not null drop view carbu_controle
+GO
+create view carbu_controle as
+select art_id, art_libelle from article where art_id in (select cuv_carburant from cuve)
+GO
+-- vstock: articles avec rayon, sous-rayon, famille et référence (FormClassementArticleRayon)
+if object_id('dbo.rayons_articles') is not null drop view rayons_articles
+GO
+create view rayons_articles as
+select art_id, art_libelle, art_rayon, fam_libelle, asr_sous_rayon, (select min(ra_ref) from ref_article where ra_art=art_id) as ref
+from article
+left join famille on fam_id=art_famille
+left join article_sous_rayon on asr_art=art_id
+GO
+-- vstock: factures d'achat des dossiers d'import avec leur fournisseur (Form_liste_dossier_import_clot)
+if object_id('dbo.fact_import') is not null drop view fact_import
+GO
+create view fact_import as
+select fi_fac, fi_dossier, fi_monnaie_origine, fi_montant_origine, fi_taux_change, fi_montant_euros,
+ fa_date_facture, fa_total_ht, fa_total_tva, fa_ref_fac, pers_nom as Fournisseur, fa_enregistrement, fa_stock
+from facture_import
+join facture_achat on fa_id=fi_fac
+left join fournisseur on fourn_id=fa_fournisseur
+left join personne on pers_id=fourn_pers
+GO

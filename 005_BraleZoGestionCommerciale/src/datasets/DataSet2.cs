@@ -69,7 +69,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet2TableAdapters
     public partial class dossier_importTableAdapter : ClassTableAdapter
     {
         public dossier_importTableAdapter() : base("select * from dossier_import") { }
-        public int FillBy_valid(DataTable dataTable) { return Remplir(dataTable, "select * from dossier_import"); }
+        public int FillBy_valid(DataTable dataTable) { return Remplir(dataTable, "select * from dossier_import where di_num_enregistrement is not null"); }
     }
     public partial class elem_bonTableAdapter : ClassTableAdapter
     {
@@ -80,12 +80,12 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet2TableAdapters
     public partial class fact_importTableAdapter : ClassTableAdapter
     {
         public fact_importTableAdapter() : base("select * from fact_import") { }
-        public int FillBy_dossier_valid(DataTable dataTable) { return Remplir(dataTable, "select * from fact_import"); }
+        public int FillBy_dossier_valid(DataTable dataTable) { return Remplir(dataTable, "select * from fact_import where fi_dossier in (select di_id from dossier_import where di_num_enregistrement is not null)"); }
     }
     public partial class fourn_importTableAdapter : ClassTableAdapter
     {
         public fourn_importTableAdapter() : base("select * from fourn_import") { }
-        public int FillBy_dossier_valid(DataTable dataTable) { return Remplir(dataTable, "select * from fourn_import"); }
+        public int FillBy_dossier_valid(DataTable dataTable) { return Remplir(dataTable, "select fourn_import.*, fourni_mttc as TTC, pers_nom as Fournisseur from fourn_import left join fournisseur on fourn_id=fourni_fournisseur left join personne on pers_id=fourn_pers where fourni_dossier in (select di_id from dossier_import where di_num_enregistrement is not null)"); }
     }
     public partial class prix_fournTableAdapter : ClassTableAdapter
     {

@@ -110,7 +110,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_meubleTableAdapters
     public partial class liste_valid_expoTableAdapter : ClassTableAdapter
     {
         public liste_valid_expoTableAdapter() : base("select * from liste_valid_expo") { }
-        public int Fill_by_non_stock_depot(DataTable dataTable, object stock_depot) { return Remplir(dataTable, "select * from liste_valid_expo", "@stock_depot", stock_depot); }
+        public int Fill_by_non_stock_depot(DataTable dataTable, object stock_depot) { return Remplir(dataTable, "select * from liste_valid_expo where vsf_stock<>@stock_depot", "@stock_depot", stock_depot); }
     }
     public partial class manoeuvreTableAdapter : ClassTableAdapter { public manoeuvreTableAdapter() : base("select * from manoeuvre") { } }
     public partial class meuble_cuir_animalTableAdapter : ClassTableAdapter { public meuble_cuir_animalTableAdapter() : base("select * from meuble_cuir_animal") { } }

@@ -160,7 +160,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_vetementTableAdapters
         public int FillBy_id(DataTable dataTable, object inv_id, object inventaire) { return Remplir(dataTable, "select * from inventaire_zone_vetement where izv_inventaire=@inv_id and izv_inventaire=@inventaire", "@inv_id", inv_id, "@inventaire", inventaire); }
         public int FillBy_inv(DataTable dataTable, object inv_id) { return Remplir(dataTable, "select * from inventaire_zone_vetement where izv_inventaire=@inv_id", "@inv_id", inv_id); }
     }
-    public partial class param_soc_cheque_cadeauTableAdapter : ClassTableAdapter { public param_soc_cheque_cadeauTableAdapter() : base("select * from param_soc_cheque_cadeau") { } }
+    public partial class param_soc_cheque_cadeauTableAdapter : ClassTableAdapter { public param_soc_cheque_cadeauTableAdapter() : base("select * from param_soc_cheque_cadeau", "param_soc_cheque_cadeau", "pscc_soc") { } }
     public partial class personneTableAdapter : ClassTableAdapter { public personneTableAdapter() : base("select * from personne") { } }
     public partial class personne_reseauTableAdapter : ClassTableAdapter { public personne_reseauTableAdapter() : base("select * from personne_reseau") { } }
     public partial class reassort1TableAdapter : ClassTableAdapter

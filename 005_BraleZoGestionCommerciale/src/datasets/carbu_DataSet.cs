@@ -48,9 +48,18 @@ namespace BraleZo.GestionCommerciale.datasets.carbu_DataSetTableAdapters
         public object qte_caisse(object art_id, object caisse) { return Scalaire("select sum(v_qte) from vente where v_art=@art_id and v_caisse=@caisse", "@art_id", art_id, "@caisse", caisse); }
         public object qte_sous_caisse(object art_id, object caisse, object sous_caisse) { return Scalaire("select sum(v_qte) from vente where v_art=@art_id and v_caisse=@caisse and v_sous_caisse=@sous_caisse", "@art_id", art_id, "@caisse", caisse, "@sous_caisse", sous_caisse); }
     }
+    /// <summary>
+    /// Un carburant par ligne (articles des cuves, par art_id) : capacité et fond de ses cuves, stock (stk) des stocks de ses cuves.
+    /// Le stock des articles ne bouge qu'à la clôture de caisse : FillBycaissearrete lit le stock arrêté, Fill en retire
+    /// les ventes des caisses non arrêtées.
+    /// </summary>
     public partial class stock_carbuTableAdapter : ClassTableAdapter
     {
-        public stock_carbuTableAdapter() : base("select cuve.*, art_libelle, sa_qte from cuve inner join article on art_id=cuv_carburant left join stock_article on sa_art=cuv_carburant and sa_stock=cuv_stock") { }
-        public int FillBycaissearrete(DataTable dataTable) { return Remplir(dataTable, "select cuve.*, art_libelle, sa_qte from cuve inner join article on art_id=cuv_carburant left join stock_article on sa_art=cuv_carburant and sa_stock=cuv_stock"); }
+        private const string StockArrete = "(select case when sum(sa_qte) is null then 0 else sum(sa_qte) end from stock_article where sa_art=art_id and sa_stock in (select cuv_stock from cuve c2 where c2.cuv_carburant=art_id))";
+        private const string VentesNonArretees = "(select case when sum(v_qte) is null then 0 else sum(v_qte) end from vente inner join caisse on cais_id=v_caisse where v_art=art_id and (cais_arrete is null or cais_arrete<>'O'))";
+        private const string Carburants = " from cuve inner join article on art_id=cuv_carburant group by art_id, art_libelle order by art_id";
+
+        public stock_carbuTableAdapter() : base("select art_id, art_libelle, sum(cuv_capacite) as cuv_capacite, sum(cuv_fond) as cuv_fond, " + StockArrete + " - " + VentesNonArretees + " as stk" + Carburants) { }
+        public int FillBycaissearrete(DataTable dataTable) { return Remplir(dataTable, "select art_id, art_libelle, sum(cuv_capacite) as cuv_capacite, sum(cuv_fond) as cuv_fond, " + StockArrete + " as stk" + Carburants); }
     }
 }

@@ -225,15 +225,18 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                     else if (dt.DayOfWeek == DayOfWeek.Sunday)
                         dim += Convert.ToDecimal(dr["v_qte"]);
                 }
-                // Flushes the last article, which the loop never closes.
-                ventes.lundi = (int)Math.Round(lun / nblundi, 0, MidpointRounding.AwayFromZero);
-                ventes.mardi = (int)Math.Round(mar / nbmardi, 0, MidpointRounding.AwayFromZero);
-                ventes.mercredi = (int)Math.Round(mer / nbmerc, 0, MidpointRounding.AwayFromZero);
-                ventes.jeudi = (int)Math.Round(jeu / nbjeudi, 0, MidpointRounding.AwayFromZero);
-                ventes.vendredi = (int)Math.Round(ven / nbvend, 0, MidpointRounding.AwayFromZero);
-                ventes.samedi = (int)Math.Round(sam / nbsam, 0, MidpointRounding.AwayFromZero);
-                ventes.dimanche = (int)Math.Round(dim / nbdim, 0, MidpointRounding.AwayFromZero);
-                lVentes.Add(ventes);
+                // Flushes the last article, which the loop never closes (none when no fuel was sold).
+                if (idvente != 0)
+                {
+                    ventes.lundi = (int)Math.Round(lun / nblundi, 0, MidpointRounding.AwayFromZero);
+                    ventes.mardi = (int)Math.Round(mar / nbmardi, 0, MidpointRounding.AwayFromZero);
+                    ventes.mercredi = (int)Math.Round(mer / nbmerc, 0, MidpointRounding.AwayFromZero);
+                    ventes.jeudi = (int)Math.Round(jeu / nbjeudi, 0, MidpointRounding.AwayFromZero);
+                    ventes.vendredi = (int)Math.Round(ven / nbvend, 0, MidpointRounding.AwayFromZero);
+                    ventes.samedi = (int)Math.Round(sam / nbsam, 0, MidpointRounding.AwayFromZero);
+                    ventes.dimanche = (int)Math.Round(dim / nbdim, 0, MidpointRounding.AwayFromZero);
+                    lVentes.Add(ventes);
+                }
                 // Starting value caps the proposed delivery offset.
                 int plusPetit = 1000;
                 foreach (UltraGridRow row in ultraGrid.Rows)
