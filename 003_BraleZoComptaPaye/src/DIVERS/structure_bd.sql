@@ -9677,9 +9677,12 @@ GO
 if object_id('dbo.liste_valid_expo') is not null drop view liste_valid_expo
 GO
 create view liste_valid_expo as
-select vsf_stock, vsf_fac, vsf_art, vsf_qte, v_libelle, pers_nom+' '+pers_prenom as client, v_date, fv_date_valid
+select vsf_stock, vsf_fac, vsf_art, vsf_qte,
+ (select max(v_libelle) from vente where v_fac=vsf_fac and v_art=vsf_art) as v_libelle,
+ pers_nom+' '+pers_prenom as client,
+ (select max(v_date) from vente where v_fac=vsf_fac and v_art=vsf_art) as v_date,
+ fv_date_valid
 from vente_stock_fac
-join vente on v_fac=vsf_fac and v_art=vsf_art
 left join facture_vente on fv_fac_num=vsf_fac
 left join client_credit on cc_id=fv_cli
 left join personne on pers_id=cc_pers
