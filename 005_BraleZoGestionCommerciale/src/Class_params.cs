@@ -382,6 +382,7 @@ namespace BraleZo.GestionCommerciale
                 societe_parametres.fidelite.FormPointsPourcRemise.Charger();
                 societe_parametres.Form_param_ean13.Charger();
                 societe_parametres.Form_famille_reduction_fidel.Charger();
+                _dt_cheq_kdo_param_soc = Lire("select * from param_soc_cheque_cadeau");
             }
             catch (Exception ex)
             {
