@@ -7,8 +7,9 @@ namespace BraleZo.GestionCommerciale.datasets
     public partial class gestion_comm
     {
         /// <summary>
-        /// Comptes clients : les colonnes sur lesquelles la fiche client filtre avant tout
-        /// chargement (cc_id, cc_actif) existent dès la création de la table ; le chargement
+        /// Comptes clients : les colonnes sur lesquelles la fiche client, la saisie des factures/BL
+        /// et la liste des clients douteux filtrent et trient avant tout chargement (cc_id, cc_actif,
+        /// cc_douteux, pers_nom, pers_prenom) existent dès la création de la table ; le chargement
         /// ajoute les autres.
         /// </summary>
         public partial class client_creditDataTable
@@ -20,6 +21,9 @@ namespace BraleZo.GestionCommerciale.datasets
                 {
                     Columns.Add("cc_id", typeof(long));
                     Columns.Add("cc_actif", typeof(string));
+                    Columns.Add("cc_douteux", typeof(string));
+                    Columns.Add("pers_nom", typeof(string));
+                    Columns.Add("pers_prenom", typeof(string));
                 }
             }
         }
