@@ -9654,3 +9654,13 @@ create table piece_sous_famille (
  primary key (psf_id)
 )
 GO
+-- tri: remarque d'un stock manuel d'un article (les grilles des stocks manuels la montrent) ; articles tenus en stock manuel, actifs ou non (activ_stock_manuel), et quantité de chaque stock manuel d'un article à côté de son stock et de ses réservations dans ce stock (comp_stock_art_manuel) : FormGestionStockManuel
+if col_length('stock_manuel_article','sma_remarque') is null
+alter table stock_manuel_article add sma_remarque nvarchar(255)
+GO
+if object_id('dbo.activ_stock_manuel') is null
+exec('create view activ_stock_manuel as select art_id, art_libelle, case when min(isnull(sma_util,0)) = -1 then ''N'' else ''O'' end as actif from article inner join stock_manuel_article on sma_art = art_id group by art_id, art_libelle')
+GO
+if object_id('dbo.comp_stock_art_manuel') is null
+exec('create view comp_stock_art_manuel as select sm_libelle, sm_id, sma_art, sma_qte, sma_remarque, sma_util, (select case when sum(sa_qte) is null then 0 else sum(sa_qte) end from stock_article where sa_art = sma_art and sa_stock = sm_id) as sa_qte, (select case when sum(vsf_qte) is null then 0 else sum(vsf_qte) end from vente_stock_fac where vsf_art = sma_art and vsf_stock = sm_id and (vsf_traite is null or vsf_traite <> ''O'') and (vsf_livre is null or vsf_livre <> ''O'')) as reserve from stock_manuel_article inner join stock_manuel on sm_id = sma_stk')
+GO
