@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
 using BraleZo.ComptaPaye.DIVERS;
@@ -269,6 +270,33 @@ namespace BraleZo.Tests
             foreach (System.Data.DataRow row in dt.Rows)
                 ids.Add(Convert.ToInt32(row[0]));
             return ids;
+        }
+
+        [Fact]
+        public void Livraisons_a_valider_lignes_hors_stock_depot_pas_encore_livrees()
+        {
+            b.Executer("delete from vente_stock_fac");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (7001,'DUPONT','Marie')");
+            b.Executer("insert into client_credit (cc_id,cc_pers) values (7001,7001)");
+            b.Executer("insert into facture_vente (fv_id,fv_fac_num,fv_cli,fv_date_valid) values (7001,7001,7001,'20260310')");
+            b.Executer("insert into vente_stock_fac (vsf_id,vsf_fac,vsf_art,vsf_qte,vsf_stock,vsf_livre) values " +
+                "(1,7001,903,2,2,null),(2,7001,904,1,3,null),(3,7001,905,1,2,'O')");
+            Class_params._stock_depot = 3;
+            var f = new BraleZo.GestionCommerciale.depot.Form_liste_valid_expo();
+            try
+            {
+                f.Show();
+                var ds = (BraleZo.GestionCommerciale.datasets.DataSet_meuble)typeof(BraleZo.GestionCommerciale.depot.Form_liste_valid_expo)
+                    .GetField("dataSet_meuble", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                // Seule la ligne prise en exposition (stock 2) et pas encore livrée reste à valider.
+                var l = Assert.Single(ds.liste_valid_expo.Rows.Cast<System.Data.DataRow>());
+                Assert.Equal(903, Convert.ToInt32(l["vsf_art"]));
+                Assert.Equal("DUPONT Marie", l["client"].ToString().Trim());
+            }
+            finally
+            {
+                f.Dispose();
+            }
         }
 
         [Fact]
