@@ -9654,3 +9654,98 @@ create table piece_sous_famille (
  primary key (psf_id)
 )
 GO
+-- vsav: vues des listes de l'après-vente, des réservations labo et des clients débiteurs, lues par les TableAdapters des DataSets typés (colonnes : celles des grilles et du code des fenêtres)
+-- liste_sav (Form_liste_sav) : une ligne par fiche SAV ; fournisseur de la fiche, sinon celui de l'article (comme les fiches SAV) ; client par client_credit (comme les fiches techniques)
+if object_id('dbo.liste_sav') is not null drop view liste_sav
+GO
+create view liste_sav as
+select fs_id, fs_date_demande, fs_agence, fs_fac, fs_art, fs_num_serie, fs_marque, fs_date_fac, fs_client, fs_probleme,
+ fs_date_intervention, fs_date_retour_fourn, fs_date_recup_cli, fs_situation, fs_ref_fiche_fourn, fs_gros_electro, fs_local, fs_fourn,
+ art_libelle, (select min(ra_ref) from ref_article where ra_art=fs_art) as ra_ref,
+ pf.pers_nom+' '+pf.pers_prenom as fourn, pf.pers_tel as fourn_tel, pf.pers_gsm as fourn_gsm, pf.pers_email as fourn_mail, pf.pers_fax as fourn_fax,
+ ag_nom_courant,
+ pc.pers_nom+' '+pc.pers_prenom as ASclient, pc.pers_tel as cli_tel, pc.pers_gsm as cli_gsm, pc.pers_email as cli_mail,
+ pc.pers_adr1 as cli_adr1, pc.pers_adr2 as cli_adr2, pc.pers_cpost as cli_cpost, pc.pers_bdis as cli_bdis
+from fiche_sav
+left join article on art_id=fs_art
+left join fournisseur on fourn_id=case when fs_fourn>0 then fs_fourn else art_fournisseur end
+left join personne pf on pf.pers_id=fourn_pers
+left join agence on ag_id=fs_agence
+left join client_credit on cc_id=fs_client
+left join personne pc on pc.pers_id=cc_pers
+GO
+-- suivi_piece_commande (Form_suivi_pieces_commandes) : pièces des fiches SAV, date de l'intervention qui les demande (même ordre), fournisseur de la fiche
+if object_id('dbo.suivi_piece_commande') is not null drop view suivi_piece_commande
+GO
+create view suivi_piece_commande as
+select fsp_ref, fsp_designation, fsp_num_serie, fsp_date_commande, fsp_date_reception, fsi_date,
+ fs_id, fs_date_demande, fs_fac, fs_art, art_libelle, pers_nom+' '+pers_prenom as FOURNISSEUR
+from fiche_sav_piece
+join fiche_sav on fs_id=fsp_id
+left join fiche_sav_intervention on fsi_id=fsp_id and fsi_ordre=fsp_ordre
+left join article on art_id=fs_art
+left join fournisseur on fourn_id=case when fs_fourn>0 then fs_fourn else art_fournisseur end
+left join personne on pers_id=fourn_pers
+GO
+-- suivi_article_pret (Form_suivi_articles_pret) : articles de prêt, avec le prêt en cours (article_pret_sav non terminé de la fiche ap_sav) et le client de cette fiche
+if object_id('dbo.suivi_article_pret') is not null drop view suivi_article_pret
+GO
+create view suivi_article_pret as
+select ap_id, ap_libelle, ap_sav, ap_description, aps_date_debut, aps_date_fin, aps_sav, fs_id, fs_fac,
+ pers_nom, pers_prenom, pers_tel, pers_gsm, pers_adr1, pers_adr2, pers_cpost, pers_bdis as pers_BDIS
+from article_pret
+left join article_pret_sav on aps_art=ap_id and aps_sav=ap_sav and aps_date_fin is null
+left join fiche_sav on cast(fs_id as nvarchar(255))=ap_sav
+left join client_credit on cc_id=fs_client
+left join personne on pers_id=cc_pers
+GO
+-- suivi_founirsseur (Form_suivi_fourn_sav) : appareils envoyés aux fournisseurs (suivi_sav_fournisseur), avec leur fiche SAV et le nom du fournisseur
+if object_id('dbo.suivi_founirsseur') is not null drop view suivi_founirsseur
+GO
+create view suivi_founirsseur as
+select ssf_sav, ssf_fourn, ssf_num_serie, ssf_date_demande, ssf_date_retour,
+ fs_date_demande, fs_fac, fs_art, fs_num_serie, fs_probleme, fs_date_fac, art_libelle, pers_nom+' '+pers_prenom as fourn
+from suivi_sav_fournisseur
+left join fiche_sav on cast(fs_id as nvarchar(255))=ssf_sav
+left join article on art_id=fs_art
+left join fournisseur on fourn_id=ssf_fourn
+left join personne on pers_id=fourn_pers
+GO
+-- liste_reservation (Form_reservations_labo) : réservations labo avec leur client (res_personne) et le mode de règlement de l'acompte
+if object_id('dbo.liste_reservation') is not null drop view liste_reservation
+GO
+create view liste_reservation as
+select pers_id, pers_nom, pers_prenom, pers_tel, pers_gsm, pers_adr1, pers_adr2, pers_cpost, pers_bdis as pers_BDIS,
+ res_id, res_personne, res_date_demande, res_date_prevue, res_agent, res_accompte, res_acc_mode, res_ttc, res_remarque, res_facture,
+ res_caisse_retour, res_sous_caisse_retour, res_date_accompte, res_lieu_livraison, mr_libelle, res_fini
+from reservation_client_labo
+left join personne on pers_id=res_personne
+left join mode_reglement_labo on mr_id=res_acc_mode
+GO
+-- reglement_reservation (Form_reservations_labo, Form_fiche_reservation_labo) : règlements des réservations labo avec le libellé de leur mode
+if object_id('dbo.reglement_reservation') is not null drop view reglement_reservation
+GO
+create view reglement_reservation as
+select rrc_res, rrc_mode, rrc_date, rrc_montant, mr_libelle
+from reglement_reservation_client_labo
+left join mode_reglement_labo on mr_id=rrc_mode
+GO
+-- client_debiteur (Form_liste_cli_deb avec caisse) : la requête que la fenêtre pose elle-même sans caisse (écritures client non lettrées hors exercices clos et hors journal AN, solde débiteur)
+if object_id('dbo.client_debiteur') is not null drop view client_debiteur
+GO
+create view client_debiteur as
+select pers_nom, pers_prenom, pers_id, pers_civ, pers_tel, pers_gsm, pers_fax, pers_email, pers_adr1, pers_adr2, pers_cpost, pers_BDIS,
+ cc_pers, cc_id, cc_poste, cc_detail, cc_douteux, cc_caution, cc_a_facturer, cc_impaye, cc_deja_facture, cc_carb, cc_remarque, cc_nb_fac, cc_verrou,
+ cc_suivi_vehic, cc_date_verrou, cc_type, cc_actif,
+ sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end) as Impayé, (0) as regle, vend_libelle as Vendeur
+from personne
+left join client_credit on pers_id=cc_pers
+left join ecriture_client on ec_client=cc_id and ec_exo_cpt is null and ec_journal<>'AN'
+ and (ec_lettrage is null or ec_lettrage='' or ec_lettrage='  ' or ec_lettrage=' ')
+left join vendeur_client on vc_client=cc_id
+left join vendeur on vend_id=vc_vendeur
+group by pers_id, pers_nom, pers_prenom, pers_civ, pers_tel, pers_gsm, pers_fax, pers_email, pers_adr1, pers_adr2, pers_cpost, pers_BDIS,
+ cc_pers, cc_id, ec_client, cc_poste, cc_detail, cc_douteux, cc_caution, cc_a_facturer, cc_impaye, cc_deja_facture, cc_carb, cc_remarque, cc_nb_fac, cc_verrou,
+ cc_suivi_vehic, cc_date_verrou, cc_type, cc_actif, vend_libelle
+having sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end)>0
+GO

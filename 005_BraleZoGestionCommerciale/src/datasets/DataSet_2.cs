@@ -80,7 +80,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters
     }
     public partial class carbu_controleTableAdapter : ClassTableAdapter { public carbu_controleTableAdapter() : base("select * from carbu_controle") { } }
     public partial class carburantTableAdapter : ClassTableAdapter { public carburantTableAdapter() : base("select * from article where art_id in (select cuv_carburant from cuve)") { } }
-    public partial class client_debiteurTableAdapter : ClassTableAdapter { public client_debiteurTableAdapter() : base("select * from client_debiteur") { } }
+    public partial class client_debiteurTableAdapter : ClassTableAdapter { public client_debiteurTableAdapter() : base("select * from client_debiteur order by pers_nom, pers_prenom") { } }
     public partial class commande_articleTableAdapter : ClassTableAdapter
     {
         public commande_articleTableAdapter() : base("select * from commande_article") { }

@@ -28,6 +28,7 @@ namespace BraleZo.GestionCommerciale.datasets
             Tables.Add(elem_reservation_client_labo = new elem_reservation_client_laboDataTable());
             Tables.Add(reglement_reservation = new reglement_reservationDataTable());
             Tables.Add(personne = new personneDataTable());
+            AjouterRelations();
         }
     }
 }
@@ -37,19 +38,19 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_reservation_laboTableAdapt
     public partial class elem_reservation_client_laboTableAdapter : ClassTableAdapter
     {
         public elem_reservation_client_laboTableAdapter() : base("select * from elem_reservation_client_labo") { }
-        public int FillBynonfacture(DataTable dataTable) { return Remplir(dataTable, "select * from elem_reservation_client_labo"); }
+        public int FillBynonfacture(DataTable dataTable) { return Remplir(dataTable, "select * from elem_reservation_client_labo where erc_res in (select res_id from reservation_client_labo where res_facture is null)"); }
     }
     public partial class liste_reservationTableAdapter : ClassTableAdapter
     {
         public liste_reservationTableAdapter() : base("select * from liste_reservation") { }
-        public int FillBynonfacture(DataTable dataTable) { return Remplir(dataTable, "select * from liste_reservation"); }
+        public int FillBynonfacture(DataTable dataTable) { return Remplir(dataTable, "select * from liste_reservation where res_facture is null"); }
     }
     public partial class mode_reglement_laboTableAdapter : ClassTableAdapter { public mode_reglement_laboTableAdapter() : base("select * from mode_reglement_labo") { } }
     public partial class personneTableAdapter : ClassTableAdapter { public personneTableAdapter() : base("select * from personne") { } }
     public partial class reglement_reservationTableAdapter : ClassTableAdapter
     {
         public reglement_reservationTableAdapter() : base("select * from reglement_reservation") { }
-        public int FillBynonfacture(DataTable dataTable) { return Remplir(dataTable, "select * from reglement_reservation"); }
-        public int FillByreservation(DataTable dataTable, object res_id) { return Remplir(dataTable, "select * from reglement_reservation", "@res_id", res_id); }
+        public int FillBynonfacture(DataTable dataTable) { return Remplir(dataTable, "select * from reglement_reservation where rrc_res in (select res_id from reservation_client_labo where res_facture is null)"); }
+        public int FillByreservation(DataTable dataTable, object res_id) { return Remplir(dataTable, "select * from reglement_reservation where rrc_res=@res_id", "@res_id", res_id); }
     }
 }

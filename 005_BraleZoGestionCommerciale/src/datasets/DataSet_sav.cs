@@ -67,9 +67,11 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_savTableAdapters
     public partial class liste_savTableAdapter : ClassTableAdapter
     {
         public liste_savTableAdapter() : base("select * from liste_sav") { }
-        public int FillBy_cloture(DataTable dataTable) { return Remplir(dataTable, "select * from liste_sav"); }
-        public int FillBy_non_cloture(DataTable dataTable) { return Remplir(dataTable, "select * from liste_sav"); }
-        public int FillBy_situation(DataTable dataTable, object tt) { return Remplir(dataTable, "select * from liste_sav", "@tt", tt); }
+        // Une fiche est clôturée quand le client a récupéré son appareil (fs_date_recup_cli).
+        public int FillBy_cloture(DataTable dataTable) { return Remplir(dataTable, "select * from liste_sav where fs_date_recup_cli is not null"); }
+        public int FillBy_non_cloture(DataTable dataTable) { return Remplir(dataTable, "select * from liste_sav where fs_date_recup_cli is null"); }
+        // fs_situation garde le numéro de la situation (ss_id) en texte.
+        public int FillBy_situation(DataTable dataTable, object tt) { return Remplir(dataTable, "select * from liste_sav where fs_situation=cast(@tt as nvarchar(255))", "@tt", tt); }
     }
     public partial class marqueTableAdapter : ClassTableAdapter { public marqueTableAdapter() : base("select * from marque") { } }
     public partial class situation_savTableAdapter : ClassTableAdapter { public situation_savTableAdapter() : base("select * from situation_sav") { } }
@@ -78,10 +80,11 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_savTableAdapters
     public partial class suivi_piece_commandeTableAdapter : ClassTableAdapter
     {
         public suivi_piece_commandeTableAdapter() : base("select * from suivi_piece_commande") { }
-        public int FillBy_piece_non_commandees(DataTable dataTable) { return Remplir(dataTable, "select * from suivi_piece_commande"); }
-        public int FillBy_pieces_arrivees_non_traitees(DataTable dataTable) { return Remplir(dataTable, "select * from suivi_piece_commande"); }
-        public int FillBy_pieces_en_cours(DataTable dataTable) { return Remplir(dataTable, "select * from suivi_piece_commande"); }
-        public int FillBy_pieces_non_recues(DataTable dataTable) { return Remplir(dataTable, "select * from suivi_piece_commande"); }
+        public int FillBy_piece_non_commandees(DataTable dataTable) { return Remplir(dataTable, "select * from suivi_piece_commande where fsp_date_commande is null"); }
+        // Pièces reçues dont la fiche n'est pas clôturée (appareil pas encore récupéré par le client).
+        public int FillBy_pieces_arrivees_non_traitees(DataTable dataTable) { return Remplir(dataTable, "select * from suivi_piece_commande where fsp_date_reception is not null and fs_id in (select fs_id from fiche_sav where fs_date_recup_cli is null)"); }
+        public int FillBy_pieces_en_cours(DataTable dataTable) { return Remplir(dataTable, "select * from suivi_piece_commande where fsp_date_commande is null or fsp_date_reception is null"); }
+        public int FillBy_pieces_non_recues(DataTable dataTable) { return Remplir(dataTable, "select * from suivi_piece_commande where fsp_date_commande is not null and fsp_date_reception is null"); }
     }
     public partial class technicien_savTableAdapter : ClassTableAdapter { public technicien_savTableAdapter() : base("select * from technicien_sav") { } }
 }
