@@ -9749,3 +9749,12 @@ group by pers_id, pers_nom, pers_prenom, pers_civ, pers_tel, pers_gsm, pers_fax,
  cc_suivi_vehic, cc_date_verrou, cc_type, cc_actif, vend_libelle
 having sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end)>0
 GO
+-- detail_solde_cli_non_let (Form_liste_cli_deb, Form_edit_relance) : écritures client non lettrées, mêmes conditions que client_debiteur, le montant en débit ou en crédit
+if object_id('dbo.detail_solde_cli_non_let') is not null drop view detail_solde_cli_non_let
+GO
+create view detail_solde_cli_non_let as
+select ec_client as client, ec_date_ecr as [date], ec_libelle as libelle,
+ case when ec_deb_cred='D' then ec_montant end as debit, case when ec_deb_cred='D' then null else ec_montant end as credit, ec_ref as [ref]
+from ecriture_client
+where ec_exo_cpt is null and ec_journal<>'AN' and (ec_lettrage is null or ec_lettrage='' or ec_lettrage='  ' or ec_lettrage=' ')
+GO

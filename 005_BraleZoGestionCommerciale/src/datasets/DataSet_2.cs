@@ -67,6 +67,7 @@ namespace BraleZo.GestionCommerciale.datasets
             Tables.Add(reference_gm = new reference_gmDataTable());
             Tables.Add(Rows = new RowsDataTable());
             Tables.Add(majorationTableAdapter1 = new majorationTableAdapter1DataTable());
+            AjouterRelationDebiteurs();
         }
     }
 }
@@ -93,12 +94,13 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters
     }
     public partial class detail_solde_cli_non_letTableAdapter : ClassTableAdapter
     {
-        public detail_solde_cli_non_letTableAdapter() : base("select * from detail_solde_cli_non_let") { }
-        public int FillByCliSansCaisse(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from detail_solde_cli_non_let", "@cli", cli); }
-        public int FillByCliSansCaisseDate(DataTable dataTable, object cli, object fin, object debut) { return Remplir(dataTable, "select * from detail_solde_cli_non_let", "@cli", cli, "@fin", fin, "@debut", debut); }
-        public int FillBySansCaisse(DataTable dataTable) { return Remplir(dataTable, "select * from detail_solde_cli_non_let"); }
-        public int FillBySansCaisseDate(DataTable dataTable, object fin, object debut) { return Remplir(dataTable, "select * from detail_solde_cli_non_let", "@fin", fin, "@debut", debut); }
-        public int FillBy_cli(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from detail_solde_cli_non_let", "@cli", cli); }
+        public detail_solde_cli_non_letTableAdapter() : base("select * from detail_solde_cli_non_let order by client, [date]") { }
+        public int FillByCliSansCaisse(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from detail_solde_cli_non_let where client=@cli order by [date]", "@cli", cli); }
+        // Période : du début inclus à la fin exclue (l'appelant passe le lendemain du dernier jour).
+        public int FillByCliSansCaisseDate(DataTable dataTable, object cli, object fin, object debut) { return Remplir(dataTable, "select * from detail_solde_cli_non_let where client=@cli and [date]<@fin and [date]>=@debut order by [date]", "@cli", cli, "@fin", fin, "@debut", debut); }
+        public int FillBySansCaisse(DataTable dataTable) { return Remplir(dataTable, "select * from detail_solde_cli_non_let order by client, [date]"); }
+        public int FillBySansCaisseDate(DataTable dataTable, object fin, object debut) { return Remplir(dataTable, "select * from detail_solde_cli_non_let where [date]<@fin and [date]>=@debut order by client, [date]", "@fin", fin, "@debut", debut); }
+        public int FillBy_cli(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from detail_solde_cli_non_let where client=@cli order by [date]", "@cli", cli); }
     }
     public partial class echeance_stockTableAdapter : ClassTableAdapter
     {
