@@ -300,6 +300,30 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Liste_des_SAV_en_cours_sans_les_appareils_recuperes_par_le_client()
+        {
+            b.Executer("delete from fiche_sav");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (7101,'MARTIN','Paul')");
+            b.Executer("insert into client_credit (cc_id,cc_pers) values (7101,7101)");
+            b.Executer("insert into fiche_sav (fs_id,fs_client,fs_art,fs_date_demande,fs_date_recup_cli) values " +
+                "(71,7101,903,'20260301',null),(72,7101,903,'20260302','20260305')");
+            var f = new BraleZo.GestionCommerciale.sav.Form_liste_sav();
+            try
+            {
+                f.Show();
+                var ds = (BraleZo.GestionCommerciale.datasets.DataSet_sav)typeof(BraleZo.GestionCommerciale.sav.Form_liste_sav)
+                    .GetField("dataSet_sav", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                var l = Assert.Single(ds.liste_sav.Rows.Cast<System.Data.DataRow>());
+                Assert.Equal(71, Convert.ToInt32(l["fs_id"]));
+                Assert.Equal("MARTIN Paul", l["ASclient"].ToString().Trim());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
         public void Un_clic_du_ruban_ouvre_sa_fenetre_dans_la_fenetre_principale()
         {
             BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
