@@ -324,6 +324,32 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Fiche_article_montre_les_references_de_l_article_cherche()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from ref_article where ra_art in (7201,7202)");
+            b.Executer("delete from article where art_id in (7201,7202)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_actif,art_code_gestion) values (7201,'TABLE TEST',1,1,'O','O'),(7202,'BANC TEST',1,1,'O','O')");
+            // La fiche montre d'abord le premier article de sa liste : un code de gestion connu évite son message.
+            b.Executer("update article set art_code_gestion='O' where art_code_gestion is null");
+            b.Executer("insert into ref_article (ra_art,ra_id,ra_ref) values (7201,1,'REF-TABLE'),(7202,1,'REF-BANC')");
+            var f = new FormFicheArticle(true);
+            try
+            {
+                f.Show();
+                f.ChercherId(7201);
+                var refs = (System.Windows.Forms.BindingSource)typeof(FormFicheArticle)
+                    .GetField("refarticleBindingSource", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                var r = (System.Data.DataRowView)Assert.Single(refs.Cast<object>());
+                Assert.Equal("REF-TABLE", r["ra_ref"].ToString().Trim());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
         public void Un_clic_du_ruban_ouvre_sa_fenetre_dans_la_fenetre_principale()
         {
             BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;

@@ -200,8 +200,8 @@ namespace BraleZo.GestionCommerciale
             // 
             // refrefartBindingSource
             // 
-            this.refrefartBindingSource.DataMember = "ref_ref_art";
             this.refrefartBindingSource.DataSource = this.articleBindingSource;
+            this.refrefartBindingSource.DataMember = "ref_ref_art";
             // 
             // prix_vente_agenceTableAdapter
             // 

@@ -581,8 +581,7 @@ namespace BraleZo.GestionCommerciale
         {
             Graphics graphics = e.Graphics;
             Rectangle bounds = e.Bounds;
-            // Index is -1 when the edit area is painted with no selection; nothing is drawn then,
-            // but the Graphics is still disposed below.
+            // Index is -1 when the edit area is painted with no selection; nothing is drawn then.
             if (e.Index >= 0)
             {
                 string text = "";
@@ -619,9 +618,6 @@ namespace BraleZo.GestionCommerciale
                     e.DrawFocusRectangle();
                 }
             }
-            // The Graphics comes from the event args, not from this method, yet it is disposed
-            // here. Any code added after this line must not use e.Graphics.
-            graphics.Dispose();
         }
 
 

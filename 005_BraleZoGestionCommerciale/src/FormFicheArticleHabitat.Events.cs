@@ -107,9 +107,6 @@ namespace BraleZo.GestionCommerciale
                     e.DrawFocusRectangle();
                 }
             }
-
-            // on jette le Graphics
-            g.Dispose();
         }
 
         private void Prix_2_ultraMaskedEdit1_KeyDown(object sender, KeyEventArgs e)

@@ -449,8 +449,8 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             // 
             // compteurBindingSource
             // 
-            this.compteurBindingSource.DataMember = "compteur";
             this.compteurBindingSource.DataSource = this.dataSetdroitsaccesBindingSource;
+            this.compteurBindingSource.DataMember = "compteur";
             // 
             // ultraGroupBox5
             // 

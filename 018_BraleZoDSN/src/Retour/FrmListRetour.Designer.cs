@@ -253,8 +253,8 @@ namespace BraleZo.DSN.Retour
             // 
             // fluxBindingSource
             // 
-            this.fluxBindingSource.DataMember = "Flux";
             this.fluxBindingSource.DataSource = this.retoursBindingSource;
+            this.fluxBindingSource.DataMember = "Flux";
             // 
             // ultraDataSource1
             // 
