@@ -347,7 +347,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (c.Calcul != null || c.Style == ColumnStyle.Button) dc.SortMode = DataGridViewColumnSortMode.NotSortable;
             var tb = dc as DataGridViewTextBoxColumn;
             if (tb != null && c.MaxLength > 0) tb.MaxInputLength = c.MaxLength;
-            if (layout.AutoFitStyle == AutoFitStyle.ResizeAllColumns) dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            // Columns resized to the grid's width never scroll sideways (and Mono's DataGridView, showing a
+            // horizontal bar over fill columns, lays them out again at every paint and never stops painting).
+            if (layout.AutoFitStyle == AutoFitStyle.ResizeAllColumns) { dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill; Vue.ScrollBars = ScrollBars.Vertical; }
             else if (layout.AutoFitStyle == AutoFitStyle.ExtendLastColumn && c == Vue.Columns.Cast<DataGridViewColumn>().Select(x => x.Tag).LastOrDefault()) dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             dc.Frozen = false;
         }
