@@ -1650,7 +1650,8 @@ namespace BraleZo.GestionCommerciale
             Infragistics.Win.UltraWinToolbars.ButtonTool instance774 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Etiquettes");
             Infragistics.Win.UltraWinToolbars.ButtonTool instance775 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Gestion des groupes");
             Infragistics.Win.UltraWinToolbars.ButtonTool instance776 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Rayonnage");
-            groupe770.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] { instance771, instance772, instance773, instance774, instance775, instance776 });
+            Infragistics.Win.UltraWinToolbars.ButtonTool instance789 = new Infragistics.Win.UltraWinToolbars.ButtonTool("etiq_viv");
+            groupe770.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] { instance771, instance772, instance773, instance774, instance775, instance776, instance789 });
             Infragistics.Win.UltraWinToolbars.RibbonGroup groupe777 = new Infragistics.Win.UltraWinToolbars.RibbonGroup("FOURNISSEURS");
             groupe777.Caption = "FOURNISSEURS";
             Infragistics.Win.UltraWinToolbars.ButtonTool instance778 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Fiches fournisseurs");
@@ -1659,15 +1660,6 @@ namespace BraleZo.GestionCommerciale
             Infragistics.Win.UltraWinToolbars.ButtonTool instance781 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Liste Fournisseurs Créditeurs");
             Infragistics.Win.UltraWinToolbars.PopupMenuTool instance782 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("STATS");
             groupe777.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] { instance778, instance779, instance780, instance781, instance782 });
-            Infragistics.Win.UltraWinToolbars.RibbonGroup groupe783 = new Infragistics.Win.UltraWinToolbars.RibbonGroup("ARTICLES");
-            groupe783.Caption = "ARTICLES";
-            Infragistics.Win.UltraWinToolbars.ButtonTool instance784 = new Infragistics.Win.UltraWinToolbars.ButtonTool("FAMILLES");
-            Infragistics.Win.UltraWinToolbars.PopupMenuTool instance785 = new Infragistics.Win.UltraWinToolbars.PopupMenuTool("Analyse des prix de vente");
-            Infragistics.Win.UltraWinToolbars.ButtonTool instance786 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Etiquettes");
-            Infragistics.Win.UltraWinToolbars.ButtonTool instance787 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Gestion des groupes");
-            Infragistics.Win.UltraWinToolbars.ButtonTool instance788 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Rayonnage");
-            Infragistics.Win.UltraWinToolbars.ButtonTool instance789 = new Infragistics.Win.UltraWinToolbars.ButtonTool("etiq_viv");
-            groupe783.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] { instance784, instance785, instance786, instance787, instance788, instance789 });
             Infragistics.Win.UltraWinToolbars.RibbonGroup groupe790 = new Infragistics.Win.UltraWinToolbars.RibbonGroup("autres_STOCKS");
             groupe790.Caption = "AUTRES";
             Infragistics.Win.UltraWinToolbars.ButtonTool instance791 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Saisie_prod_inv");
@@ -1714,7 +1706,7 @@ namespace BraleZo.GestionCommerciale
             Infragistics.Win.UltraWinToolbars.ButtonTool instance832 = new Infragistics.Win.UltraWinToolbars.ButtonTool("TABLEAU MENSUEL BLs");
             Infragistics.Win.UltraWinToolbars.ButtonTool instance833 = new Infragistics.Win.UltraWinToolbars.ButtonTool("liste_livr_expo");
             groupe790.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] { instance791, instance792, instance793, instance794, instance795, instance796, instance797, instance798, instance799, instance800, instance801, instance802, instance803, instance804, instance805, instance806, instance807, instance808, instance809, instance810, instance811, instance812, instance813, instance814, instance815, instance816, instance817, instance818, instance819, instance820, instance821, instance822, instance823, instance824, instance825, instance826, instance827, instance828, instance829, instance830, instance831, instance832, instance833 });
-            onglet737.Groups.AddRange(new Infragistics.Win.UltraWinToolbars.RibbonGroup[] { groupe738, groupe743, groupe750, groupe753, groupe763, groupe770, groupe777, groupe783, groupe790 });
+            onglet737.Groups.AddRange(new Infragistics.Win.UltraWinToolbars.RibbonGroup[] { groupe738, groupe743, groupe750, groupe753, groupe763, groupe770, groupe777, groupe790 });
             this.ultraToolbarsManager1.Ribbon.Tabs.Add(onglet737);
             Infragistics.Win.UltraWinToolbars.RibbonTab onglet834 = new Infragistics.Win.UltraWinToolbars.RibbonTab("CLIENTS");
             onglet834.Caption = "CLIENTS";

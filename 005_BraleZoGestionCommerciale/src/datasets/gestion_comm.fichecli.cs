@@ -48,6 +48,11 @@ namespace BraleZo.GestionCommerciale.datasets
                     // écriture) ; la fiche le lit sous le nom « impaye ».
                     Columns.Add("Impayé", typeof(decimal));
                     Columns.Add("impaye", typeof(decimal), "IsNull([Impayé], 0)");
+                    // Solde de la ligne, comme la fiche le calcule pour ses couleurs : non réglé,
+                    // moins réglé, plus à facturer.
+                    Columns.Add("A facturer", typeof(decimal));
+                    Columns.Add("regle", typeof(decimal));
+                    Columns.Add("Solde", typeof(decimal), "IsNull([Impayé], 0) - IsNull(regle, 0) + IsNull([A facturer], 0)");
                 }
             }
         }

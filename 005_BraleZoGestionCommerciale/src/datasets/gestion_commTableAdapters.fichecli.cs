@@ -45,5 +45,14 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
         {
             return Remplir(dataTable, requete_solde);
         }
+
+        /// <summary>
+        /// En facturation immédiate, la fiche client lit les mêmes soldes (sa requête « client_gene »
+        /// est la même dans les deux modes).
+        /// </summary>
+        public int FillBy_fact_imm(DataTable dataTable)
+        {
+            return Remplir(dataTable, requete_solde);
+        }
     }
 }

@@ -66,7 +66,6 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class client_credit_soldeTableAdapter
     {
-        public int FillBy_fact_imm(DataTable dataTable) { return Remplir(dataTable, "select * from client_credit_solde"); }
     }
     public partial class dispatchTableAdapter
     {
