@@ -334,6 +334,9 @@ namespace BraleZo.GestionCommerciale
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.equivalenceBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.refrefartBindingSource)).EndInit();
+            this.fournisseurBindingSource.Sort = "pers_nom";
+            this.familleBindingSource.Sort = "fam_libelle";
+            this.tVABindingSource.Sort = "tva_libelle";
             this.ResumeLayout(false);
             this.PerformLayout();
 

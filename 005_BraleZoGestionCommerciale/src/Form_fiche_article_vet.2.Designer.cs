@@ -108,7 +108,6 @@ namespace BraleZo.GestionCommerciale {
             // 
             this.tVABindingSource.DataMember = "TVA";
             this.tVABindingSource.DataSource = this.gestion_commercialeDataSet1;
-            this.tVABindingSource.Sort = "tva_libelle";
             // 
             // puvttc_ultraMaskedEdit
             // 

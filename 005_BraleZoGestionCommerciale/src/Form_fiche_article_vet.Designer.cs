@@ -504,7 +504,6 @@ namespace BraleZo.GestionCommerciale
             // 
             this.fournisseurBindingSource.DataMember = "fournisseur";
             this.fournisseurBindingSource.DataSource = this.gestion_comm1;
-            this.fournisseurBindingSource.Sort = "pers_nom";
             // 
             // gestion_comm1
             // 
@@ -543,7 +542,6 @@ namespace BraleZo.GestionCommerciale
             this.familleBindingSource.DataMember = "famille";
             this.familleBindingSource.DataSource = this.gestion_commercialeDataSet1;
             this.familleBindingSource.Filter = "(fam_actif is null or fam_actif=\'O\') and fam_poste_produit is not null ";
-            this.familleBindingSource.Sort = "fam_libelle";
             // 
             // gestion_commercialeDataSet1
             // 

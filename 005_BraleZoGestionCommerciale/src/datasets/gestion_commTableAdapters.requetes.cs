@@ -161,7 +161,9 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
         public int FillBy(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from prix_vente where pv_art=@art_id", "@art_id", art_id); }
         public int FillBy_sup_date(DataTable dataTable, object today) { return Remplir(dataTable, "select * from prix_vente where pv_date_modif>=@today", "@today", today); }
     }
-    public partial class rech_art_refTableAdapter : ClassTableAdapter { public rech_art_refTableAdapter() : base("select art_id, art_libelle, art_type, art_puvttc, art_code_gestion, art_actif, ra_id, ra_art, ra_ref, ra_ref as [Référence], art_libelle as Libelle from article inner join ref_article on ra_art=art_id") { } }
+    // Une ligne par référence d'article, avec ce que la recherche par référence montre et rend à la vente
+    // (prix, stock de l'article, taille et couleur) ; ra_ref1 est la référence cherchée.
+    public partial class rech_art_refTableAdapter : ClassTableAdapter { public rech_art_refTableAdapter() : base("select art_id, art_libelle, art_type, art_puvttc, art_puaht, art_pruht, art_tva, art_famille, art_coeff_port, art_code_gestion, art_actif, ra_id, ra_art, ra_ref, ra_ref as ra_ref1, ra_ref as [Référence], art_libelle as Libelle, (select sum(sa_qte) from stock_article where sa_art=art_id) as sa_qte, coul_libelle, taille_libelle from article inner join ref_article on ra_art=art_id left join prop_vetement on pv_art=ra_art and pv_ref=ra_id left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { } }
     public partial class ref_articleTableAdapter
     {
         public int FillBy_ardp(DataTable dataTable) { return Remplir(dataTable, "select * from ref_article"); }
