@@ -44,7 +44,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class inventaireTableAdapter : ClassTableAdapter { public inventaireTableAdapter() : base("select * from inventaire") { } }
     public partial class journal_comptableTableAdapter : ClassTableAdapter { public journal_comptableTableAdapter() : base("select * from journal_comptable") { } }
     public partial class JOURNAL_TRANSFERT_DONNEESTableAdapter : ClassTableAdapter { public JOURNAL_TRANSFERT_DONNEESTableAdapter() : base("select * from journal_transfert_donnees") { } }
-    public partial class liste_bl_facTableAdapter : ClassTableAdapter { public liste_bl_facTableAdapter() : base("select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste from bon_liv_vente") { } }
+    public partial class liste_bl_facTableAdapter : ClassTableAdapter { public liste_bl_facTableAdapter() : base(requete_liste) { } }
     public partial class magasin_dispatchTableAdapter : ClassTableAdapter { public magasin_dispatchTableAdapter() : base("select * from magasin_dispatch") { } }
     public partial class mem_artTableAdapter : ClassTableAdapter { public mem_artTableAdapter() : base("select * from mem_art") { } }
     public partial class mem_venteTableAdapter : ClassTableAdapter { public mem_venteTableAdapter() : base("select * from mem_vente") { } }
