@@ -601,7 +601,6 @@ namespace BraleZo.GestionCommerciale
                     e.DrawFocusRectangle();
                 }
             }
-            gfxObj.Dispose();
         }
 
         private void Prix_2_ultraMaskedEdit1_KeyDown(object sender, KeyEventArgs e)
