@@ -91,38 +91,22 @@ namespace BraleZo.GestionCommerciale
         /// </summary>
         public static bool EnregistrerPuaht(int art, decimal puaht, decimal pump, decimal taxe_u)
         {
-            ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-            try
-            {
-                bd.Cmd.Connection.Open();
-                bd.Trans = bd.Cmd.Connection.BeginTransaction();
-                bd.Cmd.Transaction = bd.Trans;
-                ClassBD.ChargerUtilCour(bd, BraleZo.Utilisateur.Class_user._id);
-                bd.Cmd.CommandText = "update article set art_puaht=@puaht, art_pruht=@pump, art_taxe_soda=@taxe_u where art_id=@art";
-                bd.AjouterParam("@puaht", puaht);
-                bd.AjouterParam("@pump", pump);
-                bd.AjouterParam("@taxe_u", taxe_u);
-                bd.AjouterParam("@art", art);
-                bd.Cmd.ExecuteNonQuery();
-                bd.Trans.Commit();
-                return true;
-            }
-            catch (Exception ex)
-            {
-                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
-                return false;
-            }
-            finally
-            {
-                bd.Cmd.Connection.Close();
-            }
+            return MajArticle(art, "art_puaht=@puaht, art_pruht=@pump, art_taxe_soda=@taxe_u", "@puaht", puaht, "@pump", pump, "@taxe_u", taxe_u);
         }
 
         /// <summary>
         /// Enregistre le nouveau prix de vente TTC de l'article ; false si l'enregistrement a échoué.
         /// </summary>
         public static bool EnregistrerPvttc(int art, decimal pvttc)
+        {
+            return MajArticle(art, "art_puvttc=@pvttc", "@pvttc", pvttc);
+        }
+
+        /// <summary>
+        /// Met à jour les colonnes données (paires nom de paramètre, valeur) de l'article, dans une
+        /// transaction qui porte l'utilisateur courant ; false si l'enregistrement a échoué.
+        /// </summary>
+        private static bool MajArticle(int art, string colonnes, params object[] parametres)
         {
             ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
             try
@@ -131,8 +115,9 @@ namespace BraleZo.GestionCommerciale
                 bd.Trans = bd.Cmd.Connection.BeginTransaction();
                 bd.Cmd.Transaction = bd.Trans;
                 ClassBD.ChargerUtilCour(bd, BraleZo.Utilisateur.Class_user._id);
-                bd.Cmd.CommandText = "update article set art_puvttc=@pvttc where art_id=@art";
-                bd.AjouterParam("@pvttc", pvttc);
+                bd.Cmd.CommandText = "update article set " + colonnes + " where art_id=@art";
+                for (int i = 0; i + 1 < parametres.Length; i += 2)
+                    bd.AjouterParam((string)parametres[i], parametres[i + 1]);
                 bd.AjouterParam("@art", art);
                 bd.Cmd.ExecuteNonQuery();
                 bd.Trans.Commit();

@@ -17,41 +17,16 @@ namespace BraleZo.GestionCommerciale.divers
     /// général (Class_params.client_gene) au compte du client dans ecriture_comptable et en
     /// contrepartie au compte 418 du client, sinon dans ecriture_client.
     /// </summary>
-    public class Form_compta_fac_date : STATS.Form_etat_periode
+    public class Form_compta_fac_date : STATS.Form_etat_date
     {
-        private DateTimePicker date_dateTimePicker;
-
         public Form_compta_fac_date()
             : base("COMPTABILISATION DES FACTURES CLIENTS A UNE DATE",
                 "select fv_fac_num as Facture, fv_date as Date, fv_cli as Client, pers_nom as Nom, fv_util, fv_date_valid, " +
                 " (select sum(v_ht+v_tva) from vente where v_fac=fv_fac_num) as TTC " +
                 " from facture_vente left join client_credit on cc_id=fv_cli left join personne on pers_id=cc_pers " +
                 " where fv_date>=@date and fv_date<@lendemain order by fv_fac_num",
-                false)
+                "Comptabiliser", 140)
         {
-            Panel haut = new Panel { Dock = DockStyle.Top, Height = 40 };
-            date_dateTimePicker = new DateTimePicker { Location = new Point(60, 10), Size = new Size(200, 20), Value = DateTime.Today };
-            Button afficher_button = new Button { Location = new Point(280, 6), Size = new Size(100, 28), Text = "Afficher" };
-            afficher_button.Click += (s, e) => Charger();
-            Button compta_button = new Button { Location = new Point(400, 6), Size = new Size(140, 28), Text = "Comptabiliser" };
-            compta_button.Click += (s, e) => Comptabiliser();
-            haut.Controls.Add(new Label { Text = "Date", Location = new Point(8, 13), Size = new Size(50, 20) });
-            haut.Controls.Add(date_dateTimePicker);
-            haut.Controls.Add(afficher_button);
-            haut.Controls.Add(compta_button);
-            Controls.Add(haut);
-            haut.BringToFront();
-            ultraGrid.BringToFront();
-        }
-
-        protected override string Entete()
-        {
-            return this.Text + "\nau " + date_dateTimePicker.Value.ToShortDateString();
-        }
-
-        protected override object[] Parametres()
-        {
-            return new object[] { "@date", date_dateTimePicker.Value.Date, "@lendemain", date_dateTimePicker.Value.Date.AddDays(1) };
         }
 
         /// <summary>écriture de ventes déjà passée pour cette facture</summary>
@@ -84,7 +59,7 @@ namespace BraleZo.GestionCommerciale.divers
             return t;
         }
 
-        private void Comptabiliser()
+        protected override void Traiter()
         {
             if (dt.Rows.Count == 0)
             {

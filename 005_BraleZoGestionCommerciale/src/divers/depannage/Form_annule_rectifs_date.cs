@@ -17,44 +17,19 @@ namespace BraleZo.GestionCommerciale.divers.depannage
     /// stocks.stock.Form_rectif_stock_article les y a ajoutés, puis les supprime, le tout dans
     /// une transaction.
     /// </summary>
-    public class Form_annule_rectifs_date : STATS.Form_etat_periode
+    public class Form_annule_rectifs_date : STATS.Form_etat_date
     {
-        private DateTimePicker date_dateTimePicker;
-
         public Form_annule_rectifs_date()
             : base("ANNULATION DES RECTIFICATIONS DE STOCK D'UNE DATE",
                 "select msa_id, msa_date_appli as Application, msa_date_modif as Saisie, msa_art as art_id, art_libelle as Article, " +
                 " msa_stock as stk_id, stk_libelle as Stock, msa_ref as ref_id, msa_qte as Ecart, msa_valeur as Valeur, msa_libelle as Motif, msa_util as Utilisateur " +
                 " from modif_stock_article left join article on art_id=msa_art left join stock on stk_id=msa_stock " +
                 " where msa_date_appli>=@date and msa_date_appli<@lendemain and (msa_libelle is null or msa_libelle<>'RECETTE') order by msa_id",
-                false)
+                "Annuler les rectifications", 200)
         {
-            Panel haut = new Panel { Dock = DockStyle.Top, Height = 40 };
-            date_dateTimePicker = new DateTimePicker { Location = new Point(60, 10), Size = new Size(200, 20), Value = DateTime.Today };
-            Button afficher_button = new Button { Location = new Point(280, 6), Size = new Size(100, 28), Text = "Afficher" };
-            afficher_button.Click += (s, e) => Charger();
-            Button annuler_button = new Button { Location = new Point(400, 6), Size = new Size(200, 28), Text = "Annuler les rectifications" };
-            annuler_button.Click += (s, e) => Annuler();
-            haut.Controls.Add(new Label { Text = "Date", Location = new Point(8, 13), Size = new Size(50, 20) });
-            haut.Controls.Add(date_dateTimePicker);
-            haut.Controls.Add(afficher_button);
-            haut.Controls.Add(annuler_button);
-            Controls.Add(haut);
-            haut.BringToFront();
-            ultraGrid.BringToFront();
         }
 
-        protected override string Entete()
-        {
-            return this.Text + "\nau " + date_dateTimePicker.Value.ToShortDateString();
-        }
-
-        protected override object[] Parametres()
-        {
-            return new object[] { "@date", date_dateTimePicker.Value.Date, "@lendemain", date_dateTimePicker.Value.Date.AddDays(1) };
-        }
-
-        private void Annuler()
+        protected override void Traiter()
         {
             if (dt.Rows.Count == 0)
             {
