@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using BraleZo.PlanningGestatioSql;
+using FirebirdSql.Data.FirebirdClient;
 using Xunit;
 
 namespace BraleZo.Tests
@@ -114,6 +115,99 @@ namespace BraleZo.Tests
             // Le jour férié est le lundi : Pâques tombe le 05/04/2026 et le 20/04/2025.
             Assert.Equal("06/04/2026", Main_form.Paque(2026));
             Assert.Equal("21/04/2025", Main_form.Paque(2025));
+        }
+    }
+}
+
+namespace BraleZo.Tests
+{
+    /// <summary>
+    /// Le planning (020) sur une base Firebird neuve du serveur que firebird/start lance. La date
+    /// d'expiration reste en vigueur : la fenêtre principale est construite après ses lignes
+    /// (comme son constructeur la construit ensuite), puis ouverte ; les boîtes de message sont
+    /// fermées par une minuterie qui en garde le texte.
+    /// </summary>
+    public class PlanningBaseTests : IClassFixture<BaseComptaPaye>, IDisposable
+    {
+        private static readonly Assembly planning = typeof(Main_form).Assembly;
+        private readonly CultureInfo culture_avant = Thread.CurrentThread.CurrentCulture;
+        private readonly string base_fb = "/var/lib/firebird/3.0/data/planning_test_" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".fdb";
+        private readonly System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+        private readonly System.Windows.Forms.Timer fermeture = new System.Windows.Forms.Timer();
+        private Main_form fenetre;
+
+        public PlanningBaseTests(BaseComptaPaye b)
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            using (System.Diagnostics.Process demarrage = System.Diagnostics.Process.Start("/bin/bash", "../020_BraleZoPlanningGestatioSql/firebird/start"))
+                demarrage.WaitForExit();
+            planning.GetType("BraleZo.PlanningGestatioSql.Class_var").GetField("fb_connexion").SetValue(null, base_fb);
+            FbConnection.CreateDatabase(Chaine(), 8192, true, false);
+            fermeture.Interval = 100;
+            fermeture.Tick += Fermer_messages;
+            fermeture.Start();
+        }
+
+        private string Chaine()
+        {
+            return "User=SYSDBA;Password=<PASSWORD>;Database=" + base_fb + ";DataSource=localhost;Port=3050;Dialect=3;Charset=NONE";
+        }
+
+        /// <summary>Répond Oui (ou OK) à chaque boîte de message et en garde le texte.</summary>
+        private void Fermer_messages(object sender, EventArgs e)
+        {
+            foreach (System.Windows.Forms.Form f in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<System.Windows.Forms.Form>(System.Windows.Forms.Application.OpenForms)))
+            {
+                if (f.GetType().Name != "MessageBoxForm" || !f.Visible)
+                    continue;
+                messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                f.DialogResult = f.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f).ToString().StartsWith("Yes") ? System.Windows.Forms.DialogResult.Yes : System.Windows.Forms.DialogResult.OK;
+            }
+        }
+
+        /// <summary>Main_form construite après son contrôle de date, puis ouverte (sans login).</summary>
+        private Main_form Ouvrir()
+        {
+            Main_form f = (Main_form)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Main_form));
+            typeof(System.Windows.Forms.Form).GetConstructor(Type.EmptyTypes).Invoke(f, null);
+            typeof(Main_form).GetMethod("InitializeComponent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+            foreach (string champ in new[] { "pc", "test", "semaine", "mois" })
+                typeof(Main_form).GetField(champ, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, champ == "pc" ? (object)"poste" : champ == "test" ? (object)true : DateTime.Today);
+            Main_form.connexion = f.fbConnection1;
+            Main_form.connexion.ConnectionString = Chaine() + ";Pooling=False";
+            f.Show();
+            fenetre = f;
+            return f;
+        }
+
+        public void Dispose()
+        {
+            fermeture.Stop();
+            if (fenetre != null)
+                fenetre.Dispose();
+            FbConnection.DropDatabase(Chaine());
+            Thread.CurrentThread.CurrentCulture = culture_avant;
+        }
+
+        [Fact]
+        public void Base_vide_recoit_ses_tables_et_un_employe_saisi_se_relit()
+        {
+            Main_form f = Ouvrir();
+            Assert.Equal(new[] { "base créée!" }, messages.ToArray());
+            // Modif_struct mène la structure à sa dernière étape (109).
+            Assert.Equal(109, Convert.ToInt32(Main_form.ds.Tables["parametres"].Rows[0]["version"]));
+
+            Form_nvo_employe fiche = new Form_nvo_employe(true, f, 0);
+            fiche.Show();
+            string[] valeurs = { "12", "MARTIN", "Lea", "C", "01/12/2026", "", "35" };
+            for (int i = 0; i < valeurs.Length; i++)
+                fiche.Controls.Find("textBox" + i, false)[0].Text = valeurs[i];
+            ((System.Windows.Forms.Button)fiche.Controls.Find("button_ok", false)[0]).PerformClick();
+
+            DataRow emp = Assert.Single(Main_form.ds.Tables["agents"].Select("num_emp=12"));
+            Assert.Equal("MARTIN Lea", emp["nompre"].ToString());
+            Assert.Equal("CAISSIER", emp["nom_cat"].ToString());
+            Assert.Equal(new[] { "base créée!" }, messages.ToArray());
         }
     }
 }

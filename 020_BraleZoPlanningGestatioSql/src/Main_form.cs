@@ -69,7 +69,7 @@ namespace BraleZo.PlanningGestatioSql {
             "\n  -Vous pouvez également gérer les retards, abscences, congés de vos employés dans le menu Employés..." +
             "\n \n nb: L'aide se trouvera dans le menu Fichier de chaque formulaire...";
 
-        public static string FILE_ERR = "C:\\data\\rapport_erreur_planning.txt";
+        public static string FILE_ERR = "rapport_erreur_planning.txt";
         public static string mensualisation = "N";
         public static DataSet ds = new DataSet();
         public static decimal temps_legal = 151.67m;
@@ -94,7 +94,9 @@ namespace BraleZo.PlanningGestatioSql {
             connexion = fbConnection1;
             connexion.ConnectionString = "User=SYSDBA;Password=<PASSWORD>;Database=" + Class_var.fb_connexion + ";DataSource=localhost;Port=3050;Dialect=3;Charset=NONE;Role=;Connection lifetime=0;Connection timeout=15;Pooling=True;Packet Size=8192;Server Type=0";
             AddOwnedForm(fph);
-            AddOwnedForm(ftag);
+            if (ftag != null) {
+                AddOwnedForm(ftag);
+            }
         }
         private static void Modif_struct() {
             string cmd_text;
@@ -323,6 +325,8 @@ namespace BraleZo.PlanningGestatioSql {
                     cmd.ExecuteNonQuery();
                     // last to ALWAYS call commit at the end of your transaction    
                     trans.Commit();
+                    trans = cmd.Connection.BeginTransaction();
+                    cmd.Transaction = trans;
                     cmd_text = "alter table simu add constraint simu_ref_login foreign key (login) references utilisateur(login);";
                     cmd.CommandText = cmd_text;
                     cmd.ExecuteNonQuery();
@@ -391,7 +395,7 @@ namespace BraleZo.PlanningGestatioSql {
                     cmd_text = "alter table lib_abs add constraint libabs_ref_emp foreign key (num_emp) references employe(num_emp) on delete cascade;";
                     cmd.CommandText = cmd_text;
                     cmd.ExecuteNonQuery();
-                    cmd_text = "alter table lib_abs add constraint libabs_ref_planning foreign key (dat,num_emp) references planning (dat,employe) on delete cascade;";
+                    cmd_text = "alter table lib_abs add constraint libabs_ref_planning foreign key (num_emp,dat) references planning (employe,dat) on delete cascade;";
                     cmd.CommandText = cmd_text;
                     cmd.ExecuteNonQuery();
                     cmd_text = " insert into abscence (code_abs,libelle_abs,rub,jmax) values('XCM','CONGE MATERNITE',402,0); ";
@@ -426,6 +430,7 @@ namespace BraleZo.PlanningGestatioSql {
                     cmd.ExecuteNonQuery();
                     cmd_text = "insert into plage_horaire (nom_plage,hdeb1,hfin1,hdeb2,hfin2,coul1,coul2,coul3) values (@nom_plage,@hdeb1,@hfin1,@hdeb2,@hfin2,@coul1,@coul2,@coul3) ";
                     cmd.CommandText = cmd_text;
+                    cmd.Parameters.Clear();
                     cmd.Parameters.Add(new FbParameter("@nom_plage", FbDbType.VarChar));
                     cmd.Parameters.Add(new FbParameter("@hdeb1", FbDbType.Time));
                     cmd.Parameters.Add(new FbParameter("@hfin1", FbDbType.Time));
@@ -538,6 +543,7 @@ namespace BraleZo.PlanningGestatioSql {
                     cmd.ExecuteNonQuery();
                     cmd_text = "insert into plage_horaire (nom_plage,hdeb1,hfin1,hdeb2,hfin2,coul1,coul2,coul3) values (@nom_plage,@hdeb1,@hfin1,@hdeb2,@hfin2,@coul1,@coul2,@coul3) ";
                     cmd.CommandText = cmd_text;
+                    cmd.Parameters.Clear();
                     cmd.Parameters.Add(new FbParameter("@nom_plage", FbDbType.VarChar));
                     cmd.Parameters.Add(new FbParameter("@hdeb1", FbDbType.Time));
                     cmd.Parameters.Add(new FbParameter("@hfin1", FbDbType.Time));
@@ -569,6 +575,7 @@ namespace BraleZo.PlanningGestatioSql {
                     cmd.ExecuteNonQuery();
                     cmd_text = "alter table employe add invisible char";
                     cmd.CommandText = cmd_text;
+                    cmd.ExecuteNonQuery();
                     cmd_text = "update parametres set version=10;";
                     cmd.CommandText = cmd_text;
                     cmd.ExecuteNonQuery();
@@ -650,6 +657,7 @@ namespace BraleZo.PlanningGestatioSql {
                     cmd.Transaction = trans;
                     cmd_text = "insert into plage_horaire (nom_plage,hdeb1,hfin1,hdeb2,hfin2,coul1,coul2,coul3) values (@nom_plage,@hdeb1,@hfin1,@hdeb2,@hfin2,@coul1,@coul2,@coul3) ";
                     cmd.CommandText = cmd_text;
+                    cmd.Parameters.Clear();
                     cmd.Parameters.Add(new FbParameter("@nom_plage", FbDbType.VarChar));
                     cmd.Parameters.Add(new FbParameter("@hdeb1", FbDbType.Time));
                     cmd.Parameters.Add(new FbParameter("@hfin1", FbDbType.Time));
@@ -743,6 +751,7 @@ namespace BraleZo.PlanningGestatioSql {
                     cmd.Transaction = trans;
                     cmd_text = "insert into plage_horaire (nom_plage,hdeb1,hfin1,hdeb2,hfin2,coul1,coul2,coul3) values (@nom_plage,@hdeb1,@hfin1,@hdeb2,@hfin2,@coul1,@coul2,@coul3) ";
                     cmd.CommandText = cmd_text;
+                    cmd.Parameters.Clear();
                     cmd.Parameters.Add(new FbParameter("@nom_plage", FbDbType.VarChar));
                     cmd.Parameters.Add(new FbParameter("@hdeb1", FbDbType.Time));
                     cmd.Parameters.Add(new FbParameter("@hfin1", FbDbType.Time));
@@ -818,6 +827,7 @@ namespace BraleZo.PlanningGestatioSql {
                     cmd.ExecuteNonQuery();
                     cmd_text = "insert into plage_horaire (nom_plage,hdeb1,hfin1,hdeb2,hfin2,coul1,coul2,coul3) values (@nom_plage,@hdeb1,@hfin1,@hdeb2,@hfin2,@coul1,@coul2,@coul3) ";
                     cmd.CommandText = cmd_text;
+                    cmd.Parameters.Clear();
                     cmd.Parameters.Add(new FbParameter("@nom_plage", FbDbType.VarChar));
                     cmd.Parameters.Add(new FbParameter("@hdeb1", FbDbType.Time));
                     cmd.Parameters.Add(new FbParameter("@hfin1", FbDbType.Time));
@@ -1096,22 +1106,15 @@ namespace BraleZo.PlanningGestatioSql {
             FbTransaction trans = cm.Connection.BeginTransaction();
             cm.Transaction = trans;
             try {
-                cm.CommandText = "drop table planning;";
-                cm.ExecuteNonQuery();
-                cm.CommandText = "drop table employe;";
-                cm.ExecuteNonQuery();
-                cm.CommandText = "drop table categorie;";
-                cm.ExecuteNonQuery();
-                cm.CommandText = "drop table plage_horaire;";
-                cm.ExecuteNonQuery();
-                cm.CommandText = "drop table abscence;";
-                cm.ExecuteNonQuery();
-                cm.CommandText = "drop table utilisateur;";
-                cm.ExecuteNonQuery();
-                cm.CommandText = "drop table majoration;";
-                cm.ExecuteNonQuery();
-                cm.CommandText = "drop table parametres;";
-                cm.ExecuteNonQuery();
+                // Une table absente (base vide) n'arrête pas la création.
+                foreach (string table in new[] { "planning", "employe", "categorie", "plage_horaire", "abscence", "utilisateur", "majoration", "parametres" }) {
+                    cm.CommandText = "drop table " + table + ";";
+                    try {
+                        cm.ExecuteNonQuery();
+                    }
+                    catch (FbException) {
+                    }
+                }
                 cm.CommandText = " CREATE TABLE Employe (prenom varchar(30) not null,nom varchar(30) not null,num_emp smallint not null primary key,categorie char(1) not null,date_entree date not null,date_sortie date,nbj_cp_rest smallint not null,nbh_sup_fait smallint not null); ";
                 cm.ExecuteNonQuery();
                 cm.CommandText = " create table categorie (code_cat char(1) not null primary key,nom_cat varchar(30) not null); ";
@@ -1203,6 +1206,20 @@ namespace BraleZo.PlanningGestatioSql {
                 MessageBox.Show(cm.CommandText + "\n" + e.ToString());
                 fph.TopMost = true;
                 trans.Rollback();
+            }
+            finally {
+                cm.Connection.Close();
+            }
+        }
+        private bool Base_vide() {
+            FbCommand cm = new FbCommand("select count(*) from rdb$relations where rdb$relation_name='PARAMETRES'", fbConnection1);
+            try {
+                cm.Connection.Open();
+                return Convert.ToInt32(cm.ExecuteScalar()) == 0;
+            }
+            catch (Exception e) {
+                Envoyer_erreur(e.ToString());
+                return false;
             }
             finally {
                 cm.Connection.Close();
@@ -1699,6 +1716,10 @@ namespace BraleZo.PlanningGestatioSql {
                 menuStrip1.BackgroundImage = null;
             }
 
+            // Base vide (premier démarrage) : ses tables sont créées avant le login.
+            if (Base_vide()) {
+                Creer_base_planning();
+            }
             if ((pc.ToLower() != "t43p") && (!test)) {
                 using (Form_login frm = new Form_login(this)) {
                     this.Enabled = false;
