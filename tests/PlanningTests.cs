@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
@@ -135,9 +136,11 @@ namespace BraleZo.Tests
         private readonly System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
         private readonly System.Windows.Forms.Timer fermeture = new System.Windows.Forms.Timer();
         private Main_form fenetre;
+        private readonly BaseComptaPaye b;
 
         public PlanningBaseTests(BaseComptaPaye b)
         {
+            this.b = b;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
             using (System.Diagnostics.Process demarrage = System.Diagnostics.Process.Start("/bin/bash", "../020_BraleZoPlanningGestatioSql/firebird/start"))
                 demarrage.WaitForExit();
@@ -173,6 +176,8 @@ namespace BraleZo.Tests
             typeof(Main_form).GetMethod("InitializeComponent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
             foreach (string champ in new[] { "pc", "test", "semaine", "mois" })
                 typeof(Main_form).GetField(champ, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, champ == "pc" ? (object)"poste" : champ == "test" ? (object)true : DateTime.Today);
+            if (fenetre != null)
+                fenetre.Dispose();
             Main_form.connexion = f.fbConnection1;
             Main_form.connexion.ConnectionString = Chaine() + ";Pooling=False";
             f.Show();
@@ -185,6 +190,7 @@ namespace BraleZo.Tests
             fermeture.Stop();
             if (fenetre != null)
                 fenetre.Dispose();
+            FbConnection.ClearAllPools();
             FbConnection.DropDatabase(Chaine());
             Thread.CurrentThread.CurrentCulture = culture_avant;
         }
@@ -208,6 +214,57 @@ namespace BraleZo.Tests
             Assert.Equal("MARTIN Lea", emp["nompre"].ToString());
             Assert.Equal("CAISSIER", emp["nom_cat"].ToString());
             Assert.Equal(new[] { "base créée!" }, messages.ToArray());
+        }
+
+        private void Executer_fb(string requete, params object[] valeurs)
+        {
+            using (FbConnection cn = new FbConnection(Chaine()))
+            {
+                cn.Open();
+                FbCommand cmd = new FbCommand(requete, cn);
+                for (int i = 0; i < valeurs.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, valeurs[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void Elements_de_paye_du_mois_exportes_dans_elem_paye()
+        {
+            b.Connecter();
+            BraleZo.BD.ClassBD bd = b.Bd();
+            BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
+            b.Executer("delete from elem_paye; delete from paye; delete from emploi; delete from salarie; delete from personne");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (501,'DURAND','Paul')");
+            b.Executer("insert into salarie (sal_id,sal_pers,sal_date_anciennete,sal_actif) values (21,501,'20240101','O')");
+            b.Executer("insert into emploi (emp_id,emp_num_sala,emp_heures_semaine) values (3,21,35)");
+
+            // Premier démarrage (base vide), puis les paramètres nomment le serveur de paye : au
+            // démarrage suivant le personnel vient de la paye.
+            Ouvrir();
+            Executer_fb("update parametres set sql_serveur='127.0.0.1',sql_catalog=@p0,sql_instance='SQLEXPRESS'", b.Catalog);
+            Main_form f = Ouvrir();
+            Assert.Equal("DURAND Paul", Assert.Single(Main_form.ds.Tables["agents"].Select("num_emp=21"))["nompre"].ToString());
+
+            // Semaine du dimanche 06/12/2026 : du lundi au vendredi de 8h à 12h et de 13h à 17h,
+            // 40 heures pour un contrat de 35.
+            for (int j = 7; j <= 11; j++)
+                Executer_fb("insert into planning (employe,dat,hdeb1,hfin1,hdeb2,hfin2,occupation,cat) values (21,@p0,'08:00','12:00','13:00','17:00','F','C')", new DateTime(2026, 12, j));
+            Form_heures_par_employe heures = new Form_heures_par_employe(new DateTime(2026, 12, 10)) { MdiParent = f };
+            heures.Show();
+            System.Windows.Forms.ToolStrip barre = (System.Windows.Forms.ToolStrip)heures.Controls.Find("toolStrip1", true)[0];
+            barre.Items["toolStripButton_maj"].PerformClick();
+
+            Assert.Equal(new DateTime(2026, 12, 31), Convert.ToDateTime(b.Valeur("select paye_fin_periode from paye where paye_debut_periode='20261201'")));
+            DataTable dt = new DataTable();
+            bd = b.Bd();
+            bd.Cmd.CommandText = "select ep_sal,ep_emploi,ep_rub,ep_libelle,ep_heures,ep_montant from elem_paye order by ep_rub";
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.Fill(dt);
+            DataRow ep = Assert.Single(dt.Rows.Cast<DataRow>());
+            Assert.Equal("21|3|125|Heures sup 25%|5|0", string.Join("|", ep["ep_sal"], ep["ep_emploi"], ep["ep_rub"], ep["ep_libelle"], Convert.ToDecimal(ep["ep_heures"]).ToString("0.##"), Convert.ToDecimal(ep["ep_montant"]).ToString("0.##")));
+            Assert.Equal(new[] { "base créée!", "Voulez vous créer une nouvelle paye ?" }, messages.Take(2).ToArray());
+            Assert.StartsWith("Mise à jour des éléments terminée avec succès", messages[2]);
         }
     }
 }

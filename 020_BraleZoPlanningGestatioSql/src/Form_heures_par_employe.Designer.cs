@@ -25,6 +25,7 @@ namespace BraleZo.PlanningGestatioSql
         private int indice_ligne = -1;
         private ToolStrip toolStrip1;
         private ToolStripDropDownButton toolStripDropDownButton_aff;
+        private ToolStripButton toolStripButton_maj;
         private ToolStripMenuItem toolStripMenuItem_affich;
         private ToolStripMenuItem toolStripMenuItem_cach;
         private ToolStripMenuItem nafficherQueLesEmployésExternesToolStripMenuItem;
@@ -154,6 +155,7 @@ namespace BraleZo.PlanningGestatioSql
             this.components = new System.ComponentModel.Container();
             this.toolStrip1 = new ToolStrip();
             this.toolStripDropDownButton_aff = new ToolStripDropDownButton();
+            this.toolStripButton_maj = new ToolStripButton();
             this.toolStripMenuItem_affich = new ToolStripMenuItem();
             this.toolStripMenuItem_cach = new ToolStripMenuItem();
             this.nafficherQueLesEmployésExternesToolStripMenuItem = new ToolStripMenuItem();
@@ -230,11 +232,14 @@ namespace BraleZo.PlanningGestatioSql
             // 
             // toolStrip1
             // 
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripDropDownButton_aff });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripDropDownButton_aff, this.toolStripButton_maj });
             this.toolStrip1.Name = "toolStrip1";
             this.toolStripDropDownButton_aff.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem_affich, this.toolStripMenuItem_cach, this.nafficherQueLesEmployésExternesToolStripMenuItem, this.toolStripMenuItem_cach_I });
             this.toolStripDropDownButton_aff.Name = "toolStripDropDownButton_aff";
             this.toolStripDropDownButton_aff.Text = "Affichage";
+            this.toolStripButton_maj.Name = "toolStripButton_maj";
+            this.toolStripButton_maj.Text = "Mise à jour des éléments de paye";
+            this.toolStripButton_maj.Click += (s, e) => maj();
             this.toolStripMenuItem_affich.Name = "toolStripMenuItem_affich";
             this.toolStripMenuItem_affich.Text = "Afficher toutes les lignes";
             this.toolStripMenuItem_affich.Click += new EventHandler(this.toolStripMenuItem_affich_Click);
