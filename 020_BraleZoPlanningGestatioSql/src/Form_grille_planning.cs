@@ -9,7 +9,8 @@ namespace BraleZo.PlanningGestatioSql
     /// <summary>
     /// Planning sur une période : une ligne par employé (Main_form.ds "agents", d'une catégorie
     /// quand elle est donnée), une colonne par jour avec le code de la plage (table planning), ou
-    /// ses heures et leur total quand heures est vrai.
+    /// ses heures et leur total quand heures est vrai. Sans les heures, un code de plage saisi dans
+    /// la case d'un employé et d'un jour y met cette plage (la case vidée efface le jour).
     /// </summary>
     public class Form_grille_planning : Form
     {
@@ -26,6 +27,7 @@ namespace BraleZo.PlanningGestatioSql
             this.categorie = categorie;
             this.heures = heures;
             InitializeComponent();
+            dataGridView1.ReadOnly = heures;
             Text = titre;
         }
 
@@ -64,6 +66,7 @@ namespace BraleZo.PlanningGestatioSql
             dataGridView1.Columns.Clear();
             dataGridView1.Rows.Clear();
             dataGridView1.Columns.Add("employe", "Employé");
+            dataGridView1.Columns[0].ReadOnly = true;
             for (int j = 0; j < nb_jours; j++)
                 dataGridView1.Columns.Add("j" + j, debut.AddDays(j).ToString("ddd dd/MM"));
             if (heures)
@@ -85,6 +88,7 @@ namespace BraleZo.PlanningGestatioSql
                     continue;
                 int ligne = dataGridView1.Rows.Add();
                 dataGridView1.Rows[ligne].Cells[0].Value = ag["nompre"].ToString();
+                dataGridView1.Rows[ligne].Tag = ag;
                 TimeSpan total = TimeSpan.Zero;
                 foreach (DataRow pl in dt.Select("employe=" + ag["num_emp"]))
                 {
@@ -113,6 +117,50 @@ namespace BraleZo.PlanningGestatioSql
             }
         }
 
+        private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            if (heures || e.ColumnIndex < 1 || e.ColumnIndex > nb_jours)
+                return;
+            DataRow ag = (DataRow)dataGridView1.Rows[e.RowIndex].Tag;
+            string code = Convert.ToString(dataGridView1[e.ColumnIndex, e.RowIndex].Value).Trim().ToUpper();
+            plage_horaire p = (plage_horaire)Form_plages_horaires.tab_plages[code];
+            if (code != "" && p == null)
+            {
+                MessageBox.Show("Plage horaire inconnue : " + code);
+                return;
+            }
+            FbCommand cmd = new FbCommand("delete from planning where employe=@emp and dat=@dat", Main_form.connexion);
+            cmd.Parameters.Add("@emp", FbDbType.SmallInt).Value = ag["num_emp"];
+            cmd.Parameters.Add("@dat", FbDbType.Date).Value = debut.AddDays(e.ColumnIndex - 1);
+            try
+            {
+                cmd.Connection.Open();
+                cmd.Transaction = cmd.Connection.BeginTransaction();
+                cmd.ExecuteNonQuery();
+                if (p != null)
+                {
+                    cmd.CommandText = "insert into planning (employe,dat,hdeb1,hfin1,hdeb2,hfin2,occupation,cat) values (@emp,@dat,@hdeb1,@hfin1,@hdeb2,@hfin2,@occupation,@cat)";
+                    cmd.Parameters.Add("@hdeb1", FbDbType.Time).Value = p.get_hd1();
+                    cmd.Parameters.Add("@hfin1", FbDbType.Time).Value = p.get_hf1();
+                    cmd.Parameters.Add("@hdeb2", FbDbType.Time).Value = p.get_hd2();
+                    cmd.Parameters.Add("@hfin2", FbDbType.Time).Value = p.get_hf2();
+                    cmd.Parameters.Add("@occupation", FbDbType.VarChar).Value = p.get_nom();
+                    cmd.Parameters.Add("@cat", FbDbType.Char).Value = ag["categorie"];
+                    cmd.ExecuteNonQuery();
+                }
+                cmd.Transaction.Commit();
+                dataGridView1[e.ColumnIndex, e.RowIndex].Value = code;
+            }
+            catch (Exception ex)
+            {
+                Main_form.Envoyer_erreur(ex.ToString());
+            }
+            finally
+            {
+                cmd.Connection.Close();
+            }
+        }
+
         private void InitializeComponent()
         {
             this.dataGridView1 = new DataGridView();
@@ -121,6 +169,7 @@ namespace BraleZo.PlanningGestatioSql
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.CellEndEdit += new DataGridViewCellEventHandler(this.dataGridView1_CellEndEdit);
             this.ClientSize = new Size(900, 500);
             this.Controls.Add(this.dataGridView1);
             this.Name = "Form_grille_planning";
