@@ -1,10 +1,12 @@
 using System;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using BraleZo.PlanningGestatioSql;
+using FirebirdSql.Data.FirebirdClient;
 using Xunit;
 
 namespace BraleZo.Tests
@@ -114,6 +116,155 @@ namespace BraleZo.Tests
             // Le jour férié est le lundi : Pâques tombe le 05/04/2026 et le 20/04/2025.
             Assert.Equal("06/04/2026", Main_form.Paque(2026));
             Assert.Equal("21/04/2025", Main_form.Paque(2025));
+        }
+    }
+}
+
+namespace BraleZo.Tests
+{
+    /// <summary>
+    /// Le planning (020) sur une base Firebird neuve du serveur que firebird/start lance. La date
+    /// d'expiration reste en vigueur : la fenêtre principale est construite après ses lignes
+    /// (comme son constructeur la construit ensuite), puis ouverte ; les boîtes de message sont
+    /// fermées par une minuterie qui en garde le texte.
+    /// </summary>
+    public class PlanningBaseTests : IClassFixture<BaseComptaPaye>, IDisposable
+    {
+        private static readonly Assembly planning = typeof(Main_form).Assembly;
+        private readonly CultureInfo culture_avant = Thread.CurrentThread.CurrentCulture;
+        private readonly string base_fb = "/var/lib/firebird/3.0/data/planning_test_" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".fdb";
+        private readonly System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+        private readonly System.Windows.Forms.Timer fermeture = new System.Windows.Forms.Timer();
+        private Main_form fenetre;
+        private readonly BaseComptaPaye b;
+
+        public PlanningBaseTests(BaseComptaPaye b)
+        {
+            this.b = b;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            using (System.Diagnostics.Process demarrage = System.Diagnostics.Process.Start("/bin/bash", "../020_BraleZoPlanningGestatioSql/firebird/start"))
+                demarrage.WaitForExit();
+            planning.GetType("BraleZo.PlanningGestatioSql.Class_var").GetField("fb_connexion").SetValue(null, base_fb);
+            FbConnection.CreateDatabase(Chaine(), 8192, true, false);
+            fermeture.Interval = 100;
+            fermeture.Tick += Fermer_messages;
+            fermeture.Start();
+        }
+
+        private string Chaine()
+        {
+            return "User=SYSDBA;Password=<PASSWORD>;Database=" + base_fb + ";DataSource=localhost;Port=3050;Dialect=3;Charset=NONE";
+        }
+
+        /// <summary>Répond Oui (ou OK) à chaque boîte de message et en garde le texte.</summary>
+        private void Fermer_messages(object sender, EventArgs e)
+        {
+            foreach (System.Windows.Forms.Form f in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<System.Windows.Forms.Form>(System.Windows.Forms.Application.OpenForms)))
+            {
+                if (f.GetType().Name != "MessageBoxForm" || !f.Visible)
+                    continue;
+                messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                f.DialogResult = f.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f).ToString().StartsWith("Yes") ? System.Windows.Forms.DialogResult.Yes : System.Windows.Forms.DialogResult.OK;
+            }
+        }
+
+        /// <summary>Main_form construite après son contrôle de date, puis ouverte (sans login).</summary>
+        private Main_form Ouvrir()
+        {
+            Main_form f = (Main_form)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Main_form));
+            typeof(System.Windows.Forms.Form).GetConstructor(Type.EmptyTypes).Invoke(f, null);
+            typeof(Main_form).GetMethod("InitializeComponent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+            foreach (string champ in new[] { "pc", "test", "semaine", "mois" })
+                typeof(Main_form).GetField(champ, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, champ == "pc" ? (object)"poste" : champ == "test" ? (object)true : DateTime.Today);
+            if (fenetre != null)
+                fenetre.Dispose();
+            Main_form.connexion = f.fbConnection1;
+            Main_form.connexion.ConnectionString = Chaine() + ";Pooling=False";
+            f.Show();
+            fenetre = f;
+            return f;
+        }
+
+        public void Dispose()
+        {
+            fermeture.Stop();
+            if (fenetre != null)
+                fenetre.Dispose();
+            FbConnection.ClearAllPools();
+            FbConnection.DropDatabase(Chaine());
+            Thread.CurrentThread.CurrentCulture = culture_avant;
+        }
+
+        [Fact]
+        public void Base_vide_recoit_ses_tables_et_un_employe_saisi_se_relit()
+        {
+            Main_form f = Ouvrir();
+            Assert.Equal(new[] { "base créée!" }, messages.ToArray());
+            // Modif_struct mène la structure à sa dernière étape (109).
+            Assert.Equal(109, Convert.ToInt32(Main_form.ds.Tables["parametres"].Rows[0]["version"]));
+
+            Form_nvo_employe fiche = new Form_nvo_employe(true, f, 0);
+            fiche.Show();
+            string[] valeurs = { "12", "MARTIN", "Lea", "C", "01/12/2026", "", "35" };
+            for (int i = 0; i < valeurs.Length; i++)
+                fiche.Controls.Find("textBox" + i, false)[0].Text = valeurs[i];
+            ((System.Windows.Forms.Button)fiche.Controls.Find("button_ok", false)[0]).PerformClick();
+
+            DataRow emp = Assert.Single(Main_form.ds.Tables["agents"].Select("num_emp=12"));
+            Assert.Equal("MARTIN Lea", emp["nompre"].ToString());
+            Assert.Equal("CAISSIER", emp["nom_cat"].ToString());
+            Assert.Equal(new[] { "base créée!" }, messages.ToArray());
+        }
+
+        private void Executer_fb(string requete, params object[] valeurs)
+        {
+            using (FbConnection cn = new FbConnection(Chaine()))
+            {
+                cn.Open();
+                FbCommand cmd = new FbCommand(requete, cn);
+                for (int i = 0; i < valeurs.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, valeurs[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void Elements_de_paye_du_mois_exportes_dans_elem_paye()
+        {
+            b.Connecter();
+            BraleZo.BD.ClassBD bd = b.Bd();
+            BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
+            b.Executer("delete from elem_paye; delete from paye; delete from emploi; delete from salarie; delete from personne");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (501,'DURAND','Paul')");
+            b.Executer("insert into salarie (sal_id,sal_pers,sal_date_anciennete,sal_actif) values (21,501,'20240101','O')");
+            b.Executer("insert into emploi (emp_id,emp_num_sala,emp_heures_semaine) values (3,21,35)");
+
+            // Premier démarrage (base vide), puis les paramètres nomment le serveur de paye : au
+            // démarrage suivant le personnel vient de la paye.
+            Ouvrir();
+            Executer_fb("update parametres set sql_serveur='127.0.0.1',sql_catalog=@p0,sql_instance='SQLEXPRESS'", b.Catalog);
+            Main_form f = Ouvrir();
+            Assert.Equal("DURAND Paul", Assert.Single(Main_form.ds.Tables["agents"].Select("num_emp=21"))["nompre"].ToString());
+
+            // Semaine du dimanche 06/12/2026 : du lundi au vendredi de 8h à 12h et de 13h à 17h,
+            // 40 heures pour un contrat de 35.
+            for (int j = 7; j <= 11; j++)
+                Executer_fb("insert into planning (employe,dat,hdeb1,hfin1,hdeb2,hfin2,occupation,cat) values (21,@p0,'08:00','12:00','13:00','17:00','F','C')", new DateTime(2026, 12, j));
+            Form_heures_par_employe heures = new Form_heures_par_employe(new DateTime(2026, 12, 10)) { MdiParent = f };
+            heures.Show();
+            System.Windows.Forms.ToolStrip barre = (System.Windows.Forms.ToolStrip)heures.Controls.Find("toolStrip1", true)[0];
+            barre.Items["toolStripButton_maj"].PerformClick();
+
+            Assert.Equal(new DateTime(2026, 12, 31), Convert.ToDateTime(b.Valeur("select paye_fin_periode from paye where paye_debut_periode='20261201'")));
+            DataTable dt = new DataTable();
+            bd = b.Bd();
+            bd.Cmd.CommandText = "select ep_sal,ep_emploi,ep_rub,ep_libelle,ep_heures,ep_montant from elem_paye order by ep_rub";
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.Fill(dt);
+            DataRow ep = Assert.Single(dt.Rows.Cast<DataRow>());
+            Assert.Equal("21|3|125|Heures sup 25%|5|0", string.Join("|", ep["ep_sal"], ep["ep_emploi"], ep["ep_rub"], ep["ep_libelle"], Convert.ToDecimal(ep["ep_heures"]).ToString("0.##"), Convert.ToDecimal(ep["ep_montant"]).ToString("0.##")));
+            Assert.Equal(new[] { "base créée!", "Voulez vous créer une nouvelle paye ?" }, messages.Take(2).ToArray());
+            Assert.StartsWith("Mise à jour des éléments terminée avec succès", messages[2]);
         }
     }
 }
