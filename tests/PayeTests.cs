@@ -121,5 +121,103 @@ namespace BraleZo.Tests
             Bulletin("CDI", 1000m);
             Assert.False(Class_paye.ExoTaxeApprentissage(2, new DateTime(2024, 3, 15)));
         }
+
+        /// <summary>
+        /// Ferme les fenêtres modales (recherches, messages) que la fenêtre ouverte montre, et
+        /// note leur texte.
+        /// </summary>
+        private static System.Windows.Forms.Timer FermerDialogues(System.Collections.Generic.List<string> vus)
+        {
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 300 };
+            t.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form f in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                {
+                    if (f.Modal)
+                    {
+                        System.Reflection.FieldInfo texte = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                        vus.Add(f.GetType().Name + ": " + (texte != null ? texte.GetValue(f) : f.Text));
+                        f.Close();
+                    }
+                }
+            };
+            t.Start();
+            return t;
+        }
+
+        [Fact]
+        public void Premier_bulletin_calcule_brut_cotisations_et_net()
+        {
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            // Le programme tourne en français (./start) : les dates écrites dans le code en jj/mm/aaaa.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            Class_societe.Charger_infos_soc();
+            b.Executer("update infos_paye set ip_code_ape='4711D', ip_convention='COMMERCE DE DETAIL', ip_idcc='2216', ip_risque_at='1.50', ip_secteur_at='52.1DB'");
+            Class_infos_paye.Charger_infos_paye();
+            b.Executer("delete from taux_cotisation where tc_debut_periode>='2024-01-01'");
+            b.Executer("insert into taux_cotisation (tc_debut_periode) values ('2026-01-01')");
+            DataTable colonnes = new DataTable();
+            ClassBD bd = b.Bd();
+            bd.Cmd.CommandText = "select * from taux_cotisation where 1=0";
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.FillSchema(colonnes, SchemaType.Source);
+            foreach (DataColumn c in colonnes.Columns)
+            {
+                if (c.DataType == typeof(decimal)) { b.Executer("update taux_cotisation set " + c.ColumnName + "=0 where tc_debut_periode='2026-01-01'"); }
+            }
+            b.Executer("update taux_cotisation set tc_smic_mensuel=1823.03, tc_smic_horaire=12.02, tc_tranche_a=4005, tc_maladie_pp=7, " +
+                "tc_vieillesse_po_plaf=6.9, tc_vieillesse_pp_plaf=8.55, tc_taux_base_csg=98.25, tc_csg_ded_impo_po=6.8, tc_csg_non_ded_impo_po=2.4, tc_crds_po=0.5 where tc_debut_periode='2026-01-01'");
+            b.Executer("delete from personne"); b.Executer("delete from salarie"); b.Executer("delete from emploi");
+            b.Executer("delete from paye"); b.Executer("delete from elem_paye"); b.Executer("delete from cotisation_sal");
+            b.Executer("insert into personne (pers_id, pers_nom, pers_prenom, pers_date_naiss) values (1, 'MARTIN', 'PAUL', '1990-05-04')");
+            b.Executer("insert into salarie (sal_id, sal_pers, sal_actif, sal_num_secu, sal_date_anciennete, sal_conges) values (1, 1, 'O', 190057512345678, '2026-01-01', 0)");
+            b.Executer("insert into emploi (emp_id, emp_num_sala, emp_date_debut, emp_libelle, emp_contrat, emp_categorie, emp_heures_semaine, emp_salaire_base, emp_mut_po, emp_mut_pp) " +
+                "values (1, 1, '2026-01-01', 'VENDEUR', 'CDI', 'EM', 35, 2000, 0, 0)");
+            b.Executer("insert into paye (paye_id, paye_debut_periode, paye_fin_periode, paye_date_paye) values (1, '2026-12-01', '2026-12-31', '2026-12-31')");
+            Form_elem_paye f = new Form_elem_paye(1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), 0);
+            f.Show();
+            typeof(Form_elem_paye).GetMethod("Visualiser_bulletin", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, null);
+            System.Windows.Forms.Application.DoEvents();
+            t.Stop();
+            f.Close();
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            // Brut 2000 ; salarié : vieillesse 6,9 % (138), CSG/CRDS sur 98,25 % (133,62 + 47,16 + 9,83) ;
+            // prélèvement à la source au taux neutre 0,5 % du net imposable 1728,38 (8,64) ; 2,5 jours de congés acquis.
+            Assert.Equal(2000m, Convert.ToDecimal(b.Valeur("select cotsal_salaire_brut from cotisation_sal where cotsal_num_paye=1")));
+            Assert.Equal(1671.39m, Convert.ToDecimal(b.Valeur("select cotsal_salaire_net from cotisation_sal where cotsal_num_paye=1")));
+            Assert.Equal(1662.75m, Convert.ToDecimal(b.Valeur("select cotsal_net_a_payer from cotisation_sal where cotsal_num_paye=1")));
+            Assert.Equal(2.5m, Convert.ToDecimal(b.Valeur("select cotsal_cp_acquis from cotisation_sal where cotsal_num_paye=1")));
+        }
+
+        [Fact]
+        public void Premier_salarie_cree_depuis_une_recherche_vide()
+        {
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            b.Executer("delete from personne"); b.Executer("delete from salarie"); b.Executer("delete from emploi");
+            // La recherche, vide, est annulée : la fiche reste ouverte pour créer le salarié.
+            FormFicheSalarie f = new FormFicheSalarie();
+            Assert.False(f.IsDisposed);
+            f.Show();
+            System.Reflection.BindingFlags prive = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            typeof(FormFicheSalarie).GetMethod("nouveau_toolStripButton_Click", prive).Invoke(f, new object[] { null, EventArgs.Empty });
+            typeof(FormFicheSalarie).GetMethod("nouvel_emploi_toolStripButton_Click", prive).Invoke(f, new object[] { null, EventArgs.Empty });
+            DataTable pers = (DataTable)typeof(FormFicheSalarie).GetField("dt_pers", prive).GetValue(f);
+            DataTable emplois = (DataTable)typeof(FormFicheSalarie).GetField("dt_emplois", prive).GetValue(f);
+            pers.Rows[0]["pers_nom"] = "MARTIN";
+            emplois.Rows[0]["emp_libelle"] = "VENDEUR";
+            emplois.Rows[0]["emp_date_debut"] = new DateTime(2026, 12, 1);
+            emplois.Rows[0]["emp_contrat"] = "CDI";
+            emplois.Rows[0]["emp_categorie"] = "EM";
+            typeof(FormFicheSalarie).GetMethod("enregistrer_toolStripButton_Click", prive).Invoke(f, new object[] { null, EventArgs.Empty });
+            t.Stop();
+            f.Close();
+            Assert.Equal("MARTIN", b.Valeur("select pers_nom from personne join salarie on sal_pers=pers_id where sal_id=1"));
+            Assert.Equal(0m, Convert.ToDecimal(b.Valeur("select sal_conges from salarie where sal_id=1")));
+            // L'emploi est le n° 1 du salarié, au contrat et à la catégorie que le bulletin joint.
+            Assert.Equal("VENDEUR", b.Valeur("select emp_libelle from emploi join contrat on cont_code=emp_contrat join categorie_emploi on ce_code=emp_categorie where emp_num_sala=1 and emp_id=1"));
+        }
     }
 }

@@ -1208,7 +1208,7 @@ if object_id('dbo.droits_conges') is null
 create table droits_conges (
  dc_dif nvarchar(255),
  dc_sal smallint,
- dc_annee datetime,
+ dc_annee smallint,
  dc_droit decimal(18,4)
 )
 GO
@@ -9175,6 +9175,32 @@ GO
 if not exists (select * from infos_paye)
 insert into infos_paye (ip_code_ape,ip_periode_anciennete,ip_pourc_anciennete) values ('',0,0)
 GO
+if not exists (select * from contrat)
+begin
+insert into contrat (cont_code,cont_libelle) values ('CDI','CONTRAT A DUREE INDETERMINEE')
+insert into contrat (cont_code,cont_libelle) values ('CDD','CONTRAT A DUREE DETERMINEE')
+insert into contrat (cont_code,cont_libelle) values ('CDR','CDD DE REMPLACEMENT')
+insert into contrat (cont_code,cont_libelle) values ('APE','APPRENTISSAGE (ENTREPRISE ARTISANALE)')
+insert into contrat (cont_code,cont_libelle) values ('APN','APPRENTISSAGE (ENTREPRISE NON ARTISANALE)')
+insert into contrat (cont_code,cont_libelle) values ('PRO','CONTRAT DE PROFESSIONNALISATION')
+insert into contrat (cont_code,cont_libelle) values ('CUI','CONTRAT UNIQUE D''INSERTION')
+end
+GO
+if not exists (select * from categorie_emploi)
+begin
+insert into categorie_emploi (ce_code,ce_libelle) values ('EM','EMPLOYE')
+insert into categorie_emploi (ce_code,ce_libelle) values ('AM','AGENT DE MAITRISE')
+insert into categorie_emploi (ce_code,ce_libelle) values ('CA','CADRE')
+end
+GO
+if not exists (select * from postes_cotisations_sociales)
+insert into postes_cotisations_sociales (pcs_ursaaf_tiers,pcs_ursaaf_charges,pcs_agirc_tiers,pcs_agirc_charges,pcs_assedic_tiers,pcs_assedic_charges,pcs_transport_tiers,pcs_transport_charges,pcs_taxe_salaire_tiers,pcs_taxe_salaire_charges,pcs_taxe_apprentissage_tiers,pcs_taxe_apprentissage_charges,pcs_formation_continue_tiers,pcs_formation_continue_charges,pcs_construction_tiers,pcs_construction_charges)
+values ('43100000','64510000','43730000','64530000','43740000','64540000','43100000','63310000',44700000,63110000,'44700000','63120000','44700000','63330000','44700000','63340000')
+GO
+-- SMIC au 31/12/2023, auquel le bulletin compare depuis 2025 la réduction maladie et les allocations familiales
+if not exists (select * from taux_cotisation where tc_debut_periode<'20240101')
+insert into taux_cotisation (tc_debut_periode,tc_fin_periode,tc_smic_mensuel,tc_smic_horaire) values ('20230501','20231231',1747.20,11.52)
+GO
 if not exists (select * from tva)
 begin
 insert into tva (tva_id,tva_taux,tva_libelle,tva_code_decl) values (0,0,'EXONERE','')
@@ -9827,4 +9853,11 @@ select ec_client as client, ec_date_ecr as [date], ec_libelle as libelle,
  case when ec_deb_cred='D' then ec_montant end as debit, case when ec_deb_cred='D' then null else ec_montant end as credit, ec_ref as [ref]
 from ecriture_client
 where ec_exo_cpt is null and ec_journal<>'AN' and (ec_lettrage is null or ec_lettrage='' or ec_lettrage='  ' or ec_lettrage=' ')
+GO
+-- paye: l'année des droits à congés est un nombre (les bulletins et les éléments de paye la lisent et l'écrivent en année)
+if exists (select 1 from information_schema.columns where table_name='droits_conges' and column_name='dc_annee' and data_type='datetime')
+alter table droits_conges drop column dc_annee
+GO
+if col_length('droits_conges','dc_annee') is null
+alter table droits_conges add dc_annee smallint
 GO

@@ -23,7 +23,8 @@ namespace BraleZo.ComptaPaye.PAYE
         {
             InitializeComponent();
             BraleZo.Utilisateur.Class_var.Appliquer_couleur(this);
-            if (!Chercher())
+            // Sans salarié à choisir, la fiche reste ouverte pour en créer un (Nouveau).
+            if (!Chercher() && Lire("select sal_id from salarie where sal_id>@id", 0).Rows.Count > 0)
             {
                 Dispose();
             }
@@ -106,7 +107,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 bd.AjouterParam("@pers", pers);
                 bd.AjouterParam("@nom", "NOUVEAU SALARIE");
                 bd.Cmd.ExecuteNonQuery();
-                bd.Cmd.CommandText = "insert into salarie (sal_id, sal_pers, sal_actif) values (@sal, @pers, 'O')";
+                bd.Cmd.CommandText = "insert into salarie (sal_id, sal_pers, sal_actif, sal_conges) values (@sal, @pers, 'O', 0)";
                 bd.AjouterParam("@sal", sal);
                 bd.Cmd.ExecuteNonQuery();
                 bd.Trans.Commit();
@@ -225,7 +226,13 @@ namespace BraleZo.ComptaPaye.PAYE
         {
             try
             {
-                emplois_ultraGrid.DisplayLayout.Bands[0].AddNew();
+                // Un emploi est numéroté dans le salarié ; sa mutuelle est à 0 tant qu'elle n'est pas saisie.
+                DataRow r = dt_emplois.NewRow();
+                r["emp_id"] = dt_emplois.Rows.Count + 1;
+                r["emp_num_sala"] = _sal;
+                r["emp_mut_po"] = 0;
+                r["emp_mut_pp"] = 0;
+                dt_emplois.Rows.Add(r);
             }
             catch (Exception ex)
             {
