@@ -158,7 +158,7 @@ namespace BraleZo.Printings
             {
                 if (string.IsNullOrEmpty(dossier)) dossier = Path.GetTempPath();
                 Directory.CreateDirectory(dossier);
-                string fichier = Path.Combine(dossier, Name + ".pdf");
+                string fichier = Path.Combine(dossier, Name.Replace("/", "_").Replace("\\", "_") + ".pdf");
                 PdfPages.Ecrire(fichier, Pages(f));
                 if (ouvrir)
                 {
