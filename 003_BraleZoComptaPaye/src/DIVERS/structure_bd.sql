@@ -9197,10 +9197,6 @@ if not exists (select * from postes_cotisations_sociales)
 insert into postes_cotisations_sociales (pcs_ursaaf_tiers,pcs_ursaaf_charges,pcs_agirc_tiers,pcs_agirc_charges,pcs_assedic_tiers,pcs_assedic_charges,pcs_transport_tiers,pcs_transport_charges,pcs_taxe_salaire_tiers,pcs_taxe_salaire_charges,pcs_taxe_apprentissage_tiers,pcs_taxe_apprentissage_charges,pcs_formation_continue_tiers,pcs_formation_continue_charges,pcs_construction_tiers,pcs_construction_charges)
 values ('43100000','64510000','43730000','64530000','43740000','64540000','43100000','63310000',44700000,63110000,'44700000','63120000','44700000','63330000','44700000','63340000')
 GO
--- SMIC au 31/12/2023, auquel le bulletin compare depuis 2025 la réduction maladie et les allocations familiales
-if not exists (select * from taux_cotisation where tc_debut_periode<'20240101')
-insert into taux_cotisation (tc_debut_periode,tc_fin_periode,tc_smic_mensuel,tc_smic_horaire) values ('20230501','20231231',1747.20,11.52)
-GO
 if not exists (select * from tva)
 begin
 insert into tva (tva_id,tva_taux,tva_libelle,tva_code_decl) values (0,0,'EXONERE','')
@@ -9860,4 +9856,9 @@ alter table droits_conges drop column dc_annee
 GO
 if col_length('droits_conges','dc_annee') is null
 alter table droits_conges add dc_annee smallint
+GO
+-- paye: le SMIC au 31/12/2023, auquel les bulletins comparent depuis 2025 les réductions maladie et allocations familiales (ses taux à 0)
+if not exists (select * from taux_cotisation where tc_debut_periode<'20240101')
+insert into taux_cotisation (tc_debut_periode,tc_fin_periode,tc_util,tc_date_modif,tc_smic_mensuel,tc_smic_horaire,tc_tranche_a,tc_tranche_b,tc_tranche_c,tc_tranche_1,tc_tranche_2,tc_maladie_po,tc_maladie_pp,tc_vieillesse_po_plaf,tc_vieillesse_pp_plaf,tc_vieillesse_po_deplaf,tc_vieillesse_pp_deplaf,tc_alloc_fam_pp,tc_at_pp,tc_contrib_sol_pp,tc_fnal_pp_plaf,tc_fnal_pp_deplaf,tc_transport_pp,tc_taux_base_csg,tc_csg_ded_impo_po,tc_csg_non_ded_impo_po,tc_crds_po,tc_prevoyance_pp,tc_ags_pp,tc_ass_chomage_po,tc_ass_chomage_pp,tc_arcco_non_cadre_1_po,tc_arcco_non_cadre_1_pp,tc_arcco_non_cadre_2_po,tc_arcco_non_cadre_2_pp,tc_arcco_cadre_a_po,tc_arcco_cadre_a_pp,tc_agirc_cadre_b_po,tc_agirc_cadre_b_pp,tc_agirc_cadre_c_po,tc_agirc_cadre_c_pp,tc_cet_cadre_abc_po,tc_cet_cadre_abc_pp,tc_agff_a_po,tc_agff_a_pp,tc_agff_non_cadre_2_po,tc_agff_non_cadre_2_pp,tc_agff_cadre_b_po,tc_agff_cadre_b_pp,tc_prevoyance_cadre_a_pp,tc_apec_b_po,tc_apec_b_pp,tc_forf_apec_an_cadre_po,tc_forf_apec_an_cadre_pp,tc_forf_gmp_mens_cadre_po,tc_forf_gmp_mens_cadre_pp,tc_plafond_gmp_mens,tc_taxe_apprentissage,tc_contribution_dvlpt_apprent,tc_participation_formation_0,tc_participation_formation_10,tc_participation_formation_20,tc_participation_formation_cdd,tc_participation_construction_20,tc_taxe_salaire,tc_forfait_social)
+values ('20230501','20231231',1,'20230501',1747.20,11.52,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0)
 GO

@@ -107,7 +107,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 bd.AjouterParam("@pers", pers);
                 bd.AjouterParam("@nom", "NOUVEAU SALARIE");
                 bd.Cmd.ExecuteNonQuery();
-                bd.Cmd.CommandText = "insert into salarie (sal_id, sal_pers, sal_actif, sal_conges) values (@sal, @pers, 'O', 0)";
+                bd.Cmd.CommandText = "insert into salarie (sal_id, sal_pers, sal_actif, sal_conges, sal_enfants) values (@sal, @pers, 'O', 0, 0)";
                 bd.AjouterParam("@sal", sal);
                 bd.Cmd.ExecuteNonQuery();
                 bd.Trans.Commit();
@@ -226,12 +226,14 @@ namespace BraleZo.ComptaPaye.PAYE
         {
             try
             {
-                // Un emploi est numéroté dans le salarié ; sa mutuelle est à 0 tant qu'elle n'est pas saisie.
+                // Un emploi est numéroté dans le salarié ; sa mutuelle, son coefficient et son taux horaire sont à 0 tant qu'ils ne sont pas saisis.
                 DataRow r = dt_emplois.NewRow();
                 r["emp_id"] = dt_emplois.Rows.Count + 1;
                 r["emp_num_sala"] = _sal;
                 r["emp_mut_po"] = 0;
                 r["emp_mut_pp"] = 0;
+                r["emp_coef"] = 0;
+                r["emp_thor"] = 0;
                 dt_emplois.Rows.Add(r);
             }
             catch (Exception ex)

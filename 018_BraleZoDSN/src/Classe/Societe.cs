@@ -102,7 +102,8 @@ namespace BraleZo.DSN.Classe
                 }
 
                 classBd.Cmd.CommandText =
-                    "select * from agence join parametrage on AgId=param_agence  and param_id in (select max(param_id) from parametrage ) ";
+                    "select ag_id as AgId, ag_nom_courant as AgNomCourant, ag_adresse1 as AgAdresse1, ag_adresse2 as AgAdresse2, ag_cpost as AgCpost, ag_bdis as AgBdis, ag_tel as AgTel, ag_gsm as AgGsm, ag_fax as AgFax, ag_email as AgEmail, ag_tel_vpn as AgTelVpn, ag_ip_vpn as AgIpVpn, ag_connexion_vpn as AgConnexionVpn, ag_login_vpn as AgLoginVpn, ag_pass_vpn as AgPassVpn, ag_responsable as AgResponsable, ag_date_creation as AgDateCreation, ag_stock_vente "
+                    + " from agence join parametrage on ag_id=param_agence  and param_id in (select max(param_id) from parametrage ) ";
                 DataTable agenceTab = new DataTable();
                 classBd.DataAdapter.SelectCommand = classBd.Cmd;
                 classBd.DataAdapter.Fill(agenceTab);
