@@ -156,7 +156,9 @@ namespace BraleZo.Tests
             Class_societe.Charger_infos_soc();
             b.Executer("update infos_paye set ip_code_ape='4711D', ip_convention='COMMERCE DE DETAIL', ip_idcc='2216', ip_risque_at='1.50', ip_secteur_at='52.1DB'");
             Class_infos_paye.Charger_infos_paye();
-            b.Executer("delete from taux_cotisation where tc_debut_periode>='2024-01-01'");
+            // Le SMIC au 31/12/2023 (première donnée de la base) et les taux de 2026 que l'on saisit.
+            b.Executer("delete from taux_cotisation");
+            b.Executer("insert into taux_cotisation (tc_debut_periode, tc_fin_periode, tc_smic_mensuel, tc_smic_horaire) values ('2023-05-01', '2023-12-31', 1747.20, 11.52)");
             b.Executer("insert into taux_cotisation (tc_debut_periode) values ('2026-01-01')");
             DataTable colonnes = new DataTable();
             ClassBD bd = b.Bd();
@@ -189,6 +191,8 @@ namespace BraleZo.Tests
             Assert.Equal(1671.39m, Convert.ToDecimal(b.Valeur("select cotsal_salaire_net from cotisation_sal where cotsal_num_paye=1")));
             Assert.Equal(1662.75m, Convert.ToDecimal(b.Valeur("select cotsal_net_a_payer from cotisation_sal where cotsal_num_paye=1")));
             Assert.Equal(2.5m, Convert.ToDecimal(b.Valeur("select cotsal_cp_acquis from cotisation_sal where cotsal_num_paye=1")));
+            // Sous 2,25 SMIC de 2023, sans paye antérieure : pas de complément maladie.
+            Assert.Equal(0m, Convert.ToDecimal(b.Valeur("select isnull(cotsal_base_compl_maladie_pp,-99) from cotisation_sal where cotsal_num_paye=1")));
         }
 
         [Fact]
