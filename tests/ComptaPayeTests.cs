@@ -197,5 +197,49 @@ namespace BraleZo.Tests
             b.Executer("delete from ecriture_comptable");
             Assert.Equal(100, Class_var.Calcul_prorata(new DateTime(2026, 6, 1)));
         }
+
+        [Fact]
+        public void Sauvegarde_de_la_base_depuis_la_fenetre_sur_le_lecteur_choisi()
+        {
+            // Le serveur local (.) écrit la sauvegarde dans son dossier de sauvegarde ; la fenêtre
+            // la compresse et la copie sur le premier lecteur qu'elle liste.
+            Class_var.Set_serveur(".");
+            string fichier = "sauv_" + b.Catalog + ".bak";
+            string copie = null;
+            System.Reflection.BindingFlags prive = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            // Ferme le message « Sauvegarde effectuée avec succès! ».
+            System.Windows.Forms.Timer fermer = new System.Windows.Forms.Timer { Interval = 300 };
+            fermer.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form m in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                    if (!(m is Form_sauvegarde))
+                        m.Close();
+            };
+            try
+            {
+                using (Form_sauvegarde f = new Form_sauvegarde(true))
+                {
+                    f.Show();
+                    var lecteurs = (System.Windows.Forms.ComboBox)typeof(Form_sauvegarde).GetField("comboBox1", prive).GetValue(f);
+                    Assert.True(lecteurs.Items.Count > 0);
+                    lecteurs.SelectedIndex = 0;
+                    ((System.Windows.Forms.TextBox)typeof(Form_sauvegarde).GetField("fic_textBox1", prive).GetValue(f)).Text = fichier;
+                    copie = ClassBD.id[0] + Path.DirectorySeparatorChar + fichier + ".gz";
+                    fermer.Start();
+                    ((System.Windows.Forms.Button)typeof(Form_sauvegarde).GetField("ok_button", prive).GetValue(f)).PerformClick();
+                }
+                // Une copie compressée de la sauvegarde que le serveur a faite.
+                Assert.True(File.Exists(copie));
+                using (var z = new System.IO.Compression.GZipStream(File.OpenRead(copie), System.IO.Compression.CompressionMode.Decompress))
+                    Assert.True(z.Read(new byte[4096], 0, 4096) > 0);
+            }
+            finally
+            {
+                fermer.Stop();
+                b.Connecter();
+                if (copie != null && File.Exists(copie))
+                    File.Delete(copie);
+            }
+        }
     }
 }

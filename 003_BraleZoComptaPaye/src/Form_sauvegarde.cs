@@ -80,9 +80,8 @@ namespace BraleZo.ComptaPaye
                 }
                 else
                 {
-                    // The drive is the first two characters of the item text, which always begins
-                    // with ClassBD.id.
-                    string driver = comboBox1.SelectedItem.ToString().Substring(0, 2);
+                    // The items are listed in the order of ClassBD.id.
+                    string driver = ClassBD.id[comboBox1.SelectedIndex];
 
 
                     // If BackupBD returns false, no message is shown and the form stays open.

@@ -616,38 +616,32 @@ namespace BraleZo.BD
                 // The count is reset on each call, but array entries from an earlier call beyond
                 // the new count are not cleared. Only indices 0 to nb_drive - 1 are current.
                 nb_drive = 0;
-                ManagementClass diskClass;
-                ManagementObjectCollection disks;
-                ManagementObjectCollection.ManagementObjectEnumerator diskenumerator;
-                ManagementObject disk;
-                // txt records each step reached, so the error log shows which WMI step failed.
-                txt = txt + "diskclass;";
-                diskClass = new ManagementClass("Win32_LogicalDisk");
+                DriveInfo[] disks;
+                System.Collections.IEnumerator diskenumerator;
+                DriveInfo disk;
+                // txt records each step reached, so the error log shows which step failed.
                 txt = txt + "disks;";
-                disks = diskClass.GetInstances();
+                disks = DriveInfo.GetDrives();
                 txt = txt + "diskenumerator;";
                 diskenumerator = disks.GetEnumerator();
                 while (diskenumerator.MoveNext())
                 {
                     txt = txt + "while disk;";
-                    disk = (ManagementObject)diskenumerator.Current;
+                    disk = (DriveInfo)diskenumerator.Current;
                     // Write the values for the individual disks
                     txt = txt + "drivetype;";
-                    // In Win32_LogicalDisk, DriveType 2 is a removable disk and 5 is a compact
-                    // disc. With usb set, only removable disks are kept; otherwise every type
-                    // except compact discs is kept.
-                    if ((usb && disk["DriveType"].ToString() == "2") || ((!usb) && disk["DriveType"].ToString() != "5"))
+                    // With usb set, only removable disks are kept; otherwise every type except
+                    // compact discs is kept. The drives are those the host has (its mount points
+                    // outside Windows).
+                    if ((usb && disk.DriveType == DriveType.Removable) || ((!usb) && disk.DriveType != DriveType.CDRom))
                     {
                         txt = txt + "deviceid;";
-                        id[nb_drive] = disk["DeviceID"].ToString();
+                        id[nb_drive] = disk.Name.TrimEnd('\\', '/');
                         txt = txt + "descriptions;";
-                        if (disk["Description"] != null)
-                            descr[nb_drive] = disk["Description"].ToString();
-                        else
-                            descr[nb_drive] = "";
+                        descr[nb_drive] = disk.DriveType.ToString();
                         txt = txt + "volumename;";
-                        if (disk["VolumeName"] != null)
-                            vol[nb_drive] = disk["VolumeName"].ToString();
+                        if (disk.IsReady)
+                            vol[nb_drive] = disk.VolumeLabel;
                         else
                             vol[nb_drive] = "";
                         nb_drive++;
@@ -699,8 +693,11 @@ namespace BraleZo.BD
         // SAUVEGARDE PCGESTATIO   exemple je viens d'indiquer les droits à sqlserver.exe /c/sql/binn en indiquant clients et agence de lancement on arrive à générer une sauvegarde sur les clients et les agences
         public static Boolean BackupBD(String bde, String catalog, String serveur, String instance, string id, String fichSauv)
         {
-            if (!Directory.Exists(id + "\\" + repSauv))
-                Directory.CreateDirectory(id + "\\" + repSauv);
+            // Outside Windows the local server writes its backups to its own backup folder.
+            if (serveur == "." && Path.DirectorySeparatorChar != '\\')
+                rep = DossierSauvegardeServeur(bde, catalog, serveur, instance);
+            if (!Directory.Exists(id + Path.DirectorySeparatorChar + repSauv))
+                Directory.CreateDirectory(id + Path.DirectorySeparatorChar + repSauv);
             // The value . stands for the local server. The temporary folder then sits under rep;
             // for any other server it is a share path built from the server name.
             if (serveur == ".")
@@ -803,13 +800,13 @@ namespace BraleZo.BD
                     }
                     // An older copy with the same name is deleted first, because File.Copy without
                     // overwrite throws when the target file exists.
-                    if (File.Exists(id + "\\" + fichSauv + ".gz"))
-                        File.Delete(id + "\\" + fichSauv + ".gz");
+                    if (File.Exists(id + Path.DirectorySeparatorChar + fichSauv + ".gz"))
+                        File.Delete(id + Path.DirectorySeparatorChar + fichSauv + ".gz");
 
                     if (serveur == ".")
-                        File.Copy(rep + fichSauv + ".gz", id + "\\" + fichSauv + ".gz");
+                        File.Copy(rep + fichSauv + ".gz", id + Path.DirectorySeparatorChar + fichSauv + ".gz");
                     else
-                        File.Copy("\\\\" + serveur + "\\" + fichSauv + ".gz", id + "\\" + fichSauv + ".gz");
+                        File.Copy("\\\\" + serveur + "\\" + fichSauv + ".gz", id + Path.DirectorySeparatorChar + fichSauv + ".gz");
                 }
 
                 if (serveur == ".")
@@ -853,9 +850,9 @@ namespace BraleZo.BD
 
                 foreach (DriveInfo d in allDrives)
                 {
-                    // DriveInfo.Name has a trailing backslash, such as E:\, so lec must be given
-                    // without one, such as E:.
-                    if (d.Name == lec + "\\")
+                    // lec is the drive's name without its trailing separator, such as E: for E:\
+                    // (an empty name for the root / outside Windows), as ChercherInfosLecteur gives it.
+                    if (d.Name.TrimEnd('\\', '/') == lec)
                     {
                         available = d.TotalFreeSpace;
                     }
@@ -866,6 +863,21 @@ namespace BraleZo.BD
             {
                 ClassErreur.Erreur(e.ToString(), "class BD");
                 return -1;
+            }
+        }
+        // dossier ou le serveur ecrit ses sauvegardes (SERVERPROPERTY)
+        private static String DossierSauvegardeServeur(String bde, String catalog, String serveur, String instance)
+        {
+            ClassBD bd = new ClassBD(bde, catalog, serveur, instance, 600);
+            try
+            {
+                bd.Cmd.Connection.Open();
+                bd.Cmd.CommandText = "SELECT SERVERPROPERTY('InstanceDefaultBackupPath')";
+                return Convert.ToString(bd.Cmd.ExecuteScalar()) + Path.DirectorySeparatorChar;
+            }
+            finally
+            {
+                bd.Cmd.Connection.Close();
             }
         }
         // SAUVEGARDE CENTRALE

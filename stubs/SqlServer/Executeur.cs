@@ -13,6 +13,8 @@ namespace BraleZo.SqlServer
     {
         public static int PgPort = 15432;
         public static bool Trace = Environment.GetEnvironmentVariable("BRALEZO_SQL_TRACE") == "1";
+        /// <summary>The server's backup folder (SERVERPROPERTY('InstanceDefaultBackupPath')), where a backup named without a folder goes.</summary>
+        public static string Sauvegardes = Environment.GetEnvironmentVariable("BRALEZO_SQL_SAUVEGARDES") ?? Path.Combine(Path.GetTempPath(), "bralezo-sauvegardes");
         static readonly HashSet<string> basesPretes = new HashSet<string>();
         static string compat;
 
@@ -43,7 +45,7 @@ namespace BraleZo.SqlServer
             var b = new NpgsqlConnectionStringBuilder
             {
                 Host = "127.0.0.1", Port = PgPort, Username = "postgres", Database = bd, Pooling = true, MaxPoolSize = 200,
-                Options = "-c search_path=dbo,public,ext,pg_catalog -c DateStyle=ISO,DMY -c lc_messages=C", CommandTimeout = 0, Timeout = 15,
+                Options = "-c search_path=dbo,public,ext,pg_catalog -c DateStyle=ISO,DMY -c lc_messages=C -c bralezo.sauvegardes=" + Sauvegardes, CommandTimeout = 0, Timeout = 15,
                 IncludeErrorDetail = true, Enlist = false, NoResetOnClose = false
             };
             return b.ConnectionString;
@@ -859,6 +861,7 @@ namespace BraleZo.SqlServer
         {
             var c = Convert.ToString(Evaluer(lot, d[0].PhysicalDevice ?? (ScalarExpression)d[0].LogicalDevice?.ValueExpression, null)).Replace('\\', '/');
             if (c.Length > 1 && c[1] == ':') c = c.Substring(2);
+            if (!c.Contains('/')) c = Path.Combine(Sauvegardes, c);
             if (!c.StartsWith("/")) c = "/" + c;
             Directory.CreateDirectory(Path.GetDirectoryName(c));
             return c;

@@ -183,7 +183,8 @@ create or replace function public.object_name(integer) returns text language sql
   select coalesce((select relname::text from pg_class where oid = $1::bigint::oid), (select tgname::text from pg_trigger where oid = $1::bigint::oid)) $$;
 create or replace function public.serverproperty(text) returns text language sql stable as $$
   select case lower($1) when 'productversion' then '10.50.1600.1' when 'edition' then 'Express Edition' when 'engineedition' then '4'
-    when 'servername' then 'BRALEZO' when 'collation' then 'French_CI_AS' else null end $$;
+    when 'servername' then 'BRALEZO' when 'collation' then 'French_CI_AS'
+    when 'instancedefaultbackuppath' then current_setting('bralezo.sauvegardes', true) else null end $$;
 create or replace function public.ident_current(text) returns bigint language sql stable as $$
   select last_value from pg_sequences where sequencename = (select split_part(pg_get_serial_sequence('dbo.' || public.nom_objet($1), a.attname), '.', 2)
     from pg_attribute a where a.attrelid = ('dbo.' || public.nom_objet($1))::regclass and a.attidentity <> '' limit 1) $$;
