@@ -195,5 +195,47 @@ namespace BraleZo.Tests
             Assert.Equal(rouge, pages[2].GetPixel(50 + 116, 50 + 126).ToArgb());
             Assert.NotEqual(rouge, pages[2].GetPixel(50 + 247 + 116, 50 + 126).ToArgb());
         }
+
+        [Fact]
+        public void ImprimerPdf_chaque_page_porte_le_texte_de_son_libelle()
+        {
+            string fichier = Path.Combine(dossier, "formulaire.pdf");
+            using (System.Windows.Forms.Form f = new System.Windows.Forms.Form { Width = 500, Height = 700 })
+            {
+                for (int k = 0; k < 2; k++)
+                {
+                    System.Windows.Forms.Panel page = new System.Windows.Forms.Panel { Tag = "O", Left = 10, Top = 10 + k * 320, Width = 400, Height = 300 };
+                    page.Controls.Add(new System.Windows.Forms.Label { Text = "FACTURE " + k, Left = 50, Top = 60, Width = 200, Height = 40, Font = new Font(FontFamily.GenericSansSerif, 20) });
+                    f.Controls.Add(page);
+                }
+                f.Show();
+                Assert.Equal(fichier, PDF_Form.ImprimerPdf(f, fichier, false, false, false, false));
+            }
+            using (PdfDocument doc = PdfReader.Open(fichier, PdfDocumentOpenMode.Import))
+            {
+                Assert.Equal(2, doc.PageCount);
+                foreach (PdfPage page in doc.Pages)
+                {
+                    // L'image de la page (RGB, à la taille du panel) : dans le cadre du libellé, le
+                    // fond clair et le texte sombre.
+                    PdfDictionary xobjets = page.Elements.GetDictionary("/Resources").Elements.GetDictionary("/XObject");
+                    PdfDictionary image = null;
+                    foreach (PdfItem x in xobjets.Elements.Values)
+                        image = (PdfDictionary)((PdfSharp.Pdf.Advanced.PdfReference)x).Value;
+                    byte[] rgb = image.Stream.UnfilteredValue;
+                    int largeur = image.Elements.GetInteger("/Width"), sombres = 0, clairs = 0;
+                    for (int y = 60; y < 100; y++)
+                        for (int x = 50; x < 250; x++)
+                        {
+                            int i = (y * largeur + x) * 3;
+                            int somme = rgb[i] + rgb[i + 1] + rgb[i + 2];
+                            if (somme < 200) sombres++;
+                            if (somme > 500) clairs++;
+                        }
+                    Assert.True(sombres > 50, "texte : " + sombres);
+                    Assert.True(clairs > 4000, "fond : " + clairs);
+                }
+            }
+        }
     }
 }
