@@ -237,5 +237,29 @@ namespace BraleZo.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Parametres_du_poste_wacom_ini_a_cote_de_l_assembly()
+        {
+            string assembly = typeof(XML_tools.XMLtools).Assembly.Location;
+            string ini = Path.Combine(Path.GetDirectoryName(assembly), "wacom.ini");
+            long taille = new FileInfo(assembly).Length;
+            if (File.Exists(ini)) File.Delete(ini);
+            try
+            {
+                // Sans fichier : les réglages par défaut, écrits dans wacom.ini ; relus ensuite.
+                XML_tools.Parametrage p = XML_tools.XMLtools.ReadParam();
+                Assert.Equal("DONNEES_IMAGES", p.catalogue_sql);
+                Assert.True(File.Exists(ini));
+                p.nom_instance_sql = "SQLEXPRESS";
+                XML_tools.XMLtools.WriteParam(p);
+                Assert.Equal("SQLEXPRESS", XML_tools.XMLtools.ReadParam().nom_instance_sql);
+                Assert.Equal(taille, new FileInfo(assembly).Length);
+            }
+            finally
+            {
+                File.Delete(ini);
+            }
+        }
     }
 }

@@ -17,9 +17,8 @@ namespace XML_tools
         public static Parametrage Defaut_param()
         {
             string appPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            // The file name is derived only if the assembly is named pdfgenerateur.dll; otherwise
-            // Replace changes nothing and the path is the assembly itself.
-            string p = appPath.Replace("\\pdfgenerateur.dll", "\\wacom.ini");
+            // wacom.ini in the assembly's folder, whatever the host's separator.
+            string p = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(appPath), "wacom.ini");
             _path = p;
 
             // The old file is deleted and an empty one created so that WriteParam below always
@@ -44,7 +43,7 @@ namespace XML_tools
         public static Parametrage ReadParam()
         {
             string appPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            string p = appPath.Replace("\\pdfgenerateur.dll", "\\wacom.ini");
+            string p = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(appPath), "wacom.ini");
             _path = p;
 
             if (System.IO.File.Exists(_path))
