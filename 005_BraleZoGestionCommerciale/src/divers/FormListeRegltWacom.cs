@@ -62,6 +62,7 @@ namespace BraleZo.GestionCommerciale.divers
                 ultraDataSource1.Rows.Clear();
 
                 ClassBD cBD = new ClassBD(Class_var.Get_bd_type(), Class_params.donnees_image_catalog, Class_var.Get_serveur(), Class_var.Get_instance());
+                pdfgenerateur.Utilitaires.Creer_structure_images(cBD.Cmd.Connection.ConnectionString);
 
                 cBD.AjouterParam("@debut", deb_ultraDateTimeEditor2.DateTime.Date);
 

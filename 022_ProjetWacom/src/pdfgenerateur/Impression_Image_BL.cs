@@ -115,6 +115,7 @@ namespace pdfgenerateur
 
             try
             {
+                Utilitaires.Creer_structure_images(Utilitaires.connexion_string_Donneesim(_ip_distant, _instance, _port));
                 if (w.Wacom_table.Any())
                 {
                     List<Wacom_table> liste_tmp;

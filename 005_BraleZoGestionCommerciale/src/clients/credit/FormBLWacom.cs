@@ -33,6 +33,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             try
             {
                 ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_params.donnees_image_catalog, Class_var.Get_serveur(), Class_var.Get_instance());
+                pdfgenerateur.Utilitaires.Creer_structure_images(bd.Cmd.Connection.ConnectionString);
                 bd.Cmd.CommandText = "select wac_image from wacom_table where wac_numclient=@cli " +
                     " and wac_dateticket>=@debut and wac_dateticket<@fin order by wac_dateticket asc";
                 bd.AjouterParam("@cli", cli);
