@@ -239,6 +239,7 @@ namespace BraleZo.Tests
                 b.Connecter();
                 if (copie != null && File.Exists(copie))
                     File.Delete(copie);
+                File.Delete(ClassBD.rep + fichier + ".gz");
             }
         }
     }
