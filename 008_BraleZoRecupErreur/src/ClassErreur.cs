@@ -28,23 +28,52 @@ namespace BraleZo.RecupErreur
 
         public static void Erreur(string err, string soc)
         {
-            // The caller never waits on file access or a message box. With a window open, the box
-            // goes to that window's thread: under Mono a box drawn on a second thread while the
-            // main thread draws crashes the process.
-            Form fenetre = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
-            if (fenetre != null && fenetre.IsHandleCreated && !fenetre.IsDisposed)
+            // The caller never waits on file access or a message box. The box is drawn by the
+            // thread of a window that has a handle: under Mono a box drawn on a second thread while
+            // the main thread draws deadlocks the X11 driver. With no such window, the program's
+            // (STA) thread draws it itself and a second thread waits for the first window.
+            Form fenetre = Fenetre();
+            if (fenetre != null)
             {
                 fenetre.BeginInvoke((MethodInvoker)delegate { AfficherErreur(err, soc); });
+                return;
+            }
+            if (affiche_messagebox && Thread.CurrentThread.GetApartmentState() == ApartmentState.STA)
+            {
+                AfficherErreur(err, soc);
                 return;
             }
             Thread demarrage = new Thread(
                         delegate()
                         {
+                            while (affiche_messagebox)
+                            {
+                                try
+                                {
+                                    fenetre = Fenetre();
+                                    if (fenetre != null)
+                                    {
+                                        fenetre.BeginInvoke((MethodInvoker)delegate { AfficherErreur(err, soc); });
+                                        return;
+                                    }
+                                }
+                                catch (Exception) { }
+                                Thread.Sleep(200);
+                            }
                             AfficherErreur(err, soc);
                         }
                     );
+            demarrage.IsBackground = true;
             demarrage.Start();
                 
+        }
+
+        private static Form Fenetre()
+        {
+            foreach (Form f in Application.OpenForms)
+                if (f.IsHandleCreated && !f.IsDisposed)
+                    return f;
+            return null;
         }
 
 
