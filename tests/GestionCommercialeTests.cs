@@ -372,5 +372,29 @@ namespace BraleZo.Tests
                 main.Dispose();
             }
         }
+
+        [Fact]
+        public void Modes_de_reglement_offerts_actifs_et_permis_au_niveau_de_l_utilisateur()
+        {
+            b.Executer("delete from mode_reglement where mr_id in (71,72)");
+            b.Executer("insert into mode_reglement (mr_id,mr_libelle,mr_inactif) values (71,'AVOIR ANCIEN','O')");
+            b.Executer("insert into mode_reglement (mr_id,mr_libelle,mr_niveau) values (72,'BON MAGASIN',2)");
+            var ds = new BraleZo.GestionCommerciale.datasets.gestion_comm();
+            var ta = new BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters.mode_reglementTableAdapter();
+
+            // Comme le règlement de la vente : les modes du niveau de l'utilisateur (les modes livrés n'en ont pas).
+            ta.FillByActifNiveau(ds.mode_reglement, (byte)2);
+            var ids = ds.mode_reglement.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r["mr_id"])).ToList();
+            Assert.Contains(1, ids);
+            Assert.Contains(2, ids);
+            Assert.Contains(72, ids);
+            Assert.DoesNotContain(71, ids);
+
+            ds.mode_reglement.Clear();
+            ta.FillByActifNiveau(ds.mode_reglement, (byte)3);
+            ids = ds.mode_reglement.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r["mr_id"])).ToList();
+            Assert.Contains(1, ids);
+            Assert.DoesNotContain(72, ids);
+        }
     }
 }

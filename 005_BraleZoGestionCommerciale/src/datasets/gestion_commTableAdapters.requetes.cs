@@ -157,7 +157,8 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class mode_reglementTableAdapter
     {
-        public int FillByActifNiveau(DataTable dataTable, object niveau) { return Remplir(dataTable, "select * from mode_reglement where mr_niveau=@niveau", "@niveau", niveau); }
+        // Les modes actifs permis au niveau de l'utilisateur (1 : le plus de droits) : un mode sans niveau à tous, un mode de niveau N aux niveaux 1 à N.
+        public int FillByActifNiveau(DataTable dataTable, object niveau) { return Remplir(dataTable, "select * from mode_reglement where (mr_inactif is null or mr_inactif<>'O') and (mr_niveau is null or mr_niveau=0 or mr_niveau>=@niveau)", "@niveau", niveau); }
     }
     public partial class mvt_caisseTableAdapter
     {
