@@ -396,5 +396,37 @@ namespace BraleZo.Tests
             Assert.Contains(1, ids);
             Assert.DoesNotContain(72, ids);
         }
+
+        [Fact]
+        public void Caisse_tactile_lit_les_articles_de_ses_groupes_et_les_commentaires_d_un_article()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from produit_groupe where pg_groupe=73");
+            b.Executer("delete from commentaire_article where ca_art=7301");
+            b.Executer("delete from article where art_id in (7301,7302)");
+            b.Executer("insert into article (art_id,art_libelle,art_puvttc,art_actif) values (7301,'CAFE',1.5,'O'),(7302,'THE',2,'O')");
+            b.Executer("insert into produit_groupe (pg_art,pg_groupe,pg_position) values (7301,73,10),(7302,73,2)");
+            b.Executer("insert into commentaire_article (ca_art,ca_commentaire,ca_ordre) values (7301,'SANS SUCRE',10),(7301,'SERRE',2)");
+
+            // Le groupe de l'écran tactile montre ses articles par position.
+            var f = new BraleZo.GestionCommerciale.stocks.article.Form_groupes_tactiles();
+            try
+            {
+                f.Set_art(73, "BOISSONS", System.Drawing.Color.White);
+                f.Charger_art();
+                var liste = (System.Data.DataTable)typeof(BraleZo.GestionCommerciale.stocks.article.Form_groupes_tactiles)
+                    .GetField("liste_articles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                Assert.Equal(new[] { 7302, 7301 }, liste.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r["art_id"])).ToArray());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+
+            // Comme la vente tactile : les commentaires de l'article dans leur ordre.
+            var ds = new BraleZo.GestionCommerciale.datasets.DataSet_article();
+            new BraleZo.GestionCommerciale.datasets.DataSet_articleTableAdapters.commentaire_articleTableAdapter().Fill(ds.commentaire_article);
+            Assert.Equal(new[] { "SERRE", "SANS SUCRE" }, ds.commentaire_article.Select("ca_art=7301", "ca_ordre asc").Select(r => r["ca_commentaire"].ToString()).ToArray());
+        }
     }
 }

@@ -9828,3 +9828,32 @@ select ec_client as client, ec_date_ecr as [date], ec_libelle as libelle,
 from ecriture_client
 where ec_exo_cpt is null and ec_journal<>'AN' and (ec_lettrage is null or ec_lettrage='' or ec_lettrage='  ' or ec_lettrage=' ')
 GO
+-- caisses: commentaires proposés à la vente d'un article dans leur ordre (les caisses lisent ca_art, ca_commentaire, ca_ordre) ; taxe soda d'un article sur ses étiquettes (FormParamEtiquette lit ts_art, ts_taxe) ; articles actifs des groupes de l'écran tactile avec leur position, leur couleur, leur libellé et leur prix (Form_groupes_tactiles lit article_groupe par pg_groupe, trié par pg_position)
+if col_length('commentaire_article','ca_art') is null
+alter table commentaire_article add ca_art int
+GO
+if col_length('commentaire_article','ca_commentaire') is null
+alter table commentaire_article add ca_commentaire nvarchar(255)
+GO
+if col_length('commentaire_article','ca_ordre') is null
+alter table commentaire_article add ca_ordre int
+GO
+if col_length('taxe_soda','ts_art') is null
+alter table taxe_soda add ts_art int
+GO
+if col_length('taxe_soda','ts_taxe') is null
+alter table taxe_soda add ts_taxe decimal(18,4)
+GO
+if object_id('dbo.article_groupe') is not null drop view article_groupe
+GO
+if exists (select 1 from information_schema.columns where table_name='produit_groupe' and column_name='pg_position' and data_type='nvarchar')
+alter table produit_groupe alter column pg_position int
+GO
+create view article_groupe as
+select pg_art, pg_groupe, pg_position, pg_couleur, art_id,
+ case when art_capacite is null then art_libelle when art_capacite=0 then art_libelle when art_type='C' then art_libelle
+  else art_libelle+' '+cast(art_capacite as varchar(8))+' '+art_unite end as art_libelle,
+ art_puvttc
+from produit_groupe join article on art_id=pg_art
+where art_actif='O' or art_actif is null
+GO
