@@ -372,5 +372,61 @@ namespace BraleZo.Tests
                 main.Dispose();
             }
         }
+
+        [Fact]
+        public void Facture_client_totaux_calcules_des_quantites_saisies()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            var f = new Form_facture_bl_vente();
+            try
+            {
+                f.Show();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(Form_facture_bl_vente)
+                    .GetField("vente_ultraGrid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                // Comme deux lignes saisies : prix et TVA posés par la recherche, puis la quantité (3 x 10 et 4 x 2,50 à 20 %).
+                foreach (var l in new[] { new[] { 3m, 10m }, new[] { 4m, 2.5m } })
+                {
+                    var r = g.DisplayLayout.Bands[0].AddNew();
+                    r.Cells["PUHT"].Value = l[1];
+                    r.Cells["TVA"].Value = 1;
+                    r.Cells["Qté"].Value = l[0];
+                }
+                Func<string, string> texte = nom => ((Infragistics.Win.Misc.UltraLabel)typeof(Form_facture_bl_vente)
+                    .GetField(nom, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f)).Text;
+                Assert.Equal(40m.ToString("N"), texte("tot_ht_calc_ultraLabel"));
+                Assert.Equal(48m.ToString("N"), texte("tot_ttc_calc_ultraLabel"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Nouvelle_couleur_enregistree_par_entree_sur_sa_ligne_neuve()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from couleur");
+            b.Executer("insert into couleur (coul_id,coul_libelle) values (1,'ROUGE')");
+            var f = new Form_grille_couleurs(true);
+            try
+            {
+                f.Show();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(Form_grille_couleurs)
+                    .GetField("ultraGrid1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                typeof(Form_grille_couleurs).GetMethod("Nvo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, null);
+                g.ActiveRow.Cells["coul_libelle"].Value = "VERT";
+                // Entrée sur la ligne neuve : elle est enregistrée avant d'être choisie.
+                typeof(Form_grille_couleurs).GetMethod("ultraGrid1_KeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(f, new object[] { g, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return) });
+
+                Assert.Equal("VERT", b.Valeur("select coul_libelle from couleur where coul_id=2").ToString().Trim());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 }

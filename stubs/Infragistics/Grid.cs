@@ -657,6 +657,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private Appearance appearance;
         internal UltraGridCell(UltraGridRow r, UltraGridColumn c) { Row = r; Column = c; Activation = Activation.AllowEdit; }
+        internal int niveauEcriture;
         public UltraGridRow Row { get; private set; }
         public UltraGridColumn Column { get; private set; }
         public UltraGridBand Band { get { return Row.Band; } }
@@ -815,7 +816,8 @@ namespace Infragistics.Win.UltraWinGrid
         public int Height { get; set; }
         public bool Expanded { get; set; }
         public bool Fixed { get; set; }
-        public bool IsAddRow { get { return false; } }
+        internal bool ajoutee;
+        public bool IsAddRow { get { return ajoutee && !IsDeleted; } }
         public bool IsDataRow { get { return true; } }
         public bool IsGroupByRow { get { return false; } }
         public bool IsDeleted
@@ -907,16 +909,17 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void EcrireValeur(UltraGridColumn c, object valeur, bool evenements)
         {
-            if (evenements && Grille != null && niveauEcriture == 0)
+            UltraGridCell cell = Cells[c];
+            if (evenements && Grille != null && cell.niveauEcriture == 0)
             {
-                niveauEcriture++;
+                niveauEcriture++; cell.niveauEcriture++;
                 try
                 {
                     if (!Grille.AvantMiseAJourCellule(Cells[c], valeur)) return;
                     EcrireValeur(c, valeur, false);
                     Grille.ApresMiseAJourCellule(Cells[c]);
                 }
-                finally { niveauEcriture--; }
+                finally { niveauEcriture--; cell.niveauEcriture--; }
                 return;
             }
             if (!originales.ContainsKey(c)) originales[c] = LireValeur(c);

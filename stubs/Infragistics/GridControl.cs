@@ -372,6 +372,12 @@ namespace Infragistics.Win.UltraWinGrid
                 case ListChangedType.ItemAdded:
                     if (e.NewIndex >= 0 && e.NewIndex < lignes.Count) { var r = lignes[e.NewIndex]; }
                     break;
+                case ListChangedType.ItemMoved:
+                    // the active row stays the same row when a sorted list moves it (a sort key edited)
+                    var cc = Vue.CurrentCell;
+                    if (cc != null && cc.RowIndex == e.OldIndex && e.NewIndex >= 0 && e.NewIndex < Vue.Rows.Count)
+                        try { Vue.CurrentCell = Vue.Rows[e.NewIndex].Cells[cc.ColumnIndex]; } catch (InvalidOperationException) { }
+                    break;
                 case ListChangedType.PropertyDescriptorAdded:
                 case ListChangedType.PropertyDescriptorDeleted:
                 case ListChangedType.PropertyDescriptorChanged:
@@ -407,6 +413,7 @@ namespace Infragistics.Win.UltraWinGrid
                 IList liste = parent.ChildBands[bande].Rows.Source;
                 object o = AjouterA(liste);
                 var rn = parent.ChildBands[bande].Rows.Envelopper(o);
+                rn.ajoutee = true;
                 OnAfterRowInsert(new RowEventArgs(rn));
                 return rn;
             }
@@ -430,6 +437,7 @@ namespace Infragistics.Win.UltraWinGrid
                 try { source.EndEdit(); } catch (Exception) { }
             }
             UltraGridRow r = Rows.Envelopper(item);
+            r.ajoutee = true;
             ActiveRow = r;
             OnAfterRowInsert(new RowEventArgs(r));
             return r;
@@ -755,7 +763,7 @@ namespace Infragistics.Win.UltraWinGrid
             };
             Vue.SelectionChanged += (s, e) => { if (!liaison) OnAfterSelectChange(new AfterSelectChangeEventArgs(typeof(UltraGridRow))); };
             Vue.CurrentCellDirtyStateChanged += (s, e) => { var c = ActiveCell; if (c != null && Vue.IsCurrentCellDirty) OnCellChange(new CellEventArgs(c)); };
-            Vue.RowValidated += (s, e) => { var r = LigneVue(e.RowIndex); if (r != null && r.niveauEcriture == 0 && modifiee) { modifiee = false; OnAfterRowUpdate(new RowEventArgs(r)); } };
+            Vue.RowValidated += (s, e) => { var r = LigneVue(e.RowIndex); if (r != null && r.niveauEcriture == 0) r.ajoutee = false; if (r != null && r.niveauEcriture == 0 && modifiee) { modifiee = false; OnAfterRowUpdate(new RowEventArgs(r)); } };
             Vue.UserAddedRow += (s, e) => { var r = LigneVue(e.Row.Index - 1); if (r != null) OnAfterRowInsert(new RowEventArgs(r)); };
             Vue.Sorted += (s, e) => OnAfterSortChange(new BandEventArgs(layout.Bands[0]));
             Vue.DataBindingComplete += (s, e) => AppliquerVisibilite();
@@ -877,8 +885,8 @@ namespace Infragistics.Win.UltraWinGrid
             object nv = e.FormattedValue;
             try { nv = UltraGridRow.Convertir(e.FormattedValue, c.Column.DataType); } catch (Exception) { }
             var bu = new BeforeCellUpdateEventArgs(c, nv ?? DBNull.Value);
-            c.Row.niveauEcriture++;
-            try { OnBeforeCellUpdate(bu); } finally { c.Row.niveauEcriture--; }
+            c.Row.niveauEcriture++; c.niveauEcriture++;
+            try { OnBeforeCellUpdate(bu); } finally { c.Row.niveauEcriture--; c.niveauEcriture--; }
             if (bu.Cancel) { Vue.CancelEdit(); }
         }
 
@@ -888,9 +896,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (c == null) return;
             if (string.IsNullOrEmpty(Vue.Columns[e.ColumnIndex].DataPropertyName) && c.Column.Calcul == null) c.Row.EcrireValeur(c.Column, Vue.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, false);
             modifiee = true;
-            if (c.Row.niveauEcriture > 0) return;
-            c.Row.niveauEcriture++;
-            try { OnAfterCellUpdate(new CellEventArgs(c)); } finally { c.Row.niveauEcriture--; }
+            if (c.niveauEcriture > 0) return;
+            c.Row.niveauEcriture++; c.niveauEcriture++;
+            try { OnAfterCellUpdate(new CellEventArgs(c)); } finally { c.Row.niveauEcriture--; c.niveauEcriture--; }
         }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Vue.Focus(); }
