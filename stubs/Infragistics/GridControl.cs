@@ -328,7 +328,7 @@ namespace Infragistics.Win.UltraWinGrid
                 DataGridViewColumn dc;
                 if (c.Style == ColumnStyle.Button) dc = new DataGridViewButtonColumn { UseColumnTextForButtonValue = false };
                 else if (c.DataType == typeof(bool) || c.Style == ColumnStyle.CheckBox) dc = new DataGridViewCheckBoxColumn { ThreeState = false };
-                else dc = new DataGridViewTextBoxColumn();
+                else dc = new DataGridViewTextBoxColumn { CellTemplate = new CelluleTexte() };
                 dc.Tag = c;
                 dc.Name = c.Key;
                 ReglerColonne(dc, c);
@@ -1000,6 +1000,18 @@ namespace Infragistics.Win.UltraWinGrid
                 if (e.Handled) return true;
             }
             return base.ProcessDialogKey(keyData);
+        }
+    }
+
+    /// <summary>A text cell that reads the typed text as the grid's editors do: an empty text is null, a number in the current culture.</summary>
+    internal class CelluleTexte : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            Type t = OwningColumn == null || !(OwningColumn.Tag is UltraGridColumn) ? null : ((UltraGridColumn)OwningColumn.Tag).DataType;
+            if (formattedValue is string && t != null && t != typeof(string) && t != typeof(object))
+                try { return UltraGridRow.Convertir(formattedValue, t) ?? DBNull.Value; } catch (Exception) { }
+            return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
     }
 
