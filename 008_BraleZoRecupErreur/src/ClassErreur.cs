@@ -28,10 +28,10 @@ namespace BraleZo.RecupErreur
 
         public static void Erreur(string err, string soc)
         {
-            // The caller never waits on file access or a message box. The box is drawn by the
-            // thread of a window that has a handle: under Mono a box drawn on a second thread while
-            // the main thread draws deadlocks the X11 driver. With no such window, the program's
-            // (STA) thread draws it itself and a second thread waits for the first window.
+            // The box is drawn by the thread of a window that has a handle: under Mono a box drawn
+            // on a second thread while the main thread draws deadlocks the X11 driver. With no such
+            // window the program's own (STA) thread shows it and waits, as before any window; any
+            // other caller goes on while a second thread waits for the first window.
             Form fenetre = Fenetre();
             if (fenetre != null)
             {
