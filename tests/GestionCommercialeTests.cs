@@ -372,5 +372,117 @@ namespace BraleZo.Tests
                 main.Dispose();
             }
         }
+
+        [Fact]
+        public void Facture_client_totaux_calcules_des_quantites_saisies()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            var f = new Form_facture_bl_vente();
+            try
+            {
+                f.Show();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(Form_facture_bl_vente)
+                    .GetField("vente_ultraGrid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                // Comme deux lignes saisies : prix et TVA posés par la recherche, puis la quantité (3 x 10 et 4 x 2,50 à 20 %).
+                foreach (var l in new[] { new[] { 3m, 10m }, new[] { 4m, 2.5m } })
+                {
+                    var r = g.DisplayLayout.Bands[0].AddNew();
+                    r.Cells["PUHT"].Value = l[1];
+                    r.Cells["TVA"].Value = 1;
+                    r.Cells["Qté"].Value = l[0];
+                }
+                Func<string, string> texte = nom => ((Infragistics.Win.Misc.UltraLabel)typeof(Form_facture_bl_vente)
+                    .GetField(nom, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f)).Text;
+                Assert.Equal(40m.ToString("N"), texte("tot_ht_calc_ultraLabel"));
+                Assert.Equal(48m.ToString("N"), texte("tot_ttc_calc_ultraLabel"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Nouvelle_couleur_enregistree_par_entree_sur_sa_ligne_neuve()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from couleur");
+            b.Executer("insert into couleur (coul_id,coul_libelle) values (1,'ROUGE')");
+            var f = new Form_grille_couleurs(true);
+            try
+            {
+                f.Show();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(Form_grille_couleurs)
+                    .GetField("ultraGrid1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                typeof(Form_grille_couleurs).GetMethod("Nvo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, null);
+                g.ActiveRow.Cells["coul_libelle"].Value = "VERT";
+                // Entrée sur la ligne neuve : elle est enregistrée avant d'être choisie.
+                typeof(Form_grille_couleurs).GetMethod("ultraGrid1_KeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(f, new object[] { g, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return) });
+
+                Assert.Equal("VERT", b.Valeur("select coul_libelle from couleur where coul_id=2").ToString().Trim());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Modes_de_reglement_offerts_actifs_et_permis_au_niveau_de_l_utilisateur()
+        {
+            b.Executer("delete from mode_reglement where mr_id in (71,72)");
+            b.Executer("insert into mode_reglement (mr_id,mr_libelle,mr_inactif) values (71,'AVOIR ANCIEN','O')");
+            b.Executer("insert into mode_reglement (mr_id,mr_libelle,mr_niveau) values (72,'BON MAGASIN',2)");
+            var ds = new BraleZo.GestionCommerciale.datasets.gestion_comm();
+            var ta = new BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters.mode_reglementTableAdapter();
+
+            // Comme le règlement de la vente : les modes du niveau de l'utilisateur (les modes livrés n'en ont pas).
+            ta.FillByActifNiveau(ds.mode_reglement, (byte)2);
+            var ids = ds.mode_reglement.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r["mr_id"])).ToList();
+            Assert.Contains(1, ids);
+            Assert.Contains(2, ids);
+            Assert.Contains(72, ids);
+            Assert.DoesNotContain(71, ids);
+
+            ds.mode_reglement.Clear();
+            ta.FillByActifNiveau(ds.mode_reglement, (byte)3);
+            ids = ds.mode_reglement.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r["mr_id"])).ToList();
+            Assert.Contains(1, ids);
+            Assert.DoesNotContain(72, ids);
+        }
+
+        [Fact]
+        public void Caisse_tactile_lit_les_articles_de_ses_groupes_et_les_commentaires_d_un_article()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from produit_groupe where pg_groupe=73");
+            b.Executer("delete from commentaire_article where ca_art=7301");
+            b.Executer("delete from article where art_id in (7301,7302)");
+            b.Executer("insert into article (art_id,art_libelle,art_puvttc,art_actif) values (7301,'CAFE',1.5,'O'),(7302,'THE',2,'O')");
+            b.Executer("insert into produit_groupe (pg_art,pg_groupe,pg_position) values (7301,73,10),(7302,73,2)");
+            b.Executer("insert into commentaire_article (ca_art,ca_commentaire,ca_ordre) values (7301,'SANS SUCRE',10),(7301,'SERRE',2)");
+
+            // Le groupe de l'écran tactile montre ses articles par position.
+            var f = new BraleZo.GestionCommerciale.stocks.article.Form_groupes_tactiles();
+            try
+            {
+                f.Set_art(73, "BOISSONS", System.Drawing.Color.White);
+                f.Charger_art();
+                var liste = (System.Data.DataTable)typeof(BraleZo.GestionCommerciale.stocks.article.Form_groupes_tactiles)
+                    .GetField("liste_articles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                Assert.Equal(new[] { 7302, 7301 }, liste.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r["art_id"])).ToArray());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+
+            // Comme la vente tactile : les commentaires de l'article dans leur ordre.
+            var ds = new BraleZo.GestionCommerciale.datasets.DataSet_article();
+            new BraleZo.GestionCommerciale.datasets.DataSet_articleTableAdapters.commentaire_articleTableAdapter().Fill(ds.commentaire_article);
+            Assert.Equal(new[] { "SERRE", "SANS SUCRE" }, ds.commentaire_article.Select("ca_art=7301", "ca_ordre asc").Select(r => r["ca_commentaire"].ToString()).ToArray());
+        }
     }
 }

@@ -9861,4 +9861,32 @@ GO
 if not exists (select * from taux_cotisation where tc_debut_periode<'20240101')
 insert into taux_cotisation (tc_debut_periode,tc_fin_periode,tc_util,tc_date_modif,tc_smic_mensuel,tc_smic_horaire,tc_tranche_a,tc_tranche_b,tc_tranche_c,tc_tranche_1,tc_tranche_2,tc_maladie_po,tc_maladie_pp,tc_vieillesse_po_plaf,tc_vieillesse_pp_plaf,tc_vieillesse_po_deplaf,tc_vieillesse_pp_deplaf,tc_alloc_fam_pp,tc_at_pp,tc_contrib_sol_pp,tc_fnal_pp_plaf,tc_fnal_pp_deplaf,tc_transport_pp,tc_taux_base_csg,tc_csg_ded_impo_po,tc_csg_non_ded_impo_po,tc_crds_po,tc_prevoyance_pp,tc_ags_pp,tc_ass_chomage_po,tc_ass_chomage_pp,tc_arcco_non_cadre_1_po,tc_arcco_non_cadre_1_pp,tc_arcco_non_cadre_2_po,tc_arcco_non_cadre_2_pp,tc_arcco_cadre_a_po,tc_arcco_cadre_a_pp,tc_agirc_cadre_b_po,tc_agirc_cadre_b_pp,tc_agirc_cadre_c_po,tc_agirc_cadre_c_pp,tc_cet_cadre_abc_po,tc_cet_cadre_abc_pp,tc_agff_a_po,tc_agff_a_pp,tc_agff_non_cadre_2_po,tc_agff_non_cadre_2_pp,tc_agff_cadre_b_po,tc_agff_cadre_b_pp,tc_prevoyance_cadre_a_pp,tc_apec_b_po,tc_apec_b_pp,tc_forf_apec_an_cadre_po,tc_forf_apec_an_cadre_pp,tc_forf_gmp_mens_cadre_po,tc_forf_gmp_mens_cadre_pp,tc_plafond_gmp_mens,tc_taxe_apprentissage,tc_contribution_dvlpt_apprent,tc_participation_formation_0,tc_participation_formation_10,tc_participation_formation_20,tc_participation_formation_cdd,tc_participation_construction_20,tc_taxe_salaire,tc_forfait_social)
 values ('20230501','20231231',1,'20230501',1747.20,11.52,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0)
+-- caisses: commentaires proposés à la vente d'un article dans leur ordre (les caisses lisent ca_art, ca_commentaire, ca_ordre) ; taxe soda d'un article sur ses étiquettes (FormParamEtiquette lit ts_art, ts_taxe) ; articles actifs des groupes de l'écran tactile avec leur position, leur couleur, leur libellé et leur prix (Form_groupes_tactiles lit article_groupe par pg_groupe, trié par pg_position)
+if col_length('commentaire_article','ca_art') is null
+alter table commentaire_article add ca_art int
+GO
+if col_length('commentaire_article','ca_commentaire') is null
+alter table commentaire_article add ca_commentaire nvarchar(255)
+GO
+if col_length('commentaire_article','ca_ordre') is null
+alter table commentaire_article add ca_ordre int
+GO
+if col_length('taxe_soda','ts_art') is null
+alter table taxe_soda add ts_art int
+GO
+if col_length('taxe_soda','ts_taxe') is null
+alter table taxe_soda add ts_taxe decimal(18,4)
+GO
+if object_id('dbo.article_groupe') is not null drop view article_groupe
+GO
+if exists (select 1 from information_schema.columns where table_name='produit_groupe' and column_name='pg_position' and data_type='nvarchar')
+alter table produit_groupe alter column pg_position int
+GO
+create view article_groupe as
+select pg_art, pg_groupe, pg_position, pg_couleur, art_id,
+ case when art_capacite is null then art_libelle when art_capacite=0 then art_libelle when art_type='C' then art_libelle
+  else art_libelle+' '+cast(art_capacite as varchar(8))+' '+art_unite end as art_libelle,
+ art_puvttc
+from produit_groupe join article on art_id=pg_art
+where art_actif='O' or art_actif is null
 GO
