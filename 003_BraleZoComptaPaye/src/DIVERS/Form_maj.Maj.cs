@@ -22,9 +22,9 @@ namespace BraleZo.ComptaPaye.DIVERS
         static public int V_maj = Class_Version._version;
 
         /// <summary>
-        /// Met la base à jour : quand sa version est plus ancienne que version_bd, exécute le
-        /// script de structure livré avec le programme (il crée ce qui manque), puis, sur une
-        /// base qui existait déjà, les reprises de données, et enregistre la nouvelle version.
+        /// Met la base à jour : exécute le script de structure livré avec le programme (il crée ce
+        /// qui manque), puis, quand sa version est plus ancienne que version_bd, sur une base qui
+        /// existait déjà, les reprises de données, et enregistre la nouvelle version.
         /// Le nettoyage du mode dégradé passe à chaque démarrage (il ne fait rien hors de ce mode).
         /// </summary>
         public static void Maj(ref ClassBD bd)
@@ -33,10 +33,11 @@ namespace BraleZo.ComptaPaye.DIVERS
             {
                 bd.Cmd.Connection.Open();
                 int version_avant = Lire_version_bd(bd);
+                // Le script ne crée que ce qui manque : il passe à chaque démarrage, pour qu'une base
+                // déjà à version_bd reçoive aussi ce que le programme livré y ajoute.
+                Executer_script_structure(bd);
                 if (version_avant < version_bd)
                 {
-                    Executer_script_structure(bd);
-
                     // Les reprises ne concernent qu'une base déjà en service : une base neuve sort
                     // du script dans sa dernière structure.
                     if (version_avant > 0)
