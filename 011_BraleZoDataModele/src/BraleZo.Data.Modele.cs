@@ -447,11 +447,11 @@ namespace BraleZo.Data.Modele
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Int32 cm_personne
+        public global::System.Nullable<global::System.Int32> cm_personne
         {
-            // An Int32, unlike the Int16 ids on this entity. Callers must not narrow it.
+            // An Int32, unlike the Int16 ids on this entity, null for a sales rep without a person. Callers must not narrow it.
             get
             {
                 return _cm_personne;
@@ -465,8 +465,8 @@ namespace BraleZo.Data.Modele
                 Oncm_personneChanged();
             }
         }
-        private global::System.Int32 _cm_personne;
-        partial void Oncm_personneChanging(global::System.Int32 value);
+        private global::System.Nullable<global::System.Int32> _cm_personne;
+        partial void Oncm_personneChanging(global::System.Nullable<global::System.Int32> value);
         partial void Oncm_personneChanged();
     
         /// <summary>
