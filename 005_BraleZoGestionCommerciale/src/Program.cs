@@ -39,6 +39,7 @@ namespace BraleZo.GestionCommerciale
 			f_1.Refresh();
 
             Application.EnableVisualStyles();
+            BraleZo.Data.Modele.ModeleRessources.Enregistrer();
             
             Form_config_poste.Charger_infos_config(false);
 

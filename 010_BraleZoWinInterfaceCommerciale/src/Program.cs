@@ -25,6 +25,7 @@ namespace BraleZo.Win.InterfaceCommerciale
         static void Main()
         {
             Application.EnableVisualStyles();
+            ModeleRessources.Enregistrer();
             Form_config_poste.Charger_infos_config(false);
 
             //données du package DB
