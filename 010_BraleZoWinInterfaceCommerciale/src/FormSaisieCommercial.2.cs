@@ -779,7 +779,7 @@ namespace BraleZo.Win.InterfaceCommerciale
                                                 sous_caisse,
                                                 out date_heure,
                                                 -1,
-                                                clientC.cc_id,
+                                                (int)clientC.cc_id,
                                                 clientC.personne.pers_nom + " " + clientC.personne.pers_prenom,
                                                 ((BraleZo.Data.Modele.InfoCommercial)commercialComboBox.SelectedItem).VendeurId,
                                                 dateLivrUltraDateTimeEditor.DateTime.Date,
@@ -840,7 +840,7 @@ namespace BraleZo.Win.InterfaceCommerciale
                     }
                     string date_tmp = "";
                     string heure_tmp = "";
-                    Class_mvt_caisse mvt_cais = new Class_mvt_caisse("M", clientC.cc_id, mt_accompte,
+                    Class_mvt_caisse mvt_cais = new Class_mvt_caisse("M", (int)clientC.cc_id, mt_accompte,
                                                           date_accompte,
                                                         caisse_accompte,
                                                         sous_caisse_accompte,

@@ -152,7 +152,7 @@ namespace BraleZo.Win.InterfaceCommerciale
             {
                 if (clientC != null)
                 {
-                    using (var frm = new GestionCommerciale.clients.credit.FormContactClient(clientC.cc_id, clientC.personne.pers_nom + " " + clientC.personne.pers_prenom))
+                    using (var frm = new GestionCommerciale.clients.credit.FormContactClient((int)clientC.cc_id, clientC.personne.pers_nom + " " + clientC.personne.pers_prenom))
                     {
                         if (frm.ShowDialog() == DialogResult.OK)
                         {
@@ -183,7 +183,7 @@ namespace BraleZo.Win.InterfaceCommerciale
             {
                 if (clientC != null)
                 {
-                    using (var frm = new GestionCommerciale.clients.credit.FormAdresseLivraison(clientC.cc_id, clientC.personne.pers_nom + " " + clientC.personne.pers_prenom))
+                    using (var frm = new GestionCommerciale.clients.credit.FormAdresseLivraison((int)clientC.cc_id, clientC.personne.pers_nom + " " + clientC.personne.pers_prenom))
                     {
                         if (frm.ShowDialog() == DialogResult.OK)
                         {

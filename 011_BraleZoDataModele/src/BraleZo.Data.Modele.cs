@@ -865,7 +865,7 @@ namespace BraleZo.Data.Modele
         /// </summary>
         /// <param name="cc_client">Initial value of the cc_client property.</param>
         /// <param name="cc_util">Initial value of the cc_util property.</param>
-        public static createur_client Createcreateur_client(global::System.Int32 cc_client, global::System.Int16 cc_util)
+        public static createur_client Createcreateur_client(global::System.Int64 cc_client, global::System.Int16 cc_util)
         {
             // cc_date is nullable and is not part of the factory, so a record built here has no
             // creation date until one is assigned.
@@ -883,7 +883,7 @@ namespace BraleZo.Data.Modele
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Int32 cc_client
+        public global::System.Int64 cc_client
         {
             get
             {
@@ -903,8 +903,8 @@ namespace BraleZo.Data.Modele
                 }
             }
         }
-        private global::System.Int32 _cc_client;
-        partial void Oncc_clientChanging(global::System.Int32 value);
+        private global::System.Int64 _cc_client;
+        partial void Oncc_clientChanging(global::System.Int64 value);
         partial void Oncc_clientChanged();
     
         /// <summary>

@@ -79,7 +79,7 @@ namespace BraleZo.Data.Modele {
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public Nullable<int> dev_cli {
+        public Nullable<long> dev_cli {
             get {
                 return _dev_cli;
             }
@@ -92,7 +92,7 @@ namespace BraleZo.Data.Modele {
                 ReportPropertyChanged("dev_cli");
             }
         }
-        private Nullable<int> _dev_cli;
+        private Nullable<long> _dev_cli;
     
         /// <summary>
         /// No Metadata Documentation available.

@@ -20,7 +20,7 @@ namespace BraleZo.Data.Modele
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
-        public int cci_client
+        public long cci_client
         {
             get
             {
@@ -38,8 +38,8 @@ namespace BraleZo.Data.Modele
                 }
             }
         }
-        private int _cci_client;
-        partial void Oncci_clientChanging(int value);
+        private long _cci_client;
+        partial void Oncci_clientChanging(long value);
         partial void Oncci_clientChanged();
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
@@ -351,7 +351,7 @@ namespace BraleZo.Data.Modele
         /// <param name="cci_personne">Initial value of the cci_personne property.</param>
         /// <param name="cci_mt_ttc">Initial value of the cci_mt_ttc property.</param>
         /// <param name="cci_bc_origine">Initial value of the cci_bc_origine property.</param>
-        public static client_client_info Createclient_client_info(int cci_client, int cci_personne, decimal cci_mt_ttc, int cci_bc_origine)
+        public static client_client_info Createclient_client_info(long cci_client, int cci_personne, decimal cci_mt_ttc, int cci_bc_origine)
         {
             client_client_info client_client_info = new client_client_info();
             client_client_info.cci_client = cci_client;

@@ -235,7 +235,7 @@ namespace BraleZo.Data.Modele
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public Nullable<int> blc_cli
+        public Nullable<long> blc_cli
         {
             get
             {
@@ -248,7 +248,7 @@ namespace BraleZo.Data.Modele
                 ReportPropertyChanged("blc_cli");
             }
         }
-        private Nullable<int> _blc_cli;
+        private Nullable<long> _blc_cli;
         
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]

@@ -28,7 +28,7 @@ namespace BraleZo.Data.Modele
         /// <param name="ac_montant">Initial value of the ac_montant property.</param>
         /// <param name="ac_mode">Initial value of the ac_mode property.</param>
         /// <param name="ac_id_reglement">Initial value of the ac_id_reglement property.</param>
-        public static accompte_client Createaccompte_client(int ac_id, int ac_client, global::System.DateTime ac_date, decimal ac_montant, short ac_mode, long ac_id_reglement)
+        public static accompte_client Createaccompte_client(int ac_id, long ac_client, global::System.DateTime ac_date, decimal ac_montant, short ac_mode, long ac_id_reglement)
         {
             // Only the non-nullable columns are set here. ac_bc, ac_fac and ac_agence stay null,
             // and the navigation properties start with nothing related. Each assignment goes
@@ -88,7 +88,7 @@ namespace BraleZo.Data.Modele
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public int ac_client
+        public long ac_client
         {
             get
             {
@@ -106,8 +106,8 @@ namespace BraleZo.Data.Modele
                 this.Onac_clientChanged();
             }
         }
-        private int _ac_client;
-        partial void Onac_clientChanging(int value);
+        private long _ac_client;
+        partial void Onac_clientChanging(long value);
         partial void Onac_clientChanged();
         /// <summary>
         /// Il n'y a pas de documentation sur cette propriété.

@@ -18,7 +18,7 @@ namespace BraleZo.Data.Modele
         /// <param name="bc_date">Initial value of the bc_date property.</param>
         /// <param name="bc_cli">Initial value of the bc_cli property.</param>
         /// <param name="bc_util">Initial value of the bc_util property.</param>
-        public static bon_commande Createbon_commande(global::System.Int32 bc_id, global::System.DateTime bc_date, global::System.Int32 bc_cli, global::System.Int16 bc_util)
+        public static bon_commande Createbon_commande(global::System.Int32 bc_id, global::System.DateTime bc_date, global::System.Int64 bc_cli, global::System.Int16 bc_util)
         {
             // The factory sets only the four properties the model declares non-nullable. The five
             // nullable ones (bc_date_valid, bc_poste, bc_vendeur, bc_date_liv, bc_etat) stay null.
@@ -122,7 +122,7 @@ namespace BraleZo.Data.Modele
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Int32 bc_cli
+        public global::System.Int64 bc_cli
         {
             get
             {
@@ -140,8 +140,8 @@ namespace BraleZo.Data.Modele
                 OnBcCliChanged();
             }
         }
-        private global::System.Int32 _bc_cli;
-        partial void OnBcCliChanging(global::System.Int32 value);
+        private global::System.Int64 _bc_cli;
+        partial void OnBcCliChanging(global::System.Int64 value);
         partial void OnBcCliChanged();
     
         /// <summary>

@@ -15,7 +15,7 @@ namespace BraleZo.Data.Modele
         /// Factory that fills only the two non-nullable scalars, cc_pers and cc_id. Every other
         /// scalar starts as null and every navigation starts empty until it is set or loaded.
         /// </summary>
-        public static client_credit Createclient_credit(int cc_pers, int cc_id)
+        public static client_credit Createclient_credit(int cc_pers, long cc_id)
         {
             client_credit client_credit = new client_credit();
             client_credit.cc_pers = cc_pers;
@@ -61,7 +61,7 @@ namespace BraleZo.Data.Modele
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
-        public int cc_id
+        public long cc_id
         {
             get
             {
@@ -84,8 +84,8 @@ namespace BraleZo.Data.Modele
                 }
             }
         }
-        private int _cc_id;
-        partial void Oncc_idChanging(int value);
+        private long _cc_id;
+        partial void Oncc_idChanging(long value);
         partial void Oncc_idChanged();
         
         /// <summary>

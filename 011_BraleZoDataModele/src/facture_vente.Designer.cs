@@ -25,7 +25,7 @@ namespace BraleZo.Data.Modele
         /// <param name="fv_cli">Initial value of the fv_cli property.</param>
         /// <param name="fv_util">Initial value of the fv_util property.</param>
         /// <param name="fv_stock">Initial value of the fv_stock property.</param>
-        public static facture_vente Createfacture_vente(global::System.Int32 fv_id, global::System.DateTime fv_date, global::System.Int32 fv_cli, global::System.Int16 fv_util, global::System.Byte fv_stock)
+        public static facture_vente Createfacture_vente(global::System.Int32 fv_id, global::System.DateTime fv_date, global::System.Int64 fv_cli, global::System.Int16 fv_util, global::System.Byte fv_stock)
         {
             facture_vente facture_vente = new facture_vente();
             facture_vente.fv_id = fv_id;
@@ -95,7 +95,7 @@ namespace BraleZo.Data.Modele
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public global::System.Int32 fv_cli
+        public global::System.Int64 fv_cli
         {
             get
             {
@@ -110,8 +110,8 @@ namespace BraleZo.Data.Modele
                 Onfv_cliChanged();
             }
         }
-        private global::System.Int32 _fv_cli;
-        partial void Onfv_cliChanging(global::System.Int32 value);
+        private global::System.Int64 _fv_cli;
+        partial void Onfv_cliChanging(global::System.Int64 value);
         partial void Onfv_cliChanged();
     
         /// <summary>

@@ -25,7 +25,7 @@ namespace BraleZo.Data.Modele
         /// <param name="vc_vendeur">Initial value of the vc_vendeur property.</param>
         /// <param name="vc_client">Initial value of the vc_client property.</param>
         /// <param name="vc_id">Initial value of the vc_id property.</param>
-        public static vendeur_client Createvendeur_client(global::System.Int16 vc_vendeur, global::System.Int32 vc_client, global::System.Int32 vc_id)
+        public static vendeur_client Createvendeur_client(global::System.Int16 vc_vendeur, global::System.Int64 vc_client, global::System.Int32 vc_id)
         {
             vendeur_client vendeur_client = new vendeur_client();
             vendeur_client.vc_vendeur = vc_vendeur;
@@ -65,7 +65,7 @@ namespace BraleZo.Data.Modele
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public global::System.Int32 vc_client
+        public global::System.Int64 vc_client
         {
             get
             {
@@ -80,8 +80,8 @@ namespace BraleZo.Data.Modele
                 OnVc_clientChanged();
             }
         }
-        private global::System.Int32 _vc_client;
-        partial void OnVc_clientChanging(global::System.Int32 value);
+        private global::System.Int64 _vc_client;
+        partial void OnVc_clientChanging(global::System.Int64 value);
         partial void OnVc_clientChanged();
     
         /// <summary>

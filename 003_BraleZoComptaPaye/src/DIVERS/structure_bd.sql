@@ -2715,7 +2715,7 @@ create table dsn_declaration (
 GO
 if object_id('dbo.createur_client') is null
 create table createur_client (
- cc_client int not null,
+ cc_client bigint not null,
  cc_util smallint,
  cc_date datetime,
  primary key (cc_client)
@@ -2961,7 +2961,7 @@ create table bon_livraison_commande (
  blc_etat smallint,
  blc_retour nvarchar(255),
  blc_pers_livr int,
- blc_cli int,
+ blc_cli bigint,
  blc_date datetime,
  blc_date_valid datetime,
  primary key (blc_id)
@@ -3063,7 +3063,7 @@ create table client_client_reglement (
 GO
 if object_id('dbo.client_client_info') is null
 create table client_client_info (
- cci_client int,
+ cci_client bigint,
  cci_personne int,
  cci_bc int,
  cci_mt_ttc decimal(18,4),
@@ -3135,7 +3135,7 @@ GO
 if object_id('dbo.accompte_client') is null
 create table accompte_client (
  ac_id int identity(1,1) not null,
- ac_client int,
+ ac_client bigint,
  ac_bc int,
  ac_fac int,
  ac_date datetime,
@@ -9827,4 +9827,17 @@ select ec_client as client, ec_date_ecr as [date], ec_libelle as libelle,
  case when ec_deb_cred='D' then ec_montant end as debit, case when ec_deb_cred='D' then null else ec_montant end as credit, ec_ref as [ref]
 from ecriture_client
 where ec_exo_cpt is null and ec_journal<>'AN' and (ec_lettrage is null or ec_lettrage='' or ec_lettrage='  ' or ec_lettrage=' ')
+GO
+-- ef: numéros de client en bigint comme client_credit.cc_id (Form_maj élargit les autres au démarrage) dans les tables que le modèle EF de l'interface commerciale lie au client : créateur, bons de livraison, infos et acomptes du client
+if exists (select 1 from information_schema.columns where table_name='createur_client' and column_name='cc_client' and data_type='int')
+alter table createur_client alter column cc_client bigint not null
+GO
+if exists (select 1 from information_schema.columns where table_name='bon_livraison_commande' and column_name='blc_cli' and data_type='int')
+alter table bon_livraison_commande alter column blc_cli bigint
+GO
+if exists (select 1 from information_schema.columns where table_name='client_client_info' and column_name='cci_client' and data_type='int')
+alter table client_client_info alter column cci_client bigint
+GO
+if exists (select 1 from information_schema.columns where table_name='accompte_client' and column_name='ac_client' and data_type='int')
+alter table accompte_client alter column ac_client bigint
 GO

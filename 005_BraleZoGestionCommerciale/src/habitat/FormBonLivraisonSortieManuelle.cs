@@ -381,7 +381,7 @@ namespace BraleZo.GestionCommerciale.habitat
             {
                 if (clientC != null)
                 {
-                    using (clients.credit.FormAdresseLivraison formLivr = new clients.credit.FormAdresseLivraison(clientC.cc_id, clientC.personne.pers_nom + " " + clientC.personne.pers_prenom, true))
+                    using (clients.credit.FormAdresseLivraison formLivr = new clients.credit.FormAdresseLivraison((int)clientC.cc_id, clientC.personne.pers_nom + " " + clientC.personne.pers_prenom, true))
                     {
                         if (formLivr.ShowDialog() == DialogResult.OK)
                         {

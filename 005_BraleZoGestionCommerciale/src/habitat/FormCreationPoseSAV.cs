@@ -105,7 +105,7 @@ namespace BraleZo.GestionCommerciale.habitat
             {
                 if (clientC != null)
                 {
-                    using (GestionCommerciale.clients.credit.FormAdresseLivraison fadrl = new GestionCommerciale.clients.credit.FormAdresseLivraison(clientC.cc_id, clientC.personne.pers_nom + " " + clientC.personne.pers_prenom, true))
+                    using (GestionCommerciale.clients.credit.FormAdresseLivraison fadrl = new GestionCommerciale.clients.credit.FormAdresseLivraison((int)clientC.cc_id, clientC.personne.pers_nom + " " + clientC.personne.pers_prenom, true))
                     {
                         if (fadrl.ShowDialog() == DialogResult.OK)
                         {

@@ -365,7 +365,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         // stock_id each line carries.
                         ClassVente.stockVenteId = Class_params.stock_vente_id;
                         if (ClassVente.CreerVente(true, Class_user._id, caisse,
-                            sous_caisse, out date_c, bl_modif, clientC == null ? 0 : clientC.cc_id, code_ostraca, id_ope, date_c, etiquette, espece_rendu, pompe,
+                            sous_caisse, out date_c, bl_modif, clientC == null ? 0 : (int)clientC.cc_id, code_ostraca, id_ope, date_c, etiquette, espece_rendu, pompe,
                             pompiste, 1, ll,
                             lreg, lst_cheque, tab_reglements, _devis_id, lista_menu, cc, divers,
                             _compte_soc, total, recu_espece, id_erreur, remboursement,

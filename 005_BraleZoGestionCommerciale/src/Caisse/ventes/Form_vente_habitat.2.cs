@@ -381,7 +381,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             {
                 if (clientC != null)
                 {
-                    using (BraleZo.GestionCommerciale.clients.credit.FormContactClient form = new FormContactClient(clientC.cc_id, clientC.personne.pers_nom + " " + clientC.personne.pers_prenom, true))
+                    using (BraleZo.GestionCommerciale.clients.credit.FormContactClient form = new FormContactClient((int)clientC.cc_id, clientC.personne.pers_nom + " " + clientC.personne.pers_prenom, true))
                     {
                         if (form.ShowDialog() == DialogResult.OK)
                         {
@@ -420,7 +420,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             {
                 if (clientC != null)
                 {
-                    using (BraleZo.GestionCommerciale.clients.credit.FormAdresseLivraison form = new FormAdresseLivraison(clientC.cc_id, clientC.personne.pers_nom + " " + clientC.personne.pers_prenom, true))
+                    using (BraleZo.GestionCommerciale.clients.credit.FormAdresseLivraison form = new FormAdresseLivraison((int)clientC.cc_id, clientC.personne.pers_nom + " " + clientC.personne.pers_prenom, true))
                     {
                         if (form.ShowDialog() == DialogResult.OK)
                         {

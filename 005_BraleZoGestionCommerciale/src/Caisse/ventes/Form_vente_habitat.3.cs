@@ -17,7 +17,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 return;
             int num = 0;
             if (clientC != null)
-                num = clientC.cc_id;
+                num = (int)clientC.cc_id;
             ClassArticle classArticle = new ClassArticle(art, false, (BraleZo.BD.ClassBD)null);
             System.Data.DataTable dataTable = Class_params.TableRemiseClient(num);
             // For "meuble" shops, a line that already has an amount keeps it unless the call is

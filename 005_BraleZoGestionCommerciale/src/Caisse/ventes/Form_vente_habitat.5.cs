@@ -185,7 +185,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             else
             {
-                int cc_id = clientC.cc_id;
+                int cc_id = (int)clientC.cc_id;
                 nom = clientC.personne.pers_nom;
             }
 

@@ -593,7 +593,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         int caisse_id = -1;
                         // Payments are booked against the order's client, with no cash register
                         // id.
-                        int client_id = clientC.cc_id;
+                        int client_id = (int)clientC.cc_id;
                         string ref_doc = "";
                         int num_facture_but_paiement = -1;
 
