@@ -152,6 +152,8 @@ namespace Infragistics.Win.UltraWinGrid
                 ligneActiveHorsVue = value;
                 if (value == null) { try { Vue.CurrentCell = null; } catch (InvalidOperationException) { } return; }
                 int i = value.Collection == lignes ? value.Index : -1;
+                // A child band's row is not in the view: the view's current cell is left so that this row is the active one.
+                if (i < 0) { try { Vue.CurrentCell = null; } catch (InvalidOperationException) { } ligneActiveHorsVue = value; }
                 if (i < 0 || i >= Vue.Rows.Count) return;
                 int col = Vue.CurrentCell != null ? Vue.CurrentCell.ColumnIndex : PremiereColonneVisible();
                 if (col < 0) { if (source != null) source.Position = i; return; }
@@ -174,7 +176,8 @@ namespace Infragistics.Win.UltraWinGrid
                 if (value == null) { try { if (Vue.IsCurrentCellInEditMode) Vue.EndEdit(); Vue.CurrentCell = null; } catch (InvalidOperationException) { } return; }
                 ligneActiveHorsVue = value.Row;
                 int i = value.Row.Collection == lignes ? value.Row.Index : -1;
-                if (i < 0 || i >= Vue.Rows.Count) return;
+                if (i < 0) { ActiveRow = value.Row; return; }
+                if (i >= Vue.Rows.Count) return;
                 foreach (DataGridViewColumn dc in Vue.Columns)
                     if (dc.Tag == value.Column && dc.Visible)
                     {

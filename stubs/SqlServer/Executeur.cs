@@ -30,6 +30,7 @@ namespace BraleZo.SqlServer
         readonly Dictionary<string, (List<object[]> Lignes, int Pos, SelectStatement Select, Lot Lot)> curseurs = new Dictionary<string, (List<object[]>, int, SelectStatement, Lot)>(StringComparer.OrdinalIgnoreCase);
         readonly HashSet<string> identityInsert = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         static readonly Dictionary<(string, uint, int), string> domaines = new Dictionary<(string, uint, int), string>();
+        static readonly Dictionary<(string, string), string> domainesNoms = new Dictionary<(string, string), string>();
 
         class Portee
         {
@@ -500,8 +501,8 @@ namespace BraleZo.SqlServer
                     sql = lot.Racine(s);
                     break;
             }
-            if (!(s is SelectStatement || s is InsertStatement || s is UpdateStatement || s is DeleteStatement)) lock (domaines) domaines.Clear();
-            forces = Forces(s);
+            if (!(s is SelectStatement || s is InsertStatement || s is UpdateStatement || s is DeleteStatement)) lock (domaines) { domaines.Clear(); domainesNoms.Clear(); }
+            forces = s;
             try { Requete(lot, sql, false, out long n0, Commande(s)); rowcount = Math.Max(n0, 0); }
             finally { forces = null; }
             if (s is InsertStatement ins && identityInsert.Count > 0 && ins.InsertSpecification.Target is NamedTableReference nt && identityInsert.Contains(nt.SchemaObject.BaseIdentifier.Value))
@@ -647,10 +648,10 @@ namespace BraleZo.SqlServer
         }
 
         NpgsqlCommand courante;
-        string[] forces;
+        TSqlStatement forces;
 
         /// <summary>Wire types that an expression loses in PostgreSQL (CAST(... AS bit|tinyint) in the select list).</summary>
-        static string[] Forces(TSqlStatement s)
+        string[] Forces(TSqlStatement s)
         {
             if (!(s is SelectStatement sel)) return null;
             var q = sel.QueryExpression;
@@ -660,7 +661,7 @@ namespace BraleZo.SqlServer
             return qs.SelectElements.Select(x => TypeForce(((SelectScalarExpression)x).Expression, qs, 0)).ToArray();
         }
 
-        static string TypeForce(ScalarExpression e, QuerySpecification qs, int prof)
+        string TypeForce(ScalarExpression e, QuerySpecification qs, int prof)
         {
             if (prof > 10) return null;
             while (e is ParenthesisExpression pe) e = pe.Expression;
@@ -674,7 +675,8 @@ namespace BraleZo.SqlServer
                     {
                         var ids = cr.MultiPartIdentifier.Identifiers;
                         var col = ids.Last().Value;
-                        foreach (var d in qs.FromClause.TableReferences.OfType<QueryDerivedTable>())
+                        var tables = qs.FromClause.TableReferences.SelectMany(Feuilles).ToList();
+                        foreach (var d in tables.OfType<QueryDerivedTable>())
                         {
                             if (ids.Count > 1 && !string.Equals(d.Alias?.Value, ids[ids.Count - 2].Value, StringComparison.OrdinalIgnoreCase)) continue;
                             var q = d.QueryExpression;
@@ -683,10 +685,54 @@ namespace BraleZo.SqlServer
                             var el = sq.SelectElements.OfType<SelectScalarExpression>().FirstOrDefault(x => string.Equals(x.ColumnName?.Value, col, StringComparison.OrdinalIgnoreCase));
                             if (el != null) return TypeForce(el.Expression, sq, prof + 1);
                         }
+                        // A table's bit or tinyint column read through a UNION loses its domain (no table in the answer): its type is read from the catalog.
+                        foreach (var t in tables.OfType<NamedTableReference>())
+                        {
+                            if (ids.Count > 1 && !string.Equals(t.Alias?.Value ?? t.SchemaObject.BaseIdentifier.Value, ids[ids.Count - 2].Value, StringComparison.OrdinalIgnoreCase)) continue;
+                            var d = DomaineColonne(t.SchemaObject.BaseIdentifier.Value, col);
+                            if (d != null) return d == "smallint" ? null : d;
+                        }
                         return null;
                     }
                 default: return null;
             }
+        }
+
+        static IEnumerable<TableReference> Feuilles(TableReference t)
+        {
+            switch (t)
+            {
+                case JoinTableReference j: return Feuilles(j.FirstTableReference).Concat(Feuilles(j.SecondTableReference));
+                case JoinParenthesisTableReference p: return Feuilles(p.Join);
+                default: return new[] { t };
+            }
+        }
+
+        /// <summary>tinyint, tbit or smallint for a smallint-based column of a table, null for any other.</summary>
+        string DomaineColonne(string table, string colonne)
+        {
+            var cle = (Base, (table + "." + colonne).ToLowerInvariant());
+            lock (domaines)
+                if (domainesNoms.TryGetValue(cle, out var d)) return d;
+            var res = DomaineColonneLu(table, colonne);
+            lock (domaines) domainesNoms[cle] = res;
+            return res;
+        }
+
+        string DomaineColonneLu(string table, string colonne)
+        {
+            using var c = new NpgsqlConnection(Chaine(Base));
+            c.Open();
+            using var q = new NpgsqlCommand("select a.attrelid, a.attnum from pg_attribute a join pg_class r on r.oid = a.attrelid join pg_namespace n on n.oid = r.relnamespace "
+                + "where n.nspname = 'dbo' and r.relname = lower(@t) and a.attname = lower(@c) and a.atttypid in (select oid from pg_type where typname in ('smallint', 'int2', 'tinyint', 'tbit'))", c);
+            q.Parameters.AddWithValue("t", table);
+            q.Parameters.AddWithValue("c", colonne);
+            using var r = q.ExecuteReader();
+            if (!r.Read()) return null;
+            uint oid = (uint)r.GetFieldValue<uint>(0);
+            int num = r.GetInt16(1);
+            r.Close();
+            return Domaine(oid, num);
         }
 
         static string Force(DataTypeReference dt)
@@ -760,8 +806,9 @@ namespace BraleZo.SqlServer
                 if (pe.Length == 2) int.TryParse(pe[1], out echelles[i]);
                 types[i] = (types[i].Substring(0, k) + types[i].Substring(types[i].IndexOf(')') + 1)).Trim();
             }
-            if (forces != null)
-                for (int i = 0; i < n && i < forces.Length; i++) if (forces[i] != null && types[i] == "smallint") types[i] = forces[i];
+            var f = forces != null && types.Contains("smallint") ? Forces(forces) : null;
+            if (f != null)
+                for (int i = 0; i < n && i < f.Length; i++) if (f[i] != null && types[i] == "smallint") types[i] = f[i];
             if (types.Contains("smallint"))
             {
                 var schema = r.GetColumnSchema();
