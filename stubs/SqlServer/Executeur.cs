@@ -880,7 +880,13 @@ namespace BraleZo.SqlServer
             switch (e.SqlState)
             {
                 case "42P01": return new ErreurSql(208, "Nom d'objet '" + Orig(Entre(e.MessageText)) + "' non valide.");
-                case "42703": return new ErreurSql(207, "Nom de colonne non valide : '" + Orig(Entre(e.MessageText)) + "'.");
+                case "42703":
+                    {
+                        // PostgreSQL quotes a bare column name, not a qualified one ("column extent1.cc_region does not exist"): SQL Server names the column.
+                        var m = e.MessageText;
+                        var col = Entre(m) != "" ? Entre(m) : m.StartsWith("column ") && m.EndsWith(" does not exist") ? m.Substring(7, m.Length - 22) : "";
+                        return new ErreurSql(207, "Nom de colonne non valide : '" + Orig(col.Substring(col.LastIndexOf('.') + 1)) + "'.");
+                    }
                 case "23505": return new ErreurSql(2627, "Violation de la contrainte PRIMARY KEY ou UNIQUE KEY « " + e.ConstraintName + " ». Impossible d'insérer une clé en double dans l'objet « dbo." + e.TableName + " ». " + e.Detail);
                 case "23503": return new ErreurSql(547, "L'instruction est en conflit avec la contrainte FOREIGN KEY \"" + e.ConstraintName + "\". Le conflit s'est produit dans la table \"dbo." + e.TableName + "\". " + e.Detail);
                 case "23502": return new ErreurSql(515, "Impossible d'insérer la valeur NULL dans la colonne '" + e.ColumnName + "', table 'dbo." + e.TableName + "'. Cette colonne n'accepte pas les valeurs NULL. Échec de l'instruction.");

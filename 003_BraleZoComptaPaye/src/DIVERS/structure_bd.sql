@@ -9841,3 +9841,7 @@ GO
 if exists (select 1 from information_schema.columns where table_name='accompte_client' and column_name='ac_client' and data_type='int')
 alter table accompte_client alter column ac_client bigint
 GO
+-- webapi: région du client (l'API Web la lit et l'enregistre : ClientCreditController, cc_region du modèle)
+if col_length('client_credit','cc_region') is null
+alter table client_credit add cc_region smallint
+GO

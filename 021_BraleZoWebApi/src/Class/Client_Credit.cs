@@ -3,7 +3,7 @@ namespace BraleZo.WebApi.Class
 {
     public class Client_Credit
     {
-        public int Cc_id { get; set; }
+        public long Cc_id { get; set; }
 
         public string Nom { get; set; }
     

@@ -4,7 +4,7 @@ namespace BraleZo.WebApi.Class
 {
     public class ImmatKmTicket
     {
-        public int Client { get; set; }
+        public long Client { get; set; }
         public DateTime Date { get; set; }
         public string Immat { get; set; }
         public int? Km { get; set; }

@@ -5,7 +5,7 @@ namespace BraleZo.WebApi.Class
 {
     public class Vehicule_cli_vente
     {
-        public int vc_cli { get; set; }
+        public long vc_cli { get; set; }
 
         /// <summary>
         /// vc_id is an Int16, so it stops at 32767.

@@ -73,7 +73,7 @@ namespace BraleZo.WebApi.Controllers
                 {
                     if (client != null)
                     {
-                        int Nvid = 1;
+                        long Nvid = 1;
                         Entities Client_CreditEntities = new Entities();
                         int cont_DB_id = 0;
                         cont_DB_id = Client_CreditEntities.societe.First().soc_id;

@@ -18,7 +18,7 @@ namespace BraleZo.WebApi.Models
         /// dev_cli is nullable, so a quote need not reference a client_credit account. dev_nom and
         /// the three address lines are stored on the quote row.
         /// </summary>
-        public Nullable<int> dev_cli { get; set; }
+        public Nullable<long> dev_cli { get; set; }
         public Nullable<int> dev_fac { get; set; }
         public Nullable<int> dev_bl { get; set; }
         public short dev_util { get; set; }

@@ -7,7 +7,7 @@ namespace BraleZo.WebApi.Models
     {
         public int bc_id { get; set; }
         public System.DateTime bc_date { get; set; }
-        public int bc_cli { get; set; }
+        public long bc_cli { get; set; }
         public short bc_util { get; set; }
         public Nullable<System.DateTime> bc_date_valid { get; set; }
         public Nullable<short> bc_poste { get; set; }

@@ -15,7 +15,7 @@ namespace BraleZo.WebApi.Models
     
         public int blv_id { get; set; }
         public System.DateTime blv_date { get; set; }
-        public int blv_cli { get; set; }
+        public long blv_cli { get; set; }
         public Nullable<int> blv_fac { get; set; }
         public short blv_util { get; set; }
         public Nullable<System.DateTime> blv_date_valid { get; set; }

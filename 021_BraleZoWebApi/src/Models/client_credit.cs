@@ -28,7 +28,7 @@ namespace BraleZo.WebApi.Models
         /// the linked person is not serialized with the account.
         /// </summary>
         public int cc_pers { get; set; }
-        public int cc_id { get; set; }
+        public long cc_id { get; set; }
         public Nullable<int> cc_poste { get; set; }
         public string cc_detail { get; set; }
         public string cc_douteux { get; set; }

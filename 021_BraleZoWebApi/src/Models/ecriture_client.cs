@@ -4,7 +4,7 @@ namespace BraleZo.WebApi.Models
     
     public partial class ecriture_client
     {
-        public int ec_client { get; set; }
+        public long ec_client { get; set; }
         public System.DateTime ec_date_ecr { get; set; }
         public string ec_journal { get; set; }
         public string ec_code_ana { get; set; }

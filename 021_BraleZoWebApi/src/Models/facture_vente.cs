@@ -14,7 +14,7 @@ namespace BraleZo.WebApi.Models
         /// than null.
         /// </summary>
         public System.DateTime fv_date { get; set; }
-        public int fv_cli { get; set; }
+        public long fv_cli { get; set; }
         public Nullable<int> fv_fac_num { get; set; }
         public short fv_util { get; set; }
         public Nullable<System.DateTime> fv_date_valid { get; set; }

@@ -11,7 +11,7 @@ namespace BraleZo.WebApi.Models
         public System.DateTime j_date { get; set; }
         public string j_type { get; set; }
         public int jcc_pers { get; set; }
-        public int jcc_id { get; set; }
+        public long jcc_id { get; set; }
         public Nullable<int> jcc_poste { get; set; }
         public string jcc_detail { get; set; }
         public string jcc_douteux { get; set; }

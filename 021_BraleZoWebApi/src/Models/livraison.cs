@@ -17,7 +17,7 @@ namespace BraleZo.WebApi.Models
 
         public int liv_id { get; set; }
         public System.DateTime liv_dat { get; set; }
-        public int liv_cli { get; set; }
+        public long liv_cli { get; set; }
         public string liv_retour { get; set; }
         public Nullable<short> liv_livreur { get; set; }
         public Nullable<int> liv_num { get; set; }

@@ -12,7 +12,7 @@ namespace BraleZo.WebApi.Models
         /// Client and till are both optional, and the entry carries its own name and address text
         /// alongside them.
         /// </summary>
-        public Nullable<int> reg_client { get; set; }
+        public Nullable<long> reg_client { get; set; }
         public string reg_conteneur { get; set; }
         public decimal reg_qte { get; set; }
         public decimal reg_montant { get; set; }

@@ -15,7 +15,7 @@ namespace BraleZo.WebApi.Models
         /// Change given may be null, which is distinct from giving back 0.
         /// </summary>
         public Nullable<decimal> regl_rendu { get; set; }
-        public Nullable<int> regl_cli { get; set; }
+        public Nullable<long> regl_cli { get; set; }
         public Nullable<int> regl_fac { get; set; }
         public string regl_transf { get; set; }
         /// <summary>

@@ -6,7 +6,7 @@ namespace BraleZo.WebApi.Models
     
     public class remise_client
     {
-        public int rc_cli { get; set; }
+        public long rc_cli { get; set; }
         public string rc_sur_prix { get; set; }
         /// <summary>
         /// Percentage and unit amount are both nullable, and nothing here requires exactly one of

@@ -4,7 +4,7 @@ namespace BraleZo.WebApi.Models
 {
     public class remise_prod
     {
-        public int rc_cli { get; set; }
+        public long rc_cli { get; set; }
         public int rc_prod { get; set; }
         public decimal rc_prix_ttc { get; set; }
     

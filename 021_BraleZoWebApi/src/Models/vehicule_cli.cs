@@ -15,7 +15,7 @@ namespace BraleZo.WebApi.Models
             this.info_conso = new HashSet<info_conso>();
         }
     
-        public int vc_cli { get; set; }
+        public long vc_cli { get; set; }
         public short vc_id { get; set; }
         public string vc_immat { get; set; }
         public Nullable<short> vc_modele { get; set; }

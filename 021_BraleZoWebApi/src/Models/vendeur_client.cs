@@ -5,7 +5,7 @@ namespace BraleZo.WebApi.Models
     public class vendeur_client
     {
         public short vc_vendeur { get; set; }
-        public int vc_client { get; set; }
+        public long vc_client { get; set; }
         public int vc_id { get; set; }
     
         /// <summary>

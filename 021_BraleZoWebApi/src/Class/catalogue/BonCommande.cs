@@ -8,7 +8,7 @@ namespace BraleZo.WebApi.Class.catalogue
     {
         public Int32 Bc_id { get; set; }
         public DateTime Bc_date { get; set; }
-        public Int32 Bc_cli { get; set; }
+        public Int64 Bc_cli { get; set; }
         public Int16 Bc_util { get; set; }
         public DateTime? Bc_date_valid { get; set; }
         public Int16? Bc_poste { get; set; }

@@ -12,7 +12,7 @@ namespace BraleZo.WebApi.Class.gestion_stock
 
         public DateTime Dev_date { get; set; }
 
-        public int? Dev_cli { get; set; }
+        public long? Dev_cli { get; set; }
 
         public short Dev_util { get; set; }
 

@@ -13,7 +13,7 @@ namespace BraleZo.WebApi.Class.vente
 
         public DateTime Fv_date { get; set; }
 
-        public int Fv_cli { get; set; }
+        public long Fv_cli { get; set; }
 
         /// <summary>
         /// Nullable, so an invoice can be held without a number.

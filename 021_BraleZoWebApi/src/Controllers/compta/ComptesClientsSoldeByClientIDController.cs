@@ -38,7 +38,7 @@ namespace BraleZo.WebApi.Controllers.compta
                                                                   // credits 200 give 300; debits 500 and no credits
                                                                   // give 500.
                                                                   Pc_actif = p.cc_actif,
-                                                                  Pc_poste = p.cc_id,
+                                                                  Pc_poste = (int)p.cc_id,
                                                                   Pc_intitule = a.pers_nom + " " + a.pers_prenom,
                                                                   SoldeDB = (
                                                                             (db.ecriture_client.Where(u => u.ec_client == p.cc_id &&

@@ -32,7 +32,7 @@ namespace BraleZo.WebApi.Controllers.compta
                     .Select(h => new PlanComptableSolde()
                     {
                         Pc_actif = h.p.cc_actif,
-                        Pc_poste = h.p.cc_id,
+                        Pc_poste = (int)h.p.cc_id,
                         Pc_intitule = h.a.pers_nom + " " + h.a.pers_prenom,
                         SoldeDB = (db.ecriture_client.Where(u => u.ec_client == h.p.cc_id && u.ec_exo_cpt == null && u.ec_deb_cred == "D" && u.ec_lt != "J" && u.ec_lt != "X").Sum(u => u.ec_montant) == null ? 0 : db.ecriture_client.Where(u => u.ec_client == h.p.cc_id && u.ec_exo_cpt == null && u.ec_deb_cred == "D" && u.ec_lt != "J" && u.ec_lt != "X").Sum(u => u.ec_montant))
                                   -

@@ -280,7 +280,7 @@ namespace BraleZo.WebApi.Controllers.gestion_stock
                         client_credit client = dc.client_credit.Where(c => c.cc_id == dv.Dev_cli).FirstOrDefault();
                         if (client != null)
                         {
-                            vclinuV = client.cc_id;
+                            vclinuV = (int)client.cc_id;
                         }
                         else
                         {
