@@ -2715,7 +2715,7 @@ create table dsn_declaration (
 GO
 if object_id('dbo.createur_client') is null
 create table createur_client (
- cc_client int not null,
+ cc_client bigint not null,
  cc_util smallint,
  cc_date datetime,
  primary key (cc_client)
@@ -2961,7 +2961,7 @@ create table bon_livraison_commande (
  blc_etat smallint,
  blc_retour nvarchar(255),
  blc_pers_livr int,
- blc_cli int,
+ blc_cli bigint,
  blc_date datetime,
  blc_date_valid datetime,
  primary key (blc_id)
@@ -3063,7 +3063,7 @@ create table client_client_reglement (
 GO
 if object_id('dbo.client_client_info') is null
 create table client_client_info (
- cci_client int,
+ cci_client bigint,
  cci_personne int,
  cci_bc int,
  cci_mt_ttc decimal(18,4),
@@ -3135,7 +3135,7 @@ GO
 if object_id('dbo.accompte_client') is null
 create table accompte_client (
  ac_id int identity(1,1) not null,
- ac_client int,
+ ac_client bigint,
  ac_bc int,
  ac_fac int,
  ac_date datetime,
@@ -9861,6 +9861,7 @@ GO
 if not exists (select * from taux_cotisation where tc_debut_periode<'20240101')
 insert into taux_cotisation (tc_debut_periode,tc_fin_periode,tc_util,tc_date_modif,tc_smic_mensuel,tc_smic_horaire,tc_tranche_a,tc_tranche_b,tc_tranche_c,tc_tranche_1,tc_tranche_2,tc_maladie_po,tc_maladie_pp,tc_vieillesse_po_plaf,tc_vieillesse_pp_plaf,tc_vieillesse_po_deplaf,tc_vieillesse_pp_deplaf,tc_alloc_fam_pp,tc_at_pp,tc_contrib_sol_pp,tc_fnal_pp_plaf,tc_fnal_pp_deplaf,tc_transport_pp,tc_taux_base_csg,tc_csg_ded_impo_po,tc_csg_non_ded_impo_po,tc_crds_po,tc_prevoyance_pp,tc_ags_pp,tc_ass_chomage_po,tc_ass_chomage_pp,tc_arcco_non_cadre_1_po,tc_arcco_non_cadre_1_pp,tc_arcco_non_cadre_2_po,tc_arcco_non_cadre_2_pp,tc_arcco_cadre_a_po,tc_arcco_cadre_a_pp,tc_agirc_cadre_b_po,tc_agirc_cadre_b_pp,tc_agirc_cadre_c_po,tc_agirc_cadre_c_pp,tc_cet_cadre_abc_po,tc_cet_cadre_abc_pp,tc_agff_a_po,tc_agff_a_pp,tc_agff_non_cadre_2_po,tc_agff_non_cadre_2_pp,tc_agff_cadre_b_po,tc_agff_cadre_b_pp,tc_prevoyance_cadre_a_pp,tc_apec_b_po,tc_apec_b_pp,tc_forf_apec_an_cadre_po,tc_forf_apec_an_cadre_pp,tc_forf_gmp_mens_cadre_po,tc_forf_gmp_mens_cadre_pp,tc_plafond_gmp_mens,tc_taxe_apprentissage,tc_contribution_dvlpt_apprent,tc_participation_formation_0,tc_participation_formation_10,tc_participation_formation_20,tc_participation_formation_cdd,tc_participation_construction_20,tc_taxe_salaire,tc_forfait_social)
 values ('20230501','20231231',1,'20230501',1747.20,11.52,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0)
+GO
 -- caisses: commentaires proposés à la vente d'un article dans leur ordre (les caisses lisent ca_art, ca_commentaire, ca_ordre) ; taxe soda d'un article sur ses étiquettes (FormParamEtiquette lit ts_art, ts_taxe) ; articles actifs des groupes de l'écran tactile avec leur position, leur couleur, leur libellé et leur prix (Form_groupes_tactiles lit article_groupe par pg_groupe, trié par pg_position)
 if col_length('commentaire_article','ca_art') is null
 alter table commentaire_article add ca_art int
@@ -9889,4 +9890,21 @@ select pg_art, pg_groupe, pg_position, pg_couleur, art_id,
  art_puvttc
 from produit_groupe join article on art_id=pg_art
 where art_actif='O' or art_actif is null
+GO
+-- ef: numéros de client en bigint comme client_credit.cc_id (Form_maj élargit les autres au démarrage) dans les tables que le modèle EF de l'interface commerciale lie au client : créateur, bons de livraison, infos et acomptes du client
+if exists (select 1 from information_schema.columns where table_name='createur_client' and column_name='cc_client' and data_type='int')
+alter table createur_client alter column cc_client bigint not null
+GO
+if exists (select 1 from information_schema.columns where table_name='bon_livraison_commande' and column_name='blc_cli' and data_type='int')
+alter table bon_livraison_commande alter column blc_cli bigint
+GO
+if exists (select 1 from information_schema.columns where table_name='client_client_info' and column_name='cci_client' and data_type='int')
+alter table client_client_info alter column cci_client bigint
+GO
+if exists (select 1 from information_schema.columns where table_name='accompte_client' and column_name='ac_client' and data_type='int')
+alter table accompte_client alter column ac_client bigint
+GO
+-- webapi: région du client (l'API Web la lit et l'enregistre : ClientCreditController, cc_region du modèle)
+if col_length('client_credit','cc_region') is null
+alter table client_credit add cc_region smallint
 GO
