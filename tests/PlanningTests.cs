@@ -150,3 +150,108 @@ namespace BraleZo.Tests
         }
     }
 }
+
+namespace BraleZo.Tests
+{
+    /// <summary>
+    /// Location (001) sur une base que Form_maj.Maj a créée : ce que le code de la location écrit
+    /// dans ses tables et relit (catégories et tranches de prix, prix des dommages).
+    /// </summary>
+    public class AutogestBaseTests : IClassFixture<BaseComptaPaye>
+    {
+        private readonly BaseComptaPaye b;
+        private static readonly System.Reflection.Assembly autogest = typeof(BraleZo.Autogest.Categorie).Assembly;
+
+        public AutogestBaseTests(BaseComptaPaye b)
+        {
+            this.b = b;
+            // Comme le démarrage d'Autogest : sa base devient celle de tous les modules.
+            Type var = autogest.GetType("BraleZo.Autogest.Class_var");
+            var.GetMethod("Set_type").Invoke(null, new object[] { "sql" });
+            var.GetMethod("Set_serveur").Invoke(null, new object[] { "127.0.0.1" });
+            var.GetMethod("Set_instance").Invoke(null, new object[] { "SQLEXPRESS" });
+            var.GetMethod("Set_catalog").Invoke(null, new object[] { b.Catalog });
+            BraleZo.BD.ClassBD bd = b.Bd();
+            BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
+        }
+
+        [Fact]
+        public void Categorie_et_ses_tranches_enregistrees_puis_relues_par_la_reservation()
+        {
+            b.Executer("delete from prix_cat where pc_cat='A'");
+            b.Executer("delete from categorie_loc where catloc_cat='A'");
+            // Comme Form_categorie.enregistrer : la catégorie A et deux tranches, 1 à 3 jours à 50,50, 4 à 10 jours à 40.
+            Type tcat = autogest.GetType("BraleZo.Autogest.Class_categorie");
+            object cat = Activator.CreateInstance(tcat);
+            tcat.GetField("id").SetValue(cat, "A");
+            tcat.GetField("descr").SetValue(cat, "CITADINE");
+            tcat.GetField("franchise").SetValue(cat, 800.5m);
+            tcat.GetField("rachat").SetValue(cat, 12m);
+            tcat.GetField("supprimee").SetValue(cat, "N");
+            System.Data.DataTable prix = new System.Data.DataTable();
+            prix.Columns.Add("pc_deb", typeof(short));
+            prix.Columns.Add("pc_fin", typeof(short));
+            prix.Columns.Add("pc_prix", typeof(decimal));
+            prix.Rows.Add((short)1, (short)3, 50.5m);
+            prix.Rows.Add((short)4, (short)10, 40m);
+            tcat.GetField("dt_prix").SetValue(cat, prix);
+            Assert.True((bool)tcat.GetMethod("creer_cat").Invoke(cat, null));
+
+            // Relue par la catégorie (Charger_prix), dans l'ordre des débuts.
+            object relue = Activator.CreateInstance(tcat);
+            tcat.GetField("id").SetValue(relue, "A");
+            tcat.GetMethod("Charger_prix").Invoke(relue, null);
+            System.Data.DataTable lues = (System.Data.DataTable)tcat.GetField("dt_prix").GetValue(relue);
+            Assert.Equal(2, lues.Rows.Count);
+            Assert.Equal(4, Convert.ToInt32(lues.Rows[1]["pc_deb"]));
+            Assert.Equal(10, Convert.ToInt32(lues.Rows[1]["pc_fin"]));
+
+            // La réservation de 5 jours liste la catégorie au prix de sa tranche 4-10 jours.
+            using (BraleZo.Autogest.Form_reserv reserv = new BraleZo.Autogest.Form_reserv())
+            {
+                typeof(BraleZo.Autogest.Form_reserv).GetField("debloc", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(reserv, new DateTime(2026, 12, 1, 9, 0, 0));
+                typeof(BraleZo.Autogest.Form_reserv).GetField("finloc", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(reserv, new DateTime(2026, 12, 6, 9, 0, 0));
+                ((Infragistics.Win.UltraWinEditors.UltraNumericEditor)typeof(BraleZo.Autogest.Form_reserv)
+                    .GetField("duree_ultraNumericEditor1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reserv)).Value = 5;
+                reserv.Remplir_cat();
+                Assert.Equal('A', reserv.catloc_array[0].Catv());
+                Assert.Equal(40m, reserv.catloc_array[0].Price());
+                Assert.Equal(12m, reserv.catloc_array[0].Rachatv());
+            }
+        }
+
+        [Fact]
+        public void Prix_des_dommages_avec_centimes_relus()
+        {
+            // Comme Form_dommages : la ligne cd_id=1, chaque montant en nombre décimal.
+            string[] colonnes = { "cd_aile_leger", "cd_aile_profond", "cd_aile_enfoncement", "cd_porte_leger", "cd_porte_profond", "cd_porte_enfoncement",
+                "cd_capot_leger", "cd_capot_profond", "cd_capot_enfoncement", "cd_hayon_leger", "cd_hayon_profond", "cd_hayon_enfoncement",
+                "cd_pare_choc_leger", "cd_pare_choc_profond", "cd_pare_choc_enfoncement", "cd_toit_leger", "cd_toit_profond", "cd_toit_enfoncement",
+                "cd_tache_siege", "cd_brulure_siege", "cd_nettoyage", "cd_franchise_decl_sinistre", "cd_cle", "cd_clignotant", "cd_antenne",
+                "cd_kit_secu", "cd_carbu_graduation", "cd_allume_cigare" };
+            BraleZo.BD.ClassBD bd = b.Bd();
+            bd.AjouterParam("@montant", 80.5m);
+            bd.AjouterParam("@cle", 120.25m);
+            bd.Cmd.CommandText = "delete from cout_dommage where cd_id=1; insert into cout_dommage (cd_id," + string.Join(",", colonnes) + ") values (1,"
+                + string.Join(",", System.Linq.Enumerable.Select(colonnes, c => c == "cd_cle" ? "@cle" : "@montant")) + ")";
+            bd.Cmd.Connection.Open();
+            bd.Cmd.ExecuteNonQuery();
+            bd.Cmd.Connection.Close();
+
+            // Le programme tourne dans la culture française (virgule décimale).
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            try
+            {
+                BraleZo.Autogest.cout_dommage.lire_dom();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = avant;
+            }
+            Assert.Equal(80.5m, BraleZo.Autogest.cout_dommage.aile_l);
+            Assert.Equal(80.5m, BraleZo.Autogest.cout_dommage.allume_cigare);
+            Assert.Equal(120.25m, BraleZo.Autogest.cout_dommage.prix_cle);
+        }
+    }
+}

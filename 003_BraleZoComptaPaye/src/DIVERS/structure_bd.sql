@@ -323,23 +323,23 @@ create table modele_fournisseur_doc_attente (
 GO
 if object_id('dbo.prix_cat') is null
 create table prix_cat (
- pc_cat int,
- pc_deb nvarchar(255),
- pc_fin datetime,
+ pc_cat nvarchar(1),
+ pc_deb smallint,
+ pc_fin smallint,
  pc_prix decimal(18,4)
 )
 GO
 if object_id('dbo.categorie_loc') is null
 create table categorie_loc (
- catloc_cat int,
+ catloc_cat nvarchar(1),
  catloc_descr nvarchar(255),
- catloc_franchise nvarchar(255),
- catloc_rachat nvarchar(255),
- catloc_franch_min nvarchar(255),
+ catloc_franchise decimal(18,4),
+ catloc_rachat decimal(18,4),
+ catloc_franch_min decimal(18,4),
  catloc_prix_mensuel decimal(18,4),
- catloc_km_lim decimal(18,4),
- catloc_kmsup nvarchar(255),
- catloc_duree_min nvarchar(255),
+ catloc_km_lim int,
+ catloc_kmsup decimal(18,4),
+ catloc_duree_min int,
  catloc_supprimee nvarchar(255)
 )
 GO
@@ -371,11 +371,11 @@ create table reglement (
 GO
 if object_id('dbo.reservation_option_divers') is null
 create table reservation_option_divers (
- rod_reservation nvarchar(255),
+ rod_reservation int,
  rod_id int,
  rod_libelle nvarchar(255),
  rod_ttc decimal(18,4),
- rod_tva nvarchar(255)
+ rod_tva int
 )
 GO
 if object_id('dbo.reservation_loc') is null
@@ -385,26 +385,26 @@ create table reservation_loc (
  rl_client bigint,
  rl_adrloc nvarchar(255),
  rl_adrloc2 nvarchar(255),
- rl_cpostloc nvarchar(255),
+ rl_cpostloc int,
  rl_telloc nvarchar(255),
  rl_bdisloc nvarchar(255),
- rl_cat int,
+ rl_cat nvarchar(1),
  rl_debut_loc datetime,
  rl_fin_loc datetime,
- rl_accompte nvarchar(255),
+ rl_accompte decimal(18,4),
  rl_vol nvarchar(255),
  rl_lieu_liv nvarchar(255),
  rl_raison nvarchar(255),
  rl_mode_accompte smallint,
- rl_vehicule nvarchar(255),
+ rl_vehicule int,
  rl_longue_duree nvarchar(255),
  rl_contrat int,
  rl_date_contrat datetime,
  rl_logincont nvarchar(255),
  rl_cond_1 bigint,
  rl_cond_2 bigint,
- rl_caution nvarchar(255),
- rl_mode_caution nvarchar(255),
+ rl_caution decimal(18,4),
+ rl_mode_caution int,
  rl_lieu_ret nvarchar(255),
  rl_mt_loc decimal(18,4),
  rl_mt_livraison decimal(18,4),
@@ -414,18 +414,18 @@ create table reservation_loc (
  rl_mt_franchise decimal(18,4),
  rl_mt_retard decimal(18,4),
  rl_mt_dommages decimal(18,4),
- rl_kmdep nvarchar(255),
- rl_kmret nvarchar(255),
- rl_kmsup nvarchar(255),
+ rl_kmdep int,
+ rl_kmret int,
+ rl_kmsup decimal(18,4),
  rl_refer nvarchar(255),
- rl_avenant nvarchar(255),
+ rl_avenant int,
  rl_livre nvarchar(255),
  rl_nb_jour int,
  rl_remise decimal(18,4),
  rl_agence int,
  rl_dateconf datetime,
  rl_loginconf nvarchar(255),
- rl_tva nvarchar(255),
+ rl_tva decimal(18,4),
  rl_clos nvarchar(255),
  rl_date_compta datetime,
  rl_date_cloture datetime,
@@ -493,23 +493,23 @@ create table vehicule_loc (
  vl_immat nvarchar(255),
  vl_marque nvarchar(255),
  vl_model nvarchar(255),
- vl_cat int,
+ vl_cat nvarchar(1),
  vl_dies nvarchar(255),
- vl_premimm nvarchar(255),
- vl_km decimal(18,4),
+ vl_premimm datetime,
+ vl_km int,
  vl_pret nvarchar(255),
  vl_dispo nvarchar(255),
- vl_contech nvarchar(255),
- vl_vidange nvarchar(255),
- vl_distrib nvarchar(255),
- vl_freinav nvarchar(255),
- vl_freinar nvarchar(255),
- vl_pneuav nvarchar(255),
- vl_pneuar nvarchar(255),
- vl_radiateur nvarchar(255),
- vl_essuig nvarchar(255),
- vl_bougie nvarchar(255),
- vl_kmhorsloc nvarchar(255),
+ vl_contech datetime,
+ vl_vidange int,
+ vl_distrib int,
+ vl_freinav int,
+ vl_freinar int,
+ vl_pneuav int,
+ vl_pneuar int,
+ vl_radiateur datetime,
+ vl_essuig datetime,
+ vl_bougie int,
+ vl_kmhorsloc int,
  vl_inactif nvarchar(255)
 )
 GO
@@ -562,20 +562,20 @@ GO
 if object_id('dbo.param_loc_voit') is null
 create table param_loc_voit (
  plv_num_agence int,
- plv_hsup nvarchar(255),
- plv_tva nvarchar(255),
- plv_ass2 nvarchar(255),
- plv_ass2_forfait decimal(18,4),
+ plv_hsup decimal(18,4),
+ plv_tva decimal(18,4),
+ plv_ass2 decimal(18,4),
+ plv_ass2_forfait nvarchar(255),
  plv_promo decimal(18,4),
- plv_retard_admis nvarchar(255),
- plv_age_min nvarchar(255),
+ plv_retard_admis int,
+ plv_age_min int,
  plv_num_assist nvarchar(255),
- plv_deja_client int,
- plv_caution nvarchar(255),
+ plv_deja_client nvarchar(255),
+ plv_caution decimal(18,4),
  plv_brulure_siege_environ nvarchar(255),
  plv_exemplaire nvarchar(255),
  plv_message_horaire varchar(max),
- plv_nb_impression nvarchar(255),
+ plv_nb_impression int,
  plv_cloturer_contrat_non_regle nvarchar(255)
 )
 GO
@@ -5941,35 +5941,35 @@ create table cout_option_divers (
 GO
 if object_id('dbo.cout_dommage') is null
 create table cout_dommage (
- cd_aile_enfoncement nvarchar(255),
- cd_aile_leger nvarchar(255),
- cd_aile_profond nvarchar(255),
- cd_allume_cigare nvarchar(255),
- cd_antenne nvarchar(255),
- cd_brulure_siege nvarchar(255),
- cd_capot_enfoncement nvarchar(255),
- cd_capot_leger nvarchar(255),
- cd_capot_profond nvarchar(255),
- cd_carbu_graduation nvarchar(255),
- cd_cle nvarchar(255),
- cd_clignotant nvarchar(255),
- cd_franchise_decl_sinistre nvarchar(255),
- cd_hayon_enfoncement nvarchar(255),
- cd_hayon_leger nvarchar(255),
- cd_hayon_profond nvarchar(255),
+ cd_aile_enfoncement decimal(18,4),
+ cd_aile_leger decimal(18,4),
+ cd_aile_profond decimal(18,4),
+ cd_allume_cigare decimal(18,4),
+ cd_antenne decimal(18,4),
+ cd_brulure_siege decimal(18,4),
+ cd_capot_enfoncement decimal(18,4),
+ cd_capot_leger decimal(18,4),
+ cd_capot_profond decimal(18,4),
+ cd_carbu_graduation decimal(18,4),
+ cd_cle decimal(18,4),
+ cd_clignotant decimal(18,4),
+ cd_franchise_decl_sinistre decimal(18,4),
+ cd_hayon_enfoncement decimal(18,4),
+ cd_hayon_leger decimal(18,4),
+ cd_hayon_profond decimal(18,4),
  cd_id int,
- cd_kit_secu nvarchar(255),
- cd_nettoyage nvarchar(255),
- cd_pare_choc_enfoncement nvarchar(255),
- cd_pare_choc_leger nvarchar(255),
- cd_pare_choc_profond nvarchar(255),
- cd_porte_enfoncement nvarchar(255),
- cd_porte_leger nvarchar(255),
- cd_porte_profond nvarchar(255),
- cd_tache_siege nvarchar(255),
- cd_toit_enfoncement nvarchar(255),
- cd_toit_leger nvarchar(255),
- cd_toit_profond nvarchar(255)
+ cd_kit_secu decimal(18,4),
+ cd_nettoyage decimal(18,4),
+ cd_pare_choc_enfoncement decimal(18,4),
+ cd_pare_choc_leger decimal(18,4),
+ cd_pare_choc_profond decimal(18,4),
+ cd_porte_enfoncement decimal(18,4),
+ cd_porte_leger decimal(18,4),
+ cd_porte_profond decimal(18,4),
+ cd_tache_siege decimal(18,4),
+ cd_toit_enfoncement decimal(18,4),
+ cd_toit_leger decimal(18,4),
+ cd_toit_profond decimal(18,4)
 )
 GO
 if object_id('dbo.postes_cotisations_sociales') is null
@@ -9827,4 +9827,108 @@ select ec_client as client, ec_date_ecr as [date], ec_libelle as libelle,
  case when ec_deb_cred='D' then ec_montant end as debit, case when ec_deb_cred='D' then null else ec_montant end as credit, ec_ref as [ref]
 from ecriture_client
 where ec_exo_cpt is null and ec_journal<>'AN' and (ec_lettrage is null or ec_lettrage='' or ec_lettrage='  ' or ec_lettrage=' ')
+GO
+-- autogest: les colonnes de la location ont le type que son code écrit et lit (catégorie : une lettre ; tranches de prix : nombres de jours ; montants, kilomètres, dates) ; une base déjà créée les reçoit (pc_fin, une date qui n'a jamais rien pu tenir, est refaite)
+if exists (select 1 from information_schema.columns where table_name='prix_cat' and column_name='pc_deb' and data_type='nvarchar')
+begin
+alter table prix_cat alter column pc_cat nvarchar(1)
+alter table prix_cat alter column pc_deb smallint
+alter table prix_cat drop column pc_fin
+alter table prix_cat add pc_fin smallint
+end
+GO
+if exists (select 1 from information_schema.columns where table_name='categorie_loc' and column_name='catloc_cat' and data_type='int')
+begin
+alter table categorie_loc alter column catloc_cat nvarchar(1)
+alter table categorie_loc alter column catloc_franchise decimal(18,4)
+alter table categorie_loc alter column catloc_rachat decimal(18,4)
+alter table categorie_loc alter column catloc_franch_min decimal(18,4)
+alter table categorie_loc alter column catloc_km_lim int
+alter table categorie_loc alter column catloc_kmsup decimal(18,4)
+alter table categorie_loc alter column catloc_duree_min int
+end
+GO
+if exists (select 1 from information_schema.columns where table_name='reservation_option_divers' and column_name='rod_reservation' and data_type='nvarchar')
+begin
+alter table reservation_option_divers alter column rod_reservation int
+alter table reservation_option_divers alter column rod_tva int
+end
+GO
+if exists (select 1 from information_schema.columns where table_name='reservation_loc' and column_name='rl_cat' and data_type='int')
+begin
+alter table reservation_loc alter column rl_cpostloc int
+alter table reservation_loc alter column rl_cat nvarchar(1)
+alter table reservation_loc alter column rl_accompte decimal(18,4)
+alter table reservation_loc alter column rl_vehicule int
+alter table reservation_loc alter column rl_caution decimal(18,4)
+alter table reservation_loc alter column rl_mode_caution int
+alter table reservation_loc alter column rl_kmdep int
+alter table reservation_loc alter column rl_kmret int
+alter table reservation_loc alter column rl_kmsup decimal(18,4)
+alter table reservation_loc alter column rl_avenant int
+alter table reservation_loc alter column rl_tva decimal(18,4)
+end
+GO
+if exists (select 1 from information_schema.columns where table_name='vehicule_loc' and column_name='vl_cat' and data_type='int')
+begin
+alter table vehicule_loc alter column vl_cat nvarchar(1)
+alter table vehicule_loc alter column vl_premimm datetime
+alter table vehicule_loc alter column vl_km int
+alter table vehicule_loc alter column vl_contech datetime
+alter table vehicule_loc alter column vl_vidange int
+alter table vehicule_loc alter column vl_distrib int
+alter table vehicule_loc alter column vl_freinav int
+alter table vehicule_loc alter column vl_freinar int
+alter table vehicule_loc alter column vl_pneuav int
+alter table vehicule_loc alter column vl_pneuar int
+alter table vehicule_loc alter column vl_radiateur datetime
+alter table vehicule_loc alter column vl_essuig datetime
+alter table vehicule_loc alter column vl_bougie int
+alter table vehicule_loc alter column vl_kmhorsloc int
+end
+GO
+if exists (select 1 from information_schema.columns where table_name='param_loc_voit' and column_name='plv_deja_client' and data_type='int')
+begin
+alter table param_loc_voit alter column plv_hsup decimal(18,4)
+alter table param_loc_voit alter column plv_tva decimal(18,4)
+alter table param_loc_voit alter column plv_ass2 decimal(18,4)
+alter table param_loc_voit alter column plv_ass2_forfait nvarchar(255)
+alter table param_loc_voit alter column plv_retard_admis int
+alter table param_loc_voit alter column plv_age_min int
+alter table param_loc_voit alter column plv_deja_client nvarchar(255)
+alter table param_loc_voit alter column plv_caution decimal(18,4)
+alter table param_loc_voit alter column plv_nb_impression int
+end
+GO
+if exists (select 1 from information_schema.columns where table_name='cout_dommage' and column_name='cd_aile_leger' and data_type='nvarchar')
+begin
+alter table cout_dommage alter column cd_aile_enfoncement decimal(18,4)
+alter table cout_dommage alter column cd_aile_leger decimal(18,4)
+alter table cout_dommage alter column cd_aile_profond decimal(18,4)
+alter table cout_dommage alter column cd_allume_cigare decimal(18,4)
+alter table cout_dommage alter column cd_antenne decimal(18,4)
+alter table cout_dommage alter column cd_brulure_siege decimal(18,4)
+alter table cout_dommage alter column cd_capot_enfoncement decimal(18,4)
+alter table cout_dommage alter column cd_capot_leger decimal(18,4)
+alter table cout_dommage alter column cd_capot_profond decimal(18,4)
+alter table cout_dommage alter column cd_carbu_graduation decimal(18,4)
+alter table cout_dommage alter column cd_cle decimal(18,4)
+alter table cout_dommage alter column cd_clignotant decimal(18,4)
+alter table cout_dommage alter column cd_franchise_decl_sinistre decimal(18,4)
+alter table cout_dommage alter column cd_hayon_enfoncement decimal(18,4)
+alter table cout_dommage alter column cd_hayon_leger decimal(18,4)
+alter table cout_dommage alter column cd_hayon_profond decimal(18,4)
+alter table cout_dommage alter column cd_kit_secu decimal(18,4)
+alter table cout_dommage alter column cd_nettoyage decimal(18,4)
+alter table cout_dommage alter column cd_pare_choc_enfoncement decimal(18,4)
+alter table cout_dommage alter column cd_pare_choc_leger decimal(18,4)
+alter table cout_dommage alter column cd_pare_choc_profond decimal(18,4)
+alter table cout_dommage alter column cd_porte_enfoncement decimal(18,4)
+alter table cout_dommage alter column cd_porte_leger decimal(18,4)
+alter table cout_dommage alter column cd_porte_profond decimal(18,4)
+alter table cout_dommage alter column cd_tache_siege decimal(18,4)
+alter table cout_dommage alter column cd_toit_enfoncement decimal(18,4)
+alter table cout_dommage alter column cd_toit_leger decimal(18,4)
+alter table cout_dommage alter column cd_toit_profond decimal(18,4)
+end
 GO
