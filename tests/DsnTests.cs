@@ -1,9 +1,15 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.ComptaPaye.DIVERS;
 using BraleZo.DSN;
 using BraleZo.DSN.Classe;
 using BraleZo.DSN.DAL;
+using BraleZo.DSN.Forms;
+using BraleZo.DSN.Services;
 using Xunit;
 
 namespace BraleZo.Tests
@@ -39,6 +45,71 @@ namespace BraleZo.Tests
 
             new C_DataService(bd).F_FillDsnTableInfo();
             Assert.Equal("Test", C_DataService.Dsn_Service_Get_Type_Envoi());
+        }
+            [Fact]
+        public void Parametres_du_declarant_enregistres_puis_relus_par_la_fenetre()
+        {
+            // Base de paye et tables DSN comme au démarrage de 018 (voir le test précédent).
+            BaseComptaPaye b = new BaseComptaPaye();
+            Type program = typeof(InstallerDsn).Assembly.GetType("BraleZo.DSN.Program");
+            program.GetField("Bdd_name").SetValue(null, b.Catalog);
+            program.GetField("Bdd_serveur").SetValue(null, "127.0.0.1");
+            program.GetField("Bdd_instance").SetValue(null, "SQLEXPRESS");
+            ClassBD bd = b.Bd();
+            Form_maj.Maj(ref bd);
+            Assert.True(new InstallerDsn(bd).CreateTableDsn("127.0.0.1", b.Catalog, AppDomain.CurrentDomain.BaseDirectory, "1.0.20.0"));
+            new C_DataService(bd).F_FillDsnTableInfo();
+            // Les réglages du programme (le .config à côté de l'assemblage) : sans eux, le premier
+            // enregistrement les écrit puis redémarre le programme.
+            string config = typeof(FrmParamDsn).Assembly.Location + ".config";
+            if (!File.Exists(config))
+                using (FileStream f = File.Create(config))
+                    C_DsnService.AppConfiguration().CopyTo(f);
+            // Les messages de la fenêtre (« Enregistrement effectué avec succès! ») se ferment seuls.
+            Timer ok = new Timer { Interval = 200 };
+            ok.Tick += (o, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name.Contains("MessageBox")).ToList()) m.Close(); };
+            ok.Start();
+            try
+            {
+                string[][] saisie = {
+                    new[] { "txtBoxDecNom", "DUPONT" }, new[] { "txtDeclarantPrenom", "JEAN" }, new[] { "txtDeclTel", "0102030405" },
+                    new[] { "decl_mail_ultraTextEditor3", "jean@demo.fr" }, new[] { "emet_nom_ultraTextEditor1", "DUPONT JEAN" },
+                    new[] { "emet_tel_ultraTextEditor4", "0102030405" }, new[] { "emet_mail_ultraTextEditor2", "jean@demo.fr" },
+                    new[] { "dest_cre_siren_ultraTextEditor8", "732829320" }, new[] { "dest_cre_nic_ultraTextEditor6", "00074" },
+                    new[] { "dest_cre_mail_ultraTextEditor5", "jean@demo.fr" }, new[] { "siege_siren_ultraTextEditor4", "732829320" },
+                    new[] { "siege_nic_ultraTextEditor1", "00074" }, new[] { "siege_apen_ultraTextEditor2", "4711F" },
+                    new[] { "siege_adr_ultraTextEditor5", "1 RUE DU PORT" }, new[] { "siege_cpost_ultraTextEditor6", "97400" },
+                    new[] { "siege_loc_ultraTextEditor3", "SAINT DENIS" }, new[] { "etab_nic_ultraTextEditor6", "00074" },
+                    new[] { "etab_apet_ultraTextEditor5", "4711F" }, new[] { "numero_fraction_ultraTextEditor1", "11" } };
+                using (FrmParamDsn fenetre = new FrmParamDsn(bd))
+                {
+                    fenetre.Show();
+                    foreach (string[] champ in saisie)
+                        Champ<Control>(fenetre, champ[0]).Text = champ[1];
+                    Assert.True(fenetre.Enregistrer());
+                }
+                Assert.Equal("DUPONT", Convert.ToString(b.Valeur("select dsn_contact_decl_nom from Infos_Dsn where dsn_actif=1")).Trim());
+
+                using (FrmParamDsn fenetre = new FrmParamDsn(bd))
+                {
+                    fenetre.Show();
+                    foreach (string[] champ in saisie)
+                        Assert.Equal(champ[1], Champ<Control>(fenetre, champ[0]).Text.Trim());
+                    // Le chargement est allé jusqu'au bout : modes de paiement des organismes listés,
+                    // base lue dans conf_dsn.xml.
+                    Assert.NotEqual(0, Champ<ComboBox>(fenetre, "ops_mode_de_paiementComboBox").Items.Count);
+                    Assert.NotEqual("", Champ<Control>(fenetre, "txtNomBase").Text);
+                }
+            }
+            finally
+            {
+                ok.Stop();
+            }
+        }
+
+        private static T Champ<T>(FrmParamDsn fenetre, string nom)
+        {
+            return (T)typeof(FrmParamDsn).GetField(nom, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(fenetre);
         }
     }
 }

@@ -2312,7 +2312,7 @@ namespace BraleZo.DSN.Forms
             // 
             // daf_assujetis_taxe_apprentisageCheckBox
             // 
-            this.daf_assujetis_taxe_apprentisageCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.dSN_Assujettissement_FiscalBindingSource, "daf_assujetis_taxe_apprentisage", true));
+            this.daf_assujetis_taxe_apprentisageCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.dSN_Assujettissement_FiscalBindingSource, "daf_assujetis_taxe_apprentisage", true));
             this.daf_assujetis_taxe_apprentisageCheckBox.Location = new System.Drawing.Point(6, 174);
             this.daf_assujetis_taxe_apprentisageCheckBox.Name = "daf_assujetis_taxe_apprentisageCheckBox";
             this.daf_assujetis_taxe_apprentisageCheckBox.Size = new System.Drawing.Size(200, 24);
@@ -2323,7 +2323,7 @@ namespace BraleZo.DSN.Forms
             // 
             // daf_assujettis_contrib_supplem_apprentissageCheckBox
             // 
-            this.daf_assujettis_contrib_supplem_apprentissageCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.dSN_Assujettissement_FiscalBindingSource, "daf_assujettis_contrib_supplem_apprentissage", true));
+            this.daf_assujettis_contrib_supplem_apprentissageCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.dSN_Assujettissement_FiscalBindingSource, "daf_assujettis_contrib_supplem_apprentissage", true));
             this.daf_assujettis_contrib_supplem_apprentissageCheckBox.Location = new System.Drawing.Point(6, 204);
             this.daf_assujettis_contrib_supplem_apprentissageCheckBox.Name = "daf_assujettis_contrib_supplem_apprentissageCheckBox";
             this.daf_assujettis_contrib_supplem_apprentissageCheckBox.Size = new System.Drawing.Size(366, 24);
@@ -2334,7 +2334,7 @@ namespace BraleZo.DSN.Forms
             // 
             // daf_assujettis_cvaeCheckBox
             // 
-            this.daf_assujettis_cvaeCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.dSN_Assujettissement_FiscalBindingSource, "daf_assujettis_cvae", true));
+            this.daf_assujettis_cvaeCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.dSN_Assujettissement_FiscalBindingSource, "daf_assujettis_cvae", true));
             this.daf_assujettis_cvaeCheckBox.Location = new System.Drawing.Point(6, 237);
             this.daf_assujettis_cvaeCheckBox.Name = "daf_assujettis_cvaeCheckBox";
             this.daf_assujettis_cvaeCheckBox.Size = new System.Drawing.Size(200, 24);
@@ -2345,7 +2345,7 @@ namespace BraleZo.DSN.Forms
             // 
             // daf_assujettis_fpcCheckBox
             // 
-            this.daf_assujettis_fpcCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.dSN_Assujettissement_FiscalBindingSource, "daf_assujettis_fpc", true));
+            this.daf_assujettis_fpcCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.dSN_Assujettissement_FiscalBindingSource, "daf_assujettis_fpc", true));
             this.daf_assujettis_fpcCheckBox.Location = new System.Drawing.Point(6, 267);
             this.daf_assujettis_fpcCheckBox.Name = "daf_assujettis_fpcCheckBox";
             this.daf_assujettis_fpcCheckBox.Size = new System.Drawing.Size(200, 24);
@@ -2356,7 +2356,7 @@ namespace BraleZo.DSN.Forms
             // 
             // daf_assujettis_peecCheckBox
             // 
-            this.daf_assujettis_peecCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.dSN_Assujettissement_FiscalBindingSource, "daf_assujettis_peec", true));
+            this.daf_assujettis_peecCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.dSN_Assujettissement_FiscalBindingSource, "daf_assujettis_peec", true));
             this.daf_assujettis_peecCheckBox.Location = new System.Drawing.Point(6, 297);
             this.daf_assujettis_peecCheckBox.Name = "daf_assujettis_peecCheckBox";
             this.daf_assujettis_peecCheckBox.Size = new System.Drawing.Size(200, 24);
@@ -2368,7 +2368,7 @@ namespace BraleZo.DSN.Forms
             // 
             // daf_assujettis_taxe_salaireCheckBox
             // 
-            this.daf_assujettis_taxe_salaireCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.dSN_Assujettissement_FiscalBindingSource, "daf_assujettis_taxe_salaire", true));
+            this.daf_assujettis_taxe_salaireCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.dSN_Assujettissement_FiscalBindingSource, "daf_assujettis_taxe_salaire", true));
             this.daf_assujettis_taxe_salaireCheckBox.Location = new System.Drawing.Point(5, 327);
             this.daf_assujettis_taxe_salaireCheckBox.Name = "daf_assujettis_taxe_salaireCheckBox";
             this.daf_assujettis_taxe_salaireCheckBox.Size = new System.Drawing.Size(200, 24);
@@ -2397,7 +2397,7 @@ namespace BraleZo.DSN.Forms
             // 
             // daf_pefc_cddCheckBox
             // 
-            this.daf_pefc_cddCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.dSN_Assujettissement_FiscalBindingSource, "daf_pefc_cdd", true));
+            this.daf_pefc_cddCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.dSN_Assujettissement_FiscalBindingSource, "daf_pefc_cdd", true));
             this.daf_pefc_cddCheckBox.Location = new System.Drawing.Point(6, 357);
             this.daf_pefc_cddCheckBox.Name = "daf_pefc_cddCheckBox";
             this.daf_pefc_cddCheckBox.Size = new System.Drawing.Size(200, 24);
