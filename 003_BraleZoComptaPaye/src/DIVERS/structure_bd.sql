@@ -430,8 +430,9 @@ create table reservation_loc (
  rl_date_compta datetime,
  rl_date_cloture datetime,
  rl_agent_cloture int,
- rl_num_reserv int,
- rl_date datetime
+ rl_num_reserv int identity(1,1) not null,
+ rl_date datetime,
+ primary key (rl_num_reserv)
 )
 GO
 if object_id('dbo.personne') is null
@@ -9828,7 +9829,7 @@ select ec_client as client, ec_date_ecr as [date], ec_libelle as libelle,
 from ecriture_client
 where ec_exo_cpt is null and ec_journal<>'AN' and (ec_lettrage is null or ec_lettrage='' or ec_lettrage='  ' or ec_lettrage=' ')
 GO
--- autogest: les colonnes de la location ont le type que son code écrit et lit (catégorie : une lettre ; tranches de prix : nombres de jours ; montants, kilomètres, dates) ; une base déjà créée les reçoit (pc_fin, une date qui n'a jamais rien pu tenir, est refaite)
+-- autogest: les colonnes de la location ont le type que son code écrit et lit (catégorie : une lettre ; tranches de prix : nombres de jours ; montants, kilomètres, dates ; le n° de réservation, que l'insertion laisse au serveur, est un compteur) ; une base déjà créée les reçoit (pc_fin, une date qui n'a jamais rien pu tenir, et rl_num_reserv, resté vide, sont refaits)
 if exists (select 1 from information_schema.columns where table_name='prix_cat' and column_name='pc_deb' and data_type='nvarchar')
 begin
 alter table prix_cat alter column pc_cat nvarchar(1)
@@ -9867,6 +9868,8 @@ alter table reservation_loc alter column rl_kmret int
 alter table reservation_loc alter column rl_kmsup decimal(18,4)
 alter table reservation_loc alter column rl_avenant int
 alter table reservation_loc alter column rl_tva decimal(18,4)
+alter table reservation_loc drop column rl_num_reserv
+alter table reservation_loc add rl_num_reserv int identity(1,1) not null primary key
 end
 GO
 if exists (select 1 from information_schema.columns where table_name='vehicule_loc' and column_name='vl_cat' and data_type='int')
