@@ -83,7 +83,8 @@ namespace BraleZo.Tests
         {
             b.Executer("delete from stock_article");
             b.Executer("delete from transfert_article");
-            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte) values (1,903,10)");
+            // Un article ordinaire : la fiche écrit sa première référence dans sa ligne de stock.
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte) values (1,903,1,10)");
             // Comme Form_transfert_articles : une case par ligne de grille, vide pour la ligne de saisie.
             ClassTransfert t = new ClassTransfert(new DateTime(2026, 3, 2), 1, 2) { tab_lignes = new LigneTransfert[2] };
             t.tab_lignes[0] = new LigneTransfert(903, 0, 4, 2.5m);
@@ -91,7 +92,8 @@ namespace BraleZo.Tests
             Assert.True(t.Enregistrer());
 
             Assert.Equal(6m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=1 and sa_art=903")));
-            Assert.Equal(4m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=2 and sa_art=903")));
+            Assert.Equal(4m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=2 and sa_art=903 and sa_ref=1")));
+            Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from stock_article where sa_art=903")));
             Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from transfert_article where ta_art=903 and ta_origine=1 and ta_destination=2 and ta_qte=4")));
         }
             [Fact]
@@ -427,6 +429,29 @@ namespace BraleZo.Tests
             {
                 f.Dispose();
             }
+        }
+
+        [Fact]
+        public void Valeur_du_stock_gere_par_famille_avec_ou_sans_consignes()
+        {
+            b.Executer("delete from stock_article");
+            b.Executer("delete from article where art_id between 7301 and 7304");
+            b.Executer("delete from famille where fam_id in (7301,7302)");
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_produit) values (7301,'EPICERIE',70700100),(7302,'CONSIGNES',40960000)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_pruht,art_code_gestion) values " +
+                "(7301,'RIZ',7301,1,2.10,'O'),(7302,'SEL',7301,1,0.90,'O'),(7303,'THE',7301,1,0.30,'O'),(7304,'BOUTEILLE',7302,1,1,'O')");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte) values (1,7301,12),(1,7302,17),(1,7303,30),(1,7304,5)");
+            var ds = new BraleZo.GestionCommerciale.datasets.DataSet_stock();
+            var familles = new BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters.inventaire_familleTableAdapter();
+            var articles = new BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters.inventaire_articleTableAdapter();
+
+            // Comme Choix_date : 0 sans les consignes, 40960000 quand elles sont cochées.
+            familles.Fillby_stock_gere_societe(ds.inventaire_famille, 0);
+            articles.Fillby_stock_gere_societe(ds.inventaire_article, 0);
+            Assert.Equal(49.50m, ds.inventaire_famille.Rows.Cast<System.Data.DataRow>().Sum(r => Convert.ToDecimal(r["valeur_ht"])));
+            Assert.Equal(3, ds.inventaire_famille.Rows[0].GetChildRows("art_ref_famille").Length);
+            familles.Fillby_stock_gere_societe(ds.inventaire_famille, 40960000);
+            Assert.Equal(54.50m, ds.inventaire_famille.Rows.Cast<System.Data.DataRow>().Sum(r => Convert.ToDecimal(r["valeur_ht"])));
         }
     }
 }

@@ -131,7 +131,9 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
         public int FillBy_tout_stock(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
         public int FillBy_tout_stock_multi(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
         public int FillBy_un_stock_gere_fin_mois(DataTable dataTable, object date, object stk) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where art_date_creation<=@date and art_valeur_stk=@stk", "@date", date, "@stk", stk); }
-        public int Fillby_stock_gere_societe(DataTable dataTable, object stock) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where sa_stock=@stock", "@stock", stock); }
+        // Stock gere de la societe, tous stocks : @stock est le poste des familles de consignes a y joindre (0 : sans consignes).
+        public int Fillby_stock_gere_societe(DataTable dataTable, object stock) { return Remplir(dataTable, "select art_id, art_libelle as Article, art_famille, art_tva, fam_libelle, sum(sa_qte) as qte, sum(sa_qte)*isnull(art_pruht,0) as art_valeur_stk from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where " + StockGere + " group by art_id, art_libelle, art_famille, art_tva, fam_libelle, art_pruht", "@stock", stock); }
+        internal const string StockGere = "(art_code_gestion='O' or (art_code_gestion='N' and art_valorisation_stock='O')) and isnull(art_type,'')<>'A' and (fam_poste_produit>70000000 or fam_poste_produit is null or fam_poste_produit=@stock)";
     }
     public partial class inventaire_familleTableAdapter : ClassTableAdapter
     {
@@ -142,7 +144,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
         public int FillBy_tout_stock_fin_mois(DataTable dataTable, object date) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where art_date_creation<=@date", "@date", date); }
         public int FillBy_tout_stock_multi(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
         public int FillBy_un_stock_gere_fin_mois(DataTable dataTable, object date, object stk) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where art_date_creation<=@date and art_valeur_stk=@stk", "@date", date, "@stk", stk); }
-        public int Fillby_stock_gere_societe(DataTable dataTable, object stock) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where sa_stock=@stock", "@stock", stock); }
+        public int Fillby_stock_gere_societe(DataTable dataTable, object stock) { return Remplir(dataTable, "select fam_id, fam_libelle, sum(sa_qte*isnull(art_pruht,0)) as valeur_ht from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where " + inventaire_articleTableAdapter.StockGere + " group by fam_id, fam_libelle", "@stock", stock); }
     }
     public partial class inventaire_zoneTableAdapter : ClassTableAdapter
     {

@@ -20,7 +20,17 @@ namespace BraleZo.GestionCommerciale.datasets
 
         private void Tables_CollectionChanged(object sender, CollectionChangeEventArgs e)
         {
-            if (e.Action != CollectionChangeAction.Add || Relations.Contains("stock_manuel_article_ref_art1"))
+            if (e.Action != CollectionChangeAction.Add)
+                return;
+            // Relation art_ref_famille : les articles (inventaire_article.art_famille) sous leur famille (inventaire_famille.fam_id) dans la valeur du stock.
+            DataTable familles = Tables["inventaire_famille"], articles = Tables["inventaire_article"];
+            if (familles != null && articles != null && !Relations.Contains("art_ref_famille"))
+            {
+                if (!familles.Columns.Contains("fam_id")) familles.Columns.Add("fam_id", typeof(int));
+                if (!articles.Columns.Contains("art_famille")) articles.Columns.Add("art_famille", typeof(int));
+                Relations.Add("art_ref_famille", familles.Columns["fam_id"], articles.Columns["art_famille"], false);
+            }
+            if (Relations.Contains("stock_manuel_article_ref_art1"))
                 return;
             DataTable art = Tables["activ_stock_manuel"];
             DataTable stocks = Tables["comp_stock_art_manuel"];
