@@ -759,7 +759,7 @@ namespace Infragistics.Win.UltraWinGrid
                     derniereLigneActive = r;
                     if (r != null) { ligneActiveHorsVue = r; OnAfterRowActivate(EventArgs.Empty); }
                 }
-                if (Vue.CurrentCell != null) OnAfterCellActivate(EventArgs.Empty);
+                if (Vue.CurrentCell != null && ActiveCell != null) OnAfterCellActivate(EventArgs.Empty);
             };
             Vue.SelectionChanged += (s, e) => { if (!liaison) OnAfterSelectChange(new AfterSelectChangeEventArgs(typeof(UltraGridRow))); };
             Vue.CurrentCellDirtyStateChanged += (s, e) => { var c = ActiveCell; if (c != null && Vue.IsCurrentCellDirty) OnCellChange(new CellEventArgs(c)); };
