@@ -453,5 +453,20 @@ namespace BraleZo.Tests
             familles.Fillby_stock_gere_societe(ds.inventaire_famille, 40960000);
             Assert.Equal(54.50m, ds.inventaire_famille.Rows.Cast<System.Data.DataRow>().Sum(r => Convert.ToDecimal(r["valeur_ht"])));
         }
+
+        [Fact]
+        public void Fournisseurs_actifs_de_la_facture_d_achat_sauf_ceux_marques_N()
+        {
+            b.Executer("delete from fournisseur where fourn_id between 7501 and 7503");
+            b.Executer("insert into personne (pers_id,pers_nom) values (7501,'GROSSISTE'),(7502,'IMPORT'),(7503,'ANCIEN')");
+            // Comme la fiche fournisseur (fourn_actif = 1), un ancien sans marque, un désactivé.
+            b.Executer("insert into fournisseur (fourn_id,fourn_pers,fourn_actif) values (7501,7501,'1'),(7502,7502,null),(7503,7503,'N')");
+            var ds = new BraleZo.GestionCommerciale.datasets.gestion_comm();
+
+            new BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters.fournisseurTableAdapter().FillByActif(ds.fournisseur);
+
+            var noms = ds.fournisseur.Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToInt32(r["fourn_id"]) > 7500).Select(r => r["pers_nom"].ToString()).OrderBy(n => n);
+            Assert.Equal("GROSSISTE,IMPORT", string.Join(",", noms));
+        }
     }
 }

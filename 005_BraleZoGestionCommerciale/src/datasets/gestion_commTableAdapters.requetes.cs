@@ -117,7 +117,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class fournisseurTableAdapter
     {
         public int FillBy(DataTable dataTable) { return Remplir(dataTable, "select * from fournisseur"); }
-        public int FillByActif(DataTable dataTable) { return Remplir(dataTable, "select * from fournisseur where fourn_actif='O'"); }
+        public int FillByActif(DataTable dataTable) { return Remplir(dataTable, "select * from fournisseur left join personne on fourn_pers=pers_id where fourn_actif is null or fourn_actif<>'N'"); }
     }
     public partial class image_articleTableAdapter : ClassTableAdapter { public image_articleTableAdapter() : base("select * from image_article") { } }
     public partial class indice_CARBURANTTableAdapter

@@ -255,7 +255,7 @@ namespace BraleZo.ComptaPaye.DIVERS.compta_paye_DataSetTableAdapters
         }
         public virtual int FillByNull(compta_paye_DataSet.fournisseurDataTable dataTable)
         {
-            return Lectures.Remplir(this, dataTable, "select * from fournisseur left join personne on fourn_pers=pers_id where fourn_actif is null or fourn_actif=1");
+            return Lectures.Remplir(this, dataTable, "select * from fournisseur left join personne on fourn_pers=pers_id where fourn_actif is null or fourn_actif<>'N'");
         }
     }
 
