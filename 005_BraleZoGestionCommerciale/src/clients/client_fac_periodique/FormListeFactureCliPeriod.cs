@@ -13,7 +13,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
     {
         public FormListeFactureCliPeriod()
             : base("FACTURES CLIENTS PERIODIQUES",
-                "select f.fcp_id as id, f.fcp_date as date, f.fcp_type as type, f.fcp_num_fac as facture, pers_nom+' '+pers_prenom as client, "
+                "select f.fcp_id as id, f.fcp_date as date, f.fcp_type as type, f.fcp_num_fac as facture, isnull(pers_nom,'')+' '+isnull(pers_prenom,'') as client, "
                 + " (select sum(efcp_ht) from elem_fac_cli_period where efcp_id=f.fcp_id) as ht, "
                 + " (select sum(cast(efcp_tva as decimal(18,4))) from elem_fac_cli_period where efcp_id=f.fcp_id) as tva "
                 + " from fac_cli_period f "
