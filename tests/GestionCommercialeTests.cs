@@ -65,11 +65,11 @@ namespace BraleZo.Tests
         {
             b.Executer("delete from stock_article");
             b.Executer("delete from article where art_id in (901,902)");
-            b.Executer("insert into article (art_id,art_libelle,art_pruht) values (901,'VIS',1),(902,'ECROU',7)");
-            // 10 à 100 dans un stock, 30 à 500 dans l'autre : 600 / 40 = 15.
-            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte,sa_valeur_stk) values (1,901,10,100),(2,901,30,500)");
+            // Valeur du stock de l'article 600, 10 dans un stock et 30 dans l'autre : 600 / 40 = 15.
+            b.Executer("insert into article (art_id,art_libelle,art_pruht,art_valeur_stk) values (901,'VIS',1,600),(902,'ECROU',7,0)");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte) values (1,901,10),(2,901,30)");
             // Stock à zéro : le prix reste.
-            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte,sa_valeur_stk) values (1,902,0,0)");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte) values (1,902,0)");
 
             Assert.True(ClassArticle.RecalculPump(false, DateTime.Today));
 
@@ -83,18 +83,22 @@ namespace BraleZo.Tests
         {
             b.Executer("delete from stock_article");
             b.Executer("delete from transfert_article");
-            // Un article ordinaire : la fiche écrit sa première référence dans sa ligne de stock.
-            b.Executer("insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte) values (1,903,1,10)");
+            b.Executer("delete from article where art_libelle='TRANSFERT TEST'");
+            // Un article ordinaire fait par la fiche, avec sa ligne dans les deux stocks ; 10 en magasin.
+            ClassArticle a = new ClassArticle(true) { art_libelle = "TRANSFERT TEST", art_famille = 1, art_tva = 1, art_actif = "O", art_code_gestion = "O",
+                tab_stock = new[] { new ClassStockArticle { stock_id = 1 }, new ClassStockArticle { stock_id = 2 } } };
+            Assert.True(a.Enregistrer());
+            b.Executer("update stock_article set sa_qte=10 where sa_stock=1 and sa_art=" + a.art_id);
             // Comme Form_transfert_articles : une case par ligne de grille, vide pour la ligne de saisie.
             ClassTransfert t = new ClassTransfert(new DateTime(2026, 3, 2), 1, 2) { tab_lignes = new LigneTransfert[2] };
-            t.tab_lignes[0] = new LigneTransfert(903, 0, 4, 2.5m);
+            t.tab_lignes[0] = new LigneTransfert(a.art_id, 0, 4, 2.5m);
 
             Assert.True(t.Enregistrer());
 
-            Assert.Equal(6m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=1 and sa_art=903")));
-            Assert.Equal(4m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=2 and sa_art=903 and sa_ref=1")));
-            Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from stock_article where sa_art=903")));
-            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from transfert_article where ta_art=903 and ta_origine=1 and ta_destination=2 and ta_qte=4")));
+            Assert.Equal(6m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=1 and sa_art=" + a.art_id)));
+            Assert.Equal(4m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=2 and sa_art=" + a.art_id)));
+            Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from stock_article where sa_art=" + a.art_id)));
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from transfert_article where ta_art=" + a.art_id + " and ta_origine=1 and ta_destination=2 and ta_qte=4")));
         }
             [Fact]
         public void Adaptateur_type_filtre_par_ses_parametres_caisse_precedente()
@@ -467,6 +471,49 @@ namespace BraleZo.Tests
 
             var noms = ds.fournisseur.Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToInt32(r["fourn_id"]) > 7500).Select(r => r["pers_nom"].ToString()).OrderBy(n => n);
             Assert.Equal("GROSSISTE,IMPORT", string.Join(",", noms));
+        }
+
+        [Fact]
+        public void Facture_d_achat_validee_entre_en_stock_au_prix_moyen_pondere()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from stock_article");
+            b.Executer("delete from article where art_id in (7601,7602)");
+            b.Executer("delete from fournisseur where fourn_id=7601");
+            b.Executer("delete from famille where fam_id=7601");
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_charge,fam_poste_produit) values (7601,'QUINCAILLERIE',60700100,70700100)");
+            b.Executer("insert into personne (pers_id,pers_nom) values (7601,'GROSSISTE')");
+            b.Executer("insert into fournisseur (fourn_id,fourn_pers,fourn_poste,fourn_actif) values (7601,7601,40110001,'1')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_pruht,art_puaht,art_valeur_stk,art_code_gestion) values " +
+                "(7601,'VIS',7601,1,5,5,50,'O'),(7602,'ECROU',7601,1,2,2,0,'O')");
+            // Lignes de stock comme la fiche les fait pour un article ordinaire (sans référence).
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte,sa_valeur_stk) values (1,7601,10,50),(1,7602,0,0)");
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            Class_params.Charger_params();
+            // Comme FormFactureAchat.Enregistrer : 4 x VIS pour 32 HT, 10 x ECROU pour 30 HT, TVA 20 %.
+            var fac = new BraleZo.GestionCommerciale.stocks.Class_facture_achat(false, "F")
+            {
+                fourn = 7601, stock = 1, date_piece = DateTime.Today, ref_piece = "FA1", lib_fourn = "GROSSISTE", tot_ht = 62m, tot_tva = 12.4m,
+                tab_lignes = new[]
+                {
+                    new BraleZo.GestionCommerciale.stocks.Class_ligne_fac(7601, 0, 1, 4m, 32m, 6.4m, 38.4m, 0m, "", 0m, BraleZo.Variables.Class_constantes.date_nulle),
+                    new BraleZo.GestionCommerciale.stocks.Class_ligne_fac(7602, 0, 2, 10m, 30m, 6m, 36m, 0m, "", 0m, BraleZo.Variables.Class_constantes.date_nulle),
+                }
+            };
+            int id;
+            Assert.True(fac.Enregistrer_entete(out id) && fac.Enregistrer_lignes(true));
+            // La fenêtre des options d'enregistrement en compta (Form_facture_conf) se ferme comme sur Échap.
+            var fermer = new System.Windows.Forms.Timer { Interval = 200 };
+            fermer.Tick += (s, e) => { foreach (var f in System.Windows.Forms.Application.OpenForms.OfType<BraleZo.ComptaPaye.COMPTA.Form_facture_conf>().ToList()) f.Close(); };
+            fermer.Start();
+            try { Assert.True(fac.Valider_document()); } finally { fermer.Dispose(); }
+
+            Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from elem_achat where ea_fac=" + id)));
+            Assert.Equal(14m, Convert.ToDecimal(b.Valeur("select sum(sa_qte) from stock_article where sa_art=7601")));
+            Assert.Equal(10m, Convert.ToDecimal(b.Valeur("select sum(sa_qte) from stock_article where sa_art=7602")));
+            // (10 x 5 + 32) / 14 ; (0 + 30) / 10.
+            Assert.Equal(Math.Round(82m / 14m, 2), Math.Round(Convert.ToDecimal(b.Valeur("select art_pruht from article where art_id=7601")), 2));
+            Assert.Equal(3m, Convert.ToDecimal(b.Valeur("select art_pruht from article where art_id=7602")));
         }
     }
 }

@@ -408,13 +408,14 @@ namespace BraleZo.GestionCommerciale
 
             if (art_code_gestion != "O")
                 return;
-            List<int> refs_stock = art_type == "V" && ids.Count > 0 ? ids : new List<int> { ids.Count > 0 ? ids[0] : 0 };
+            // Seul un vêtement a une ligne de stock par référence ; les autres, une ligne sans référence (sa_ref null), que lisent les mouvements de stock.
+            List<int> refs_stock = art_type == "V" && ids.Count > 0 ? ids : new List<int> { 0 };
             foreach (ClassStockArticle s in tab_stock)
             {
                 if (s == null) continue;
                 foreach (int ra in refs_stock)
                     Executer(bd, "insert into stock_article (sa_stock, sa_art, sa_ref, sa_qte, sa_valeur_stk) values (@stock, @art, @ref, 0, 0)",
-                        "@stock", s.stock_id, "@art", art_id, "@ref", ra);
+                        "@stock", s.stock_id, "@art", art_id, "@ref", ra > 0 ? (object)ra : DBNull.Value);
             }
         }
 

@@ -241,7 +241,8 @@ namespace BraleZo.GestionCommerciale
 
         /// <summary>
         /// Recalcule le prix de revient moyen pondéré (art_pruht) des articles en stock : valeur
-        /// du stock divisée par la quantité, tous stocks confondus. Les articles sans quantité ou
+        /// du stock de l'article (art_valeur_stk, que tiennent les achats, les clôtures de caisse et
+        /// les inventaires) divisée par sa quantité, tous stocks confondus. Les articles sans quantité ou
         /// sans valeur gardent leur prix. message affiche l'erreur à l'écran en plus du journal.
         /// </summary>
         public static bool RecalculPump(bool message, DateTime date)
@@ -250,9 +251,9 @@ namespace BraleZo.GestionCommerciale
             try
             {
                 bd.Cmd.Connection.Open();
-                bd.Cmd.CommandText = "update article set art_pruht=(select sum(sa_valeur_stk)/sum(sa_qte) from stock_article where sa_art=art_id) " +
+                bd.Cmd.CommandText = "update article set art_pruht=art_valeur_stk/(select sum(sa_qte) from stock_article where sa_art=art_id) " +
                     " where (select sum(sa_qte) from stock_article where sa_art=art_id)>0 " +
-                    " and (select sum(sa_valeur_stk) from stock_article where sa_art=art_id)>0 ";
+                    " and art_valeur_stk>0 ";
                 bd.Cmd.ExecuteNonQuery();
                 bd.Cmd.Connection.Close();
                 return true;

@@ -6,7 +6,7 @@ using Class_societe = BraleZo.ComptaPaye.Class_societe;
 namespace BraleZo.GestionCommerciale
 {
     /// <summary>
-    /// Une ligne d'un transfert de stock : l'article, sa référence (0 : la ligne de l'article dans le stock), la
+    /// Une ligne d'un transfert de stock : l'article, sa référence (0 : sans référence), la
     /// quantité transférée et le prix unitaire.
     /// </summary>
     public class LigneTransfert
@@ -67,16 +67,14 @@ namespace BraleZo.GestionCommerciale
                     bd.AjouterParam("@destination", destination);
                     bd.Cmd.CommandText = "insert into transfert_article (ta_ref,ta_origine,ta_date_appli,ta_qte,ta_art,ta_destination) values (@ref,@origine,@date,@qte,@art,@destination)";
                     bd.Cmd.ExecuteNonQuery();
-                    // Sans référence choisie : la ligne de l'article dans le stock (la première), et pour une ligne neuve la référence de ses autres lignes.
-                    Func<string, string> cond = stk => l.ref_id > 0 ? "sa_ref=@ref" : "sa_id=(select min(sa_id) from stock_article where sa_stock=" + stk + " and sa_art=@art)";
-                    string val_ref = l.ref_id > 0 ? "@ref" : "(select min(sa_ref) from stock_article where sa_art=@art)";
-                    bd.Cmd.CommandText = "if exists (select sa_art from stock_article where sa_stock=@origine and sa_art=@art and " + cond("@origine") + ") "
-                        + "update stock_article set sa_qte=sa_qte-@qte, sa_dernier_mvt=@date where sa_stock=@origine and sa_art=@art and " + cond("@origine")
-                        + " else insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte,sa_dernier_mvt) values (@origine,@art," + val_ref + ",-@qte,@date)";
+                    string cond = l.ref_id > 0 ? "sa_ref=@ref" : "sa_ref is null";
+                    bd.Cmd.CommandText = "if exists (select sa_art from stock_article where sa_stock=@origine and sa_art=@art and " + cond + ") "
+                        + "update stock_article set sa_qte=sa_qte-@qte, sa_dernier_mvt=@date where sa_stock=@origine and sa_art=@art and " + cond
+                        + " else insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte,sa_dernier_mvt) values (@origine,@art,@ref,-@qte,@date)";
                     bd.Cmd.ExecuteNonQuery();
-                    bd.Cmd.CommandText = "if exists (select sa_art from stock_article where sa_stock=@destination and sa_art=@art and " + cond("@destination") + ") "
-                        + "update stock_article set sa_qte=sa_qte+@qte, sa_dernier_mvt=@date where sa_stock=@destination and sa_art=@art and " + cond("@destination")
-                        + " else insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte,sa_dernier_mvt) values (@destination,@art," + val_ref + ",@qte,@date)";
+                    bd.Cmd.CommandText = "if exists (select sa_art from stock_article where sa_stock=@destination and sa_art=@art and " + cond + ") "
+                        + "update stock_article set sa_qte=sa_qte+@qte, sa_dernier_mvt=@date where sa_stock=@destination and sa_art=@art and " + cond
+                        + " else insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte,sa_dernier_mvt) values (@destination,@art,@ref,@qte,@date)";
                     bd.Cmd.ExecuteNonQuery();
                 }
                 bd.Trans.Commit();
