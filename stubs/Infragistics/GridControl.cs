@@ -761,7 +761,8 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 if (Vue.CurrentCell != null && ActiveCell != null) OnAfterCellActivate(EventArgs.Empty);
             };
-            Vue.SelectionChanged += (s, e) => { if (!liaison) OnAfterSelectChange(new AfterSelectChangeEventArgs(typeof(UltraGridRow))); };
+            // a reload of the list clears the selection without the grid's event (no active row, no row selected)
+            Vue.SelectionChanged += (s, e) => { if (!liaison && (ActiveRow != null || Vue.SelectedRows.Count > 0)) OnAfterSelectChange(new AfterSelectChangeEventArgs(typeof(UltraGridRow))); };
             Vue.CurrentCellDirtyStateChanged += (s, e) => { var c = ActiveCell; if (c != null && Vue.IsCurrentCellDirty) OnCellChange(new CellEventArgs(c)); };
             Vue.RowValidated += (s, e) => { var r = LigneVue(e.RowIndex); if (r != null && r.niveauEcriture == 0) r.ajoutee = false; if (r != null && r.niveauEcriture == 0 && modifiee) { modifiee = false; OnAfterRowUpdate(new RowEventArgs(r)); } };
             Vue.UserAddedRow += (s, e) => { var r = LigneVue(e.Row.Index - 1); if (r != null) OnAfterRowInsert(new RowEventArgs(r)); };

@@ -102,7 +102,7 @@ namespace BraleZo.GestionCommerciale.datasets
         }
 
         /// <summary>
-        /// Articles (tri art_libelle, filtre art_actif).
+        /// Articles (tri art_libelle, filtre art_actif), clé art_id : la fiche article recharge la liste après chaque enregistrement.
         /// </summary>
         public partial class articleDataTable
         {
@@ -113,6 +113,7 @@ namespace BraleZo.GestionCommerciale.datasets
                 {
                     Columns.Add("art_libelle", typeof(string));
                     Columns.Add("art_actif", typeof(string));
+                    PrimaryKey = new[] { Columns.Add("art_id", typeof(int)) };
                 }
             }
         }
