@@ -22,11 +22,31 @@ namespace BraleZo.ComptaPaye.COMPTA
         decimal report = 0;
         bool colonne_solde = true;
 
-        public Form_grand_livre_solde(string option)
+        /// <summary>
+        /// Grand livre depuis le menu : la période est demandée (l'exercice courant par défaut) ;
+        /// sans période la fenêtre est fermée.
+        /// </summary>
+        public Form_grand_livre_solde(string option) : this(option, true)
+        {
+        }
+
+        private Form_grand_livre_solde(string option, bool choix_periode)
         {
             InitializeComponent();
             this.option = option.ToUpper();
             this.Text = "GRAND LIVRE " + (this.option == "C" ? "CLIENTS" : this.option == "F" ? "FOURNISSEURS" : "GENERAL");
+            if (choix_periode)
+            {
+                Form_choix_periode choix_per = new Form_choix_periode(Class_societe._date_deb_exo_courant, Class_societe._date_fin_exo_courant);
+                if (choix_per.ShowDialog() != DialogResult.OK)
+                {
+                    Dispose();
+                    return;
+                }
+                deb = choix_per._deb;
+                fin = choix_per._fin;
+                this.Text += " du " + deb.ToShortDateString() + " au " + fin.ToShortDateString();
+            }
         }
 
         /// <summary>
@@ -34,7 +54,7 @@ namespace BraleZo.ComptaPaye.COMPTA
         /// let_cred sont les totaux lettrés de l'écran, opt le choix des écritures ; report est le
         /// solde au jour par.
         /// </summary>
-        public Form_grand_livre_solde(string option, int poste, DateTime deb, DateTime fin, int exo_id, decimal let_deb, decimal let_cred, string opt, decimal report, DateTime par, bool colonne_solde) : this(option)
+        public Form_grand_livre_solde(string option, int poste, DateTime deb, DateTime fin, int exo_id, decimal let_deb, decimal let_cred, string opt, decimal report, DateTime par, bool colonne_solde) : this(option, false)
         {
             this.poste = poste;
             this.deb = deb;
