@@ -9143,7 +9143,7 @@ GO
 -- Premières données d'une base neuve (insérées seulement si absentes)
 if not exists (select * from societe)
 insert into societe (soc_id,soc_nom_courant,soc_raison_sociale,soc_forme_juridique,soc_adresse1,soc_adresse2,soc_cpost,soc_bdis,soc_tel,soc_email,soc_siret,soc_date_creation,soc_prorata_tva,soc_type_societe,soc_petrolier,soc_ajoute_0_fac_achat,soc_debut_exo_cpt,soc_fin_exo_cpt)
-values (1,'SOCIETE DEMO','SOCIETE DEMO','SARL','1 RUE DE LA GARE','',75001,'PARIS','','','','20200101',100,'','N','N','20260101','20261231')
+values (1,'SOCIETE DEMO','SOCIETE DEMO','SARL','1 RUE DE LA GARE','',75001,'PARIS','','','12345678200002','20200101',100,'commerce','N','N','20260101','20261231')
 GO
 if not exists (select * from stock)
 insert into stock (stk_id,stk_libelle,stk_ordre) values (1,'MAGASIN',1)
