@@ -83,7 +83,8 @@ namespace BraleZo.Tests
         {
             b.Executer("delete from stock_article");
             b.Executer("delete from transfert_article");
-            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte) values (1,903,10)");
+            // Un article ordinaire : la fiche écrit sa première référence dans sa ligne de stock.
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte) values (1,903,1,10)");
             // Comme Form_transfert_articles : une case par ligne de grille, vide pour la ligne de saisie.
             ClassTransfert t = new ClassTransfert(new DateTime(2026, 3, 2), 1, 2) { tab_lignes = new LigneTransfert[2] };
             t.tab_lignes[0] = new LigneTransfert(903, 0, 4, 2.5m);
@@ -91,7 +92,8 @@ namespace BraleZo.Tests
             Assert.True(t.Enregistrer());
 
             Assert.Equal(6m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=1 and sa_art=903")));
-            Assert.Equal(4m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=2 and sa_art=903")));
+            Assert.Equal(4m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_stock=2 and sa_art=903 and sa_ref=1")));
+            Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from stock_article where sa_art=903")));
             Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from transfert_article where ta_art=903 and ta_origine=1 and ta_destination=2 and ta_qte=4")));
         }
             [Fact]
@@ -371,6 +373,85 @@ namespace BraleZo.Tests
             {
                 main.Dispose();
             }
+        }
+
+        [Fact]
+        public void Facture_client_totaux_calcules_des_quantites_saisies()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            var f = new Form_facture_bl_vente();
+            try
+            {
+                f.Show();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(Form_facture_bl_vente)
+                    .GetField("vente_ultraGrid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                // Comme deux lignes saisies : prix et TVA posés par la recherche, puis la quantité (3 x 10 et 4 x 2,50 à 20 %).
+                foreach (var l in new[] { new[] { 3m, 10m }, new[] { 4m, 2.5m } })
+                {
+                    var r = g.DisplayLayout.Bands[0].AddNew();
+                    r.Cells["PUHT"].Value = l[1];
+                    r.Cells["TVA"].Value = 1;
+                    r.Cells["Qté"].Value = l[0];
+                }
+                Func<string, string> texte = nom => ((Infragistics.Win.Misc.UltraLabel)typeof(Form_facture_bl_vente)
+                    .GetField(nom, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f)).Text;
+                Assert.Equal(40m.ToString("N"), texte("tot_ht_calc_ultraLabel"));
+                Assert.Equal(48m.ToString("N"), texte("tot_ttc_calc_ultraLabel"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Nouvelle_couleur_enregistree_par_entree_sur_sa_ligne_neuve()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from couleur");
+            b.Executer("insert into couleur (coul_id,coul_libelle) values (1,'ROUGE')");
+            var f = new Form_grille_couleurs(true);
+            try
+            {
+                f.Show();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(Form_grille_couleurs)
+                    .GetField("ultraGrid1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                typeof(Form_grille_couleurs).GetMethod("Nvo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, null);
+                g.ActiveRow.Cells["coul_libelle"].Value = "VERT";
+                // Entrée sur la ligne neuve : elle est enregistrée avant d'être choisie.
+                typeof(Form_grille_couleurs).GetMethod("ultraGrid1_KeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(f, new object[] { g, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return) });
+
+                Assert.Equal("VERT", b.Valeur("select coul_libelle from couleur where coul_id=2").ToString().Trim());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Valeur_du_stock_gere_par_famille_avec_ou_sans_consignes()
+        {
+            b.Executer("delete from stock_article");
+            b.Executer("delete from article where art_id between 7301 and 7304");
+            b.Executer("delete from famille where fam_id in (7301,7302)");
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_produit) values (7301,'EPICERIE',70700100),(7302,'CONSIGNES',40960000)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_pruht,art_code_gestion) values " +
+                "(7301,'RIZ',7301,1,2.10,'O'),(7302,'SEL',7301,1,0.90,'O'),(7303,'THE',7301,1,0.30,'O'),(7304,'BOUTEILLE',7302,1,1,'O')");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte) values (1,7301,12),(1,7302,17),(1,7303,30),(1,7304,5)");
+            var ds = new BraleZo.GestionCommerciale.datasets.DataSet_stock();
+            var familles = new BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters.inventaire_familleTableAdapter();
+            var articles = new BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters.inventaire_articleTableAdapter();
+
+            // Comme Choix_date : 0 sans les consignes, 40960000 quand elles sont cochées.
+            familles.Fillby_stock_gere_societe(ds.inventaire_famille, 0);
+            articles.Fillby_stock_gere_societe(ds.inventaire_article, 0);
+            Assert.Equal(49.50m, ds.inventaire_famille.Rows.Cast<System.Data.DataRow>().Sum(r => Convert.ToDecimal(r["valeur_ht"])));
+            Assert.Equal(3, ds.inventaire_famille.Rows[0].GetChildRows("art_ref_famille").Length);
+            familles.Fillby_stock_gere_societe(ds.inventaire_famille, 40960000);
+            Assert.Equal(54.50m, ds.inventaire_famille.Rows.Cast<System.Data.DataRow>().Sum(r => Convert.ToDecimal(r["valeur_ht"])));
         }
     }
 }
