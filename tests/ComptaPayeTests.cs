@@ -1,10 +1,17 @@
 using System;
 using System.Data;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
 using BraleZo.BD;
 using BraleZo.ComptaPaye;
+using BraleZo.ComptaPaye.COMPTA.banque;
 using BraleZo.ComptaPaye.DIVERS;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 using BraleZo.RecupErreur;
 using Class_user = BraleZo.Utilisateur.Class_user;
 using Class_var = BraleZo.ComptaPaye.Class_var;
@@ -196,6 +203,158 @@ namespace BraleZo.Tests
             // Aucun produit : 100 %.
             b.Executer("delete from ecriture_comptable");
             Assert.Equal(100, Class_var.Calcul_prorata(new DateTime(2026, 6, 1)));
+        }
+
+        /// <summary>
+        /// Pendant l'action, chaque fenêtre modale qui s'ouvre reçoit la réponse que donne
+        /// repondre (vrai : traitée) ; une boîte de message sans réponse est acceptée (Oui, OK).
+        /// </summary>
+        private static void Repondre(Action action, Func<System.Windows.Forms.Form, bool> repondre = null)
+        {
+            System.Windows.Forms.Timer minuteur = new System.Windows.Forms.Timer { Interval = 100 };
+            minuteur.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                {
+                    if (!f.Visible || !f.Modal || (repondre != null && repondre(f))) continue;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        System.Windows.Forms.Button oui = f.Controls.OfType<System.Windows.Forms.Button>()
+                            .FirstOrDefault(bt => bt.Text.Replace("&", "") == "Yes" || bt.Text.Replace("&", "") == "Oui" || bt.Text == "OK");
+                        if (oui != null) oui.PerformClick(); else f.Close();
+                    }
+                }
+            };
+            minuteur.Start();
+            try { action(); System.Windows.Forms.Application.DoEvents(); }
+            finally { minuteur.Dispose(); }
+        }
+
+        private static object Prive(object objet, string champ)
+        {
+            return objet.GetType().GetField(champ, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objet);
+        }
+
+        private static object Appeler(object objet, string methode, params object[] arguments)
+        {
+            return objet.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objet, arguments);
+        }
+
+        [Fact]
+        public void Saisie_comptable_journal_choisi_ecriture_desequilibree_refusee()
+        {
+            b.Executer("delete from ecriture_comptable");
+            Class_var.data = new BraleZo.ComptaPaye.Form_dataset();
+            Class_societe.Charger_infos_soc();
+            Class_user._id = 1;
+            Class_user._niveau = 1;
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            BraleZo.ComptaPaye.COMPTA.Form_visu_journal f = null;
+            try
+            {
+                // Saisie libre, puis le journal OD dans la liste des journaux actifs.
+                Repondre(() => f = new BraleZo.ComptaPaye.COMPTA.Form_visu_journal(true, null), fenetre =>
+                {
+                    UltraGrid liste;
+                    if (fenetre is BraleZo.ComptaPaye.COMPTA.Form_option_saisie_comptable)
+                    {
+                        liste = (UltraGrid)Prive(fenetre, "ultraGrid");
+                        liste.ActiveRow = liste.Rows.Single(r => r.Cells["code"].Text == "S");
+                        Appeler(fenetre, "Ok_toolStripButton_Click", null, EventArgs.Empty);
+                        return true;
+                    }
+                    if (!(fenetre is BraleZo.ComptaPaye.COMPTA.Form_choix_journal)) return false;
+                    liste = (UltraGrid)Prive(fenetre, "ultraGrid1");
+                    liste.ActiveRow = liste.Rows.FirstOrDefault(r => r.Cells["jc_code"].Text == "OD");
+                    if (liste.ActiveRow == null) fenetre.Close(); else Appeler(fenetre, "Selectionner");
+                    return true;
+                });
+                Assert.False(f.IsDisposed);
+                Assert.Equal("OD", Prive(f, "code_jo"));
+
+                // 100 au débit, 90 au crédit : refusée, rien n'est écrit.
+                ((UltraDateTimeEditor)Prive(f, "deb_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 3, 15);
+                Repondre(() => Appeler(f, "Debut_saisie"));
+                UltraGrid grille = (UltraGrid)Prive(f, "ultraGrid1");
+                grille.Rows[0].Cells["ec_poste"].Value = 60700000;
+                grille.Rows[0].Cells["ec_libelle"].Value = "ACHAT";
+                grille.Rows[0].Cells["debit"].Value = 100m;
+                Repondre(() => Appeler(f, "Nouvelle_ligne"));
+                // La nouvelle ligne attend la saisie dans sa cellule active : on en sort pour la remplir.
+                grille.PerformAction(UltraGridAction.ExitEditMode);
+                grille.Rows[1].Cells["ec_poste"].Value = 51200000;
+                grille.Rows[1].Cells["ec_libelle"].Value = "ACHAT";
+                grille.Rows[1].Cells["credit"].Value = 90m;
+                Repondre(() => Appeler(f, "Enregistrer"));
+                Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from ecriture_comptable")));
+
+                // Équilibrée : les deux lignes sont écrites dans le journal OD (puis pas d'autre saisie).
+                grille.Rows[1].Cells["credit"].Value = 100m;
+                Repondre(() => Appeler(f, "Enregistrer"), fenetre =>
+                {
+                    if (!(fenetre is BraleZo.ComptaPaye.COMPTA.Form_option_saisie_comptable)) return false;
+                    fenetre.Close();
+                    return true;
+                });
+                Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from ecriture_comptable where ec_journal='OD' and ec_date_ecr='20260315'")));
+                Assert.Equal(100m, Convert.ToDecimal(b.Valeur("select ec_montant from ecriture_comptable where ec_poste=51200000 and ec_deb_cred='C'")));
+            }
+            finally
+            {
+                if (f != null) f.Dispose();
+                Thread.CurrentThread.CurrentCulture = avant;
+            }
+        }
+
+        [Fact]
+        public void Releve_bancaire_csv_date_libelle_debit_credit_lu_avec_son_guide()
+        {
+            // Le compte de banque, son guide (colonnes 1 date, 2 libellé, 3 débit, 4 crédit, pas de
+            // détail) et une règle : les lignes EDF vont en 60610000.
+            b.Executer("delete from banque_societe");
+            b.Executer("delete from guide_saisie_banque");
+            b.Executer("delete from elem_guide_banque");
+            b.Executer("insert into banque_societe (bs_id,bs_nom,bs_poste,bs_journal) values (1,'BANQUE TEST',51200000,'BQ')");
+            b.Executer("insert into guide_saisie_banque (gsb_id,gsb_banque,gsb_compte,gsb_col_date,gsb_col_libelle,gsb_col_debit,gsb_col_credit,gsb_col_detail) values (1,1,51200000,1,2,3,4,0)");
+            b.Executer("insert into elem_guide_banque (ebg_guide,ebg_ligne,ebg_libelle,ebg_contrepartie,ebg_action) values (1,1,'EDF','60610000','" + FormParamGuideBanque.st_creer + "')");
+            string fichier = Path.Combine(Path.GetTempPath(), b.Catalog + "_releve.csv");
+            File.WriteAllLines(fichier, new[] {
+                "Date;Libelle;Debit;Credit",
+                "05/03/2026;PRLV EDF MARS;120,50;",
+                "10/03/2026;VIR CLIENT DUPONT;;300,00",
+                "31/03/2026;VIR HORS PERIODE;1,00;" ,
+                "Total;;121,50;300,00" }, System.Text.Encoding.Default);
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            Class_societe.Charger_infos_soc();
+            FormIntegrationFichierBanqueExcel f = new FormIntegrationFichierBanqueExcel(false);
+            try
+            {
+                f.Show();
+                Type t = typeof(FormIntegrationFichierBanqueExcel);
+                BindingFlags prive = BindingFlags.NonPublic | BindingFlags.Instance;
+                ((UltraDateTimeEditor)t.GetField("deb_ultraDateTimeEditor2", prive).GetValue(f)).DateTime = new DateTime(2026, 3, 1);
+                ((UltraDateTimeEditor)t.GetField("fin_ultraDateTimeEditor1", prive).GetValue(f)).DateTime = new DateTime(2026, 3, 30);
+                Repondre(() => t.GetMethod("ChargerFichier", prive).Invoke(f, new object[] { fichier }));
+
+                UltraGrid grille = (UltraGrid)t.GetField("ultraGrid", prive).GetValue(f);
+                Assert.Equal(2, grille.Rows.Count);
+                UltraGridRow edf = grille.Rows.Single(r => r.Cells["LIBELLE"].Text == "PRLV EDF MARS");
+                Assert.Equal(120.50m, Convert.ToDecimal(edf.Cells["DEBIT"].Value));
+                Assert.Equal(60610000, Convert.ToInt32(edf.Cells["CONTREPARTIE"].Value));
+                Assert.Equal(FormParamGuideBanque.st_creer, edf.Cells["ACTION"].Text);
+                UltraGridRow vir = grille.Rows.Single(r => r.Cells["LIBELLE"].Text == "VIR CLIENT DUPONT");
+                Assert.Equal(300m, Convert.ToDecimal(vir.Cells["CREDIT"].Value));
+                Assert.Equal(new DateTime(2026, 3, 10), Convert.ToDateTime(vir.Cells["DATE"].Value));
+                Assert.Equal("NON PREVU", vir.Cells["ACTION"].Text);
+            }
+            finally
+            {
+                f.Dispose();
+                Thread.CurrentThread.CurrentCulture = avant;
+                File.Delete(fichier);
+            }
         }
     }
 }

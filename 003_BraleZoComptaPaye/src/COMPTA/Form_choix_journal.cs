@@ -250,8 +250,9 @@ namespace BraleZo.ComptaPaye.COMPTA
         private void Form_choix_journal_FormClosing(object sender, FormClosingEventArgs e)
         {
             // A user close (the title bar X) is turned into a hide in the same way. Other close
-            // reasons still close the form.
-            if (!closing && e.CloseReason == CloseReason.UserClosing)
+            // reasons still close the form, and so does a chosen journal (Mono closes a dialog
+            // ended by DialogResult with UserClosing).
+            if (!closing && e.CloseReason == CloseReason.UserClosing && DialogResult != DialogResult.OK)
             {
                 e.Cancel = true;
                 DialogResult = DialogResult.Cancel;

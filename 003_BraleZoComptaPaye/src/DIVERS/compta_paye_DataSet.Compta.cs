@@ -78,12 +78,19 @@ namespace BraleZo.ComptaPaye.DIVERS
         public partial class visu_compteDataTable : DataTable
         {
             // Les colonnes sur lesquelles les fenêtres trient avant le premier remplissage
-            // (Form_visu_journal, Form_grd_livre_export_centr_67_paye).
+            // (Form_visu_journal, Form_grd_livre_export_centr_67_paye), et celles que la saisie
+            // d'écritures lit sur ses lignes nouvelles (vides : DBNull).
             public visu_compteDataTable() : base("visu_compte")
             {
                 Columns.Add("ec_poste", typeof(int));
                 Columns.Add("ec_date_ecr", typeof(System.DateTime));
                 Columns.Add("ec_ref", typeof(string));
+                foreach (string c in new[] { "ec_journal", "ec_libelle", "ec_lettrage", "ec_lt", "pc_intitule" }) Columns.Add(c, typeof(string));
+                Columns.Add("ec_id", typeof(long));
+                Columns.Add("debit", typeof(decimal));
+                Columns.Add("credit", typeof(decimal));
+                Columns.Add("ec_date_let", typeof(System.DateTime));
+                Columns.Add("ec_date_valid", typeof(System.DateTime));
             }
         }
 

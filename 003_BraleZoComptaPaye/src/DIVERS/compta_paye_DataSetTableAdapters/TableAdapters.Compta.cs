@@ -350,7 +350,7 @@ namespace BraleZo.ComptaPaye.DIVERS.compta_paye_DataSetTableAdapters
     {
         public virtual int FillByActif(compta_paye_DataSet.journal_comptableDataTable dataTable)
         {
-            return Lectures.Remplir(this, dataTable, "select * from journal_comptable where jc_actif=1");
+            return Lectures.Remplir(this, dataTable, "select * from journal_comptable where (jc_actif is null or jc_actif<>'N')");
         }
         /// <summary>
         /// Écrit les lignes ajoutées, modifiées et supprimées (clé jc_code).
