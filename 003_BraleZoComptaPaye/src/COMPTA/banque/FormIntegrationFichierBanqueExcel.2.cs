@@ -26,6 +26,13 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
 
 			try
 			{
+				// The guide of the bank (Parametres) gives the file's columns: without one the amounts
+				// would be read from the first column.
+				if (guide_comboBox1.SelectedItem == null)
+				{
+					MessageBox.Show("Aucun modèle de banque : créez celui de la banque par Parametres");
+					return;
+				}
 				// This is the day after the end date. Because @datemax is compared with a strict
 				// "<", ledger entries dated on the end date itself are still included. For
 				// example, an end date of 31/03 gives @datemax = 01/04.
