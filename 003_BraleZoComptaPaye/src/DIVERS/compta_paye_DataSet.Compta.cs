@@ -91,6 +91,8 @@ namespace BraleZo.ComptaPaye.DIVERS
                 Columns.Add("credit", typeof(decimal));
                 Columns.Add("ec_date_let", typeof(System.DateTime));
                 Columns.Add("ec_date_valid", typeof(System.DateTime));
+                // let : le lettrage de la ligne, que lisent le compte et la modification d'écritures.
+                Columns.Add("let", typeof(string), "ec_lettrage");
             }
         }
 
@@ -99,7 +101,11 @@ namespace BraleZo.ComptaPaye.DIVERS
         /// </summary>
         public partial class visu_compte_cliDataTable : DataTable
         {
-            public visu_compte_cliDataTable() : base("visu_compte_cli") { }
+            public visu_compte_cliDataTable() : base("visu_compte_cli")
+            {
+                Columns.Add("ec_lettrage", typeof(string));
+                Columns.Add("let", typeof(string), "ec_lettrage");
+            }
         }
 
         /// <summary>
