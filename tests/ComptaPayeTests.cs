@@ -317,6 +317,7 @@ namespace BraleZo.Tests
                 });
                 Assert.False(f.IsDisposed);
                 Assert.Equal("OD", Prive(f, "code_jo"));
+                f.Show();
 
                 // 100 au débit, 90 au crédit : refusée, rien n'est écrit.
                 ((UltraDateTimeEditor)Prive(f, "deb_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 3, 15);
@@ -326,10 +327,15 @@ namespace BraleZo.Tests
                 grille.Rows[0].Cells["ec_libelle"].Value = "ACHAT";
                 grille.Rows[0].Cells["debit"].Value = 100m;
                 Repondre(() => Appeler(f, "Nouvelle_ligne"));
-                // La nouvelle ligne attend la saisie dans sa cellule active : on en sort pour la remplir.
-                grille.PerformAction(UltraGridAction.ExitEditMode);
-                grille.Rows[1].Cells["ec_poste"].Value = 51200000;
-                grille.Rows[1].Cells["ec_libelle"].Value = "ACHAT";
+                // Entrée sur le compte vide de la nouvelle ligne : le plan comptable s'ouvre, on y choisit 512.
+                Repondre(() => Appeler(f, "UltraGrid1_KeyDown", grille, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return)), fenetre =>
+                {
+                    if (!(fenetre is BraleZo.ComptaPaye.COMPTA.Form_plan_comptable)) return false;
+                    ((BraleZo.ComptaPaye.COMPTA.Form_plan_comptable)fenetre).rech_ultraTextEditor1.Text = "51200000";
+                    Appeler(fenetre, "Valider");
+                    return true;
+                });
+                Assert.Equal(51200000, Convert.ToInt32(grille.Rows[1].Cells["ec_poste"].Value));
                 grille.Rows[1].Cells["credit"].Value = 90m;
                 Repondre(() => Appeler(f, "Enregistrer"));
                 Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from ecriture_comptable")));

@@ -941,6 +941,8 @@ namespace Infragistics.Win.UltraWinGrid
             }
             else nonLiees[c] = valeur;
             Redessiner();
+            // the grid's editor shows a value set by code on the cell being edited, which ending the edit keeps
+            if (Grille != null && cell.IsInEditMode) Grille.RafraichirEdition();
         }
 
         internal static object Convertir(object v, Type t)

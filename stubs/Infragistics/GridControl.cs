@@ -588,6 +588,8 @@ namespace Infragistics.Win.UltraWinGrid
             return Vue.IsCurrentCellInEditMode && Vue.EditingControl != null ? Vue.EditingControl.Text : null;
         }
 
+        internal void RafraichirEdition() { Vue.RefreshEdit(); }
+
         internal bool EnEdition(UltraGridCell cell)
         {
             return Vue.IsCurrentCellInEditMode && ActiveCell == cell;
