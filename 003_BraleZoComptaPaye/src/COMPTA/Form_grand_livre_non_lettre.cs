@@ -21,11 +21,23 @@ namespace BraleZo.ComptaPaye.COMPTA
         decimal report = 0;
         bool colonne_solde = true;
 
+        /// <summary>
+        /// Depuis le menu : la période est demandée (l'exercice courant par défaut) ; sans période la fenêtre est fermée.
+        /// </summary>
         public Form_grand_livre_non_lettre(string option)
         {
             InitializeComponent();
             this.option = option.ToUpper();
             this.Text = "GRAND LIVRE NON LETTRE " + (this.option == "C" ? "CLIENTS" : this.option == "F" ? "FOURNISSEURS" : "GENERAL");
+            Form_choix_periode choix_per = new Form_choix_periode(Class_societe._date_deb_exo_courant, Class_societe._date_fin_exo_courant);
+            if (choix_per.ShowDialog() != DialogResult.OK)
+            {
+                Dispose();
+                return;
+            }
+            deb = choix_per._deb;
+            fin = choix_per._fin;
+            this.Text += " du " + deb.ToShortDateString() + " au " + fin.ToShortDateString();
         }
 
         private void Form_grand_livre_non_lettre_Load(object sender, EventArgs e)
