@@ -97,7 +97,8 @@ namespace BraleZo.ComptaPaye.COMPTA
             {
                 //verifier si une periodicité a été définie
                 Class_var.data.periodicite_declTableAdapter1.Fill(Class_var.data.compta_paye_DataSet1.periodicite_decl);
-                if (Class_var.data.compta_paye_DataSet1.periodicite_decl.Rows.Count == 0)
+                // La fenêtre des taux enregistre les autres périodicités dans la même ligne : sans pd_tva, pas de périodicité de TVA.
+                if (Class_var.data.compta_paye_DataSet1.periodicite_decl.Rows.Count == 0 || Class_var.data.compta_paye_DataSet1.periodicite_decl.Rows[0]["pd_tva"].ToString().Trim() == "")
                 {
                     MessageBox.Show("Aucune périodicité n'a été paramétrée pour la déclaration de TVA, vous devez d'abord la définir !");
                     Form_periode_tva cm = new Form_periode_tva();
