@@ -488,6 +488,7 @@ namespace BraleZo.DSN.Forms
                             }
                         }
                     }
+                    reader.Close();
                 }
                 else
                 {
