@@ -55,6 +55,18 @@ namespace BraleZo.ComptaPaye.COMPTA
             this.fin_ultraDateTimeEditor1.Visible = false;
         }
 
+        /// <summary>
+        /// Demande la période (l'exercice courant par défaut) ; faux quand l'utilisateur annule.
+        /// </summary>
+        public static bool Demander(out DateTime deb, out DateTime fin)
+        {
+            Form_choix_periode choix_per = new Form_choix_periode(Class_societe._date_deb_exo_courant, Class_societe._date_fin_exo_courant);
+            bool ok = choix_per.ShowDialog() == DialogResult.OK;
+            deb = choix_per._deb;
+            fin = choix_per._fin;
+            return ok;
+        }
+
         private void Deb_ultraMaskedEdit1_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)

@@ -29,14 +29,11 @@ namespace BraleZo.ComptaPaye.COMPTA
             InitializeComponent();
             this.option = option.ToUpper();
             this.Text = "GRAND LIVRE NON LETTRE " + (this.option == "C" ? "CLIENTS" : this.option == "F" ? "FOURNISSEURS" : "GENERAL");
-            Form_choix_periode choix_per = new Form_choix_periode(Class_societe._date_deb_exo_courant, Class_societe._date_fin_exo_courant);
-            if (choix_per.ShowDialog() != DialogResult.OK)
+            if (!Form_choix_periode.Demander(out deb, out fin))
             {
                 Dispose();
                 return;
             }
-            deb = choix_per._deb;
-            fin = choix_per._fin;
             this.Text += " du " + deb.ToShortDateString() + " au " + fin.ToShortDateString();
         }
 
