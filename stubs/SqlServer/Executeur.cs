@@ -13,7 +13,7 @@ namespace BraleZo.SqlServer
     {
         public static int PgPort = 15432;
         public static bool Trace = Environment.GetEnvironmentVariable("BRALEZO_SQL_TRACE") == "1";
-        /// <summary>The server's backup folder (SERVERPROPERTY('InstanceDefaultBackupPath')), where a backup named without a folder goes.</summary>
+        /// <summary>The server's backup folder (SERVERPROPERTY('InstanceDefaultBackupPath')).</summary>
         public static string Sauvegardes = Environment.GetEnvironmentVariable("BRALEZO_SQL_SAUVEGARDES") ?? Path.Combine(Path.GetTempPath(), "bralezo-sauvegardes");
         static readonly HashSet<string> basesPretes = new HashSet<string>();
         static string compat;
@@ -914,7 +914,6 @@ namespace BraleZo.SqlServer
         {
             var c = Convert.ToString(Evaluer(lot, d[0].PhysicalDevice ?? (ScalarExpression)d[0].LogicalDevice?.ValueExpression, null)).Replace('\\', '/');
             if (c.Length > 1 && c[1] == ':') c = c.Substring(2);
-            if (!c.Contains('/')) c = Path.Combine(Sauvegardes, c);
             if (!c.StartsWith("/")) c = "/" + c;
             Directory.CreateDirectory(Path.GetDirectoryName(c));
             return c;
