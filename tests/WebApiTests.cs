@@ -89,6 +89,45 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Devis_de_deux_lignes_enregistre_puis_relu()
+        {
+            ServeurWebApi s = BaseSchema();
+            // The controller records quotes only for the company numbers it names (2 among them).
+            s.Executer("update societe set soc_id = {0}", (short)2);
+            Client(s, 9705, "GIRARD");
+            string ligne = "{{\"Ed_ligne\":{0},\"Ed_art\":9102,\"Ed_libelle\":\"{1}\",\"Ed_famille\":901,\"Ed_qte\":1,\"Ed_pruht\":6.0,\"Ed_ht\":8.25,\"Ed_tva\":1.65,\"Ed_remise\":0,\"Ed_ctva\":1}}";
+            string json = "{\"Dev_date\":\"2024-07-08T10:00:00\",\"Dev_cli\":9705,\"Dev_util\":1,\"Dev_type\":\"D\",\"Elements\":["
+                + string.Format(ligne, 1, "Huile d'olive") + "," + string.Format(ligne, 2, "Vinaigre") + "]}";
+            Ok(s.Appeler("POST", "api/Devis", json, ServeurWebApi.Cle));
+            string corps = Ok(s.Appeler("GET", "api/Devis?debut=2024-07-01&fin=2024-07-31", null, ServeurWebApi.Cle));
+            Assert.Contains("\"Nom\":\"GIRARD\"", corps);
+            Assert.Contains("\"Ed_ligne\":1,\"Ed_art\":9102,\"Ed_ref\":null,\"Ed_libelle\":\"Huile d'olive\"", corps);
+            Assert.Contains("\"Ed_ligne\":2,\"Ed_art\":9102,\"Ed_ref\":null,\"Ed_libelle\":\"Vinaigre\"", corps);
+        }
+
+        [Fact]
+        public void Connexion_avec_le_mot_de_passe_des_programmes()
+        {
+            // The shipped user admin / admin, whose password 016's Class_user.Coder_mdp coded.
+            ServeurWebApi s = BaseSchema();
+            Assert.Contains("\"Util_login\":\"admin\"", Ok(s.Appeler("GET", "api/Utilisateur?id=admin&mdp=admin", null, ServeurWebApi.Cle)));
+            Assert.Equal("404", s.Appeler("GET", "api/Utilisateur?id=admin&mdp=admim", null, ServeurWebApi.Cle)[0]);
+        }
+
+        [Fact]
+        public void Transfert_du_journal_supprime_par_son_numero()
+        {
+            ServeurWebApi s = BaseSchema();
+            s.Executer("delete from journal_transfert_donnees");
+            Ok(s.Appeler("POST", "api/JournalTransfert", "{\"Jtd_date\":\"2024-06-05T08:00:00\",\"Jtd_agence_dest\":7}", ServeurWebApi.Cle));
+            Ok(s.Appeler("POST", "api/JournalTransfert", "{\"Jtd_date\":\"2024-06-06T08:00:00\",\"Jtd_agence_dest\":8}", ServeurWebApi.Cle));
+            string id = s.Valeur("select jtd_id from journal_transfert_donnees where jtd_agence_dest = {0}", (short)7);
+            Assert.Equal("204", s.Appeler("DELETE", "api/JournalTransfert/" + id, null, ServeurWebApi.Cle)[0]);
+            Assert.Equal("0", s.Valeur("select count(*) from journal_transfert_donnees where jtd_agence_dest = {0}", (short)7));
+            Assert.Equal("1", s.Valeur("select count(*) from journal_transfert_donnees where jtd_agence_dest = {0}", (short)8));
+        }
+
+        [Fact]
         public void Vehicules_des_clients()
         {
             ServeurWebApi s = BaseSchema();

@@ -2054,6 +2054,7 @@ namespace BraleZo.GestionCommerciale
             this.ultraToolbarsManager1.Ribbon.Tabs.Add(onglet1026);
             Infragistics.Win.UltraWinToolbars.RibbonTab onglet1117 = new Infragistics.Win.UltraWinToolbars.RibbonTab("habitat_ribbon");
             onglet1117.Caption = "HABITAT";
+            onglet1117.Visible = false;
             Infragistics.Win.UltraWinToolbars.RibbonGroup groupe1118 = new Infragistics.Win.UltraWinToolbars.RibbonGroup("Rapports");
             groupe1118.Caption = "RAPPORTS";
             Infragistics.Win.UltraWinToolbars.ButtonTool instance1119 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Tableau commande articles");
@@ -2101,6 +2102,7 @@ namespace BraleZo.GestionCommerciale
             this.ultraToolbarsManager1.Ribbon.Tabs.Add(onglet1117);
             Infragistics.Win.UltraWinToolbars.RibbonTab onglet1155 = new Infragistics.Win.UltraWinToolbars.RibbonTab("BRALEZO");
             onglet1155.Caption = "BRALEZO";
+            onglet1155.Visible = false;
             Infragistics.Win.UltraWinToolbars.RibbonGroup groupe1156 = new Infragistics.Win.UltraWinToolbars.RibbonGroup("ribbonGroup1");
             groupe1156.Caption = "RIBBONGROUP1";
             Infragistics.Win.UltraWinToolbars.ButtonTool instance1157 = new Infragistics.Win.UltraWinToolbars.ButtonTool("FACTURATION TRIMESTRIELLE");
@@ -2123,6 +2125,7 @@ namespace BraleZo.GestionCommerciale
             this.ultraToolbarsManager1.Ribbon.Tabs.Add(onglet1155);
             Infragistics.Win.UltraWinToolbars.RibbonTab onglet1170 = new Infragistics.Win.UltraWinToolbars.RibbonTab("mibenix_ribbon");
             onglet1170.Caption = "MIBENIX";
+            onglet1170.Visible = false;
             Infragistics.Win.UltraWinToolbars.RibbonGroup groupe1171 = new Infragistics.Win.UltraWinToolbars.RibbonGroup("autres_mibenix_ribbon");
             groupe1171.Caption = "AUTRES";
             Infragistics.Win.UltraWinToolbars.ButtonTool instance1172 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Packing List");

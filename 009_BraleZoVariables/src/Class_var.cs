@@ -7,7 +7,7 @@ namespace BraleZo.Variables
     /// </summary>
     public partial class Class_var
     {
-        private static string _bd_type = "";
+        private static string _bd_type = "sql";
         private static string _serveur = "";
         private static string _catalog = "";
         private static string _instance = "";

@@ -101,6 +101,13 @@ namespace BraleZo.WebApi.Controllers
         }
         public void Delete(int id)
         {
+            Entities db = new Entities();
+            journal_transfert_donnees jtd = db.journal_transfert_donnees.Where(u => u.jtd_id == id).FirstOrDefault();
+            if (jtd != null)
+            {
+                db.journal_transfert_donnees.Remove(jtd);
+                db.SaveChanges();
+            }
         }
     }
 }

@@ -1,3 +1,4 @@
+extern alias utilisateur;
 using BraleZo.WebApi.Class.securite;
 using BraleZo.WebApi.Class.stats;
 using BraleZo.WebApi.Models;
@@ -34,7 +35,7 @@ namespace BraleZo.WebApi.Controllers
         public IHttpActionResult Get(string id, string mdp)
         {
             Entities db = new Entities();
-            string pass = CryptoManager.Coder_mdp(mdp).ToUpper();
+            string pass = utilisateur::BraleZo.Utilisateur.Class_user.Coder_mdp(mdp).ToUpper();
             var utilisateur = ((from u in db.utilisateur
                                 where u.util_login.ToUpper() == id.ToUpper() && u.util_pass.ToUpper() == pass
                                 select new Utilisateur { Util_id = u.util_id, Util_login = u.util_login, Util_niveau = u.util_niveau, Util_pass = u.util_pass })

@@ -5,11 +5,7 @@ namespace BraleZo.WebApi.Models
     public partial class elem_devis
     {
         public int ed_devis { get; set; }
-        /// <summary>
-        /// ed_ligne is a byte, so a quote can hold only the line numbers 0–255; a 257th distinct
-        /// number cannot be stored.
-        /// </summary>
-        public byte ed_ligne { get; set; }
+        public short ed_ligne { get; set; }
         public int ed_art { get; set; }
         public Nullable<short> ed_ref { get; set; }
         public string ed_libelle { get; set; }

@@ -9,7 +9,7 @@ namespace BraleZo.WebApi.Class.gestion_stock
     {
         public int Ed_devis { get; set; }
 
-        public byte Ed_ligne { get; set; }
+        public short Ed_ligne { get; set; }
 
         public int Ed_art { get; set; }
 
