@@ -407,5 +407,101 @@ namespace BraleZo.Tests
                 File.Delete(fichier);
             }
         }
+
+        [Fact]
+        public void Banque_ajoutee_par_la_fenetre_des_banques()
+        {
+            b.Executer("delete from banque_societe");
+            using (BraleZo.ComptaPaye.COMPTA.Form_grille_banque f = new BraleZo.ComptaPaye.COMPTA.Form_grille_banque(false))
+            {
+                f.Show();
+                Appeler(f, "Nvo_toolStripButton_Click", null, EventArgs.Empty);
+                UltraGridRow ligne = ((UltraGrid)Prive(f, "ultraGrid")).Rows.Single();
+                ligne.Cells["bs_nom"].Value = "BANQUE DEMO";
+                ligne.Cells["bs_poste"].Value = 51200000;
+                ligne.Cells["bs_journal"].Value = "BQ";
+                Appeler(f, "Ok_toolStripButton_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from banque_societe where bs_id=1 and bs_nom='BANQUE DEMO' and bs_poste=51200000 and bs_journal='BQ'")));
+        }
+
+        [Fact]
+        public void Bilan_porte_le_resultat_de_l_exercice_et_s_equilibre()
+        {
+            b.Executer("delete from ecriture_comptable");
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_montant,ec_deb_cred) values "
+                + "(60700000,'20260310','OD','ACHAT',100,'D'),(51200000,'20260310','OD','ACHAT',100,'C'),"
+                + "(53100000,'20260311','VE','VENTE',240,'D'),(70700000,'20260311','VE','VENTE',200,'C'),(44571000,'20260311','VE','VENTE',40,'C')");
+            string Totaux()
+            {
+                using (BraleZo.ComptaPaye.COMPTA.Form_bilan f = new BraleZo.ComptaPaye.COMPTA.Form_bilan())
+                {
+                    f.Show();
+                    return ((System.Windows.Forms.Label)Prive(f, "total_label")).Text;
+                }
+            }
+            // Bénéfice de 100 au passif.
+            Assert.Equal("TOTAL ACTIF : " + 240m.ToString("N2") + "    TOTAL PASSIF : " + 240m.ToString("N2"), Totaux());
+            // 300 d'achat de plus : perte de 200 à l'actif.
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_montant,ec_deb_cred) values "
+                + "(60700000,'20260312','OD','ACHAT',300,'D'),(51200000,'20260312','OD','ACHAT',300,'C')");
+            Assert.Equal("TOTAL ACTIF : " + 440m.ToString("N2") + "    TOTAL PASSIF : " + 440m.ToString("N2"), Totaux());
+        }
+
+        [Fact]
+        public void Modification_journalisee_sauf_declencheur_desactive()
+        {
+            b.Executer("delete from caisse where cais_id=9001");
+            b.Executer("insert into caisse (cais_id,cais_fin,cais_arrete) values (9001,'20260310','')");
+            b.Executer("update caisse set cais_arrete='O' where cais_id=9001");
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from j_caisse where jcais_id=9001 and jcais_arrete='O' and j_type='U' and j_date is not null")));
+            // Désactivé autour d'une modification (comme Form1.raz des caisses), puis réactivé.
+            b.Executer("disable trigger trig_caisse_updated on caisse; update caisse set cais_arrete='N' where cais_id=9001; enable trigger trig_caisse_updated on caisse");
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from j_caisse where jcais_id=9001")));
+            b.Executer("update caisse set cais_arrete='' where cais_id=9001");
+            Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from j_caisse where jcais_id=9001")));
+        }
+
+        [Fact]
+        public void Validation_des_ecritures_d_un_journal_par_sa_fenetre()
+        {
+            b.Executer("delete from ecriture_comptable");
+            b.Executer("delete from j_ecriture_comptable");
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_ref,ec_montant,ec_deb_cred) values "
+                + "(60700000,'20260310','OD','ACHAT','1',100,'D'),(51200000,'20260310','OD','ACHAT','1',100,'C'),"
+                + "(53100000,'20260311','VE','VENTE','2',240,'D'),(70700000,'20260311','VE','VENTE','2',200,'C'),(44571000,'20260311','VE','VENTE','2',40,'C')");
+            Class_societe.Charger_infos_soc();
+            Class_user._id = 1;
+            Class_user._niveau = 1;
+            BraleZo.ComptaPaye.COMPTA.Form_valid_ecritures f = null;
+            int choix_ouverts = 0;
+            // Le choix du journal s'ouvre au chargement (on y prend OD), puis de nouveau après la validation (fermé).
+            Func<System.Windows.Forms.Form, bool> choix = fenetre =>
+            {
+                if (!(fenetre is BraleZo.ComptaPaye.COMPTA.Form_journaux_ecritures_non_valides)) return false;
+                if (++choix_ouverts > 1) { fenetre.Close(); return true; }
+                UltraGrid liste = (UltraGrid)Prive(fenetre, "ultraGrid");
+                liste.ActiveRow = liste.Rows.Single(r => r.Cells["ec_journal"].Text == "OD");
+                Appeler(fenetre, "Ok_toolStripButton_Click", null, EventArgs.Empty);
+                return true;
+            };
+            try
+            {
+                Repondre(() => f = new BraleZo.ComptaPaye.COMPTA.Form_valid_ecritures(), choix);
+                Assert.Equal(2, ((UltraGrid)Prive(f, "ultraGrid1")).Rows.Count);
+                bool valide = false;
+                Repondre(() => valide = f.Valider(), choix);
+                Assert.True(valide);
+                Assert.Equal(2, choix_ouverts);
+                Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from ecriture_comptable where ec_journal='OD' and ec_date_valid is not null")));
+                Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from ecriture_comptable where ec_journal='VE' and ec_date_valid is not null")));
+                // La validation passe déclencheur désactivé : rien au journal des écritures.
+                Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from j_ecriture_comptable")));
+            }
+            finally
+            {
+                if (f != null) f.Dispose();
+            }
+        }
     }
 }

@@ -10,7 +10,7 @@ using BraleZo.Utilisateur;
 namespace BraleZo.ComptaPaye.COMPTA
 {
     /// <summary>
-    /// Bilan de l'exercice courant : soldes des comptes de bilan (classes 1 à 5),
+    /// Bilan de l'exercice courant : soldes des comptes de bilan (classes 1 à 5) et résultat de l'exercice,
     /// actif (soldes débiteurs) et passif (soldes créditeurs).
     /// </summary>
     public partial class Form_bilan : Form
@@ -34,6 +34,13 @@ namespace BraleZo.ComptaPaye.COMPTA
             try
             {
                 DataTable dt = Lire("select pc_poste, pc_intitule, sum(case when ec_deb_cred='D' then ec_montant else 0 end) as debit, sum(case when ec_deb_cred='C' then ec_montant else 0 end) as credit, sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end) as solde from ecriture_comptable left join plan_comptable on pc_poste=ec_poste where ec_exo_cpt is null and ec_poste<60000000 group by pc_poste, pc_intitule order by pc_poste");
+                // Résultat de l'exercice (classes 6 et 7, comme la clôture le reporte) : un bénéfice au passif (12000000), une perte à l'actif (12900000).
+                object resultat = Lire("select sum(case when ec_deb_cred='C' then ec_montant else -ec_montant end) from ecriture_comptable where ec_exo_cpt is null and ec_poste>=60000000 and ec_poste<80000000").Rows[0][0];
+                if (resultat != DBNull.Value && Convert.ToDecimal(resultat) != 0)
+                {
+                    decimal res = Convert.ToDecimal(resultat);
+                    dt.Rows.Add(res > 0 ? 12000000 : 12900000, "RESULTAT DE L EXERCICE", res < 0 ? -res : 0, res > 0 ? res : 0, -res);
+                }
                 dt.Columns.Add("actif", typeof(decimal));
                 dt.Columns.Add("passif", typeof(decimal));
                 decimal tot_actif = 0, tot_passif = 0;

@@ -7,6 +7,7 @@ namespace BraleZo.ComptaPaye.COMPTA
         private System.Windows.Forms.ToolStripButton impr_toolStripButton1;
         private System.Windows.Forms.ToolStripButton excel_toolStripButton1;
         private System.Windows.Forms.ToolStripButton ok_toolStripButton;
+        private System.Windows.Forms.ToolStripButton nvo_toolStripButton;
         private System.Windows.Forms.Panel haut_panel;
         private Infragistics.Win.UltraWinGrid.UltraGrid ultraGrid;
         private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter ultraGridExcelExporter1;
@@ -28,6 +29,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             this.impr_toolStripButton1 = new System.Windows.Forms.ToolStripButton();
             this.excel_toolStripButton1 = new System.Windows.Forms.ToolStripButton();
             this.ok_toolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.nvo_toolStripButton = new System.Windows.Forms.ToolStripButton();
             this.haut_panel = new System.Windows.Forms.Panel();
             this.ultraGrid = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.ultraGridExcelExporter1 = new Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter(this.components);
@@ -35,7 +37,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             this.toolStrip1.SuspendLayout();
             this.SuspendLayout();
             // toolStrip1
-            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ok_toolStripButton, this.impr_toolStripButton1, this.excel_toolStripButton1 });
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.nvo_toolStripButton, this.ok_toolStripButton, this.impr_toolStripButton1, this.excel_toolStripButton1 });
             this.toolStrip1.Name = "toolStrip1";
             this.impr_toolStripButton1.Name = "impr_toolStripButton1";
             this.impr_toolStripButton1.Text = "Imprimer";
@@ -47,6 +49,9 @@ namespace BraleZo.ComptaPaye.COMPTA
             this.ok_toolStripButton.Text = "Choisir";
             this.ok_toolStripButton.Visible = true;
             this.ok_toolStripButton.Click += new System.EventHandler(this.Ok_toolStripButton_Click);
+            this.nvo_toolStripButton.Name = "nvo_toolStripButton";
+            this.nvo_toolStripButton.Text = "Nouvelle banque";
+            this.nvo_toolStripButton.Click += new System.EventHandler(this.Nvo_toolStripButton_Click);
             // haut_panel
             this.haut_panel.Dock = System.Windows.Forms.DockStyle.Top;
             this.haut_panel.Height = 40;

@@ -11,7 +11,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 {
     /// <summary>
     /// Banques de la société (BANQUE_societe). En choix (true) : double-clic ou Choisir rend la banque
-    /// (poste, nom_banque, compte, journal) ; sinon la grille se modifie et s'enregistre.
+    /// (poste, nom_banque, compte, journal) ; sinon la grille se modifie, Nouvelle banque y ajoute une ligne, et Enregistrer l'écrit.
     /// </summary>
     public partial class Form_grille_banque : Form
     {
@@ -46,6 +46,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 ultraGrid.DataSource = compta_paye_DataSet.BANQUE_societe;
                 ultraGrid.DisplayLayout.Override.AllowUpdate = choix ? Infragistics.Win.DefaultableBoolean.False : Infragistics.Win.DefaultableBoolean.True;
                 ok_toolStripButton.Text = choix ? "Choisir" : "Enregistrer";
+                nvo_toolStripButton.Visible = !choix;
             }
             catch (Exception ex)
             {
@@ -73,6 +74,22 @@ namespace BraleZo.ComptaPaye.COMPTA
                     DIVERS.compta_paye_DataSetTableAdapters.Lectures.Enregistrer(banque_societeTableAdapter, compta_paye_DataSet.BANQUE_societe, "BANQUE_societe", "bs_id");
                     Charger();
                 }
+            }
+            catch (Exception ex)
+            {
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+            }
+        }
+
+        /// <summary>
+        /// Ajoute une ligne à la grille, avec le numéro qui suit le plus haut des banques ; Enregistrer l'écrit.
+        /// </summary>
+        private void Nvo_toolStripButton_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                object max = compta_paye_DataSet.BANQUE_societe.Compute("max(bs_id)", "");
+                ultraGrid.DisplayLayout.Bands[0].AddNew().Cells["bs_id"].Value = max == DBNull.Value ? 1 : Convert.ToInt32(max) + 1;
             }
             catch (Exception ex)
             {

@@ -10015,3 +10015,148 @@ alter table cout_dommage alter column cd_toit_leger decimal(18,4)
 alter table cout_dommage alter column cd_toit_profond decimal(18,4)
 end
 GO
+-- issue 50: déclencheurs de journal que le code désactive et réactive par leur nom (disable/enable trigger trig_<table>_updated|_inserted|_deleted on <table>) :
+-- chacun écrit la ligne qu'il touche (la nouvelle à l'ajout et à la modification, l'ancienne à la suppression) dans j_<table>, colonnes de la table préfixées
+-- par j, plus j_date, j_type (I, U, D, ce que la synchronisation des agences rejoue) et j_util (l'utilisateur du programme n'est pas connu du serveur : vide).
+-- Les tables j_ qui manquaient, dans la même forme.
+if object_id('dbo.j_auteur') is null
+create table j_auteur (
+ jaut_id int,
+ jaut_nom nvarchar(255),
+ jaut_prenom nvarchar(255),
+ j_date datetime,
+ j_type nvarchar(1),
+ j_util smallint
+)
+GO
+if object_id('dbo.j_editeur') is null
+create table j_editeur (
+ jed_id int,
+ jed_nom nvarchar(255),
+ j_date datetime,
+ j_type nvarchar(1),
+ j_util smallint
+)
+GO
+if object_id('dbo.j_commentaire_remise') is null
+create table j_commentaire_remise (
+ jcr_id int,
+ jcr_libelle nvarchar(255),
+ jcr_niveau_min nvarchar(255),
+ j_date datetime,
+ j_type nvarchar(1),
+ j_util smallint
+)
+GO
+if object_id('dbo.j_param_cheque_cadeau_accompte') is null
+create table j_param_cheque_cadeau_accompte (
+ jpcca_cheq_message varchar(max),
+ jpcca_cheq_cpt int,
+ jpcca_cheq_mode_reglement smallint,
+ jpcca_accompte_cpt int,
+ jpcca_accompte_mode_reglement smallint,
+ jpcca_cheque_preimp nvarchar(255),
+ j_date datetime,
+ j_type nvarchar(1),
+ j_util smallint
+)
+GO
+if object_id('dbo.j_prop_livre') is null
+create table j_prop_livre (
+ jpl_art int,
+ jpl_auteur nvarchar(255),
+ jpl_editeur nvarchar(255),
+ j_date datetime,
+ j_type nvarchar(1),
+ j_util smallint
+)
+GO
+-- Chaque déclencheur qui manque est posé sur un seul modèle ; ses colonnes sont celles de la table qui ont leur colonne j dans j_<table>.
+declare @table nvarchar(128), @nom nvarchar(128), @type nvarchar(1), @colonne nvarchar(128), @colonnes nvarchar(max), @jcolonnes nvarchar(max), @sql nvarchar(max)
+declare declencheurs cursor for select d_table, d_nom from (values
+  ('agence', 'trig_agence_updated'),
+  ('article', 'trig_article_updated'), ('article', 'trig_article_updated_prix_vente'),
+  ('auteur', 'trig_auteur_inserted'), ('auteur', 'trig_auteur_updated'),
+  ('billetage', 'trig_billetage_deleted'),
+  ('bon_liv_vente', 'trig_bon_liv_vente_deleted'),
+  ('bon_livraison', 'trig_bon_livraison_deleted'),
+  ('caisse', 'trig_caisse_updated'),
+  ('carte_station', 'trig_carte_station_inserted'), ('carte_station', 'trig_carte_station_updated'),
+  ('cheque_cadeau', 'trig_cheque_cadeau_inserted'), ('cheque_cadeau', 'trig_cheque_cadeau_updated'),
+  ('cheque_encaiss', 'trig_cheque_encaiss_deleted'), ('cheque_encaiss', 'trig_cheque_encaiss_inserted'), ('cheque_encaiss', 'trig_cheque_encaiss_updated'),
+  ('client_credit', 'trig_client_credit_inserted'), ('client_credit', 'trig_client_credit_updated'),
+  ('client_fidele', 'trig_client_fidele_inserted'), ('client_fidele', 'trig_client_fidele_updated'),
+  ('commande_carte', 'trig_commande_carte_inserted'), ('commande_carte', 'trig_commande_carte_updated'),
+  ('commentaire_remise', 'trig_commentaire_remise_updated'),
+  ('conditionnement', 'trig_conditionnement_updated'),
+  ('dispatch', 'trig_dispatch_deleted'),
+  ('ecriture_client', 'trig_ecriture_client_deleted'), ('ecriture_client', 'trig_ecriture_client_inserted'), ('ecriture_client', 'trig_ecriture_client_updated'),
+  ('ecriture_comptable', 'trig_ecriture_comptable_deleted'), ('ecriture_comptable', 'trig_ecriture_comptable_updated'),
+  ('editeur', 'trig_editeur_inserted'), ('editeur', 'trig_editeur_updated'),
+  ('elem_inventaire', 'trig_elem_inventaire_deleted'),
+  ('elem_lot', 'trig_elem_lot_updated'),
+  ('elem_promo', 'trig_elem_promo_updated'),
+  ('facture_achat', 'trig_facture_achat_deleted'),
+  ('facture_vente', 'trig_facture_vente_deleted'), ('facture_vente', 'trig_facture_vente_inserted'), ('facture_vente', 'trig_facture_vente_updated'),
+  ('famille', 'trig_famille_updated'),
+  ('fournisseur', 'trig_fournisseur_updated'),
+  ('immobilisation', 'trig_immobilisation_deleted'),
+  ('inventaire', 'trig_inventaire_deleted'),
+  ('jaugeage', 'trig_jaugeage_deleted'),
+  ('mode_reglement', 'trig_mode_reglement_updated'),
+  ('modif_stock_article', 'trig_modif_stock_article_deleted'),
+  ('mvt_caisse', 'trig_mvt_caisse_deleted'),
+  ('ordre_reparation', 'trig_ordre_reparation_deleted'),
+  ('param_carte_station', 'trig_param_carte_station_inserted'), ('param_carte_station', 'trig_param_carte_station_updated'),
+  ('param_cheque_cadeau_accompte', 'trig_param_cheque_cadeau_accompte_inserted'), ('param_cheque_cadeau_accompte', 'trig_param_cheque_cadeau_accompte_updated'),
+  ('personne_reseau', 'trig_personne_reseau_updated'),
+  ('personne', 'trig_personne_updated'),
+  ('plan_comptable', 'trig_plan_comptable_updated'),
+  ('position_stock', 'trig_position_stock_deleted'),
+  ('promotion', 'trig_promotion_updated'),
+  ('prop_livre', 'trig_prop_livre_inserted'), ('prop_livre', 'trig_prop_livre_updated'),
+  ('ref_article', 'trig_ref_article_updated'),
+  ('reglement', 'trig_reglement_deleted'),
+  ('reservation_client_labo', 'trig_reservation_client_labo_inserted'), ('reservation_client_labo', 'trig_reservation_client_labo_updated'),
+  ('societe', 'trig_societe_inserted'), ('societe', 'trig_societe_updated'),
+  ('sous_caisse', 'trig_sous_caisse_updated'),
+  ('stock_article', 'trig_stock_article_deleted'), ('stock_article', 'trig_stock_article_updated'),
+  ('stock', 'trig_stock_updated'),
+  ('transfert_article', 'trig_transfert_article_deleted'),
+  ('tva', 'trig_tva_updated'),
+  ('unite', 'trig_unite_updated'),
+  ('utilisateur', 'trig_utilisateur_deleted'),
+  ('vente_stock_fac', 'trig_vente_stock_fac_deleted'), ('vente_stock_fac', 'trig_vente_stock_fac_inserted'), ('vente_stock_fac', 'trig_vente_stock_fac_updated')
+) as d (d_table, d_nom)
+open declencheurs
+fetch next from declencheurs into @table, @nom
+while @@fetch_status = 0
+begin
+ if object_id('dbo.' + @nom) is null and object_id('dbo.' + @table) is not null and object_id('dbo.j_' + @table) is not null
+ begin
+  set @colonnes = ''
+  set @jcolonnes = ''
+  declare colonnes cursor for select c.column_name from information_schema.columns c
+   join information_schema.columns j on j.table_name = 'j_' + c.table_name and j.column_name = 'j' + c.column_name
+   where c.table_name = @table order by c.ordinal_position
+  open colonnes
+  fetch next from colonnes into @colonne
+  while @@fetch_status = 0
+  begin
+   set @colonnes = @colonnes + @colonne + ', '
+   set @jcolonnes = @jcolonnes + 'j' + @colonne + ', '
+   fetch next from colonnes into @colonne
+  end
+  close colonnes
+  deallocate colonnes
+  set @type = case when right(@nom, 9) = '_inserted' then 'I' when right(@nom, 8) = '_deleted' then 'D' else 'U' end
+  set @sql = 'create trigger ' + @nom + ' on ' + @table + ' after ' + case @type when 'I' then 'insert' when 'D' then 'delete' else 'update' end
+   + ' as set nocount on; insert into j_' + @table + ' (' + @jcolonnes + 'j_date, j_type, j_util) select ' + @colonnes + 'getdate(), ''' + @type + ''', null from '
+   + case @type when 'D' then 'deleted' else 'inserted' end
+  exec (@sql)
+ end
+ fetch next from declencheurs into @table, @nom
+end
+close declencheurs
+deallocate declencheurs
+GO
