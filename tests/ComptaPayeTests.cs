@@ -453,8 +453,20 @@ namespace BraleZo.Tests
         {
             b.Executer("delete from caisse where cais_id=9001");
             b.Executer("insert into caisse (cais_id,cais_fin,cais_arrete) values (9001,'20260310','')");
-            b.Executer("update caisse set cais_arrete='O' where cais_id=9001");
-            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from j_caisse where jcais_id=9001 and jcais_arrete='O' and j_type='U' and j_date is not null")));
+            // L'utilisateur que le programme écrit dans util_cour avant ses modifications.
+            ClassBD bd = b.Bd();
+            bd.Cmd.Connection.Open();
+            try
+            {
+                ClassBD.ChargerUtilCour(bd, 7);
+                bd.Cmd.CommandText = "update caisse set cais_arrete='O' where cais_id=9001";
+                bd.Cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                bd.Cmd.Connection.Close();
+            }
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from j_caisse where jcais_id=9001 and jcais_arrete='O' and j_type='U' and j_util=7 and j_date is not null")));
             // Désactivé autour d'une modification (comme Form1.raz des caisses), puis réactivé.
             b.Executer("disable trigger trig_caisse_updated on caisse; update caisse set cais_arrete='N' where cais_id=9001; enable trigger trig_caisse_updated on caisse");
             Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from j_caisse where jcais_id=9001")));

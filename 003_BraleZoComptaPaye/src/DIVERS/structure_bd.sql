@@ -10017,7 +10017,7 @@ end
 GO
 -- issue 50: déclencheurs de journal que le code désactive et réactive par leur nom (disable/enable trigger trig_<table>_updated|_inserted|_deleted on <table>) :
 -- chacun écrit la ligne qu'il touche (la nouvelle à l'ajout et à la modification, l'ancienne à la suppression) dans j_<table>, colonnes de la table préfixées
--- par j, plus j_date, j_type (I, U, D, ce que la synchronisation des agences rejoue) et j_util (l'utilisateur du programme n'est pas connu du serveur : vide).
+-- par j, plus j_date, j_type (I, U, D, ce que la synchronisation des agences rejoue) et j_util (l'utilisateur que le programme écrit dans util_cour avant ses modifications, ClassBD.ChargerUtilCour).
 -- Les tables j_ qui manquaient, dans la même forme.
 if object_id('dbo.j_auteur') is null
 create table j_auteur (
@@ -10151,7 +10151,7 @@ begin
   deallocate colonnes
   set @type = case when right(@nom, 9) = '_inserted' then 'I' when right(@nom, 8) = '_deleted' then 'D' else 'U' end
   set @sql = 'create trigger ' + @nom + ' on ' + @table + ' after ' + case @type when 'I' then 'insert' when 'D' then 'delete' else 'update' end
-   + ' as set nocount on; insert into j_' + @table + ' (' + @jcolonnes + 'j_date, j_type, j_util) select ' + @colonnes + 'getdate(), ''' + @type + ''', null from '
+   + ' as set nocount on; insert into j_' + @table + ' (' + @jcolonnes + 'j_date, j_type, j_util) select ' + @colonnes + 'getdate(), ''' + @type + ''', (select top 1 uc_id from util_cour) from '
    + case @type when 'D' then 'deleted' else 'inserted' end
   exec (@sql)
  end
