@@ -147,6 +147,16 @@ namespace BraleZo.ComptaPaye.PAYE
                 { "tc_penibilite_universelle", penUnivnumericBox4.Text },
                 { "tc_penibilite_expo_1_facteur", penib1FacnumericBox3.Text },
                 { "tc_penibilite_expo_plus_facteur", peniPlusFacnumericBox1.Text },            };
+            DateTime debut_taux = nvo ? nvelle_date_dateTimePicker.Value.Date : date_debut_cot;
+            if (debut_taux >= new DateTime(2019, 1, 1))
+            {
+                // Depuis 2019 (Form_maj.MajAgircArcco2019) : la tranche 1 est le plafond de la sécurité
+                // sociale et ses taux, que la fenêtre charge et que les bulletins lisent, sont aussi
+                // ceux de la tranche A.
+                valeurs.Add("tc_tranche_1", plaf_ss_numericBox.Text);
+                valeurs.Add("tc_arcco_non_cadre_1_po", arrco_A_po_numericBox.Text);
+                valeurs.Add("tc_arcco_non_cadre_1_pp", arrco_A_pp_numericBox.Text);
+            }
             BraleZo.BD.ClassBD bd = new BraleZo.BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
             try
             {
