@@ -59,6 +59,89 @@ namespace BraleZo.Tests
             Form_maj.Maj(ref bd);
             Assert.True(new InstallerDsn(bd).CreateTableDsn("127.0.0.1", b.Catalog, AppDomain.CurrentDomain.BaseDirectory, "1.0.20.0"));
             new C_DataService(bd).F_FillDsnTableInfo();
+            string[][] saisie = ParametresDuDeclarant(bd);
+            Assert.Equal("DUPONT", Convert.ToString(b.Valeur("select dsn_contact_decl_nom from Infos_Dsn where dsn_actif=1")).Trim());
+
+            using (FrmParamDsn fenetre = new FrmParamDsn(bd))
+            {
+                fenetre.Show();
+                foreach (string[] champ in saisie)
+                    Assert.Equal(champ[1], Champ<Control>(fenetre, champ[0]).Text.Trim());
+                // Le chargement est allé jusqu'au bout : modes de paiement des organismes listés,
+                // base lue dans conf_dsn.xml.
+                Assert.NotEqual(0, Champ<ComboBox>(fenetre, "ops_mode_de_paiementComboBox").Items.Count);
+                Assert.NotEqual("", Champ<Control>(fenetre, "txtNomBase").Text);
+            }
+        }
+
+        [Fact]
+        public void Declaration_mensuelle_d_une_paye_validee_ecrite_puis_controlee()
+        {
+            BaseComptaPaye b = new BaseComptaPaye();
+            Type program = typeof(InstallerDsn).Assembly.GetType("BraleZo.DSN.Program");
+            program.GetField("Bdd_name").SetValue(null, b.Catalog);
+            program.GetField("Bdd_serveur").SetValue(null, "127.0.0.1");
+            program.GetField("Bdd_instance").SetValue(null, "SQLEXPRESS");
+            ClassBD bd = b.Bd();
+            Form_maj.Maj(ref bd);
+            BraleZo.ComptaPaye.Class_var.data = new BraleZo.ComptaPaye.Form_dataset();
+            Assert.True(new InstallerDsn(bd).CreateTableDsn("127.0.0.1", b.Catalog, AppDomain.CurrentDomain.BaseDirectory, "1.0.20.0"));
+            new C_DataService(bd).F_FillDsnTableInfo();
+            // La paye de décembre 2026 aux taux saisis dans la fenêtre des taux, validée.
+            PayeTests.Payes_de_decembre_2026(b);
+            b.Executer("update paye set paye_validee='O'");
+            b.Executer("update salarie set sal_departement_naissance=75, sal_commune_naissance='PARIS'");
+            b.Executer("update emploi set emp_code_pcs_ese='551a'");
+            b.Executer("insert into dsn_banque (db_nom, db_code_iban, db_bic) values ('BANQUE', 'FR7630001007941234567890185', 'BDFEFRPPXXX')");
+            b.Executer("insert into DSN_Organisme_Protection_Social (ops_Identifiant, ops_mode_de_paiement, ops_libelle, ops_code, ops_periodicite) values ('97400000000000', '05', 'URSSAF', 'URSSAF', 'M')");
+            ParametresDuDeclarant(bd);
+            string entree = Path.GetFullPath(C_DsnService.GetValidateurConfig("DsnPathIn"));
+            DateTime avant = DateTime.Now.AddSeconds(-1);
+            // La fenêtre de la DSN mensuelle est validée telle qu'elle s'ouvre (décembre 2026, essai) ;
+            // les messages se ferment (les montants des organismes ne sont pas modifiés).
+            Timer t = new Timer { Interval = 300 };
+            t.Tick += (o, e) =>
+            {
+                foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.Modal).ToList())
+                {
+                    if (m is FormCreerDeclaration) typeof(FormCreerDeclaration).GetMethod("btnValider_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m, new object[] { null, EventArgs.Empty });
+                    else m.Close();
+                }
+            };
+            t.Start();
+            // Le programme tourne en français (./start).
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            try
+            {
+                Assert.True(new C_DsnService(new C_Identifiants(), C_Enum.EModeService.Degrade, bd).CreerDeclaration(new DateTime(2026, 12, 1), new DateTime(2026, 12, 31)));
+            }
+            finally
+            {
+                t.Stop();
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            string fichier = Directory.GetFiles(entree, "*.dsn").Single(f => File.GetLastWriteTime(f) >= avant);
+            string[] lignes = File.ReadAllLines(fichier);
+            // Par salarié (DUPONT puis MARTIN) : le brut (S21.G00.51, type 001) et, par code de
+            // cotisation (S21.G00.81), le montant du bulletin : CSG déductible 072, chômage 040.
+            Func<string, string, string, string[]> valeurs = (type, code, montant) => lignes.Select((l, i) => new { l, i })
+                .Where(x => x.l == type + ",'" + code + "'")
+                .Select(x => lignes.Skip(x.i + 1).First(l => l.StartsWith(montant)))
+                .ToArray();
+            Assert.Equal(new[] { "S21.G00.51.013,'1300.00'", "S21.G00.51.013,'2226.67'" }, valeurs("S21.G00.51.011", "001", "S21.G00.51.013"));
+            Assert.Equal(new[] { "S21.G00.81.004,'86.85'", "S21.G00.81.004,'148.76'" }, valeurs("S21.G00.81.001", "072", "S21.G00.81.004"));
+            Assert.Equal(new[] { "S21.G00.81.004,'52.00'", "S21.G00.81.004,'89.07'" }, valeurs("S21.G00.81.001", "040", "S21.G00.81.004"));
+            // Le rapport du validateur, sans anomalie.
+            string rapport = Path.Combine(Path.GetFullPath(C_DsnService.GetValidateurConfig("DsnPathOut")), Path.GetFileName(fichier) + ".xml");
+            Assert.Contains("<etat>OK</etat>", File.ReadAllText(rapport));
+        }
+
+        /// <summary>
+        /// Les paramètres du déclarant saisis dans la fenêtre des paramètres (FrmParamDsn) et enregistrés.
+        /// </summary>
+        internal static string[][] ParametresDuDeclarant(ClassBD bd)
+        {
             // Les réglages du programme (le .config à côté de l'assemblage) : sans eux, le premier
             // enregistrement les écrit puis redémarre le programme.
             string config = typeof(FrmParamDsn).Assembly.Location + ".config";
@@ -88,18 +171,7 @@ namespace BraleZo.Tests
                         Champ<Control>(fenetre, champ[0]).Text = champ[1];
                     Assert.True(fenetre.Enregistrer());
                 }
-                Assert.Equal("DUPONT", Convert.ToString(b.Valeur("select dsn_contact_decl_nom from Infos_Dsn where dsn_actif=1")).Trim());
-
-                using (FrmParamDsn fenetre = new FrmParamDsn(bd))
-                {
-                    fenetre.Show();
-                    foreach (string[] champ in saisie)
-                        Assert.Equal(champ[1], Champ<Control>(fenetre, champ[0]).Text.Trim());
-                    // Le chargement est allé jusqu'au bout : modes de paiement des organismes listés,
-                    // base lue dans conf_dsn.xml.
-                    Assert.NotEqual(0, Champ<ComboBox>(fenetre, "ops_mode_de_paiementComboBox").Items.Count);
-                    Assert.NotEqual("", Champ<Control>(fenetre, "txtNomBase").Text);
-                }
+                return saisie;
             }
             finally
             {
