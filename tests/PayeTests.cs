@@ -288,6 +288,19 @@ namespace BraleZo.Tests
             f.Close();
             Assert.Empty(vus);
         }
+        [Fact]
+        public void Taux_enregistres_sans_tranche_1_la_recoivent_au_demarrage()
+        {
+            // Une ligne de 2026 telle que la fenêtre des taux l'écrivait : tranche A seule.
+            b.Executer("delete from taux_cotisation where tc_debut_periode>='2024-01-01'");
+            b.Executer("insert into taux_cotisation (tc_debut_periode, tc_tranche_a, tc_arcco_cadre_a_po, tc_arcco_cadre_a_pp) values ('2026-01-01', 4005, 3.15, 4.72)");
+            ClassBD bd = b.Bd();
+            Form_maj.Maj(ref bd);
+            Assert.Equal(4005m, Convert.ToDecimal(b.Valeur("select tc_tranche_1 from taux_cotisation where tc_debut_periode='2026-01-01'")));
+            Assert.Equal(3.15m, Convert.ToDecimal(b.Valeur("select tc_arcco_non_cadre_1_po from taux_cotisation where tc_debut_periode='2026-01-01'")));
+            Assert.Equal(4.72m, Convert.ToDecimal(b.Valeur("select tc_arcco_non_cadre_1_pp from taux_cotisation where tc_debut_periode='2026-01-01'")));
+        }
+
         /// <summary>
         /// Paye de décembre 2026 de deux salariés aux taux de 2026 saisis dans la fenêtre des taux :
         /// MARTIN, 151,67 h à 13,85 et 6 % d'ancienneté (3 % par période de 3 ans, depuis 2019) ;

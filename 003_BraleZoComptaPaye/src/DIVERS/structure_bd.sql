@@ -10015,3 +10015,8 @@ alter table cout_dommage alter column cd_toit_leger decimal(18,4)
 alter table cout_dommage alter column cd_toit_profond decimal(18,4)
 end
 GO
+-- issue 43, paye : depuis 2019 la tranche 1 est le plafond de la sécurité sociale et ses taux sont ceux de la tranche A (Form_maj.MajAgircArcco2019) ; les taux enregistrés avant que la fenêtre des taux ne les écrive (tc_tranche_1 et tc_arcco_non_cadre_1_* vides, que la DSN et les bulletins lisent) les reçoivent
+update taux_cotisation set tc_tranche_1=tc_tranche_A where tc_tranche_1 is null and tc_debut_periode>='20190101'
+GO
+update taux_cotisation set tc_arcco_non_cadre_1_po=tc_arcco_cadre_A_po,tc_arcco_non_cadre_1_pp=tc_arcco_cadre_A_pp where tc_arcco_non_cadre_1_po is null and tc_arcco_non_cadre_1_pp is null and tc_debut_periode>='20190101'
+GO
