@@ -90,11 +90,14 @@ namespace BraleZo.Tests
             // La paye de décembre 2026 aux taux saisis dans la fenêtre des taux, validée.
             PayeTests.Payes_de_decembre_2026(b);
             b.Executer("update paye set paye_validee='O'");
+            b.Executer("update infos_paye set ip_org_formation='03'");
             b.Executer("update salarie set sal_departement_naissance=75, sal_commune_naissance='PARIS'");
             b.Executer("update emploi set emp_code_pcs_ese='551a'");
             b.Executer("insert into dsn_banque (db_nom, db_code_iban, db_bic) values ('BANQUE', 'FR7630001007941234567890185', 'BDFEFRPPXXX')");
             b.Executer("insert into DSN_Organisme_Protection_Social (ops_Identifiant, ops_mode_de_paiement, ops_libelle, ops_code, ops_periodicite) values ('97400000000000', '05', 'URSSAF', 'URSSAF', 'M')");
             ParametresDuDeclarant(bd);
+            // La norme que la fenêtre de connexion choisit aujourd'hui.
+            C_DsnService.NormeUtilisee = C_Enum.ENumeroVersionNormeUtilisee.Annee2025V1;
             string entree = Path.GetFullPath(C_DsnService.GetValidateurConfig("DsnPathIn"));
             DateTime avant = DateTime.Now.AddSeconds(-1);
             // La fenêtre de la DSN mensuelle est validée telle qu'elle s'ouvre (décembre 2026, essai) ;
@@ -132,6 +135,10 @@ namespace BraleZo.Tests
             Assert.Equal(new[] { "S21.G00.51.013,'1300.00'", "S21.G00.51.013,'2226.67'" }, valeurs("S21.G00.51.011", "001", "S21.G00.51.013"));
             Assert.Equal(new[] { "S21.G00.81.004,'86.85'", "S21.G00.81.004,'148.76'" }, valeurs("S21.G00.81.001", "072", "S21.G00.81.004"));
             Assert.Equal(new[] { "S21.G00.81.004,'52.00'", "S21.G00.81.004,'89.07'" }, valeurs("S21.G00.81.001", "040", "S21.G00.81.004"));
+            // Le bordereau URSSAF : les cotisations URSSAF des bulletins, arrondies par groupe : CSG/CRDS 336
+            // + plafonné 545 + déplafonné (maladie, vieillesse, allocations familiales, autonomie) 468 + FNAL 4
+            // + chômage 141 + AGS 9 + apprentissage 21 + formation 19 - réduction générale 746.
+            Assert.Contains("S21.G00.22.005,'797.00'", lignes);
             // Le rapport du validateur, sans anomalie.
             string rapport = Path.Combine(Path.GetFullPath(C_DsnService.GetValidateurConfig("DsnPathOut")), Path.GetFileName(fichier) + ".xml");
             Assert.Contains("<etat>OK</etat>", File.ReadAllText(rapport));
