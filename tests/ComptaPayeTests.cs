@@ -254,7 +254,7 @@ namespace BraleZo.Tests
         /// Pendant l'action, chaque fenêtre modale qui s'ouvre reçoit la réponse que donne
         /// repondre (vrai : traitée) ; une boîte de message sans réponse est acceptée (Oui, OK).
         /// </summary>
-        private static void Repondre(Action action, Func<System.Windows.Forms.Form, bool> repondre = null)
+        internal static void Repondre(Action action, Func<System.Windows.Forms.Form, bool> repondre = null)
         {
             System.Windows.Forms.Timer minuteur = new System.Windows.Forms.Timer { Interval = 100 };
             minuteur.Tick += (s, e) =>

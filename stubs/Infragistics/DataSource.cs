@@ -204,6 +204,9 @@ namespace Infragistics.Win.UltraWinDataSource
         }
         protected override object AddNewCore() { var r = new UltraDataRow(Band, this); base.Add(r); return r; }
         internal void Modifiee(UltraDataRow r) { int i = IndexOf(r); if (i >= 0 && RaiseListChangedEvents) ResetItem(i); }
+        /// <summary>raised before the rows are cleared, so that a bound grid first leaves its current cell</summary>
+        internal event EventHandler Vidage;
+        protected override void ClearItems() { if (Count > 0 && Vidage != null) Vidage(this, EventArgs.Empty); base.ClearItems(); }
 
         public string GetListName(PropertyDescriptor[] listAccessors) { return Band.Key; }
         public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors)

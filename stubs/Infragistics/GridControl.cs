@@ -204,6 +204,7 @@ namespace Infragistics.Win.UltraWinGrid
             try
             {
                 if (source != null) source.ListChanged -= Source_ListChanged;
+                if (source != null && source.List is Infragistics.Win.UltraWinDataSource.UltraDataRowsCollection) ((Infragistics.Win.UltraWinDataSource.UltraDataRowsCollection)source.List).Vidage -= Source_Vidage;
                 source = null;
                 object ds = dataSource;
                 string dm = dataMember;
@@ -218,6 +219,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     source = ds is BindingSource && string.IsNullOrEmpty(dm) ? (BindingSource)ds : new BindingSource(ds, dm);
                     source.ListChanged += Source_ListChanged;
+                    if (source.List is Infragistics.Win.UltraWinDataSource.UltraDataRowsCollection) ((Infragistics.Win.UltraWinDataSource.UltraDataRowsCollection)source.List).Vidage += Source_Vidage;
                 }
                 PreparerBandes(dm);
                 lignes = new RowsCollection(this, layout.Bands[0], null, source);
@@ -261,6 +263,9 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 if (typeof(IList).IsAssignableFrom(pd.PropertyType) && pd.PropertyType != typeof(byte[]))
                 {
+                    // a child relation is a band, never a cell: the designer's chaptered column of that name is not shown
+                    UltraGridColumn chapitre = bande.Columns.Trouver(pd.Name);
+                    if (chapitre != null) chapitre.Hidden = true;
                     UltraGridBand enfant = layout.Bands.Liste.FirstOrDefault(b => string.Equals(b.Key, pd.Name, StringComparison.OrdinalIgnoreCase));
                     if (enfant == null)
                     {
@@ -361,6 +366,14 @@ namespace Infragistics.Win.UltraWinGrid
         {
             foreach (DataGridViewColumn dc in Vue.Columns) if (dc.Visible) return dc.Index;
             return -1;
+        }
+
+        // the rows of an UltraDataSource are cleared: the current cell is left first, as Mono's DataGridView
+        // reads the removed current row when its list is reset under it (the edit in progress is dropped with its row)
+        private void Source_Vidage(object sender, EventArgs e)
+        {
+            if (Vue.CurrentCell == null) return;
+            try { Vue.CancelEdit(); Vue.CurrentCell = null; } catch (Exception) { }
         }
 
         private void Source_ListChanged(object sender, ListChangedEventArgs e)

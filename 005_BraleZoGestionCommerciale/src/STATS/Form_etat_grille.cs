@@ -20,7 +20,7 @@ namespace BraleZo.GestionCommerciale.STATS
         protected DataTable dt = new DataTable();
         private bool charge;
 
-        private ToolStrip toolStrip1;
+        protected ToolStrip toolStrip1;
         private ToolStripButton impr_toolStripButton1;
         private ToolStripButton excel_toolStripButton1;
         private ToolStripButton colonnes_toolStripButton1;

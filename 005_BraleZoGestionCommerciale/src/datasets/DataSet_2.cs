@@ -82,15 +82,42 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters
     public partial class carbu_controleTableAdapter : ClassTableAdapter { public carbu_controleTableAdapter() : base("select * from carbu_controle") { } }
     public partial class carburantTableAdapter : ClassTableAdapter { public carburantTableAdapter() : base("select * from article where art_id in (select cuv_carburant from cuve)") { } }
     public partial class client_debiteurTableAdapter : ClassTableAdapter { public client_debiteurTableAdapter() : base("select * from client_debiteur order by pers_nom, pers_prenom") { } }
+    /// <summary>
+    /// Propositions de commande (Form_commande_produits) : les articles du fournisseur (article ou
+    /// prix d'origine de ce fournisseur) ou de la famille, avec leur stock (le stock de vente, tous
+    /// les stocks cumulés ou le stock choisi), leur minimum, leurs ventes de la période (ventes), des
+    /// 30 derniers jours (moy30) et leurs commandes fournisseur non reçues (en_cours, comptée en
+    /// négatif : la fenêtre lit [sa_qte] - [en_cours] comme le stock à venir). Par stock, les ventes
+    /// sont celles des sous-caisses de l'agence (de sc_deb inclus à sc_fin exclu).
+    /// </summary>
     public partial class commande_articleTableAdapter : ClassTableAdapter
     {
+        private const string Fournisseur = "(art_fournisseur=@id or art_id in (select pof_art from prix_origine_fournisseur where pof_fourn=@id))";
         public commande_articleTableAdapter() : base("select * from commande_article") { }
-        public int FillBy_fam_tout_stock(DataTable dataTable, object id, object date_courante, object debut, object fin) { return Remplir(dataTable, "select * from commande_article", "@id", id, "@date_courante", date_courante, "@debut", debut, "@fin", fin); }
-        public int FillBy_famille(DataTable dataTable, object id, object date_courante, object debut, object fin) { return Remplir(dataTable, "select * from commande_article", "@id", id, "@date_courante", date_courante, "@debut", debut, "@fin", fin); }
-        public int FillBy_familleParStock(DataTable dataTable, object stock_index, object id, object debut, object fin, object date_courante, object p6, object p7) { return Remplir(dataTable, "select * from commande_article", "@stock_index", stock_index, "@id", id, "@debut", debut, "@fin", fin, "@date_courante", date_courante, "@p6", p6, "@p7", p7); }
-        public int FillBy_fourn_tout_stock(DataTable dataTable, object id, object date_courante, object debut, object fin) { return Remplir(dataTable, "select * from commande_article", "@id", id, "@date_courante", date_courante, "@debut", debut, "@fin", fin); }
-        public int FillBy_fournisseurParStock(DataTable dataTable, object stock_index, object id, object debut, object fin, object date_courante, object p6, object p7) { return Remplir(dataTable, "select * from commande_article", "@stock_index", stock_index, "@id", id, "@debut", debut, "@fin", fin, "@date_courante", date_courante, "@p6", p6, "@p7", p7); }
-        public int Fillby_fournisseur(DataTable dataTable, object id, object date_courante, object debut, object fin) { return Remplir(dataTable, "select * from commande_article", "@id", id, "@date_courante", date_courante, "@debut", debut, "@fin", fin); }
+        public int FillBy_fam_tout_stock(DataTable dataTable, object id, object date_courante, object debut, object fin) { return Propositions(dataTable, "art_famille=@id", "art_fournisseur", null, id, date_courante, debut, fin, null, null); }
+        public int FillBy_famille(DataTable dataTable, object id, object date_courante, object debut, object fin) { return Propositions(dataTable, "art_famille=@id", "art_fournisseur", Class_params.stock_vente_id, id, date_courante, debut, fin, null, null); }
+        public int FillBy_familleParStock(DataTable dataTable, object stock, object id, object sc_deb, object sc_fin, object date_courante, object debut, object fin) { return Propositions(dataTable, "art_famille=@id", "art_fournisseur", stock, id, date_courante, debut, fin, sc_deb, sc_fin); }
+        public int FillBy_fourn_tout_stock(DataTable dataTable, object id, object date_courante, object debut, object fin) { return Propositions(dataTable, Fournisseur, "@id", null, id, date_courante, debut, fin, null, null); }
+        public int FillBy_fournisseurParStock(DataTable dataTable, object stock, object id, object sc_deb, object sc_fin, object date_courante, object debut, object fin) { return Propositions(dataTable, Fournisseur, "@id", stock, id, date_courante, debut, fin, sc_deb, sc_fin); }
+        public int Fillby_fournisseur(DataTable dataTable, object id, object date_courante, object debut, object fin) { return Propositions(dataTable, Fournisseur, "@id", Class_params.stock_vente_id, id, date_courante, debut, fin, null, null); }
+
+        private int Propositions(DataTable dataTable, string choix, string fournisseur, object stock, object id, object date_courante, object debut, object fin, object sc_deb, object sc_fin)
+        {
+            string sc = sc_deb == null ? "" : " and v_sous_caisse>=@sc_deb and v_sous_caisse<@sc_fin";
+            string sql = "select article.*, fam_libelle, stk.sa_stock, isnull(stk.sa_qte,0) as sa_qte, stk.sa_dernier_mvt, pers_nom as fourn, personne.*, cond_libelle, ra_id, ra_ref, pof_ref, " +
+                "-isnull((select sum(ec_qte) from elem_commande join commande_produit on cp_id=ec_commande where cp_date_recu is null and ec_art=art_id),0) as en_cours, " +
+                "isnull((select sum(v_qte) from vente where v_art=art_id and v_date>=@date_courante" + sc + "),0) as moy30, " +
+                "isnull((select sum(v_qte) from vente where v_art=art_id and v_date>=@debut and v_date<@fin" + sc + "),0) as ventes " +
+                "from article left join famille on fam_id=art_famille " +
+                "left join (select sa_art, " + (stock == null ? "0" : "max(sa_stock)") + " as sa_stock, sum(sa_qte) as sa_qte, max(sa_dernier_mvt) as sa_dernier_mvt from stock_article" +
+                (stock == null ? "" : " where sa_stock=@stock") + " group by sa_art) stk on stk.sa_art=art_id " +
+                "left join fournisseur on fourn_id=" + fournisseur + " left join personne on pers_id=fourn_pers " +
+                "left join conditionnement on cond_id=art_conditionnement " +
+                "left join ref_article on ra_art=art_id and ra_id=(select min(r.ra_id) from ref_article r where r.ra_art=art_id) " +
+                "left join prix_origine_fournisseur on pof_art=art_id and pof_fourn=fourn_id " +
+                "where " + choix + " order by art_libelle";
+            return Remplir(dataTable, sql, "@id", id, "@stock", stock, "@date_courante", date_courante, "@debut", debut, "@fin", fin, "@sc_deb", sc_deb, "@sc_fin", sc_fin);
+        }
     }
     public partial class detail_solde_cli_non_letTableAdapter : ClassTableAdapter
     {

@@ -46,6 +46,10 @@ namespace BraleZo.GestionCommerciale.datasets
             Tables.Add(bl_ARDP = new bl_ARDPDataTable());
             Tables.Add(vente_ARDP = new vente_ARDPDataTable());
             Tables.Add(famille_carte_petrolier = new famille_carte_petrolierDataTable());
+            // Relation FK_achats_fam_CA_FOURN_FAM : les fournisseurs d'une famille sous sa ligne (part de marché des fournisseurs par famille).
+            achats_fam.Columns.Add("fam_id", typeof(int));
+            CA_FOURN_FAM.Columns.Add("fam_id", typeof(int));
+            Relations.Add("FK_achats_fam_CA_FOURN_FAM", achats_fam.Columns["fam_id"], CA_FOURN_FAM.Columns["fam_id"], false);
         }
     }
 }

@@ -4,15 +4,21 @@ using System.Data;
 namespace BraleZo.GestionCommerciale.datasets.DataSet_3TableAdapters
 {
     // Requêtes des TableAdapters de DataSet_3 que le code appelle, sur les tables du schéma livré.
+    // Achats HT (lignes des factures et avoirs d'achat datés du début inclus à la fin exclue) de chaque fournisseur par famille, le plus gros d'abord.
     public partial class CA_FOURN_FAMTableAdapter : ClassTableAdapter
     {
+        internal const string Lignes = " from facture_achat join elem_achat on ea_fac=fa_id join article on art_id=ea_art join famille on fam_id=art_famille " +
+            "left join groupe on groupe_id=fam_groupe left join famille_total on ft_id=groupe_famille_total ";
+        internal const string Periode = "where fa_date_facture>=@debut and fa_date_facture<@fin ";
         public CA_FOURN_FAMTableAdapter() : base("select * from ca_fourn_fam") { }
-        public int FillBy_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from ca_fourn_fam", "@debut", debut, "@fin", fin); }
+        public int FillBy_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select fam_id, fam_libelle, ft_id, ft_libelle, fourn_id, pers_nom as FOURNISSEUR, sum(ea_ht) as HT" + Lignes + "left join fournisseur on fourn_id=fa_fournisseur left join personne on pers_id=fourn_pers " + Periode +
+            "group by fam_id, fam_libelle, ft_id, ft_libelle, fourn_id, pers_nom order by fam_libelle, sum(ea_ht) desc", "@debut", debut, "@fin", fin); }
     }
+    // Achats HT de chaque famille sur la même période.
     public partial class achats_famTableAdapter : ClassTableAdapter
     {
         public achats_famTableAdapter() : base("select * from achats_fam") { }
-        public int FillBy_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from achats_fam", "@debut", debut, "@fin", fin); }
+        public int FillBy_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select fam_id, fam_libelle, ft_id, ft_libelle, sum(ea_ht) as HT" + CA_FOURN_FAMTableAdapter.Lignes + CA_FOURN_FAMTableAdapter.Periode + "group by fam_id, fam_libelle, ft_id, ft_libelle order by fam_libelle", "@debut", debut, "@fin", fin); }
     }
     public partial class bl_ARDPTableAdapter : ClassTableAdapter { public bl_ARDPTableAdapter() : base("select * from bl_ardp") { } }
     public partial class famille_carte_petrolierTableAdapter : ClassTableAdapter { public famille_carte_petrolierTableAdapter() : base("select * from famille_carte_petrolier") { } }

@@ -16,8 +16,13 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class Ordre_reparationTableAdapter : ClassTableAdapter
     {
-        public Ordre_reparationTableAdapter() : base("select * from ordre_reparation") { }
-        public int FillBy_non_fac(DataTable dataTable) { return Remplir(dataTable, "select * from ordre_reparation"); }
+        // Ordres de réparation avec le véhicule (immatriculation, marque, modèle), son client et la facture de l'ordre (facture_vente du même numéro).
+        private const string Requete = "select ordre_reparation.*, vc_immat, vm_libelle, vmo_libelle, pers_nom, pers_prenom, fv_cli, fv_date, fv_fac_num from ordre_reparation " +
+            "left join vehicule_cli on vc_id=or_vehicule left join veh_modele on vmo_id=vc_modele left join veh_marque on vm_id=vmo_marque " +
+            "left join client_credit on cc_id=vc_cli left join personne on pers_id=cc_pers left join facture_vente on fv_id=or_id";
+        public Ordre_reparationTableAdapter() : base(Requete + " order by or_id") { }
+        // Non facturés : sans numéro de facture.
+        public int FillBy_non_fac(DataTable dataTable) { return Remplir(dataTable, Requete + " where isnull(or_facture,'')='' order by or_id"); }
     }
     public partial class articleTableAdapter
     {
@@ -190,7 +195,9 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     {
         public int FillBy_today(DataTable dataTable) { return Remplir(dataTable, "select * from remise_client"); }
     }
-    public partial class remise_en_cuveTableAdapter : ClassTableAdapter { public remise_en_cuveTableAdapter() : base("select * from remise_en_cuve") { } }
+    // Remises en cuve avec le carburant, la fin de la caisse, la sous-caisse et son agent.
+    public partial class remise_en_cuveTableAdapter : ClassTableAdapter { public remise_en_cuveTableAdapter() : base("select remise_en_cuve.*, art_libelle, cais_fin, sc_libelle, util_login from remise_en_cuve left join article on art_id=rec_carb left join caisse on cais_id=rec_caisse " +
+        "left join sous_caisse on sc_caisse=rec_caisse and sc_id=rec_sous_caisse left join utilisateur on util_id=sc_util order by rec_date desc") { } }
     public partial class sous_caisseTableAdapter
     {
         public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from sous_caisse where sc_caisse=@caisse", "@caisse", caisse); }
