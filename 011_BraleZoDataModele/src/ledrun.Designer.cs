@@ -393,7 +393,7 @@ namespace BraleZo.Data.Modele
         /// Créez un objet sous_famille.
         /// </summary>
         /// <param name="soufam_id">Valeur initiale de la propriété soufam_id.</param>
-        public static sous_famille Createsous_famille(global::System.Int16 soufam_id)
+        public static sous_famille Createsous_famille(global::System.Int32 soufam_id)
         {
             sous_famille sous_famille = new sous_famille();
             sous_famille.soufam_id = soufam_id;
@@ -407,7 +407,7 @@ namespace BraleZo.Data.Modele
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Int16 soufam_id
+        public global::System.Int32 soufam_id
         {
             get
             {
@@ -425,8 +425,8 @@ namespace BraleZo.Data.Modele
                 }
             }
         }
-        private global::System.Int16 _soufam_id;
-        partial void Onsoufam_idChanging(global::System.Int16 value);
+        private global::System.Int32 _soufam_id;
+        partial void Onsoufam_idChanging(global::System.Int32 value);
         partial void Onsoufam_idChanged();
         
         /// <summary>

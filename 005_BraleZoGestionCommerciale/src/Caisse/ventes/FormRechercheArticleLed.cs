@@ -63,9 +63,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 
                     DateTime dtFin = DateTime.Now;
                     // larts is already a list, so this join runs in memory against the whole
-                    // sous_famille set.
+                    // sous_famille set; an article in no sub-family is listed with none.
                     var lart = from art in larts
-                               join sf in dbEtrCac.sous_famille on art.sous_famille.soufam_id equals sf.soufam_id
+                               join sf in dbEtrCac.sous_famille on art.sous_famille?.soufam_id equals (int?)sf.soufam_id into lsf
                                select new RechercheArticle
                                {
                                    ArtId = art.art_id,
@@ -86,7 +86,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                    TvaTaux = art.TVA.tva_taux,
                                    TvaLib = art.TVA.tva_libelle,
                                    FamId = art.famille.fam_id,
-                                   SousFamille = art.sous_famille.soufam_libelle
+                                   SousFamille = art.sous_famille?.soufam_libelle
 
                                };
 
