@@ -372,6 +372,47 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Vehicule_rendu_indisponible_au_retour_avec_dommages()
+        {
+            // Un contrat parti (n° 8801, 12000 km au départ) dont le retour porte 80,50 de dommages.
+            b.Executer("delete from reservation_loc where rl_contrat=8801; delete from vehicule_loc where vl_num_vehic=881; delete from categorie_loc where catloc_cat='D'");
+            b.Executer("delete from client_credit where cc_id=8810; delete from personne where pers_id=8810");
+            b.Executer("insert into categorie_loc (catloc_cat,catloc_descr,catloc_franchise,catloc_rachat,catloc_km_lim,catloc_kmsup,catloc_supprimee) values ('D','UTILITAIRE',800,12,0,0,'N')");
+            b.Executer("insert into vehicule_loc (vl_num_vehic,vl_immat,vl_marque,vl_model,vl_cat,vl_km,vl_dispo,vl_inactif) values (881,'AA-881-AA','RENAULT','MASTER','D',12000,'O','N')");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom,pers_cpost) values (8810,'LEROY','Anne',97400); insert into client_credit (cc_pers,cc_id) values (8810,8810)");
+            b.Executer("insert into reservation_loc (rl_client,rl_cpostloc,rl_cat,rl_debut_loc,rl_fin_loc,rl_nb_jour,rl_vehicule,rl_longue_duree,rl_contrat,rl_date_contrat,rl_cond_1,"
+                + "rl_accompte,rl_caution,rl_mt_loc,rl_tva,rl_mt_livraison,rl_mt_ass2,rl_mt_lav,rl_mt_carb,rl_mt_franchise,rl_mt_retard,rl_kmsup,rl_mt_dommages,rl_kmdep,rl_kmret,rl_remise,rl_clos) "
+                + "values (8810,97400,'D','20261201 09:00','20261206 09:00',5,881,'N',8801,'20261201 09:00',8810,0,0,200,33.33,0,0,0,0,0,0,0,80.5,12000,0,0,'N')");
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            // Oui à « Le véhicule a subi des dommages ! Voulez vous le rendre indisponible ? ».
+            System.Windows.Forms.Timer oui = new System.Windows.Forms.Timer { Interval = 200 };
+            oui.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form m in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                    if (m.Modal && m.GetType().Name == "MessageBoxForm")
+                        m.DialogResult = m.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m).ToString().StartsWith("Yes") ? System.Windows.Forms.DialogResult.Yes : System.Windows.Forms.DialogResult.OK;
+            };
+            oui.Start();
+            BraleZo.Autogest.Form_retour retour = new BraleZo.Autogest.Form_retour(8801);
+            try
+            {
+                retour.Show();
+                retour.Controls.Find("km_ret_ultraMaskedEdit", true)[0].Text = "12480";
+                typeof(BraleZo.Autogest.Form_retour).GetMethod("Suivant", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(retour, null);
+            }
+            finally
+            {
+                oui.Dispose();
+                foreach (System.Windows.Forms.Form f in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                    if (f is BraleZo.Autogest.Form_retour_prix) f.Dispose();
+                retour.Dispose();
+                Thread.CurrentThread.CurrentCulture = avant;
+            }
+            Assert.Equal("N|12480", b.Valeur("select vl_dispo + '|' + cast(vl_km as nvarchar(10)) from vehicule_loc where vl_num_vehic=881"));
+        }
+
+        [Fact]
         public void Prix_des_dommages_avec_centimes_relus()
         {
             // Comme Form_dommages : la ligne cd_id=1, chaque montant en nombre décimal.

@@ -263,6 +263,22 @@ namespace BraleZo.Autogest
                             }
                         }
                     }                    
+                    // Vehicle made unavailable at its return (the box Verifier may have ticked).
+                    if (dispo_ultraCheckEditor.Checked)
+                    {
+                        ClassBD bdDispo = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+                        bdDispo.Cmd.CommandText = "update vehicule_loc set vl_dispo='N' where vl_num_vehic=@vehicule";
+                        bdDispo.AjouterParam("@vehicule", res.vehicule);
+                        try
+                        {
+                            bdDispo.Cmd.Connection.Open();
+                            bdDispo.Cmd.ExecuteNonQuery();
+                        }
+                        finally
+                        {
+                            bdDispo.Cmd.Connection.Close();
+                        }
+                    }
                     //Je lance le programme
                     if ((prix == null || prix.IsDisposed))
                     {
