@@ -216,6 +216,34 @@ namespace BraleZo.Tests
             Assert.Equal(new[] { "base créée!" }, messages.ToArray());
         }
 
+        [Fact]
+        public void Categorie_tapee_dans_la_nouvelle_ligne_puis_employe_enregistres()
+        {
+            Main_form f = Ouvrir();
+            // DIVERS > Catégories : la catégorie est tapée dans la nouvelle ligne, le curseur y reste.
+            Form_cat cat = new Form_cat() { MdiParent = f };
+            cat.Show();
+            System.Windows.Forms.DataGridView grille = (System.Windows.Forms.DataGridView)cat.Controls.Find("dataGridView1", false)[0];
+            // Comme la grille pendant la saisie d'une nouvelle ligne : une ligne ajoutée, pas encore validée.
+            System.Windows.Forms.BindingManagerBase ligne = cat.BindingContext[grille.DataSource];
+            ligne.AddNew();
+            ((DataRowView)ligne.Current)["code_cat"] = "V";
+            ((DataRowView)ligne.Current)["nom_cat"] = "VENDEUR";
+            ((System.Windows.Forms.Button)cat.Controls.Find("button_enreg", false)[0]).PerformClick();
+            Assert.Equal(System.Data.ConnectionState.Closed, Main_form.connexion.State);
+
+            // Employés > Ajouter, dans cette catégorie.
+            Form_nvo_employe fiche = new Form_nvo_employe(true, f, 0);
+            fiche.Show();
+            string[] champs = { "14", "PETIT", "Marc", "V", "01/12/2026", "", "35" };
+            for (int i = 0; i < champs.Length; i++)
+                fiche.Controls.Find("textBox" + i, false)[0].Text = champs[i];
+            ((System.Windows.Forms.Button)fiche.Controls.Find("button_ok", false)[0]).PerformClick();
+
+            Assert.Equal("PETIT Marc|VENDEUR", string.Join("|", Main_form.ds.Tables["agents"].Select("num_emp=14").Select(r => r["nompre"] + "|" + r["nom_cat"])));
+            Assert.Equal(new[] { "base créée!" }, messages.ToArray());
+        }
+
         private void Executer_fb(string requete, params object[] valeurs)
         {
             using (FbConnection cn = new FbConnection(Chaine()))

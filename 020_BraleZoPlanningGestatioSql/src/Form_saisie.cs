@@ -35,16 +35,20 @@ namespace BraleZo.PlanningGestatioSql
         protected static void Executer(string requete, params object[] valeurs)
         {
             FbCommand cmd = new FbCommand(requete, Main_form.connexion);
+            // La connexion partagée est rendue comme on l'a trouvée.
+            bool fermee = cmd.Connection.State == System.Data.ConnectionState.Closed;
             try
             {
                 for (int i = 0; i < valeurs.Length; i++)
                     cmd.Parameters.AddWithValue("@p" + i, valeurs[i] ?? DBNull.Value);
-                cmd.Connection.Open();
+                if (fermee)
+                    cmd.Connection.Open();
                 cmd.ExecuteNonQuery();
             }
             finally
             {
-                cmd.Connection.Close();
+                if (fermee)
+                    cmd.Connection.Close();
             }
         }
 

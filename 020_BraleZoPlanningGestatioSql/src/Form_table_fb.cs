@@ -46,8 +46,13 @@ namespace BraleZo.PlanningGestatioSql
 
         private void button_enreg_Click(object sender, EventArgs e)
         {
+            // La connexion partagée est rendue comme on l'a trouvée.
+            bool fermee = Main_form.connexion.State == ConnectionState.Closed;
             try
             {
+                // La ligne en cours de saisie est validée avant l'enregistrement.
+                dataGridView1.EndEdit();
+                BindingContext[dt].EndCurrentEdit();
                 new FbCommandBuilder(da);
                 da.Update(dt);
                 Main_form.modif = 0;
@@ -55,6 +60,11 @@ namespace BraleZo.PlanningGestatioSql
             catch (Exception ex)
             {
                 Main_form.Envoyer_erreur(ex.ToString());
+            }
+            finally
+            {
+                if (fermee)
+                    Main_form.connexion.Close();
             }
         }
 
