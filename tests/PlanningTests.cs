@@ -244,6 +244,56 @@ namespace BraleZo.Tests
             Assert.Equal(new[] { "base créée!" }, messages.ToArray());
         }
 
+        [Fact]
+        public void Plages_saisies_dans_la_semaine_totalisees_puis_exportees_en_elements_de_paye()
+        {
+            b.Connecter();
+            BraleZo.BD.ClassBD bd = b.Bd();
+            BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
+            b.Executer("delete from elem_paye; delete from paye; delete from emploi; delete from salarie; delete from personne");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (501,'DURAND','Paul'),(502,'MOREL','Lise')");
+            b.Executer("insert into salarie (sal_id,sal_pers,sal_date_anciennete,sal_actif) values (21,501,'20240101','O'),(22,502,'20240101','O')");
+            b.Executer("insert into emploi (emp_id,emp_num_sala,emp_heures_semaine) values (3,21,35),(4,22,35)");
+            // Premier démarrage (base vide), puis les paramètres nomment le serveur de paye : au
+            // démarrage suivant le personnel vient de la paye.
+            Ouvrir();
+            Executer_fb("update parametres set sql_serveur='127.0.0.1',sql_catalog=@p0,sql_instance='SQLEXPRESS'", b.Catalog);
+            // Une plage de 8 heures, comme la fenêtre des plages horaires l'enregistre.
+            Executer_fb("insert into plage_horaire (nom_plage,hdeb1,hfin1,hdeb2,hfin2,coul1,coul2,coul3) values ('J8','08:00','12:00','13:00','17:00',0,0,0)");
+            Main_form f = Ouvrir();
+            Form_plages_horaires.Charger_plages();
+
+            // Semaine du dimanche 06/12/2026 : du lundi au vendredi, J8 (40 h) pour DURAND, F (7 h, 35 h) pour MOREL.
+            Form_planning_semaine semaine = new Form_planning_semaine(new DateTime(2026, 12, 7)) { MdiParent = f };
+            semaine.Show();
+            System.Windows.Forms.DataGridView grille = (System.Windows.Forms.DataGridView)semaine.Controls.Find("dataGridView1", false)[0];
+            foreach (System.Windows.Forms.DataGridViewRow ligne in grille.Rows)
+                for (int j = 2; j <= 6; j++)
+                {
+                    grille.CurrentCell = ligne.Cells[j];
+                    grille.BeginEdit(true);
+                    grille.EditingControl.Text = ligne.Cells[0].Value.ToString().StartsWith("DURAND") ? "j8" : "F";
+                    grille.EndEdit();
+                }
+            Form_heures_par_employe heures = new Form_heures_par_employe(new DateTime(2026, 12, 10)) { MdiParent = f };
+            heures.Show();
+            System.Windows.Forms.DataGridView totaux = (System.Windows.Forms.DataGridView)heures.Controls.Find("dataGridView1", true)[0];
+            Assert.Equal("DURAND Paul|40H00|5H00;MOREL Lise|35H00|", string.Join(";", totaux.Rows.Cast<System.Windows.Forms.DataGridViewRow>()
+                .Select(r => r.Cells["Column_emp"].Value + "|" + r.Cells["Column_nb_h"].Value + "|" + r.Cells["Column_hsup25"].Value)));
+            System.Windows.Forms.ToolStrip barre = (System.Windows.Forms.ToolStrip)heures.Controls.Find("toolStrip1", true)[0];
+            barre.Items["toolStripButton_maj"].PerformClick();
+            DataTable dt = new DataTable();
+            bd = b.Bd();
+            bd.Cmd.CommandText = "select ep_sal,ep_emploi,ep_rub,ep_libelle,ep_heures,ep_montant from elem_paye order by ep_sal,ep_rub";
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.Fill(dt);
+            DataRow ep = Assert.Single(dt.Rows.Cast<DataRow>());
+            Assert.Equal("21|3|125|Heures sup 25%|5|0", string.Join("|", ep["ep_sal"], ep["ep_emploi"], ep["ep_rub"], ep["ep_libelle"], Convert.ToDecimal(ep["ep_heures"]).ToString("0.##"), Convert.ToDecimal(ep["ep_montant"]).ToString("0.##")));
+            Assert.Equal(new DateTime(2026, 12, 31), Convert.ToDateTime(b.Valeur("select paye_fin_periode from paye where paye_debut_periode='20261201'")));
+            Assert.Equal(new[] { "base créée!", "Voulez vous créer une nouvelle paye ?" }, messages.Take(2).ToArray());
+            Assert.StartsWith("Mise à jour des éléments terminée avec succès", messages[2]);
+        }
+
         private void Executer_fb(string requete, params object[] valeurs)
         {
             using (FbConnection cn = new FbConnection(Chaine()))
@@ -256,44 +306,6 @@ namespace BraleZo.Tests
             }
         }
 
-        [Fact]
-        public void Elements_de_paye_du_mois_exportes_dans_elem_paye()
-        {
-            b.Connecter();
-            BraleZo.BD.ClassBD bd = b.Bd();
-            BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
-            b.Executer("delete from elem_paye; delete from paye; delete from emploi; delete from salarie; delete from personne");
-            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (501,'DURAND','Paul')");
-            b.Executer("insert into salarie (sal_id,sal_pers,sal_date_anciennete,sal_actif) values (21,501,'20240101','O')");
-            b.Executer("insert into emploi (emp_id,emp_num_sala,emp_heures_semaine) values (3,21,35)");
-
-            // Premier démarrage (base vide), puis les paramètres nomment le serveur de paye : au
-            // démarrage suivant le personnel vient de la paye.
-            Ouvrir();
-            Executer_fb("update parametres set sql_serveur='127.0.0.1',sql_catalog=@p0,sql_instance='SQLEXPRESS'", b.Catalog);
-            Main_form f = Ouvrir();
-            Assert.Equal("DURAND Paul", Assert.Single(Main_form.ds.Tables["agents"].Select("num_emp=21"))["nompre"].ToString());
-
-            // Semaine du dimanche 06/12/2026 : du lundi au vendredi de 8h à 12h et de 13h à 17h,
-            // 40 heures pour un contrat de 35.
-            for (int j = 7; j <= 11; j++)
-                Executer_fb("insert into planning (employe,dat,hdeb1,hfin1,hdeb2,hfin2,occupation,cat) values (21,@p0,'08:00','12:00','13:00','17:00','F','C')", new DateTime(2026, 12, j));
-            Form_heures_par_employe heures = new Form_heures_par_employe(new DateTime(2026, 12, 10)) { MdiParent = f };
-            heures.Show();
-            System.Windows.Forms.ToolStrip barre = (System.Windows.Forms.ToolStrip)heures.Controls.Find("toolStrip1", true)[0];
-            barre.Items["toolStripButton_maj"].PerformClick();
-
-            Assert.Equal(new DateTime(2026, 12, 31), Convert.ToDateTime(b.Valeur("select paye_fin_periode from paye where paye_debut_periode='20261201'")));
-            DataTable dt = new DataTable();
-            bd = b.Bd();
-            bd.Cmd.CommandText = "select ep_sal,ep_emploi,ep_rub,ep_libelle,ep_heures,ep_montant from elem_paye order by ep_rub";
-            bd.DataAdapter.SelectCommand = bd.Cmd;
-            bd.DataAdapter.Fill(dt);
-            DataRow ep = Assert.Single(dt.Rows.Cast<DataRow>());
-            Assert.Equal("21|3|125|Heures sup 25%|5|0", string.Join("|", ep["ep_sal"], ep["ep_emploi"], ep["ep_rub"], ep["ep_libelle"], Convert.ToDecimal(ep["ep_heures"]).ToString("0.##"), Convert.ToDecimal(ep["ep_montant"]).ToString("0.##")));
-            Assert.Equal(new[] { "base créée!", "Voulez vous créer une nouvelle paye ?" }, messages.Take(2).ToArray());
-            Assert.StartsWith("Mise à jour des éléments terminée avec succès", messages[2]);
-        }
     }
 }
 

@@ -58,14 +58,23 @@ namespace BraleZo.PlanningGestatioSql
 
         private void button_enreg_Click(object sender, EventArgs e)
         {
+            // La connexion partagée est rendue comme on l'a trouvée.
+            bool fermee = Main_form.connexion.State == ConnectionState.Closed;
             try
             {
+                dataGridView1.EndEdit();
+                BindingContext[dt_plages].EndCurrentEdit();
                 da.Update(dt_plages);
                 Charger_plages();
             }
             catch (Exception ex)
             {
                 Main_form.Envoyer_erreur(ex.ToString());
+            }
+            finally
+            {
+                if (fermee)
+                    Main_form.connexion.Close();
             }
         }
 
