@@ -263,22 +263,26 @@ namespace BraleZo.Tests
             Main_form f = Ouvrir();
             Form_plages_horaires.Charger_plages();
 
-            // Semaine du dimanche 06/12/2026 : du lundi au vendredi, J8 (40 h) pour DURAND, F (7 h, 35 h) pour MOREL.
-            Form_planning_semaine semaine = new Form_planning_semaine(new DateTime(2026, 12, 7)) { MdiParent = f };
-            semaine.Show();
-            System.Windows.Forms.DataGridView grille = (System.Windows.Forms.DataGridView)semaine.Controls.Find("dataGridView1", false)[0];
-            foreach (System.Windows.Forms.DataGridViewRow ligne in grille.Rows)
-                for (int j = 2; j <= 6; j++)
-                {
-                    grille.CurrentCell = ligne.Cells[j];
-                    grille.BeginEdit(true);
-                    grille.EditingControl.Text = ligne.Cells[0].Value.ToString().StartsWith("DURAND") ? "j8" : "F";
-                    grille.EndEdit();
-                }
+            // Semaine du dimanche 06/12/2026 : du lundi au vendredi, J8 (40 h) pour DURAND, F (7 h, 35 h) pour MOREL ;
+            // la semaine suivante, MOREL seul.
+            foreach (DateTime jour in new[] { new DateTime(2026, 12, 7), new DateTime(2026, 12, 14) })
+            {
+                Form_planning_semaine semaine = new Form_planning_semaine(jour) { MdiParent = f };
+                semaine.Show();
+                System.Windows.Forms.DataGridView grille = (System.Windows.Forms.DataGridView)semaine.Controls.Find("dataGridView1", false)[0];
+                foreach (System.Windows.Forms.DataGridViewRow ligne in grille.Rows)
+                    for (int j = 2; j <= 6 && (jour.Day == 7 || !ligne.Cells[0].Value.ToString().StartsWith("DURAND")); j++)
+                    {
+                        grille.CurrentCell = ligne.Cells[j];
+                        grille.BeginEdit(true);
+                        grille.EditingControl.Text = ligne.Cells[0].Value.ToString().StartsWith("DURAND") ? "j8" : "F";
+                        grille.EndEdit();
+                    }
+            }
             Form_heures_par_employe heures = new Form_heures_par_employe(new DateTime(2026, 12, 10)) { MdiParent = f };
             heures.Show();
             System.Windows.Forms.DataGridView totaux = (System.Windows.Forms.DataGridView)heures.Controls.Find("dataGridView1", true)[0];
-            Assert.Equal("DURAND Paul|40H00|5H00;MOREL Lise|35H00|", string.Join(";", totaux.Rows.Cast<System.Windows.Forms.DataGridViewRow>()
+            Assert.Equal("DURAND Paul|40H00|5H00;MOREL Lise|70H00|", string.Join(";", totaux.Rows.Cast<System.Windows.Forms.DataGridViewRow>()
                 .Select(r => r.Cells["Column_emp"].Value + "|" + r.Cells["Column_nb_h"].Value + "|" + r.Cells["Column_hsup25"].Value)));
             System.Windows.Forms.ToolStrip barre = (System.Windows.Forms.ToolStrip)heures.Controls.Find("toolStrip1", true)[0];
             barre.Items["toolStripButton_maj"].PerformClick();

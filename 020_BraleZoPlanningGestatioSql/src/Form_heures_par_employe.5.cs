@@ -131,6 +131,8 @@ namespace BraleZo.PlanningGestatioSql
 					da.Fill(dt);
 					if (dt.Rows.Count>0)
 					{
+						// Each week's hours start from none: an employee with no row this week worked none.
+						tab_heures.Clear();
 						t= new TimeSpan(0,0,0);
 						wh25= new TimeSpan(0,0,0);
 						
@@ -191,7 +193,7 @@ namespace BraleZo.PlanningGestatioSql
 								wh25= new TimeSpan(0,0,0);
 								
 								wh50= new TimeSpan(0,0,0);
-								t=(TimeSpan)tab_heures[dgr.Cells[Column_nuag.Index].Value.ToString()];
+								t=(TimeSpan)(tab_heures[dgr.Cells[Column_nuag.Index].Value.ToString()] ?? new TimeSpan(0,0,0));
 								if (th<Main_form.temps_legal_hebdo)
 								{
 									if (t>new TimeSpan(th,0,0))
