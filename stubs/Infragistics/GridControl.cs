@@ -417,6 +417,7 @@ namespace Infragistics.Win.UltraWinGrid
                 object o = AjouterA(liste);
                 var rn = parent.ChildBands[bande].Rows.Envelopper(o);
                 rn.ajoutee = true;
+                ActiveRow = rn;
                 OnAfterRowInsert(new RowEventArgs(rn));
                 return rn;
             }

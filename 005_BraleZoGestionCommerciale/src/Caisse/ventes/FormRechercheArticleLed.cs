@@ -360,7 +360,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             {
                 // With close false, a user close only hides the form. The loaded list and filters
                 // survive for the next search, while closes from code or Windows still go through.
-                if (close == false && e.CloseReason == CloseReason.UserClosing)
+                // Shown modally it is hidden by its close anyway: Mono closes it as a user close
+                // when Selectionner sets DialogResult, and cancelling that close dropped the OK.
+                if (close == false && e.CloseReason == CloseReason.UserClosing && !Modal)
                 {
                     e.Cancel = true;
                     this.Hide();
