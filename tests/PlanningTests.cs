@@ -216,6 +216,88 @@ namespace BraleZo.Tests
             Assert.Equal(new[] { "base créée!" }, messages.ToArray());
         }
 
+        [Fact]
+        public void Categorie_tapee_dans_la_nouvelle_ligne_puis_employe_enregistres()
+        {
+            Main_form f = Ouvrir();
+            // DIVERS > Catégories : la catégorie est tapée dans la nouvelle ligne, le curseur y reste.
+            Form_cat cat = new Form_cat() { MdiParent = f };
+            cat.Show();
+            System.Windows.Forms.DataGridView grille = (System.Windows.Forms.DataGridView)cat.Controls.Find("dataGridView1", false)[0];
+            // Comme la grille pendant la saisie d'une nouvelle ligne : une ligne ajoutée, pas encore validée.
+            System.Windows.Forms.BindingManagerBase ligne = cat.BindingContext[grille.DataSource];
+            ligne.AddNew();
+            ((DataRowView)ligne.Current)["code_cat"] = "V";
+            ((DataRowView)ligne.Current)["nom_cat"] = "VENDEUR";
+            ((System.Windows.Forms.Button)cat.Controls.Find("button_enreg", false)[0]).PerformClick();
+            Assert.Equal(System.Data.ConnectionState.Closed, Main_form.connexion.State);
+
+            // Employés > Ajouter, dans cette catégorie.
+            Form_nvo_employe fiche = new Form_nvo_employe(true, f, 0);
+            fiche.Show();
+            string[] champs = { "14", "PETIT", "Marc", "V", "01/12/2026", "", "35" };
+            for (int i = 0; i < champs.Length; i++)
+                fiche.Controls.Find("textBox" + i, false)[0].Text = champs[i];
+            ((System.Windows.Forms.Button)fiche.Controls.Find("button_ok", false)[0]).PerformClick();
+
+            Assert.Equal("PETIT Marc|VENDEUR", string.Join("|", Main_form.ds.Tables["agents"].Select("num_emp=14").Select(r => r["nompre"] + "|" + r["nom_cat"])));
+            Assert.Equal(new[] { "base créée!" }, messages.ToArray());
+        }
+
+        [Fact]
+        public void Plages_saisies_dans_la_semaine_totalisees_puis_exportees_en_elements_de_paye()
+        {
+            b.Connecter();
+            BraleZo.BD.ClassBD bd = b.Bd();
+            BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
+            b.Executer("delete from elem_paye; delete from paye; delete from emploi; delete from salarie; delete from personne");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (501,'DURAND','Paul'),(502,'MOREL','Lise')");
+            b.Executer("insert into salarie (sal_id,sal_pers,sal_date_anciennete,sal_actif) values (21,501,'20240101','O'),(22,502,'20240101','O')");
+            b.Executer("insert into emploi (emp_id,emp_num_sala,emp_heures_semaine) values (3,21,35),(4,22,35)");
+            // Premier démarrage (base vide), puis les paramètres nomment le serveur de paye : au
+            // démarrage suivant le personnel vient de la paye.
+            Ouvrir();
+            Executer_fb("update parametres set sql_serveur='127.0.0.1',sql_catalog=@p0,sql_instance='SQLEXPRESS'", b.Catalog);
+            // Une plage de 8 heures, comme la fenêtre des plages horaires l'enregistre.
+            Executer_fb("insert into plage_horaire (nom_plage,hdeb1,hfin1,hdeb2,hfin2,coul1,coul2,coul3) values ('J8','08:00','12:00','13:00','17:00',0,0,0)");
+            Main_form f = Ouvrir();
+            Form_plages_horaires.Charger_plages();
+
+            // Semaine du dimanche 06/12/2026 : du lundi au vendredi, J8 (40 h) pour DURAND, F (7 h, 35 h) pour MOREL ;
+            // la semaine suivante, MOREL seul.
+            foreach (DateTime jour in new[] { new DateTime(2026, 12, 7), new DateTime(2026, 12, 14) })
+            {
+                Form_planning_semaine semaine = new Form_planning_semaine(jour) { MdiParent = f };
+                semaine.Show();
+                System.Windows.Forms.DataGridView grille = (System.Windows.Forms.DataGridView)semaine.Controls.Find("dataGridView1", false)[0];
+                foreach (System.Windows.Forms.DataGridViewRow ligne in grille.Rows)
+                    for (int j = 2; j <= 6 && (jour.Day == 7 || !ligne.Cells[0].Value.ToString().StartsWith("DURAND")); j++)
+                    {
+                        grille.CurrentCell = ligne.Cells[j];
+                        grille.BeginEdit(true);
+                        grille.EditingControl.Text = ligne.Cells[0].Value.ToString().StartsWith("DURAND") ? "j8" : "F";
+                        grille.EndEdit();
+                    }
+            }
+            Form_heures_par_employe heures = new Form_heures_par_employe(new DateTime(2026, 12, 10)) { MdiParent = f };
+            heures.Show();
+            System.Windows.Forms.DataGridView totaux = (System.Windows.Forms.DataGridView)heures.Controls.Find("dataGridView1", true)[0];
+            Assert.Equal("DURAND Paul|40H00|5H00;MOREL Lise|70H00|", string.Join(";", totaux.Rows.Cast<System.Windows.Forms.DataGridViewRow>()
+                .Select(r => r.Cells["Column_emp"].Value + "|" + r.Cells["Column_nb_h"].Value + "|" + r.Cells["Column_hsup25"].Value)));
+            System.Windows.Forms.ToolStrip barre = (System.Windows.Forms.ToolStrip)heures.Controls.Find("toolStrip1", true)[0];
+            barre.Items["toolStripButton_maj"].PerformClick();
+            DataTable dt = new DataTable();
+            bd = b.Bd();
+            bd.Cmd.CommandText = "select ep_sal,ep_emploi,ep_rub,ep_libelle,ep_heures,ep_montant from elem_paye order by ep_sal,ep_rub";
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.Fill(dt);
+            DataRow ep = Assert.Single(dt.Rows.Cast<DataRow>());
+            Assert.Equal("21|3|125|Heures sup 25%|5|0", string.Join("|", ep["ep_sal"], ep["ep_emploi"], ep["ep_rub"], ep["ep_libelle"], Convert.ToDecimal(ep["ep_heures"]).ToString("0.##"), Convert.ToDecimal(ep["ep_montant"]).ToString("0.##")));
+            Assert.Equal(new DateTime(2026, 12, 31), Convert.ToDateTime(b.Valeur("select paye_fin_periode from paye where paye_debut_periode='20261201'")));
+            Assert.Equal(new[] { "base créée!", "Voulez vous créer une nouvelle paye ?" }, messages.Take(2).ToArray());
+            Assert.StartsWith("Mise à jour des éléments terminée avec succès", messages[2]);
+        }
+
         private void Executer_fb(string requete, params object[] valeurs)
         {
             using (FbConnection cn = new FbConnection(Chaine()))
@@ -228,44 +310,6 @@ namespace BraleZo.Tests
             }
         }
 
-        [Fact]
-        public void Elements_de_paye_du_mois_exportes_dans_elem_paye()
-        {
-            b.Connecter();
-            BraleZo.BD.ClassBD bd = b.Bd();
-            BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
-            b.Executer("delete from elem_paye; delete from paye; delete from emploi; delete from salarie; delete from personne");
-            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (501,'DURAND','Paul')");
-            b.Executer("insert into salarie (sal_id,sal_pers,sal_date_anciennete,sal_actif) values (21,501,'20240101','O')");
-            b.Executer("insert into emploi (emp_id,emp_num_sala,emp_heures_semaine) values (3,21,35)");
-
-            // Premier démarrage (base vide), puis les paramètres nomment le serveur de paye : au
-            // démarrage suivant le personnel vient de la paye.
-            Ouvrir();
-            Executer_fb("update parametres set sql_serveur='127.0.0.1',sql_catalog=@p0,sql_instance='SQLEXPRESS'", b.Catalog);
-            Main_form f = Ouvrir();
-            Assert.Equal("DURAND Paul", Assert.Single(Main_form.ds.Tables["agents"].Select("num_emp=21"))["nompre"].ToString());
-
-            // Semaine du dimanche 06/12/2026 : du lundi au vendredi de 8h à 12h et de 13h à 17h,
-            // 40 heures pour un contrat de 35.
-            for (int j = 7; j <= 11; j++)
-                Executer_fb("insert into planning (employe,dat,hdeb1,hfin1,hdeb2,hfin2,occupation,cat) values (21,@p0,'08:00','12:00','13:00','17:00','F','C')", new DateTime(2026, 12, j));
-            Form_heures_par_employe heures = new Form_heures_par_employe(new DateTime(2026, 12, 10)) { MdiParent = f };
-            heures.Show();
-            System.Windows.Forms.ToolStrip barre = (System.Windows.Forms.ToolStrip)heures.Controls.Find("toolStrip1", true)[0];
-            barre.Items["toolStripButton_maj"].PerformClick();
-
-            Assert.Equal(new DateTime(2026, 12, 31), Convert.ToDateTime(b.Valeur("select paye_fin_periode from paye where paye_debut_periode='20261201'")));
-            DataTable dt = new DataTable();
-            bd = b.Bd();
-            bd.Cmd.CommandText = "select ep_sal,ep_emploi,ep_rub,ep_libelle,ep_heures,ep_montant from elem_paye order by ep_rub";
-            bd.DataAdapter.SelectCommand = bd.Cmd;
-            bd.DataAdapter.Fill(dt);
-            DataRow ep = Assert.Single(dt.Rows.Cast<DataRow>());
-            Assert.Equal("21|3|125|Heures sup 25%|5|0", string.Join("|", ep["ep_sal"], ep["ep_emploi"], ep["ep_rub"], ep["ep_libelle"], Convert.ToDecimal(ep["ep_heures"]).ToString("0.##"), Convert.ToDecimal(ep["ep_montant"]).ToString("0.##")));
-            Assert.Equal(new[] { "base créée!", "Voulez vous créer une nouvelle paye ?" }, messages.Take(2).ToArray());
-            Assert.StartsWith("Mise à jour des éléments terminée avec succès", messages[2]);
-        }
     }
 }
 
@@ -369,6 +413,47 @@ namespace BraleZo.Tests
                 Assert.Equal(40m, reserv.catloc_array[0].Price());
                 Assert.Equal(12m, reserv.catloc_array[0].Rachatv());
             }
+        }
+
+        [Fact]
+        public void Vehicule_rendu_indisponible_au_retour_avec_dommages()
+        {
+            // Un contrat parti (n° 8801, 12000 km au départ) dont le retour porte 80,50 de dommages.
+            b.Executer("delete from reservation_loc where rl_contrat=8801; delete from vehicule_loc where vl_num_vehic=881; delete from categorie_loc where catloc_cat='D'");
+            b.Executer("delete from client_credit where cc_id=8810; delete from personne where pers_id=8810");
+            b.Executer("insert into categorie_loc (catloc_cat,catloc_descr,catloc_franchise,catloc_rachat,catloc_km_lim,catloc_kmsup,catloc_supprimee) values ('D','UTILITAIRE',800,12,0,0,'N')");
+            b.Executer("insert into vehicule_loc (vl_num_vehic,vl_immat,vl_marque,vl_model,vl_cat,vl_km,vl_dispo,vl_inactif) values (881,'AA-881-AA','RENAULT','MASTER','D',12000,'O','N')");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom,pers_cpost) values (8810,'LEROY','Anne',97400); insert into client_credit (cc_pers,cc_id) values (8810,8810)");
+            b.Executer("insert into reservation_loc (rl_client,rl_cpostloc,rl_cat,rl_debut_loc,rl_fin_loc,rl_nb_jour,rl_vehicule,rl_longue_duree,rl_contrat,rl_date_contrat,rl_cond_1,"
+                + "rl_accompte,rl_caution,rl_mt_loc,rl_tva,rl_mt_livraison,rl_mt_ass2,rl_mt_lav,rl_mt_carb,rl_mt_franchise,rl_mt_retard,rl_kmsup,rl_mt_dommages,rl_kmdep,rl_kmret,rl_remise,rl_clos) "
+                + "values (8810,97400,'D','20261201 09:00','20261206 09:00',5,881,'N',8801,'20261201 09:00',8810,0,0,200,33.33,0,0,0,0,0,0,0,80.5,12000,0,0,'N')");
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            // Oui à « Le véhicule a subi des dommages ! Voulez vous le rendre indisponible ? ».
+            System.Windows.Forms.Timer oui = new System.Windows.Forms.Timer { Interval = 200 };
+            oui.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form m in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                    if (m.Modal && m.GetType().Name == "MessageBoxForm")
+                        m.DialogResult = m.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m).ToString().StartsWith("Yes") ? System.Windows.Forms.DialogResult.Yes : System.Windows.Forms.DialogResult.OK;
+            };
+            oui.Start();
+            BraleZo.Autogest.Form_retour retour = new BraleZo.Autogest.Form_retour(8801);
+            try
+            {
+                retour.Show();
+                retour.Controls.Find("km_ret_ultraMaskedEdit", true)[0].Text = "12480";
+                typeof(BraleZo.Autogest.Form_retour).GetMethod("Suivant", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(retour, null);
+            }
+            finally
+            {
+                oui.Dispose();
+                foreach (System.Windows.Forms.Form f in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                    if (f is BraleZo.Autogest.Form_retour_prix) f.Dispose();
+                retour.Dispose();
+                Thread.CurrentThread.CurrentCulture = avant;
+            }
+            Assert.Equal("N|12480", b.Valeur("select vl_dispo + '|' + cast(vl_km as nvarchar(10)) from vehicule_loc where vl_num_vehic=881"));
         }
 
         [Fact]

@@ -63,9 +63,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 
                     DateTime dtFin = DateTime.Now;
                     // larts is already a list, so this join runs in memory against the whole
-                    // sous_famille set.
+                    // sous_famille set; an article in no sub-family is listed with none.
                     var lart = from art in larts
-                               join sf in dbEtrCac.sous_famille on art.sous_famille.soufam_id equals sf.soufam_id
+                               join sf in dbEtrCac.sous_famille on art.sous_famille?.soufam_id equals (int?)sf.soufam_id into lsf
                                select new RechercheArticle
                                {
                                    ArtId = art.art_id,
@@ -86,7 +86,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                    TvaTaux = art.TVA.tva_taux,
                                    TvaLib = art.TVA.tva_libelle,
                                    FamId = art.famille.fam_id,
-                                   SousFamille = art.sous_famille.soufam_libelle
+                                   SousFamille = art.sous_famille?.soufam_libelle
 
                                };
 
@@ -360,7 +360,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             {
                 // With close false, a user close only hides the form. The loaded list and filters
                 // survive for the next search, while closes from code or Windows still go through.
-                if (close == false && e.CloseReason == CloseReason.UserClosing)
+                // Shown modally it is hidden by its close anyway: Mono closes it as a user close
+                // when Selectionner sets DialogResult, and cancelling that close dropped the OK.
+                if (close == false && e.CloseReason == CloseReason.UserClosing && !Modal)
                 {
                     e.Cancel = true;
                     this.Hide();
