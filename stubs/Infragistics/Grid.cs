@@ -561,6 +561,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var ancienne = Bands.Liste.FirstOrDefault(x => string.Equals(x.Key, b.Key, StringComparison.OrdinalIgnoreCase));
             if (ancienne != null) Bands.Liste.Remove(ancienne);
+            // la bande de tête dessinée (un formulaire qui hérite de la grille de son parent) remplace la bande vide faite à une liaison sans données
+            if (b.IndexParent < 0) Bands.Liste.RemoveAll(x => x.IndexParent < 0 && x.BandeParent == null && x.Columns.Count == 0);
             if (b.IndexParent >= 0 && b.IndexParent < Bands.Count && b.BandeParent == null) b.BandeParent = Bands[b.IndexParent];
             Bands.Ajouter(b);
         }

@@ -10015,3 +10015,20 @@ alter table cout_dommage alter column cd_toit_leger decimal(18,4)
 alter table cout_dommage alter column cd_toit_profond decimal(18,4)
 end
 GO
+-- issue 40: ventes par famille et taux de TVA (Form_vente_periode_famille_fiche_article, que le TableAdapter cumule sur la période) : une ligne par ligne de vente, avec sa famille, son groupe et son taux ; le revient est v_pruht, que la vente écrit déjà multiplié par la quantité
+if object_id('dbo.stat_fam_tva_periode') is not null drop view stat_fam_tva_periode
+GO
+create view stat_fam_tva_periode as
+select v_date, v_imput, fam_id, fam_libelle, tva_id, tva_taux, tva_libelle, groupe_id, groupe_libelle, v_ht+v_tva as ttc, v_pruht as revient, tva_id as tva_id1
+from vente
+left join famille on fam_id=v_famille
+left join tva on tva_id=v_ctva
+left join groupe on groupe_id=fam_groupe
+GO
+-- issue 40: les points d'un article du challenge vendeurs sont un petit entier (Form_param_vente_vendeur les écrit en Int16, Form_ventes_vendeur les multiplie par les quantités) ; n° d'un chèque encaissé en bigint (la caisse le bâtit : poste × 10^14 + date et heure × 10 + rang)
+if exists (select 1 from information_schema.columns where table_name='article_challenge' and column_name='art_points' and data_type='nvarchar')
+alter table article_challenge alter column art_points smallint
+GO
+if exists (select 1 from information_schema.columns where table_name='cheque_encaiss' and column_name='ch_id' and data_type='int')
+alter table cheque_encaiss alter column ch_id bigint
+GO

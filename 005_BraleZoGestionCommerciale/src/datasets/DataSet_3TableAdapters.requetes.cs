@@ -21,11 +21,17 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_3TableAdapters
     public partial class prop_ARDPTableAdapter : ClassTableAdapter { public prop_ARDPTableAdapter() : base("select * from prop_ardp") { } }
     public partial class ref_articleTableAdapter : ClassTableAdapter { public ref_articleTableAdapter() : base("select * from ref_article") { } }
     public partial class vente_ARDPTableAdapter : ClassTableAdapter { public vente_ARDPTableAdapter() : base("select * from vente_ardp") { } }
+    // Les articles les plus vendus (Form_80_art) : une ligne par article, quantité, HT et marge (HT moins le
+    // revient des lignes, que v_pruht tient déjà : prix de revient × quantité), avec les données de l'article.
     public partial class vente_articleTableAdapter : ClassTableAdapter
     {
-        public vente_articleTableAdapter() : base("select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art") { }
-        public int FillByUnivers(DataTable dataTable, object debut, object fin, object ft_id) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin, "@ft_id", ft_id); }
-        public int FillBy_fam_date(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin and v_famille=@fam", "@debut", debut, "@fin", fin, "@fam", fam); }
-        public int Fill_tout_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, art_id, art_libelle, art_puvttc, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join article on art_id=v_art where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        private const string requete = "select art_id, art_libelle, art_famille, art_tva, art_puaht, art_pruht, art_puvttc, pers_nom as Fournisseur, "
+            + "sum(v_qte) as qte, sum(v_ht) as ht, sum(v_ht)-sum(v_pruht) as marge from vente inner join article on art_id=v_art "
+            + "left join fournisseur on fourn_id=art_fournisseur left join personne on pers_id=fourn_pers where v_date>=@debut and v_date<@fin";
+        private const string groupe = " group by art_id, art_libelle, art_famille, art_tva, art_puaht, art_pruht, art_puvttc, pers_nom";
+        public vente_articleTableAdapter() : base(requete.Substring(0, requete.IndexOf(" where")) + groupe) { }
+        public int FillByUnivers(DataTable dataTable, object debut, object fin, object ft_id) { return Remplir(dataTable, requete + " and v_famille in (select fam_id from famille inner join groupe on groupe_id=fam_groupe where groupe_famille_total=@ft_id)" + groupe, "@debut", debut, "@fin", fin, "@ft_id", ft_id); }
+        public int FillBy_fam_date(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, requete + " and v_famille=@fam" + groupe, "@debut", debut, "@fin", fin, "@fam", fam); }
+        public int Fill_tout_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete + groupe, "@debut", debut, "@fin", fin); }
     }
 }

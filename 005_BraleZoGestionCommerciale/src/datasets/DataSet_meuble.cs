@@ -129,10 +129,12 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_meubleTableAdapters
         public int FillByRestitué(DataTable dataTable) { return Remplir(dataTable, "select * from suivi_tc"); }
     }
     public partial class type_tcTableAdapter : ClassTableAdapter { public type_tcTableAdapter() : base("select * from type_tc") { } }
+    // CA HT (mt) des vendeurs sur une famille et une période : en meuble/habitat le vendeur de la facture (comme la
+    // requête VIN de Form_stat_vendeur_famille), sinon le vendeur que la caisse a enregistré avec le ticket de la vente.
     public partial class vente_fam_vendeurTableAdapter : ClassTableAdapter
     {
-        public vente_fam_vendeurTableAdapter() : base("select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille") { }
-        public int Fill(DataTable dataTable, object fam, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_famille=@fam and v_date>=@debut and v_date<=@fin", "@fam", fam, "@debut", debut, "@fin", fin); }
-        public int FillBy_util_vente(DataTable dataTable, object fam, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht*v_qte as pruht from vente inner join famille on fam_id=v_famille where v_famille=@fam and v_date>=@debut and v_date<=@fin", "@fam", fam, "@debut", debut, "@fin", fin); }
+        public vente_fam_vendeurTableAdapter() : base("select vend_libelle, sum(v_ht) as mt from vente inner join ticket on t_numero=v_ticket inner join vendeur on vend_id=t_code_vendeur group by vend_libelle") { }
+        public int Fill(DataTable dataTable, object fam, object debut, object fin) { return Remplir(dataTable, "select vend_libelle, sum(v_ht) as mt from vente inner join facture_vente on fv_fac_num=v_fac inner join vendeur on vend_id=fv_vendeur where v_famille=@fam and v_date>=@debut and v_date<@fin group by vend_libelle order by vend_libelle", "@fam", fam, "@debut", debut, "@fin", fin); }
+        public int FillBy_util_vente(DataTable dataTable, object fam, object debut, object fin) { return Remplir(dataTable, "select vend_libelle, sum(v_ht) as mt from vente inner join ticket on t_numero=v_ticket inner join vendeur on vend_id=t_code_vendeur where v_famille=@fam and v_date>=@debut and v_date<@fin group by vend_libelle order by vend_libelle", "@fam", fam, "@debut", debut, "@fin", fin); }
     }
 }

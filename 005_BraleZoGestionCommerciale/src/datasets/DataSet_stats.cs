@@ -57,10 +57,15 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_statsTableAdapters
     }
     public partial class plages_stat_horairesTableAdapter : ClassTableAdapter { public plages_stat_horairesTableAdapter() : base("select * from plages_stat_horaires") { } }
     public partial class plages_stat_horaires_detailTableAdapter : ClassTableAdapter { public plages_stat_horaires_detailTableAdapter() : base("select * from plages_stat_horaires_detail") { } }
+    // Ventes de la période par famille et taux de TVA (vue stat_fam_tva_periode : une ligne par ligne de vente) : TTC et revient
+    // par famille et taux ; Fill laisse de côté les lignes sans montant et celles imputées en charge (frais généraux).
     public partial class stat_fam_tva_periodeTableAdapter : ClassTableAdapter
     {
+        private const string requete = "select fam_id, fam_libelle, tva_id, tva_taux, tva_libelle, groupe_id, groupe_libelle, sum(ttc) as ttc, sum(revient) as revient, tva_id1 "
+            + "from stat_fam_tva_periode where v_date>=@debut and v_date<@fin";
+        private const string groupe = " group by fam_id, fam_libelle, tva_id, tva_taux, tva_libelle, groupe_id, groupe_libelle, tva_id1 order by fam_libelle, tva_taux";
         public stat_fam_tva_periodeTableAdapter() : base("select * from stat_fam_tva_periode") { }
-        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from stat_fam_tva_periode", "@debut", debut, "@fin", fin); }
-        public int FillByVentePeriode(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from stat_fam_tva_periode", "@debut", debut, "@fin", fin); }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete + " and ttc<>0 and (v_imput is null or v_imput<60000000)" + groupe, "@debut", debut, "@fin", fin); }
+        public int FillByVentePeriode(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete + groupe, "@debut", debut, "@fin", fin); }
     }
 }

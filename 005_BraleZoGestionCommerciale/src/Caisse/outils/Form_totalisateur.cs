@@ -41,7 +41,7 @@ namespace BraleZo.GestionCommerciale.caisse.outils
             try
             {
                 ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-                bd.Cmd.CommandText = "select mr_libelle as [Mode de règlement], count(*) as [Nombre], sum(isnull(regl_montant,0)-isnull(regl_rendu,0)) as [Montant] "
+                bd.Cmd.CommandText = "select mr_libelle as [Mode de règlement], count(*) as [Nombre], sum(isnull(regl_montant,0)) as [Montant] "
                     + "from reglement left join mode_reglement on mr_id=regl_mode where regl_caisse=@caisse";
                 bd.AjouterParam("@caisse", caisse);
                 if (sous_caisse >= 0)

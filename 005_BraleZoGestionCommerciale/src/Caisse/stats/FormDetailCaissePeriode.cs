@@ -12,7 +12,7 @@ namespace BraleZo.GestionCommerciale.caisse.stats
                    + " (select count(distinct v_ticket) from vente where v_caisse=cais_id) as nb_tickets, "
                    + " (select sum(v_ht) from vente where v_caisse=cais_id) as ht, "
                    + " (select sum(v_ht+v_tva) from vente where v_caisse=cais_id) as ttc, "
-                   + " (select sum(regl_montant-isnull(regl_rendu,0)) from reglement where regl_caisse=cais_id) as encaisse "
+                   + " (select sum(regl_montant) from reglement where regl_caisse=cais_id) as encaisse "
                    + " from caisse where cais_fin>=@deb and cais_fin<@fin order by cais_id")
         {
         }

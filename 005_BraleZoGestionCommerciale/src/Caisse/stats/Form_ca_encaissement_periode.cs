@@ -5,7 +5,7 @@ namespace BraleZo.GestionCommerciale.caisse.stats
     {
         public Form_ca_encaissement_periode()
             : base("Encaissements par période",
-                   "select mr_libelle as [Mode de règlement], count(*) as [Nombre], sum(isnull(regl_montant,0)-isnull(regl_rendu,0)) as [Montant] from reglement left join mode_reglement on mr_id=regl_mode where regl_date>=@debut and regl_date<@fin group by mr_libelle order by mr_libelle")
+                   "select mr_libelle as [Mode de règlement], count(*) as [Nombre], sum(isnull(regl_montant,0)) as [Montant] from reglement left join mode_reglement on mr_id=regl_mode where regl_date>=@debut and regl_date<@fin group by mr_libelle order by mr_libelle")
         {
         }
     }

@@ -1,0 +1,334 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using BraleZo.BD;
+using BraleZo.ComptaPaye.DIVERS;
+using BraleZo.GestionCommerciale;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using Class_var = BraleZo.GestionCommerciale.Class_var;
+
+namespace BraleZo.Tests
+{
+    /// <summary>
+    /// Historique, règlements, brouillard et statistiques des ventes de la gestion commerciale, par
+    /// leurs fenêtres, sur une journée de trois ventes faites en données : les lignes que
+    /// ClassVente.Enregistrer écrit (007 ClassVente.2.cs) pour des ventes comptant sans client.
+    /// 2 STYLO + 1 CAHIER = 9,20 payés 20,00 en espèces (rendu 10,80) ; 10,90 par chèque ; 12,60 par
+    /// carte : 32,70 TTC, 27,25 HT, revient 15,00.
+    /// </summary>
+    public class VentesTests : IClassFixture<BaseComptaPaye>
+    {
+        private readonly BaseComptaPaye b;
+        private static readonly DateTime Jour = new DateTime(2026, 3, 10);
+        private const long Cheque = 2603101100001; // poste 0 × 10^14 + 260310110000 × 10 + 1, comme la caisse le bâtit
+
+        public VentesTests(BaseComptaPaye b)
+        {
+            this.b = b;
+            Class_var.Set_type("sql");
+            Class_var.Set_serveur("127.0.0.1");
+            Class_var.Set_instance("SQLEXPRESS");
+            Class_var.Set_catalog(b.Catalog);
+            ClassBD bd = b.Bd();
+            Form_maj.Maj(ref bd);
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            BraleZo.Utilisateur.Class_user._niveau = 1;
+            b.Executer("delete from vente; delete from reglement; delete from cheque_encaiss; delete from ticket; delete from vente_vendeur; delete from mvt_caisse; " +
+                "delete from article_challenge; delete from caisse; delete from ref_article where ra_art between 7401 and 7403; delete from article where art_id between 7401 and 7403; " +
+                "delete from famille where fam_id in (7401,7402); delete from vendeur where vend_id in (7401,7402)");
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_produit) values (7401,'ECRITURE',70700000),(7402,'CAHIERS',70700000)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_puvttc,art_pruht) values " +
+                "(7401,'STYLO',7401,1,1.5,0.4),(7402,'CAHIER',7402,1,6.2,3.5),(7403,'GOMME',7401,1,1.7,0.7)");
+            b.Executer("insert into ref_article (ra_art,ra_id,ra_ref) values (7401,1,'STY001'),(7402,1,'CAH002'),(7403,1,'GOM003')");
+            b.Executer("insert into vendeur (vend_id,vend_libelle) values (7401,'PAUL'),(7402,'MARIE')");
+            b.Executer("insert into article_challenge (art_art,art_points) values (7402,5)");
+            b.Executer("insert into caisse (cais_id,cais_fin) values (41,'20260310')");
+            // ticket, vendeur, mode, donné, rendu ; lignes : article, famille, quantité, revient de la ligne, HT, TVA
+            Vente(1, 10, 7401, 1, 20m, 10.8m, new[] { 7401m, 7401, 2, 0.8m, 2.5m, 0.5m }, new[] { 7402m, 7402, 1, 3.5m, 5.1667m, 1.0333m });
+            Vente(2, 11, 7402, 2, 10.9m, 0m, new[] { 7402m, 7402, 1, 3.5m, 5.1667m, 1.0333m }, new[] { 7401m, 7401, 2, 0.8m, 2.5m, 0.5m }, new[] { 7403m, 7401, 1, 0.7m, 1.4167m, 0.2833m });
+            Vente(3, 12, 7401, 3, 12.6m, 0m, new[] { 7401m, 7401, 2, 0.8m, 2.5m, 0.5m }, new[] { 7402m, 7402, 1, 3.5m, 5.1667m, 1.0333m }, new[] { 7403m, 7401, 2, 1.4m, 2.8333m, 0.5667m });
+            // Le chèque du ticket 2, encaissé tout de suite (pas de mouvement de caisse).
+            b.Executer("insert into cheque_encaiss (ch_id,ch_date,ch_montant,ch_nom,ch_banque,ch_num_cheq,ch_encaiss,ch_caisse,ch_agence) values (" +
+                Cheque + ",'20260310 11:00:00',10.9,'DURAND','BRED','0012345','O',41,1)");
+            // Un fournisseur payé en espèces : une sortie de la caisse.
+            b.Executer("insert into mvt_caisse (mc_caisse,mc_date_mvt,mc_util,mc_libelle,mc_montant,mc_mode_p,mc_code,mc_poste) values (41,'20260310 15:00:00',1,'FOURNISSEUR',2,'1','F',0)");
+        }
+
+        /// <summary>Les lignes d'une vente comptant sans client, comme ClassVente.Enregistrer les écrit.</summary>
+        private void Vente(long ticket, int heure, int vendeur, int mode, decimal donne, decimal rendu, params decimal[][] lignes)
+        {
+            string date = "'20260310 " + heure + ":00:00'";
+            Func<decimal, string> n = d => d.ToString(CultureInfo.InvariantCulture);
+            foreach (decimal[] l in lignes)
+            {
+                b.Executer("insert into vente (v_caisse,v_date,v_art,v_ref,v_libelle,v_famille,v_qte,v_pruht,v_ht,v_tva,v_ctva,v_modp,v_util,v_remise,v_poste,v_divers,v_ticket,v_agence) values " +
+                    "(41," + date + "," + l[0] + ",null,(select art_libelle from article where art_id=" + l[0] + ")," + l[1] + "," + l[2] + "," + n(l[3]) + "," + n(l[4]) + "," + n(l[5]) + ",1," + mode + ",1,0,0,''," + ticket + ",1)");
+                // Les articles du challenge vendeurs : leur quantité au vendeur de la vente.
+                if (l[0] == 7402)
+                    b.Executer("insert into vente_vendeur (vv_art,vv_vendeur,vv_date,vv_qte,vv_caisse) values (" + l[0] + "," + vendeur + "," + date + "," + l[2] + ",41)");
+            }
+            b.Executer("insert into ticket (t_numero,t_nb_imp,t_code_vendeur,t_code_operateur,t_code_caisse,t_agence,t_horodatage,t_type_operation,t_nb_lignes,t_caisse) values (" +
+                ticket + ",0," + vendeur + ",1,0,1," + date + ",'V'," + lignes.Length + ",41)");
+            b.Executer("insert into reglement (regl_caisse,regl_mode,regl_date,regl_montant,regl_rendu,regl_util,regl_ticket,regl_type,regl_qte,regl_agence,regl_poste,regl_immediat) values " +
+                "(41," + mode + "," + date + "," + n(donne - rendu) + "," + n(rendu) + ",1," + ticket + ",'V',1,1,0,'O')");
+        }
+
+        private static object Champ(object objet, string nom)
+        {
+            for (Type t = objet.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nom, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return f.GetValue(objet);
+            }
+            throw new MissingFieldException(nom);
+        }
+
+        private static void Appeler(object objet, string nom)
+        {
+            for (Type t = objet.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(nom, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+                if (m != null) { m.Invoke(objet, null); return; }
+            }
+            throw new MissingMethodException(nom);
+        }
+
+        private static string Texte(object objet, string nom)
+        {
+            return ((System.Windows.Forms.Control)Champ(objet, nom)).Text;
+        }
+
+        private static decimal Somme(UltraGrid g, string colonne)
+        {
+            return g.Rows.Cast<UltraGridRow>().Sum(r => Convert.ToDecimal(r.Cells[colonne].Value));
+        }
+
+        [Fact]
+        public void Historique_des_ventes_de_la_caisse_et_de_la_periode_trois_tickets()
+        {
+            Class_params.caisse = true;
+            var f = new Form_visu_ventes(41);
+            try
+            {
+                f.Show();
+                var g = (UltraGrid)Champ(f, "ultraGrid1");
+                Assert.Equal(8, g.Rows.Count);
+                Assert.Equal(3, g.Rows.Cast<UltraGridRow>().Select(r => r.Cells["v_ticket"].Value.ToString()).Distinct().Count());
+                Assert.Equal(32.70m, Somme(g, "TTC"));
+                Assert.Equal("ESPECES", g.Rows.Cast<UltraGridRow>().First(r => r.Cells["v_ticket"].Value.ToString() == "1").Cells["mr_libelle"].Value.ToString());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+
+            // "Ventes sur une période" : le total de la période.
+            var p = new Form_visu_ventes(true);
+            try
+            {
+                p.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(p, "deb_ultraDateTimeEditor2")).DateTime = Jour;
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(p, "fin_ultraDateTimeEditor1")).DateTime = Jour;
+                Appeler(p, "ChargerVentesPeriode");
+                Assert.Equal(32.70m.ToString("0.00"), Texte(p, "tot_ultraLabel2"));
+            }
+            finally
+            {
+                p.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Encaissements_par_mode_le_rendu_deja_deduit_du_montant_regle()
+        {
+            // Encaissements par période, détail des encaissements, détail des caisses.
+            var f = new BraleZo.GestionCommerciale.caisse.stats.Form_ca_encaissement_periode();
+            try
+            {
+                ((System.Windows.Forms.DateTimePicker)Champ(f, "debut_dateTimePicker")).Value = Jour;
+                ((System.Windows.Forms.DateTimePicker)Champ(f, "fin_dateTimePicker")).Value = Jour;
+                Appeler(f, "Afficher");
+                var dt = (DataTable)Champ(f, "dt");
+                Assert.Equal(9.20m, Convert.ToDecimal(dt.Select("[Mode de règlement]='ESPECES'")[0]["Montant"]));
+                Assert.Equal("TOTAL : " + 32.70m.ToString("0.00"), Texte(f, "total_label"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            foreach (BraleZo.GestionCommerciale.STATS.Form_etat_periode e in new BraleZo.GestionCommerciale.STATS.Form_etat_periode[] {
+                new BraleZo.GestionCommerciale.caisse.stats.FormStatsEncaissDetaille(), new BraleZo.GestionCommerciale.caisse.stats.FormDetailCaissePeriode() })
+            {
+                try
+                {
+                    ((System.Windows.Forms.DateTimePicker)Champ(e, "deb_dateTimePicker")).Value = Jour;
+                    ((System.Windows.Forms.DateTimePicker)Champ(e, "fin_dateTimePicker")).Value = Jour;
+                    Appeler(e, "Charger");
+                    var dt = (DataTable)Champ(e, "dt");
+                    string colonne = dt.Columns.Contains("encaisse") ? "encaisse" : "montant";
+                    Assert.Equal(32.70m, dt.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r[colonne])));
+                    if (colonne == "montant")
+                        Assert.Equal(9.20m, Convert.ToDecimal(dt.Select("mode='ESPECES'")[0]["montant"]));
+                }
+                finally
+                {
+                    e.Dispose();
+                }
+            }
+            // Le n° du chèque que la caisse bâtit tient dans sa colonne.
+            Assert.Equal(Cheque, Convert.ToInt64(b.Valeur("select ch_id from cheque_encaiss where ch_montant=10.9")));
+        }
+
+        [Fact]
+        public void Brouillard_de_caisse_reglements_des_ventes_et_mouvements_de_la_caisse()
+        {
+            var f = new BraleZo.GestionCommerciale.caisse.stats.Form_brouillard_caisse();
+            try
+            {
+                ((System.Windows.Forms.DateTimePicker)Champ(f, "debut_dateTimePicker")).Value = Jour;
+                ((System.Windows.Forms.DateTimePicker)Champ(f, "fin_dateTimePicker")).Value = Jour;
+                Appeler(f, "Afficher");
+                // Trois règlements (32,70) et le fournisseur payé en espèces (2,00 sortis).
+                Assert.Equal(4, ((DataTable)Champ(f, "dt")).Rows.Count);
+                Assert.Equal("TOTAL : " + 30.70m.ToString("0.00"), Texte(f, "total_label"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            var j = new BraleZo.GestionCommerciale.caisse.stats.Form_brouillard_caisse_journalier_2();
+            try
+            {
+                ((System.Windows.Forms.DateTimePicker)Champ(j, "debut_dateTimePicker")).Value = Jour;
+                ((System.Windows.Forms.DateTimePicker)Champ(j, "fin_dateTimePicker")).Value = Jour;
+                Appeler(j, "Afficher");
+                var dt = (DataTable)Champ(j, "dt");
+                Assert.Equal(7.20m, Convert.ToDecimal(dt.Select("Mode='ESPECES'")[0]["Montant"]));
+                Assert.Equal(3, dt.Rows.Count);
+            }
+            finally
+            {
+                j.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Ventes_par_famille_de_la_caisse_une_ligne_par_famille_revient_marge_et_part_du_ca()
+        {
+            // stats_ventes_jour : les familles de la caisse du jour, leurs articles dessous.
+            var f = new BraleZo.GestionCommerciale.STATS.Form_ventes_famille_periode(41, 0);
+            try
+            {
+                f.Show();
+                var g = (UltraGrid)Champ(f, "ultraGrid1");
+                Assert.Equal(2, g.Rows.Count);
+                UltraGridRow ecriture = g.Rows.Cast<UltraGridRow>().Single(r => r.Cells["fam_libelle"].Value.ToString() == "ECRITURE");
+                Assert.Equal(9m, Convert.ToDecimal(ecriture.Cells["qte"].Value));
+                Assert.Equal(4.50m, Convert.ToDecimal(ecriture.Cells["pruht"].Value));
+                Assert.Equal(45.19m, Convert.ToDecimal(ecriture.Cells["pourc_ca"].Value)); // 11,75 sur la somme des HT tronqués (11 + 15)
+                Assert.Equal(2, ecriture.ChildBands["FK_vente_famille_vente_article"].Rows.Count);
+                Assert.Equal(15.00m.ToString("N"), Texte(f, "rev_ultraLabel9"));
+                Assert.Equal(27.25m.ToString("N"), Texte(f, "ht_ultraLabel10"));
+                Assert.Equal(32.70m.ToString("N"), Texte(f, "ttc_ultraLabel11"));
+                Assert.Equal(12.25m.ToString("N"), Texte(f, "marge_ultraLabel13"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Articles_les_plus_vendus_une_ligne_par_article_triee_par_quantite()
+        {
+            var f = new BraleZo.GestionCommerciale.STATS.boutique.Form_80_art();
+            try
+            {
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor1")).DateTime = Jour;
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "fin_ultraDateTimeEditor1")).DateTime = Jour;
+                ((System.Windows.Forms.ComboBox)Champ(f, "type_comboBox1")).SelectedIndex = 2;
+                Appeler(f, "Charger");
+                var g = (UltraGrid)Champ(f, "ultraGrid");
+                Assert.Equal(3, g.Rows.Count);
+                Assert.Equal("STYLO", g.Rows[0].Cells["art_libelle"].Value.ToString());
+                Assert.Equal(6m, Convert.ToDecimal(g.Rows[0].Cells["qte"].Value));
+                // Marge du cahier : 15,50 HT - 10,50 de revient.
+                Assert.Equal(5.00m, Math.Round(Convert.ToDecimal(g.Rows.Cast<UltraGridRow>().Single(r => r.Cells["art_libelle"].Value.ToString() == "CAHIER").Cells["marge"].Value), 2));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CA_des_vendeurs_sur_une_famille_par_le_vendeur_du_ticket()
+        {
+            var f = new BraleZo.GestionCommerciale.STATS.boutique.Form_stat_vendeur_famille();
+            try
+            {
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor1")).DateTime = Jour;
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "fin_ultraDateTimeEditor1")).DateTime = Jour;
+                ((System.Windows.Forms.ComboBox)Champ(f, "fam_comboBox1")).SelectedValue = (short)7401;
+                Appeler(f, "Charger");
+                var ds = (BraleZo.GestionCommerciale.datasets.DataSet_meuble)Champ(f, "dataSet_meuble");
+                // ECRITURE : PAUL (tickets 1 et 3) 2,50 + 2,50 + 2,8333 ; MARIE (ticket 2) 2,50 + 1,4167.
+                Assert.Equal("MARIE:3.92 PAUL:7.83", string.Join(" ", ds.vente_fam_vendeur.Rows.Cast<DataRow>().Select(r =>
+                    r["vend_libelle"].ToString() + ":" + Math.Round(Convert.ToDecimal(r["mt"]), 2).ToString(CultureInfo.InvariantCulture))));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Ventes_par_famille_et_taux_de_TVA_de_la_periode()
+        {
+            var f = new BraleZo.GestionCommerciale.STATS.boutique.Form_vente_periode_famille_fiche_article();
+            try
+            {
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor1")).DateTime = Jour;
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "fin_ultraDateTimeEditor2")).DateTime = Jour;
+                Appeler(f, "Charger");
+                var ds = (BraleZo.GestionCommerciale.datasets.DataSet_stats)Champ(f, "dataSet_stats");
+                Assert.Equal(2, ds.stat_fam_tva_periode.Rows.Count);
+                Assert.Equal(27.25m.ToString("N"), Texte(f, "ht_ultraLabel10"));
+                Assert.Equal(5.45m.ToString("N"), Texte(f, "tva_ultraLabel12"));
+                Assert.Equal(15.00m.ToString("N"), Texte(f, "rev_ultraLabel9"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Challenge_vendeurs_points_des_articles_du_challenge_vendus()
+        {
+            var f = new BraleZo.GestionCommerciale.STATS.Form_ventes_vendeur();
+            try
+            {
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor2")).DateTime = Jour;
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "fin_ultraDateTimeEditor1")).DateTime = Jour;
+                Appeler(f, "Charger");
+                var g = (UltraGrid)Champ(f, "ultraGrid");
+                // Deux cahiers (5 points chacun) vendus par PAUL, un par MARIE.
+                Assert.Equal(10m, Convert.ToDecimal(g.Rows[0].Cells["POINTS7401"].Value));
+                Assert.Equal(5m, Convert.ToDecimal(g.Rows[0].Cells["POINTS7402"].Value));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+    }
+}
