@@ -19,9 +19,10 @@ namespace BraleZo.Tests
     /// 2 STYLO + 1 CAHIER = 9,20 payés 20,00 en espèces (rendu 10,80) ; 10,90 par chèque ; 12,60 par
     /// carte : 32,70 TTC, 27,25 HT, revient 15,00.
     /// </summary>
-    public class VentesTests : IClassFixture<BaseComptaPaye>
+    public class VentesTests : IClassFixture<BaseComptaPaye>, IDisposable
     {
         private readonly BaseComptaPaye b;
+        private readonly System.Windows.Forms.Timer fermer = new System.Windows.Forms.Timer { Interval = 500 };
         private static readonly DateTime Jour = new DateTime(2026, 3, 10);
         private const long Cheque = 2603101100001; // poste 0 × 10^14 + 260310110000 × 10 + 1, comme la caisse le bâtit
 
@@ -35,6 +36,9 @@ namespace BraleZo.Tests
             ClassBD bd = b.Bd();
             Form_maj.Maj(ref bd);
             BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            // Une fenêtre qui ne trouve rien le dit (« Pas de ventes enrégistrées ») : la boîte se ferme, le test échoue sans attendre.
+            fermer.Tick += (o, e) => { foreach (System.Windows.Forms.Form m in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(m => m.GetType().Name.Contains("MessageBox")).ToList()) m.Close(); };
+            fermer.Start();
             BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
             BraleZo.Utilisateur.Class_user._niveau = 1;
             b.Executer("delete from vente; delete from reglement; delete from cheque_encaiss; delete from ticket; delete from vente_vendeur; delete from mvt_caisse; " +
@@ -56,6 +60,11 @@ namespace BraleZo.Tests
                 Cheque + ",'20260310 11:00:00',10.9,'DURAND','BRED','0012345','O',41,1)");
             // Un fournisseur payé en espèces : une sortie de la caisse.
             b.Executer("insert into mvt_caisse (mc_caisse,mc_date_mvt,mc_util,mc_libelle,mc_montant,mc_mode_p,mc_code,mc_poste) values (41,'20260310 15:00:00',1,'FOURNISSEUR',2,'1','F',0)");
+        }
+
+        public void Dispose()
+        {
+            fermer.Dispose();
         }
 
         /// <summary>Les lignes d'une vente comptant sans client, comme ClassVente.Enregistrer les écrit.</summary>

@@ -8,7 +8,7 @@ namespace BraleZo.GestionCommerciale.datasets
         /// <summary>
         /// Relation FK_vente_famille_vente_article : les articles vendus (vente_article.v_famille)
         /// sous leur famille (vente_famille.v_famille), la bande fille des ventes par famille
-        /// (Form_ventes_famille_periode, Form_ventes_groupe_periode), sans contrainte. Posée dès que
+        /// (Form_ventes_famille_periode), sans contrainte. Posée dès que
         /// les deux tables sont dans le DataSet (le constructeur nomme le DataSet avant de les ajouter).
         /// </summary>
         protected override void OnPropertyChanging(PropertyChangedEventArgs pcevent)
