@@ -10186,3 +10186,23 @@ update taux_cotisation set tc_tranche_1=tc_tranche_A where tc_tranche_1 is null 
 GO
 update taux_cotisation set tc_arcco_non_cadre_1_po=tc_arcco_cadre_A_po,tc_arcco_non_cadre_1_pp=tc_arcco_cadre_A_pp where tc_arcco_non_cadre_1_po is null and tc_arcco_non_cadre_1_pp is null and tc_debut_periode>='20190101'
 GO
+-- issue 40: ventes par famille et taux de TVA (Form_vente_periode_famille_fiche_article, que le TableAdapter cumule sur la période) : une ligne par ligne de vente, avec sa famille, son groupe et son taux ; le revient est v_pruht, que la vente écrit déjà multiplié par la quantité
+if object_id('dbo.stat_fam_tva_periode') is not null drop view stat_fam_tva_periode
+GO
+create view stat_fam_tva_periode as
+select v_date, v_imput, fam_id, fam_libelle, tva_id, tva_taux, tva_libelle, groupe_id, groupe_libelle, v_ht+v_tva as ttc, v_pruht as revient, tva_id as tva_id1
+from vente
+left join famille on fam_id=v_famille
+left join tva on tva_id=v_ctva
+left join groupe on groupe_id=fam_groupe
+GO
+-- issue 40: les points d'un article du challenge vendeurs sont un petit entier (Form_param_vente_vendeur les écrit en Int16, Form_ventes_vendeur les multiplie par les quantités) ; n° d'un chèque encaissé en bigint, dans son journal aussi (la caisse le bâtit : poste × 10^14 + date et heure × 10 + rang)
+if exists (select 1 from information_schema.columns where table_name='article_challenge' and column_name='art_points' and data_type='nvarchar')
+alter table article_challenge alter column art_points smallint
+GO
+if exists (select 1 from information_schema.columns where table_name='cheque_encaiss' and column_name='ch_id' and data_type='int')
+alter table cheque_encaiss alter column ch_id bigint
+GO
+if exists (select 1 from information_schema.columns where table_name='j_cheque_encaiss' and column_name='jch_id' and data_type='int')
+alter table j_cheque_encaiss alter column jch_id bigint
+GO
