@@ -10015,3 +10015,7 @@ alter table cout_dommage alter column cd_toit_leger decimal(18,4)
 alter table cout_dommage alter column cd_toit_profond decimal(18,4)
 end
 GO
+-- issue 47 (caisse) : n° de chèque du portefeuille en bigint, comme les ventes l'écrivent (poste × 10^14 + yyMMddhhmmss × 10 + rang : ClassVente, Class_mvt_caisse, vente habitat)
+if exists (select 1 from information_schema.columns where table_name='cheque_encaiss' and column_name='ch_id' and data_type='int')
+alter table cheque_encaiss alter column ch_id bigint
+GO

@@ -415,6 +415,8 @@ namespace BraleZo.GestionCommerciale.caisse.mvts
             {
                 if (cheques_dataGridView.IsCurrentCellDirty) cheques_dataGridView.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
+            // Mono coche la case en édition sans la marquer modifiée : le clic la valide aussitôt.
+            this.cheques_dataGridView.CellContentClick += (s, e) => cheques_dataGridView.EndEdit();
             this.cheques_dataGridView.CellValueChanged += (s, e) => Total_cheques();
             this.detail_dataGridView.Dock = DockStyle.Fill;
             this.detail_dataGridView.CellEndEdit += (s, e) => Total_detail();
