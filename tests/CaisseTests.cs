@@ -60,6 +60,105 @@ namespace BraleZo.Tests
             return o.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
         }
 
+        /// <summary>
+        /// Pendant l'action, chaque boîte de message reçoit Oui (ou OK) ; leurs textes sont rendus.
+        /// </summary>
+        private static System.Collections.Generic.List<string> Repondre(Action action)
+        {
+            var textes = new System.Collections.Generic.List<string>();
+            var minuteur = new System.Windows.Forms.Timer { Interval = 100 };
+            minuteur.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form m in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                {
+                    if (m.GetType().Name != "MessageBoxForm" || !m.Visible) continue;
+                    textes.Add((string)Prive(m, "msgbox_text"));
+                    m.DialogResult = Prive(m, "msgbox_buttons").ToString().StartsWith("Yes") ? System.Windows.Forms.DialogResult.Yes : System.Windows.Forms.DialogResult.OK;
+                }
+            };
+            minuteur.Start();
+            try { action(); } finally { minuteur.Dispose(); }
+            return textes;
+        }
+
+        [Fact]
+        public void Cloture_du_mois_range_ses_grands_totaux_et_son_archive()
+        {
+            var avant = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            string dossier = System.IO.Path.Combine("c:", "gc", "archives", BraleZo.ComptaPaye.Class_societe._nom_courant.Trim());
+            string zip = System.IO.Path.Combine(dossier, "archive_mensuelle_01_11_2026_30_11_2026.zip"), zip_oct = System.IO.Path.Combine(dossier, "archive_mensuelle_01_10_2026_31_10_2026.zip");
+            try
+            {
+                System.IO.File.Delete(zip);
+                System.IO.File.Delete(zip_oct);
+                b.Executer("delete from vente; delete from ticket; delete from reglement; delete from caisse; delete from archive_mois; " +
+                    "delete from grand_total_mensuel; delete from grand_total_mensuel_montant");
+                // Caisse 11 arrêtée le 31/10/2026 : 5,50 ; caisse 12 le 30/11/2026 : 9,20 espèces, 10,90 chèque, 12,60 carte ; TVA 20 %.
+                b.Executer("insert into caisse (cais_id,cais_fin,cais_arrete) values (11,'20261031 19:00','O'),(12,'20261130 19:00','O')");
+                int t = 0;
+                foreach (var l in new[] { new[] { 11m, 4.58m, 0.92m, 1m }, new[] { 12m, 7.67m, 1.53m, 1m }, new[] { 12m, 9.08m, 1.82m, 2m }, new[] { 12m, 10.50m, 2.10m, 3m } })
+                {
+                    t++;
+                    string v = l[0] == 11 ? "'20261031 10:00'" : "'20261130 1" + t + ":00'", ht = l[1].ToString(System.Globalization.CultureInfo.InvariantCulture), tva = l[2].ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    b.Executer("insert into ticket (t_numero,t_horodatage,t_caisse,t_code_caisse,t_agence,t_nb_lignes,t_signature) values (" + t + "," + v + "," + l[0] + ",0,1,1,'')");
+                    b.Executer("insert into vente (v_caisse,v_date,v_art,v_libelle,v_famille,v_qte,v_ht,v_tva,v_ctva,v_modp,v_ticket,v_poste,v_agence,v_signature) " +
+                        "values (" + l[0] + "," + v + ",1,'ARTICLE',1,1," + ht + "," + tva + ",1," + l[3] + "," + t + ",0,1,'')");
+                    b.Executer("insert into reglement (regl_caisse,regl_mode,regl_date,regl_montant,regl_ticket,regl_agence,regl_poste,regl_signature) " +
+                        "values (" + l[0] + "," + l[3] + "," + v + "," + (l[1] + l[2]).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + t + ",1,0,'')");
+                }
+                var f = new BraleZo.GestionCommerciale.FormClotureEtArchivage();
+                try
+                {
+                    f.Show();
+                    // Le mois en cours est refusé, puis octobre et novembre sont clôturés.
+                    ((System.Windows.Forms.DateTimePicker)Prive(f, "deb_dateTimePicker")).Value = DateTime.Today;
+                    Assert.Contains("La période doit être terminée.", Repondre(() => Appeler(f, "Cloturer")));
+                    foreach (int mois in new[] { 10, 11 })
+                    {
+                        ((System.Windows.Forms.DateTimePicker)Prive(f, "deb_dateTimePicker")).Value = new DateTime(2026, mois, 1);
+                        Assert.Contains("Période clôturée et archivée.", Repondre(() => Appeler(f, "Cloturer")));
+                    }
+                }
+                finally
+                {
+                    f.Dispose();
+                }
+                Assert.Equal(new DateTime(2026, 11, 30), Convert.ToDateTime(b.Valeur("select am_fin_periode from archive_mois where am_debut_periode='20261101'")));
+                // Le grand total du mois, sous le n° de sa dernière caisse, comme la fenêtre des grands totaux mensuels le montre.
+                var g = new BraleZo.GestionCommerciale.caisse.grandstotaux.Form_grand_totaux_periode("M");
+                try
+                {
+                    g.Show();
+                    var ds = (DataSet)((Infragistics.Win.UltraWinGrid.UltraGrid)Prive(g, "ultraGrid")).DataSource;
+                    DataRow total = ds.Tables["total"].Rows.Cast<DataRow>().Single(r => r["periode"].ToString() == "12");
+                    Assert.Equal(32.70m, Convert.ToDecimal(total["montant"]));
+                    Assert.Equal(38.20m, Convert.ToDecimal(total["perpetuel"]));
+                    DataRow taux = Assert.Single(total.GetChildRows("detail"));
+                    Assert.Equal(32.70m, Convert.ToDecimal(taux["ttc"]));
+                    Assert.Equal(27.25m, Math.Round(32.70m / (1 + Convert.ToDecimal(taux["taux_tva"]) / 100), 2));
+                }
+                finally
+                {
+                    g.Dispose();
+                }
+                // L'archive : son en-tête et les totaux du mois.
+                using (var a = System.IO.Compression.ZipFile.OpenRead(zip))
+                using (var r = new System.IO.StreamReader(a.Entries[0].Open()))
+                {
+                    string xml = r.ReadToEnd();
+                    Assert.Contains("<info2>archive mensuelle</info2>", xml);
+                    Assert.Contains("<gtmm_ttc>32.7", xml);
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = avant;
+                System.IO.File.Delete(zip);
+                System.IO.File.Delete(zip_oct);
+            }
+        }
+
         [Fact]
         public void Cheque_verse_en_banque_sort_du_portefeuille()
         {

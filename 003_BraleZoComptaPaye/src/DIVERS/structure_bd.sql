@@ -10019,3 +10019,22 @@ GO
 if exists (select 1 from information_schema.columns where table_name='cheque_encaiss' and column_name='ch_id' and data_type='int')
 alter table cheque_encaiss alter column ch_id bigint
 GO
+-- issue 47 (caisse) : totaux perpétuels des grands totaux en nombres (GrandTotalPeriode les écrit en décimal et relit le dernier par Convert.ToDecimal pour le suivant : en texte, le 2e grand total échouait en culture française)
+if exists (select 1 from information_schema.columns where table_name='grand_total_journalier' and column_name='gtj_perpetuel' and data_type='nvarchar')
+begin
+alter table grand_total_journalier alter column gtj_perpetuel decimal(18,4)
+alter table grand_total_journalier alter column gtj_perpetuel_reel decimal(18,4)
+end
+GO
+if exists (select 1 from information_schema.columns where table_name='grand_total_mensuel' and column_name='gtm_perpetuel' and data_type='nvarchar')
+begin
+alter table grand_total_mensuel alter column gtm_perpetuel decimal(18,4)
+alter table grand_total_mensuel alter column gtm_perpetuel_reel decimal(18,4)
+end
+GO
+if exists (select 1 from information_schema.columns where table_name='grand_total_exercice' and column_name='gte_perpetuel' and data_type='nvarchar')
+begin
+alter table grand_total_exercice alter column gte_perpetuel decimal(18,4)
+alter table grand_total_exercice alter column gte_perpetuel_reel decimal(18,4)
+end
+GO

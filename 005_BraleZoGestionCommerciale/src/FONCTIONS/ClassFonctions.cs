@@ -478,7 +478,8 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
                     {
                         txt="Debut traitement boucle annuel : " ;
                       
-                        string pathArch = @"c:\gc\archives\" + BraleZo.ComptaPaye.Class_societe._nom_courant + @"\";
+                        // le séparateur de l'hôte : hors Windows, tout le dossier se lit comme il se crée
+                        string pathArch = (@"c:\gc\archives\" + BraleZo.ComptaPaye.Class_societe._nom_courant + @"\").Replace('\\', Path.DirectorySeparatorChar);
                         // The steps go by whole months from debut_. If debut_ is not the 1st of a
                         // month, every slice starts on that same day of the month. The last slice
                         // can end after fin_.
@@ -626,7 +627,8 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
 
                 // The company name is trimmed here but not in the yearly path. Names that end in
                 // spaces give two different folders.
-                string pathArch_ = @"c:\gc\archives\" + BraleZo.ComptaPaye.Class_societe._nom_courant .Trim() + @"\";
+                // le séparateur de l'hôte : hors Windows, tout le dossier se lit comme il se crée
+                string pathArch_ = (@"c:\gc\archives\" + BraleZo.ComptaPaye.Class_societe._nom_courant .Trim() + @"\").Replace('\\', Path.DirectorySeparatorChar);
                 if (!Directory.Exists(pathArch_))
                 {
                     Directory.CreateDirectory(pathArch_);

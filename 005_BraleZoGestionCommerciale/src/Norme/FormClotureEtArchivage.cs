@@ -112,14 +112,30 @@ namespace BraleZo.GestionCommerciale
                     MessageBox.Show("Cette période est déjà clôturée.");
                     return;
                 }
+                // En mode caisse, le grand total du mois est rangé sous le n° de la dernière caisse
+                // du mois, que l'archive relit (comme la clôture de caisse le fait).
+                int caisse = 0;
+                if (mois && Class_params.caisse)
+                {
+                    bd.AjouterParam("@fin_clot", fin.AddDays(1));
+                    bd.Cmd.CommandText = "select max(cais_id) from caisse where cais_fin>=@deb_clot and cais_fin<@fin_clot";
+                    object derniere = bd.Cmd.ExecuteScalar();
+                    if (derniere == null || derniere == DBNull.Value)
+                    {
+                        bd.Trans.Rollback();
+                        MessageBox.Show("Aucune caisse arrêtée dans ce mois.");
+                        return;
+                    }
+                    caisse = Convert.ToInt32(derniere);
+                }
                 string chaine;
-                if (!ClassFonctions.GrandTotalPeriode(0, deb, fin, mois ? "M" : "A", bd, out chaine))
+                if (!ClassFonctions.GrandTotalPeriode(caisse, deb, fin, mois ? "M" : "A", bd, out chaine))
                 {
                     bd.Trans.Rollback();
                     MessageBox.Show("Problème dans le grand total. Clôture annulée.");
                     return;
                 }
-                bool archive = mois ? ClassFonctions.ArchiverMois(fin, lecteur_textBox.Text.Trim(), bd, 0)
+                bool archive = mois ? ClassFonctions.ArchiverMois(fin, lecteur_textBox.Text.Trim(), bd, caisse)
                                     : ClassFonctions.ArchiverExercice(deb, fin, lecteur_textBox.Text.Trim(), bd);
                 if (!archive)
                 {

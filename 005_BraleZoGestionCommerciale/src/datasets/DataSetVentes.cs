@@ -83,7 +83,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSetVentesTableAdapters
     {
         public CAISSETableAdapter() : base("select * from caisse") { }
         public int FillByCaisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from caisse where cais_id=@caisse", "@caisse", caisse); }
-        public int FillByDate(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from caisse where cais_date_cloture>=@debut and cais_date_cloture<=@fin", "@debut", debut, "@fin", fin); }
+        public int FillByDate(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select *, cais_id as caisse from caisse where cais_date_cloture>=@debut and cais_date_cloture<=@fin", "@debut", debut, "@fin", fin); }
     }
     public partial class COMMENTAIRE_TICKETTableAdapter : ClassTableAdapter
     {
@@ -93,8 +93,12 @@ namespace BraleZo.GestionCommerciale.datasets.DataSetVentesTableAdapters
     }
     public partial class INFORMATIONSTableAdapter : ClassTableAdapter
     {
+        /// <summary>
+        /// L'en-tête de l'archive : une ligne des huit valeurs données, dans leur ordre (type, nature,
+        /// signature, date de l'archive, période, tables, n° et login de l'utilisateur).
+        /// </summary>
         public INFORMATIONSTableAdapter() : base("select * from informations") { }
-        public int Fill(DataTable dataTable, object info1, object info2, object info3, object toshortdatestring, object info6, object info4, object info5, object info7) { return Remplir(dataTable, "select * from informations", "@info1", info1, "@info2", info2, "@info3", info3, "@toshortdatestring", toshortdatestring, "@info6", info6, "@info4", info4, "@info5", info5, "@info7", info7); }
+        public int Fill(DataTable dataTable, object info1, object info2, object info3, object info4, object info5, object info6, object info7, object info8) { return Remplir(dataTable, "select @info1 as info1, @info2 as info2, @info3 as info3, @info4 as info4, @info5 as info5, @info6 as info6, @info7 as info7, @info8 as info8", "@info1", info1, "@info2", info2, "@info3", info3, "@info4", info4, "@info5", info5, "@info6", info6, "@info7", info7, "@info8", info8); }
     }
     public partial class MONTANT_TOTAL_ENCAISSEMENTTableAdapter : ClassTableAdapter
     {
