@@ -160,6 +160,27 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Retour_de_cheque_impaye_montant_vide_refuse_par_son_message()
+        {
+            // La fenêtre sans son choix de banque (boîte modale du constructeur) : ses contrôles seuls.
+            var f = (BraleZo.ComptaPaye.COMPTA.Form_retour_cheq_impaye)System.Runtime.Serialization.FormatterServices
+                .GetUninitializedObject(typeof(BraleZo.ComptaPaye.COMPTA.Form_retour_cheq_impaye));
+            typeof(System.Windows.Forms.Form).GetConstructor(Type.EmptyTypes).Invoke(f, null);
+            Appeler(f, "InitializeComponent");
+            try
+            {
+                f.Show();
+                var montant = (System.Windows.Forms.Control)Prive(f, "montant_ultraMaskedEdit1");
+                Assert.Equal(new[] { "Vous devez entrer un montant non nul !" }, Repondre(() =>
+                    Appeler(f, "Montant_ultraMaskedEdit1_KeyDown", montant, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return))));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
         public void Cheque_verse_en_banque_sort_du_portefeuille()
         {
             b.Executer("delete from cheque_encaiss; delete from mvt_caisse; delete from caisse; delete from banque_societe");

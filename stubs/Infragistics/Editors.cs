@@ -324,6 +324,24 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         public UltraMaskedEdit() { TextAlign = HorizontalAlignment.Right; }
         public Appearance Appearance { get { if (appearance == null) Appearance = new Appearance(); return appearance; } set { appearance = Apparences.Lier(this, appearance, value, a => { a.Appliquer(this); if (a.TextHAlign != HAlign.Default) TextAlign = a.TextHAlign == HAlign.Left ? HorizontalAlignment.Left : a.TextHAlign == HAlign.Center ? HorizontalAlignment.Center : HorizontalAlignment.Right; }); } }
         public string InputMask { get { return masque; } set { masque = value; if (MaskChanged != null) MaskChanged(this, new MaskChangedEventArgs()); } }
+
+        /// <summary>
+        /// Un masque de nombre ({double:5.2}) ne prend pas un texte qui n'en est pas un (le nom que
+        /// le concepteur donne au contrôle) : le champ reste vide, et son Text est "".
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                decimal d;
+                string sep = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+                if (masque != null && masque.StartsWith("{double") && !string.IsNullOrWhiteSpace(value)
+                    && !decimal.TryParse(value.Replace(" ", "").Replace("\u00a0", "").Replace(".", sep).Replace(",", sep), NumberStyles.Any, CultureInfo.CurrentCulture, out d))
+                    value = "";
+                base.Text = value;
+            }
+        }
         public EditAsType EditAs { get; set; }
         public object MinValue { get; set; }
         public object MaxValue { get; set; }
