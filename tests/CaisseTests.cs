@@ -211,4 +211,109 @@ namespace BraleZo.Tests
             Assert.Equal(12, Convert.ToInt32(b.Valeur("select ch_caisse_sortie from cheque_encaiss where ch_id=2611301000001")));
         }
     }
+
+    /// <summary>
+    /// Devis et bon de commande de DUPONT JEAN (client 10001) tels que la saisie de vente les
+    /// enregistre : 3 x STY001 à 2,50 et 2 x CAH002 à 4,20 = 15,90 TTC (HT 13,25, TVA 2,65).
+    /// </summary>
+    public class DevisCommandeTests : IClassFixture<BaseComptaPaye>
+    {
+        private readonly BaseComptaPaye b;
+
+        public DevisCommandeTests(BaseComptaPaye b)
+        {
+            this.b = b;
+            b.Connecter();
+            BraleZo.BD.ClassBD bd = b.Bd();
+            BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            BraleZo.GestionCommerciale.Class_params.Charger_params();
+            b.Executer("delete from elem_devis; delete from devis; delete from elem_bon_commande; delete from bon_commande; delete from info_compl_bon_commande; delete from objet_bon_commande");
+            b.Executer("delete from ref_article where ra_art in (7901,7902); delete from article where art_id in (7901,7902); delete from client_credit where cc_id=10001; delete from personne where pers_id=10001");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (10001,'DUPONT','JEAN')");
+            b.Executer("insert into client_credit (cc_id,cc_pers) values (10001,10001)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_puvttc,art_actif) values (7901,'STYLO',1,1,2.5,'O'),(7902,'CAHIER',1,1,4.2,'O')");
+            b.Executer("insert into ref_article (ra_art,ra_id,ra_ref) values (7901,1,'STY001'),(7902,1,'CAH002')");
+            b.Executer("insert into devis (dev_id,dev_date,dev_cli,dev_util,dev_date_valid,dev_type,dev_poste,dev_nom) values (1,'20261215 10:00',10001,1,'20261215 10:00','',0,'DUPONT JEAN')");
+            b.Executer("insert into elem_devis (ed_devis,ed_ligne,ed_art,ed_ref,ed_libelle,ed_famille,ed_qte,ed_pruht,ed_ht,ed_tva,ed_remise,ed_ctva) values " +
+                "(1,1,7901,1,'STYLO',1,3,2.08,6.25,1.25,0,1),(1,2,7902,1,'CAHIER',1,2,3.50,7.00,1.40,0,1)");
+            b.Executer("insert into bon_commande (bc_id,bc_date,bc_cli,bc_util,bc_date_valid,bc_poste,bc_date_liv) values (1,'20261215 11:00',10001,1,'20261215 11:00',0,'20261222')");
+            b.Executer("insert into elem_bon_commande (ebc_bc,ebc_ligne,ebc_art,ebc_ref,ebc_libelle,ebc_famille,ebc_qte,ebc_pruht,ebc_ht,ebc_tva,ebc_remise,ebc_ctva) values " +
+                "(1,1,7901,1,'STYLO',1,3,2.08,6.25,1.25,0,1),(1,2,7902,1,'CAHIER',1,2,3.50,7.00,1.40,0,1)");
+            b.Executer("insert into info_compl_bon_commande (icbc_bon,icbc_devis) values (1,1)");
+            b.Executer("insert into objet_bon_commande (obc_bc,obc_num,obc_libelle) values (1,1,'POSE SEMAINE 52')");
+        }
+
+        private static object Prive(object o, string champ)
+        {
+            return o.GetType().GetField(champ, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>Les lignes de la grille d'une édition : référence, désignation et TTC de chaque ligne.</summary>
+        private static string Lignes(System.Windows.Forms.Form f)
+        {
+            var g = (System.Windows.Forms.DataGridView)Prive(f, "dataGridView1");
+            Func<string, int> col = nom => ((System.Windows.Forms.DataGridViewColumn)Prive(f, nom)).Index;
+            return string.Join(" ; ", g.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => (Convert.ToString(r.Cells[col("ref_Column1")].Value).Trim() + " " + Convert.ToString(r.Cells[col("design_Column1")].Value).Trim() + " "
+                    + (r.Cells[col("ttc_Column1")].Value == null ? "" : Convert.ToDecimal(r.Cells[col("ttc_Column1")].Value).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture))).Trim())
+                .Where(l => l.Length > 0));
+        }
+
+        [Fact]
+        public void Edition_du_devis_ses_lignes_et_sa_TVA()
+        {
+            var f = new BraleZo.GestionCommerciale.Form_edit_devis(1);
+            try
+            {
+                Assert.Equal("DEVIS N° 1", ((System.Windows.Forms.Label)Prive(f, "fac_num_label")).Text);
+                Assert.Equal("STY001 STYLO 7.50 ; CAH002 CAHIER 8.40", Lignes(f));
+                var tva = (System.Windows.Forms.DataGridView)Prive(f, "recap_tva_dataGridView1");
+                var r = tva.Rows[0];
+                Assert.Equal(13.25m, Convert.ToDecimal(r.Cells[((System.Windows.Forms.DataGridViewColumn)Prive(f, "base_ht_Column2")).Index].Value));
+                Assert.Equal(2.65m, Convert.ToDecimal(r.Cells[((System.Windows.Forms.DataGridViewColumn)Prive(f, "tva_Column2")).Index].Value));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Edition_du_bon_de_commande_ses_lignes_et_sa_livraison()
+        {
+            var f = new BraleZo.GestionCommerciale.Form_edit_fac_remise(1, false, true);
+            try
+            {
+                Assert.Equal("BON DE COMMANDE N° 1", ((System.Windows.Forms.Label)Prive(f, "fac_num_label")).Text);
+                string lignes = Lignes(f);
+                Assert.Contains("POSE SEMAINE 52", lignes);
+                Assert.Contains("STY001 STYLO 7.50 ; CAH002 CAHIER 8.40", lignes);
+                Assert.Contains("DATE LIVRAISON PREVUE : " + new DateTime(2026, 12, 22).ToShortDateString(), lignes);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Liste_des_devis_avec_leur_client()
+        {
+            var f = new BraleZo.GestionCommerciale.caisse.ventes.Form_liste_devis();
+            try
+            {
+                f.Show();
+                var ds = (BraleZo.GestionCommerciale.datasets.DataSet1)Prive(f, "dataSet1");
+                DataRow d = Assert.Single(ds.DEVIS.Rows.Cast<DataRow>());
+                Assert.Equal("DUPONT JEAN", d["Client"].ToString());
+                Assert.Equal(15.90m, Convert.ToDecimal(d["TTC"]));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+    }
 }

@@ -100,8 +100,11 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
 {
     public partial class DEVISTableAdapter : ClassTableAdapter
     {
-        public DEVISTableAdapter() : base("select * from devis") { }
-        public int FillByTypeDevis(DataTable dataTable, object p) { return Remplir(dataTable, "select * from devis where dev_type=@p", "@p", p); }
+        // Le devis avec le nom de son client (à défaut le nom écrit sur le devis) et son total TTC, que la liste des devis montre.
+        private const string requete_liste = "select devis.*, isnull(rtrim(pers_nom)+' '+rtrim(isnull(pers_prenom,'')), dev_nom) as Client, "
+            + "(select sum(ed_ht+ed_tva) from elem_devis where ed_devis=dev_id) as TTC from devis left join client_credit on cc_id=dev_cli left join personne on pers_id=cc_pers";
+        public DEVISTableAdapter() : base(requete_liste) { }
+        public int FillByTypeDevis(DataTable dataTable, object p) { return Remplir(dataTable, requete_liste + " where dev_type=@p", "@p", p); }
     }
     public partial class TVATableAdapter : ClassTableAdapter { public TVATableAdapter() : base("select * from tva") { } }
     public partial class agenceTableAdapter : ClassTableAdapter { public agenceTableAdapter() : base("select * from agence") { } }

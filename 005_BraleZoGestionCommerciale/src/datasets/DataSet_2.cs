@@ -110,7 +110,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters
     public partial class elem_edit_devisTableAdapter : ClassTableAdapter
     {
         public elem_edit_devisTableAdapter() : base("select * from elem_edit_devis") { }
-        public int Fill(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from elem_edit_devis", "@num_fac", num_fac); }
+        // Les lignes du devis n° num_fac, chacune avec l'en-tête du devis (client, date, nom et adresse).
+        public int Fill(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select devis.*, elem_devis.* from elem_devis join devis on dev_id=ed_devis where ed_devis=@num_fac", "@num_fac", num_fac); }
     }
     public partial class facture_achatTableAdapter : ClassTableAdapter
     {

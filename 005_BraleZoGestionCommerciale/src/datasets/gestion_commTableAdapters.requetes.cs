@@ -94,7 +94,13 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class elem_fac_vente_editTableAdapter : ClassTableAdapter
     {
         public elem_fac_vente_editTableAdapter() : base("select * from facture_vente inner join elem_fac_vente on efv_fac=fv_id left join client_credit on cc_id=fv_cli") { }
-        public int FillByBonCommande(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from bon_commande inner join elem_bon_commande on ebc_bc=bc_id left join info_compl_bon_commande on icbc_bon=bc_id left join client_credit on cc_id=bc_cli where bc_id=@num_fac", "@num_fac", num_fac); }
+        // Le bon de commande sous les noms que l'édition lit pour une facture : date du document (fv_date), lignes
+        // comme des ventes (v_*), dans l'ordre de leur numéro (le tri de l'édition, blv_date puis blv_id).
+        public int FillByBonCommande(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select bon_commande.*, info_compl_bon_commande.*, client_credit.*, bc_id as fv_id, bc_date as fv_date, "
+            + "ebc_art as v_art, ebc_ref as v_ref, ebc_libelle as v_libelle, ebc_famille as v_famille, ebc_qte as v_qte, ebc_pruht as v_pruht, ebc_ht as v_ht, ebc_tva as v_tva, "
+            + "isnull(ebc_remise,0) as v_remise, ebc_ctva as v_ctva, cast(null as nvarchar(255)) as v_divers, cast(null as bigint) as v_id_seq, bc_date as v_date, "
+            + "cast(null as nvarchar(255)) as blv_ref_bon, bc_date as blv_date, ebc_ligne as blv_id "
+            + "from bon_commande inner join elem_bon_commande on ebc_bc=bc_id left join info_compl_bon_commande on icbc_bon=bc_id left join client_credit on cc_id=bc_cli where bc_id=@num_fac", "@num_fac", num_fac); }
         public int FillBy_bl_num(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id left join client_credit on cc_id=blv_cli where blv_id=@num_fac", "@num_fac", num_fac); }
         public int FillBy_devis_id(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from devis inner join elem_devis on ed_devis=dev_id left join client_credit on cc_id=dev_cli where dev_id=@num_fac", "@num_fac", num_fac); }
         public int Fill_by_fac_num(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from facture_vente inner join elem_fac_vente on efv_fac=fv_id left join client_credit on cc_id=fv_cli where fv_id=@num_fac", "@num_fac", num_fac); }
