@@ -181,6 +181,35 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Suivi_du_compte_des_cheques_impayes_montre_ses_ecritures()
+        {
+            b.Executer("delete from ecriture_comptable");
+            // Comme le retour d'un chèque impayé d'un client de passage : banque au crédit, 41020000 au débit.
+            string jour = DateTime.Today.ToString("yyyyMMdd");
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_ref,ec_montant,ec_deb_cred,ec_util,ec_ag) values " +
+                "(51210000,'" + jour + "','BQ','IMPAYE DUPONT','1234567',10.90,'C',1,1),(41020000,'" + jour + "','BQ','IMPAYE DUPONT','1234567',10.90,'D',1,1)");
+            var avant = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            var f = new BraleZo.ComptaPaye.COMPTA.Form_visu_compte(41020000, null, true);
+            try
+            {
+                // Entrée sur l'option, la date de début puis la date de fin.
+                var entree = new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return);
+                Appeler(f, "Option_toolStripComboBox1_KeyDown", null, entree);
+                Appeler(f, "Deb_ultraMaskedEdit1_KeyDown", null, entree);
+                Appeler(f, "Fin_ultraMaskedEdit1_KeyDown", null, entree);
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid1");
+                var l = Assert.Single(g.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>());
+                Assert.Equal(10.90m, Convert.ToDecimal(l.Cells["ec_montant"].Value));
+            }
+            finally
+            {
+                f.Dispose();
+                System.Threading.Thread.CurrentThread.CurrentCulture = avant;
+            }
+        }
+
+        [Fact]
         public void Cheque_verse_en_banque_sort_du_portefeuille()
         {
             b.Executer("delete from cheque_encaiss; delete from mvt_caisse; delete from caisse; delete from banque_societe");
