@@ -1,3 +1,7 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
 using BraleZo.GestionCommerciale.caisse.outils;
 using Xunit;
 
@@ -24,6 +28,321 @@ namespace BraleZo.Tests
         {
             Assert.Equal(41800023, BraleZo.GestionCommerciale.Class_client_credit.CalculerPoste418(23, 41100023));
             Assert.Equal(0, BraleZo.GestionCommerciale.Class_client_credit.CalculerPoste418(23, 0));
+        }
+    }
+    /// <summary>
+    /// Caisse de novembre 2026 arrêtée, trois ventes faites en données (les lignes qu'écrit
+    /// ClassVente.Enregistrer, signatures vides : la clé n'est pas livrée).
+    /// </summary>
+    public class CaisseMoisTests : IClassFixture<BaseComptaPaye>
+    {
+        private readonly BaseComptaPaye b;
+
+        public CaisseMoisTests(BaseComptaPaye b)
+        {
+            this.b = b;
+            b.Connecter();
+            BraleZo.BD.ClassBD bd = b.Bd();
+            BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            BraleZo.GestionCommerciale.Class_params.Charger_params();
+            BraleZo.Utilisateur.Class_user._id = 1;
+        }
+
+        private static object Prive(object o, string champ)
+        {
+            return o.GetType().GetField(champ, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static object Appeler(object o, string methode, params object[] args)
+        {
+            return o.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+        }
+
+        /// <summary>
+        /// Pendant l'action, chaque boîte de message reçoit Oui (ou OK) ; leurs textes sont rendus.
+        /// </summary>
+        private static System.Collections.Generic.List<string> Repondre(Action action)
+        {
+            var textes = new System.Collections.Generic.List<string>();
+            var minuteur = new System.Windows.Forms.Timer { Interval = 100 };
+            minuteur.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form m in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                {
+                    if (m.GetType().Name != "MessageBoxForm" || !m.Visible) continue;
+                    textes.Add((string)Prive(m, "msgbox_text"));
+                    m.DialogResult = Prive(m, "msgbox_buttons").ToString().StartsWith("Yes") ? System.Windows.Forms.DialogResult.Yes : System.Windows.Forms.DialogResult.OK;
+                }
+            };
+            minuteur.Start();
+            try { action(); } finally { minuteur.Dispose(); }
+            return textes;
+        }
+
+        [Fact]
+        public void Cloture_du_mois_range_ses_grands_totaux_et_son_archive()
+        {
+            var avant = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            string dossier = System.IO.Path.Combine("c:", "gc", "archives", BraleZo.ComptaPaye.Class_societe._nom_courant.Trim());
+            string zip = System.IO.Path.Combine(dossier, "archive_mensuelle_01_11_2026_30_11_2026.zip"), zip_oct = System.IO.Path.Combine(dossier, "archive_mensuelle_01_10_2026_31_10_2026.zip");
+            try
+            {
+                System.IO.File.Delete(zip);
+                System.IO.File.Delete(zip_oct);
+                b.Executer("delete from vente; delete from ticket; delete from reglement; delete from caisse; delete from archive_mois; " +
+                    "delete from grand_total_mensuel; delete from grand_total_mensuel_montant");
+                // Caisse 11 arrêtée le 31/10/2026 : 5,50 ; caisse 12 le 30/11/2026 : 9,20 espèces, 10,90 chèque, 12,60 carte ; TVA 20 %.
+                b.Executer("insert into caisse (cais_id,cais_fin,cais_arrete) values (11,'20261031 19:00','O'),(12,'20261130 19:00','O')");
+                int t = 0;
+                foreach (var l in new[] { new[] { 11m, 4.58m, 0.92m, 1m }, new[] { 12m, 7.67m, 1.53m, 1m }, new[] { 12m, 9.08m, 1.82m, 2m }, new[] { 12m, 10.50m, 2.10m, 3m } })
+                {
+                    t++;
+                    string v = l[0] == 11 ? "'20261031 10:00'" : "'20261130 1" + t + ":00'", ht = l[1].ToString(System.Globalization.CultureInfo.InvariantCulture), tva = l[2].ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    b.Executer("insert into ticket (t_numero,t_horodatage,t_caisse,t_code_caisse,t_agence,t_nb_lignes,t_signature) values (" + t + "," + v + "," + l[0] + ",0,1,1,'')");
+                    b.Executer("insert into vente (v_caisse,v_date,v_art,v_libelle,v_famille,v_qte,v_ht,v_tva,v_ctva,v_modp,v_ticket,v_poste,v_agence,v_signature) " +
+                        "values (" + l[0] + "," + v + ",1,'ARTICLE',1,1," + ht + "," + tva + ",1," + l[3] + "," + t + ",0,1,'')");
+                    b.Executer("insert into reglement (regl_caisse,regl_mode,regl_date,regl_montant,regl_ticket,regl_agence,regl_poste,regl_signature) " +
+                        "values (" + l[0] + "," + l[3] + "," + v + "," + (l[1] + l[2]).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + t + ",1,0,'')");
+                }
+                var f = new BraleZo.GestionCommerciale.FormClotureEtArchivage();
+                try
+                {
+                    f.Show();
+                    // Le mois en cours est refusé, puis octobre et novembre sont clôturés.
+                    ((System.Windows.Forms.DateTimePicker)Prive(f, "deb_dateTimePicker")).Value = DateTime.Today;
+                    Assert.Contains("La période doit être terminée.", Repondre(() => Appeler(f, "Cloturer")));
+                    foreach (int mois in new[] { 10, 11 })
+                    {
+                        ((System.Windows.Forms.DateTimePicker)Prive(f, "deb_dateTimePicker")).Value = new DateTime(2026, mois, 1);
+                        Assert.Contains("Période clôturée et archivée.", Repondre(() => Appeler(f, "Cloturer")));
+                    }
+                }
+                finally
+                {
+                    f.Dispose();
+                }
+                Assert.Equal(new DateTime(2026, 11, 30), Convert.ToDateTime(b.Valeur("select am_fin_periode from archive_mois where am_debut_periode='20261101'")));
+                // Le grand total du mois, sous le n° de sa dernière caisse, comme la fenêtre des grands totaux mensuels le montre.
+                var g = new BraleZo.GestionCommerciale.caisse.grandstotaux.Form_grand_totaux_periode("M");
+                try
+                {
+                    g.Show();
+                    var ds = (DataSet)((Infragistics.Win.UltraWinGrid.UltraGrid)Prive(g, "ultraGrid")).DataSource;
+                    DataRow total = ds.Tables["total"].Rows.Cast<DataRow>().Single(r => r["periode"].ToString() == "12");
+                    Assert.Equal(32.70m, Convert.ToDecimal(total["montant"]));
+                    Assert.Equal(38.20m, Convert.ToDecimal(total["perpetuel"]));
+                    DataRow taux = Assert.Single(total.GetChildRows("detail"));
+                    Assert.Equal(32.70m, Convert.ToDecimal(taux["ttc"]));
+                    Assert.Equal(27.25m, Math.Round(32.70m / (1 + Convert.ToDecimal(taux["taux_tva"]) / 100), 2));
+                }
+                finally
+                {
+                    g.Dispose();
+                }
+                // L'archive : son en-tête et les totaux du mois.
+                using (var a = System.IO.Compression.ZipFile.OpenRead(zip))
+                using (var r = new System.IO.StreamReader(a.Entries[0].Open()))
+                {
+                    string xml = r.ReadToEnd();
+                    Assert.Contains("<info2>archive mensuelle</info2>", xml);
+                    Assert.Contains("<gtmm_ttc>32.7", xml);
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = avant;
+                System.IO.File.Delete(zip);
+                System.IO.File.Delete(zip_oct);
+            }
+        }
+
+        [Fact]
+        public void Retour_de_cheque_impaye_montant_vide_refuse_par_son_message()
+        {
+            // La fenêtre sans son choix de banque (boîte modale du constructeur) : ses contrôles seuls.
+            var f = (BraleZo.ComptaPaye.COMPTA.Form_retour_cheq_impaye)System.Runtime.Serialization.FormatterServices
+                .GetUninitializedObject(typeof(BraleZo.ComptaPaye.COMPTA.Form_retour_cheq_impaye));
+            typeof(System.Windows.Forms.Form).GetConstructor(Type.EmptyTypes).Invoke(f, null);
+            Appeler(f, "InitializeComponent");
+            try
+            {
+                f.Show();
+                var montant = (System.Windows.Forms.Control)Prive(f, "montant_ultraMaskedEdit1");
+                Assert.Equal(new[] { "Vous devez entrer un montant non nul !" }, Repondre(() =>
+                    Appeler(f, "Montant_ultraMaskedEdit1_KeyDown", montant, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return))));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Suivi_du_compte_des_cheques_impayes_montre_ses_ecritures()
+        {
+            b.Executer("delete from ecriture_comptable");
+            // Comme le retour d'un chèque impayé d'un client de passage : banque au crédit, 41020000 au débit.
+            string jour = DateTime.Today.ToString("yyyyMMdd");
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_ref,ec_montant,ec_deb_cred,ec_util,ec_ag) values " +
+                "(51210000,'" + jour + "','BQ','IMPAYE DUPONT','1234567',10.90,'C',1,1),(41020000,'" + jour + "','BQ','IMPAYE DUPONT','1234567',10.90,'D',1,1)");
+            var avant = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            var f = new BraleZo.ComptaPaye.COMPTA.Form_visu_compte(41020000, null, true);
+            try
+            {
+                // Entrée sur l'option, la date de début puis la date de fin.
+                var entree = new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return);
+                Appeler(f, "Option_toolStripComboBox1_KeyDown", null, entree);
+                Appeler(f, "Deb_ultraMaskedEdit1_KeyDown", null, entree);
+                Appeler(f, "Fin_ultraMaskedEdit1_KeyDown", null, entree);
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid1");
+                var l = Assert.Single(g.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>());
+                Assert.Equal(10.90m, Convert.ToDecimal(l.Cells["ec_montant"].Value));
+            }
+            finally
+            {
+                f.Dispose();
+                System.Threading.Thread.CurrentThread.CurrentCulture = avant;
+            }
+        }
+
+        [Fact]
+        public void Cheque_verse_en_banque_sort_du_portefeuille()
+        {
+            b.Executer("delete from cheque_encaiss; delete from mvt_caisse; delete from caisse; delete from banque_societe");
+            b.Executer("insert into caisse (cais_id,cais_fin,cais_arrete) values (12,'20261130 18:00','O')");
+            b.Executer("insert into banque_societe (bs_id,bs_nom,bs_poste,bs_journal) values (1,'BNP',51210000,'BQ')");
+            // Comme ClassVente.Enregistrer : le chèque de la vente (n° poste × 10^14 + yyMMddhhmmss × 10 + rang), dans la caisse 12.
+            b.Executer("insert into cheque_encaiss (ch_id,ch_date,ch_montant,ch_client,ch_nom,ch_banque,ch_num_cheq,ch_encaiss,ch_traite,ch_caisse,ch_ordre,ch_agence) " +
+                "values (2611301000001,'20261130 10:00',10.90,0,'DUPONT','BNP','1234567','N','N',12,1,1)");
+            var f = new BraleZo.GestionCommerciale.caisse.mvts.Form_versement_banque(12, false);
+            try
+            {
+                f.Show();
+                ((System.Windows.Forms.RadioButton)Prive(f, "cheques_radioButton")).PerformClick();
+                var g = (System.Windows.Forms.DataGridView)Prive(f, "cheques_dataGridView");
+                Assert.Single(g.Rows);
+                // Un clic sur la case : la grille la coche (en édition) puis lève CellContentClick.
+                g.CurrentCell = g.Rows[0].Cells["verser"];
+                typeof(System.Windows.Forms.DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(g, new object[] { new System.Windows.Forms.DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, 0) });
+                Assert.Equal("10.90", ((System.Windows.Forms.TextBox)Prive(f, "montant_textBox")).Text.Replace(",", "."));
+                ((System.Windows.Forms.Button)Prive(f, "valider_button")).PerformClick();
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal(10.90m, Convert.ToDecimal(b.Valeur("select mc_montant from mvt_caisse where mc_code='V'")));
+            Assert.Equal(12, Convert.ToInt32(b.Valeur("select ch_caisse_sortie from cheque_encaiss where ch_id=2611301000001")));
+        }
+    }
+
+    /// <summary>
+    /// Devis et bon de commande de DUPONT JEAN (client 10001) tels que la saisie de vente les
+    /// enregistre : 3 x STY001 à 2,50 et 2 x CAH002 à 4,20 = 15,90 TTC (HT 13,25, TVA 2,65).
+    /// </summary>
+    public class DevisCommandeTests : IClassFixture<BaseComptaPaye>
+    {
+        private readonly BaseComptaPaye b;
+
+        public DevisCommandeTests(BaseComptaPaye b)
+        {
+            this.b = b;
+            b.Connecter();
+            BraleZo.BD.ClassBD bd = b.Bd();
+            BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            BraleZo.GestionCommerciale.Class_params.Charger_params();
+            b.Executer("delete from elem_devis; delete from devis; delete from elem_bon_commande; delete from bon_commande; delete from info_compl_bon_commande; delete from objet_bon_commande");
+            b.Executer("delete from ref_article where ra_art in (7901,7902); delete from article where art_id in (7901,7902); delete from client_credit where cc_id=10001; delete from personne where pers_id=10001");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (10001,'DUPONT','JEAN')");
+            b.Executer("insert into client_credit (cc_id,cc_pers) values (10001,10001)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_puvttc,art_actif) values (7901,'STYLO',1,1,2.5,'O'),(7902,'CAHIER',1,1,4.2,'O')");
+            b.Executer("insert into ref_article (ra_art,ra_id,ra_ref) values (7901,1,'STY001'),(7902,1,'CAH002')");
+            b.Executer("insert into devis (dev_id,dev_date,dev_cli,dev_util,dev_date_valid,dev_type,dev_poste,dev_nom) values (1,'20261215 10:00',10001,1,'20261215 10:00','',0,'DUPONT JEAN')");
+            b.Executer("insert into elem_devis (ed_devis,ed_ligne,ed_art,ed_ref,ed_libelle,ed_famille,ed_qte,ed_pruht,ed_ht,ed_tva,ed_remise,ed_ctva) values " +
+                "(1,1,7901,1,'STYLO',1,3,2.08,6.25,1.25,0,1),(1,2,7902,1,'CAHIER',1,2,3.50,7.00,1.40,0,1)");
+            b.Executer("insert into bon_commande (bc_id,bc_date,bc_cli,bc_util,bc_date_valid,bc_poste,bc_date_liv) values (1,'20261215 11:00',10001,1,'20261215 11:00',0,'20261222')");
+            b.Executer("insert into elem_bon_commande (ebc_bc,ebc_ligne,ebc_art,ebc_ref,ebc_libelle,ebc_famille,ebc_qte,ebc_pruht,ebc_ht,ebc_tva,ebc_remise,ebc_ctva) values " +
+                "(1,1,7901,1,'STYLO',1,3,2.08,6.25,1.25,0,1),(1,2,7902,1,'CAHIER',1,2,3.50,7.00,1.40,0,1)");
+            b.Executer("insert into info_compl_bon_commande (icbc_bon,icbc_devis) values (1,1)");
+            b.Executer("insert into objet_bon_commande (obc_bc,obc_num,obc_libelle) values (1,1,'POSE SEMAINE 52')");
+        }
+
+        private static object Prive(object o, string champ)
+        {
+            return o.GetType().GetField(champ, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>Les lignes de la grille d'une édition : référence, désignation et TTC de chaque ligne.</summary>
+        private static string Lignes(System.Windows.Forms.Form f)
+        {
+            var g = (System.Windows.Forms.DataGridView)Prive(f, "dataGridView1");
+            Func<string, int> col = nom => ((System.Windows.Forms.DataGridViewColumn)Prive(f, nom)).Index;
+            return string.Join(" ; ", g.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => (Convert.ToString(r.Cells[col("ref_Column1")].Value).Trim() + " " + Convert.ToString(r.Cells[col("design_Column1")].Value).Trim() + " "
+                    + (r.Cells[col("ttc_Column1")].Value == null ? "" : Convert.ToDecimal(r.Cells[col("ttc_Column1")].Value).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture))).Trim())
+                .Where(l => l.Length > 0));
+        }
+
+        [Fact]
+        public void Edition_du_devis_ses_lignes_et_sa_TVA()
+        {
+            var f = new BraleZo.GestionCommerciale.Form_edit_devis(1);
+            try
+            {
+                Assert.Equal("DEVIS N° 1", ((System.Windows.Forms.Label)Prive(f, "fac_num_label")).Text);
+                Assert.Equal("STY001 STYLO 7.50 ; CAH002 CAHIER 8.40", Lignes(f));
+                var tva = (System.Windows.Forms.DataGridView)Prive(f, "recap_tva_dataGridView1");
+                var r = tva.Rows[0];
+                Assert.Equal(13.25m, Convert.ToDecimal(r.Cells[((System.Windows.Forms.DataGridViewColumn)Prive(f, "base_ht_Column2")).Index].Value));
+                Assert.Equal(2.65m, Convert.ToDecimal(r.Cells[((System.Windows.Forms.DataGridViewColumn)Prive(f, "tva_Column2")).Index].Value));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Edition_du_bon_de_commande_ses_lignes_et_sa_livraison()
+        {
+            var f = new BraleZo.GestionCommerciale.Form_edit_fac_remise(1, false, true);
+            try
+            {
+                Assert.Equal("BON DE COMMANDE N° 1", ((System.Windows.Forms.Label)Prive(f, "fac_num_label")).Text);
+                string lignes = Lignes(f);
+                Assert.Contains("POSE SEMAINE 52", lignes);
+                Assert.Contains("STY001 STYLO 7.50 ; CAH002 CAHIER 8.40", lignes);
+                Assert.Contains("DATE LIVRAISON PREVUE : " + new DateTime(2026, 12, 22).ToShortDateString(), lignes);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Liste_des_devis_avec_leur_client()
+        {
+            var f = new BraleZo.GestionCommerciale.caisse.ventes.Form_liste_devis();
+            try
+            {
+                f.Show();
+                var ds = (BraleZo.GestionCommerciale.datasets.DataSet1)Prive(f, "dataSet1");
+                DataRow d = Assert.Single(ds.DEVIS.Rows.Cast<DataRow>());
+                Assert.Equal("DUPONT JEAN", d["Client"].ToString());
+                Assert.Equal(15.90m, Convert.ToDecimal(d["TTC"]));
+            }
+            finally
+            {
+                f.Dispose();
+            }
         }
     }
 }
