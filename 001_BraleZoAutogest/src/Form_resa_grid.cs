@@ -403,7 +403,7 @@ namespace BraleZo.Autogest
 
         private void Form_resa_grid_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if(e.CloseReason ==  CloseReason.UserClosing)
+            if(e.CloseReason ==  CloseReason.UserClosing && this.DialogResult == DialogResult.None)
             {
                 // A user close becomes Cancel plus Hide so the instance and its resa survive for
                 // reuse; closes from other causes, such as application exit, go through.

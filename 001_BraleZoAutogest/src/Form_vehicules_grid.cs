@@ -86,7 +86,7 @@ namespace BraleZo.Autogest
 
         private void Form_vehicules_grid_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing)
+            if (e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None)
             {
                 e.Cancel = true;
                 DialogResult = DialogResult.Cancel;

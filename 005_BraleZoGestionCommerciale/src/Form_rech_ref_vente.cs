@@ -285,7 +285,7 @@ namespace BraleZo.GestionCommerciale
         /// </summary>
         private void Form_rech_vet_2_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (!fermer && e.CloseReason == System.Windows.Forms.CloseReason.UserClosing)
+            if (!fermer && e.CloseReason == System.Windows.Forms.CloseReason.UserClosing && this.DialogResult == DialogResult.None)
             {
                 e.Cancel = true;
                 DialogResult = DialogResult.Cancel;

@@ -354,7 +354,7 @@ namespace BraleZo.GestionCommerciale
 				// When fermer is false, only a close by the user is turned into a hide with
 				// Cancel. The instance then stays alive and can be shown again. Closes from code
 				// or from Windows still go through.
-				if(e.CloseReason == CloseReason.UserClosing)
+				if(e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None)
 				{
 					e.Cancel = true;
 					this.DialogResult = DialogResult.Cancel;

@@ -588,7 +588,7 @@ namespace BraleZo.GestionCommerciale
         {
             // When close is false, the close box only hides the form, so its tables and state are
             // kept for the next opening.
-            if (e.CloseReason == CloseReason.UserClosing && !close)
+            if (e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None && !close)
             {
                 e.Cancel = true;
                 Hide();

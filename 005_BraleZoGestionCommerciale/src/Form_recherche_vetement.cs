@@ -361,7 +361,7 @@ namespace BraleZo.GestionCommerciale
             // When close is false, the close box hides the window instead of closing it, so the
             // same instance and its loaded tables can be shown again. Closing by code or by
             // Windows is not stopped.
-            if (e.CloseReason == CloseReason.UserClosing && !close)
+            if (e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None && !close)
             {
                 e.Cancel = true;
                 this.Hide();

@@ -252,7 +252,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             // A user close (the title bar X) is turned into a hide in the same way. Other close
             // reasons still close the form, and so does a chosen journal (Mono closes a dialog
             // ended by DialogResult with UserClosing).
-            if (!closing && e.CloseReason == CloseReason.UserClosing && DialogResult != DialogResult.OK)
+            if (!closing && e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None)
             {
                 e.Cancel = true;
                 DialogResult = DialogResult.Cancel;

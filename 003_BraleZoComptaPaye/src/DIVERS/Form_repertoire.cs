@@ -549,7 +549,7 @@ namespace BraleZo.ComptaPaye.DIVERS
 
         private void Form_repertoire_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing)
+            if (e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None)
             {
                 // In selection mode a user close only hides the form. The instance stays alive, so
                 // the caller can still read the chosen contact. The unsaved-changes check below

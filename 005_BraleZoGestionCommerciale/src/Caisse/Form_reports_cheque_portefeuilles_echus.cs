@@ -1496,7 +1496,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // Only a user close triggers the prompt. Choosing to save cancels the close and
                 // runs the save instead.
-                if (e.CloseReason == CloseReason.UserClosing)
+                if (e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None)
                 {
                     if (modif && MessageBox.Show("Vous avez fait des modifications sans les valider !\nSouhaitez vous les enregistrer avant la fermeture de cette fenêtre ?",
                         "MODIFICATIONS NON VALIDEES", MessageBoxButtons.YesNo) == DialogResult.Yes)

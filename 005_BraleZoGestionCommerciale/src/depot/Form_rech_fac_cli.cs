@@ -304,7 +304,7 @@ namespace BraleZo.GestionCommerciale.depot
                 // When the form was built with close false, a user close only hides it, so the
                 // caller can show it again and read _num_fac and _cli; closes from code or
                 // shutdown still go through.
-                if (e.CloseReason == CloseReason.UserClosing && !this._close)
+                if (e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None && !this._close)
                 {
                     e.Cancel = true;
                     this.Hide();

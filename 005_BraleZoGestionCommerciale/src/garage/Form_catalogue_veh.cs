@@ -473,7 +473,7 @@ namespace BraleZo.GestionCommerciale.garage
             {
                 // In picking mode a user close only hides the form, so the instance and
                 // _modele_sel remain available to the caller.
-                if (e.CloseReason == CloseReason.UserClosing && !_close)
+                if (e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None && !_close)
                 {
                     e.Cancel = true;
                     this.Hide();

@@ -311,7 +311,7 @@ namespace BraleZo.GestionCommerciale.garage
         {
             // In selection mode the form is only hidden. The caller can then read _type_piece and
             // _type_lib and reuse the same instance.
-            if(_selection && e.CloseReason==CloseReason.UserClosing)
+            if(_selection && e.CloseReason==CloseReason.UserClosing && this.DialogResult == DialogResult.None)
             {
                 e.Cancel = true;
                 this.Hide();

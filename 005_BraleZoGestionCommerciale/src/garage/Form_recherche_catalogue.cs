@@ -190,7 +190,7 @@ namespace BraleZo.GestionCommerciale.garage
         {
             // Only a close by the user becomes a hide. Closes for other reasons, such as the
             // application exiting, still go through.
-            if (!_close && e.CloseReason == CloseReason.UserClosing)
+            if (!_close && e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None)
             {
                 e.Cancel = true;
                 this.Hide();

@@ -360,7 +360,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             {
                 // With close false, a user close only hides the form. The loaded list and filters
                 // survive for the next search, while closes from code or Windows still go through.
-                if (close == false && e.CloseReason == CloseReason.UserClosing)
+                if (close == false && e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None)
                 {
                     e.Cancel = true;
                     this.Hide();

@@ -278,9 +278,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             try
             {
                 // Only closes the user starts, such as Alt+F4, are cancelled. Setting DialogResult
-                // in Valider or Annuler closes the dialog with another reason, so the dialog ends
-                // only through those.
-                if (e.CloseReason == CloseReason.UserClosing)
+                // in Valider or Annuler closes the dialog (Mono gives UserClosing too, the result
+                // already set), so the dialog ends only through those.
+                if (e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None)
                 {
                     e.Cancel = true;
                 }

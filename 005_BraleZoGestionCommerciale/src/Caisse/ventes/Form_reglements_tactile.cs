@@ -1585,7 +1585,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             {
                 // Only closing by hand is checked. Closing by setting DialogResult in code skips
                 // the confirmation and the gift lock.
-                if (e.CloseReason == CloseReason.UserClosing)
+                if (e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None)
                 {
                     if(!bloq) {
                         if (MessageBox.Show("Êtes vous sûr(e) de vouloir fermer cette fenêtre ? \nLes informations non enregistrées vont être perdues", "CONFIRMATION FERMETURE", MessageBoxButtons.YesNo) == DialogResult.No)

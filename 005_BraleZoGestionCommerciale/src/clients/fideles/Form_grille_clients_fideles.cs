@@ -431,7 +431,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
                 // In selection mode, a user close is turned into a hide, so the form object stays
                 // alive. The caller can then still read _cli_id, _nom and _points, and gets
                 // DialogResult.Cancel.
-                if ((e.CloseReason == CloseReason.UserClosing) && this._selection == true)
+                if ((e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None) && this._selection == true)
                 {
                     e.Cancel = true;
                     this.DialogResult = DialogResult.Cancel;

@@ -110,8 +110,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
         private void Form_modif_prix_achat_FormClosing(Object sender, FormClosingEventArgs e)
         {
             // Only a user close (title bar button) counts as a refusal; a close caused by setting
-            // DialogResult has a different reason and keeps OK.
-            if (e.CloseReason == CloseReason.UserClosing)
+            // DialogResult (UserClosing too under Mono) keeps OK.
+            if (e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None)
             {
                 this.Annuler();
             }

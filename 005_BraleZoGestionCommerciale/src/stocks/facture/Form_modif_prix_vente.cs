@@ -253,7 +253,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
         /// </summary>
         private void Form_modif_prix_vente_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing)
+            if (e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None)
             {
                 e.Cancel = true;
                 this.Annuler();

@@ -894,7 +894,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
                 // still close it.
                 if (!_close)
                 {
-                    if (e.CloseReason == CloseReason.UserClosing)
+                    if (e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None)
                     {
                         e.Cancel = true;
                         Hide();

@@ -273,7 +273,7 @@ namespace BraleZo.GestionCommerciale.stocks.piece_detachees
                 // When built with close=false, a user close hides the form instead, so the same
                 // instance and its catalogue can be shown again; other close reasons still close
                 // it.
-                if (e.CloseReason == CloseReason.UserClosing && !_close)
+                if (e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None && !_close)
                 {
             
                     e.Cancel = true;

@@ -149,7 +149,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
         /// </summary>
         private void Form_recherche_ref_modele_vetement_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (!fermer && e.CloseReason == CloseReason.UserClosing)
+            if (!fermer && e.CloseReason == CloseReason.UserClosing && this.DialogResult == DialogResult.None)
             {
                 e.Cancel = true;
                 DialogResult = DialogResult.Cancel;
