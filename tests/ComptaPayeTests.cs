@@ -254,7 +254,7 @@ namespace BraleZo.Tests
         /// Pendant l'action, chaque fenêtre modale qui s'ouvre reçoit la réponse que donne
         /// repondre (vrai : traitée) ; une boîte de message sans réponse est acceptée (Oui, OK).
         /// </summary>
-        private static void Repondre(Action action, Func<System.Windows.Forms.Form, bool> repondre = null)
+        internal static void Repondre(Action action, Func<System.Windows.Forms.Form, bool> repondre = null)
         {
             System.Windows.Forms.Timer minuteur = new System.Windows.Forms.Timer { Interval = 100 };
             minuteur.Tick += (s, e) =>
@@ -275,12 +275,12 @@ namespace BraleZo.Tests
             finally { minuteur.Dispose(); }
         }
 
-        private static object Prive(object objet, string champ)
+        internal static object Prive(object objet, string champ)
         {
             return objet.GetType().GetField(champ, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objet);
         }
 
-        private static object Appeler(object objet, string methode, params object[] arguments)
+        internal static object Appeler(object objet, string methode, params object[] arguments)
         {
             return objet.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objet, arguments);
         }

@@ -70,6 +70,12 @@ namespace Infragistics.Win.UltraWinEditors
                 if (etait) OnValueChanged(EventArgs.Empty);
             }
         }
+        // Mono's picker answers "" until its window is made (a hidden editor never has one).
+        public override string Text
+        {
+            get { return vide ? "" : base.Value.ToString(Format == DateTimePickerFormat.Custom ? CustomFormat : Format == DateTimePickerFormat.Long ? "D" : Format == DateTimePickerFormat.Time ? "T" : "d"); }
+            set { base.Text = value; }
+        }
         private DateTime Borner(DateTime d) { return d < MinDate ? MinDate : d > MaxDate ? MaxDate : d; }
         private void AfficherVide()
         {

@@ -144,7 +144,8 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 if (Vue.CurrentCell != null) return LigneVue(Vue.CurrentCell.RowIndex);
-                if (ligneActiveHorsVue != null && ligneActiveHorsVue.IsDeleted) ligneActiveHorsVue = null;
+                // a first-band row left out of the list (its view filtered since) is no longer the active row
+                if (ligneActiveHorsVue != null && (ligneActiveHorsVue.IsDeleted || ligneActiveHorsVue.ParentRow == null && (lignes == null || lignes.IndexOf(ligneActiveHorsVue) < 0))) ligneActiveHorsVue = null;
                 return ligneActiveHorsVue;
             }
             set
@@ -216,7 +217,11 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 if (ds != null)
                 {
+                    // Mono's BindingSource empties the RowFilter of the data view it lists: the grid shows the view's rows
+                    var vue = ds as DataView ?? (ds is DataTable && string.IsNullOrEmpty(dm) ? ((DataTable)ds).DefaultView : null);
+                    string filtre = vue == null ? null : vue.RowFilter;
                     source = ds is BindingSource && string.IsNullOrEmpty(dm) ? (BindingSource)ds : new BindingSource(ds, dm);
+                    if (vue != null && vue.RowFilter != filtre) vue.RowFilter = filtre;
                     source.ListChanged += Source_ListChanged;
                 }
                 PreparerBandes(dm);

@@ -129,8 +129,16 @@ namespace Infragistics.Win.UltraWinTabControl
                 if (voulues.SequenceEqual(actuelles)) return;
                 var sel = base.SelectedTab;
                 SuspendLayout();
-                TabPages.Clear();
-                foreach (var p in voulues) TabPages.Add(p);
+                // Only the pages hidden leave and only those shown come in: Mono moves the focus
+                // held by a page it removes and reads the selected page while the collection is
+                // short of it (an emptied control threw at its next Enter or paint).
+                foreach (var p in actuelles.Where(p => !voulues.Contains(p)))
+                {
+                    if (p.ContainsFocus) Focus();
+                    TabPages.Remove(p);
+                }
+                for (int i = 0; i < voulues.Count; i++)
+                    if (!TabPages.Contains(voulues[i])) TabPages.Insert(i, voulues[i]);
                 if (sel != null && voulues.Contains(sel)) base.SelectedTab = sel;
                 ResumeLayout();
             }
