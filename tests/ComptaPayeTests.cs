@@ -275,12 +275,12 @@ namespace BraleZo.Tests
             finally { minuteur.Dispose(); }
         }
 
-        private static object Prive(object objet, string champ)
+        internal static object Prive(object objet, string champ)
         {
             return objet.GetType().GetField(champ, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objet);
         }
 
-        private static object Appeler(object objet, string methode, params object[] arguments)
+        internal static object Appeler(object objet, string methode, params object[] arguments)
         {
             return objet.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objet, arguments);
         }
