@@ -16,7 +16,7 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
         public Form_projection_1(bool realise)
             : base(realise ? "CHIFFRE D'AFFAIRES REALISE" : "PROJECTION DU CHIFFRE D'AFFAIRES",
                 "select case when v_art in (select cuv_carburant from cuve) then 'CARBURANTS' else 'BOUTIQUE' end as Activite, " +
-                " sum(v_qte) as Quantite, sum(v_ht) as HT, sum(v_ht+v_tva) as TTC, sum(v_ht)-sum(v_qte*v_pruht) as Marge " +
+                " sum(v_qte) as Quantite, sum(v_ht) as HT, sum(v_ht+v_tva) as TTC, sum(v_ht)-sum(v_pruht) as Marge " +
                 " from vente where v_date>=@deb and v_date<@fin " +
                 " group by case when v_art in (select cuv_carburant from cuve) then 'CARBURANTS' else 'BOUTIQUE' end order by 1")
         {
