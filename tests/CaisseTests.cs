@@ -50,16 +50,6 @@ namespace BraleZo.Tests
             BraleZo.Utilisateur.Class_user._id = 1;
         }
 
-        private static object Prive(object o, string champ)
-        {
-            return o.GetType().GetField(champ, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        private static object Appeler(object o, string methode, params object[] args)
-        {
-            return o.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
-        }
-
         /// <summary>
         /// Pendant l'action, chaque boîte de message reçoit Oui (ou OK) ; leurs textes sont rendus.
         /// </summary>
@@ -72,8 +62,8 @@ namespace BraleZo.Tests
                 foreach (System.Windows.Forms.Form m in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
                 {
                     if (m.GetType().Name != "MessageBoxForm" || !m.Visible) continue;
-                    textes.Add((string)Prive(m, "msgbox_text"));
-                    m.DialogResult = Prive(m, "msgbox_buttons").ToString().StartsWith("Yes") ? System.Windows.Forms.DialogResult.Yes : System.Windows.Forms.DialogResult.OK;
+                    textes.Add((string)ComptaPayeTests.Prive(m, "msgbox_text"));
+                    m.DialogResult = ComptaPayeTests.Prive(m, "msgbox_buttons").ToString().StartsWith("Yes") ? System.Windows.Forms.DialogResult.Yes : System.Windows.Forms.DialogResult.OK;
                 }
             };
             minuteur.Start();
@@ -112,12 +102,12 @@ namespace BraleZo.Tests
                 {
                     f.Show();
                     // Le mois en cours est refusé, puis octobre et novembre sont clôturés.
-                    ((System.Windows.Forms.DateTimePicker)Prive(f, "deb_dateTimePicker")).Value = DateTime.Today;
-                    Assert.Contains("La période doit être terminée.", Repondre(() => Appeler(f, "Cloturer")));
+                    ((System.Windows.Forms.DateTimePicker)ComptaPayeTests.Prive(f, "deb_dateTimePicker")).Value = DateTime.Today;
+                    Assert.Contains("La période doit être terminée.", Repondre(() => ComptaPayeTests.Appeler(f, "Cloturer")));
                     foreach (int mois in new[] { 10, 11 })
                     {
-                        ((System.Windows.Forms.DateTimePicker)Prive(f, "deb_dateTimePicker")).Value = new DateTime(2026, mois, 1);
-                        Assert.Contains("Période clôturée et archivée.", Repondre(() => Appeler(f, "Cloturer")));
+                        ((System.Windows.Forms.DateTimePicker)ComptaPayeTests.Prive(f, "deb_dateTimePicker")).Value = new DateTime(2026, mois, 1);
+                        Assert.Contains("Période clôturée et archivée.", Repondre(() => ComptaPayeTests.Appeler(f, "Cloturer")));
                     }
                 }
                 finally
@@ -130,7 +120,7 @@ namespace BraleZo.Tests
                 try
                 {
                     g.Show();
-                    var ds = (DataSet)((Infragistics.Win.UltraWinGrid.UltraGrid)Prive(g, "ultraGrid")).DataSource;
+                    var ds = (DataSet)((Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(g, "ultraGrid")).DataSource;
                     DataRow total = ds.Tables["total"].Rows.Cast<DataRow>().Single(r => r["periode"].ToString() == "12");
                     Assert.Equal(32.70m, Convert.ToDecimal(total["montant"]));
                     Assert.Equal(38.20m, Convert.ToDecimal(total["perpetuel"]));
@@ -166,13 +156,13 @@ namespace BraleZo.Tests
             var f = (BraleZo.ComptaPaye.COMPTA.Form_retour_cheq_impaye)System.Runtime.Serialization.FormatterServices
                 .GetUninitializedObject(typeof(BraleZo.ComptaPaye.COMPTA.Form_retour_cheq_impaye));
             typeof(System.Windows.Forms.Form).GetConstructor(Type.EmptyTypes).Invoke(f, null);
-            Appeler(f, "InitializeComponent");
+            ComptaPayeTests.Appeler(f, "InitializeComponent");
             try
             {
                 f.Show();
-                var montant = (System.Windows.Forms.Control)Prive(f, "montant_ultraMaskedEdit1");
+                var montant = (System.Windows.Forms.Control)ComptaPayeTests.Prive(f, "montant_ultraMaskedEdit1");
                 Assert.Equal(new[] { "Vous devez entrer un montant non nul !" }, Repondre(() =>
-                    Appeler(f, "Montant_ultraMaskedEdit1_KeyDown", montant, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return))));
+                    ComptaPayeTests.Appeler(f, "Montant_ultraMaskedEdit1_KeyDown", montant, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return))));
             }
             finally
             {
@@ -195,10 +185,10 @@ namespace BraleZo.Tests
             {
                 // Entrée sur l'option, la date de début puis la date de fin.
                 var entree = new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Return);
-                Appeler(f, "Option_toolStripComboBox1_KeyDown", null, entree);
-                Appeler(f, "Deb_ultraMaskedEdit1_KeyDown", null, entree);
-                Appeler(f, "Fin_ultraMaskedEdit1_KeyDown", null, entree);
-                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid1");
+                ComptaPayeTests.Appeler(f, "Option_toolStripComboBox1_KeyDown", null, entree);
+                ComptaPayeTests.Appeler(f, "Deb_ultraMaskedEdit1_KeyDown", null, entree);
+                ComptaPayeTests.Appeler(f, "Fin_ultraMaskedEdit1_KeyDown", null, entree);
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid1");
                 var l = Assert.Single(g.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>());
                 Assert.Equal(10.90m, Convert.ToDecimal(l.Cells["ec_montant"].Value));
             }
@@ -222,15 +212,15 @@ namespace BraleZo.Tests
             try
             {
                 f.Show();
-                ((System.Windows.Forms.RadioButton)Prive(f, "cheques_radioButton")).PerformClick();
-                var g = (System.Windows.Forms.DataGridView)Prive(f, "cheques_dataGridView");
+                ((System.Windows.Forms.RadioButton)ComptaPayeTests.Prive(f, "cheques_radioButton")).PerformClick();
+                var g = (System.Windows.Forms.DataGridView)ComptaPayeTests.Prive(f, "cheques_dataGridView");
                 Assert.Single(g.Rows);
                 // Un clic sur la case : la grille la coche (en édition) puis lève CellContentClick.
                 g.CurrentCell = g.Rows[0].Cells["verser"];
                 typeof(System.Windows.Forms.DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(g, new object[] { new System.Windows.Forms.DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, 0) });
-                Assert.Equal("10.90", ((System.Windows.Forms.TextBox)Prive(f, "montant_textBox")).Text.Replace(",", "."));
-                ((System.Windows.Forms.Button)Prive(f, "valider_button")).PerformClick();
+                Assert.Equal("10.90", ((System.Windows.Forms.TextBox)ComptaPayeTests.Prive(f, "montant_textBox")).Text.Replace(",", "."));
+                ((System.Windows.Forms.Button)ComptaPayeTests.Prive(f, "valider_button")).PerformClick();
             }
             finally
             {
@@ -274,16 +264,11 @@ namespace BraleZo.Tests
             b.Executer("insert into objet_bon_commande (obc_bc,obc_num,obc_libelle) values (1,1,'POSE SEMAINE 52')");
         }
 
-        private static object Prive(object o, string champ)
-        {
-            return o.GetType().GetField(champ, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         /// <summary>Les lignes de la grille d'une édition : référence, désignation et TTC de chaque ligne.</summary>
         private static string Lignes(System.Windows.Forms.Form f)
         {
-            var g = (System.Windows.Forms.DataGridView)Prive(f, "dataGridView1");
-            Func<string, int> col = nom => ((System.Windows.Forms.DataGridViewColumn)Prive(f, nom)).Index;
+            var g = (System.Windows.Forms.DataGridView)ComptaPayeTests.Prive(f, "dataGridView1");
+            Func<string, int> col = nom => ((System.Windows.Forms.DataGridViewColumn)ComptaPayeTests.Prive(f, nom)).Index;
             return string.Join(" ; ", g.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(r => !r.IsNewRow)
                 .Select(r => (Convert.ToString(r.Cells[col("ref_Column1")].Value).Trim() + " " + Convert.ToString(r.Cells[col("design_Column1")].Value).Trim() + " "
                     + (r.Cells[col("ttc_Column1")].Value == null ? "" : Convert.ToDecimal(r.Cells[col("ttc_Column1")].Value).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture))).Trim())
@@ -296,12 +281,12 @@ namespace BraleZo.Tests
             var f = new BraleZo.GestionCommerciale.Form_edit_devis(1);
             try
             {
-                Assert.Equal("DEVIS N° 1", ((System.Windows.Forms.Label)Prive(f, "fac_num_label")).Text);
+                Assert.Equal("DEVIS N° 1", ((System.Windows.Forms.Label)ComptaPayeTests.Prive(f, "fac_num_label")).Text);
                 Assert.Equal("STY001 STYLO 7.50 ; CAH002 CAHIER 8.40", Lignes(f));
-                var tva = (System.Windows.Forms.DataGridView)Prive(f, "recap_tva_dataGridView1");
+                var tva = (System.Windows.Forms.DataGridView)ComptaPayeTests.Prive(f, "recap_tva_dataGridView1");
                 var r = tva.Rows[0];
-                Assert.Equal(13.25m, Convert.ToDecimal(r.Cells[((System.Windows.Forms.DataGridViewColumn)Prive(f, "base_ht_Column2")).Index].Value));
-                Assert.Equal(2.65m, Convert.ToDecimal(r.Cells[((System.Windows.Forms.DataGridViewColumn)Prive(f, "tva_Column2")).Index].Value));
+                Assert.Equal(13.25m, Convert.ToDecimal(r.Cells[((System.Windows.Forms.DataGridViewColumn)ComptaPayeTests.Prive(f, "base_ht_Column2")).Index].Value));
+                Assert.Equal(2.65m, Convert.ToDecimal(r.Cells[((System.Windows.Forms.DataGridViewColumn)ComptaPayeTests.Prive(f, "tva_Column2")).Index].Value));
             }
             finally
             {
@@ -315,7 +300,7 @@ namespace BraleZo.Tests
             var f = new BraleZo.GestionCommerciale.Form_edit_fac_remise(1, false, true);
             try
             {
-                Assert.Equal("BON DE COMMANDE N° 1", ((System.Windows.Forms.Label)Prive(f, "fac_num_label")).Text);
+                Assert.Equal("BON DE COMMANDE N° 1", ((System.Windows.Forms.Label)ComptaPayeTests.Prive(f, "fac_num_label")).Text);
                 string lignes = Lignes(f);
                 Assert.Contains("POSE SEMAINE 52", lignes);
                 Assert.Contains("STY001 STYLO 7.50 ; CAH002 CAHIER 8.40", lignes);
@@ -334,7 +319,7 @@ namespace BraleZo.Tests
             try
             {
                 f.Show();
-                var ds = (BraleZo.GestionCommerciale.datasets.DataSet1)Prive(f, "dataSet1");
+                var ds = (BraleZo.GestionCommerciale.datasets.DataSet1)ComptaPayeTests.Prive(f, "dataSet1");
                 DataRow d = Assert.Single(ds.DEVIS.Rows.Cast<DataRow>());
                 Assert.Equal("DUPONT JEAN", d["Client"].ToString());
                 Assert.Equal(15.90m, Convert.ToDecimal(d["TTC"]));

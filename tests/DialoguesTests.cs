@@ -21,18 +21,9 @@ namespace BraleZo.Tests
         {
             this.b = b;
             b.Connecter();
-            Class_var.Set_type("sql");
-            Class_var.Set_serveur("127.0.0.1");
-            Class_var.Set_instance("SQLEXPRESS");
-            Class_var.Set_catalog(b.Catalog);
             ClassBD bd = b.Bd();
             Form_maj.Maj(ref bd);
             BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
-        }
-
-        private static object Prive(object objet, string champ)
-        {
-            return ComptaPayeTests.Prive(objet, champ);
         }
 
         [Fact]
@@ -74,7 +65,7 @@ namespace BraleZo.Tests
             try
             {
                 f.Show();
-                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "vente_ultraGrid");
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "vente_ultraGrid");
                 var l = g.DisplayLayout.Bands[0].AddNew();
                 l.Cells["art_id"].Value = 7801;
                 l.Cells["TVA"].Value = 1;
@@ -83,9 +74,9 @@ namespace BraleZo.Tests
                 ComptaPayeTests.Repondre(() => l.Cells["Qté"].Value = 2m, fenetre =>
                 {
                     if (fenetre is BraleZo.GestionCommerciale.stocks.facture.Form_modif_prix_achat)
-                        ((Infragistics.Win.Misc.UltraButton)Prive(fenetre, "valid_achat_ultraButton2")).PerformClick();
+                        ((Infragistics.Win.Misc.UltraButton)ComptaPayeTests.Prive(fenetre, "valid_achat_ultraButton2")).PerformClick();
                     else if (fenetre is BraleZo.GestionCommerciale.stocks.facture.Form_modif_prix_vente)
-                        ((Infragistics.Win.Misc.UltraButton)Prive(fenetre, "anul_vente_ultraButton")).PerformClick();
+                        ((Infragistics.Win.Misc.UltraButton)ComptaPayeTests.Prive(fenetre, "anul_vente_ultraButton")).PerformClick();
                     else return false;
                     return true;
                 });
@@ -115,7 +106,7 @@ namespace BraleZo.Tests
                     if (fenetre != f) return false;
                     if (ok) f.Hide();
                     ok = true;
-                    ((Infragistics.Win.Misc.UltraButton)Prive(f, "ultraButton1")).PerformClick();
+                    ((Infragistics.Win.Misc.UltraButton)ComptaPayeTests.Prive(f, "ultraButton1")).PerformClick();
                     return true;
                 });
                 Assert.Equal(DialogResult.OK, r);
@@ -147,10 +138,10 @@ namespace BraleZo.Tests
                 {
                     if (!(fenetre is BraleZo.ComptaPaye.PAYE.Form_rech_salarie)) return false;
                     if (Application.OpenForms.Cast<Form>().Any(m => m.GetType().Name == "MessageBoxForm")) return true;
-                    if (tape) { ((Button)Prive(fenetre, "annuler_button1")).PerformClick(); return true; }
+                    if (tape) { ((Button)ComptaPayeTests.Prive(fenetre, "annuler_button1")).PerformClick(); return true; }
                     tape = true;
-                    ((TextBox)Prive(fenetre, "nom_textBox1")).Text = nom;
-                    fenetre.BeginInvoke((Action)(() => ((Button)Prive(fenetre, "ok_button1")).PerformClick()));
+                    ((TextBox)ComptaPayeTests.Prive(fenetre, "nom_textBox1")).Text = nom;
+                    fenetre.BeginInvoke((Action)(() => ((Button)ComptaPayeTests.Prive(fenetre, "ok_button1")).PerformClick()));
                     return true;
                 });
                 return c;
@@ -192,18 +183,18 @@ namespace BraleZo.Tests
                 f.Show();
                 Application.DoEvents();
                 // DEVIS : les onglets règlements et validation se cachent, les articles restent.
-                var type = (ComboBox)Prive(f, "typeDocComboBox");
+                var type = (ComboBox)ComptaPayeTests.Prive(f, "typeDocComboBox");
                 type.SelectedItem = "DEVIS";
                 f.Refresh();
                 Application.DoEvents();
-                var onglets = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Prive(f, "ultraTabControl1");
+                var onglets = (Infragistics.Win.UltraWinTabControl.UltraTabControl)ComptaPayeTests.Prive(f, "ultraTabControl1");
                 Assert.Equal("vente", string.Join(",", onglets.TabPages.Cast<TabPage>().Select(p => ((Infragistics.Win.UltraWinTabControl.UltraTabPageControl)p).Tab.Key)));
                 Assert.Equal("vente", onglets.SelectedTab.Key);
 
                 // Le client, la commerciale, deux articles (la dernière ligne est celle de saisie), puis ctrl+S.
                 ComptaPayeTests.Appeler(f, "Charger_fiche_client", 8801);
-                ((ComboBox)Prive(f, "commercialComboBox")).SelectedValue = (short)88;
-                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "vente_ultraGrid");
+                ((ComboBox)ComptaPayeTests.Prive(f, "commercialComboBox")).SelectedValue = (short)88;
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "vente_ultraGrid");
                 foreach (var a in new[] { new object[] { 8801, "CARRELAGE", 3m, 72m }, new object[] { 8802, "PLINTHE", 2m, 12m } })
                 {
                     var l = g.Rows[g.Rows.Count - 1];
@@ -241,7 +232,7 @@ namespace BraleZo.Tests
             {
                 m.Show();
                 ComptaPayeTests.Appeler(m, "Charger");
-                var lignes = ((Infragistics.Win.UltraWinDataSource.UltraDataSource)Prive(m, "ultraDataSource1")).Rows;
+                var lignes = ((Infragistics.Win.UltraWinDataSource.UltraDataSource)ComptaPayeTests.Prive(m, "ultraDataSource1")).Rows;
                 Assert.Equal(1, lignes.Count);
                 Assert.Equal(dev, Convert.ToInt32(lignes[0]["BC"]));
                 Assert.Equal("JULIE", lignes[0]["COMMERCIAL"].ToString().Trim());

@@ -25,21 +25,29 @@ namespace BraleZo.Tests
         {
             Assert.Equal(attendu, Luhn.VerifierCle(numero));
         }
-            [Fact]
-        public void Installation_des_tables_DSN_sur_la_base_de_paye_puis_services_remplis()
+            /// <summary>
+        /// Base de paye à jour et tables DSN créées par le script 1.0.20.0, avec les réglages que
+        /// Program.Main lit dans conf_dsn.xml (Program est interne à 018).
+        /// </summary>
+        private static ClassBD Installer(BaseComptaPaye b)
         {
-            // Comme Program.Main puis FormAccueil : base de paye à jour, tables DSN créées par le
-            // script 1.0.20.0, tables de référence vides remplies depuis Data/*.csv.
-            BaseComptaPaye b = new BaseComptaPaye();
-            // Les réglages que Program.Main lit dans conf_dsn.xml (Program est interne à 018).
             Type program = typeof(InstallerDsn).Assembly.GetType("BraleZo.DSN.Program");
             program.GetField("Bdd_name").SetValue(null, b.Catalog);
             program.GetField("Bdd_serveur").SetValue(null, "127.0.0.1");
             program.GetField("Bdd_instance").SetValue(null, "SQLEXPRESS");
             ClassBD bd = b.Bd();
             Form_maj.Maj(ref bd);
-
             Assert.True(new InstallerDsn(bd).CreateTableDsn("127.0.0.1", b.Catalog, AppDomain.CurrentDomain.BaseDirectory, "1.0.20.0"));
+            return bd;
+        }
+
+        [Fact]
+        public void Installation_des_tables_DSN_sur_la_base_de_paye_puis_services_remplis()
+        {
+            // Comme Program.Main puis FormAccueil : base de paye à jour, tables DSN créées par le
+            // script 1.0.20.0, tables de référence vides remplies depuis Data/*.csv.
+            BaseComptaPaye b = new BaseComptaPaye();
+            ClassBD bd = Installer(b);
             Assert.Equal("1.0.20", Convert.ToString(b.Valeur("select max(NumVersion) from DSN_Version")).Trim());
             Assert.Equal("", C_DataService.Dsn_Service_Get_Type_Envoi());
 
@@ -78,14 +86,8 @@ namespace BraleZo.Tests
         public void Declaration_mensuelle_d_une_paye_validee_ecrite_puis_controlee()
         {
             BaseComptaPaye b = new BaseComptaPaye();
-            Type program = typeof(InstallerDsn).Assembly.GetType("BraleZo.DSN.Program");
-            program.GetField("Bdd_name").SetValue(null, b.Catalog);
-            program.GetField("Bdd_serveur").SetValue(null, "127.0.0.1");
-            program.GetField("Bdd_instance").SetValue(null, "SQLEXPRESS");
-            ClassBD bd = b.Bd();
-            Form_maj.Maj(ref bd);
+            ClassBD bd = Installer(b);
             BraleZo.ComptaPaye.Class_var.data = new BraleZo.ComptaPaye.Form_dataset();
-            Assert.True(new InstallerDsn(bd).CreateTableDsn("127.0.0.1", b.Catalog, AppDomain.CurrentDomain.BaseDirectory, "1.0.20.0"));
             new C_DataService(bd).F_FillDsnTableInfo();
             // La paye de décembre 2026 aux taux saisis dans la fenêtre des taux, validée.
             PayeTests.Payes_de_decembre_2026(b);

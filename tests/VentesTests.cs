@@ -29,10 +29,7 @@ namespace BraleZo.Tests
         public VentesTests(BaseComptaPaye b)
         {
             this.b = b;
-            Class_var.Set_type("sql");
-            Class_var.Set_serveur("127.0.0.1");
-            Class_var.Set_instance("SQLEXPRESS");
-            Class_var.Set_catalog(b.Catalog);
+            b.Connecter();
             ClassBD bd = b.Bd();
             Form_maj.Maj(ref bd);
             BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
