@@ -298,6 +298,26 @@ namespace BraleZo.Tests
             Assert.StartsWith("Mise à jour des éléments terminée avec succès", messages[2]);
         }
 
+        [Fact]
+        public void Parametres_modifies_dans_leur_ligne_puis_enregistres()
+        {
+            Main_form f = Ouvrir();
+            // DIVERS > Paramètres : la table parametres n'a pas de clé, sa ligne est modifiée dans la grille.
+            Form_params param = new Form_params() { MdiParent = f };
+            param.Show();
+            System.Windows.Forms.DataGridView grille = (System.Windows.Forms.DataGridView)param.Controls.Find("dataGridView1", false)[0];
+            DataRowView ligne = (DataRowView)param.BindingContext[grille.DataSource].Current;
+            ligne["sql_serveur"] = "127.0.0.1";
+            ligne["sql_catalog"] = "PAYE";
+            ligne["affichage"] = "N";
+            ((System.Windows.Forms.Button)param.Controls.Find("button_enreg", false)[0]).PerformClick();
+
+            Main_form.Chercher_params();
+            DataRow lue = Assert.Single(Main_form.ds.Tables["parametres"].Rows.Cast<DataRow>());
+            Assert.Equal("127.0.0.1|PAYE|N|109", string.Join("|", lue["sql_serveur"], lue["sql_catalog"], lue["affichage"], lue["version"]));
+            Assert.Equal(new[] { "base créée!" }, messages.ToArray());
+        }
+
         private void Executer_fb(string requete, params object[] valeurs)
         {
             using (FbConnection cn = new FbConnection(Chaine()))

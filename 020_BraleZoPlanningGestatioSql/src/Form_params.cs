@@ -8,6 +8,7 @@ namespace BraleZo.PlanningGestatioSql
         public Form_params()
             : base("Paramètres", "select * from parametres", true)
         {
+            table_sans_cle = "parametres";
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 
@@ -17,6 +18,8 @@ namespace BraleZo.PlanningGestatioSql
         private FbDataAdapter da;
         protected DataGridView dataGridView1;
         protected Button button_enreg;
+        /// <summary>Table sans clé (parametres) : sa ligne est enregistrée par une mise à jour de ses colonnes.</summary>
+        protected string table_sans_cle;
 
         public Form_table_fb(string titre, string requete, bool modifiable)
         {
@@ -53,6 +56,12 @@ namespace BraleZo.PlanningGestatioSql
                 // La ligne en cours de saisie est validée avant l'enregistrement.
                 dataGridView1.EndEdit();
                 BindingContext[dt].EndCurrentEdit();
+                if (table_sans_cle != null)
+                {
+                    da.UpdateCommand = new FbCommand("update " + table_sans_cle + " set " + string.Join(",", dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName + "=@" + c.ColumnName)), Main_form.connexion);
+                    foreach (DataColumn c in dt.Columns)
+                        da.UpdateCommand.Parameters.Add(new FbParameter("@" + c.ColumnName, null) { SourceColumn = c.ColumnName });
+                }
                 new FbCommandBuilder(da);
                 da.Update(dt);
                 Main_form.modif = 0;
