@@ -82,10 +82,12 @@ namespace BraleZo.Tests
             }
         }
 
-        [Fact]
-        public void Declaration_mensuelle_d_une_paye_validee_ecrite_puis_controlee()
+        /// <summary>
+        /// La DSN mensuelle de décembre 2026 (essai) d'une paye validée ; rend le fichier .dsn écrit.
+        /// Sans organisme URSSAF, la fenêtre qui le demande reçoit son identifiant.
+        /// </summary>
+        private static string Declarer(BaseComptaPaye b, bool urssaf)
         {
-            BaseComptaPaye b = new BaseComptaPaye();
             ClassBD bd = Installer(b);
             BraleZo.ComptaPaye.Class_var.data = new BraleZo.ComptaPaye.Form_dataset();
             new C_DataService(bd).F_FillDsnTableInfo();
@@ -96,7 +98,8 @@ namespace BraleZo.Tests
             b.Executer("update salarie set sal_departement_naissance=75, sal_commune_naissance='PARIS'");
             b.Executer("update emploi set emp_code_pcs_ese='551a'");
             b.Executer("insert into dsn_banque (db_nom, db_code_iban, db_bic) values ('BANQUE', 'FR7630001007941234567890185', 'BDFEFRPPXXX')");
-            b.Executer("insert into DSN_Organisme_Protection_Social (ops_Identifiant, ops_mode_de_paiement, ops_libelle, ops_code, ops_periodicite) values ('97400000000000', '05', 'URSSAF', 'URSSAF', 'M')");
+            if (urssaf)
+                b.Executer("insert into DSN_Organisme_Protection_Social (ops_Identifiant, ops_mode_de_paiement, ops_libelle, ops_code, ops_periodicite) values ('97400000000000', '05', 'URSSAF', 'URSSAF', 'M')");
             ParametresDuDeclarant(bd);
             // La norme que la fenêtre de connexion choisit aujourd'hui.
             C_DsnService.NormeUtilisee = C_Enum.ENumeroVersionNormeUtilisee.Annee2025V1;
@@ -110,6 +113,12 @@ namespace BraleZo.Tests
                 foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.Modal).ToList())
                 {
                     if (m is FormCreerDeclaration) typeof(FormCreerDeclaration).GetMethod("btnValider_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m, new object[] { null, EventArgs.Empty });
+                    else if (m is FormCreerOrganismeProtectionSocial ops)
+                    {
+                        if (!ops.Visible) continue;
+                        ops.ops_IdentifiantTextBox.Text = "97400000000000";
+                        ((Button)ops.AcceptButton).PerformClick();
+                    }
                     else m.Close();
                 }
             };
@@ -126,7 +135,19 @@ namespace BraleZo.Tests
                 t.Stop();
                 System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             }
-            string fichier = Directory.GetFiles(entree, "*.dsn").Single(f => File.GetLastWriteTime(f) >= avant);
+            return Directory.GetFiles(entree, "*.dsn").Single(f => File.GetLastWriteTime(f) >= avant);
+        }
+
+        /// <summary>Le rapport du validateur sur le fichier.</summary>
+        private static string Rapport(string fichier)
+        {
+            return File.ReadAllText(Path.Combine(Path.GetFullPath(C_DsnService.GetValidateurConfig("DsnPathOut")), Path.GetFileName(fichier) + ".xml"));
+        }
+
+        [Fact]
+        public void Declaration_mensuelle_d_une_paye_validee_ecrite_puis_controlee()
+        {
+            string fichier = Declarer(new BaseComptaPaye(), true);
             string[] lignes = File.ReadAllLines(fichier);
             // Par salarié (DUPONT puis MARTIN) : le brut (S21.G00.51, type 001) et, par code de
             // cotisation (S21.G00.81), le montant du bulletin : CSG déductible 072, chômage 040.
@@ -142,8 +163,18 @@ namespace BraleZo.Tests
             // + chômage 141 + AGS 9 + apprentissage 21 + formation 19 - réduction générale 746.
             Assert.Contains("S21.G00.22.005,'797.00'", lignes);
             // Le rapport du validateur, sans anomalie.
-            string rapport = Path.Combine(Path.GetFullPath(C_DsnService.GetValidateurConfig("DsnPathOut")), Path.GetFileName(fichier) + ".xml");
-            Assert.Contains("<etat>OK</etat>", File.ReadAllText(rapport));
+            Assert.Contains("<etat>OK</etat>", Rapport(fichier));
+        }
+
+        [Fact]
+        public void Declaration_mensuelle_sans_organisme_URSSAF_le_fait_saisir_puis_controlee()
+        {
+            // Base neuve : l'organisme URSSAF est demandé à l'utilisateur quand la déclaration le cherche.
+            BaseComptaPaye b = new BaseComptaPaye();
+            string fichier = Declarer(b, false);
+            Assert.Equal("97400000000000|05|URSSAF", Convert.ToString(b.Valeur("select ops_Identifiant + '|' + ops_mode_de_paiement + '|' + ops_libelle from DSN_Organisme_Protection_Social where ops_code='URSSAF'")));
+            Assert.Equal("2026121.dsn", Path.GetFileName(fichier));
+            Assert.Contains("<etat>OK</etat>", Rapport(fichier));
         }
 
         /// <summary>

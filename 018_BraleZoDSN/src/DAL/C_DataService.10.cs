@@ -528,14 +528,19 @@ namespace BraleZo.DSN.DAL
             return resultat ?? 0;
         }
         /// <summary>
-        /// Returns null when no body has the given code; database errors are not caught here.
+        /// When no body has the given code, asks the user for it and saves it; returns null when
+        /// that is cancelled. Database errors are not caught here.
         /// </summary>
         public static DSN_Organisme_Protection_Social F_GetOrganismeProtectionSocial(string codeOps)
         {
+            DSN_Organisme_Protection_Social ops;
             using (DsnEntities context = new DsnEntities())
             {
-                return context.DSN_Organisme_Protection_Social.FirstOrDefault(s => s.ops_code == codeOps);
+                ops = context.DSN_Organisme_Protection_Social.FirstOrDefault(s => s.ops_code == codeOps);
             }
+            if (ops == null)
+                C_DsnService.CreateDsnOrganismeProtectionSocial(ref ops, new C_VersementOps { LibelleOps = codeOps }, null, (C_Enum.EModaliteValorisation)Enum.Parse(typeof(C_Enum.EModaliteValorisation), codeOps, true), codeOps);
+            return ops;
         }
     }
 }
