@@ -486,6 +486,8 @@ namespace BraleZo.Tests
             Class_user._id = 1;
             Class_user._niveau = 1;
             BraleZo.ComptaPaye.COMPTA.Form_valid_ecritures f = null;
+            System.Windows.Forms.Form mere = new System.Windows.Forms.Form { IsMdiContainer = true };
+            mere.Show();
             int choix_ouverts = 0;
             // Le choix du journal s'ouvre au chargement (on y prend OD), puis de nouveau après la validation (fermé).
             Func<System.Windows.Forms.Form, bool> choix = fenetre =>
@@ -499,7 +501,10 @@ namespace BraleZo.Tests
             };
             try
             {
-                Repondre(() => f = new BraleZo.ComptaPaye.COMPTA.Form_valid_ecritures(), choix);
+                // Comme le menu : la fenêtre se montre dans son constructeur, puis prend sa fenêtre mère
+                // (Mono relève alors Load, qui ne doit pas vider la grille ni redemander le journal).
+                Repondre(() => { f = new BraleZo.ComptaPaye.COMPTA.Form_valid_ecritures(); f.MdiParent = mere; f.Show(); }, choix);
+                Assert.Equal(1, choix_ouverts);
                 Assert.Equal(2, ((UltraGrid)Prive(f, "ultraGrid1")).Rows.Count);
                 bool valide = false;
                 Repondre(() => valide = f.Valider(), choix);
@@ -513,6 +518,106 @@ namespace BraleZo.Tests
             finally
             {
                 if (f != null) f.Dispose();
+                mere.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Ouvre la consultation de compte comme le menu (option "", "F" ou "C") sur l'exercice en
+        /// cours et le compte (ou le client) cherché, puis charge sa grille.
+        /// </summary>
+        private BraleZo.ComptaPaye.COMPTA.Form_visu_compte Compte(string option, string cherche)
+        {
+            BraleZo.ComptaPaye.COMPTA.Form_visu_compte f = null;
+            Repondre(() => f = new BraleZo.ComptaPaye.COMPTA.Form_visu_compte(option, null, true), fenetre =>
+            {
+                if (fenetre is BraleZo.ComptaPaye.COMPTA.Form_choix_exercice) Appeler(fenetre, "Valider");
+                else if (fenetre is BraleZo.ComptaPaye.COMPTA.Form_plan_comptable)
+                {
+                    ((BraleZo.ComptaPaye.COMPTA.Form_plan_comptable)fenetre).rech_ultraTextEditor1.Text = cherche;
+                    Appeler(fenetre, "Valider");
+                }
+                else if (fenetre is BraleZo.ComptaPaye.COMPTA.Form_liste_client) Appeler(fenetre, "Valider");
+                else return false;
+                return true;
+            });
+            Appeler(f, "Charge_grille");
+            return f;
+        }
+
+        [Fact]
+        public void Consultation_de_compte_soldes_lettrage_enregistre_et_compte_client()
+        {
+            b.Executer("delete from ecriture_comptable"); b.Executer("delete from ecriture_client");
+            b.Executer("delete from plan_comptable where pc_poste=40100001");
+            b.Executer("insert into plan_comptable (pc_poste,pc_intitule) values (40100001,'ALPHA')");
+            // Deux factures d'ALPHA de 300, la première payée par la banque ; la banque a reçu 804 : 504 au débit.
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_ref,ec_montant,ec_deb_cred) values "
+                + "(60700000,'20260310','AC','FAC ALPHA','1',250,'D'),(44566000,'20260310','AC','FAC ALPHA','1',50,'D'),(40100001,'20260310','AC','FAC ALPHA','1',300,'C'),"
+                + "(40100001,'20260320','BQ','REGL ALPHA','2',300,'D'),(51200000,'20260320','BQ','REGL ALPHA','2',300,'C'),(40100001,'20260328','AC','FAC ALPHA','4',300,'C'),"
+                + "(51200000,'20260325','OD','VENTE','3',804,'D'),(70700000,'20260325','OD','VENTE','3',804,'C')");
+            b.Executer("delete from client_credit"); b.Executer("delete from personne where pers_id=20");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (20,'DURAND','LUC')");
+            b.Executer("insert into client_credit (cc_id,cc_pers,cc_poste) values (1,20,41100000)");
+            b.Executer("insert into ecriture_client (ec_client,ec_date_ecr,ec_journal,ec_libelle,ec_ref,ec_montant,ec_deb_cred) values "
+                + "(1,'20260305','VE','FACTURE','5',120,'D'),(1,'20260306','CA','REGLEMENT','6',50,'C')");
+            Class_societe.Charger_infos_soc();
+            Class_user._id = 1;
+            Class_user._niveau = 1;
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            try
+            {
+                using (var f = Compte("", "51200000"))
+                    Assert.Equal(504m.ToString("N") + " DB", ((Infragistics.Win.Misc.UltraLabel)Prive(f, "per_solde_ultraLabel")).Text);
+                using (var f = Compte("F", "40100001"))
+                {
+                    Assert.Equal(300m.ToString("N") + " CR", ((Infragistics.Win.Misc.UltraLabel)Prive(f, "per_solde_ultraLabel")).Text);
+                    // Option « Lettrage Pointage » : la première facture lettrée avec son règlement, puis enregistrée.
+                    ((System.Windows.Forms.ToolStripComboBox)Prive(f, "option_toolStripComboBox1")).SelectedIndex = 1;
+                    Appeler(f, "Change_option");
+                    UltraGrid grille = (UltraGrid)Prive(f, "ultraGrid1");
+                    foreach (UltraGridRow r in grille.Rows.Take(2).ToList())
+                    {
+                        grille.ActiveRow = r;
+                        Appeler(f, "Lettrage");
+                    }
+                    Assert.True((bool)Appeler(f, "Enregistrer"));
+                }
+                Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from ecriture_comptable where ec_poste=40100001 and ec_lettrage<>'' and ec_lettrage=(select max(ec_lettrage) from ecriture_comptable)")));
+                using (var f = Compte("C", "1"))
+                    Assert.Equal(70m.ToString("N") + " DB", ((Infragistics.Win.Misc.UltraLabel)Prive(f, "per_solde_ultraLabel")).Text);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = avant;
+            }
+        }
+
+        [Fact]
+        public void Echeance_ajoutee_au_nom_du_fournisseur_choisi_et_listee_aussitot()
+        {
+            b.Executer("delete from echeancier"); b.Executer("delete from fournisseur"); b.Executer("delete from personne where pers_id=10");
+            b.Executer("insert into personne (pers_id,pers_nom) values (10,'ALPHA')");
+            b.Executer("insert into fournisseur (fourn_pers,fourn_id,fourn_poste) values (10,1,40100001)");
+            Class_societe.Charger_infos_soc();
+            using (BraleZo.ComptaPaye.COMPTA.Form_echeancier f = new BraleZo.ComptaPaye.COMPTA.Form_echeancier())
+            {
+                f.Show();
+                Repondre(() => Appeler(f, "Rajouter"), fenetre =>
+                {
+                    if (!(fenetre is BraleZo.ComptaPaye.COMPTA.Form_saisie_echeance)) return false;
+                    System.Windows.Forms.ComboBox fourn = (System.Windows.Forms.ComboBox)Prive(fenetre, "fourn_comboBox1");
+                    fourn.SelectedIndex = 0;
+                    Assert.Equal("ALPHA", fourn.Text);
+                    ((System.Windows.Forms.ComboBox)Prive(fenetre, "mode_comboBox1")).SelectedIndex = 3;
+                    ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)Prive(fenetre, "date_echeance_ultraMaskedEdit2")).Value = DateTime.Today.AddDays(10);
+                    ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)Prive(fenetre, "mt_ultraMaskedEdit1")).Value = 300m;
+                    Appeler(fenetre, "valider");
+                    return true;
+                });
+                Assert.Equal("ALPHA", b.Valeur("select ech_lib_fourn from echeancier where ech_fourn=1"));
+                Assert.Equal(1, ((UltraGrid)Prive(f, "ultraGrid1")).Rows.Count);
             }
         }
     }

@@ -348,6 +348,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 
                 mabd.Cmd.ExecuteNonQuery();
 
+                this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 this.Dispose();
             }
             catch (Exception ex)

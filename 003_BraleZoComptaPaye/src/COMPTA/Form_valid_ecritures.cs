@@ -365,6 +365,8 @@ ORDER BY cpt.ec_date_ecr, cpt.ec_ref, cpt.ec_libelle ";
 
         private void Form_valid_ecritures_Load(object sender, EventArgs e)
         {
+            // Une seule fois : Mono relève Load quand le menu donne MdiParent après le Show du constructeur.
+            Load -= Form_valid_ecritures_Load;
             Raz();
         }
 

@@ -91,8 +91,8 @@ namespace BraleZo.ComptaPaye.DIVERS
                 Columns.Add("credit", typeof(decimal));
                 Columns.Add("ec_date_let", typeof(System.DateTime));
                 Columns.Add("ec_date_valid", typeof(System.DateTime));
-                // let : le lettrage de la ligne, que lisent le compte et la modification d'écritures.
-                Columns.Add("let", typeof(string), "ec_lettrage");
+                // let : le lettrage de la ligne (lu de ec_lettrage), que le compte modifie avant de l'enregistrer.
+                Columns.Add("let", typeof(string));
             }
         }
 
@@ -104,7 +104,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             public visu_compte_cliDataTable() : base("visu_compte_cli")
             {
                 Columns.Add("ec_lettrage", typeof(string));
-                Columns.Add("let", typeof(string), "ec_lettrage");
+                Columns.Add("let", typeof(string));
             }
         }
 

@@ -52,7 +52,7 @@ namespace BraleZo.ComptaPaye.DIVERS.compta_paye_DataSetTableAdapters
     {
         public virtual int Fill(compta_paye_DataSet.visu_compteDataTable dataTable)
         {
-            return Lectures.Remplir(this, dataTable, "select ec.*, pc_poste, pc_intitule, case when ec_deb_cred='D' then ec_montant else 0 end as debit, case when ec_deb_cred='C' then ec_montant else 0 end as credit from ecriture_comptable ec left join plan_comptable on pc_poste=ec_poste where ec_exo_cpt is null");
+            return Lectures.Remplir(this, dataTable, "select ec.*, pc_poste, pc_intitule, ec_lettrage as let, case when ec_deb_cred='D' then ec_montant end as debit, case when ec_deb_cred='C' then ec_montant end as credit from ecriture_comptable ec left join plan_comptable on pc_poste=ec_poste where ec_exo_cpt is null");
         }
 
         public virtual compta_paye_DataSet.visu_compteDataTable GetData()
@@ -63,27 +63,27 @@ namespace BraleZo.ComptaPaye.DIVERS.compta_paye_DataSetTableAdapters
         }
         public virtual int Fillcour(compta_paye_DataSet.visu_compteDataTable dataTable)
         {
-            return Lectures.Remplir(this, dataTable, "select ec.*, pc_poste, pc_intitule, case when ec_deb_cred='D' then ec_montant else 0 end as debit, case when ec_deb_cred='C' then ec_montant else 0 end as credit from ecriture_comptable ec left join plan_comptable on pc_poste=ec_poste where ec_exo_cpt is null");
+            return Lectures.Remplir(this, dataTable, "select ec.*, pc_poste, pc_intitule, ec_lettrage as let, case when ec_deb_cred='D' then ec_montant end as debit, case when ec_deb_cred='C' then ec_montant end as credit from ecriture_comptable ec left join plan_comptable on pc_poste=ec_poste where ec_exo_cpt is null");
         }
         public virtual int Fillprec(compta_paye_DataSet.visu_compteDataTable dataTable, short exo)
         {
-            return Lectures.Remplir(this, dataTable, "select ec.*, pc_poste, pc_intitule, case when ec_deb_cred='D' then ec_montant else 0 end as debit, case when ec_deb_cred='C' then ec_montant else 0 end as credit from ecriture_comptable ec left join plan_comptable on pc_poste=ec_poste where ec_exo_cpt=@exo", "@exo", exo);
+            return Lectures.Remplir(this, dataTable, "select ec.*, pc_poste, pc_intitule, ec_lettrage as let, case when ec_deb_cred='D' then ec_montant end as debit, case when ec_deb_cred='C' then ec_montant end as credit from ecriture_comptable ec left join plan_comptable on pc_poste=ec_poste where ec_exo_cpt=@exo", "@exo", exo);
         }
         public virtual int FillBy_Fourn_Cour(compta_paye_DataSet.visu_compteDataTable dataTable)
         {
-            return Lectures.Remplir(this, dataTable, "select ec.*, pc_poste, pc_intitule, case when ec_deb_cred='D' then ec_montant else 0 end as debit, case when ec_deb_cred='C' then ec_montant else 0 end as credit from ecriture_comptable ec left join plan_comptable on pc_poste=ec_poste where ec_exo_cpt is null and ec_poste>=40000000 and ec_poste<40200000");
+            return Lectures.Remplir(this, dataTable, "select ec.*, pc_poste, pc_intitule, ec_lettrage as let, case when ec_deb_cred='D' then ec_montant end as debit, case when ec_deb_cred='C' then ec_montant end as credit from ecriture_comptable ec left join plan_comptable on pc_poste=ec_poste where ec_exo_cpt is null and ec_poste>=40000000 and ec_poste<40200000");
         }
         public virtual int FillBy_fourn_prec(compta_paye_DataSet.visu_compteDataTable dataTable, short exo)
         {
-            return Lectures.Remplir(this, dataTable, "select ec.*, pc_poste, pc_intitule, case when ec_deb_cred='D' then ec_montant else 0 end as debit, case when ec_deb_cred='C' then ec_montant else 0 end as credit from ecriture_comptable ec left join plan_comptable on pc_poste=ec_poste where ec_exo_cpt=@exo and ec_poste>=40000000 and ec_poste<40200000", "@exo", exo);
+            return Lectures.Remplir(this, dataTable, "select ec.*, pc_poste, pc_intitule, ec_lettrage as let, case when ec_deb_cred='D' then ec_montant end as debit, case when ec_deb_cred='C' then ec_montant end as credit from ecriture_comptable ec left join plan_comptable on pc_poste=ec_poste where ec_exo_cpt=@exo and ec_poste>=40000000 and ec_poste<40200000", "@exo", exo);
         }
         public virtual int Fill_journal_param_jo_deb_finplusun(compta_paye_DataSet.visu_compteDataTable dataTable, string jo, DateTime deb, DateTime finplusun)
         {
-            return Lectures.Remplir(this, dataTable, "select ec.*, pc_poste, pc_intitule, case when ec_deb_cred='D' then ec_montant else 0 end as debit, case when ec_deb_cred='C' then ec_montant else 0 end as credit from ecriture_comptable ec left join plan_comptable on pc_poste=ec_poste where ec_journal=@jo and ec_date_ecr>=@deb and ec_date_ecr<@finplusun", "@jo", jo, "@deb", deb, "@finplusun", finplusun);
+            return Lectures.Remplir(this, dataTable, "select ec.*, pc_poste, pc_intitule, ec_lettrage as let, case when ec_deb_cred='D' then ec_montant end as debit, case when ec_deb_cred='C' then ec_montant end as credit from ecriture_comptable ec left join plan_comptable on pc_poste=ec_poste where ec_journal=@jo and ec_date_ecr>=@deb and ec_date_ecr<@finplusun", "@jo", jo, "@deb", deb, "@finplusun", finplusun);
         }
         public virtual int FillByJournalParamJoDebFinPlusUnClientNull(compta_paye_DataSet.visu_compteDataTable dataTable, string jo, DateTime deb, DateTime finplusun)
         {
-            return Lectures.Remplir(this, dataTable, "select ec.*, pc_poste, pc_intitule, case when ec_deb_cred='D' then ec_montant else 0 end as debit, case when ec_deb_cred='C' then ec_montant else 0 end as credit from ecriture_comptable ec left join plan_comptable on pc_poste=ec_poste where ec_journal=@jo and ec_date_ecr>=@deb and ec_date_ecr<@finplusun and ec_poste not in (select cc_poste from client_credit where cc_poste is not null)", "@jo", jo, "@deb", deb, "@finplusun", finplusun);
+            return Lectures.Remplir(this, dataTable, "select ec.*, pc_poste, pc_intitule, ec_lettrage as let, case when ec_deb_cred='D' then ec_montant end as debit, case when ec_deb_cred='C' then ec_montant end as credit from ecriture_comptable ec left join plan_comptable on pc_poste=ec_poste where ec_journal=@jo and ec_date_ecr>=@deb and ec_date_ecr<@finplusun and ec_poste not in (select cc_poste from client_credit where cc_poste is not null)", "@jo", jo, "@deb", deb, "@finplusun", finplusun);
         }
     }
 
@@ -94,11 +94,11 @@ namespace BraleZo.ComptaPaye.DIVERS.compta_paye_DataSetTableAdapters
     {
         public virtual int Fillcour(compta_paye_DataSet.visu_compte_cliDataTable dataTable)
         {
-            return Lectures.Remplir(this, dataTable, "select ec.*, ec.ec_client as ec_cli, cc_poste as ec_poste, cc_id, rtrim(isnull(pers_nom,'')+' '+isnull(pers_prenom,'')) as Nom, case when ec_deb_cred='D' then ec_montant else 0 end as debit, case when ec_deb_cred='C' then ec_montant else 0 end as credit from ecriture_client ec left join client_credit on cc_id=ec_client left join personne on pers_id=cc_pers where ec_exo_cpt is null");
+            return Lectures.Remplir(this, dataTable, "select ec.*, ec.ec_client as ec_cli, cc_poste as ec_poste, cc_poste as pc_poste, cc_id, rtrim(isnull(pers_nom,'')+' '+isnull(pers_prenom,'')) as Nom, ec_lettrage as let, case when ec_deb_cred='D' then ec_montant end as debit, case when ec_deb_cred='C' then ec_montant end as credit from ecriture_client ec left join client_credit on cc_id=ec_client left join personne on pers_id=cc_pers where ec_exo_cpt is null");
         }
         public virtual int Fillprec(compta_paye_DataSet.visu_compte_cliDataTable dataTable, short exo)
         {
-            return Lectures.Remplir(this, dataTable, "select ec.*, ec.ec_client as ec_cli, cc_poste as ec_poste, cc_id, rtrim(isnull(pers_nom,'')+' '+isnull(pers_prenom,'')) as Nom, case when ec_deb_cred='D' then ec_montant else 0 end as debit, case when ec_deb_cred='C' then ec_montant else 0 end as credit from ecriture_client ec left join client_credit on cc_id=ec_client left join personne on pers_id=cc_pers where ec_exo_cpt=@exo", "@exo", exo);
+            return Lectures.Remplir(this, dataTable, "select ec.*, ec.ec_client as ec_cli, cc_poste as ec_poste, cc_poste as pc_poste, cc_id, rtrim(isnull(pers_nom,'')+' '+isnull(pers_prenom,'')) as Nom, ec_lettrage as let, case when ec_deb_cred='D' then ec_montant end as debit, case when ec_deb_cred='C' then ec_montant end as credit from ecriture_client ec left join client_credit on cc_id=ec_client left join personne on pers_id=cc_pers where ec_exo_cpt=@exo", "@exo", exo);
         }
     }
 
@@ -244,7 +244,7 @@ namespace BraleZo.ComptaPaye.DIVERS.compta_paye_DataSetTableAdapters
     {
         public virtual int Fill(compta_paye_DataSet.fournisseurDataTable dataTable)
         {
-            return Lectures.Remplir(this, dataTable, "select * from fournisseur left join personne on fourn_pers=pers_id");
+            return Lectures.Remplir(this, dataTable, "select *, rtrim(isnull(pers_nom,'')+' '+isnull(pers_prenom,'')) as Nom from fournisseur left join personne on fourn_pers=pers_id");
         }
 
         public virtual compta_paye_DataSet.fournisseurDataTable GetData()
@@ -255,7 +255,7 @@ namespace BraleZo.ComptaPaye.DIVERS.compta_paye_DataSetTableAdapters
         }
         public virtual int FillByNull(compta_paye_DataSet.fournisseurDataTable dataTable)
         {
-            return Lectures.Remplir(this, dataTable, "select * from fournisseur left join personne on fourn_pers=pers_id where fourn_actif is null or fourn_actif<>'N'");
+            return Lectures.Remplir(this, dataTable, "select *, rtrim(isnull(pers_nom,'')+' '+isnull(pers_prenom,'')) as Nom from fournisseur left join personne on fourn_pers=pers_id where fourn_actif is null or fourn_actif<>'N'");
         }
     }
 
@@ -266,7 +266,7 @@ namespace BraleZo.ComptaPaye.DIVERS.compta_paye_DataSetTableAdapters
     {
         public virtual int Fill(compta_paye_DataSet.fournisseur1DataTable dataTable)
         {
-            return Lectures.Remplir(this, dataTable, "select * from fournisseur left join personne on fourn_pers=pers_id");
+            return Lectures.Remplir(this, dataTable, "select *, rtrim(isnull(pers_nom,'')+' '+isnull(pers_prenom,'')) as Nom from fournisseur left join personne on fourn_pers=pers_id");
         }
 
         public virtual compta_paye_DataSet.fournisseur1DataTable GetData()
