@@ -350,5 +350,86 @@ namespace BraleZo.Tests
             Assert.Equal(1300m, Convert.ToDecimal(b.Valeur("select cotsal_salaire_brut from cotisation_sal where cotsal_num_sala=2")));
             Assert.Equal(1029.08m, Convert.ToDecimal(b.Valeur("select cotsal_net_a_payer from cotisation_sal where cotsal_num_sala=2")));
         }
+
+        [Fact]
+        public void Compte_penibilite_enregistre_pour_chaque_salarie_choisi_dans_la_liste()
+        {
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            b.Executer("delete from personne"); b.Executer("delete from salarie"); b.Executer("delete from compte_penibilite");
+            b.Executer("insert into personne (pers_id, pers_nom, pers_prenom) values (1, 'MARTIN', 'PAUL'), (2, 'DUPONT', 'MARIE')");
+            b.Executer("insert into salarie (sal_id, sal_pers, sal_actif) values (1, 1, 'O'), (2, 2, 'O')");
+            FormComptePenibilite f = new FormComptePenibilite();
+            f.Show();
+            System.Windows.Forms.ComboBox liste = (System.Windows.Forms.ComboBox)ComptaPayeTests.Prive(f, "sal_comboBox1");
+            ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ComptaPayeTests.Prive(f, "anneeultraMaskedEdit1")).Value = 2026;
+            // MARTIN : travail de nuit et bruit ; DUPONT : équipes alternantes.
+            foreach (string[] choix in new[] { new[] { "MARTIN PAUL", "nuitultraCheckEditor1", "bruitultraCheckEditor11" }, new[] { "DUPONT MARIE", "equipeultraCheckEditor2" } })
+            {
+                liste.SelectedIndex = liste.FindStringExact(choix[0]);
+                ComptaPayeTests.Appeler(f, "ok_date_ultraButton1_Click", null, EventArgs.Empty);
+                for (int i = 1; i < choix.Length; i++) ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)ComptaPayeTests.Prive(f, choix[i])).Checked = true;
+                Assert.True(f.Enregistrer());
+            }
+            t.Stop();
+            f.Close();
+            Assert.Equal("O|N|O", b.Valeur("select cp_nuit+'|'+cp_eq_alt+'|'+cp_bruit from compte_penibilite where cp_annee=2026 and cp_salarie=1"));
+            Assert.Equal("N|O|N", b.Valeur("select cp_nuit+'|'+cp_eq_alt+'|'+cp_bruit from compte_penibilite where cp_annee=2026 and cp_salarie=2"));
+        }
+
+        /// <summary>
+        /// La paye de décembre 2026 validée comme par l'édition des bulletins : chaque bulletin est
+        /// enregistré et comptabilisé.
+        /// </summary>
+        private void Valider_payes_de_decembre_2026()
+        {
+            Payes_de_decembre_2026(b);
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            b.Executer("delete from ecriture_comptable");
+            foreach (int sala in new[] { 1, 2 })
+            {
+                using (Form_bulletin_paie_2023 f = new Form_bulletin_paie_2023(sala, 1, 1, true, false, false)) { }
+            }
+            t.Stop();
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
+
+        [Fact]
+        public void Charges_patronales_de_la_paye_egales_aux_comptes_645()
+        {
+            Valider_payes_de_decembre_2026();
+            Assert.True(Convert.ToDecimal(b.Valeur("select sum(cotsal_reduction_fillon) from cotisation_sal")) > 0);
+            using (var f = new BraleZo.ComptaPaye.COMPTA.visu.Form_compare_charge_perso_compta(new DateTime(2026, 12, 1), new DateTime(2026, 12, 31)))
+            {
+                Infragistics.Win.UltraWinGrid.UltraGridRow ligne = ((Infragistics.Win.UltraWinGrid.UltraGrid)typeof(Form_etat_paye_periode).GetField("ultraGrid1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f)).Rows[0];
+                Assert.True(Convert.ToDecimal(ligne.Cells["Comptes 645"].Value) > 0);
+                Assert.Equal(0m, Convert.ToDecimal(ligne.Cells["Ecart 645"].Value));
+            }
+        }
+
+        [Fact]
+        public void Solde_de_tout_compte_porte_le_net_paye_et_les_dates_de_l_emploi()
+        {
+            Payes_de_decembre_2026(b);
+            b.Executer("update emploi set emp_date_fin='2026-12-31' where emp_num_sala=1");
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            try
+            {
+                using (Form_solde_tout_compte f = new Form_solde_tout_compte(1, 1))
+                {
+                    Assert.Contains(" du 01/01/2019 au 31/12/2026,", ((System.Windows.Forms.Label)ComptaPayeTests.Prive(f, "texte_label")).Text);
+                    Assert.Contains(" la somme de " + 1738.89m.ToString("N2") + " euros", ((System.Windows.Forms.Label)ComptaPayeTests.Prive(f, "texte_label")).Text);
+                    Assert.Equal("Net payé : " + 1738.89m.ToString("N2") + " €", ((System.Windows.Forms.Label)ComptaPayeTests.Prive(f, "total_label")).Text);
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 }

@@ -59,7 +59,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 // Le dernier bulletin de l'emploi quitté.
                 ClassBD bd = Bd();
                 bd.Cmd.CommandText = "select pers_civ, pers_nom, pers_prenom, emp_libelle, emp_date_debut, emp_date_fin, " +
-                    "paye_id, paye_debut_periode, paye_fin_periode, cotsal_salaire_net " +
+                    "paye_id, paye_debut_periode, paye_fin_periode, cotsal_net_a_payer " +
                     "from salarie inner join personne on sal_pers=pers_id " +
                     "inner join emploi on emp_num_sala=sal_id " +
                     "inner join cotisation_sal on cotsal_num_sala=sal_id and cotsal_num_emploi=emp_id " +
@@ -77,8 +77,8 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
                 DataRow r = dt.Rows[0];
                 string salarie = (r["pers_civ"].ToString().Trim() + " " + r["pers_nom"].ToString().Trim() + " " + r["pers_prenom"].ToString().Trim()).Trim();
-                decimal net = r["cotsal_salaire_net"] == DBNull.Value ? 0 : Convert.ToDecimal(r["cotsal_salaire_net"]);
-                string sortie = r["emp_date_fin"] == DBNull.Value ? "" : " le " + Convert.ToDateTime(r["emp_date_fin"]).ToShortDateString();
+                decimal net = r["cotsal_net_a_payer"] == DBNull.Value ? 0 : Convert.ToDecimal(r["cotsal_net_a_payer"]);
+                string sortie = r["emp_date_fin"] == DBNull.Value ? "" : " au " + Convert.ToDateTime(r["emp_date_fin"]).ToShortDateString();
 
                 Text = "SOLDE DE TOUT COMPTE " + salarie;
                 entreprise_label.Text = Class_var.soc.Entete_soc();

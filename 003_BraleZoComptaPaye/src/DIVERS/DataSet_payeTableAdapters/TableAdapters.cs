@@ -107,7 +107,7 @@ namespace BraleZo.ComptaPaye.DIVERS.DataSet_payeTableAdapters
     {
         public virtual int Fill(DataSet_paye.salarieDataTable dataTable)
         {
-            return Remplir(dataTable, "select salarie.*, personne.* from salarie inner join personne on sal_pers=pers_id order by pers_nom, pers_prenom");
+            return Remplir(dataTable, "select salarie.*, personne.*, rtrim(isnull(pers_nom,'')+' '+isnull(pers_prenom,'')) as nom from salarie inner join personne on sal_pers=pers_id order by pers_nom, pers_prenom");
         }
     }
 
