@@ -93,7 +93,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum AllowColMoving { NotAllowed }
     public enum HeaderPlacement { FixedOnTop }
     public enum NewBandLoadStyle { Hide }
-    public enum NewColumnLoadStyle { Hide }
+    public enum NewColumnLoadStyle { Show, Hide }
     public enum ShowExpansionIndicator { Never }
     [System.Flags]
     public enum SummaryDisplayAreas { GroupByRowsFooter = 1, InGroupByRows = 2 }
