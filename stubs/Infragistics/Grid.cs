@@ -915,6 +915,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (evenements && Grille != null && cell.niveauEcriture == 0)
             {
                 niveauEcriture++; cell.niveauEcriture++;
+                var calculs = Calculs();
                 try
                 {
                     if (!Grille.AvantMiseAJourCellule(Cells[c], valeur)) return;
@@ -922,6 +923,7 @@ namespace Infragistics.Win.UltraWinGrid
                     Grille.ApresMiseAJourCellule(Cells[c]);
                 }
                 finally { niveauEcriture--; cell.niveauEcriture--; }
+                CalculsChanges(calculs);
                 return;
             }
             if (!originales.ContainsKey(c)) originales[c] = LireValeur(c);
@@ -945,6 +947,21 @@ namespace Infragistics.Win.UltraWinGrid
             Redessiner();
             // the grid's editor shows a value set by code on the cell being edited, which ending the edit keeps
             if (Grille != null && cell.IsInEditMode) Grille.RafraichirEdition();
+        }
+
+        /// <summary>The values of the row's formula cells, before a cell is written.</summary>
+        internal Dictionary<UltraGridColumn, object> Calculs() { return Band.Columns.Where(x => x.Calcul != null).ToDictionary(x => x, x => x.Calcul.Evaluer(this)); }
+
+        /// <summary>A formula cell whose value the write changed raises the grid's update event, as a typed one does.</summary>
+        internal void CalculsChanges(Dictionary<UltraGridColumn, object> avant)
+        {
+            foreach (var p in avant)
+            {
+                UltraGridCell f = Cells[p.Key];
+                if (Grille == null || p.Key.Calcul == null || f.niveauEcriture > 0 || Equals(p.Value, p.Key.Calcul.Evaluer(this))) continue;
+                niveauEcriture++; f.niveauEcriture++;
+                try { Grille.ApresMiseAJourCellule(f); } finally { niveauEcriture--; f.niveauEcriture--; }
+            }
         }
 
         internal static object Convertir(object v, Type t)

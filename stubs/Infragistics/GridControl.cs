@@ -828,6 +828,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         private bool modifiee;
+        private Dictionary<UltraGridColumn, object> calculsAvant;
         private Keys dejaLevee = Keys.None;
         internal void ToucheAvance(KeyEventArgs e) { dejaLevee = e.KeyData; OnKeyDown(e); }
         private bool Levee(KeyEventArgs e) { if (dejaLevee != Keys.None && dejaLevee == e.KeyData) { dejaLevee = Keys.None; return true; } return false; }
@@ -912,18 +913,21 @@ namespace Infragistics.Win.UltraWinGrid
             var bu = new BeforeCellUpdateEventArgs(c, nv ?? DBNull.Value);
             c.Row.niveauEcriture++; c.niveauEcriture++;
             try { OnBeforeCellUpdate(bu); } finally { c.Row.niveauEcriture--; c.niveauEcriture--; }
-            if (bu.Cancel) { Vue.CancelEdit(); }
+            if (bu.Cancel) { Vue.CancelEdit(); } else calculsAvant = c.Row.Calculs();
         }
 
         private void Vue_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             var c = CelluleVue(e.RowIndex, e.ColumnIndex);
             if (c == null) return;
+            var calculs = calculsAvant;
+            calculsAvant = null;
             if (string.IsNullOrEmpty(Vue.Columns[e.ColumnIndex].DataPropertyName) && c.Column.Calcul == null) c.Row.EcrireValeur(c.Column, Vue.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, false);
             modifiee = true;
             if (c.niveauEcriture > 0) return;
             c.Row.niveauEcriture++; c.niveauEcriture++;
             try { OnAfterCellUpdate(new CellEventArgs(c)); } finally { c.Row.niveauEcriture--; c.niveauEcriture--; }
+            if (calculs != null) c.Row.CalculsChanges(calculs);
         }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Vue.Focus(); }
