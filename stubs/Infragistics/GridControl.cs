@@ -299,6 +299,8 @@ namespace Infragistics.Win.UltraWinGrid
                 if (chemin == null) c.Propriete = pd;
                 if (c.DataType == null) c.DataType = Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType;
             }
+            // the bound columns whose source column is gone go with it
+            foreach (var c in bande.Columns.Where(x => x.Propriete != null && pdc.Find(x.Key, true) == null).ToList()) bande.Columns.Remove(c);
         }
 
         internal void MiseEnPageChangee()
