@@ -853,7 +853,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (r == null || col == null) return;
             UltraGridCell cell = null;
             r.Cells.Existe(col, out cell);
-            object v = !string.IsNullOrEmpty(Vue.Columns[e.ColumnIndex].DataPropertyName) ? e.Value : r.LireValeur(col);
+            // a column the source got after the view was bound has no value in the view: the row's own is shown
+            object v = !string.IsNullOrEmpty(Vue.Columns[e.ColumnIndex].DataPropertyName) && e.Value != null ? e.Value : r.LireValeur(col);
             IValueList vl = (cell != null ? cell.ValueList : null) ?? col.ValueList;
             if (Vue.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
