@@ -292,7 +292,7 @@ namespace BraleZo.SqlServer
                 switch (s.SqlDataTypeOption)
                 {
                     case SqlDataTypeOption.Char: case SqlDataTypeOption.NChar:
-                        return "(public.cvt_str(" + expr + ", " + style + ")::char(" + (p.Count > 0 ? p[0] : "1") + "))";
+                        return "(public.cvt_str(" + expr + ", " + style + ")::char(" + (p.Count > 0 ? p[0] : "30") + "))";
                     case SqlDataTypeOption.VarChar: case SqlDataTypeOption.NVarChar:
                         return p.Count > 0 && !max ? "(public.cvt_str(" + expr + ", " + style + ")::varchar(" + p[0] + "))" : "public.cvt_str(" + expr + ", " + style + ")";
                     case SqlDataTypeOption.Text: case SqlDataTypeOption.NText: case SqlDataTypeOption.Sql_Variant:

@@ -129,8 +129,10 @@ create or replace function public.format_style(s integer) returns text language 
     when 14 then 'HH24:MI:SS:MS' when 114 then 'HH24:MI:SS:MS' when 20 then 'YYYY-MM-DD HH24:MI:SS' when 120 then 'YYYY-MM-DD HH24:MI:SS'
     when 21 then 'YYYY-MM-DD HH24:MI:SS.MS' when 121 then 'YYYY-MM-DD HH24:MI:SS.MS' when 126 then 'YYYY-MM-DD"T"HH24:MI:SS.MS'
     when 127 then 'YYYY-MM-DD"T"HH24:MI:SS.MS' else 'Mon DD YYYY HH12:MIAM' end $$;
-create or replace function public.cvt_str(timestamp, integer) returns text language sql immutable as $$ select to_char($1, public.format_style(coalesce($2, 0))) $$;
-create or replace function public.cvt_str(date, integer) returns text language sql immutable as $$ select to_char($1, public.format_style(coalesce($2, 0))) $$;
+-- styles 0 and 100 pad the day and the hour with a space (Mar  5 2026  9:05AM)
+create or replace function public.cvt_str(timestamp, integer) returns text language sql immutable as $$ select case when coalesce($2, 0) in (0, 100)
+  then regexp_replace(to_char($1, public.format_style(0)), '(^\w+ |\d{4} )0', '\1 ', 'g') else to_char($1, public.format_style(coalesce($2, 0))) end $$;
+create or replace function public.cvt_str(date, integer) returns text language sql immutable as $$ select public.cvt_str($1::timestamp, $2) $$;
 create or replace function public.cvt_str(text, integer) returns text language sql immutable as $$ select $1 $$;
 create or replace function public.cvt_str(anyelement, integer) returns text language sql immutable as $$ select $1::text $$;
 create or replace function public.cvt_str(double precision, integer) returns text language sql immutable as $$ select $1::text $$;
