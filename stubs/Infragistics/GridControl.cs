@@ -299,6 +299,8 @@ namespace Infragistics.Win.UltraWinGrid
                 if (chemin == null) c.Propriete = pd;
                 if (c.DataType == null) c.DataType = Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType;
             }
+            // the bound columns whose source column is gone go with it
+            foreach (var c in bande.Columns.Where(x => x.Propriete != null && pdc.Find(x.Key, true) == null).ToList()) bande.Columns.Remove(c);
         }
 
         internal void MiseEnPageChangee()
@@ -828,6 +830,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         private bool modifiee;
+        private Dictionary<UltraGridColumn, object> calculsAvant;
         private Keys dejaLevee = Keys.None;
         internal void ToucheAvance(KeyEventArgs e) { dejaLevee = e.KeyData; OnKeyDown(e); }
         private bool Levee(KeyEventArgs e) { if (dejaLevee != Keys.None && dejaLevee == e.KeyData) { dejaLevee = Keys.None; return true; } return false; }
@@ -850,7 +853,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (r == null || col == null) return;
             UltraGridCell cell = null;
             r.Cells.Existe(col, out cell);
-            object v = !string.IsNullOrEmpty(Vue.Columns[e.ColumnIndex].DataPropertyName) ? e.Value : r.LireValeur(col);
+            // a column the source got after the view was bound has no value in the view: the row's own is shown
+            object v = !string.IsNullOrEmpty(Vue.Columns[e.ColumnIndex].DataPropertyName) && e.Value != null ? e.Value : r.LireValeur(col);
             IValueList vl = (cell != null ? cell.ValueList : null) ?? col.ValueList;
             if (Vue.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
             {
@@ -912,18 +916,21 @@ namespace Infragistics.Win.UltraWinGrid
             var bu = new BeforeCellUpdateEventArgs(c, nv ?? DBNull.Value);
             c.Row.niveauEcriture++; c.niveauEcriture++;
             try { OnBeforeCellUpdate(bu); } finally { c.Row.niveauEcriture--; c.niveauEcriture--; }
-            if (bu.Cancel) { Vue.CancelEdit(); }
+            if (bu.Cancel) { Vue.CancelEdit(); } else calculsAvant = c.Row.Calculs();
         }
 
         private void Vue_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             var c = CelluleVue(e.RowIndex, e.ColumnIndex);
             if (c == null) return;
+            var calculs = calculsAvant;
+            calculsAvant = null;
             if (string.IsNullOrEmpty(Vue.Columns[e.ColumnIndex].DataPropertyName) && c.Column.Calcul == null) c.Row.EcrireValeur(c.Column, Vue.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, false);
             modifiee = true;
             if (c.niveauEcriture > 0) return;
             c.Row.niveauEcriture++; c.niveauEcriture++;
             try { OnAfterCellUpdate(new CellEventArgs(c)); } finally { c.Row.niveauEcriture--; c.niveauEcriture--; }
+            if (calculs != null) c.Row.CalculsChanges(calculs);
         }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Vue.Focus(); }
