@@ -907,7 +907,7 @@ create table infos_legalyspace (
  il_id int,
  il_id_compte_emetteur nvarchar(255),
  il_id_utilisateur_emetteur nvarchar(255),
- il_client_id int,
+ il_client_id nvarchar(255),
  il_client_secret nvarchar(255)
 )
 GO
@@ -1157,7 +1157,7 @@ create table immobilisation (
  immo_duree nvarchar(255),
  immo_amorti decimal(18,4),
  immo_imputation int,
- immo_taux_tva decimal(18,6),
+ immo_taux_tva tinyint,
  immo_fournisseur int,
  immo_code_ana nvarchar(255),
  immo_reference nvarchar(255)
@@ -2190,7 +2190,7 @@ create table bl_ardp (
  bla_num_ret nvarchar(255),
  bla_qte_ret decimal(18,4),
  bla_perte nvarchar(255),
- bla_fac int,
+ bla_fac nvarchar(255),
  bla_val_ret nvarchar(255),
  bla_valid nvarchar(255)
 )
@@ -2771,7 +2771,7 @@ create table sav_pose (
  sp_poseur_1 smallint,
  sp_poseur_2 smallint,
  sp_poseur_3 smallint,
- sp_poseur_4 nvarchar(255),
+ sp_poseur_4 smallint,
  sp_id int,
  sp_client bigint,
  sp_date datetime,
@@ -2883,10 +2883,10 @@ create table proforma_fourn (
 GO
 if object_id('dbo.jour_pose_supplementaire') is null
 create table jour_pose_supplementaire (
- jps_poseur_1 nvarchar(255),
- jps_poseur_2 nvarchar(255),
- jps_poseur_3 nvarchar(255),
- jps_poseur_4 nvarchar(255),
+ jps_poseur_1 smallint,
+ jps_poseur_2 smallint,
+ jps_poseur_3 smallint,
+ jps_poseur_4 smallint,
  jps_bc int,
  jps_date datetime,
  jps_caisse int,
@@ -6581,11 +6581,8 @@ create table meuble_cuir_type_finition (
 GO
 if object_id('dbo.client_fac_periodique') is null
 create table client_fac_periodique (
- fcp_cli int,
- fcp_date datetime,
- fcp_id int,
- fcp_num_fac int,
- fcp_type nvarchar(255)
+ cfp_id int,
+ cfp_pers int
 )
 GO
 if object_id('dbo.elem_fac_cli_period') is null
@@ -7043,7 +7040,7 @@ create table j_immobilisation (
  jimmo_duree nvarchar(255),
  jimmo_amorti decimal(18,4),
  jimmo_imputation int,
- jimmo_taux_tva decimal(18,6),
+ jimmo_taux_tva tinyint,
  jimmo_fournisseur int,
  jimmo_code_ana nvarchar(255),
  jimmo_reference nvarchar(255),
@@ -10224,4 +10221,50 @@ begin
 alter table grand_total_exercice alter column gte_perpetuel decimal(18,4)
 alter table grand_total_exercice alter column gte_perpetuel_reel decimal(18,4)
 end
+GO
+-- issue 55: colonnes posées avec le type que leur code écrit : bla_fac ('O' quand le relevé ARDP a facturé le bon, comme bla_valid), client_fac_periodique
+-- sans les colonnes de fac_cli_period (fcp_cli ambigu dans la recherche des lignes de factures), il_client_id en texte (l'identifiant LegalySpace tapé),
+-- les poseurs des jours de pose supplémentaires et du 4e poseur SAV comme icbc_poseur_* (l'agenda des poses les unit), immo_taux_tva : le code TVA (tva_id)
+-- que la saisie des factures d'immobilisations écrit et que la cession relit ; une base déjà créée les reçoit
+if exists (select 1 from information_schema.columns where table_name='bl_ardp' and column_name='bla_fac' and data_type='int')
+alter table bl_ardp alter column bla_fac nvarchar(255)
+GO
+if col_length('client_fac_periodique','fcp_cli') is not null
+begin
+alter table client_fac_periodique drop column fcp_cli
+alter table client_fac_periodique drop column fcp_date
+alter table client_fac_periodique drop column fcp_id
+alter table client_fac_periodique drop column fcp_num_fac
+alter table client_fac_periodique drop column fcp_type
+end
+GO
+if exists (select 1 from information_schema.columns where table_name='infos_legalyspace' and column_name='il_client_id' and data_type='int')
+alter table infos_legalyspace alter column il_client_id nvarchar(255)
+GO
+if exists (select 1 from information_schema.columns where table_name='jour_pose_supplementaire' and column_name='jps_poseur_1' and data_type='nvarchar')
+begin
+alter table jour_pose_supplementaire alter column jps_poseur_1 smallint
+alter table jour_pose_supplementaire alter column jps_poseur_2 smallint
+alter table jour_pose_supplementaire alter column jps_poseur_3 smallint
+alter table jour_pose_supplementaire alter column jps_poseur_4 smallint
+end
+GO
+if exists (select 1 from information_schema.columns where table_name='sav_pose' and column_name='sp_poseur_4' and data_type='nvarchar')
+alter table sav_pose alter column sp_poseur_4 smallint
+GO
+if exists (select 1 from information_schema.columns where table_name='immobilisation' and column_name='immo_taux_tva' and data_type='decimal')
+alter table immobilisation alter column immo_taux_tva tinyint
+GO
+if exists (select 1 from information_schema.columns where table_name='j_immobilisation' and column_name='jimmo_taux_tva' and data_type='decimal')
+alter table j_immobilisation alter column jimmo_taux_tva tinyint
+GO
+-- issue 55: journal des prix des articles fidèles, que l'envoi des informations aux caisses (Form_transfert_serveur_caisse) exporte et que la caisse rejoue
+if object_id('dbo.j_prix_article_fidele') is null
+create table j_prix_article_fidele (
+ jpaf_art int,
+ jpaf_puvttc nvarchar(255),
+ j_date datetime,
+ j_type nvarchar(1),
+ j_util smallint
+)
 GO
