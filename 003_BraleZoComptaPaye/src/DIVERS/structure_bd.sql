@@ -10225,3 +10225,22 @@ alter table grand_total_exercice alter column gte_perpetuel decimal(18,4)
 alter table grand_total_exercice alter column gte_perpetuel_reel decimal(18,4)
 end
 GO
+-- issue 54, achats : coefficients d'un dossier d'importation à 5 décimales (Form_dossier_import les calcule arrondis à 5 décimales, le recalcul des prix de revient les relit : en entier, 1,1 devenait 1) ; référence fournisseur d'une proforma en texte (Class_facture_achat l'enregistre depuis la référence saisie, la liste des proformas la cherche par like)
+if exists (select 1 from information_schema.columns where table_name='dossier_import' and column_name='di_coeff1' and data_type='int')
+begin
+alter table dossier_import alter column di_coeff1 decimal(18,6)
+alter table dossier_import alter column di_coeff2 decimal(18,6)
+end
+GO
+if exists (select 1 from information_schema.columns where table_name='j_dossier_import' and column_name='jdi_coeff1' and data_type='int')
+begin
+alter table j_dossier_import alter column jdi_coeff1 decimal(18,6)
+alter table j_dossier_import alter column jdi_coeff2 decimal(18,6)
+end
+GO
+if exists (select 1 from information_schema.columns where table_name='proforma_fourn' and column_name='pf_ref_fac' and data_type='int')
+alter table proforma_fourn alter column pf_ref_fac nvarchar(255)
+GO
+if exists (select 1 from information_schema.columns where table_name='j_proforma_fourn' and column_name='jpf_ref_fac' and data_type='int')
+alter table j_proforma_fourn alter column jpf_ref_fac nvarchar(255)
+GO

@@ -132,9 +132,12 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     }
     public partial class facture_importTableAdapter : ClassTableAdapter
     {
-        public facture_importTableAdapter() : base("select * from facture_import") { }
-        public int FillBy_dossier_null(DataTable dataTable) { return Remplir(dataTable, "select * from facture_import where fi_dossier is null"); }
-        public int FillBy_num_dossier(DataTable dataTable, object di_id) { return Remplir(dataTable, "select * from facture_import where fi_dossier=@di_id", "@di_id", di_id); }
+        // La facture d'importation avec sa facture d'achat (fournisseur, date, référence, n° d'enregistrement) et le nom du fournisseur (fourn), que le dossier montre et vérifie.
+        private const string requete = "select facture_import.*, facture_achat.*, pers_nom as fourn from facture_import inner join facture_achat on fa_id=fi_fac "
+            + "left join fournisseur on fourn_id=fa_fournisseur left join personne on pers_id=fourn_pers";
+        public facture_importTableAdapter() : base(requete) { }
+        public int FillBy_dossier_null(DataTable dataTable) { return Remplir(dataTable, requete + " where fi_dossier is null"); }
+        public int FillBy_num_dossier(DataTable dataTable, object di_id) { return Remplir(dataTable, requete + " where fi_dossier=@di_id", "@di_id", di_id); }
     }
     public partial class facture_venteTableAdapter : ClassTableAdapter
     {

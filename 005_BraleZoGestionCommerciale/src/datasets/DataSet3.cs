@@ -37,6 +37,16 @@ namespace BraleZo.GestionCommerciale.datasets
             Tables.Add(fournisseur = new fournisseurDataTable());
             Tables.Add(proforma_fourn = new proforma_fournDataTable());
             Tables.Add(elem_proforma = new elem_proformaDataTable());
+            // Les bandes des proformas par fournisseur (Form_visu_proforma_fourn) : les proformas sous leur fournisseur, leurs lignes sous chaque proforma.
+            Relier("prof_fourn_ref_fourn", fournisseur, "fourn_id", proforma_fourn, "pf_fournisseur");
+            Relier("FK_proforma_fourn_elem_proforma", proforma_fourn, "pf_id", elem_proforma, "ep_prof");
+        }
+
+        private void Relier(string nom, DataTable parent, string cle, DataTable enfant, string colonne)
+        {
+            if (!parent.Columns.Contains(cle)) parent.Columns.Add(cle, typeof(int));
+            if (!enfant.Columns.Contains(colonne)) enfant.Columns.Add(colonne, typeof(int));
+            Relations.Add(nom, parent.Columns[cle], enfant.Columns[colonne], false);
         }
     }
 }
@@ -56,7 +66,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet3TableAdapters
         public int Fill(DataTable dataTable, object fam) { return Remplir(dataTable, "select proforma_fourn.*, elem_proforma.*, art_libelle, art_famille from proforma_fourn inner join elem_proforma on ep_prof=pf_id inner join article on art_id=ep_art where art_famille=@fam", "@fam", fam); }
         public int FillBy_art(DataTable dataTable, object art_id) { return Remplir(dataTable, "select proforma_fourn.*, elem_proforma.*, art_libelle, art_famille from proforma_fourn inner join elem_proforma on ep_prof=pf_id inner join article on art_id=ep_art where ep_art=@art_id", "@art_id", art_id); }
     }
-    public partial class elem_proformaTableAdapter : ClassTableAdapter { public elem_proformaTableAdapter() : base("select * from elem_proforma") { } }
+    // Les lignes des proformas avec le libellé et le prix de vente de leur article.
+    public partial class elem_proformaTableAdapter : ClassTableAdapter { public elem_proformaTableAdapter() : base("select elem_proforma.*, art_libelle, art_puvttc from elem_proforma left join article on art_id=ep_art") { } }
     public partial class fam_fourn_caTableAdapter : ClassTableAdapter
     {
         public fam_fourn_caTableAdapter() : base("select facture_achat.*, elem_achat.*, pers_nom from facture_achat inner join elem_achat on ea_fac=fa_id left join fournisseur on fourn_id=fa_fournisseur left join personne on pers_id=fourn_pers") { }
@@ -65,9 +76,11 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet3TableAdapters
     }
     public partial class fournisseurTableAdapter : ClassTableAdapter
     {
-        public fournisseurTableAdapter() : base("select * from fournisseur") { }
-        public int FillBy_num_fac(DataTable dataTable, object fac) { return Remplir(dataTable, "select * from fournisseur where fourn_id in (select pf_fournisseur from proforma_fourn where pf_ref_fac like @fac)", "@fac", fac); }
-        public int FillBy_num_prof(DataTable dataTable, object prof) { return Remplir(dataTable, "select * from fournisseur where fourn_id in (select pf_fournisseur from proforma_fourn where cast(pf_id as varchar(20)) like @prof)", "@prof", prof); }
+        // Les fournisseurs sous leur nom (nom), que la liste des proformas montre et filtre.
+        private const string requete = "select fournisseur.*, pers_nom as nom from fournisseur left join personne on pers_id=fourn_pers";
+        public fournisseurTableAdapter() : base(requete) { }
+        public int FillBy_num_fac(DataTable dataTable, object fac) { return Remplir(dataTable, requete + " where fourn_id in (select pf_fournisseur from proforma_fourn where pf_ref_fac like @fac)", "@fac", fac); }
+        public int FillBy_num_prof(DataTable dataTable, object prof) { return Remplir(dataTable, requete + " where fourn_id in (select pf_fournisseur from proforma_fourn where cast(pf_id as varchar(20)) like @prof)", "@prof", prof); }
     }
     public partial class fournisseur_caTableAdapter : ClassTableAdapter
     {

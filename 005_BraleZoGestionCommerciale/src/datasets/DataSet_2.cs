@@ -14,7 +14,8 @@ namespace BraleZo.GestionCommerciale.datasets
         public partial class commande_articleDataTable : ClassDataTable { public commande_articleDataTable() : base("commande_article") { } }
         public partial class carburantDataTable : ClassDataTable { public carburantDataTable() : base("carburant") { } }
         public partial class carbu_controleDataTable : ClassDataTable { public carbu_controleDataTable() : base("carbu_controle") { } }
-        public partial class echeance_stockDataTable : ClassDataTable { public echeance_stockDataTable() : base("echeance_stock") { } }
+        // Les colonnes que la fenêtre filtre dès avant le premier remplissage (Form_echeance_stock).
+        public partial class echeance_stockDataTable : ClassDataTable { public echeance_stockDataTable() : base("echeance_stock") { Columns.Add("qte", typeof(decimal)); Columns.Add("art_stock_min", typeof(short)); Columns.Add("moyenne", typeof(decimal)); Columns.Add("nbjrest", typeof(decimal)); } }
         public partial class facture_achatDataTable : ClassDataTable { public facture_achatDataTable() : base("facture_achat") { } }
         public partial class Bon_livraisonDataTable : ClassDataTable { public Bon_livraisonDataTable() : base("Bon_livraison") { } }
         public partial class client_debiteurDataTable : ClassDataTable { public client_debiteurDataTable() : base("client_debiteur") { } }
@@ -129,10 +130,20 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters
         public int FillBySansCaisseDate(DataTable dataTable, object fin, object debut) { return Remplir(dataTable, "select * from detail_solde_cli_non_let where [date]<@fin and [date]>=@debut order by client, [date]", "@fin", fin, "@debut", debut); }
         public int FillBy_cli(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from detail_solde_cli_non_let where client=@cli order by [date]", "@cli", cli); }
     }
+    /// <summary>
+    /// Échéance des stocks (Form_echeance_stock) : les articles gérés en stock avec leur stock de
+    /// tous les stocks (qte), leur vente moyenne par jour sur la période (moyenne : quantités
+    /// vendues de début inclus à fin exclue, divisées par le nombre de jours) et le nombre de jours
+    /// que le stock couvre à ce rythme (nbjrest, vide sans vente).
+    /// </summary>
     public partial class echeance_stockTableAdapter : ClassTableAdapter
     {
-        public echeance_stockTableAdapter() : base("select * from echeance_stock") { }
-        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from echeance_stock", "@debut", debut, "@fin", fin); }
+        private const string requete = "select e.*, case when moyenne>0 then qte/moyenne end as nbjrest from (select article.*, fam_libelle, cond_libelle, "
+            + "isnull((select sum(sa_qte) from stock_article where sa_art=art_id),0) as qte, "
+            + "isnull((select sum(v_qte) from vente where v_art=art_id and v_date>=@debut and v_date<@fin),0)/datediff(day,@debut,@fin) as moyenne "
+            + "from article left join famille on fam_id=art_famille left join conditionnement on cond_id=art_conditionnement where art_code_gestion='O') e order by art_libelle";
+        public echeance_stockTableAdapter() : base(requete) { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete, "@debut", debut, "@fin", fin); }
     }
     public partial class elem_edit_devisTableAdapter : ClassTableAdapter
     {

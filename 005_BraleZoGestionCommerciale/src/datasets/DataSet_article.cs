@@ -75,7 +75,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_articleTableAdapters
     }
     public partial class commentaire_articleTableAdapter : ClassTableAdapter { public commentaire_articleTableAdapter() : base("select * from commentaire_article") { } }
     public partial class familleTableAdapter : ClassTableAdapter { public familleTableAdapter() : base("select * from famille") { } }
-    public partial class fournisseurTableAdapter : ClassTableAdapter { public fournisseurTableAdapter() : base("select * from fournisseur") { } }
+    // Les fournisseurs sous leur nom (fourn_lib), que les listes des commandes, des articles et du stock fin de journée montrent.
+    public partial class fournisseurTableAdapter : ClassTableAdapter { public fournisseurTableAdapter() : base("select fournisseur.*, pers_nom as fourn_lib from fournisseur left join personne on pers_id=fourn_pers") { } }
     public partial class histo_promoTableAdapter : ClassTableAdapter
     {
         public histo_promoTableAdapter() : base("select promotion.*, elem_promo.* from promotion inner join elem_promo on ep_promo=promo_id") { }

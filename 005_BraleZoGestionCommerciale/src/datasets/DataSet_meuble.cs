@@ -90,7 +90,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_meubleTableAdapters
 {
     public partial class BANQUE_societeTableAdapter : ClassTableAdapter { public BANQUE_societeTableAdapter() : base("select * from banque_societe") { } }
     public partial class article_meubleTableAdapter : ClassTableAdapter { public article_meubleTableAdapter() : base("select * from article_meuble") { } }
-    public partial class chauffeurTableAdapter : ClassTableAdapter { public chauffeurTableAdapter() : base("select * from chauffeur") { } }
+    public partial class chauffeurTableAdapter : ClassTableAdapter { public chauffeurTableAdapter() : base("select * from chauffeur", "chauffeur", "chauf_id") { } }
     public partial class elem_gestion_commandeTableAdapter : ClassTableAdapter
     {
         public elem_gestion_commandeTableAdapter() : base("select * from elem_gestion_commande") { }
@@ -129,12 +129,14 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_meubleTableAdapters
         public int FillByRestitué(DataTable dataTable) { return Remplir(dataTable, "select * from suivi_tc"); }
     }
     public partial class type_tcTableAdapter : ClassTableAdapter { public type_tcTableAdapter() : base("select * from type_tc") { } }
-    // CA HT (mt) des vendeurs sur une famille et une période : en meuble/habitat le vendeur de la facture (comme la
-    // requête VIN de Form_stat_vendeur_famille), sinon le vendeur que la caisse a enregistré avec le ticket de la vente.
+    // CA TTC (mt, la colonne « Montant TTC ») des vendeurs sur une famille et une période : en meuble/habitat le vendeur
+    // de la facture (comme la requête VIN de Form_stat_vendeur_famille, en HT), sinon l'utilisateur qui a saisi la vente
+    // (comme Form_stats_vendeurs_periode hors meuble/habitat).
     public partial class vente_fam_vendeurTableAdapter : ClassTableAdapter
     {
-        public vente_fam_vendeurTableAdapter() : base("select vend_libelle, sum(v_ht) as mt from vente inner join ticket on t_numero=v_ticket inner join vendeur on vend_id=t_code_vendeur group by vend_libelle") { }
-        public int Fill(DataTable dataTable, object fam, object debut, object fin) { return Remplir(dataTable, "select vend_libelle, sum(v_ht) as mt from vente inner join facture_vente on fv_fac_num=v_fac inner join vendeur on vend_id=fv_vendeur where v_famille=@fam and v_date>=@debut and v_date<@fin group by vend_libelle order by vend_libelle", "@fam", fam, "@debut", debut, "@fin", fin); }
-        public int FillBy_util_vente(DataTable dataTable, object fam, object debut, object fin) { return Remplir(dataTable, "select vend_libelle, sum(v_ht) as mt from vente inner join ticket on t_numero=v_ticket inner join vendeur on vend_id=t_code_vendeur where v_famille=@fam and v_date>=@debut and v_date<@fin group by vend_libelle order by vend_libelle", "@fam", fam, "@debut", debut, "@fin", fin); }
+        private const string requete_util = "select util_login as vend_libelle, sum(v_ht+v_tva) as mt from vente inner join utilisateur on util_id=v_util";
+        public vente_fam_vendeurTableAdapter() : base(requete_util + " group by util_login") { }
+        public int Fill(DataTable dataTable, object fam, object debut, object fin) { return Remplir(dataTable, "select vend_libelle, sum(v_ht+v_tva) as mt from vente inner join facture_vente on fv_fac_num=v_fac inner join vendeur on vend_id=fv_vendeur where v_famille=@fam and v_date>=@debut and v_date<@fin group by vend_libelle order by vend_libelle", "@fam", fam, "@debut", debut, "@fin", fin); }
+        public int FillBy_util_vente(DataTable dataTable, object fam, object debut, object fin) { return Remplir(dataTable, requete_util + " where v_famille=@fam and v_date>=@debut and v_date<@fin group by util_login order by util_login", "@fam", fam, "@debut", debut, "@fin", fin); }
     }
 }

@@ -34,6 +34,10 @@ namespace BraleZo.GestionCommerciale.datasets
             Tables.Add(stat_fam_tva_periode = new stat_fam_tva_periodeDataTable());
             Tables.Add(plages_stat_horaires = new plages_stat_horairesDataTable());
             Tables.Add(Marge_article_stock_gere = new Marge_article_stock_gereDataTable());
+            // Les articles sous leur famille dans les marges brutes sur stock géré (Form_marge_brute_stock_gere).
+            marge_famille_stock_gere.Columns.Add("fam_id", typeof(short));
+            marge_article_stock_gere.Columns.Add("fam_id", typeof(short));
+            Relations.Add("FK_marge_famille_stock_gere_marge_article_stock_gere", marge_famille_stock_gere.Columns["fam_id"], marge_article_stock_gere.Columns["fam_id"], false);
         }
     }
 }
@@ -42,18 +46,32 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_statsTableAdapters
 {
     public partial class Marge_article_stock_gereTableAdapter : ClassTableAdapter { public Marge_article_stock_gereTableAdapter() : base("select * from marge_article_stock_gere") { } }
     public partial class groupeTableAdapter : ClassTableAdapter { public groupeTableAdapter() : base("select * from groupe") { } }
+    /// <summary>
+    /// Marges brutes (Form_marge_brute_stock_gere, Form_marge_brute_hydrocarbure) : les ventes des caisses arrêtées
+    /// dans la période (de début inclus à fin exclue, comme le total des ventes que la fenêtre leur compare), hors
+    /// imputations en charge, cumulées par famille et par article : HT et revient (v_pruht, déjà celui de la ligne).
+    /// Stock géré : articles gérés en stock ; boutique : sans les carburants ; hydrocarbures : les carburants.
+    /// </summary>
+    internal static class MargesStockGere
+    {
+        public const string Gere = "art_code_gestion='O'", Boutique = "art_code_gestion='O' and isnull(art_type,'')<>'C'", Hydrocarbure = "art_type='C'";
+        private const string Cumuls = ", sum(v_qte) as qte, sum(v_ht) as HT, sum(v_ht+v_tva) as TTC, sum(v_pruht) as REVIENT from vente inner join caisse on cais_id=v_caisse "
+            + "inner join famille on fam_id=v_famille inner join article on art_id=v_art where cais_fin>=@debut and cais_fin<@fin and (v_imput is null or v_imput<60000000) and ";
+        public const string Familles = "select fam_id, fam_libelle" + Cumuls + "{0} group by fam_id, fam_libelle order by fam_libelle";
+        public const string Articles = "select v_famille as fam_id, art_id, art_libelle, art_capacite, art_unite" + Cumuls + "{0} group by v_famille, art_id, art_libelle, art_capacite, art_unite order by art_libelle";
+    }
     public partial class marge_article_stock_gereTableAdapter : ClassTableAdapter
     {
-        public marge_article_stock_gereTableAdapter() : base("select * from marge_article_stock_gere") { }
-        public int FillBy_marge_boutique(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from marge_article_stock_gere", "@debut", debut, "@fin", fin); }
-        public int FillBy_tout_gere(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from marge_article_stock_gere", "@debut", debut, "@fin", fin); }
+        public marge_article_stock_gereTableAdapter() : base(string.Format(MargesStockGere.Articles, MargesStockGere.Gere)) { }
+        public int FillBy_marge_boutique(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, string.Format(MargesStockGere.Articles, MargesStockGere.Boutique), "@debut", debut, "@fin", fin); }
+        public int FillBy_tout_gere(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, string.Format(MargesStockGere.Articles, MargesStockGere.Gere), "@debut", debut, "@fin", fin); }
     }
     public partial class marge_famille_stock_gereTableAdapter : ClassTableAdapter
     {
-        public marge_famille_stock_gereTableAdapter() : base("select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht as pruht from vente inner join famille on fam_id=v_famille") { }
-        public int FillBy_boutique_periode(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
-        public int FillBy_hydrocarbure(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
-        public int FillBy_tout(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        public marge_famille_stock_gereTableAdapter() : base(string.Format(MargesStockGere.Familles, MargesStockGere.Gere)) { }
+        public int FillBy_boutique_periode(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, string.Format(MargesStockGere.Familles, MargesStockGere.Boutique), "@debut", debut, "@fin", fin); }
+        public int FillBy_hydrocarbure(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, string.Format(MargesStockGere.Familles, MargesStockGere.Hydrocarbure), "@debut", debut, "@fin", fin); }
+        public int FillBy_tout(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, string.Format(MargesStockGere.Familles, MargesStockGere.Gere), "@debut", debut, "@fin", fin); }
     }
     public partial class plages_stat_horairesTableAdapter : ClassTableAdapter { public plages_stat_horairesTableAdapter() : base("select * from plages_stat_horaires") { } }
     public partial class plages_stat_horaires_detailTableAdapter : ClassTableAdapter { public plages_stat_horaires_detailTableAdapter() : base("select * from plages_stat_horaires_detail") { } }

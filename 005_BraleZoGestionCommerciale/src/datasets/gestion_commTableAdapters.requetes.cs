@@ -29,21 +29,23 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
         public int FillByActif(DataTable dataTable) { return Remplir(dataTable, "select * from article where art_actif='O'"); }
         public int FillByart_lot_sans_elem(DataTable dataTable) { return Remplir(dataTable, "select * from article"); }
     }
+    // Les bons de livraison non facturés avec leurs ventes (v_bl, comme la vente en compte les écrit) ; par date : jusqu'à la
+    // date de facturation incluse (l'appelant passe le lendemain).
     public partial class bon_liv_non_facTableAdapter : ClassTableAdapter
     {
-        public bon_liv_non_facTableAdapter() : base("select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null") { }
-        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_id in (select v_bl from vente where v_caisse=@caisse)", "@caisse", caisse); }
-        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_cli=@cli and blv_id in (select v_bl from vente where v_caisse=@caisse)", "@cli", cli, "@caisse", caisse); }
-        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_date>=@debut", "@debut", debut); }
-        public int FillByDateCli(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id where blv_fac is null and blv_cli=@cli and blv_date>=@debut", "@cli", cli, "@debut", debut); }
+        public bon_liv_non_facTableAdapter() : base("select * from bon_liv_vente inner join vente on v_bl=blv_id where blv_fac is null") { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join vente on v_bl=blv_id where blv_fac is null and blv_id in (select v_bl from vente where v_caisse=@caisse)", "@caisse", caisse); }
+        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join vente on v_bl=blv_id where blv_fac is null and blv_cli=@cli and blv_id in (select v_bl from vente where v_caisse=@caisse)", "@cli", cli, "@caisse", caisse); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join vente on v_bl=blv_id where blv_fac is null and blv_date<@debut", "@debut", debut); }
+        public int FillByDateCli(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join vente on v_bl=blv_id where blv_fac is null and blv_cli=@cli and blv_date<@debut", "@cli", cli, "@debut", debut); }
     }
     public partial class bon_liv_vente1TableAdapter : ClassTableAdapter
     {
         public bon_liv_vente1TableAdapter() : base("select * from bon_liv_vente") { }
         public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente where blv_id in (select v_bl from vente where v_caisse=@caisse)", "@caisse", caisse); }
         public int FillByCaisseCLI(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente where blv_cli=@cli and blv_id in (select v_bl from vente where v_caisse=@caisse)", "@cli", cli, "@caisse", caisse); }
-        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente where blv_date>=@debut", "@debut", debut); }
-        public int FillByDateCli(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente where blv_cli=@cli and blv_date>=@debut", "@cli", cli, "@debut", debut); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente where blv_fac is null and blv_date<@debut", "@debut", debut); }
+        public int FillByDateCli(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente where blv_fac is null and blv_cli=@cli and blv_date<@debut", "@cli", cli, "@debut", debut); }
     }
     public partial class bon_liv_venteTableAdapter
     {
@@ -61,13 +63,21 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
         public int Fill_cheq_cli(DataTable dataTable) { return Remplir(dataTable, "select * from cheque_encaiss"); }
         public int Fillnon_encaiss_date(DataTable dataTable, object jourportefeuille) { return Remplir(dataTable, "select * from cheque_encaiss where (ch_encaiss is null or ch_encaiss<>'O') and ch_date_echeance<=@jourportefeuille", "@jourportefeuille", jourportefeuille); }
     }
+    // Les clients à facturer, une ligne chacun (la facturation leur fait une facture par ligne), avec leur nom (pers_nom,
+    // l'ordre alphabétique) et le TTC de leurs bons non facturés (Total) : ceux de la caisse, ou jusqu'à la date de
+    // facturation incluse (l'appelant passe le lendemain).
     public partial class client_blTableAdapter : ClassTableAdapter
     {
-        public client_blTableAdapter() : base("select * from bon_liv_vente inner join client_credit on cc_id=blv_cli") { }
-        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_id in (select v_bl from vente where v_caisse=@caisse)", "@caisse", caisse); }
-        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_cli=@cli and blv_id in (select v_bl from vente where v_caisse=@caisse)", "@cli", cli, "@caisse", caisse); }
-        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_date>=@debut", "@debut", debut); }
-        public int FillByDateCLI(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, "select * from bon_liv_vente inner join client_credit on cc_id=blv_cli where blv_cli=@cli and blv_date>=@debut", "@cli", cli, "@debut", debut); }
+        private static string Clients(string bons)
+        {
+            return "select client_credit.*, personne.*, (select sum(v_ht+v_tva) from vente where v_bl in (select blv_id from bon_liv_vente where blv_cli=cc_id and " + bons + ")) as Total "
+                + "from client_credit left join personne on pers_id=cc_pers where cc_id in (select blv_cli from bon_liv_vente where " + bons + ")";
+        }
+        public client_blTableAdapter() : base(Clients("blv_fac is null")) { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, Clients("blv_fac is null and blv_id in (select v_bl from vente where v_caisse=@caisse)"), "@caisse", caisse); }
+        public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, Clients("blv_fac is null and blv_cli=@cli and blv_id in (select v_bl from vente where v_caisse=@caisse)"), "@cli", cli, "@caisse", caisse); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, Clients("blv_fac is null and blv_date<@debut"), "@debut", debut); }
+        public int FillByDateCLI(DataTable dataTable, object cli, object debut) { return Remplir(dataTable, Clients("blv_fac is null and blv_cli=@cli and blv_date<@debut"), "@cli", cli, "@debut", debut); }
     }
     public partial class client_credit_soldeTableAdapter
     {
@@ -127,7 +137,8 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class fournisseurTableAdapter
     {
-        public int FillBy(DataTable dataTable) { return Remplir(dataTable, "select * from fournisseur"); }
+        // Les fournisseurs avec leur nom (pers_nom) que les listes de la proforma, de la facture et du dossier d'importation montrent et cherchent.
+        public int FillBy(DataTable dataTable) { return Remplir(dataTable, "select fournisseur.*, personne.* from fournisseur left join personne on pers_id=fourn_pers"); }
         public int FillByActif(DataTable dataTable) { return Remplir(dataTable, "select * from fournisseur left join personne on fourn_pers=pers_id where fourn_actif is null or fourn_actif<>'N'"); }
     }
     public partial class image_articleTableAdapter : ClassTableAdapter { public image_articleTableAdapter() : base("select * from image_article") { } }
@@ -234,8 +245,8 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
         public vente1TableAdapter() : base("select * from vente") { }
         public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse", "@caisse", caisse); }
         public int FillByCaisseCli(DataTable dataTable, object cli, object caisse) { return Remplir(dataTable, "select * from vente where v_caisse=@caisse and v_bl in (select blv_id from bon_liv_vente where blv_cli=@cli)", "@cli", cli, "@caisse", caisse); }
-        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from vente where v_date>=@debut", "@debut", debut); }
-        public int FillByDateCli(DataTable dataTable, object debut, object cli) { return Remplir(dataTable, "select * from vente where v_date>=@debut and v_bl in (select blv_id from bon_liv_vente where blv_cli=@cli)", "@debut", debut, "@cli", cli); }
+        public int FillByDate(DataTable dataTable, object debut) { return Remplir(dataTable, "select * from vente where v_bl in (select blv_id from bon_liv_vente where blv_fac is null and blv_date<@debut)", "@debut", debut); }
+        public int FillByDateCli(DataTable dataTable, object debut, object cli) { return Remplir(dataTable, "select * from vente where v_bl in (select blv_id from bon_liv_vente where blv_fac is null and blv_cli=@cli and blv_date<@debut)", "@debut", debut, "@cli", cli); }
     }
     public partial class venteTableAdapter
     {
