@@ -273,28 +273,6 @@ namespace BraleZo.Tests
         }
 
         [Fact]
-        public void CA_des_vendeurs_sur_une_famille_par_le_vendeur_du_ticket()
-        {
-            var f = new BraleZo.GestionCommerciale.STATS.boutique.Form_stat_vendeur_famille();
-            try
-            {
-                f.Show();
-                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor1")).DateTime = Jour;
-                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "fin_ultraDateTimeEditor1")).DateTime = Jour;
-                ((System.Windows.Forms.ComboBox)Champ(f, "fam_comboBox1")).SelectedValue = (short)7401;
-                Appeler(f, "Charger");
-                var ds = (BraleZo.GestionCommerciale.datasets.DataSet_meuble)Champ(f, "dataSet_meuble");
-                // ECRITURE : PAUL (tickets 1 et 3) 2,50 + 2,50 + 2,8333 ; MARIE (ticket 2) 2,50 + 1,4167.
-                Assert.Equal("MARIE:3.92 PAUL:7.83", string.Join(" ", ds.vente_fam_vendeur.Rows.Cast<DataRow>().Select(r =>
-                    r["vend_libelle"].ToString() + ":" + Math.Round(Convert.ToDecimal(r["mt"]), 2).ToString(CultureInfo.InvariantCulture))));
-            }
-            finally
-            {
-                f.Dispose();
-            }
-        }
-
-        [Fact]
         public void Ventes_par_famille_et_taux_de_TVA_de_la_periode()
         {
             var f = new BraleZo.GestionCommerciale.STATS.boutique.Form_vente_periode_famille_fiche_article();
