@@ -262,6 +262,9 @@ namespace BraleZo.Tests
                 Assert.Equal("ABEILLE BRUNO 24,00|ZEBRE ALAIN 18,00", string.Join("|", clients.Select("1=1", "pers_nom asc, pers_prenom asc").Select(r =>
                     r["pers_nom"] + " " + r["pers_prenom"] + " " + Convert.ToDecimal(r["Total"]).ToString("0.00", CultureInfo.GetCultureInfo("fr-FR")))));
                 Assert.Equal(3, ((BraleZo.GestionCommerciale.datasets.gestion_comm)Prive(f, "gestion_comm")).bon_liv_non_fac.Rows.Count);
+                // Sous chaque client, ses bons et leurs ventes.
+                UltraGridRow zebre = ((UltraGrid)Prive(f, "ultraGrid1")).Rows.Cast<UltraGridRow>().Single(r => r.Cells["pers_nom"].Value.ToString() == "ZEBRE");
+                Assert.Equal(new[] { 1, 1 }, zebre.ChildBands["FK_client_bl_bon_liv_vente1"].Rows.Cast<UltraGridRow>().Select(bl => bl.ChildBands["vente_ref_bl5"].Rows.Count).ToArray());
             }
             finally
             {

@@ -293,6 +293,13 @@ namespace BraleZo.GestionCommerciale.datasets
             Tables.Add(suivi_article = new suivi_articleDataTable());
             Tables.Add(indice_CARBURANT_sous_caisse = new indice_CARBURANT_sous_caisseDataTable());
             Tables.Add(vente_article_taille = new vente_article_tailleDataTable());
+            // La facturation des bons de livraison (Form_control_bl_cli_par_bon) : les bons d'un client sous sa ligne, les ventes d'un bon sous le bon.
+            client_bl.Columns.Add("cc_id", typeof(long));
+            bon_liv_vente1.Columns.Add("blv_cli", typeof(long));
+            bon_liv_vente1.Columns.Add("blv_id", typeof(int));
+            vente1.Columns.Add("v_bl", typeof(int));
+            Relations.Add("FK_client_bl_bon_liv_vente1", client_bl.Columns["cc_id"], bon_liv_vente1.Columns["blv_cli"], false);
+            Relations.Add("vente_ref_bl5", bon_liv_vente1.Columns["blv_id"], vente1.Columns["v_bl"], false);
         }
     }
 }
