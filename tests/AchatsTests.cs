@@ -56,12 +56,6 @@ namespace BraleZo.Tests
                 n(qte) + "," + n(revient) + "," + n(ht) + "," + n(tva) + ",1,1," + util + ",0,0,'',1," + (bl.HasValue ? bl.ToString() : "null") + ")");
         }
 
-        private static System.Collections.Generic.IEnumerable<string> Textes(System.Windows.Forms.Control c)
-        {
-            yield return c.Text;
-            foreach (System.Windows.Forms.Control e in c.Controls) foreach (string t in Textes(e)) yield return t;
-        }
-
         [Fact]
         public void Dossier_d_importation_facture_en_attente_avec_son_fournisseur_valide_et_prix_a_recalculer()
         {
@@ -87,7 +81,7 @@ namespace BraleZo.Tests
                     fourn.SelectedValue = 5402;
                     ((System.Windows.Forms.Control)Prive(f, "fourn_ttc_ultraMaskedEdit1")).Text = "90";
                     Appeler(f, "Ajouter_fourn");
-                }, fen => fen.Text == "CREATION FOURNISSEUR" && fen.DialogResult == System.Windows.Forms.DialogResult.None && (fen.DialogResult = System.Windows.Forms.DialogResult.No) == System.Windows.Forms.DialogResult.No);
+                }, fen => { if (fen.Text != "CREATION FOURNISSEUR") return false; fen.Close(); return true; });
                 ((System.Windows.Forms.Control)Prive(f, "tva_ultraMaskedEdit1")).Text = "10";
                 Repondre(() => Appeler(f, "Valider"), fen =>
                 {
@@ -284,6 +278,7 @@ namespace BraleZo.Tests
                 Appeler(f, "Nvo");
                 var g = (UltraGrid)Prive(f, "ultraGrid");
                 g.ActiveRow.Cells["chauf_nom"].Value = "JEAN";
+                // Repondre ferme les « Erreur de saisie » du stand-in de la grille : la liste se recharge sous la cellule restée en saisie.
                 Repondre(() => Appeler(f, "Enregistrer"));
                 Assert.Equal("JEAN,PAUL", string.Join(",", g.Rows.Cast<UltraGridRow>().Select(r => r.Cells["chauf_nom"].Value)));
             }
