@@ -10267,6 +10267,7 @@ create table j_prix_article_fidele (
  j_type nvarchar(1),
  j_util smallint
 )
+GO
 -- issue 54, achats : coefficients d'un dossier d'importation à 5 décimales (Form_dossier_import les calcule arrondis à 5 décimales, le recalcul des prix de revient les relit : en entier, 1,1 devenait 1) ; référence fournisseur d'une proforma en texte (Class_facture_achat l'enregistre depuis la référence saisie, la liste des proformas la cherche par like)
 if exists (select 1 from information_schema.columns where table_name='dossier_import' and column_name='di_coeff1' and data_type='int')
 begin
