@@ -278,8 +278,10 @@ namespace BraleZo.Tests
                 Appeler(f, "Nvo");
                 var g = (UltraGrid)Prive(f, "ultraGrid");
                 g.ActiveRow.Cells["chauf_nom"].Value = "JEAN";
-                // Repondre ferme les « Erreur de saisie » du stand-in de la grille : la liste se recharge sous la cellule restée en saisie.
-                Repondre(() => Appeler(f, "Enregistrer"));
+                // La liste se recharge sous la cellule restée en saisie, sans boîte.
+                var boites = new System.Collections.Generic.List<string>();
+                Repondre(() => Appeler(f, "Enregistrer"), fen => { boites.Add(fen.Text); return false; });
+                Assert.Empty(boites);
                 Assert.Equal("JEAN,PAUL", string.Join(",", g.Rows.Cast<UltraGridRow>().Select(r => r.Cells["chauf_nom"].Value)));
             }
             finally

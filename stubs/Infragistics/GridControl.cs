@@ -206,6 +206,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 if (source != null) source.ListChanged -= Source_ListChanged;
                 if (source != null && source.List is Infragistics.Win.UltraWinDataSource.UltraDataRowsCollection) ((Infragistics.Win.UltraWinDataSource.UltraDataRowsCollection)source.List).Vidage -= Source_Vidage;
+                if (source != null && source.List is DataView vu && vu.Table != null) vu.Table.TableClearing -= Source_Vidage;
                 source = null;
                 object ds = dataSource;
                 string dm = dataMember;
@@ -225,6 +226,7 @@ namespace Infragistics.Win.UltraWinGrid
                     if (vue != null && vue.RowFilter != filtre) vue.RowFilter = filtre;
                     source.ListChanged += Source_ListChanged;
                     if (source.List is Infragistics.Win.UltraWinDataSource.UltraDataRowsCollection) ((Infragistics.Win.UltraWinDataSource.UltraDataRowsCollection)source.List).Vidage += Source_Vidage;
+                    if (source.List is DataView vt && vt.Table != null) vt.Table.TableClearing += Source_Vidage;
                 }
                 PreparerBandes(dm);
                 lignes = new RowsCollection(this, layout.Bands[0], null, source);
@@ -375,7 +377,7 @@ namespace Infragistics.Win.UltraWinGrid
             return -1;
         }
 
-        // the rows of an UltraDataSource are cleared: the current cell is left first, as Mono's DataGridView
+        // the rows of an UltraDataSource or a data table are cleared: the current cell is left first, as Mono's DataGridView
         // reads the removed current row when its list is reset under it (the edit in progress is dropped with its row)
         private void Source_Vidage(object sender, EventArgs e)
         {
