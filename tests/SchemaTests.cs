@@ -54,17 +54,31 @@ namespace BraleZo.Tests
             b.Executer("delete from elem_fac_cli_period; delete from fac_cli_period; delete from client_fac_periodique where cfp_id=7552; delete from personne where pers_id=7552");
             b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (7552,'DURAND','PAUL')");
             b.Executer("insert into client_fac_periodique (cfp_id,cfp_pers) values (7552,7552)");
-            // Une facture de 100 HT à 20 %, en données comme FormSaisieFacCliPeriod.CreerFacture l'écrit (la signature n'est pas faite ici).
-            b.Executer("insert into fac_cli_period (fcp_id,fcp_date,fcp_cli,fcp_type,fcp_num_fac,fcp_date_saisie) values (1,'" + DateTime.Today.ToString("yyyyMMdd") + "',7552,'F',1,getdate())");
-            b.Executer("insert into elem_fac_cli_period (efcp_id,efcp_designation,efcp_famille,efcp_ht,efcp_tva,efcp_taux) values (1,'ABONNEMENT','SERVICES',100,'20.00',20)");
-            using (var f = new BraleZo.GestionCommerciale.FormListeElemFac())
+            // Une facture de 100 HT à 8,5 % faite par la saisie des factures périodiques, cherchée dans la culture des programmes.
+            var lignes = BraleZo.GestionCommerciale.clients.client_fac_periodique.FormSaisieFacCliPeriod.NouvellesLignes();
+            lignes.Rows.Add("ABONNEMENT", "SERVICES", 100m, 8.5m);
+            BraleZo.Norme.ClassVente.AfficheMessageBox = false;
+            ClassBD bd = b.Bd();
+            bd.Cmd.Connection.Open();
+            BraleZo.GestionCommerciale.clients.client_fac_periodique.FormSaisieFacCliPeriod.CreerFacture(bd, 7552, DateTime.Today, "F", lignes);
+            bd.Cmd.Connection.Close();
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            try
             {
-                f.Show();
-                ((System.Windows.Forms.TextBox)Prive(f, "article_textBox1")).Text = "abonnement";
-                Appeler(f, "Charger");
-                var l = Assert.Single(((Infragistics.Win.UltraWinDataSource.UltraDataSource)Prive(f, "ultraDataSource1")).Rows.Cast<Infragistics.Win.UltraWinDataSource.UltraDataRow>());
-                Assert.Equal("DURAND PAUL", l["Client"].ToString().Trim());
-                Assert.Equal(120m, Convert.ToDecimal(l["TTC"]));
+                using (var f = new BraleZo.GestionCommerciale.FormListeElemFac())
+                {
+                    f.Show();
+                    ((System.Windows.Forms.TextBox)Prive(f, "article_textBox1")).Text = "abonnement";
+                    Appeler(f, "Charger");
+                    var l = Assert.Single(((Infragistics.Win.UltraWinDataSource.UltraDataSource)Prive(f, "ultraDataSource1")).Rows.Cast<Infragistics.Win.UltraWinDataSource.UltraDataRow>());
+                    Assert.Equal("DURAND PAUL", l["Client"].ToString().Trim());
+                    Assert.Equal(108.5m, Convert.ToDecimal(l["TTC"]));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = avant;
             }
         }
 

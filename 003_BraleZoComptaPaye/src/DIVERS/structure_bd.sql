@@ -6590,7 +6590,7 @@ create table elem_fac_cli_period (
  efcp_designation nvarchar(255),
  efcp_ht decimal(18,4),
  efcp_id int,
- efcp_tva nvarchar(255)
+ efcp_tva decimal(18,4)
 )
 GO
 if object_id('dbo.numero_bon_commande_client_bc') is null
@@ -10286,4 +10286,9 @@ alter table proforma_fourn alter column pf_ref_fac nvarchar(255)
 GO
 if exists (select 1 from information_schema.columns where table_name='j_proforma_fourn' and column_name='jpf_ref_fac' and data_type='int')
 alter table j_proforma_fourn alter column jpf_ref_fac nvarchar(255)
+GO
+-- elem_fac_cli_period.efcp_tva : le montant de TVA de la ligne, que la recherche des lignes de factures périodiques (FormListeElemFac) ajoute au HT ;
+-- posé en texte, la saisie l'écrivait "8.50", illisible dans la culture française des programmes. Une base déjà créée le reçoit en montant
+if exists (select 1 from information_schema.columns where table_name='elem_fac_cli_period' and column_name='efcp_tva' and data_type='nvarchar')
+alter table elem_fac_cli_period alter column efcp_tva decimal(18,4)
 GO

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.Globalization;
 using System.Windows.Forms;
 using BraleZo.BD;
 using BraleZo.RecupErreur;
@@ -132,7 +131,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
                 bd.Cmd.Parameters["@efcp_designation"].Value = r["designation"];
                 bd.Cmd.Parameters["@efcp_famille"].Value = r["famille"];
                 bd.Cmd.Parameters["@efcp_ht"].Value = ht;
-                bd.Cmd.Parameters["@efcp_tva"].Value = tva.ToString(CultureInfo.InvariantCulture);
+                bd.Cmd.Parameters["@efcp_tva"].Value = tva;
                 bd.Cmd.Parameters["@efcp_taux"].Value = taux;
                 bd.Cmd.ExecuteNonQuery();
                 if (!parTaux.ContainsKey(taux))
