@@ -134,9 +134,11 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_vetementTableAdapters
     }
     public partial class elem_reassortTableAdapter : ClassTableAdapter
     {
-        public elem_reassortTableAdapter() : base("select * from elem_reassort") { }
-        public int FillBy_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from elem_reassort where er_id in (select re_id from reassort where (re_valid is null or re_valid<>'O'))"); }
-        public int FillBy_tous_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from elem_reassort where er_id in (select re_id from reassort where re_date>=@debut and re_date<@fin)", "@debut", debut, "@fin", fin); }
+        // Lignes des fiches de réassort avec l'article, la taille et la couleur de leur référence.
+        private const string Lignes = "select elem_reassort.*, art_libelle, taille_libelle, coul_libelle from elem_reassort left join article on art_id=er_art left join prop_vetement on pv_art=er_art and pv_ref=er_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur";
+        public elem_reassortTableAdapter() : base(Lignes) { }
+        public int FillBy_non_valid(DataTable dataTable) { return Remplir(dataTable, Lignes + " where er_id in (select re_id from reassort where (re_valid is null or re_valid<>'O'))"); }
+        public int FillBy_tous_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, Lignes + " where er_id in (select re_id from reassort where re_date>=@debut and re_date<@fin)", "@debut", debut, "@fin", fin); }
     }
     public partial class elem_reassort_remarqueTableAdapter : ClassTableAdapter
     {
@@ -150,8 +152,10 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_vetementTableAdapters
     }
     public partial class elem_retoucheTableAdapter : ClassTableAdapter
     {
-        public elem_retoucheTableAdapter() : base("select * from elem_retouche") { }
-        public int FillBy_retouche(DataTable dataTable, object ret_id) { return Remplir(dataTable, "select * from elem_retouche where er_retouche=@ret_id", "@ret_id", ret_id); }
+        // Articles des retouches avec leur libellé, la taille et la couleur de leur référence.
+        private const string Articles = "select elem_retouche.*, art_libelle, taille_libelle, coul_libelle from elem_retouche left join article on art_id=er_art left join prop_vetement on pv_art=er_art and pv_ref=er_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur";
+        public elem_retoucheTableAdapter() : base(Articles) { }
+        public int FillBy_retouche(DataTable dataTable, object ret_id) { return Remplir(dataTable, Articles + " where er_retouche=@ret_id", "@ret_id", ret_id); }
     }
     public partial class familleTableAdapter : ClassTableAdapter { public familleTableAdapter() : base("select * from famille") { } }
     public partial class inventaire_zone_vetementTableAdapter : ClassTableAdapter
@@ -171,13 +175,19 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_vetementTableAdapters
     }
     public partial class recap_depotage_articleTableAdapter : ClassTableAdapter
     {
-        public recap_depotage_articleTableAdapter() : base("select depotage.*, elem_depotage.*, art_libelle from depotage inner join elem_depotage on ed_depotage=depot_id inner join article on art_id=ed_art") { }
-        public int FillBy_depotage(DataTable dataTable, object depotage) { return Remplir(dataTable, "select depotage.*, elem_depotage.*, art_libelle from depotage inner join elem_depotage on ed_depotage=depot_id inner join article on art_id=ed_art where ed_depotage=@depotage", "@depotage", depotage); }
+        // Une ligne par article dépoté : sa famille et la quantité comptée de toutes ses lignes (Form_depotage).
+        private const string Articles = "select art_id, art_libelle, fam_libelle, sum(ed_qte) as qte from elem_depotage inner join article on art_id=ed_art left join famille on fam_id=art_famille";
+        private const string Groupe = " group by art_id, art_libelle, fam_libelle order by art_libelle";
+        public recap_depotage_articleTableAdapter() : base(Articles + Groupe) { }
+        public int FillBy_depotage(DataTable dataTable, object depotage) { return Remplir(dataTable, Articles + " where ed_depotage=@depotage" + Groupe, "@depotage", depotage); }
     }
     public partial class recap_depotage_article_taille_couleurTableAdapter : ClassTableAdapter
     {
-        public recap_depotage_article_taille_couleurTableAdapter() : base("select elem_depotage.*, art_libelle, taille_libelle, coul_libelle from elem_depotage inner join article on art_id=ed_art left join prop_vetement on pv_art=ed_art and pv_ref=ed_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { }
-        public int Fill(DataTable dataTable, object depotage) { return Remplir(dataTable, "select elem_depotage.*, art_libelle, taille_libelle, coul_libelle from elem_depotage inner join article on art_id=ed_art left join prop_vetement on pv_art=ed_art and pv_ref=ed_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where ed_depotage=@depotage", "@depotage", depotage); }
+        // Une ligne par référence taille/couleur dépotée d'un article, avec sa quantité comptée.
+        private const string References = "select ed_art as art_id, ed_ref, taille_libelle, taille_ordre, coul_libelle, art_libelle, fam_libelle, sum(ed_qte) as qte from elem_depotage inner join article on art_id=ed_art left join famille on fam_id=art_famille left join prop_vetement on pv_art=ed_art and pv_ref=ed_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur";
+        private const string Groupe = " group by ed_art, ed_ref, taille_libelle, taille_ordre, coul_libelle, art_libelle, fam_libelle order by art_libelle, coul_libelle, taille_ordre";
+        public recap_depotage_article_taille_couleurTableAdapter() : base(References + Groupe) { }
+        public int Fill(DataTable dataTable, object depotage) { return Remplir(dataTable, References + " where ed_depotage=@depotage" + Groupe, "@depotage", depotage); }
     }
     public partial class recherche_vet_ref_modelTableAdapter : ClassTableAdapter { public recherche_vet_ref_modelTableAdapter() : base("select ref_article.*, prop_vetement.*, art_libelle, art_famille, taille_libelle, coul_libelle from ref_article inner join prop_vetement on pv_art=ra_art and pv_ref=ra_id inner join article on art_id=ra_art left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { } }
     public partial class ref_article_prop_vetTableAdapter : ClassTableAdapter
@@ -185,7 +195,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_vetementTableAdapters
         public ref_article_prop_vetTableAdapter() : base("select ref_article.*, prop_vetement.*, art_libelle, art_famille, taille_libelle, coul_libelle from ref_article inner join prop_vetement on pv_art=ra_art and pv_ref=ra_id inner join article on art_id=ra_art left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { }
         public int Fill(DataTable dataTable, object art_id, object coul_id, object taille_id) { return Remplir(dataTable, "select ref_article.*, prop_vetement.*, art_libelle, art_famille, taille_libelle, coul_libelle from ref_article inner join prop_vetement on pv_art=ra_art and pv_ref=ra_id inner join article on art_id=ra_art left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where art_id=@art_id and pv_couleur=@coul_id and pv_taille=@taille_id", "@art_id", art_id, "@coul_id", coul_id, "@taille_id", taille_id); }
     }
-    public partial class retoucheTableAdapter : ClassTableAdapter { public retoucheTableAdapter() : base("select * from retouche") { } }
+    // Retouches avec la personne du client.
+    public partial class retoucheTableAdapter : ClassTableAdapter { public retoucheTableAdapter() : base("select retouche.*, personne.* from retouche left join personne on pers_id=ret_personne order by ret_id") { } }
     public partial class seuil_ajout_pointsTableAdapter : ClassTableAdapter { public seuil_ajout_pointsTableAdapter() : base("select * from seuil_ajout_points", "seuil_ajout_points", "seuil_ajout_points_id") { } }
     public partial class sous_familleTableAdapter : ClassTableAdapter { public sous_familleTableAdapter() : base("select * from sous_famille") { } }
     public partial class tailleTableAdapter : ClassTableAdapter
@@ -198,19 +209,27 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_vetementTableAdapters
         public venteTableAdapter() : base("select * from vente") { }
         public int FillBy_art_date(DataTable dataTable, object art_id, object debut, object fin) { return Remplir(dataTable, "select * from vente where v_art=@art_id and v_date>=@debut and v_date<=@fin", "@art_id", art_id, "@debut", debut, "@fin", fin); }
     }
+    // Ventes de vêtements de la période (fin exclue : le lendemain du dernier jour) par taille et couleur de la
+    // référence vendue (v_ref, comme ClassVente l'écrit), quantités sommées.
     public partial class vente_fam_tailleTableAdapter : ClassTableAdapter
     {
-        public vente_fam_tailleTableAdapter() : base("select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { }
-        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        private const string Ventes = "select v_famille, taille_id, taille_libelle, sum(v_qte) as qte from vente inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille";
+        private const string Groupe = " group by v_famille, taille_id, taille_libelle, taille_ordre order by v_famille, taille_ordre";
+        public vente_fam_tailleTableAdapter() : base(Ventes + Groupe) { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, Ventes + " where v_date>=@debut and v_date<@fin" + Groupe, "@debut", debut, "@fin", fin); }
     }
     public partial class vente_fam_taille_coulTableAdapter : ClassTableAdapter
     {
-        public vente_fam_taille_coulTableAdapter() : base("select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { }
-        public int Fillby_taille_coul(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
+        private const string Ventes = "select v_famille, coul_id, taille_id, coul_libelle, taille_libelle, sum(v_qte) as qte from vente inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur";
+        private const string Groupe = " group by v_famille, coul_id, taille_id, coul_libelle, taille_libelle, taille_ordre order by v_famille, coul_libelle, taille_ordre";
+        public vente_fam_taille_coulTableAdapter() : base(Ventes + Groupe) { }
+        public int Fillby_taille_coul(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, Ventes + " where v_date>=@debut and v_date<@fin" + Groupe, "@debut", debut, "@fin", fin); }
     }
     public partial class vente_taille_coulTableAdapter : ClassTableAdapter
     {
-        public vente_taille_coulTableAdapter() : base("select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { }
-        public int Fillby_famille_date(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_date>=@debut and v_date<=@fin and v_famille=@fam", "@debut", debut, "@fin", fin, "@fam", fam); }
+        private const string Ventes = "select v_art, v_ref, coul_id, taille_id, coul_libelle, taille_libelle, sum(v_qte) as qte from vente inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur";
+        private const string Groupe = " group by v_art, v_ref, coul_id, taille_id, coul_libelle, taille_libelle, taille_ordre order by v_art, coul_libelle, taille_ordre";
+        public vente_taille_coulTableAdapter() : base(Ventes + Groupe) { }
+        public int Fillby_famille_date(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, Ventes + " where v_date>=@debut and v_date<@fin and v_famille=@fam" + Groupe, "@debut", debut, "@fin", fin, "@fam", fam); }
     }
 }
