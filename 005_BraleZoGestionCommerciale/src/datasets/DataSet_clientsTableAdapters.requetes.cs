@@ -22,8 +22,10 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters
     }
     public partial class client_gnrTableAdapter : ClassTableAdapter
     {
-        public client_gnrTableAdapter() : base("select * from client_gnr") { }
-        public int Fill_by_client_gnr(DataTable dataTable) { return Remplir(dataTable, "select * from client_gnr"); }
+        // Clients GNR (Class_client_gnr) avec leur personne et leur nom complet (client).
+        private const string Clients = "select personne.*, client_gnr.*, rtrim(isnull(pers_nom,''))+' '+rtrim(isnull(pers_prenom,'')) as client from client_gnr inner join personne on pers_id=cg_pers";
+        public client_gnrTableAdapter() : base(Clients) { }
+        public int Fill_by_client_gnr(DataTable dataTable) { return Remplir(dataTable, Clients); }
     }
     public partial class fournisseur_bdTableAdapter : ClassTableAdapter { public fournisseur_bdTableAdapter() : base("select * from fournisseur_bd", "fournisseur_bd", "fbd_fournisseur") { } }
     public partial class liste_cliTableAdapter : ClassTableAdapter { public liste_cliTableAdapter() : base("select client_credit.*, personne.* from client_credit inner join personne on pers_id=cc_pers") { } }
