@@ -126,7 +126,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_vetementTableAdapters
         public couleurTableAdapter() : base("select * from couleur") { }
         public int Fill(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from couleur where coul_id in (select pv_couleur from prop_vetement where pv_art=@art_id)", "@art_id", art_id); }
     }
-    public partial class depotageTableAdapter : ClassTableAdapter { public depotageTableAdapter() : base("select * from depotage") { } }
+    // Dépotages avec le libellé (lib) que leur liste montre : numéro, fournisseur et facture d'achat.
+    public partial class depotageTableAdapter : ClassTableAdapter { public depotageTableAdapter() : base("select depotage.*, 'DEPOTAGE n° '+cast(depot_id as varchar(10))+' '+isnull(pers_nom,'')+' FACTURE '+isnull(fa_ref_fac,'') as lib from depotage left join facture_achat on fa_id=depot_fac left join fournisseur on fourn_id=fa_fournisseur left join personne on pers_id=fourn_pers order by depot_id desc") { } }
     public partial class elem_art_inv_zone_vetTableAdapter : ClassTableAdapter
     {
         public elem_art_inv_zone_vetTableAdapter() : base("select * from elem_art_inv_zone_vet") { }
