@@ -139,7 +139,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_4TableAdapters
     public partial class groupeTableAdapter : ClassTableAdapter
     {
         public groupeTableAdapter() : base("select * from groupe") { }
-        public int FillByDateCaisseGaz(DataTable dataTable, object debut, object fin, object nfr_id_gaz12, object nfr_id_gaz32, object nfr_id_gaz39) { return Remplir(dataTable, "select * from groupe", "@debut", debut, "@fin", fin, "@nfr_id_gaz12", nfr_id_gaz12, "@nfr_id_gaz32", nfr_id_gaz32, "@nfr_id_gaz39", nfr_id_gaz39); }
+        // Ventes HT et revient par groupe des caisses clôturées dans la période (fin exclue), comme non_fuel_report_3 par famille total.
+        public int FillByDateCaisseGaz(DataTable dataTable, object debut, object fin, object nfr_id_gaz12, object nfr_id_gaz32, object nfr_id_gaz39) { return Remplir(dataTable, "select groupe_id, groupe_libelle, groupe_ligne, groupe_famille_total, groupe_non_fuel_report, groupe_total, sum(v_ht) as vente_ht, sum(v_pruht) as revient_ht from vente inner join caisse on cais_id=v_caisse inner join article on art_id=v_art inner join famille on fam_id=art_famille inner join groupe on groupe_id=fam_groupe where cais_fin>=@debut and cais_fin<@fin group by groupe_id, groupe_libelle, groupe_ligne, groupe_famille_total, groupe_non_fuel_report, groupe_total order by groupe_id", "@debut", debut, "@fin", fin, "@nfr_id_gaz12", nfr_id_gaz12, "@nfr_id_gaz32", nfr_id_gaz32, "@nfr_id_gaz39", nfr_id_gaz39); }
     }
     public partial class groupe_totalTableAdapter : ClassTableAdapter
     {
@@ -160,8 +161,12 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_4TableAdapters
     }
     public partial class non_fuel_report_3TableAdapter : ClassTableAdapter
     {
-        public non_fuel_report_3TableAdapter() : base("select * from non_fuel_report_3") { }
-        public int Fill_by_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from non_fuel_report_3", "@debut", debut, "@fin", fin); }
+        // Ventes HT et revient (v_pruht, celui de toute la ligne) par famille total (famille de l'article, son groupe, le
+        // total du groupe), des caisses clôturées dans la période (fin exclue), comme la matrice PNL les lit.
+        private const string Ventes = "select ft_id, ft_libelle, ft_ligne, sum(v_ht) as vente_ht, sum(v_pruht) as revient_ht from vente inner join caisse on cais_id=v_caisse inner join article on art_id=v_art inner join famille on fam_id=art_famille inner join groupe on groupe_id=fam_groupe inner join famille_total on ft_id=groupe_famille_total";
+        private const string Groupe = " group by ft_id, ft_libelle, ft_ligne order by ft_id";
+        public non_fuel_report_3TableAdapter() : base(Ventes + Groupe) { }
+        public int Fill_by_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, Ventes + " where cais_fin>=@debut and cais_fin<@fin" + Groupe, "@debut", debut, "@fin", fin); }
     }
     public partial class pneu_dessinTableAdapter : ClassTableAdapter { public pneu_dessinTableAdapter() : base("select * from pneu_dessin") { } }
     public partial class pneu_indice_vitesseTableAdapter : ClassTableAdapter { public pneu_indice_vitesseTableAdapter() : base("select * from pneu_indice_vitesse") { } }

@@ -32,6 +32,12 @@ namespace BraleZo.GestionCommerciale.datasets
             Relier("fam_groupe_ref_groupe", famille_groupe, "fg_groupe");
             Relier("fourn_groupe_ref_groupe", fournisseur_groupe, "fg_groupe");
             Relier("autre_groupe_ref_groupe", autre_groupe, "ag_groupe");
+            // Non Fuel Report : les groupes de chaque famille total
+            if (!Relations.Contains("groupe_ref_fam_tot3"))
+            {
+                DataColumn total = groupe.Columns["groupe_famille_total"] ?? groupe.Columns.Add("groupe_famille_total", typeof(decimal));
+                Relations.Add(new DataRelation("groupe_ref_fam_tot3", non_fuel_report_3.Columns["ft_id"] ?? non_fuel_report_3.Columns.Add("ft_id", total.DataType), total, false));
+            }
         }
 
         private void Relier(string nom, DataTable enfant, string colonne)

@@ -149,8 +149,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             object obj = System.Reflection.Missing.Value;
             try
             {
-                excel = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(
-                                           new Guid("00024500-0000-0000-C000-000000000046")));
+                excel = new Microsoft.Office.Interop.Excel.Application();
                 workbook = excel.Workbooks.Open(file_doc_vierge, obj, obj, obj, obj, obj, obj, obj, obj, obj, obj, obj, obj, obj, obj);
 
                 feuille = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets[1];
