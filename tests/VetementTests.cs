@@ -1,0 +1,279 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using BraleZo.BD;
+using BraleZo.ComptaPaye.DIVERS;
+using Infragistics.Win.UltraWinGrid;
+using NPOI.SS.UserModel;
+using Xunit;
+
+namespace BraleZo.Tests
+{
+    /// <summary>
+    /// Fenêtres des vêtements (dépotage, retouches, réassort, ventes par taille et couleur), des
+    /// clients GNR et des rapports NFR, sur les lignes que le programme écrit. Un PULL en
+    /// S/M × BLEU/ROUGE (références 1 à 4) et un JEAN en 38/40 BLEU (références 1 et 2).
+    /// </summary>
+    public class VetementTests : IClassFixture<BaseComptaPaye>
+    {
+        private readonly BaseComptaPaye b;
+        private static readonly DateTime Jour = new DateTime(2026, 3, 10);
+
+        public VetementTests(BaseComptaPaye b)
+        {
+            this.b = b;
+            b.Connecter();
+            ClassBD bd = b.Bd();
+            Form_maj.Maj(ref bd);
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            b.Executer("delete from famille where fam_id in (7501,7502,7503); delete from article where art_id between 7501 and 7504; delete from taille where taille_id between 7501 and 7504; " +
+                "delete from couleur where coul_id in (7501,7502); delete from prop_vetement where pv_art in (7501,7502); delete from ref_article where ra_art in (7501,7502); delete from vente");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7501,'PULLS'),(7502,'JEANS')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille) values (7501,'PULL',7501),(7502,'JEAN',7502)");
+            b.Executer("insert into taille (taille_id,taille_libelle,taille_ordre) values (7501,'S',1),(7502,'M',2),(7503,'38',3),(7504,'40',4)");
+            b.Executer("insert into couleur (coul_id,coul_libelle) values (7501,'BLEU'),(7502,'ROUGE')");
+            b.Executer("insert into prop_vetement (pv_art,pv_ref,pv_couleur,pv_taille) values (7501,1,7501,7501),(7501,2,7502,7501),(7501,3,7501,7502),(7501,4,7502,7502),(7502,1,7501,7503),(7502,2,7501,7504)");
+            b.Executer("insert into ref_article (ra_art,ra_id,ra_ref) values (7501,1,'PS-B'),(7501,2,'PS-R'),(7501,3,'PM-B'),(7501,4,'PM-R'),(7502,1,'J38'),(7502,2,'J40')");
+        }
+
+        private static UltraGridRow Ligne(UltraGrid g, string colonne, string valeur)
+        {
+            return g.Rows.Cast<UltraGridRow>().Single(r => r.Cells[colonne].Value.ToString().Trim() == valeur);
+        }
+
+        private static string Detail(UltraGridRow r, string bande, string colonne)
+        {
+            return string.Join(" ", r.ChildBands[bande].Rows.Cast<UltraGridRow>().Select(l => l.Cells[colonne].Value + ":" + Convert.ToDecimal(l.Cells["qte"].Value).ToString("0", CultureInfo.InvariantCulture)));
+        }
+
+        private static object Champ(object objet, string nom)
+        {
+            return objet.GetType().GetField(nom, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(objet);
+        }
+
+        /// <summary>
+        /// Le modèle de la fenêtre, cherché près du programme, est pris dans bin/ (le programme y
+        /// tourne ; ici le programme est le lanceur des tests) ; rend son chemin.
+        /// </summary>
+        private static string DansBin(System.Windows.Forms.Form fenetre)
+        {
+            var champ = fenetre.GetType().GetField("file_doc_vierge", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            string modele = (string)champ.GetValue(fenetre);
+            if (modele.StartsWith(System.Windows.Forms.Application.StartupPath))
+                champ.SetValue(fenetre, Path.GetDirectoryName(typeof(VetementTests).Assembly.Location) + modele.Substring(System.Windows.Forms.Application.StartupPath.Length).Replace('\\', '/'));
+            return (string)champ.GetValue(fenetre);
+        }
+
+        [Fact]
+        public void Recap_depotage_une_ligne_par_article_et_son_detail_taille_couleur()
+        {
+            // Comme Form_depotage.Enregistrer : la référence (pv_ref) de chaque taille/couleur comptée, colis validé.
+            b.Executer("delete from depotage; delete from elem_depotage");
+            b.Executer("insert into depotage (depot_id,depot_fac,depot_date,depot_user,depot_valide) values (1,7501,'20260310','1','O')");
+            b.Executer("insert into elem_depotage (ed_depotage,ed_art,ed_ref,ed_ligne,ed_colis,ed_qte,ed_valide) values " +
+                "(1,7501,'1',1,'1',2,'O'),(1,7501,'2',1,'1',1,'O'),(1,7501,'3',1,'1',3,'O'),(1,7501,'4',1,'1',1,'O'),(1,7502,'1',2,'1',2,'O'),(1,7502,'2',2,'1',4,'O')");
+            var f = new BraleZo.GestionCommerciale.stocks.vetement.entree_stock.Form_recap_depotage_article();
+            try
+            {
+                f.Show();
+                ((System.Windows.Forms.ComboBox)Champ(f, "depotage_comboBox1")).SelectedValue = 1;
+                ComptaPayeTests.Appeler(f, "charger");
+                Assert.Equal("RECAP DEPOTAGE DEPOTAGE n° 1  FACTURE", f.Text.Trim());
+                var g = (UltraGrid)Champ(f, "ultraGrid");
+                Assert.Equal(2, g.Rows.Count);
+                UltraGridRow pull = Ligne(g, "art_libelle", "PULL");
+                Assert.Equal(7m, Convert.ToDecimal(pull.Cells["qte"].Value));
+                Assert.Equal("PULLS", pull.Cells["fam_libelle"].Value);
+                const string bande = "recap_depotage_article_recap_depotage_article_taille_couleur";
+                Assert.Equal("BLEU:2 BLEU:3 ROUGE:1 ROUGE:1", Detail(pull, bande, "coul_libelle"));
+                Assert.Equal("38:2 40:4", Detail(Ligne(g, "art_libelle", "JEAN"), bande, "taille_libelle"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Retouches_avec_le_nom_du_client_et_leurs_articles()
+        {
+            // Comme Form_fiche_retouche.Enregistrer : la retouche, sa personne, ses articles (er_ref : la référence taille/couleur).
+            b.Executer("delete from retouche; delete from elem_retouche; delete from personne where pers_id in (7501,7502)");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (7501,'DUPONT','JEAN'),(7502,'MARTIN','PAUL')");
+            b.Executer("insert into retouche (ret_id,ret_date_demande,ret_personne,ret_prix_ttc,ret_user) values (1000001,'20260310',7501,15,'1'),(1000002,'20260310',7502,12,'1')");
+            b.Executer("insert into elem_retouche (er_retouche,er_art,er_ref,er_commentaire,er_qte) values ('1000001',7501,'3','MANCHES',1),('1000002',7502,'2','OURLET',1)");
+            var f = new BraleZo.GestionCommerciale.stocks.vetement.Form_gestion_retouche();
+            try
+            {
+                f.Show();
+                var g = (UltraGrid)Champ(f, "ultraGrid");
+                Assert.Equal(2, g.Rows.Count);
+                UltraGridRow dupont = Ligne(g, "pers_nom", "DUPONT");
+                Assert.Equal(15m, Convert.ToDecimal(dupont.Cells["ret_prix_ttc"].Value));
+                UltraGridRow pull = dupont.ChildBands["FK_retouche_elem_retouche"].Rows.Cast<UltraGridRow>().Single();
+                Assert.Equal("PULL M BLEU", pull.Cells["art_libelle"].Value + " " + pull.Cells["taille_libelle"].Value + " " + pull.Cells["coul_libelle"].Value);
+                Assert.Equal("JEAN", Ligne(g, "pers_nom", "MARTIN").ChildBands["FK_retouche_elem_retouche"].Rows[0].Cells["art_libelle"].Value);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Fiche_de_reassort_listee_avec_ses_lignes_et_leurs_remarques()
+        {
+            // Comme Form_fiche_reassort : la fiche de l'agence 1, ses lignes (er_ref : la référence vendue) et la remarque d'une ligne.
+            b.Executer("delete from reassort; delete from elem_reassort; delete from elem_reassort_remarque");
+            b.Executer("insert into reassort (re_id,re_date,re_util) values (1000000,'20260310 10:00:00',1)");
+            b.Executer("insert into elem_reassort (er_id,er_art,er_ref,er_qte) values (1000000,7501,'1',2),(1000000,7502,'2',1)");
+            b.Executer("insert into elem_reassort_remarque (err_id,err_art,err_ref,err_remarque) values (1000000,7502,'2','URGENT')");
+            var f = new BraleZo.GestionCommerciale.stocks.vetement.Form_visu_reassort(true);
+            try
+            {
+                f.Show();
+                var g = (UltraGrid)Champ(f, "ultraGrid");
+                Assert.Equal(1, g.Rows.Count);
+                var lignes = g.Rows[0].ChildBands["FK_reassort1_elem_reassort"].Rows;
+                Assert.Equal(2, lignes.Count);
+                UltraGridRow jean = lignes.Cast<UltraGridRow>().Single(r => r.Cells["art_libelle"].Value.ToString() == "JEAN");
+                Assert.Equal("40 BLEU", jean.Cells["taille_libelle"].Value + " " + jean.Cells["coul_libelle"].Value);
+                Assert.Equal("URGENT", jean.ChildBands["FK_elem_reassort_elem_reassort_remarque"].Rows[0].Cells["err_remarque"].Value);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Ventes_de_la_periode_par_taille_et_couleur_sous_leur_article_et_leur_famille()
+        {
+            // Lignes de vente comme ClassVente les écrit (v_ref : la référence taille/couleur) ; la dernière est hors période.
+            b.Executer("insert into vente (v_caisse,v_date,v_art,v_ref,v_libelle,v_famille,v_qte,v_pruht,v_ht,v_tva,v_ctva,v_modp,v_util,v_remise,v_poste,v_divers,v_ticket,v_agence) values " +
+                "(41,'20260310 10:00:00',7501,1,'PULL',7501,3,30,75,15,1,1,1,0,0,'',1,1),(41,'20260310 11:00:00',7501,4,'PULL',7501,1,10,25,5,1,1,1,0,0,'',2,1)," +
+                "(41,'20260310 12:00:00',7502,2,'JEAN',7502,1,20,50,10,1,1,1,0,0,'',3,1),(41,'20260311 10:00:00',7501,1,'PULL',7501,5,50,125,25,1,1,1,0,0,'',4,1)");
+            foreach (System.Windows.Forms.Form f in new System.Windows.Forms.Form[] {
+                new BraleZo.GestionCommerciale.STATS.vetements.Form_qte_vente_taille_couleur(), new BraleZo.GestionCommerciale.STATS.vetements.Form_qte_vente_taille(),
+                new BraleZo.GestionCommerciale.STATS.vetements.Form_famille_qte_taille_couleur(), new BraleZo.GestionCommerciale.STATS.vetements.Form_famille_qte_taille() })
+            {
+                try
+                {
+                    f.Show();
+                    ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor1")).DateTime = Jour;
+                    ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "fin_ultraDateTimeEditor2")).DateTime = Jour;
+                    var famille = f.GetType().GetField("fam_comboBox1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
+                    if (famille != null) ((System.Windows.Forms.ComboBox)Champ(f, "fam_comboBox1")).SelectedValue = (short)7501;
+                    ComptaPayeTests.Appeler(f, "charger");
+                    var g = (UltraGrid)Champ(f, "ultraGrid1");
+                    string detail = famille != null
+                        ? Detail(Ligne(g, "art_libelle", "PULL"), f is BraleZo.GestionCommerciale.STATS.vetements.Form_qte_vente_taille ? "article_vente_article_taille" : "FK_article_vente_taille_coul", "taille_libelle")
+                        : Detail(Ligne(g, "fam_libelle", "PULLS"), f is BraleZo.GestionCommerciale.STATS.vetements.Form_famille_qte_taille ? "famille_vente_fam_taille" : "FK_famille_vente_fam_taille_coul", "taille_libelle");
+                    Assert.Equal(f.GetType().Name + " S:3 M:1", f.GetType().Name + " " + detail);
+                }
+                finally
+                {
+                    f.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void Clients_GNR_listes_avec_leur_nom_et_relus_dans_la_fiche()
+        {
+            // Comme Class_client_gnr.Enregistrer : la personne (civilité 1 à 3) et sa fiche GNR (conteneur 1 à 3).
+            b.Executer("delete from client_gnr; delete from personne where pers_id in (7511,7512)");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom,pers_civ,pers_adr1,pers_adr2,pers_tel,pers_gsm,pers_fax,pers_cpost,pers_bdis,pers_email,pers_date_naiss) values " +
+                "(7511,'FERME DURAND','','1','CHEMIN DES PRES','','0262000001','','',97400,'SAINT-DENIS','','19000101'),(7512,'ETA MARTIN','','1','ROUTE DU CAP','','0262000002','','',97410,'SAINT-PIERRE','','19000101')");
+            b.Executer("insert into client_gnr (cg_pers,cg_conteneur) values (7511,'1'),(7512,'2')");
+            var f = new BraleZo.GestionCommerciale.Form_fiche_client_gnr(false, false);
+            try
+            {
+                f.Show();
+                var g = (UltraGrid)Champ(f, "rech_ultraGrid");
+                Assert.Equal(2, g.Rows.Count);
+                UltraGridRow martin = Ligne(g, "client", "ETA MARTIN");
+                martin.Activate();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal("ETA MARTIN", ((System.Windows.Forms.Control)Champ(f, "nom_ultraTextEditor")).Text);
+                Assert.Equal("SAINT-PIERRE", ((System.Windows.Forms.Control)Champ(f, "ville_ultraTextEditor7")).Text);
+                Assert.Equal(1, ((System.Windows.Forms.ComboBox)Champ(f, "conteneur_comboBox1")).SelectedIndex);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        /// <summary>Le modèle de la fenêtre rempli par l'action et enregistré sous fichier ; rend sa feuille.</summary>
+        private static ISheet Remplir(System.Windows.Forms.Form f, string action, string fichier)
+        {
+            var prive = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            DansBin(f);
+            File.Delete(fichier);
+            f.Show();
+            ComptaPayeTests.Repondre(() => ComptaPayeTests.Appeler(f, action), fenetre =>
+            {
+                // La boîte d'enregistrement reçoit le nom du fichier.
+                var dialogue = (System.Windows.Forms.SaveFileDialog)Champ(f, "saveFileDialog1");
+                var t = typeof(System.Windows.Forms.FileDialog);
+                if (t.GetField("form", prive).GetValue(dialogue) != fenetre) return false;
+                ((System.Windows.Forms.ComboBox)t.GetField("fileNameComboBox", prive).GetValue(dialogue)).Text = fichier;
+                ((System.Windows.Forms.Button)t.GetField("openSaveButton", prive).GetValue(dialogue)).PerformClick();
+                return true;
+            });
+            using (FileStream flux = File.OpenRead(fichier))
+                return WorkbookFactory.Create(flux).GetSheetAt(0);
+        }
+
+        [Fact]
+        public void Rapports_NFR_ventes_par_famille_total_et_groupe_ecrites_dans_leur_modele()
+        {
+            // Une famille total BOUTIQUE (1, ligne 6) : le groupe (ligne 7) et la famille de la SODA ; des caisses clôturées en mars (100 HT, revient 60) et en février (80 HT).
+            int an = DateTime.Now.Year;
+            b.Executer("delete from famille_total; delete from groupe where groupe_id=7501; delete from caisse where cais_id in (7501,7502); delete from famille where fam_id=7503; delete from article where art_id in (7503,7504)");
+            b.Executer("insert into famille_total (ft_id,ft_libelle,ft_ligne) values (1,'BOUTIQUE',6)");
+            b.Executer("insert into groupe (groupe_id,groupe_libelle,groupe_ligne,groupe_famille_total) values (7501,'BOISSONS',7,1)");
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_groupe) values (7503,'SODAS',7501)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_type) values (7503,'SODA',7503,null),(7504,'GAZOLE',7503,'C')");
+            b.Executer("insert into caisse (cais_id,cais_fin,cais_arrete) values (7501,'" + an + "0315 20:00:00','O'),(7502,'" + an + "0215 20:00:00','O')");
+            b.Executer("insert into vente (v_caisse,v_date,v_art,v_famille,v_qte,v_pruht,v_ht,v_tva) values (7501,'" + an + "0315',7503,7503,50,60,100,20),(7502,'" + an + "0215',7503,7503,40,50,80,16),(7501,'" + an + "0315',7504,7503,12500,0,0,0)");
+            string fichier = Path.Combine(Path.GetTempPath(), "nfr_" + b.Catalog + ".xls");
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            // NFR 1 LIGNE, mars : la ligne 6 de la station.
+            var f = new BraleZo.GestionCommerciale.STATS.boutique.Form_NFR_1_ligne();
+            var nfr = new BraleZo.GestionCommerciale.STATS.boutique.Form_non_fuel_report_2024();
+            try
+            {
+                ((System.Windows.Forms.ComboBox)Champ(f, "mois_comboBox1")).SelectedIndex = 2;
+                ((System.Windows.Forms.ComboBox)Champ(f, "an_comboBox2")).SelectedItem = an;
+                IRow ligne = Remplir(f, "valider", fichier).GetRow(5);
+                // Famille 1 : février en colonne 4, mars en 5 ; carburant en m3 (12 500 l) en 37 ; marge non fuel de mars (40 %) en 39.
+                Assert.Equal("80 100 13 40", string.Join(" ", new[] { 4, 5, 37, 39 }.Select(c => ligne.GetCell(c - 1).NumericCellValue.ToString(CultureInfo.InvariantCulture))));
+
+                // Non Fuel Report du mois de mars : la famille total, son groupe dessous ; son modèle est livré dans docs\.
+                string modele = DansBin(nfr);
+                nfr.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(nfr, "deb_ultraDateTimeEditor1")).DateTime = new DateTime(an, 3, 1);
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(nfr, "fin_ultraDateTimeEditor2")).DateTime = new DateTime(an, 3, 31);
+                ComptaPayeTests.Appeler(nfr, "Charger_tableau");
+                var g = (UltraGrid)Champ(nfr, "ultraGrid");
+                UltraGridRow groupe = Ligne(g, "ft_libelle", "BOUTIQUE").ChildBands["groupe_ref_fam_tot3"].Rows.Cast<UltraGridRow>().Single();
+                Assert.Equal("BOISSONS 100 60", groupe.Cells["groupe_libelle"].Value + " " + Convert.ToDecimal(groupe.Cells["vente_ht"].Value).ToString("0") + " " + Convert.ToDecimal(groupe.Cells["revient_ht"].Value).ToString("0"));
+                Assert.Equal("100", ((System.Windows.Forms.Control)Champ(nfr, "v_ht_ultraLabel4")).Text);
+                Assert.Equal(1, new Microsoft.Office.Interop.Excel.Application().Workbooks.Open(modele).Sheets.Count);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = avant;
+                f.Dispose();
+                nfr.Dispose();
+                File.Delete(fichier);
+            }
+        }
+    }
+}
