@@ -152,9 +152,9 @@ namespace BraleZo.Tests
         [Fact]
         public void Ventes_de_la_periode_par_taille_et_couleur_sous_leur_article_et_leur_famille()
         {
-            // Lignes de vente comme ClassVente les écrit (v_ref : la référence taille/couleur) ; la dernière est hors période.
+            // Lignes de vente comme ClassVente les écrit (v_ref : la référence taille/couleur ; S BLEU en deux tickets) ; la dernière est hors période.
             b.Executer("insert into vente (v_caisse,v_date,v_art,v_ref,v_libelle,v_famille,v_qte,v_pruht,v_ht,v_tva,v_ctva,v_modp,v_util,v_remise,v_poste,v_divers,v_ticket,v_agence) values " +
-                "(41,'20260310 10:00:00',7501,1,'PULL',7501,3,30,75,15,1,1,1,0,0,'',1,1),(41,'20260310 11:00:00',7501,4,'PULL',7501,1,10,25,5,1,1,1,0,0,'',2,1)," +
+                "(41,'20260310 10:00:00',7501,1,'PULL',7501,2,20,50,10,1,1,1,0,0,'',1,1),(41,'20260310 10:30:00',7501,1,'PULL',7501,1,10,25,5,1,1,1,0,0,'',5,1),(41,'20260310 11:00:00',7501,4,'PULL',7501,1,10,25,5,1,1,1,0,0,'',2,1)," +
                 "(41,'20260310 12:00:00',7502,2,'JEAN',7502,1,20,50,10,1,1,1,0,0,'',3,1),(41,'20260311 10:00:00',7501,1,'PULL',7501,5,50,125,25,1,1,1,0,0,'',4,1)");
             foreach (System.Windows.Forms.Form f in new System.Windows.Forms.Form[] {
                 new BraleZo.GestionCommerciale.STATS.vetements.Form_qte_vente_taille_couleur(), new BraleZo.GestionCommerciale.STATS.vetements.Form_qte_vente_taille(),

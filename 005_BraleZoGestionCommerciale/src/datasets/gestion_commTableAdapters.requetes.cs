@@ -280,10 +280,13 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
         public int FillBy_v_agence_heure(DataTable dataTable, object debut, object fin, object agence) { return Remplir(dataTable, requete + " where v_date>=@debut and v_date<=@fin and v_agence=@agence" + groupe, "@debut", debut, "@fin", fin, "@agence", agence); }
         public int FillBy_v_caisse_date_caisse(DataTable dataTable, object debut, object fin, object agence) { return Remplir(dataTable, requete + " where v_date>=@debut and v_date<@fin and v_agence=@agence" + groupe, "@debut", debut, "@fin", fin, "@agence", agence); }
     }
+    // Une ligne par article et taille vendus sur la période (la bande article_vente_article_taille : qte, v_art, taille_id, taille_libelle).
     public partial class vente_article_tailleTableAdapter : ClassTableAdapter
     {
-        public vente_article_tailleTableAdapter() : base("select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur") { }
-        public int Fill(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, "select vente.*, fam_libelle, taille_libelle, coul_libelle, v_qte as qte, v_ht as HT from vente inner join famille on fam_id=v_famille inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur where v_date>=@debut and v_date<=@fin and v_famille=@fam", "@debut", debut, "@fin", fin, "@fam", fam); }
+        private const string Ventes = "select v_art, taille_id, taille_libelle, sum(v_qte) as qte from vente inner join prop_vetement on pv_art=v_art and pv_ref=v_ref left join taille on taille_id=pv_taille";
+        private const string Groupe = " group by v_art, taille_id, taille_libelle, taille_ordre order by v_art, taille_ordre";
+        public vente_article_tailleTableAdapter() : base(Ventes + Groupe) { }
+        public int Fill(DataTable dataTable, object debut, object fin, object fam) { return Remplir(dataTable, Ventes + " where v_date>=@debut and v_date<@fin and v_famille=@fam" + Groupe, "@debut", debut, "@fin", fin, "@fam", fam); }
     }
     // Une ligne par famille vendue, comme la requête des ventes comptant de Form_ventes_famille_periode : quantité,
     // revient (somme des v_pruht, revient de chaque ligne), HT et TTC.
