@@ -25,11 +25,7 @@ namespace BraleZo.Tests
         public AchatsTests(BaseComptaPaye b)
         {
             this.b = b;
-            b.Connecter();
-            ClassBD bd = b.Bd();
-            Form_maj.Maj(ref bd);
-            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
-            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            b.Poser();
             Class_params.Charger_params();
             BraleZo.Utilisateur.Class_user._id = 1;
             BraleZo.Utilisateur.Class_user._niveau = 1;

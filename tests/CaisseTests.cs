@@ -41,11 +41,7 @@ namespace BraleZo.Tests
         public CaisseMoisTests(BaseComptaPaye b)
         {
             this.b = b;
-            b.Connecter();
-            BraleZo.BD.ClassBD bd = b.Bd();
-            BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
-            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
-            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            b.Poser();
             BraleZo.GestionCommerciale.Class_params.Charger_params();
             BraleZo.Utilisateur.Class_user._id = 1;
         }
@@ -242,11 +238,7 @@ namespace BraleZo.Tests
         public DevisCommandeTests(BaseComptaPaye b)
         {
             this.b = b;
-            b.Connecter();
-            BraleZo.BD.ClassBD bd = b.Bd();
-            BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
-            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
-            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            b.Poser();
             BraleZo.GestionCommerciale.Class_params.Charger_params();
             b.Executer("delete from elem_devis; delete from devis; delete from elem_bon_commande; delete from bon_commande; delete from info_compl_bon_commande; delete from objet_bon_commande");
             b.Executer("delete from ref_article where ra_art in (7901,7902); delete from article where art_id in (7901,7902); delete from client_credit where cc_id=10001; delete from personne where pers_id=10001");

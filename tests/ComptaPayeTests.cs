@@ -48,6 +48,18 @@ namespace BraleZo.Tests
             Class_var.Set_catalog(Catalog);
         }
 
+        /// <summary>
+        /// La base de test mise à jour par le script de structure (Form_maj.Maj), les erreurs sans boîte, la société chargée.
+        /// </summary>
+        public void Poser()
+        {
+            Connecter();
+            ClassBD bd = Bd();
+            Form_maj.Maj(ref bd);
+            ClassErreur.affiche_messagebox = false;
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+        }
+
         public ClassBD Bd()
         {
             return new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());

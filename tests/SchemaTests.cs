@@ -23,11 +23,7 @@ namespace BraleZo.Tests
         public SchemaTests(BaseComptaPaye b)
         {
             this.b = b;
-            b.Connecter();
-            ClassBD bd = b.Bd();
-            Form_maj.Maj(ref bd);
-            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
-            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            b.Poser();
         }
 
         [Fact]

@@ -24,11 +24,7 @@ namespace BraleZo.Tests
         public VetementTests(BaseComptaPaye b)
         {
             this.b = b;
-            b.Connecter();
-            ClassBD bd = b.Bd();
-            Form_maj.Maj(ref bd);
-            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
-            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            b.Poser();
             b.Executer("delete from famille where fam_id in (7501,7502,7503); delete from article where art_id between 7501 and 7504; delete from taille where taille_id between 7501 and 7504; " +
                 "delete from couleur where coul_id in (7501,7502); delete from prop_vetement where pv_art in (7501,7502); delete from ref_article where ra_art in (7501,7502); delete from vente");
             b.Executer("insert into famille (fam_id,fam_libelle) values (7501,'PULLS'),(7502,'JEANS')");
