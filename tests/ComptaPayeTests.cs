@@ -289,7 +289,7 @@ namespace BraleZo.Tests
 
         internal static object Prive(object objet, string champ)
         {
-            return objet.GetType().GetField(champ, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objet);
+            return objet.GetType().GetField(champ, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(objet);
         }
 
         internal static object Appeler(object objet, string methode, params object[] arguments)

@@ -8,6 +8,7 @@ using BraleZo.ComptaPaye.DIVERS;
 using Infragistics.Win.UltraWinGrid;
 using NPOI.SS.UserModel;
 using Xunit;
+using static BraleZo.Tests.ComptaPayeTests;
 
 namespace BraleZo.Tests
 {
@@ -45,11 +46,6 @@ namespace BraleZo.Tests
             return string.Join(" ", r.ChildBands[bande].Rows.Cast<UltraGridRow>().Select(l => l.Cells[colonne].Value + ":" + Convert.ToDecimal(l.Cells["qte"].Value).ToString("0", CultureInfo.InvariantCulture)));
         }
 
-        private static object Champ(object objet, string nom)
-        {
-            return objet.GetType().GetField(nom, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(objet);
-        }
-
         /// <summary>
         /// Le modèle de la fenêtre, cherché près du programme, est pris dans bin/ (le programme y
         /// tourne ; ici le programme est le lanceur des tests) ; rend son chemin.
@@ -75,10 +71,10 @@ namespace BraleZo.Tests
             try
             {
                 f.Show();
-                ((System.Windows.Forms.ComboBox)Champ(f, "depotage_comboBox1")).SelectedValue = 1;
-                ComptaPayeTests.Appeler(f, "charger");
+                ((System.Windows.Forms.ComboBox)Prive(f, "depotage_comboBox1")).SelectedValue = 1;
+                Appeler(f, "charger");
                 Assert.Equal("RECAP DEPOTAGE DEPOTAGE n° 1  FACTURE", f.Text.Trim());
-                var g = (UltraGrid)Champ(f, "ultraGrid");
+                var g = (UltraGrid)Prive(f, "ultraGrid");
                 Assert.Equal(2, g.Rows.Count);
                 UltraGridRow pull = Ligne(g, "art_libelle", "PULL");
                 Assert.Equal(7m, Convert.ToDecimal(pull.Cells["qte"].Value));
@@ -105,7 +101,7 @@ namespace BraleZo.Tests
             try
             {
                 f.Show();
-                var g = (UltraGrid)Champ(f, "ultraGrid");
+                var g = (UltraGrid)Prive(f, "ultraGrid");
                 Assert.Equal(2, g.Rows.Count);
                 UltraGridRow dupont = Ligne(g, "pers_nom", "DUPONT");
                 Assert.Equal(15m, Convert.ToDecimal(dupont.Cells["ret_prix_ttc"].Value));
@@ -131,7 +127,7 @@ namespace BraleZo.Tests
             try
             {
                 f.Show();
-                var g = (UltraGrid)Champ(f, "ultraGrid");
+                var g = (UltraGrid)Prive(f, "ultraGrid");
                 Assert.Equal(1, g.Rows.Count);
                 var lignes = g.Rows[0].ChildBands["FK_reassort1_elem_reassort"].Rows;
                 Assert.Equal(2, lignes.Count);
@@ -159,12 +155,12 @@ namespace BraleZo.Tests
                 try
                 {
                     f.Show();
-                    ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor1")).DateTime = Jour;
-                    ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "fin_ultraDateTimeEditor2")).DateTime = Jour;
+                    ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "deb_ultraDateTimeEditor1")).DateTime = Jour;
+                    ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "fin_ultraDateTimeEditor2")).DateTime = Jour;
                     var famille = f.GetType().GetField("fam_comboBox1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
-                    if (famille != null) ((System.Windows.Forms.ComboBox)Champ(f, "fam_comboBox1")).SelectedValue = (short)7501;
-                    ComptaPayeTests.Appeler(f, "charger");
-                    var g = (UltraGrid)Champ(f, "ultraGrid1");
+                    if (famille != null) ((System.Windows.Forms.ComboBox)Prive(f, "fam_comboBox1")).SelectedValue = (short)7501;
+                    Appeler(f, "charger");
+                    var g = (UltraGrid)Prive(f, "ultraGrid1");
                     string detail = famille != null
                         ? Detail(Ligne(g, "art_libelle", "PULL"), f is BraleZo.GestionCommerciale.STATS.vetements.Form_qte_vente_taille ? "article_vente_article_taille" : "FK_article_vente_taille_coul", "taille_libelle")
                         : Detail(Ligne(g, "fam_libelle", "PULLS"), f is BraleZo.GestionCommerciale.STATS.vetements.Form_famille_qte_taille ? "famille_vente_fam_taille" : "FK_famille_vente_fam_taille_coul", "taille_libelle");
@@ -189,14 +185,14 @@ namespace BraleZo.Tests
             try
             {
                 f.Show();
-                var g = (UltraGrid)Champ(f, "rech_ultraGrid");
+                var g = (UltraGrid)Prive(f, "rech_ultraGrid");
                 Assert.Equal(2, g.Rows.Count);
                 UltraGridRow martin = Ligne(g, "client", "ETA MARTIN");
                 martin.Activate();
                 System.Windows.Forms.Application.DoEvents();
-                Assert.Equal("ETA MARTIN", ((System.Windows.Forms.Control)Champ(f, "nom_ultraTextEditor")).Text);
-                Assert.Equal("SAINT-PIERRE", ((System.Windows.Forms.Control)Champ(f, "ville_ultraTextEditor7")).Text);
-                Assert.Equal(1, ((System.Windows.Forms.ComboBox)Champ(f, "conteneur_comboBox1")).SelectedIndex);
+                Assert.Equal("ETA MARTIN", ((System.Windows.Forms.Control)Prive(f, "nom_ultraTextEditor")).Text);
+                Assert.Equal("SAINT-PIERRE", ((System.Windows.Forms.Control)Prive(f, "ville_ultraTextEditor7")).Text);
+                Assert.Equal(1, ((System.Windows.Forms.ComboBox)Prive(f, "conteneur_comboBox1")).SelectedIndex);
             }
             finally
             {
@@ -211,10 +207,10 @@ namespace BraleZo.Tests
             DansBin(f);
             File.Delete(fichier);
             f.Show();
-            ComptaPayeTests.Repondre(() => ComptaPayeTests.Appeler(f, action), fenetre =>
+            ComptaPayeTests.Repondre(() => Appeler(f, action), fenetre =>
             {
                 // La boîte d'enregistrement reçoit le nom du fichier.
-                var dialogue = (System.Windows.Forms.SaveFileDialog)Champ(f, "saveFileDialog1");
+                var dialogue = (System.Windows.Forms.SaveFileDialog)Prive(f, "saveFileDialog1");
                 var t = typeof(System.Windows.Forms.FileDialog);
                 if (t.GetField("form", prive).GetValue(dialogue) != fenetre) return false;
                 ((System.Windows.Forms.ComboBox)t.GetField("fileNameComboBox", prive).GetValue(dialogue)).Text = fichier;
@@ -245,8 +241,8 @@ namespace BraleZo.Tests
             var nfr = new BraleZo.GestionCommerciale.STATS.boutique.Form_non_fuel_report_2024();
             try
             {
-                ((System.Windows.Forms.ComboBox)Champ(f, "mois_comboBox1")).SelectedIndex = 2;
-                ((System.Windows.Forms.ComboBox)Champ(f, "an_comboBox2")).SelectedItem = an;
+                ((System.Windows.Forms.ComboBox)Prive(f, "mois_comboBox1")).SelectedIndex = 2;
+                ((System.Windows.Forms.ComboBox)Prive(f, "an_comboBox2")).SelectedItem = an;
                 IRow ligne = Remplir(f, "valider", fichier).GetRow(5);
                 // Famille 1 : février en colonne 4, mars en 5 ; carburant en m3 (12 500 l) en 37 ; marge non fuel de mars (40 %) en 39.
                 Assert.Equal("80 100 13 40", string.Join(" ", new[] { 4, 5, 37, 39 }.Select(c => ligne.GetCell(c - 1).NumericCellValue.ToString(CultureInfo.InvariantCulture))));
@@ -254,13 +250,13 @@ namespace BraleZo.Tests
                 // Non Fuel Report du mois de mars : la famille total, son groupe dessous ; son modèle est livré dans docs\.
                 string modele = DansBin(nfr);
                 nfr.Show();
-                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(nfr, "deb_ultraDateTimeEditor1")).DateTime = new DateTime(an, 3, 1);
-                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(nfr, "fin_ultraDateTimeEditor2")).DateTime = new DateTime(an, 3, 31);
-                ComptaPayeTests.Appeler(nfr, "Charger_tableau");
-                var g = (UltraGrid)Champ(nfr, "ultraGrid");
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(nfr, "deb_ultraDateTimeEditor1")).DateTime = new DateTime(an, 3, 1);
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(nfr, "fin_ultraDateTimeEditor2")).DateTime = new DateTime(an, 3, 31);
+                Appeler(nfr, "Charger_tableau");
+                var g = (UltraGrid)Prive(nfr, "ultraGrid");
                 UltraGridRow groupe = Ligne(g, "ft_libelle", "BOUTIQUE").ChildBands["groupe_ref_fam_tot3"].Rows.Cast<UltraGridRow>().Single();
                 Assert.Equal("BOISSONS 100 60", groupe.Cells["groupe_libelle"].Value + " " + Convert.ToDecimal(groupe.Cells["vente_ht"].Value).ToString("0") + " " + Convert.ToDecimal(groupe.Cells["revient_ht"].Value).ToString("0"));
-                Assert.Equal("100", ((System.Windows.Forms.Control)Champ(nfr, "v_ht_ultraLabel4")).Text);
+                Assert.Equal("100", ((System.Windows.Forms.Control)Prive(nfr, "v_ht_ultraLabel4")).Text);
                 Assert.Equal(1, new Microsoft.Office.Interop.Excel.Application().Workbooks.Open(modele).Sheets.Count);
             }
             finally
