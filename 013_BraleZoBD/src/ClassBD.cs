@@ -215,9 +215,10 @@ namespace BraleZo.BD
                     ConnSql.ConnectionString = "Data Source=" + serveur + "\\" + instance + "; initial catalog=" + catalog + " ;uid=clients;pwd=<mot_de_passe>";
 
                     // Connection Timeout is added only for a positive value, so 0 or a negative
-                    // value keeps the driver default.
+                    // value keeps the driver default. It is kept within int.MaxValue milliseconds
+                    // (2147483 s): above that the client never connects (form_SS26 passes 9999999).
                     if (timeout > 0)
-                        ConnSql.ConnectionString = ConnSql.ConnectionString + ";Connection Timeout=" + timeout.ToString("0", CultureInfo.InvariantCulture) + ";";
+                        ConnSql.ConnectionString = ConnSql.ConnectionString + ";Connection Timeout=" + Math.Min(timeout, int.MaxValue / 1000).ToString("0", CultureInfo.InvariantCulture) + ";";
 
                     Cmd = new SqlCommand();
                     Cmd.Connection = ConnSql;
