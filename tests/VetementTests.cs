@@ -50,9 +50,9 @@ namespace BraleZo.Tests
         /// Le modèle de la fenêtre, cherché près du programme, est pris dans bin/ (le programme y
         /// tourne ; ici le programme est le lanceur des tests) ; rend son chemin.
         /// </summary>
-        private static string DansBin(System.Windows.Forms.Form fenetre)
+        private static string DansBin(System.Windows.Forms.Form fenetre, string nom = "file_doc_vierge")
         {
-            var champ = fenetre.GetType().GetField("file_doc_vierge", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            var champ = fenetre.GetType().GetField(nom, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             string modele = (string)champ.GetValue(fenetre);
             if (modele.StartsWith(System.Windows.Forms.Application.StartupPath))
                 champ.SetValue(fenetre, Path.GetDirectoryName(typeof(VetementTests).Assembly.Location) + modele.Substring(System.Windows.Forms.Application.StartupPath.Length).Replace('\\', '/'));
@@ -201,13 +201,18 @@ namespace BraleZo.Tests
         }
 
         /// <summary>Le modèle de la fenêtre rempli par l'action et enregistré sous fichier ; rend sa feuille.</summary>
-        private static ISheet Remplir(System.Windows.Forms.Form f, string action, string fichier)
+        private static ISheet Remplir(System.Windows.Forms.Form f, string action, string fichier, string modele = "file_doc_vierge")
         {
             var prive = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-            DansBin(f);
+            DansBin(f, modele);
             File.Delete(fichier);
             f.Show();
-            ComptaPayeTests.Repondre(() => Appeler(f, action), fenetre =>
+            ComptaPayeTests.Repondre(() =>
+            {
+                // La matrice PNL et SS26 libèrent leurs objets Excel par Marshal.ReleaseComObject après l'enregistrement (README).
+                try { Appeler(f, action); }
+                catch (System.Reflection.TargetInvocationException e) when (e.InnerException.Message.StartsWith("Value must be a Com object")) { }
+            }, fenetre =>
             {
                 // La boîte d'enregistrement reçoit le nom du fichier.
                 var dialogue = (System.Windows.Forms.SaveFileDialog)Prive(f, "saveFileDialog1");
@@ -264,6 +269,118 @@ namespace BraleZo.Tests
                 Thread.CurrentThread.CurrentCulture = avant;
                 f.Dispose();
                 nfr.Dispose();
+                File.Delete(fichier);
+            }
+        }
+
+        [Fact]
+        public void Matrice_PNL_ecrite_dans_son_modele_livre()
+        {
+            // Une année de ventes en caisses clôturées (celle de 2025 hors période), une charge d'électricité en comptabilité, deux modes de paiement.
+            b.Executer("delete from famille_total; delete from groupe where groupe_id=7601; delete from famille where fam_id=7601; delete from article where art_id between 7601 and 7603; delete from caisse where cais_id in (7601,7602); " +
+                "delete from ecriture_comptable; delete from charge_pnl; delete from compte_charge_pn; delete from reglement_pnl; delete from elem_rel_pnl");
+            b.Executer("insert into famille_total (ft_id,ft_libelle) values (6,'EPICERIE')");
+            b.Executer("insert into groupe (groupe_id,groupe_libelle,groupe_famille_total) values (7601,'EPICERIE',6)");
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_groupe) values (7601,'EPICERIE',7601)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_type) values (7601,'SANS PLOMB',null,'C'),(7602,'GAZOLE',null,'C'),(7603,'EPICERIE',7601,null)");
+            b.Executer("insert into caisse (cais_id,cais_fin,cais_arrete) values (7601,'20260615 20:00:00','O'),(7602,'20250615 20:00:00','O')");
+            b.Executer("insert into vente (v_caisse,v_date,v_art,v_famille,v_qte,v_pruht,v_ht,v_tva,v_modp) values (7601,'20260615',7601,null,6000,0,5600,0,1),(7601,'20260615',7602,null,12000,0,17000,0,2)," +
+                "(7601,'20260615',7603,7601,100,1800,2400,0,1),(7602,'20250615',7601,null,1200,0,1000,0,1)");
+            b.Executer("insert into ecriture_comptable (ec_date_ecr,ec_poste,ec_montant,ec_deb_cred) values ('20260301',606100,2280,'D')");
+            b.Executer("insert into charge_pnl (cp_id,cp_libelle,cp_ligne,cp_colonne) values (1,'ELECTRICITE',66,'9'); insert into compte_charge_pn (ccp_charge,ccp_poste) values (1,606100)");
+            b.Executer("insert into reglement_pnl (rp_id,rp_libelle,rp_colonne,rp_ligne) values (1,'CB','3',75),(2,'ESPECES','3',76); insert into elem_rel_pnl (erp_reglid,erp_reglpnl) values (1,'1'),(2,'2')");
+            string fichier = Path.Combine(Path.GetTempPath(), "pnl_" + b.Catalog + ".xlsx");
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            BraleZo.GestionCommerciale.STATS.Form_matrice_PNL_total f = null;
+            try
+            {
+                f = new BraleZo.GestionCommerciale.STATS.Form_matrice_PNL_total();
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "deb_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 1, 1);
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "fin_ultraDateTimeEditor2")).DateTime = new DateTime(2026, 12, 31);
+                ISheet feuille = Remplir(f, "Ecrire_pnl", fichier, "file_pnl_vierge_2018");
+                // Par mois : carburants en L10/L11, épicerie HT et taux de marque en I23/M23, électricité en I66, parts des paiements en C75/C76.
+                Assert.Equal("500 1000 200 0.25 190 0.32 0.68", string.Join(" ", new[] { "L10", "L11", "I23", "M23", "I66", "C75", "C76" }.Select(a =>
+                {
+                    var c = new NPOI.SS.Util.CellReference(a);
+                    return feuille.GetRow(c.Row).GetCell(c.Col).NumericCellValue.ToString(CultureInfo.InvariantCulture);
+                })));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = avant;
+                f?.Dispose();
+                File.Delete(fichier);
+            }
+        }
+
+        /// <summary>
+        /// SS26 du GAZOLE du 01/12 au 03/12/2026, chargé : ventes aux pompes par caisse clôturée (et du SANS PLOMB, et du 04/12), jaugeages du matin, une livraison validée de 10 000 L le 02/12.
+        /// </summary>
+        private BraleZo.GestionCommerciale.stocks.carburant.form_SS26 Ss26()
+        {
+            b.Executer("delete from article where art_id in (7611,7612); delete from cuve; delete from caisse where cais_id between 7611 and 7614; delete from jaugeage; delete from bon_livraison; delete from elem_bon");
+            b.Executer("insert into article (art_id,art_libelle,art_type) values (7611,'SANS PLOMB','C'),(7612,'GAZOLE','C')");
+            b.Executer("insert into cuve (cuv_carburant,cuv_capacite,cuv_fond,cuv_stock) values (7611,30000,500,0),(7612,30000,500,0)");
+            b.Executer("insert into caisse (cais_id,cais_fin,cais_arrete) values (7611,'20261201 20:00:00','O'),(7612,'20261202 20:00:00','O'),(7613,'20261203 20:00:00','O'),(7614,'20261204 20:00:00','O')");
+            b.Executer("insert into vente (v_caisse,v_date,v_art,v_qte,v_ht,v_modp) values (7611,'20261201 12:00:00',7612,4000,0,1),(7612,'20261202 12:00:00',7612,6000,0,1),(7613,'20261203 12:00:00',7612,5000,0,1)," +
+                "(7614,'20261204 12:00:00',7612,4500,0,1),(7611,'20261201 12:00:00',7611,3000,0,1)");
+            b.Executer("insert into jaugeage (jaug_date,jaug_carburant,jaug_stk_th,jaug_stk_reel,jaug_eau,jaug_util) values ('20261201 07:00:00',7612,0,20000,0,1),('20261202 07:00:00',7612,0,15980,0,1)," +
+                "('20261203 07:00:00',7612,0,19990,0,1),('20261204 07:00:00',7612,0,14980,0,1),('20261201 07:00:00',7611,0,9000,0,1)");
+            b.Executer("insert into bon_livraison (bl_id,bl_date_bon,bl_saisi) values (7611,'20261202 10:00:00','O'); insert into elem_bon (eb_bon,eb_art,eb_qte,eb_ligne) values (7611,7612,10000,1)");
+            var f = new BraleZo.GestionCommerciale.stocks.carburant.form_SS26();
+            f.Show();
+            ((System.Windows.Forms.ComboBox)Prive(f, "carb_comboBox1")).SelectedValue = 7612;
+            ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "deb_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 12, 1);
+            ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "fin_ultraDateTimeEditor2")).DateTime = new DateTime(2026, 12, 3);
+            Appeler(f, "Charger");
+            return f;
+        }
+
+        [Fact]
+        public void SS26_se_connecte_et_compare_pompes_et_reservoir()
+        {
+            // La connexion de Charger (délai 9999999) s'ouvre sans attendre.
+            var cnx = new ClassBD("sql", b.Catalog, "127.0.0.1", "SQLEXPRESS", 9999999).Cmd.Connection;
+            Assert.True(System.Threading.Tasks.Task.Run(() => cnx.Open()).Wait(10000), "connexion");
+            cnx.Close();
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            BraleZo.GestionCommerciale.stocks.carburant.form_SS26 f = null;
+            try
+            {
+                f = Ss26();
+                var g = (UltraGrid)Prive(f, "ultraGrid");
+                Assert.Equal("4000/4020 6000/5990 5000/5010", string.Join(" ", g.Rows.Cast<UltraGridRow>().Select(r => r.Cells["RJP"].Value + "/" + r.Cells["RJR"].Value)));
+                Assert.Equal("15020 L -20 L -0,13 %", string.Join(" ", new[] { "tot_recette_reservoir_ultraLabel6", "ecart_cum_ultraLabel9", "pourc_evapo_ultraLabel9" }.Select(l => ((System.Windows.Forms.Control)Prive(f, l)).Text)));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = avant;
+                f?.Dispose();
+            }
+        }
+
+        [Fact]
+        public void SS26_ecrit_dans_son_modele_livre()
+        {
+            string fichier = Path.Combine(Path.GetTempPath(), "ss26_" + b.Catalog + ".xls");
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            BraleZo.GestionCommerciale.stocks.carburant.form_SS26 f = null;
+            try
+            {
+                f = Ss26();
+                ISheet feuille = Remplir(f, "Excel_ss26", fichier);
+                // Un jour par ligne dès la 9 : pompes (C) et réservoir (H) ; en H46-H48 le total réservoir, l'écart cumulé, l'évaporation.
+                Func<int, int, string> v = (l, c) => feuille.GetRow(l - 1).GetCell(c - 1).NumericCellValue.ToString(CultureInfo.InvariantCulture);
+                Assert.Equal("4000/4020 6000/5990 5000/5010 15020 -20 -0.13", string.Join(" ", new[] { 9, 10, 11 }.Select(l => v(l, 3) + "/" + v(l, 8))) + " " + v(46, 8) + " " + v(47, 8) + " " + v(48, 8));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = avant;
+                f?.Dispose();
                 File.Delete(fichier);
             }
         }
