@@ -431,5 +431,56 @@ namespace BraleZo.Tests
                 System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             }
         }
+
+        [Fact]
+        public void Civilite_choisie_dans_la_fiche_enregistree_en_code_que_la_lettre_DIF_relit()
+        {
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            Class_societe.Charger_infos_soc();
+            b.Executer("delete from personne"); b.Executer("delete from salarie"); b.Executer("delete from emploi");
+            FormFicheSalarie f = new FormFicheSalarie();
+            f.Show();
+            ComptaPayeTests.Appeler(f, "nouveau_toolStripButton_Click", null, EventArgs.Empty);
+            ((DataTable)ComptaPayeTests.Prive(f, "dt_pers")).Rows[0]["pers_nom"] = "DUPONT";
+            ((System.Windows.Forms.ToolStripComboBox)ComptaPayeTests.Prive(f, "civ_toolStripComboBox")).SelectedItem = "2 MME";
+            ComptaPayeTests.Appeler(f, "enregistrer_toolStripButton_Click", null, EventArgs.Empty);
+            f.Close();
+            Assert.Equal("2", b.Valeur("select pers_civ from personne"));
+            // La lettre lit ses dates en jj/mm/aaaa, comme le programme (./start) en français.
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            try
+            {
+                using (var lettre = new BraleZo.ComptaPaye.PAYE.editions.Form_solde_diff_31_12_2014(1))
+                {
+                    lettre.Show();
+                    Assert.StartsWith("Madame DUPONT", ((System.Windows.Forms.Label)ComptaPayeTests.Prive(lettre, "nom_label2")).Text);
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                t.Stop();
+            }
+        }
+
+        [Fact]
+        public void Suivi_des_cheques_impayes_compte_le_retour_et_montre_sa_date()
+        {
+            b.Executer("delete from liste_noire"); b.Executer("delete from suivi_cheque_impaye"); b.Executer("delete from suivi_cheque_impaye_dates");
+            // Le retour du chèque de LEBON comme l'écrit Form_retour_cheq_impaye : liste noire, dossier rejeté, sa date de retour.
+            string jour = DateTime.Today.ToString("yyyy-MM-dd");
+            b.Executer("insert into liste_noire (ln_cli, ln_nom, ln_cheque, ln_montant, ln_id, ln_date_impaye, ln_compte) values (null, 'LEBON', 'BRED 7654321', 150, 1, '" + jour + "', '')");
+            b.Executer("insert into suivi_cheque_impaye (sci_id, sci_etat) values (1, 'R')");
+            b.Executer("insert into suivi_cheque_impaye_dates (scid_dossier, sci_date_retour) values ('1', '" + jour + "')");
+            using (var f = new BraleZo.ComptaPaye.COMPTA.banque.FormSuiviChequesImpayes())
+            {
+                f.Show();
+                Infragistics.Win.UltraWinGrid.UltraGridRow dossier = ((Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid")).Rows[0];
+                Assert.Equal(1, Convert.ToInt32(dossier.Cells["nb_rejet"].Value));
+                Assert.Equal(DateTime.Today, Convert.ToDateTime(dossier.ChildBands[0].Rows[0].Cells["sci_date_retour"].Value));
+            }
+        }
     }
 }

@@ -20,6 +20,8 @@ namespace BraleZo.ComptaPaye.PAYE
             this.nouveau_toolStripButton = new System.Windows.Forms.ToolStripButton();
             this.nouvel_emploi_toolStripButton = new System.Windows.Forms.ToolStripButton();
             this.enregistrer_toolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.civ_toolStripLabel = new System.Windows.Forms.ToolStripLabel();
+            this.civ_toolStripComboBox = new System.Windows.Forms.ToolStripComboBox();
             this.personne_ultraGrid = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.salarie_ultraGrid = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.emplois_ultraGrid = new Infragistics.Win.UltraWinGrid.UltraGrid();
@@ -32,7 +34,9 @@ namespace BraleZo.ComptaPaye.PAYE
             this.chercher_toolStripButton,
             this.nouveau_toolStripButton,
             this.nouvel_emploi_toolStripButton,
-            this.enregistrer_toolStripButton});
+            this.enregistrer_toolStripButton,
+            this.civ_toolStripLabel,
+            this.civ_toolStripComboBox});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(1000, 25);
@@ -48,6 +52,15 @@ namespace BraleZo.ComptaPaye.PAYE
             this.enregistrer_toolStripButton.Name = "enregistrer_toolStripButton";
             this.enregistrer_toolStripButton.Text = "Enregistrer";
             this.enregistrer_toolStripButton.Click += new System.EventHandler(this.enregistrer_toolStripButton_Click);
+            this.civ_toolStripLabel.Name = "civ_toolStripLabel";
+            this.civ_toolStripLabel.Text = "Civilité";
+            this.civ_toolStripComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.civ_toolStripComboBox.Items.AddRange(new object[] {
+            "1 M.",
+            "2 MME",
+            "3 MLLE"});
+            this.civ_toolStripComboBox.Name = "civ_toolStripComboBox";
+            this.civ_toolStripComboBox.SelectedIndexChanged += new System.EventHandler(this.civ_toolStripComboBox_SelectedIndexChanged);
             // 
             // personne_ultraGrid
             // 
@@ -90,6 +103,8 @@ namespace BraleZo.ComptaPaye.PAYE
         private System.Windows.Forms.ToolStripButton nouveau_toolStripButton;
         private System.Windows.Forms.ToolStripButton nouvel_emploi_toolStripButton;
         private System.Windows.Forms.ToolStripButton enregistrer_toolStripButton;
+        private System.Windows.Forms.ToolStripLabel civ_toolStripLabel;
+        private System.Windows.Forms.ToolStripComboBox civ_toolStripComboBox;
         private Infragistics.Win.UltraWinGrid.UltraGrid personne_ultraGrid;
         private Infragistics.Win.UltraWinGrid.UltraGrid salarie_ultraGrid;
         private Infragistics.Win.UltraWinGrid.UltraGrid emplois_ultraGrid;

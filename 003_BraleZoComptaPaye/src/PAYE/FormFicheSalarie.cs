@@ -76,6 +76,10 @@ namespace BraleZo.ComptaPaye.PAYE
                 personne_ultraGrid.DataSource = dt_pers;
                 salarie_ultraGrid.DataSource = dt_sal;
                 emplois_ultraGrid.DataSource = dt_emplois;
+                // La civilité se choisit dans la liste (code 1, 2 ou 3), que la paye relit.
+                personne_ultraGrid.DisplayLayout.Bands[0].Columns["pers_civ"].Hidden = true;
+                int civ = 0;
+                civ_toolStripComboBox.SelectedIndex = dt_pers.Rows.Count > 0 && int.TryParse(dt_pers.Rows[0]["pers_civ"].ToString().Trim(), out civ) && civ >= 1 && civ <= 3 ? civ - 1 : -1;
                 if (dt_pers.Rows.Count > 0)
                 {
                     Text = "Fiche salarié " + dt_pers.Rows[0]["pers_nom"].ToString().Trim() + " " + dt_pers.Rows[0]["pers_prenom"].ToString().Trim();
@@ -205,6 +209,23 @@ namespace BraleZo.ComptaPaye.PAYE
             bd.AjouterParam("@cle", id);
             bd.Cmd.CommandText = "update " + table + " set " + affectations + " where " + cle + "=@cle";
             bd.Cmd.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// Le mot d'une civilité de la fiche (1 Monsieur, 2 Madame, 3 Mademoiselle) ; un autre texte tel quel.
+        /// </summary>
+        internal static string Civilite(object code)
+        {
+            string c = code.ToString().Trim();
+            return c == "1" ? "Monsieur" : c == "2" ? "Madame" : c == "3" ? "Mademoiselle" : c;
+        }
+
+        private void civ_toolStripComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (civ_toolStripComboBox.SelectedIndex >= 0 && dt_pers.Rows.Count > 0)
+            {
+                dt_pers.Rows[0]["pers_civ"] = (civ_toolStripComboBox.SelectedIndex + 1).ToString();
+            }
         }
 
         private void chercher_toolStripButton_Click(object sender, EventArgs e)

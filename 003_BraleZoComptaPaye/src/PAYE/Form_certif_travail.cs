@@ -95,7 +95,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     return;
                 }
                 DataRow r = dt.Rows[0];
-                string salarie = (r["pers_civ"].ToString().Trim() + " " + r["pers_nom"].ToString().Trim() + " " + r["pers_prenom"].ToString().Trim()).Trim();
+                string salarie = (FormFicheSalarie.Civilite(r["pers_civ"]) + " " + r["pers_nom"].ToString().Trim() + " " + r["pers_prenom"].ToString().Trim()).Trim();
                 string naissance = r["pers_date_naiss"] == DBNull.Value ? "" : " né(e) le " + Convert.ToDateTime(r["pers_date_naiss"]).ToShortDateString() +
                     (r["pers_lieu_naiss"].ToString().Trim() == "" ? "" : " à " + r["pers_lieu_naiss"].ToString().Trim());
                 DateTime entree = Convert.ToDateTime(r["emp_date_debut"]);

@@ -43,6 +43,10 @@ namespace BraleZo.ComptaPaye.PAYE
                 DataTable dt = new DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
                 bd.DataAdapter.Fill(dt);
+                foreach (DataRow r in dt.Rows)
+                {
+                    r["Civilité"] = FormFicheSalarie.Civilite(r["Civilité"]);
+                }
                 ultraGrid1.DataSource = dt;
             }
             catch (Exception ex)

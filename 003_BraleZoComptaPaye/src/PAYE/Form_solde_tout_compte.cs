@@ -76,7 +76,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     return;
                 }
                 DataRow r = dt.Rows[0];
-                string salarie = (r["pers_civ"].ToString().Trim() + " " + r["pers_nom"].ToString().Trim() + " " + r["pers_prenom"].ToString().Trim()).Trim();
+                string salarie = (FormFicheSalarie.Civilite(r["pers_civ"]) + " " + r["pers_nom"].ToString().Trim() + " " + r["pers_prenom"].ToString().Trim()).Trim();
                 decimal net = r["cotsal_net_a_payer"] == DBNull.Value ? 0 : Convert.ToDecimal(r["cotsal_net_a_payer"]);
                 string sortie = r["emp_date_fin"] == DBNull.Value ? "" : " au " + Convert.ToDateTime(r["emp_date_fin"]).ToShortDateString();
 
