@@ -942,5 +942,122 @@ namespace BraleZo.Tests
             Assert.Empty(erreurs);
             Assert.Equal(4m, Convert.ToDecimal(b.Valeur("select sum(sa_qte) from stock_article join article on art_id=sa_art where art_libelle='VIS'")));
         }
+
+        /// <summary>
+        /// Réservation labo 6521 comme la fiche l'enregistre : DUPONT sans code postal, 2 x 32,00 + 1 x 15,00 = 79,00,
+        /// acompte 20 par CHEQUE le 05/12/2026, un règlement de 10 ESPECES.
+        /// </summary>
+        private void ReservationLabo()
+        {
+            b.Executer("delete from mode_reglement_labo; delete from reservation_client_labo where res_id=6521; delete from elem_reservation_client_labo where erc_res=6521; " +
+                "delete from reglement_reservation_client_labo where rrc_res=6521; delete from personne where pers_id=6521");
+            b.Executer("insert into mode_reglement_labo (mr_id,mr_libelle,mr_poste) values (1,'ESPECES',53000000),(2,'CHEQUE',51120000)");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom,pers_cpost) values (6521,'DUPONT','',0)");
+            b.Executer("insert into reservation_client_labo (res_id,res_personne,res_date_demande,res_agent,res_accompte,res_date_prevue,res_ttc,res_remarque,res_acc_mode,res_date_accompte,res_lieu_livraison) " +
+                "values (6521,6521,'20261205',1,20,'20261212',79,'',2,'20261205','')");
+            b.Executer("insert into elem_reservation_client_labo (erc_res,erc_art,erc_qte,erc_prix_ttc,erc_libelle) values (6521,1,2,32,'FRA008'),(6521,2,1,15,'MAC012')");
+            b.Executer("insert into reglement_reservation_client_labo (rrc_res,rrc_mode,rrc_date,rrc_montant) values (6521,1,'20261206',10)");
+        }
+
+        [Fact]
+        public void Bon_de_reservation_labo_porte_l_acompte_et_pas_de_code_postal_nul()
+        {
+            ReservationLabo();
+            var f = new BraleZo.GestionCommerciale.clients.reservation_labo.Form_edit_reservation_labo(6521);
+            try
+            {
+                var lignes = ((System.Windows.Forms.TextBox)Champ(f, "bon_textBox")).Lines;
+                Assert.Contains(lignes, l => l.StartsWith("Acompte le 05/12/2026") && l.EndsWith(20m.ToString("0.00") + " CHEQUE"));
+                Assert.Contains("RESTE A PAYER : " + 49m.ToString("0.00"), lignes);
+                Assert.DoesNotContain(lignes, l => l.Trim() == "0");
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Reservation_labo_rouverte_montre_le_mode_de_l_acompte()
+        {
+            ReservationLabo();
+            var f = new BraleZo.GestionCommerciale.clients.reservation_labo.Form_fiche_reservation_labo(6521);
+            try
+            {
+                ComptaPayeTests.Repondre(() => f.Show());
+                var mode = (System.Windows.Forms.ComboBox)Champ(f, "mr_comboBox1");
+                Assert.Equal(2, Convert.ToInt32(mode.SelectedValue));
+                Assert.Equal("CHEQUE", mode.Text);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Justification_du_stock_retranche_les_pertes_des_bons_ARDP_d_une_base_posee_avant()
+        {
+            // Une base d'avant : la perte en texte, le bon ARDP du 02/12 validé (5 livrés, 1 rendu, 1 perdu) comme Form_bon_ardp l'écrivait.
+            b.Executer("delete from bl_ardp; delete from stock_article where sa_art=6531; delete from position_stock where ps_art=6531; delete from article where art_id=6531");
+            b.Executer("alter table bl_ardp alter column bla_perte nvarchar(255)");
+            b.Executer("insert into bl_ardp (bla_date,bla_art,bla_num_liv,bla_qte_liv,bla_valeur_liv,bla_num_ret,bla_qte_ret,bla_perte,bla_fac,bla_val_ret,bla_valid) " +
+                "values ('20261202',6531,12,5,10,12,1,'1',null,'2','O')");
+            ClassBD bd = b.Bd();
+            Form_maj.Maj(ref bd);
+            // Position du 30/11 : 6 ; stock après le bon : 6 + 5 - 1 - 1 = 9.
+            b.Executer("insert into article (art_id,art_libelle,art_code_gestion,art_type,art_actif) values (6531,'PAIN ARDP','O','','O')");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte) values (1,6531,9)");
+            b.Executer("insert into position_stock (ps_art,ps_ref,ps_stock,ps_qte,ps_valeur,ps_date) values (6531,0,1,6,12,'20261130')");
+            Class_params.caisse = true;
+            Class_params._multi_stock_vente = false;
+            // La fenêtre lit ses dates en culture française, celle du programme.
+            var avant = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            var f = new BraleZo.GestionCommerciale.stocks.stock.Form_liste_stock_non_justifies();
+            try
+            {
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 11, 30);
+                ComptaPayeTests.Repondre(() => Lancer(f, "Charger"));
+                var l = ((Infragistics.Win.UltraWinGrid.UltraGrid)Champ(f, "ultraGrid")).Rows.Single(r => Convert.ToInt32(r.Cells["art_id"].Value) == 6531);
+                Assert.Equal(3m, Convert.ToDecimal(l.Cells["achats"].Value));
+                Assert.Equal(0m, Convert.ToDecimal(l.Cells["diff"].Value));
+            }
+            finally
+            {
+                Class_params.caisse = false;
+                System.Threading.Thread.CurrentThread.CurrentCulture = avant;
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Renumerotation_d_un_client_deplace_aussi_ses_SAV_poses_bases_et_locations()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from client_credit where cc_id in (6541,6542); delete from fiche_sav where fs_id=6541; delete from sav_pose; delete from client_bd; delete from reservation_loc; delete from devis_location");
+            b.Executer("insert into personne (pers_id,pers_nom) values (6541,'LEBON')");
+            b.Executer("insert into client_credit (cc_id,cc_pers) values (6541,6541)");
+            b.Executer("insert into fiche_sav (fs_id,fs_client,fs_art,fs_date_demande) values (6541,6541,903,'20261201')");
+            b.Executer("insert into sav_pose (sp_client) values (6541)");
+            b.Executer("insert into client_bd (cbd_client,cbd_catalogue) values (6541,'LEBON')");
+            b.Executer("insert into reservation_loc (rl_client) values (6541)");
+            b.Executer("insert into devis_location (dl_client) values (6541)");
+            var f = new BraleZo.GestionCommerciale.divers.correctifs.FormRenumerotationsClients();
+            try
+            {
+                ((System.Windows.Forms.TextBox)Champ(f, "ancien_textBox")).Text = "6541";
+                ((System.Windows.Forms.TextBox)Champ(f, "nouveau_textBox")).Text = "6542";
+                // Oui à la confirmation, OK au message de fin.
+                ComptaPayeTests.Repondre(() => Lancer(f, "Renumeroter"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal("6542 6542 6542 6542 6542", string.Join(" ", new[] { "fs_client from fiche_sav where fs_id=6541", "sp_client from sav_pose", "cbd_client from client_bd", "rl_client from reservation_loc", "dl_client from devis_location" }
+                .Select(q => b.Valeur("select " + q))));
+        }
     }
 }

@@ -2189,7 +2189,7 @@ create table bl_ardp (
  bla_valeur_liv decimal(18,4),
  bla_num_ret nvarchar(255),
  bla_qte_ret decimal(18,4),
- bla_perte nvarchar(255),
+ bla_perte smallint,
  bla_fac nvarchar(255),
  bla_val_ret nvarchar(255),
  bla_valid nvarchar(255)
@@ -10291,4 +10291,9 @@ GO
 -- posé en texte, la saisie l'écrivait "8.50", illisible dans la culture française des programmes. Une base déjà créée le reçoit en montant
 if exists (select 1 from information_schema.columns where table_name='elem_fac_cli_period' and column_name='efcp_tva' and data_type='nvarchar')
 alter table elem_fac_cli_period alter column efcp_tva decimal(18,4)
+GO
+-- issue 65 : bl_ardp.bla_perte, la quantité perdue que le bon ARDP écrit (Convert.ToInt16) et que la justification des stocks retranche
+-- (bla_qte_liv-bla_qte_ret-bla_perte) ; une base déjà créée la reçoit en nombre
+if exists (select 1 from information_schema.columns where table_name='bl_ardp' and column_name='bla_perte' and data_type='nvarchar')
+alter table bl_ardp alter column bla_perte smallint
 GO

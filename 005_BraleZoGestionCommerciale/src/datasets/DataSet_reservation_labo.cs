@@ -8,7 +8,8 @@ namespace BraleZo.GestionCommerciale.datasets
     /// </summary>
     public partial class DataSet_reservation_labo : DataSet
     {
-        public partial class mode_reglement_laboDataTable : ClassDataTable { public mode_reglement_laboDataTable() : base("mode_reglement_labo") { } }
+        // mr_id en Int32, comme la fiche de réservation le choisit dans sa liste (SelectedValue = Convert.ToInt32(res_acc_mode))
+        public partial class mode_reglement_laboDataTable : ClassDataTable { public mode_reglement_laboDataTable() : base("mode_reglement_labo") { (Columns["mr_id"] ?? Columns.Add("mr_id")).DataType = typeof(int); } }
         public partial class liste_reservationDataTable : ClassDataTable { public liste_reservationDataTable() : base("liste_reservation") { } }
         public partial class elem_reservation_client_laboDataTable : ClassDataTable { public elem_reservation_client_laboDataTable() : base("elem_reservation_client_labo") { } }
         public partial class reglement_reservationDataTable : ClassDataTable { public reglement_reservationDataTable() : base("reglement_reservation") { } }

@@ -27,7 +27,8 @@ namespace BraleZo.GestionCommerciale.divers.correctifs
             { "vendeur_client", "vc_client" }, { "remarque_client_credit", "remcli_client" }, { "majo_prix_vente_client", "mpvc_cli" },
             { "cadeau_client_credit", "ccc_client" }, { "bon_livraison_commande", "blc_cli" }, { "client_client_info", "cci_client" },
             { "client_fac_periodique", "fcp_cli" }, { "fac_cli_period", "fcp_cli" }, { "param_res_cli_labo", "prcl_num_cli" }, { "agence_transfert", "at_cli" },
-            { "facture_acompte", "fa_acompte_client" }, { "facture_reglt", "fr_acompte_client" }, { "suivi_rgt_finct", "srf_client" }
+            { "facture_acompte", "fa_acompte_client" }, { "facture_reglt", "fr_acompte_client" }, { "suivi_rgt_finct", "srf_client" },
+            { "fiche_sav", "fs_client" }, { "sav_pose", "sp_client" }, { "client_bd", "cbd_client" }, { "reservation_loc", "rl_client" }, { "devis_location", "dl_client" }
         };
 
         private TextBox ancien_textBox;
