@@ -314,5 +314,67 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        /// <summary>
+        /// La facture 126000001 du 30/11/2026 de DURAND faite d'un bon (BL2 : 1 CAHIER, 40 HT, 48 TTC), comme la facturation
+        /// des bons (Form_control_bl_cli_par_bon.Facturation) l'écrit derrière la signature : la facture, le bon et sa
+        /// vente marqués de son numéro ; et la facture d'un autre jour (29/11, 12 TTC).
+        /// </summary>
+        private void Factures_des_bons()
+        {
+            b.Executer("delete from facture_vente; delete from bon_liv_vente; delete from client_credit where cc_id=7401; delete from personne where pers_id=7401");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (7401,'DURAND','JEAN')");
+            b.Executer("insert into client_credit (cc_id,cc_pers,cc_nb_fac) values (7401,7401,1)");
+            foreach (var (bl, jour, fac, fv_id, ht, tva) in new[] { (2, 30, 126000001, 100000001, "40", "8"), (1, 29, 126000000, 100000000, "10", "2") })
+            {
+                string date = "'202611" + jour + "'";
+                b.Executer("insert into bon_liv_vente (blv_id,blv_date,blv_cli,blv_fac,blv_util,blv_date_valid,blv_type,blv_poste,blv_stock) values (" +
+                    bl + "," + date + ",7401," + fac + ",1," + date + ",'',0,1)");
+                b.Executer("insert into vente (v_caisse,v_date,v_art,v_ref,v_libelle,v_famille,v_qte,v_pruht,v_ht,v_tva,v_ctva,v_modp,v_util,v_remise,v_poste,v_divers,v_agence,v_bl,v_fac) values " +
+                    "(41," + date + ",7402,1,'CAHIER',7402,1,3.5," + ht + "," + tva + ",1,1,1,0,0,'',1," + bl + "," + fac + ")");
+                b.Executer("insert into facture_vente (fv_id,fv_date,fv_cli,fv_fac_num,fv_util,fv_date_valid,fv_type,fv_poste,fv_stock,fv_num_imp,fv_agence,fv_signature,fv_1ere_sign) values (" +
+                    fv_id + "," + date + ",7401," + fac + ",1," + date + ",'',0,1,0,1,'S',0)");
+            }
+        }
+
+        [Fact]
+        public void Edition_de_la_facture_des_bons_les_ventes_de_son_numero()
+        {
+            Factures_des_bons();
+            // Comme l'édition à la suite de la facturation : le numéro de la facture, le récapitulatif par bon.
+            var f = new Form_edit_fac(126000001, true, new BraleZo.GestionCommerciale.datasets.DataSet_2().info_conso);
+            try
+            {
+                Assert.Equal("FACTURE N° 126000001", Texte(f, "fac_num_label"));
+                var g = (System.Windows.Forms.DataGridView)Champ(f, "dataGridView1");
+                Func<int, string, object> cellule = (l, colonne) => g.Rows[l].Cells[((System.Windows.Forms.DataGridViewColumn)Champ(f, colonne)).Index].Value;
+                // La vente du bon, puis le total du bon.
+                Assert.Equal("CAH002 CAHIER", cellule(0, "ref_Column1") + " " + cellule(0, "design_Column1"));
+                Assert.Equal(48m, Convert.ToDecimal(cellule(0, "ttc_Column1")));
+                Assert.Equal("BL 2", cellule(1, "ref_Column1"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Liste_des_factures_du_jour_de_facturation_et_leur_montant()
+        {
+            Factures_des_bons();
+            var f = new BraleZo.GestionCommerciale.clients.credit.Form_liste_fac_date(new DateTime(2026, 11, 30));
+            try
+            {
+                var dt = ((BraleZo.GestionCommerciale.datasets.DataSet_clients)Champ(f, "dataSet_clients")).liste_fac_date;
+                DataRow r = Assert.Single(dt.Rows.Cast<DataRow>());
+                Assert.Equal("DURAND 126000001 48", r["pers_nom"] + " " + r["fv_fac_num"] + " " + Convert.ToDecimal(r["mt"]).ToString("0"));
+                Assert.Equal(48m.ToString("0.00") + " €", Texte(f, "mt_tot_ultraLabel4"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 }

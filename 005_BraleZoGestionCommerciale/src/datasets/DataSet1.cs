@@ -142,7 +142,9 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     public partial class facture_venteTableAdapter : ClassTableAdapter
     {
         public facture_venteTableAdapter() : base("select * from facture_vente") { }
-        public int FillBy_fac(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from facture_vente where fv_id=@num_fac", "@num_fac", num_fac); }
+        // La facture par son numéro avec le nom de son vendeur (vend_libelle) et celui de son stock (Stock), que l'édition montre.
+        public int FillBy_fac(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select facture_vente.*, vend_libelle, stk_libelle as Stock from facture_vente "
+            + "left join vendeur on vend_id=fv_vendeur left join stock on stk_id=fv_stock where fv_fac_num=@num_fac", "@num_fac", num_fac); }
     }
     public partial class fourn_importTableAdapter : ClassTableAdapter
     {

@@ -118,7 +118,10 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
             + "from bon_commande inner join elem_bon_commande on ebc_bc=bc_id left join info_compl_bon_commande on icbc_bon=bc_id left join client_credit on cc_id=bc_cli where bc_id=@num_fac", "@num_fac", num_fac); }
         public int FillBy_bl_num(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from bon_liv_vente inner join elem_bl_vente on ebv_bl=blv_id left join client_credit on cc_id=blv_cli where blv_id=@num_fac", "@num_fac", num_fac); }
         public int FillBy_devis_id(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from devis inner join elem_devis on ed_devis=dev_id left join client_credit on cc_id=dev_cli where dev_id=@num_fac", "@num_fac", num_fac); }
-        public int Fill_by_fac_num(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select * from facture_vente inner join elem_fac_vente on efv_fac=fv_id left join client_credit on cc_id=fv_cli where fv_id=@num_fac", "@num_fac", num_fac); }
+        // La facture par son numéro (fv_fac_num) avec ses ventes (v_fac, comme la facturation des bons les marque), le bon de
+        // chaque vente (v_bl : blv_id, blv_date, le tri de l'édition) et son client ; la vente n'a pas de colis (v_colis vide).
+        public int Fill_by_fac_num(DataTable dataTable, object num_fac) { return Remplir(dataTable, "select facture_vente.*, vente.*, bon_liv_vente.*, client_credit.*, cast(null as tinyint) as v_colis "
+            + "from facture_vente inner join vente on v_fac=fv_fac_num left join bon_liv_vente on blv_id=v_bl left join client_credit on cc_id=fv_cli where fv_fac_num=@num_fac", "@num_fac", num_fac); }
     }
     public partial class elem_inventaireTableAdapter
     {
