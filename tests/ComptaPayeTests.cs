@@ -632,5 +632,39 @@ namespace BraleZo.Tests
                 Assert.Equal(1, ((UltraGrid)Prive(f, "ultraGrid1")).Rows.Count);
             }
         }
+
+        [Fact]
+        public void Export_FEC_marque_les_ecritures_exportees_avec_le_declencheur_du_journal()
+        {
+            // Deux écritures saisies (OD et VE), ni validées ni exportées ; le déclencheur trig_ecriture_comptable_updated est posé.
+            b.Executer("delete from ecriture_comptable");
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_ref,ec_montant,ec_deb_cred) values "
+                + "(60700000,'20261210','OD','ACHAT','1',100,'D'),(51200000,'20261210','OD','ACHAT','1',100,'C'),"
+                + "(53100000,'20261211','VE','VENTE','2',240,'D'),(70700000,'20261211','VE','VENTE','2',200,'C'),(44571000,'20261211','VE','VENTE','2',40,'C')");
+            Class_societe.Charger_infos_soc();
+            Class_user._id = 1;
+            BraleZo.ComptaPaye.COMPTA.exports.Form_fichier_fec f = null;
+            try
+            {
+                Repondre(() => f = new BraleZo.ComptaPaye.COMPTA.exports.Form_fichier_fec(), fenetre =>
+                {
+                    if (!(fenetre is BraleZo.ComptaPaye.COMPTA.Form_choix_exercice)) return false;
+                    Appeler(fenetre, "Valider");
+                    return true;
+                });
+                ((UltraCheckEditor)Prive(f, "non_valid_export_ultraCheckEditor1")).Checked = true;
+                Repondre(() => Appeler(f, "Charger_gene"));
+                Assert.Equal(5, ((UltraGrid)Prive(f, "ultraGrid1")).Rows.Count);
+                // Oui à « Marquer les écritures comme exportées » : les 5 lignes comptent, avec celles du déclencheur.
+                bool marque = false;
+                Repondre(() => marque = (bool)Appeler(f, "MarquerLignesExport"));
+                Assert.True(marque);
+                Assert.Equal(5, Convert.ToInt32(b.Valeur("select count(*) from ecriture_comptable where ec_export='O'")));
+            }
+            finally
+            {
+                if (f != null) f.Dispose();
+            }
+        }
     }
 }

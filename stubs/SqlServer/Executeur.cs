@@ -26,6 +26,7 @@ namespace BraleZo.SqlServer
         int nbTran;
         long numTran;
         bool nocount, fmtonly;
+        long declencheurs;   // rows written by the triggers (without NOCOUNT) of the running statement
         (string Table, bool GarderIdentite)? bulk;
         long rowcount;
         int fetchStatus = -1;
@@ -106,6 +107,7 @@ namespace BraleZo.SqlServer
             bd = NomBase(bd);
             PreparerBase(bd);
             var c = new NpgsqlConnection(Chaine(bd));
+            c.Notice += (s, e) => { if (e.Notice.MessageText.StartsWith("tds_lignes ")) declencheurs += long.Parse(e.Notice.MessageText.Substring(11)); };
             c.Open();
             cn?.Dispose();
             cn = c;
@@ -520,13 +522,18 @@ namespace BraleZo.SqlServer
                 Console.Error.WriteLine("déclencheur non traduit (ignoré) : " + tr.Name.BaseIdentifier.Value);
                 return;
             }
+            // The rows that each of its statements writes are told to the client (a notice that Requete adds to the
+            // firing statement's rows affected), as SQL Server counts them, unless the trigger has SET NOCOUNT ON.
+            bool compte = true;
+            string Nocount(PredicateSetStatement ps) { if ((ps.Options & SetOptions.NoCount) != 0) compte = !ps.IsOn; return ""; }
             string Corps(IEnumerable<TSqlStatement> l) => string.Concat(l.Select(x =>
-                x is PredicateSetStatement ? ""
+                x is PredicateSetStatement ps ? Nocount(ps)
                 : x is BeginEndBlockStatement be ? Corps(be.StatementList.Statements)
                 : x is IfStatement si ? "if " + lot.Condition(si.Predicate) + " then " + Corps(new[] { si.ThenStatement }) + (si.ElseStatement != null ? " else " + Corps(new[] { si.ElseStatement }) : "") + " end if;\n"
                 : x is ReturnStatement ? "return null;\n"
-                : lot.Racine(x) + ";\n"));
+                : lot.Racine(x) + ";\n" + (compte && x is DataModificationStatement ? "get diagnostics tds_lignes = row_count; raise notice 'tds_lignes %', tds_lignes;\n" : "")));
             var corps = Corps(tr.StatementList.Statements);
+            var texte = string.Concat(lot.J.Skip(tr.FirstTokenIndex).Take(tr.LastTokenIndex - tr.FirstTokenIndex + 1).Select(j => j.Text));
             var table = lot.Racine(tr.TriggerObject.Name);
             var nom = tr.Name.BaseIdentifier.Value;
             foreach (var a in tr.TriggerActions)
@@ -534,9 +541,10 @@ namespace BraleZo.SqlServer
                 var ev = a.TriggerActionType == TriggerActionType.Insert ? "insert" : a.TriggerActionType == TriggerActionType.Update ? "update" : "delete";
                 var n = Lot.Ident(tr.TriggerActions.Count > 1 ? nom + "_" + ev : nom);
                 var trans = ev == "insert" ? "new table as inserted" : ev == "delete" ? "old table as deleted" : "new table as inserted old table as deleted";
-                Sql("create or replace function dbo." + n + "() returns trigger language plpgsql as $corps$ begin\n" + corps + "return null; end $corps$");
+                Sql("create or replace function dbo." + n + "() returns trigger language plpgsql as $corps$ declare tds_lignes bigint; begin\n" + corps + "return null; end $corps$");
                 Sql("drop trigger if exists " + n + " on " + table);
-                Sql("create trigger " + n + " after " + ev + " on " + table + " referencing " + trans + " for each statement execute function dbo." + n + "()");
+                Sql("create trigger " + n + " after " + ev + " on " + table + " referencing " + trans + " for each statement execute function dbo." + n + "()"
+                    + "; comment on trigger " + n + " on " + table + " is " + Valeurs.Litteral(texte));
             }
             Done(0, -1);
         }
@@ -763,6 +771,7 @@ namespace BraleZo.SqlServer
             if (Trace) Console.Error.WriteLine("pg> " + sql);
             bool sp = nbTran > 0;
             if (sp) Sql("savepoint tds");
+            declencheurs = 0;
             try
             {
                 object premier = null;
@@ -782,7 +791,7 @@ namespace BraleZo.SqlServer
                         else lignes = EcrireResultat(r, lot);
                     } while (r.NextResult());
                     if (!resultat || !scalaire) { if (!resultat) lignes = r.RecordsAffected; }
-                    if (!scalaire && !resultat) Done(cmd, lignes);
+                    if (!scalaire && !resultat) Done(cmd, lignes >= 0 ? lignes + declencheurs : lignes);
                 }
                 if (sp) Sql("release savepoint tds");
                 return premier;

@@ -183,6 +183,8 @@ create or replace function public.objectproperty(integer, text) returns integer 
     when 'isview' then (select (relkind = 'v')::int from pg_class where oid = $1::bigint::oid) else null end $$;
 create or replace function public.object_name(integer) returns text language sql stable as $$
   select coalesce((select relname::text from pg_class where oid = $1::bigint::oid), (select tgname::text from pg_trigger where oid = $1::bigint::oid)) $$;
+-- The text a trigger was created with (kept by the stand-in as the trigger's comment).
+create or replace function public.object_definition(integer) returns text language sql stable as $$ select obj_description($1::bigint::oid, 'pg_trigger') $$;
 create or replace function public.serverproperty(text) returns text language sql stable as $$
   select case lower($1) when 'productversion' then '10.50.1600.1' when 'edition' then 'Express Edition' when 'engineedition' then '4'
     when 'servername' then 'BRALEZO' when 'collation' then 'French_CI_AS'

@@ -10090,6 +10090,7 @@ create table j_prop_livre (
 )
 GO
 -- Chaque déclencheur qui manque est posé sur un seul modèle ; ses colonnes sont celles de la table qui ont leur colonne j dans j_<table>.
+-- Sans set nocount on : ses lignes comptent dans les lignes touchées que reçoit le programme (le marquage de l'export FEC les y attend) ; posé avant avec, il est reposé.
 declare @table nvarchar(128), @nom nvarchar(128), @type nvarchar(1), @colonne nvarchar(128), @colonnes nvarchar(max), @jcolonnes nvarchar(max), @sql nvarchar(max)
 declare declencheurs cursor for select d_table, d_nom from (values
   ('agence', 'trig_agence_updated'),
@@ -10150,6 +10151,8 @@ open declencheurs
 fetch next from declencheurs into @table, @nom
 while @@fetch_status = 0
 begin
+ if object_definition(object_id('dbo.' + @nom)) like '% as set nocount on; insert into j_' + @table + ' (%'
+  exec ('drop trigger ' + @nom)
  if object_id('dbo.' + @nom) is null and object_id('dbo.' + @table) is not null and object_id('dbo.j_' + @table) is not null
  begin
   set @colonnes = ''
@@ -10169,7 +10172,7 @@ begin
   deallocate colonnes
   set @type = case when right(@nom, 9) = '_inserted' then 'I' when right(@nom, 8) = '_deleted' then 'D' else 'U' end
   set @sql = 'create trigger ' + @nom + ' on ' + @table + ' after ' + case @type when 'I' then 'insert' when 'D' then 'delete' else 'update' end
-   + ' as set nocount on; insert into j_' + @table + ' (' + @jcolonnes + 'j_date, j_type, j_util) select ' + @colonnes + 'getdate(), ''' + @type + ''', (select top 1 uc_id from util_cour) from '
+   + ' as insert into j_' + @table + ' (' + @jcolonnes + 'j_date, j_type, j_util) select ' + @colonnes + 'getdate(), ''' + @type + ''', (select top 1 uc_id from util_cour) from '
    + case @type when 'D' then 'deleted' else 'inserted' end
   exec (@sql)
  end
