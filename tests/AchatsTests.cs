@@ -124,6 +124,47 @@ namespace BraleZo.Tests
             }
         }
 
+        /// <summary>Un évènement de souris de la DataGridView, comme un clic de l'utilisateur le lève.</summary>
+        private static void Souris(System.Windows.Forms.DataGridView vue, string evenement, EventArgs e)
+        {
+            typeof(System.Windows.Forms.DataGridView).GetMethod(evenement, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(vue, new object[] { e });
+        }
+
+        [Fact]
+        public void Proforma_depliee_sous_son_fournisseur_choisie_d_un_double_clic()
+        {
+            b.Executer("delete from elem_proforma; delete from proforma_fourn");
+            b.Executer("insert into proforma_fourn (pf_id,pf_fournisseur,pf_date_facture,pf_date_saisie,pf_total_ht,pf_total_tva,pf_util,pf_ref_fac,pf_etat,pf_monnaie) " +
+                "values (2026001,5401,'20260310','20260310',700,0,1,'PF-7',null,'USD')");
+            b.Executer("insert into elem_proforma (ep_prof,ep_ligne,ep_art,ep_qte,ep_ht,ep_tva) values (2026001,1,5401,100,500,'1'),(2026001,2,5402,200,200,'1')");
+            var f = new BraleZo.GestionCommerciale.stocks.facture.proforma.Form_visu_proforma_fourn(true);
+            try
+            {
+                f.Show();
+                var g = (UltraGrid)Prive(f, "ultraGrid");
+                var vue = g.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                var souris = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 0, 0, 0);
+                // Un clic sur le sélecteur de FOURNITECH le déplie : sa proforma, une fois, dessinée dessous.
+                Souris(vue, "OnRowHeaderMouseClick", new System.Windows.Forms.DataGridViewCellMouseEventArgs(-1, g.Rows.Single(r => r.Cells["nom"].Text == "FOURNITECH").Index, 0, 0, souris));
+                var enfants = vue.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                int k = Assert.Single(enfants.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(r => Convert.ToString(r.Cells[0].Value) == "2026001")).Index;
+                // Clic puis double clic : la confirmation, et la proforma choisie.
+                string titre = null;
+                Repondre(() =>
+                {
+                    Souris(enfants, "OnCellMouseDown", new System.Windows.Forms.DataGridViewCellMouseEventArgs(0, k, 0, 0, souris));
+                    Souris(enfants, "OnCellDoubleClick", new System.Windows.Forms.DataGridViewCellEventArgs(0, k));
+                }, fen => { titre = fen.Text; return false; });
+                Assert.Equal("CONFIRMATION PROFORMA 2026001", titre);
+                Assert.Equal(2026001, f._prof_id);
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, f.DialogResult);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
         [Fact]
         public void Echeance_des_stocks_vente_moyenne_de_la_periode_et_jours_restants_filtres()
         {

@@ -816,7 +816,8 @@ namespace Infragistics.Win.UltraWinGrid
         public string ToolTipText { get; set; }
         public string Description { get; set; }
         public int Height { get; set; }
-        public bool Expanded { get; set; }
+        private bool expanded;
+        public bool Expanded { get { return expanded; } set { if (expanded == value) return; expanded = value; if (Grille != null) Grille.Deplier(this); } }
         public bool Fixed { get; set; }
         internal bool ajoutee;
         public bool IsAddRow { get { return ajoutee && !IsDeleted; } }
@@ -1179,7 +1180,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 DataTable t = drv.Row.Table;
                 DataRelation rel = t.ChildRelations.Cast<DataRelation>().FirstOrDefault(r => string.Equals(r.RelationName, band.Key, StringComparison.OrdinalIgnoreCase) || string.Equals(r.ChildTable.TableName, band.Key, StringComparison.OrdinalIgnoreCase));
-                if (rel == null && band.Index > 0 && t.ChildRelations.Count > 0) rel = t.ChildRelations[0];
+                // a band naming no relation of the DataSet shows a relation that no band of the layout names, if any
+                if (rel == null && band.Index > 0) rel = t.ChildRelations.Cast<DataRelation>().FirstOrDefault(r => band.Layout == null || !band.Layout.Bands.Any(b => string.Equals(r.RelationName, b.Key, StringComparison.OrdinalIgnoreCase) || string.Equals(r.ChildTable.TableName, b.Key, StringComparison.OrdinalIgnoreCase)));
                 return rel == null ? (IList)new ArrayList() : drv.CreateChildView(rel);
             }
             var udr = item as Infragistics.Win.UltraWinDataSource.UltraDataRow;
