@@ -327,5 +327,27 @@ namespace BraleZo.Tests
             }
             Assert.Equal("JEAN", b.Valeur("select chauf_nom from chauffeur where chauf_id=2").ToString());
         }
+
+        [Fact]
+        public void Nom_tape_d_un_nouveau_chauffeur_enregistre_dans_sa_seule_ligne_de_la_liste_triee()
+        {
+            b.Executer("delete from chauffeur");
+            b.Executer("insert into chauffeur (chauf_id,chauf_nom) values (1,'ALAIN ROUTE')");
+            var f = new BraleZo.GestionCommerciale.depot.Form_chauffeur();
+            try
+            {
+                f.Show();
+                Appeler(f, "Nvo");
+                // Le nom tapé dans la cellule en saisie : la ligne nouvelle, vide et triée en tête, passe après ALAIN ROUTE.
+                var vue = ((UltraGrid)Prive(f, "ultraGrid")).Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                vue.EditingControl.Text = "BERNARD CAMION";
+                Appeler(f, "Enregistrer");
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal("ALAIN ROUTE|BERNARD CAMION", b.Valeur("select chauf_nom from chauffeur where chauf_id=1") + "|" + b.Valeur("select chauf_nom from chauffeur where chauf_id=2"));
+        }
     }
 }
