@@ -166,6 +166,35 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Clients_charges_en_fond_pour_la_selection_leurs_colonnes_faites_par_le_fil_de_la_fenetre()
+        {
+            b.Executer("delete from client_credit where cc_id=5411");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (5411,'ZEBRE','ALAIN')");
+            b.Executer("insert into client_credit (cc_id,cc_pers,cc_actif) values (5411,5411,'O')");
+            bool immediate = Class_params._facturation_immediate;
+            // Comme Form1 pour une société habitat : la fiche client en sélection charge ses clients en fond.
+            Class_params._facturation_immediate = true;
+            var f = new Form_fiche_client_credit(true, 0);
+            try
+            {
+                var vue = ((UltraGrid)Prive(f, "rech_ultraGrid")).Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                var soldes = ((BraleZo.GestionCommerciale.datasets.gestion_comm)Prive(f, "gestion_comm")).client_credit_solde;
+                // Ses colonnes puis ses lignes lues, avant que la fenêtre ne soit montrée : la grille n'a rien fait sur le fil du chargement.
+                for (int i = 0; i < 1000 && soldes.Rows.Count == 0; i++) System.Threading.Thread.Sleep(10);
+                Assert.True(soldes.Rows.Count > 0);
+                Assert.DoesNotContain(vue.Columns.Cast<System.Windows.Forms.DataGridViewColumn>(), c => c.Name == "cc_recap_immat");
+                f.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Contains(vue.Columns.Cast<System.Windows.Forms.DataGridViewColumn>(), c => c.Name == "cc_recap_immat");
+            }
+            finally
+            {
+                f.Dispose();
+                Class_params._facturation_immediate = immediate;
+            }
+        }
+
+        [Fact]
         public void Echeance_des_stocks_vente_moyenne_de_la_periode_et_jours_restants_filtres()
         {
             // Du 1er au 10 mars (10 jours) : 5 marteaux vendus ; la vente de février n'en est pas.
