@@ -147,7 +147,8 @@ namespace BraleZo.Tests
                 // Un clic sur le sélecteur de FOURNITECH le déplie : sa proforma, une fois, dessinée dessous.
                 Souris(vue, "OnRowHeaderMouseClick", new System.Windows.Forms.DataGridViewCellMouseEventArgs(-1, g.Rows.Single(r => r.Cells["nom"].Text == "FOURNITECH").Index, 0, 0, souris));
                 var enfants = vue.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
-                int k = Assert.Single(enfants.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(r => Convert.ToString(r.Cells[0].Value) == "2026001")).Index;
+                Assert.Equal("Id|2026001", string.Join("|", enfants.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[0].Value)));
+                int k = 1;
                 // Clic puis double clic : la confirmation, et la proforma choisie.
                 string titre = null;
                 Repondre(() =>

@@ -1204,7 +1204,7 @@ namespace Infragistics.Win.UltraWinGrid
             SelectionMode = DataGridViewSelectionMode.FullRowSelect; BackgroundColor = SystemColors.Window;
         }
 
-        internal int Hauteur { get { return Rows.Count * RowTemplate.Height + 2; } }
+        internal int Hauteur { get { return Rows.Cast<DataGridViewRow>().Sum(x => x.Height) + 2; } }
 
         internal UltraGridCell Cellule(int i, int j)
         {
@@ -1226,7 +1226,7 @@ namespace Infragistics.Win.UltraWinGrid
                 Lignes.Add(l.Item1);
                 colonnes.Add(l.Item2);
                 if (l.Item3 > 0 && n > 0) Rows[k].Cells[0].Style.Padding = new Padding(16 * l.Item3, 0, 0, 0);
-                if (l.Item1 == null) Rows[k].DefaultCellStyle = new DataGridViewCellStyle { BackColor = SystemColors.Control, SelectionBackColor = SystemColors.Control, SelectionForeColor = SystemColors.ControlText, Font = new Font(Font, FontStyle.Bold) };
+                if (l.Item1 == null) Rows[k].DefaultCellStyle = new DataGridViewCellStyle { BackColor = SystemColors.Control, SelectionBackColor = SystemColors.Control, SelectionForeColor = SystemColors.ControlText, Font = new Font(DefaultCellStyle.Font ?? Font, FontStyle.Bold) };
             }
             ClearSelection();
         }
