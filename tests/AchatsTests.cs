@@ -124,6 +124,77 @@ namespace BraleZo.Tests
             }
         }
 
+        /// <summary>Un évènement de souris de la DataGridView, comme un clic de l'utilisateur le lève.</summary>
+        private static void Souris(System.Windows.Forms.DataGridView vue, string evenement, EventArgs e)
+        {
+            typeof(System.Windows.Forms.DataGridView).GetMethod(evenement, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(vue, new object[] { e });
+        }
+
+        [Fact]
+        public void Proforma_depliee_sous_son_fournisseur_choisie_d_un_double_clic()
+        {
+            b.Executer("delete from elem_proforma; delete from proforma_fourn");
+            b.Executer("insert into proforma_fourn (pf_id,pf_fournisseur,pf_date_facture,pf_date_saisie,pf_total_ht,pf_total_tva,pf_util,pf_ref_fac,pf_etat,pf_monnaie) " +
+                "values (2026001,5401,'20260310','20260310',700,0,1,'PF-7',null,'USD')");
+            b.Executer("insert into elem_proforma (ep_prof,ep_ligne,ep_art,ep_qte,ep_ht,ep_tva) values (2026001,1,5401,100,500,'1'),(2026001,2,5402,200,200,'1')");
+            var f = new BraleZo.GestionCommerciale.stocks.facture.proforma.Form_visu_proforma_fourn(true);
+            try
+            {
+                f.Show();
+                var g = (UltraGrid)Prive(f, "ultraGrid");
+                var vue = g.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                var souris = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 0, 0, 0);
+                // Un clic sur le sélecteur de FOURNITECH le déplie : sa proforma, une fois, dessinée dessous.
+                Souris(vue, "OnRowHeaderMouseClick", new System.Windows.Forms.DataGridViewCellMouseEventArgs(-1, g.Rows.Single(r => r.Cells["nom"].Text == "FOURNITECH").Index, 0, 0, souris));
+                var enfants = vue.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                Assert.Equal("Id|2026001", string.Join("|", enfants.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[0].Value)));
+                int k = 1;
+                // Clic puis double clic : la confirmation, et la proforma choisie.
+                string titre = null;
+                Repondre(() =>
+                {
+                    Souris(enfants, "OnCellMouseDown", new System.Windows.Forms.DataGridViewCellMouseEventArgs(0, k, 0, 0, souris));
+                    Souris(enfants, "OnCellDoubleClick", new System.Windows.Forms.DataGridViewCellEventArgs(0, k));
+                }, fen => { titre = fen.Text; return false; });
+                Assert.Equal("CONFIRMATION PROFORMA 2026001", titre);
+                Assert.Equal(2026001, f._prof_id);
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, f.DialogResult);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Clients_charges_en_fond_pour_la_selection_leurs_colonnes_faites_par_le_fil_de_la_fenetre()
+        {
+            b.Executer("delete from client_credit where cc_id=5411");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (5411,'ZEBRE','ALAIN')");
+            b.Executer("insert into client_credit (cc_id,cc_pers,cc_actif) values (5411,5411,'O')");
+            bool immediate = Class_params._facturation_immediate;
+            // Comme Form1 pour une société habitat : la fiche client en sélection charge ses clients en fond.
+            Class_params._facturation_immediate = true;
+            var f = new Form_fiche_client_credit(true, 0);
+            try
+            {
+                var vue = ((UltraGrid)Prive(f, "rech_ultraGrid")).Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                var soldes = ((BraleZo.GestionCommerciale.datasets.gestion_comm)Prive(f, "gestion_comm")).client_credit_solde;
+                // Ses colonnes puis ses lignes lues, avant que la fenêtre ne soit montrée : la grille n'a rien fait sur le fil du chargement.
+                for (int i = 0; i < 1000 && soldes.Rows.Count == 0; i++) System.Threading.Thread.Sleep(10);
+                Assert.True(soldes.Rows.Count > 0);
+                Assert.DoesNotContain(vue.Columns.Cast<System.Windows.Forms.DataGridViewColumn>(), c => c.Name == "cc_recap_immat");
+                f.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Contains(vue.Columns.Cast<System.Windows.Forms.DataGridViewColumn>(), c => c.Name == "cc_recap_immat");
+            }
+            finally
+            {
+                f.Dispose();
+                Class_params._facturation_immediate = immediate;
+            }
+        }
+
         [Fact]
         public void Echeance_des_stocks_vente_moyenne_de_la_periode_et_jours_restants_filtres()
         {
@@ -285,6 +356,28 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
             Assert.Equal("JEAN", b.Valeur("select chauf_nom from chauffeur where chauf_id=2").ToString());
+        }
+
+        [Fact]
+        public void Nom_tape_d_un_nouveau_chauffeur_enregistre_dans_sa_seule_ligne_de_la_liste_triee()
+        {
+            b.Executer("delete from chauffeur");
+            b.Executer("insert into chauffeur (chauf_id,chauf_nom) values (1,'ALAIN ROUTE')");
+            var f = new BraleZo.GestionCommerciale.depot.Form_chauffeur();
+            try
+            {
+                f.Show();
+                Appeler(f, "Nvo");
+                // Le nom tapé dans la cellule en saisie : la ligne nouvelle, vide et triée en tête, passe après ALAIN ROUTE.
+                var vue = ((UltraGrid)Prive(f, "ultraGrid")).Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                vue.EditingControl.Text = "BERNARD CAMION";
+                Appeler(f, "Enregistrer");
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal("ALAIN ROUTE|BERNARD CAMION", b.Valeur("select chauf_nom from chauffeur where chauf_id=1") + "|" + b.Valeur("select chauf_nom from chauffeur where chauf_id=2"));
         }
     }
 }
