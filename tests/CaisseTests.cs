@@ -227,6 +227,62 @@ namespace BraleZo.Tests
         }
     }
 
+    /// <summary>Les champs de saisie du stand-in des éditeurs, dans les fenêtres de vente meuble et de mise à jour des meubles.</summary>
+    public class EditeursMeubleTests : IClassFixture<BaseComptaPaye>
+    {
+        private readonly BaseComptaPaye b;
+
+        public EditeursMeubleTests(BaseComptaPaye b)
+        {
+            this.b = b;
+            b.Poser();
+            BraleZo.Utilisateur.Class_user._id = 1;
+        }
+
+        [Fact]
+        public void Reglement_vente_meuble_offre_le_reste_avec_ses_centimes()
+        {
+            var avant = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            var f = new BraleZo.GestionCommerciale.caisse.ventes.Form_vente_meuble();
+            try
+            {
+                // 2 x STY001 à 2,50 + CAH002 à 4,20 : l'onglet des règlements (Init_reglts) offre le reste de 9,20 ({double:-5.2}).
+                ((System.Windows.Forms.Control)ComptaPayeTests.Prive(f, "total_ultraLabel")).Text = "9,20";
+                ComptaPayeTests.Appeler(f, "Init_reglts");
+                Assert.Equal(9.20, ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ComptaPayeTests.Prive(f, "mt_ultraMaskedEdit1")).Value);
+            }
+            finally
+            {
+                f.Dispose();
+                System.Threading.Thread.CurrentThread.CurrentCulture = avant;
+            }
+        }
+
+        [Fact]
+        public void Meuble_a_monter_soi_meme_refuse_ce_qui_n_est_ni_O_ni_N()
+        {
+            b.Executer("delete from meuble where m_art=6101; delete from article where art_id=6101");
+            b.Executer("insert into article (art_id,art_libelle,art_actif) values (6101,'TABLE CHENE','O')");
+            var boites = new System.Collections.Generic.List<string>();
+            using (var f = new BraleZo.GestionCommerciale.stocks.meuble.FormListeMeubles())
+            {
+                f.Show();
+                System.Windows.Forms.Application.DoEvents();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid");
+                var vue = g.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                var l = g.Rows.Single(r => r.Cells["art_libelle"].Text == "TABLE CHENE");
+                vue.CurrentCell = vue.Rows[l.Index].Cells["m_a_monter_soi_meme"];
+                vue.BeginEdit(true);
+                vue.EditingControl.Text = "X";
+                ComptaPayeTests.Repondre(() => ((System.Windows.Forms.ToolStripButton)ComptaPayeTests.Prive(f, "enr_toolStripButton")).PerformClick(),
+                    fen => { if (fen.GetType().Name == "MessageBoxForm") boites.Add((string)ComptaPayeTests.Prive(fen, "msgbox_text")); return false; });
+            }
+            Assert.Contains("Vous ne pouvez sélectionner que O ou N !", boites);
+            Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from meuble where m_art=6101")));
+        }
+    }
+
     /// <summary>
     /// Devis et bon de commande de DUPONT JEAN (client 10001) tels que la saisie de vente les
     /// enregistre : 3 x STY001 à 2,50 et 2 x CAH002 à 4,20 = 15,90 TTC (HT 13,25, TVA 2,65).

@@ -72,7 +72,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum RowLayoutStyle { ColumnLayout, GroupLayout }
     public enum ScrollBounds { ScrollToFill, ScrollToLastItem }
     public enum FilterUIType { FilterRow, HeaderIcons }
-    public enum ColumnStyle { DropDownList, EditButton, Button, DropDown, CheckBox, Edit, Image, DropDownValidate }
+    public enum ColumnStyle { Default, DropDownList, EditButton, Button, DropDown, CheckBox, Edit, Image, DropDownValidate }
     public enum AllowAddNew { Default, No, Yes }
     public enum UpdateMode { OnCellChangeOrLostFocus, OnCellChange, OnRowChange, OnRowChangeOrLostFocus }
     public enum AutoFitStyle { ResizeAllColumns, ExtendLastColumn }

@@ -1042,10 +1042,28 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
-            Type t = OwningColumn == null || !(OwningColumn.Tag is UltraGridColumn) ? null : ((UltraGridColumn)OwningColumn.Tag).DataType;
+            var c = OwningColumn == null ? null : OwningColumn.Tag as UltraGridColumn;
+            Type t = c == null ? null : c.DataType;
+            // a column with a value list and a validating style takes the value of the item typed, refuses other text (CellDataError)
+            if (c != null && c.ValueList != null && (c.Style == ColumnStyle.DropDownValidate || c.Style == ColumnStyle.DropDownList) && formattedValue is string && ((string)formattedValue).Length > 0)
+            {
+                object v = Valeur(c.ValueList, (string)formattedValue);
+                if (v == null) throw new FormatException("« " + formattedValue + " » n'est pas dans la liste");
+                formattedValue = Convert.ToString(v, CultureInfo.CurrentCulture);
+            }
             if (formattedValue is string && t != null && t != typeof(string) && t != typeof(object))
                 try { return UltraGridRow.Convertir(formattedValue, t) ?? DBNull.Value; } catch (Exception) { }
             return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+
+        /// <summary>The value of the list's item whose text is the one typed, or null.</summary>
+        private static object Valeur(IValueList vl, string texte)
+        {
+            var l = vl as ValueList;
+            if (l != null) return l.ValueListItems.Liste.Where(i => string.Equals(i.ToString(), texte, StringComparison.OrdinalIgnoreCase)).Select(i => i.DataValue).FirstOrDefault();
+            var d = vl as UltraDropDown;
+            if (d == null || string.IsNullOrEmpty(d.ValueMember) || !d.DisplayLayout.Bands[0].Columns.Exists(d.ValueMember)) return null;
+            return d.Rows.Select(r => r.Cells[d.ValueMember].Value).FirstOrDefault(v => string.Equals(d.GetText(v), texte, StringComparison.OrdinalIgnoreCase));
         }
     }
 
