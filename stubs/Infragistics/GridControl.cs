@@ -631,32 +631,61 @@ namespace Infragistics.Win.UltraWinGrid
             Vue.Invalidate();
         }
 
+        /// <summary>Each expanded row is made as tall as its child rows; their view is made when the row is first displayed.</summary>
         private void DessinerEnfants()
         {
             foreach (var r in deplieesAFaire.ToList())
             {
                 deplieesAFaire.Remove(r);
                 var v = vuesEnfants.FirstOrDefault(x => x.Ligne == r);
-                if (v == null && r.Expanded && r.Collection == lignes && !r.IsDeleted)
-                {
-                    v = new VueEnfants(r, Font);
-                    v.CellMouseDown += (s, e) => { if (e.RowIndex >= 0 && v.Lignes[e.RowIndex] != null) ActiverEnfant(v, e.RowIndex); };
-                    v.CellClick += (s, e) => { var c = v.Cellule(e.RowIndex, e.ColumnIndex); if (c != null) OnClickCell(new ClickCellEventArgs(c)); };
-                    v.CellDoubleClick += (s, e) =>
-                    {
-                        if (e.RowIndex < 0 || v.Lignes[e.RowIndex] == null) return;
-                        var c = v.Cellule(e.RowIndex, e.ColumnIndex);
-                        if (c != null) OnDoubleClickCell(new DoubleClickCellEventArgs(c));
-                        OnDoubleClickRow(new DoubleClickRowEventArgs(v.Lignes[e.RowIndex], RowArea.Cells));
-                    };
-                    v.Changee += (s, e) => { deplieesAFaire.Add(v.Ligne); if (IsHandleCreated) BeginInvoke((MethodInvoker)(() => { DessinerEnfants(); Vue.Invalidate(); })); };
-                    vuesEnfants.Add(v);
-                    Vue.Controls.Add(v);
-                }
-                if (v == null) continue;
-                if (r.Expanded && r.Collection == lignes && !r.IsDeleted) v.Remplir(this);
-                if (!r.Expanded || r.Collection != lignes || r.IsDeleted || v.Rows.Count == 0) RetirerVueEnfants(v);
+                bool deplie = r.Expanded && r.Collection == lignes && !r.IsDeleted;
+                int n = deplie ? VueEnfants.Parcourir(r, 0, null).Count : 0;
+                if (v != null && n > 0) v.Remplir(this);
+                if (v != null && n == 0) RetirerVueEnfants(v);
+                int i = r.Collection == lignes && !r.IsDeleted ? r.Index : -1;
+                if (i >= 0 && i < Vue.Rows.Count) Vue.Rows[i].Height = Vue.RowTemplate.Height + (n > 0 ? n * Vue.RowTemplate.Height + 2 : 0);
+                if (v == null && n > 0 && i >= 0 && i < Vue.Rows.Count && Affichee(i)) CreerVueEnfants(r);
             }
+        }
+
+        private bool Affichee(int i)
+        {
+            int premier, dernier;
+            LignesAffichees(out premier, out dernier);
+            return i >= premier && i <= dernier;
+        }
+
+        /// <summary>The first and last rows displayed, from what is drawn (Mono's FirstDisplayedScrollingRowIndex stays 0 when the wheel scrolls).</summary>
+        private void LignesAffichees(out int premier, out int dernier)
+        {
+            int haut = Vue.ColumnHeadersVisible ? Vue.ColumnHeadersHeight : 0;
+            premier = Vue.Rows.Count == 0 ? -1 : Vue.HitTest(1, haut + 1).RowIndex;
+            dernier = premier - 1;
+            if (premier < 0) return;
+            int y = Vue.GetRowDisplayRectangle(premier, false).Top;
+            for (dernier = premier; dernier + 1 < Vue.Rows.Count; dernier++)
+            {
+                if (Vue.Rows[dernier].Visible) y += Vue.Rows[dernier].Height;
+                if (y >= Vue.ClientSize.Height) break;
+            }
+        }
+
+        private void CreerVueEnfants(UltraGridRow r)
+        {
+            var v = new VueEnfants(r, Font, Vue.RowTemplate.Height);
+            v.CellMouseDown += (s, e) => { if (e.RowIndex >= 0 && v.Lignes[e.RowIndex] != null) ActiverEnfant(v, e.RowIndex); };
+            v.CellClick += (s, e) => { var c = v.Cellule(e.RowIndex, e.ColumnIndex); if (c != null) OnClickCell(new ClickCellEventArgs(c)); };
+            v.CellDoubleClick += (s, e) =>
+            {
+                if (e.RowIndex < 0 || v.Lignes[e.RowIndex] == null) return;
+                var c = v.Cellule(e.RowIndex, e.ColumnIndex);
+                if (c != null) OnDoubleClickCell(new DoubleClickCellEventArgs(c));
+                OnDoubleClickRow(new DoubleClickRowEventArgs(v.Lignes[e.RowIndex], RowArea.Cells));
+            };
+            v.Changee += (s, e) => { deplieesAFaire.Add(v.Ligne); if (IsHandleCreated) BeginInvoke((MethodInvoker)(() => { DessinerEnfants(); Vue.Invalidate(); })); };
+            vuesEnfants.Add(v);
+            Vue.Controls.Add(v);
+            v.Remplir(this);
         }
 
         private void RetirerVueEnfants(VueEnfants v)
@@ -669,21 +698,29 @@ namespace Infragistics.Win.UltraWinGrid
             if (i >= 0 && i < Vue.Rows.Count) Vue.Rows[i].Height = Vue.RowTemplate.Height;
         }
 
-        /// <summary>Each expanded row is made as tall as its child rows, which are laid in its lower part.</summary>
+        /// <summary>The child rows of the displayed expanded rows are laid in their lower part.</summary>
         private void PlacerEnfants()
         {
             DessinerEnfants();
+            int premier, dernier;
+            LignesAffichees(out premier, out dernier);
+            for (int i = Math.Max(0, premier); i <= dernier; i++)
+            {
+                var r = LigneVue(i);
+                if (r != null && r.Expanded && !vuesEnfants.Any(x => x.Ligne == r) && VueEnfants.Parcourir(r, 0, null).Count > 0) CreerVueEnfants(r);
+            }
+            int haut = Vue.ColumnHeadersVisible ? Vue.ColumnHeadersHeight : 0;
             foreach (var v in vuesEnfants)
             {
                 int i = v.Ligne.Collection == lignes && !v.Ligne.IsDeleted ? v.Ligne.Index : -1;
-                if (i < 0 || i >= Vue.Rows.Count || !Vue.Rows[i].Visible) { v.Visible = false; continue; }
+                if (i < premier || i > dernier || !Vue.Rows[i].Visible) { if (v.Visible) v.Visible = false; continue; }
                 int h = Vue.RowTemplate.Height + v.Hauteur;
                 if (Vue.Rows[i].Height != h) Vue.Rows[i].Height = h;
                 Rectangle rr = Vue.GetRowDisplayRectangle(i, false);
                 int x = Vue.RowHeadersVisible ? Vue.RowHeadersWidth : 0;
                 var b = new Rectangle(rr.X + x, rr.Bottom - v.Hauteur, Math.Max(10, rr.Width - x), v.Hauteur);
                 if (v.Bounds != b) v.Bounds = b;
-                v.Visible = rr.Height > 0 && b.Top >= (Vue.ColumnHeadersVisible ? Vue.ColumnHeadersHeight : 0) && b.Top < Vue.ClientSize.Height;
+                v.Visible = rr.Height > 0 && b.Top >= haut && b.Top < Vue.ClientSize.Height;
             }
         }
 
@@ -998,7 +1035,7 @@ namespace Infragistics.Win.UltraWinGrid
             Appliquer(e.CellStyle, r.ApparenceCellulesSiDefinie);
             if (cell != null && cell.AApparence) Appliquer(e.CellStyle, cell.Appearance);
             // an expanded row shows its cells above its child rows
-            if (vuesEnfants.Any(x => x.Ligne == r)) { int a = (int)e.CellStyle.Alignment; e.CellStyle.Alignment = (DataGridViewContentAlignment)(a >= 256 ? a >> 8 : a >= 16 ? a >> 4 : a == 0 ? 1 : a); }
+            if (r.Expanded && e.RowIndex < Vue.Rows.Count && Vue.Rows[e.RowIndex].Height > Vue.RowTemplate.Height) { int a = (int)e.CellStyle.Alignment; e.CellStyle.Alignment = (DataGridViewContentAlignment)(a >= 256 ? a >> 8 : a >= 16 ? a >> 4 : a == 0 ? 1 : a); }
             var sel = layout.Override.SelectedRowAppearance;
             if (sel != null && !sel.BackColor.IsEmpty) e.CellStyle.SelectionBackColor = sel.BackColor;
             if (sel != null && !sel.ForeColor.IsEmpty) e.CellStyle.SelectionForeColor = sel.ForeColor;
@@ -1214,9 +1251,9 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly List<IBindingList> ecoutees = new List<IBindingList>();
         internal event EventHandler Changee;
 
-        internal VueEnfants(UltraGridRow ligne, Font police)
+        internal VueEnfants(UltraGridRow ligne, Font police, int hauteurLigne)
         {
-            Ligne = ligne; Font = police;
+            Ligne = ligne; Font = police; RowTemplate.Height = hauteurLigne;
             ReadOnly = true; AllowUserToAddRows = false; AllowUserToDeleteRows = false; AllowUserToResizeRows = false;
             RowHeadersVisible = false; ColumnHeadersVisible = false; ScrollBars = ScrollBars.None; MultiSelect = false;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect; BackgroundColor = SystemColors.Window;
@@ -1233,8 +1270,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal void Remplir(UltraGridBase g)
         {
             Vider();
-            var lignes = new List<Tuple<UltraGridRow, UltraGridColumn[], int>>();
-            Ajouter(Ligne, 0, lignes);
+            var lignes = Parcourir(Ligne, 0, ecoutees);
+            foreach (var l in ecoutees) l.ListChanged += Liste_ListChanged;
             int n = lignes.Count == 0 ? 0 : lignes.Max(x => x.Item2.Length);
             for (int j = 0; j < n; j++)
                 Columns.Add(new DataGridViewTextBoxColumn { SortMode = DataGridViewColumnSortMode.NotSortable, Width = Math.Max(5, lignes.Where(x => j < x.Item2.Length).Max(x => x.Item2[j].Width)) });
@@ -1249,13 +1286,15 @@ namespace Infragistics.Win.UltraWinGrid
             ClearSelection();
         }
 
-        private void Ajouter(UltraGridRow r, int niveau, List<Tuple<UltraGridRow, UltraGridColumn[], int>> lignes)
+        /// <summary>The lines drawn beneath a row: each shown child band's captions (a null row), its rows, and under an expanded one its own; the lists read go to sources.</summary>
+        internal static List<Tuple<UltraGridRow, UltraGridColumn[], int>> Parcourir(UltraGridRow r, int niveau, List<IBindingList> sources)
         {
+            var lignes = new List<Tuple<UltraGridRow, UltraGridColumn[], int>>();
             foreach (var cb in r.ChildBands)
             {
                 if (cb.Band.Hidden) continue;
                 var liste = cb.Rows.Source as IBindingList;
-                if (liste != null) { liste.ListChanged += Liste_ListChanged; ecoutees.Add(liste); }
+                if (liste != null && sources != null) sources.Add(liste);
                 var enfants = cb.Rows.Where(x => !x.HiddenResolved).ToList();
                 if (enfants.Count == 0) continue;
                 var cols = cb.Band.Columns.Where(c => !c.Hidden).OrderBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index).ToArray();
@@ -1263,9 +1302,10 @@ namespace Infragistics.Win.UltraWinGrid
                 foreach (var e in enfants)
                 {
                     lignes.Add(Tuple.Create(e, cols, niveau));
-                    if (e.Expanded) Ajouter(e, niveau + 1, lignes);
+                    if (e.Expanded) lignes.AddRange(Parcourir(e, niveau + 1, sources));
                 }
             }
+            return lignes;
         }
 
         private void Liste_ListChanged(object sender, ListChangedEventArgs e) { if (Changee != null) Changee(this, EventArgs.Empty); }
