@@ -10090,7 +10090,7 @@ create table j_prop_livre (
 )
 GO
 -- Chaque déclencheur qui manque est posé sur un seul modèle ; ses colonnes sont celles de la table qui ont leur colonne j dans j_<table>.
--- Sans set nocount on : ses lignes comptent dans les lignes touchées que reçoit le programme (le marquage de l'export FEC les y attend) ; posé avant avec, il est reposé.
+-- Sans set nocount on : ses lignes comptent dans les lignes touchées que reçoit le programme (le marquage de l'export FEC les y attend) ; posé avant avec, ou sans texte connu (une base du serveur de remplacement posée avant qu'il ne le garde), il est reposé.
 declare @table nvarchar(128), @nom nvarchar(128), @type nvarchar(1), @colonne nvarchar(128), @colonnes nvarchar(max), @jcolonnes nvarchar(max), @sql nvarchar(max)
 declare declencheurs cursor for select d_table, d_nom from (values
   ('agence', 'trig_agence_updated'),
@@ -10151,7 +10151,7 @@ open declencheurs
 fetch next from declencheurs into @table, @nom
 while @@fetch_status = 0
 begin
- if object_definition(object_id('dbo.' + @nom)) like '% as set nocount on; insert into j_' + @table + ' (%'
+ if object_id('dbo.' + @nom) is not null and (object_definition(object_id('dbo.' + @nom)) is null or object_definition(object_id('dbo.' + @nom)) like '% as set nocount on; insert into j_' + @table + ' (%')
   exec ('drop trigger ' + @nom)
  if object_id('dbo.' + @nom) is null and object_id('dbo.' + @table) is not null and object_id('dbo.j_' + @table) is not null
  begin
