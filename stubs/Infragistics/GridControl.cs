@@ -643,7 +643,8 @@ namespace Infragistics.Win.UltraWinGrid
                 if (v != null && n > 0) v.Remplir(this);
                 if (v != null && n == 0) RetirerVueEnfants(v);
                 int i = r.Collection == lignes && !r.IsDeleted ? r.Index : -1;
-                if (i >= 0 && i < Vue.Rows.Count) Vue.Rows[i].Height = Vue.RowTemplate.Height + (n > 0 ? n * Vue.RowTemplate.Height + 2 : 0);
+                int h = Vue.RowTemplate.Height + (n > 0 ? n * Vue.RowTemplate.Height + 2 : 0);
+                if (i >= 0 && i < Vue.Rows.Count && Vue.Rows[i].Height != h) Vue.Rows[i].Height = h;
                 if (v == null && n > 0 && i >= 0 && i < Vue.Rows.Count && Affichee(i)) CreerVueEnfants(r);
             }
         }
