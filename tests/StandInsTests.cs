@@ -150,5 +150,23 @@ namespace BraleZo.Tests
                 Assert.Equal("DOSSIER n° IMP-2026-042 du Mar  5 2026 12:00AM", Champ<ComboBox>(f, "fac_comboBox1").Text);
             }
         }
+
+        [Fact]
+        public void Expression_groupee_externe_dans_une_sous_requete_mois_differents_centralisateur_clients()
+        {
+            b.Executer("delete from ecriture_comptable; delete from ecriture_client");
+            b.Executer("insert into client_credit (cc_id,cc_pers,cc_poste) values (5641,5641,41100641)");
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_montant,ec_deb_cred) values " +
+                "(41100641,'20260110','VE',100,'D'),(41100641,'20260205','VE',70,'D'),(41100641,'20260220','VE',50,'D')");
+            b.Executer("insert into ecriture_client (ec_client,ec_date_ecr,ec_journal,ec_montant,ec_deb_cred) values " +
+                "(5641,'20260110','VE',100,'D'),(5641,'20260205','VE',100,'D'),(5641,'20260315','BQ',30,'C')");
+            using (var f = new Form_diff_cli_centr2())
+            {
+                f.Show();
+                Func<object, string> v = o => o is decimal d ? d.ToString("0") : "-";
+                Func<UltraGridRow, string, string> m = (r, c) => v(r.Cells["montant_" + c + "_gene"].Value) + "/" + v(r.Cells["montant_" + c + "_cli"].Value);
+                Assert.Equal("2026-2 120/100 0/0|2026-3 -/0 -/30", string.Join("|", Champ<UltraGrid>(f, "ultraGrid4").Rows.Select(r => r.Cells["annee"].Text + "-" + r.Cells["mois"].Text + " " + m(r, "deb") + " " + m(r, "cred"))));
+            }
+        }
     }
 }

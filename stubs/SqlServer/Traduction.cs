@@ -24,6 +24,7 @@ namespace BraleZo.SqlServer
         readonly Dictionary<int, List<(int Fin, Func<string> Texte)>> remplacements = new Dictionary<int, List<(int, Func<string>)>>();
         readonly Dictionary<int, List<Func<string>>> apres = new Dictionary<int, List<Func<string>>>();
         readonly HashSet<int> apresFaits = new HashSet<int>();
+        readonly HashSet<Func<string>> enCours = new HashSet<Func<string>>();   // rewrites being written: one that translates its own fragment gets the rewrite beneath it
         public Func<string, object> Variable;   // @name -> value
         public Func<string, List<string>> Colonnes;   // PostgreSQL query -> its column names (for PIVOT)
         public bool Ddl;
@@ -133,10 +134,11 @@ namespace BraleZo.SqlServer
             {
                 (int Fin, Func<string> Texte) r = (-1, null);
                 if (remplacements.TryGetValue(i, out var rl))
-                    foreach (var x in rl) if (x.Fin <= fin && x.Fin > r.Fin) r = x;
+                    foreach (var x in rl) if (x.Fin <= fin && x.Fin > r.Fin && !enCours.Contains(x.Texte)) r = x;
                 if (r.Texte != null)
                 {
-                    sb.Append(r.Texte());
+                    enCours.Add(r.Texte);
+                    try { sb.Append(r.Texte()); } finally { enCours.Remove(r.Texte); }
                     i = r.Fin;
                     Apres(sb, i);
                     continue;
@@ -407,8 +409,45 @@ namespace BraleZo.SqlServer
                 }
             }
 
+            /// <summary>The nodes of type T in a fragment (the fragment itself included).</summary>
+            class Noeuds<T> : TSqlFragmentVisitor where T : TSqlFragment
+            {
+                public readonly List<T> L = new List<T>();
+                public override void Visit(TSqlFragment f) { if (f is T t) L.Add(t); }
+                public static List<T> De(TSqlFragment f) { var n = new Noeuds<T>(); f?.Accept(n); return n.L; }
+            }
+
+            // SQL Server takes in a subquery of a grouped query an outer grouped expression (grouped by
+            // datepart(month, d), a subquery using datepart(month, a.d)); PostgreSQL only a grouped column,
+            // so the expression becomes an aggregate of the outer query, min(), as it is the same in a group.
+            void Groupees(QuerySpecification q)
+            {
+                if (q.GroupByClause == null || q.FromClause == null) return;
+                List<string> Noms(TSqlFragment f) => Noeuds<TableReferenceWithAlias>.De(f).Select(t => (t.Alias?.Value ?? (t as NamedTableReference)?.SchemaObject.BaseIdentifier.Value)?.ToLowerInvariant()).Where(n => n != null).ToList();
+                var externes = Noms(q.FromClause);
+                string Forme(ScalarExpression e)
+                {
+                    var sb = new StringBuilder();
+                    for (int i = l.Suivant(e.FirstTokenIndex - 1, e.LastTokenIndex); i >= 0; i = l.Suivant(i, e.LastTokenIndex))
+                        if (l.Est(l.Suivant(i, e.LastTokenIndex), TSqlTokenType.Dot) && externes.Contains(NomJeton(l.J[i]).ToLowerInvariant())) i = l.Suivant(i, e.LastTokenIndex);   // a.col as col
+                        else sb.Append(NomJeton(l.J[i]).ToLowerInvariant()).Append(' ');
+                    return sb.ToString();
+                }
+                var cles = new HashSet<string>(q.GroupByClause.GroupingSpecifications.OfType<ExpressionGroupingSpecification>().Where(g => !(g.Expression is ColumnReferenceExpression)).Select(g => Forme(g.Expression)));
+                foreach (var sq in q.SelectElements.SelectMany(Noeuds<ScalarSubquery>.De).Where(sq => !Noms(sq).Intersect(externes).Any()))
+                    foreach (var e in Noeuds<ScalarExpression>.De(sq).Where(e => !(e is ColumnReferenceExpression) && cles.Contains(Forme(e))))
+                    {
+                        // Its columns are all of the outer query (a datepart unit, parsed as a column, apart).
+                        var unites = Noeuds<FunctionCall>.De(e).Where(f => Regex.IsMatch(f.FunctionName.Value, "^date(part|add|diff|name)$", RegexOptions.IgnoreCase)).Select(f => f.Parameters.FirstOrDefault()).OfType<ColumnReferenceExpression>();
+                        var cols = Noeuds<ColumnReferenceExpression>.De(e).Except(unites).ToList();
+                        if (cols.Count > 0 && cols.All(c => c.MultiPartIdentifier?.Count > 1 && externes.Contains(c.MultiPartIdentifier.Identifiers[c.MultiPartIdentifier.Count - 2].Value.ToLowerInvariant())))
+                            l.Remplacer(e, () => "min(" + l.T(e).Trim() + ")");
+                    }
+            }
+
             public override void Visit(QuerySpecification q)
             {
+                Groupees(q);
                 if (q.TopRowFilter == null) return;
                 var top = q.TopRowFilter;
                 l.Remplacer(top, () => "");
