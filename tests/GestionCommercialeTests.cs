@@ -1059,5 +1059,128 @@ namespace BraleZo.Tests
             Assert.Equal("6542 6542 6542 6542 6542", string.Join(" ", new[] { "fs_client from fiche_sav where fs_id=6541", "sp_client from sav_pose", "cbd_client from client_bd", "rl_client from reservation_loc", "dl_client from devis_location" }
                 .Select(q => b.Valeur("select " + q))));
         }
+
+        [Fact]
+        public void Recherche_d_article_de_la_vente_montre_les_dates_de_controle_sous_chaque_article()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from stock_article where sa_art in (7011,7012); delete from article where art_id in (7011,7012); delete from famille where fam_id=7011");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7011,'QUINCAILLERIE')");
+            if (Convert.ToInt32(b.Valeur("select count(*) from stock where stk_id=1")) == 0) b.Executer("insert into stock (stk_id,stk_libelle) values (1,'MAGASIN')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_actif) values (7011,'CONTROLE BOIS',7011,1,'O'),(7012,'CONTROLE FER',7011,1,'O')");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte,sa_date_control) values (1,7011,3,'20260301'),(1,7012,5,'20260215')");
+            var f = new BraleZo.GestionCommerciale.Form_rech_art_vente_lib(true);
+            try
+            {
+                f.Show();
+                f.RechercherArticle("CONTROLE");
+                // « Dates de controle » : la date de chaque stock sous son article, que F1 modifie.
+                Lancer(f, "DateControle");
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Champ(f, "ultraGrid1");
+                Assert.Equal("CONTROLE BOIS:MAGASIN 01/03/2026|CONTROLE FER:MAGASIN 15/02/2026", string.Join("|", g.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>()
+                    .Select(r => r.Cells["art_libelle"].Value.ToString().Trim() + ":" + string.Join(",", r.ChildBands["rech_article_DateControleStock"].Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>()
+                    .Select(d => d.Cells["stk_libelle"].Value.ToString().Trim() + " " + Convert.ToDateTime(d.Cells["sa_date_control"].Value).ToString("dd/MM/yyyy"))))));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Conception_d_un_menu_montre_ses_rubriques_et_leurs_articles_et_la_rubrique_ce_qu_elle_propose()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from article_rub_menu; delete from rubrique_menu_specifiquel; delete from prod_fam_rubrique_menu_general; delete from rubrique_menu_general where rmg_id in (7021,7022); delete from article where art_id between 7021 and 7024; delete from famille where fam_id=7021");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7021,'ENTREES')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_puvttc,art_type) values (7021,'MENU MIDI',1,1,15,'m'),(7022,'STEAK FRITES',1,1,12,null),(7023,'SALADE',1,1,8,null),(7024,'TARTE',1,1,4,null)");
+            b.Executer("insert into rubrique_menu_general (rmg_id,rmg_libelle,rmg_ordre) values (7021,'PLATS',1),(7022,'DESSERTS',2)");
+            // Comme Form_conception_menu.Enregistrer les écrit ; la rubrique DESSERTS d'un autre menu (7025).
+            b.Executer("insert into rubrique_menu_specifiquel (rms_menu,rms_rubrique) values ('7021','7022'),('7021','7021'),('7025','7022')");
+            b.Executer("insert into article_rub_menu (arm_menu,arm_rubrique,arm_article,arm_surcout) values ('7021','7021',7022,'1.5'),('7021','7021',7023,'0'),('7021','7022',7024,'0'),('7025','7022',7023,'0')");
+            b.Executer("insert into prod_fam_rubrique_menu_general (pfrmg_rubrique,pfrmg_article,pfrmg_famille) values ('7021','7022',null),('7021',null,7021),('7022','7024',null)");
+            var f = new BraleZo.GestionCommerciale.stocks.article.menu.Form_conception_menu(7021, 1, "MENU MIDI");
+            var rub = new BraleZo.GestionCommerciale.stocks.article.menu.Form_prod_fam_rub(7021, "PLATS");
+            try
+            {
+                f.Show();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Champ(f, "ultraGrid");
+                Assert.Equal("PLATS:SALADE 8 0,STEAK FRITES 12 1.5|DESSERTS:TARTE 4 0", string.Join("|", g.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>()
+                    .Select(r => r.Cells["rmg_libelle"].Value + ":" + string.Join(",", r.ChildBands[0].Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>()
+                    .Select(a => a.Cells["art_libelle"].Value + " " + Convert.ToDecimal(a.Cells["art_puvttc"].Value).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) + " "
+                        + Convert.ToDecimal(a.Cells["arm_surcout"].Value).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture))))));
+                // « Rubriques » : ce que la rubrique PLATS propose, un article et une famille.
+                rub.Show();
+                var p = (Infragistics.Win.UltraWinGrid.UltraGrid)Champ(rub, "ultraGrid");
+                Assert.Equal("7022 STEAK FRITES|7021 ENTREES", string.Join("|", p.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>()
+                    .Select(r => (r.Cells["pfrmg_article"].Value.ToString() + r.Cells["pfrmg_famille"].Value + " " + r.Cells["art_libelle"].Value + r.Cells["fam_libelle"].Value).Trim())));
+            }
+            finally
+            {
+                f.Dispose();
+                rub.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Recapitulatif_par_immatriculation_les_ventes_de_la_facture_par_vehicule()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from vente where v_fac in (7030001,7030002); delete from info_conso where ic_art in (7031,7032); delete from vehicule_cli where vc_id=73; " +
+                "delete from ref_article where ra_art in (7031,7032); delete from article where art_id in (7031,7032); delete from client_credit where cc_id=7031; delete from personne where pers_id=7031");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (7031,'TRANSPORTS','MARTIN')");
+            b.Executer("insert into client_credit (cc_id,cc_pers,cc_suivi_vehic) values (7031,7031,'O')");
+            b.Executer("insert into vehicule_cli (vc_cli,vc_id,vc_immat,vc_actif) values (7031,73,'AB-730-CD','O')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_type) values (7031,'GAZOLE',1,1,'C'),(7032,'LAVAGE',1,1,'S')");
+            b.Executer("insert into ref_article (ra_art,ra_id,ra_ref) values (7031,1,'GO'),(7032,1,'LAV')");
+            // Les ventes de la facture 7030001 : deux pleins relevés pour le véhicule, un lavage sans véhicule ; un plein d'une autre facture.
+            foreach (var (jour, art, qte, ht, fac) in new[] { ("20260301 08:00:00", 7031, 40, 50, 7030001), ("20260305 09:00:00", 7031, 30, 37.5, 7030001), ("20260305 09:00:00", 7032, 1, 10, 7030001), ("20260306 09:00:00", 7031, 20, 25, 7030002) })
+                b.Executer("insert into vente (v_caisse,v_date,v_art,v_ref,v_libelle,v_famille,v_qte,v_pruht,v_ht,v_tva,v_ctva,v_modp,v_util,v_remise,v_poste,v_divers,v_agence,v_fac) values " +
+                    "(41,'" + jour + "'," + art + ",1,'X',1," + qte + ",0," + ht.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",0,1,1,1,0,0,'',1," + fac + ")");
+            b.Executer("insert into info_conso (ic_num_veh,ic_date,ic_km,ic_litrage,ic_art) values (73,'20260301 08:00:00',12000,40,7031),(73,'20260305 09:00:00',12500,30,7031),(73,'20260306 09:00:00',12800,20,7031)");
+            Class_params.data.charger_tables();
+            var f = new BraleZo.GestionCommerciale.clients.Form_recap_immat(7030001, new DateTime(2026, 3, 31), 7031);
+            try
+            {
+                var g = (System.Windows.Forms.DataGridView)Champ(f, "dataGridView1");
+                Func<string, int> col = c => ((System.Windows.Forms.DataGridViewColumn)Champ(f, c)).Index;
+                Func<decimal, string> n = d => d.ToString("N");
+                // Le lavage (sans véhicule) puis les pleins du véhicule, chacun avec son total ; 100 x 70 L / 500 km.
+                Assert.Equal("LAVAGE  " + n(10) + "|TOTAL DIVERS  " + n(10) + "|GAZOLE 12000 Kms " + n(50) + "|GAZOLE 12500 Kms " + n(37.5m) + "|Consommation estimée : " + 14.00m + "L/100KM  |TOTAL AB-730-CD  " + n(87.5m),
+                    string.Join("|", g.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(r => (r.Cells[col("design_Column1")].Value ?? "").ToString() != "").Select(r => r.Cells[col("design_Column1")].Value + " "
+                        + r.Cells[col("prop_Column1")].Value + " " + (r.Cells[col("ht_Column1")].Value is decimal ht ? n(ht) : r.Cells[col("ht_Column1")].Value))));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Liaison_melverio_montre_les_familles_et_articles_de_la_categorie()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from liaison_categorie_melverio; delete from categorie_melverio where ct_id in (7051,7052); delete from famille where fam_id in (7051,7052); delete from article where art_id=7051");
+            b.Executer("insert into categorie_melverio (ct_id,ct_libelle) values (7051,'BOISSONS'),(7052,'TABAC')");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7051,'SODAS'),(7052,'CIGARES')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_capacite,art_unite) values (7051,'COLA',7051,1,33,'CL')");
+            b.Executer("insert into liaison_categorie_melverio (lct_id,lct_fam,lct_art) values (7051,7051,null),(7051,null,7051),(7052,7052,null)");
+            var f = new BraleZo.GestionCommerciale.divers.tag_melverio.Form_liaison_melverio();
+            Func<string, object> champ = n => typeof(BraleZo.GestionCommerciale.stocks.categorie_melverio.Form_attrib_fam_cat).GetField(n, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+            try
+            {
+                f.Show();
+                ((System.Windows.Forms.ComboBox)champ("cat_comboBox1")).SelectedValue = 7051;
+                typeof(BraleZo.GestionCommerciale.stocks.categorie_melverio.Form_attrib_fam_cat).GetMethod("valid_ultraButton1_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                Func<string, string, string> lignes = (grille, colonnes) => string.Join("|", ((Infragistics.Win.UltraWinGrid.UltraGrid)champ(grille)).Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>()
+                    .Select(r => string.Join(" ", colonnes.Split(' ').Select(c => r.Cells[c].Value.ToString().Trim()))));
+                Assert.Equal("7051 7051 SODAS", lignes("fam_ultraGrid", "lct_id fam_id fam_libelle"));
+                Assert.Equal("7051 7051 COLA 33.0000 CL", lignes("art_ultraGrid1", "lct_id art_id art_libelle art_capacite art_unite").Replace(",", "."));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 }

@@ -174,6 +174,26 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Etiquettes_d_un_article_vetement_une_ligne_par_reference_avec_sa_taille_sa_couleur_et_son_stock()
+        {
+            b.Executer("update article set art_type='V', art_puvttc=30 where art_id in (7501,7502); delete from stock_article where sa_art in (7501,7502)");
+            // PS-B : 2 en magasin et 1 en réserve ; PM-B : 4 ; le JEAN a du stock lui aussi.
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte) values (1,7501,1,2),(2,7501,1,1),(1,7501,3,4),(1,7502,1,6)");
+            var f = new BraleZo.GestionCommerciale.stocks.vetement.Form_edit_etiquettes_vetements(7501);
+            try
+            {
+                f.Show();
+                Assert.Equal("PS-B S BLEU 3 3|PS-R S ROUGE 0 0|PM-B M BLEU 4 4|PM-R M ROUGE 0 0", string.Join("|", ((UltraGrid)Prive(f, "ultraGrid")).Rows.Cast<UltraGridRow>()
+                    .Select(r => string.Join(" ", r.Cells["ra_ref"].Value, r.Cells["taille_libelle"].Value, r.Cells["coul_libelle"].Value,
+                        Convert.ToDecimal(r.Cells["qte"].Value).ToString("0"), Convert.ToDecimal(r.Cells["Impression"].Value).ToString("0")))));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
         public void Clients_GNR_listes_avec_leur_nom_et_relus_dans_la_fiche()
         {
             // Comme Class_client_gnr.Enregistrer : la personne (civilité 1 à 3) et sa fiche GNR (conteneur 1 à 3).

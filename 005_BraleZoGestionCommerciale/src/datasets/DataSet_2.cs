@@ -164,9 +164,13 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_2TableAdapters
     }
     public partial class info_consoTableAdapter : ClassTableAdapter
     {
-        public info_consoTableAdapter() : base("select * from info_conso") { }
+        // Les relevés avec l'immatriculation de leur véhicule, que l'édition des factures écrit sous chaque vente.
+        public info_consoTableAdapter() : base("select info_conso.*, vc_immat from info_conso left join vehicule_cli on vc_id=ic_num_veh") { }
         public int FillBy_cli(DataTable dataTable, object cliid) { return Remplir(dataTable, "select * from info_conso where ic_num_veh in (select vc_id from vehicule_cli where vc_cli=@cliid)", "@cliid", cliid); }
-        public int FillBy_fac(DataTable dataTable, object fac) { return Remplir(dataTable, "select * from info_conso", "@fac", fac); }
+        // Les ventes de la facture (v_fac) avec le véhicule et le kilométrage de leur relevé (même date, même article),
+        // par véhicule (celles sans véhicule ensemble, véhicule 0), comme le récapitulatif par immatriculation les totalise.
+        public int FillBy_fac(DataTable dataTable, object fac) { return Remplir(dataTable, "select v_art, v_ref, v_libelle, v_date, v_qte, v_ht, v_tva, v_ctva, ic_num_veh, ic_km, vc_immat "
+            + "from vente left join info_conso on ic_date=v_date and ic_art=v_art left join vehicule_cli on vc_id=ic_num_veh where v_fac=@fac order by isnull(ic_num_veh,0), v_date", "@fac", fac); }
     }
     public partial class majorationTableAdapter : ClassTableAdapter { public majorationTableAdapter() : base("select * from majoration") { } }
     public partial class reference_gmTableAdapter : ClassTableAdapter { public reference_gmTableAdapter() : base("select * from reference_gm") { } }

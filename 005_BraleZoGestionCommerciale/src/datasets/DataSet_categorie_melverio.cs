@@ -40,11 +40,15 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_categorie_melverioTableAda
     public partial class liaison_familleTableAdapter : ClassTableAdapter
     {
         public liaison_familleTableAdapter() : base("select * from liaison_famille") { }
-        public int FillBy_cat(DataTable dataTable, object cat_id) { return Remplir(dataTable, "select * from liaison_famille", "@cat_id", cat_id); }
+        // Les familles liées à la catégorie, avec leur libellé.
+        public int FillBy_cat(DataTable dataTable, object cat_id) { return Remplir(dataTable, "select lct_id, fam_id, fam_libelle from liaison_categorie_melverio "
+            + "inner join famille on fam_id=lct_fam where lct_id=@cat_id order by fam_libelle", "@cat_id", cat_id); }
     }
     public partial class lisaison_articleTableAdapter : ClassTableAdapter
     {
         public lisaison_articleTableAdapter() : base("select * from lisaison_article") { }
-        public int FillBy_cat(DataTable dataTable, object cat_id) { return Remplir(dataTable, "select * from lisaison_article", "@cat_id", cat_id); }
+        // Les articles liés à la catégorie, avec leur libellé, contenance et unité.
+        public int FillBy_cat(DataTable dataTable, object cat_id) { return Remplir(dataTable, "select lct_id, art_id, art_libelle, art_capacite, art_unite from liaison_categorie_melverio "
+            + "inner join article on art_id=lct_art where lct_id=@cat_id order by art_libelle", "@cat_id", cat_id); }
     }
 }

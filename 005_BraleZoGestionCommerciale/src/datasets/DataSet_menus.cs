@@ -28,6 +28,13 @@ namespace BraleZo.GestionCommerciale.datasets
             Tables.Add(rubrique_menu_specifique = new rubrique_menu_specifiqueDataTable());
             Tables.Add(article_menu = new article_menuDataTable());
             Tables.Add(prod_fam_rubrique_general = new prod_fam_rubrique_generalDataTable());
+            // La conception d'un menu (Form_conception_menu) : les articles de chaque rubrique du menu sous sa ligne.
+            rubrique_menu_specifique.Columns.Add("rms_menu", typeof(int));
+            rubrique_menu_specifique.Columns.Add("rms_rubrique", typeof(int));
+            article_menu.Columns.Add("arm_menu", typeof(int));
+            article_menu.Columns.Add("arm_rubrique", typeof(int));
+            Relations.Add("FK_rubrique_menu_specifique_article_menu", new[] { rubrique_menu_specifique.Columns["rms_menu"], rubrique_menu_specifique.Columns["rms_rubrique"] },
+                new[] { article_menu.Columns["arm_menu"], article_menu.Columns["arm_rubrique"] }, false);
         }
     }
 }
@@ -37,7 +44,10 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_menusTableAdapters
     public partial class article_menuTableAdapter : ClassTableAdapter
     {
         public article_menuTableAdapter() : base("select * from article_menu") { }
-        public int FillBymenu(DataTable dataTable, object menu) { return Remplir(dataTable, "select * from article_menu", "@menu", menu); }
+        // Les articles du menu (article_rub_menu, que la conception du menu écrit) avec ce que la fenêtre en montre.
+        public int FillBymenu(DataTable dataTable, object menu) { return Remplir(dataTable, "select cast(arm_menu as int) as arm_menu, cast(arm_rubrique as int) as arm_rubrique, arm_article, "
+            + "cast(arm_surcout as decimal(18,4)) as arm_surcout, art_libelle, art_capacite, art_unite, art_puvttc, art_pruht from article_rub_menu inner join article on art_id=arm_article "
+            + "where arm_menu=@menu order by art_libelle", "@menu", menu); }
     }
     public partial class commande_menuTableAdapter : ClassTableAdapter
     {
@@ -48,12 +58,16 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_menusTableAdapters
     public partial class prod_fam_rubrique_generalTableAdapter : ClassTableAdapter
     {
         public prod_fam_rubrique_generalTableAdapter() : base("select * from prod_fam_rubrique_general") { }
-        public int FillBy_rubrique(DataTable dataTable, object rub) { return Remplir(dataTable, "select * from prod_fam_rubrique_general", "@rub", rub); }
+        // Les articles et les familles que la rubrique propose (prod_fam_rubrique_menu_general), avec leur libellé.
+        public int FillBy_rubrique(DataTable dataTable, object rub) { return Remplir(dataTable, "select pfrmg_rubrique, pfrmg_article, pfrmg_famille, art_libelle, art_capacite, art_unite, art_puvttc, fam_libelle "
+            + "from prod_fam_rubrique_menu_general left join article on art_id=cast(pfrmg_article as int) left join famille on fam_id=pfrmg_famille where pfrmg_rubrique=@rub", "@rub", rub); }
     }
     public partial class rubrique_menu_generalTableAdapter : ClassTableAdapter { public rubrique_menu_generalTableAdapter() : base("select * from rubrique_menu_general", "rubrique_menu_general", "rmg_id") { } }
     public partial class rubrique_menu_specifiqueTableAdapter : ClassTableAdapter
     {
         public rubrique_menu_specifiqueTableAdapter() : base("select * from rubrique_menu_specifique") { }
-        public int Fill(DataTable dataTable, object menu) { return Remplir(dataTable, "select * from rubrique_menu_specifique", "@menu", menu); }
+        // Les rubriques du menu (rubrique_menu_specifiquel, que la conception du menu écrit) avec leur libellé et leur ordre.
+        public int Fill(DataTable dataTable, object menu) { return Remplir(dataTable, "select rmg_libelle, rmg_ordre, cast(rms_rubrique as int) as rms_rubrique, cast(rms_menu as int) as rms_menu "
+            + "from rubrique_menu_specifiquel inner join rubrique_menu_general on rmg_id=cast(rms_rubrique as int) where rms_menu=@menu order by rmg_ordre", "@menu", menu); }
     }
 }

@@ -161,7 +161,11 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
     public partial class ref_stock_art_vetementTableAdapter : ClassTableAdapter
     {
         public ref_stock_art_vetementTableAdapter() : base("select * from ref_stock_art_vetement") { }
-        public int FillBy_art(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from ref_stock_art_vetement", "@art_id", art_id); }
+        // Une ligne par référence de l'article vêtement : sa taille, sa couleur et son stock (tous les stocks).
+        public int FillBy_art(DataTable dataTable, object art_id) { return Remplir(dataTable, "select ra_id, ra_ref, taille_libelle, coul_libelle, "
+            + "isnull((select sum(sa_qte) from stock_article where sa_art=ra_art and sa_ref=ra_id),0) as qte from ref_article "
+            + "inner join prop_vetement on pv_art=ra_art and pv_ref=ra_id left join taille on taille_id=pv_taille left join couleur on coul_id=pv_couleur "
+            + "where ra_art=@art_id order by ra_id", "@art_id", art_id); }
     }
     public partial class stockTableAdapter : ClassTableAdapter
     {

@@ -300,6 +300,9 @@ namespace BraleZo.GestionCommerciale.datasets
             vente1.Columns.Add("v_bl", typeof(int));
             Relations.Add("FK_client_bl_bon_liv_vente1", client_bl.Columns["cc_id"], bon_liv_vente1.Columns["blv_cli"], false);
             Relations.Add("vente_ref_bl5", bon_liv_vente1.Columns["blv_id"], vente1.Columns["v_bl"], false);
+            // Les dates de contrôle de la recherche d'articles (Form_rech_art_vente) : celles de chaque article sous sa ligne.
+            DateControleStock.Columns.Add("sa_art", typeof(int));
+            Relations.Add("rech_article_DateControleStock", rech_article.Columns["art_id"], DateControleStock.Columns["sa_art"], false);
         }
     }
 }

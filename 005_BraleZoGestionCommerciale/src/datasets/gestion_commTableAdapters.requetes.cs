@@ -9,10 +9,14 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
         public int FillBy_bon(DataTable dataTable, object id_doc) { return Remplir(dataTable, "select * from bon_livraison where bl_id=@id_doc", "@id_doc", id_doc); }
         public int Fill_non_valid(DataTable dataTable) { return Remplir(dataTable, "select * from bon_livraison"); }
     }
+    // Les dates de contrôle de stock des articles actifs : une ligne par article et stock (la modification les écrit toutes
+    // pour l'article et le stock), avec le nom du stock ; la plus ancienne des références de l'article.
     public partial class DateControleStockTableAdapter : ClassTableAdapter
     {
-        public DateControleStockTableAdapter() : base("select * from datecontrolestock") { }
-        public int FillByActif(DataTable dataTable) { return Remplir(dataTable, "select * from datecontrolestock"); }
+        private const string Requete = "select sa_stock, stk_libelle, sa_art, min(sa_date_control) as sa_date_control from stock_article "
+            + "inner join stock on stk_id=sa_stock inner join article on art_id=sa_art where art_actif is null or art_actif<>'N' group by sa_stock, stk_libelle, sa_art order by sa_art, sa_stock";
+        public DateControleStockTableAdapter() : base(Requete) { }
+        public int FillByActif(DataTable dataTable) { return Remplir(dataTable, Requete); }
     }
     public partial class Ordre_reparationTableAdapter : ClassTableAdapter
     {
