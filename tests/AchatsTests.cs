@@ -130,6 +130,21 @@ namespace BraleZo.Tests
             typeof(System.Windows.Forms.DataGridView).GetMethod(evenement, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(vue, new object[] { e });
         }
 
+        /// <summary>Un clic de l'utilisateur au point p de la vue, par ses messages : ce que Mono en lève.</summary>
+        private static void Clic(System.Windows.Forms.Control vue, System.Drawing.Point p)
+        {
+            var wndProc = typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            foreach (int m in new[] { 0x201, 0x202 })
+                wndProc.Invoke(vue, new object[] { System.Windows.Forms.Message.Create(vue.Handle, m, (IntPtr)(m == 0x201 ? 1 : 0), (IntPtr)(p.Y << 16 | p.X)) });
+        }
+
+        /// <summary>Le + du sélecteur de la ligne i.</summary>
+        private static System.Drawing.Point Plus(System.Windows.Forms.DataGridView vue, int i)
+        {
+            var r = vue.GetRowDisplayRectangle(i, false);
+            return new System.Drawing.Point(r.X + vue.RowHeadersWidth - 8, r.Y + vue.RowTemplate.Height / 2);
+        }
+
         [Fact]
         public void Proforma_depliee_sous_son_fournisseur_choisie_d_un_double_clic()
         {
@@ -144,10 +159,16 @@ namespace BraleZo.Tests
                 var g = (UltraGrid)Prive(f, "ultraGrid");
                 var vue = g.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
                 var souris = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 0, 0, 0);
-                // Un clic sur le sélecteur de FOURNITECH le déplie : sa proforma, une fois, dessinée dessous.
-                Souris(vue, "OnRowHeaderMouseClick", new System.Windows.Forms.DataGridViewCellMouseEventArgs(-1, g.Rows.Single(r => r.Cells["nom"].Text == "FOURNITECH").Index, 0, 0, souris));
+                // Un clic sur le + du sélecteur de FOURNITECH le déplie : sa proforma, une fois, dessinée dessous.
+                Clic(vue, Plus(vue, g.Rows.Single(r => r.Cells["nom"].Text == "FOURNITECH").Index));
                 var enfants = vue.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
-                Assert.Equal("Id|2026001", string.Join("|", enfants.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[0].Value)));
+                Func<string> lignes = () => string.Join("|", enfants.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[0].Value));
+                Assert.Equal("Id|2026001", lignes());
+                // Le + de la proforma déplie ses deux lignes sous elle, un second clic les replie.
+                Clic(enfants, Plus(enfants, 1));
+                Assert.Equal("Id|2026001|Qté|100.0000|200.0000", lignes());
+                Clic(enfants, Plus(enfants, 1));
+                Assert.Equal("Id|2026001", lignes());
                 int k = 1;
                 // Clic puis double clic : la confirmation, et la proforma choisie.
                 string titre = null;
@@ -159,6 +180,26 @@ namespace BraleZo.Tests
                 Assert.Equal("CONFIRMATION PROFORMA 2026001", titre);
                 Assert.Equal(2026001, f._prof_id);
                 Assert.Equal(System.Windows.Forms.DialogResult.OK, f.DialogResult);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Remises_d_un_client_montrent_les_textes_des_listes_que_le_dessin_nomme_par_leur_id()
+        {
+            b.Executer("delete from remise_client where rc_cli=5411");
+            b.Executer("insert into remise_client (rc_cli,rc_sur_prix,rc_pourc,rc_fam,rc_art) values (5411,'V',10,5401,null),(5411,'R',5,null,5402)");
+            // Comme la fiche client (Remises) l'ouvre pour son client.
+            var f = new Form_remise_client(5411);
+            try
+            {
+                f.Show();
+                var g = (UltraGrid)Prive(f, "ultraGrid2");
+                Assert.Equal("Réd. / prix Vente,en %,OUTILLAGE,|Maj. / prix Revient,en %,,TOURNEVIS PLAT", string.Join("|", g.Rows.Cast<UltraGridRow>()
+                    .Select(r => string.Join(",", r.Cells["rc_sur_prix"].Text, r.Cells["type"].Text, r.Cells["rc_fam"].Text, r.Cells["rc_art"].Text))));
             }
             finally
             {

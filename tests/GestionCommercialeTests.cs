@@ -311,8 +311,8 @@ namespace BraleZo.Tests
             b.Executer("delete from fiche_sav");
             b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (7101,'MARTIN','Paul')");
             b.Executer("insert into client_credit (cc_id,cc_pers) values (7101,7101)");
-            b.Executer("insert into fiche_sav (fs_id,fs_client,fs_art,fs_date_demande,fs_date_recup_cli) values " +
-                "(71,7101,903,'20260301',null),(72,7101,903,'20260302','20260305')");
+            b.Executer("insert into fiche_sav (fs_id,fs_client,fs_art,fs_date_demande,fs_date_recup_cli,fs_gros_electro) values " +
+                "(71,7101,903,'20260301',null,'O'),(72,7101,903,'20260302','20260305','O')");
             var f = new BraleZo.GestionCommerciale.sav.Form_liste_sav();
             try
             {
@@ -322,6 +322,9 @@ namespace BraleZo.Tests
                 var l = Assert.Single(ds.liste_sav.Rows.Cast<System.Data.DataRow>());
                 Assert.Equal(71, Convert.ToInt32(l["fs_id"]));
                 Assert.Equal("MARTIN Paul", l["ASclient"].ToString().Trim());
+                // Le type nommé par la liste que le dessin donne par son id ; gros appareil demandé depuis plus de 3 jours, sans intervention : en rouge.
+                var r = ((Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid")).Rows[0];
+                Assert.Equal("GROS ELECTRO Red", r.Cells["fs_gros_electro"].Text + " " + r.Appearance.BackColor.Name);
             }
             finally
             {

@@ -88,12 +88,14 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridColumn(string key) { Key = key; Header = new ColumnHeader(this); RowLayoutColumnInfo = new RowLayoutColumnInfo(); CellAppearance = new Appearance(); CellActivation = Activation.AllowEdit; }
         public UltraGridColumn(string key, int index) : this(key) { }
-        public UltraGridColumn(string key, int index, object valueList) : this(key) { if (valueList != null && !(valueList is string) && !(valueList is int)) ValueList = valueList as IValueList; else NomListeValeurs = valueList as string; }
+        public UltraGridColumn(string key, int index, object valueList) : this(key) { if (valueList != null && !(valueList is string) && !(valueList is int)) ValueList = valueList as IValueList; else NomListeValeurs = valueList as string; if (valueList is int) IdListeValeurs = (int)valueList; }
         public UltraGridColumn(string key, int index, object valueList, int id, int sortIndicator, int hidden) : this(key, index, valueList) { SortIndicator = (SortIndicator)sortIndicator; }
         public UltraGridColumn(string key, int index, object valueList, int id, SortIndicator sortIndicator, bool hidden) : this(key, index, valueList) { SortIndicator = sortIndicator; Hidden = hidden; }
         public UltraGridColumn(string key, int index, object valueList, int id, int a, int b, int c, SortIndicator sortIndicator, bool hidden) : this(key, index, valueList) { SortIndicator = sortIndicator; Hidden = hidden; }
 
         internal string NomListeValeurs;
+        /// <summary>The id of the layout's value list the designer gives the column (new ValueList(id)).</summary>
+        internal int IdListeValeurs;
         public ColumnHeader Header { get; private set; }
         public UltraGridBand Band { get; internal set; }
         public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }
@@ -124,7 +126,12 @@ namespace Infragistics.Win.UltraWinGrid
         public CellClickAction CellClickAction { get; set; }
         public SortIndicator SortIndicator { get; set; }
         public DefaultableBoolean AutoSizeEdit { get; set; }
-        public IValueList ValueList { get; set; }
+        private IValueList valueList;
+        public IValueList ValueList
+        {
+            get { return valueList ?? (IdListeValeurs == 0 || Band == null || Band.Layout == null ? null : Band.Layout.ValueLists.Cast<ValueList>().FirstOrDefault(v => v.Id == IdListeValeurs)); }
+            set { valueList = value; IdListeValeurs = 0; }
+        }
         public string NullText { get; set; }
         public DefaultableBoolean CellMultiLine { get; set; }
         public ColumnAutoSizeMode AutoSizeMode { get; set; }

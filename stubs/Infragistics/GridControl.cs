@@ -739,12 +739,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (!Vue.RowHeadersVisible || !layout.Bands.Any(b => b.BandeParent == layout.Bands[0] && !b.Hidden)) return;
             var r = LigneVue(e.RowIndex);
-            if (r == null || !r.ChildBands.Any(c => !c.Band.Hidden && c.Rows.Count > 0)) return;
-            int y = e.RowBounds.Y + Math.Min(e.RowBounds.Height, Vue.RowTemplate.Height) / 2 - 4, x = e.RowBounds.X + Vue.RowHeadersWidth - 12;
-            e.Graphics.FillRectangle(Brushes.White, x, y, 8, 8);
-            e.Graphics.DrawRectangle(Pens.Gray, x, y, 8, 8);
-            e.Graphics.DrawLine(Pens.Black, x + 2, y + 4, x + 6, y + 4);
-            if (!r.Expanded) e.Graphics.DrawLine(Pens.Black, x + 4, y + 2, x + 4, y + 6);
+            if (r != null && VueEnfants.AEnfants(r)) VueEnfants.Signe(e, Vue.RowHeadersWidth, Vue.RowTemplate.Height, r.Expanded);
         }
 
         #endregion
@@ -953,7 +948,8 @@ namespace Infragistics.Win.UltraWinGrid
             Vue.Sorted += (s, e) => OnAfterSortChange(new BandEventArgs(layout.Bands[0]));
             Vue.RowPostPaint += Vue_RowPostPaint;
             Vue.Paint += (s, e) => PlacerEnfants();
-            Vue.RowHeaderMouseClick += (s, e) => { var r = LigneVue(e.RowIndex); if (r != null && r.ChildBands.Any(c => !c.Band.Hidden && c.Rows.Count > 0)) r.Expanded = !r.Expanded; };
+            // a click in a row selector expands or collapses its row (Mono's DataGridView raises no RowHeaderMouseClick)
+            Vue.MouseClick += (s, e) => { var h = Vue.HitTest(e.X, e.Y); var r = h.Type == DataGridViewHitTestType.RowHeader ? LigneVue(h.RowIndex) : null; if (r != null && VueEnfants.AEnfants(r)) r.Expanded = !r.Expanded; };
             Vue.CellMouseDown += (s, e) => { foreach (var v in vuesEnfants) v.ClearSelection(); };
             Vue.DataBindingComplete += (s, e) => AppliquerVisibilite();
             Vue.DataError += (s, e) =>
@@ -1256,11 +1252,40 @@ namespace Infragistics.Win.UltraWinGrid
         {
             Ligne = ligne; Font = police; RowTemplate.Height = hauteurLigne;
             ReadOnly = true; AllowUserToAddRows = false; AllowUserToDeleteRows = false; AllowUserToResizeRows = false;
-            RowHeadersVisible = false; ColumnHeadersVisible = false; ScrollBars = ScrollBars.None; MultiSelect = false;
+            RowHeadersVisible = false; RowHeadersWidth = 24; ColumnHeadersVisible = false; ScrollBars = ScrollBars.None; MultiSelect = false;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect; BackgroundColor = SystemColors.Window;
         }
 
         internal int Hauteur { get { return Rows.Cast<DataGridViewRow>().Sum(x => x.Height) + 2; } }
+
+        /// <summary>A row with rows shown in its child bands, that its row selector expands.</summary>
+        internal static bool AEnfants(UltraGridRow r) { return r.ChildBands.Any(c => !c.Band.Hidden && c.Rows.Count > 0); }
+
+        /// <summary>The expansion indicator, in the row selector.</summary>
+        internal static void Signe(DataGridViewRowPostPaintEventArgs e, int largeurSelecteur, int hauteurLigne, bool deplie)
+        {
+            int y = e.RowBounds.Y + Math.Min(e.RowBounds.Height, hauteurLigne) / 2 - 4, x = e.RowBounds.X + largeurSelecteur - 12;
+            e.Graphics.FillRectangle(Brushes.White, x, y, 8, 8);
+            e.Graphics.DrawRectangle(Pens.Gray, x, y, 8, 8);
+            e.Graphics.DrawLine(Pens.Black, x + 2, y + 4, x + 6, y + 4);
+            if (!deplie) e.Graphics.DrawLine(Pens.Black, x + 4, y + 2, x + 4, y + 6);
+        }
+
+        // a child row with children of its own is expanded or collapsed from its row selector, as a first-band row
+        protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+        {
+            base.OnRowPostPaint(e);
+            var r = RowHeadersVisible && e.RowIndex < Lignes.Count ? Lignes[e.RowIndex] : null;
+            if (r != null && AEnfants(r)) Signe(e, RowHeadersWidth, RowTemplate.Height, r.Expanded);
+        }
+
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            var h = HitTest(e.X, e.Y);
+            var r = h.Type == DataGridViewHitTestType.RowHeader && h.RowIndex >= 0 && h.RowIndex < Lignes.Count ? Lignes[h.RowIndex] : null;
+            if (r != null && AEnfants(r)) r.Expanded = !r.Expanded;
+        }
 
         internal UltraGridCell Cellule(int i, int j)
         {
@@ -1273,6 +1298,7 @@ namespace Infragistics.Win.UltraWinGrid
             Vider();
             var lignes = Parcourir(Ligne, 0, ecoutees);
             foreach (var l in ecoutees) l.ListChanged += Liste_ListChanged;
+            RowHeadersVisible = lignes.Any(l => l.Item1 != null && AEnfants(l.Item1));
             int n = lignes.Count == 0 ? 0 : lignes.Max(x => x.Item2.Length);
             for (int j = 0; j < n; j++)
                 Columns.Add(new DataGridViewTextBoxColumn { SortMode = DataGridViewColumnSortMode.NotSortable, Width = Math.Max(5, lignes.Where(x => j < x.Item2.Length).Max(x => x.Item2[j].Width)) });
@@ -1284,6 +1310,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (l.Item3 > 0 && n > 0) Rows[k].Cells[0].Style.Padding = new Padding(16 * l.Item3, 0, 0, 0);
                 if (l.Item1 == null) Rows[k].DefaultCellStyle = new DataGridViewCellStyle { BackColor = SystemColors.Control, SelectionBackColor = SystemColors.Control, SelectionForeColor = SystemColors.ControlText, Font = new Font(DefaultCellStyle.Font ?? Font, FontStyle.Bold) };
             }
+            CurrentCell = null;
             ClearSelection();
         }
 

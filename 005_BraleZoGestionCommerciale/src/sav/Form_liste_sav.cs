@@ -69,7 +69,7 @@ namespace BraleZo.GestionCommerciale.sav
                         // red beats orange and orange beats the green of the watched situation.
                         // Row colours are only applied in this branch, after the open tickets are
                         // loaded.
-                        if (ligne.Cells["fs_gros_electro"].Text.ToUpper() == "N" && ligne.Cells["fs_date_retour_fourn"].Value != DBNull.Value && ligne.Cells["fs_date_recup_cli"].Value == DBNull.Value)
+                        if (ligne.Cells["fs_gros_electro"].Value.ToString().ToUpper() == "N" && ligne.Cells["fs_date_retour_fourn"].Value != DBNull.Value && ligne.Cells["fs_date_recup_cli"].Value == DBNull.Value)
                         {
                             // A small appliance back from the supplier but not collected by the
                             // customer turns orange after 15 days. For example, returned on the
@@ -79,7 +79,7 @@ namespace BraleZo.GestionCommerciale.sav
                                 ligne.Appearance.BackColor = Color.Orange;
                             }
                         }
-                        if (ligne.Cells["fs_gros_electro"].Text.ToUpper() == "O" && ligne.Cells["fs_date_intervention"].Value != DBNull.Value && ligne.Cells["fs_date_recup_cli"].Value == DBNull.Value)
+                        if (ligne.Cells["fs_gros_electro"].Value.ToString().ToUpper() == "O" && ligne.Cells["fs_date_intervention"].Value != DBNull.Value && ligne.Cells["fs_date_recup_cli"].Value == DBNull.Value)
                         {
                             // A large appliance goes orange 15 days after the intervention if the
                             // customer has not collected it.
@@ -91,7 +91,7 @@ namespace BraleZo.GestionCommerciale.sav
                         // A large appliance with no intervention date yet goes red once the
                         // request is more than 3 days old. This assumes fs_date_demande is never
                         // null.
-                        if (ligne.Cells["fs_gros_electro"].Text.ToUpper() == "O" && ligne.Cells["fs_date_intervention"].Value == DBNull.Value)
+                        if (ligne.Cells["fs_gros_electro"].Value.ToString().ToUpper() == "O" && ligne.Cells["fs_date_intervention"].Value == DBNull.Value)
                         {
                             if (Convert.ToDateTime(ligne.Cells["fs_date_demande"].Value).AddDays(3) < DateTime.Today)
                             {
@@ -304,7 +304,7 @@ namespace BraleZo.GestionCommerciale.sav
                         int centavant = 0;
                         // Each selected row opens its own technical-sheet form and prints it, so
                         // selecting several rows opens several forms.
-                        if (ligne.Cells["fs_gros_electro"].Text.ToUpper() == "O")
+                        if (ligne.Cells["fs_gros_electro"].Value.ToString().ToUpper() == "O")
                         {
                             Form_edit_fiche_tech_gros_electro fo = new Form_edit_fiche_tech_gros_electro(fs_id, centavant);
                             fo.Show();
