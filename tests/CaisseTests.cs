@@ -225,6 +225,45 @@ namespace BraleZo.Tests
             Assert.Equal(10.90m, Convert.ToDecimal(b.Valeur("select mc_montant from mvt_caisse where mc_code='V'")));
             Assert.Equal(12, Convert.ToInt32(b.Valeur("select ch_caisse_sortie from cheque_encaiss where ch_id=2611301000001")));
         }
+
+        [Fact]
+        public void Recapitulatif_TVA_de_la_vente_par_les_familles_des_cartes_petrolieres_reglees()
+        {
+            b.Executer("delete from famille_carte_petrolier; delete from article where art_id in (7091,7092); delete from famille where fam_id in (7091,7092)");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7091,'CARBURANTS'),(7092,'LUBRIFIANTS')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_actif) values (7091,'GAZOLE',7091,1,'O'),(7092,'HUILE MOTEUR',7092,1,'O')");
+            var data = BraleZo.GestionCommerciale.Class_params.data;
+            data.articleTableAdapter1.Fill(data.gestion_comm1.article);
+            data.familleTableAdapter1.Fill(data.gestion_comm1.famille);
+            data.tvaTableAdapter1.Fill(data.gestion_comm1.TVA);
+            // Les familles réglées : les carburants et les lubrifiants.
+            using (var p = new Form_param_famille_carte())
+            {
+                var dt = (DataTable)ComptaPayeTests.Prive(p, "dt_fcp");
+                dt.Rows.Add(7091, "CARBURANT", "C", 1);
+                dt.Rows.Add(7092, "LUBRIFIANTS", "L", 1);
+                Assert.Contains("Enregistrement effectué.", Repondre(() => ComptaPayeTests.Appeler(p, "Enregistrer")));
+            }
+            // La vente : 40 l de gazole pour 70,00 et deux huiles à 12,00.
+            var lignes = new DataTable();
+            lignes.Columns.Add("art_id", typeof(int));
+            lignes.Columns.Add("Qté", typeof(decimal));
+            lignes.Columns.Add("Montant", typeof(decimal));
+            lignes.Rows.Add(7091, 40m, 70m);
+            lignes.Rows.Add(7092, 2m, 24m);
+            using (var vente = new System.Windows.Forms.Form())
+            {
+                var grille = new Infragistics.Win.UltraWinGrid.UltraGrid { DataSource = lignes };
+                vente.Controls.Add(grille);
+                vente.Show();
+                using (var f = new BraleZo.GestionCommerciale.caisse.ventes.Form_recap_tva(grille))
+                {
+                    var g = (Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid");
+                    Assert.Equal(new[] { "1 GAZOLE 40 70", "L LUBRIFIANTS 2 24", "TOTAL 94" }, g.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => string.Join(" ",
+                        new object[] { r.Cells["CODE"].Value, r.Cells["FAMILLE"].Value, r.Cells["QTE"].Value, Convert.ToDecimal(r.Cells["Mt. TTC"].Value).ToString("0.##") }.Where(v => Convert.ToString(v) != ""))).OrderBy(l => l).ToArray());
+                }
+            }
+        }
     }
 
     /// <summary>Les champs de saisie du stand-in des éditeurs, dans les fenêtres de vente meuble et de mise à jour des meubles.</summary>

@@ -1060,4 +1060,221 @@ namespace BraleZo.Tests
                 .Select(q => b.Valeur("select " + q))));
         }
     }
+
+    /// <summary>
+    /// Fenêtres de la gestion commerciale que lisent des adaptateurs (recherche multi-stocks, transferts au stock maximum, liste des
+    /// transferts, valeur du stock à facturer) et la majoration des prix d'un client, sur des lignes posées en données.
+    /// </summary>
+    public class FenetresStockEtClientTests : IClassFixture<BaseComptaPaye>
+    {
+        private readonly BaseComptaPaye b;
+
+        public FenetresStockEtClientTests(BaseComptaPaye b)
+        {
+            this.b = b;
+            b.Poser();
+            Class_params.Charger_params();
+            BraleZo.Utilisateur.Class_user._id = 1;
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+        }
+
+        /// <summary>Les lignes d'une grille dans l'ordre alphabétique, chacune ses cellules des colonnes données.</summary>
+        private static string Lignes(Infragistics.Win.UltraWinGrid.UltraGrid g, params string[] colonnes)
+        {
+            return string.Join(" ; ", g.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => string.Join(" ", colonnes.Select(c =>
+                r.Cells[c].Value is decimal ? ((decimal)r.Cells[c].Value).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) : Convert.ToString(r.Cells[c].Value).Trim()))).OrderBy(l => l));
+        }
+
+        [Fact]
+        public void Recherche_multi_stocks_les_articles_actifs_par_reference_ou_avec_leur_premiere_reference()
+        {
+            b.Executer("delete from ref_article; delete from article; delete from famille where fam_id=7021");
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_produit) values (7021,'SALONS',70700100)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_puvttc,art_actif) values (7021,'CANAPE',7021,1,900,'O'),(7022,'FAUTEUIL',7021,1,300,null),(7023,'POUF',7021,1,50,'N')");
+            b.Executer("insert into ref_article (ra_art,ra_id,ra_ref) values (7021,1,'CAN-GRIS'),(7021,2,'CAN-BLEU'),(7022,1,'FAU-CUIR'),(7023,1,'POU-01')");
+            var f = new BraleZo.GestionCommerciale.stocks.meuble.Form_recherche_mulitstock(false, true, false);
+            try
+            {
+                f.Show();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid");
+                // Toutes les références des articles actifs, puis une ligne par article (Raz).
+                f.Charger_art();
+                Assert.Equal("CANAPE CAN-BLEU 900 ; CANAPE CAN-GRIS 900 ; FAUTEUIL FAU-CUIR 300", Lignes(g, "art_libelle", "ra_ref", "art_puvttc"));
+                f.Raz();
+                Assert.Equal("CANAPE CAN-GRIS SALONS ; FAUTEUIL FAU-CUIR SALONS", Lignes(g, "art_libelle", "ra_ref", "fam_libelle"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        private static void Choisir(System.Windows.Forms.ComboBox c, string colonne, int id)
+        {
+            c.SelectedIndex = c.Items.Cast<System.Data.DataRowView>().ToList().FindIndex(v => Convert.ToInt32(v[colonne]) == id);
+        }
+
+        [Fact]
+        public void Transfert_au_stock_maximum_du_rayon_ou_de_la_famille_compte_les_ventes_des_caisses_ouvertes()
+        {
+            b.Executer("delete from max_rayon_art; delete from stock_article; delete from article where art_id in (7031,7032); delete from famille where fam_id=7031; delete from rayon where ray_id=70; " +
+                "delete from vente; delete from caisse; delete from stock where stk_id=2");
+            b.Executer("insert into stock (stk_id,stk_libelle,stk_ordre) values (2,'DEPOT',2)");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7031,'BOISSONS')");
+            b.Executer("insert into rayon (ray_id,ray_libelle) values (70,'RAYON FRAIS')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_rayon,art_tva,art_actif) values (7031,'EAU',7031,70,1,'O'),(7032,'SODA',7031,70,1,'O')");
+            // 24 au plus dans le magasin (stock 1, celui où vend l'agence 1) pour l'eau, pas de maximum pour le soda.
+            b.Executer("insert into max_rayon_art (mra_art,mra_max,mra_stock) values (7031,'24',1)");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte) values (1,7031,10),(2,7031,100),(1,7032,3)");
+            // 4 vendues dans la caisse ouverte (pas encore sorties du stock), 3 dans la caisse clôturée.
+            b.Executer("insert into caisse (cais_id,cais_fin,cais_date_cloture) values (7031,'20261130 19:00','20261130 19:30'),(7032,null,null)");
+            b.Executer("insert into vente (v_caisse,v_date,v_art,v_libelle,v_famille,v_qte,v_ht,v_tva,v_ctva,v_agence) values (7031,'20261130 10:00',7031,'EAU',7031,3,3,0.6,1,1),(7032,'20261201 10:00',7031,'EAU',7031,4,4,0.8,1,1)");
+            var f = new BraleZo.GestionCommerciale.stocks.stock.Form_transfert_rayon_max();
+            try
+            {
+                f.Show();
+                Choisir((System.Windows.Forms.ComboBox)ComptaPayeTests.Prive(f, "dest_stk_comboBox2"), "stk_id", 1);
+                Choisir((System.Windows.Forms.ComboBox)ComptaPayeTests.Prive(f, "ori_comboBox1"), "stk_id", 2);
+                Choisir((System.Windows.Forms.ComboBox)ComptaPayeTests.Prive(f, "fam_comboBox1"), "fam_id", 7031);
+                Choisir((System.Windows.Forms.ComboBox)ComptaPayeTests.Prive(f, "rayon_comboBox1"), "ray_id", 70);
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid");
+                // Par famille puis par rayon : 24 - (10 - 4) = 18 à transférer du dépôt, qui en a 100.
+                foreach (bool famille in new[] { true, false })
+                {
+                    ComptaPayeTests.Appeler(f, "charger", famille);
+                    Assert.Equal("EAU 24 10 4 100 18", Lignes(g, "art_libelle", "mra_max", "sa_qte", "ventes", "stock_origine", "Transfert"));
+                }
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Liste_des_transferts_et_des_reassorts_du_fournisseur_de_reassort_par_periode_ou_par_article()
+        {
+            b.Executer("delete from transfert_article; delete from elem_bon; delete from bon_livraison; delete from ref_article where ra_art=7041; delete from article where art_id=7041; " +
+                "delete from famille where fam_id=7041; delete from stock where stk_id=2; delete from fournisseur where fourn_id in (7041,7042); delete from personne where pers_id in (7041,7042)");
+            b.Executer("insert into stock (stk_id,stk_libelle,stk_ordre) values (2,'DEPOT',2)");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7041,'MEUBLES')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_pruht,art_actif) values (7041,'CHAISE',7041,1,20,'O')");
+            b.Executer("insert into ref_article (ra_art,ra_id,ra_ref) values (7041,1,'CHA-01')");
+            // Transferts du dépôt au magasin le 10/11 et le 01/12 ; bons du 02/12 du fournisseur de réassort et d'un autre.
+            b.Executer("insert into transfert_article (ta_art,ta_ref,ta_origine,ta_destination,ta_qte,ta_date_appli) values (7041,1,2,1,1,'20261110'),(7041,1,2,1,3,'20261201')");
+            b.Executer("insert into personne (pers_id,pers_nom) values (7041,'CENTRALE'),(7042,'GROSSISTE')");
+            b.Executer("insert into fournisseur (fourn_id,fourn_pers,fourn_actif) values (7041,7041,'1'),(7042,7042,'1')");
+            b.Executer("insert into bon_livraison (bl_id,bl_fournisseur,bl_date_bon,bl_stock) values (7041,7041,'20261202',1),(7042,7042,'20261202',1)");
+            b.Executer("insert into elem_bon (eb_bon,eb_qte,eb_ht,eb_art,eb_ref) values (7041,5,100,7041,1),(7042,2,40,7041,1)");
+            int reassort = Class_params._fourn_reassort;
+            Class_params._fourn_reassort = 7041;
+            var f = new BraleZo.GestionCommerciale.stocks.article.Form_liste_transferts(0, true);
+            var a = new BraleZo.GestionCommerciale.stocks.article.Form_liste_transferts(7041);
+            try
+            {
+                f.Show();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid");
+                string[] colonnes = { "art_libelle", "ref", "fam_libelle", "stk_orig", "stk_dest", "ta_qte", "ta_valeur" };
+                Assert.Equal("CHAISE CHA-01 MEUBLES CENTRALE MAGASIN 5 100 ; CHAISE CHA-01 MEUBLES DEPOT MAGASIN 1 20 ; CHAISE CHA-01 MEUBLES DEPOT MAGASIN 3 60", Lignes(g, colonnes));
+                // Du 01/12 au 02/12.
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)ComptaPayeTests.Prive(f, "deb_ultraDateTimeEditor2")).DateTime = new DateTime(2026, 12, 1);
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)ComptaPayeTests.Prive(f, "fin_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 12, 2);
+                ComptaPayeTests.Appeler(f, "Charger_periode");
+                Assert.Equal("CENTRALE 5 ; DEPOT 3", Lignes(g, "stk_orig", "ta_qte"));
+                // Depuis la fiche de l'article : ses transferts.
+                a.Show();
+                Assert.Equal("DEPOT 1 ; DEPOT 3", Lignes((Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(a, "ultraGrid"), "stk_orig", "ta_qte"));
+            }
+            finally
+            {
+                Class_params._fourn_reassort = reassort;
+                f.Dispose();
+                a.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Majoration_des_prix_d_un_client_enregistree_sur_une_base_posee_avant()
+        {
+            // Une base d'avant : le prix majoré en nombre, le montant unitaire en texte.
+            b.Executer("alter table majo_prix_vente_client alter column mpvc_sur_prix decimal(18,4)");
+            b.Executer("alter table majo_prix_vente_client alter column mpvc_unit nvarchar(255)");
+            ClassBD bd = b.Bd();
+            Form_maj.Maj(ref bd);
+            b.Executer("delete from majo_prix_vente_client; delete from famille where fam_id=7051");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7051,'OUTILLAGE')");
+            var f = new Form_majo_prix_vente_client(7051);
+            try
+            {
+                f.Show();
+                // Nouvelle ligne : 1,50 par unité sur le prix de revient de la famille OUTILLAGE.
+                ComptaPayeTests.Appeler(f, "Nouveau");
+                var l = ((Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid2")).Rows[0];
+                l.Cells["rc_sur_prix"].Value = "R";
+                l.Cells["type"].Value = "u";
+                l.Cells["Valeur"].Value = 1.5m;
+                l.Cells["rc_fam"].Value = 7051;
+                ComptaPayeTests.Appeler(f, "Enregistrer");
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal("R", b.Valeur("select mpvc_sur_prix from majo_prix_vente_client where mpvc_cli=7051 and mpvc_fam=7051"));
+            Assert.Equal(1.5m, Convert.ToDecimal(b.Valeur("select mpvc_unit from majo_prix_vente_client where mpvc_cli=7051")));
+        }
+
+        [Fact]
+        public void Valeur_du_stock_actuel_ou_de_fin_de_mois_par_article_facturee_a_son_taux_de_TVA()
+        {
+            b.Executer("delete from stock_article; delete from position_stock; delete from article where art_id in (7061,7062); delete from famille where fam_id=7061; " +
+                "delete from client_credit where cc_id=7061; delete from personne where pers_id=7061");
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_produit) values (7061,'EPICERIE',70700100)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_pruht,art_code_gestion,art_type) values (7061,'RIZ',7061,3,2,'O',''),(7062,'THE',7061,1,0.5,'O','')");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte) values (1,7061,10),(1,7062,4)");
+            // Fin novembre, comme la clôture l'a écrite : 8 RIZ pour 15, 6 THE pour 3.
+            b.Executer("insert into position_stock (ps_art,ps_stock,ps_qte,ps_valeur,ps_date) values (7061,1,8,15,'20261130'),(7062,1,6,3,'20261130')");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (7061,'DURAND','PAUL')");
+            b.Executer("insert into client_credit (cc_id,cc_pers) values (7061,7061)");
+            Class_params._multi_stock_vente = false;
+            Class_params.data.articleTableAdapter1.Fill(Class_params.data.gestion_comm1.article);
+            Class_params.data.ref_articleTableAdapter1.Fill(Class_params.data.gestion_comm1.ref_article);
+            Class_params.data.tvaTableAdapter1.Fill(Class_params.data.gestion_comm1.TVA);
+            var avant = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            BraleZo.GestionCommerciale.stocks.stock.Form_valeur_stock_article_2 f = null, m = null;
+            BraleZo.GestionCommerciale.stocks.stock.Form_facture_stock fac = null;
+            Func<System.Data.DataTable, string> articles = dt => string.Join(" ; ", dt.Rows.Cast<System.Data.DataRow>().OrderBy(r => r["Article"])
+                .Select(r => r["Article"] + " " + Convert.ToDecimal(r["qte"]).ToString("0.##") + " " + Convert.ToDecimal(r["art_valeur_stk"]).ToString("0.##") + " " + r["art_tva1"]));
+            try
+            {
+                // Le stock actuel (Oui) : 10 x 2 et 4 x 0,50, facturés à 5,5 % et 20 %.
+                ComptaPayeTests.Repondre(() => f = new BraleZo.GestionCommerciale.stocks.stock.Form_valeur_stock_article_2());
+                var stock = ((BraleZo.GestionCommerciale.datasets.DataSet_stock)ComptaPayeTests.Prive(f, "dataSet_stock")).inventaire_article;
+                Assert.Equal("RIZ 10 20 3 ; THE 4 2 1", articles(stock));
+                fac = new BraleZo.GestionCommerciale.stocks.stock.Form_facture_stock(7061, stock);
+                var g = (System.Windows.Forms.DataGridView)ComptaPayeTests.Prive(fac, "dataGridView1");
+                int code = ((System.Windows.Forms.DataGridViewColumn)ComptaPayeTests.Prive(fac, "code_tva_Column1")).Index, ttc = ((System.Windows.Forms.DataGridViewColumn)ComptaPayeTests.Prive(fac, "ttc_Column1")).Index;
+                Assert.Equal("1 2,40 ; 3 21,10", string.Join(" ; ", g.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(r => Convert.ToString(r.Cells[code].Value) != "")
+                    .Select(r => r.Cells[code].Value + " " + Convert.ToDecimal(r.Cells[ttc].Value).ToString("0.00")).OrderBy(l => l)));
+                // La fin de mois (Non, novembre 2026).
+                ComptaPayeTests.Repondre(() => m = new BraleZo.GestionCommerciale.stocks.stock.Form_valeur_stock_article_2(), fen =>
+                {
+                    var mois = fen as BraleZo.GestionCommerciale.divers.Form_choix_mois;
+                    if (mois != null) { mois._date = new DateTime(2026, 11, 30); mois.DialogResult = System.Windows.Forms.DialogResult.OK; return true; }
+                    if (fen.Text != "DATE") return false;
+                    fen.Controls.OfType<System.Windows.Forms.Button>().First(bt => bt.Text.Replace("&", "") == "No" || bt.Text.Replace("&", "") == "Non").PerformClick();
+                    return true;
+                });
+                Assert.Equal("RIZ 8 15 3 ; THE 6 3 1", articles(((BraleZo.GestionCommerciale.datasets.DataSet_stock)ComptaPayeTests.Prive(m, "dataSet_stock")).inventaire_article));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = avant;
+                f?.Dispose();
+                m?.Dispose();
+                fac?.Dispose();
+            }
+        }
+    }
 }

@@ -2795,9 +2795,9 @@ GO
 if object_id('dbo.majo_prix_vente_client') is null
 create table majo_prix_vente_client (
  mpvc_cli int,
- mpvc_sur_prix decimal(18,4),
+ mpvc_sur_prix nvarchar(255),
  mpvc_pourc decimal(18,6),
- mpvc_unit nvarchar(255),
+ mpvc_unit decimal(18,4),
  mpvc_debut datetime,
  mpvc_fin datetime,
  mpvc_fam int,
@@ -10299,4 +10299,22 @@ GO
 -- (bla_qte_liv-bla_qte_ret-bla_perte) ; une base déjà créée la reçoit en nombre
 if exists (select 1 from information_schema.columns where table_name='bl_ardp' and column_name='bla_perte' and data_type='nvarchar')
 alter table bl_ardp alter column bla_perte smallint
+GO
+-- issue 70 : familles des cartes pétrolières, que le récapitulatif TVA de la caisse (Form_recap_tva) lit et que Form_param_famille_carte enregistre :
+-- la famille (vide : les autres familles, par code TVA), son libellé, son code carte et le code TVA (tva_id) des articles
+if object_id('dbo.famille_carte_petrolier') is null
+create table famille_carte_petrolier (
+ fcp_famille smallint,
+ fcp_libelle nvarchar(255),
+ fcp_code nvarchar(255),
+ fcp_code_tva tinyint
+)
+GO
+-- issue 70 : majo_prix_vente_client comme remise_client : mpvc_sur_prix le prix majoré (« R » revient, « V » vente) et mpvc_unit le montant unitaire,
+-- que Form_majo_prix_vente_client écrit ; une base déjà créée les reçoit
+if exists (select 1 from information_schema.columns where table_name='majo_prix_vente_client' and column_name='mpvc_sur_prix' and data_type='decimal')
+alter table majo_prix_vente_client alter column mpvc_sur_prix nvarchar(255)
+GO
+if exists (select 1 from information_schema.columns where table_name='majo_prix_vente_client' and column_name='mpvc_unit' and data_type='nvarchar')
+alter table majo_prix_vente_client alter column mpvc_unit decimal(18,4)
 GO

@@ -161,9 +161,18 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     public partial class prix_vente_agenceTableAdapter : ClassTableAdapter { public prix_vente_agenceTableAdapter() : base("select * from prix_vente_agence") { } }
     public partial class rech_art_meubleTableAdapter : ClassTableAdapter
     {
+        // Les articles actifs des familles de vente (fam_poste_produit) avec leur catégorie de meuble (cm_stock) et leur prix mini : les colonnes
+        // de la recherche multi-stocks, comme sa recherche par le texte saisi (Charger_art2).
+        private const string colonnes_actif = "select art_id, art_libelle, art_rayon, art_puvttc, art_puaht, art_pruht, art_tva, art_ecotaxe, fam_libelle, cm_stock, pm_prix, ";
+        private const string familles_actif = " from article inner join famille on fam_id=art_famille and fam_poste_produit is not null";
+        private const string jointures_actif = " left join famille_cat_meuble on fcm_famille=fam_id left join categorie_meuble on cm_id=fcm_cat left join prix_mini on pm_art=art_id "
+            + "where (art_actif='O' or art_actif is null)";
         public rech_art_meubleTableAdapter() : base("select * from rech_art_meuble") { }
-        public int FillByActifToutesRefs(DataTable dataTable) { return Remplir(dataTable, "select * from rech_art_meuble"); }
-        public int FillBy_actif(DataTable dataTable) { return Remplir(dataTable, "select * from rech_art_meuble"); }
+        // Une ligne par référence de l'article.
+        public int FillByActifToutesRefs(DataTable dataTable) { return Remplir(dataTable, colonnes_actif + "ra_ref" + familles_actif + " inner join ref_article on ra_art=art_id" + jointures_actif); }
+        // Une ligne par article, avec sa première référence.
+        public int FillBy_actif(DataTable dataTable) { return Remplir(dataTable, colonnes_actif
+            + "(select ra_ref from ref_article where ra_art=art_id and ra_id=(select min(ra_id) from ref_article where ra_art=art_id)) as ra_ref" + familles_actif + jointures_actif); }
     }
     public partial class reglementTableAdapter : ClassTableAdapter { public reglementTableAdapter() : base("select * from reglement") { } }
     public partial class remarque_venteTableAdapter : ClassTableAdapter

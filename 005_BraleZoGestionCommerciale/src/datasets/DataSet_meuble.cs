@@ -102,10 +102,20 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_meubleTableAdapters
     public partial class fournisseur_origineTableAdapter : ClassTableAdapter { public fournisseur_origineTableAdapter() : base("select * from fournisseur_origine") { } }
     public partial class liste_transfertsTableAdapter : ClassTableAdapter
     {
+        // Les transferts de stock avec l'article, sa famille, sa référence, les stocks d'origine et de destination et leur valeur HT (quantité x prix de revient).
+        private const string transferts = "select ta_qte, ta_date_appli, art_id, art_libelle, fam_libelle, so.stk_libelle as stk_orig, sd.stk_libelle as stk_dest, ta_origine, ta_destination, "
+            + "ta_qte*isnull(art_pruht,0) as ta_valeur, ra_ref as ref from transfert_article inner join article on art_id=ta_art left join famille on fam_id=art_famille "
+            + "left join ref_article on ra_art=ta_art and ra_id=ta_ref left join stock so on so.stk_id=ta_origine left join stock sd on sd.stk_id=ta_destination";
+        // Et les réassorts : les lignes des bons de livraison du fournisseur de réassort (@fourn) entrées dans le stock du bon, le fournisseur pour origine.
+        private const string reassorts = " union all select eb_qte, bl_date_bon, art_id, art_libelle, fam_libelle, pers_nom, stk_libelle, null, bl_stock, eb_ht, ra_ref "
+            + "from elem_bon inner join bon_livraison on bl_id=eb_bon and bl_fournisseur=@fourn inner join article on art_id=eb_art left join famille on fam_id=art_famille "
+            + "left join ref_article on ra_art=eb_art and ra_id=eb_ref left join stock on stk_id=bl_stock left join fournisseur on fourn_id=bl_fournisseur left join personne on pers_id=fourn_pers";
         public liste_transfertsTableAdapter() : base("select * from liste_transferts") { }
-        public int FillBy_art(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from liste_transferts", "@art_id", art_id); }
-        public int FillBy_bl_union_transf(DataTable dataTable) { return Remplir(dataTable, "select * from liste_transferts"); }
-        public int FillBy_bl_union_transf_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from liste_transferts", "@debut", debut, "@fin", fin); }
+        public int FillBy_art(DataTable dataTable, object art_id) { return Remplir(dataTable, transferts + " where ta_art=@art_id", "@art_id", art_id); }
+        public int FillBy_bl_union_transf(DataTable dataTable) { return Remplir(dataTable, transferts + reassorts, "@fourn", Class_params._fourn_reassort); }
+        // Du jour @debut inclus au jour @fin exclu.
+        public int FillBy_bl_union_transf_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select * from (" + transferts + reassorts + ") t where ta_date_appli>=@debut and ta_date_appli<@fin",
+            "@fourn", Class_params._fourn_reassort, "@debut", debut, "@fin", fin); }
     }
     public partial class liste_valid_expoTableAdapter : ClassTableAdapter
     {

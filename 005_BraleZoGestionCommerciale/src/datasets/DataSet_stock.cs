@@ -125,14 +125,21 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
     public partial class inventaire_articleTableAdapter : ClassTableAdapter
     {
         public inventaire_articleTableAdapter() : base("select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille") { }
-        public int FillBy_fin_mois_stock_societe(DataTable dataTable, object stock, object date) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where sa_stock=@stock and art_date_creation<=@date", "@stock", stock, "@date", date); }
-        public int FillBy_fin_mois_tout_stock(DataTable dataTable, object date) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where art_date_creation<=@date", "@date", date); }
-        public int FillBy_stock_gere_societe_multi(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
-        public int FillBy_tout_stock(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
-        public int FillBy_tout_stock_multi(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
-        public int FillBy_un_stock_gere_fin_mois(DataTable dataTable, object date, object stk) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where art_date_creation<=@date and art_valeur_stk=@stk", "@date", date, "@stk", stk); }
-        // Stock gere de la societe, tous stocks : @stock est le poste des familles de consignes a y joindre (0 : sans consignes).
-        public int Fillby_stock_gere_societe(DataTable dataTable, object stock) { return Remplir(dataTable, "select art_id, art_libelle as Article, art_famille, art_tva, fam_libelle, sum(sa_qte) as qte, sum(sa_qte)*isnull(art_pruht,0) as art_valeur_stk from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where " + StockGere + " group by art_id, art_libelle, art_famille, art_tva, fam_libelle, art_pruht", "@stock", stock); }
+        // Par article : son libellé (Article), sa famille, son code TVA (art_tva, et art_tva1 que la facturation du stock lit), sa quantité (qte) et sa valeur HT
+        // (art_valeur_stk) : celles du stock actuel au prix moyen pondéré, ou celles d'une fin de mois que la clôture a écrites (position_stock du jour @date).
+        // @stock est le poste des familles de consignes à joindre au stock géré (0 : sans consignes).
+        private const string Colonnes = "select art_id, art_libelle as Article, art_famille, art_tva, art_tva as art_tva1, fam_libelle, ";
+        private const string Actuel = Colonnes + "sum(sa_qte) as qte, sum(sa_qte)*isnull(art_pruht,0) as art_valeur_stk from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where ";
+        private const string FinMois = Colonnes + "sum(ps_qte) as qte, sum(ps_valeur) as art_valeur_stk from article inner join position_stock on ps_art=art_id and ps_date=@date inner join famille on fam_id=art_famille where ";
+        private const string ParArticle = " group by art_id, art_libelle, art_famille, art_tva, fam_libelle, art_pruht";
+        public int FillBy_fin_mois_stock_societe(DataTable dataTable, object stock, object date) { return Remplir(dataTable, FinMois + StockGere + ParArticle, "@stock", stock, "@date", date); }
+        public int FillBy_fin_mois_tout_stock(DataTable dataTable, object date) { return Remplir(dataTable, FinMois + "1=1" + ParArticle, "@date", date); }
+        public int FillBy_stock_gere_societe_multi(DataTable dataTable) { return Remplir(dataTable, Actuel + StockGere + ParArticle, "@stock", 0); }
+        public int FillBy_tout_stock(DataTable dataTable) { return Remplir(dataTable, Actuel + "1=1" + ParArticle); }
+        public int FillBy_tout_stock_multi(DataTable dataTable) { return Remplir(dataTable, Actuel + "1=1" + ParArticle); }
+        public int FillBy_un_stock_gere_fin_mois(DataTable dataTable, object date, object stk) { return Remplir(dataTable, FinMois + "ps_stock=@stk and " + StockGere + ParArticle, "@date", date, "@stk", stk, "@stock", 0); }
+        // Stock gere de la societe, tous stocks.
+        public int Fillby_stock_gere_societe(DataTable dataTable, object stock) { return Remplir(dataTable, Actuel + StockGere + ParArticle, "@stock", stock); }
         internal const string StockGere = "(art_code_gestion='O' or (art_code_gestion='N' and art_valorisation_stock='O')) and isnull(art_type,'')<>'A' and (fam_poste_produit>70000000 or fam_poste_produit is null or fam_poste_produit=@stock)";
     }
     public partial class inventaire_familleTableAdapter : ClassTableAdapter
@@ -176,9 +183,17 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
     }
     public partial class transfert_rayon_maxTableAdapter : ClassTableAdapter
     {
+        // Les articles qui ont un stock maximum (max_rayon_art) dans le stock de destination : ce maximum, la quantité du stock de destination (sa_qte),
+        // ses ventes pas encore sorties du stock (caisses non clôturées des agences qui vendent sur ce stock) et la quantité du stock d'origine.
+        private const string requete = "select art_id, art_libelle, art_capacite, art_unite, cast(mra_max as decimal(18,4)) as mra_max, "
+            + "isnull((select sum(sa_qte) from stock_article where sa_art=art_id and sa_stock=@dest),0) as sa_qte, "
+            + "isnull((select sum(v_qte) from vente inner join caisse on cais_id=v_caisse and cais_date_cloture is null where v_art=art_id "
+            + "and v_agence in (select ag_id from agence where ag_stock_vente=@dest)),0) as ventes, "
+            + "isnull((select sum(sa_qte) from stock_article where sa_art=art_id and sa_stock=@origine),0) as stock_origine "
+            + "from article inner join max_rayon_art on mra_art=art_id and mra_stock=@dest ";
         public transfert_rayon_maxTableAdapter() : base("select * from transfert_rayon_max") { }
-        public int FillBy_rayon(DataTable dataTable, object dest, object rayon, object origine) { return Remplir(dataTable, "select * from transfert_rayon_max", "@dest", dest, "@rayon", rayon, "@origine", origine); }
-        public int Fill_by_famille(DataTable dataTable, object dest, object fam, object origine) { return Remplir(dataTable, "select * from transfert_rayon_max", "@dest", dest, "@fam", fam, "@origine", origine); }
+        public int FillBy_rayon(DataTable dataTable, object dest, object rayon, object origine) { return Remplir(dataTable, requete + "where art_rayon=@rayon", "@dest", dest, "@rayon", rayon, "@origine", origine); }
+        public int Fill_by_famille(DataTable dataTable, object dest, object fam, object origine) { return Remplir(dataTable, requete + "where art_famille=@fam", "@dest", dest, "@fam", fam, "@origine", origine); }
     }
     public partial class val_stock_non_gereTableAdapter : ClassTableAdapter
     {
