@@ -200,6 +200,16 @@ namespace BraleZo.Tests
                 var g = (UltraGrid)Prive(f, "ultraGrid2");
                 Assert.Equal("Réd. / prix Vente,en %,OUTILLAGE,|Maj. / prix Revient,en %,,TOURNEVIS PLAT", string.Join("|", g.Rows.Cast<UltraGridRow>()
                     .Select(r => string.Join(",", r.Cells["rc_sur_prix"].Text, r.Cells["type"].Text, r.Cells["rc_fam"].Text, r.Cells["rc_art"].Text))));
+                // La famille choisie dans la liste déroulante de sa cellule (Modifier) : la ligne en garde l'id.
+                ((System.Windows.Forms.ToolStripButton)Prive(f, "modif_toolStripButton")).PerformClick();
+                var vue = g.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                vue.CurrentCell = vue.Rows[1].Cells["rc_fam"];
+                vue.BeginEdit(true);
+                var liste = (System.Windows.Forms.ComboBox)vue.EditingControl;
+                Assert.Contains("OUTILLAGE", liste.Items.Cast<object>());
+                liste.SelectedItem = "OUTILLAGE";
+                vue.EndEdit();
+                Assert.Equal("5401|OUTILLAGE", Convert.ToString(g.Rows[1].Cells["rc_fam"].Value) + "|" + g.Rows[1].Cells["rc_fam"].Text);
             }
             finally
             {

@@ -1211,16 +1211,42 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>A text cell that reads the typed text as the grid's editors do: an empty text is null, a number in the current culture.</summary>
     internal class CelluleTexte : DataGridViewTextBoxCell
     {
+        private UltraGridColumn Colonne { get { return OwningColumn == null ? null : OwningColumn.Tag as UltraGridColumn; } }
+
+        /// <summary>A column with a value list and a drop-down style (Default too) is edited in a drop-down of its items' texts.</summary>
+        private ValueList Liste
+        {
+            get
+            {
+                var c = Colonne;
+                return c == null || !(c.Style == ColumnStyle.Default || c.Style == ColumnStyle.DropDown || c.Style == ColumnStyle.DropDownList || c.Style == ColumnStyle.DropDownValidate) ? null : c.ValueList as ValueList;
+            }
+        }
+
+        public override Type EditType { get { return Liste != null ? typeof(DataGridViewComboBoxEditingControl) : base.EditType; } }
+
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            var cb = DataGridView.EditingControl as ComboBox;
+            if (cb == null) { base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle); return; }
+            cb.Items.Clear();
+            cb.Items.AddRange(Liste.ValueListItems.Liste.Select(i => (object)i.ToString()).ToArray());
+            cb.DropDownStyle = Colonne.Style == ColumnStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
+            cb.Font = dataGridViewCellStyle.Font ?? DataGridView.Font;
+            cb.SelectedIndex = cb.Items.IndexOf(initialFormattedValue as string ?? "");
+            if (cb.SelectedIndex < 0 && cb.DropDownStyle == ComboBoxStyle.DropDown) cb.Text = initialFormattedValue as string ?? "";
+        }
+
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
-            var c = OwningColumn == null ? null : OwningColumn.Tag as UltraGridColumn;
+            var c = Colonne;
             Type t = c == null ? null : c.DataType;
-            // a column with a value list and a validating style takes the value of the item typed, refuses other text (CellDataError)
-            if (c != null && c.ValueList != null && (c.Style == ColumnStyle.DropDownValidate || c.Style == ColumnStyle.DropDownList) && formattedValue is string && ((string)formattedValue).Length > 0)
+            // a column with a value list takes the value of the item typed or chosen; a validating style refuses other text (CellDataError)
+            if (c != null && c.ValueList != null && formattedValue is string && ((string)formattedValue).Length > 0)
             {
                 object v = Valeur(c.ValueList, (string)formattedValue);
-                if (v == null) throw new FormatException("« " + formattedValue + " » n'est pas dans la liste");
-                formattedValue = Convert.ToString(v, CultureInfo.CurrentCulture);
+                if (v == null && (c.Style == ColumnStyle.DropDownValidate || c.Style == ColumnStyle.DropDownList)) throw new FormatException("« " + formattedValue + " » n'est pas dans la liste");
+                if (v != null) formattedValue = Convert.ToString(v, CultureInfo.CurrentCulture);
             }
             if (formattedValue is string && t != null && t != typeof(string) && t != typeof(object))
                 try { return UltraGridRow.Convertir(formattedValue, t) ?? DBNull.Value; } catch (Exception) { }
