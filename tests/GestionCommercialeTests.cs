@@ -1218,19 +1218,36 @@ namespace BraleZo.Tests
             b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_produit) values (7021,'SALONS',70700100)");
             b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_puvttc,art_actif) values (7021,'CANAPE',7021,1,900,'O'),(7022,'FAUTEUIL',7021,1,300,null),(7023,'POUF',7021,1,50,'N')");
             b.Executer("insert into ref_article (ra_art,ra_id,ra_ref) values (7021,1,'CAN-GRIS'),(7021,2,'CAN-BLEU'),(7022,1,'FAU-CUIR'),(7023,1,'POU-01')");
-            var f = new BraleZo.GestionCommerciale.stocks.meuble.Form_recherche_mulitstock(false, true, false);
+            // Le canapé : 5 + 2 au magasin (2 livrées et 1 à livrer pas encore traitées), 10 au dépôt, 1 au SAV ; le fauteuil (une recette) : 4 au magasin.
+            b.Executer("delete from stock_article; delete from vente_stock_fac; delete from stock_manuel_article; delete from stock_manuel; delete from stock where stk_id<=3");
+            b.Executer("insert into stock (stk_id,stk_libelle,stk_ordre) values (1,'MAGASIN',1),(2,'DEPOT',2),(3,'SAV',3)");
+            b.Executer("update article set art_type='R' where art_id=7022");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte) values (1,7021,1,5),(1,7021,2,2),(2,7021,1,10),(3,7021,1,1),(1,7022,1,4)");
+            b.Executer("insert into vente_stock_fac (vsf_id,vsf_art,vsf_qte,vsf_stock,vsf_livre,vsf_traite) values (1,7021,2,1,'O',null),(2,7021,1,1,null,null),(3,7021,5,1,'O','O')");
+            b.Executer("insert into stock_manuel (sm_id,sm_libelle) values (1,'VITRINE'); insert into stock_manuel_article (sma_art,sma_stk,sma_qte) values (7021,1,1)");
+            int sav = Class_params._stock_sav;
+            Class_params._stock_sav = 3;
+            var f = new BraleZo.GestionCommerciale.stocks.meuble.Form_recherche_mulitstock(false, false, false);
             try
             {
                 f.Show();
                 var g = (Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid");
-                // Toutes les références des articles actifs, puis une ligne par article (Raz).
+                Func<string> stocks = () => string.Join(" ; ", g.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => r.Cells["art_libelle"].Text.Trim() + ":"
+                    + string.Join(",", r.ChildBands["FK_rech_art_meuble_stock_article"].Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(s => s.Cells["stk_libelle"].Text.Trim() + " "
+                    + Convert.ToDecimal(s.Cells["sa_qte"].Value).ToString("0") + "/" + Convert.ToDecimal(s.Cells["reserve"].Value).ToString("0")).OrderBy(l => l))
+                    + string.Join("", r.ChildBands["FK_rech_art_meuble_stock_manuel_article"].Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(s => " " + s.Cells["sm_libelle"].Text.Trim()
+                    + " " + Convert.ToDecimal(s.Cells["sma_qte"].Value).ToString("0")))).Distinct().OrderBy(l => l));
+                // Toutes les références des articles actifs, puis une ligne par article (Raz) ; sous chacun ses stocks sans le SAV, sans les recettes d'abord.
                 f.Charger_art();
                 Assert.Equal("CANAPE CAN-BLEU 900 ; CANAPE CAN-GRIS 900 ; FAUTEUIL FAU-CUIR 300", Lignes(g, "art_libelle", "ra_ref", "art_puvttc"));
+                Assert.Equal("CANAPE:DEPOT 10/0,MAGASIN 5/1 VITRINE 1 ; FAUTEUIL:", stocks());
                 f.Raz();
                 Assert.Equal("CANAPE CAN-GRIS SALONS ; FAUTEUIL FAU-CUIR SALONS", Lignes(g, "art_libelle", "ra_ref", "fam_libelle"));
+                Assert.Equal("CANAPE:DEPOT 10/0,MAGASIN 5/1 VITRINE 1 ; FAUTEUIL:MAGASIN 4/0", stocks());
             }
             finally
             {
+                Class_params._stock_sav = sav;
                 f.Dispose();
             }
         }
@@ -1392,7 +1409,10 @@ namespace BraleZo.Tests
                     fen.Controls.OfType<System.Windows.Forms.Button>().First(bt => bt.Text.Replace("&", "") == "No" || bt.Text.Replace("&", "") == "Non").PerformClick();
                     return true;
                 });
-                Assert.Equal("RIZ 8 15 3 ; THE 6 3 1", articles(((BraleZo.GestionCommerciale.datasets.DataSet_stock)ComptaPayeTests.Prive(m, "dataSet_stock")).inventaire_article));
+                var fin_mois = (BraleZo.GestionCommerciale.datasets.DataSet_stock)ComptaPayeTests.Prive(m, "dataSet_stock");
+                Assert.Equal("RIZ 8 15 3 ; THE 6 3 1", articles(fin_mois.inventaire_article));
+                Assert.Equal("EPICERIE 18", string.Join(" ; ", fin_mois.inventaire_famille.Rows.Cast<System.Data.DataRow>().Where(r => r["fam_id"] != DBNull.Value)
+                    .Select(r => r["fam_libelle"] + " " + Convert.ToDecimal(r["valeur_ht"]).ToString("0.##"))));
             }
             finally
             {

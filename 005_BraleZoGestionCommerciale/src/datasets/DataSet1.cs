@@ -92,6 +92,12 @@ namespace BraleZo.GestionCommerciale.datasets
             Tables.Add(heure_vente = new heure_venteDataTable());
             Tables.Add(reglement = new reglementDataTable());
             Tables.Add(stock_article_ext = new stock_article_extDataTable());
+            // La recherche multi-stocks (Form_recherche_mulitstock) : sous chaque article, ses quantités par stock et par stock manuel.
+            if (!rech_art_meuble.Columns.Contains("art_id")) rech_art_meuble.Columns.Add("art_id", typeof(int));
+            if (!stock_article.Columns.Contains("sa_art")) stock_article.Columns.Add("sa_art", typeof(int));
+            if (!stock_manuel_article.Columns.Contains("sma_art")) stock_manuel_article.Columns.Add("sma_art", typeof(int));
+            Relations.Add("FK_rech_art_meuble_stock_article", rech_art_meuble.Columns["art_id"], stock_article.Columns["sa_art"], false);
+            Relations.Add("FK_rech_art_meuble_stock_manuel_article", rech_art_meuble.Columns["art_id"], stock_manuel_article.Columns["sma_art"], false);
         }
     }
 }
@@ -183,13 +189,26 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
     }
     public partial class stock_articleTableAdapter : ClassTableAdapter
     {
+        // La quantité de chaque article dans chaque stock (ses références ensemble), que la recherche multi-stocks montre sous l'article : sa_qte moins les ventes
+        // à facturer livrées pas encore traitées (vente_stock_fac, l'article vendu seul ou dans un lot), et en réserve (reserve) celles pas encore livrées.
+        private static string Ventes(string livre)
+        {
+            return "isnull((select sum(vsf_qte) from vente_stock_fac where vsf_art=sa_art and vsf_stock=sa_stock and " + livre + " and isnull(vsf_traite,'')<>'O'),0)"
+                + "+isnull((select sum(vsf_qte*el_qte) from vente_stock_fac inner join elem_lot on el_lot=vsf_art where el_art=sa_art and vsf_stock=sa_stock and " + livre + " and isnull(vsf_traite,'')<>'O'),0)";
+        }
+        private static readonly string requete = "select stk_id, stk_libelle, sa_art, sum(sa_qte)-" + Ventes("vsf_livre='O'") + " as sa_qte, " + Ventes("isnull(vsf_livre,'')<>'O'")
+            + " as reserve from stock_article inner join stock on stk_id=sa_stock where ";
+        private const string ParStock = " group by stk_id, stk_libelle, sa_art, sa_stock";
         public stock_articleTableAdapter() : base("select * from stock_article") { }
-        public int FillBySumVSFsansSavRecette(DataTable dataTable, object stock_sav) { return Remplir(dataTable, "select * from stock_article where sa_stock=@stock_sav", "@stock_sav", stock_sav); }
-        public int FillBysumVSF(DataTable dataTable) { return Remplir(dataTable, "select * from stock_article"); }
-        public int FillBysumVSF_sans_sav(DataTable dataTable, object stock_sav) { return Remplir(dataTable, "select * from stock_article where sa_stock=@stock_sav", "@stock_sav", stock_sav); }
+        // Sans le stock SAV (@stock_sav) ni les recettes (art_type R).
+        public int FillBySumVSFsansSavRecette(DataTable dataTable, object stock_sav) { return Remplir(dataTable, requete + "sa_stock<>@stock_sav and sa_art not in (select art_id from article where art_type='R')" + ParStock, "@stock_sav", stock_sav); }
+        public int FillBysumVSF(DataTable dataTable) { return Remplir(dataTable, requete + "1=1" + ParStock); }
+        public int FillBysumVSF_sans_sav(DataTable dataTable, object stock_sav) { return Remplir(dataTable, requete + "sa_stock<>@stock_sav" + ParStock, "@stock_sav", stock_sav); }
     }
     public partial class stock_article_extTableAdapter : ClassTableAdapter { public stock_article_extTableAdapter() : base("select * from stock_article_ext") { } }
-    public partial class stock_manuel_articleTableAdapter : ClassTableAdapter { public stock_manuel_articleTableAdapter() : base("select * from stock_manuel_article") { } }
+    // Les quantités des stocks manuels (stock_manuel_article) avec le libellé et l'agence du stock manuel et l'agent qui les a saisies.
+    public partial class stock_manuel_articleTableAdapter : ClassTableAdapter { public stock_manuel_articleTableAdapter() : base("select stock_manuel_article.*, sm_libelle, sm_agence, util_login from stock_manuel_article "
+        + "inner join stock_manuel on sm_id=sma_stk left join utilisateur on util_id=sma_util") { } }
     public partial class vendeurTableAdapter : ClassTableAdapter { public vendeurTableAdapter() : base("select * from vendeur") { } }
     public partial class venteTableAdapter : ClassTableAdapter
     {

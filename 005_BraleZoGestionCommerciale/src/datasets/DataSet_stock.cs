@@ -144,14 +144,19 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
     }
     public partial class inventaire_familleTableAdapter : ClassTableAdapter
     {
+        // Par famille (fam_id, fam_libelle), la valeur HT (valeur_ht) de ses articles, avec les filtres de inventaire_articleTableAdapter : le stock actuel au prix
+        // moyen pondéré ou la fin de mois de position_stock (jour @date).
+        private const string Actuel = "select fam_id, fam_libelle, sum(sa_qte*isnull(art_pruht,0)) as valeur_ht from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where ";
+        private const string FinMois = "select fam_id, fam_libelle, sum(ps_valeur) as valeur_ht from article inner join position_stock on ps_art=art_id and ps_date=@date inner join famille on fam_id=art_famille where ";
+        private const string ParFamille = " group by fam_id, fam_libelle";
         public inventaire_familleTableAdapter() : base("select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille") { }
-        public int FillBy_stock_gere_societe_multi(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
-        public int FillBy_stock_societe_fin_mois(DataTable dataTable, object stock, object date) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where sa_stock=@stock and art_date_creation<=@date", "@stock", stock, "@date", date); }
-        public int FillBy_tout_stock(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
-        public int FillBy_tout_stock_fin_mois(DataTable dataTable, object date) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where art_date_creation<=@date", "@date", date); }
-        public int FillBy_tout_stock_multi(DataTable dataTable) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille"); }
-        public int FillBy_un_stock_gere_fin_mois(DataTable dataTable, object date, object stk) { return Remplir(dataTable, "select article.*, stock_article.*, fam_libelle from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where art_date_creation<=@date and art_valeur_stk=@stk", "@date", date, "@stk", stk); }
-        public int Fillby_stock_gere_societe(DataTable dataTable, object stock) { return Remplir(dataTable, "select fam_id, fam_libelle, sum(sa_qte*isnull(art_pruht,0)) as valeur_ht from article inner join stock_article on sa_art=art_id inner join famille on fam_id=art_famille where " + inventaire_articleTableAdapter.StockGere + " group by fam_id, fam_libelle", "@stock", stock); }
+        public int FillBy_stock_gere_societe_multi(DataTable dataTable) { return Remplir(dataTable, Actuel + inventaire_articleTableAdapter.StockGere + ParFamille, "@stock", 0); }
+        public int FillBy_stock_societe_fin_mois(DataTable dataTable, object stock, object date) { return Remplir(dataTable, FinMois + inventaire_articleTableAdapter.StockGere + ParFamille, "@stock", stock, "@date", date); }
+        public int FillBy_tout_stock(DataTable dataTable) { return Remplir(dataTable, Actuel + "1=1" + ParFamille); }
+        public int FillBy_tout_stock_fin_mois(DataTable dataTable, object date) { return Remplir(dataTable, FinMois + "1=1" + ParFamille, "@date", date); }
+        public int FillBy_tout_stock_multi(DataTable dataTable) { return Remplir(dataTable, Actuel + "1=1" + ParFamille); }
+        public int FillBy_un_stock_gere_fin_mois(DataTable dataTable, object date, object stk) { return Remplir(dataTable, FinMois + "ps_stock=@stk and " + inventaire_articleTableAdapter.StockGere + ParFamille, "@date", date, "@stk", stk, "@stock", 0); }
+        public int Fillby_stock_gere_societe(DataTable dataTable, object stock) { return Remplir(dataTable, Actuel + inventaire_articleTableAdapter.StockGere + ParFamille, "@stock", stock); }
     }
     public partial class inventaire_zoneTableAdapter : ClassTableAdapter
     {
