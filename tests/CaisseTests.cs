@@ -225,6 +225,49 @@ namespace BraleZo.Tests
             Assert.Equal(10.90m, Convert.ToDecimal(b.Valeur("select mc_montant from mvt_caisse where mc_code='V'")));
             Assert.Equal(12, Convert.ToInt32(b.Valeur("select ch_caisse_sortie from cheque_encaiss where ch_id=2611301000001")));
         }
+
+        [Fact]
+        public void Cloture_de_caisse_d_une_station_releve_les_index_de_chaque_carburant()
+        {
+            // Caisse 21 relevée (index 2 de 1000), caisse 22 à clôturer : 40 L de gazole vendus, 5 L remis en cuve ; deux cuves de gazole.
+            b.Executer("delete from vente; delete from reglement; delete from caisse; delete from cuve; delete from indice_carburant; delete from remise_en_cuve; delete from article where art_id=7711");
+            b.Executer("insert into article (art_id,art_libelle,art_type,art_actif) values (7711,'GAZOLE','C','O')");
+            b.Executer("insert into cuve (cuv_carburant,cuv_controle_vente) values (7711,'N'),(7711,'N')");
+            b.Executer("insert into caisse (cais_id,cais_fin) values (21,'20261201 19:00'),(22,'20261202 19:00')");
+            b.Executer("insert into indice_carburant (ic_caisse,ic_article,ic_index1,ic_index2) values (21,7711,'900',1000)");
+            b.Executer("insert into vente (v_caisse,v_date,v_art,v_libelle,v_qte,v_ht,v_tva) values (22,'20261202 10:00',7711,'GAZOLE',40,60,12)");
+            b.Executer("insert into remise_en_cuve (rec_caisse,rec_carb,rec_qte,rec_date) values (22,7711,5,'20261202 11:00')");
+            BraleZo.GestionCommerciale.Class_params.data.charger_tables();
+            BraleZo.GestionCommerciale.Class_params.index_litrage = "I";
+            // Une station : le type de la société, chargée après les paramètres.
+            b.Executer("update societe set soc_type_societe='station'");
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            string vu = null;
+            // Le programme tourne en français.
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            try
+            {
+                // Clôture (clot_caisse_22) : le relevé des index s'ouvre ; l'index 2 saisi, puis Annuler.
+                ComptaPayeTests.Repondre(() => new BraleZo.GestionCommerciale.Form_controle_caisse(22, false, true, false).Dispose(), f =>
+                {
+                    if (!(f is BraleZo.GestionCommerciale.caisse.Form_releve_carbu)) return false;
+                    var l = ((Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid1")).Rows.Single();
+                    l.Cells["ic_index2"].Value = 1045m;
+                    vu = l.Cells["art_libelle"].Text.Trim() + " " + string.Join(" ", new[] { "ic_index1", "vente", "Vérif", "Volume" }.Select(c => Convert.ToDecimal(l.Cells[c].Value).ToString("0.##")));
+                    f.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                    return true;
+                });
+            }
+            finally
+            {
+                b.Executer("update societe set soc_type_societe='commerce'");
+                BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+                BraleZo.GestionCommerciale.Class_params.index_litrage = "";
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal("GAZOLE 1000 40 5 40", vu);
+        }
     }
 
     /// <summary>Les champs de saisie du stand-in des éditeurs, dans les fenêtres de vente meuble et de mise à jour des meubles.</summary>

@@ -177,6 +177,20 @@ namespace BraleZo.Tests
             Assert.Contains("<etat>OK</etat>", Rapport(fichier));
         }
 
+        [Fact]
+        public void Gestion_commerciale_lie_les_ressources_de_la_DSN_qu_elle_charge_comme_la_DSN()
+        {
+            // Les images de la DSN se lisent par System.Resources.Extensions 4.0.0.0, livrée en 8.0.0.0 : le programme 005, qui charge la DSN
+            // (ruban « DSN », Class_var.LancerDSN), la lie comme la DSN seule ; sans liaison, un chargeur strict (mono --assembly-loader=strict)
+            // refuse DeserializingResourceReader et la fenêtre d'accueil ne s'ouvre pas.
+            string bin = Path.GetDirectoryName(typeof(DsnTests).Assembly.Location);
+            Func<string, string> liaison = programme => string.Join(" ", System.Xml.Linq.XDocument.Load(Path.Combine(bin, programme + ".exe.config")).Descendants()
+                .Where(e => e.Name.LocalName == "dependentAssembly" && e.Elements().Any(i => (string)i.Attribute("name") == "System.Resources.Extensions"))
+                .SelectMany(e => e.Elements().Where(r => r.Name.LocalName == "bindingRedirect")).Select(r => (string)r.Attribute("oldVersion") + ">" + (string)r.Attribute("newVersion")));
+            Assert.Equal("0.0.0.0-8.0.0.0>8.0.0.0", liaison("BraleZo.DSN"));
+            Assert.Equal(liaison("BraleZo.DSN"), liaison("BraleZo.GestionCommerciale"));
+        }
+
         /// <summary>
         /// Les paramètres du déclarant saisis dans la fenêtre des paramètres (FrmParamDsn) et enregistrés.
         /// </summary>

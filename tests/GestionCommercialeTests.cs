@@ -1033,6 +1033,88 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Prix_des_clients_fideles_d_une_base_posee_avant_lus_avec_article_et_famille_puis_enregistres_en_montant()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            // Une base d'avant : le prix fidèle en texte.
+            b.Executer("delete from prix_article_fidele; delete from article where art_id in (7121,7122); delete from famille where fam_id=7121");
+            b.Executer("alter table prix_article_fidele alter column paf_puvttc nvarchar(255)");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7121,'ENTRETIEN')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_puvttc) values (7121,'HUILE MOTEUR',7121,15),(7122,'ANTIGEL',7121,9)");
+            b.Executer("insert into prix_article_fidele (paf_art,paf_puvttc) values (7121,'12.5'),(7122,'8')");
+            ClassBD bd = b.Bd();
+            Form_maj.Maj(ref bd);
+            var f = new BraleZo.GestionCommerciale.clients.fideles.Form_prix_articles_fideles();
+            try
+            {
+                f.Show();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Champ(f, "ultraGrid");
+                // Triés par libellé, les prix en montants.
+                Func<object, string> n = o => ((decimal)o).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
+                Assert.Equal("ANTIGEL ENTRETIEN 9 8|HUILE MOTEUR ENTRETIEN 15 12.5", string.Join("|", g.Rows.Select(r =>
+                    r.Cells["art_libelle"].Text.Trim() + " " + r.Cells["fam_libelle"].Text.Trim() + " " + n(r.Cells["art_puvttc"].Value) + " " + n(r.Cells["paf_puvttc"].Value))));
+                g.Rows[0].Cells["paf_puvttc"].Value = 7.5m;
+                ComptaPayeTests.Repondre(() => Lancer(f, "Enregistrer"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal(7.5m, b.Valeur("select paf_puvttc from prix_article_fidele where paf_art=7122"));
+        }
+
+        [Fact]
+        public void Correction_des_villes_ouverte_corrige_la_ville_des_clients()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from personne where pers_id in (7131,7132)");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_cpost,pers_bdis) values (7131,'HOARAU',97410,'ST PIERRE'),(7132,'PAYET',97410,'ST PIERRE')");
+            var f = new BraleZo.GestionCommerciale.clients.credit.FormMajCodeVilles();
+            try
+            {
+                f.Show();
+                var l = ((Infragistics.Win.UltraWinGrid.UltraGrid)Champ(f, "ultraGrid")).Rows.Single(r => r.Cells["pers_bdis"].Text.Trim() == "ST PIERRE");
+                l.Cells["nville"].Value = "SAINT-PIERRE";
+                ComptaPayeTests.Repondre(() => Assert.True(f.Enregistrer()));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from personne where pers_bdis='SAINT-PIERRE' and pers_cpost=97410")));
+        }
+
+        [Fact]
+        public void Detail_des_ventes_d_un_article_et_justification_des_points_d_un_client_tries_par_date()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from vente where v_art=7141; delete from points_fidelite; delete from personne where pers_id in (7141,7142); delete from article where art_id=7141");
+            b.Executer("insert into article (art_id,art_libelle) values (7141,'PNEU')");
+            b.Executer("insert into vente (v_caisse,v_date,v_art,v_libelle,v_qte,v_ht,v_tva) values (1,'20261201 10:00',7141,'PNEU',1,50,10),(1,'20261203 10:00',7141,'PNEU',3,150,30),(1,'20261202 10:00',7141,'PNEU',2,100,20)");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (7141,'GRONDIN','Marie'),(7142,'FONTAINE','Luc')");
+            b.Executer("insert into points_fidelite (pf_client,pf_date,pf_points,pf_agent,pf_raison) values (7141,'20261201 10:00',50,1,'vente'),(7141,'20261202 10:00',-20,1,'retrait'),(7141,'20261203 10:00',10,1,'vente'),(7142,'20261201 10:00',99,1,'vente')");
+            var v = new BraleZo.GestionCommerciale.stocks.article.Form_detail_vente_produit_periode(7141);
+            var p = new BraleZo.GestionCommerciale.clients.fideles.Form_justif_pt_fidel_cli(7141, "GRONDIN Marie");
+            try
+            {
+                v.Show();
+                v.deb_ultraDateTimeEditor1.DateTime = new DateTime(2026, 12, 1);
+                v.fin_ultraDateTimeEditor2.DateTime = new DateTime(2026, 12, 31);
+                Lancer(v, "Charger");
+                Assert.Equal("3 2 1", string.Join(" ", ((Infragistics.Win.UltraWinGrid.UltraGrid)Champ(v, "ultraGrid")).Rows.Select(r => Convert.ToDecimal(r.Cells["v_qte"].Value).ToString("0"))));
+                // Les points du client seul, du plus récent au plus ancien, avec l'agent et leur cumul.
+                p.Show();
+                Assert.Equal("10 admin 40|-20 admin 30|50 admin 50", string.Join("|", ((Infragistics.Win.UltraWinGrid.UltraGrid)Champ(p, "ultraGrid")).Rows.Select(r =>
+                    r.Cells["pf_points"].Value + " " + r.Cells["util_login"].Text.Trim() + " " + r.Cells["Cumul"].Value)));
+            }
+            finally
+            {
+                v.Dispose();
+                p.Dispose();
+            }
+        }
+
+        [Fact]
         public void Renumerotation_d_un_client_deplace_aussi_ses_SAV_poses_bases_et_locations()
         {
             BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;

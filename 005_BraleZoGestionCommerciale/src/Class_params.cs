@@ -199,7 +199,8 @@ namespace BraleZo.GestionCommerciale
         public static string ses_entete = "";
         public static string ses_pass = "";
         public static string ses_user = "";
-        public static bool station = false;
+        /// <summary>Station-service : le type de la société (lu à chaque fois, les caisses chargent leurs paramètres avant la société).</summary>
+        public static bool station { get { return BraleZo.ComptaPaye.Class_societe._type_societe == BraleZo.ComptaPaye.Class_societe.type_station; } }
         public static string stFENNETRO = "";
         public static string stGPO = "";
         public enum stock { magasin = 1, depot = 2, livraison = 3, livraisonmontage = 4 }

@@ -4385,7 +4385,7 @@ GO
 if object_id('dbo.prix_article_fidele') is null
 create table prix_article_fidele (
  paf_art int,
- paf_puvttc nvarchar(255)
+ paf_puvttc decimal(18,4)
 )
 GO
 if object_id('dbo.rubrique_menu_specifiquel') is null
@@ -10299,4 +10299,9 @@ GO
 -- (bla_qte_liv-bla_qte_ret-bla_perte) ; une base déjà créée la reçoit en nombre
 if exists (select 1 from information_schema.columns where table_name='bl_ardp' and column_name='bla_perte' and data_type='nvarchar')
 alter table bl_ardp alter column bla_perte smallint
+GO
+-- issue 71 : prix_article_fidele.paf_puvttc, le prix fidèle que la fenêtre des prix fidèles écrit (Convert.ToDecimal) et que le règlement relit
+-- en montant (Form_grille_mode_reglement) ; une base déjà créée le reçoit en nombre
+if exists (select 1 from information_schema.columns where table_name='prix_article_fidele' and column_name='paf_puvttc' and data_type='nvarchar')
+alter table prix_article_fidele alter column paf_puvttc decimal(18,4)
 GO

@@ -30,8 +30,8 @@ namespace BraleZo.GestionCommerciale.datasets
         public partial class listeclitelachatDataTable : ClassDataTable { public listeclitelachatDataTable() : base("listeclitelachat") { } }
         public partial class ContactClientDataTable : ClassDataTable { public ContactClientDataTable() : base("ContactClient") { } }
         public partial class telclientactifsDataTable : ClassDataTable { public telclientactifsDataTable() : base("telclientactifs") { } }
-        public partial class prix_article_fideleDataTable : ClassDataTable { public prix_article_fideleDataTable() : base("prix_article_fidele") { } }
-        public partial class points_fideliteDataTable : ClassDataTable { public points_fideliteDataTable() : base("points_fidelite") { } }
+        public partial class prix_article_fideleDataTable : ClassDataTable { public prix_article_fideleDataTable() : base("prix_article_fidele") { Columns.Add("art_libelle", typeof(string)); Columns.Add("art_puvttc", typeof(decimal)); Columns.Add("fam_libelle", typeof(string)); } }
+        public partial class points_fideliteDataTable : ClassDataTable { public points_fideliteDataTable() : base("points_fidelite") { Columns.Add("client", typeof(string)); Columns.Add("util_login", typeof(string)); } }
         public partial class fournisseur_bdDataTable : ClassDataTable { public fournisseur_bdDataTable() : base("fournisseur_bd") { } }
         public partial class HiddenDataTable : ClassDataTable { public HiddenDataTable() : base("Hidden") { } }
 

@@ -45,14 +45,17 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters
     public partial class points_fideliteTableAdapter : ClassTableAdapter
     {
         public points_fideliteTableAdapter() : base("select * from points_fidelite") { }
-        public int FillBy_cli(DataTable dataTable, object cli) { return Remplir(dataTable, "select * from points_fidelite where pf_client=@cli", "@cli", cli); }
+        // Les points d'un membre (pf_client : sa personne) avec son nom complet (client) et le login de l'agent (pf_agent).
+        public int FillBy_cli(DataTable dataTable, object cli) { return Remplir(dataTable, "select points_fidelite.*, rtrim(isnull(pers_nom,''))+' '+rtrim(isnull(pers_prenom,'')) as client, util_login from points_fidelite "
+            + "left join personne on pers_id=pf_client left join utilisateur on util_id=pf_agent where pf_client=@cli", "@cli", cli); }
     }
     public partial class prix_art_type_clientTableAdapter : ClassTableAdapter
     {
         public prix_art_type_clientTableAdapter() : base("select * from prix_art_type_client") { }
         public int FillByTypeArt(DataTable dataTable, object cc_type, object art_id) { return Remplir(dataTable, "select * from prix_art_type_client where patc_art=@art_id and patc_type=@cc_type", "@cc_type", cc_type, "@art_id", art_id); }
     }
-    public partial class prix_article_fideleTableAdapter : ClassTableAdapter { public prix_article_fideleTableAdapter() : base("select * from prix_article_fidele") { } }
+    // Prix fidèles avec l'article (libellé, prix de la fiche) et sa famille, que la fenêtre montre.
+    public partial class prix_article_fideleTableAdapter : ClassTableAdapter { public prix_article_fideleTableAdapter() : base("select paf_art, paf_puvttc, art_libelle, art_puvttc, fam_libelle from prix_article_fidele left join article on art_id=paf_art left join famille on fam_id=art_famille") { } }
     public partial class reference_clientTableAdapter : ClassTableAdapter
     {
         public reference_clientTableAdapter() : base("select * from reference_client") { }

@@ -82,7 +82,7 @@ namespace BraleZo.GestionCommerciale.datasets
         public partial class mvt_caisseDataTable : ClassDataTable { public mvt_caisseDataTable() : base("mvt_caisse") { } public int Count { get { return Rows.Count; } } }
         public partial class BANQUE_societeDataTable : ClassDataTable { public BANQUE_societeDataTable() : base("BANQUE_societe") { } public int Count { get { return Rows.Count; } } }
         public partial class un_articleDataTable : ClassDataTable { public un_articleDataTable() : base("un_article") { } public int Count { get { return Rows.Count; } } }
-        public partial class indice_CARBURANTDataTable : ClassDataTable { public indice_CARBURANTDataTable() : base("indice_CARBURANT") { } public int Count { get { return Rows.Count; } } }
+        public partial class indice_CARBURANTDataTable : ClassDataTable { public indice_CARBURANTDataTable() : base("indice_CARBURANT") { Columns.Add("art_id", typeof(int)); Columns.Add("art_libelle", typeof(string)); Columns.Add("vente", typeof(decimal)); Columns.Add("Vérif", typeof(decimal)); } public int Count { get { return Rows.Count; } } }
         public partial class elem_LOTDataTable : ClassDataTable { public elem_LOTDataTable() : base("elem_LOT") { } public int Count { get { return Rows.Count; } } }
         public partial class elem_fac_vente_editDataTable : ClassDataTable { public elem_fac_vente_editDataTable() : base("elem_fac_vente_edit") { } }
         public partial class rech_art_refDataTable : ClassDataTable { public rech_art_refDataTable() : base("rech_art_ref") { } }
@@ -108,7 +108,11 @@ namespace BraleZo.GestionCommerciale.datasets
         public partial class bon_liv_vente1DataTable : ClassDataTable { public bon_liv_vente1DataTable() : base("bon_liv_vente1") { } }
         public partial class vente1DataTable : ClassDataTable { public vente1DataTable() : base("vente1") { } }
         public partial class suivi_articleDataTable : ClassDataTable { public suivi_articleDataTable() : base("suivi_article") { } }
-        public partial class indice_CARBURANT_sous_caisseDataTable : ClassDataTable { public indice_CARBURANT_sous_caisseDataTable() : base("indice_CARBURANT_sous_caisse") { } }
+        public partial class indice_CARBURANT_sous_caisseDataTable : ClassDataTable { public indice_CARBURANT_sous_caisseDataTable() : base("indice_CARBURANT_sous_caisse")
+        {
+            Columns.Add("ic_caisse", typeof(int)); Columns.Add("art_id", typeof(int)); Columns.Add("art_libelle", typeof(string)); Columns.Add("ic_index1", typeof(decimal));
+            Columns.Add("ic_index2", typeof(decimal)); Columns.Add("ic_nb", typeof(int)); Columns.Add("vente", typeof(decimal)); Columns.Add("Vérif", typeof(decimal));
+        } }
         public partial class vente_article_tailleDataTable : ClassDataTable { public vente_article_tailleDataTable() : base("vente_article_taille") { } }
 
         public rech_articleDataTable rech_article { get; private set; }

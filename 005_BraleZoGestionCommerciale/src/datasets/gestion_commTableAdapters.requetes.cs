@@ -147,15 +147,29 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class image_articleTableAdapter : ClassTableAdapter { public image_articleTableAdapter() : base("select * from image_article") { } }
     public partial class indice_CARBURANTTableAdapter
     {
-        public int FillBy_max_indice_inferieur(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from indice_carburant where ic_caisse=@caisse", "@caisse", caisse); }
-        public int FillBycaisse(DataTable dataTable, object last_caisse) { return Remplir(dataTable, "select * from indice_carburant where ic_caisse=@last_caisse", "@last_caisse", last_caisse); }
+        // Les index de la dernière caisse relevée avant la caisse donnée, par carburant (art_id).
+        public int FillBy_max_indice_inferieur(DataTable dataTable, object caisse) { return Remplir(dataTable, "select ic_caisse, ic_article as art_id, cast(ic_index1 as decimal(18,4)) as ic_index1, ic_index2, ic_nb from indice_carburant "
+            + "where ic_caisse=(select max(ic_caisse) from indice_carburant where ic_caisse<@caisse)", "@caisse", caisse); }
+        // Une ligne par carburant (les articles des cuves) avec ses index relevés pour la caisse, le volume vendu (vente) et remis en cuve (Vérif).
+        public int FillBycaisse(DataTable dataTable, object last_caisse) { return Remplir(dataTable, "select cais_id as ic_caisse, art_id, art_libelle, cast(ic_index1 as decimal(18,4)) as ic_index1, ic_index2, ic_nb, "
+            + "(select sum(v_qte) from vente where v_caisse=cais_id and v_art=art_id) as vente, (select sum(rec_qte) from remise_en_cuve where rec_caisse=cais_id and rec_carb=art_id) as [Vérif] "
+            + "from caisse inner join article on art_id in (select cuv_carburant from cuve) left join indice_carburant on ic_caisse=cais_id and ic_article=art_id where cais_id=@last_caisse order by art_id", "@last_caisse", last_caisse); }
         public object moyenne() { return Scalaire("select avg(ic_index2) from indice_carburant"); }
     }
     public partial class indice_CARBURANT_sous_caisseTableAdapter : ClassTableAdapter
     {
         public indice_CARBURANT_sous_caisseTableAdapter() : base("select * from indice_carburant_sous_caisse") { }
-        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select * from indice_carburant_sous_caisse where icsc_caisse=@caisse", "@caisse", caisse); }
-        public int FillBycaisse_sous_caisse(DataTable dataTable, object caisse, object sous_caisse) { return Remplir(dataTable, "select * from indice_carburant_sous_caisse where icsc_caisse=@caisse and icsc_sous_caisse=@sous_caisse", "@caisse", caisse, "@sous_caisse", sous_caisse); }
+        // Les index relevés des sous caisses de la caisse, sous les noms de ceux de la caisse (ic_*, art_id).
+        public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, "select indice_carburant_sous_caisse.*, icsc_caisse as ic_caisse, cast(icsc_article as int) as art_id, "
+            + "cast(icsc_index1 as decimal(18,4)) as ic_index1, cast(icsc_index2 as decimal(18,4)) as ic_index2, icsc_nb as ic_nb from indice_carburant_sous_caisse where icsc_caisse=@caisse", "@caisse", caisse); }
+        // Une ligne par carburant (les articles des cuves) avec ses index relevés pour la sous caisse, le volume vendu (vente) et remis en cuve (Vérif).
+        public int FillBycaisse_sous_caisse(DataTable dataTable, object caisse, object sous_caisse) { return Remplir(dataTable, "select sc_caisse as ic_caisse, sc_id as icsc_sous_caisse, art_id, art_libelle, "
+            + "cast(icsc_index1 as decimal(18,4)) as ic_index1, cast(icsc_index2 as decimal(18,4)) as ic_index2, icsc_nb as ic_nb, icsc_volume_saisi, "
+            + "(select sum(v_qte) from vente where v_caisse=sc_caisse and v_sous_caisse=sc_id and v_art=art_id) as vente, "
+            + "(select sum(rec_qte) from remise_en_cuve where rec_caisse=sc_caisse and rec_sous_caisse=sc_id and rec_carb=art_id) as [Vérif] "
+            + "from sous_caisse inner join article on art_id in (select cuv_carburant from cuve) "
+            + "left join indice_carburant_sous_caisse on icsc_caisse=sc_caisse and icsc_sous_caisse=sc_id and cast(icsc_article as int)=art_id "
+            + "where sc_caisse=@caisse and sc_id=@sous_caisse order by art_id", "@caisse", caisse, "@sous_caisse", sous_caisse); }
     }
     public partial class inventaireTableAdapter
     {

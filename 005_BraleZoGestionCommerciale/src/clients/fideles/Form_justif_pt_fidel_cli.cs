@@ -373,7 +373,6 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             // 
             this.pointsfideliteBindingSource.DataMember = "points_fidelite";
             this.pointsfideliteBindingSource.DataSource = this.dataSet_clients;
-            this.pointsfideliteBindingSource.Sort = "pf_date desc";
             // 
             // dataSet_clients
             // 
@@ -441,6 +440,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             ((ISupportInitialize)(this.ultraGrid)).EndInit();
             ((ISupportInitialize)(this.pointsfideliteBindingSource)).EndInit();
             ((ISupportInitialize)(this.dataSet_clients)).EndInit();
+            this.pointsfideliteBindingSource.Sort = "pf_date desc";
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);

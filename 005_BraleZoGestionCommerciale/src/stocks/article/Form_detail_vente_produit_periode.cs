@@ -612,7 +612,6 @@ namespace BraleZo.GestionCommerciale.stocks.article
             // venteBindingSource
             venteBindingSource.DataMember = "vente";
             venteBindingSource.DataSource = dataSet_vetement;
-            venteBindingSource.Sort = "v_date desc";
             // dataSet_vetement
             dataSet_vetement.DataSetName = "DataSet_vetement";
             dataSet_vetement.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
@@ -668,6 +667,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             ((System.ComponentModel.ISupportInitialize)ultraCalcManager1).EndInit();
             ((System.ComponentModel.ISupportInitialize)venteBindingSource).EndInit();
             ((System.ComponentModel.ISupportInitialize)dataSet_vetement).EndInit();
+            venteBindingSource.Sort = "v_date desc";
             ResumeLayout(false);
             PerformLayout();
         }
