@@ -666,5 +666,45 @@ namespace BraleZo.Tests
                 if (f != null) f.Dispose();
             }
         }
+
+        [Fact]
+        public void Option_prorata_enregistree_par_les_parametres_prorate_la_TVA_deductible_de_la_declaration()
+        {
+            b.Executer("delete from ecriture_comptable; delete from decl_tva; delete from periodicite_decl; delete from compte_tva_decl");
+            // Déclaration mensuelle ; le taux exonéré sur la ligne 05 (non taxable) de la déclaration.
+            b.Executer("insert into periodicite_decl (pd_tva) values ('M'); insert into compte_tva_decl (ctva_num) values (665); update tva set tva_code_decl='05' where tva_id=0");
+            // Ventes taxables (7e chiffre 1) et exonérées de 1000 chacune : prorata 50 % ; 200 de TVA déductible au 445662.
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_montant,ec_deb_cred) values " +
+                "(70600010,'20261105','VE','VENTES',1000,'C'),(70600000,'20261105','VE','VENTES',1000,'C'),(44566200,'20261105','AC','ACHATS',200,'D')");
+            Class_societe.Charger_infos_soc();
+            ParametresEnregistresTests.Parametrage(("prorata_tva_checkBox10", true), ("repertoire_salarie_ultraCheckEditor1", false), ("edit_paye_anciennete_checkBox1", true));
+            Class_parametres.Charger_params();
+            // Sans les salariés au répertoire, bulletins par ordre d'arrivée.
+            Assert.False(Class_parametres._repertoire_salarie);
+            Assert.True(Class_parametres._edit_paye_ordre_anciennte);
+
+            // La déclaration de novembre, ligne 20 (autres biens et services) : la moitié des 200 au prorata, plus les 200 qu'elle
+            // compte aussi parmi les 44566xxx hors station (400 sans l'option).
+            BraleZo.ComptaPaye.COMPTA.Form_declaration_tva f = null;
+            Repondre(() => f = new BraleZo.ComptaPaye.COMPTA.Form_declaration_tva(), fenetre =>
+            {
+                if (!(fenetre is BraleZo.ComptaPaye.COMPTA.Form_choix_periode)) return false;
+                ((UltraDateTimeEditor)Prive(fenetre, "deb_ultraDateTimeEditor2")).DateTime = new DateTime(2026, 11, 1);
+                ((UltraDateTimeEditor)Prive(fenetre, "fin_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 11, 30);
+                Appeler(fenetre, "UltraButton1_Click", null, EventArgs.Empty);
+                return true;
+            });
+            try
+            {
+                var ligne = ((System.Windows.Forms.DataGridView)Prive(f, "dataGridView2")).Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => "20".Equals(r.Cells[0].Value));
+                Assert.Equal(300m.ToString("N"), ligne.Cells[5].Value);
+            }
+            finally
+            {
+                f.Dispose();
+                b.Executer("delete from parametrage where param_id>1");
+                Class_parametres.Charger_params();
+            }
+        }
     }
 }

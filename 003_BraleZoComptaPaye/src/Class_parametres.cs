@@ -68,7 +68,7 @@ namespace BraleZo.ComptaPaye
                             "param_credit_solde_mois,param_affiche_raison_siret " +
                             ",param_fac_non_recap_bl,param_fourn_reassort," +
                             "param_ouvre_tiroir_tte_vente,param_sens_banque  ,param_compta_exo_courant  " +
-                            ",param_bd_docs  " +
+                            ",param_bd_docs ,param_affiche_salarie_repertoire,param_paye_ordre_arrivee " +
                             "from parametrage order by param_id desc ";
 
                 BD.Cmd.CommandText = st;
@@ -97,6 +97,10 @@ namespace BraleZo.ComptaPaye
                     }
                     // The document database name is trimmed. A NULL value becomes an empty string.
                     _bd_docs = dr["param_bd_docs"].ToString().Trim();
+                    _option_prorata_tva = dr["param_option_prorata_tva"].ToString().Trim().ToUpper();
+                    // Empty, as on a row saved before the option, shows the employees as "O" does.
+                    _repertoire_salarie = dr["param_affiche_salarie_repertoire"].ToString().Trim().ToUpper() != "N";
+                    _edit_paye_ordre_anciennte = dr["param_paye_ordre_arrivee"].ToString().Trim().ToUpper() == "O";
                 }
 
                 BD.Cmd.CommandText = "select * from infos_mail";

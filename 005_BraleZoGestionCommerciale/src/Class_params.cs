@@ -290,6 +290,11 @@ namespace BraleZo.GestionCommerciale
                 ARDP = Oui(dr, "param_ardp");
                 affiche_credit_tiket = Oui(dr, "param_credit_tiket");
                 _inventaire_scanne = Oui(dr, "param_inventaire_scanne");
+                // "" et "0" : pas d'étiquettes électroniques.
+                adresse_etiquettes_electroniques = dr["param_etiket_electronique"].ToString().Trim();
+                _cpt_ecotaxe = Entier(dr, "param_compte_ecosysteme", 0);
+                _cpt_eco_mobilier = Entier(dr, "param_compte_ecomeuble", 0);
+                delai_retard = Entier(dr, "param_delai_fac", 30);
                 index_litrage = dr["param_index_litrage"].ToString().Trim();
                 raz_index = dr["param_raz_index"].ToString().Trim();
                 _vet_ref_auto = Oui(dr, "param_vet_ref_auto");
@@ -383,6 +388,50 @@ namespace BraleZo.GestionCommerciale
                 societe_parametres.Form_param_ean13.Charger();
                 societe_parametres.Form_famille_reduction_fidel.Charger();
                 _dt_cheq_kdo_param_soc = Lire("select * from param_soc_cheque_cadeau");
+                // Les fenêtres de paramètres suivantes enregistrent une seule ligne.
+                dt = Lire("select * from param_points_fidele");
+                if (dt.Rows.Count > 0)
+                {
+                    dr = dt.Rows[0];
+                    _seuil_remise = Entier(dr, "ppf_min_points_remise", 0);
+                    _un_pt_euro = dr["ppf_1point_egal_euro"] == DBNull.Value ? 0m : Convert.ToDecimal(dr["ppf_1point_egal_euro"]);
+                    _fidel_remise_sup_solde = Entier(dr, "ppf_remise_sup_solde", 0);
+                    _art_id_creation_fiche_fidele = Entier(dr, "ppf_art_activation_carte", 0);
+                    _delai_peremption_pts_mois = Entier(dr, "ppf_delai_peremption_points_mois", 0);
+                    _lib_points_fidelite = dr["ppf_libelle_point"].ToString().Trim();
+                    _pts_util_apres_jours = Entier(dr, "ppf_points_util_apres_jours", 0);
+                    _pourc_max_remise_fidele = Entier(dr, "ppf_pourc_remise_max", 0);
+                    _alerte_fin_points_jours = Entier(dr, "ppf_alerte_fin_points_jours", 0);
+                }
+                dt = Lire("select * from param_cheque_cadeau_accompte");
+                if (dt.Rows.Count > 0)
+                {
+                    dr = dt.Rows[0];
+                    _cheq_kdo_cpt = Entier(dr, "pcca_cheq_cpt", 0);
+                    _cheq_kdo_reglement = Entier(dr, "pcca_cheq_mode_reglement", 0);
+                    _accompte_cpt = Entier(dr, "pcca_accompte_cpt", 0);
+                    _accompte_reglement = Entier(dr, "pcca_accompte_mode_reglement", 0);
+                    _cheque_kdo_preimp = dr["pcca_cheque_preimp"].ToString().Trim();
+                }
+                dt = Lire("select * from param_carte_station");
+                if (dt.Rows.Count > 0)
+                {
+                    // pcs_poste : le compte des cartes station.
+                    _carte_station_mode_regl = Entier(dt.Rows[0], "pcs_id_mode_regl", 0);
+                    _carte_station_poste = Entier(dt.Rows[0], "pcs_poste", 0);
+                }
+                dt = Lire("select * from param_api");
+                if (dt.Rows.Count > 0)
+                {
+                    dr = dt.Rows[0];
+                    zotSpotFamille = Entier(dr, "pa_fam_cadeau", 0);
+                    zotspot_part_litre_carbu = Entier(dr, "pa_particulier_litre_carbu", 0);
+                    zotspot_part_pts_carbu = Entier(dr, "pa_particulier_points", 0);
+                    zotspot_pro_litre_carbu = Entier(dr, "pa_pro_litre_carbu", 0);
+                    zotspot_pro_pts_carbu = Entier(dr, "pa_pro_points", 0);
+                    zotspot_bout_marge = Entier(dr, "pa_boutique_marge", 0);
+                    zotspot_bout_pts = Entier(dr, "pa_boutique_point", 0);
+                }
             }
             catch (Exception ex)
             {

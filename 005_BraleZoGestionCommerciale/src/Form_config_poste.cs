@@ -259,10 +259,12 @@ namespace BraleZo.GestionCommerciale
                         }
                         // This check sits inside the element loop, so once an IP has been read it
                         // runs again after every later element. It uses whatever name and password
-                        // have been read so far, and the last call sees all three values.
+                        // have been read so far, and the last call sees all three values. A given
+                        // address is what marks the post as having a CashDro.
                         if (Class_params.cashDroIp.Trim().Length > 0)
                         {
                             ClassCashDro.SetParams(Class_params.cashDroIp.Trim(), Class_params.cashDroName.Trim(), Class_params.cashDroPassword.Trim());
+                            Class_params.cashDro = true;
                         }
 
                         if (reader.LocalName.Equals("AutoUpdate"))

@@ -4002,12 +4002,12 @@ create table param_points_fidele (
  ppf_art_activation_carte nvarchar(255),
  ppf_delai_peremption_points_mois int,
  ppf_delai_peremption_bon_jours nvarchar(255),
- ppf_alerte_fin_points_jours datetime,
+ ppf_alerte_fin_points_jours int,
  ppf_bon_pour_reduction nvarchar(255),
  ppf_libelle_point nvarchar(255),
  ppf_points_util_apres_jours nvarchar(255),
- ppf_points_si_sup_montant decimal(18,4),
- ppf_raz_date_1ere_vente datetime,
+ ppf_points_si_sup_montant nvarchar(255),
+ ppf_raz_date_1ere_vente nvarchar(255),
  ppf_famille_cadeau int,
  primary key (ppf_id)
 )
@@ -8992,12 +8992,12 @@ create table j_param_points_fidele (
  jppf_art_activation_carte nvarchar(255),
  jppf_delai_peremption_points_mois int,
  jppf_delai_peremption_bon_jours nvarchar(255),
- jppf_alerte_fin_points_jours datetime,
+ jppf_alerte_fin_points_jours int,
  jppf_bon_pour_reduction nvarchar(255),
  jppf_libelle_point nvarchar(255),
  jppf_points_util_apres_jours nvarchar(255),
- jppf_points_si_sup_montant decimal(18,4),
- jppf_raz_date_1ere_vente datetime,
+ jppf_points_si_sup_montant nvarchar(255),
+ jppf_raz_date_1ere_vente nvarchar(255),
  jppf_famille_cadeau int,
  j_date datetime,
  j_type nvarchar(1),
@@ -10299,4 +10299,22 @@ GO
 -- (bla_qte_liv-bla_qte_ret-bla_perte) ; une base déjà créée la reçoit en nombre
 if exists (select 1 from information_schema.columns where table_name='bl_ardp' and column_name='bla_perte' and data_type='nvarchar')
 alter table bl_ardp alter column bla_perte smallint
+GO
+-- issue 72 : param_points_fidele comme la fenêtre des points fidélité l'écrit (Form_param_points_cli_fideles) : le délai d'alerte de fin des points en jours,
+-- « O »/« N » pour les points au-delà d'un montant et la remise à zéro à la date de la 1re vente ; une base déjà créée les reçoit ainsi (vides : la fenêtre n'y pouvait rien écrire ; une date ne passe en nombre que par le texte)
+if exists (select 1 from information_schema.columns where table_name='param_points_fidele' and column_name='ppf_raz_date_1ere_vente' and data_type='datetime')
+begin
+alter table param_points_fidele alter column ppf_alerte_fin_points_jours nvarchar(255)
+alter table param_points_fidele alter column ppf_alerte_fin_points_jours int
+alter table param_points_fidele alter column ppf_points_si_sup_montant nvarchar(255)
+alter table param_points_fidele alter column ppf_raz_date_1ere_vente nvarchar(255)
+end
+GO
+if exists (select 1 from information_schema.columns where table_name='j_param_points_fidele' and column_name='jppf_raz_date_1ere_vente' and data_type='datetime')
+begin
+alter table j_param_points_fidele alter column jppf_alerte_fin_points_jours nvarchar(255)
+alter table j_param_points_fidele alter column jppf_alerte_fin_points_jours int
+alter table j_param_points_fidele alter column jppf_points_si_sup_montant nvarchar(255)
+alter table j_param_points_fidele alter column jppf_raz_date_1ere_vente nvarchar(255)
+end
 GO

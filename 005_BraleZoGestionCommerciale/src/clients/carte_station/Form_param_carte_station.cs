@@ -6,18 +6,22 @@ using BraleZo.RecupErreur;
 
 namespace BraleZo.GestionCommerciale.clients.carte_station
 {
-    /// <summary>Mode de règlement des cartes station de chaque poste (param_carte_station).</summary>
+    /// <summary>
+    /// Mode de règlement et compte (pcs_poste) des cartes station : la seule ligne de param_carte_station,
+    /// celle que la caisse, le règlement et la clôture lisent.
+    /// </summary>
     public class Form_param_carte_station : Form_grille_carte_station
     {
         public Form_param_carte_station()
         {
             this.Text = "Paramètres cartes station";
-            titre_label.Text = "MODE DE REGLEMENT DES CARTES STATION PAR POSTE";
+            titre_label.Text = "MODE DE REGLEMENT ET COMPTE DES CARTES STATION";
             action_ultraButton.Visible = true;
             action_ultraButton.Text = "Enregistrer";
             ClassBD bd = Nouvelle_bd();
             bd.Cmd.CommandText = "select pcs_poste, pcs_id_mode_regl from param_carte_station order by pcs_poste";
             Charger(bd);
+            if (dt.Rows.Count == 0) dt.Rows.Add(dt.NewRow());
         }
 
         protected override void Action()
@@ -40,6 +44,7 @@ namespace BraleZo.GestionCommerciale.clients.carte_station
                     bd.Cmd.Parameters["@poste"].Value = r["pcs_poste"];
                     bd.Cmd.Parameters["@mode"].Value = r["pcs_id_mode_regl"];
                     bd.Cmd.ExecuteNonQuery();
+                    break;
                 }
                 bd.Trans.Commit();
                 bd.Cmd.Connection.Close();
