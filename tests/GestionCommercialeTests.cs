@@ -1675,6 +1675,15 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Points_fidelite_enregistres_sans_remise_si_solde_la_laissent_a_null()
+        {
+            b.Executer("delete from param_points_fidele");
+            var f = new BraleZo.GestionCommerciale.divers.Form_param_points_cli_fideles();
+            Enregistrer(f, "Enregistrer", () => ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)Prive(f, "egal_remise_ultraMaskedEdit1")).Value = 0.05m);
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from param_points_fidele where ppf_remise_sup_solde is null")));
+        }
+
+        [Fact]
         public void Comptes_des_cheques_cadeau_et_acomptes_enregistres_ouvrent_leurs_menus_et_le_numero_preimprime_est_demande()
         {
             b.Executer("delete from param_cheque_cadeau_accompte; delete from mode_reglement where mr_id in (72,73)");

@@ -327,7 +327,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         public delegate void MaskChangedEventHandler(object sender, MaskChangedEventArgs e);
         private Appearance appearance;
         private string masque;
-        public UltraMaskedEdit() { TextAlign = HorizontalAlignment.Right; }
+        public UltraMaskedEdit() { TextAlign = HorizontalAlignment.Right; Nullable = true; }
         public Appearance Appearance { get { if (appearance == null) Appearance = new Appearance(); return appearance; } set { appearance = Apparences.Lier(this, appearance, value, a => { a.Appliquer(this); if (a.TextHAlign != HAlign.Default) TextAlign = a.TextHAlign == HAlign.Left ? HorizontalAlignment.Left : a.TextHAlign == HAlign.Center ? HorizontalAlignment.Center : HorizontalAlignment.Right; }); } }
         public string InputMask { get { return masque; } set { masque = value; if (MaskChanged != null) MaskChanged(this, new MaskChangedEventArgs()); } }
 
@@ -391,7 +391,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             get
             {
                 string t = Text.Trim();
-                if (EditAs == EditAsType.String || EditAs == EditAsType.UseSpecifiedMask || EditAs == EditAsType.FormattedText || EditAs == EditAsType.PromptedText) return Text;
+                if (EditAs == EditAsType.String || EditAs == EditAsType.UseSpecifiedMask || EditAs == EditAsType.FormattedText || EditAs == EditAsType.PromptedText) return t.Length == 0 && Nullable ? (object)DBNull.Value : Text;
                 if (EditAs == EditAsType.Date || EditAs == EditAsType.DateTime || EditAs == EditAsType.Time)
                 {
                     DateTime d;
