@@ -229,28 +229,30 @@ namespace BraleZo.Tests
         [Fact]
         public void Recapitulatif_TVA_de_la_vente_par_les_familles_des_cartes_petrolieres_reglees()
         {
-            b.Executer("delete from famille_carte_petrolier; delete from article where art_id in (7091,7092); delete from famille where fam_id in (7091,7092)");
-            b.Executer("insert into famille (fam_id,fam_libelle) values (7091,'CARBURANTS'),(7092,'LUBRIFIANTS')");
-            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_actif) values (7091,'GAZOLE',7091,1,'O'),(7092,'HUILE MOTEUR',7092,1,'O')");
+            b.Executer("delete from famille_carte_petrolier; delete from article where art_id in (7091,7092,7093); delete from famille where fam_id in (7091,7092,7093)");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7091,'CARBURANTS'),(7092,'LUBRIFIANTS'),(7093,'ALIMENTATION')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_actif) values (7091,'GAZOLE',7091,1,'O'),(7092,'HUILE MOTEUR',7092,1,'O'),(7093,'BISCUITS',7093,3,'O')");
             var data = BraleZo.GestionCommerciale.Class_params.data;
             data.articleTableAdapter1.Fill(data.gestion_comm1.article);
             data.familleTableAdapter1.Fill(data.gestion_comm1.famille);
             data.tvaTableAdapter1.Fill(data.gestion_comm1.TVA);
-            // Les familles réglées : les carburants et les lubrifiants.
+            // Les familles réglées : les carburants et les lubrifiants ; les autres familles à 5,5 % par la ligne sans famille.
             using (var p = new Form_param_famille_carte())
             {
                 var dt = (DataTable)ComptaPayeTests.Prive(p, "dt_fcp");
                 dt.Rows.Add(7091, "CARBURANT", "C", 1);
                 dt.Rows.Add(7092, "LUBRIFIANTS", "L", 1);
+                dt.Rows.Add(DBNull.Value, "AUTRES 5.5", "99", 3);
                 Assert.Contains("Enregistrement effectué.", Repondre(() => ComptaPayeTests.Appeler(p, "Enregistrer")));
             }
-            // La vente : 40 l de gazole pour 70,00 et deux huiles à 12,00.
+            // La vente : 40 l de gazole pour 70,00, deux huiles à 12,00 et des biscuits à 2,11.
             var lignes = new DataTable();
             lignes.Columns.Add("art_id", typeof(int));
             lignes.Columns.Add("Qté", typeof(decimal));
             lignes.Columns.Add("Montant", typeof(decimal));
             lignes.Rows.Add(7091, 40m, 70m);
             lignes.Rows.Add(7092, 2m, 24m);
+            lignes.Rows.Add(7093, 1m, 2.11m);
             using (var vente = new System.Windows.Forms.Form())
             {
                 var grille = new Infragistics.Win.UltraWinGrid.UltraGrid { DataSource = lignes };
@@ -259,7 +261,7 @@ namespace BraleZo.Tests
                 using (var f = new BraleZo.GestionCommerciale.caisse.ventes.Form_recap_tva(grille))
                 {
                     var g = (Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid");
-                    Assert.Equal(new[] { "1 GAZOLE 40 70", "L LUBRIFIANTS 2 24", "TOTAL 94" }, g.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => string.Join(" ",
+                    Assert.Equal(new[] { "1 GAZOLE 40 70", "99 AUTRES 5.5 1 2.11", "L LUBRIFIANTS 2 24", "TOTAL 96.11" }, g.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => string.Join(" ",
                         new object[] { r.Cells["CODE"].Value, r.Cells["FAMILLE"].Value, r.Cells["QTE"].Value, Convert.ToDecimal(r.Cells["Mt. TTC"].Value).ToString("0.##") }.Where(v => Convert.ToString(v) != ""))).OrderBy(l => l).ToArray());
                 }
             }

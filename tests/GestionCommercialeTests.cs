@@ -115,6 +115,21 @@ namespace BraleZo.Tests
             Assert.Equal(7, Convert.ToInt32(ds.caisse.Rows[0]["cais_id"]));
         }
             [Fact]
+        public void Piece_detachee_lit_le_type_et_les_vehicules_de_son_article()
+        {
+            b.Executer("delete from prop_piece_auto_piece; delete from prop_piece_auto_vehicule");
+            b.Executer("insert into prop_piece_auto_piece (ppap_art,ppap_piece) values (7501,3),(7502,8)");
+            b.Executer("insert into prop_piece_auto_vehicule (ppav_art,ppav_modele) values (7501,11),(7502,12),(7502,13)");
+            var ds = new BraleZo.GestionCommerciale.datasets.garageDataset();
+
+            // Comme la fiche de l'article 7502 (PropPieceDetachee) et la fenêtre de ses véhicules (Form_prop_piece_vehicule.raz).
+            new BraleZo.GestionCommerciale.datasets.garageDatasetTableAdapters.prop_piece_auto_pieceTableAdapter().FillBy_art(ds.prop_piece_auto_piece, 7502);
+            new BraleZo.GestionCommerciale.datasets.garageDatasetTableAdapters.prop_piece_auto_vehiculeTableAdapter().FillBy(ds.prop_piece_auto_vehicule, 7502);
+
+            Assert.Equal(8, Convert.ToInt32(Assert.Single(ds.prop_piece_auto_piece.Rows.Cast<System.Data.DataRow>())["ppap_piece"]));
+            Assert.Equal("12,13", string.Join(",", ds.prop_piece_auto_vehicule.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r["ppav_modele"])).OrderBy(m => m)));
+        }
+            [Fact]
         public void Nouveau_client_en_compte_enregistre_puis_relu()
         {
             b.Executer("delete from client_credit");
@@ -1529,7 +1544,8 @@ namespace BraleZo.Tests
         public void Dispose()
         {
             Class_params._cheq_kdo_cpt = Class_params._cheq_kdo_reglement = Class_params._accompte_cpt = Class_params._accompte_reglement = 0;
-            Class_params._carte_station_mode_regl = Class_params._carte_station_poste = Class_params.zotspot_bout_marge = Class_params._delai_peremption_pts_mois = 0;
+            Class_params._carte_station_mode_regl = Class_params._carte_station_poste = Class_params.zotspot_bout_marge = Class_params._delai_peremption_pts_mois = Class_params.points_clients_fideles = 0;
+            Class_params.ptsFidelRazDate1ereVente = false;
             Class_params._cheque_kdo_preimp = Class_params.adresse_etiquettes_electroniques = "";
             Class_params.delai_retard = 30;
         }
@@ -1672,6 +1688,27 @@ namespace BraleZo.Tests
             Class_params.Charger_params();
             Class_params.Points_perimes();
             Assert.Equal("120 O|30 ", string.Join("|", new[] { 120, 30 }.Select(n => n + " " + b.Valeur("select pf_perime from points_fidelite where pf_client=7204 and pf_points=" + n))));
+        }
+
+        [Fact]
+        public void Remise_a_zero_des_points_enregistree_annonce_sa_date_au_ticket_du_client_fidele()
+        {
+            // DURAND, client fidèle remis à zéro le 30/06/2027, gagne 12 points à la vente du 01/12/2026 à 10 h.
+            b.Executer("delete from param_points_fidele; delete from points_fidelite where pf_client=7205; delete from client_fidele where cf_pers=7205; delete from personne where pers_id=7205");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (7205,'DURAND','JEAN'); insert into client_fidele (cf_pers,cf_date_raz) values (7205,'20270630'); " +
+                "insert into points_fidelite (pf_client,pf_date,pf_points) values (7205,'20261201 10:00:00',12)");
+            var f = new BraleZo.GestionCommerciale.divers.Form_param_points_cli_fideles();
+            Enregistrer(f, "Enregistrer", () =>
+            {
+                ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)Prive(f, "egal_remise_ultraMaskedEdit1")).Value = 0.05m;
+                ((System.Windows.Forms.Control)Prive(f, "solde_ultraMaskedEdit1")).Text = "5";
+                ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)Prive(f, "raz_points_anne_ultraCheckEditor1")).Checked = true;
+            });
+            Class_params.Charger_params();
+            Class_params.points_clients_fideles = 1;
+            string ticket = "";
+            Form_visu_ventes_regl_2.Points_fideles_usb(ref ticket, new DateTime(2026, 12, 1, 10, 0, 0));
+            Assert.Contains("Vous avez jusqu au " + new DateTime(2027, 6, 30).ToShortDateString() + " pour", ticket);
         }
 
         [Fact]

@@ -295,6 +295,42 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Chiffre_d_affaires_des_fournisseurs_d_une_agence_par_famille_et_article()
+        {
+            // Le stylo (20 en stock, 10 achetés le jour) et la gomme de PAPETIX, le cahier de CAHIERA ; les tickets 1 et 2 à la
+            // sous-caisse 101 (agence 1), le 3 à la 201 (agence 2).
+            b.Executer("delete from fournisseur where fourn_id in (7411,7412); delete from personne where pers_id in (7411,7412); delete from stock_article where sa_art=7401; " +
+                "delete from elem_achat where ea_fac=7411; delete from facture_achat where fa_id=7411");
+            b.Executer("insert into personne (pers_id,pers_nom) values (7411,'PAPETIX'),(7412,'CAHIERA'); insert into fournisseur (fourn_id,fourn_pers) values (7411,7411),(7412,7412)");
+            b.Executer("update article set art_fournisseur=7411 where art_id in (7401,7403); update article set art_fournisseur=7412 where art_id=7402; " +
+                "update vente set v_sous_caisse=101 where v_ticket in (1,2); update vente set v_sous_caisse=201 where v_ticket=3");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte) values (1,7401,1,20); insert into facture_achat (fa_id,fa_fournisseur,fa_date_facture) values (7411,7411,'20260310'); " +
+                "insert into elem_achat (ea_fac,ea_ligne,ea_art,ea_qte,ea_ht) values (7411,1,7401,10,4)");
+            var f = new BraleZo.GestionCommerciale.STATS.boutique.Form_stat_fourn_periode_fam();
+            try
+            {
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor2")).DateTime = Jour;
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "fin_ultraDateTimeEditor1")).DateTime = Jour;
+                ((System.Windows.Forms.ComboBox)Champ(f, "agence_comboBox1")).SelectedIndex = 0;
+                Appeler(f, "charger");
+                var g = (UltraGrid)Champ(f, "ultraGrid");
+                Func<System.Collections.Generic.IEnumerable<UltraGridRow>, string, string> lignes = (rows, colonnes) => string.Join(" | ", rows.Select(r => string.Join(" ", colonnes.Split(' ').Select(c =>
+                    r.Cells[c].Value is decimal ? ((decimal)r.Cells[c].Value).ToString("0.##", CultureInfo.InvariantCulture) : Convert.ToString(r.Cells[c].Value).Trim()))));
+                Assert.Equal("CAHIERA 2 12.4 7 | PAPETIX 5 7.7 2.3", lignes(g.Rows.Cast<UltraGridRow>(), "fourn qte ttc pruht"));
+                UltraGridRow papetix = g.Rows[1];
+                Assert.Equal("GOMME 1 1.7 0.7 0 0 | STYLO 4 6 1.6 20 10", lignes(papetix.ChildBands["art_ref_fourn1"].Rows.Cast<UltraGridRow>(), "art_libelle qte ttc pruht stock achats"));
+                UltraGridRow ecriture = Assert.Single(papetix.ChildBands["art_ref_fourn3"].Rows.Cast<UltraGridRow>());
+                Assert.Equal("ECRITURE 5 7.7 2.3", lignes(new[] { ecriture }, "fam_libelle qte ttc pruht"));
+                Assert.Equal("GOMME | STYLO", lignes(ecriture.ChildBands["fam_fourn_ca_article"].Rows.Cast<UltraGridRow>(), "art_libelle"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
         public void Challenge_vendeurs_points_des_articles_du_challenge_vendus()
         {
             var f = new BraleZo.GestionCommerciale.STATS.Form_ventes_vendeur();

@@ -403,6 +403,7 @@ namespace BraleZo.GestionCommerciale
                     _pts_util_apres_jours = Entier(dr, "ppf_points_util_apres_jours", 0);
                     _pourc_max_remise_fidele = Entier(dr, "ppf_pourc_remise_max", 0);
                     _alerte_fin_points_jours = Entier(dr, "ppf_alerte_fin_points_jours", 0);
+                    ptsFidelRazDate1ereVente = Oui(dr, "ppf_raz_date_1ere_vente");
                 }
                 dt = Lire("select * from param_cheque_cadeau_accompte");
                 if (dt.Rows.Count > 0)

@@ -46,12 +46,12 @@ namespace BraleZo.GestionCommerciale.datasets.garageDatasetTableAdapters
     public partial class prop_piece_auto_pieceTableAdapter : ClassTableAdapter
     {
         public prop_piece_auto_pieceTableAdapter() : base("select * from prop_piece_auto_piece") { }
-        public int FillBy_art(DataTable dataTable, object pdt) { return Remplir(dataTable, "select * from prop_piece_auto_piece", "@pdt", pdt); }
+        public int FillBy_art(DataTable dataTable, object pdt) { return Remplir(dataTable, "select * from prop_piece_auto_piece where ppap_art=@pdt", "@pdt", pdt); }
     }
     public partial class prop_piece_auto_vehiculeTableAdapter : ClassTableAdapter
     {
         public prop_piece_auto_vehiculeTableAdapter() : base("select * from prop_piece_auto_vehicule") { }
-        public int FillBy(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from prop_piece_auto_vehicule", "@art_id", art_id); }
+        public int FillBy(DataTable dataTable, object art_id) { return Remplir(dataTable, "select * from prop_piece_auto_vehicule where ppav_art=@art_id", "@art_id", art_id); }
     }
     public partial class veh_marqueTableAdapter : ClassTableAdapter { public veh_marqueTableAdapter() : base("select * from veh_marque", "veh_marque", "vm_id") { } }
     public partial class veh_modeleTableAdapter : ClassTableAdapter { public veh_modeleTableAdapter() : base("select * from veh_modele", "veh_modele", "vmo_id") { } }

@@ -70,7 +70,7 @@ namespace BraleZo.GestionCommerciale.caisse.outils
                 bd.AjouterParam("@code_tva", DBNull.Value);
                 foreach (DataRow r in dt_fcp.Rows)
                 {
-                    if (r.RowState == DataRowState.Deleted || r["fcp_famille"] == DBNull.Value) continue;
+                    if (r.RowState == DataRowState.Deleted) continue;
                     bd.Cmd.Parameters["@famille"].Value = r["fcp_famille"];
                     bd.Cmd.Parameters["@libelle"].Value = r["fcp_libelle"];
                     bd.Cmd.Parameters["@code"].Value = r["fcp_code"];
