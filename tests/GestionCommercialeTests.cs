@@ -1505,6 +1505,72 @@ namespace BraleZo.Tests
                 fac?.Dispose();
             }
         }
+
+        /// <summary>La fenêtre de valeur du stock ouverte sur une fin de mois (Non, puis le mois choisi).</summary>
+        private static T Fin_de_mois<T>(Func<T> ouvrir, DateTime mois) where T : System.Windows.Forms.Form
+        {
+            T f = null;
+            ComptaPayeTests.Repondre(() => f = ouvrir(), fen =>
+            {
+                var choix = fen as BraleZo.GestionCommerciale.divers.Form_choix_mois;
+                if (choix != null) { choix._date = mois; choix.DialogResult = System.Windows.Forms.DialogResult.OK; return true; }
+                if (fen.Text != "DATE") return false;
+                fen.Controls.OfType<System.Windows.Forms.Button>().First(bt => bt.Text.Replace("&", "") == "No" || bt.Text.Replace("&", "") == "Non").PerformClick();
+                return true;
+            });
+            return f;
+        }
+
+        [Fact]
+        public void Valeur_du_stock_par_famille_de_fin_de_mois_par_taux_de_TVA_en_carburants_marchandises_total_et_consignes()
+        {
+            b.Executer("delete from position_stock; delete from article where art_id between 7081 and 7084; delete from famille where fam_id between 7081 and 7083");
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_produit) values (7081,'CARBURANTS',70700200),(7082,'EPICERIE',70700100),(7083,'CONSIGNES',40960000)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_pruht,art_code_gestion,art_type) values " +
+                "(7081,'GAZOLE',7081,1,1.2,'O','C'),(7082,'RIZ',7082,3,2,'O',''),(7083,'THE',7082,1,0.5,'O',''),(7084,'BOUTEILLE',7083,1,1,'O','')");
+            // Fin novembre comme la clôture l'a écrite ; une fin octobre qui n'en est pas.
+            b.Executer("insert into position_stock (ps_art,ps_stock,ps_qte,ps_valeur,ps_date) values (7081,1,100,120,'20261130'),(7082,1,8,15,'20261130'),(7083,1,6,3,'20261130'),(7084,1,5,5,'20261130'),(7082,1,50,99,'20261031')");
+            var f = Fin_de_mois(() => new BraleZo.GestionCommerciale.stocks.stock.Form_valeur_stock_famille(), new DateTime(2026, 11, 30));
+            try
+            {
+                var taux = (Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid2");
+                Assert.Equal("CARBURANTS TVA 20% 120 | MARCHANDISES TVA 20% 3 | Marchandises TVA 5,5% TVA 5,5% 15 |  | TOTAL  138 |  | CONSIGNES TVA 20% TVA 20% 5",
+                    string.Join(" | ", taux.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => (r.Cells["libelle"].Value + " " + r.Cells["tva_libelle"].Value + " "
+                        + (r.Cells["valeur"].Value is decimal v ? v.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) : "")).Trim())));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Valeur_du_stock_par_article_de_fin_de_mois_de_tous_les_stocks_d_abord_puis_au_choix()
+        {
+            b.Executer("delete from position_stock; delete from stock where stk_id=2; delete from article where art_id=7091; delete from famille where fam_id=7091");
+            b.Executer("insert into stock (stk_id,stk_libelle,stk_ordre) values (2,'DEPOT',2)");
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_produit) values (7091,'BOISSONS',70700100)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_pruht,art_code_gestion,art_type) values (7091,'CAFE',7091,1,1,'O','')");
+            b.Executer("insert into position_stock (ps_art,ps_stock,ps_qte,ps_valeur,ps_date) values (7091,1,9,9,'20261130'),(7091,2,2,2,'20261130')");
+            Class_params._multi_stock_vente = false;
+            BraleZo.GestionCommerciale.stocks.stock.Form_valeur_stock_article_2 f = null;
+            try
+            {
+                f = Fin_de_mois(() => new BraleZo.GestionCommerciale.stocks.stock.Form_valeur_stock_article_2(), new DateTime(2026, 11, 30));
+                f.Show();
+                System.Windows.Forms.Application.DoEvents();
+                // Le stock global choisi d'abord (les deux stocks), le choix des stocks offert.
+                var ds = (BraleZo.GestionCommerciale.datasets.DataSet_stock)ComptaPayeTests.Prive(f, "dataSet_stock");
+                Assert.Equal("CAFE 11", string.Join(" ; ", ds.inventaire_article.Rows.Cast<System.Data.DataRow>().Select(r => r["Article"] + " " + Convert.ToDecimal(r["qte"]).ToString("0.##"))));
+                Assert.Equal("0 Stock Global ; 1 MAGASIN ; 2 DEPOT", string.Join(" ; ", ds.stock.Rows.Cast<System.Data.DataRow>().Select(r => r["stk_id"] + " " + r["stk_libelle"])));
+                Assert.True(((System.Windows.Forms.Control)ComptaPayeTests.Prive(f, "stk_ultraGroupBox4")).Visible);
+            }
+            finally
+            {
+                f?.Dispose();
+                b.Executer("delete from stock where stk_id=2");
+            }
+        }
     }
 
     /// <summary>

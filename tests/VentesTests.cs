@@ -360,6 +360,32 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Pieces_emises_les_factures_de_la_periode_puis_avec_leurs_bons_sous_leur_numero()
+        {
+            Factures_des_bons();
+            var f = new Form_liste_fac_bl_vente_vente(true);
+            try
+            {
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 11, 1);
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "fin_ultraDateTimeEditor2")).DateTime = new DateTime(2026, 11, 30);
+                f.Show();
+                var g = (UltraGrid)Champ(f, "ultraGrid1");
+                Func<string> lignes = () => string.Join(" ; ", g.Rows.Cast<UltraGridRow>().Select(r => r.Cells["doc"].Value + " " + r.Cells["id"].Value + " " + r.Cells["fac"].Value
+                    + " " + r.Cells["client"].Value.ToString().Trim() + " " + Convert.ToDecimal(r.Cells["Montant"].Value).ToString("0")).OrderBy(l => l));
+                // Les factures de la période (id : celui de la facture, fac : son numéro).
+                Assert.Equal("FAC 100000000 126000000 DURAND JEAN 12 ; FAC 100000001 126000001 DURAND JEAN 48", lignes());
+                // TOUT : les bons aussi, chacun avec le numéro de sa facture.
+                ((System.Windows.Forms.ComboBox)Champ(f, "type_comboBox1")).SelectedItem = "TOUT";
+                f.Raz();
+                Assert.Equal("BL 1 126000000 DURAND JEAN 12 ; BL 2 126000001 DURAND JEAN 48 ; FAC 100000000 126000000 DURAND JEAN 12 ; FAC 100000001 126000001 DURAND JEAN 48", lignes());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
         public void Liste_des_factures_du_jour_de_facturation_et_leur_montant()
         {
             Factures_des_bons();

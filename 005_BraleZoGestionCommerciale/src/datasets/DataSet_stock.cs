@@ -181,7 +181,8 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
     }
     public partial class stockTableAdapter : ClassTableAdapter
     {
-        public stockTableAdapter() : base("select * from stock") { }
+        // Le stock global (id 0) puis les stocks ; FillBySANSTOUT : les stocks seuls.
+        public stockTableAdapter() : base("select 0 as stk_id, 'Stock Global' as stk_libelle union select stk_id, stk_libelle from stock order by stk_id") { }
         public int FillBySANSTOUT(DataTable dataTable) { return Remplir(dataTable, "select * from stock"); }
     }
     public partial class stock_article_avec_refTableAdapter : ClassTableAdapter { public stock_article_avec_refTableAdapter() : base("select stock_article.*, art_libelle, ra_ref from stock_article inner join article on art_id=sa_art left join ref_article on ra_art=sa_art and ra_id=sa_ref") { } }
@@ -212,6 +213,13 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_stockTableAdapters
     public partial class valeur_stock_TVATableAdapter : ClassTableAdapter
     {
         public valeur_stock_TVATableAdapter() : base("select article.*, stock_article.*, tva_taux from article inner join stock_article on sa_art=art_id left join tva on tva_id=art_tva") { }
-        public int Fill_by_fin_mois(DataTable dataTable, object date) { return Remplir(dataTable, "select article.*, stock_article.*, tva_taux from article inner join stock_article on sa_art=art_id left join tva on tva_id=art_tva where art_date_creation<=@date", "@date", date); }
+        // Les valeurs de la fin de mois (position_stock du jour @date) par taux de TVA, dans les sections de la valeur du jour : 1 les carburants, 2 les marchandises
+        // du stock géré, 3 une ligne vide, 4 le total (que la fenêtre calcule), 5 une ligne vide, 6 les consignes.
+        private const string FinMois = " from position_stock inner join article on art_id=ps_art inner join famille on fam_id=art_famille inner join tva on tva_id=art_tva where ps_date=@date and ";
+        public int Fill_by_fin_mois(DataTable dataTable, object date) { return Remplir(dataTable, "select num, libelle, tva_libelle, valeur from ("
+            + "select 1 as num, 'CARBURANTS' as libelle, tva_libelle, sum(ps_valeur) as valeur, tva_id" + FinMois + "fam_libelle='CARBURANTS' group by tva_libelle, tva_id "
+            + "union all select 2, 'Marchandises '+tva_libelle, tva_libelle, sum(ps_valeur), tva_id" + FinMois + "fam_libelle<>'CARBURANTS' and fam_libelle<>'CONSIGNES' and " + inventaire_articleTableAdapter.StockGere + " group by tva_libelle, tva_id "
+            + "union all select 3, '', '', null, 0 union all select 4, 'TOTAL', '', null, 0 union all select 5, '', '', null, 0 "
+            + "union all select 6, 'CONSIGNES '+tva_libelle, tva_libelle, sum(ps_valeur), tva_id" + FinMois + "fam_libelle='CONSIGNES' group by tva_libelle, tva_id) as v order by num, tva_id", "@date", date, "@stock", 0); }
     }
 }

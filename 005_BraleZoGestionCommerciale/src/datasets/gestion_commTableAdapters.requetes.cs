@@ -182,21 +182,33 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     }
     public partial class liste_bl_facTableAdapter
     {
-        // Les BL de vente avec leur client, leur montant, le mode de règlement de leur facture et
-        // les type, utilisateur, poste et stock de cette facture (type1... : les colonnes de la liste).
-        private const string requete_liste = "select blv_id as id, blv_num_bl as doc, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, "
+        // Les factures de vente (doc 'FAC' : id fv_id, fac son numéro) et les BL de vente (doc 'BL' : id blv_id, fac le numéro de
+        // leur facture) avec leur client, leur montant, leur mode de règlement et les type, utilisateur, poste et stock de la facture
+        // (type1... : les colonnes de la liste). La date de fin est exclue : l'appelant passe le lendemain du dernier jour.
+        private const string requete_fac = "select 'FAC' as doc, fv_id as id, fv_date as date, fv_date_valid as date_valid, fv_cli as cli, fv_fac_num as fac, "
+            + "fv_type as type, fv_util as util, fv_stock as stock, fv_poste as poste, pers_nom+' '+pers_prenom as client, pers_email, "
+            + "isnull((select sum(efv_ht+efv_tva) from elem_fac_vente where efv_fac=fv_id),(select sum(v_ht+v_tva) from vente where v_fac=fv_fac_num)) as Montant, "
+            + "(select max(mr_libelle) from reglement join mode_reglement on mr_id=regl_mode where regl_fac=fv_fac_num) as [Règlement], "
+            + "fv_type as type1, fv_util as util1, fv_poste as poste1, fv_stock as stock1 "
+            + "from facture_vente inner join client_credit on cc_id=fv_cli inner join personne on pers_id=cc_pers";
+        private const string requete_bl = "select 'BL' as doc, blv_id as id, blv_date as date, blv_date_valid as date_valid, blv_cli as cli, blv_fac as fac, "
             + "blv_type as type, blv_util as util, blv_stock as stock, blv_poste as poste, pers_nom+' '+pers_prenom as client, pers_email, "
             + "(select sum(v_ht+v_tva) from vente where v_bl=blv_id) as Montant, "
             + "(select max(mr_libelle) from reglement join mode_reglement on mr_id=regl_mode where regl_fac=blv_fac) as [Règlement], "
             + "fv_type as type1, fv_util as util1, fv_poste as poste1, fv_stock as stock1 "
             + "from bon_liv_vente left join facture_vente on fv_fac_num=blv_fac left join client_credit on cc_id=blv_cli left join personne on pers_id=cc_pers";
-        public int FillByFacVenteSupEgalDate(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete_liste + " where blv_date>=@debut and blv_date<=@fin", "@debut", debut, "@fin", fin); }
-        public int FillByFacVenteSupEgalDateNom(DataTable dataTable, object debut, object fin, object cli) { return Remplir(dataTable, requete_liste + " where blv_date>=@debut and blv_date<=@fin and blv_cli in (select cc_id from client_credit inner join personne on pers_id=cc_pers where pers_nom like @cli)", "@debut", debut, "@fin", fin, "@cli", cli); }
-        public int FillByToutPeriode(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete_liste + " where blv_date>=@debut and blv_date<=@fin", "@debut", debut, "@fin", fin); }
-        public int FillByToutPeriodeNom(DataTable dataTable, object debut, object fin, object cli) { return Remplir(dataTable, requete_liste + " where blv_date>=@debut and blv_date<=@fin and blv_cli in (select cc_id from client_credit inner join personne on pers_id=cc_pers where pers_nom like @cli)", "@debut", debut, "@fin", fin, "@cli", cli); }
-        public int FillBy_fac_vente(DataTable dataTable) { return Remplir(dataTable, requete_liste); }
+        private const string requete_liste = requete_fac + " union all " + requete_bl;
+        private const string periode_fac = " where fv_date>=@debut and fv_date<@fin";
+        private const string periode_bl = " where blv_date>=@debut and blv_date<@fin";
+        public int FillByFacVenteSupEgalDate(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete_fac + periode_fac, "@debut", debut, "@fin", fin); }
+        public int FillByFacVenteSupEgalDateNom(DataTable dataTable, object debut, object fin, object cli) { return Remplir(dataTable, requete_fac + periode_fac + " and pers_nom like @cli", "@debut", debut, "@fin", fin, "@cli", cli); }
+        public int FillByToutPeriode(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete_fac + periode_fac + " union all " + requete_bl + periode_bl, "@debut", debut, "@fin", fin); }
+        public int FillByToutPeriodeNom(DataTable dataTable, object debut, object fin, object cli) { return Remplir(dataTable, requete_fac + periode_fac + " and pers_nom like @cli union all " + requete_bl + periode_bl + " and pers_nom like @cli", "@debut", debut, "@fin", fin, "@cli", cli); }
+        public int FillBy_fac_vente(DataTable dataTable) { return Remplir(dataTable, requete_fac); }
         public int FillBy_sans_ecr_cli(DataTable dataTable) { return Remplir(dataTable, requete_liste); }
-        public int FillBy_sans_ecr_cli_nom_date_numfac(DataTable dataTable, object cli, object debut, object fin, object p4, object p5) { return Remplir(dataTable, requete_liste + " where blv_cli in (select cc_id from client_credit inner join personne on pers_id=cc_pers where pers_nom like @cli) and blv_date>=@debut and blv_date<=@fin and blv_fac in (select fv_id from facture_vente where fv_fac_num>=@p4 and fv_fac_num<=@p5)", "@cli", cli, "@debut", debut, "@fin", fin, "@p4", p4, "@p5", p5); }
+        // Les factures du client, de la période et des numéros donnés, et les BL du client et de la période dont la facture est de ces numéros (0 : pas facturé).
+        public int FillBy_sans_ecr_cli_nom_date_numfac(DataTable dataTable, object cli, object debut, object fin, object p4, object p5) { return Remplir(dataTable, requete_fac + periode_fac + " and pers_nom like @cli and fv_fac_num>=@p4 and fv_fac_num<=@p5 union all "
+            + requete_bl + periode_bl + " and pers_nom like @cli and isnull(blv_fac,0)>=@p4 and isnull(blv_fac,0)<=@p5", "@cli", cli, "@debut", debut, "@fin", fin, "@p4", p4, "@p5", p5); }
     }
     public partial class mode_reglementTableAdapter
     {
