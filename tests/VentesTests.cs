@@ -363,6 +363,7 @@ namespace BraleZo.Tests
         public void Pieces_emises_les_factures_de_la_periode_puis_avec_leurs_bons_sous_leur_numero()
         {
             Factures_des_bons();
+            b.Executer("delete from reglement where regl_fac in (126000000,126000001); insert into reglement (regl_mode,regl_date,regl_montant,regl_rendu,regl_cli,regl_fac) values (1,'20261130',48,0,7401,126000001)");
             var f = new Form_liste_fac_bl_vente_vente(true);
             try
             {
@@ -372,8 +373,8 @@ namespace BraleZo.Tests
                 var g = (UltraGrid)Champ(f, "ultraGrid1");
                 Func<string> lignes = () => string.Join(" ; ", g.Rows.Cast<UltraGridRow>().Select(r => r.Cells["doc"].Value + " " + r.Cells["id"].Value + " " + r.Cells["fac"].Value
                     + " " + r.Cells["client"].Value.ToString().Trim() + " " + Convert.ToDecimal(r.Cells["Montant"].Value).ToString("0")).OrderBy(l => l));
-                // Les factures de la période (id : celui de la facture, fac : son numéro).
-                Assert.Equal("FAC 100000000 126000000 DURAND JEAN 12 ; FAC 100000001 126000001 DURAND JEAN 48", lignes());
+                // Les factures réglées de la période (id : celui de la facture, fac : son numéro).
+                Assert.Equal("FAC 100000001 126000001 DURAND JEAN 48", lignes());
                 // TOUT : les bons aussi, chacun avec le numéro de sa facture.
                 ((System.Windows.Forms.ComboBox)Champ(f, "type_comboBox1")).SelectedItem = "TOUT";
                 f.Raz();

@@ -200,8 +200,10 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
         private const string requete_liste = requete_fac + " union all " + requete_bl;
         private const string periode_fac = " where fv_date>=@debut and fv_date<@fin";
         private const string periode_bl = " where blv_date>=@debut and blv_date<@fin";
-        public int FillByFacVenteSupEgalDate(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete_fac + periode_fac, "@debut", debut, "@fin", fin); }
-        public int FillByFacVenteSupEgalDateNom(DataTable dataTable, object debut, object fin, object cli) { return Remplir(dataTable, requete_fac + periode_fac + " and pers_nom like @cli", "@debut", debut, "@fin", fin, "@cli", cli); }
+        // Les factures réglées de la période (jointure interne facture, personne, règlement, mode de règlement).
+        private const string reglee = " and exists (select 1 from reglement inner join mode_reglement on mr_id=regl_mode where regl_fac=fv_fac_num)";
+        public int FillByFacVenteSupEgalDate(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete_fac + periode_fac + reglee, "@debut", debut, "@fin", fin); }
+        public int FillByFacVenteSupEgalDateNom(DataTable dataTable, object debut, object fin, object cli) { return Remplir(dataTable, requete_fac + periode_fac + reglee + " and pers_nom like @cli", "@debut", debut, "@fin", fin, "@cli", cli); }
         public int FillByToutPeriode(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete_fac + periode_fac + " union all " + requete_bl + periode_bl, "@debut", debut, "@fin", fin); }
         public int FillByToutPeriodeNom(DataTable dataTable, object debut, object fin, object cli) { return Remplir(dataTable, requete_fac + periode_fac + " and pers_nom like @cli union all " + requete_bl + periode_bl + " and pers_nom like @cli", "@debut", debut, "@fin", fin, "@cli", cli); }
         public int FillBy_fac_vente(DataTable dataTable) { return Remplir(dataTable, requete_fac); }
