@@ -70,7 +70,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             StreamReader sr = null;
             try
             {
-                string chemin = rep_cipher + nom_fichier_retour;
+                string chemin = (rep_cipher + nom_fichier_retour).Replace('\\', Path.DirectorySeparatorChar);
                 if (!File.Exists(chemin))
                 {
                     MessageBox.Show("Le fichier " + chemin + " n'a pas été trouvé ! Faites d'abord le transfert depuis le terminal.");

@@ -72,9 +72,9 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
 
                 // The file is deleted first because AppendText would otherwise add rows to an
                 // earlier export and create duplicate codes.
-                if (File.Exists(fichier))
+                if (File.Exists(fichier.Replace('\\', Path.DirectorySeparatorChar)))
                 {
-                    File.Delete(fichier);
+                    File.Delete(fichier.Replace('\\', Path.DirectorySeparatorChar));
                 }
 
                 sw = File.AppendText(fichier);

@@ -153,7 +153,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
             try
             {
                 bool ancien = false;
-                if (File.Exists(fichier))
+                if (File.Exists(fichier.Replace('\\', Path.DirectorySeparatorChar)))
                 {
                     ClassBD BD = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                     StreamReader sr = new StreamReader(fichier);
@@ -641,9 +641,9 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
                         // The scan file is deleted before the commit. If the commit then fails,
                         // the count cannot be reloaded from the file.
                         if (_cipher)
-                            File.Delete("cipher\\scanpal.txt");
+                            File.Delete("cipher\\scanpal.txt".Replace('\\', Path.DirectorySeparatorChar));
                         else
-                            File.Delete(Form_scanpal.rep + "scanpal.txt");
+                            File.Delete((Form_scanpal.rep + "scanpal.txt").Replace('\\', Path.DirectorySeparatorChar));
                         BD.Trans.Commit();
                         BD.Cmd.Connection.Close();
                         if (!applique_date_anter)
@@ -652,7 +652,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
                             // The average cost is recalculated only after the commit and only for
                             // the immediate application.
                             ClassArticle.RecalculPump(true, DateTime.Today);
-                            this.Dispose();
+                            this.Close();
                         }
                         else
                         {
@@ -662,7 +662,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
                                 {
                                     MessageBox.Show("Inventaire validé avec succès !");
                                     this.DialogResult = System.Windows.Forms.DialogResult.OK;
-                                    this.Dispose();
+                                    this.Close();
                                 }
                             }
                         }

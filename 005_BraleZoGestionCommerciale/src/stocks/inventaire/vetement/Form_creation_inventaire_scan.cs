@@ -10,7 +10,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
 {
     /// <summary>
     /// Création d'un inventaire par terminal de lecture pour un stock : libellé et date ; le
-    /// nouvel inventaire (numéro suivant le plus grand) reste à traiter. L'appelant lit _inv_id.
+    /// nouvel inventaire (numéro suivant le plus grand), scanné (inv_manuel 'N'), reste à
+    /// traiter. L'appelant lit _inv_id.
     /// </summary>
     public class Form_creation_inventaire_scan : Form
     {
@@ -52,7 +53,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
                 bd.AjouterParam("@inv_date", date_dateTimePicker.Value.Date);
                 bd.AjouterParam("@inv_libelle", libelle_textBox.Text.Trim());
                 bd.AjouterParam("@inv_util", BraleZo.Utilisateur.Class_user._id);
-                bd.Cmd.CommandText = "insert into inventaire (inv_id,inv_stock,inv_date,inv_libelle,inv_util) values (@inv_id,@inv_stock,@inv_date,@inv_libelle,@inv_util)";
+                bd.AjouterParam("@inv_manuel", "N");
+                bd.Cmd.CommandText = "insert into inventaire (inv_id,inv_stock,inv_date,inv_libelle,inv_util,inv_manuel) values (@inv_id,@inv_stock,@inv_date,@inv_libelle,@inv_util,@inv_manuel)";
                 bd.Cmd.ExecuteNonQuery();
                 bd.Trans.Commit();
                 _inv_id = id;

@@ -744,12 +744,12 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
 
                             #endregion
 
-                            // Commit only after every row is written. The form is then disposed,
+                            // Commit only after every row is written. The form is then closed,
                             // so it cannot be validated twice.
                             bd0.Trans.Commit();
                             bd0.Cmd.Connection.Close();
                             MessageBox.Show("Enregistrement effectué avec succès!");
-                            this.Dispose();
+                            this.Close();
                         }
                     }
                     catch (System.Data.Common.DbException ex1)

@@ -255,7 +255,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
                     {
                         // The returned file name is resolved under a "cipher" folder relative to
                         // the current directory.
-                        _fichier = "cipher\\" + frmEchange.nom_fichier_retour;
+                        _fichier = ("cipher\\" + frmEchange.nom_fichier_retour).Replace('\\', Path.DirectorySeparatorChar);
                     }
                 }
 
