@@ -352,6 +352,79 @@ namespace BraleZo.Tests
         }
 
         /// <summary>
+        /// Les ventes du 01/12/2026 de la caisse 42, comme ClassVente.Enregistrer les écrit (lignes, règlements et remarque à la
+        /// date de la vente) : ticket 1 un PULL 60 et un JEAN 24 (50,00 en espèces, 34,00 par carte), ticket 2 un JEAN et une
+        /// CEINTURE 24 chacun (48,00 par chèque), ticket 5 une CEINTURE 12 payée 10,00 ; un PULL 30 le 02/12 à la caisse 43.
+        /// PULLS et JEANS du groupe TEXTILE, CEINTURES du groupe ACCESSOIRES ; TVA 20 %.
+        /// </summary>
+        private void Textile_et_accessoires()
+        {
+            b.Executer("delete from remarque_vente where rv_caisse=42; delete from famille where fam_id in (7421,7422,7423); delete from groupe where groupe_id in (7421,7422)");
+            b.Executer("insert into groupe (groupe_id,groupe_libelle) values (7421,'TEXTILE'),(7422,'ACCESSOIRES')");
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_groupe) values (7421,'PULLS',7421),(7422,'JEANS',7421),(7423,'CEINTURES',7422)");
+            // caisse, date, ticket, lignes (famille HT), règlements (mode montant)
+            foreach (var (caisse, date, ticket, lignes, regl) in new[] { (42, "20261201 10:00:00", 1, "7421 50,7422 20", "1 50,3 34"), (42, "20261201 11:00:00", 2, "7422 20,7423 20", "2 48"),
+                (42, "20261201 15:00:00", 5, "7423 10", "1 10"), (43, "20261202 09:00:00", 1, "7421 25", "1 30") })
+            {
+                foreach (string[] l in lignes.Split(',').Select(l => l.Split(' ')))
+                    b.Executer("insert into vente (v_caisse,v_sous_caisse,v_date,v_libelle,v_famille,v_qte,v_pruht,v_ht,v_tva,v_ctva,v_modp,v_util,v_remise,v_poste,v_divers,v_ticket,v_agence) values (" +
+                        caisse + ",0,'" + date + "','ARTICLE'," + l[0] + ",1,0," + l[1] + "," + l[1] + "*0.2,1," + regl.Substring(0, 1) + ",1,0,0,''," + ticket + ",1)");
+                int ordre = 1;
+                foreach (string[] r in regl.Split(',').Select(r => r.Split(' ')))
+                    b.Executer("insert into reglement (regl_caisse,regl_sous_caisse,regl_mode,regl_date,regl_montant,regl_rendu,regl_util,regl_ordre,regl_ticket,regl_type,regl_qte,regl_agence,regl_poste,regl_immediat) values (" +
+                        caisse + ",0," + r[0] + ",'" + date + "'," + r[1] + ",0,1," + ordre++ + "," + ticket + ",'V',1,1,0,'O')");
+            }
+            b.Executer("insert into remarque_vente (rv_date,rv_remarque,rv_caisse,rv_sous_caisse,rv_ticket) values ('20261201 15:00:00','RESTE 2 EUROS',42,0,'5')");
+        }
+
+        [Fact]
+        public void Ventes_par_groupe_de_la_periode_les_familles_sous_leur_groupe()
+        {
+            Textile_et_accessoires();
+            var f = new BraleZo.GestionCommerciale.STATS.Form_ventes_groupe_periode();
+            try
+            {
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 12, 1);
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "fin_ultraDateTimeEditor2")).DateTime = new DateTime(2026, 12, 2);
+                ((Infragistics.Win.Misc.UltraButton)Champ(f, "valid_period_ultraButton1")).PerformClick();
+                Func<UltraGridRow, string, string> ht = (r, libelle) => r.Cells[libelle].Value + " " + Convert.ToDecimal(r.Cells["HT"].Value).ToString("0");
+                Assert.Equal("ACCESSOIRES 30 (CEINTURES 30) | TEXTILE 115 (JEANS 40, PULLS 75)", string.Join(" | ", ((UltraGrid)Champ(f, "ultraGrid1")).Rows.Cast<UltraGridRow>().Select(g =>
+                    ht(g, "groupe_libelle") + " (" + string.Join(", ", g.ChildBands["famille_ref_groupe"].Rows.Cast<UltraGridRow>().Select(fam => ht(fam, "fam_libelle"))) + ")")));
+                Assert.Equal(145m.ToString("N") + " " + 29m.ToString("N") + " " + 174m.ToString("N"), Texte(f, "ht_ultraLabel10") + " " + Texte(f, "tva_ultraLabel12") + " " + Texte(f, "ttc_ultraLabel11"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Ventes_de_la_caisse_avec_leurs_reglements_le_ticket_mal_regle_signale()
+        {
+            Textile_et_accessoires();
+            Class_params._facturation_immediate = false;
+            var f = new Form_visu_ventes_regl_2(42);
+            try
+            {
+                f.Show();
+                var g = (UltraGrid)Champ(f, "ultraGrid1");
+                // Chaque ticket (le plus récent d'abord) : son total sur sa dernière ligne, ses règlements dessous.
+                Assert.Equal("5 12 10 | 2 48 48 | 1 84 50+34", string.Join(" | ", g.Rows.Cast<UltraGridRow>().Where(r => r.Cells["Total"].Text.Trim() != "").Select(r => r.Cells["v_ticket"].Value + " "
+                    + Convert.ToDecimal(r.Cells["Total"].Text).ToString("0") + " " + string.Join("+", r.ChildBands["visu_vente_visu_regl"].Rows.Cast<UltraGridRow>().Select(p => Convert.ToDecimal(p.Cells["regl_montant"].Value).ToString("0"))))));
+                Assert.Equal("RESTE 2 EUROS", g.Rows[0].ChildBands["FK_visu_vente_remarque_vente"].Rows[0].Cells["rv_remarque"].Value);
+                Assert.Equal(144m.ToString("N"), Texte(f, "tot_ultraLabel2"));
+                // « Contrôler les règlements » : le ticket 5 seul, payé 2,00 de moins.
+                ((System.Windows.Forms.ToolStripMenuItem)Champ(f, "controlerLesRèglementsToolStripMenuItem")).PerformClick();
+                Assert.Equal("5", string.Join(" ", g.Rows.Cast<UltraGridRow>().Where(r => r.Appearance.BackColor == System.Drawing.Color.Red).Select(r => r.Cells["v_ticket"].Value)));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        /// <summary>
         /// La facture 126000001 du 30/11/2026 de DURAND faite d'un bon (BL2 : 1 CAHIER, 40 HT, 48 TTC), comme la facturation
         /// des bons (Form_control_bl_cli_par_bon.Facturation) l'écrit derrière la signature : la facture, le bon et sa
         /// vente marqués de son numéro ; et la facture d'un autre jour (29/11, 12 TTC).

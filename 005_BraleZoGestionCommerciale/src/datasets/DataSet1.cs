@@ -98,6 +98,15 @@ namespace BraleZo.GestionCommerciale.datasets
             if (!stock_manuel_article.Columns.Contains("sma_art")) stock_manuel_article.Columns.Add("sma_art", typeof(int));
             Relations.Add("FK_rech_art_meuble_stock_article", rech_art_meuble.Columns["art_id"], stock_article.Columns["sa_art"], false);
             Relations.Add("FK_rech_art_meuble_stock_manuel_article", rech_art_meuble.Columns["art_id"], stock_manuel_article.Columns["sma_art"], false);
+            // Les ventes de la caisse (Form_visu_ventes_regl_2) : sous chaque ligne, les règlements et les remarques de sa vente (même caisse, même date).
+            visu_vente.Columns.Add("v_caisse", typeof(int));
+            visu_vente.Columns.Add("v_date", typeof(DateTime));
+            visu_regl.Columns.Add("regl_caisse", typeof(int));
+            visu_regl.Columns.Add("regl_date", typeof(DateTime));
+            if (!remarque_vente.Columns.Contains("rv_caisse")) remarque_vente.Columns.Add("rv_caisse", typeof(int));
+            if (!remarque_vente.Columns.Contains("rv_date")) remarque_vente.Columns.Add("rv_date", typeof(DateTime));
+            Relations.Add("visu_vente_visu_regl", new[] { visu_vente.Columns["v_caisse"], visu_vente.Columns["v_date"] }, new[] { visu_regl.Columns["regl_caisse"], visu_regl.Columns["regl_date"] }, false);
+            Relations.Add("FK_visu_vente_remarque_vente", new[] { visu_vente.Columns["v_caisse"], visu_vente.Columns["v_date"] }, new[] { remarque_vente.Columns["rv_caisse"], remarque_vente.Columns["rv_date"] }, false);
         }
     }
 }
@@ -233,11 +242,17 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters
         public int FillBy_date_min(DataTable dataTable, object v) { return Remplir(dataTable, "select reglement.*, mr_libelle from reglement left join mode_reglement on mr_id=regl_mode where regl_date>=@v", "@v", v); }
         public int FillBy_sous_caisse(DataTable dataTable, object caisse, object nsous_caisse, object nfinsous_caisse) { return Remplir(dataTable, "select reglement.*, mr_libelle from reglement left join mode_reglement on mr_id=regl_mode where regl_caisse=@caisse and regl_sous_caisse>=@nsous_caisse and regl_sous_caisse<=@nfinsous_caisse", "@caisse", caisse, "@nsous_caisse", nsous_caisse, "@nfinsous_caisse", nfinsous_caisse); }
     }
+    // Les ventes comme Form_visu_ventes_regl_2 les lit pour une période (Charger) : TTC, couleur et taille, mode de règlement,
+    // référence, client et dates du BL ou de la facture, famille, référence du bon.
     public partial class visu_venteTableAdapter : ClassTableAdapter
     {
-        public visu_venteTableAdapter() : base("select vente.*, art_libelle from vente left join article on art_id=v_art") { }
-        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, "select vente.*, art_libelle from vente left join article on art_id=v_art where v_caisse=@caisse", "@caisse", caisse); }
-        public int FillBy_date_min(DataTable dataTable, object v) { return Remplir(dataTable, "select vente.*, art_libelle from vente left join article on art_id=v_art where v_date>=@v", "@v", v); }
-        public int FillBy_sous_caisse(DataTable dataTable, object caisse, object nsous_caisse, object nfinsous_caisse) { return Remplir(dataTable, "select vente.*, art_libelle from vente left join article on art_id=v_art where v_caisse=@caisse and v_sous_caisse>=@nsous_caisse and v_sous_caisse<=@nfinsous_caisse", "@caisse", caisse, "@nsous_caisse", nsous_caisse, "@nfinsous_caisse", nfinsous_caisse); }
+        private const string requete = "select vente.*, coul_libelle as Couleur, taille_libelle as Taille, v_ht+v_tva as TTC, mr_libelle, ra_ref, pers_nom+' '+pers_prenom as Client, cc_id, fam_libelle, blv_date, fv_date, blv_ref_bon "
+            + "from vente left join mode_reglement on v_modp=mr_id left join ref_article on v_ref=ra_id and v_art=ra_art left join prop_vetement on pv_art=v_art and pv_ref=v_ref "
+            + "left join couleur on coul_id=pv_couleur left join taille on pv_taille=taille_id left join bon_liv_vente on blv_id=v_bl left join facture_vente on fv_fac_num=v_fac "
+            + "left join client_credit on (cc_id=blv_cli or cc_id=fv_cli) left join personne on pers_id=cc_pers left join famille on v_famille=fam_id";
+        public visu_venteTableAdapter() : base(requete) { }
+        public int Fill(DataTable dataTable, object caisse) { return Remplir(dataTable, requete + " where v_caisse=@caisse", "@caisse", caisse); }
+        public int FillBy_date_min(DataTable dataTable, object v) { return Remplir(dataTable, requete + " where v_date>=@v", "@v", v); }
+        public int FillBy_sous_caisse(DataTable dataTable, object caisse, object nsous_caisse, object nfinsous_caisse) { return Remplir(dataTable, requete + " where v_caisse=@caisse and v_sous_caisse>=@nsous_caisse and v_sous_caisse<=@nfinsous_caisse", "@caisse", caisse, "@nsous_caisse", nsous_caisse, "@nfinsous_caisse", nfinsous_caisse); }
     }
 }

@@ -307,6 +307,10 @@ namespace BraleZo.GestionCommerciale.datasets
             // Les dates de contrôle de la recherche d'articles (Form_rech_art_vente) : celles de chaque article sous sa ligne.
             DateControleStock.Columns.Add("sa_art", typeof(int));
             Relations.Add("rech_article_DateControleStock", rech_article.Columns["art_id"], DateControleStock.Columns["sa_art"], false);
+            // Les ventes par groupe (Form_ventes_groupe_periode) : les familles du groupe sous sa ligne.
+            vente_groupe.Columns.Add("groupe_id", typeof(short));
+            vente_famille_groupe.Columns.Add("fam_groupe", typeof(short));
+            Relations.Add("famille_ref_groupe", vente_groupe.Columns["groupe_id"], vente_famille_groupe.Columns["fam_groupe"], false);
         }
     }
 }

@@ -345,17 +345,24 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
         public int FillBy_v_agence_date_caisse(DataTable dataTable, object agence, object debut, object fin) { return Remplir(dataTable, requete + " where v_agence=@agence and v_date>=@debut and v_date<@fin" + groupe, "@agence", agence, "@debut", debut, "@fin", fin); }
         public int FillBy_v_agence_heure(DataTable dataTable, object debut, object fin, object agence) { return Remplir(dataTable, requete + " where v_date>=@debut and v_date<=@fin and v_agence=@agence" + groupe, "@debut", debut, "@fin", fin, "@agence", agence); }
     }
+    // Ventes par groupe de Form_ventes_groupe_periode : une ligne par famille vendue sur la période (fam_groupe la lie à son
+    // groupe), une par groupe ; quantité, revient (v_pruht, revient de la ligne), HT et TVA sommés. La date de fin est exclue :
+    // l'appelant passe le lendemain du dernier jour ; par agence, ses sous caisses (de @caisse_max à @caisse_min exclue).
     public partial class vente_famille_groupeTableAdapter : ClassTableAdapter
     {
-        public vente_famille_groupeTableAdapter() : base("select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht as pruht from vente inner join famille on fam_id=v_famille") { }
-        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
-        public int FillBy_date_caisse_agence(DataTable dataTable, object caisse_max, object caisse_min, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht as pruht from vente inner join famille on fam_id=v_famille where v_caisse=@caisse_max and v_caisse=@caisse_min and v_date>=@debut and v_date<=@fin", "@caisse_max", caisse_max, "@caisse_min", caisse_min, "@debut", debut, "@fin", fin); }
+        private const string requete = "select v_famille, fam_libelle, fam_groupe, sum(v_qte) as qte, sum(v_pruht) as pruht, sum(v_ht) as HT, sum(v_tva) as TVA from vente inner join famille on fam_id=v_famille";
+        private const string groupe = " group by v_famille, fam_libelle, fam_groupe order by fam_libelle";
+        public vente_famille_groupeTableAdapter() : base(requete + groupe) { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete + " where v_date>=@debut and v_date<@fin" + groupe, "@debut", debut, "@fin", fin); }
+        public int FillBy_date_caisse_agence(DataTable dataTable, object caisse_max, object caisse_min, object debut, object fin) { return Remplir(dataTable, requete + " where v_sous_caisse>=@caisse_max and v_sous_caisse<@caisse_min and v_date>=@debut and v_date<@fin" + groupe, "@caisse_max", caisse_max, "@caisse_min", caisse_min, "@debut", debut, "@fin", fin); }
     }
     public partial class vente_groupeTableAdapter : ClassTableAdapter
     {
-        public vente_groupeTableAdapter() : base("select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht as pruht from vente inner join famille on fam_id=v_famille") { }
-        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht as pruht from vente inner join famille on fam_id=v_famille where v_date>=@debut and v_date<=@fin", "@debut", debut, "@fin", fin); }
-        public int FillBy_date_caisse_agence(DataTable dataTable, object caisse_max, object caisse_min, object debut, object fin) { return Remplir(dataTable, "select vente.*, fam_id, fam_libelle, fam_groupe, v_qte as qte, v_ht as HT, v_ht+v_tva as TTC, v_pruht as pruht from vente inner join famille on fam_id=v_famille where v_caisse=@caisse_max and v_caisse=@caisse_min and v_date>=@debut and v_date<=@fin", "@caisse_max", caisse_max, "@caisse_min", caisse_min, "@debut", debut, "@fin", fin); }
+        private const string requete = "select groupe_id, groupe_libelle, sum(v_qte) as qte, sum(v_pruht) as pruht, sum(v_ht) as HT, sum(v_tva) as TVA from vente inner join famille on fam_id=v_famille inner join groupe on groupe_id=fam_groupe";
+        private const string groupe = " group by groupe_id, groupe_libelle order by groupe_libelle";
+        public vente_groupeTableAdapter() : base(requete + groupe) { }
+        public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete + " where v_date>=@debut and v_date<@fin" + groupe, "@debut", debut, "@fin", fin); }
+        public int FillBy_date_caisse_agence(DataTable dataTable, object caisse_max, object caisse_min, object debut, object fin) { return Remplir(dataTable, requete + " where v_sous_caisse>=@caisse_max and v_sous_caisse<@caisse_min and v_date>=@debut and v_date<@fin" + groupe, "@caisse_max", caisse_max, "@caisse_min", caisse_min, "@debut", debut, "@fin", fin); }
     }
     // Les lignes de vente telles que Form_visu_ventes les montre : famille, taille et couleur d'un article vêtement
     // (les autres articles n'en ont pas), TTC, mode de règlement, référence, dates et client du BL ou de la facture.
