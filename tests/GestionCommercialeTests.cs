@@ -577,6 +577,60 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Conditionnement_ajoute_par_sa_grille_ouverte_par_la_fiche_article_enregistre_et_rendu()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from conditionnement");
+            b.Executer("insert into conditionnement (cond_id,cond_libelle) values (1,'PALETTE')");
+            // Comme la fiche article devant un conditionnement inconnu : la grille en choix.
+            var f = new Form_grille_conditionnement(true);
+            try
+            {
+                f.Show();
+                Lancer(f, "nouveau");
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Champ(f, "ultraGrid1");
+                g.ActiveRow.Cells["cond_libelle"].Value = "CARTON";
+                Lancer(f, "Enregistrer");
+
+                Assert.Equal("CARTON", b.Valeur("select cond_libelle from conditionnement where cond_id=2").ToString().Trim());
+                // La fiche relit alors la table et choisit ce code.
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, f.DialogResult);
+                Assert.Equal(2, f.code);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Indices_de_vitesse_ajoute_modifie_et_supprime_enregistres()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from pneu_indice_vitesse");
+            b.Executer("insert into pneu_indice_vitesse (pniv_id,pniv_libelle) values (1,'H'),(2,'V')");
+            var f = new BraleZo.GestionCommerciale.stocks.pneus.Form_pn_indice_vitesse();
+            try
+            {
+                f.Show();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Champ(f, "ultraGrid");
+                g.Rows[0].Cells["pniv_libelle"].Value = "T";
+                g.Rows[1].Delete(false);
+                Lancer(f, "Nvo");
+                g.ActiveRow.Cells["pniv_libelle"].Value = "W";
+                Lancer(f, "Enregistrer");
+
+                Assert.Equal("T", b.Valeur("select pniv_libelle from pneu_indice_vitesse where pniv_id=1").ToString().Trim());
+                Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from pneu_indice_vitesse where pniv_id=2")));
+                Assert.Equal("W", b.Valeur("select pniv_libelle from pneu_indice_vitesse where pniv_id=3").ToString().Trim());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
         public void Modes_de_reglement_offerts_actifs_et_permis_au_niveau_de_l_utilisateur()
         {
             b.Executer("delete from mode_reglement where mr_id in (71,72)");

@@ -169,7 +169,7 @@ namespace BraleZo.GestionCommerciale.datasets.DataSet_4TableAdapters
         public int Fill_by_date(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, Ventes + " where cais_fin>=@debut and cais_fin<@fin" + Groupe, "@debut", debut, "@fin", fin); }
     }
     public partial class pneu_dessinTableAdapter : ClassTableAdapter { public pneu_dessinTableAdapter() : base("select * from pneu_dessin") { } }
-    public partial class pneu_indice_vitesseTableAdapter : ClassTableAdapter { public pneu_indice_vitesseTableAdapter() : base("select * from pneu_indice_vitesse") { } }
+    public partial class pneu_indice_vitesseTableAdapter : ClassTableAdapter { public pneu_indice_vitesseTableAdapter() : base("select * from pneu_indice_vitesse", "pneu_indice_vitesse", "pniv_id") { } }
     public partial class pneu_marqueTableAdapter : ClassTableAdapter { public pneu_marqueTableAdapter() : base("select * from pneu_marque") { } }
     public partial class pneu_tailleTableAdapter : ClassTableAdapter { public pneu_tailleTableAdapter() : base("select * from pneu_taille") { } }
     public partial class points_fidelite_familleTableAdapter : ClassTableAdapter { public points_fidelite_familleTableAdapter() : base("select * from points_fidelite_famille") { } }

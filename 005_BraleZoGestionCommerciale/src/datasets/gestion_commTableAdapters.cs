@@ -23,7 +23,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
     public partial class cheque_encaissTableAdapter : ClassTableAdapter { public cheque_encaissTableAdapter() : base("select * from cheque_encaiss") { } }
     public partial class client_creditTableAdapter : ClassTableAdapter { public client_creditTableAdapter() : base("select * from client_credit") { } }
     public partial class commentaire_facTableAdapter : ClassTableAdapter { public commentaire_facTableAdapter() : base("select * from commentaire_fac") { } }
-    public partial class conditionnementTableAdapter : ClassTableAdapter { public conditionnementTableAdapter() : base("select * from conditionnement") { } }
+    public partial class conditionnementTableAdapter : ClassTableAdapter { public conditionnementTableAdapter() : base("select * from conditionnement", "conditionnement", "cond_id") { } }
     public partial class couleurTableAdapter : ClassTableAdapter { public couleurTableAdapter() : base("select * from couleur") { } }
     public partial class dispatchTableAdapter : ClassTableAdapter { public dispatchTableAdapter() : base("select * from dispatch") { } }
     public partial class ecriture_comptableTableAdapter : ClassTableAdapter { public ecriture_comptableTableAdapter() : base("select * from ecriture_comptable") { } }
