@@ -409,6 +409,64 @@ namespace BraleZo.Tests
             }
         }
 
+        /// <summary>
+        /// Un garage (param_garage 'O') d'une société de pièces détachées, ses types de pièce
+        /// PLAQUETTES DE FREIN (1) et FILTRE A HUILE (2), la pièce FILT-01 (art_type 'D', type 2)
+        /// cherchée dans la fiche que « FICHE ARTICLE » ouvre pour ce type ; la société reprend son type après.
+        /// </summary>
+        private void FichePiece(Action<FormFicheArticle> verifier)
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from piece_type; delete from prop_piece_auto_piece where ppap_art=7301; delete from ref_article where ra_art=7301; delete from article where art_id=7301");
+            b.Executer("update article set art_code_gestion='O' where art_code_gestion is null");
+            b.Executer("insert into piece_type (pt_id,pt_libelle) values (1,'PLAQUETTES DE FREIN'),(2,'FILTRE A HUILE')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_actif,art_code_gestion,art_type) values (7301,'FILTRE CLIO',1,1,'O','O','D')");
+            b.Executer("insert into ref_article (ra_art,ra_id,ra_ref) values (7301,1,'FILT-01')");
+            b.Executer("insert into prop_piece_auto_piece (ppap_art,ppap_piece) values (7301,2)");
+            b.Executer("update parametrage set param_garage='O'; update societe set soc_type_societe='pieces detachees'");
+            Class_params.Charger_params();
+            Class_societe.Charger_infos_soc();
+            FormFicheArticle f = null;
+            try
+            {
+                f = new FormFicheArticle();
+                f.Show();
+                f.ChercherId(7301);
+                verifier(f);
+            }
+            finally
+            {
+                if (f != null) f.Dispose();
+                b.Executer("update parametrage set param_garage=null; update societe set soc_type_societe='commerce'");
+                Class_params.Charger_params();
+                Class_societe.Charger_infos_soc();
+            }
+        }
+
+        [Fact]
+        public void Fiche_article_d_une_societe_de_pieces_detachees_montre_la_piece_ses_vehicules_et_son_type()
+        {
+            FichePiece(f =>
+            {
+                Assert.Equal(FormFicheArticle.piece_detachee, ((System.Windows.Forms.ComboBox)Champ(f, "type_comboBox")).SelectedItem);
+                Assert.True(((System.Windows.Forms.ToolStripItem)Champ(f, "vehicules_toolStripDropDownButton3")).Visible);
+                Assert.True(((System.Windows.Forms.Control)Champ(f, "prop_pieceauto_piece__panel1")).Visible);
+            });
+        }
+
+        [Fact]
+        public void Fiche_article_montre_le_type_de_la_piece_dans_sa_liste()
+        {
+            FichePiece(f =>
+            {
+                var types = (System.Windows.Forms.ComboBox)Champ(f, "type_piece_comboBox1");
+                Assert.Equal(2, types.Items.Count);
+                // Ce que l'enregistrement de la fiche lit.
+                Assert.Equal("FILTRE A HUILE", types.Text);
+                Assert.Equal(2, Convert.ToInt32(types.SelectedValue));
+            });
+        }
+
         [Fact]
         public void Un_clic_du_ruban_ouvre_sa_fenetre_dans_la_fenetre_principale()
         {

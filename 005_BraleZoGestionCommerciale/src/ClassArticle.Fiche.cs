@@ -136,13 +136,11 @@ namespace BraleZo.GestionCommerciale
         }
 
         /// <summary>
-        /// Charge l'article art ; fiche ajoute ce que la fiche article affiche en plus.
+        /// Charge l'article art avec ce que sa fiche affiche, comme les autres constructeurs.
         /// </summary>
         public ClassArticle(int art, bool avec_stock, bool fiche, ClassBD bd)
             : this(art, avec_stock, bd ?? NouvelleBD())
         {
-            if (fiche && art_id == art)
-                ChargerFiche(bd ?? NouvelleBD());
         }
 
         private static ClassBD NouvelleBD()

@@ -72,7 +72,8 @@ namespace BraleZo.GestionCommerciale
         public int garantie;
 
         /// <summary>
-        /// Charge l'article art sur la connexion bd ; avec_stock ajoute le stock total.
+        /// Charge l'article art sur la connexion bd, avec ce que sa fiche affiche (ChargerFiche) ;
+        /// avec_stock ajoute le stock total.
         /// </summary>
         public ClassArticle(int art, bool avec_stock, ClassBD bd)
         {
@@ -158,13 +159,14 @@ namespace BraleZo.GestionCommerciale
         private static decimal Dec(object o) { return o == DBNull.Value ? 0 : Convert.ToDecimal(o); }
         private static int Ent(object o) { return o == DBNull.Value ? 0 : Convert.ToInt32(o); }
 
-        // The caller's command is given back as it was: callers read an article between setting a
-        // command on their connection and running it.
+        // The caller's command is given back as it was, text and parameters: callers read an article
+        // between setting a command on their connection and running it.
         private void Charger(int art, bool avec_stock, ClassBD bd)
         {
             string commande = bd.Cmd.CommandText;
-            try { Lire(art, avec_stock, bd); }
-            finally { bd.Cmd.CommandText = commande; }
+            System.Data.Common.DbParameter[] parametres = bd.Cmd.Parameters.Cast<System.Data.Common.DbParameter>().ToArray();
+            try { Lire(art, avec_stock, bd); if (art_id == art) ChargerFiche(bd); }
+            finally { bd.Cmd.CommandText = commande; bd.Cmd.Parameters.Clear(); bd.Cmd.Parameters.AddRange(parametres); }
         }
 
         private void Lire(int art, bool avec_stock, ClassBD bd)

@@ -175,7 +175,8 @@ namespace BraleZo.GestionCommerciale
         public static string param_api_etiqelec_fichier = "";
         public static string param_api_etiqelec_url = "";
         public static bool paye = false;
-        public static bool piece_detachee = false;
+        /// <summary>Pièces détachées : le type de la société, comme station.</summary>
+        public static bool piece_detachee { get { return BraleZo.ComptaPaye.Class_societe._type_societe == BraleZo.ComptaPaye.Class_societe.type_piece; } }
         public static int points_clients_fideles = 0;
         public static int points_min_cadeau = 0;
         public static bool pompe_pompiste = false;

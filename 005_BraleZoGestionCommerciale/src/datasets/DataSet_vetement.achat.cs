@@ -8,7 +8,8 @@ namespace BraleZo.GestionCommerciale.datasets
     public partial class DataSet_vetement
     {
         /// <summary>
-        /// Catégories (cat_libelle).
+        /// Catégories (cat_libelle) ; cat_id (smallint dans la base) en Int32, le type dont les fiches
+        /// article choisissent la catégorie de l'article dans leur liste (SelectedValue = _categorie).
         /// </summary>
         public partial class categorieDataTable
         {
@@ -18,6 +19,7 @@ namespace BraleZo.GestionCommerciale.datasets
                 if (pcevent.PropertyName == "TableName" && Columns.Count == 0)
                 {
                     Columns.Add("cat_libelle", typeof(string));
+                    Columns.Add("cat_id", typeof(int));
                 }
             }
         }
