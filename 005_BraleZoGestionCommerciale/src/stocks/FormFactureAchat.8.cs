@@ -506,9 +506,9 @@ namespace BraleZo.GestionCommerciale.stocks
             {
                 // Only the file named by the last transfer is read; if no transfer ran in this
                 // session, nom_fichier_retour is unset.
-                if (File.Exists(rep_cipher + nom_fichier_retour))
+                if (File.Exists((rep_cipher + nom_fichier_retour).Replace('\\', Path.DirectorySeparatorChar)))
                 {
-                    sr = new StreamReader(rep_cipher + nom_fichier_retour);
+                    sr = new StreamReader((rep_cipher + nom_fichier_retour).Replace('\\', Path.DirectorySeparatorChar));
                     Hashtable manquant = new Hashtable();
                     ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                     bd.Cmd.CommandText = "select * from ref_article";
@@ -574,7 +574,7 @@ namespace BraleZo.GestionCommerciale.stocks
                         vente_ultraGrid.Rows[0].Delete(false);
                     conf_suppr = true;
                     sr.Close();
-                    sr = new StreamReader(rep_cipher + nom_fichier_retour);
+                    sr = new StreamReader((rep_cipher + nom_fichier_retour).Replace('\\', Path.DirectorySeparatorChar));
                     // init stays true while rows are filled so grid events can tell programmatic
                     // filling from user entry; it must be reset to false after the loop, as done
                     // below.

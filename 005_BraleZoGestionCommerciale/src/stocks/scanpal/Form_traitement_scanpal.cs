@@ -103,7 +103,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
                 else
                 {
                     // Answering No leads to a month-end count. Cancelling the month choice
-                    // disposes the form, and the rest of Raz still runs on it.
+                    // closes the form, and the rest of Raz still runs on it.
                     if (MessageBox.Show("Traitement inventaire effectué à l'instant ? [Oui] ou fin de mois [Non]", "", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.No)
                     {
                         using (Form_choix_mois fc = new Form_choix_mois(true))
@@ -115,7 +115,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
                                 _fin_mois = true;
                             }
                             else
-                                this.Dispose();
+                                this.Close();
                         }
                     }
                     else
@@ -299,7 +299,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
                                 {
                                     MessageBox.Show("La caisse dont la date correspond a l'inventaire doit etre cloturée avant de pouvoir poursuivre !");
                                     // Setting DialogResult on a shown form closes it.
-                                    // VisibleChanged also disposes a form found with Cancel.
+                                    // VisibleChanged also closes a form found with Cancel.
                                     DialogResult = System.Windows.Forms.DialogResult.Cancel;
                                     return;
                                 }
@@ -859,10 +859,10 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
             if (this.Visible)
             {
                 // A form cancelled while still loading, for example when a till is not yet closed,
-                // is disposed as soon as it becomes visible.
+                // is closed as soon as it becomes visible.
                 if (this.DialogResult == System.Windows.Forms.DialogResult.Cancel)
                 {
-                    this.Dispose();
+                    this.Close();
                 }
             }
         }
