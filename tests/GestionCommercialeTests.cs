@@ -147,6 +147,28 @@ namespace BraleZo.Tests
             Assert.True(relu.forcer_km);
         }
         [Fact]
+        public void Sous_type_ajoute_sous_son_type_client_enregistre_avec_son_type()
+        {
+            b.Executer("delete from sous_type_client; delete from type_client where tc_id in ('PRO','PART')");
+            b.Executer("insert into type_client (tc_id,tc_libelle) values ('PART','PARTICULIER'),('PRO','PROFESSIONNEL')");
+            var f = new BraleZo.GestionCommerciale.clients.Form_type_client();
+            try
+            {
+                f.Show();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid");
+                g.ActiveRow = g.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["tc_id"].Value.ToString() == "PRO");
+                ((System.Windows.Forms.ToolStripButton)Prive(f, "sous_type_toolStripButton1")).PerformClick();
+                g.ActiveRow.Cells["stc_libelle"].Value = "ARTISAN";
+                ((System.Windows.Forms.ToolStripButton)Prive(f, "enr_toolStripButton1")).PerformClick();
+                Assert.Equal("PRO", b.Valeur("select stc_type from sous_type_client where stc_libelle='ARTISAN'").ToString());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
         public void Article_cree_par_la_fiche_relu_modifie_puis_supprime()
         {
             b.Executer("delete from article where art_libelle='CHAISE TEST'");

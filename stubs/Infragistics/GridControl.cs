@@ -481,6 +481,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (source == null) throw new InvalidOperationException("The grid has no data source");
             if (Vue.IsCurrentCellInEditMode) Vue.EndEdit();
             object item = null;
+            bool enAttente = false;
             var vue = source.List as DataView;
             if (vue != null && vue.Table != null)
             {
@@ -489,13 +490,15 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     vue.Table.Rows.Add(ligne);
                     item = source.List.Cast<object>().FirstOrDefault(o => o is DataRowView && ((DataRowView)o).Row == ligne);
+                    // a row that the view's filter hides is added through the view, as the real grid adds it: it stays in the view, at its index, as its add row until the code or the user ends its edit
+                    if (item == null) { vue.Table.Rows.Remove(ligne); enAttente = true; }
                 }
                 catch (Exception) { }
             }
             if (item == null)
             {
                 item = source.AddNew();
-                try { source.EndEdit(); } catch (Exception) { }
+                if (!enAttente) try { source.EndEdit(); } catch (Exception) { }
             }
             UltraGridRow r = Rows.Envelopper(item);
             r.ajoutee = true;

@@ -89,6 +89,8 @@ namespace BraleZo.GestionCommerciale.datasets
             Tables.Add(points_fidelite = new points_fideliteDataTable());
             Tables.Add(fournisseur_bd = new fournisseur_bdDataTable());
             Tables.Add(Hidden = new HiddenDataTable());
+            // Les sous-types d'un type (bande de Form_type_client), sans contrainte : un sous-type ajouté sous son type en prend le tc_id.
+            Relations.Add("sous_type_client_ref_type", type_client.Columns["tc_id"] ?? type_client.Columns.Add("tc_id"), sous_type_client.Columns["stc_type"] ?? sous_type_client.Columns.Add("stc_type"), false);
         }
     }
 }
