@@ -1428,7 +1428,8 @@ namespace BraleZo.GestionCommerciale
             Infragistics.Win.UltraWinToolbars.ButtonTool instance664 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Remises par produit");
             outil64.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] { instance652, instance653, instance654, instance655, instance656, instance657, instance658, instance659, instance660, instance661, instance662, instance663, instance664 });
             Infragistics.Win.UltraWinToolbars.ButtonTool instance665 = new Infragistics.Win.UltraWinToolbars.ButtonTool("visu_import_valid");
-            outil483.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] { instance665 });
+            Infragistics.Win.UltraWinToolbars.ButtonTool instance1177 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Bill Of Entry");
+            outil483.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] { instance665, instance1177 });
             Infragistics.Win.UltraWinToolbars.ButtonTool instance666 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Echanges avec le terminal");
             Infragistics.Win.UltraWinToolbars.ButtonTool instance667 = new Infragistics.Win.UltraWinToolbars.ButtonTool("traite_inv_zone_cipher");
             Infragistics.Win.UltraWinToolbars.ButtonTool instance668 = new Infragistics.Win.UltraWinToolbars.ButtonTool("cum_inv_zone_scan");
