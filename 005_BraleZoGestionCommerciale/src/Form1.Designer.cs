@@ -1035,6 +1035,7 @@ namespace BraleZo.GestionCommerciale
             outil421.SharedPropsInternal.Caption = "Suivi Articles BOE";
             Infragistics.Win.UltraWinToolbars.ButtonTool outil422 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Bill Of Entry");
             outil422.SharedPropsInternal.Caption = "Bill Of Entry";
+            outil422.SharedPropsInternal.Visible = false;
             Infragistics.Win.UltraWinToolbars.ButtonTool outil423 = new Infragistics.Win.UltraWinToolbars.ButtonTool("export_veldavan");
             outil423.SharedPropsInternal.Caption = "export veldavan";
             Infragistics.Win.UltraWinToolbars.ButtonTool outil424 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Remise max par utilisateur (habitat)");
