@@ -282,6 +282,10 @@ namespace Infragistics.Win.UltraWinGrid
                     UltraGridColumn chapitre = bande.Columns.Trouver(pd.Name);
                     if (chapitre != null) chapitre.Hidden = true;
                     UltraGridBand enfant = layout.Bands.Liste.FirstOrDefault(b => string.Equals(b.Key, pd.Name, StringComparison.OrdinalIgnoreCase));
+                    // a table's relation to itself (sub-models under their model) shows its rows one band down, not under that band again: a band is never its own child
+                    bool ancetre = false;
+                    for (var a = bande; a != null; a = a.BandeParent) ancetre |= a == enfant;
+                    if (ancetre) continue;
                     if (enfant == null)
                     {
                         // the child bands of an UltraDataSource are the ones the code puts there: shown as in a multi-band grid
@@ -483,7 +487,9 @@ namespace Infragistics.Win.UltraWinGrid
             object item = null;
             bool enAttente = false;
             var vue = source.List as DataView;
-            if (vue != null && vue.Table != null)
+            // under a sort too: the view's add row is the band's last row until its edit ends (in the table it would sort first)
+            enAttente = vue != null && !string.IsNullOrEmpty(vue.Sort);
+            if (vue != null && vue.Table != null && !enAttente)
             {
                 DataRow ligne = vue.Table.NewRow();
                 try
