@@ -485,10 +485,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (source == null) throw new InvalidOperationException("The grid has no data source");
             if (Vue.IsCurrentCellInEditMode) Vue.EndEdit();
             object item = null;
-            bool enAttente = false;
             var vue = source.List as DataView;
             // under a sort too: the view's add row is the band's last row until its edit ends (in the table it would sort first)
-            enAttente = vue != null && !string.IsNullOrEmpty(vue.Sort);
+            bool enAttente = vue != null && !string.IsNullOrEmpty(vue.Sort);
             if (vue != null && vue.Table != null && !enAttente)
             {
                 DataRow ligne = vue.Table.NewRow();
