@@ -96,7 +96,7 @@ namespace BraleZo.Tests
         {
             // FILT-01 va sur CLIO IV et 308 SW.
             b.Executer("insert into prop_piece_auto_vehicule (ppav_art,ppav_modele) values (7801,1),(7801,3)");
-            var f = new Form_prop_piece_vehicule(true);
+            var f = new Form_prop_piece_vehicule(false);
             try
             {
                 var bouton = new ToolStripDropDownButton();
@@ -126,6 +126,8 @@ namespace BraleZo.Tests
 
                 Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from prop_piece_auto_vehicule where ppav_art=7801")));
                 Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from prop_piece_auto_vehicule where ppav_art=7801 and ppav_modele in (1,2)")));
+                // enregistré sans erreur, la liste « Véhicules » de la fiche refaite depuis la grille
+                Assert.Equal("CLIO IV,MEGANE III", string.Join(",", bouton.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text)));
             }
             finally
             {

@@ -1119,7 +1119,12 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        internal void Vider() { cache.Clear(); }
+        /// <summary>After a reset, a row whose item stays in the list keeps its wrapper and its unbound cells; the others go.</summary>
+        internal void Vider()
+        {
+            var restent = Source == null ? new HashSet<object>() : new HashSet<object>(Source.Cast<object>().Select(Cle));
+            foreach (var cle in cache.Keys.Where(k => !restent.Contains(k)).ToList()) cache.Remove(cle);
+        }
     }
 
     public class SelectedRowsCollection : IEnumerable<UltraGridRow>
