@@ -1383,6 +1383,29 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Fiche_client_la_recherche_d_un_nom_charge_le_client_trouve()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from client_credit where cc_id=6551; delete from personne where pers_id=6551");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom,pers_adr1,pers_cpost,pers_bdis) values (6551,'DURANDEAU','PAUL','3 RUE HAUTE','69001','LYON')");
+            b.Executer("insert into client_credit (cc_id,cc_pers,cc_actif) values (6551,6551,'O')");
+            // Comme le ruban « Clients » : la fiche montrée, un nom tapé dans la recherche.
+            var f = new Form_fiche_client_credit();
+            try
+            {
+                f.Show();
+                System.Windows.Forms.Application.DoEvents();
+                ((System.Windows.Forms.Control)Champ(f, "recherche_ultraTextEditor")).Text = "DURANDEAU";
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal("DURANDEAU 6551", ((System.Windows.Forms.Control)Champ(f, "nom_ultraTextEditor")).Text + " " + ((System.Windows.Forms.Control)Champ(f, "cli_id_ultraLabel2")).Text);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
         public void Recherche_d_article_de_la_vente_montre_les_dates_de_controle_sous_chaque_article()
         {
             BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;

@@ -411,7 +411,8 @@ namespace Infragistics.Win.UltraWinGrid
             switch (e.ListChangedType)
             {
                 case ListChangedType.Reset:
-                    lignes.Vider();
+                    // the row made active after a reset is announced again, even when it keeps its wrapper
+                    lignes.Vider(); derniereLigneActive = null;
                     foreach (var v in vuesEnfants.ToList()) RetirerVueEnfants(v);
                     if (!liaison) foreach (var r in lignes) { }
                     break;
