@@ -125,8 +125,8 @@ namespace BraleZo.Autogest.CLIENTS
                 // Contracts become debits (rental amounts plus the TTC of their options, 0 when
                 // they have none) and payments become credits, so each row fills only one of the
                 // two columns. If any added rl_mt_ amount is NULL, the whole debit is NULL and the
-                // loop below counts nothing for that contract. UNION keeps a single copy of rows
-                // that are identical in every column.
+                // loop below counts nothing for that contract. UNION ALL keeps every row, even
+                // rows that are identical in every column.
                 b.Cmd.CommandText = "select  rl_date_contrat as ec_date_ecr ,'VE' as ec_journal,'CONTRAT DE LOCATION' as ec_libelle ,rl_contrat as ec_ref " +
                     "" +
                     " ,((rl_mt_livraison+rl_mt_loc+rl_mt_ass2+rl_mt_franchise+rl_mt_lav+rl_mt_carb+rl_mt_retard+rl_mt_dommages)   + " +
@@ -136,7 +136,7 @@ namespace BraleZo.Autogest.CLIENTS
                      "" +
         " from reservation_loc where rl_client=@client and rl_contrat is not null " +
         " " +
-        "union" +
+        "union all" +
         " " +
         "select regl_date as ec_date_ecr, 'CA' as ec_journal,mr_libelle as ec_libelle ,regl_fac as ec_ref , null as debit,regl_montant as credit " +
         "from reglement join mode_reglement on mr_id=regl_mode" +
@@ -244,6 +244,10 @@ namespace BraleZo.Autogest.CLIENTS
                     // columns is bound instead.
                     this.ultraGrid2.DataSource = lignes.Length > 0 ? lignes.CopyToDataTable() : dt.Clone();
                 }
+                else
+                {
+                    this.ultraGrid2.DataSource = dt.Clone();
+                }
 
                 // The "before" totals stop the day before the start date, e.g. a start of 01/01
                 // gives "Totaux au 31/12".
@@ -338,6 +342,7 @@ namespace BraleZo.Autogest.CLIENTS
         {
             try
             {
+                printDialog1.Document = this.ultraGridPrintDocument1;
                 if (printDialog1.ShowDialog() == DialogResult.OK)
                 {
                     // Row and grid colours are saved so the grid can be turned white for the print
