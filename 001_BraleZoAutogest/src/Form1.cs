@@ -658,6 +658,8 @@ namespace BraleZo.Autogest
                 }
                 else if (e.Tool.Key == "imprim_fac")
                 {
+                    try
+                    {
                     if ((e.Tool as TextBoxTool).Text != "")
                     {
                         FormFacture f_fact = new FormFacture(Convert.ToInt32((e.Tool as TextBoxTool).Text), false);
@@ -669,6 +671,11 @@ namespace BraleZo.Autogest
                     else
                     {
                         MessageBox.Show("Vous devez entrer le n° du contrat concerné!");
+                    }
+                    }
+                    catch (Exception exc)
+                    {
+                        ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
                     }
                 }
             }
