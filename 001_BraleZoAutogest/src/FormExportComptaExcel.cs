@@ -145,11 +145,9 @@ namespace BraleZo.Autogest
                 string requete = "select * from reservation_loc " +
                         " where   ((rl_fin_loc >=@deb and rl_fin_loc<@fin) or   ( rl_date_cloture >=@deb and rl_date_cloture<@fin  )   )"
                         + " and rl_clos='O'  and rl_date_compta is null ";
-                // Options are selected only by the rental end date. Rentals, in contrast, are also
-                // picked up by their closing date, so a rental chosen only through rl_date_cloture
-                // brings no option lines.
+                // Options are selected by the same end date or closing date as their rentals.
                 string requete_opt = " select * from reservation_option_divers  join cout_option_divers on cod_id=rod_id " +
-                " join RESERVATION_loc on rl_num_reserv=rod_reservation  and  rl_fin_loc >=@deb and rl_fin_loc<@fin  and rl_clos='O'  and rl_date_compta is null  "
+                " join RESERVATION_loc on rl_num_reserv=rod_reservation  and  ((rl_fin_loc >=@deb and rl_fin_loc<@fin) or   ( rl_date_cloture >=@deb and rl_date_cloture<@fin  )   )  and rl_clos='O'  and rl_date_compta is null  "
                  ;
 
                 // Re-export drops the "rl_date_compta is null" filter, so rentals already exported
@@ -160,7 +158,7 @@ namespace BraleZo.Autogest
                         " where   ((rl_fin_loc >=@deb and rl_fin_loc<@fin) or   ( rl_date_cloture >=@deb and rl_date_cloture<@fin  )   )"
                         + " and rl_clos='O'  ";
                     requete_opt = " select * from reservation_option_divers  join cout_option_divers on cod_id=rod_id " +
-                   " join RESERVATION_loc on rl_num_reserv=rod_reservation  and  rl_fin_loc >=@deb and rl_fin_loc<@fin  and rl_clos='O'    "
+                   " join RESERVATION_loc on rl_num_reserv=rod_reservation  and  ((rl_fin_loc >=@deb and rl_fin_loc<@fin) or   ( rl_date_cloture >=@deb and rl_date_cloture<@fin  )   )  and rl_clos='O'    "
                     ;
 
                 }
@@ -522,10 +520,14 @@ namespace BraleZo.Autogest
                             cBDcentrale.DataAdapter.SelectCommand = cBDcentrale.Cmd;
                             cBDcentrale.DataAdapter.Fill(DtCont);
                             // A missing contract stops the whole load. The lines already added
-                            // stay in the grid, and dtreg keeps every payment.
+                            // stay in the grid, and the payments not loaded leave dtreg so they
+                            // are not marked.
                             if (DtCont.Rows.Count == 0)
                             {
                                 MessageBox.Show("Contrat n° " + row["regl_fac"].ToString() + " non trouvé aklors qu'il existe en reglement");
+                                int premier_non_charge = this.dtreg.Rows.IndexOf(row);
+                                while (this.dtreg.Rows.Count > premier_non_charge)
+                                    this.dtreg.Rows.RemoveAt(premier_non_charge);
                                 return;
                             }
                             client_credit = new Class_client_credit(Convert.ToInt32(DtCont.Rows[0]["rl_client"]), cBDcentrale, false);
