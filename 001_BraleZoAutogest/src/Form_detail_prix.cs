@@ -297,6 +297,9 @@ namespace BraleZo.Autogest {
                     // The commit comes before printing, so an error while printing or closing
                     // forms reaches the general catch with the payments already stored.
                     bd.Trans.Commit();
+                    foreach (DataGridViewRow r in reglt_dataGridView1.Rows) {
+                        r.Cells[ajoutColumn.Index].Value = null;
+                    }
                     Edit_contrat_3 editcont = new Edit_contrat_3(reserv.contrat);
                     BraleZo.Autogest.MANAGERS.EditionManager.NouvelleResa = this.reserv;
                     // NouvelleResa is set in both modes; the contract dialog is shown only outside
