@@ -325,9 +325,8 @@ namespace BraleZo.Autogest
 
 
 		/// <summary>
-		/// Copies the client fields from the screen into cli. A blank postal code keeps the
-		/// previous cpost. A non-numeric postal code throws and stops the copy, so pays, tel and
-		/// email are not updated.
+		/// Copies the client fields from the screen into cli. A blank or non-numeric postal code
+		/// keeps the previous cpost.
 		/// </summary>
 		void maj_cli()
 		{
@@ -340,7 +339,9 @@ namespace BraleZo.Autogest
                 cli.ville = ville_ultraTextEditor6.Text;
                 if (code_post_ultraTextEditor5.Text.Trim() != "")
                 {
-                    cli.cpost = Convert.ToInt32(this.code_post_ultraTextEditor5.Text);
+                    int cpost;
+                    if (int.TryParse(this.code_post_ultraTextEditor5.Text, out cpost))
+                        cli.cpost = cpost;
                 }
 				cli.pays = pays_ultraTextEditor9.Text;
 				cli.tel = tel_ultraTextEditor7.Text;
@@ -733,7 +734,7 @@ namespace BraleZo.Autogest
 				// With the company setting deja_client at "O", an existing client with no deposit
 				// gets an accompte of 1 and mode 0. In Remplir_immat, 0 and 1 both fall under the
 				// (R) query. The (C) query needs more than 1.
-				if (nvo_cli == false && Form_infos_societe.infos_soc.deja_client.ToUpper() == "O" && reserv.accompte == 0.00M && Convert.ToDecimal(arrhes_ultraMaskedEdit.Text) == 0)
+				if (nvo_cli == false && Form_infos_societe.infos_soc.deja_client.ToUpper() == "O" && reserv.accompte == 0.00M && (arrhes_ultraMaskedEdit.Text.Trim() == "" || Convert.ToDecimal(arrhes_ultraMaskedEdit.Text) == 0))
 				{
 					reserv.accompte = 1.0M;
 					reserv.mode_accompte = 0;
@@ -757,6 +758,7 @@ namespace BraleZo.Autogest
 			catch (Exception e)
 			{
 				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				throw;
 			}
 		}
 
@@ -799,13 +801,13 @@ namespace BraleZo.Autogest
 
 		/// <summary>
 		/// Returns the result of the create or modify call; a value &gt; 0 means success. Returns 0
-		/// when no client is set or the client save fails.
+		/// when no client is set and none is to be created, or the client save fails.
 		/// </summary>
 		int Enregistrer_reserv()
 		{
 			try
 			{
-				if (cli == null)
+				if (cli == null && nvo_cli == false)
 				{
 					MessageBox.Show("Vous devez d'abord sélectionner ou créer le client via le menu client");
 					return 0;
@@ -1029,17 +1031,17 @@ namespace BraleZo.Autogest
 				sql1 += " AND vl_num_vehic not in " ;
 				sql1+=" (SELECT rl_vehicule from reservation_loc " ;
                 sql1 += " where rl_vehicule is not null and  ";
-				// Bounds here are strict, unlike Calcul_nb_vehic. A reservation ending exactly at
+				// Bounds that only touch are ignored here, unlike Calcul_nb_vehic. A reservation ending exactly at
 				// @debloc does not block a vehicle in this list.
 				sql1+="  ((@debloc>rl_debut_loc and @debloc <rl_fin_loc )";
                 sql1 += " or (@finloc>rl_debut_loc and @finloc <rl_fin_loc )";
-                sql1 += " or (@debloc <rl_debut_loc and @finloc >rl_fin_loc))";
+                sql1 += " or (@debloc <=rl_debut_loc and @finloc >=rl_fin_loc))";
                 sql1 += " )";
-				string sql2 = " SELECT rl_vehicule from reservation_loc ";
-				sql2 += " where  rl_cat=@cat and ";
+				string sql2 = " SELECT vehicule_loc.* from reservation_loc, vehicule_loc ";
+				sql2 += " where vl_num_vehic=rl_vehicule and rl_cat=@cat and rl_num_reserv<>@num_reserv and ";
 				sql2 += "  ((@debloc>rl_debut_loc and @debloc <rl_fin_loc )";
                 sql2 += " or (@finloc>rl_debut_loc and @finloc <rl_fin_loc )";
-                sql2 += " or (@debloc <rl_debut_loc and @finloc >rl_fin_loc))";
+                sql2 += " or (@debloc <=rl_debut_loc and @finloc >=rl_fin_loc))";
 				// Only bookings without a contract and with an accompte of 0 or 1 are kept.
 				// Vehicles that have a contracted booking in the period are excluded.
 				sql2+=" and ((rl_contrat=0 or rl_contrat is null) and (rl_accompte=0 or rl_accompte=1))";
@@ -1048,13 +1050,13 @@ namespace BraleZo.Autogest
 				sql2 += " where  rl_cat=@cat and ";
 				sql2 += "  ((@debloc>rl_debut_loc and @debloc < rl_fin_loc )";
                 sql2 += " or (@finloc>rl_debut_loc and @finloc <  rl_fin_loc )";
-                sql2 += " or (@debloc <rl_debut_loc and @finloc > rl_fin_loc))";
+                sql2 += " or (@debloc <=rl_debut_loc and @finloc >= rl_fin_loc))";
 				sql2 += " and rl_contrat>0 )";
-				string sql3 = " SELECT rl_vehicule from reservation_loc ";
-				sql3 += " where rl_cat=@cat and  ";
+				string sql3 = " SELECT vehicule_loc.* from reservation_loc, vehicule_loc ";
+				sql3 += " where vl_num_vehic=rl_vehicule and rl_cat=@cat and rl_num_reserv<>@num_reserv and  ";
 				sql3 += "  ((@debloc>rl_debut_loc and @debloc <rl_fin_loc )";
                 sql3 += " or (@finloc>rl_debut_loc and @finloc <rl_fin_loc )";
-                sql3 += " or (@debloc <rl_debut_loc and @finloc >rl_fin_loc))";
+                sql3 += " or (@debloc <=rl_debut_loc and @finloc >=rl_fin_loc))";
 				// Same as above, but for bookings with an accompte above 1.
 				sql3 += " and ((rl_contrat=0 or rl_contrat is null) and rl_accompte>1)";
 				sql3 += " and rl_vehicule not in ";
@@ -1062,7 +1064,7 @@ namespace BraleZo.Autogest
 				sql3 += " where  rl_cat=@cat and ";
 				sql3 += "  ((@debloc>rl_debut_loc and @debloc <rl_fin_loc )";
                 sql3 += " or (@finloc>rl_debut_loc and @finloc <rl_fin_loc )";
-                sql3 += " or (@debloc <rl_debut_loc and @finloc >rl_fin_loc))";
+                sql3 += " or (@debloc <=rl_debut_loc and @finloc >=rl_fin_loc))";
 				sql3 += " and rl_contrat>0 )";
 				ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
 				try
@@ -1070,6 +1072,8 @@ namespace BraleZo.Autogest
 					bd.AjouterParam("@cat", catloc_array[Convert.ToInt32(categorie_ultraComboEditor1.SelectedIndex)].Catv());
                     bd.AjouterParam("@debloc", debloc);
                     bd.AjouterParam("@finloc", finloc);
+					// The booking being edited is not listed again as (R) or (C).
+					bd.AjouterParam("@num_reserv", reserv != null ? reserv.id : 0);
 					bd.DataAdapter.SelectCommand = bd.Cmd;
 					DataTable dt = new DataTable();
 					immat_ultraComboEditor1.Items.Clear();
