@@ -106,9 +106,13 @@ namespace BraleZo.Autogest
                 }
 
                 // km_autorises and km_fait are filled only by the Leave handler of the return
-                // mileage, so this check depends on that handler having run.
+                // mileage, so that handler is run here when they are still empty.
                 if (res.longue_duree == "O")
                 {
+                    if (km_autorises_ultraMaskedEdit.Text.Trim() == "" || km_fait_ultraMaskedEdit.Text.Trim() == "")
+                    {
+                        km_ret_ultraMaskedEdit_Leave(km_ret_ultraMaskedEdit, EventArgs.Empty);
+                    }
                     //Je verrifie que le km ne soit pas depassé
                     if (Convert.ToInt32(km_autorises_ultraMaskedEdit.Text) < Convert.ToInt32(km_fait_ultraMaskedEdit.Text))
                     {
@@ -144,13 +148,16 @@ namespace BraleZo.Autogest
                         dispo_ultraCheckEditor.Checked = true;
                     }
                 }
-                else if (MessageBox.Show("Le véhicule n'a pas subi des dommages !\nVoulez vous vraiment le rendre indisponible ?", "DOMMAGES", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            }
+            else if (dispo_ultraCheckEditor.Checked)
+            {
+                if (MessageBox.Show("Le véhicule n'a pas subi des dommages !\nVoulez vous vraiment le rendre indisponible ?", "DOMMAGES", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     dispo_ultraCheckEditor.Checked = true;
                 }
                 else
                 {
-                    // With damages and the box already checked, the second prompt decides: Yes
+                    // Without damages and the box already checked, the prompt decides: Yes
                     // keeps the box checked and No clears it.
                     dispo_ultraCheckEditor.Checked = false;
                 }
@@ -378,13 +385,13 @@ namespace BraleZo.Autogest
                 Form_fac_dommages f = new Form_fac_dommages(res, this);
                 if (!f.IsDisposed)
                 {
-                    // Any result other than OK resets damages to 0, which discards an earlier
-                    // amount. The field is read-only, so this dialog is the only way to change it.
+                    // Any result other than OK keeps an earlier amount, and only an empty field is
+                    // set to 0. The field is read-only, so this dialog is the only way to change it.
                     if (f.ShowDialog() == DialogResult.OK)
                     {
                         dommages_ultraMaskedEdit.Value = f.dommages;
                     }
-                    else
+                    else if (dommages_ultraMaskedEdit.Text.Trim() == "")
                     {
                         dommages_ultraMaskedEdit.Value = 0;
                     }
