@@ -360,13 +360,13 @@ namespace BraleZo.Autogest
 
         private bool Enregistrer()
         {
+            bool flag = true;
             try
             {
                 if (!Verifs())
                     return false;
                 // Whether to create or update is decided from veh before veh is replaced by a new
                 // object below.
-                bool flag = true;
                 if (veh != null)
                 {
                     flag = false;
@@ -413,7 +413,10 @@ namespace BraleZo.Autogest
                 if (flag)
                 {
                     if (!veh.Creer_vehicule())
+                    {
+                        veh = null;
                         return false;
+                    }
                     // After a successful save the form is cleared, which also drops veh.
                     Raz();
                     return true;
@@ -425,6 +428,8 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
+                if (flag)
+                    veh = null;
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
                 return false;
             }
@@ -596,14 +601,14 @@ namespace BraleZo.Autogest
 
         private void date_immat_ultraMaskedEdit_Leave(object sender, EventArgs e)
         {
-            // init is cleared first, so Entretien runs and overwrites the maintenance fields even
-            // for a loaded vehicle.
+            // init is cleared first. Default maintenance values are filled in only for a vehicle
+            // not yet saved.
             init = false;
             if (date_immat_ultraMaskedEdit.Text.Trim() == "")
             {
                 MessageBox.Show("Vous devez absolument renseigner la date d'immatriculation de ce vehicule !");
             }
-            else
+            else if (veh == null)
             {
                 try
                 {
