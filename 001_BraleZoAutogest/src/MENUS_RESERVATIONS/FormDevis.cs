@@ -203,6 +203,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
         {
 
             ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+            int devis_id_avant = devis_id;
             try
             {
                 if (!Verifs())
@@ -257,6 +258,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (DbException dbe)
             {
+                devis_id = devis_id_avant;
                 // The transaction exists only once the connection is open. A failure before that
                 // has nothing to roll back.
                 if (bd.Trans != null)
@@ -269,6 +271,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (Exception e)
             {
+                devis_id = devis_id_avant;
                 BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
                 return false;
             }
