@@ -222,7 +222,7 @@ namespace BraleZo.Autogest
 					// The place name is cut to one character per day column.
 					s = s.Substring(0, xfin - xdeb + 1);
 				}
-				g.DrawString(s, plan.font, Brushes.Black, this.Left * coef, 14 + coef * this.Top - plan.offset);
+				g.DrawString(s, plan.font, Brushes.Black, this.Left * coef, 14 + coef * (this.Top - plan.offset));
 			}
 			s = lieuret;
 			if (s != "société" && s != "")
@@ -231,7 +231,7 @@ namespace BraleZo.Autogest
 				{
 					s = s.Substring(0, xfin - xdeb + 1);
 				}
-				g.DrawString(s, plan.font, Brushes.Black, this.Width - g.MeasureString(s, plan.font).Width + coef * this.Left, 14 + coef * this.Top - plan.offset);
+				g.DrawString(s, plan.font, Brushes.Black, this.Width - g.MeasureString(s, plan.font).Width + coef * this.Left, 14 + coef * (this.Top - plan.offset));
 			}
 		}
 
