@@ -607,7 +607,7 @@ string legende = "légende :";
                 // it, it starts inside it, or it covers the whole of it.
                 req += " where ((rl_fin_loc>=@deb and @fin >rl_fin_loc ) " 
                  + " or (@deb <=rl_debut_loc and @fin >rl_debut_loc) " 
-                 + " or (@deb>=rl_debut_loc and @fin<rl_fin_loc)) " ;
+                 + " or (@deb>=rl_debut_loc and @fin<=rl_fin_loc)) " ;
 
                 
                     bd.Cmd.CommandText = req;
@@ -694,7 +694,7 @@ string legende = "légende :";
                 {
 
                     // The height 28 - pen width keeps the shading inside the row's two lines.
-                    g.FillRectangle(Brushes.Gray, x_deb, ligne_cour(i - 1, true) - offset, x_fin, 2 * h - P.Width);
+                    g.FillRectangle(Brushes.Gray, x_deb, ligne_cour(i - 1, true), x_fin, 2 * h - P.Width);
 
                 }
                 g.DrawLine(P, x_deb, ligne_cour(i, false), x_fin, ligne_cour(i, false));
