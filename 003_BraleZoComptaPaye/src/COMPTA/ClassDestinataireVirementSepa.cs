@@ -86,8 +86,8 @@ namespace BraleZo.ComptaPaye.COMPTA
                     BIC = "";
                     return;
                 }
-                // An 8-character BIC is rejected. Only an 11-character BIC passes.
-                if (BIC.Length < 11)
+                // An 8-character BIC or an 11-character BIC passes.
+                if (BIC.Length != 8 && BIC.Length < 11)
                 {
                     MessageBox.Show("Probleme BIC pour " + NOM + "\nVeuillez revoir sa fiche !  ");
                     BIC = "";
@@ -109,6 +109,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BIC = "";
             }
         }
         #endregion
