@@ -562,6 +562,10 @@ namespace BraleZo.ComptaPaye.COMPTA
                                         {
                                             MessageBox.Show("compte vide " + sLu);
                                         }
+                                        while (compte.Length < 8)
+                                        {
+                                            compte = compte + "0";
+                                        }
                                         string sch = "Code_Ev='" + compte + "'";
                                         // A mapped poste wins. Without one, the foreign code
                                         // itself is padded to eight digits, for example "6061"
@@ -800,7 +804,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     if (row.Tag != null && (row.Tag).ToString().ToUpper() == "C")
                     {
                         bd.Cmd.CommandText = sq;
-                        bd.Cmd.Parameters["@pc_intitule"].Value = row.Cells["INTITULE"].Text.Trim();
+                        bd.Cmd.Parameters["@pc_intitule"].Value = row.Cells["INTITULE COMPTE"].Text.Trim();
                         bd.Cmd.Parameters["@ec_poste"].Value = row.Cells["COMPTE"].Value;
                         // A client centraliser line without a client number cannot be written to
                         // ecriture_client. The whole save is rolled back and the user must remove
@@ -817,7 +821,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     else
                     {
                         bd.Cmd.CommandText = sq;
-                        bd.Cmd.Parameters["@pc_intitule"].Value = row.Cells["INTITULE"].Text.Trim();
+                        bd.Cmd.Parameters["@pc_intitule"].Value = row.Cells["INTITULE COMPTE"].Text.Trim();
                         bd.Cmd.Parameters["@ec_poste"].Value = row.Cells["COMPTE"].Value;
                         bd.Cmd.ExecuteNonQuery();
 
@@ -992,7 +996,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             {
                 // The rollback and close come first; the message then shows sLi, the description
                 // of the last row attempted.
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 if (ex.ToString().ToUpper().Contains("UNIQ"))
                 {
