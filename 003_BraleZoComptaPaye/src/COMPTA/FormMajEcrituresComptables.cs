@@ -67,6 +67,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             this.Refresh();
             ClassBD _base = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
             string infos = "";
+            bool trigger_off = false;
             try
             {
                 int i;
@@ -98,10 +99,11 @@ namespace BraleZo.ComptaPaye.COMPTA
                         DateTime r = Convert.ToDateTime("01/01/1980");
                         int num = 0;
                         // The update trigger is switched off so that writing the number does not
-                        // fire it for every row; it is switched back on only when the loop ends
-                        // normally.
+                        // fire it for every row; it is switched back on when the loop ends, or
+                        // otherwise in the finally block.
                         _base.Cmd.CommandText = "disable trigger trig_ecriture_comptable_updated  on ecriture_comptable";
                         _base.Cmd.ExecuteNonQuery();
+                        trigger_off = true;
 
                         _base.Cmd.CommandText = "select ec_id,ec_debut,ec_fin ,ec_cloture,0  as num from exercice_comptable where ec_id>=2012 order by ec_id asc";
                         DataTable dtexo = new DataTable();
@@ -227,6 +229,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                             }
                             _base.Cmd.CommandText = "enable trigger trig_ecriture_comptable_updated on ecriture_comptable";
                             _base.Cmd.ExecuteNonQuery();
+                            trigger_off = false;
                         }
                     }
                 }
@@ -246,6 +249,21 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             finally
             {
+                if (trigger_off)
+                {
+                    try
+                    {
+                        if (_base.Cmd.Connection.State != ConnectionState.Open)
+                            _base.Cmd.Connection.Open();
+                        _base.Cmd.Parameters.Clear();
+                        _base.Cmd.CommandText = "enable trigger trig_ecriture_comptable_updated on ecriture_comptable";
+                        _base.Cmd.ExecuteNonQuery();
+                    }
+                    catch (Exception ex2)
+                    {
+                        ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                    }
+                }
                 _base.Cmd.Connection.Close();
             }
         }
@@ -258,6 +276,7 @@ namespace BraleZo.ComptaPaye.COMPTA
         {
             ClassBD _base = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
             string infos = "";
+            bool trigger_off = false;
             try
             {
                 int i;
@@ -281,10 +300,11 @@ namespace BraleZo.ComptaPaye.COMPTA
                         DateTime r = Convert.ToDateTime("01/01/1980");
                         int num = 0;
                         // The update trigger is switched off so that writing the number does not
-                        // fire it for every row; it is switched back on only when the loop ends
-                        // normally.
+                        // fire it for every row; it is switched back on when the loop ends, or
+                        // otherwise in the finally block.
                         _base.Cmd.CommandText = "disable trigger trig_ecriture_comptable_updated  on ecriture_comptable";
                         _base.Cmd.ExecuteNonQuery();
+                        trigger_off = true;
 
                         _base.Cmd.CommandText = "select ec_id,ec_debut,ec_fin ,ec_cloture,0  as num from exercice_comptable where ec_id>=2012 order by ec_id asc";
                         DataTable dtexo = new DataTable();
@@ -417,6 +437,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                             }
                             _base.Cmd.CommandText = "enable trigger trig_ecriture_comptable_updated on ecriture_comptable";
                             _base.Cmd.ExecuteNonQuery();
+                            trigger_off = false;
                         }
                     }
                 }
@@ -435,6 +456,21 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             finally
             {
+                if (trigger_off)
+                {
+                    try
+                    {
+                        if (_base.Cmd.Connection.State != ConnectionState.Open)
+                            _base.Cmd.Connection.Open();
+                        _base.Cmd.Parameters.Clear();
+                        _base.Cmd.CommandText = "enable trigger trig_ecriture_comptable_updated on ecriture_comptable";
+                        _base.Cmd.ExecuteNonQuery();
+                    }
+                    catch (Exception ex2)
+                    {
+                        ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                    }
+                }
                 _base.Cmd.Connection.Close();
             }
         }
@@ -478,7 +514,8 @@ namespace BraleZo.ComptaPaye.COMPTA
         {
             System.ComponentModel.BackgroundWorker worker;
             worker = sender as System.ComponentModel.BackgroundWorker;
-            MajBW(worker, e);
+            if (!MajBW(worker, e) && !e.Cancel)
+                throw new Exception("Erreur numérotation des écritures");
         }
 
         private void backgroundWorker1_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
