@@ -39,6 +39,7 @@ namespace BraleZo.ComptaPaye.COMPTA
         string PmtInfId = "";
 
         bool paye = false;
+        bool virementsAnnules = false;
         decimal total = 0;
 
         public FormVirementSepa()
@@ -200,6 +201,12 @@ namespace BraleZo.ComptaPaye.COMPTA
                     tw.WriteStartElement("PmtInf");
                     PaymentInformation(ref tw);
                     Virements(ref tw);
+                    if (virementsAnnules)
+                    {
+                        tw.Close();
+                        System.IO.File.Delete(filename_xml);
+                        return;
+                    }
 
                     // Closes PmtInf, then CstmrCdtTrfInitn, then Document, in reverse order of
                     // opening.
@@ -379,6 +386,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 
         void Virements(ref XmlTextWriter tw)
         {
+            virementsAnnules = false;
             try
             {
                 string endToEndId, BIC, benef, IBAN;
@@ -388,9 +396,9 @@ namespace BraleZo.ComptaPaye.COMPTA
                 foreach (UltraGridRow mRow in ultraGrid.Rows)
                 {
 
-                    // EndToEndId is the full company name (not truncated), then the date as
-                    // yyyyMMdd, then the row ID.
-                    endToEndId = nomSoc + date_virt.Replace("-", "") + mRow.Cells["ID"].Text;
+                    // EndToEndId is the company name, cut so the whole id fits in 35 characters,
+                    // then the date as yyyyMMdd, then the row ID.
+                    endToEndId = nomSoc.Substring(0, Math.Min(nomSoc.Length, Math.Max(0, 27 - mRow.Cells["ID"].Text.Length))) + date_virt.Replace("-", "") + mRow.Cells["ID"].Text;
 
                     mntC = Convert.ToDecimal(mRow.Cells["MONTANT"].Text);
                     // decimal.ToString() follows the current culture, so the comma is swapped for
@@ -403,16 +411,18 @@ namespace BraleZo.ComptaPaye.COMPTA
                     benef = mRow.Cells["NOM"].Text.Trim().ToUpper();
                     IBAN = mRow.Cells["IBAN"].Text.Trim().ToUpper();
 
-                    // A short BIC or IBAN stops writing at this row. Transactions already written
-                    // stay in the file, and control returns to CreateXmlVirt.
+                    // A short BIC or IBAN stops writing at this row and marks the file as
+                    // cancelled, and control returns to CreateXmlVirt.
                     if (BIC.Length < 11)
                     {
                         MessageBox.Show("Probleme BIC pour " + benef + "\nVeuillez revoir sa fiche ! Opération annulée ");
+                        virementsAnnules = true;
                         return;
                     }
                     if (IBAN.Length < 27)
                     {
                         MessageBox.Show("Probleme IBAN pour " + benef + "\nVeuillez revoir sa fiche ! Opération annulée ");
+                        virementsAnnules = true;
                         return;
                     }
 
@@ -456,6 +466,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
+                virementsAnnules = true;
                 ClassErreur.Erreur(ex.ToString(), "SEPA " + 602);
             }
         }
