@@ -54,6 +54,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             // ec_date_ecr<@fin and still include entries dated on the last day at any time of day.
             // For example, an end date of 31/12 becomes @fin = 01/01 of the next year.
             _fin = fin.Date.AddDays(1);
+            option = compte;
             if (compte == "G")
             {
                 titre_label1.Text = "BALANCE GENERALE DU " + debut.ToShortDateString() + " AU " + fin.ToShortDateString();
@@ -534,7 +535,10 @@ namespace BraleZo.ComptaPaye.COMPTA
                     // the catch below then handles it.
                     balance_request = balance_request.Copy().Select("cred<>deb or (cred is null and deb is not null) or (cred is not null and deb is null)", "pc_poste").CopyToDataTable();
                     if(solden_1)
-                        balance_request1 = balance_request1.Copy().Select("cred<>deb or (cred is null and deb is not null) or (cred is not null and deb is null)", "pc_poste").CopyToDataTable();
+                    {
+                        DataRow[] rows_n1 = balance_request1.Copy().Select("cred<>deb or (cred is null and deb is not null) or (cred is not null and deb is null)", "pc_poste");
+                        balance_request1 = rows_n1.Length > 0 ? rows_n1.CopyToDataTable() : balance_request1.Clone();
+                    }
                 }
 
                 // First pass: this only counts the rows the second pass will emit, so that
@@ -1406,6 +1410,8 @@ namespace BraleZo.ComptaPaye.COMPTA
                             " ec_exo_cpt=@exo " +
                             "  and ec_date_ecr<@fin" +
                             "  and ec_date_ecr>=@deb" +
+                            " and (ec_lt<>'J' " +
+                            " and ec_lt<>'X' or ec_lt is null) " +
                             " group by ec_poste) as V1 " +
                             " on pc_poste=V1.ec_poste " +
                             " left join " +
@@ -1416,6 +1422,8 @@ namespace BraleZo.ComptaPaye.COMPTA
                             " ec_exo_cpt=@exo " +
                             " and ec_date_ecr<@fin" +
                             "  and ec_date_ecr>=@deb" +
+                            " and (ec_lt<>'J' " +
+                            " and ec_lt<>'X' or ec_lt is null) " +
                             " group by ec_poste) as V2 " +
                             " on pc_poste=V2.ec_poste ";
                             if (_solde)
@@ -1562,8 +1570,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     // loop below.
                     if (balance_request.Rows[x]["deb"].ToString().Trim() != "" || balance_request.Rows[x]["cred"].ToString().Trim() != "")
                     {
-                        if(!solden_1)
-                            nb_ligne++;
+                        nb_ligne++;
                     }
                 }
                 // The two extra lines are the blank row and the grand total row written after the
@@ -1760,6 +1767,8 @@ namespace BraleZo.ComptaPaye.COMPTA
                         " ec_exo_cpt=@exo " +
                         "  and ec_date_ecr<@fin" +
                         "  and ec_date_ecr>=@deb" +
+                        " and (ec_lt<>'J' " +
+                        " and ec_lt<>'X' or ec_lt is null) " +
                         " group by ec_poste) as V1 " +
                         " on pc_poste=V1.ec_poste " +
                         " left join " +
@@ -1770,6 +1779,8 @@ namespace BraleZo.ComptaPaye.COMPTA
                         " ec_exo_cpt=@exo " +
                         " and ec_date_ecr<@fin" +
                         "  and ec_date_ecr>=@deb" +
+                        " and (ec_lt<>'J' " +
+                        " and ec_lt<>'X' or ec_lt is null) " +
                         " group by ec_poste) as V2 " +
                         " on pc_poste=V2.ec_poste ";
                         if (_solde)
