@@ -420,10 +420,10 @@ namespace BraleZo.ComptaPaye.COMPTA
 
                         // With exo_id 0, which is the current year, entries with no year id are
                         // included. A closed year (exo_id > 0) only counts entries tagged with
-                        // that year id. These mapped queries return no deb2/cred2 columns.
+                        // that year id. These mapped queries return empty deb2/cred2 columns.
                         if (exo_id == 0)
                         {
-                            cl_BD.Cmd.CommandText = "select mc_poste_serveur as pc_poste,mc_libelle_serveur as pc_intitule,deb,cred " +
+                            cl_BD.Cmd.CommandText = "select mc_poste_serveur as pc_poste,mc_libelle_serveur as pc_intitule,deb,cred,null as deb2,null as cred2 " +
                             " from mappage_compta " +
                             " left join " +
                             " (select ec_poste,sum(ec_montant) as deb " +
@@ -455,7 +455,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                         }
                         else
                         {
-                            cl_BD.Cmd.CommandText = "select mc_poste_serveur as  pc_poste,mc_libelle_serveur as pc_intitule,deb,cred " +
+                            cl_BD.Cmd.CommandText = "select mc_poste_serveur as  pc_poste,mc_libelle_serveur as pc_intitule,deb,cred,null as deb2,null as cred2 " +
                             " from mappage_compta " +
                             " left join " +
                             " (select ec_poste,sum(ec_montant) as deb " +
@@ -488,7 +488,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     {
                         if (exo_id == 0)
                         {
-                            cl_BD.Cmd.CommandText = "select mc_poste_serveur as pc_poste,mc_libelle_serveur as pc_intitule,deb,cred " +
+                            cl_BD.Cmd.CommandText = "select mc_poste_serveur as pc_poste,mc_libelle_serveur as pc_intitule,deb,cred,null as deb2,null as cred2 " +
                               " from mappage_compta " +
                               " left join " +
                               " (select ec_poste,sum(ec_montant) as deb " +
@@ -518,7 +518,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                         }
                         else
                         {
-                            cl_BD.Cmd.CommandText = "select mc_poste_serveur as pc_poste, mc_libelle_serveur as pc_intitule,deb,cred " +
+                            cl_BD.Cmd.CommandText = "select mc_poste_serveur as pc_poste, mc_libelle_serveur as pc_intitule,deb,cred,null as deb2,null as cred2 " +
                               " from mappage_compta " +
                               " left join " +
                               " (select ec_poste,sum(ec_montant) as deb " +
@@ -590,6 +590,10 @@ namespace BraleZo.ComptaPaye.COMPTA
                         }
 
                         cl_BD.AjouterParam("@exo2", exo2);
+                    }
+                    else
+                    {
+                        cl_BD.AjouterParam("@exo2", 0);
                     }
                     cl_BD.Cmd.CommandText = cmd1;
                 }
@@ -2069,6 +2073,10 @@ namespace BraleZo.ComptaPaye.COMPTA
                         }
                         cl_BD.AjouterParam("@exo2", exo2);
                     }
+                    else
+                    {
+                        cl_BD.AjouterParam("@exo2", 0);
+                    }
                     cl_BD.Cmd.CommandText = cmd1;
                 }
                 else
@@ -2396,6 +2404,10 @@ namespace BraleZo.ComptaPaye.COMPTA
                             exo2 = Convert.ToInt32(dt_exo.Select("ec_debut<='" + deb_2.ToShortDateString() + "' and ec_fin>='" + l_deb_2.ToShortDateString() + "'")[0]["ec_id"]);
                         }
                         cl_BD.AjouterParam("@exo2", exo2);
+                    }
+                    else
+                    {
+                        cl_BD.AjouterParam("@exo2", 0);
                     }
                     cl_BD.Cmd.CommandText = cmd1;
                 }
