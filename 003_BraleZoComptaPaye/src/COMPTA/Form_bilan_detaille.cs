@@ -154,7 +154,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 Rempli_ligne_actif("RECHERCHE ET DEVELOPPEMENT", tab_cpt_b, tab_cpt_a, ref tot_b, ref tot_am, ref tot_prec);
                 //CONCESSION BREVETS DROITS
                 tab_cpt_b = new Class_cpt[1];
-                tab_cpt_b[0] = new Class_cpt(20500000, 20700000);
+                tab_cpt_b[0] = new Class_cpt(20500000, 20600000);
                 tab_cpt_a = new Class_cpt[2];
                 tab_cpt_a[0] = new Class_cpt(28050000, 28060000);
                 tab_cpt_a[1] = new Class_cpt(29050000, 29060000);
@@ -480,7 +480,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 tab_cpt_b[3] = new Class_cpt(-45100000, 45600000);
                 tab_cpt_b[4] = new Class_cpt(45630000, 45650000);
                 tab_cpt_b[5] = new Class_cpt(45670000, 45680000);
-                tab_cpt_b[6] = new Class_cpt(45700000, 45800000);
+                tab_cpt_b[6] = new Class_cpt(0, 0);
                 tab_cpt_b[7] = new Class_cpt(-45800000, 45900000);
                 Rempli_ligne_passif("EMPRUNTS ET DETTES FINANCIERES DIVERSES", tab_cpt_b, ref tot_b, ref tot_prec, "");
                 //AVANCES ET ACCOMPTES
@@ -521,7 +521,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 Rempli_ligne_passif("DETTES SUR IMMO ET COMPTES RATTACHES", tab_cpt_b, ref tot_b, ref tot_prec, "");
                 //AUTRES DETTES
                 tab_cpt_b = new Class_cpt[10];
-                tab_cpt_b[0] = new Class_cpt(40880000, 40890000);
+                tab_cpt_b[0] = new Class_cpt(0, 0);
                 tab_cpt_b[1] = new Class_cpt(-41000000, 41200000);
                 tab_cpt_b[2] = new Class_cpt(41960000, 41990000);
                 tab_cpt_b[3] = new Class_cpt(45700000, 45800000);
