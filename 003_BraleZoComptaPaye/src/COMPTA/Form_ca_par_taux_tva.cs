@@ -90,17 +90,10 @@ namespace BraleZo.ComptaPaye.COMPTA
 " group by ec_poste  order by ec_poste";
                     bd.Cmd.CommandText = req;
                 }
-                else bd.Cmd.CommandText = "select V2.ec_poste,case when cred is null then -deb  when deb is null then cred else cred-deb end as soldecr " +
-" from  " +
-" (select ec_poste ,sum(ec_montant) as cred from   ecriture_comptable where  ec_deb_cred='C'  and ec_exo_cpt=@exo  and ec_date_ecr>=@deb and ec_date_ecr<@fin " +
+                else bd.Cmd.CommandText = "select ec_poste,sum (case when ec_deb_cred='C' then ec_montant when ec_deb_cred='D' then -ec_montant else 0 end)   as soldecr  from " +
+"   ecriture_comptable where   ec_exo_cpt=@exo  and ec_date_ecr>=@deb and ec_date_ecr<@fin " +
 " and ( (ec_poste>=70000000 and ec_poste<71000000) " + s + " ) " +
-"  group by ec_poste) as V2 " +
-"  left join " +
-"  (select ec_poste,sum(ec_montant) as deb from   ecriture_comptable where  ec_deb_cred='D' and ec_exo_cpt=@exo " +
-" and ec_date_ecr>=@deb and ec_date_ecr<@fin" +
-" and ( (ec_poste>=70000000 and ec_poste<71000000) " + s + " ) " +
-" group by ec_poste) as V1  on v2.ec_poste=V1.ec_poste " +
-" order by ec_poste";
+" group by ec_poste  order by ec_poste";
                 // @exo is always added, even when the query for exo_id 0 does not reference it.
                 bd.AjouterParam("@exo", exo_id);
                 bd.AjouterParam("@deb", Convert.ToDateTime(deb_ultraMaskedEdit1.Text).Date);
@@ -358,7 +351,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                             dataGridView1.Rows.Add();
                             dataGridView1[0, dataGridView1.RowCount - 1].Value = dr["tva_libelle"].ToString();
                             dataGridView1[2, dataGridView1.RowCount - 1].Value = Convert.ToDecimal(total[dr["tva_id"].ToString()]).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
-                            soldetvaZero += Convert.ToDecimal(total[dr["tva_id"].ToString()]);
+                            if (Convert.ToDecimal(dr["tva_taux"]) != 0) soldetvaZero += Convert.ToDecimal(total[dr["tva_id"].ToString()]);
                     }}}
                
                 dataGridView1.Rows.Add();
