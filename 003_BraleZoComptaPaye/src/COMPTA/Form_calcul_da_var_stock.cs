@@ -175,7 +175,7 @@ Pour les annuler veuillez contacter votre fournisseur ou votre expert comptable.
                                   // day-first date format.
                                   this.date_maxi=Convert.ToDateTime("01/" +
                                   this.date_maxi.AddMonths(-1).Month.ToString() + "/" +
-                                  this.date_maxi.Year.ToString()).AddMonths(1).AddDays(-1);
+                                  this.date_maxi.AddMonths(-1).Year.ToString()).AddMonths(1).AddDays(-1);
                             }
                     }
                    
@@ -240,6 +240,7 @@ Pour les annuler veuillez contacter votre fournisseur ou votre expert comptable.
 
                 // The definitive journal EA is offered only when the chosen date is exactly the
                 // exercise end. Any other date keeps the provisional journal XX.
+                this.jo = "XX";
                 if (Convert.ToDateTime(this.borne_ultraDateTimeEditor1.Value) == this.fin_exo)
                 {
                     if (MessageBox.Show("Voulez vous passer des écritures définitives (journal EA) ? \n(A faire en fin d'exercice ( pour situation intermédiaire cliquez sur [NON])", "VEROUILLAGE DE LA COMPTABILITE", MessageBoxButtons.YesNo) == DialogResult.Yes)
