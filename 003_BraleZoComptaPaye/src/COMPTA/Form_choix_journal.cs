@@ -52,6 +52,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 this.ultraGrid1.DisplayLayout.Bands[0].Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
                 // This undoes the edit permissions granted by Nouveau and Modifier.
                 ultraGrid1.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
+                ultraGrid1.DisplayLayout.Bands[0].Columns["jc_code"].CellActivation = Activation.NoEdit;
                 // Clearing the search raises TextChanged, which resets the filter through Filtrer.
                 rech_ultraTextEditor1.Text = "";
             }
