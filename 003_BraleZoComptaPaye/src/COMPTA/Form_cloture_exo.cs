@@ -137,6 +137,8 @@ namespace BraleZo.ComptaPaye.COMPTA
         private bool Verifications()
         {
             bool res = true;
+            tab_lettrage_a_cheval.Clear();
+            tab_lettrage_a_cheval_cli.Clear();
 
             try
             {
@@ -226,6 +228,23 @@ namespace BraleZo.ComptaPaye.COMPTA
                         sum_immo += Convert.ToDecimal(dlrow["immo_valeur_a_amortir"]);
                     }
                 }
+                if (compti != 0)
+                {
+                    if (tab_da.ContainsKey(compti.ToString()))
+                    {
+                        if (Convert.ToDecimal(tab_da[compti.ToString()]) != sum_immo)
+                        {
+                            message_erreur += "\n- Montant différent en compta et immo : " + compti.ToString() + " = "
+                                + tab_da[compti.ToString()].ToString() + " immo = " + sum_immo;
+                            res = false;
+                        }
+                    }
+                    else
+                    {
+                        message_erreur += "\n- Pas d'écriture d'immo dans le compte " + compti.ToString() + " ! ";
+                        res = false;
+                    }
+                }
 
                 comptc = 0;
                 // Depreciation accounts in class 28, except 28050000. The comparison for an
@@ -280,6 +299,24 @@ namespace BraleZo.ComptaPaye.COMPTA
                     }
                     comptc = Convert.ToInt32(comrow["ec_poste"]);
 
+                }
+                if (comptc != 0)
+                {
+                    decimal montant_immo = 0;
+                    foreach (DataRow dlrow in compta_paye_DataSet1.Immobilisation.Select("immo_imputation=2"
+                         + comptc.ToString().Substring(2, 6) + "0 and immo_date_acquis<='" + fin_prevue.ToShortDateString()+"'"))
+                    {
+                        if (!((dlrow["immo_date_cession"].ToString().Trim() != "") && Convert.ToDateTime(dlrow["immo_date_cession"]) <= fin_prevue))
+                        {
+                            montant_immo += Convert.ToDecimal(dlrow["immo_dern_dot"]) + Convert.ToDecimal(dlrow["immo_amorti"]);
+                        }
+                    }
+                    if (montant_immo != Convert.ToDecimal(tab_da[comptc.ToString()]))
+                    {
+                        message_erreur += "\n- Montant des amortissements différent entre compta et immo : compte "
+                           + comptc.ToString() + " : compta = " + Convert.ToDecimal(tab_da[comptc.ToString()]).ToString() + " ; immo = " + montant_immo;
+                        res = false;
+                    }
                 }
 
                 // When the asset checks fail and provisional XX entries sit on the closing date,
@@ -379,6 +416,11 @@ namespace BraleZo.ComptaPaye.COMPTA
                     }
 
                 }
+                if (compte != 0 && A != j)
+                {
+                    message_erreur += "- Solde A != Solde JX dans le compte : " + compte;
+                    res = false;
+                }
                 A = 0;
                 j = 0;
                 compte = 0;
@@ -438,6 +480,12 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
 
 
+
+                if (compte != 0 && A != j)
+                {
+                    message_erreur += "- Solde A != Solde JX dans le compte client : " + compte;
+                    res = false;
+                }
 
                 Difference_centralisateur(ref res);
                 
