@@ -161,6 +161,11 @@ namespace BraleZo.ComptaPaye.COMPTA
                 // 40100000. A value of 0 never reaches 8 digits, so this loop needs a non-zero
                 // poste.
                 int _poste = Convert.ToInt32(poste_ultraMaskedEdit1.Value);
+                if (_poste == 0)
+                {
+                    MessageBox.Show("Le numéro de compte ne peut pas être nul !");
+                    return false;
+                }
                 while (_poste.ToString().Trim().Length < 8)
                 {
                     _poste = _poste * 10;
@@ -194,6 +199,11 @@ namespace BraleZo.ComptaPaye.COMPTA
             {
                 // Pads the field itself to 8 digits before the lookup, so the duplicate check and
                 // the value later saved use the same number, e.g. 512 becomes 51200000.
+                if (Convert.ToInt32(poste_ultraMaskedEdit1.Value) == 0)
+                {
+                    MessageBox.Show("Le numéro de compte ne peut pas être nul !");
+                    return false;
+                }
                 while (poste_ultraMaskedEdit1.Text.Trim().Length < 8)
                 {
                     poste_ultraMaskedEdit1.Value = Convert.ToInt32(poste_ultraMaskedEdit1.Value) * 10;
