@@ -47,6 +47,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 
         private void Enregistrer()
         {
+            DateTime? date_fin_creee = null;
             if (valide_dates())
             {
                 ClassBD bd = new BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
@@ -61,6 +62,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     bd.AjouterParam( "@ec_debut",Convert.ToDateTime(deb_ultraMaskedEdit1.Value).Date);
                     bd.AjouterParam( "@ec_fin", Convert.ToDateTime(fin_ultraMaskedEdit2.Value).Date);
                     bd.Cmd.ExecuteNonQuery();
+                    date_fin_creee = Convert.ToDateTime(fin_ultraMaskedEdit2.Value).Date;
                     // This closes the dialog when it is shown modally.
                     DialogResult = DialogResult.OK;
                 }
@@ -79,6 +81,10 @@ namespace BraleZo.ComptaPaye.COMPTA
             // dataset, not the database. The Select keeps rows whose ec_fin equals the maximum; an
             // empty table gives date_nulle.
             Class_societe._date_fin_exo_courant = Class_var.data.compta_paye_DataSet1.exercice_comptable.Rows.Count > 0 ? Convert.ToDateTime(Class_var.data.compta_paye_DataSet1.exercice_comptable.Select("ec_fin>=max(ec_fin)")[0]["ec_fin"]).Date : Class_constantes.date_nulle;
+            if (date_fin_creee.HasValue && date_fin_creee.Value > Class_societe._date_fin_exo_courant)
+            {
+                Class_societe._date_fin_exo_courant = date_fin_creee.Value;
+            }
             
         }
 
