@@ -683,8 +683,8 @@ namespace BraleZo.Tests
             Assert.False(Class_parametres._repertoire_salarie);
             Assert.True(Class_parametres._edit_paye_ordre_anciennte);
 
-            // La déclaration de novembre, ligne 20 (autres biens et services) : la moitié des 200 au prorata, plus les 200 qu'elle
-            // compte aussi parmi les 44566xxx hors station (400 sans l'option).
+            // La déclaration de novembre, ligne 20 (autres biens et services) : la moitié des 200 au prorata, le 445662 n'étant
+            // pas compté une seconde fois parmi les 44566xxx (200 sans l'option).
             BraleZo.ComptaPaye.COMPTA.Form_declaration_tva f = null;
             Repondre(() => f = new BraleZo.ComptaPaye.COMPTA.Form_declaration_tva(), fenetre =>
             {
@@ -697,7 +697,7 @@ namespace BraleZo.Tests
             try
             {
                 var ligne = ((System.Windows.Forms.DataGridView)Prive(f, "dataGridView2")).Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => "20".Equals(r.Cells[0].Value));
-                Assert.Equal(300m.ToString("N"), ligne.Cells[5].Value);
+                Assert.Equal(100m.ToString("N"), ligne.Cells[5].Value);
             }
             finally
             {

@@ -57,6 +57,7 @@ namespace BraleZo.ComptaPaye.COMPTA
         /// anomaly lines.
         /// </summary>
         int limite_regul = 2;
+        bool periode_rechoisie = false;
         //fin parametres
 
         public Form_declaration_tva()
@@ -218,6 +219,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     }
                     else
                     {
+                        if (periode_rechoisie) { periode_rechoisie = false; return; }
                         this.Dispose();
                         return;
                     }
@@ -247,6 +249,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 {
                     MessageBox.Show("LA DATE DE DEBUT DOIT ETRE INFERIEURE A LA DATE DE FIN");
                     Choix_periode();
+                    periode_rechoisie = true;
                     return false;
                 }
                 // An end date on or before the last declaration overlaps an existing return. The
@@ -256,7 +259,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     switch (MessageBox.Show("Une déclaration a déjà été faite après cette date ! \nVoulez vous l'annuler ?", "DECLARATION DEJA FAITE", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2))
                     {
                         case DialogResult.Yes: if(Annul_decl()) retour = true; else retour=false; break;
-                        case DialogResult.No: Choix_periode(); retour = false; break;
+                        case DialogResult.No: Choix_periode(); periode_rechoisie = true; retour = false; break;
                         case DialogResult.Cancel: this.Dispose();retour = false; break;
                     }
                 }
@@ -335,6 +338,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             ClassBD data = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
             try
             {
+                tab_tva.Clear(); dataGridView2.Rows.Clear();
                 bool exqCarb = false;
                 //en station determiner si le carbu est exonéré ou pas pour savoir s'il doit sortir de la decl
                 data.Cmd.CommandText = "select * from famille where fam_libelle like 'CARBURANT%'";
@@ -588,13 +592,13 @@ namespace BraleZo.ComptaPaye.COMPTA
                 data.Cmd.CommandText = sql_tva_ded_cred;
                 tva_dedimmo = tva_dedimmo - Convert.ToDecimal(data.Cmd.ExecuteScalar());
                 string sql_tva_ded_deb66 = "select case when sum(ec_montant) is null then 0 else sum(ec_montant) end  from ecriture_comptable where ec_deb_cred='D'  and ec_poste=44566000  and ec_date_ecr<@dat and ec_exo_cpt is null  and ((ec_lt<>'J' and ec_lt<>'X')or ec_lt is null) and ec_journal<>'XX' ";
-                // For a station only 44566000 counts here. For other companies the whole 44566xxx
-                // range is used, so 44566200 would also fall in this sum.
-                if (Class_societe._type_societe != "station") sql_tva_ded_deb66 = "select case when sum(ec_montant) is null then 0 else sum(ec_montant) end  from ecriture_comptable where ec_deb_cred='D'  and ec_poste>=44566000  and ec_poste<44567000 and ec_date_ecr<@dat and ec_exo_cpt is null  and ((ec_lt<>'J' and ec_lt<>'X')or ec_lt is null) and ec_journal<>'XX' ";
+                // For a station only 44566000 counts here. For other companies the 44566xxx
+                // range is used, except 44566200 which is counted separately below.
+                if (Class_societe._type_societe != "station") sql_tva_ded_deb66 = "select case when sum(ec_montant) is null then 0 else sum(ec_montant) end  from ecriture_comptable where ec_deb_cred='D'  and ec_poste>=44566000  and ec_poste<44567000 and ec_poste<>44566200 and ec_date_ecr<@dat and ec_exo_cpt is null  and ((ec_lt<>'J' and ec_lt<>'X')or ec_lt is null) and ec_journal<>'XX' ";
                 data.Cmd.CommandText = sql_tva_ded_deb66;
                 tva_66= Convert.ToDecimal(data.Cmd.ExecuteScalar());
                 string sql_tva_ded_cred66 = "select case when sum(ec_montant) is null then 0 else sum(ec_montant) end  from ecriture_comptable where ec_deb_cred='C'  and ec_poste=44566000  and ec_date_ecr<@dat and ec_exo_cpt is null  and ((ec_lt<>'J' and ec_lt<>'X')or ec_lt is null) and ec_journal<>'XX' ";
-                if (Class_societe._type_societe != "station") sql_tva_ded_cred66 = "select case when sum(ec_montant) is null then 0 else sum(ec_montant) end  from ecriture_comptable where ec_deb_cred='C'  and ec_poste>=44566000  and ec_poste<44567000 and ec_date_ecr<@dat and ec_exo_cpt is null  and ((ec_lt<>'J' and ec_lt<>'X')or ec_lt is null) and ec_journal<>'XX' ";
+                if (Class_societe._type_societe != "station") sql_tva_ded_cred66 = "select case when sum(ec_montant) is null then 0 else sum(ec_montant) end  from ecriture_comptable where ec_deb_cred='C'  and ec_poste>=44566000  and ec_poste<44567000 and ec_poste<>44566200 and ec_date_ecr<@dat and ec_exo_cpt is null  and ((ec_lt<>'J' and ec_lt<>'X')or ec_lt is null) and ec_journal<>'XX' ";
                 data.Cmd.CommandText = sql_tva_ded_cred66;
                 tva_66 = tva_66 - Convert.ToDecimal(data.Cmd.ExecuteScalar());
                 tva_66 = Math.Round(tva_66, 0, MidpointRounding.AwayFromZero);
