@@ -230,7 +230,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                         {
                             // The paid row is removed from the dataset first. Enregistrer then
                             // sends that deletion to the database and reloads the period.
-                            ultraGrid1.DeleteSelectedRows(false);
+                            ultraGrid1.ActiveRow.Delete(false);
                             Enregistrer();
                         }
                     }
@@ -379,6 +379,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 
                     // Selection returns to a single row, which Pay and Delete rely on.
                     ultraGrid1.DisplayLayout.Override.SelectTypeRow = SelectType.Single;
+                    sepa = false;
                 }
             }
             catch (Exception erreur_variable)
