@@ -86,10 +86,12 @@ namespace BraleZo.ComptaPaye.COMPTA
                     {
                         lnId = Convert.ToInt32(row.Cells["ln_id"].Value);
                         nom_ultraTextEditor1.Text = row.Cells["ln_nom"].Text.Trim();
-                        // This relies on the "bank number" format written by Valider. A value with
-                        // no space leaves chq[1] out of range, and the error goes to the catch
-                        // below.
-                        string[] chq = row.Cells["ln_cheque"].Text.Trim().Split(' ');
+                        // This relies on the "bank number" format written by Valider, split on the
+                        // last space. A value with no space makes the split throw, and the error
+                        // goes to the catch below.
+                        string cheque = row.Cells["ln_cheque"].Text.Trim();
+                        int sp = cheque.LastIndexOf(' ');
+                        string[] chq = { cheque.Substring(0, sp), cheque.Substring(sp + 1) };
                         cheq_ultraMaskedEdit1.Value = chq[1];
                         banq_ultraTextEditor1.Text = chq[0];
                         compteultraTextEditor1.Text = row.Cells["ln_compte"].Text.Trim();
@@ -190,6 +192,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
 
             ClassBD cBd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+            int lnIdAvant = lnId;
             try
             {
                 cBd.Cmd.Connection.Open();
@@ -402,6 +405,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             {
                 // Any failure rolls back every insert and update above. The follow-up case is
                 // never half written.
+                lnId = lnIdAvant;
                 cBd.Trans.Rollback();
                 cBd.Cmd.Connection.Close();
                 ClassErreur.Erreur("ENREGISTREMENT ANNULE !\n" + ex1.ToString(),
