@@ -717,8 +717,8 @@ namespace BraleZo.ComptaPaye.COMPTA
                     char[] PA = { '\x1B', 'W' };
                     char[] origX = { '\x00', '\x00' };
                     char[] origY = { '\x00', '\x00' };
-                    char[] dx = { '\xC8', '\x01' };
-                    char[] dy = { '\xAA', '\x01' };
+                    byte[] dx = { 0xC8, 0x01 };
+                    byte[] dy = { 0xAA, 0x01 };
                     bw.Write(PA, 0, PA.Length);
                     bw.Write(origX, 0, origX.Length);
                     bw.Write(origY, 0, origY.Length);
@@ -763,7 +763,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                         int index = 0;
                         while (index < longMax1)
                         {
-                            if (lettre.IndexOfAny(charSeparators, index + 1) < 0)
+                            if (lettre.IndexOfAny(charSeparators, index + 1) < 0 || lettre.IndexOfAny(charSeparators, index + 1) > longMax1 - 1)
                             {
                                 break;
                             }
@@ -877,7 +877,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                             int index = 0;
                             while (index < longMax1)
                             {
-                                if (lettre.IndexOfAny(charSeparators, index + 1) < 0)
+                                if (lettre.IndexOfAny(charSeparators, index + 1) < 0 || lettre.IndexOfAny(charSeparators, index + 1) > longMax1 - 2)
                                 {
                                     break;
                                 }
