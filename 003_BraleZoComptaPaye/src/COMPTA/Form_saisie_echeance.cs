@@ -105,8 +105,8 @@ namespace BraleZo.ComptaPaye.COMPTA
             num_enr_ultraMaskedEdit1.Value = _num_fac;
             mt_ultraMaskedEdit1.Value = _montant;
             date_echeance_ultraMaskedEdit2.MinValue = DateTime.Today;
-            // This caller-supplied due date is overwritten a few lines below when the supplier has
-            // a positive payment delay.
+            // This caller-supplied due date is kept even when the supplier has a positive payment
+            // delay.
             date_echeance_ultraMaskedEdit2.Value  = date_ech;
             banque_comboBox1.SelectedItem = null;
             fourn_comboBox1.SelectedItem = null;
@@ -120,7 +120,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             if (fz.delai_reglement > 0)
             {
                 delai_et_mode_ultraLabel10.Text = fz.nom + " : délai de règlement de :" + fz.delai_reglement.ToString() + " Jours  ";
-                date_echeance_ultraMaskedEdit2.Value = date_fac.AddDays(fz.delai_reglement);
+                date_echeance_ultraMaskedEdit2.Value = date_ech;
                 if (fz.mode_reglement.Trim() != "")
                 {
                     switch (fz.mode_reglement.ToUpper())
