@@ -68,6 +68,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     if (exo_id == 0) { Text += "         EXERCICE COURANT"; }
                     else { Text += "         EXERCICE CLOS EN " + exo_id; }
                     ultraGroupBox1.Text = code_jo + "     " + intit;
+                    cpt_contrepartie = 0;
 
                     if (System.Windows.Forms.MessageBox.Show("Voulez vous passer une contrepartie dans un unique compte pour chaque ligne ?",
                         "CONTRE PARTIE AUTO", System.Windows.Forms.MessageBoxButtons.YesNo) == DialogResult.Yes)
