@@ -279,17 +279,24 @@ namespace BraleZo.ComptaPaye.COMPTA
 				{
 					// The row is added only to the in-memory table. It reaches the database only
 					// through Enregistrer, and Annuler discards it when Raz reloads.
-					this.compta_paye_DataSet.Immobilisation.Rows.Add();
+					System.Data.DataRow nouvelle=this.compta_paye_DataSet.Immobilisation.Rows.Add();
+					nouvelle["immo_type_amort"]="L";
 					this.ultraGrid1.DisplayLayout.Override.AllowUpdate=Infragistics.Win.DefaultableBoolean.True;
 					foreach(Infragistics.Win.UltraWinGrid.UltraGridColumn c in this.ultraGrid1.DisplayLayout.Bands[0].Columns)
 					{
 					    c.CellActivation=Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
 					}
-					// The new data row is taken to be the last grid row. "L" is set as the default
-					// depreciation type because that column is hidden and cannot be filled in by
-					// the user.
-					UltraGridRow row=this.ultraGrid1.Rows[this.ultraGrid1.Rows.Count-1];
-					row.Cells["immo_type_amort"].Value="L";
+					// The grid row bound to the new data row is looked up so it can be activated.
+					// "L" is set above as the default depreciation type because that column is
+					// hidden and cannot be filled in by the user.
+					UltraGridRow row=null;
+					foreach (UltraGridRow r in this.ultraGrid1.Rows.GetAllNonGroupByRows())
+					{
+						if (r.ListObject is System.Data.DataRowView && ((System.Data.DataRowView)r.ListObject).Row==nouvelle)
+						{
+							row=r;
+						}
+					}
 					cession_toolStripButton1.Visible=false;
 					modif_toolStripButton1.Visible=false;
 					annuler_toolStripButton1.Visible=true;
