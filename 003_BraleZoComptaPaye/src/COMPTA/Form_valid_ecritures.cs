@@ -288,7 +288,8 @@ ORDER BY cpt.ec_date_ecr, cpt.ec_ref, cpt.ec_libelle ";
                 // Only database errors roll back. An exception from another source, such as a bad
                 // cast of "sel" or "ec_id", falls through to the general handler without a
                 // rollback. The finally block then closes the connection.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
 
                 BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " " + 602);
