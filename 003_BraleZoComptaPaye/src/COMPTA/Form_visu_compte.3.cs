@@ -442,6 +442,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     {
                         row.Hidden = false;
                     }
+                    this.rech = "";
                     return;
                 }
                 // The field rech holds the last text that matched. Typing the same text again
