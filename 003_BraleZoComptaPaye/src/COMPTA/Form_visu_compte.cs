@@ -252,6 +252,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                         // Date literals go through Convert, so they are parsed with the current
                         // culture's day/month order.
                         this.fin_ultraDateTimeEditor1.MaxDate = Convert.ToDateTime("31/12/2050");
+                        this.deb_ultraDateTimeEditor1.MaxDate = Convert.ToDateTime("31/12/2050");
                         if (_option != "C")
                             if (_option.ToUpper() == "F")
                             {
