@@ -132,7 +132,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 
 
                 // Commits any cell still being edited, so the checks below see the typed value.
-                ultraGrid1.Update ();
+                ultraGrid1.PerformAction(UltraGridAction.ExitEditMode);
 
                  foreach (UltraGridRow gridrow in ultraGrid1.Rows)
                  {
@@ -841,7 +841,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                             // the loop above chose.
                             foreach (UltraGridRow gridrowHt in ultraGrid1.Rows)
                             {
-                                if (gridrowHt.Cells["ec_poste"].Text.Substring(0, 1) == "6" || gridrowHt.Cells["ec_poste"].Text.Substring(0, 3) == "709")
+                                if (gridrowHt.Cells["ec_poste"].Text.StartsWith("6") || gridrowHt.Cells["ec_poste"].Text.StartsWith("709"))
                                 {
                                     poste_ht = Convert.ToInt32(gridrowHt.Cells["ec_poste"].Text);
                                     journal = gridrowHt.Cells["ec_journal"].Text;
