@@ -395,6 +395,10 @@ namespace BraleZo.ComptaPaye.COMPTA
                             listeSuppr.Add(Convert.ToInt64(rw.Cells["ec_id"].Value));
                         }
                     }
+                    if (e.Cancel)
+                    {
+                        foreach (UltraGridRow rw in e.Rows) listeSuppr.Remove(Convert.ToInt64(rw.Cells["ec_id"].Value));
+                    }
                 }
             }
             catch (Exception ex1)
