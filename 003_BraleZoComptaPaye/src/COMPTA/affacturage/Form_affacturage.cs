@@ -103,9 +103,18 @@ namespace BraleZo.ComptaPaye.COMPTA.affacturage
                 " from facture_vente join client_credit on fv_cli=cc_id and (cc_detail is null or cc_detail<>'D') and cc_afacturage='O' " +
                 " and fv_fac_num>1000 and fv_date_valid is not null and (fv_transf is null or fv_transf<>'F') and fv_date>=@deb " +
                 " join personne on pers_id=cc_pers order by fv_date asc,fv_cli asc ";
-                // Replaced on every call, so a second search discards the first result. Any rows
-                // already added to ultraGrid1 stay, because Raz is not called here.
+                // Replaced on every call, so a second search discards the first result. Rows
+                // already added to ultraGrid1 are removed here too, without calling Raz.
                 dt = new System.Data.DataTable();
+                while (ultraGrid1.Rows.Count > 0)
+                {
+                    Infragistics.Win.UltraWinGrid.UltraGridRow ancienne = ultraGrid1.Rows[0];
+                    while (ancienne.ChildBands[0].Rows.Count > 0)
+                    {
+                        ancienne.ChildBands[0].Rows[0].Delete(false);
+                    }
+                    ancienne.Delete(false);
+                }
                 myBD.DataAdapter.SelectCommand = myBD.Cmd;
                 myBD.DataAdapter.Fill(dt);
                 Infragistics.Win.UltraWinGrid.UltraGridRow ligne = null;
@@ -117,7 +126,7 @@ namespace BraleZo.ComptaPaye.COMPTA.affacturage
                 }
                 // Invoice group. An aff_id of 0 marks this row as the invoice remittance.
                 // Enregistrer branches on that value, not on aff_type.
-                if (dt.Select(filtre_fac).Length != 0)
+                if (dt.Select(filtre_fac).Length != 0 || (sgf && dt.Select(filtre_avoir).Length != 0))
                 {
                     ligne = ultraGrid1.DisplayLayout.Bands[0].AddNew();
                     ligne.Cells["aff_id"].Value = 0;
@@ -341,7 +350,7 @@ namespace BraleZo.ComptaPaye.COMPTA.affacturage
                                 // Credit notes mirror the invoice entries: the factor account is
                                 // credited and the central client account debited.
                                 myBD.AjouterParam("@eaff_type", "A");
-                                if (dataSet_affacturage.param_affacturage.Rows[0]["pa_compte_factor"].ToString().Trim() != "")
+                                if (aff1 == 0 && dataSet_affacturage.param_affacturage.Rows[0]["pa_compte_factor"].ToString().Trim() != "")
                                 {
                                     myBD.Cmd.Parameters["@ec_poste"].Value = Convert.ToInt32(dataSet_affacturage.param_affacturage.Rows[0]["pa_compte_factor"]);
                                     myBD.Cmd.Parameters["@ec_date_ecr"].Value = DateTime.Today;
