@@ -50,14 +50,14 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
 
 
                     // The label of the bank selects the file encoding. "CAISSE EPARGNE" or "CE"
-                    // files are read with the system default code page, all others with UTF-7.
+                    // files, like all others, are read with the system default code page.
                     if (banque_ultraLabel4.Text.StartsWith("CAISSE EPARGNE") || banque_ultraLabel4.Text.StartsWith("CE"))
                     {
                         srFichier = new StreamReader(chemin_fichier, System.Text.Encoding.Default);
                     }
                     else
                     {
-                        srFichier = new StreamReader(chemin_fichier, System.Text.Encoding.UTF7);
+                        srFichier = new StreamReader(chemin_fichier, System.Text.Encoding.Default);
                     }
 
 
@@ -102,10 +102,12 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                                         // yields 4 or more fields.
                                         while( !ligne_entier.EndsWith(";") && tableauChaine.Length < 4)
                                         {
+                                            if (srFichier.EndOfStream) break;
                                             ligne_entier = ligne_entier + srFichier.ReadLine().Replace("\"", "");
                                             etape = "ligne " + num_ligne + " " + ligne_entier;
                                             tableauChaine = ligne_entier.Split(';');
                                         }
+                                        if (!ligne_entier.EndsWith(";") && tableauChaine.Length < 4) continue;
 
                                     }
                                 }
