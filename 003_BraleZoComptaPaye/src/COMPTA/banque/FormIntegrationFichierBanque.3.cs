@@ -242,7 +242,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (DbException ex)
             {
-                cmd.Trans.Rollback();
+                if (cmd.Trans != null) cmd.Trans.Rollback();
                 cmd.Cmd.Connection.Close();
                 ClassErreur.Erreur(cle + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
                 return false;
@@ -415,7 +415,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (DbException ex)
             {
-                cmd.Trans.Rollback();
+                if (cmd.Trans != null) cmd.Trans.Rollback();
                 cmd.Cmd.Connection.Close();
                 ClassErreur.Erreur(cle + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
                 return false;
