@@ -259,8 +259,12 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                     DataTable dt = new DataTable();
                     sql.DataAdapter.SelectCommand = sql.Cmd;
                     sql.DataAdapter.Fill(dt);
-                    // If nothing has been pointed yet, the dates set in Raz stay and the last
-                    // pointed balance keeps its previous value.
+                    // If nothing has been pointed yet, the period dates stay as they are and the
+                    // last pointed balance is zero.
+                    date_dern_pointage = DateTime.MinValue;
+                    date_dernier_pointage_ultraLabel5.Text = "";
+                    solde_dernier_pointage = 0;
+                    solde_dernier_pointage_ultraLabel5.Text = solde_dernier_pointage.ToString();
                     if(dt.Rows.Count>0 && dt.Rows[0]["date"].ToString().Trim().Length>0)
                     {
                         date_dern_pointage = Convert.ToDateTime(dt.Rows[0]["date"]).Date;
@@ -303,6 +307,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             // @poste is added once on this command object and reused by every query run through it
             // below.
             sql.AjouterParam("@poste", poste_banque);
+            sql.AjouterParam("@ec_date_let", fin_ultraDateTimeEditor1.DateTime.Date);
             StreamReader aFile = null;
             try
             {
@@ -355,7 +360,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                             // ';'. Banks whose label contains POSTALE are never rejoined.
                             if (!banque_ultraLabel4.Text.ToUpper().Contains("POSTALE") && nb > 0 && SLine.Length < 4)
                             {
-                                while (!line.EndsWith(";"))
+                                while (!line.EndsWith(";") && !aFile.EndOfStream)
                                 {
                                     line += aFile.ReadLine().Replace("\"", "");
                                 }
