@@ -598,7 +598,8 @@ order by ec_date_ecr asc ";
             {
                 // On a database error the transaction is rolled back, so none of this run's
                 // inserts or letterings remain.
-                cnn.Trans.Rollback();
+                if (cnn.Trans != null)
+                    cnn.Trans.Rollback();
                 cnn.Cmd.Connection.Close();
                 ClassErreur.Erreur(req + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Class_var.Var_APP_num);
                 return false;
