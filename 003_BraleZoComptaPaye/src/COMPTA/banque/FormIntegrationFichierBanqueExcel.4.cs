@@ -502,7 +502,8 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             {
                 // Database errors undo the whole transaction before being logged. res holds the
                 // date and label of the row being processed, to help locate the failing line.
-                tablebd.Trans.Rollback();
+                if (tablebd.Trans != null)
+                    tablebd.Trans.Rollback();
                 tablebd.Cmd.Connection.Close();
                 ClassErreur.Erreur(res + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
                 return false;
