@@ -274,6 +274,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             string trace = "";
             ClassBD cnn = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
             cnn.AjouterParam("@poste", poste_banque);
+            cnn.AjouterParam("@ec_date_let", fin_ultraDateTimeEditor1.DateTime.Date);
             StreamReader SR = null;
             try
             {
@@ -330,7 +331,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                                 // containing "POSTALE" skip this rejoining.
                                 if (i > 0 && tab.Length < 4  )
                                 {
-                                    while (!ligne.EndsWith(";"))
+                                    while (!ligne.EndsWith(";") && !SR.EndOfStream)
                                     {
                                         ligne = ligne + SR.ReadLine().Replace("\"", "");
                                     }
@@ -343,7 +344,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                             // next line of at least 10 characters is read right away as the first
                             // data row. The same rejoin rule applies to that row, without the i >
                             // 0 condition.
-                            if (tab[xdate].ToLower().Contains("date"))
+                            if (xdate < tab.Length && xdebit < tab.Length && tab[xdate].ToLower().Contains("date"))
                             {
                                 if (tab[xdebit].ToLower().Contains("debit") || tab[xdebit].ToLower().Contains("débit") || tab[xdebit].ToLower().Contains("montant"))
                                 {
