@@ -99,7 +99,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
 
                 foreach (UltraGridRow row in ultraGrid.Rows)
                 {
-                   if (!row.IsDeleted)
+                   if (!row.IsDeleted && row.Cells["VERIF_ID"].Text.Trim().Length == 0)
                    {
                       // Reset the statement on each row, because the client-ledger insert further
                       // down replaces CommandText.
