@@ -233,6 +233,12 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           int num = (int) Marshal.ReleaseComObject((object) this.classeur);
           this.classeur = (Microsoft.Office.Interop.Excel.Workbook) null;
         }
+        if (this.app != null)
+        {
+          this.app.Quit();
+          int num = (int) Marshal.ReleaseComObject((object) this.app);
+          this.app = (Microsoft.Office.Interop.Excel.Application) null;
+        }
       }
     }
 
