@@ -301,8 +301,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                     // is read inside the open transaction, just before the insert.
                     bd.Cmd.CommandText = "select case when max(gsb_id) is null then 0 else max(gsb_id) end from guide_saisie_banque";
                     int max= Convert.ToInt32(bd.Cmd.ExecuteScalar());
-                    idGuide = max + 1;
-                    bd.Cmd.Parameters["@id"].Value = idGuide;
+                    bd.Cmd.Parameters["@id"].Value = max + 1;
                     bd.Cmd.CommandText = "insert into guide_saisie_banque "
                         + " (gsb_id,gsb_banque,gsb_compte,gsb_col_date,gsb_col_libelle,gsb_col_debit, "
                          +" gsb_col_credit,gsb_col_detail) values (@id,@banque,@compte,@date,@libelle,@debit,@credit,@detail)";
@@ -358,6 +357,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                 }
 
                 bd.Trans.Commit();
+                idGuide = Convert.ToInt32(bd.Cmd.Parameters["@id"].Value);
                 bd.Cmd.Connection.Close();
                 MessageBox.Show("Enregistrement effectué avec succès!");
                 // Setting DialogResult closes the form when it is shown as a dialog; callers can
@@ -370,7 +370,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                 // Only database errors roll back here. Any other exception after BeginTransaction
                 // goes to the general handler, which does not call Rollback and only closes the
                 // connection in finally.
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(bde.ToString(), Class_societe._nom_courant + " " + Convert.ToString(Convert.ToInt32(Math.Round(Convert.ToDouble("602")))));
                 return false;
