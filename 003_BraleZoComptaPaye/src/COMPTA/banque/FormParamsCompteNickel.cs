@@ -114,7 +114,8 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                 }
                 catch (Exception)
                 {
-                    MessageBox.Show("Le champ ");
+                    MessageBox.Show("Le champ compte commissions doit contenir 8 caractères. Enregistrement annulé.");
+                    return false;
                 }
                 // Validation runs before the connection opens, so a rejected suffix never touches
                 // the database.
