@@ -212,7 +212,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (System.Data.Common.DbException e1)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(e1.ToString(), Variables.Class_societe._nom_courant + " " + 602);
             }
