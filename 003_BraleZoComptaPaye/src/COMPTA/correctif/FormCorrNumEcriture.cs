@@ -230,7 +230,8 @@ namespace BraleZo.ComptaPaye.COMPTA.correctif
             {
                 // Rollback happens only on database errors. Other exceptions go to the generic
                 // handler below.
-                clDb.Trans.Rollback();
+                if (clDb.Trans != null)
+                    clDb.Trans.Rollback();
                 clDb.Cmd.Connection.Close();
 
                 ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 602.ToString());
