@@ -24,8 +24,8 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             {
                 // Existing rows are removed before reloading; Delete(false) skips the confirmation
                 // prompt.
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row_supp in ultraGrid.Rows)
-                    row_supp.Delete(false);
+                for (int i_supp = ultraGrid.Rows.Count - 1; i_supp >= 0; i_supp--)
+                    ultraGrid.Rows[i_supp].Delete(false);
 
                 // The grid stays hidden while rows are added and is shown again only on success;
                 // if an exception is thrown it remains hidden until the next successful load.
