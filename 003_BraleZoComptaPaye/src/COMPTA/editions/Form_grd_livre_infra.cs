@@ -259,6 +259,10 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
                         }
                         titre = "Extrait de Compte Fournisseur du " + _deb.ToShortDateString() + " au " + _fin.ToShortDateString();
                     }
+                    if (st_f.Trim() != "")
+                    {
+                        if (st_w.Trim() != "") { st_w += " and (" + st_f + ")"; } else { st_w = st_f; }
+                    }
                     dr = Class_var.data.compta_paye_DataSet1.visu_compte.Select(st_w, "ec_poste asc,ec_date_ecr asc");
                 }
                 else if (option == "G" || option == "")
