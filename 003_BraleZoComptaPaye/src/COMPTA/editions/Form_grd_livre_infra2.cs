@@ -312,7 +312,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
                         {
                             // In unmatched mode the start date is dropped. Every earlier entry up
                             // to _fin is kept, so older open items still appear.
-                            ch = "ec_poste>=40100000 and ec_poste<40200000  and ec_date_ecr<'" + _fin.AddDays(1).ToShortDateString() + "' and  (ec_lt<>'A' or ec_lt is null ) ";
+                            ch = "ec_poste>=40100000 and ec_poste<40200000  and ec_date_ecr<'" + _fin.AddDays(1).ToShortDateString() + "' and  (ec_lt<>'A' or ec_lt is null )  and  (ec_lettrage is null or ec_lettrage='' or ec_lettrage=' ' or ec_lettrage='  ') ";
                             titre = "Grand Livre Fournisseurs non lettré du " + _deb.ToShortDateString() + " au " + _fin.ToShortDateString();
                         }
                     }
