@@ -185,7 +185,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
 
                 // One pass per calendar month up to the end date, e.g. 15/03 to 31/05 gives March,
                 // April and May. A month with no entries still gets its total line.
-                while (deb_mois < fin_ultraDateTimeEditor1.DateTime.Date)
+                while (deb_mois <= fin_ultraDateTimeEditor1.DateTime.Date)
                 {
                     // Journals follow the jc_code order of the query, so rows keep the same order
                     // each month.
