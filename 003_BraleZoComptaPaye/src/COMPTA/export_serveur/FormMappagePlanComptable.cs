@@ -144,6 +144,7 @@ namespace BraleZo.ComptaPaye.COMPTA.export_serveur
                 int mult_47 = Convert.ToInt32(cpt_47_textBox1.Text);
                 int mult_5 = Convert.ToInt32(cpt_5_textBox1.Text);
                 int mult_6_7_8 = Convert.ToInt32(cpt_6_7_8_textBox1.Text);
+                int mult_charges_produits = (!regroupe_tva_checkBox1.Checked && poste_charges_produits_textBox1.Text.Trim().Length > 0) ? Convert.ToInt32(poste_charges_produits_textBox1.Text) : 0;
                 // init suppresses the full re-check that AfterCellUpdate would run for every cell
                 // written below. A single VerifierTout pass follows the loop instead.
                 init = true;
@@ -379,7 +380,7 @@ namespace BraleZo.ComptaPaye.COMPTA.export_serveur
                         } else
                         if (poste_charges_produits_textBox1.Text.Trim().Length>0)
                         {
-                            var mult_plus=Convert.ToInt32 (poste_charges_produits_textBox1.Text);
+                            var mult_plus=mult_charges_produits;
                             if (poste >= 60700000 && poste < 60800000)
                             {
                                 Int32 saut = poste + (mult_num * mult_plus);
