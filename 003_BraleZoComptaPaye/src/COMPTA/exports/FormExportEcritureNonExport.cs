@@ -94,7 +94,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             }
             catch (System.Data.Common.DbException obEx)
             {
-                BD.Trans.Rollback();
+                if (BD.Trans != null) BD.Trans.Rollback();
                 BD.Cmd.Connection.Close();
                 ClassErreur.Erreur(obEx.ToString(), Class_societe._nom_courant + " " + 602.ToString());
                 return false;
