@@ -1264,7 +1264,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                              " where ec_deb_cred='D' and " +
                                              " ec_poste>=40100000 and ec_poste<40200000 and " +
                                              " ec_exo_cpt=@exo and ec_date_ecr<@fin " +
-                                             " and ec_date_ecr>=@deb " +
+                                             " and (ec_lt<>'J'  and ec_lt<>'X' or ec_lt is null) "+
                                              " group by ec_poste) as V1 " +
 
                                              " on pc_poste=V1.ec_poste " +
@@ -1276,7 +1276,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                              " ec_poste>=40100000 and ec_poste<40200000 and " +
                                              " ec_exo_cpt=@exo " +
                                              " and ec_date_ecr<@fin " +
-                                             " and ec_date_ecr>=@deb " +
+                                             " and (ec_lt<>'J'  and ec_lt<>'X' or ec_lt is null) "+
                                              " group by ec_poste) as V2" +
 
                                              " on pc_poste=V2.ec_poste "+
