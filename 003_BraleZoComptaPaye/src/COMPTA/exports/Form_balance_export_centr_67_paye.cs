@@ -470,6 +470,8 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                         }
                         if (postes != data.Rows[i]["pc_poste"].ToString().Substring(0, 2))
                         {
+                            TsolDBP += deb_fou_ec_ant;
+                            TsolCRP += cred_fou_ec_ant;
                             // A subtotal is written only when the group shows more than one
                             // account, because for a single account it would repeat that line.
                             // cpt_postes counts only accounts with movements, and never the 401
@@ -501,11 +503,12 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                 ultraGrid.DisplayLayout.Bands[0].AddNew();
                             }
                             postes = data.Rows[i]["pc_poste"].ToString().Substring(0, 2);
-                            // The group totals restart at zero only after the subtotal has been
-                            // written. The current row is then added into the new group further
+                            // The group totals restart only after the subtotal has been written,
+                            // less any pending supplier amounts, which the collective line adds
+                            // back. The current row is then added into the new group further
                             // down.
-                            TsolDBP = 0;
-                            TsolCRP = 0;
+                            TsolDBP = -deb_fou_ec_ant;
+                            TsolCRP = -cred_fou_ec_ant;
                             cpt_postes = 0;
                         }
                         // A class break requires cpt_rupt > 0, so a class with no shown account
@@ -513,6 +516,8 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                         // until a shown account appears.
                         if (rupt != data.Rows[i]["pc_poste"].ToString().Substring(0, 1) && cpt_rupt > 0)
                         {
+                            Prupt1 += deb_fou_ec_ant;
+                            Prupt2 += cred_fou_ec_ant;
                             // When the first class ends while still in group 10, an extra blank
                             // row separates it.
                             if (rupt == "1" && postes == "10")
@@ -545,8 +550,8 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                 ultraGrid.DisplayLayout.Bands[0].AddNew();
                             }
                             rupt = data.Rows[i]["pc_poste"].ToString().Substring(0, 1);
-                            Prupt1 = 0;
-                            Prupt2 = 0;
+                            Prupt1 = -deb_fou_ec_ant;
+                            Prupt2 = -cred_fou_ec_ant;
                             cpt_rupt = 0;
                         }
                     }
@@ -1255,8 +1260,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                     }
                     else
                     {
-                        // In this variant the lower bound @deb also applies, and ec_lt is not
-                        // filtered.
+                        // In this variant the lower bound @deb also applies.
                         cnx.Cmd.CommandText = "select pc_poste,pc_intitule,deb,cred from plan_comptable left join " +
                                                 " (select ec_poste,sum(ec_montant) as deb " +
                                                 " from ecriture_comptable " +
@@ -1264,6 +1268,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                                 " ec_poste>=40100000 and ec_poste<40200000 and "+
                                                 " ec_exo_cpt=@exo and ec_date_ecr<@fin " +
                                                 " and ec_date_ecr>=@deb " +
+                                                " and (ec_lt<>'J'  and ec_lt<>'X' or ec_lt is null) " +
                                                 " group by ec_poste) as V1 " +
                                                 " on pc_poste=V1.ec_poste " +
                                                 " left join " +
@@ -1273,6 +1278,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                                 " ec_poste>=40100000 and ec_poste<40200000 and "+
                                                 " ec_exo_cpt=@exo and ec_date_ecr<@fin " +
                                                 " and ec_date_ecr>=@deb " +
+                                                " and (ec_lt<>'J'  and ec_lt<>'X' or ec_lt is null) " +
                                                 " group by ec_poste) as V2 " +
                                                 " on pc_poste=V2.ec_poste " +
                                                 " order by pc_poste ";
