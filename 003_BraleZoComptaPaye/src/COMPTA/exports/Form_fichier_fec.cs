@@ -217,7 +217,8 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                          "   and cli.ec_montant=compta.ec_montant and cli.ec_date_ecr=compta.ec_date_ecr and cli.ec_journal=compta.ec_journal and cli.ec_deb_cred=compta.ec_deb_cred and cli.ec_ref=compta.ec_ref ) " +
                          "   else null end as CompAuxNum " +
                          " , case when ec_poste=@poste_centr " +
-                         " then (select top 1 pers_nom+' '+pers_prenom from ecriture_client as cli join client_credit on ec_client=cc_id join personne on cc_pers=pers_id where cli.ec_ag=compta.ec_ag ) " +
+                         " then (select top 1 pers_nom+' '+pers_prenom from ecriture_client as cli join client_credit on ec_client=cc_id join personne on cc_pers=pers_id where cli.ec_ag=compta.ec_ag " +
+                         "   and cli.ec_montant=compta.ec_montant and cli.ec_date_ecr=compta.ec_date_ecr and cli.ec_journal=compta.ec_journal and cli.ec_deb_cred=compta.ec_deb_cred and cli.ec_ref=compta.ec_ref ) " +
                          "  else null end as CompAuxLib " +
                          " , ec_ref as PieceRef " +
                          " , ec_date_ecr as PieceDate " +
@@ -264,7 +265,8 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                          " , case when (ec_poste>=40100000 and ec_poste<40200000) then pc_intitule " +
                          "  when ec_poste = @poste_centr  then (select top 1 pers_nom+' '+pers_prenom from ecriture_client as cli " +
                         "  join client_credit on ec_client=cc_id join personne on cc_pers=pers_id " +
-                        "  where cli.ec_ag=compta.ec_ag ) " +
+                        "  where cli.ec_ag=compta.ec_ag " +
+                        " and cli.ec_montant=compta.ec_montant and cli.ec_date_ecr=compta.ec_date_ecr and cli.ec_journal=compta.ec_journal and cli.ec_deb_cred=compta.ec_deb_cred and cli.ec_ref=compta.ec_ref ) " +
                          "   else null end as CompAuxLib " +
                          " , ec_ref as PieceRef " +
                          " , ec_date_ecr as PieceDate " +
