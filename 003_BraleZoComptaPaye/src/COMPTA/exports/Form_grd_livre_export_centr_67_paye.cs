@@ -364,7 +364,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
                     // parses as a DataTable.Select string literal.
                     var ref1 = key.Substring(29, key.Length - 29).Replace("'", "''");
 
-                    filter = "ec_poste=" + poste + " and ec_date_ecr='" + date_ecr + "' and ec_ref='" + ref1 + "'";
+                    filter = "ec_poste=" + poste + " and ec_date_ecr='" + date_ecr + "' and ISNULL(ec_ref,'')='" + ref1 + "'";
 
 
                     System.Data.DataRow[] rows_debced = this.compta_paye_DataSet.visu_compte.Select(filter);
@@ -399,7 +399,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
                     var date_ecr = key.Substring(9, 19);
 
                     var ref1 = key.Substring(29, key.Length - 29).Replace("'", "''");
-                    System.Data.DataRow[] rows_debced = this.compta_paye_DataSet.visu_compte.Select("ec_poste=" + poste + " and ec_date_ecr='" + date_ecr + "' and ec_ref='" + ref1 + "'");
+                    System.Data.DataRow[] rows_debced = this.compta_paye_DataSet.visu_compte.Select("ec_poste=" + poste + " and ec_date_ecr='" + date_ecr + "' and ISNULL(ec_ref,'')='" + ref1 + "'");
                     System.Data.DataRow row_debced = rows_debced[0];
 
                     // For sales the positive side is credit, which mirrors the sign used when the
@@ -453,7 +453,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
 
                     // Unlike the PO loop, this one checks for an empty result before reading the
                     // first row.
-                    var rows_debced = this.compta_paye_DataSet.visu_compte.Select("ec_poste=" + poste + " and ec_date_ecr='" + date_ecr + "' and ec_libelle not like '% PO'");
+                    var rows_debced = this.compta_paye_DataSet.visu_compte.Select("ec_poste=" + poste + " and ec_date_ecr='" + date_ecr + "' and ec_journal='PA' and ec_libelle not like '% PO'");
                     if (rows_debced.Length != 0) {
                         System.Data.DataRow row_debced = rows_debced[0];
 
