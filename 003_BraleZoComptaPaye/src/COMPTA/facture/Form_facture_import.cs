@@ -276,7 +276,8 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                      // Only database errors roll back. Other exceptions are logged and return
                      // false without a rollback. The finally block closes the connection in every
                      // case.
-                     dCondition.Trans.Rollback();
+                     if (dCondition.Trans != null)
+                         dCondition.Trans.Rollback();
                      dCondition.Cmd.Connection.Close();
                      ClassErreur.Erreur(dbex.ToString(), Class_societe._nom_courant + " " + "602");
                      return false;
