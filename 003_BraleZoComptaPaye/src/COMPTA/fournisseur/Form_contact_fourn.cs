@@ -78,6 +78,7 @@ namespace BraleZo.ComptaPaye.COMPTA.fournisseur
         private void Enregistrer()
         {
             string remarque = "";
+            int pers_init = _pers_id;
             ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
             try
             {
@@ -187,6 +188,7 @@ namespace BraleZo.ComptaPaye.COMPTA.fournisseur
             }
             catch (System.Data.Common.DbException ex)
             {
+                _pers_id = pers_init;
                 // Trans is null when the failure happens before BeginTransaction, such as while
                 // opening the connection.
                 if (bd.Trans != null) bd.Trans.Rollback();
@@ -196,6 +198,7 @@ namespace BraleZo.ComptaPaye.COMPTA.fournisseur
             }
             catch (Exception ex)
             {
+                _pers_id = pers_init;
                 ClassErreur.Erreur(remarque + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Class_var.Version);
                 return;
             }
