@@ -74,13 +74,13 @@ namespace BraleZo.ComptaPaye.COMPTA.immos_fg
                 // under that exercice, with no date filter. The ORDER BY carries the layout. Rows
                 // are grouped by account, which the account-change test below relies on.
                 // Acquisition date ascending puts assets held before the exercice ahead of those
-                // acquired in it, which the one-way deb switch depends on. Disposal date
-                // descending is meant to bring disposed assets first in each account, so the
+                // acquired in it, which the one-way deb switch depends on. Assets disposed of by
+                // the end of the exercice come first in each account, so the
                 // CESSIONS block is opened once, before the held assets.
-                string cmdexo = "select * from immobilisation join plan_comptable on pc_poste=immo_imputation  where immo_exo_cpt is null and immo_date_acquis<=@date order by immo_imputation asc,immo_date_cession desc, immo_date_acquis asc ";
+                string cmdexo = "select * from immobilisation join plan_comptable on pc_poste=immo_imputation  where immo_exo_cpt is null and immo_date_acquis<=@date order by immo_imputation asc,case when immo_date_cession<=@date then 0 else 1 end asc, immo_date_acquis asc ";
                 if (this._annee > 0)
                 {
-                    cmdexo = "select * from immobilisation  join plan_comptable on pc_poste=immo_imputation  where immo_exo_cpt=" + this._annee.ToString() + " order by immo_imputation asc,immo_date_cession desc, immo_date_acquis asc ";
+                    cmdexo = "select * from immobilisation  join plan_comptable on pc_poste=immo_imputation  where immo_exo_cpt=" + this._annee.ToString() + " order by immo_imputation asc,case when immo_date_cession<=@date then 0 else 1 end asc, immo_date_acquis asc ";
                 }
                 baseDonnees.Cmd.CommandText = cmdexo;
                 baseDonnees.DataAdapter.SelectCommand = baseDonnees.Cmd;
