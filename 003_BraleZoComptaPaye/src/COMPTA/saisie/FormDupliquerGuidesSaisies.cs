@@ -169,7 +169,10 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (System.Data.Common.DbException err)
             {
-                _bd.Trans.Rollback();
+                if (_bd.Trans != null)
+                {
+                    _bd.Trans.Rollback();
+                }
                 _bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
                 return false;
