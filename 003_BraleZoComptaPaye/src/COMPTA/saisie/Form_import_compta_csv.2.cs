@@ -215,9 +215,7 @@ openFileDialog1.FileName = "";
 				lik.Cmd.ExecuteNonQuery();
 			}
 			else{
-		ClassErreur.Erreur(lmk+"\n"+ex.ToString(),Class_societe._nom_courant+" "+602);
-		lik.Trans.Rollback();
-		lik.Cmd.Connection.Close();
+		throw;
 			}
 						
 		}
@@ -307,9 +305,7 @@ catch(Exception ex){
 		lik.Cmd.ExecuteNonQuery();
 		}
 		else{
-		ClassErreur.Erreur(lmk+"\n"+ex.ToString(),Class_societe._nom_courant+" "+602);
-		lik.Trans.Rollback();
-		lik.Cmd.Connection.Close();
+		throw;
 			}				
 		}
 		
