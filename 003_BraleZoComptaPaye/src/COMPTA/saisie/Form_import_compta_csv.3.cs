@@ -174,10 +174,18 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                     {
                         bd.Cmd.Parameters["@ec_num_ecr"].Value = Convert.ToInt32(row.Cells["numecr"].Text);
                     }
+                    else
+                    {
+                        bd.Cmd.Parameters["@ec_num_ecr"].Value = DBNull.Value;
+                    }
                     if (row.Cells["datevalid"].Value != null && row.Cells["datevalid"].Value != DBNull.Value &&
                         row.Cells["datevalid"].Text.Trim().Length > 0)
                     {
                         bd.Cmd.Parameters["@ec_date_valid"].Value = Convert.ToDateTime(row.Cells["datevalid"].Value);
+                    }
+                    else
+                    {
+                        bd.Cmd.Parameters["@ec_date_valid"].Value = DBNull.Value;
                     }
                     if (row.Cells["lettrage"].Text.Trim().Length > 0)
                     {
@@ -225,8 +233,8 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                         {
                             bd.Cmd.Parameters["@ec_poste"].Value = row.Cells["CONTREPARTIE"].Value;
                             if (Convert.ToInt32(row.Cells["CONTREPARTIE"].Value) == Class_parametres.poste_client_centralisateur ||
-                                Convert.ToInt32(row.Cells["COMPTE"].Value) == 41110000 ||
-                                Convert.ToInt32(row.Cells["COMPTE"].Value) == 41100000)
+                                Convert.ToInt32(row.Cells["CONTREPARTIE"].Value) == 41110000 ||
+                                Convert.ToInt32(row.Cells["CONTREPARTIE"].Value) == 41100000)
                             {
                                 if (row.Cells["numcli"].Text.Trim().Length == 0 && bloquer_centralisateur_checkBox1.Checked)
                                 {
@@ -413,8 +421,8 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                             bd.Cmd.Parameters["@ec_poste"].Value = row.Cells["CONTREPARTIE"].Value;
                             bd.Cmd.Parameters["@ec_deb_cred"].Value = "C";
                             if (Convert.ToInt32(row.Cells["CONTREPARTIE"].Value) == Class_parametres.poste_client_centralisateur ||
-                                Convert.ToInt32(row.Cells["COMPTE"].Value) == 41110000 ||
-                                Convert.ToInt32(row.Cells["COMPTE"].Value) == 41100000)
+                                Convert.ToInt32(row.Cells["CONTREPARTIE"].Value) == 41110000 ||
+                                Convert.ToInt32(row.Cells["CONTREPARTIE"].Value) == 41100000)
                             {
                                 if (row.Cells["numcli"].Text.Trim().Length == 0 && bloquer_centralisateur_checkBox1.Checked)
                                 {
