@@ -326,9 +326,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                                             }
                                             else
                                             {
-                                                ClassErreur.Erreur(param + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
-                                                o_Bd.Trans.Rollback();
-                                                o_Bd.Cmd.Connection.Close();
+                                                throw;
                                             }
                                         }
 
@@ -385,6 +383,10 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                                         o_Bd.Cmd.CommandText = "select case when max(pers_id) is null then 0 else  max(pers_id) end from personne ";
                                         int newpersid = Convert.ToInt32(o_Bd.Cmd.ExecuteScalar()) + 1;
                                         o_Bd.Cmd.CommandText = " insert into personne  ( pers_id,pers_nom,pers_prenom,pers_civ)  values(@pers_id,@pers_nom,@pers_prenom,@pers_civ)";
+                                        if (lib_tiers.Length > 30)
+                                        {
+                                            lib_tiers = lib_tiers.Substring(0, 30);
+                                        }
                                         o_Bd.AjouterParam("@pers_id", newpersid);
                                         o_Bd.AjouterParam("@pers_nom", lib_tiers);
                                         o_Bd.AjouterParam("@pers_prenom", "");
@@ -403,9 +405,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                                             }
                                             else
                                             {
-                                                ClassErreur.Erreur(param + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
-                                                o_Bd.Trans.Rollback();
-                                                o_Bd.Cmd.Connection.Close();
+                                                throw;
                                             }
                                         }
                                         o_Bd.Cmd.CommandText = "select case when max(fourn_id) is null then 0 else  max(fourn_id) end from fournisseur ";
