@@ -327,8 +327,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
 
 
                                             bd.Cmd.CommandText = " insert into personne  ( pers_id,pers_nom,pers_prenom,pers_civ)  values(@pers_id,@pers_nom,@pers_prenom,@pers_civ)";
-                                            // Only customer names are cut to 30 characters.
-                                            // Supplier names are inserted as read.
+                                            // Names are cut to 30 characters.
                                             if (clib.Length > 30)
                                             {
                                                 clib = clib.Substring(0, 30);
@@ -345,15 +344,14 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                                             {
                                                 // A failure whose text contains "uniq" is retried
                                                 // once with the new id as pers_prenom. Any other
-                                                // failure is logged and rolled back, and execution
-                                                // then carries on to the following statements.
+                                                // failure is logged and rethrown to the enclosing
+                                                // handler, which rolls back.
                                                 if (qs.ToString().ToLower().Contains("uniq"))
                                                 { bd.Cmd.Parameters["@pers_prenom"].Value = newpersid.ToString(); bd.Cmd.ExecuteNonQuery(); }
                                                 else
                                                 {
                                                     RecupErreur.ClassErreur.Erreur(lignelueencours + "\n" + qs.ToString(), Class_societe._nom_courant + " " + 602);
-                                                    bd.Trans.Rollback();
-                                                    bd.Cmd.Connection.Close();
+                                                    throw;
                                                 }
                                             }
 
@@ -417,6 +415,10 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
 
 
                                             bd.Cmd.CommandText = " insert into personne  ( pers_id,pers_nom,pers_prenom,pers_civ)  values(@pers_id,@pers_nom,@pers_prenom,@pers_civ)";
+                                            if (clib.Length > 30)
+                                            {
+                                                clib = clib.Substring(0, 30);
+                                            }
                                             bd.AjouterParam("@pers_id", newpersid);
                                             bd.AjouterParam("@pers_nom", clib);
                                             bd.AjouterParam("@pers_prenom", "");
@@ -552,6 +554,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                     System.Collections.Hashtable hcmp = new System.Collections.Hashtable();
                     DataTable dcmp = new System.Data.DataTable();
                     bd.DataAdapter.SelectCommand = bd.Cmd;
+                    bd.Cmd.Parameters.Clear();
                     bd.AjouterParam("@pc_poste", System.DBNull.Value);
                     string ichampcmp = "";
 
