@@ -561,10 +561,10 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                         string nbr_lig = "nb_" + d.ToShortDateString();
                         DateTime dd2 = d.AddMonths(1);
                         // The month window here starts the day before the first of the month and
-                        // ends before the day that is two days before the next first. For d = 1
-                        // March that is from the last day of February to the day two before 1
+                        // ends before the day before the next first. For d = 1
+                        // March that is from the last day of February to the day before 1
                         // April, exclusive.
-                        DateTime dt2 = dd2.AddDays(-2);
+                        DateTime dt2 = dd2.AddDays(-1);
 
                         bd.AjouterParam("@deb", d.AddDays(-1));
                         bd.AjouterParam("@fin", dt2);
