@@ -59,7 +59,7 @@ public partial class FormTableauEcrituresJournaux : Form {
             var fin = this.fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1);
 
             //principale deb = date de debut saisi
-            var deb = this.deb_ultraDateTimeEditor2.DateTime.Date;
+            var deb = this.deb_ultraDateTimeEditor2.DateTime.Date.AddDays(-this.deb_ultraDateTimeEditor2.DateTime.Day + 1);
 
             //premiere colonne : mois de fin
             var col = this.fin_ultraDateTimeEditor1.DateTime.AddDays(-this.fin_ultraDateTimeEditor1.DateTime.Day + 1); // col = colonne
@@ -68,8 +68,8 @@ public partial class FormTableauEcrituresJournaux : Form {
 
             //mois décroissant
             if(this.recent_ancien_checkBox1.Checked) {
-                // col is the first day of the end month and deb is the start date at midnight, so
-                // the start month gets a column only when the start date is its first day. With an
+                // col is the first day of the end month and deb is the first day of the start
+                // month, so every month from the end back to the start gets a column. With an
                 // end of 15/03 and a start of 01/01 this gives three columns: 01/03, 01/02 and
                 // 01/01.
                 while(col >= deb) {
