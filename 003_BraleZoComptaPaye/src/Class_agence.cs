@@ -138,8 +138,9 @@ namespace BraleZo.ComptaPaye
                 Compta_paye_bd.DataAdapter.SelectCommand = Compta_paye_bd.Cmd;
                 DataTable Compta_DT_ParamsAgence = new DataTable();
                 Compta_paye_bd.DataAdapter.Fill(Compta_DT_ParamsAgence);
-                // If there is no settings row the journal fields keep their previous values; with
+                // If there is no settings row the journal fields are left empty; with
                 // several rows the last one wins.
+                journal_vente = journal_caisse = journal_OD = libelle_ecr = journal_acompte = "";
                 foreach(DataRow dr in Compta_DT_ParamsAgence.Rows)
                 {
                     journal_vente = dr["pa_journal_vente"].ToString().Trim();
