@@ -204,8 +204,9 @@ namespace BraleZo.ComptaPaye
                     fourn_poste = Convert.ToInt32(r["fourn_poste"]);
                     j="6";
                     // mod du 26/3/18
-                    intitule = Class_var.data.compta_paye_DataSet1.plan_comptable.Select
-                        ("pc_poste=" + fourn_poste.ToString())[0]["pc_intitule"].ToString();
+                    System.Data.DataRow[] pc = Class_var.data.compta_paye_DataSet1.plan_comptable.Select
+                        ("pc_poste=" + fourn_poste.ToString());
+                    intitule = pc.Length > 0 ? pc[0]["pc_intitule"].ToString() : "";
                                        
                 }
                 j="7";
@@ -496,7 +497,10 @@ namespace BraleZo.ComptaPaye
             }
             catch (System.Data.Common.DbException E)
             {
-                AccesBd.Trans.Rollback();
+                if (AccesBd.Trans != null)
+                {
+                    AccesBd.Trans.Rollback();
+                }
                 AccesBd.Cmd.Connection.Close();
                 ClassErreur.Erreur(E.ToString(), Class_societe._nom_courant + " " + 602);
                 return false;
