@@ -178,9 +178,9 @@ namespace BraleZo.ComptaPaye
                     {
                         _gerant_mandataire = Compta_DT_Soc.Rows[0]["soc_gerant_mandataire"].ToString();
 
-                        // Unlike the neighbouring fields there is no empty check: a null creation
-                        // date throws and aborts the rest of the load.
-                        _date_creation = Convert.ToDateTime(Compta_DT_Soc.Rows[0]["soc_date_creation"].ToString());
+                        // Like the neighbouring fields, an empty creation date falls back to
+                        // date_nulle.
+                        _date_creation = Compta_DT_Soc.Rows[0]["soc_date_creation"].ToString().Trim() != "" ? Convert.ToDateTime(Compta_DT_Soc.Rows[0]["soc_date_creation"].ToString()) : BraleZo.Variables.Class_constantes.date_nulle;
 
                         _code_courant = Compta_DT_Soc.Rows[0]["soc_code_courant"].ToString().Trim() != "" ? Convert.ToInt32(Compta_DT_Soc.Rows[0]["soc_code_courant"].ToString()) : 0;
 
