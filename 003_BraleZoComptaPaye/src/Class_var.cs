@@ -1089,7 +1089,14 @@ namespace BraleZo.ComptaPaye
                           " or (ec_poste>=75000000 and ec_poste<76000000) " +
                           " or (ec_poste>=77000000 and ec_poste<78000000) ) " +
                           " and ec_exo_cpt=@dat " +
-                          " and  substring(cast(ec_poste as char(8)),7,1)<>'0' ";
+                          " and  (substring(cast(ec_poste as char(8)),7,1)<>'0' " +
+                          " or  ec_poste =70700103  or  ec_poste =70700102  or  ec_poste =70700106  or  ec_poste =70700107  or  ec_poste =70700108 " +
+                          " or  ec_poste =70700109 ";
+                    if (Class_societe._type_societe == "station" & carbu_0100)
+                    {
+                        requette += " or  ec_poste =70700100 ";
+                    }
+                    requette +=" )";
                     bd.Cmd.CommandText = requette;
                     dec_prorata = Convert.ToDecimal(bd.Cmd.ExecuteScalar()); //sans les A-Nouveaux mais avec les 769000000
 
@@ -1100,7 +1107,14 @@ namespace BraleZo.ComptaPaye
                             " or (ec_poste>=75000000 and ec_poste<76000000) " +
                             " or (ec_poste>=77000000 and ec_poste<78000000) ) " +
                             " and ec_exo_cpt=@dat " +
-                            " and  substring(cast(ec_poste as char(8)),7,1)<>'0' ";
+                            " and  (substring(cast(ec_poste as char(8)),7,1)<>'0' " +
+                            " or  ec_poste =70700103  or  ec_poste =70700102  or  ec_poste =70700106  or  ec_poste =70700107  or  ec_poste =70700108 " +
+                            " or  ec_poste =70700109 ";
+                    if (Class_societe._type_societe == "station" & carbu_0100)
+                    {
+                        requette += " or  ec_poste =70700100 ";
+                    }
+                    requette +=" )";
                     bd.Cmd.CommandText = requette;
                     dec_prorata -= Convert.ToDecimal(bd.Cmd.ExecuteScalar());
 
@@ -1201,11 +1215,11 @@ namespace BraleZo.ComptaPaye
         {
             try
             {
-                // new decimal(20,0,0,false,1) is 2.0, so half a step is added before flooring.
+                // new decimal(20,0,0,false,1) is 2.0, so half a step is added before truncating toward zero.
                 // Then the remainder modulo numerator is removed, which rounds to the nearest
                 // numerator/denominator step. For example, 1.23 with 5/100 gives 123+2.5 → 125 →
                 // 1.25, and 1.22 gives 124 → 120 → 1.20. x*denominator must fit in int.
-                int unrounded = (int)Math.Floor(x * denominator + (decimal)(Math.Sign(x) * numerator) / new decimal(20, 0, 0, false, (byte)1));
+                int unrounded = (int)Math.Truncate(x * denominator + (decimal)(Math.Sign(x) * numerator) / new decimal(20, 0, 0, false, (byte)1));
                 return (decimal)(unrounded - unrounded % numerator) / (decimal)denominator;
             }
             catch (Exception ex)
