@@ -200,7 +200,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
-                return "";
+                throw;
             }
         }
 
