@@ -101,7 +101,8 @@ namespace BraleZo.ComptaPaye.DIVERS
             catch (DbException ex)
             {
                 // Only database errors roll back here. Other exceptions go straight to logging.
-                Cnx.Trans.Rollback();
+                if (Cnx.Trans != null)
+                    Cnx.Trans.Rollback();
                 Cnx.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
                 return false;
