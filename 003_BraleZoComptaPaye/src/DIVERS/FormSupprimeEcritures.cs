@@ -212,7 +212,8 @@ namespace BraleZo.ComptaPaye.DIVERS
             {
                 // On a database error, the transaction is rolled back and the connection is
                 // closed.
-                Cnx.Trans.Rollback();
+                if (Cnx.Trans != null)
+                    Cnx.Trans.Rollback();
                 Cnx.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
                 return false;
