@@ -427,7 +427,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                 bd_tempo.Cmd.CommandText = @" if exists ( SELECT name FROM sys.triggers    WHERE name like 'trig_bon_liv_vente_deleted' )  disable trigger trig_bon_liv_vente_deleted on bon_liv_vente";
                 bd_tempo.Cmd.ExecuteNonQuery();
                 // A sales delivery note is kept while any remaining sale points to it.
-                bd_tempo.Cmd.CommandText = "delete from bon_liv_vente where blv_date<@date_caisse and blv_id not in (select v_bl from vente)";
+                bd_tempo.Cmd.CommandText = "delete from bon_liv_vente where blv_date<@date_caisse and blv_id not in (select v_bl from vente where v_bl is not null)";
                 bd_tempo.Cmd.ExecuteNonQuery();
                 bd_tempo.Cmd.CommandText = "delete from j_bon_liv_vente";
                 bd_tempo.Cmd.ExecuteNonQuery();
@@ -438,7 +438,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                 bd_tempo.Cmd.ExecuteNonQuery();
                 // A sales invoice is kept while any remaining sale or sales delivery note points
                 // to it. This is why it runs after both of those deletes.
-                bd_tempo.Cmd.CommandText = "delete from facture_vente where fv_date<@date_caisse and fv_fac_num not in (select v_fac from vente) and fv_fac_num not in (select blv_fac from bon_liv_vente)";
+                bd_tempo.Cmd.CommandText = "delete from facture_vente where fv_date<@date_caisse and fv_fac_num not in (select v_fac from vente where v_fac is not null) and fv_fac_num not in (select blv_fac from bon_liv_vente where blv_fac is not null)";
                 bd_tempo.Cmd.ExecuteNonQuery();
                 bd_tempo.Cmd.CommandText = "delete from j_facture_vente ";
                 bd_tempo.Cmd.ExecuteNonQuery();
@@ -576,7 +576,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             catch (System.Data.Common.DbException ex)
             {
                 // A database error undoes every delete made so far in this run.
-                bd_tempo.Trans.Rollback();
+                bd_tempo.Trans?.Rollback();
                 bd_tempo.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + NUMERO_FORM);
                 return false;
