@@ -40,13 +40,13 @@ namespace BraleZo.ComptaPaye.DIVERS
         + "  , (select sum(case when b.ec_deb_cred = 'C' then b.ec_montant else 0 end) from ecriture_client as b "
         + "   where datepart(year, b.ec_date_ecr) = datepart(year, a.ec_date_ecr) "
         + " and datepart(month, b.ec_date_ecr) = datepart(month, a.ec_date_ecr) "
-        + "  and((b.ec_lt <> 'J' and b.ec_lt <> 'X') or b.ec_lt is null)  )  "
+        + "  and b.ec_exo_cpt is null and((b.ec_lt <> 'J' and b.ec_lt <> 'X') or b.ec_lt is null)  )  "
         + " as montant_cred_cli, " +
         " (select sum(case when b.ec_deb_cred = 'D' then b.ec_montant else 0 end) from ecriture_client "
         + "  as b "
         + "  where datepart(year, b.ec_date_ecr) = datepart(year, a.ec_date_ecr) "
         + " and datepart(month, b.ec_date_ecr) = datepart(month, a.ec_date_ecr) "
-        + "  and((b.ec_lt <> 'J' and b.ec_lt <> 'X') or b.ec_lt is null)  )  "
+        + "  and b.ec_exo_cpt is null and((b.ec_lt <> 'J' and b.ec_lt <> 'X') or b.ec_lt is null)  )  "
         + " as montant_deb_cli " +
         " from ecriture_comptable as a " +
         " where a.ec_poste in (select cc_poste from client_credit) " +
@@ -62,14 +62,14 @@ namespace BraleZo.ComptaPaye.DIVERS
         + "  as b "
         + "  where datepart(year, b.ec_date_ecr) = datepart(year, a.ec_date_ecr) "
         + " and datepart(month, b.ec_date_ecr) = datepart(month, a.ec_date_ecr) "
-        + " and((b.ec_lt <> 'J' and b.ec_lt <> 'X') or b.ec_lt is null) and b.ec_poste in (select cc_poste from client_credit) "
+        + " and b.ec_exo_cpt is null and((b.ec_lt <> 'J' and b.ec_lt <> 'X') or b.ec_lt is null) and b.ec_poste in (select cc_poste from client_credit) "
         + "  )  "
         + " as montant_deb_gene "
         + ", (select sum(case when b.ec_deb_cred = 'C' then b.ec_montant else 0 end) from ecriture_comptable "
         + "  as b "
         + "   where datepart(year, b.ec_date_ecr) = datepart(year, a.ec_date_ecr) "
         + " and datepart(month, b.ec_date_ecr) = datepart(month, a.ec_date_ecr) "
-        + " and((b.ec_lt <> 'J' and b.ec_lt <> 'X') or b.ec_lt is null) and b.ec_poste in (select cc_poste from client_credit) "
+        + " and b.ec_exo_cpt is null and((b.ec_lt <> 'J' and b.ec_lt <> 'X') or b.ec_lt is null) and b.ec_poste in (select cc_poste from client_credit) "
         + "  )  "
         + " as montant_cred_gene "
         + "  , sum( case when ec_deb_cred = 'C' then a.ec_montant else 0 end) as montant_cred_cli "
@@ -422,7 +422,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                  "(select ec_date_ecr from ecriture_comptable where " +
                  " ec_poste in (select  cc_poste from client_credit) and ec_deb_cred = 'C' and ec_exo_cpt is null  " +
                " and  ((ec_lt <> 'A' and ec_lt <> 'J'  " +
-                " and ec_lt <> 'X') or ec_lt is null)" +
+                " and ec_lt <> 'X') or ec_lt is null) and ec_journal<>'VE' " +
                 " ) "
                   + " and ec_date_ecr>= @deb " +
                   " and ec_date_ecr<@fin" +
@@ -662,7 +662,8 @@ namespace BraleZo.ComptaPaye.DIVERS
                     {
                         // Rows with no sale behind the reference have no invoice total to copy and
                         // are skipped.
-                        if (r.Cells["montant_fac"].Value != null && r.Cells["montant_fac"].Value != DBNull.Value)
+                        if (r.Cells["montant_fac"].Value != null && r.Cells["montant_fac"].Value != DBNull.Value
+                            && r.Cells["ec_id"].Value != null && r.Cells["ec_id"].Value != DBNull.Value)
                         {
 
                             string s = "Fac " + r.Cells["cli"].Value.ToString().Trim();
