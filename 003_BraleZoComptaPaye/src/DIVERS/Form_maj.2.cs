@@ -104,19 +104,19 @@ namespace BraleZo.ComptaPaye.DIVERS
                 {
                     bd.AjouterParam("@famid", dbrow["fam_id"]);
                     // Only non-empty product codes starting with "7" whose 7th and 8th characters
-                    // are not "00" are rewritten. Substring(6, 2) needs at least 8 characters; a
-                    // shorter code throws and sends the whole update to the catch block.
-                    if (dbrow["fam_poste_produit"].ToString().Trim().Length > 0 && dbrow["fam_poste_produit"].ToString().StartsWith("7") && dbrow["fam_poste_produit"].ToString().StartsWith("7") && dbrow["fam_poste_produit"].ToString().Substring(6, 2) != "00")
+                    // are not "00" are rewritten. A code shorter than 8 characters is left as it
+                    // is.
+                    if (dbrow["fam_poste_produit"].ToString().Trim().Length > 0 && dbrow["fam_poste_produit"].ToString().StartsWith("7") && dbrow["fam_poste_produit"].ToString().StartsWith("7") && dbrow["fam_poste_produit"].ToString().Length >= 8 && dbrow["fam_poste_produit"].ToString().Substring(6, 2) != "00")
                     {
                         // The last two digits are forced to zero, for example 70612345 becomes
                         // 70612300.
                         string famprod = dbrow["fam_poste_produit"].ToString().Substring(0, 6) + "00";
                         bd.AjouterParam("@famprod", famprod);
                         bd.AjouterParam("@famlib", dbrow["fam_libelle"].ToString());
-                        bd.AjouterParam("@famcharge", System.DBNull.Value);
+                        bd.AjouterParam("@famcharge", dbrow["fam_poste_charge"]);
                         // A charge code is normalised the same way, but only if it starts with
                         // "6". For example 60112399 becomes 60112300.
-                        if (dbrow["fam_poste_charge"].ToString().StartsWith("6") && dbrow["fam_poste_charge"].ToString().Substring(6, 2) != "00")
+                        if (dbrow["fam_poste_charge"].ToString().StartsWith("6") && dbrow["fam_poste_charge"].ToString().Length >= 8 && dbrow["fam_poste_charge"].ToString().Substring(6, 2) != "00")
                         {
                             string famcharge = dbrow["fam_poste_charge"].ToString().Substring(0, 6) + "00";
                             bd.AjouterParam("@famcharge", famcharge);
@@ -131,8 +131,8 @@ namespace BraleZo.ComptaPaye.DIVERS
                         if (bd.Cmd.Parameters["@famcharge"].Value != System.DBNull.Value)
                         { bd.Cmd.CommandText = "if not exists (select pc_poste from plan_comptable where pc_poste=@famcharge)  insert into plan_comptable ( pc_poste,pc_intitule) values (@famcharge,@famlib)"; }
                         bd.Cmd.ExecuteNonQuery();
-                        // The family is repointed only after both accounts exist. When no
-                        // normalised charge code was built, fam_poste_charge is set to NULL.
+                        // The family is repointed only after both accounts exist. When the charge
+                        // code is empty, fam_poste_charge is set to NULL; otherwise it is kept.
                         bd.Cmd.CommandText = "update famille set fam_poste_produit=@famprod,fam_poste_charge=@famcharge where fam_id=@famid";
                         bd.Cmd.ExecuteNonQuery();
                     }
@@ -286,8 +286,8 @@ namespace BraleZo.ComptaPaye.DIVERS
                 bd.Cmd.ExecuteNonQuery();
 
                 // Old exit codes are translated to their new equivalents, for example '008' to
-                // '031' and '138' to '043'.
-                bd.Cmd.CommandText = @"update emploi set emp_code_motif= case  when emp_code_motif='008' then '031'  when emp_code_motif='010' then '059'  when emp_code_motif='012' then '020'  when emp_code_motif='016' then '038'  when emp_code_motif='018' then '066'  when emp_code_motif='138' then '043' end ";
+                // '031' and '138' to '043'. A code of the new list is kept; any other is cleared.
+                bd.Cmd.CommandText = @"update emploi set emp_code_motif= case  when emp_code_motif='008' then '031'  when emp_code_motif='010' then '059'  when emp_code_motif='012' then '020'  when emp_code_motif='016' then '038'  when emp_code_motif='018' then '066'  when emp_code_motif='138' then '043' else (select cs_code from code_sortie where cs_code=emp_code_motif) end ";
                 bd.Cmd.ExecuteNonQuery();
 
                 // The constraint comes back last, once code_sortie is refilled and emploi is
@@ -316,7 +316,8 @@ namespace BraleZo.ComptaPaye.DIVERS
             {
 
                 // Rows with sa_ref = 0 are folded into the row with sa_ref NULL for the same
-                // article and stock, and then deleted. Their quantity is added, not replaced: 5
+                // article and stock, or become that row when none exists, and the rest are then
+                // deleted. Their quantity is added, not replaced: 5
                 // merged into 12 gives 17.
                 bd.Cmd.CommandText = " select * from stock_article where sa_ref=0 ";
                 DataTable dt = new DataTable();
@@ -332,7 +333,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                 }
                 // One command is prepared once, and only its parameter values change for each row
                 // below.
-                bd.Cmd.CommandText = " update stock_article set sa_qte=sa_qte+@sa_qte where sa_art=@sa_art and sa_stock=@sa_stock and sa_ref is null ";
+                bd.Cmd.CommandText = " if not exists (select sa_art from stock_article where sa_art=@sa_art and sa_stock=@sa_stock and sa_ref is null) update stock_article set sa_ref=null where sa_art=@sa_art and sa_stock=@sa_stock and sa_ref=0 else update stock_article set sa_qte=sa_qte+@sa_qte where sa_art=@sa_art and sa_stock=@sa_stock and sa_ref is null ";
                 foreach (DataRow dbrow in dt.Rows)
                 {
                     bd.Cmd.Parameters["@sa_art"].Value = dbrow["sa_art"];
@@ -422,10 +423,9 @@ namespace BraleZo.ComptaPaye.DIVERS
                     // CommandTimeout is in seconds. 5000 gives long deletes on large tables well
                     // over an hour before they time out.
                     bd.Cmd.CommandTimeout = 5000;
-                    // In LIKE the underscore is a wildcard, so 'j_%' matches every table whose
-                    // name starts with "j" and has at least one more character, not only names
-                    // starting with "j_".
-                    bd.Cmd.CommandText = "select name from sys.tables where name like 'j_%' ";
+                    // In LIKE the underscore is a wildcard, so it is put in brackets and only
+                    // names starting with "j_" match.
+                    bd.Cmd.CommandText = "select name from sys.tables where name like 'j[_]%' ";
                     DataTable dtTable = new DataTable();
                     bd.DataAdapter.SelectCommand = bd.Cmd;
                     bd.DataAdapter.Fill(dtTable);
@@ -438,7 +438,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                         bd.Cmd.ExecuteNonQuery();
                     }
 
-                    // The same wildcard rule applies here: any trigger whose name starts with
+                    // Here the underscore stays a wildcard: any trigger whose name starts with
                     // "trig" plus one more character is dropped.
                     bd.Cmd.CommandText = @" SELECT name FROM sys.triggers    WHERE name like 'trig_%' ";
                     dtTable = new DataTable();
