@@ -16,8 +16,8 @@ namespace BraleZo.ComptaPaye.DIVERS
         /// Converts client_credit.cc_id and every column that references it to int, dropping and
         /// then recreating the keys, indexes and constraints that depend on them. Returns true when
         /// the column is already int, is absent, or the whole conversion finishes. Returns false
-        /// after reporting the first failing statement. Statements run one at a time with no
-        /// transaction, so a failure can leave some constraints dropped and some columns converted.
+        /// after reporting the first failing statement. The conversion statements run inside one
+        /// transaction, which is rolled back on failure.
         /// </summary>
         static bool ModifierTypeClient(ref ClassBD bd)
         {
@@ -37,6 +37,8 @@ namespace BraleZo.ComptaPaye.DIVERS
 
                     if (Tabz.Select("column_name='cc_id'")[0]["data_type"].ToString().ToLower() != "int")
                     {
+                        bd.Cmd.CommandText = "begin tran";
+                        bd.Cmd.ExecuteNonQuery();
                         /**********Vendeur client**********/
                         bd.Cmd.CommandText = "exec('alter table vendeur_client drop constraint vendeur_client_ref_client')";
                         // Every foreign key that points at client_credit(cc_id) must be dropped
@@ -510,6 +512,9 @@ namespace BraleZo.ComptaPaye.DIVERS
                         bd.Cmd.CommandText = "exec('create index ecr_cli_index on ecriture_client(ec_client)')";
                         bd.Cmd.ExecuteNonQuery();
 
+                        bd.Cmd.CommandText = "commit tran";
+                        bd.Cmd.ExecuteNonQuery();
+
                     }
                 // This path is also reached when no conversion was needed.
                 return true;
@@ -519,6 +524,12 @@ namespace BraleZo.ComptaPaye.DIVERS
 
                // ww is never assigned, so the message carries only the exception text. The second
                // argument adds the current company name and the fixed code 602.
+               try
+               {
+                   bd.Cmd.CommandText = "if @@trancount > 0 rollback tran";
+                   bd.Cmd.ExecuteNonQuery();
+               }
+               catch { }
                ClassErreur.Erreur("Maj Modif type client : " + ww + "\n" + ex.ToString(),Class_societe._nom_courant + " "+ 602.ToString());
                 return false;
             }
