@@ -27,9 +27,11 @@ namespace BraleZo.ComptaPaye.DIVERS
                 {
                     // SQL Server will not change a column's type while a foreign key, primary key
                     // or index uses it. So every foreign key that points at client_credit.cc_id is
-                    // dropped first. Each statement stands alone with no enclosing transaction. If
-                    // one fails, for example because a constraint name is not present, control
-                    // jumps to the catch and the steps already run stay applied.
+                    // dropped first. All steps run inside one transaction. If one fails, for
+                    // example because a constraint name is not present, control jumps to the
+                    // catch and the steps already run are rolled back.
+                    bd.Cmd.CommandText = "begin transaction";
+                    bd.Cmd.ExecuteNonQuery();
                     bd.Cmd.CommandText = "exec('alter table vendeur_client drop constraint vendeur_client_ref_client')";
                     bd.Cmd.ExecuteNonQuery();
                     bd.Cmd.CommandText = "exec('alter table adresse_livraison_client drop constraint c_fk_adresse_livraison_ref_client_credit')";
@@ -343,6 +345,8 @@ namespace BraleZo.ComptaPaye.DIVERS
                     bd.Cmd.ExecuteNonQuery();
                     bd.Cmd.CommandText = "exec('create index ecr_cli_index on ecriture_client(ec_client)')";
                     bd.Cmd.ExecuteNonQuery();
+                    bd.Cmd.CommandText = "commit transaction";
+                    bd.Cmd.ExecuteNonQuery();
                 }
 
 
@@ -352,9 +356,16 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                // Logs the failure and returns false. Because the steps are not wrapped together,
-                // the schema may be left partway, with some keys dropped.
+                // Logs the failure, rolls back the steps already run and returns false.
                 BraleZo.RecupErreur.ClassErreur.Erreur("Maj Modif type client : " + requete + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                try
+                {
+                    bd.Cmd.CommandText = "if @@trancount>0 rollback transaction";
+                    bd.Cmd.ExecuteNonQuery();
+                }
+                catch
+                {
+                }
                 return false;
             }
 
