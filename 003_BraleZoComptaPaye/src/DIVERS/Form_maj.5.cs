@@ -69,8 +69,9 @@ public partial class Form_maj : Form
                         s = paye.ToString() + " " + sala.ToString() + " " + emploi.ToString() +
                             "sal_base=" + r["cotsal_salaire_base"].ToString() + "  heures base=" + r["cotsal_heures_base"].ToString();
                         // v2 is the plain hourly rate, for example 1800.00 / 151.67 = 11.87. When
-                        // base hours are zero, v2 keeps the value from the previous group, or 0
-                        // for the first one.
+                        // base hours are zero, v2 is 0.
+                        v2 = 0;
+                        sb = 0;
                         if (Convert.ToDecimal(r["cotsal_heures_base"]) != 0)
                             v2 = Math.Round(Convert.ToDecimal(r["cotsal_salaire_base"]) / Convert.ToDecimal(r["cotsal_heures_base"]),2, MidpointRounding.AwayFromZero);
                         decimal montant = 0;
@@ -105,7 +106,7 @@ public partial class Form_maj : Form
                             }
                         }
                         // sb is the raised hourly rate, for example (1800.00 + 200.00) / 151.67 =
-                        // 13.19. When base hours are zero, sb keeps the previous group's value.
+                        // 13.19. When base hours are zero, sb is 0.
                         if (Convert.ToDecimal(r["cotsal_heures_base"]) > 0)
                             sb = Math.Round((Convert.ToDecimal(r["cotsal_salaire_base"]) + montant) / Convert.ToDecimal(r["cotsal_heures_base"]), 2, MidpointRounding.AwayFromZero);
                     }
