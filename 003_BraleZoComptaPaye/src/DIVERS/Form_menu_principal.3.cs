@@ -57,16 +57,31 @@ namespace BraleZo.ComptaPaye.DIVERS
             try
             {
 
-                // Runs on the BackgroundWorker's thread pool thread, so the payslip form and its
-                // modal loop live on a thread other than the main window's; ShowDialog blocks this
-                // thread until the form closes, which is what delays the completed event.
-                BraleZo.ComptaPaye.PAYE.Form_edition_bulletins _ficheBP = new ComptaPaye.PAYE.Form_edition_bulletins(Convert.ToInt32(e.Argument));
-                // The form may dispose itself from its constructor, in which case showing it would
-                // throw, so it is only shown when it is still alive.
-                if (!_ficheBP.IsDisposed)
+                // The payslip form and its modal loop run on a thread of their own, in the
+                // single-threaded apartment that Windows Forms needs, so the main window stays
+                // usable; Join blocks this worker thread until the form closes, which is what
+                // delays the completed event.
+                int _idBP = Convert.ToInt32(e.Argument);
+                System.Threading.Thread _thBP = new System.Threading.Thread(() =>
                 {
-                    _ficheBP.ShowDialog();
-                }
+                    try
+                    {
+                        BraleZo.ComptaPaye.PAYE.Form_edition_bulletins _ficheBP = new ComptaPaye.PAYE.Form_edition_bulletins(_idBP);
+                        // The form may dispose itself from its constructor, in which case showing it would
+                        // throw, so it is only shown when it is still alive.
+                        if (!_ficheBP.IsDisposed)
+                        {
+                            _ficheBP.ShowDialog();
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                    }
+                });
+                _thBP.SetApartmentState(System.Threading.ApartmentState.STA);
+                _thBP.Start();
+                _thBP.Join();
             }
             catch (Exception ex)
             {
