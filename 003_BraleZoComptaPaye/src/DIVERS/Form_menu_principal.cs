@@ -56,7 +56,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                 {
                     AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent +=
                         AutoUpdaterOnCheckForUpdateEvent;
-                    AutoUpdaterDotNET.AutoUpdater.Start("http://updates.example/AutoUpdate/ComptaPaye.xml");
+                    AutoUpdaterDotNET.AutoUpdater.Start("https://updates.example/AutoUpdate/ComptaPaye.xml");
 
                 }
 
