@@ -176,6 +176,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                         return;
                     }
                     _date_mess = _date_mess.Date;
+                    DateTime _date_ref = _date_mess;
                     // Turns the last closed till end into the cutoff date. If it is the last day
                     // of a month, the cutoff is the 1st of the next month. Otherwise it is the 1st
                     // of its own month. For example, 31/03 gives 01/04, and 20/03 gives 01/03.
@@ -193,6 +194,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                     if (_res == "P")
                     {
                         _date_mess = System.DateTime.Today;
+                        _date_ref = _date_mess;
                         _date_mess = _date_mess.AddDays(-System.DateTime.Today.Day);
                         _date_mess = _date_mess.AddDays(1);
                     }
@@ -212,12 +214,11 @@ namespace BraleZo.ComptaPaye.DIVERS
                     // "P".
                     if (_prod == 2)
                     {
-                        // Any cutoff day after the 15th is moved back to the 1st of its month.
-                        // Days 1 to 15 are kept as they are.
-                        if ((_date_mess.Day != 15) && (_date_mess.Day > 15))
+                        // When the reference date is past the 15th of the cutoff's month, the
+                        // cutoff moves to the 16th. Otherwise the 1st is kept.
+                        if ((_date_ref.Month == _date_mess.Month) && (_date_ref.Day > 15))
                         {
-                            _date_mess = _date_mess.AddDays(-_date_mess.Day);
-                            _date_mess = _date_mess.AddDays(1);
+                            _date_mess = _date_mess.AddDays(15);
                         }
                         classbd.Cmd.Parameters["@dat"].Value = _date_mess;
                         classbd.Cmd.CommandText = " select count(1) from vente join caisse on v_caisse=cais_id and cais_fin<@dat  where v_bl is not null and v_fac is null  ";
