@@ -155,6 +155,9 @@ namespace BraleZo.ComptaPaye.DIVERS
                 }
 
                 
+                bdd.Cmd.CommandText = "enable trigger trig_utilisateur_deleted on utilisateur";
+                bdd.Cmd.ExecuteNonQuery();
+
                 bdd.Trans.Commit();
 
                 MessageBox.Show("Opération effectuée avec succès !");
