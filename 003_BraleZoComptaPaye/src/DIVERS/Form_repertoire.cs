@@ -324,6 +324,10 @@ namespace BraleZo.ComptaPaye.DIVERS
 
                     if (MessageBox.Show("Êtes vous sûr(e) de vouloir supprimer ce contact : " + ultraGrid1.ActiveRow.Cells["pers_nom"].Value.ToString() + " " + ultraGrid1.ActiveRow.Cells["pers_prenom"].Value.ToString() + " ?", "SUPPRESSION", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                     {
+                        if (modif == true && MessageBox.Show("Des modifications ont été apportées au repertoire !\nVoulez vous les enregistrer avant de supprimer ?", "MODIFICATIONS", System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes && !Enregistrer())
+                        {
+                            return;
+                        }
                         ClassBD DB = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                         try
                         {
