@@ -75,9 +75,10 @@ namespace BraleZo.ComptaPaye.DIVERS
 
                 catch (DbException e)
                 {
-                    // Only database errors roll back here, because by this point the transaction
-                    // has been started.
-                    bd.Trans.Rollback();
+                    // Only database errors roll back here, and only if the transaction has been
+                    // started.
+                    if (bd.Trans != null)
+                        bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
 
                     
