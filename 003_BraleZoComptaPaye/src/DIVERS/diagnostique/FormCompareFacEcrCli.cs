@@ -93,9 +93,8 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
                         bd.DataAdapter.SelectCommand = bd.Cmd;
                         DataTable tmp1 = new DataTable();
                         bd.DataAdapter.Fill(tmp1);
-                        // An invoice with no vente lines sums to DBNull and this conversion
-                        // throws. That ends the whole scan, keeping only the rows added before it.
-                        decimal ttc = Convert.ToDecimal(tmp1.Rows[0]["ttc"]);
+                        // An invoice with no vente lines sums to DBNull, which is taken as zero.
+                        decimal ttc = tmp1.Rows[0]["ttc"] == DBNull.Value ? 0 : Convert.ToDecimal(tmp1.Rows[0]["ttc"]);
                         // Invoices whose lines total exactly zero are left out, since there is
                         // nothing to post.
                         if (ttc != 0)
@@ -211,7 +210,10 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
                 {
                     // Only database errors roll back explicitly. Any other exception leaves the
                     // transaction to end when the finally block closes the connection.
-                    bd.Trans.Rollback();
+                    if (bd.Trans != null)
+                    {
+                        bd.Trans.Rollback();
+                    }
                     bd.Cmd.Connection.Close();
                     ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " "
                         + 602);
