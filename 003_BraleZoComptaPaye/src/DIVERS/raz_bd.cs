@@ -1291,7 +1291,9 @@ namespace BraleZo.ComptaPaye.DIVERS {
                 return true;
             } catch (System.Data.Common.DbException ex) {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
-                bd.Trans.Rollback();
+                if (bd.Trans != null) {
+                    bd.Trans.Rollback();
+                }
                 bd.Cmd.Connection.Close();
                 return false;
             } catch (System.Exception ex) {
