@@ -120,6 +120,7 @@ namespace BraleZo.ComptaPaye
                     {
                         return false;
                     }
+                    return charger_infos_config(true);
                 }
 
                 return true;
