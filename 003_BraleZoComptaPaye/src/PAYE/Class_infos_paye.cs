@@ -121,10 +121,10 @@ namespace BraleZo.ComptaPaye.PAYE
                     _num_ursaaf = r["ip_num_ursaaf"].ToString();
                     _assedic = r["ip_assedic"].ToString();
                     _convention = r["ip_convention"].ToString();
-                    // Convert.ToInt16 throws on an empty or non-numeric column, and the catch
-                    // below then skips every remaining field and the later queries.
-                    _periode_anciennete = Convert.ToInt16(r["ip_periode_anciennete"].ToString());
-                    _pourc_anciennete = Convert.ToInt16(r["ip_pourc_anciennete"].ToString());
+                    // An empty column counts as 0 (no seniority bonus); Convert.ToInt16 throws on a non-numeric
+                    // column, and the catch below then skips every remaining field and the later queries.
+                    if (r["ip_periode_anciennete"].ToString().Trim() != "") { _periode_anciennete = Convert.ToInt16(r["ip_periode_anciennete"].ToString()); } else { _periode_anciennete = 0; }
+                    if (r["ip_pourc_anciennete"].ToString().Trim() != "") { _pourc_anciennete = Convert.ToInt16(r["ip_pourc_anciennete"].ToString()); } else { _pourc_anciennete = 0; }
                     _code_org_retraite_emp = r["ip_code_org_retraite_emp"].ToString();
                     _num_rattach_retraite_emp = r["ip_num_rattach_retraite_emp"].ToString();
                     _code_org_retraite_cad = r["ip_code_org_retraite_cad"].ToString();
@@ -159,11 +159,10 @@ namespace BraleZo.ComptaPaye.PAYE
                     _cice = r["ip_cice"].ToString().Trim().ToUpper();
                     _org_dispo = r["ip_org_dispo"].ToString();
                     
-                    // Only an O is copied; any other value leaves the previous content, which
-                    // starts empty.
-                    if (r["ip_plus_19"].ToString().ToUpper() == "O") { _plus_19 = "O"; }
-                    if (r["ip_plus_9"].ToString().ToUpper() == "O") { _plus_9 = "O"; }
-                    if (r["ip_plus_49"].ToString().ToUpper() == "O") { _plus_49 = "O"; }
+                    // Only an O is copied; any other value sets the field back to empty.
+                    if (r["ip_plus_19"].ToString().ToUpper() == "O") { _plus_19 = "O"; } else { _plus_19 = ""; }
+                    if (r["ip_plus_9"].ToString().ToUpper() == "O") { _plus_9 = "O"; } else { _plus_9 = ""; }
+                    if (r["ip_plus_49"].ToString().ToUpper() == "O") { _plus_49 = "O"; } else { _plus_49 = ""; }
                     if (r["ip_taxe_sal_carbu"].ToString().ToUpper() == "O") { _taxe_salaire_avec_carbu = true; } else { _taxe_salaire_avec_carbu = false; }
 
                     _mutuelle_num_contrat=r["ip_mutuelle_num_contrat"].ToString().Trim().ToUpper();
