@@ -644,7 +644,7 @@ namespace BraleZo.ComptaPaye.PAYE.DSN
                     // Calcul du montant total cotisations
                     bd.Cmd.CommandText = "select * from cotisation_sal join paye on paye_id=cotsal_num_paye "
                      + " and paye_debut>=@debut_periode and paye_fin<=@fin_periode "
-                     + "  join emploi on emp_id=cotsal_num_emploi and emp_num_sala=cotsal_num_emploi ";
+                     + "  join emploi on emp_id=cotsal_num_emploi and emp_num_sala=cotsal_num_sala ";
                     DataTable dtcotsal = new DataTable();
                     bd.DataAdapter.SelectCommand = bd.Cmd;
                     bd.DataAdapter.Fill(dtcotsal);
@@ -693,10 +693,9 @@ namespace BraleZo.ComptaPaye.PAYE.DSN
                         row1 = ultraGrid.DisplayLayout.Bands[0].AddNew();
                         row1.Cells["LIBELLE"].Value = "IBAN";
                         row1.Cells["CODE"].Value = "S21.G00.20.004";
-                        // These are the raw bank columns without Trim. Unlike _iban, this does not
-                        // add the FR76 prefix when the IBAN column is empty.
-                        row1.Cells["VALEUR"].Value = drb["bs_code_iban"].ToString() + drb["bs_code_banque"].ToString()
-                            + drb["bs_code_guichet"].ToString() + drb["bs_compte"].ToString() + drb["bs_cle_rib"].ToString();
+                        // This is the same value as _iban, with the FR76 prefix when the IBAN
+                        // column is empty.
+                        row1.Cells["VALEUR"].Value = _iban;
                         row1 = ultraGrid.DisplayLayout.Bands[0].AddNew();
                         row1.Cells["LIBELLE"].Value = "Montant du versement";
                         row1.Cells["CODE"].Value = "S21.G00.20.005";
@@ -1365,7 +1364,8 @@ namespace BraleZo.ComptaPaye.PAYE.DSN
                     // has several overlapping jobs.
                     bd.Cmd.CommandText = "select * from salarie join emploi on  emp_num_sala=sal_id and emp_date_debut<=@fin_periode " +
                          " and (emp_date_fin is null or emp_date_fin>=@debut_periode) " +
-                         " join personne on pers_id=sal_pers  order by sal_id asc ";
+                         " join personne on pers_id=sal_pers join cotisation_sal on cotsal_num_sala=sal_id and cotsal_num_emploi=emp_id " +
+                         " join paye on paye_id=cotsal_num_paye and paye_fin_periode=@fin_periode  order by sal_id asc ";
                 }
                 DataTable dtsal = new DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
@@ -1487,7 +1487,7 @@ namespace BraleZo.ComptaPaye.PAYE.DSN
                     // dtelem1 holds the contribution row of this job for the period's last pay.
                     // Rows[0] below throws if there is none.
                     bd.Cmd.CommandText = "select * from cotisation_sal  join paye on paye_id=cotsal_num_paye and paye_fin_periode=@fin_periode "
-                        + " and cotsal_num_sala=" + Convert.ToInt32(r1["sal_id"]) + " and cotsala_num_emploi=" + Convert.ToInt32(r1["emp_id"]);
+                        + " and cotsal_num_sala=" + Convert.ToInt32(r1["sal_id"]) + " and cotsal_num_emploi=" + Convert.ToInt32(r1["emp_id"]);
                     bd.DataAdapter.SelectCommand = bd.Cmd;
                     bd.DataAdapter.Fill(dtelem1);
                     row1 = ultraGrid.DisplayLayout.Bands[0].AddNew();
@@ -1878,24 +1878,27 @@ namespace BraleZo.ComptaPaye.PAYE.DSN
                             bd.Cmd.CommandText = "select sal_conges from salarie where sal_id=" + Convert.ToInt32(r1["sal_id"]);
                             DataTable dtsc = new DataTable();
                             bd.DataAdapter.SelectCommand = bd.Cmd;
+                            bd.DataAdapter.Fill(dtsc);
                             foreach (DataRow r3 in dtsc.Rows)
                             {
                                 cgconges += Convert.ToDecimal(r3["sal_conges"]);
                             }
                             bd.Cmd.CommandText = "select case when sum(cotsal_cp_acquis) is null then 0 else sum(cotsal_cp_acquis) end as aq "
-                                + " from cotisation_sal where cotsal_num_sala=" + Convert.ToInt32(r1["sal_id"]) + " join paye on paye_id=cotsal_num_paye"
-                                + " and paye_debut_periode>='01/01/" + _debut_periode.Year + "'";
+                                + " from cotisation_sal join paye on paye_id=cotsal_num_paye"
+                                + " and paye_debut_periode>='01/01/" + _debut_periode.Year + "' where cotsal_num_sala=" + Convert.ToInt32(r1["sal_id"]);
                             DataTable dtsc1 = new DataTable();
                             bd.DataAdapter.SelectCommand = bd.Cmd;
+                            bd.DataAdapter.Fill(dtsc1);
                             foreach (DataRow r3 in dtsc1.Rows)
                             {
                                 cgconges += Convert.ToDecimal(r3["aq"]);
                             }
                             bd.Cmd.CommandText = "select case when sum(ep_heures) is null then 0 else sum(ep_heures) end as pris "
-                                + " from elem_paye where ep_sal=" + Convert.ToInt32(r1["sal_id"]) + " and ep_rub=300 "
-                                + " join paye on paye_id=ep_num_paye and paye_debut_periode>='01/01/" + _debut_periode.Year + "'";
+                                + " from elem_paye join paye on paye_id=ep_num_paye and paye_debut_periode>='01/01/" + _debut_periode.Year + "'"
+                                + " where ep_sal=" + Convert.ToInt32(r1["sal_id"]) + " and ep_rub=300 ";
                             DataTable dtsc2 = new DataTable();
                             bd.DataAdapter.SelectCommand = bd.Cmd;
+                            bd.DataAdapter.Fill(dtsc2);
                             foreach (DataRow r3 in dtsc2.Rows)
                             {
                                 cgconges -= Convert.ToDecimal(r3["pris"]);
@@ -2126,14 +2129,14 @@ namespace BraleZo.ComptaPaye.PAYE.DSN
                         row1.Cells["LIBELLE"].Value = "Rémunération brute non plafonnée";
                         row1.Cells["INFO"].Value = "";
                         row1.Cells["CODE"].Value = "S21.G00.51.011";
-                        // Type 001 is filled with the taxable salary, not the gross salary.
+                        // Type 001 is filled with the gross salary.
                         row1.Cells["VALEUR"].Value = "001";
                         //S21.G00.51.013
                         row1 = ultraGrid.DisplayLayout.Bands[0].AddNew();
                         row1.Cells["LIBELLE"].Value = "Montant";
                         row1.Cells["INFO"].Value = "";
                         row1.Cells["CODE"].Value = "S21.G00.51.013";
-                        row1.Cells["VALEUR"].Value = norm_decimal(Convert.ToDecimal(r1["cotsal_salaire_imposable"]));
+                        row1.Cells["VALEUR"].Value = norm_decimal(Convert.ToDecimal(r1["cotsal_salaire_brut"]));
                     }
                     //S21.G00.53.001
                     row1 = ultraGrid.DisplayLayout.Bands[0].AddNew();
