@@ -57,13 +57,14 @@ namespace BraleZo.ComptaPaye.PAYE
                                             tempultraCheckEditor10.Checked = bruitultraCheckEditor11.Checked = false;
 
                 // Years after the current one are refused and the editor is set back to today's
-                // year; the boxes stay cleared and idsal and annee keep their old values, so a
-                // save right after this writes the previously loaded pair.
+                // year; the form is then loaded again for that year, so idsal and annee match
+                // the boxes that are shown.
                 if (Convert.ToInt32(anneeultraMaskedEdit1.Value) > DateTime.Today.Year)
                 {
                     System.Windows.Forms.MessageBox.Show(
                         "Vous ne pouvez pas sélectionner une année supérieure à l'année actuelle");
                     anneeultraMaskedEdit1.Value = DateTime.Today.Year;
+                    Charger();
                     return;
                 }
                
@@ -221,7 +222,8 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Only database errors roll back here; other failures leave rollback to the
                 // connection closing in finally.
-                cBD.Trans.Rollback();
+                if (cBD.Trans != null)
+                    cBD.Trans.Rollback();
                 cBD.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(bde.ToString(), Class_societe._nom_courant + " " + 602);
                 return false;
