@@ -174,7 +174,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Only database errors roll back; other exceptions skip the rollback and leave the
                 // connection to be closed by the finally block.
-                c_bd.Trans.Rollback();
+                if (c_bd.Trans != null) c_bd.Trans.Rollback();
                 c_bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
                 return false;
