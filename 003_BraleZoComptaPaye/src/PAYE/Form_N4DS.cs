@@ -1383,13 +1383,14 @@ namespace BraleZo.ComptaPaye.PAYE
                 //
                 debut_periode = Convert.ToDateTime(dt_cotisations.Select("paye_id<=min(paye_id)")[0]["paye_debut_periode"]);
                 // If no contribution row exists for the year, Select returns an empty array and
-                // indexing throws. The catch logs it, and both dates keep their previous value or
-                // DateTime.MinValue.
+                // indexing throws. The catch logs it and passes the error on, so no file is
+                // written.
                 fin_periode = Convert.ToDateTime(dt_cotisations.Select("paye_id>=max(paye_id)")[0]["paye_fin_periode"]);
             }
             catch (Exception Ex)
             {
                 ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                throw;
             }
         }
 
