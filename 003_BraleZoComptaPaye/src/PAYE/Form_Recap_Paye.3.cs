@@ -334,6 +334,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         ",case when sum(cotsal_mt_ded_af) is null then 0 else sum(cotsal_mt_ded_af) end as mt_ded_af " +
                         " , case when sum( cotsal_REDUCTION_chomage) is null then 0 else sum( cotsal_REDUCTION_chomage) end as red_chomage," +
                         " (select sum(cotsal_salaire_brut) from cotisation_sal as c2 join paye on paye_id=cotsal_num_paye and paye_fin_periode>=@debut and paye_debut_periode<=@fin where cotsal_mt_participation_formation_cdd>0  ) as base_cdd" +
+                        ",sum(case when cotsal_REDUCTION_fillon<>0 then cotsal_salaire_brut end) as base_fillon, 0 as syndicat, 0 as base_penibilite_univ, 0 as mt_penibilite_univ, 0 as base_penibilite_1_fac, 0 as mt_penibilite_1_fac, 0 as base_penibilite_plus_fac, 0 as mt_penibilite_plus_fac, 0 as base_rupconv_retr, 0 as mt_rupconv_retr, 0 as retenue_pas" +
                         " from cotisation_sal as c1 join paye on paye_id=cotsal_num_paye  and paye_fin_periode>=@debut and paye_debut_periode<=@fin ";
 
 
@@ -691,6 +692,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         ",case when sum(cotsal_mt_ded_af) is null then 0 else sum(cotsal_mt_ded_af) end as mt_ded_af " +
                         " , case when sum( cotsal_REDUCTION_chomage) is null then 0 else sum( cotsal_REDUCTION_chomage) end as red_chomage," +
                         " (select case when sum(cotsal_salaire_brut) is null then 0 else sum(cotsal_salaire_brut) end  from cotisation_sal as c2 where c2.cotsal_num_paye=c1.cotsal_num_paye and cotsal_mt_participation_formation_cdd>0  ) as base_cdd" +
+                        ",sum(case when cotsal_REDUCTION_fillon<>0 then cotsal_salaire_brut end) as base_fillon, 0 as syndicat, 0 as base_penibilite_univ, 0 as mt_penibilite_univ, 0 as base_penibilite_1_fac, 0 as mt_penibilite_1_fac, 0 as base_penibilite_plus_fac, 0 as mt_penibilite_plus_fac, 0 as base_rupconv_retr, 0 as mt_rupconv_retr, 0 as retenue_pas" +
                         " from cotisation_sal as c1 join paye on paye_id=cotsal_num_paye " +
                      "where cotsal_num_paye=@num_paye    group by cotsal_num_paye ";
 
@@ -1025,6 +1027,7 @@ namespace BraleZo.ComptaPaye.PAYE
 
                     // DBNull converts to empty text, so this test skips the conversion when the
                     // SUM is NULL.
+                    mt_pat = default(decimal);
                     if (row["mt_forfait_social"].ToString().Trim() != "")
                     {
                         mt_pat = Convert.ToDecimal(row["mt_forfait_social"]);
@@ -1896,8 +1899,8 @@ namespace BraleZo.ComptaPaye.PAYE
                 // Example: 2000 + 800 + 100 + 0 = 2900.
                 tot_charge_sal_label.Text = (tot_brut + tot_pat + mt_indem + mt_bonus_csg).ToString();
                 decimal tot_pas = default(decimal);
-                // Income tax withheld is read from dt_cotis again. Every query variant except the
-                // pre-2013 ones has a retenue_pas column.
+                // Income tax withheld is read from dt_cotis again. Every query variant has a
+                // retenue_pas column; the pre-2013 ones return 0.
                 foreach (DataRow row_pas in dt_cotis.Rows)
                 {
                     if (row_pas["retenue_pas"].ToString().Trim().Length > 0)
