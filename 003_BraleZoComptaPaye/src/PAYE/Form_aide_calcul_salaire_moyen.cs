@@ -186,6 +186,12 @@ namespace BraleZo.ComptaPaye.PAYE
                     {
                         if (baie != Convert.ToInt32(ug.Cells["paye_id"].Value))
                         {
+                            // The loop stops on the first row of a thirteenth month, so every row
+                            // of the twelfth month is summed.
+                            if (nb3 >= 12)
+                            {
+                                break;
+                            }
                             baie = Convert.ToInt32(ug.Cells["paye_id"].Value);
 
                             nb3++;
@@ -202,12 +208,6 @@ namespace BraleZo.ComptaPaye.PAYE
 
                             IBM3 += Convert.ToDecimal(ug.Cells["cotsal_salaire_brut"].Value);
                             heures += Convert.ToDecimal(ug.Cells["cotsal_total_heures"].Value);
-                            // The loop stops on the first row of the twelfth month, so any later
-                            // rows sharing that paye_id are not summed.
-                            if (nb3 >= 12)
-                            {
-                                break;
-                            }
                             continue;
                         }
 
@@ -232,16 +232,16 @@ namespace BraleZo.ComptaPaye.PAYE
                 // totals. The names are swapped, so brut is the 3-month average and brut12 is the
                 // 12-month average. Example: gross pay of 2000, 2100 and 2200 gives 6300 / 3 =
                 // 2100.00.
-                brut = Math.Round(IBM / pp, 2, MidpointRounding.AwayFromZero);
-                decimal brut12 = Math.Round(IBM3 / nb12, 2, MidpointRounding.AwayFromZero);
+                brut = pp == 0 ? 0M : Math.Round(IBM / pp, 2, MidpointRounding.AwayFromZero);
+                decimal brut12 = nb12 == 0 ? 0M : Math.Round(IBM3 / nb12, 2, MidpointRounding.AwayFromZero);
 
-                decimal heures_ = Math.Round(heures / nb12, 2, MidpointRounding.AwayFromZero);
-                decimal heures3_ = Math.Round(heures3 / pp, 2, MidpointRounding.AwayFromZero);
+                decimal heures_ = nb12 == 0 ? 0M : Math.Round(heures / nb12, 2, MidpointRounding.AwayFromZero);
+                decimal heures3_ = pp == 0 ? 0M : Math.Round(heures3 / pp, 2, MidpointRounding.AwayFromZero);
 
                 // The hourly rate divides total gross by total hours, not month by month. Example:
                 // 6300 / (3 × 151.67 = 455.01) = 13.8458, which rounds to 13.85.
-                decimal THM = Math.Round(IBM / heures3, 2, MidpointRounding.AwayFromZero);
-                decimal THM3 = Math.Round(IBM3 / heures, 2, MidpointRounding.AwayFromZero);
+                decimal THM = heures3 == 0 ? 0M : Math.Round(IBM / heures3, 2, MidpointRounding.AwayFromZero);
+                decimal THM3 = heures == 0 ? 0M : Math.Round(IBM3 / heures, 2, MidpointRounding.AwayFromZero);
 
                 // 70% is rounded half away from zero. Example: 13.85 × 70 / 100 = 9.695, which
                 // gives 9.70.
