@@ -163,7 +163,10 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception ex)
             {
                 // If the failure happens before BeginTransaction, Trans may not be set yet.
-                BD.Trans.Rollback();
+                if (BD.Trans != null)
+                {
+                    BD.Trans.Rollback();
+                }
                 BD.Cmd.Connection.Close();
 
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
