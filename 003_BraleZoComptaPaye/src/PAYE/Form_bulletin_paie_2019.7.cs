@@ -120,7 +120,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     // The current month counts as a full month's reference only if the job spans
                     // both ends of the month. Otherwise it is prorated by start day, by end day,
                     // or by both.
-                    if (this.date_fin_emploi > dateTime2 && this.date_debut_emploi < dateTime1)
+                    if (this.date_fin_emploi > dateTime2 && this.date_debut_emploi <= dateTime1)
                         num3 += this._smic_mensuel;
                     else if (this.date_debut_emploi > dateTime1 && this.date_fin_emploi < dateTime2)
                     {
@@ -319,6 +319,8 @@ namespace BraleZo.ComptaPaye.PAYE
                                     DataRow[] dataRowArray = dataTable2.Select("paye_id=" + row["paye_id"].ToString());
                                     for (int index = 0; index < dataRowArray.Length; ++index)
                                     {
+                                        if (Convert.ToDecimal(row["cotsal_salaire_base"]) == 0.0M || Convert.ToDecimal(row["cotsal_heures_base"]) == 0.0M)
+                                            continue;
                                         decimal num10 = Math.Round(Convert.ToDecimal(dataRowArray[index]["ep_montant"]) / (Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
                                         num9 += num10;
                                     }
@@ -352,6 +354,8 @@ namespace BraleZo.ComptaPaye.PAYE
                                     DataRow[] dataRowArray = dataTable2.Select("paye_id=" + row["paye_id"].ToString());
                                     for (int index = 0; index < dataRowArray.Length; ++index)
                                     {
+                                        if (Convert.ToDecimal(row["cotsal_salaire_base"]) == 0.0M || Convert.ToDecimal(row["cotsal_heures_base"]) == 0.0M)
+                                            continue;
                                         decimal num10 = Math.Round(Convert.ToDecimal(dataRowArray[index]["ep_montant"]) / (Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
                                         num9 += num10;
                                     }
@@ -522,6 +526,8 @@ namespace BraleZo.ComptaPaye.PAYE
                                 DataRow[] dataRowArray = dataTable2.Select("paye_id=" + row["paye_id"].ToString());
                                 for (int index = 0; index < dataRowArray.Length; ++index)
                                 {
+                                    if (Convert.ToDecimal(row["cotsal_salaire_base"]) == 0.0M || Convert.ToDecimal(row["cotsal_heures_base"]) == 0.0M)
+                                        continue;
                                     decimal num10 = Math.Round(Convert.ToDecimal(dataRowArray[index]["ep_montant"]) / (Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
                                     num9 = num10 + num9;
                                 }
