@@ -162,7 +162,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         rfc_pat += this.tot_cgss_pp + this.tot_crr_pp + this.tot_assedic_pp;
 
                         // A full month of employment counts the whole monthly minimum wage.
-                        if (this.date_fin_emploi > fin_mois && this.date_debut_emploi <debut_mois)
+                        if (this.date_fin_emploi > fin_mois && this.date_debut_emploi <=debut_mois)
                         {
                             smic_annuel = smic_annuel + this._smic_mensuel ;
                         }
@@ -188,13 +188,13 @@ namespace BraleZo.ComptaPaye.PAYE
                             decimal coeff_smic = 1;
                             // Remaining case, normally leaving during the month: end day / 30,
                             // plus nbh_iccp / 30 added as extra coefficient. Note that a hire on
-                            // the first day of the month falls here too.
+                            // the first day of the month falls here too when leaving in the month.
                             coeff_smic = Math.Round(((decimal)this.date_fin_emploi.Day) / 30, 2, MidpointRounding.AwayFromZero);
                             smic_annuel = smic_annuel + ((this.nbh_iccp / 30) + coeff_smic) * this._smic_mensuel;
                     }
                         // "S" selects the enhanced scheme with a plateau. Thresholds are 1.7, 2.5
                         // and 3.5 times the minimum-wage reference. The lower two tests compare
-                        // this month's gross, not the annual gross.
+                        // the annual gross as well.
                         if (Class_infos_paye._renfort_lodeom.ToUpper() == "S")
                         {
                             limite_exo_renfort_lodeom = (decimal)1.7;
@@ -207,18 +207,18 @@ namespace BraleZo.ComptaPaye.PAYE
                                 limite_lodeom_emp = 0;
                                 Calcul_Lodeom_2019 = 0;
                             }
-                            else if (this.salaire_brut <= limite_exo_renfort_lodeom * smic_annuel)
+                            else if (brut_annuel <= limite_exo_renfort_lodeom * smic_annuel)
                             {
                                 coeff_lodeom = to_red_lodeom;
                                 Calcul_Lodeom_2019 = Math.Round(brut_annuel * coeff_lodeom / 100, 2, MidpointRounding.AwayFromZero);
                             }
-                            else if (this.salaire_brut < limite_renfort_lodeom * smic_annuel)
+                            else if (brut_annuel < limite_renfort_lodeom * smic_annuel)
                             {
                                 coeff_lodeom = to_red_lodeom;
                                 // Between 1.7 and 2.5 times the reference, the reduction is frozen
-                                // at the value computed on 2.5 times the reference, not on the
+                                // at the value computed on 1.7 times the reference, not on the
                                 // actual gross.
-                                Calcul_Lodeom_2019 = Math.Round(limite_renfort_lodeom * smic_annuel   * coeff_lodeom / 100, 2, MidpointRounding.AwayFromZero);
+                                Calcul_Lodeom_2019 = Math.Round(limite_exo_renfort_lodeom * smic_annuel   * coeff_lodeom / 100, 2, MidpointRounding.AwayFromZero);
 
                             }
                             else
@@ -460,15 +460,15 @@ namespace BraleZo.ComptaPaye.PAYE
                                     limite_lodeom_emp = 0;
                                     Calcul_Lodeom_2019 = 0;
                                 }
-                                else if (this.salaire_brut <= limite_exo_renfort_lodeom * smic_annuel)
+                                else if (brut_annuel <= limite_exo_renfort_lodeom * smic_annuel)
                                 {
                                     coeff_lodeom = to_red_lodeom;
                                     Calcul_Lodeom_2019 = Math.Round(brut_annuel * coeff_lodeom / 100, 2, MidpointRounding.AwayFromZero);
                                 }
-                                else if (this.salaire_brut < limite_renfort_lodeom * smic_annuel)
+                                else if (brut_annuel < limite_renfort_lodeom * smic_annuel)
                                 {
                                     coeff_lodeom = to_red_lodeom;
-                                    Calcul_Lodeom_2019 = Math.Round(limite_renfort_lodeom * smic_annuel  * coeff_lodeom / 100, 2, MidpointRounding.AwayFromZero);
+                                    Calcul_Lodeom_2019 = Math.Round(limite_exo_renfort_lodeom * smic_annuel  * coeff_lodeom / 100, 2, MidpointRounding.AwayFromZero);
 
                                 }
                                 else
