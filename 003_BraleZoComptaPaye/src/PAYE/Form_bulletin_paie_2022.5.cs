@@ -199,13 +199,14 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
 
                     // From 2017 only the 3.5 threshold remains. Day-rate employees are compared
-                    // with 3.5 monthly SMIC instead of an hourly SMIC times hours.
+                    // with 3.5 monthly SMIC per payslip of the year so far instead of an hourly
+                    // SMIC times hours.
                     if (forfait_jour)
                     {
                         // Categories AG and PS never get the deduction. Their whole gross always
                         // goes to the supplement branch below, whatever the amount.
                         if (salaire_brut + cumul_brut <
-                      new decimal(3.5) * _smic_mensuel
+                      new decimal(3.5) * _smic_mensuel * (dt.Rows.Count + 1)
                        && cumul_base_cplt - cumul_base_deduc > 0
                        && categorie.ToUpper() != "AG"
                        && categorie.ToUpper() != "PS"
@@ -222,7 +223,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         // For AG and PS this branch runs even under the threshold, so the two
                         // branches never both set a base for them.
                         if (salaire_brut + cumul_brut >=
-                         new decimal(3.5) * _smic_mensuel
+                         new decimal(3.5) * _smic_mensuel * (dt.Rows.Count + 1)
                          || categorie.ToUpper() == "AG"
                          || categorie.ToUpper() == "PS"
                         ) ///on ignore ratio borne ici
@@ -357,7 +358,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     // Under the threshold, every supplement base and amount already applied this
                     // year is reversed, so both outputs are negative.
                     if (salaire_brut + cumul_brut <
-                        new decimal(2.5) * _smic_mensuel
+                        new decimal(2.5) * _smic_mensuel * (dt.Rows.Count + 1)
                          && cumul_base_compl_maladie > 0
                          && categorie.ToUpper() != "AG"
                          && categorie.ToUpper() != "PS"
@@ -376,7 +377,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     // to the whole year-to-date gross. For example, 3000 + 33000 − 30000 =
                     // 6000.00. The amount is left at 0 here.
                     if (salaire_brut + cumul_brut >=
-                        new decimal(2.5) * _smic_mensuel
+                        new decimal(2.5) * _smic_mensuel * (dt.Rows.Count + 1)
                          || categorie.ToUpper() == "AG"
                          || categorie.ToUpper() == "PS"
                         )
