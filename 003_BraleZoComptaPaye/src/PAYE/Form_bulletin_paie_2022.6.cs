@@ -102,7 +102,7 @@ namespace BraleZo.ComptaPaye.PAYE
 				// The current month adds a full monthly minimum wage only when the job spans the
 				// whole month. Otherwise it is prorated by the days of presence, and the final
 				// branch also adds the paid-leave hours converted at 1/30 per unit.
-				if (date_fin_emploi > fin && date_debut_emploi < debut)
+				if (date_fin_emploi > fin && date_debut_emploi <= debut)
 				{
 					smic_calcul = smic_calcul + _smic_mensuel;
 				}
@@ -484,6 +484,15 @@ namespace BraleZo.ComptaPaye.PAYE
 							{
 								fillon = fillon + Math.Round(curr_salaire_base_brut * coef, 2, MidpointRounding.AwayFromZero) - curr_an;
 							}
+							decimal coef_crr = new decimal(0.0601) / coef_actu;
+							reduction_retraite = Math.Round(fillon * coef_crr, 2, MidpointRounding.AwayFromZero);
+							if (reduction_retraite > tot_crr_pp)
+							{ 	reduction_retraite = tot_crr_pp;	}
+							decimal coef_chomage = new decimal(0.0405) / coef_actu;
+							reduction_chomage = Math.Round(fillon * coef_chomage, 2, MidpointRounding.AwayFromZero);
+							if (reduction_chomage > tot_assedic_pp)
+							{ 	reduction_chomage = tot_assedic_pp;	}
+							reduction_cgss = fillon - reduction_retraite - reduction_chomage;
 					}
 				}
 				else
