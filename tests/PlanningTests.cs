@@ -509,5 +509,59 @@ namespace BraleZo.Tests
             Assert.Equal(80.5m, BraleZo.Autogest.cout_dommage.allume_cigare);
             Assert.Equal(120.25m, BraleZo.Autogest.cout_dommage.prix_cle);
         }
+
+        private static object Champ(object o, string nom)
+        {
+            return o.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static void Poser(object o, string nom, object valeur)
+        {
+            o.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, valeur);
+        }
+
+        private static void Appeler(object o, string nom)
+        {
+            o.GetType().GetMethod(nom, BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(o, null);
+        }
+
+        private const string Montants_contrat = "rl_mt_loc,rl_mt_livraison,rl_mt_ass2,rl_mt_lav,rl_mt_carb,rl_mt_franchise,rl_mt_retard,rl_mt_dommages,rl_kmsup";
+
+        [Fact]
+        public void Compte_client_garde_deux_reglements_identiques_et_se_vide_pour_un_client_sans_ecriture()
+        {
+            // Un contrat de 250 et deux règlements de 100 en espèces le même jour sur ce contrat.
+            b.Executer("delete from reglement where regl_cli=8820; delete from reservation_loc where rl_client=8820; delete from client_credit where cc_id in (8820,8821); delete from personne where pers_id in (8820,8821)");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (8820,'MARTIN','Paul'); insert into client_credit (cc_pers,cc_id) values (8820,8820)");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (8821,'NOEL','Lise'); insert into client_credit (cc_pers,cc_id) values (8821,8821)");
+            b.Executer("insert into reservation_loc (rl_client,rl_cat,rl_debut_loc,rl_fin_loc,rl_contrat,rl_date_contrat,rl_clos," + Montants_contrat + ") "
+                + "values (8820,'A','20261202 09:00','20261204 09:00',8820,'20261202 09:00','N',250,0,0,0,0,0,0,0,0)");
+            b.Executer("insert into reglement (regl_cli,regl_mode,regl_date,regl_fac,regl_montant,regl_ordre) values (8820,1,'20261203',8820,100,1); "
+                + "insert into reglement (regl_cli,regl_mode,regl_date,regl_fac,regl_montant,regl_ordre) values (8820,1,'20261203',8820,100,1)");
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            try
+            {
+                using (BraleZo.Autogest.CLIENTS.FormCompteClient compte = new BraleZo.Autogest.CLIENTS.FormCompteClient("MARTIN Paul", 8820))
+                {
+                    ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(compte, "deb_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 12, 1);
+                    ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(compte, "fin_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 12, 31);
+                    Appeler(compte, "Charger");
+                    Infragistics.Win.UltraWinGrid.UltraGrid grille = (Infragistics.Win.UltraWinGrid.UltraGrid)Champ(compte, "ultraGrid2");
+                    Assert.Equal(3, grille.Rows.Count);
+                    Assert.Equal(200m.ToString("0.00"), ((Infragistics.Win.Misc.UltraLabel)Champ(compte, "per_cred_ultraLabel")).Text);
+                    Assert.Equal(50m.ToString("0.00") + " Db", ((Infragistics.Win.Misc.UltraLabel)Champ(compte, "per_solde_ultraLabel")).Text);
+
+                    // Puis un client sans aucune écriture : la grille ne garde rien du précédent.
+                    Poser(compte, "num_cli", 8821);
+                    Appeler(compte, "Charger");
+                    Assert.Equal(0, grille.Rows.Count);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = avant;
+            }
+        }
     }
 }
