@@ -563,5 +563,35 @@ namespace BraleZo.Tests
                 Thread.CurrentThread.CurrentCulture = avant;
             }
         }
+
+        [Fact]
+        public void Vehicule_reserve_sur_la_meme_periode_pas_propose_libre()
+        {
+            // Catégorie F, trois véhicules : 883 loué sous contrat du 10 au 15/12, 885 demandé (sans
+            // contrat ni arrhes) sur la même période, 884 libre.
+            b.Executer("delete from reservation_loc where rl_vehicule in (883,884,885); delete from vehicule_loc where vl_num_vehic in (883,884,885); delete from prix_cat where pc_cat='F'; delete from categorie_loc where catloc_cat='F'");
+            b.Executer("insert into categorie_loc (catloc_cat,catloc_descr,catloc_franchise,catloc_rachat,catloc_km_lim,catloc_kmsup,catloc_supprimee) values ('F','BERLINE',800,12,0,0,'N'); "
+                + "insert into prix_cat (pc_cat,pc_deb,pc_fin,pc_prix) values ('F',1,30,45)");
+            foreach (int v in new[] { 883, 884, 885 })
+                b.Executer("insert into vehicule_loc (vl_num_vehic,vl_immat,vl_marque,vl_model,vl_cat,vl_km,vl_dispo,vl_inactif) values (" + v + ",'AA-" + v + "-AA','PEUGEOT','508','F',1000,'O','N')");
+            b.Executer("insert into reservation_loc (rl_client,rl_cat,rl_debut_loc,rl_fin_loc,rl_vehicule,rl_contrat,rl_accompte,rl_clos) values (8810,'F','20261210 09:00','20261215 09:00',883,8830,0,'N'); "
+                + "insert into reservation_loc (rl_client,rl_cat,rl_debut_loc,rl_fin_loc,rl_vehicule,rl_accompte,rl_clos) values (8810,'F','20261210 09:00','20261215 09:00',885,0,'N')");
+
+            using (BraleZo.Autogest.Form_reserv reserv = new BraleZo.Autogest.Form_reserv())
+            {
+                Poser(reserv, "debloc", new DateTime(2026, 12, 10, 9, 0, 0));
+                Poser(reserv, "finloc", new DateTime(2026, 12, 15, 9, 0, 0));
+                ((Infragistics.Win.UltraWinEditors.UltraNumericEditor)Champ(reserv, "duree_ultraNumericEditor1")).Value = 5;
+                reserv.Remplir_cat();
+                Infragistics.Win.UltraWinEditors.UltraComboEditor categories = (Infragistics.Win.UltraWinEditors.UltraComboEditor)Champ(reserv, "categorie_ultraComboEditor1");
+                categories.SelectedIndex = Array.FindIndex(reserv.catloc_array, c => c != null && c.Catv() == 'F');
+                Poser(reserv, "init", false);
+                Appeler(reserv, "Remplir_immat");
+                // Après la ligne vide du début.
+                string[] vehicules = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Skip(System.Linq.Enumerable.Select(
+                    System.Linq.Enumerable.Cast<Infragistics.Win.ValueListItem>(((Infragistics.Win.UltraWinEditors.UltraComboEditor)Champ(reserv, "immat_ultraComboEditor1")).Items), i => i.DisplayText), 1));
+                Assert.Equal(new[] { "AA-884-AA : PEUGEOT 508", "AA-885-AA (R)  : PEUGEOT 508" }, vehicules);
+            }
+        }
     }
 }
