@@ -593,5 +593,41 @@ namespace BraleZo.Tests
                 Assert.Equal(new[] { "AA-884-AA : PEUGEOT 508", "AA-885-AA (R)  : PEUGEOT 508" }, vehicules);
             }
         }
+
+        [Fact]
+        public void Reservation_d_un_nouveau_client_cree_le_client_et_la_reservation()
+        {
+            // Catégorie K à 45 par jour, aucun client LEBLANC : l'utilisateur a répondu Oui à
+            // « Voulez vous créer un nouveau client ? » (proposer_creation).
+            b.Executer("delete from reservation_loc where rl_cat='K'; delete from prix_cat where pc_cat='K'; delete from categorie_loc where catloc_cat='K'");
+            b.Executer("insert into categorie_loc (catloc_cat,catloc_descr,catloc_franchise,catloc_rachat,catloc_km_lim,catloc_kmsup,catloc_supprimee) values ('K','COUPE',800,12,0,0,'N'); "
+                + "insert into prix_cat (pc_cat,pc_deb,pc_fin,pc_prix) values ('K',1,30,45)");
+            b.Executer("delete from client_credit where cc_pers in (select pers_id from personne where pers_nom='LEBLANC'); delete from personne where pers_nom='LEBLANC'");
+            // Un message qui refuserait l'enregistrement est fermé (OK).
+            System.Windows.Forms.Timer ok = new System.Windows.Forms.Timer { Interval = 200 };
+            ok.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form m in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                    if (m.Modal && m.GetType().Name == "MessageBoxForm")
+                        m.DialogResult = System.Windows.Forms.DialogResult.OK;
+            };
+            ok.Start();
+            using (ok)
+            using (BraleZo.Autogest.Form_reserv reserv = new BraleZo.Autogest.Form_reserv())
+            {
+                Poser(reserv, "debloc", new DateTime(2026, 12, 20, 9, 0, 0));
+                Poser(reserv, "finloc", new DateTime(2026, 12, 25, 9, 0, 0));
+                ((Infragistics.Win.UltraWinEditors.UltraNumericEditor)Champ(reserv, "duree_ultraNumericEditor1")).Value = 5;
+                reserv.Remplir_cat();
+                Poser(reserv, "init", false);
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Champ(reserv, "categorie_ultraComboEditor1")).SelectedIndex = Array.FindIndex(reserv.catloc_array, c => c != null && c.Catv() == 'K');
+                ((Infragistics.Win.UltraWinEditors.UltraTextEditor)Champ(reserv, "nom_ultraTextEditor1")).Text = "LEBLANC";
+                ((Infragistics.Win.UltraWinEditors.UltraTextEditor)Champ(reserv, "prenom_ultraTextEditor2")).Text = "Eva";
+                Poser(reserv, "nvo_cli", true);
+                int num = (int)typeof(BraleZo.Autogest.Form_reserv).GetMethod("Enregistrer_reserv", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(reserv, null);
+                Assert.True(num > 0);
+            }
+            Assert.Equal("LEBLANC|225", b.Valeur("select pers_nom + '|' + cast(cast(rl_mt_loc as int) as nvarchar(10)) from reservation_loc join client_credit on cc_id=rl_client join personne on pers_id=cc_pers where rl_cat='K'"));
+        }
     }
 }
