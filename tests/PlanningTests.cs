@@ -629,5 +629,28 @@ namespace BraleZo.Tests
             }
             Assert.Equal("LEBLANC|225", b.Valeur("select pers_nom + '|' + cast(cast(rl_mt_loc as int) as nvarchar(10)) from reservation_loc join client_credit on cc_id=rl_client join personne on pers_id=cc_pers where rl_cat='K'"));
         }
+
+        [Fact]
+        public void Export_compta_porte_les_options_d_une_location_cloturee_dans_la_periode()
+        {
+            // Location finie le 27/02/2026, clôturée le 05/03/2026, avec une option GPS de 24 :
+            // l'export de mars la prend par sa date de clôture, avec son option.
+            b.Executer("delete from reservation_option_divers where rod_libelle='GPS 8840'; delete from reservation_loc where rl_client=8840; delete from cout_option_divers where cod_id=8840; delete from postes_loc");
+            b.Executer("delete from client_credit where cc_id=8840; delete from personne where pers_id=8840; insert into personne (pers_id,pers_nom,pers_prenom) values (8840,'ROBERT','Luc'); insert into client_credit (cc_pers,cc_id) values (8840,8840)");
+            b.Executer("insert into postes_loc (pl_loc,pl_liv,pl_ass2,pl_lav,pl_carb,pl_retard,pl_dommages,pl_franchise,pl_kmsup) values (70600000,70610000,70620000,70630000,70640000,70650000,70660000,70670000,70680000); "
+                + "insert into cout_option_divers (cod_id,cod_poste_compta) values (8840,'70690000')");
+            b.Executer("insert into reservation_loc (rl_client,rl_cat,rl_debut_loc,rl_fin_loc,rl_date_cloture,rl_contrat,rl_clos," + Montants_contrat + ") "
+                + "values (8840,'A','20260223 09:00','20260227 09:00','20260305 10:00',8840,'O',120,0,0,0,0,0,0,0,0)");
+            b.Executer("insert into reservation_option_divers (rod_reservation,rod_id,rod_libelle,rod_ttc,rod_tva) select rl_num_reserv,8840,'GPS 8840',24,0 from reservation_loc where rl_client=8840");
+            using (BraleZo.Autogest.FormExportComptaExcel export = new BraleZo.Autogest.FormExportComptaExcel())
+            {
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(export, "deb_ultraDateTimeEditor2")).DateTime = new DateTime(2026, 3, 1);
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(export, "fin_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 3, 31);
+                Appeler(export, "Charger");
+                Infragistics.Win.UltraWinDataSource.UltraDataSource lignes = (Infragistics.Win.UltraWinDataSource.UltraDataSource)Champ(export, "ultraDataSource1");
+                Assert.Contains(System.Linq.Enumerable.Cast<Infragistics.Win.UltraWinDataSource.UltraDataRow>(lignes.Rows),
+                    l => l["LIBELLE"].ToString() == "ROBERT Luc GPS 8840" && Convert.ToDecimal(l["CREDIT"]) == 24m && Convert.ToInt32(l["COMPTE"]) == 70690000);
+            }
+        }
     }
 }
