@@ -652,5 +652,42 @@ namespace BraleZo.Tests
                     l => l["LIBELLE"].ToString() == "ROBERT Luc GPS 8840" && Convert.ToDecimal(l["CREDIT"]) == 24m && Convert.ToInt32(l["COMPTE"]) == 70690000);
             }
         }
+
+        [Fact]
+        public void Retour_garde_les_dommages_saisis_quand_on_annule_leur_fenetre()
+        {
+            // Un contrat parti dont le retour porte déjà 80,50 de dommages.
+            b.Executer("delete from reservation_loc where rl_contrat=8851; delete from vehicule_loc where vl_num_vehic=887; delete from categorie_loc where catloc_cat='G'");
+            b.Executer("delete from client_credit where cc_id=8850; delete from personne where pers_id=8850");
+            b.Executer("insert into categorie_loc (catloc_cat,catloc_descr,catloc_franchise,catloc_rachat,catloc_km_lim,catloc_kmsup,catloc_supprimee) values ('G','MONOSPACE',800,12,0,0,'N')");
+            b.Executer("insert into vehicule_loc (vl_num_vehic,vl_immat,vl_marque,vl_model,vl_cat,vl_km,vl_dispo,vl_inactif) values (887,'AA-887-AA','PEUGEOT','508','G',12000,'O','N')");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom,pers_cpost) values (8850,'GARCIA','Ana',97400); insert into client_credit (cc_pers,cc_id) values (8850,8850)");
+            b.Executer("insert into reservation_loc (rl_client,rl_cpostloc,rl_cat,rl_debut_loc,rl_fin_loc,rl_nb_jour,rl_vehicule,rl_longue_duree,rl_contrat,rl_date_contrat,rl_cond_1,rl_kmdep,rl_kmret,rl_remise,rl_clos,rl_accompte,rl_caution,rl_tva," + Montants_contrat + ") "
+                + "values (8850,97400,'G','20261201 09:00','20261206 09:00',5,887,'N',8851,'20261201 09:00',8850,12000,0,0,'N',0,0,33.33,200,0,0,0,0,0,0,80.5,0)");
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            // La fenêtre des dommages est fermée sans valider.
+            System.Windows.Forms.Timer annuler = new System.Windows.Forms.Timer { Interval = 200 };
+            annuler.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form f in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                    if (f is BraleZo.Autogest.Form_fac_dommages && f.Visible)
+                        f.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            };
+            BraleZo.Autogest.Form_retour retour = new BraleZo.Autogest.Form_retour(8851);
+            try
+            {
+                retour.Show();
+                annuler.Start();
+                typeof(BraleZo.Autogest.Form_retour).GetMethod("dommages_ultraButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(retour, new object[] { null, EventArgs.Empty });
+                Assert.Equal(80.5m, Convert.ToDecimal(retour.Controls.Find("dommages_ultraMaskedEdit", true)[0].Text));
+            }
+            finally
+            {
+                annuler.Dispose();
+                retour.Dispose();
+                Thread.CurrentThread.CurrentCulture = avant;
+            }
+        }
     }
 }
