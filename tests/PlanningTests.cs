@@ -689,5 +689,32 @@ namespace BraleZo.Tests
                 Thread.CurrentThread.CurrentCulture = avant;
             }
         }
+
+        [Fact]
+        public void Fiche_vehicule_chargee_garde_son_entretien_apres_la_date_d_immatriculation()
+        {
+            b.Executer("delete from categorie_loc where catloc_cat='H'; insert into categorie_loc (catloc_cat,catloc_descr,catloc_franchise,catloc_rachat,catloc_km_lim,catloc_kmsup,catloc_supprimee) values ('H','CABRIOLET',800,12,0,0,'N')");
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            BraleZo.Autogest.Form_vehicule fiche = new BraleZo.Autogest.Form_vehicule();
+            try
+            {
+                fiche.Show();
+                // Un véhicule enregistré, relu comme Form_vehicules_grid le rend : vidange à 15000,
+                // contrôle technique au 01/06/2027.
+                Poser(fiche, "veh", new BraleZo.Autogest.Class_vehicule(886, "AA-886-AA", "FIAT", "500C", "H", "N", new DateTime(2024, 3, 1), 21000, "N", "O",
+                    new DateTime(2027, 6, 1), 15000, 70000, 40000, 45000, 35000, 35000, new DateTime(2026, 3, 1), new DateTime(2025, 3, 1), 8000, 0, false));
+                Appeler(fiche, "Charger_infos");
+                // L'utilisateur passe par la date d'immatriculation sans la changer.
+                typeof(BraleZo.Autogest.Form_vehicule).GetMethod("date_immat_ultraMaskedEdit_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fiche, new object[] { null, EventArgs.Empty });
+                Assert.Equal("15000", ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)Champ(fiche, "vidange_ultraMaskedEdit")).Text.Trim());
+                Assert.Equal(new DateTime(2027, 6, 1), Convert.ToDateTime(((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)Champ(fiche, "controle_tech_ultraMaskedEdit")).Text));
+            }
+            finally
+            {
+                fiche.Dispose();
+                Thread.CurrentThread.CurrentCulture = avant;
+            }
+        }
     }
 }
