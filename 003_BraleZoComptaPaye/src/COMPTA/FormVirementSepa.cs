@@ -167,9 +167,9 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
 
                 socBic = bic_textBox1.Text.Trim().ToUpper();
-                // bic_textBox1 has MaxLength 11, so this test accepts only a BIC of exactly 11
+                // bic_textBox1 has MaxLength 11, so this test accepts a BIC of exactly 8 or 11
                 // characters.
-                if (socBic.Length < 11)
+                if (socBic.Length != 8 && socBic.Length < 11)
                 {
                     MessageBox.Show("Probleme dans la longueur du code BIC : sa longueur devrait etre de 11 !");
                     return;
@@ -413,7 +413,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 
                     // A short BIC or IBAN stops writing at this row and marks the file as
                     // cancelled, and control returns to CreateXmlVirt.
-                    if (BIC.Length < 11)
+                    if (BIC.Length != 8 && BIC.Length < 11)
                     {
                         MessageBox.Show("Probleme BIC pour " + benef + "\nVeuillez revoir sa fiche ! Opération annulée ");
                         virementsAnnules = true;
