@@ -87,7 +87,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +602.ToString());
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
             }
             finally
