@@ -1045,7 +1045,8 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                data.Trans.Rollback(); data.Cmd.Connection.Close();
+                if (data.Trans != null) data.Trans.Rollback();
+                data.Cmd.Connection.Close();
                 ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
                 return false;
             }
