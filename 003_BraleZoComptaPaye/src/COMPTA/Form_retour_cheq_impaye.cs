@@ -406,7 +406,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 // Any failure rolls back every insert and update above. The follow-up case is
                 // never half written.
                 lnId = lnIdAvant;
-                cBd.Trans.Rollback();
+                if (cBd.Trans != null) cBd.Trans.Rollback();
                 cBd.Cmd.Connection.Close();
                 ClassErreur.Erreur("ENREGISTREMENT ANNULE !\n" + ex1.ToString(),
                     Class_societe._nom_courant + " " + 602.ToString());
