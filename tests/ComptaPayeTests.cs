@@ -667,6 +667,41 @@ namespace BraleZo.Tests
             }
         }
 
+        // Comptabilité : numérotation, virements SEPA, déclaration de TVA, échéances et chèques impayés, par leurs fenêtres.
+
+        [Fact]
+        public void Numerotation_annulee_laisse_les_modifications_journalisees()
+        {
+            // Un exercice clos (2025) puis une pièce validée de 2026 en attente de numéro.
+            b.Executer("delete from ecriture_comptable; delete from j_ecriture_comptable; delete from exercice_comptable where ec_id=2025");
+            b.Executer("insert into exercice_comptable (ec_id,ec_soc,ec_debut,ec_fin,ec_cloture) values (2025,1,'20250101','20251231','O')");
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_montant,ec_deb_cred,ec_date_valid) values "
+                + "(60700000,'20260310','OD','ACHAT',100,'D','20260320'),(51200000,'20260310','OD','ACHAT',100,'C','20260320')");
+            SynchronizationContext avant = SynchronizationContext.Current;
+            // Comme au démarrage (Form_maj) : la fenêtre numérote en tâche de fond ; l'utilisateur l'annule aussitôt.
+            SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
+            System.Windows.Forms.Timer secours = new System.Windows.Forms.Timer { Interval = 30000 };
+            try
+            {
+                using (var f = new BraleZo.ComptaPaye.COMPTA.FormMajEcrituresComptables())
+                {
+                    f.Load += (s, e) => Appeler(f, "Annul_button1_Click", null, EventArgs.Empty);
+                    secours.Tick += (s, e) => f.Close();
+                    secours.Start();
+                    Repondre(() => Assert.Equal(System.Windows.Forms.DialogResult.Cancel, f.ShowDialog()));
+                }
+                // Les modifications suivantes des écritures passent de nouveau par le journal.
+                b.Executer("update ecriture_comptable set ec_libelle='ACHAT 2' where ec_poste=60700000");
+                Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from j_ecriture_comptable where j_type='U'")));
+            }
+            finally
+            {
+                secours.Dispose();
+                SynchronizationContext.SetSynchronizationContext(avant);
+                b.Executer("enable trigger trig_ecriture_comptable_updated on ecriture_comptable; delete from exercice_comptable where ec_id=2025");
+            }
+        }
+
         [Fact]
         public void Option_prorata_enregistree_par_les_parametres_prorate_la_TVA_deductible_de_la_declaration()
         {
