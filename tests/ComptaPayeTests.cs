@@ -703,6 +703,31 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Virement_SEPA_accepte_et_ecrit_un_BIC_de_8_caracteres()
+        {
+            b.Executer("delete from banque_personne where bp_pers=30; delete from personne where pers_id=30");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (30,'MARTIN','PAUL')");
+            b.Executer("insert into banque_personne (bp_pers,bp_iban,bp_code_banque,bp_code_guichet,bp_compte,bp_cle_rib,bp_bic) values (30,'FR76','30006','00001','12345678901','89','AGRIFRPP')");
+            Class_societe.Charger_infos_soc();
+            // Comme le récapitulatif de paye : le salarié, puis la fenêtre du virement qui en écrit la ligne.
+            BraleZo.ComptaPaye.COMPTA.ClassDestinataireVirementSepa dest = null;
+            Repondre(() => dest = new BraleZo.ComptaPaye.COMPTA.ClassDestinataireVirementSepa(30, "P", 1500m, 42100001));
+            Assert.Equal("AGRIFRPP", dest.BIC);
+            var texte = new StringWriter();
+            using (var f = new BraleZo.ComptaPaye.COMPTA.FormVirementSepa(DateTime.Today, new System.Collections.Generic.List<BraleZo.ComptaPaye.COMPTA.ClassDestinataireVirementSepa> { dest }, true))
+            {
+                f.Show();
+                var xml = new System.Xml.XmlTextWriter(texte);
+                xml.WriteStartElement("PmtInf");
+                Repondre(() => Appeler(f, "Virements", xml));
+                xml.WriteEndElement();
+                xml.Flush();
+            }
+            Assert.Contains("<BIC>AGRIFRPP</BIC>", texte.ToString());
+            Assert.Contains("<IBAN>FR7630006000011234567890189</IBAN>", texte.ToString());
+        }
+
+        [Fact]
         public void Option_prorata_enregistree_par_les_parametres_prorate_la_TVA_deductible_de_la_declaration()
         {
             b.Executer("delete from ecriture_comptable; delete from decl_tva; delete from periodicite_decl; delete from compte_tva_decl");
