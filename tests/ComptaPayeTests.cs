@@ -728,6 +728,40 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Declaration_de_TVA_rechargee_par_le_bouton_periode_sans_doubler()
+        {
+            b.Executer("delete from ecriture_comptable; delete from decl_tva; delete from periodicite_decl; delete from compte_tva_decl");
+            b.Executer("insert into periodicite_decl (pd_tva) values ('M'); insert into compte_tva_decl (ctva_num) values (665); update tva set tva_code_decl='05' where tva_id=0");
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_montant,ec_deb_cred) values "
+                + "(70600010,'20261105','VE','VENTES',1000,'C'),(70600000,'20261105','VE','VENTES',1000,'C'),(44566000,'20261105','AC','ACHATS',200,'D')");
+            Class_societe.Charger_infos_soc();
+            Func<System.Windows.Forms.Form, bool> novembre = fenetre =>
+            {
+                if (!(fenetre is BraleZo.ComptaPaye.COMPTA.Form_choix_periode)) return false;
+                ((UltraDateTimeEditor)Prive(fenetre, "deb_ultraDateTimeEditor2")).DateTime = new DateTime(2026, 11, 1);
+                ((UltraDateTimeEditor)Prive(fenetre, "fin_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 11, 30);
+                Appeler(fenetre, "UltraButton1_Click", null, EventArgs.Empty);
+                return true;
+            };
+            BraleZo.ComptaPaye.COMPTA.Form_declaration_tva f = null;
+            Repondre(() => f = new BraleZo.ComptaPaye.COMPTA.Form_declaration_tva(), novembre);
+            try
+            {
+                var grille = (System.Windows.Forms.DataGridView)Prive(f, "dataGridView2");
+                int lignes = grille.Rows.Count;
+                object ligne20 = grille.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => "20".Equals(r.Cells[0].Value)).Cells[5].Value;
+                // La même période choisie de nouveau : la déclaration est refaite, non ajoutée à la première.
+                Repondre(() => Appeler(f, "Periode_toolStripButton1_Click", null, EventArgs.Empty), novembre);
+                Assert.Equal(lignes, grille.Rows.Count);
+                Assert.Equal(ligne20, grille.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => "20".Equals(r.Cells[0].Value)).Cells[5].Value);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
         public void Option_prorata_enregistree_par_les_parametres_prorate_la_TVA_deductible_de_la_declaration()
         {
             b.Executer("delete from ecriture_comptable; delete from decl_tva; delete from periodicite_decl; delete from compte_tva_decl");
