@@ -762,6 +762,20 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Echeance_d_un_effet_garde_la_date_d_echeance_donnee()
+        {
+            // Fournisseur payé à 30 jours ; l'effet saisi échoit à 45 jours.
+            b.Executer("delete from fournisseur; delete from personne where pers_id=10");
+            b.Executer("insert into personne (pers_id,pers_nom) values (10,'ALPHA')");
+            b.Executer("insert into fournisseur (fourn_pers,fourn_id,fourn_poste,fourn_echeance,fourn_mode_regl) values (10,1,40100001,30,'T')");
+            Class_societe.Charger_infos_soc();
+            BraleZo.ComptaPaye.COMPTA.Form_saisie_echeance f = null;
+            Repondre(() => f = new BraleZo.ComptaPaye.COMPTA.Form_saisie_echeance(300m, 1, "ALPHA", DateTime.Today, "F1", 1, DateTime.Today.AddDays(45), "T"));
+            using (f)
+                Assert.Equal(DateTime.Today.AddDays(45), Convert.ToDateTime(((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)Prive(f, "date_echeance_ultraMaskedEdit2")).Value).Date);
+        }
+
+        [Fact]
         public void Option_prorata_enregistree_par_les_parametres_prorate_la_TVA_deductible_de_la_declaration()
         {
             b.Executer("delete from ecriture_comptable; delete from decl_tva; delete from periodicite_decl; delete from compte_tva_decl");
