@@ -776,6 +776,34 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Cheque_impaye_repris_de_la_liste_noire_avec_une_banque_en_deux_mots()
+        {
+            b.Executer("delete from banque_societe; delete from liste_noire");
+            b.Executer("insert into banque_societe (bs_id,bs_nom,bs_poste,bs_journal) values (1,'BANQUE TEST',51200000,'BQ')");
+            b.Executer("insert into liste_noire (ln_id,ln_nom,ln_cheque,ln_montant,ln_date_impaye,ln_compte) values (1,'DUPONT','CREDIT AGRICOLE 1234567',80,'20260302','')");
+            Class_societe.Charger_infos_soc();
+            BraleZo.ComptaPaye.COMPTA.Form_retour_cheq_impaye f = null;
+            Repondre(() => f = new BraleZo.ComptaPaye.COMPTA.Form_retour_cheq_impaye(), fenetre =>
+            {
+                if (!(fenetre is BraleZo.ComptaPaye.COMPTA.Form_grille_banque)) return false;
+                UltraGrid banques = (UltraGrid)Prive(fenetre, "ultraGrid");
+                banques.ActiveRow = banques.Rows[0];
+                Appeler(fenetre, "Ok_toolStripButton_Click", null, EventArgs.Empty);
+                return true;
+            });
+            using (f)
+            {
+                f.Show();
+                UltraGrid grille = (UltraGrid)Prive(f, "ultraGrid");
+                grille.ActiveRow = grille.Rows.Single();
+                grille.ActiveRow.Selected = true;
+                Repondre(() => Appeler(f, "Selectionner"));
+                Assert.Equal("1234567", ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)Prive(f, "cheq_ultraMaskedEdit1")).Text.Trim());
+                Assert.Equal("CREDIT AGRICOLE", ((UltraTextEditor)Prive(f, "banq_ultraTextEditor1")).Text);
+            }
+        }
+
+        [Fact]
         public void Option_prorata_enregistree_par_les_parametres_prorate_la_TVA_deductible_de_la_declaration()
         {
             b.Executer("delete from ecriture_comptable; delete from decl_tva; delete from periodicite_decl; delete from compte_tva_decl");
