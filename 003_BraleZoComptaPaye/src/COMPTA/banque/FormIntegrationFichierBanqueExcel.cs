@@ -233,8 +233,12 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                     cnn.DataAdapter.SelectCommand = cnn.Cmd;
                     cnn.DataAdapter.Fill(dtG);
                     // MAX returns one row with a null date when nothing is reconciled. The
-                    // empty-text check detects that case and leaves the dates and balance
-                    // unchanged.
+                    // empty-text check detects that case and leaves the dates unchanged, with no
+                    // last reconciliation and a zero balance.
+                    date_dern_pointage = DateTime.MinValue;
+                    date_dernier_pointage_ultraLabel5.Text = "";
+                    solde_dernier_pointage = 0;
+                    solde_dernier_pointage_ultraLabel5.Text = solde_dernier_pointage.ToString();
                     if (dtG.Rows.Count > 0 && dtG.Rows[0]["date"].ToString().Trim().Length > 0)
                     {
                         date_dern_pointage = Convert.ToDateTime(dtG.Rows[0]["date"]).Date;
