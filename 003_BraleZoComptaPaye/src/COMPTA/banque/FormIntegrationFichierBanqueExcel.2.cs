@@ -486,12 +486,12 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
 
                     string nom_fic = this.openFileDialog1.FileName;
 
-                    // Files from this bank are read in the system ANSI code page, and all others
-                    // are read as UTF-7.
+                    // Files from this bank, like all others, are read in the system ANSI code
+                    // page.
                     if (this.banque_ultraLabel4.Text.StartsWith("CAISSE EPARGNE") || this.banque_ultraLabel4.Text.StartsWith("CE"))
                         sr = new System.IO.StreamReader(nom_fic, System.Text.Encoding.Default);
                     else
-                        sr = new System.IO.StreamReader(nom_fic, System.Text.Encoding.UTF7);
+                        sr = new System.IO.StreamReader(nom_fic, System.Text.Encoding.Default);
 
                     #endregion
 
@@ -523,12 +523,16 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                                 // the first data line, and not for the bank whose label contains
                                 // "POSTALE".
                                 if (nb_lignes_importees > 0 && champs.Length < 4)
+                                {
                                     while (!ligne_fic.EndsWith(";") && champs.Length < 4) // S'il manque quelque chose on complete
                                     {
+                                        if (sr.EndOfStream) break;
                                         ligne_fic += sr.ReadLine().Replace("\"", "");
                                         ligne = "ligne " + numligne.ToString() + " " + ligne_fic;
                                         champs = ligne_fic.Split(';');
                                     }
+                                    if (!ligne_fic.EndsWith(";") && champs.Length < 4) continue;
+                                }
                             }
 
                             // The header is recognised only when the date column says "date" and
