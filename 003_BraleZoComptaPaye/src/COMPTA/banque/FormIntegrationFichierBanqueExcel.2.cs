@@ -538,7 +538,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                             // The header is recognised only when the date column says "date" and
                             // the debit column says debit or "montant". The line right after it is
                             // read at once as the first data line.
-                            if (champs[xdate].ToLower().Contains("date"))
+                            if (xdate < champs.Length && xdebit < champs.Length && champs[xdate].ToLower().Contains("date"))
                             {
                                 if (champs[xdebit].ToLower().Contains("debit") || champs[xdebit].ToLower().Contains("débit") || champs[xdebit].ToLower().Contains("montant")) // Le montant n'est pas forcément en débit !
                                 {
