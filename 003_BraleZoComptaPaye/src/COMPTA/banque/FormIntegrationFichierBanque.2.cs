@@ -117,7 +117,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                             // The header row is recognised when the date column mentions "date"
                             // and the debit column mentions "debit", "débit" or "montant".
                             // Everything before it is ignored.
-                            if (tableauChaine[xdate].ToLower().Contains("date"))
+                            if (xdate < tableauChaine.Length && xdebit < tableauChaine.Length && tableauChaine[xdate].ToLower().Contains("date"))
                             {
                                 if (tableauChaine[xdebit].ToLower().Contains("debit") || tableauChaine[xdebit].ToLower().Contains("débit") || tableauChaine[xdebit].ToLower().Contains("montant"))
                                 {
