@@ -309,14 +309,15 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                         {
                             string[] info = ligneLue.Split(separateur);
                             // A line with fewer than 4 fields is taken as a record broken across
-                            // lines, so the next physical line replaces it. This throws if the end
-                            // of the file is reached first. The column indexes above 3 also assume
+                            // lines, so the next physical line replaces it. Such a line at the end
+                            // of the file is left out. The column indexes above 3 also assume
                             // the line has that many fields.
-                            while(info.Length<4)
+                            while(info.Length<4 && !rdFic.EndOfStream)
                             {
                                 ligneLue = rdFic.ReadLine().Replace("\"", "");
                                 info = ligneLue.Split(separateur);
                             }
+                            if (info.Length < 4) continue;
                             // The header row is the one whose date column holds "date" and whose
                             // debit column holds "debit", "débit" or "montant". The line after it
                             // is read straight away, so the header itself never becomes a row. cpt
@@ -543,11 +544,12 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                         if (ligneLue.Trim().Length > 0)
                         {
                             string[] info = ligneLue.Split(separateur);
-                            while (info.Length < 4)
+                            while (info.Length < 4 && !rdFic.EndOfStream)
                             {
                                 ligneLue = rdFic.ReadLine().Replace("\"", "");
                                 info = ligneLue.Split(separateur);
                             }
+                            if (info.Length < 4) continue;
                             // In the payments file, the header row is found by "raison sociale" in
                             // the label column. The line after it is read as the first data line.
                             if (info[xlib].ToLower().Contains("raison sociale") )
