@@ -526,7 +526,7 @@ namespace BraleZo.ComptaPaye.COMPTA.affacturage
             {
                 // Only database errors roll back. Any other exception goes to the handler below
                 // without a rollback.
-                myBD.Trans.Rollback();
+                if (myBD.Trans != null) myBD.Trans.Rollback();
                 myBD.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(Err.ToString(), Class_societe._nom_courant + " " + Class_var._numver);
             }
