@@ -279,7 +279,7 @@ Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
             {
                 // A database error rolls back everything written in this call before the error is
                 // reported.
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
                 return false;
