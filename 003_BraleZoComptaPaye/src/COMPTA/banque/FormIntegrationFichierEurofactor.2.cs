@@ -187,7 +187,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             catch (System.Data.Common.DbException ex)
             {
                 // Database errors roll back everything inserted so far.
-                mabd.Trans.Rollback();
+                if (mabd.Trans != null) mabd.Trans.Rollback();
                 mabd.Cmd.Connection.Close();
                 // EnrLigne holds the date and label of the row being written when the error
                 // occurred.
