@@ -601,7 +601,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       }
       catch (DbException ex)
       {
-        classBd.Trans.Rollback();
+        if (classBd.Trans != null) classBd.Trans.Rollback();
         classBd.Cmd.Connection.Close();
         BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
         return false;
