@@ -481,7 +481,7 @@ namespace BraleZo.ComptaPaye.COMPTA.export_serveur
             }
             catch (DbException exp)
             {
-                CBD.Trans.Rollback();
+                if (CBD.Trans != null) CBD.Trans.Rollback();
                 CBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(a_affich + "\n" + exp.ToString(), Class_societe._nom_courant + " " + 602);
                 return false;
