@@ -270,7 +270,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             {
                 // Only database errors roll back here; other exceptions skip the rollback and the
                 // connection is only closed in finally.
-                db.Trans.Rollback();
+                if (db.Trans != null) db.Trans.Rollback();
                 db.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
             }
