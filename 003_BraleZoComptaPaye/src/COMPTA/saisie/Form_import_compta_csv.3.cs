@@ -477,7 +477,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (DbException exc)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 if (exc.ToString().ToUpper().Contains("UNIQ"))
                 {
