@@ -344,6 +344,10 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
 
                         titre = "Extrait de Compte Fournisseur du " + _deb.ToShortDateString() + " au " + _fin.ToShortDateString();
                     }
+                    if (st_f.Trim() != "")
+                    {
+                        if (ch.Trim() != "") { ch += " and (" + st_f + ")"; } else { ch = st_f; }
+                    }
 
                     rws = Class_var.data.compta_paye_DataSet1.visu_compte.Select(ch, "ec_poste asc,ec_date_ecr asc");
 
@@ -385,7 +389,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
                     }
 
                     // The account-selection filter from Form_select_comptes is ANDed onto the date
-                    // filter. It applies only to the general ledger branch.
+                    // filter, as in the supplier branch.
                     if (st_f.Trim() != "")
                     {
                         if (ch.Trim() != "")
