@@ -723,6 +723,17 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
                         }
                         titre = "Extrait de Compte Fournisseur du " + _deb.ToShortDateString() + " au " + _fin.ToShortDateString();
                     }
+                    if (st_f.Trim() != "")
+                    {
+                        if (rch.Trim() != "")
+                        {
+                            rch = rch + " and (" + st_f + ")";
+                        }
+                        else
+                        {
+                            rch = st_f;
+                        }
+                    }
                     // CopyToDataTable throws when Select returns no rows. An empty selection
                     // therefore ends the load in the catch block and no report lines are built.
                     _dtb = Class_var.data.compta_paye_DataSet1.visu_compte.Select(rch, "ec_poste asc,ec_date_ecr asc").CopyToDataTable();
