@@ -157,15 +157,15 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                 {
                     ultraDataSource1.Band.Columns.RemoveAt(i);
                 }
-                DateTime date_deb = deb_ultraDateTimeEditor2.DateTime.Date;
+                DateTime date_deb = deb_ultraDateTimeEditor2.DateTime.Date.AddDays(-deb_ultraDateTimeEditor2.DateTime.Day + 1);
                 // The period end is moved back to the first day of its month, so every month key
                 // is a first-of-month date.
                 DateTime date_fin_t = fin_ultraDateTimeEditor1.DateTime.AddDays(-fin_ultraDateTimeEditor1.DateTime.Day + 1);
                 DateTime d;
 
                 // Months are added from the end month backwards while the month start is on or
-                // after the start date. With a start of 15 January, 1 January is earlier than
-                // that, so January gets no column.
+                // after the first day of the start month. With a start of 15 January, January
+                // gets a column too.
                 for (d = date_fin_t; d >= date_deb; d = d.AddMonths(-1))
                 {
                     // The column key is built from the culture's short date format. Every loop
