@@ -842,5 +842,38 @@ namespace BraleZo.Tests
                 Class_parametres.Charger_params();
             }
         }
+
+        [Fact]
+        public void Affacturage_recherche_refaite_sans_doublon()
+        {
+            b.Executer("delete from param_affacturage; delete from affacturage; delete from elem_affacturage; delete from facture_vente; delete from vente; delete from client_credit; delete from personne where pers_id=30");
+            b.Executer("insert into param_affacturage (pa_code_afc,pa_compte_factor,pa_libelle,pa_num_cli,pa_num_emetteur) values ('AFC','','FACTOR',1,'E1')");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (30,'MARTIN','PAUL')");
+            b.Executer("insert into client_credit (cc_id,cc_pers,cc_poste,cc_afacturage) values (3,30,41100000,'O')");
+            b.Executer("insert into facture_vente (fv_id,fv_fac_num,fv_cli,fv_date,fv_type,fv_date_valid) values (1,1001,3,'20260310','F','20260310')");
+            b.Executer("insert into vente (v_fac,v_ht,v_tva) values (1001,100,20)");
+            Class_societe.Charger_infos_soc();
+            using (var f = new BraleZo.ComptaPaye.COMPTA.affacturage.Form_affacturage())
+            {
+                f.Show();
+                ((UltraDateTimeEditor)Prive(f, "deb_ultraDateTimeEditor2")).DateTime = new DateTime(2026, 3, 1);
+                Repondre(() => Appeler(f, "Charger"));
+                Repondre(() => Appeler(f, "Charger"));
+                UltraGrid grille = (UltraGrid)Prive(f, "ultraGrid1");
+                Assert.Equal(1, grille.Rows.Count);
+                Assert.Equal(1, grille.Rows[0].ChildBands[0].Rows.Count);
+            }
+            // Un avoir seul (la facture déjà remise) : la remise unique se propose aussi.
+            b.Executer("update facture_vente set fv_transf='F'");
+            b.Executer("insert into facture_vente (fv_id,fv_fac_num,fv_cli,fv_date,fv_type,fv_date_valid) values (2,1002,3,'20260312','A','20260312')");
+            b.Executer("insert into vente (v_fac,v_ht,v_tva) values (1002,-25,-5)");
+            using (var f = new BraleZo.ComptaPaye.COMPTA.affacturage.Form_affacturage())
+            {
+                f.Show();
+                ((UltraDateTimeEditor)Prive(f, "deb_ultraDateTimeEditor2")).DateTime = new DateTime(2026, 3, 1);
+                Repondre(() => Appeler(f, "Charger"));
+                Assert.True(((System.Windows.Forms.ToolStripButton)Prive(f, "enr_toolStripButton4")).Visible);
+            }
+        }
     }
 }
