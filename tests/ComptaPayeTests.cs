@@ -875,5 +875,35 @@ namespace BraleZo.Tests
                 Assert.True(((System.Windows.Forms.ToolStripButton)Prive(f, "enr_toolStripButton4")).Visible);
             }
         }
+
+        [Fact]
+        public void Releve_bancaire_banque_jamais_pointee_apres_une_banque_pointee_part_d_un_solde_nul()
+        {
+            // La banque A a 500 pointés au 28/02 ; la banque B n'a jamais été pointée.
+            b.Executer("delete from banque_societe; delete from guide_saisie_banque; delete from elem_guide_banque; delete from ecriture_comptable");
+            b.Executer("delete from plan_comptable where pc_poste=51210000");
+            b.Executer("insert into plan_comptable (pc_poste,pc_intitule) values (51210000,'BANQUE B')");
+            b.Executer("insert into banque_societe (bs_id,bs_nom,bs_poste,bs_journal) values (1,'BANQUE A',51200000,'BQ'),(2,'BANQUE B',51210000,'BQ')");
+            b.Executer("insert into guide_saisie_banque (gsb_id,gsb_banque,gsb_compte,gsb_col_date,gsb_col_libelle,gsb_col_debit,gsb_col_credit,gsb_col_detail) values "
+                + "(1,1,51200000,1,2,3,4,0),(2,2,51210000,1,2,3,4,0)");
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_montant,ec_deb_cred,ec_lettrage,ec_date_let) values "
+                + "(51200000,'20260220','BQ','REMISE',500,'D','P','20260228')");
+            Class_societe.Charger_infos_soc();
+            FormIntegrationFichierBanqueExcel f = new FormIntegrationFichierBanqueExcel(false);
+            try
+            {
+                f.Show();
+                System.Windows.Forms.ComboBox guides = (System.Windows.Forms.ComboBox)Prive(f, "guide_comboBox1");
+                guides.SelectedValue = 1;
+                Assert.Equal(500m, (decimal)Prive(f, "solde_dernier_pointage"));
+                guides.SelectedValue = 2;
+                Assert.Equal(0m, (decimal)Prive(f, "solde_dernier_pointage"));
+                Assert.Equal("", ((Infragistics.Win.Misc.UltraLabel)Prive(f, "date_dernier_pointage_ultraLabel5")).Text);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 }
