@@ -905,5 +905,47 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Import_comptable_ligne_sans_numero_d_ecriture_n_herite_pas_de_celui_d_avant()
+        {
+            b.Executer("delete from ecriture_comptable");
+            string fichier = Path.Combine(Path.GetTempPath(), b.Catalog + "_import.csv");
+            File.WriteAllLines(fichier, new[] {
+                "JO;Date;Libelle;Compte;Debit;Credit;NumEcr",
+                "OD;10/03/2026;ACHAT;60700000;100,00;;26000010",
+                "OD;10/03/2026;ACHAT;51200000;;100,00;" }, System.Text.Encoding.Default);
+            // La fenêtre garde ses colonnes dans un fichier à côté du programme : remis comme avant à la fin.
+            string reglages = Path.Combine(System.Windows.Forms.Application.StartupPath, "conf_import_compta_csv.xml");
+            byte[] reglages_avant = File.Exists(reglages) ? File.ReadAllBytes(reglages) : null;
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            Class_societe.Charger_infos_soc();
+            Class_user._id = 1;
+            var f = new BraleZo.ComptaPaye.COMPTA.saisie.Form_import_compta_csv();
+            try
+            {
+                f.Show();
+                foreach (var colonne in new[] { ("jo_ultraMaskedEdit1", "A"), ("date_ultraMaskedEdit1", "B"), ("lib_ultraMaskedEdit1", "C"), ("cpt_ultraMaskedEdit1", "D"),
+                    ("deb_ultraMaskedEdit1", "E"), ("cred_ultraMaskedEdit1", "F"), ("numEcrFecultraMaskedEdit1", "G"), ("ref_ultraMaskedEdit1", ""), ("contrepartie_ultraMaskedEdit1", ""),
+                    ("intitultraMaskedEdit1", ""), ("lettrageultraMaskedEdit1", ""), ("datevalidultraMaskedEdit1", ""), ("auxi_ultraMaskedEdit1", ""), ("xcd_ultraMaskedEdit1", ""),
+                    ("div_montant_ultraMaskedEdit1", ""), ("cliCodeColultraMaskedEdit2", "0"), ("cliLibColultraMaskedEdit1", "0") })
+                    ((System.Windows.Forms.TextBox)Prive(f, colonne.Item1)).Text = colonne.Item2;
+                Repondre(() => f.Open(fichier));
+                Assert.Equal(2, ((UltraGrid)Prive(f, "ultraGrid")).Rows.Count);
+                bool enregistre = false;
+                Repondre(() => enregistre = (bool)Appeler(f, "Enregistrer"));
+                Assert.True(enregistre);
+                Assert.Equal(26000010, Convert.ToInt32(b.Valeur("select ec_num_ecr from ecriture_comptable where ec_poste=60700000")));
+                Assert.Equal(DBNull.Value, b.Valeur("select ec_num_ecr from ecriture_comptable where ec_poste=51200000"));
+            }
+            finally
+            {
+                f.Dispose();
+                Thread.CurrentThread.CurrentCulture = avant;
+                File.Delete(fichier);
+                if (reglages_avant == null) File.Delete(reglages); else File.WriteAllBytes(reglages, reglages_avant);
+            }
+        }
     }
 }
