@@ -125,7 +125,10 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                {
+                    bd.Trans.Rollback();
+                }
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
                 return false;
