@@ -141,7 +141,8 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (System.Data.Common.DbException DB)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(DB.ToString(), Class_societe._nom_courant + " " +Class_Version._version);
             }
