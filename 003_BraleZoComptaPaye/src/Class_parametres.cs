@@ -622,7 +622,8 @@ namespace BraleZo.ComptaPaye
                                 {
                                     // The database error rolls back the date write, so the next
                                     // run retries the report.
-                                    BD.Trans.Rollback();
+                                    if (BD.Trans != null)
+                                        BD.Trans.Rollback();
                                     BD.Cmd.Connection.Close();
                                     ClassErreur.Erreur(e3.ToString(), Class_societe._nom_courant + " " + 602);
                                     return;
