@@ -703,7 +703,8 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception er)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur( er.ToString(), Class_societe._nom_courant + " " + 602);
 
@@ -768,7 +769,8 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception er)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(s +"\n"+er.ToString(), Class_societe._nom_courant + " " + 602);
 
