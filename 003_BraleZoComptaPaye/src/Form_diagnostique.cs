@@ -224,7 +224,7 @@ namespace BraleZo.ComptaPaye
             }
             catch(Exception ex)
             {
-                if(corrige)
+                if(corrige && appBD.Trans != null)
                 {
                     appBD.Trans.Rollback();
                     appBD.Cmd.Connection.Close();
