@@ -221,6 +221,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                     // next day when that closing fell on a month end; e.g. closing 14/03 gives
                     // 01/03, closing 31/03 gives 01/04.
                     DateTime datedebfact = dercloture.Date;
+                    DateTime dateref = datedebfact;
                     DateTime datejour = datedebfact.AddDays(1);
                     if (datejour.Day == 1)
                     {
@@ -236,6 +237,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                     if (typefac == "P")
                     {
                         datejour = DateTime.Today;
+                        dateref = datejour;
                         datejour = datejour.AddDays(-DateTime.Today.Day);
                         datedebfact = datejour.AddDays(1);
                     }
@@ -259,11 +261,11 @@ namespace BraleZo.ComptaPaye.DIVERS
                     // message replaces the month-end one, since both write to mess_fac.
                     if (periode == 2)
                     {
-                        // A start date after the 15th is moved back to the first of its month.
-                        if (datedebfact.Day != 15 && datedebfact.Day > 15)
+                        // When the reference date is past the 15th of the start date's month, the
+                        // start moves to the 16th. Otherwise the 1st is kept.
+                        if (dateref.Month == datedebfact.Month && dateref.Day > 15)
                         {
-                            datejour = datedebfact.AddDays(-datedebfact.Day);
-                            datedebfact = datejour.AddDays(1);
+                            datedebfact = datedebfact.AddDays(15);
                         }
                         // The @dat parameter added above is reused; adding it a second time would
                         // give a duplicate name.
