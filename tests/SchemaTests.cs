@@ -204,5 +204,74 @@ namespace BraleZo.Tests
             Assert.Equal(3, Convert.ToInt32(b.Valeur("select jps_poseur_1 from jour_pose_supplementaire where jps_bc=7555")));
             Assert.Equal("1", b.Valeur("select immo_taux_tva from immobilisation where immo_code='IMMO55A'").ToString());
         }
+
+        [Fact]
+        public void Reprise_d_une_base_anterieure_garde_comptes_de_charge_motifs_de_sortie_et_stocks()
+        {
+            // Une base d'avant (version 316), avec la clé des motifs de sortie que la reprise retire puis remet.
+            b.Executer("delete from famille where fam_id in (7561,7562); delete from emploi where emp_num_sala=7561; delete from stock_article where sa_art=7561; delete from code_sortie");
+            b.Executer("alter table code_sortie alter column cs_code nvarchar(255) not null");
+            b.Executer("alter table code_sortie add constraint code_sortie_pk primary key (cs_code)");
+            b.Executer("insert into code_sortie (cs_code,cs_libelle) values ('059','démission'),('008','fin de CDD'),('013','ancien motif')");
+            b.Executer("alter table emploi add constraint emploi_ref_sortie foreign key (emp_code_motif) references code_sortie (cs_code)");
+            // Une famille au compte de produit de 6 chiffres ; une autre à normaliser, dont le compte de charge l'est déjà.
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_produit,fam_poste_charge) values (7561,'COURT',706100,601000),(7562,'LIVRES',70612345,60100000)");
+            // Une démission (toujours valable), une fin de CDD (ancien code), un motif qui n'existe plus.
+            b.Executer("insert into emploi (emp_id,emp_num_sala,emp_code_motif) values (1,7561,'059'),(2,7561,'008'),(3,7561,'013')");
+            // Un stock en référence 0 sans ligne sans référence.
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte) values (1,7561,0,5)");
+            b.Executer("delete from version; insert into version (version_bd,version_prog,version_date) values (316,124,'20260101')");
+            int poste = BraleZo.ComptaPaye.Class_parametres._num_poste;
+            // Un poste autre que 0 : pas d'écran de renumérotation des écritures.
+            BraleZo.ComptaPaye.Class_parametres._num_poste = 1;
+            try
+            {
+                ClassBD bd = b.Bd();
+                Form_maj.Maj(ref bd);
+            }
+            finally
+            {
+                BraleZo.ComptaPaye.Class_parametres._num_poste = poste;
+            }
+
+            Assert.Equal(Form_maj.version_bd, Convert.ToInt32(b.Valeur("select max(version_bd) from version")));
+            Assert.Equal("706100 601000", b.Valeur("select convert(varchar(10),fam_poste_produit)+' '+convert(varchar(10),fam_poste_charge) from famille where fam_id=7561"));
+            Assert.Equal("70612300 60100000", b.Valeur("select convert(varchar(10),fam_poste_produit)+' '+convert(varchar(10),fam_poste_charge) from famille where fam_id=7562"));
+            Assert.Equal("059", b.Valeur("select emp_code_motif from emploi where emp_num_sala=7561 and emp_id=1"));
+            Assert.Equal("031", b.Valeur("select emp_code_motif from emploi where emp_num_sala=7561 and emp_id=2"));
+            Assert.Equal(DBNull.Value, b.Valeur("select emp_code_motif from emploi where emp_num_sala=7561 and emp_id=3"));
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from information_schema.table_constraints where constraint_name='emploi_ref_sortie'")));
+            Assert.Equal(5m, Convert.ToDecimal(b.Valeur("select coalesce(sum(sa_qte),0) from stock_article where sa_art=7561 and sa_ref is null")));
+        }
+
+        [Fact]
+        public void Demarrage_d_un_poste_en_mode_degrade_vide_les_journaux_et_garde_les_tables_en_j()
+        {
+            // Sur une base à lui : le mode dégradé y retire aussi les triggers.
+            BraleZo.ComptaPaye.Class_var.Set_catalog(b.Catalog + "_degrade");
+            bool degrade = BraleZo.ComptaPaye.Class_parametres._degrade;
+            int poste = BraleZo.ComptaPaye.Class_parametres._num_poste;
+            try
+            {
+                ClassBD bd = b.Bd();
+                Form_maj.Maj(ref bd);
+                b.Executer("insert into jaugeage (jaug_date,jaug_carburant,jaug_stk_reel) values ('20260310',1,5000)");
+                b.Executer("insert into j_stock_article (jsa_stock,jsa_art,jsa_id) values (1,7563,1)");
+
+                BraleZo.ComptaPaye.Class_parametres._degrade = true;
+                BraleZo.ComptaPaye.Class_parametres._num_poste = 1;
+                bd = b.Bd();
+                Form_maj.Maj(ref bd);
+
+                Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from jaugeage")));
+                Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from j_stock_article")));
+            }
+            finally
+            {
+                BraleZo.ComptaPaye.Class_parametres._degrade = degrade;
+                BraleZo.ComptaPaye.Class_parametres._num_poste = poste;
+                b.Connecter();
+            }
+        }
     }
 }
