@@ -132,6 +132,46 @@ namespace BraleZo.Tests
             Assert.True((bool)Class_user.tab_droits["ua_divers"]);
         }
 
+        #region Société et agence chargées (issue 94, sans la comptabilité et la paye)
+        [Fact]
+        public void Societe_sans_date_de_creation_charge_son_prorata_de_tva()
+        {
+            b.Executer("update societe set soc_date_creation=null, soc_prorata_tva=60");
+            try
+            {
+                Class_societe.Charger_infos_soc();
+                Assert.Equal(60m, Class_societe._prorata_tva);
+            }
+            finally
+            {
+                b.Executer("update societe set soc_date_creation='20200101', soc_prorata_tva=100");
+                Class_societe.Charger_infos_soc();
+            }
+        }
+
+        [Fact]
+        public void Agence_sans_parametres_ne_garde_pas_les_journaux_de_la_precedente()
+        {
+            b.Executer("delete from ParamsAgence; delete from agence where ag_id=2");
+            b.Executer("insert into agence (ag_id,ag_soc,ag_nom_courant) values (2,1,'AGENCE 2')");
+            b.Executer("insert into ParamsAgence (pa_agence,pa_journal_vente,pa_journal_od) values (1,'VE1','OD1')");
+            try
+            {
+                new Class_agence(1);
+                Assert.Equal("VE1", Class_agence.journal_vente);
+                // L'agence 2 n'a pas de paramètres : ses ventes vont au journal par défaut.
+                new Class_agence(2);
+                Assert.Equal("", Class_agence.journal_vente);
+                Assert.Equal("", Class_agence.journal_OD);
+            }
+            finally
+            {
+                b.Executer("delete from ParamsAgence; delete from agence where ag_id=2");
+                new Class_agence(1);
+            }
+        }
+        #endregion
+
         [Fact]
         public void Script_de_structure_passe_sans_lot_en_erreur_sur_une_base_neuve()
         {
