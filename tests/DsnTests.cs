@@ -160,8 +160,9 @@ namespace BraleZo.Tests
             Assert.Equal(new[] { "S21.G00.81.004,'52.00'", "S21.G00.81.004,'89.07'" }, valeurs("S21.G00.81.001", "040", "S21.G00.81.004"));
             // Le bordereau URSSAF : les cotisations URSSAF des bulletins, arrondies par groupe : CSG/CRDS 336
             // + plafonné 545 + déplafonné (maladie, vieillesse, allocations familiales, autonomie) 468 + FNAL 4
-            // + chômage 141 + AGS 9 + apprentissage 21 + formation 19 - réduction générale 746.
-            Assert.Contains("S21.G00.22.005,'797.00'", lignes);
+            // + chômage 141 + AGS 9 + apprentissage 21 + formation 19 - réduction générale 607 (746 moins sa part
+            // retraite complémentaire, 139, déclarée à l'Agirc-Arrco).
+            Assert.Contains("S21.G00.22.005,'936.00'", lignes);
             // Le rapport du validateur, sans anomalie.
             Assert.Contains("<etat>OK</etat>", Rapport(fichier));
         }

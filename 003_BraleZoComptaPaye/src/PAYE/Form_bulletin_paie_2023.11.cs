@@ -142,7 +142,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     SBPPR += (tot_cgss_pp + tot_crr_pp + tot_assedic_pp);
                     // This month's SMIC reference: the full monthly SMIC when the job covers the
                     // whole month, otherwise a share of it on a 30-day basis.
-                    if (date_fin_emploi > finmois && date_debut_emploi < debmois)
+                    if (date_fin_emploi > finmois && date_debut_emploi <= debmois)
                     {
                         SMICM +=_smic_mensuel;
                     }
@@ -479,6 +479,15 @@ namespace BraleZo.ComptaPaye.PAYE
 
                                 red_fillon += red_fillon1 - montdeja2;
                             }
+                            decimal tx_ca = 0.0601m / tx_fillon;
+                            reduction_retraite = Math.Round(red_fillon * tx_ca, 2, MidpointRounding.AwayFromZero);
+                            if (reduction_retraite > tot_crr_pp)
+                                reduction_retraite = tot_crr_pp;
+                            decimal tx_ca_cho = 0.0405m / tx_fillon;
+                            reduction_chomage = Math.Round(red_fillon * tx_ca_cho, 2, MidpointRounding.AwayFromZero);
+                            if (reduction_chomage > tot_assedic_pp)
+                                reduction_chomage = tot_assedic_pp;
+                            reduction_cgss = red_fillon - reduction_retraite - reduction_chomage;
                         }
                     }
                     else
