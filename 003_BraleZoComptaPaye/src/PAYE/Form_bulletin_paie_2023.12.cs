@@ -198,7 +198,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     _agri_2015 += tot_cgss_pp + tot_crr_pp + tot_assedic_pp;
 
                     // If employment spans the whole month, the full monthly minimum is added.
-                    if (date_fin_emploi > _date_fin_mois && date_debut_emploi < _date_deb_mois)
+                    if (date_fin_emploi > _date_fin_mois && date_debut_emploi <= _date_deb_mois)
                     {
                         _mini += _smic_mensuel;
                     }
@@ -260,9 +260,9 @@ namespace BraleZo.ComptaPaye.PAYE
                             else if (_sal_brut < limite_renfort_lodeom * _mini)
                             {
                                 coeff_lodeom = _limite_exo_secu;
-                                // In this middle band the amount is fixed on 2.5 × _mini rather
+                                // In this middle band the amount is fixed on 1.7 × _mini rather
                                 // than on actual pay. It stays flat between the two thresholds.
-                                _calcul_lodeom = Math.Round((limite_renfort_lodeom * _mini * coeff_lodeom) / 100, 2, MidpointRounding.AwayFromZero);
+                                _calcul_lodeom = Math.Round((limite_exo_renfort_lodeom * _mini * coeff_lodeom) / 100, 2, MidpointRounding.AwayFromZero);
                             }
                             else
                             {
@@ -547,7 +547,7 @@ namespace BraleZo.ComptaPaye.PAYE
                             else if (_sal_brut < limite_renfort_lodeom * _mini)
                             {
                                 coeff_lodeom = _limite_exo_secu;
-                                _calcul_lodeom = Math.Round((limite_renfort_lodeom * _mini * coeff_lodeom) / 100, 2, MidpointRounding.AwayFromZero);
+                                _calcul_lodeom = Math.Round((limite_exo_renfort_lodeom * _mini * coeff_lodeom) / 100, 2, MidpointRounding.AwayFromZero);
                             }
                             else{
                                 coeff_lodeom = Math.Round(Convert.ToDecimal(1.7) * _limite_exo_secu * (limite_max_renfort_lodeom * _mini / _sal_brut - 1), 3, MidpointRounding.AwayFromZero);
