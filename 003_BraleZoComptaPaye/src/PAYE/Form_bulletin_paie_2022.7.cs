@@ -154,7 +154,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     // The four cases are: full month worked; started and ended inside the month;
                     // started inside the month; otherwise ended inside the month. fin_periode is
                     // the first day of the month and fin_periode_fnal is the last day.
-                    if (date_fin_emploi > fin_periode_fnal && date_debut_emploi < fin_periode)
+                    if (date_fin_emploi > fin_periode_fnal && date_debut_emploi <= fin_periode)
                     {
                         smic_mensuel += this._smic_mensuel;
                     }
@@ -189,22 +189,22 @@ namespace BraleZo.ComptaPaye.PAYE
 
                         // With "S", relief stops at 3.5 times the minimum wage. Up to 1.7 times it
                         // is a flat rate on the gross. Below 2.5 times it stays at the amount
-                        // reached at 2.5 times. Above that it tapers to zero at 3.5 times.
+                        // reached at 1.7 times. Above that it tapers to zero at 3.5 times.
                         if (salaire_brut >= limite_max_renfort_lodeom * smic_mensuel)
                         {
                             coeff_lodeom = 0;
                             limite_lodeom_emp = 0;
                             limite_exo = 0;
                         }
-                        else if (this.salaire_brut <= limite_exo_renfort_lodeom * smic_mensuel)
+                        else if (salaire_brut <= limite_exo_renfort_lodeom * smic_mensuel)
                         {
                             coeff_lodeom = cst_coeff_lodeom;
                             limite_exo = Math.Round(salaire_brut * coeff_lodeom / 100, 2, MidpointRounding.AwayFromZero);
                         }
-                        else if (this.salaire_brut < limite_renfort_lodeom * smic_mensuel)
+                        else if (salaire_brut < limite_renfort_lodeom * smic_mensuel)
                         {
                             coeff_lodeom = cst_coeff_lodeom;
-                            limite_exo = Math.Round(limite_renfort_lodeom * smic_mensuel * coeff_lodeom / 100, 2, MidpointRounding.AwayFromZero);
+                            limite_exo = Math.Round(limite_exo_renfort_lodeom * smic_mensuel * coeff_lodeom / 100, 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -436,15 +436,15 @@ namespace BraleZo.ComptaPaye.PAYE
                             limite_lodeom_emp = 0;
                             limite_exo = 0;
                         }
-                        else if (this.salaire_brut <= limite_exo_renfort_lodeom * smic_mensuel)
+                        else if (salaire_brut <= limite_exo_renfort_lodeom * smic_mensuel)
                         {
                             coeff_lodeom = cst_coeff_lodeom;
                             limite_exo = Math.Round(salaire_brut * coeff_lodeom / 100, 2, MidpointRounding.AwayFromZero);
                         }
-                        else if (this.salaire_brut < limite_renfort_lodeom * smic_mensuel)
+                        else if (salaire_brut < limite_renfort_lodeom * smic_mensuel)
                         {
                             coeff_lodeom = cst_coeff_lodeom;
-                            limite_exo = Math.Round(limite_renfort_lodeom * smic_mensuel * coeff_lodeom / 100, 2, MidpointRounding.AwayFromZero);
+                            limite_exo = Math.Round(limite_exo_renfort_lodeom * smic_mensuel * coeff_lodeom / 100, 2, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
