@@ -206,10 +206,10 @@ namespace BraleZo.ComptaPaye.PAYE
                     decimal smic_mens2024 = Convert.ToDecimal(tb_tc.Rows[0]["tc_smic_mensuel"]);
                     decimal smic_horaire2024 = Convert.ToDecimal(tb_tc.Rows[0]["tc_smic_horaire"]);
                     // Day-rate employees are compared with the monthly minimum wage times the
-                    // multiplier, without any hours.
+                    // multiplier, once per payslip of the year so far, without any hours.
                     if (forfait_jour)
                     {
-                        if (salaire_brut + sal_brut_prec < 3.3m * smic_mens2024
+                        if (salaire_brut + sal_brut_prec < 3.3m * smic_mens2024 * (tb_cotsal.Rows.Count + 1)
                         && base_cplt_2011 - base_ded_2011 > 0
                         && categorie.ToUpper() != "AG" && categorie.ToUpper() != "PS")
                         {
@@ -219,7 +219,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         // base_comp35 can be non-zero. Both stay 0 when pay is under the threshold
                         // and nothing was recorded.
                         if (salaire_brut + sal_brut_prec
-                            >= 3.3m * smic_mens2024 || categorie.ToUpper() == "AG" || categorie.ToUpper() == "PS")
+                            >= 3.3m * smic_mens2024 * (tb_cotsal.Rows.Count + 1) || categorie.ToUpper() == "AG" || categorie.ToUpper() == "PS")
                         {
                             base_comp35 = salaire_brut + sal_brut_prec - base_cplt_2011 + base_ded_2011;
                         }
@@ -253,14 +253,14 @@ namespace BraleZo.ComptaPaye.PAYE
                     {
                         // This branch uses 3.50 times the reference values. The branch for
                         // debut_periode from 2025 uses 3.3 times the same values.
-                        if (salaire_brut + sal_brut_prec < 3.50m * smic_mens2024
+                        if (salaire_brut + sal_brut_prec < 3.50m * smic_mens2024 * (tb_cotsal.Rows.Count + 1)
                         && base_cplt_2011 - base_ded_2011 > 0
                         && categorie.ToUpper()!="AG" && categorie.ToUpper() != "PS" )
                         {
                             base_ded35 = base_cplt_2011 - base_ded_2011;
                         }
                         if (salaire_brut + sal_brut_prec
-                            >= 3.50m * smic_mens2024 || categorie.ToUpper() == "AG" || categorie.ToUpper() == "PS")
+                            >= 3.50m * smic_mens2024 * (tb_cotsal.Rows.Count + 1) || categorie.ToUpper() == "AG" || categorie.ToUpper() == "PS")
                         {
                             base_comp35 = salaire_brut + sal_brut_prec - base_cplt_2011 + base_ded_2011;
                         }
@@ -286,14 +286,14 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     // Periods before 2024 use the monthly value held in _smic_mensuel, not a value
                     // read from taux_cotisation.
-                    if (salaire_brut + sal_brut_prec < 3.50m * _smic_mensuel
+                    if (salaire_brut + sal_brut_prec < 3.50m * _smic_mensuel * (tb_cotsal.Rows.Count + 1)
                         && base_cplt_2011 - base_ded_2011 > 0
                         && categorie.ToUpper() != "AG" && categorie.ToUpper() != "PS")
                     {
                         base_ded35 = base_cplt_2011 - base_ded_2011;
                     }
                     if (salaire_brut + sal_brut_prec
-                        >= 3.50m * _smic_mensuel || categorie.ToUpper() == "AG" || categorie.ToUpper() == "PS")
+                        >= 3.50m * _smic_mensuel * (tb_cotsal.Rows.Count + 1) || categorie.ToUpper() == "AG" || categorie.ToUpper() == "PS")
                     {
                         base_comp35 = salaire_brut + sal_brut_prec - base_cplt_2011 + base_ded_2011;
                     }
@@ -410,7 +410,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     decimal smic_horaire2024 = Convert.ToDecimal(tb_tc.Rows[0]["tc_smic_horaire"]);
                     if (forfait_jour)
                     {
-                        if (salaire_brut + sal_brut_prec < 2.25m * smic_mens2024
+                        if (salaire_brut + sal_brut_prec < 2.25m * smic_mens2024 * (tb_cotsal.Rows.Count + 1)
                         && base_compl_2011 > 0
                         && categorie.ToUpper() != "AG" && categorie.ToUpper() != "PS")
                         {
@@ -419,7 +419,7 @@ namespace BraleZo.ComptaPaye.PAYE
                             base_complement_mal = -base_compl_2011;
                             montant_complement_mal = -mt_compl_2011;
                         }
-                        if (salaire_brut + sal_brut_prec >= 2.25m * smic_mens2024
+                        if (salaire_brut + sal_brut_prec >= 2.25m * smic_mens2024 * (tb_cotsal.Rows.Count + 1)
                              || categorie.ToUpper() == "AG" || categorie.ToUpper() == "PS")
                         {
                             // Above the threshold only the base is returned.
@@ -455,14 +455,14 @@ namespace BraleZo.ComptaPaye.PAYE
                     decimal smic_horaire2024 = Convert.ToDecimal(tb_tc.Rows[0]["tc_smic_horaire"]);
                     if (forfait_jour)
                     {
-                        if (salaire_brut + sal_brut_prec < 2.50m * smic_mens2024
+                        if (salaire_brut + sal_brut_prec < 2.50m * smic_mens2024 * (tb_cotsal.Rows.Count + 1)
                         && base_compl_2011 > 0
                         && categorie.ToUpper() != "AG" && categorie.ToUpper() != "PS")
                         {
                             base_complement_mal = -base_compl_2011;
                             montant_complement_mal = -mt_compl_2011;
                         }
-                        if (salaire_brut + sal_brut_prec >= 2.50m * smic_mens2024
+                        if (salaire_brut + sal_brut_prec >= 2.50m * smic_mens2024 * (tb_cotsal.Rows.Count + 1)
                              || categorie.ToUpper() == "AG" || categorie.ToUpper() == "PS")
                         {
                             base_complement_mal = salaire_brut + sal_brut_prec - base_compl_2011 ;
@@ -487,7 +487,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
                 else if(forfait_jour)
                 {
-                    if (salaire_brut + sal_brut_prec < 2.50m * _smic_mensuel
+                    if (salaire_brut + sal_brut_prec < 2.50m * _smic_mensuel * (tb_cotsal.Rows.Count + 1)
                         && base_compl_2011 > 0
                         && categorie.ToUpper() != "AG" && categorie.ToUpper() != "PS")
                     {
@@ -495,7 +495,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         montant_complement_mal = -mt_compl_2011;
                     }
                     if (salaire_brut + sal_brut_prec
-                        >= 2.50m * _smic_mensuel || categorie.ToUpper() == "AG" || categorie.ToUpper() == "PS")
+                        >= 2.50m * _smic_mensuel * (tb_cotsal.Rows.Count + 1) || categorie.ToUpper() == "AG" || categorie.ToUpper() == "PS")
                     {
                         base_complement_mal = salaire_brut + sal_brut_prec - base_compl_2011 ;
                     }
