@@ -147,14 +147,14 @@ namespace BraleZo.ComptaPaye.PAYE
             else
             {
             // From 2017, day-rate employees have no hours to multiply. The threshold becomes 3.5
-            // times the monthly minimum wage, and the 3.5 bases are used instead of the 1.6 ones.
+            // times the monthly minimum wage per payslip of the year so far, and the 3.5 bases are used instead of the 1.6 ones.
             if (forfait_jour)
             {
-            if (sal_brut + salaire_brut < Convert.ToDecimal(3.5) * _smic_mensuel && cplt - ded > 0)
+            if (sal_brut + salaire_brut < Convert.ToDecimal(3.5) * _smic_mensuel * (dt.Rows.Count + 1) && cplt - ded > 0)
             {
             base_ded35 = cplt - ded;
             }
-            if ((sal_brut + salaire_brut >= Convert.ToDecimal(3.5) * _smic_mensuel))
+            if ((sal_brut + salaire_brut >= Convert.ToDecimal(3.5) * _smic_mensuel * (dt.Rows.Count + 1)))
             {
             base_comp35 = sal_brut + salaire_brut - cplt + ded;
             }
@@ -247,14 +247,14 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     // Below 2.5 times the minimum wage, the base and amount already declared this
                     // year are reversed by returning them as negative values.
-                    if (sal_brut + salaire_brut < (Convert.ToDecimal(2.5) * _smic_mensuel) && cplt > 0)
+                    if (sal_brut + salaire_brut < (Convert.ToDecimal(2.5) * _smic_mensuel * (dt.Rows.Count + 1)) && cplt > 0)
                     {
                         base_complement_mal = -cplt;
                         montant_complement_mal = -mt_cplt;
                     }
                     // At or above 2.5 times, the base becomes the year-to-date gross minus what
                     // was already declared. The amount is left at zero for the caller to compute.
-                    if ((sal_brut + salaire_brut >= Convert.ToDecimal(2.5) * _smic_mensuel))
+                    if ((sal_brut + salaire_brut >= Convert.ToDecimal(2.5) * _smic_mensuel * (dt.Rows.Count + 1)))
                     {
                         base_complement_mal = sal_brut + salaire_brut - cplt;
                     }
