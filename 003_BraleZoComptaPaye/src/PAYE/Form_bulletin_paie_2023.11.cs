@@ -337,6 +337,7 @@ namespace BraleZo.ComptaPaye.PAYE
                                             // payslip's base hourly rate, salaire_base /
                                             // heures_base. Example: 150.00 at 1500.00 / 151.67
                                             // gives 15.17 h.
+                                            if (Convert.ToDecimal(dr["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(dr["cotsal_heures_base"]) == 0) continue;
                                             decimal heures_501 = Math.Round(Convert.ToDecimal(drr["ep_montant"]) /
                                                 (Convert.ToDecimal(dr["cotsal_salaire_base"]) / Convert.ToDecimal(dr["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
                                             heures_trav += heures_501;
@@ -363,6 +364,7 @@ namespace BraleZo.ComptaPaye.PAYE
                                     if (dt501.Select("paye_id=" + dr["paye_id"].ToString()).Length > 0)
                                         foreach (DataRow drr in dt501.Select("paye_id=" + dr["paye_id"].ToString()))
                                         {
+                                            if (Convert.ToDecimal(dr["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(dr["cotsal_heures_base"]) == 0) continue;
                                             decimal heures_501 = Math.Round(Convert.ToDecimal(drr["ep_montant"]) /
                                                 (Convert.ToDecimal(dr["cotsal_salaire_base"]) / Convert.ToDecimal(dr["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
                                             heures_trav += heures_501;
@@ -551,6 +553,7 @@ namespace BraleZo.ComptaPaye.PAYE
                                 if (dt501.Select("paye_id=" + dr["paye_id"].ToString()).Length > 0)
                                     foreach (DataRow drr in dt501.Select("paye_id=" + dr["paye_id"].ToString()))
                                     {
+                                        if (Convert.ToDecimal(dr["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(dr["cotsal_heures_base"]) == 0) continue;
                                         decimal heures_501 = Math.Round(Convert.ToDecimal(drr["ep_montant"]) /
                                             (Convert.ToDecimal(dr["cotsal_salaire_base"]) / Convert.ToDecimal(dr["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
                                         heures_trav += heures_501;
