@@ -466,6 +466,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         {
                             foreach (DataRow dr_cong in _dt_congalim_sal.Select("paye_id=" + dr["paye_id"].ToString()))
                             {
+                                if (Convert.ToDecimal(dr["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(dr["cotsal_heures_base"]) == 0) continue;
                                 decimal _nbh_cong = Math.Round(Convert.ToDecimal(dr_cong["ep_montant"]) / (Convert.ToDecimal(dr["cotsal_salaire_base"]) / Convert.ToDecimal(dr["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
                                 _nhtrav += _nbh_cong;
                             }
