@@ -406,6 +406,7 @@ namespace BraleZo.ComptaPaye.PAYE
                                 DataRow[] dr_acte = dt_etab_oui.Select("paye_id=" + row["paye_id"].ToString());
                                 for(int j=0;j<dr_acte.Length;j++)
                                 {
+                                    if (Convert.ToDecimal(row["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(row["cotsal_heures_base"]) == 0) continue;
                                     decimal nb_heures_acte = Math.Round(Convert.ToDecimal(dr_acte[j]["ep_montant"])/(Convert.ToDecimal(row["cotsal_salaire_base"])/Convert.ToDecimal(row["cotsal_heures_base"])),2,MidpointRounding.AwayFromZero);
                                     
                                     tot_heures +=nb_heures_acte;
