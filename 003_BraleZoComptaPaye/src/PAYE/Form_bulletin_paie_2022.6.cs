@@ -300,6 +300,7 @@ namespace BraleZo.ComptaPaye.PAYE
 								{
 									foreach (DataRow drep in dt23.Select("paye_id=" + dr2["paye_id"].ToString()))
 									{
+										if (Convert.ToDecimal(dr2["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(dr2["cotsal_heures_base"]) == 0) continue;
 										decimal nb_min_asso = Math.Round((Convert.ToDecimal(drep["ep_montant"]) / (Convert.ToDecimal(dr2["cotsal_salaire_base"]) / Convert.ToDecimal(dr2["cotsal_heures_base"]))), 2, MidpointRounding.AwayFromZero);
 										jk = jk + nb_min_asso;
 									}
@@ -342,6 +343,7 @@ namespace BraleZo.ComptaPaye.PAYE
 								{
 									foreach (DataRow drep in dt23.Select("paye_id=" + dr2["paye_id"].ToString()))
 									{
+											if (Convert.ToDecimal(dr2["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(dr2["cotsal_heures_base"]) == 0) continue;
 											decimal nb_min_asso = Math.Round((Convert.ToDecimal(drep["ep_montant"]) / (Convert.ToDecimal(dr2["cotsal_salaire_base"]) / Convert.ToDecimal(dr2["cotsal_heures_base"]))), 2, MidpointRounding.AwayFromZero);
 											jk = jk + nb_min_asso;
 									}
@@ -536,6 +538,7 @@ namespace BraleZo.ComptaPaye.PAYE
 							{
 								foreach (DataRow drep in dt23.Select("paye_id=" + dr2["paye_id"].ToString()))
 								{
+										if (Convert.ToDecimal(dr2["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(dr2["cotsal_heures_base"]) == 0) continue;
 										decimal nb_min_asso = Math.Round((Convert.ToDecimal(drep["ep_montant"]) / (Convert.ToDecimal(dr2["cotsal_salaire_base"]) / Convert.ToDecimal(dr2["cotsal_heures_base"]))), 2, MidpointRounding.AwayFromZero);
 										jk = jk + nb_min_asso;
 								}
