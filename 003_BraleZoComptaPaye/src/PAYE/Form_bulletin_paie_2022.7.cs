@@ -378,6 +378,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         {
                             foreach (DataRow dr_h_sup in dt_crj.Select("paye_id=" + dr["paye_id"].ToString()))
                             {
+                                if (Convert.ToDecimal(dr["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(dr["cotsal_heures_base"]) == 0) continue;
                                 decimal heures = Math.Round(Convert.ToDecimal(dr_h_sup["ep_montant"]) / (Convert.ToDecimal(dr["cotsal_salaire_base"]) / Convert.ToDecimal(dr["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
                                 heures_mois += heures;
                             }
