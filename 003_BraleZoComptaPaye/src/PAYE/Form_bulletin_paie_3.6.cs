@@ -117,6 +117,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         DataRow[] dr1 = dt2.Select("paye_id=" + dtRow["paye_id"].ToString());
                         for (k = 0; k < dr1.Length; k++)
                         {
+                            if (Convert.ToDecimal(dtRow["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(dtRow["cotsal_heures_base"]) == 0) continue;
                             decimal hert =
                                 Math.Round(
                                     Convert.ToDecimal(dr1[k]["ep_montant"]) /
