@@ -75,8 +75,9 @@ namespace BraleZo.ComptaPaye.PAYE
                             // Converts an overtime amount into hours at the payslip's hourly rate
                             // (base salary / base hours). For example, 150 at 1500 over 151.67
                             // hours (9.8899 per hour) gives 15.17 hours, rounded to 2 decimals
-                            // with halves away from zero. A zero base-hours value raises an
-                            // exception, and every out value becomes -1.
+                            // with halves away from zero. A payslip with a zero base salary or
+                            // base hours adds no hours.
+                            if (System.Convert.ToDecimal(dr["cotsal_salaire_base"]) == 0 || System.Convert.ToDecimal(dr["cotsal_heures_base"]) == 0) continue;
                             decimal nb_h_rub = System.Math.Round(System.Convert.ToDecimal(dr_heure_sup["ep_montant"]) / (System.Convert.ToDecimal(dr["cotsal_salaire_base"]) / System.Convert.ToDecimal(dr["cotsal_heures_base"])), 2, System.MidpointRounding.AwayFromZero);
                             nbh = nbh + nb_h_rub;
                             // s'il s'agit des heures faites avant avril 2016...
@@ -228,6 +229,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         // on calcule les heures réelles...
                         foreach (DataRow dr_heure_sup in dt_heures_sup.Select("paye_id=" + dr["paye_id"].ToString()))
                         {
+                            if (System.Convert.ToDecimal(dr["cotsal_salaire_base"]) == 0 || System.Convert.ToDecimal(dr["cotsal_heures_base"]) == 0) continue;
                             decimal nb_h_rub = System.Math.Round(System.Convert.ToDecimal(dr_heure_sup["ep_montant"]) / (System.Convert.ToDecimal(dr["cotsal_salaire_base"]) / System.Convert.ToDecimal(dr["cotsal_heures_base"])), 2, System.MidpointRounding.AwayFromZero);
                             nbh = nbh + nb_h_rub;
                         }
