@@ -88,7 +88,8 @@ namespace BraleZo.ComptaPaye.PAYE
                             // A rub 501 amount is turned into hours by dividing by the hourly rate
                             // of that payslip, salaire_base / heures_base. For example, 300.00 /
                             // (1800 / 150) = 25.00 hours. A zero heures_base or salaire_base
-                            // throws, and the catch then returns -1 for every base.
+                            // adds no hours.
+                            if (Convert.ToDecimal(dr["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(dr["cotsal_heures_base"]) == 0) continue;
                             decimal ht = Math.Round(Convert.ToDecimal(dr1["ep_montant"]) / (Convert.ToDecimal(dr["cotsal_salaire_base"]) /
                     Convert.ToDecimal(dr["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
                             cumul_heures = cumul_heures + ht;
@@ -332,7 +333,8 @@ namespace BraleZo.ComptaPaye.PAYE
                         foreach (DataRow dr1 in dtep.Select("paye_id=" + dr["paye_id"].ToString()))
                         {
                             // Same hour conversion as the family-allowance calculation. A zero
-                            // heures_base or salaire_base throws and yields -1 outputs.
+                            // heures_base or salaire_base adds no hours.
+                            if (Convert.ToDecimal(dr["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(dr["cotsal_heures_base"]) == 0) continue;
                             decimal ht = Math.Round(Convert.ToDecimal(dr1["ep_montant"]) / (Convert.ToDecimal(dr["cotsal_salaire_base"]) /
                     Convert.ToDecimal(dr["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
                             cumul_heures_per = cumul_heures_per + ht;
