@@ -101,8 +101,8 @@ namespace BraleZo.ComptaPaye.PAYE
                         {
                             // Converts a rubric 501 amount into hours at the payslip's hourly base
                             // rate. For example, 300 / (1516.70 / 151.67) = 300 / 10 = 30.00
-                            // hours. A zero base salary or zero base hours throws, and every
-                            // output becomes -1.
+                            // hours. A zero base salary or zero base hours adds no hours.
+                            if (Convert.ToDecimal(r["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(r["cotsal_heures_base"]) == 0) continue;
                             decimal nb_h_hs = Math.Round(Convert.ToDecimal(r_ep["ep_montant"])
                                 / (Convert.ToDecimal(r["cotsal_salaire_base"])
                                 / Convert.ToDecimal(r["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
@@ -382,6 +382,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     {
                         foreach (DataRow r_ep in tb_el_paye.Select("paye_id=" + r["paye_id"].ToString()))
                         {
+                            if (Convert.ToDecimal(r["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(r["cotsal_heures_base"]) == 0) continue;
                             decimal nb_h_hs = Math.Round(Convert.ToDecimal(r_ep["ep_montant"])
                                 / (Convert.ToDecimal(r["cotsal_salaire_base"])
                                 / Convert.ToDecimal(r["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
