@@ -78,8 +78,8 @@ namespace BraleZo.ComptaPaye.PAYE
                             // Turns the rubric amount into hours at the payslip's own hourly rate
                             // (base salary / base hours), rounded to 2 places. Example: amount
                             // 150, base 1500 over 150 h gives a rate of 10, so 15.00 h. If base
-                            // salary or base hours is zero, the division throws and the catch sets
-                            // all outputs to -1.
+                            // salary or base hours is zero, the rubric adds no hours.
+                            if (System.Convert.ToDecimal(dr["cotsal_salaire_base"]) == 0 || System.Convert.ToDecimal(dr["cotsal_heures_base"]) == 0) continue;
                             decimal heures_sup = decimal.Round(System.Convert.ToDecimal(dr_r["ep_montant"]) /
                                          (System.Convert.ToDecimal(dr["cotsal_salaire_base"]) /
                                          System.Convert.ToDecimal(dr["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
