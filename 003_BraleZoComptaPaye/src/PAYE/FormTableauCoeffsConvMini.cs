@@ -316,7 +316,8 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Only database errors roll back explicitly; other exceptions rely on the
                 // connection being closed in the finally block.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(nomMethode+ "\n" + ex.ToString(), Class_societe._nom_courant + " "+602);
                 return false;
