@@ -53,7 +53,8 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Only database errors roll back here; other exceptions are logged without
                 // rollback, and the connection is closed in finally either way.
-                objBD.Trans.Rollback();
+                if (objBD.Trans != null)
+                    objBD.Trans.Rollback();
                 objBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
             }
