@@ -482,5 +482,63 @@ namespace BraleZo.Tests
                 Assert.Equal(DateTime.Today, Convert.ToDateTime(dossier.ChildBands[0].Rows[0].Cells["sci_date_retour"].Value));
             }
         }
+
+        /// <summary>
+        /// Paye de décembre 2026 de DURAND, cadre au forfait jours (18 jours par mois, 2000,00 par mois),
+        /// entré le <paramref name="entree"/>, aux taux de 2026 saisis dans la fenêtre des taux ; les payes
+        /// antérieures de l'année (numéros <paramref name="anterieures"/>, de 2000,00 chacune) sont données.
+        /// </summary>
+        private void Paye_au_forfait_jours(DateTime entree, params int[] anterieures)
+        {
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            Class_societe.Charger_infos_soc();
+            b.Executer("update infos_paye set ip_code_ape='4711D', ip_convention='COMMERCE DE DETAIL', ip_idcc='2216', ip_risque_at='1.50', ip_secteur_at='52.1DB'");
+            Class_infos_paye.Charger_infos_paye();
+            Saisir_taux_2026(b);
+            b.Executer("delete from personne"); b.Executer("delete from salarie"); b.Executer("delete from emploi");
+            b.Executer("delete from paye"); b.Executer("delete from elem_paye"); b.Executer("delete from cotisation_sal");
+            b.Executer("insert into personne (pers_id, pers_nom, pers_prenom, pers_date_naiss) values (1, 'DURAND', 'LUC', '1985-06-07')");
+            b.Executer("insert into salarie (sal_id, sal_pers, sal_actif, sal_num_secu, sal_date_anciennete, sal_conges, sal_enfants) values (1, 1, 'O', 185067512345678, '" + entree.ToString("yyyy-MM-dd") + "', 0, 0)");
+            b.Executer("insert into emploi (emp_id, emp_num_sala, emp_date_debut, emp_libelle, emp_contrat, emp_categorie, emp_heures_semaine, emp_salaire_base, emp_thor, emp_coef, emp_mut_po, emp_mut_pp, emp_forfait_jour) " +
+                "values (1, 1, '" + entree.ToString("yyyy-MM-dd") + "', 'RESPONSABLE', 'CDI', 'EM', 18, 2000, 0, 0, 0, 0, 'O')");
+            foreach (int mois in anterieures)
+            {
+                DateTime debut = new DateTime(2026, mois, 1);
+                b.Executer("insert into paye (paye_id, paye_debut_periode, paye_fin_periode, paye_date_paye, paye_validee) values (" + mois + ", '" + debut.ToString("yyyy-MM-dd") + "', '" + debut.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") + "', '" + debut.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") + "', 'O')");
+                b.Executer("insert into cotisation_sal (cotsal_num_sala, cotsal_num_paye, cotsal_num_emploi, cotsal_salaire_brut, cotsal_total_heures, cotsal_salaire_base, cotsal_heures_base) values (1, " + mois + ", 1, 2000, 18, 2000, 18)");
+            }
+            b.Executer("insert into paye (paye_id, paye_debut_periode, paye_fin_periode, paye_date_paye) values (12, '2026-12-01', '2026-12-31', '2026-12-31')");
+            Form_elem_paye f = new Form_elem_paye(12, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), 0);
+            f.Show();
+            // Les jours travaillés du mois, que la fenêtre demande pour un forfait jours.
+            ((System.Windows.Forms.Control)ComptaPayeTests.Prive(f, "nbh_numericBox")).Text = "18";
+            typeof(Form_elem_paye).GetMethod("Visualiser_bulletin", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, null);
+            System.Windows.Forms.Application.DoEvents();
+            f.Close();
+            t.Stop();
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
+
+        [Fact]
+        public void Forfait_jours_entre_le_premier_du_mois_compte_un_smic_entier_pour_la_reduction_generale()
+        {
+            // Entré le 1er décembre : la référence du mois est un SMIC mensuel entier (1823,03) ;
+            // 2000,00 de brut : 0,3194 / 0,6 x (1,6 x 1823,03 / 2000 - 1) = 0,2440, soit 488,00
+            // (part retraite complémentaire comprise).
+            Paye_au_forfait_jours(new DateTime(2026, 12, 1));
+            Assert.Equal(488.00m, Convert.ToDecimal(b.Valeur("select cotsal_reduction_fillon + cotsal_reduction_retraite from cotisation_sal where cotsal_num_paye=12")));
+        }
+
+        [Fact]
+        public void Forfait_jours_sous_le_seuil_de_l_annee_sans_complement_maladie()
+        {
+            // Quatrième paye de l'année à 2000,00 : 8000,00 cumulés, sous 2,25 SMIC par paye ;
+            // pas de base au complément maladie.
+            Paye_au_forfait_jours(new DateTime(2025, 1, 1), 9, 10, 11);
+            Assert.Equal(0m, Convert.ToDecimal(b.Valeur("select isnull(cotsal_base_compl_maladie_pp,-99) from cotisation_sal where cotsal_num_paye=12")));
+        }
     }
 }
