@@ -540,5 +540,15 @@ namespace BraleZo.Tests
             Paye_au_forfait_jours(new DateTime(2025, 1, 1), 9, 10, 11);
             Assert.Equal(0m, Convert.ToDecimal(b.Valeur("select isnull(cotsal_base_compl_maladie_pp,-99) from cotisation_sal where cotsal_num_paye=12")));
         }
+
+        [Fact]
+        public void Reduction_generale_partagee_entre_urssaf_et_retraite_complementaire()
+        {
+            Payes_de_decembre_2026(b);
+            // MARTIN : réduction générale de 370,52, dont la part retraite complémentaire
+            // 370,52 x 0,0601 / 0,322 = 69,16 ; le reste, 301,36, à l'URSSAF.
+            Assert.Equal(69.16m, Convert.ToDecimal(b.Valeur("select cotsal_reduction_retraite from cotisation_sal where cotsal_num_sala=1")));
+            Assert.Equal(301.36m, Convert.ToDecimal(b.Valeur("select cotsal_reduction_fillon from cotisation_sal where cotsal_num_sala=1")));
+        }
     }
 }
