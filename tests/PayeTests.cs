@@ -550,5 +550,27 @@ namespace BraleZo.Tests
             Assert.Equal(69.16m, Convert.ToDecimal(b.Valeur("select cotsal_reduction_retraite from cotisation_sal where cotsal_num_sala=1")));
             Assert.Equal(301.36m, Convert.ToDecimal(b.Valeur("select cotsal_reduction_fillon from cotisation_sal where cotsal_num_sala=1")));
         }
+
+        [Fact]
+        public void Parametres_de_paye_relus_apres_modification()
+        {
+            try
+            {
+                // Ancienneté laissée vide : les paramètres suivants (taille de l'entreprise) se lisent.
+                b.Executer("update infos_paye set ip_periode_anciennete=null, ip_pourc_anciennete=null, ip_plus_49='O'");
+                Class_infos_paye.Charger_infos_paye();
+                Assert.Equal("O", Class_infos_paye._plus_49);
+                Assert.Equal(0, Class_infos_paye._periode_anciennete);
+                // Passée à non puis relue : l'entreprise n'est plus de 50 salariés et plus.
+                b.Executer("update infos_paye set ip_plus_49='N'");
+                Class_infos_paye.Charger_infos_paye();
+                Assert.Equal("", Class_infos_paye._plus_49);
+            }
+            finally
+            {
+                b.Executer("update infos_paye set ip_plus_49=null");
+                Class_infos_paye.Charger_infos_paye();
+            }
+        }
     }
 }
