@@ -572,5 +572,32 @@ namespace BraleZo.Tests
                 Class_infos_paye.Charger_infos_paye();
             }
         }
+
+        [Fact]
+        public void Compte_penibilite_d_une_annee_refusee_laisse_l_annee_chargee_intacte()
+        {
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            int annee = DateTime.Today.Year;
+            b.Executer("delete from personne"); b.Executer("delete from salarie"); b.Executer("delete from compte_penibilite");
+            b.Executer("insert into personne (pers_id, pers_nom, pers_prenom) values (1, 'MARTIN', 'PAUL')");
+            b.Executer("insert into salarie (sal_id, sal_pers, sal_actif) values (1, 1, 'O')");
+            b.Executer("insert into compte_penibilite (cp_annee, cp_salarie, cp_nuit, cp_eq_alt, cp_repet, cp_hyperbare, cp_charges, cp_posture, cp_vibration, cp_chimique, cp_temp, cp_bruit) " +
+                "values (" + (annee - 1) + ", 1, 'O', 'N', 'N', 'N', 'N', 'N', 'N', 'N', 'N', 'O')");
+            FormComptePenibilite f = new FormComptePenibilite();
+            f.Show();
+            ((System.Windows.Forms.ComboBox)ComptaPayeTests.Prive(f, "sal_comboBox1")).SelectedIndex = 0;
+            Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit an = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ComptaPayeTests.Prive(f, "anneeultraMaskedEdit1");
+            // L'année passée, chargée, puis une année future, refusée : la fenêtre revient à l'année en cours.
+            an.Value = annee - 1;
+            ComptaPayeTests.Appeler(f, "ok_date_ultraButton1_Click", null, EventArgs.Empty);
+            an.Value = annee + 4;
+            ComptaPayeTests.Appeler(f, "ok_date_ultraButton1_Click", null, EventArgs.Empty);
+            Assert.True(f.Enregistrer());
+            t.Stop();
+            f.Close();
+            Assert.Equal("O|O", b.Valeur("select cp_nuit+'|'+cp_bruit from compte_penibilite where cp_annee=" + (annee - 1) + " and cp_salarie=1"));
+            Assert.Equal("N|N", b.Valeur("select cp_nuit+'|'+cp_bruit from compte_penibilite where cp_annee=" + annee + " and cp_salarie=1"));
+        }
     }
 }
