@@ -472,8 +472,12 @@ namespace BraleZo.SqlServer
 
             public override void Visit(LikePredicate p)
             {
-                l.Remplacer(p, () => "(" + l.T(p.FirstExpression).Trim() + ")::text" + (p.NotDefined ? " not" : "") + " ilike (" + l.T(p.SecondExpression).Trim() + ")::text"
-                    + (p.EscapeExpression != null ? " escape " + l.T(p.EscapeExpression) : " escape ''"));
+                // In a literal pattern, brackets around one character ('j[_]%', '20[%]%') take it as itself: it is escaped here.
+                var motif = p.EscapeExpression == null ? p.SecondExpression as StringLiteral : null;
+                bool crochets = motif != null && Regex.IsMatch(motif.Value, @"\[.\]");
+                l.Remplacer(p, () => "(" + l.T(p.FirstExpression).Trim() + ")::text" + (p.NotDefined ? " not" : "") + " ilike ("
+                    + (crochets ? "'" + Regex.Replace(motif.Value.Replace("\\", "\\\\"), @"\[(.)\]", m => ("_%".Contains(m.Groups[1].Value) ? "\\" : "") + m.Groups[1].Value).Replace("'", "''") + "'" : l.T(p.SecondExpression).Trim()) + ")::text"
+                    + (p.EscapeExpression != null ? " escape " + l.T(p.EscapeExpression) : crochets ? " escape '\\'" : " escape ''"));
             }
 
             public override void Visit(AssignmentSetClause a)
