@@ -250,21 +250,28 @@ namespace BraleZo.ComptaPaye.COMPTA
             finally
             {
                 if (trigger_off)
-                {
-                    try
-                    {
-                        if (_base.Cmd.Connection.State != ConnectionState.Open)
-                            _base.Cmd.Connection.Open();
-                        _base.Cmd.Parameters.Clear();
-                        _base.Cmd.CommandText = "enable trigger trig_ecriture_comptable_updated on ecriture_comptable";
-                        _base.Cmd.ExecuteNonQuery();
-                    }
-                    catch (Exception ex2)
-                    {
-                        ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + 602.ToString());
-                    }
-                }
+                    Reactiver_trigger(_base);
                 _base.Cmd.Connection.Close();
+            }
+        }
+
+        /// <summary>
+        /// Turns the update trigger of ecriture_comptable back on after a numbering run, whether it
+        /// ended, failed or was cancelled.
+        /// </summary>
+        private void Reactiver_trigger(ClassBD _base)
+        {
+            try
+            {
+                if (_base.Cmd.Connection.State != ConnectionState.Open)
+                    _base.Cmd.Connection.Open();
+                _base.Cmd.Parameters.Clear();
+                _base.Cmd.CommandText = "enable trigger trig_ecriture_comptable_updated on ecriture_comptable";
+                _base.Cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex2)
+            {
+                ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + 602.ToString());
             }
         }
 
@@ -457,20 +464,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             finally
             {
                 if (trigger_off)
-                {
-                    try
-                    {
-                        if (_base.Cmd.Connection.State != ConnectionState.Open)
-                            _base.Cmd.Connection.Open();
-                        _base.Cmd.Parameters.Clear();
-                        _base.Cmd.CommandText = "enable trigger trig_ecriture_comptable_updated on ecriture_comptable";
-                        _base.Cmd.ExecuteNonQuery();
-                    }
-                    catch (Exception ex2)
-                    {
-                        ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + 602.ToString());
-                    }
-                }
+                    Reactiver_trigger(_base);
                 _base.Cmd.Connection.Close();
             }
         }
