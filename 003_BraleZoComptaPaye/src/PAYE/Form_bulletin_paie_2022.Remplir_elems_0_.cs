@@ -1004,11 +1004,11 @@ namespace BraleZo.ComptaPaye.PAYE
                                 {
                                     prime_anciennete = Math.Round((salaire_base * taux_anciennete / 100), 2, MidpointRounding.AwayFromZero);
                                 }
-                                if (heures_base_mensuel > Convert.ToDecimal(151.67))
+                                if (heures_base_mensuel > Convert.ToDecimal(151.67) && (heures_base_mensuel + heures_absences) >= Convert.ToDecimal(151.67))
                                 {
                                     // Above 151.67 hours the base is reduced to its 151.67-hour
-                                    // share. This check comes last, so it overrides the two values
-                                    // set before.
+                                    // share. This check comes last, so when worked hours reach
+                                    // 151.67 it overrides the values set before.
                                     prime_anciennete = Math.Round((salaire_base * Convert.ToDecimal(151.67) / heures_base_mensuel * taux_anciennete / 100), 2, MidpointRounding.AwayFromZero);
                                 }
                                 if (heures_absences != 0 || heures_dif_abs != 0)
