@@ -49,7 +49,8 @@ namespace BraleZo.ComptaPaye.PAYE
 
                 // cumul depuis le debut de l'annee
                 cumul_A = 0;
-                // cumul_paye_C and cumul_paye_cet are not reset here.
+                cumul_paye_C = 0;
+                cumul_paye_cet = 0;
                 cumul_B = 0;
                 cumul_brut = 0;
                 cumul_paye_A = 0;
@@ -79,8 +80,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     else
                         cumul_paye_A = 0;
 
-                    // Unlike the fields above, paye_B, paye_C and paye_cet keep their previous
-                    // value when the sum is null.
+                    // paye_B, paye_C and paye_cet stay at the 0 set above when the sum is null.
                     if (row["paye_B"].ToString().Trim() != "")
                         cumul_paye_B = Convert.ToDecimal(row["paye_B"]);
                     if (row["paye_C"].ToString().Trim() != "")
