@@ -542,6 +542,8 @@ end ";
                 Bd.Cmd.Connection.Open();
                 try
                 {
+                    Bd.Trans = Bd.Cmd.Connection.BeginTransaction();
+                    Bd.Cmd.Transaction = Bd.Trans;
                     // The statement inserts the row keyed by pay, employee and job when none
                     // exists, and otherwise updates it in place. Saving the same payslip again
                     // overwrites instead of duplicating.
@@ -844,6 +846,7 @@ end ";
 
                     // *************************************************************************************************	
 
+                    Bd.Trans.Commit();
                     return true;
 
 
@@ -859,7 +862,8 @@ end ";
 
                     MessageBox.Show(requete);
                     // Any failure in the statements above returns false. Rows already written by
-                    // earlier statements in this try block are not undone here.
+                    // earlier statements in this try block are not committed, and are rolled back
+                    // when the connection closes.
                     return false;
                 }
                 finally
