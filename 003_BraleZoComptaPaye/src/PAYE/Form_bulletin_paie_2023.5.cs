@@ -90,12 +90,13 @@ namespace BraleZo.ComptaPaye.PAYE
                                         {
                                             // Same percentage rule as the wage floor, but against
                                             // the agreed grade minimum, always starting from the
-                                            // stored percentage rather than the adjusted base.
-                                            salaire_base = decimal.Round(Convert.ToDecimal(dt.Rows[0]["salaire_base"]) * num * heures_base_mensuel / 151.67m / 100m, 2, MidpointRounding.AwayFromZero);
+                                            // stored percentage (100 when the stored base is an
+                                            // amount) rather than the adjusted base.
+                                            salaire_base = decimal.Round((Convert.ToDecimal(dt.Rows[0]["salaire_base"]) > 1000m ? 100m : Convert.ToDecimal(dt.Rows[0]["salaire_base"])) * num * heures_base_mensuel / 151.67m / 100m, 2, MidpointRounding.AwayFromZero);
                                         }
                                         else
                                         {
-                                            salaire_base = decimal.Round(Convert.ToDecimal(dt.Rows[0]["salaire_base"]) * num / 100m, 2, MidpointRounding.AwayFromZero);
+                                            salaire_base = decimal.Round((Convert.ToDecimal(dt.Rows[0]["salaire_base"]) > 1000m ? 100m : Convert.ToDecimal(dt.Rows[0]["salaire_base"])) * num / 100m, 2, MidpointRounding.AwayFromZero);
                                         }
 
                                         taux_horaire = decimal.Round(salaire_base / heures_base_mensuel, 2, MidpointRounding.AwayFromZero);
