@@ -170,11 +170,10 @@ namespace BraleZo.ComptaPaye.PAYE
                                 baseglobal = 4 * (cumul_A + plafond_A) - cumul_brut;
                             }
                             // A negative headroom means the cap was already passed in earlier
-                            // months; the base then falls back to the full gross rather than going
-                            // negative.
+                            // months; the base is then capped at this month's four ceilings.
                             if (baseglobal < 0)
                             {
-                                baseglobal = salaire_brut;
+                                baseglobal = 4 * plafond_A;
                             }
 
                             // on repars sur la cumul brut
