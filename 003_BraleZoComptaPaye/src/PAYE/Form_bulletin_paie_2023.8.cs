@@ -1596,7 +1596,7 @@ namespace BraleZo.ComptaPaye.PAYE
                                 }
                                 else
                                 {
-                                    mt_cgss_sal -= mt_chom_part_csg_ded - (ecretement - mt_chom_part_rds + mt_chom_part_csg_non_ded);
+                                    mt_cgss_sal -= ecretement - (mt_chom_part_rds + mt_chom_part_csg_non_ded);
                                 }
                             }
                         }
