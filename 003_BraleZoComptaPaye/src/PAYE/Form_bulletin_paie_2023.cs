@@ -233,6 +233,8 @@ namespace BraleZo.ComptaPaye.PAYE
             if (dt.Rows.Count == 0)
             {
                 MessageBox.Show(" Info non trouvée pour le salarié : " + num_sala + " emploi " + num_emploi.ToString() + " pour la paye n° " + num_paye);
+                DialogResult = DialogResult.Cancel;
+                return;
             }
             // The window title is taken from the first row of dt, combined with the period already
             // shown on the form.
