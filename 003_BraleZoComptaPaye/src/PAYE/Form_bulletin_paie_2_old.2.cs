@@ -27,6 +27,8 @@ namespace BraleZo.ComptaPaye.PAYE
             num_urssaf_label.Text = Class_infos_paye._num_ursaaf;
             convention_col_label.Text = Class_infos_paye._convention;
             charger_infos_paye();
+            if (IsDisposed)
+                return;
             remplir_elems();
             this.Text = "BULLETIN " + dt.Rows[0]["nom"] + " " + dt.Rows[0]["prenom"] + " " + periode_label.Text;
 
@@ -196,7 +198,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 bd.DataAdapter.Fill(dt_elem);
 
                 // Every read of dt.Rows[0] needs the query to return at least one row. An empty
-                // result throws, and the exception is logged by the catch below.
+                // result throws, and the catch below logs the exception and disposes the form.
                 code_contrat = dt.Rows[0]["cont_code"].ToString().ToUpper().Trim();
                 if (code_contrat.ToUpper() == "CDI" || code_contrat.ToUpper() == "CDL")
                 {
@@ -230,10 +232,12 @@ namespace BraleZo.ComptaPaye.PAYE
                 if (dt.Rows[0]["paye_validee"].ToString().ToUpper() == "O")
                     deja_valide = true;
                 debut_periode = Convert.ToDateTime(dt.Rows[0]["debut_periode"]).Date;
-                // Both rate loaders dispose the form when no rate row matches. After that the
-                // constructor still runs, and any error is only logged.
+                // Both rate loaders dispose the form when no rate row matches. Loading then stops
+                // here, and the constructor stops too.
                 charger_cotisations(debut_periode, dt_cot,this);
                 charger_cotisations0101(debut_periode,this);
+                if (IsDisposed)
+                    return;
 
 
                 num_secu_label.Text = "N° SS : " + dt.Rows[0]["num_secu"];
@@ -340,7 +344,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     apayer_base_label.Text = Math.Round(Convert.ToDecimal(151.67) * taux_horaire).ToString("0.00");
                 }
             }
-            catch (Exception x) { ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " +  this.GetType().Assembly.GetName().Version.Revision.ToString()); }
+            catch (Exception x) { ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " +  this.GetType().Assembly.GetName().Version.Revision.ToString()); Dispose(); }
         }
         public static void charger_cotisations(DateTime date, DataTable dt_cot, Form form)
         {
