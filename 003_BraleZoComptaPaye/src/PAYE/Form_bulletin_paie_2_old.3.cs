@@ -3434,7 +3434,7 @@ private void calculer_charges()
                                 decimal tau_h_sup_po;
                                 // The employee relief rate is capped at 0.215 and applied to the
                                 // exempt overtime amount.
-                                tau_h_sup_po = Math.Min(Convert.ToDecimal(0.215), Math.Round(chargesSAL + (chargesSAL_csg_crds / salaire_brut), 4, MidpointRounding.AwayFromZero));
+                                tau_h_sup_po = Math.Min(Convert.ToDecimal(0.215), Math.Round((chargesSAL + chargesSAL_csg_crds) / salaire_brut, 4, MidpointRounding.AwayFromZero));
 
                                 red_h_sup_po = Math.Round(mt_h_sup_exo * tau_h_sup_po, 2, MidpointRounding.AwayFromZero);
                                 vie_plaf_base = mt_h_sup_exo;
