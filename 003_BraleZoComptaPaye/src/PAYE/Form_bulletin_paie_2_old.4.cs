@@ -17,7 +17,7 @@ namespace BraleZo.ComptaPaye.PAYE
         /// </summary>
         private decimal cumul_net_impo(out decimal cum_brut, out decimal cum_net, out decimal cum_heures)
         {
-            decimal ret_val = 0;
+            decimal ret_val = Convert.ToDecimal(salaire_imposable_label.Text);
             cum_brut = Convert.ToDecimal(tot_brut_label.Text);
             cum_net = Convert.ToDecimal(net_apayer_label7.Text);
             cum_heures = tot_heures_trav;
@@ -45,11 +45,10 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     System.Data.DataRow dr = dt.Rows[0];
                     // SUM over no rows gives DBNull, whose string is empty, so the guard keeps the
-                    // defaults. The taxable total then stays 0 and does not even include the
-                    // current payslip.
+                    // defaults, which already hold the current payslip's values.
                     if (dr["net_impo"].ToString().Trim() != "")
                     {
-                        ret_val = Convert.ToDecimal(dr["net_impo"]) + Convert.ToDecimal(salaire_imposable_label.Text);
+                        ret_val = ret_val + Convert.ToDecimal(dr["net_impo"]);
                     }
                     if (dr["tot_heures"].ToString().Trim() != "")
                     {
@@ -408,7 +407,8 @@ namespace BraleZo.ComptaPaye.PAYE
                     DataTable dt1 = new DataTable();
                     bd.DataAdapter.SelectCommand = bd.Cmd;
                     bd.DataAdapter.Fill(dt1);
-                    if (dt1.Rows.Count > 0 && dt1.Rows[0]["date"].ToString().Trim() != "")
+                    if (dt1.Rows.Count > 0 && dt1.Rows[0]["date"].ToString().Trim() != ""
+                        && Convert.ToDateTime(dt1.Rows[0]["date"]) > date_deb)
                         date_deb = Convert.ToDateTime(dt1.Rows[0]["date"]);
                 }
                 catch (Exception ex)
