@@ -147,7 +147,7 @@ namespace BraleZo.ComptaPaye.PAYE
                             lib2 = r["lib"].ToString() + " du " + Convert.ToDateTime(r["dat1"]).ToShortDateString() + " au " + Convert.ToDateTime(r["dat2"]).ToShortDateString() + " : " + calcul_heures(Convert.ToDecimal(r["heures"]));
                             if (Convert.ToDecimal(r["heures"]) == heures_base_mensuel)
                             {
-                                montant3 = -salaire_brut;
+                                montant3 = heures_base_mensuel <= (decimal)151.67 ? -salaire_base : -(Math.Round((decimal)151.67 * taux_horaire, 2, MidpointRounding.AwayFromZero) + Math.Round(taux_horaire * (heures_base_mensuel - (decimal)151.67), 2, MidpointRounding.AwayFromZero));
                             }
                             else
                             {
