@@ -243,7 +243,7 @@ namespace BraleZo.ComptaPaye.PAYE
                                 label6.Width = Convert.ToInt32(larg_lib_indem) ; label6.Text = lib;
                                 lib_nonded_panel.Controls.Add(label6);
                                 nb_indem++;
-                                mt_indemnites_non_impo -= mt_elem; retenues -= mt_elem;
+                                mt_indemnites_non_impo -= mt_elem; retenues += mt_elem;
                                 //              
                                 lib = DR_Elemts["lib"].ToString();
                                 Label label5 = new Label();
@@ -557,9 +557,9 @@ namespace BraleZo.ComptaPaye.PAYE
                             prime_anciennete = Math.Round(salaire_base * pourc_anc / 100, 2, MidpointRounding.AwayFromZero);
                         }
 
-                        if (heures_base_mensuel > 151.67M)
+                        if (heures_base_mensuel > 151.67M && (heures_base_mensuel + nbh_w_val) >= 151.67M)
                         {
-                            // Above 151.67 h this overrides the earlier figure: the base is cut
+                            // Above 151.67 h, unless the hours fall under 151.67, this overrides the earlier figure: the base is cut
                             // back to its 151.67 h share. For example, 2000.00 × 151.67 / 169 × 5
                             // % = 89.74.
                             prime_anciennete = Math.Round(salaire_base * 151.67M / heures_base_mensuel * pourc_anc / 100, 2, MidpointRounding.AwayFromZero);
