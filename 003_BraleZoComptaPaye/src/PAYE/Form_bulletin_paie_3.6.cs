@@ -285,8 +285,8 @@ namespace BraleZo.ComptaPaye.PAYE
                         else
                         {
                             coeff = (0.26m / 0.6m) * ((1.6m * pour_temp_partiel * fillon) / (tr_A_tmp) - 1);
-                            if (coeff > 0.026m)
-                                coeff = 0.026m;
+                            if (coeff > 0.26m)
+                                coeff = 0.26m;
                         }
                     }
                     // allègement 2012
@@ -299,8 +299,8 @@ namespace BraleZo.ComptaPaye.PAYE
                     else
                     {
                         coeff = (0.26m / 0.6m) * ((1.6m * pour_temp_partiel * fillon) / (tr_A_tmp) - 1);
-                        if (coeff > 0.026m)
-                            coeff = 0.026m;
+                        if (coeff > 0.26m)
+                            coeff = 0.26m;
                     }
                 }
                 // The coefficient is rounded to 4 decimals before it is applied to the cumulated
