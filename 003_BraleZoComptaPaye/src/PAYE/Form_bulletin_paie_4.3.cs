@@ -169,7 +169,7 @@ namespace BraleZo.ComptaPaye.PAYE
 
                 // A validated payslip reuses the hours saved at validation, so reopening it shows
                 // the same figures even if the contract has changed since.
-                if (deja_valide)
+                if (deja_valide && dt.Rows[0]["cotsal_heures_base"].ToString().Trim().Length > 0)
                 {
                     //si déjà validé on prend le taux enregistré au moment de la validation 
                     //pour garder la cohérence
