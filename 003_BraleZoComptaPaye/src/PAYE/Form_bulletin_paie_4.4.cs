@@ -191,6 +191,11 @@ namespace BraleZo.ComptaPaye.PAYE
                             if (Convert.ToDecimal(r["heures"]) == heures_base_mensuel)
                             {
                                 montant = -salaire_brut;
+                                // The complément différentiel added later is cancelled here too.
+                                if (heures_base_mensuel > 151.67m)
+                                {
+                                    montant -= Math.Round(taux_horaire * (heures_base_mensuel - 151.67m), 2, MidpointRounding.AwayFromZero);
+                                }
                             }
                             else
                             {
