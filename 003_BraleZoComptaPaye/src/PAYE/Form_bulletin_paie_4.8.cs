@@ -48,7 +48,7 @@ namespace BraleZo.ComptaPaye.PAYE
 				{
 					cBD.Cmd.CommandText =
                         "select max(paye_fin_periode) as date from paye join cotisation_sal on paye_id=cotsal_num_paye " +
-						" where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_montant_lodeom>0 ";
+						" where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_montant_lodeom>0 and cotsal_num_paye<@num_paye ";
 					DataTable dttmp = new DataTable();
 					cBD.DataAdapter.SelectCommand = cBD.Cmd;
 					cBD.DataAdapter.Fill(dttmp);
