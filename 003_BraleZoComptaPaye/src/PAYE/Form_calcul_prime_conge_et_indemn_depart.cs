@@ -378,10 +378,19 @@ namespace BraleZo.ComptaPaye.PAYE
             try
             {
                 // Copying the seniority field into the years field fires
-                // Nb_mois_anc_ultraMaskedEdit1_ValueChanged, which recalculates the severance. It
-                // copies the whole value, not the part capped at 10, so typing into the seniority
-                // field after load cancels the split done in Calculs_base.
-                nb_anne_anc_ultraMaskedEdit1.Value = anciennete_ultraMaskedEdit1.Value;
+                // Nb_mois_anc_ultraMaskedEdit1_ValueChanged, which recalculates the severance. From
+                // the cutoff date on, the value is split as in Calculs_base: at most 10 years, plus
+                // the rest above 10.
+                if (date_sortie >= dateModifCalculIndemn && anciennete_ultraMaskedEdit1.Value != null && anciennete_ultraMaskedEdit1.Value != System.DBNull.Value)
+                {
+                    decimal anc = Convert.ToDecimal(anciennete_ultraMaskedEdit1.Value);
+                    nbAnneeSup10ultraMaskedEdit1.Value = anc > 10 ? anc - 10 : 0;
+                    nb_anne_anc_ultraMaskedEdit1.Value = anc > 10 ? 10 : anc;
+                }
+                else
+                {
+                    nb_anne_anc_ultraMaskedEdit1.Value = anciennete_ultraMaskedEdit1.Value;
+                }
             }
             catch (Exception ex)
             {
