@@ -151,8 +151,16 @@ namespace BraleZo.ComptaPaye.PAYE
             this.ags_pp_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_AGS_pp"]);
             this.ass_chom_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_ass_chomage_po"]);
             this.ass_chom_pp_numericBox29.Text = Convert.ToString(dataTable.Rows[0]["tc_ass_chomage_pp"]);
-            this.arrco_A_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_arcco_cadre_A_po"]);
-            this.arrco_A_pp_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_arcco_cadre_A_pp"]);
+            if (this.date_debut_cot >= Convert.ToDateTime("01/01/2019"))
+            {
+              this.arrco_A_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_arcco_non_cadre_1_po"]);
+              this.arrco_A_pp_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_arcco_non_cadre_1_pp"]);
+            }
+            else
+            {
+              this.arrco_A_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_arcco_cadre_A_po"]);
+              this.arrco_A_pp_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_arcco_cadre_A_pp"]);
+            }
             this.arrco_2_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_arcco_non_cadre_2_po"]);
             this.arrco_2_pp_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_arcco_non_cadre_2_pp"]);
             this.agirc_B_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_agirc_cadre_B_po"]);
