@@ -74,6 +74,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (System.Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); ;
+                throw;
             }
             finally
             {
