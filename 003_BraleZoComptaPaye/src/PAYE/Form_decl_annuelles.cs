@@ -98,11 +98,11 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     ++numLigne;
                     contexte = "sal id=" + row["sal_id"] + " : " + row["pers_nom"] + " " + row["pers_prenom"];
-                    // Rows are sent to a page by integer division of the 1-based row number by
-                    // (page size + 1). With 26 per CRR page, rows 1 to 26 give page 0 and rows 27
-                    // to 53 give page 1. CreerPages must have sized dataCrr for every index this
+                    // Rows are sent to a page by integer division of the 0-based row index by
+                    // the page size. With 26 per CRR page, rows 1 to 26 give page 0 and rows 27
+                    // to 52 give page 1. CreerPages must have sized dataCrr for every index this
                     // can yield.
-                    int pageCrr = Math.DivRem(numLigne, this.nbMaxCrr + 1, out int _);
+                    int pageCrr = Math.DivRem(numLigne - 1, this.nbMaxCrr, out int _);
                     gridCrr = this.dataCrr[pageCrr];
                     gridCrr.Rows.Add();
                     gridCrr.Rows[gridCrr.Rows.Count - 1].Tag = (object)row["sal_id"].ToString();
@@ -167,7 +167,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     // This uses the same page-index rule as the CRR, with 28 per page. contexte is
                     // overwritten here so that an out-of-range page shows the row number and the
                     // array length in the error message.
-                    int pageDass = Math.DivRem(numLigne, this.nbMaxDass + 1, out int _);
+                    int pageDass = Math.DivRem(numLigne - 1, this.nbMaxDass, out int _);
                     contexte = "calcul page nb= " + (object)numLigne + " dataDass count=" + (object)this.dataDass.Length + " pagedass=" + (object)pageDass;
                     gridDass = this.dataDass[pageDass];
                     gridDass.Rows.Add();
@@ -206,7 +206,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     // This uses the same page-index rule again, with 23 per page. Each report
                     // pages on its own, so one employee can sit on different page numbers in the
                     // three reports.
-                    int pageJournal = Math.DivRem(numLigne, this.nbMaxJournal + 1, out int _);
+                    int pageJournal = Math.DivRem(numLigne - 1, this.nbMaxJournal, out int _);
                     gridJournal = this.dataJournal[pageJournal];
                     gridJournal.Rows.Add();
                     gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_mat_column.Index].Value = (object)row["sal_id"].ToString();
@@ -261,10 +261,22 @@ namespace BraleZo.ComptaPaye.PAYE
         {
             try
             {
+                this.crr_dataGridView1.Parent.Controls.Add((Control)this.panel_tot_crr);
+                this.dass1_dataGridView1.Parent.Controls.Add((Control)this.panel_dass_tot);
+                this.jo_dataGridView1.Parent.Controls.Add((Control)this.panel_tot_jo);
+                for (int i = this.Controls.Count - 1; i >= 0; --i)
+                {
+                    Control ancien = this.Controls[i];
+                    if ((ancien.Tag as string) == "O")
+                    {
+                        this.Controls.Remove(ancien);
+                        ancien.Dispose();
+                    }
+                }
                 // The page count is rounded up: 27 employees at 26 per page give 2 pages. Index 0
                 // is the designer grid and is filled in by Charger_infos_crr, so the loops only
                 // build pages 1 and later.
-                int length = (int)Math.Ceiling((Decimal)nbemp / (Decimal)this.nbMaxCrr);
+                int length = Math.Max(1, (int)Math.Ceiling((Decimal)nbemp / (Decimal)this.nbMaxCrr));
                 this.dataCrr = new DataGridView[length];
                 if (length > 1)
                 {
@@ -308,7 +320,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         panel.Controls.Add((Control)this.panel_tot_crr);
                     }
                 }
-                int num1 = (int)Math.Ceiling((Decimal)nbemp / (Decimal)this.nbMaxDass);
+                int num1 = Math.Max(1, (int)Math.Ceiling((Decimal)nbemp / (Decimal)this.nbMaxDass));
                 // The DASS section starts right after all CRR pages. With 2 CRR pages it starts at
                 // 2560, and the extra DASS pages follow at (index + length) * 1280.
                 this.panel_dass.Top = 1280 * length;
@@ -356,7 +368,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 // The journal starts after all CRR and DASS pages. Its extra pages are offset by
                 // both earlier page counts.
                 this.panel_journal_paye.Top = 1280 * (length + num1);
-                int num3 = (int)Math.Ceiling((Decimal)nbemp / (Decimal)this.nbMaxJournal);
+                int num3 = Math.Max(1, (int)Math.Ceiling((Decimal)nbemp / (Decimal)this.nbMaxJournal));
                 this.dataJournal = new DataGridView[num3];
                 if (num3 <= 1)
                     return;
