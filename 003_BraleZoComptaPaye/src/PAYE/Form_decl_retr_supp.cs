@@ -143,7 +143,7 @@ namespace BraleZo.ComptaPaye.PAYE {
                     }
 
                     //================================premier jour de la période
-                    if(debt.Day != 1) debt = date_decla.AddMonths(-3).AddDays(2);
+                    if(debt.Day != 1 && periode.ToUpper() == "T") debt = date_decla.AddMonths(-3).AddDays(2);
                 }
 
 
