@@ -203,9 +203,9 @@ namespace BraleZo.ComptaPaye.PAYE
                            " from cotisation_sal as cot join  paye as p " +
                             " on ( paye_debut_periode>=@debut and paye_fin_periode<=@fin )  and paye_id=cotsal_num_paye " +
                             " group by  cotsal_taxe_salaire ";
-                    // The first rate whose period starts on or after debut wins; when none exists
+                    // The latest rate whose period starts on or before debut wins; when none exists
                     // 2.95 is used.
-                    cls_bd.Cmd.CommandText = "select  tc_taxe_salaire from taux_cotisation where tc_debut_periode>=@debut order by tc_debut_periode asc ";
+                    cls_bd.Cmd.CommandText = "select  tc_taxe_salaire from taux_cotisation where tc_debut_periode<=@debut order by tc_debut_periode desc ";
                     DataTable table_tx_ts = new DataTable();
                     cls_bd.DataAdapter.SelectCommand = cls_bd.Cmd;
                     cls_bd.DataAdapter.Fill(table_tx_ts);
