@@ -183,8 +183,8 @@ namespace BraleZo.ComptaPaye.PAYE
                     " then cotsal_total_heures else " +
                     horaire_mensuel_legal.ToString().Replace(",", ".") + " end )as heures, emp_contrat as contrat,cont_libelle as libelle,  " +
 
-                    " sum(cotsal_base_lopom_plaf) as ass_plaf , cotsal_vieillesse_po_plaf+cotsal_vieillesse_pp_plaf+cotsal_fnal_pp_plaf as to_plaf,  " +
-                    " sum (cotsal_mt_vieillesse_po_plaf+cotsal_mt_vieillesse_pp_plaf+cotsal_mt_fnal_pp_plaf ) as mt_plaf, " +
+                    " sum(cotsal_base_lopom_plaf) as ass_plaf , cotsal_vieillesse_po_plaf+cotsal_vieillesse_pp_plaf as to_plaf,  " +
+                    " sum (cotsal_mt_vieillesse_po_plaf+cotsal_mt_vieillesse_pp_plaf ) as mt_plaf, " +
 
                     " sum(cotsal_base_lopom_deplaf) as ass_deplaf, " +
                     " cotsal_alloc_fam_pp+cotsal_AT_pp+cotsal_contrib_sol_pp+cotsal_maladie_po+cotsal_maladie_pp+ " +
@@ -845,10 +845,10 @@ namespace BraleZo.ComptaPaye.PAYE
                     " and paye_debut_periode>=@debut and paye_fin_periode<=@fin " +
                     " group by cotsal_ass_chomage_po,cotsal_ass_chomage_pp,cotsal_AGS_pp ";
 
-                // Unlike the other queries, these parameters keep their time of day. A time after
-                // midnight on the start date would exclude payslips that begin on that day.
-                BD.AjouterParam("@debut", debut);
-                BD.AjouterParam("@fin", fin);
+                // As in the other queries, these parameters are passed without their time of day,
+                // so payslips that begin on the start date are included.
+                BD.AjouterParam("@debut", debut.Date);
+                BD.AjouterParam("@fin", fin.Date);
 
                 BD.Cmd.CommandText = select;
                 BD.DataAdapter.SelectCommand = BD.Cmd;
