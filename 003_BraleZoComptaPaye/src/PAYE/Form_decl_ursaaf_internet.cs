@@ -1579,7 +1579,7 @@ namespace BraleZo.ComptaPaye.PAYE
                      " and paye_debut_periode>=@debut and paye_fin_periode<=@fin " +
                      " group by cotsal_AGS_pp ";
                 }
-                bd.AjouterParam("@debut", debut);
+                bd.AjouterParam("@debut", debut.Date);
                 bd.AjouterParam("@fin", fin);
                 datat.Clear();
                 bd.Cmd.CommandText = req;
@@ -1822,7 +1822,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     " group by cotsal_taxe_apprentissage ";
                 }
              
-                bd.AjouterParam("@debut", debut);
+                bd.AjouterParam("@debut", debut.Date);
                 bd.AjouterParam("@fin", fin);
                 datat.Clear();
                 bd.Cmd.CommandText = req;
