@@ -855,13 +855,13 @@ public class Form_decl_urssaf_edi : Form
             streamWriter = File.AppendText(this.FILE_EDI);
             string str3 = string.Concat(new string[]
             {
-                Class_societe._raison_sociale,
+                this.echapper_edi(Class_societe._raison_sociale),
                 "+",
-                Class_societe._adresse1,
+                this.echapper_edi(Class_societe._adresse1),
                 ":",
-                Class_societe._bdis,
+                this.echapper_edi(Class_societe._bdis),
                 "++",
-                Class_societe._cpost.ToString()
+                this.echapper_edi(Class_societe._cpost.ToString())
             });
             num++;
             streamWriter.WriteLine("UNA:+.? '");
@@ -1072,7 +1072,7 @@ public class Form_decl_urssaf_edi : Form
                     num2++;
                     if (this.secu)
                     {
-                        streamWriter.WriteLine("COT+905+" + row.Cells["Code"].Text.Trim() + ":ZZZ'");
+                        streamWriter.WriteLine("COT+905+" + row.Cells["Code"].Text.Trim().PadLeft(3, '0') + ":ZZZ'");
                         num++;
                     }
                     else
@@ -1148,7 +1148,7 @@ public class Form_decl_urssaf_edi : Form
             num++;
             streamWriter.WriteLine("PAI+::20'");
             num++;
-            streamWriter.WriteLine("FII+BF++25:108::25:108");
+            streamWriter.WriteLine("FII+BF++25:108::25:108'");
             num++;
             streamWriter.WriteLine("MOA+11:" + (this.total * 100m).ToString("0") + ":EUR'");
             num++;
@@ -1166,7 +1166,7 @@ public class Form_decl_urssaf_edi : Form
             // WriteLine is matched by one increment of num, so any segment added or removed above
             // must keep that pairing or the UNT count will be off.
             num++;
-            streamWriter.WriteLine("UNT+" + num + "+" + num3 + "'");
+            streamWriter.WriteLine("UNT+" + (num - 2) + "+" + num5 + "'");
             streamWriter.WriteLine("UNZ+1+" + num4 + "'");
             streamWriter.Flush();
             MessageBox.Show("Fichier ecrit avec succès!");
@@ -1187,6 +1187,15 @@ public class Form_decl_urssaf_edi : Form
     private void ecrire_toolStripButton1_Click(object sender, EventArgs e)
     {
         this.ecrire_fichier();
+    }
+
+    private string echapper_edi(string s)
+    {
+        if (s == null)
+        {
+            return "";
+        }
+        return s.Replace("?", "??").Replace("'", "?'").Replace("+", "?+").Replace(":", "?:");
     }
 
     /// <summary>
