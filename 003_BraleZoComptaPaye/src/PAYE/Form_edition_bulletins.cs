@@ -435,7 +435,10 @@ namespace BraleZo.ComptaPaye.PAYE
                     }
                     else
                     {
-                        printDialog1.ShowDialog();
+                        if (printDialog1.ShowDialog() != DialogResult.OK)
+                        {
+                            return false;
+                        }
                     }
                     
                     // Unlike Editer_tout, periods before 2019 always use layout 3 here, with no
@@ -566,8 +569,8 @@ namespace BraleZo.ComptaPaye.PAYE
 
         /// <summary>
         /// This method is static and takes everything as parameters, so it can run without this
-        /// form's state. It returns true whenever no exception escapes, even if the user declines
-        /// the summaries.
+        /// form's state. It returns false when the printer dialog is cancelled or an exception
+        /// escapes, and true otherwise, even if the user declines the summaries.
         /// </summary>
         public static bool Editer_tout(DataTable dt_emp, int num_paye, DateTime fin_periode, bool pdf, bool recalcul)
         {
@@ -578,12 +581,12 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     edit_recap = false;
                 }
-                // The printer dialog appears only for paper output. For PDF, the default printer
-                // settings stay in place but the name is not used.
+                // The printer dialog appears only for paper output; cancelling it prints nothing.
+                // For PDF, the default printer settings stay in place but the name is not used.
                 PrintDialog impr = new PrintDialog();
-                if (!pdf)
+                if (!pdf && impr.ShowDialog() != DialogResult.OK)
                 {
-                    impr.ShowDialog();
+                    return false;
                 }
 
                 foreach (DataRow dr in dt_emp.Rows)
@@ -1134,9 +1137,9 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 pdf = true;
             }
-            else
+            else if (printDialog1.ShowDialog() != DialogResult.OK)
             {
-                printDialog1.ShowDialog();
+                return;
             }
 
             Editer_cotisations(fin_periode, pdf, printDialog1.PrinterSettings.PrinterName);
