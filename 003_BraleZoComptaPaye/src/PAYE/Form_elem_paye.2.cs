@@ -323,6 +323,10 @@ namespace BraleZo.ComptaPaye.PAYE
                 // Runs after every cell move, whichever rubric family matched.
                 VerifierTauxIndemPartielle();
             }
+            catch (FormatException)
+            {
+                // Calcul_montant_cellule has already said so: the cursor stays on the cell.
+            }
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);

@@ -11,8 +11,8 @@ namespace BraleZo.ComptaPaye.PAYE
 #region cell calc
         /// <summary>
         /// Parses a grid cell that may carry a unit suffix (%, H, J, Jours) into a decimal. It
-        /// returns 0 for skipped rubriques and on any error, so callers cannot tell a real 0 from a
-        /// failure.
+        /// returns 0 for skipped rubriques and on errors other than an unreadable format, which is
+        /// rethrown to the caller after the message.
         /// </summary>
         decimal Calcul_montant_cellule(DataGridViewCell cell)
         {
@@ -58,10 +58,10 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.FormatException)
             {
-                // On an unreadable format the caller receives 0, and that 0 is what gets stored
-                // for the cell.
+                // On an unreadable format the exception is passed on to the caller, so nothing is
+                // stored for the cell.
                 MessageBox.Show("Le format entré n'est pas reconnu veuillez recommencer ! ");
-                return 0;
+                throw;
             }
             catch (Exception ex)
             {
@@ -737,8 +737,8 @@ namespace BraleZo.ComptaPaye.PAYE
 
        
         /// <summary>
-        /// Cancel, or closing the dialog, leaves the form open. "Yes" disposes the form even when
-        /// the save fails validation.
+        /// Cancel, or closing the dialog, leaves the form open. "Yes" disposes the form only when
+        /// the save succeeds.
         /// </summary>
         void Fermer()
         {
@@ -747,8 +747,10 @@ namespace BraleZo.ComptaPaye.PAYE
                 switch (MessageBox.Show("Voulez vous enregistrer avant ?", "FERMETURE", MessageBoxButtons.YesNoCancel))
                 {
                     case DialogResult.Yes:
-                        this.Enregistrer();
-                        this.Dispose();
+                        if (this.Enregistrer())
+                        {
+                            this.Dispose();
+                        }
                         break;
                     case DialogResult.No:
                         this.Dispose();
