@@ -168,7 +168,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     // Moving the current cell on mouse down makes the context menu and
                     // Supprimer_elem act on the row that was clicked. Header clicks (RowIndex -1)
                     // are ignored.
-                    elem_mon_DataGridView1.CurrentCell = elem_mon_DataGridView1[e.ColumnIndex, e.RowIndex];
+                    elem_mon_DataGridView1.CurrentCell = elem_mon_DataGridView1[e.ColumnIndex >= 0 ? e.ColumnIndex : elem_mon_DataGridView1.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index, e.RowIndex];
                 }
             }
             catch (Exception error)
