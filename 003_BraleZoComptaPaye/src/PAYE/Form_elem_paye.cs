@@ -428,6 +428,8 @@ namespace BraleZo.ComptaPaye.PAYE
                 bd0.AjouterParam("@fin", debut_periode.Date);
                 bd0.Cmd.CommandText = " select dc_droit from droits_conges where dc_annee= " + debut_periode.Year + " and dc_sal=@num_sala";
                 var dt_dr = new DataTable();
+                bd0.DataAdapter.SelectCommand = bd0.Cmd;
+                bd0.DataAdapter.Fill(dt_dr);
 
                 if (dt_dr.Rows.Count == 1)
                 {
