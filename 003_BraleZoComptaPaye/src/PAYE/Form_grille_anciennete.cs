@@ -57,6 +57,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 // The trailing row left blank by ajouter_ligne is dropped so Update does not
                 // insert a row without a year. Delete(false) skips the confirmation prompt. An
                 // empty grid makes the index -1 and the call throws into the catch.
+                ultraGrid.UpdateData();
                 if (this.ultraGrid.Rows[this.ultraGrid.Rows.Count - 1].Cells["ga_annee"].Value == null ||
                     this.ultraGrid.Rows[this.ultraGrid.Rows.Count - 1].Cells["ga_annee"].Value == DBNull.Value)
                 {
