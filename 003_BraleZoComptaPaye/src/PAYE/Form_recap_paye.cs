@@ -17,9 +17,8 @@ namespace BraleZo.ComptaPaye.PAYE
         private void Charger_recap_par_employe()
         {
             string donnees = "";
-            // Both branches run the same queries and fill the grid the same way. The one
-            // difference is rubrics starting with 7: only the second branch adds them to the gross
-            // total row.
+            // Both branches run the same queries and fill the grid the same way. Both add
+            // rubrics starting with 7 to the gross total row.
             if (debut_periode != Class_constantes.date_nulle)
             {
                 ClassBD _bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
@@ -116,9 +115,10 @@ namespace BraleZo.ComptaPaye.PAYE
                             else if (dr1["ep_rub"].ToString().StartsWith("7"))
                             {
                                 // Rubrics starting with 7 reduce tot_ind and raise this employee's
-                                // gross, but not the gross total row in this branch.
+                                // gross and the gross total row.
                                 tot_ind -= Convert.ToDecimal(dr1["ep_montant"]);
                                 mt_brut += Convert.ToDecimal(dr1["ep_montant"]);
+                                tot_brut_emp += Convert.ToDecimal(dr1["ep_montant"]);
                             }
                             else if (dr1["ep_rub"].ToString().StartsWith("54"))//H sup
                             {
@@ -351,7 +351,7 @@ namespace BraleZo.ComptaPaye.PAYE
             else
             {
                 // This branch runs when debut_periode equals the null date. Its steps match the
-                // branch above except for the handling of rubrics starting with 7.
+                // branch above.
                 string donnees2 = "";
                 ClassBD _bd1 = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                 _bd1.Cmd.CommandText = "select cotsal_num_sala,pers_nom+' '+pers_prenom as nom, " +
