@@ -90,13 +90,12 @@ namespace BraleZo.ComptaPaye.PAYE.editions
                         var cont = r["emp_contrat"].ToString().ToUpper();
                         // An empty weekly hours value also throws here and stops the load.
                         var nbr_heures = Convert.ToDecimal(r["emp_heures_semaine"]);
-                        // This test does not skip the contract test below, so an AG or PS row is
-                        // still classed by its contract as well.
+                        // An AG or PS row goes to EXCLUS once and skips the contract test below.
                         if (cat == "AG" || cat == "PS")
                             nbr_exclus++;
                         // CDR and any contract not starting with CD go to EXCLUS and never into
                         // ETP.
-                        if (cont == "CDR" || !cont.StartsWith("CD"))
+                        else if (cont == "CDR" || !cont.StartsWith("CD"))
                             nbr_exclus++;
                         else if (cont == "CDI")
                         {
@@ -111,10 +110,8 @@ namespace BraleZo.ComptaPaye.PAYE.editions
                         else if (cont == "CDD")
                         {
                             var deb = Convert.ToDateTime(r["emp_date_debut"]);
-                            // An empty emp_date_fin makes Convert.ToDateTime throw for a CDD, and
-                            // the load stops in the catch below with only the months already
-                            // built.
-                            var fin2 = Convert.ToDateTime(r["emp_date_fin"]);
+                            // An empty emp_date_fin means the CDD runs through the whole month.
+                            var fin2 = r.IsNull("emp_date_fin") ? date_fin : Convert.ToDateTime(r["emp_date_fin"]);
                             if (deb <= date_deb && fin2 >= date_fin)
                             {
                                 if (nbr_heures >= 35)
