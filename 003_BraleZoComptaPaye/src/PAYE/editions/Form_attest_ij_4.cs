@@ -194,6 +194,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
                     if (r1["paye_fin_periode"].ToString().Trim() != "" && j <= 3)
                     {
                         deb = Convert.ToDateTime(r1["paye_debut_periode"]);
+                        decimal brut = r1.IsNull("cotsal_salaire_brut") ? 0m : Convert.ToDecimal(r1["cotsal_salaire_brut"]);
                         // A month with no contribution row still shows its dates and gross line,
                         // but adds nothing to the hours total.
                         if (r1["cotsal_total_heures"].ToString().Trim().Length == 0)
@@ -216,11 +217,11 @@ namespace BraleZo.ComptaPaye.PAYE.editions
                                 // The reduction keeps 79% of gross, rounded to cents with halves
                                 // going up; for example 2000.00 becomes 1580.00 and 1234.57
                                 // becomes 975.31.
-                                mt3_label9.Text = (Math.Round(Convert.ToDecimal(r1["cotsal_salaire_brut"]) * 0.79m, 2, MidpointRounding.AwayFromZero)).ToString("0.00");
+                                mt3_label9.Text = (Math.Round(brut * 0.79m, 2, MidpointRounding.AwayFromZero)).ToString("0.00");
                             }
                             else
                             {
-                                mt3_label9.Text = Convert.ToDecimal(r1["cotsal_salaire_brut"]).ToString("0.00");
+                                mt3_label9.Text = brut.ToString("0.00");
                             }
                         }
                         else if (j == 2)
@@ -229,11 +230,11 @@ namespace BraleZo.ComptaPaye.PAYE.editions
                             fin2_label5.Text = Convert.ToDateTime(r1["paye_fin_periode"]).ToShortDateString();
                             if (minor)
                             {
-                                mt2_label8.Text = (Math.Round(Convert.ToDecimal(r1["cotsal_salaire_brut"]) * 0.79m, 2, MidpointRounding.AwayFromZero)).ToString("0.00");
+                                mt2_label8.Text = (Math.Round(brut * 0.79m, 2, MidpointRounding.AwayFromZero)).ToString("0.00");
                             }
                             else
                             {
-                                mt2_label8.Text = Convert.ToDecimal(r1["cotsal_salaire_brut"]).ToString("0.00");
+                                mt2_label8.Text = brut.ToString("0.00");
                             }
 
                         }
@@ -243,11 +244,11 @@ namespace BraleZo.ComptaPaye.PAYE.editions
                             fin1_label4.Text = Convert.ToDateTime(r1["paye_fin_periode"]).ToShortDateString();
                             if (minor)
                             {
-                                mt1_label7.Text = (Math.Round(Convert.ToDecimal(r1["cotsal_salaire_brut"]) * 0.79m, 2, MidpointRounding.AwayFromZero)).ToString("0.00");
+                                mt1_label7.Text = (Math.Round(brut * 0.79m, 2, MidpointRounding.AwayFromZero)).ToString("0.00");
                             }
                             else
                             {
-                                mt1_label7.Text = Convert.ToDecimal(r1["cotsal_salaire_brut"]).ToString("0.00");
+                                mt1_label7.Text = brut.ToString("0.00");
                             }
                         }
 
