@@ -2994,6 +2994,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
 
                                     st_rub = "ECRETEMENT";
                                     montant_brut = Convert.ToDecimal(dr4["base"]);
+                                    patronal = 0;
                                     if (dr4["ecretement"].ToString().Trim().Length > 0)
                                     {
                                         patronal = Convert.ToDecimal(dr4["ecretement"]);
