@@ -160,17 +160,17 @@ namespace BraleZo.ComptaPaye.PAYE.editions
                                 // month, so every month yields the same length.
                                 row_mois.Cells["mois"].Value = d_mois.ToShortDateString().Substring(3, d_deb.ToShortDateString().Length - 3);
                                 row_mois.Cells["BRUT"].Value = ligne_brut["brut"];
-                                // Convert.ToDecimal returns 0 for DBNull, so a NULL sum adds
+                                // A DBNull value is counted as 0, so a NULL sum adds
                                 // nothing to the total while the cell itself stays empty.
-                                t_brut += Convert.ToDecimal(ligne_brut["brut"]);
+                                t_brut += Convert.IsDBNull(ligne_brut["brut"]) ? 0m : Convert.ToDecimal(ligne_brut["brut"]);
                                 row_mois.Cells["cotsal"].Value = ligne_brut["cotsal"];
-                                t_cotsal += Convert.ToDecimal(ligne_brut["cotsal"]);
+                                t_cotsal += Convert.IsDBNull(ligne_brut["cotsal"]) ? 0m : Convert.ToDecimal(ligne_brut["cotsal"]);
                                 row_mois.Cells["netimpo"].Value = ligne_brut["net_impo"];
-                                t_net_impo += Convert.ToDecimal(ligne_brut["net_impo"]);
+                                t_net_impo += Convert.IsDBNull(ligne_brut["net_impo"]) ? 0m : Convert.ToDecimal(ligne_brut["net_impo"]);
                                 row_mois.Cells["cotpat"].Value = ligne_brut["cotpat"];
-                                t_cotpat += Convert.ToDecimal(ligne_brut["cotpat"]);
+                                t_cotpat += Convert.IsDBNull(ligne_brut["cotpat"]) ? 0m : Convert.ToDecimal(ligne_brut["cotpat"]);
                                 row_mois.Cells["bascsg"].Value = ligne_brut["base_csg"];
-                                t_bcsg += Convert.ToDecimal(ligne_brut["base_csg"]);
+                                t_bcsg += Convert.IsDBNull(ligne_brut["base_csg"]) ? 0m : Convert.ToDecimal(ligne_brut["base_csg"]);
                                 // Builds the miscellaneous amount as bonus + allowances (item 700)
                                 // − withholdings (item 600) − employee mutual share. For example,
                                 // 20 + 100 − 30 − 15 = 75. A DBNull value prints as an empty
