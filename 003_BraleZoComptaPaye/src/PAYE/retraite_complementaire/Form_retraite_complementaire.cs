@@ -67,12 +67,12 @@ namespace BraleZo.ComptaPaye.PAYE.retraite_complementaire
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow lig in this.ultraGrid.Rows)
                 {
                     // Each row must hold exactly "O" or "N" in rc_obligatoire, after trimming
-                    // spaces. An empty cell or a lowercase letter fails, and the message is shown
-                    // once for each such row.
+                    // spaces. An empty cell or a lowercase letter fails, the message is shown
+                    // for the first such row and nothing is saved.
                     if (lig.Cells["rc_obligatoire"].Text.Trim() != "O" && lig.Cells["rc_obligatoire"].Text.Trim() != "N")
                     {
                         MessageBox.Show("Vous devez remplir le champ obligatoire avec la lettre 'O' ou 'N' selon le cas pour le calcul du montant net social.\n O si prevu par convention collective ou statutaire et N si c'est une option facultative");
-
+                        return;
                     }
                     
                 }
