@@ -68,7 +68,7 @@ namespace BraleZo.ComptaPaye.stats
                     // Cells are typed as int because amounts are rounded to whole units before
                     // they are stored.
                     ugcColumn.DataType = typeof(int);
-                    if (n_1 == true)
+                    if (n_1 == true && !ultraGrid.DisplayLayout.Bands[0].Columns.Exists(dt.AddYears(-1).ToShortDateString()))
                     {
                         Infragistics.Win.UltraWinGrid.UltraGridColumn ugcColumn_1 = ultraGrid.DisplayLayout.Bands[0].Columns.Add(dt.AddYears(-1).ToShortDateString(), dt.AddYears(-1).ToShortDateString().Substring(3, deb.ToShortDateString().Length - 3));
                         ugcColumn_1.Width = largeur;
@@ -83,7 +83,7 @@ namespace BraleZo.ComptaPaye.stats
                     ugcColumn_pct.Width = largeur;
                     ugcColumn_pct.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
                     ugcColumn_pct.DataType = typeof(int);
-                    if (n_1 == true)
+                    if (n_1 == true && !ultraGrid.DisplayLayout.Bands[1].Columns.Exists(dt.AddYears(-1).ToShortDateString()))
                     {
                         Infragistics.Win.UltraWinGrid.UltraGridColumn ugcColumn_1 = ultraGrid.DisplayLayout.Bands[1].Columns.Add(dt.AddYears(-1).ToShortDateString(), dt.AddYears(-1).ToShortDateString().Substring(3, deb.ToShortDateString().Length - 3));
                         ugcColumn_1.Width = largeur;
@@ -247,15 +247,15 @@ namespace BraleZo.ComptaPaye.stats
                     foreach (Infragistics.Win.UltraWinGrid.UltraGridColumn ugc in ultraGrid.DisplayLayout.Bands[0].Columns)
                     {
                         // Both total columns are skipped because their keys are not dates. A
-                        // column dated before the start of the period can only be a previous-year
-                        // column, so its amount goes to the N-1 total.
+                        // column dated no later than one year before the end of the period falls
+                        // in the previous-year period, so its amount goes to the N-1 total.
                         if (ugc.Index > 0 && ugc.Hidden == false && ugc.Key != "TOTAL" && ugc.Key != "TOTAL N-1")
                         {
                             if (Convert.ToDateTime(ugc.Key) >= deb )
                             {
                                 total_n = total_n + Convert.ToInt32(ugr.Cells[ugc.Key].Value);
                             }
-                            else
+                            if (Convert.ToDateTime(ugc.Key) <= fin.AddYears(-1))
                             {
                                 total_n_1 = total_n_1 + Convert.ToInt32(ugr.Cells[ugc.Key].Value);
                             }
