@@ -57,6 +57,8 @@ namespace BraleZo.FormulairePDF.Forms
                 int nb_page = (int)Math.Ceiling(Convert.ToDecimal(Dt1.Rows.Count) / Convert.ToDecimal(nb));
                 // Page 1 is the designer panel; Creer_page adds pages 2 to nb_page after it.
                 listepanel.Add(fond_panel);
+                client_label1.Text = nom;
+                page_label1.Text = "<Page 1/" + nb_page + ">";
                 Creer_page(nb_page);
                 int i_PictureBox = 3;
                 int i = 0;
