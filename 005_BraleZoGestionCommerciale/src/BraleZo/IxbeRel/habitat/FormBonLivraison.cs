@@ -354,6 +354,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 bd.Cmd.Transaction = bd.Trans;
                 ClassBD.ChargerUtilCour(bd, Class_user._id);
 
+                var nouveau_bon = 0;
                 if (bon_livraison <= 0)
                 {
                     bd.Cmd.CommandText =
@@ -387,10 +388,10 @@ namespace BraleZo.GestionCommerciale.habitat
                     // as the insert. When the table is empty the query gives 0.
                     bd.Cmd.CommandText = " select case when max(blc_id) is null then 0 else max(blc_id) end as maxid from " +
                         "  bon_livraison_commande";
-                    bon_livraison = Convert.ToInt32(bd.Cmd.ExecuteScalar());
+                    nouveau_bon = Convert.ToInt32(bd.Cmd.ExecuteScalar());
                     // The id parameter is set again so that the delete and the line inserts below
                     // use the new note's id.
-                    bd.AjouterParam("@blc_id", bon_livraison);
+                    bd.AjouterParam("@blc_id", nouveau_bon);
                 }
 
                 // Lines are replaced as a whole: first deleted, then rewritten from the grid.
@@ -441,6 +442,10 @@ namespace BraleZo.GestionCommerciale.habitat
                     bd.Cmd.ExecuteNonQuery();
                 }
                 bd.Trans.Commit();
+                if (nouveau_bon > 0)
+                {
+                    bon_livraison = nouveau_bon;
+                }
                 bd.Cmd.Connection.Close();
                 if (mess)
                 {
