@@ -63,6 +63,7 @@ namespace BraleZo.GestionCommerciale.caisse
         public bool Enregistrer()
         {
             ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+            bool trans_validee = false;
             try
             {
                
@@ -1491,6 +1492,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 //fin enregistrement compta
 
                 bd.Trans.Commit();
+                trans_validee = true;
                 //fin enregistrement mouvement caisse
                
                 //impression pour certains mouvements
@@ -1603,7 +1605,10 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // The rollback covers every insert of this save. The error is logged with the
                 // company name and 603.
-                bd.Trans.Rollback();
+                if (trans_validee == false)
+                {
+                    bd.Trans.Rollback();
+                }
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
