@@ -119,8 +119,8 @@ namespace BraleZo.GestionCommerciale.caisse
                 if (clli.ShowDialog() == DialogResult.OK)
                 {
                     _cc_id = clli.num_cli;
-                    // Only this path sets clientCredit; picking a general customer afterwards
-                    // leaves it true.
+                    // Only this path sets clientCredit to true; picking a general customer
+                    // afterwards clears it.
                     clientCredit = true;
                     nom_ultraTextEditor1.Text = clli.nom_cli;
                     adr1_ultraTextEditor2.Text = clli.adr1_ultraTextEditor3.Text;
@@ -162,6 +162,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 if (cllignr.ShowDialog() == DialogResult.OK)
                 {
                     _cc_id = cllignr.num_cli;
+                    clientCredit = false;
                     nom_ultraTextEditor1.Text = cllignr.nom_cli;
                     adr1_ultraTextEditor2.Text = cllignr.adr1_ultraTextEditor3.Text;
                     adr2_ultraTextEditor3.Text = cllignr.adr2_ultraTextEditor2.Text.Trim() + " " + cllignr.cpost_ultraMaskedEdit3.Text + " " + cllignr.ville_ultraTextEditor7.Text.Trim();
@@ -189,8 +190,8 @@ namespace BraleZo.GestionCommerciale.caisse
         }
 
         /// <summary>
-        /// Setting DialogResult closes the modal dialog either way, so a failed check closes it
-        /// with Cancel after the message.
+        /// Setting DialogResult to OK closes the modal dialog; a failed check keeps it open
+        /// after the message.
         /// </summary>
         void Valider()
         {
@@ -203,7 +204,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
                 else
                 {
-                    this.DialogResult = DialogResult.Cancel;
+                    this.DialogResult = DialogResult.None;
                 }
             }
             catch (Exception ex)
