@@ -280,7 +280,8 @@ namespace BraleZo.GestionCommerciale.caisse
                                 bd.AjouterParam("@mat", min);
                                 bd.AjouterParam("@mat1", min + dz);
                                 bd.Cmd.CommandText = "select max(fv_id) from facture_vente where fv_id>=@mat and fv_id<@mat1";
-                                tab_max1 = Convert.ToInt32(bd.Cmd.ExecuteScalar());
+                                object max_id = bd.Cmd.ExecuteScalar();
+                                tab_max1 = (max_id == null || max_id == DBNull.Value) ? min - 1 : Convert.ToInt32(max_id);
                             }
                             catch (Exception exp) { MessageBox.Show(exp.ToString()); }
                             tab_max1++;
@@ -495,7 +496,8 @@ namespace BraleZo.GestionCommerciale.caisse
                                     bd.AjouterParam("@mat", min);
                                     bd.AjouterParam("@mat1", min + dz);
                                     bd.Cmd.CommandText = "select max(fv_id) from facture_vente where fv_id>=@mat and fv_id<@mat1";
-                                    tab_max1 = Convert.ToInt32(bd.Cmd.ExecuteScalar());
+                                    object max_id = bd.Cmd.ExecuteScalar();
+                                    tab_max1 = (max_id == null || max_id == DBNull.Value) ? min - 1 : Convert.ToInt32(max_id);
                                 }
                                 catch (Exception exp) { MessageBox.Show(exp.ToString()); }
                                 tab_max1++;
