@@ -98,6 +98,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
 
                 // enregistrer les ch
+                total = 0;
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in ultraGrid1.Rows)
                 {
 
@@ -114,6 +115,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     bd.AjouterParam("@ch_client", Convert.ToInt32(r.Cells["ch_client"].Value));
 
                     bd.AjouterParam("@ch_montant", System.Convert.ToDecimal(r.Cells["ch_montant"].Value));
+                    total += System.Convert.ToDecimal(r.Cells["ch_montant"].Value);
                     bd.AjouterParam("@mc_mode_p", 2);
 
 
@@ -141,9 +143,9 @@ namespace BraleZo.GestionCommerciale.caisse
 
                     bd.Cmd.CommandText = "insert into cheque_encaiss " +
                             " (ch_date,ch_montant,ch_date_echeance,ch_client,ch_nom, " +
-                            " ch_banque,ch_caisse,ch_sous_caisse) " +
+                            " ch_banque,ch_caisse,ch_sous_caisse,ch_traite) " +
                             " values (@ch_date,@ch_montant,@ch_date_echeance,@ch_client,@ch_nom, " +
-                            " @ch_banque,@ch_caisse,@ch_sous_caisse) ";
+                            " @ch_banque,@ch_caisse,@ch_sous_caisse,@ch_traite) ";
 
 
 
