@@ -284,7 +284,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         }
                     }
                 }
-                else if (Class_params.option_sous_caisse == "N" && Class_params.option_sous_caisse.Trim() != "")
+                else if (Class_params.option_sous_caisse == "N" || Class_params.option_sous_caisse.Trim() == "")
                 {
                     //Gestion du volume de la caisse en cours sans sous caisse
                     bool indice_1 = false;
