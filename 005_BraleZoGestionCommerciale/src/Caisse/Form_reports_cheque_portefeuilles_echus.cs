@@ -31,7 +31,7 @@ namespace BraleZo.GestionCommerciale.caisse
         Infragistics.Win.UltraWinGrid.UltraGrid grid;
 
         /// <summary>
-        /// Keyed by grid row index, it holds the replacement payments and cheques entered for an
+        /// Keyed by cheque id (ch_id), it holds the replacement payments and cheques entered for an
         /// exchange until they are saved.
         /// </summary>
         Hashtable tab_regl = new Hashtable();
@@ -386,6 +386,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
 
                     int nb_chq_impaye = 0;
+                    int ordre = 0;
                     foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in ultraGrid1.Rows)
                     {
                         // The row's id, number, bank and name are set first, because both the
@@ -394,6 +395,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         bd.Cmd.Parameters["@ch_num_cheq"].Value = r.Cells["ch_num_cheq"].Value;
                         bd.Cmd.Parameters["@ch_banque"].Value = r.Cells["ch_banque"].Value;
                         bd.Cmd.Parameters["@ch_nom"].Value = r.Cells["ch_nom"].Value.ToString();
+                        bd.Cmd.Parameters["@mc_client"].Value = DBNull.Value;
 
                         // The same command object carries every parameter added below. Each
                         // statement only uses the names it contains, so all parameters must be
@@ -625,7 +627,7 @@ namespace BraleZo.GestionCommerciale.caisse
                             bd.Cmd.Parameters["@mc_sous_caisse"].Value = DBNull.Value;
 
                         // In this mode the replacement can be several payments plus new cheques,
-                        // which Echanger stored in tab_regl under the row index. In the other
+                        // which Echanger stored in tab_regl under the cheque id. In the other
                         // mode, ch_encaiss itself holds the single payment mode id.
                         if (Class_params._reglement && !Class_params.multi_regl_classique)
                         {
@@ -634,9 +636,9 @@ namespace BraleZo.GestionCommerciale.caisse
                             bd.Cmd.Parameters["@mc_libelle"].Value = chq_nom;
                             bd.Cmd.Parameters["@mc_ref"].Value = "99999";
 
-                            if (tab_regl[r.Index] != null)
+                            if (tab_regl[r.Cells["ch_id"].Value] != null)
                             {
-                                foreach (BraleZo.Norme.Reglement c in ((Regl_ech)tab_regl[r.Index])._regl)
+                                foreach (BraleZo.Norme.Reglement c in ((Regl_ech)tab_regl[r.Cells["ch_id"].Value])._regl)
                                 {
                                     decimal mt;
                                     mt = 0;
@@ -758,12 +760,11 @@ namespace BraleZo.GestionCommerciale.caisse
                                     }
                                 }
 
-                                int ordre = 0;
                                 // Replacement cheques are inserted as new portfolio cheques with a
                                 // null ch_encaiss, so they appear as pending in later lists. They
                                 // are dated at the movement date and belong to this caisse and
                                 // sub-cash-desk.
-                                foreach (BraleZo.Norme.Class_cheq_encaiss ch in ((Regl_ech)tab_regl[r.Index])._cheq_infos)
+                                foreach (BraleZo.Norme.Class_cheq_encaiss ch in ((Regl_ech)tab_regl[r.Cells["ch_id"].Value])._cheq_infos)
                                 {
 
                                     if (r.Cells["ch_client"].Value != null && r.Cells["ch_client"].Value != DBNull.Value)
@@ -776,13 +777,13 @@ namespace BraleZo.GestionCommerciale.caisse
 
                                     ordre++;
                                     // The new cheque id packs three parts into one long. The post
-                                    // number sits above 10^14, the yyMMddhhmmss stamp is shifted
+                                    // number sits above 10^14, the yyMMddHHmmss stamp is shifted
                                     // one digit left, and ordre fills the last digit. For example,
                                     // post 2, a stamp of 123456789012 and ordre 1 give
                                     // 200000000000000 + 1234567890120 + 1 = 201234567890121. Ids
                                     // stay distinct only while ordre stays at 9 or below within
                                     // the same second on the same post.
-                                    long nvo_chId = Class_params.num_poste * 100000000000000 + Convert.ToInt64(DateTime.Now.ToString("yyMMddhhmmss")) * 10 + ordre;
+                                    long nvo_chId = Class_params.num_poste * 100000000000000 + Convert.ToInt64(DateTime.Now.ToString("yyMMddHHmmss")) * 10 + ordre;
                                     bd.AjouterParam("@chnvoId", nvo_chId);
 
                                     bd.Cmd.CommandText = "insert into cheque_encaiss (ch_date,ch_montant, ch_date_echeance," +
@@ -906,7 +907,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                 if (r.Cells["ch_traite"].Value != null && r.Cells["ch_traite"].Value != DBNull.Value&&char.IsNumber(r.Cells["ch_traite"].Text,0))
                                     traite = Convert.ToInt16(r.Cells["ch_traite"].Value) + 1;
 
-                                bd.Cmd.CommandText = cmd_upd_dechq;
+                                bd.Cmd.CommandText = cmd_ins;
                                 // Only the date part of the new due date is kept.
                                 bd.Cmd.Parameters["@nvoech"].Value = Convert.ToDateTime(r.Cells["nvoech"].Value).Date;
 
@@ -923,6 +924,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                 bd.Cmd.Parameters["@ch_date"].Value = Convert.ToDateTime(r.Cells["ch_date"].Value);
                                 bd.Cmd.Parameters["@ch_date_echeance"].Value = Convert.ToDateTime(r.Cells["ch_date_echeance"].Value);
                                 bd.Cmd.Parameters["@ch_traite"].Value = traite;
+                                bd.Cmd.CommandText = cmd_upd_dechq;
 
 
                                 bd.Cmd.ExecuteNonQuery();
@@ -1142,7 +1144,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                     // Hashtable.Add throws on an existing key. A second exchange
                                     // on the same row is normally stopped earlier, because
                                     // ch_encaiss is no longer null.
-                                    tab_regl.Add(ultraGrid1.ActiveRow.Index, new Regl_ech(frm.tab_regl, frm.tab_cheq));
+                                    tab_regl.Add(ultraGrid1.ActiveRow.Cells["ch_id"].Value, new Regl_ech(frm.tab_regl, frm.tab_cheq));
                                     modif = true;
                                     // The value 1 marks a multi-payment exchange. The save matches
                                     // it as "1" and takes the details from tab_regl.
