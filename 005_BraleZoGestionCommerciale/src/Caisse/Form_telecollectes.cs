@@ -330,7 +330,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     // The static stock id must be set before CreerVente.
                     Norme.ClassVente.stockVenteId = Class_params.stock_vente_id;
                     BraleZo.Norme.ClassVente.CreerVente(true, Utilisateur.Class_user._id, this.caisse, sous_caisse, out dt_o, 0, 0, piece, res,
-                                                           dt_o, maj_stock, exo, 0, 0, Class_params.stock_vente_id, ldvterc,
+                                                           dat, maj_stock, exo, 0, 0, Class_params.stock_vente_id, ldvterc,
                                                            lister, null, null, 0, null, null, "", 0, 0, 0, code_cl, "", 0, 0, 0,
                                                            genere_bl, 0, 0, "", "", num_bl, dep_bl, out v, out w, out x, ref fin3, null, "");
                 }
