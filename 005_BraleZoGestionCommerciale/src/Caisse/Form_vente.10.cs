@@ -517,8 +517,9 @@ namespace BraleZo.GestionCommerciale.caisse
                     int fam = 0;
                     foreach (DataRow dtrw in dt_offres.Rows)
                     {
-                        // fam is not reset between offers, so an offer with a blank family keeps
-                        // the family of the previous offer.
+                        // fam is reset for each offer, so an offer with a blank family counts
+                        // every article line.
+                        fam = 0;
                         if (dtrw["oc_famille"].ToString().Trim() != "")
                         {
                             fam = Convert.ToInt32(dtrw["oc_famille"].ToString());
@@ -548,7 +549,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         }
                         // The threshold is inclusive: a spend of 100.00 reaches an offer of
                         // 100.00.
-                        if (total_ >= offre_mtt)
+                        if (total_ >= offre_mtt && _offre_deja == false)
                         {
                             Lancer_offre(lib, offre_id, charge);
                         }
