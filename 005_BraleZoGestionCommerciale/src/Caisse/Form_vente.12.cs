@@ -568,7 +568,7 @@ namespace BraleZo.GestionCommerciale.caisse
                             if (rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString())[0]["art_type"].ToString().ToUpper() == "A" && Class_params.ARDP)
                             {
                                 Form_km km = null;
-                                int id_art = rech.art_id;
+                                int id_art = Convert.ToInt32(vente_ultraGrid.ActiveRow.Cells["art_id"].Value);
                                 if (rech.dataset3.prop_ARDP.Select("ardp_art=" + id_art.ToString(), "ardp_num desc").Length == 0)
                                 {
                                     km = new Form_km(1);
