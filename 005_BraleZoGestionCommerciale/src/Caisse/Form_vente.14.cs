@@ -294,7 +294,8 @@ namespace BraleZo.GestionCommerciale.caisse {
                 // The expiry date is asked only when none is set yet and the prompt has not been
                 // switched off. A cancel still moves on with an empty date.
                 if (Class_params.dateLimite && vente_ultraGrid.ActiveRow.Cells["DLUO"].Text.Trim().Length == 0 &&
-                    !ne_pas_demander_date_peremption) {
+                    !ne_pas_demander_date_peremption &&
+                    vente_ultraGrid.ActiveRow.Cells["art_id"].Text.Trim().Length > 0) {
                     using (
                         var form =
                             new BraleZo.GestionCommerciale.stocks.article.FormListeStockArticleDL(
