@@ -231,13 +231,13 @@ namespace BraleZo.GestionCommerciale.caisse
                                                                 " where bc_id=@bc_id";
                     bd.Cmd.ExecuteNonQuery();
 
-                    // Only a non-blank label is written. An order that had no label row gets none,
-                    // because the update changes no row.
+                    // The label row is deleted and then recreated only when the label is not blank.
+                    bd.Cmd.CommandText = "delete from  objet_bon_commande where obc_bc=@bc_id and obc_num=1 ";
+                    bd.Cmd.ExecuteNonQuery();
                     if (libelle.Trim().Length > 0)
                     {
                         bd.AjouterParam("@lib", libelle.Trim());
-                        bd.Cmd.CommandText = "update objet_bon_commande set obc_libelle=@lib " +
-                                            " where obc_bc=@bc_id and obc_num=1 ";
+                        bd.Cmd.CommandText = "insert into objet_bon_commande (obc_bc,obc_num,obc_libelle)  values (@bc_id,1,@lib) ";
                         bd.Cmd.ExecuteNonQuery();
                     }
 
@@ -252,7 +252,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     bd.Cmd.CommandText = "delete from elem_bon_commande where ebc_bc=@bc_id";
                     bd.Cmd.ExecuteNonQuery();
 
-                    bd.Cmd.CommandText = "insert into elem_bon_commande (ebc_bc,ebc_ligne,ebc_art,ebc_ref, ebc_libelle,ebc_famille,ebc_qte,ebc_pruht,ebc_ht,ebc_tva,ebc_remise,ebc_ctva)  values (@bc_id,@ebc_ligne,@ebc_art,@ebc_ref, @ebc_libelle,@ebc_famille,@ebc_qte,@ebc_pruht,@ebc_ht,@ebc_tva,@ebc_remise,@ebc_ctva) ";
+                    string _sel = "insert into elem_bon_commande (ebc_bc,ebc_ligne,ebc_art,ebc_ref, ebc_libelle,ebc_famille,ebc_qte,ebc_pruht,ebc_ht,ebc_tva,ebc_remise,ebc_ctva)  values (@bc_id,@ebc_ligne,@ebc_art,@ebc_ref, @ebc_libelle,@ebc_famille,@ebc_qte,@ebc_pruht,@ebc_ht,@ebc_tva,@ebc_remise,@ebc_ctva) ";
 
                     bd.AjouterParam("@ebc_ligne", DBNull.Value);
                     bd.AjouterParam("@ebc_art", DBNull.Value);
@@ -274,9 +274,9 @@ namespace BraleZo.GestionCommerciale.caisse
 
                             bd.Cmd.Parameters["@ebc_ligne"].Value = row.Index + 1;
                             bd.Cmd.Parameters["@ebc_art"].Value = Convert.ToInt32(row.Cells["art_id"].Value.ToString());
-                            // In this branch a reference is stored only when it is above 1,
-                            // whereas the other save paths accept any value above 0.
-                            if (row.Cells["ref_id"].Value != null && row.Cells["ref_id"].Value != DBNull.Value && Convert.ToInt32(row.Cells["ref_id"].Value.ToString()) > 1)
+                            // A reference is stored only when it is above 0, as in the other
+                            // save paths.
+                            if (row.Cells["ref_id"].Value != null && row.Cells["ref_id"].Value != DBNull.Value && Convert.ToInt32(row.Cells["ref_id"].Value.ToString()) > 0)
                             {
                                 bd.Cmd.Parameters["@ebc_ref"].Value = Convert.ToInt32(row.Cells["ref_id"].Value.ToString());
                             }
@@ -313,9 +313,19 @@ namespace BraleZo.GestionCommerciale.caisse
                             bd.Cmd.Parameters["@ebc_ctva"].Value = art.art_tva;
                             bd.Cmd.Parameters["@ebc_pruht"].Value = decimal.Round(Convert.ToDecimal(row.Cells["PU"].Value) / (1 + tva_taux / 100), 2, MidpointRounding.AwayFromZero);
 
-                            // No best-before rows are written on modification, even though the
-                            // earlier ones were deleted above.
+                            bd.Cmd.CommandText = _sel;
                             bd.Cmd.ExecuteNonQuery();
+
+                            // The best-before rows deleted above are rewritten after each line.
+                            if (Class_params.dateLimite && ne_pas_demander_date_peremption == false)
+                            {
+                                if (row.Cells["DLUO"].Text.Trim().Length > 0)
+                                {
+                                    bd.Cmd.CommandText = " insert into commande_date_limite (cdl_bc,cdl_ligne,cdl_art,cdl_qte,cdl_date)  values (@bc_id,@ebc_ligne,@ebc_art,@ebc_qte,@DL) ";
+                                    bd.AjouterParam("@DL", Convert.ToDateTime(row.Cells["DLUO"].Value));
+                                    bd.Cmd.ExecuteNonQuery();
+                                }
+                            }
                         }
                     }
 
@@ -585,8 +595,8 @@ namespace BraleZo.GestionCommerciale.caisse
                             if (row.Cells["DLUO"].Text.Trim().Length > 0)
                             {
                                 bd.Cmd.CommandText = " insert into commande_date_limite (cdl_bc,cdl_ligne,cdl_art,cdl_qte,cdl_date)  values (@bc_id,@ebc_ligne,@ebc_art,@ebc_qte,@DL) ";
-                                // AjouterParam is called again on each line that has a date, which
-                                // adds @DL again rather than updating an existing one.
+                                // AjouterParam adds @DL on the first line that has a date and
+                                // only updates its value on the next ones.
                                 bd.AjouterParam("@DL", Convert.ToDateTime(row.Cells["DLUO"].Value));
                                 bd.Cmd.ExecuteNonQuery();
                             }
