@@ -389,7 +389,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                     sw.WriteLine(tab_clope[key]);
                                 }
 
-                                sw.Flush();
+                                sw.Close();
                                 File.Copy(fic_gm, fic_gm_conf);
                             }
                             tab_clope.Clear();
