@@ -503,7 +503,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         // The Tab is sent with appel_client turned off, so skipping a cell that
                         // cannot be edited does not trigger the customer call.
                         appel_client = false;
-                        SendKeys.Send("{TAB}");
+                        SendKeys.SendWait("{TAB}");
                         appel_client = true;
                     }
                 }
