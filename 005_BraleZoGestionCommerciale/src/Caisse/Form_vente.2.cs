@@ -323,14 +323,13 @@ namespace BraleZo.GestionCommerciale.caisse
                 bd.DataAdapter.Fill(dtCaisseFin);
                 if (dtCaisseFin.Rows.Count > 0)
                 {
-                    _fin_caisse = Convert.ToDateTime(dtCaisseFin.Rows[0]["cais_fin"]);
+                    date_fin_caisse = _fin_caisse = Convert.ToDateTime(dtCaisseFin.Rows[0]["cais_fin"]);
                 }
                 else
                 {
                     // When the till has no cais_fin, both the fin-de-caisse fields are set to
-                    // 23:00 today. When a row is found, only _fin_caisse is set, so
-                    // date_fin_caisse keeps its earlier value and the promotion query below uses
-                    // that value.
+                    // 23:00 today. When a row is found, both are set from cais_fin, and the
+                    // promotion query below uses that value.
                     date_fin_caisse = _fin_caisse = DateTime.Today.AddHours(23);
                 }
                 #endregion
