@@ -231,8 +231,8 @@ namespace BraleZo.GestionCommerciale.caisse
                                                     // around Nouvelle_ligne so the new row does not
                                                     // trigger the customer lookup.
                                                     this.vente_ultraGrid.ActiveCell.Value =
-                                                        -Convert.ToDecimal(this.vente_ultraGrid.ActiveCell
-                                                            .Text);
+                                                        -Math.Abs(Convert.ToDecimal(this.vente_ultraGrid.ActiveCell
+                                                            .Text));
                                                     this.appel_client = false;
                                                     Nouvelle_ligne();
                                                     this.appel_client = true;
