@@ -705,9 +705,9 @@ namespace BraleZo.GestionCommerciale.caisse
 
 					foreach (Infragistics.Win.UltraWinGrid.UltraGridRow gridRow in vente_ultraGrid.Rows)
 					{
-						// Comment rows carry the art_id of their article, so an article with a
-						// comment line is also reported as a duplicate.
-						if (gridRow.Cells["art_id"].Value != null && gridRow.Cells["art_id"].Value != DBNull.Value)
+						// Comment rows carry the art_id of their article, so they are skipped and
+						// only article lines are counted.
+						if ((gridRow.Tag == null || gridRow.Tag.ToString() != "comm") && gridRow.Cells["art_id"].Value != null && gridRow.Cells["art_id"].Value != DBNull.Value)
 						{
 							int art = Convert.ToInt32(gridRow.Cells["art_id"].Value);
 
