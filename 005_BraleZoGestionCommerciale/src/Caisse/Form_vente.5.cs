@@ -1416,6 +1416,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                                     ResetGrille();
                                                     return;
                                                 }
+                                                return;
                                             }
                                         }
                                         else
