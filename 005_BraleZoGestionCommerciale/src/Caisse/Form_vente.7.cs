@@ -602,17 +602,17 @@ namespace BraleZo.GestionCommerciale.caisse
                         if (ticketPV)
                         {
                             BW.Write(cut, 0, 3); // avance papier
-                            BW.Write("\nPRODUIT DETAXE AUX USAGES REGLEMENTES");
-                            BW.Write("\nINTERDIT COMME CARBURANT DANS LES");
-                            BW.Write("\nMOTEURS DE VEHICULES ROUTIERS !");
-                            BW.Write("\nArrete du ministre de l'economie,");
-                            BW.Write("\ndes finances et de l'industrie");
-                            BW.Write("\ndu 1er Juillet 2004 et décision");
-                            BW.Write("\nn°2876 du directeur regional des");
-                            BW.Write("\ndouanes et droits indirects de la");
-                            BW.Write("\nReunion en date du 04 octobre 2007.");
-                            BW.Write("\nEmploi interdit en tout lieu dans");
-                            BW.Write("\nles bateaux de plaisance prives.");
+                            BW.Write("\nPRODUIT DETAXE AUX USAGES REGLEMENTES".ToCharArray());
+                            BW.Write("\nINTERDIT COMME CARBURANT DANS LES".ToCharArray());
+                            BW.Write("\nMOTEURS DE VEHICULES ROUTIERS !".ToCharArray());
+                            BW.Write("\nArrete du ministre de l'economie,".ToCharArray());
+                            BW.Write("\ndes finances et de l'industrie".ToCharArray());
+                            BW.Write("\ndu 1er Juillet 2004 et décision".ToCharArray());
+                            BW.Write("\nn°2876 du directeur regional des".ToCharArray());
+                            BW.Write("\ndouanes et droits indirects de la".ToCharArray());
+                            BW.Write("\nReunion en date du 04 octobre 2007.".ToCharArray());
+                            BW.Write("\nEmploi interdit en tout lieu dans".ToCharArray());
+                            BW.Write("\nles bateaux de plaisance prives.".ToCharArray());
                             BW.Write(cut, 0, 3); // avance papier
                         }
                         // Alignment is sent again after the notices, before the closing lines.
@@ -621,7 +621,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
                     BW.Write(CR, 0, 2);
                     // The login of the current user is printed as the server's name.
-                    BW.Write("Vous avez ete servi par : " + BraleZo.Utilisateur.Class_user._login);
+                    BW.Write(("Vous avez ete servi par : " + BraleZo.Utilisateur.Class_user._login).ToCharArray());
                     BW.Write(cut, 0, 3); // avance papier
                     BW.Write(HTSS, 0, 3);// hauteur en plus
 
@@ -809,6 +809,10 @@ namespace BraleZo.GestionCommerciale.caisse
                                     imp = imp + ligne + esp + (Convert.ToDecimal(row.Cells["Qté"].Value)).ToString("0.00");
 
                                     imp = imp + "  " + tvaId.ToString();
+                                }
+                                else
+                                {
+                                    imp = imp + ligne;
                                 }
                                 if (mttc != (decimal)0)
                                 {
