@@ -504,6 +504,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         ((Form1)MdiParent).Affiche_menus();
                     }
                     Class_var.Appliquer_couleur(this);
+                    Masquer_menus();
                 }
 
             }
