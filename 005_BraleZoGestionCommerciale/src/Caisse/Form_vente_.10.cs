@@ -74,6 +74,10 @@ namespace BraleZo.GestionCommerciale.caisse
                             // The search returns a stock code. 200, 300 and 400 tick depot, liv
                             // and livmont. 0 and any unknown code tick Magasin, so exactly one
                             // location flag is always set here.
+                            vente_ultraGrid.ActiveRow.Cells["Magasin"].Value = false;
+                            vente_ultraGrid.ActiveRow.Cells["depot"].Value = false;
+                            vente_ultraGrid.ActiveRow.Cells["liv"].Value = false;
+                            vente_ultraGrid.ActiveRow.Cells["livmont"].Value = false;
                             switch (rech_muti._code_stock)
                             {
                                 case 0:
@@ -174,7 +178,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                 vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = 0;
 
                             }
-                            else if (rech2.gestion_commercialeDataSet1.rech_art_ref.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString() + " and ra_id=" + vente_ultraGrid.ActiveRow.Cells["ref_id"].Value.ToString()).Length != 0)
+                            else if (rech2.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "' and ra_art=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString()).Length != 0 && rech2.gestion_commercialeDataSet1.rech_art_ref.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString() + " and ra_id=" + rech2.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "' and ra_art=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString())[0]["ra_id"].ToString()).Length != 0)
                             {
                                 vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech2.gestion_commercialeDataSet1.ref_article.Select("ra_ref='"+vente_ultraGrid.ActiveRow.Cells["Référence"].Text+"'")[0]["ra_id"];
 
@@ -518,10 +522,9 @@ namespace BraleZo.GestionCommerciale.caisse
                             if (rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString())[0]["art_type"].ToString().ToUpper() == "A" && Class_params.ARDP)//Patente Pour véhicule
                             {
 
-                                // This uses rech.art_id, which is set only when the search dialog
-                                // was used. A line found by direct scan passes the art_id from the
-                                // last dialog search instead.
-                                int atr_id = rech.art_id;
+                                // This uses the art_id of the line, so a direct scan and a
+                                // dialog pick both use the article on the line.
+                                int atr_id = Convert.ToInt32(vente_ultraGrid.ActiveRow.Cells["art_id"].Value);
 
                                 Form_km km;
                                 if (rech.dataset3.prop_ARDP.Select("ardp_art=" + atr_id, "ardp_num desc").Length == 0)
