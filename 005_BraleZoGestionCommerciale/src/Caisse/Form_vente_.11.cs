@@ -255,7 +255,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     {
 
                         Form_km frm = null;
-                        int art = rech.art_id;
+                        int art = art_id;
                         // The km dialog starts at 1 when the article has no ARDP entry; otherwise
                         // it starts at the highest ardp_num.
                         if (rechl.dataset3.prop_ARDP.Select("ardp_art=" + art.ToString(), "ardp_num desc").Length == 0)
@@ -265,7 +265,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         }
                         else
                         {
-                            frm = new Form_km(Convert.ToInt16(rech.dataset3.prop_ARDP.Select("ardp_art=" + art.ToString(), "ardp_num desc")[0]["ardp_num"]));
+                            frm = new Form_km(Convert.ToInt16(rechl.dataset3.prop_ARDP.Select("ardp_art=" + art.ToString(), "ardp_num desc")[0]["ardp_num"]));
 
                         }
 
