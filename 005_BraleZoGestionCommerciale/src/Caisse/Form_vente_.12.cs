@@ -418,6 +418,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 if (DataTable_1.Rows.Count == 0)
                 {
                     MessageBox.Show("Pas de réservation trouvée avec le n° " + res_id.ToString());
+                    _res_id = 0;
                     return;
                 }
 
@@ -472,12 +473,16 @@ namespace BraleZo.GestionCommerciale.caisse
                 // An empty trailing row is added for the next article. The save loop counts on the
                 // last row being this entry row.
                 vente_ultraGrid.DisplayLayout.Bands[0].AddNew();
-                appel_client = true;
-                ajout_ligne_auto = false;
             }
             catch (Exception Ep)
             {
+                _res_id = 0;
                 RecupErreur.ClassErreur.Erreur(Ep.ToString(), Class_societe._nom_courant + " " + Program.num_version);
+            }
+            finally
+            {
+                appel_client = true;
+                ajout_ligne_auto = false;
             }
         }
 
@@ -703,6 +708,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
                             }
                             monWriter.Flush();
+                            monWriter.Close();
 
                             // The .con copy is made only after the .txt has been fully written and
                             // flushed. File.Copy throws if a .con of that name already exists.
