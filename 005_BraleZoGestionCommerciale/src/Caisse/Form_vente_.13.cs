@@ -58,7 +58,7 @@ namespace BraleZo.GestionCommerciale.caisse
 						{
 							if (row.Cells["Qté"].Value != null && row.Cells["Qté"].Value.ToString().Trim() != "")
 							{
-								if (row.Cells["Qté"].Value.ToString().Contains(",") || rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + e.Cell.Row.Cells["art_id"].Value)[0]["art_type"].ToString().ToUpper() == "C")
+								if (row.Cells["Qté"].Value.ToString().Contains(",") || rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + row.Cells["art_id"].Value)[0]["art_type"].ToString().ToUpper() == "C")
 								{
 									num++;
 								}
