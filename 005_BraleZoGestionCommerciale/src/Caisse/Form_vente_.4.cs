@@ -953,7 +953,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                         decimal num48 = Convert.ToDecimal(this.total_ultraLabel.Text) -
                                                         this.mode_regl._remise_fidele;
                                         decimal num49 = 0m;
-                                        decimal num50 = Math.Round(num48 / Convert.ToDecimal(this.total_ultraLabel.Text) * 100m,
+                                        decimal num50 = Math.Round(this.mode_regl._remise_fidele / Convert.ToDecimal(this.total_ultraLabel.Text) * 100m,
                                             4, MidpointRounding.AwayFromZero);
                                         int Nb_article = 0;
                                         this._comm_remise = false;
@@ -1265,12 +1265,12 @@ namespace BraleZo.GestionCommerciale.caisse
                                                     new Form_cheque_encaiss(reglement2.montant);
                                                 if (form_cheque_encaiss2.ShowDialog() == DialogResult.OK)
                                                 {
-                                                    // The sale total from the label is recorded as the
-                                                    // cheque amount, not reglement2.montant.
+                                                    // The amount from the cheque form is recorded as the
+                                                    // cheque amount.
                                                     list.Add(new Class_cheq_encaiss(form_cheque_encaiss2.nom,
                                                         form_cheque_encaiss2.banq, form_cheque_encaiss2.num_cheq,
                                                         form_cheque_encaiss2.echeance,
-                                                        Convert.ToDecimal(this.total_ultraLabel.Text), 0, 0,
+                                                        form_cheque_encaiss2.montant, 0, 0,
                                                         form_cheque_encaiss2.echange));
                                                 }
                                                 else if (Class_params._force_cheque_plus_tard)
@@ -1653,8 +1653,13 @@ namespace BraleZo.GestionCommerciale.caisse
                                                             .Select("tva_id=" + $"{dataRow4["art_tva"]}")[0]["tva_taux"]) / 100m;
                                                         num68 = Convert.ToDecimal(dtr.Cells["Qté"].Value) * num69;
                                                         decimal num70 = 0m;
-                                                        int num71 = Convert.ToInt32(Class_params.data.gestion_comm1.famille
-                                                            .Select("fam_id=" + $"{dataRow4["art_famille"]}")[0]["fam_poste_charge"]);
+                                                        int num71 = Class_params.data.gestion_comm1.famille
+                                                            .Select("fam_id=" + $"{dataRow4["art_famille"]}")[0]["fam_poste_charge"]
+                                                            .ToString().Trim() != ""
+                                                            ? Convert.ToInt32(Class_params.data.gestion_comm1.famille
+                                                                .Select("fam_id=" + $"{dataRow4["art_famille"]}")[0]["fam_poste_charge"])
+                                                            : Convert.ToInt32(Class_params.data.gestion_comm1.famille
+                                                                .Select("fam_id=" + $"{dataRow4["art_famille"]}")[0]["fam_poste_produit"]);
                                                         int num72 = -1;
                                                         try
                                                         {
