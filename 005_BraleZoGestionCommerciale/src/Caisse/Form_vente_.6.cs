@@ -74,7 +74,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     // the article loop. Returning early on a zero quantity therefore sends
                     // nothing, although the port stays open.
                     MemoryStream stream = new MemoryStream();
-                    BinaryWriter writer = new BinaryWriter(stream, System.Text.Encoding.ASCII);
+                    BinaryWriter writer = new BinaryWriter(stream, System.Text.Encoding.GetEncoding("iso-8859-1"));
 
                     char[] sautligne = { '\r', '\n' };
 
@@ -491,7 +491,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     // the first half has already been printed.
                     Class_params.port_tik.Write(stream.ToArray(), 0, (int)stream.Length);
                     stream = new MemoryStream();
-                    writer = new BinaryWriter(stream, System.Text.Encoding.ASCII);
+                    writer = new BinaryWriter(stream, System.Text.Encoding.GetEncoding("iso-8859-1"));
                     Class_params.port_tik.Close();
                     Class_params.port_tik.Open();
 
@@ -602,17 +602,17 @@ namespace BraleZo.GestionCommerciale.caisse
                             // its text. Its lines start with \n, whereas the rest of the ticket
                             // ends lines with \r\n.
                             writer.Write(hbirm1, 0, 3);
-                            writer.Write("\nPRODUIT DETAXE AUX USAGES REGLEMENTES");
-                            writer.Write("\nINTERDIT COMME CARBURANT DANS LES");
-                            writer.Write("\nMOTEURS DE VEHICULES ROUTIERS !");
-                            writer.Write("\nArrete du ministre de l'economie,");
-                            writer.Write("\ndes finances et de l'industrie");
-                            writer.Write("\ndu 1er Juillet 2004 et décision");
-                            writer.Write("\nn°2876 du directeur regional des");
-                            writer.Write("\ndouanes et droits indirects de la");
-                            writer.Write("\nReunion en date du 04 octobre 2007.");
-                            writer.Write("\nEmploi interdit en tout lieu dans");
-                            writer.Write("\nles bateaux de plaisance prives.");
+                            writer.Write("\nPRODUIT DETAXE AUX USAGES REGLEMENTES".ToCharArray());
+                            writer.Write("\nINTERDIT COMME CARBURANT DANS LES".ToCharArray());
+                            writer.Write("\nMOTEURS DE VEHICULES ROUTIERS !".ToCharArray());
+                            writer.Write("\nArrete du ministre de l'economie,".ToCharArray());
+                            writer.Write("\ndes finances et de l'industrie".ToCharArray());
+                            writer.Write("\ndu 1er Juillet 2004 et décision".ToCharArray());
+                            writer.Write("\nn°2876 du directeur regional des".ToCharArray());
+                            writer.Write("\ndouanes et droits indirects de la".ToCharArray());
+                            writer.Write("\nReunion en date du 04 octobre 2007.".ToCharArray());
+                            writer.Write("\nEmploi interdit en tout lieu dans".ToCharArray());
+                            writer.Write("\nles bateaux de plaisance prives.".ToCharArray());
                             writer.Write(hbirm1, 0, 3);
                         }
 
@@ -622,9 +622,9 @@ namespace BraleZo.GestionCommerciale.caisse
 
                     writer.Write(sautligne, 0, 2);
 
-                    // BinaryWriter.Write(string) adds a length prefix before the characters,
-                    // unlike the char-array writes used elsewhere.
-                    writer.Write("Vous avez ete servi par : " + Class_user._login);
+                    // Written as a char array, like the other writes, so no length prefix
+                    // precedes the characters.
+                    writer.Write(("Vous avez ete servi par : " + Class_user._login).ToCharArray());
                     writer.Write(hbirm1, 0, 3);
                     writer.Write(deuxfoisplusgros, 0, 3);
                     // A closing message longer than 30 characters is split: the first 30
