@@ -20,7 +20,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     // The client handler is turned off while rows are deleted, and turned back on
                     // after the loop.
                     this.appel_client = false;
-                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow UltraGridRow in this.vente_ultraGrid.Rows)
+                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow UltraGridRow in this.vente_ultraGrid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().ToList())
                     {
                         // Rows with no article and rows whose reference equals the vehicle's code
                         // are skipped. A family-999 entry for the vehicle turns the family check
