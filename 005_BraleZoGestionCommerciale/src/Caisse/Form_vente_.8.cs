@@ -413,10 +413,9 @@ namespace BraleZo.GestionCommerciale.caisse
                                             }
                                             else if (rfam["fam_majoration_unitaire"].ToString().Trim() != "" && Convert.ToDecimal(rfam["fam_majoration_unitaire"]) != decimal.Zero)
                                             {
-                                                // Quantity is taken from ActiveRow, not from row
-                                                // ligne. The two differ when the method runs for a
-                                                // non-active row.
-                                                decimal mt_maj = Convert.ToDecimal(rfam["fam_majoration_unitaire"]) * Convert.ToDecimal(vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                                // Quantity is taken from row ligne, the row being
+                                                // recalculated.
+                                                decimal mt_maj = Convert.ToDecimal(rfam["fam_majoration_unitaire"]) * Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                                 vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + mt_maj).ToString("N", CultureInfo.CurrentCulture);
                                                 vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -mt_maj;
                                                 vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -mt_maj;
@@ -427,7 +426,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                             // and mt_remise, so an earlier discount label is lost.
                                             if (Class_params.data.gestion_comm1.article.Select("art_id=" + art)[0]["art_majoration"].ToString() != "" && Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art)[0]["art_majoration"].ToString()) != decimal.Zero)
                                             {
-                                                decimal mt_maj = Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art)[0]["art_majoration"].ToString()) * Convert.ToDecimal(vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                                decimal mt_maj = Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art)[0]["art_majoration"].ToString()) * Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                                 vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + mt_maj).ToString("N", CultureInfo.CurrentCulture);
                                                 vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -mt_maj;
                                                 vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -mt_maj;
@@ -479,13 +478,13 @@ namespace BraleZo.GestionCommerciale.caisse
                                             }
                                             else if (rfam["fam_majoration_unitaire"].ToString().Trim() != "" && Convert.ToDecimal(rfam["fam_majoration_unitaire"]) != decimal.Zero)
                                             {
-                                                decimal mt_maj = Convert.ToDecimal(rfam["fam_majoration_unitaire"]) * Convert.ToDecimal(vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                                decimal mt_maj = Convert.ToDecimal(rfam["fam_majoration_unitaire"]) * Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                                 vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + mt_maj).ToString("N", CultureInfo.CurrentCulture);
                                             }
 
                                             if (Class_params.data.gestion_comm1.article.Select("art_id=" + art)[0]["art_majoration"].ToString() != "" && Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art)[0]["art_majoration"].ToString()) != decimal.Zero)
                                             {
-                                                decimal mt_maj = Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art)[0]["art_majoration"].ToString()) * Convert.ToDecimal(vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                                decimal mt_maj = Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art)[0]["art_majoration"].ToString()) * Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                                 vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + mt_maj).ToString("N", CultureInfo.CurrentCulture);
                                             }
                                         }
