@@ -85,12 +85,11 @@ namespace BraleZo.GestionCommerciale.caisse
                                 // cost-price check is skipped for them.
                                 if (lig.Tag == null || (lig.Tag.ToString() != "menu" && lig.Tag.ToString() != "offre"))
                                 {
-                                    // The threshold compared here is the cost price times the VAT
-                                    // rate over 100, not cost plus VAT. Example: cost 10 at 8.5%
-                                    // gives 0.85. The check only fires when that figure does not
-                                    // exceed the catalogue price, and never for negative
+                                    // The threshold compared here is the cost price plus VAT. Example:
+                                    // cost 10 at 8.5% gives 10.85. The check only fires when that figure
+                                    // does not exceed the catalogue price, and never for negative
                                     // (reversal) amounts.
-                                    if (montant_unitaire >= 0 && Math.Round(art.art_pruht * taux_tva / 100, 2, MidpointRounding.AwayFromZero) > montant_unitaire && Math.Round(art.art_pruht * taux_tva / 100, 2, MidpointRounding.AwayFromZero) <= art.art_puvttc)
+                                    if (montant_unitaire >= 0 && Math.Round(art.art_pruht * (1 + taux_tva / 100), 2, MidpointRounding.AwayFromZero) > montant_unitaire && Math.Round(art.art_pruht * (1 + taux_tva / 100), 2, MidpointRounding.AwayFromZero) <= art.art_puvttc)
                                     {
                                         if (montant_unitaire > 0)
                                         {
@@ -186,11 +185,10 @@ namespace BraleZo.GestionCommerciale.caisse
                                     ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                                     try
                                     {
-                                        // The new catalogue price is the line Montant, not Montant
-                                        // divided by Qté. With a quantity above 1 this stores the
-                                        // line total as the unit price.
+                                        // The new catalogue price is the line Montant divided by
+                                        // Qté, so the unit price is stored.
                                         bd.Cmd.CommandText = "update article set art_puvttc=@pu where art_id=@art_id";
-                                        bd.AjouterParam("@pu", Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value));
+                                        bd.AjouterParam("@pu", Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value) / Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Qté"].Value));
                                         bd.AjouterParam("@art_id", Convert.ToInt32(vente_ultraGrid.Rows[index].Cells["art_id"].Value));
 
 
@@ -200,8 +198,8 @@ namespace BraleZo.GestionCommerciale.caisse
                                         // After the database update, the cached article table and
                                         // the search form are both patched so later lines use the
                                         // new price without reloading.
-                                        Class_params.data.gestion_comm1.article.Select("art_id=" + vente_ultraGrid.Rows[index].Cells["art_id"].Value.ToString())[0]["art_puvttc"] = Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value);
-                                        rech.ModifPrixArticleRech(Convert.ToInt32(vente_ultraGrid.Rows[index].Cells["art_id"].Value), Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value));
+                                        Class_params.data.gestion_comm1.article.Select("art_id=" + vente_ultraGrid.Rows[index].Cells["art_id"].Value.ToString())[0]["art_puvttc"] = Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value) / Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Qté"].Value);
+                                        rech.ModifPrixArticleRech(Convert.ToInt32(vente_ultraGrid.Rows[index].Cells["art_id"].Value), Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value) / Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Qté"].Value));
 
 
                                     }
@@ -331,13 +329,13 @@ namespace BraleZo.GestionCommerciale.caisse
                 // offer is evaluated again.
                 if (dt_offres.Rows.Count > 0 && _offre_deja == false)
                 {
-                    // famille is declared outside the loop and is not reset. An offer with an
-                    // empty family inherits the family of the previous offer instead of counting
-                    // all articles.
+                    // famille is declared outside the loop and is reset for each offer. An offer
+                    // with an empty family counts all articles.
                     int famille = 0;
 
                     foreach (System.Data.DataRow dr in dt_offres.Rows)
                     {
+                        famille = 0;
                         if (dr["oc_famille"].ToString().Trim() != "")
                         {
                             // A family of 0 means the threshold applies to the whole ticket.
@@ -381,10 +379,9 @@ namespace BraleZo.GestionCommerciale.caisse
                             }
                         }
 
-                        // The threshold is inclusive. If several offers qualify in one pass, each
-                        // one opens its dialog, because _offre_deja is only checked before the
-                        // loop.
-                        if (total >= mt)
+                        // The threshold is inclusive. Once an offer is accepted in this pass, the
+                        // remaining offers are not proposed.
+                        if (total >= mt && _offre_deja == false)
                         {
                             Lancer_offre(lib, lieu_id, famille_imput);
                         }
