@@ -25,7 +25,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 {
                     // Escape on a sale with only the first row and no article closes the screen.
                     // The key is suppressed so it goes no further.
-                    if (vente_ultraGrid.Rows[0].Cells["art_id"].Value == null || vente_ultraGrid.Rows[0].Cells["art_id"].Value == DBNull.Value)
+                    if (vente_ultraGrid.Rows.Count == 0 || vente_ultraGrid.Rows[0].Cells["art_id"].Value == null || vente_ultraGrid.Rows[0].Cells["art_id"].Value == DBNull.Value)
                     {
                         e.SuppressKeyPress = true;
 
@@ -504,7 +504,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                 }
                                 if (Class_params._niv_max_bloc_negatif > 0 && BraleZo.Utilisateur.Class_user._niveau >= Class_params._niv_max_bloc_negatif)
                                 {
-                                    if (Convert.ToDecimal(vente_ultraGrid.ActiveRow.Cells["Qté"].Text) < 0)
+                                    if (Convert.ToDecimal(vente_ultraGrid.ActiveRow.Cells["Montant"].Text.Replace(".", ",")) < 0)
                                     {
                                         MessageBox.Show("Vous ne pouvez pas enregistrer de montant négatif !");
                                         return;
