@@ -233,7 +233,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     {
                         if (r.Cells["Qté"].Value != null && r.Cells["Qté"].Value.ToString().Trim() != "")
                         {
-                            if (r.Cells["Qté"].Value.ToString().Contains(",") || rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + e.Cell.Row.Cells["art_id"].Value.ToString())[0]["art_type"].ToString().ToUpper() == "C")
+                            if (r.Cells["Qté"].Value.ToString().Contains(",") || rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + r.Cells["art_id"].Value.ToString())[0]["art_type"].ToString().ToUpper() == "C")
                             {
                                 qte_compt += 1;
                             }
