@@ -257,13 +257,13 @@ namespace BraleZo.GestionCommerciale.caisse
                                                 // of 10 gives 33.3333%, so each row loses 3.33 and
                                                 // keeps 6.67. The rows then sum to 20.01 against a
                                                 // target of 20.00.
-                                                _coef_calc = Math.Round((form2._remise_fidele / _montant) * 100, 4, MidpointRounding.AwayFromZero);
+                                                _coef_calc = _montant != 0 ? Math.Round((form2._remise_fidele / _montant) * 100, 4, MidpointRounding.AwayFromZero) : 0;
                                                 _pourcentage = _coef_calc;
                                                 int _nb_famille = 0;
                                                 //Calculer le montant des remises
                                                 foreach (UltraGridRow _vente_row in vente_ultraGrid.Rows)
                                                 {
-                                                    if (_vente_row.Cells["art_id"].Value != null)
+                                                    if (_vente_row.Cells["art_id"].Value != null && _vente_row.Cells["art_id"].Value != DBNull.Value)
                                                     {
                                                         ClassArticle _art = new ClassArticle(Convert.ToInt32(_vente_row.Cells["art_id"].Value), false, _bd);
                                                         if (Class_params._dt_familles_remise_fidel.Select("fr_famille=" + _art.art_famille.ToString()).Length > 0)
@@ -286,13 +286,13 @@ namespace BraleZo.GestionCommerciale.caisse
                                                 // rows, each share rounded to 2 decimals. Continuing
                                                 // the example, -0.01 / 3 rounds to 0.00 per row.
                                                 _ecart = _nouveau_total - _coef;
-                                                if (_ecart != 0)
+                                                if (_ecart != 0 && _nb_famille > 0)
                                                 {
                                                     decimal _ecart_calc = Math.Round(_ecart / _nb_famille, 2, MidpointRounding.AwayFromZero);
                                                     //Rajouter l'écart
                                                     foreach (UltraGridRow _vente_row in vente_ultraGrid.Rows)
                                                     {
-                                                        if (_vente_row.Cells["art_id"].Value != null && _ecart != 0)
+                                                        if (_vente_row.Cells["art_id"].Value != null && _vente_row.Cells["art_id"].Value != DBNull.Value && _ecart != 0)
                                                         {
                                                             ClassArticle _art = new ClassArticle(Convert.ToInt32(_vente_row.Cells["art_id"].Value), false, _bd);
                                                             if (Class_params._dt_familles_remise_fidel.Select("fr_famille=" + _art.art_famille.ToString()).Length > 0)
@@ -643,7 +643,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                                     {
                                                         //Récupérer le code TVA
                                                         decimal tauxTVA = Convert.ToDecimal(gestion_commercialeDataSet11.TVA.Select("tva_id=" + _dr_art["art_tva"].ToString())[0]["tva_taux"]) / 100;
-                                                        _mtht = Math.Round(Convert.ToDecimal(_vente_row.Cells["Montant"].Value) / (1 + tauxTVA / 100), 2, MidpointRounding.AwayFromZero);
+                                                        _mtht = Math.Round(Convert.ToDecimal(_vente_row.Cells["Montant"].Value) / (1 + tauxTVA), 2, MidpointRounding.AwayFromZero);
                                                         if (Convert.ToDecimal(_vente_row.Cells["Qté"].Value) == 0 && _vente_row.Tag != "comm")
                                                         {
                                                             MessageBox.Show("Vous ne pouvez pas enregistrer une quantité nulle");
@@ -1030,7 +1030,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                                 decimal tauxTVA = Convert.ToDecimal(gestion_commercialeDataSet11.TVA.Select("tva_id=" + _dr_art["art_tva"].ToString())[0]["tva_taux"]) / 100;
                                                 // The amount before VAT is worked out backwards from
                                                 // the VAT-inclusive row amount.
-                                                _mtht = Math.Round(Convert.ToDecimal(_vente_row.Cells["Montant"].Value) / (1 + tauxTVA / 100), 2, MidpointRounding.AwayFromZero);
+                                                _mtht = Math.Round(Convert.ToDecimal(_vente_row.Cells["Montant"].Value) / (1 + tauxTVA), 2, MidpointRounding.AwayFromZero);
                                                 if (Convert.ToDecimal(_vente_row.Cells["Qté"].Value) == 0 && _vente_row.Tag != "comm")
                                                 {
                                                     MessageBox.Show("Vous ne pouvez pas enregistrer une quantité nulle");
@@ -1285,7 +1285,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
                                         //Récupérer le code TVA
                                         decimal tauxTVA = Convert.ToDecimal(gestion_commercialeDataSet11.TVA.Select("tva_id=" + _dr_art["art_tva"].ToString())[0]["tva_taux"]) / 100;
-                                        _mtht = Math.Round(Convert.ToDecimal(_vente_row.Cells["Montant"].Value) / (1 + tauxTVA / 100), 2, MidpointRounding.AwayFromZero);
+                                        _mtht = Math.Round(Convert.ToDecimal(_vente_row.Cells["Montant"].Value) / (1 + tauxTVA), 2, MidpointRounding.AwayFromZero);
 
                                         if (Convert.ToDecimal(_vente_row.Cells["Qté"].Value) == 0 && _vente_row.Tag != "comm")
                                         {
