@@ -459,9 +459,9 @@ namespace BraleZo.GestionCommerciale.caisse
                     {
                         //panneau droit
                         boutonCol_y_droit++;
-                        // The right panel shows 15 rows of 3. Past 15 buttons, the warning appears
+                        // The right panel shows 15 rows of 3. Past 45 buttons, the warning appears
                         // for each extra one, but the buttons are still placed.
-                        if (boutonCol_y_droit > 15)
+                        if (boutonCol_y_droit > 15 * nbr_col_bas)
                         {
                             MessageBox.Show("Des éléments ne vont pas apparaitre sur le panneau de droite car il y en a trop. Merci de prévenir un responsable");
                         }
