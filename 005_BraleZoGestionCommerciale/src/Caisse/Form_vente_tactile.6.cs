@@ -204,15 +204,15 @@ namespace BraleZo.GestionCommerciale.caisse
                         // the same way.
                         if (dt_promos.Rows.Count > 0 && dt_promos.Select(epfind, "ep_prix asc").Length > 0)
                         {
-                            _promo = dt_promos.Select(epfind)[0]["promo_libelle"].ToString();
+                            _promo = dt_promos.Select(epfind, "ep_prix asc")[0]["promo_libelle"].ToString();
                             // A sale flagged "O" replaces the promo label with _solde and tags the
                             // line's divers cell.
-                            if (dt_promos.Select(epfind)[0]["promo_solde"].ToString() == "O")
+                            if (dt_promos.Select(epfind, "ep_prix asc")[0]["promo_solde"].ToString() == "O")
                             {
                                 _promo = _solde;
                                 vente_ultraGrid.Rows[ligne].Cells["divers"].Tag = _solde;
                             }
-                            decimal mtp = Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * Convert.ToDecimal(dt_promos.Select(epfind)[0]["ep_prix"]);
+                            decimal mtp = Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * Convert.ToDecimal(dt_promos.Select(epfind, "ep_prix asc")[0]["ep_prix"]);
                             if (Math.Abs(mtp) < Math.Abs(Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value)))
                             {
                                 if ("vetement" == Class_societe._type_societe)
@@ -267,9 +267,9 @@ namespace BraleZo.GestionCommerciale.caisse
                                         }
                                         else if (dr["fam_majoration_unitaire"].ToString().Trim() != "" && Convert.ToDecimal(dr["fam_majoration_unitaire"]) != decimal.Zero)
                                         {
-                                            // A unit surcharge is multiplied by the active row's
+                                            // A unit surcharge is multiplied by the line's
                                             // quantity.
-                                            decimal mtm = Convert.ToDecimal(dr["fam_majoration_unitaire"]) * Convert.ToDecimal(vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                            decimal mtm = Convert.ToDecimal(dr["fam_majoration_unitaire"]) * Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                             vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + mtm).ToString("N", CultureInfo.CurrentCulture);
                                             vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -mtm;
                                             vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -mtm;
@@ -280,7 +280,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                         // only the article part.
                                         if (Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_majoration"].ToString() != "" && Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_majoration"].ToString()) != decimal.Zero)
                                         {
-                                            decimal mtm = Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_majoration"].ToString()) * Convert.ToDecimal(vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                            decimal mtm = Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_majoration"].ToString()) * Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                             vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + mtm).ToString("N", CultureInfo.CurrentCulture);
                                             vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -mtm;
                                             vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -mtm;
@@ -321,7 +321,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                         }
                                         else if (dr["fam_majoration_unitaire"].ToString().Trim() != "" && Convert.ToDecimal(dr["fam_majoration_unitaire"]) != decimal.Zero)
                                         {
-                                            decimal mtm = Convert.ToDecimal(dr["fam_majoration_unitaire"]) * Convert.ToDecimal(vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                            decimal mtm = Convert.ToDecimal(dr["fam_majoration_unitaire"]) * Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                             vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + mtm).ToString("N", CultureInfo.CurrentCulture);
                                             vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -mtm;
                                             vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -mtm;
@@ -329,7 +329,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
                                         if (Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_majoration"].ToString() != "" && Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_majoration"].ToString()) != decimal.Zero)
                                         {
-                                            decimal mtm = Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_majoration"].ToString()) * Convert.ToDecimal(vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                            decimal mtm = Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_majoration"].ToString()) * Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                             vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + mtm).ToString("N", CultureInfo.CurrentCulture);
                                             vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -mtm;
                                             vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -mtm;
