@@ -212,9 +212,9 @@ namespace BraleZo.GestionCommerciale.caisse
                                 }
                             }
 
-                            // The lookup uses the text editor, not the grid cell that the barcode
-                            // code above may have just rewritten.
-                            string art = ref_ultraTextEditor1.Text;
+                            // The lookup uses the text editor, unless the barcode code above has
+                            // just rewritten the grid cell to the shared lookup reference.
+                            string art = (this.vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Length == 13 && this.vente_ultraGrid.ActiveRow.Cells["Référence"].Text.EndsWith("999999")) ? this.vente_ultraGrid.ActiveRow.Cells["Référence"].Text : ref_ultraTextEditor1.Text;
                             if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + art + "'").Length == 1)
                             {
                               
@@ -433,7 +433,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 // Only runs when both a customer and a vehicle are selected (ids above 0).
                 if (num_cli> 0 && _vc_id > 0)
                 {
-                    foreach (UltraGridRow row in vente_ultraGrid.Rows) //on cherche des articles avec les id des articles dans les lignes du detail et la quantité des lignes           
+                    foreach (UltraGridRow row in vente_ultraGrid.Rows.Cast<UltraGridRow>().ToList()) //on cherche des articles avec les id des articles dans les lignes du detail et la quantité des lignes           
                     {
                         // Lines with no article, the vehicle's own fuel reference, or a vehicle
                         // allowed family 999 are never removed.
