@@ -432,6 +432,12 @@ namespace BraleZo.GestionCommerciale.caisse
             // Runs while _prix_majores is still false, and resets the menu and category state held
             // in Class_vente.
             Raz2();
+            if (gestion_comm2.caisse.Select("cais_arrete is null").Length == 0)
+            {
+                Dispose();
+                System.Windows.Forms.Application.Exit();
+                return;
+            }
             Form_login form_login = new Form_login(login_auto: true, mdp_auto: true);
             DialogResult dialogResult = form_login.ShowDialog();
             if (dialogResult == DialogResult.OK)
@@ -456,6 +462,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     {
                         Dispose();
                         System.Windows.Forms.Application.Exit();
+                        return;
                     }
                 }
             }
