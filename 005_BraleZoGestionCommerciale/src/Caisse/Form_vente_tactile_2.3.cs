@@ -807,6 +807,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                     boxengFactEx = mode_regl._compte_soc;
                                     decimal montht = 0;
                                     mode_regl.tab_regl = null;
+                                    tab_regl = null;
                                     foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r1 in
                                          vente_ultraGrid.Rows)
                                     {
