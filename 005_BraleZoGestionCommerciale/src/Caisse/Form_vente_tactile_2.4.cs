@@ -525,12 +525,12 @@ namespace BraleZo.GestionCommerciale.caisse
                                     }
                                     if (existe_prod_qte)
                                     {
-                                        // The entered row is taken to be the last grid row. Focus
+                                        // The entered row is the one at index_ligne_article. Focus
                                         // moves to the row above it before it is deleted, so the
                                         // grid keeps an active row once the quantity has been
                                         // added to the earlier line.
-                                        vente_ultraGrid.ActiveRow = vente_ultraGrid.Rows[vente_ultraGrid.Rows.Count - 2];
-                                        vente_ultraGrid.Rows[vente_ultraGrid.Rows.Count - 1].Delete(false);
+                                        vente_ultraGrid.ActiveRow = vente_ultraGrid.Rows[index_ligne_article - 1];
+                                        vente_ultraGrid.Rows[index_ligne_article].Delete(false);
                                     }
                                 }
                             }
