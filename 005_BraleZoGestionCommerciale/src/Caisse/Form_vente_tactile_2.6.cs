@@ -58,7 +58,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         // line is not fuel, type "C"), the article's family, or the article
                         // itself. A missing article or family row throws here and ends in the
                         // catch.
-                        if ((rc["rc_debut"].ToString().Trim() == "" || (Convert.ToDateTime(rc["rc_debut"]) <= date_fin_caisse.Date && Convert.ToDateTime(rc["rc_fin"]) >= date_fin_caisse)) && ((rc["rc_fam"].ToString().Trim() == "" && rc["rc_art"].ToString().Trim() == "" && Class_params.data.gestion_comm1.famille.Select("fam_id=" + Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_famille"].ToString())[0]["fam_remise_possible"].ToString().ToUpper() != "N" && vente_ultraGrid.Rows[ligne].Cells["type"].Text != "C")
+                        if ((rc["rc_debut"].ToString().Trim() == "" || (Convert.ToDateTime(rc["rc_debut"]) <= date_fin_caisse.Date && Convert.ToDateTime(rc["rc_fin"]) >= date_fin_caisse.Date)) && ((rc["rc_fam"].ToString().Trim() == "" && rc["rc_art"].ToString().Trim() == "" && Class_params.data.gestion_comm1.famille.Select("fam_id=" + Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_famille"].ToString())[0]["fam_remise_possible"].ToString().ToUpper() != "N" && vente_ultraGrid.Rows[ligne].Cells["type"].Text != "C")
                             || (rc["rc_fam"].ToString().Trim() != "" && Convert.ToInt16(rc["rc_fam"]) == Convert.ToInt16(Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_famille"]))
                             || (rc["rc_art"].ToString().Trim() != "" && Convert.ToInt32(rc["rc_art"]) == art)
                             ))
@@ -415,8 +415,8 @@ namespace BraleZo.GestionCommerciale.caisse
                                 }
                                 else if (dr_famille["fam_majoration_unitaire"].ToString().Trim() != "" && Convert.ToDecimal(dr_famille["fam_majoration_unitaire"]) != 0)
                                 {
-                                    // Quantity is taken from the active row, not from row ligne.
-                                    decimal mtn = Convert.ToDecimal(dr_famille["fam_majoration_unitaire"]) * Convert.ToDecimal(vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                    // Quantity is taken from row ligne.
+                                    decimal mtn = Convert.ToDecimal(dr_famille["fam_majoration_unitaire"]) * Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                     vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + mtn).ToString("N", CultureInfo.CurrentCulture);
                                     vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -mtn;
                                     vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -mtn;
@@ -427,7 +427,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                 // and its Remise replaces the family one rather than adding to it.
                                 if (Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_majoration"].ToString() != "" && Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_majoration"].ToString()) != 0)
                                 {
-                                    decimal mtn = Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_majoration"].ToString()) * Convert.ToDecimal(vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                    decimal mtn = Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_majoration"].ToString()) * Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                     vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + mtn).ToString("N", CultureInfo.CurrentCulture);
                                     vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -mtn;
                                     vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -mtn;
@@ -477,8 +477,8 @@ namespace BraleZo.GestionCommerciale.caisse
                                 }
                                 else if (dr_majo_divers["fm_unit"].ToString().Trim() != "" && Convert.ToDecimal(dr_majo_divers["fm_unit"]) != 0)
                                 {
-                                    // Quantity is taken from the active row, not from row ligne.
-                                    decimal mtn = Convert.ToDecimal(dr_majo_divers["fm_unit"]) * Convert.ToDecimal(vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                    // Quantity is taken from row ligne.
+                                    decimal mtn = Convert.ToDecimal(dr_majo_divers["fm_unit"]) * Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                     vente_ultraGrid.Rows[ligne].ToolTipText = "remise";
                                     vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + mtn).ToString("N", CultureInfo.CurrentCulture);
                                 }
