@@ -68,10 +68,10 @@ namespace BraleZo.GestionCommerciale.caisse
                         // 10% discount Montant becomes 33.75 and mt_remise 3.75.
                         decimal total = Math.Round(Convert.ToDecimal(this.vente_ultraGrid.ActiveRow.Cells["Qté"].Value) *
                             Convert.ToDecimal(this.vente_ultraGrid.ActiveRow.Cells["PU"].Value), 2, MidpointRounding.AwayFromZero);
-                        // mt_remise is written only when the line really has a discount and a
-                        // non-zero gross total; otherwise the previous mt_remise is left
+                        // mt_remise is written whenever the gross total is non-zero (zero when
+                        // the line has no discount); otherwise the previous mt_remise is left
                         // untouched.
-                        if (total != Convert.ToDecimal(this.vente_ultraGrid.ActiveRow.Cells["Montant"].Value) && total != 0)
+                        if (total != 0)
                         {
                             this.vente_ultraGrid.ActiveRow.Cells["mt_remise"].Value = total - Convert.ToDecimal(this.vente_ultraGrid.ActiveRow.Cells["Montant"].Value);
                         }
