@@ -102,14 +102,14 @@ namespace BraleZo.GestionCommerciale.caisse
                     {
                         // Exactly one matching reference fills the row directly. Zero or several
                         // matches open the multi-stock search.
-                        if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "'").Length == 1)
+                        if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Replace("'", "''") + "'").Length == 1)
                         {
-                            vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "'")[0]["ra_ref"];
-                            vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "'")[0]["ra_art"];
-                            vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "'")[0]["ra_id"];
+                            vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Replace("'", "''") + "'")[0]["ra_ref"];
+                            vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Replace("'", "''") + "'")[0]["ra_art"];
+                            vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Replace("'", "''") + "'")[0]["ra_id"];
                             // The display row comes from rech_art_meuble. If it has no row for
                             // this reference, the outer handler logs the error.
-                            DataRow r = rech_muti.dataSet1.rech_art_meuble.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "'")[0];
+                            DataRow r = rech_muti.dataSet1.rech_art_meuble.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Replace("'", "''") + "'")[0];
 
                             vente_ultraGrid.ActiveRow.Cells["Libelle"].Value = r["art_libelle"];
                             vente_ultraGrid.ActiveRow.Cells["PU"].Value = r["art_puvttc"];
@@ -298,11 +298,11 @@ namespace BraleZo.GestionCommerciale.caisse
 
                             // Only an exact single match is accepted. No match or several matches
                             // go to the prefix checks and then to the search dialog.
-                            if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc + "'").Length == 1)
+                            if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Replace("'", "''") + "'").Length == 1)
                             {
                                 // A deactivated article stops the sale here. The row is left as it
                                 // is and focus returns to the code field.
-                                if (rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc + "'")[0]["ra_art"].ToString())[0]["art_actif"].ToString() == "N")
+                                if (rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Replace("'", "''") + "'")[0]["ra_art"].ToString())[0]["art_actif"].ToString() == "N")
                                 {
                                     MessageBox.Show("Cet article a été désactivé ! Si vous souhaitez le vendre il faut d'abord le réactiver.");
                                     ref_ultraTextEditor1.Focus();
@@ -310,8 +310,8 @@ namespace BraleZo.GestionCommerciale.caisse
                                 }
 
                                 vente_ultraGrid.ActiveRow.Cells["Référence"].Value = bc;
-                                vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc + "'")[0]["ra_art"];
-                                vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc + "'")[0]["ra_id"];
+                                vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Replace("'", "''") + "'")[0]["ra_art"];
+                                vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Replace("'", "''") + "'")[0]["ra_id"];
                                 RemplirCellules();
                             }
                             else
@@ -324,15 +324,15 @@ namespace BraleZo.GestionCommerciale.caisse
                                     // A code of 8 or more characters whose first 5 match the
                                     // reference of an article of type "A" is split into that
                                     // reference plus a number.
-                                    if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(0, 5) + "'").Length != 0 && Class_params.data.gestion_comm1.article.Select("art_id=" + rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(0, 5) + "'")[0]["ra_art"])[0]["art_type"].ToString() == "A")
+                                    if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(0, 5).Replace("'", "''") + "'").Length != 0 && Class_params.data.gestion_comm1.article.Select("art_id=" + rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(0, 5).Replace("'", "''") + "'")[0]["ra_art"])[0]["art_type"].ToString() == "A")
                                     {
                                         // This must run before the reference is cut down, because
                                         // it reads the full code. Example: "12345678" keeps "678"
                                         // as num_ardp and "12345" as the reference.
                                         vente_ultraGrid.ActiveRow.Cells["num_ardp"].Value = vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(5, vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Length - 5);
-                                        vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(0, 5) + "'")[0]["ra_ref"];
-                                        vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(0, 5) + "'")[0]["ra_art"];
-                                        vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(0, 5) + "'")[0]["ra_id"];
+                                        vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(0, 5).Replace("'", "''") + "'")[0]["ra_ref"];
+                                        vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(0, 5).Replace("'", "''") + "'")[0]["ra_art"];
+                                        vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(0, 5).Replace("'", "''") + "'")[0]["ra_id"];
                                         RemplirCellules();
                                     }
                                     else
@@ -344,13 +344,13 @@ namespace BraleZo.GestionCommerciale.caisse
                                             // characters followed by nine zeros. Example:
                                             // "123456789012" looks up "123000000000". It is only
                                             // taken if that article has type "G".
-                                            if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3) + "000000000'").Length != 0)
+                                            if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3).Replace("'", "''") + "000000000'").Length != 0)
                                             {
-                                                if (Class_params.data.gestion_comm1.article.Select("art_id=" + rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3) + "000000000'")[0]["ra_art"])[0]["art_type"].ToString() == "G")
+                                                if (Class_params.data.gestion_comm1.article.Select("art_id=" + rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3).Replace("'", "''") + "000000000'")[0]["ra_art"])[0]["art_type"].ToString() == "G")
                                                 {
-                                                    vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3) + "000000000'")[0]["ra_ref"];
-                                                    vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3) + "000000000'")[0]["ra_art"];
-                                                    vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3) + "000000000'")[0]["ra_id"];
+                                                    vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3).Replace("'", "''") + "000000000'")[0]["ra_ref"];
+                                                    vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3).Replace("'", "''") + "000000000'")[0]["ra_art"];
+                                                    vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3).Replace("'", "''") + "000000000'")[0]["ra_id"];
                                                     // This jumps past the search dialog. The code at
                                                     // ajout then fills the label, price, quantity and
                                                     // size for this article.
@@ -399,13 +399,13 @@ namespace BraleZo.GestionCommerciale.caisse
                                     if (bc.Length == 12 || bc.Length == 15)
                                     {
 
-                                        if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3) + "000000000'").Length != 0)
+                                        if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3).Replace("'", "''") + "000000000'").Length != 0)
                                         {
-                                            if (Class_params.data.gestion_comm1.article.Select("art_id=" + rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3) + "000000000'")[0]["ra_art"])[0]["art_type"].ToString() == "G")
+                                            if (Class_params.data.gestion_comm1.article.Select("art_id=" + rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3).Replace("'", "''") + "000000000'")[0]["ra_art"])[0]["art_type"].ToString() == "G")
                                             {
-                                                vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3) + "000000000'")[0]["ra_ref"];
-                                                vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3) + "000000000'")[0]["ra_art"];
-                                                vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3) + "000000000'")[0]["ra_id"];
+                                                vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3).Replace("'", "''") + "000000000'")[0]["ra_ref"];
+                                                vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3).Replace("'", "''") + "000000000'")[0]["ra_art"];
+                                                vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + bc.Substring(0, 3).Replace("'", "''") + "000000000'")[0]["ra_id"];
                                                 // This jumps past the search dialog. The code at
                                                 // ajout then fills the label, price, quantity and
                                                 // size for this article.
@@ -476,9 +476,9 @@ namespace BraleZo.GestionCommerciale.caisse
                                 // ref_id, the label and the stock are taken from the reference
                                 // only when this article and reference pair exists with a
                                 // non-empty ra_id. Otherwise ref_id is 0.
-                                if (rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString() + " and ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Value.ToString() + "'").Length != 0 && rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString() + " and ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Value.ToString() + "'")[0]["ra_id"].ToString().Trim() != "")
+                                if (rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString() + " and ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Value.ToString().Replace("'", "''") + "'").Length != 0 && rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString() + " and ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Value.ToString().Replace("'", "''") + "'")[0]["ra_id"].ToString().Trim() != "")
                                 {
-                                    vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "'")[0]["ra_id"];
+                                    vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Replace("'", "''") + "'")[0]["ra_id"];
                                     vente_ultraGrid.ActiveRow.Cells["Libelle"].Value = rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString() + " and ra_id=" + vente_ultraGrid.ActiveRow.Cells["ref_id"].Value.ToString())[0]["art_libelle"];
                                     vente_ultraGrid.ActiveRow.Cells["Stock"].Value = rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString() + " and ra_id=" + vente_ultraGrid.ActiveRow.Cells["ref_id"].Value.ToString() + " and sa_stock=" + Class_params.stock_vente_id.ToString())[0]["sa_qte"];
                                 }
