@@ -134,6 +134,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                         // inside this loop.
                                         montantd = montantd - montant;
                                         montantd = montantd + Convert.ToDecimal(ug.Cells["Montant"].Value);
+                                        montantta = montantta - sc_promo;
                                     }
 
                                 }
@@ -180,7 +181,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 {
                     if (_vc_id > 0)
                     {
-                        foreach (UltraGridRow ug in vente_ultraGrid.Rows)
+                        foreach (UltraGridRow ug in vente_ultraGrid.Rows.GetAllNonGroupByRows())
                         {
                             if (ug.Cells["art_id"].Value != null)
                             {
