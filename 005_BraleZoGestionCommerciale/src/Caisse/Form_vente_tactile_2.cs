@@ -503,7 +503,9 @@ namespace BraleZo.GestionCommerciale.caisse
                 // The font shrinks by the ratio and then by another 0.9. With r = 0.85, a 12 pt
                 // font becomes 12 × 0.85 × 0.9 ≈ 9.18 pt, so text ends up smaller than its
                 // control. At ratio 100 the method is never called, so the fonts are left alone.
-                cti.Font = new Font(cti.Font.Name, (float)(cti.Font.Size * (float)ratio * 0.9));
+                // A control that shows its parent's font already has the reduced one and keeps it.
+                if (cti.Parent == null || cti.Parent == this || !cti.Font.Equals(cti.Parent.Font))
+                    cti.Font = new Font(cti.Font.FontFamily, (float)(cti.Font.Size * (float)ratio * 0.9), cti.Font.Style);
                 // The exact type is compared, so a class derived from UltraGrid does not get its
                 // columns resized. Only band 0 is touched, and child bands keep their widths.
                 if (cti.GetType() == typeof(UltraGrid))
