@@ -57,8 +57,11 @@ namespace BraleZo.GestionCommerciale.caisse
                 // row. A database round trip then decides between refusing and forcing the close.
                 if (MessageBox.Show("Êtes vous sûr(e) de vouloir fermer cette fenètre ?", "CONFIRMATION"
                 , MessageBoxButtons.YesNo, MessageBoxIcon.Information
-                , MessageBoxDefaultButton.Button2) == DialogResult.No
-                || (Class_user._niveau >= Class_params._niveau_echap && vente_ultraGrid.Rows.Count > 1))
+                , MessageBoxDefaultButton.Button2) == DialogResult.No)
+                {
+                    return false;
+                }
+                if (Class_user._niveau >= Class_params._niveau_echap && vente_ultraGrid.Rows.Count > 1)
                 {
 
                     try
@@ -588,13 +591,12 @@ namespace BraleZo.GestionCommerciale.caisse
 
                     int nb_vente = 0;
                     // This is the item count shown to the cashier. A row with a decimal quantity
-                    // or a fuel article counts as 1; otherwise its quantity is added. The fuel
-                    // test reads the edited row's article, not r, for every row.
+                    // or a fuel article counts as 1; otherwise its quantity is added.
                     foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in vente_ultraGrid.Rows)
                     {
                         if (r.Cells["Qté"].Value != null && r.Cells["Qté"].Value.ToString().Trim() != "")
                         {
-                            if (r.Cells["Qté"].Value.ToString().Contains(",") || rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + e.Cell.Row.Cells["art_id"].Value.ToString())[0]["art_type"].ToString().ToUpper() == "C")
+                            if (r.Cells["Qté"].Value.ToString().Contains(",") || rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + r.Cells["art_id"].Value.ToString())[0]["art_type"].ToString().ToUpper() == "C")
                             {
                                 nb_vente++;
                             }
