@@ -229,8 +229,8 @@ namespace BraleZo.GestionCommerciale.caisse
                                                 decimal _ramtarlg = 0;
                                                 // Rate to four places. With the example, 10 / 30 *
                                                 // 100 gives 33.3333. If no eligible line exists,
-                                                // _mtar is 0 and this division throws.
-                                                decimal _ramtpct = Math.Round(regl_p._remise_fidele / _mtar * 100, 4, MidpointRounding.AwayFromZero);
+                                                // _mtar is 0 and the rate stays 0.
+                                                decimal _ramtpct = _mtar != 0 ? Math.Round(regl_p._remise_fidele / _mtar * 100, 4, MidpointRounding.AwayFromZero) : 0;
                                                 int _ramtarlgc = 0;
                                                 foreach (UltraGridRow r in vente_ultraGrid.Rows)
                                                 {
@@ -255,7 +255,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                                 //calcul du reliquat d'arrondi
 
                                                 decimal _re_ecart = _ramtar - _ramtarlg;
-                                                if (_re_ecart != 0)
+                                                if (_re_ecart != 0 && _ramtarlgc > 0)
                                                 {
                                                     // The leftover is shared evenly, rounded to cents.
                                                     // −0.01 / 3 rounds to 0.00, so the earlier rows take
@@ -802,9 +802,9 @@ namespace BraleZo.GestionCommerciale.caisse
                                     _no_papier_ticket = mode_regl._compte_soc;
                                     decimal _montant = 0;
 
-                                    // Unlike the till's screen, tab_regl keeps the payments taken
-                                    // here. Only mode_regl's list is cleared.
+                                    // As on the till's screen, the payment list is emptied.
                                     mode_regl.tab_regl = null;
+                                    tab_regl = null;
                                     foreach (UltraGridRow r in vente_ultraGrid.Rows)
                                     {
                                         // The last grid row is the empty entry row and is skipped.
