@@ -468,7 +468,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                 if (selecRow.Length > 0)
                                 {
                                     string path = selecRow[0]["ia_path"].ToString();
-                                    if (!File.Exists(path) && Class_var.Get_serveur() != ".")
+                                    if (!File.Exists(path) && Class_var.Get_serveur() != "." && path.Length >= 2)
                                     {
                                         path = "\\\\" + Class_var.Get_serveur() + path.Substring(2);
                                     }
