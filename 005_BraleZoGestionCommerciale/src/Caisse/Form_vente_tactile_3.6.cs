@@ -39,9 +39,9 @@ private void Calculer_prix(int ligne, int art)
                     foreach (DataRow row in Class_params.data.gestion_comm1.remise_client.Select("rc_cli=" + num_cli))
                     {
                         // A rule with an empty start date applies at all times. Otherwise it must
-                        // cover the cash-session end date: the start is compared with the date
-                        // part only and the end with the full date and time.
-                        if (row["rc_debut"].ToString().Trim() == "" || (Convert.ToDateTime(row["rc_debut"]) <= date_fin_caisse.Date && Convert.ToDateTime(row["rc_fin"]) >= date_fin_caisse))
+                        // cover the cash-session end date: the start and the end are compared
+                        // with the date part only, and an empty end date sets no end.
+                        if (row["rc_debut"].ToString().Trim() == "" || (Convert.ToDateTime(row["rc_debut"]) <= date_fin_caisse.Date && (row["rc_fin"].ToString().Trim() == "" || Convert.ToDateTime(row["rc_fin"]) >= date_fin_caisse.Date)))
                         {
                             // A rule with no family and no article is a general discount. It
                             // applies only when the article's family does not forbid discounts
@@ -284,10 +284,9 @@ private void Calculer_prix(int ligne, int art)
                                 }
                                 else if (drfam["fam_majoration_unitaire"].ToString().Trim() != "" && Convert.ToDecimal(drfam["fam_majoration_unitaire"]) != 0)
                                 {
-                                    // The quantity comes from ActiveRow, not from row "ligne". The
-                                    // two match only when the line being recalculated is the
-                                    // active one.
-                                    decimal mt_nouv_maj = Convert.ToDecimal(drfam["fam_majoration_unitaire"]) * Convert.ToDecimal(vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                    // The quantity comes from row "ligne", the line being
+                                    // recalculated.
+                                    decimal mt_nouv_maj = Convert.ToDecimal(drfam["fam_majoration_unitaire"]) * Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                     vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + mt_nouv_maj).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
                                     vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -mt_nouv_maj;
                                     vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -mt_nouv_maj;
