@@ -67,19 +67,18 @@ namespace BraleZo.GestionCommerciale.caisse
                     if (Class_params._multi_stock_vente)
                     {
                         // on veut sélectionner le meuble/ article dans un stock particulier
-                        if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "'").Length == 1)
+                        if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Replace("'", "''") + "'").Length == 1)
                         {
                             // la référence a bien sérchée ne corrsonpd juste à un article
-                            vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "'")[0]["ra_ref"];
-                            // Each of these lines runs Select again with the same filter. If the
-                            // reference contains a quote, the filter text breaks. This branch does
-                            // not escape quotes the way the Set_recherche call in the else branch
-                            // does.
-                            vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "'")[0]["ra_art"];
-                            vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "'")[0]["ra_id"];
+                            vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Replace("'", "''") + "'")[0]["ra_ref"];
+                            // Each of these lines runs Select again with the same filter. Quotes
+                            // in the reference are doubled, as in the Set_recherche call in the
+                            // else branch.
+                            vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Replace("'", "''") + "'")[0]["ra_art"];
+                            vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Replace("'", "''") + "'")[0]["ra_id"];
                             // This assumes rech_art_meuble has a row for every reference that
                             // ref_article matched exactly once. If it has none, the [0] throws.
-                            System.Data.DataRow article_meuble = rech_muti.dataSet1.rech_art_meuble.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "'")[0];
+                            System.Data.DataRow article_meuble = rech_muti.dataSet1.rech_art_meuble.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Replace("'", "''") + "'")[0];
                             vente_ultraGrid.ActiveRow.Cells["Libelle"].Value = article_meuble["art_libelle"];
                             vente_ultraGrid.ActiveRow.Cells["PU"].Value = article_meuble["art_puvttc"];
                             vente_ultraGrid.ActiveRow.Cells["Qté"].Value = 1;
@@ -250,27 +249,27 @@ namespace BraleZo.GestionCommerciale.caisse
                             }
 
                             string code_barre;
-                            // The lookup uses the text in the entry box, not the grid cell. The
-                            // barcode rewriting above only changed the grid cell.
-                            code_barre = ref_ultraTextEditor1.Text;
-                            if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + code_barre + "'").Length == 1)
+                            // The lookup uses the text in the entry box, or the grid cell when
+                            // the barcode rewriting above changed it.
+                            code_barre = (quantite != 0 || _densite != 0) ? vente_ultraGrid.ActiveRow.Cells["Référence"].Text : ref_ultraTextEditor1.Text;
+                            if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + code_barre.Replace("'", "''") + "'").Length == 1)
                             {
                                 // This assumes rech_article has a row for the article found. A
                                 // deactivated article ("N") stops the sale and focus goes back to
                                 // the entry box.
-                                if (rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + code_barre + "'")[0]["ra_art"].ToString())[0]["art_actif"].ToString() == "N")
+                                if (rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + code_barre.Replace("'", "''") + "'")[0]["ra_art"].ToString())[0]["art_actif"].ToString() == "N")
                                 {
                                     MessageBox.Show("Cet article a été désactivé ! Si vous souhaitez le vendre il faut d'abord le réactiver.");
                                     ref_ultraTextEditor1.Focus();
                                     return;
                                 }
                                 vente_ultraGrid.ActiveRow.Cells["Référence"].Value = code_barre;
-                                vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + code_barre + "'")[0]["ra_art"];
-                                vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + code_barre + "'")[0]["ra_id"];
+                                vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + code_barre.Replace("'", "''") + "'")[0]["ra_art"];
+                                vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + code_barre.Replace("'", "''") + "'")[0]["ra_id"];
                                 RemplirCellules();
 
                             }
-                            else if (vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Length >= 8 && rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(0, 5) + "'").Length != 0 && Class_params.data.gestion_comm1.article.Select("art_id=" + rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(0, 5) + "'")[0]["ra_art"])[0]["art_type"].ToString() == "A")
+                            else if (vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Length >= 8 && rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(0, 5).Replace("'", "''") + "'").Length != 0 && Class_params.data.gestion_comm1.article.Select("art_id=" + rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text.Substring(0, 5).Replace("'", "''") + "'")[0]["ra_art"])[0]["art_type"].ToString() == "A")
                             {
 
                                 // num_ardp must be set before Référence is overwritten, because it
