@@ -111,7 +111,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 // The check runs only when both a customer and a vehicle are selected.
                 if (num_cli > 0 && _vc_id > 0)
                 {
-                    foreach (UltraGridRow g in vente_ultraGrid.Rows)
+                    foreach (UltraGridRow g in vente_ultraGrid.Rows.Cast<UltraGridRow>().ToList())
                     {
                         if (g.Cells["art_id"].Value != null && g.Cells["art_id"].Value != DBNull.Value)
                         {
