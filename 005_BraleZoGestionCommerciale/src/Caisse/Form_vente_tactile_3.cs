@@ -298,6 +298,7 @@ namespace BraleZo.GestionCommerciale.caisse {
 					else {
 						Dispose();
 						Application.Exit();
+						return;
 					}
 				}
 			}
@@ -319,7 +320,7 @@ namespace BraleZo.GestionCommerciale.caisse {
 				else {
 					this.sous_caisse = frm.sous_caisse;
 
-					if(BraleZo.ComptaPaye.Class_agence.ag_nom_courant.Trim() != "") {
+					if(BraleZo.ComptaPaye.Class_agence.ag_nom_courant != null && BraleZo.ComptaPaye.Class_agence.ag_nom_courant.Trim() != "") {
 						this.Text += " Agence : " + BraleZo.ComptaPaye.Class_agence.ag_nom_courant.Trim();
 					}
                     titre_ultraLabel1.Text += " ( sous caisse n° " + sous_caisse.ToString() + " de " + frm.nom + " )";
