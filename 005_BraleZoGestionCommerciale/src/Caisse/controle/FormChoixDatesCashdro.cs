@@ -133,6 +133,9 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception ex)
             {
+                this.ventesultraLabel9.Text = "";
+                this.reglementsultraLabel8.Text = "";
+                this.resultatultraLabel7.Text = "";
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._num_version);
             }
         }
@@ -141,10 +144,10 @@ namespace BraleZo.GestionCommerciale.caisse.controle
         {
             try
             {
-                // The returned value is parsed from the label text, not recomputed. Dots become
-                // commas, so the parse expects a comma decimal separator. On failure the error is
+                // The returned value is parsed from the label text, not recomputed. The text is
+                // parsed with the current culture, which also formatted it. On failure the error is
                 // logged and the dialog stays open.
-                this.resultat = Convert.ToDecimal(this.resultatultraLabel7.Text.Trim().Replace(".", ","));
+                this.resultat = Convert.ToDecimal(this.resultatultraLabel7.Text.Trim());
                 this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
