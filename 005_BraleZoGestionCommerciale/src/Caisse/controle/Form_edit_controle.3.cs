@@ -186,10 +186,14 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                 else
                 {
                     // Without the _reglement option, sales come from the vente table as HT + TVA.
-                    // The query filters by @caisse only, which is bound only on the till path. On
-                    // the period path @caisse is not bound at all.
-                    bd.Cmd.CommandText =
+                    // The till path filters by @caisse, the period path by v_date between @deb
+                    // and @fin.
+                    if (caisse > 0)
+                        bd.Cmd.CommandText =
               "select sum(v_ht+v_tva) as 'montant',v_modp from vente where v_caisse=@caisse group by v_modp";
+                    else
+                        bd.Cmd.CommandText =
+              "select sum(v_ht+v_tva) as 'montant',v_modp from vente where v_date>=@deb and v_date<=@fin group by v_modp";
 
                     // The adapter is pointed again at the command whose text has just changed.
                     bd.DataAdapter.SelectCommand = bd.Cmd;
