@@ -29,10 +29,10 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                 // text comparison on mc_mode_p.
                 if (Class_params._reglement && Class_params._facturation_immediate)
                 {
-                    // Because this branch is joined with UNION rather than UNION ALL, any row here
-                    // that is identical in code, mode and amount to a row from the first select
-                    // shows only once.
-                    ClBd.Cmd.CommandText += " union select 'E' as mc_code,cast(regl_mode as char) as mc_mode_p,  sum(regl_montant) as 'montant'  from reglement where regl_caisse=@caisse  and regl_sous_caisse=@sous_caisse and regl_immediat='N'  group by regl_mode ";
+                    // Because this branch is joined with UNION ALL, any row here that is identical
+                    // in code, mode and amount to a row from the first select is still kept and
+                    // counted.
+                    ClBd.Cmd.CommandText += " union all select 'E' as mc_code,cast(regl_mode as char) as mc_mode_p,  sum(regl_montant) as 'montant'  from reglement where regl_caisse=@caisse  and regl_sous_caisse=@sous_caisse and regl_immediat='N'  group by regl_mode ";
                 }
                 DataTable Dt = new DataTable();
                 ClBd.DataAdapter.SelectCommand = ClBd.Cmd;
