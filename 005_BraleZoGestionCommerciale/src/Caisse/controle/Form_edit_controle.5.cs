@@ -253,14 +253,22 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                         if (!hash_modp_ligne.Contains(row_mc["mc_mode_p"].ToString().Trim()))
                         {
                             // These extra rows have no recap_id and carry "0,00" as text in the
-                            // sales column. They are added after the hashtable was filled, so they
-                            // are never looked up again.
+                            // sales column. Each is stored in the hashtable under its mode, so a
+                            // second amount for the same mode is added to that row.
                             recap_dataGridView1.Rows.Add();
                             recap_dataGridView1.Rows[recap_dataGridView1.RowCount - 1].Cells["recap_mode"].Value =
                                 Class_params.data.gestion_comm1.mode_reglement.Select("mr_id=" + row_mc["mc_mode_p"].ToString())[0]["mr_libelle"].ToString();
                             recap_dataGridView1.Rows[recap_dataGridView1.RowCount - 1].Cells["recap_vente"].Value = "0,00";
                             recap_dataGridView1.Rows[recap_dataGridView1.RowCount - 1].Cells["recap_autres"].Value = Convert.ToDecimal(row_mc["montant"]);
                             recap_dataGridView1.Rows[recap_dataGridView1.RowCount - 1].Cells["recap_total"].Value = Convert.ToDecimal(row_mc["montant"]);
+                            total_esp += Convert.ToDecimal(row_mc["montant"]);
+                            hash_modp_ligne.Add(row_mc["mc_mode_p"].ToString().Trim(), recap_dataGridView1.Rows[recap_dataGridView1.RowCount - 1]);
+                        }
+                        else if (hash_modp_ligne[row_mc["mc_mode_p"].ToString().Trim()] is DataGridViewRow)
+                        {
+                            DataGridViewRow row_ajout = (DataGridViewRow)hash_modp_ligne[row_mc["mc_mode_p"].ToString().Trim()];
+                            row_ajout.Cells["recap_autres"].Value = Convert.ToDecimal(row_ajout.Cells["recap_autres"].Value) + Convert.ToDecimal(row_mc["montant"]);
+                            row_ajout.Cells["recap_total"].Value = Convert.ToDecimal(row_ajout.Cells["recap_total"].Value) + Convert.ToDecimal(row_mc["montant"]);
                             total_esp += Convert.ToDecimal(row_mc["montant"]);
                         }
                     }
