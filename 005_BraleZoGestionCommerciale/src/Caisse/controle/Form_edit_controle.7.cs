@@ -118,7 +118,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             {
                                 billet += 50M * Convert.ToInt32(w_r["bil_r2x25"]) + 25M * Convert.ToInt32(w_r["bil_r1x25"])
                                  + 20M * Convert.ToInt32(w_r["bil_r05x40"]) + 8M * Convert.ToInt32(w_r["bil_r02x40"]) + 4M * Convert.ToInt32(w_r["bil_r01x40"])
-                                 + 25M * Convert.ToInt32(w_r["bil_r005x50"]) + 10M * Convert.ToInt32(w_r["bil_r002x50"]) + 5M * Convert.ToInt32(w_r["bil_r001x50"]);
+                                 + 2.5M * Convert.ToInt32(w_r["bil_r005x50"]) + 1M * Convert.ToInt32(w_r["bil_r002x50"]) + 0.5M * Convert.ToInt32(w_r["bil_r001x50"]);
                             }
                             if (w_r["bil_p10"].ToString().Trim() != "")
                             {
@@ -143,6 +143,10 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 
 
 
+                    bd.Cmd.CommandText = " update sous_caisse set sc_difference=null where sc_caisse=@caisse and sc_id=@souscaisse";
+                    bd.Cmd.Connection.Open();
+                    bd.Cmd.ExecuteNonQuery();
+                    bd.Cmd.Connection.Close();
                     if (billet != tot_sous_caisse)
                     {
                         if (billet >= tot_sous_caisse)
@@ -166,7 +170,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 
                             bd.Cmd.CommandText = " update sous_caisse set sc_difference=@diff where sc_caisse=@caisse and sc_id=@souscaisse";
 
-                            // The connection is opened only for this update; the Fill calls open
+                            // The connection is opened only for the updates; the Fill calls open
                             // and close it themselves. The finally block closes it on every path.
                             bd.Cmd.Connection.Open();
                             bd.Cmd.ExecuteNonQuery();
