@@ -132,11 +132,10 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 
                             }
 
-                                // The amount cell is read without a null check, so a row whose
-                                // label is set but amount is null throws here and the whole report
-                                // goes to the catch. Labels up to 28 characters go past the
+                                // An empty amount cell prints as dots only. Labels up to 28
+                                // characters go past the
                                 // 27-wide dot padding and push the amount right.
-                                ligne= lib_re.PadRight(27, '.') + rw.Cells["montant"].Value.ToString().Trim().PadLeft(11, '.') + "\n";
+                                ligne= lib_re.PadRight(27, '.') + Convert.ToString(rw.Cells["montant"].Value).Trim().PadLeft(11, '.') + "\n";
 
 
                             streamWriter.Write(ligne.ToCharArray(), 0, ligne.Length);
@@ -627,9 +626,9 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             }
 
                             // Same layout as the serial branch: 27 for the label, 11 for the
-                            // amount, 38 characters plus newline; a null amount with a non-null
-                            // label throws here too.
-                            ligne = ligne + lib_re.PadRight(27, '.') + rw.Cells["montant"].Value.ToString().Trim().PadLeft(11, '.') + "\n";
+                            // amount, 38 characters plus newline; a null amount prints as dots
+                            // only.
+                            ligne = ligne + lib_re.PadRight(27, '.') + Convert.ToString(rw.Cells["montant"].Value).Trim().PadLeft(11, '.') + "\n";
 
 
 
