@@ -369,7 +369,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 			{
 				// The form title, which holds the register and sub-register numbers, becomes the
 				// default file name.
-				saveFileDialog1.FileName = base.Text + ".xlsx";
+				saveFileDialog1.FileName = string.Join("_", base.Text.Split(System.IO.Path.GetInvalidFileNameChars())) + ".xlsx";
 				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 				{
 					ultraGridExcelExporter1.ExportFormulas = false;
