@@ -353,7 +353,9 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             {
                 // The window title, which includes the till and sub-till numbers, becomes the
                 // proposed file name.
-                saveFileDialog1.FileName = this.Text + ".xlsx";
+                string nom = this.Text;
+                foreach (char c in System.IO.Path.GetInvalidFileNameChars()) { nom = nom.Replace(c, '_'); }
+                saveFileDialog1.FileName = nom + ".xlsx";
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     // Formulas are not exported, so the sheet holds only values.
