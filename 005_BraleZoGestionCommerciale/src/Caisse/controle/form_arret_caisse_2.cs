@@ -395,7 +395,8 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             {
                 // Rollback undoes both the closing update and the next period creation, so the
                 // till is never marked closed without a following period.
-                cnx.Trans.Rollback();
+                if (cnx.Trans != null)
+                    cnx.Trans.Rollback();
                 cnx.Cmd.Connection.Close();
                 ClassErreur.Erreur("ERREUR , ARRETE DE CAISSE ANNULE !\n" + exp.ToString(), Class_societe._nom_courant + " " + 603);
                 return;
@@ -428,8 +429,9 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 
         private void Date_fin_ultraMaskedEdit1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
-                if (Convert.ToDateTime(date_fin_ultraMaskedEdit1.Text).Date > fin_prec)
+            DateTime date_saisie;
+            if (e.KeyCode == Keys.Return && DateTime.TryParse(date_fin_ultraMaskedEdit1.Text, out date_saisie))
+                if (date_saisie.Date > fin_prec)
                     heure_fin_ultraMaskedEdit1.Focus();
                 else
                 MessageBox.Show("La date de fin de caisse doit être supérieure à celle de la caisse précédente !");
