@@ -90,13 +90,14 @@ namespace BraleZo.GestionCommerciale.caisse
                                 decimal pu = Convert.ToDecimal(this.DataSet_clients.prix_art_type_client.Rows[0]["patc_ttc"]);
                                 if (ExoTVAultracheck.Checked == true)
                                     pu = Convert.ToDecimal(this.DataSet_clients.prix_art_type_client.Rows[0]["patc_ht"]);
-                                this.vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = pu;
+                                decimal mt_pu = System.Math.Round(pu * Convert.ToDecimal(this.vente_ultraGrid.Rows[ligne].Cells["Qté"].Value), 2, MidpointRounding.AwayFromZero);
+                                this.vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = mt_pu;
                                 this.vente_ultraGrid.Rows[ligne].Cells["PU"].Value = pu;
                                 this.vente_ultraGrid.Rows[ligne].Cells["art_puvttc"].Value = pu;
                                 change_prix = true;
-                                if (pu < zero)
+                                if (mt_pu < zero)
                                 {
-                                    zero = pu;
+                                    zero = mt_pu;
                                 }
                             }
                         }
@@ -129,10 +130,9 @@ namespace BraleZo.GestionCommerciale.caisse
                                         }
                                         this.vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = remise;
                                         err = err + "; vente_ultraGrid.Rows[ligne].Cells[mt_remise].Value=";
-                                        // mt_remise here is the unit price minus the line total,
-                                        // not multiplied by quantity. The later client-discount
-                                        // block does multiply by quantity.
-                                        this.vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = Convert.ToDecimal(this.vente_ultraGrid.Rows[ligne].Cells["art_puvttc"].Value) - resultat;
+                                        // mt_remise here is quantity × unit price minus the line
+                                        // total, as in the later client-discount block.
+                                        this.vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = Convert.ToDecimal(this.vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * Convert.ToDecimal(this.vente_ultraGrid.Rows[ligne].Cells["art_puvttc"].Value) - resultat;
                                         remise_produit = true;
                                     }
                                 }
@@ -163,10 +163,9 @@ namespace BraleZo.GestionCommerciale.caisse
                             {
                                 err = err + "; boucle " + this.num_cli + " " + Row["rc_debut"].ToString();
                                 // An empty start date means the discount is always valid. The
-                                // start is compared to the date only, but the end is compared to
-                                // the full date and time. An end stored at midnight therefore
-                                // stops matching after midnight on its last day.
-                                if (Row["rc_debut"].ToString().Trim() == "" || Convert.ToDateTime(Row["rc_debut"]) <= dt_debut.Date && Convert.ToDateTime(Row["rc_fin"]) >= dt_debut)
+                                // start and the end are both compared to the date only, so an
+                                // end stored at midnight still matches on its last day.
+                                if (Row["rc_debut"].ToString().Trim() == "" || Convert.ToDateTime(Row["rc_debut"]) <= dt_debut.Date && Convert.ToDateTime(Row["rc_fin"]) >= dt_debut.Date)
                                 {//si la remise est valide au niveau des dates
                                     //vérifier si sur le bon article ou la bonne famille
                                     if ((Row["rc_fam"].ToString().Trim() == "" && Row["rc_art"].ToString().Trim() == ""
@@ -587,10 +586,10 @@ namespace BraleZo.GestionCommerciale.caisse
                                             else if (Row_fam["fam_majoration_unitaire"].ToString().Trim() != "" && Convert.ToDecimal(Row_fam["fam_majoration_unitaire"]) != 0)
                                             {
                                                 // The unit surcharge is multiplied by the quantity
-                                                // of the active row, not necessarily of row ligne.
+                                                // of row ligne.
                                                 // Remise and mt_remise hold it as a negative
                                                 // discount.
-                                                decimal prix_tmp = Convert.ToDecimal(Row_fam["fam_majoration_unitaire"]) * Convert.ToDecimal(this.vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                                decimal prix_tmp = Convert.ToDecimal(Row_fam["fam_majoration_unitaire"]) * Convert.ToDecimal(this.vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                                 this.vente_ultraGrid.Rows[ligne].ToolTipText = "remise";
                                                 this.vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(this.vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + prix_tmp).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
                                                 this.vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -prix_tmp;
@@ -602,7 +601,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                             // family surcharge.
                                             if (dt_art.Rows[0]["art_majoration"].ToString().Trim().Length > 0 && Convert.ToDecimal(dt_art.Rows[0]["art_majoration"]) != 0)
                                             {
-                                                decimal prix_tmp = Convert.ToDecimal(dt_art.Rows[0]["art_majoration"]) * Convert.ToDecimal(this.vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                                decimal prix_tmp = Convert.ToDecimal(dt_art.Rows[0]["art_majoration"]) * Convert.ToDecimal(this.vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                                 estRemise = true;
                                                 this.vente_ultraGrid.Rows[ligne].ToolTipText = "remise";
                                                 this.vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(this.vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + prix_tmp).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
@@ -644,7 +643,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                         }
                                         else if (Row_fam["fam_majoration_unitaire"].ToString().Trim() != "" && Convert.ToDecimal(Row_fam["fam_majoration_unitaire"]) != 0)
                                         {
-                                            decimal prix_tmp = Convert.ToDecimal(Row_fam["fam_majoration_unitaire"]) * Convert.ToDecimal(this.vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                            decimal prix_tmp = Convert.ToDecimal(Row_fam["fam_majoration_unitaire"]) * Convert.ToDecimal(this.vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                             estRemise = true;
                                             this.vente_ultraGrid.Rows[ligne].ToolTipText = "remise";
                                             this.vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(this.vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + prix_tmp).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
@@ -652,7 +651,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                         DataTable dt_art = Class_params.TableArticle(art);
                                         if (dt_art.Rows[0]["art_majoration"].ToString() != "" && Convert.ToDecimal(dt_art.Rows[0]["art_majoration"]) != 0)
                                         {
-                                            decimal prix_tmp = Convert.ToDecimal(dt_art.Rows[0]["art_majoration"]) * Convert.ToDecimal(this.vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                            decimal prix_tmp = Convert.ToDecimal(dt_art.Rows[0]["art_majoration"]) * Convert.ToDecimal(this.vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                             estRemise = true;
                                             this.vente_ultraGrid.Rows[ligne].ToolTipText = "remise";
                                             this.vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(this.vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + prix_tmp).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
@@ -725,7 +724,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                         }
                                         else if (Rowma["fm_unit"].ToString().Trim() != "" && Convert.ToDecimal(Rowma["fm_unit"]) != 0)
                                         {
-                                            decimal prix_tmp = Convert.ToDecimal(Rowma["fm_unit"]) * Convert.ToDecimal(this.vente_ultraGrid.ActiveRow.Cells["Qté"].Value);
+                                            decimal prix_tmp = Convert.ToDecimal(Rowma["fm_unit"]) * Convert.ToDecimal(this.vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
                                             estRemise = true;
                                             this.vente_ultraGrid.Rows[ligne].ToolTipText = "remise";
                                             this.vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (Convert.ToDecimal(this.vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + prix_tmp).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
