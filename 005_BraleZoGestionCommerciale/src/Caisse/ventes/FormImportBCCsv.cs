@@ -309,6 +309,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 								if(dQtePcb != 0 && cArtins.art_unite_commande > 1)
 								{
 									dQteCalculee = dQtePcb * cArtins.art_unite_commande;
+									row["qte_u"] = dQteCalculee;
 								}
 								row["stock"] = cArtins._art_stk_tot;
 								decimal ttc_art = cArtins.art_puvttc * dQteCalculee;
