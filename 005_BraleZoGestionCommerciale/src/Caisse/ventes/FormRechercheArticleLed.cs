@@ -52,9 +52,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     var larts = dbEtrCac.article.Include("ref_article").Include("famille").Include("stock_article").Include("tva").Include("utilisateur").Where(c => c.art_actif == "O").OrderBy(c => c.art_libelle).ToList();
                     var lrem = dbEtrCac.remise_type_client.Where(c => c.rtc_type_cli == typeCli).ToList();
                     var lventes = dbEtrCac.vente.Where(c => c.caisse.cais_date_cloture == null).ToList();
-                    // Min over a non-nullable id needs at least one open caisse. With none, it
-                    // throws and the catch below reports it, so the grid stays empty.
-                    var minCaisseNonClot = dbEtrCac.caisse.Where(c => c.cais_date_cloture == null).Min(c => c.cais_id);
+                    // Min is taken over a nullable id, so with no open caisse it gives null and
+                    // no delivery row matches.
+                    var minCaisseNonClot = dbEtrCac.caisse.Where(c => c.cais_date_cloture == null).Min(c => (int?)c.cais_id);
                     var lvsf =
                         dbEtrCac.vente_stock_fac.Where(
                             c => c.vsf_caisse_traite == null && c.vsf_caisse >= minCaisseNonClot).ToList();
