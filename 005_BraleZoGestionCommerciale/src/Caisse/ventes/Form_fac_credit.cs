@@ -244,7 +244,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 {
                     // Down arrow moves focus like Tab, since Tab itself is taken by the loyalty
                     // picker.
-                    SendKeys.Send("{TAB}");
+                    this.SelectNextControl(this.ActiveControl, true, true, true, true);
                 }
                 else
                 {
