@@ -212,6 +212,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 // Right-aligns the amount so its last digit lands at index 11, e.g. "1500" fills
                 // indexes 8 to 11 and the leading zeros from raz_init remain. An amount longer
                 // than 11 characters writes over STX or indexes below zero and throws.
+                raz_init();
                 int jj = 10 - montant_char.Length;
                 foreach (char aa in montant_char)
 
