@@ -467,6 +467,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     // index 0.
                     if (e.KeyCode == Keys.Down)
                     {
+                        e.Handled = true;
                         if (ultraGrid.Rows.Count > 0)
                         {
                             if (ultraGrid.ActiveRow != null)
@@ -488,6 +489,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     }
                     else if (e.KeyCode == Keys.Up)
                     {
+                        e.Handled = true;
                         if (ultraGrid.Rows.Count > 0)
                         {
                             if (ultraGrid.ActiveRow != null)
