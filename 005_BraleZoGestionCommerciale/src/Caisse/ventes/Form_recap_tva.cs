@@ -85,9 +85,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 if (dataset.famille_carte_petrolier.Select("fcp_famille=" + rowFam["fam_id"])[0]["fcp_libelle"].ToString().ToLower().Contains("carb"))
                                 {
                                     // The order of these tests matters: "GAZOLE NON ROUTIER" also
-                                    // contains "GAZOLE", so it lands in GAZOLE, and only the
-                                    // FUEL/GNR test below catches what is left.
-                                    if (rowArt["art_libelle"].ToString().Trim().ToUpper().Contains("GAZOLE"))
+                                    // contains "GAZOLE", so it is kept out of GAZOLE here and the
+                                    // FUEL/GNR test below catches it.
+                                    if (rowArt["art_libelle"].ToString().Trim().ToUpper().Contains("GAZOLE") && !rowArt["art_libelle"].ToString().Trim().ToUpper().Contains("GAZOLE NON ROUTIER"))
                                     {
                                         string k = "GAZOLE";
                                         if (!tab_recap.ContainsKey(k))
@@ -161,18 +161,21 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                     // setup row, so it is keyed by that row's label and does not
                                     // depend on the article's VAT code.
                                     string libelle = dataset.famille_carte_petrolier.Select("fcp_famille=" + rowArt["art_famille"].ToString())[0]["fcp_libelle"].ToString();
+                                    Decimal ttc = Convert.ToDecimal(row.Cells["Montant"].Value);
+                                    decimal ht = decimal.Round(ttc / (1 + ((Convert.ToDecimal(Class_params.data.gestion_comm1.TVA.Select("tva_id=" + rowArt["art_tva"].ToString())[0]["tva_taux"])) / 100)), 2, MidpointRounding.AwayFromZero);
                                     if (!tab_recap.ContainsKey(libelle))
                                     {
-                                        // ht is left at 0 here and is never added to, and tva is
-                                        // always 0. The net and VAT columns still show because
-                                        // ctva is set, so these buckets display 0 for both.
+                                        // ht and tva are backed out of each line's gross with the
+                                        // article's VAT rate. The net and VAT columns show because
+                                        // ctva is set.
                                         RECAP_TVA a = new RECAP_TVA
                                         {
                                             code = dataset.famille_carte_petrolier.Select("fcp_famille=" + rowArt["art_famille"].ToString())[0]["fcp_code"].ToString(),
                                             ctva = rowArt["art_tva"].ToString(),
                                             libelle = dataset.famille_carte_petrolier.Select("fcp_famille=" + rowArt["art_famille"].ToString())[0]["fcp_libelle"].ToString(),
                                             qte = Convert.ToDecimal(row.Cells["Qté"].Value),
-                                            tva = 0,
+                                            tva = ttc - ht,
+                                            ht = ht,
                                             ttc = Convert.ToDecimal(row.Cells["Montant"].Value)
                                         };
                                         tab_recap.Add(libelle, a);
@@ -180,7 +183,8 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                     else
                                     {
                                         ((RECAP_TVA)tab_recap[libelle]).qte += Convert.ToDecimal(row.Cells["Qté"].Value);
-                                        ((RECAP_TVA)tab_recap[libelle]).tva += Convert.ToDecimal(0);
+                                        ((RECAP_TVA)tab_recap[libelle]).tva += ttc - ht;
+                                        ((RECAP_TVA)tab_recap[libelle]).ht += ht;
                                         ((RECAP_TVA)tab_recap[libelle]).ttc += Convert.ToDecimal(row.Cells["Montant"].Value);
                                     }
                                 }
