@@ -524,7 +524,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         return;
                     }
                 }
-                if(Class_params.cashDroIp.Trim().Length==0 && Class_params.cashDroIp.Trim().Length > 0 && Convert.ToInt32(mode_comboBox1.SelectedValue) == 1)
+                if(Class_params.cashDro && Class_params.cashDroIp.Trim().Length > 0 && Convert.ToInt32(mode_comboBox1.SelectedValue) == 1)
                 {
                     Class_params.SetParamCashDro();
                     using (WindowsFormsApplicationWebServiceJson.FormCheckSatusAnnuleFinish formCashdro = new WindowsFormsApplicationWebServiceJson.FormCheckSatusAnnuleFinish(true, Convert.ToDecimal(mt_ultraMaskedEdit1.Text), Class_params.num_poste.ToString(),Class_vente.sousCaisseLib,false))
