@@ -539,7 +539,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                             // ids and the invoice id fv_id. Every write below keys
                                             // on fv_id or numFac.
                                             if ( BraleZo.Norme.ClassVente.CreerVente(false,  Class_user._id, caisse, sous_caisse,
-                                                 out date_courante, bl_modif, Convert.ToInt32(clientC.cc_id), nom_cli, codePompiste,
+                                                 out date_courante, bl_modif, clientC != null ? Convert.ToInt32(clientC.cc_id) : 0, nom_cli, codePompiste,
                                                  date_live, fac, escompt, pompe, pompiste, Class_params.stock_vente_id,
                                                  tab_ligne, tab_regl, le_tab_cheq, bc, _devis_id, lstMenus, null, divers,
                                                  _compte_soc, tot, mtRemise, numero_interne, _remarque, cli_fidele, 0, _kdo_id, Is_estfacture, 
