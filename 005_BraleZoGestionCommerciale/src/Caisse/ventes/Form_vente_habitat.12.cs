@@ -239,7 +239,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 								// 75 + ed_tva 15 gives ttc 90, ed_remise 10, q 4: PU = 100 / 4 =
 								// 25.00, pcr = 1000 / 100 = 10.00.
 								decimal PU = Math.Round((ttc + ed.ed_remise) / q, 2, MidpointRounding.AwayFromZero);
-								decimal pcr = Math.Round((ed.ed_remise * 100) / (ttc + ed.ed_remise), 2, MidpointRounding.AwayFromZero);
+								decimal pcr = (ttc + ed.ed_remise) == 0 ? 0m : Math.Round((ed.ed_remise * 100) / (ttc + ed.ed_remise), 2, MidpointRounding.AwayFromZero);
 								if (!expire)
 								{
 									// A quote that is still valid keeps its own discounted-back
