@@ -343,11 +343,11 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 		{
 			if (e.KeyCode == Keys.Escape)
 			{
-				// Escape closes the form only when the single row has no article; Rows[0] is read
-				// even when the count is zero.
+				// Escape closes the form only when the grid is empty or its single row has no
+				// article.
 				if (vente_ultraGrid.Rows.Count <= 1)
 				{
-					if (vente_ultraGrid.Rows[0].Cells["art_id"].Value == null || vente_ultraGrid.Rows[0].Cells["art_id"].Value == DBNull.Value)
+					if (vente_ultraGrid.Rows.Count == 0 || vente_ultraGrid.Rows[0].Cells["art_id"].Value == null || vente_ultraGrid.Rows[0].Cells["art_id"].Value == DBNull.Value)
 					{
 						e.SuppressKeyPress = true;
 						Fermer();
