@@ -235,7 +235,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             {
                 // Reduced and exempt VAT cannot both be ticked. Clearing the other box raises its
                 // own handler, so RecalculerTVA runs twice for one click.
-                if (tva_exo_checkBox1.Checked)
+                if (tva210_checkBox1.Checked && tva_exo_checkBox1.Checked)
                 {
                     tva_exo_checkBox1.Checked = false;
                 }
@@ -253,7 +253,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             {
                 // Same as the reduced-rate box: clearing the other box also causes a second
                 // recalculation.
-                if (tva210_checkBox1.Checked)
+                if (tva_exo_checkBox1.Checked && tva210_checkBox1.Checked)
                 {
                     tva210_checkBox1.Checked = false;
                 }
