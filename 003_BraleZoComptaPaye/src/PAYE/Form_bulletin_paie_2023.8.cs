@@ -101,8 +101,8 @@ namespace BraleZo.ComptaPaye.PAYE
                     base_plaf_mut = 4 * (cumul_A + plafond_A) - cumul_brut;
                 }
                 // When earlier pay runs already go past the cap, the subtraction turns negative.
-                // In that case the whole gross is used as the base.
-                if (base_plaf_mut < 0) base_plaf_mut = salaire_brut;
+                // In that case the base is capped at this month's four ceilings.
+                if (base_plaf_mut < 0) base_plaf_mut = 4 * plafond_A;
 
                 //=========================================
                 base_A = Convert.ToDecimal(drcot["cotsal_tranche_A"]);
