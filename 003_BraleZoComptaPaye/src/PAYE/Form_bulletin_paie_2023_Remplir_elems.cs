@@ -757,9 +757,9 @@ namespace BraleZo.ComptaPaye.PAYE
                             if ((heures + heures_base_mensuel) == 0) prime_anciennete = 0;
                             if (heures == 0 || heures_base_mensuel + heures >= 151.67M)
                                 prime_anciennete = Math.Round(salaire_base * taux_anciennete / 100, 2, MidpointRounding.AwayFromZero);
-                            // Above 151.67 h the base is prorated to 151.67. Example: 2028.00 on
-                            // 169 h gives 1820.04.
-                            if (heures_base_mensuel > 151.67M)
+                            // Above 151.67 h, unless absences bring the hours under 151.67, the base
+                            // is prorated to 151.67. Example: 2028.00 on 169 h gives 1820.04.
+                            if (heures_base_mensuel > 151.67M && heures_base_mensuel + heures >= 151.67M)
                                 prime_anciennete = Math.Round(salaire_base * 151.67M / heures_base_mensuel * taux_anciennete / 100, 2, MidpointRounding.AwayFromZero);
                             if ((heures != 0 || nb_h_non_abs != 0) && heures_base_mensuel + heures < 151.67M)
                             {
