@@ -319,9 +319,10 @@ namespace BraleZo.ComptaPaye.PAYE
 
                         // A full-month absence cancels salaire_brut as accumulated so far, so the
                         // result depends on row order: elements on earlier rows are wiped out,
-                        // elements on later rows still count.
+                        // elements on later rows still count. The complément différentiel added
+                        // later for the hours above 151.67 is cancelled here too.
                         if (Convert.ToDecimal(ddrw["heures"]) == heures_base_mensuel)
-                            montant = -salaire_brut;
+                            montant = -salaire_brut - (heures_base_mensuel > 151.67M ? Math.Round(taux_horaire * (heures_base_mensuel - 151.67M), 2, MidpointRounding.AwayFromZero) : 0);
                         else
                             montant = (-1) * Math.Round(Convert.ToDecimal(ddrw["heures"]) * taux_horaire, 2, MidpointRounding.AwayFromZero);
 
