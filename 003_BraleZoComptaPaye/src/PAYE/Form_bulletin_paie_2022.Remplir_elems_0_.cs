@@ -358,10 +358,15 @@ namespace BraleZo.ComptaPaye.PAYE
                             lib = dr["lib"].ToString() + " du " + Convert.ToDateTime(dr["dat1"]).ToShortDateString() + " au " + Convert.ToDateTime(dr["dat2"]).ToShortDateString() + " : " + Calcul_heures(Convert.ToDecimal(dr["heures"]), forfait_jour);
                             
                             // An absence of the whole monthly base wipes out the gross built up so
-                            // far, so that gross reaches zero rather than rate × hours.
+                            // far, so that gross reaches zero rather than rate × hours. The
+                            // complément différentiel added later above 151.67 h is cancelled too.
                             if (Convert.ToDecimal(dr["heures"]) == heures_base_mensuel)
                             {
                                 montant_exo = -salaire_brut;
+                                if (heures_base_mensuel > Convert.ToDecimal(151.67))
+                                {
+                                    montant_exo -= Math.Round(taux_horaire * (heures_base_mensuel - Convert.ToDecimal(151.67)), 2, MidpointRounding.AwayFromZero);
+                                }
                             }
                             else
                             {
