@@ -204,10 +204,15 @@ namespace BraleZo.ComptaPaye.PAYE
                             // An absence that exactly equals the monthly base hours cancels
                             // everything accrued so far in gross. That includes any overtime
                             // handled before this row, so the result depends on the order of the
-                            // rows.
+                            // rows. The complément différentiel added later above 151.67 h is
+                            // cancelled too.
                             if (Convert.ToDecimal(DR_Elemts["heures"]) == heures_base_mensuel)
                             {
                                 mt_elem = -salaire_brut;
+                                if (heures_base_mensuel > 151.67M)
+                                {
+                                    mt_elem -= Math.Round(taux_horaire * (heures_base_mensuel - 151.67M), 2, MidpointRounding.AwayFromZero);
+                                }
                             }
                             else
                             {
