@@ -375,14 +375,15 @@ namespace BraleZo.ComptaPaye.PAYE
                                         if (heures_base_mensuel != 151.67M)
                                         {
                                             // The same stored base is now read as a percentage of
-                                            // the agreed minimum for this coefficient. It is used
-                                            // only when that minimum exceeds the minimum wage and
-                                            // the current base is below it.
-                                            salaire_base = Math.Round(Convert.ToDecimal(dt.Rows[0]["salaire_base"]) * salmini * heures_base_mensuel / 151.67M / 100, 2, MidpointRounding.AwayFromZero);
+                                            // the agreed minimum for this coefficient (100 when the
+                                            // stored base is an amount). It is used only when that
+                                            // minimum exceeds the minimum wage and the current base
+                                            // is below it.
+                                            salaire_base = Math.Round((Convert.ToDecimal(dt.Rows[0]["salaire_base"]) > 1000 ? 100 : Convert.ToDecimal(dt.Rows[0]["salaire_base"])) * salmini * heures_base_mensuel / 151.67M / 100, 2, MidpointRounding.AwayFromZero);
                                         }
                                         else
                                         {
-                                            salaire_base = Math.Round(Convert.ToDecimal(dt.Rows[0]["salaire_base"]) * salmini / 100, 2, MidpointRounding.AwayFromZero);
+                                            salaire_base = Math.Round((Convert.ToDecimal(dt.Rows[0]["salaire_base"]) > 1000 ? 100 : Convert.ToDecimal(dt.Rows[0]["salaire_base"])) * salmini / 100, 2, MidpointRounding.AwayFromZero);
                                         }
                                         taux_horaire = Math.Round((salaire_base / heures_base_mensuel), 2, MidpointRounding.AwayFromZero);
                                     }
