@@ -41,7 +41,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     Bd.Cmd.CommandText =
                         "select max(paye_fin_periode) as date from paye join cotisation_sal on paye_id=cotsal_num_paye " +
-                        " where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_montant_lodeom>0 ";
+                        " where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_montant_lodeom>0 and cotsal_num_paye<@num_paye ";
                     DataTable dta = new DataTable();
                     Bd.DataAdapter.SelectCommand = Bd.Cmd;
                     Bd.DataAdapter.Fill(dta);
