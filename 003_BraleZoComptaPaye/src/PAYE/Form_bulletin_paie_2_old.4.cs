@@ -403,7 +403,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 try
                 {
                     bd.Cmd.CommandText =
-                        "select max(paye_fin_periode) as date from paye join cotisation_sal on paye_id=cotsal_num_paye  where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_montant_lodeom>0 ";
+                        "select max(paye_fin_periode) as date from paye join cotisation_sal on paye_id=cotsal_num_paye  where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_montant_lodeom>0 and cotsal_num_paye<@num_paye ";
                     DataTable dt1 = new DataTable();
                     bd.DataAdapter.SelectCommand = bd.Cmd;
                     bd.DataAdapter.Fill(dt1);
