@@ -555,6 +555,8 @@ namespace BraleZo.ComptaPaye.PAYE
 
                 try
                 {
+                    cmd.Trans = cmd.Cmd.Connection.BeginTransaction();
+                    cmd.Cmd.Transaction = cmd.Trans;
                     // Writes the cotisation_sal row first. Every later statement reuses this
                     // command and its parameters, including @num_paye, @num_sala and @num_emploi.
                     cmd.Cmd.CommandText = sql;
@@ -764,6 +766,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         cmd.AjouterParam("@ep_libelle", dataRow["lib"]);
                         cmd.Cmd.ExecuteNonQuery();
                     }
+                    cmd.Trans.Commit();
                     return true;
                 }
                 catch (Exception ex)
