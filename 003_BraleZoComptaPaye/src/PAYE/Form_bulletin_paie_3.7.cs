@@ -731,6 +731,8 @@ namespace BraleZo.ComptaPaye.PAYE
                 BD_cot.Cmd.Connection.Open();//ouverture session
                 try
                 {
+                    BD_cot.Trans = BD_cot.Cmd.Connection.BeginTransaction();
+                    BD_cot.Cmd.Transaction = BD_cot.Trans;
 
 
                     // The main statement inserts the row when none exists for this payslip,
@@ -899,6 +901,7 @@ namespace BraleZo.ComptaPaye.PAYE
 
                     // This return skips the net-pay update below. That update only runs for
                     // payslips that are already validated.
+                    BD_cot.Trans.Commit();
                     return true;
                 }
                 catch (Exception ex)
