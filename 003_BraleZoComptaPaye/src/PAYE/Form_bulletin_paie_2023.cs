@@ -227,6 +227,9 @@ namespace BraleZo.ComptaPaye.PAYE
             convention_col_label.Text = Class_infos_paye._convention;
             //recup des infos de base
             Charger_infos_paye();
+            // Without rates for the period the loaders dispose the form: nothing is computed.
+            if (IsDisposed)
+                return;
             //Recup des montants de base
             Remplir_elems();
 
