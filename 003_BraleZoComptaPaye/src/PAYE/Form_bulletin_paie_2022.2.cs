@@ -362,6 +362,8 @@ namespace BraleZo.ComptaPaye.PAYE {
             convention_col_label.Text = Class_infos_paye._convention;
 
             Charger_infos_paye();
+            if (IsDisposed)
+                return;
             // Remplir_elems runs after Charger_infos_paye, because it depends on the employee data
             // loaded there (dt, code_contrat, dates).
             Remplir_elems();
