@@ -117,6 +117,8 @@ namespace BraleZo.ComptaPaye.PAYE {
             convention_col_label.Text = Class_infos_paye._convention;
 
             Charger_infos_paye();
+            if (IsDisposed)
+                return;
 
             Remplir_elems();
 
