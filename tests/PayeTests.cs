@@ -551,6 +551,34 @@ namespace BraleZo.Tests
             Assert.Equal(301.36m, Convert.ToDecimal(b.Valeur("select cotsal_reduction_fillon from cotisation_sal where cotsal_num_sala=1")));
         }
 
+        /// <summary>
+        /// Recalcule, sans le valider, le bulletin de MARTIN de la paye <paramref name="paye"/> comme
+        /// l'édition des bulletins avec le recalcul des éléments : ses cotisations sont enregistrées.
+        /// </summary>
+        private void Recalculer_bulletin_de_martin(int paye)
+        {
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            using (Form_bulletin_paie_2023 f = new Form_bulletin_paie_2023(1, 1, paye, false, true, false)) { }
+            t.Stop();
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
+
+        [Fact]
+        public void Absence_de_tout_le_mois_sur_169_h_ne_paie_ni_complement_differentiel_ni_anciennete()
+        {
+            Payes_de_decembre_2026(b);
+            // MARTIN, passé à 39 h (169 h par mois), est malade tout le mois : ni les 17,33 h
+            // au-delà de 151,67 h ni sa prime d'ancienneté de 6 % ne sont dues.
+            b.Executer("update emploi set emp_heures_semaine=39 where emp_num_sala=1");
+            b.Executer("insert into elem_paye (ep_sal, ep_emploi, ep_num_paye, ep_rub, ep_libelle, ep_dat1, ep_dat2, ep_heures, ep_montant) " +
+                "values (1, 1, 1, 400, 'MALADIE', '2026-12-01', '2026-12-31', 169, 0)");
+            Recalculer_bulletin_de_martin(1);
+            Assert.Equal(0m, Convert.ToDecimal(b.Valeur("select cotsal_salaire_brut from cotisation_sal where cotsal_num_sala=1")));
+        }
+
         [Fact]
         public void Parametres_de_paye_relus_apres_modification()
         {
