@@ -580,6 +580,32 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Assurance_chomage_limitee_aux_quatre_plafonds_du_mois_apres_un_depassement_anterieur()
+        {
+            Payes_de_decembre_2026(b);
+            // La paye de décembre devient la n° 2 ; la n° 1, novembre, a payé 40000,00 à MARTIN pour
+            // un plafond de 4005,00 : au-delà des quatre plafonds cumulés.
+            b.Executer("update paye set paye_id=2"); b.Executer("update elem_paye set ep_num_paye=2"); b.Executer("update cotisation_sal set cotsal_num_paye=2");
+            b.Executer("insert into paye (paye_id, paye_debut_periode, paye_fin_periode, paye_date_paye, paye_validee) values (1, '2026-11-01', '2026-11-30', '2026-11-30', 'O')");
+            b.Executer("insert into cotisation_sal (cotsal_num_sala, cotsal_num_paye, cotsal_num_emploi) values (1, 1, 1)");
+            DataTable colonnes = new DataTable();
+            ClassBD bd = b.Bd();
+            bd.Cmd.CommandText = "select * from cotisation_sal where 1=0";
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.FillSchema(colonnes, SchemaType.Source);
+            foreach (DataColumn c in colonnes.Columns)
+            {
+                if (c.DataType == typeof(decimal)) { b.Executer("update cotisation_sal set " + c.ColumnName + "=0 where cotsal_num_paye=1"); }
+            }
+            b.Executer("update cotisation_sal set cotsal_salaire_brut=40000, cotsal_plafond_A=4005, cotsal_tranche_A=4005 where cotsal_num_paye=1");
+            // Décembre, avec une prime de 20000,00 : la base de l'assurance chômage est de
+            // 4 x 4005,00 = 16020,00, soit 640,80 à 4 %.
+            b.Executer("insert into elem_paye (ep_sal, ep_emploi, ep_num_paye, ep_rub, ep_libelle, ep_montant) values (1, 1, 2, 500, 'PRIME', 20000)");
+            Recalculer_bulletin_de_martin(2);
+            Assert.Equal(640.80m, Convert.ToDecimal(b.Valeur("select cotsal_mt_ass_chomage_pp from cotisation_sal where cotsal_num_sala=1 and cotsal_num_paye=2")));
+        }
+
+        [Fact]
         public void Parametres_de_paye_relus_apres_modification()
         {
             try
