@@ -606,6 +606,31 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Salaire_de_base_en_montant_porte_au_minimum_conventionnel_de_son_coefficient()
+        {
+            Payes_de_decembre_2026(b);
+            try
+            {
+                // Le salaire de base suit la grille conventionnelle : coefficient 200 à 2500,00 ;
+                // MARTIN, au coefficient 200, a 2100,63 de salaire de base, un montant.
+                b.Executer("update infos_paye set ip_salaire_base_mini_base_sur_salaire_conv='O'");
+                Class_infos_paye.Charger_infos_paye();
+                b.Executer("delete from salaire_mini_conv"); b.Executer("delete from salaire_mini_conv_coef_montant");
+                b.Executer("insert into salaire_mini_conv (smc_id, smc_debut) values (1, '2026-01-01')");
+                b.Executer("insert into salaire_mini_conv_coef_montant (smccm_id, smccm_coeff, smccm_montant) values (1, 200, 2500)");
+                b.Executer("update emploi set emp_coef=200 where emp_num_sala=1");
+                Recalculer_bulletin_de_martin(1);
+                Assert.Equal(2500m, Convert.ToDecimal(b.Valeur("select cotsal_salaire_base from cotisation_sal where cotsal_num_sala=1")));
+            }
+            finally
+            {
+                b.Executer("update infos_paye set ip_salaire_base_mini_base_sur_salaire_conv=null");
+                Class_infos_paye.Charger_infos_paye();
+                b.Executer("delete from salaire_mini_conv"); b.Executer("delete from salaire_mini_conv_coef_montant");
+            }
+        }
+
+        [Fact]
         public void Parametres_de_paye_relus_apres_modification()
         {
             try
