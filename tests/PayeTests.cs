@@ -631,6 +631,18 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Chomage_partiel_a_deux_taux_refuse_laisse_le_bulletin_enregistre_intact()
+        {
+            Payes_de_decembre_2026(b);
+            // Deux lignes d'activité partielle de MARTIN, l'une à 6,20 %, l'autre à 3,80 % : le
+            // bulletin recalculé est refusé et celui enregistré (net 1738,89) reste tel quel.
+            b.Executer("insert into elem_paye (ep_sal, ep_emploi, ep_num_paye, ep_rub, ep_libelle, ep_heures, ep_montant) " +
+                "values (1, 1, 1, 542, 'ACTIVITE PARTIELLE', 10, 8.5), (1, 1, 1, 544, 'ACTIVITE PARTIELLE', 10, 8.5)");
+            Recalculer_bulletin_de_martin(1);
+            Assert.Equal(1738.89m, Convert.ToDecimal(b.Valeur("select cotsal_net_a_payer from cotisation_sal where cotsal_num_sala=1")));
+        }
+
+        [Fact]
         public void Parametres_de_paye_relus_apres_modification()
         {
             try
