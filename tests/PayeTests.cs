@@ -643,6 +643,24 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Bulletin_sans_taux_pour_la_periode_n_enregistre_rien()
+        {
+            Payes_de_decembre_2026(b);
+            // Plus de taux de cotisation en vigueur en décembre 2026 : la validation du bulletin de
+            // MARTIN ne calcule ni n'enregistre de cotisations.
+            b.Executer("delete from cotisation_sal");
+            b.Executer("delete from taux_cotisation");
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            using (Form_bulletin_paie_2023 f = new Form_bulletin_paie_2023(1, 1, 1, true, false, false)) { }
+            t.Stop();
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from cotisation_sal")));
+        }
+
+        [Fact]
         public void Parametres_de_paye_relus_apres_modification()
         {
             try
