@@ -285,7 +285,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     this.nbjourstrav = this.fin_periode.AddDays((double) -(this.debut_periode.Day - 1)).Day;
                 }
                 this.periode_label.Text = "Période du  " + this.debut_periode.ToShortDateString() + " au " + this.fin_periode.ToShortDateString();
-                if (this.deja_valide)
+                if (this.deja_valide && dt.Rows[0]["cotsal_heures_base"].ToString().Trim().Length > 0)
                 {
                     this.heures_base_mensuel = Convert.ToDecimal(dt.Rows[0]["cotsal_heures_base"]);
                     this.heures_base_mensuel_n = Convert.ToDecimal(dt.Rows[0]["cotsal_heures_base"]);
