@@ -364,6 +364,8 @@ namespace BraleZo.ComptaPaye.PAYE
 
             //infos salarié
             Charger_infos_paye();
+            if (IsDisposed)
+                return;
 
             Remplir_elems();
                       
