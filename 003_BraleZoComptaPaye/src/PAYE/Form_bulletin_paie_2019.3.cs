@@ -220,7 +220,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 // Validated payslips reuse the stored base hours. Day-rate contracts read the
                 // weekly field as days per month. Hourly contracts convert weekly hours to
                 // monthly, for example 35 * 52 / 12 = 151.67.
-                if (deja_valide && !recalcul_montants)
+                if (deja_valide && !recalcul_montants && dt.Rows[0]["cotsal_heures_base"].ToString().Trim().Length > 0)
                 {
                     heures_base_mensuel = Convert.ToDecimal(dt.Rows[0]["cotsal_heures_base"]);
                     heures_base_mensuel_n = Convert.ToDecimal(dt.Rows[0]["cotsal_heures_base"]);
