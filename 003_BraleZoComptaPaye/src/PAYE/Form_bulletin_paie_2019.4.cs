@@ -366,7 +366,13 @@ namespace BraleZo.ComptaPaye.PAYE
                             {
                                 // This amount depends on salaire_brut at this point in the loop,
                                 // so moving this branch or reordering dt changes the stored value.
+                                // The complément différentiel added later above 151.67 h is
+                                // cancelled too.
                                 mt_elem = -1 * salaire_brut;
+                                if (heures_base_mensuel > (decimal)151.67)
+                                {
+                                    mt_elem -= Math.Round(taux_horaire * (heures_base_mensuel - (decimal)151.67), 2, MidpointRounding.AwayFromZero);
+                                }
                             }
                             else
                             {
