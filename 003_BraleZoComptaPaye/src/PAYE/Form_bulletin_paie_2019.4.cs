@@ -877,8 +877,9 @@ namespace BraleZo.ComptaPaye.PAYE
                         }
                         // Above 151.67 hours, the base is prorated to 151.67 hours; e.g. 2900.00
                         // over 169 hours gives about 2602.66, and 3 % of it is 78.08. This
-                        // override comes last and wins over the two above.
-                        if (heures_base_mensuel > (decimal)151.67)
+                        // override comes last and, unless absences bring the hours under
+                        // 151.67, wins over the two above.
+                        if (heures_base_mensuel > (decimal)151.67 && (heures_base_mensuel + mt_heures) >= (decimal)151.67)
                         {
                             prime_anciennete = Math.Round(salaire_base * (decimal)151.67 / heures_base_mensuel * taux_anciennete / 100, 2, MidpointRounding.AwayFromZero);
                         }
