@@ -56,7 +56,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         // reduction, clamped to 1 January. If the query fails, a message is shown
                         // and the 1 January default is kept.
                         classBd.Cmd.CommandText = "select max(paye_fin_periode) as date from paye join cotisation_sal on paye_id=cotsal_num_paye " +
-                            " where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_REDUCTION_fillon>0 ";
+                            " where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_REDUCTION_fillon>0 and cotsal_num_paye<@num_paye ";
                         DataTable table = new DataTable();
                         classBd.DataAdapter.SelectCommand = classBd.Cmd;
                         classBd.DataAdapter.Fill(table);
@@ -258,7 +258,7 @@ namespace BraleZo.ComptaPaye.PAYE
                             // On this path the window restarts after the last payslip with a
                             // lodeom amount, still clamped to 1 January.
                             classBd.Cmd.CommandText = "select max(paye_fin_periode) as date from paye join cotisation_sal on paye_id=cotsal_num_paye " +
-                                " where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_montant_lodeom>0 ";
+                                " where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_montant_lodeom>0 and cotsal_num_paye<@num_paye ";
                             DataTable table = new DataTable();
                             classBd.DataAdapter.SelectCommand = classBd.Cmd;
                             classBd.DataAdapter.Fill(table);
@@ -470,7 +470,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         try
                         {
                             classBd.Cmd.CommandText = "select max(paye_fin_periode) as date from paye join cotisation_sal on paye_id=cotsal_num_paye " +
-                                " where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_montant_lodeom>0 ";
+                                " where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_montant_lodeom>0 and cotsal_num_paye<@num_paye ";
                             DataTable table = new DataTable();
                             classBd.DataAdapter.SelectCommand = classBd.Cmd;
                             classBd.DataAdapter.Fill(table);
