@@ -76,7 +76,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         // The latest period end with a positive Fillon reduction for this job
                         // marks where accumulation restarts. The date is clamped so it never falls
                         // before 1 January of the current year.
-                        bd.Cmd.CommandText="select max(paye_fin_periode) as date from paye join cotisation_sal on paye_id=cotsal_num_paye  where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_REDUCTION_fillon>0 ";
+                        bd.Cmd.CommandText="select max(paye_fin_periode) as date from paye join cotisation_sal on paye_id=cotsal_num_paye  where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_REDUCTION_fillon>0 and cotsal_num_paye<@num_paye ";
                             DataTable dt_date=new DataTable();
                             bd.DataAdapter.SelectCommand = bd.Cmd;
                             bd.DataAdapter.Fill(dt_date);
@@ -342,7 +342,7 @@ namespace BraleZo.ComptaPaye.PAYE
                        
                         try
                         {
-                         bd.Cmd.CommandText="select max(paye_fin_periode) as date from paye join cotisation_sal on paye_id=cotsal_num_paye  where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_REDUCTION_fillon>0 ";
+                         bd.Cmd.CommandText="select max(paye_fin_periode) as date from paye join cotisation_sal on paye_id=cotsal_num_paye  where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_REDUCTION_fillon>0 and cotsal_num_paye<@num_paye ";
                             DataTable dt_date=new DataTable();
                             bd.DataAdapter.SelectCommand = bd.Cmd;
                             bd.DataAdapter.Fill(dt_date);
