@@ -600,6 +600,8 @@ namespace BraleZo.ComptaPaye.PAYE
                 bd.Cmd.Connection.Open();
                 try
                 {
+                    bd.Trans = bd.Cmd.Connection.BeginTransaction();
+                    bd.Cmd.Transaction = bd.Trans;
 
 
                     bd.Cmd.CommandText = req_maj;
@@ -858,6 +860,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         bd.Cmd.ExecuteNonQuery();
 
                     }
+                    bd.Trans.Commit();
                     // The return inside the try still runs the finally, so the connection is
                     // closed on success as well.
                     return true;
