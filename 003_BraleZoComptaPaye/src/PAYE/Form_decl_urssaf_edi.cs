@@ -770,7 +770,7 @@ public class Form_decl_urssaf_edi : Form
         try
         {
             cmdtext = "select  sum(cotsal_tranche_A+cotsal_tranche_B) as assiette ,  cotsal_ass_chomage_po+cotsal_ass_chomage_pp as to_chom , cotsal_AGS_pp as to_ags , sum(cotsal_mt_AGS_pp) as mt_ags , sum(cotsal_mt_ass_chomage_po+cotsal_mt_ass_chomage_pp) as mt_chom  from cotisation_sal as c, paye as p , emploi as e  where paye_id =cotsal_num_paye and cotsal_num_emploi=emp_id and cotsal_num_sala=emp_num_sala  and paye_debut_periode>=@debut and paye_fin_periode<=@fin  group by cotsal_ass_chomage_po,cotsal_ass_chomage_pp,cotsal_AGS_pp ";
-            bD.AjouterParam("@debut", debut);
+            bD.AjouterParam("@debut", debut.Date);
             bD.AjouterParam("@fin", fin);
             bD.Cmd.CommandText = cmdtext;
             bD.DataAdapter.SelectCommand = bD.Cmd;
