@@ -49,6 +49,28 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Edition_ETP_exclut_une_fois_les_apprentis_et_compte_le_CDD_sans_fin_tout_le_mois()
+        {
+            b.Executer("delete from emploi");
+            b.Executer("insert into emploi (emp_id, emp_num_sala, emp_date_debut, emp_contrat, emp_categorie, emp_heures_semaine) values " +
+                "(1, 1, '2025-01-01', 'CDI', 'EM', 35), (1, 2, '2025-01-01', 'CDI', 'AG', 35), (1, 3, '2025-01-01', 'CDD', 'EM', 35)");
+            using (var f = new BraleZo.ComptaPaye.PAYE.editions.FormETP())
+            {
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)ComptaPayeTests.Prive(f, "deb_ultraDateTimeEditor2")).DateTime = new DateTime(2026, 1, 1);
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)ComptaPayeTests.Prive(f, "fin_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 3, 31);
+                ComptaPayeTests.Appeler(f, "Charger");
+                // Janvier à mars, puis la moyenne : chaque mois un CDI, un CDD, un apprenti exclu.
+                Infragistics.Win.UltraWinDataSource.UltraDataSource source = (Infragistics.Win.UltraWinDataSource.UltraDataSource)ComptaPayeTests.Prive(f, "ultraDataSource1");
+                Assert.Equal(4, source.Rows.Count);
+                foreach (Infragistics.Win.UltraWinDataSource.UltraDataRow ligne in source.Rows)
+                {
+                    Assert.Equal("1|1|1|2", Convert.ToDecimal(ligne["CDI"]).ToString("0.##") + "|" + Convert.ToDecimal(ligne["CDD"]).ToString("0.##") + "|" +
+                        Convert.ToDecimal(ligne["EXCLUS"]).ToString("0.##") + "|" + Convert.ToDecimal(ligne["ETP"]).ToString("0.##"));
+                }
+            }
+        }
+
+        [Fact]
         public void Taux_du_prelevement_a_la_source_par_tranche_de_salaire_imposable()
         {
             // Barème 2022 : bornes incluses, la dernière atteinte l'emporte.
