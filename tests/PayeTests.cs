@@ -218,6 +218,39 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Droits_a_conges_de_l_annee_enregistres_pris_pour_le_solde_des_elements_de_paye()
+        {
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            Class_societe.Charger_infos_soc();
+            b.Executer("update infos_paye set ip_code_ape='4711D', ip_convention='COMMERCE DE DETAIL', ip_idcc='2216', ip_risque_at='1.50', ip_secteur_at='52.1DB'");
+            Class_infos_paye.Charger_infos_paye();
+            b.Executer("delete from personne"); b.Executer("delete from salarie"); b.Executer("delete from emploi");
+            b.Executer("delete from paye"); b.Executer("delete from elem_paye"); b.Executer("delete from cotisation_sal"); b.Executer("delete from droits_conges");
+            b.Executer("insert into personne (pers_id, pers_nom, pers_prenom, pers_date_naiss) values (1, 'MARTIN', 'PAUL', '1990-05-04')");
+            // La fiche porte 5 jours ; les droits de 2026 enregistrés en sont 20.
+            b.Executer("insert into salarie (sal_id, sal_pers, sal_actif, sal_num_secu, sal_date_anciennete, sal_conges) values (1, 1, 'O', 190057512345678, '2026-01-01', 5)");
+            b.Executer("insert into emploi (emp_id, emp_num_sala, emp_date_debut, emp_libelle, emp_contrat, emp_categorie, emp_heures_semaine, emp_salaire_base, emp_mut_po, emp_mut_pp) " +
+                "values (1, 1, '2026-01-01', 'VENDEUR', 'CDI', 'EM', 35, 2000, 0, 0)");
+            b.Executer("insert into paye (paye_id, paye_debut_periode, paye_fin_periode, paye_date_paye) values (1, '2026-12-01', '2026-12-31', '2026-12-31')");
+            b.Executer("insert into droits_conges (dc_sal, dc_annee, dc_droit) values (1, 2026, 20)");
+            try
+            {
+                using (Form_elem_paye f = new Form_elem_paye(1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), 0))
+                {
+                    Assert.Equal("Droits CP au 01/12/26 : 20,0J", ((System.Windows.Forms.Label)ComptaPayeTests.Prive(f, "droits_conges_label")).Text);
+                }
+            }
+            finally
+            {
+                t.Stop();
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void Premier_salarie_cree_depuis_une_recherche_vide()
         {
             var vus = new System.Collections.Generic.List<string>();
