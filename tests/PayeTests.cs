@@ -488,6 +488,34 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Indemnite_de_depart_sur_l_anciennete_saisie_a_25_pourcent_jusqu_a_10_ans_puis_un_tiers()
+        {
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            b.Executer("delete from salarie"); b.Executer("delete from emploi"); b.Executer("delete from paye"); b.Executer("delete from cotisation_sal");
+            b.Executer("insert into salarie (sal_id, sal_pers, sal_actif, sal_date_anciennete) values (1, 1, 'O', '2014-01-01')");
+            b.Executer("insert into emploi (emp_id, emp_num_sala, emp_date_debut, emp_contrat, emp_categorie, emp_heures_semaine) values (1, 1, '2014-01-01', 'CDI', 'EM', 35)");
+            b.Executer("insert into paye (paye_id, paye_debut_periode, paye_fin_periode) values (1, '2026-12-01', '2026-12-31')");
+            b.Executer("insert into cotisation_sal (cotsal_num_sala, cotsal_num_paye, cotsal_num_emploi, cotsal_salaire_brut) values (1, 1, 1, 2000)");
+            try
+            {
+                using (Form_calcul_prime_conge_et_indemn_depart f = new Form_calcul_prime_conge_et_indemn_depart(1, "MARTIN PAUL", "31/12/2026", 1))
+                {
+                    // 12 ans saisis sur un salaire moyen de 2000 : 2000 x 10 / 4 + 2000 x 2 / 3.
+                    ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ComptaPayeTests.Prive(f, "anciennete_ultraMaskedEdit1")).Value = 12m;
+                    Assert.Equal(6333.33m.ToString("0.00") + " €", ((System.Windows.Forms.Control)ComptaPayeTests.Prive(f, "indemn_lic_ultraLabel10")).Text);
+                }
+            }
+            finally
+            {
+                t.Stop();
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void Civilite_choisie_dans_la_fiche_enregistree_en_code_que_la_lettre_DIF_relit()
         {
             var vus = new System.Collections.Generic.List<string>();
