@@ -516,6 +516,40 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Taxe_sur_les_salaires_declaree_au_taux_en_vigueur_au_debut_de_la_periode()
+        {
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            Class_societe.Charger_infos_soc();
+            b.Executer("delete from periodicite_decl");
+            b.Executer("insert into periodicite_decl (pd_cgss, pd_crr, pd_assedic) values ('M', 'M', 'M')");
+            b.Executer("delete from taux_cotisation");
+            b.Executer("insert into taux_cotisation (tc_debut_periode, tc_taxe_salaire) values ('2026-01-01', 4.25)");
+            b.Executer("delete from emploi"); b.Executer("delete from paye"); b.Executer("delete from cotisation_sal");
+            b.Executer("insert into emploi (emp_id, emp_num_sala, emp_date_debut, emp_contrat, emp_categorie, emp_heures_semaine) values (1, 1, '2026-01-01', 'CDI', 'EM', 35)");
+            b.Executer("insert into paye (paye_id, paye_debut_periode, paye_fin_periode) values (1, '2026-12-01', '2026-12-31')");
+            b.Executer("insert into cotisation_sal (cotsal_num_sala, cotsal_num_paye, cotsal_num_emploi, cotsal_salaire_brut, cotsal_mut_pp, cotsal_base_apprenti, cotsal_base_taxe_salaire, cotsal_taxe_salaire, cotsal_mt_taxe_salaire) values (1, 1, 1, 2000, 0, 0, 2000, 4.25, 85)");
+            try
+            {
+                using (Form_decl_taxes f = new Form_decl_taxes(new DateTime(2026, 12, 31), false))
+                {
+                    // Sur le brut de 2000, au taux de 2026 : 85.
+                    System.Windows.Forms.DataGridView grille = (System.Windows.Forms.DataGridView)ComptaPayeTests.Prive(f, "taxsal_dataGridView2");
+                    System.Windows.Forms.DataGridViewRow ligne = grille.Rows[grille.Rows.Count - 1];
+                    Assert.Equal(4.25m, Convert.ToDecimal(ligne.Cells["tsal_taux"].Value));
+                    Assert.Equal("85", ligne.Cells["tsal_taxe_base"].Value);
+                }
+            }
+            finally
+            {
+                t.Stop();
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void Civilite_choisie_dans_la_fiche_enregistree_en_code_que_la_lettre_DIF_relit()
         {
             var vus = new System.Collections.Generic.List<string>();
