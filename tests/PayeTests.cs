@@ -550,6 +550,58 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Declarations_annuelles_paginees_par_pages_pleines_et_refaites_pour_une_autre_annee()
+        {
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            Class_societe.Charger_infos_soc();
+            b.Executer("delete from personne"); b.Executer("delete from salarie"); b.Executer("delete from emploi");
+            b.Executer("delete from paye"); b.Executer("delete from cotisation_sal");
+            b.Executer("insert into paye (paye_id, paye_debut_periode, paye_fin_periode) values (1, '2026-01-01', '2026-01-31')");
+            // 53 salariés payés 1000 en janvier 2026.
+            for (int i = 1; i <= 53; i++)
+            {
+                b.Executer("insert into personne (pers_id, pers_nom, pers_prenom, pers_date_naiss) values (" + i + ", 'NOM" + i.ToString("00") + "', 'PRENOM', '1990-01-01')");
+                b.Executer("insert into salarie (sal_id, sal_pers, sal_actif) values (" + i + ", " + i + ", 'O')");
+                b.Executer("insert into emploi (emp_id, emp_num_sala, emp_date_debut, emp_libelle, emp_contrat, emp_categorie, emp_heures_semaine) values (1, " + i + ", '2025-01-01', 'VENDEUR', 'CDI', 'EM', 35)");
+                b.Executer("insert into cotisation_sal (cotsal_num_sala, cotsal_num_paye, cotsal_num_emploi, cotsal_tranche_A, cotsal_tranche_B, cotsal_tranche_C, cotsal_salaire_brut, " +
+                    "cotsal_total_heures, cotsal_base_csg, cotsal_salaire_imposable, cotsal_salaire_net) values (" + i + ", 1, 1, 1000, 0, 0, 1000, 151.67, 982.5, 800, 780)");
+            }
+            try
+            {
+                using (Form_decl_annuelles f = new Form_decl_annuelles())
+                {
+                    f.Show();
+                    System.Windows.Forms.ToolStripTextBox annee = (System.Windows.Forms.ToolStripTextBox)ComptaPayeTests.Prive(f, "annee_toolStripTextBox1");
+                    annee.Text = "2026";
+                    ComptaPayeTests.Appeler(f, "ok_toolStripButton1_Click", null, EventArgs.Empty);
+                    ComptaPayeTests.Appeler(f, "ok_toolStripButton1_Click", null, EventArgs.Empty);
+                    // Pages pleines (26, 28 et 23 lignes), la dernière avec le reste.
+                    foreach (var rapport in new[] { new { Grilles = "dataCrr", Lignes = "26|26|1" }, new { Grilles = "dataDass", Lignes = "28|25" }, new { Grilles = "dataJournal", Lignes = "23|23|7" } })
+                    {
+                        System.Windows.Forms.DataGridView[] pages = (System.Windows.Forms.DataGridView[])ComptaPayeTests.Prive(f, rapport.Grilles);
+                        Assert.Equal(rapport.Lignes, string.Join("|", System.Linq.Enumerable.Select(pages, p => p.Rows.Count)));
+                    }
+                    // Refaites pour la même année : les pages ajoutées (2 + 1 + 2) ne s'empilent pas.
+                    Assert.Equal(5, System.Linq.Enumerable.Count(System.Linq.Enumerable.OfType<System.Windows.Forms.Control>(f.Controls), c => (c.Tag as string) == "O"));
+                    // Une année sans paye : des états vides, à zéro.
+                    annee.Text = "2025";
+                    ComptaPayeTests.Appeler(f, "ok_toolStripButton1_Click", null, EventArgs.Empty);
+                    Assert.Equal(0, System.Linq.Enumerable.Count(System.Linq.Enumerable.OfType<System.Windows.Forms.Control>(f.Controls), c => (c.Tag as string) == "O"));
+                    Assert.Equal("0", ((System.Windows.Forms.Control)ComptaPayeTests.Prive(f, "crr_total_label2")).Text);
+                    Assert.Equal(0, ((System.Windows.Forms.DataGridView)ComptaPayeTests.Prive(f, "crr_dataGridView1")).Rows.Count);
+                }
+            }
+            finally
+            {
+                t.Stop();
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void Civilite_choisie_dans_la_fiche_enregistree_en_code_que_la_lettre_DIF_relit()
         {
             var vus = new System.Collections.Generic.List<string>();
