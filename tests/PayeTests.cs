@@ -251,6 +251,41 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Element_de_paye_au_montant_illisible_ni_enregistre_ni_remplace_par_zero()
+        {
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            Class_societe.Charger_infos_soc();
+            b.Executer("delete from personne"); b.Executer("delete from salarie"); b.Executer("delete from emploi");
+            b.Executer("delete from paye"); b.Executer("delete from elem_paye"); b.Executer("delete from cotisation_sal");
+            b.Executer("insert into personne (pers_id, pers_nom, pers_prenom, pers_date_naiss) values (1, 'MARTIN', 'PAUL', '1990-05-04')");
+            b.Executer("insert into salarie (sal_id, sal_pers, sal_actif, sal_num_secu, sal_date_anciennete, sal_conges) values (1, 1, 'O', 190057512345678, '2026-01-01', 0)");
+            b.Executer("insert into emploi (emp_id, emp_num_sala, emp_date_debut, emp_libelle, emp_contrat, emp_categorie, emp_heures_semaine, emp_salaire_base, emp_mut_po, emp_mut_pp) " +
+                "values (1, 1, '2026-01-01', 'VENDEUR', 'CDI', 'EM', 35, 2000, 0, 0)");
+            b.Executer("insert into paye (paye_id, paye_debut_periode, paye_fin_periode, paye_date_paye) values (1, '2026-12-01', '2026-12-31', '2026-12-31')");
+            b.Executer("insert into elem_paye (ep_sal, ep_num_paye, ep_emploi, ep_rub, ep_libelle, ep_montant) values (1, 1, 1, 500, 'PRIME', 100)");
+            try
+            {
+                using (Form_elem_paye f = new Form_elem_paye(1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), 0))
+                {
+                    f.Show();
+                    // 100 tapé avec deux lettres O.
+                    System.Windows.Forms.DataGridView grille = (System.Windows.Forms.DataGridView)ComptaPayeTests.Prive(f, "elem_mon_DataGridView1");
+                    grille.Rows[0].Cells[((System.Windows.Forms.DataGridViewColumn)ComptaPayeTests.Prive(f, "montant_Column1")).Index].Value = "1OO";
+                    Assert.False((bool)ComptaPayeTests.Appeler(f, "Enregistrer"));
+                }
+                Assert.Equal(100m, Convert.ToDecimal(b.Valeur("select ep_montant from elem_paye where ep_rub=500")));
+            }
+            finally
+            {
+                t.Stop();
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void Premier_salarie_cree_depuis_une_recherche_vide()
         {
             var vus = new System.Collections.Generic.List<string>();
