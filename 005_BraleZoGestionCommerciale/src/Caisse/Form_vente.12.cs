@@ -81,7 +81,12 @@ namespace BraleZo.GestionCommerciale.caisse
                             vente_ultraGrid.ActiveRow.Cells["stk_id"].Value = stk_id_0;
                         }
                         // The stock code returned by the search picks which source flag is ticked
-                        // on the line. Any unlisted code, like 0, ticks "Magasin".
+                        // on the line, after the flags of an earlier pick are cleared. Any
+                        // unlisted code, like 0, ticks "Magasin".
+                        vente_ultraGrid.ActiveRow.Cells["Magasin"].Value = false;
+                        vente_ultraGrid.ActiveRow.Cells["depot"].Value = false;
+                        vente_ultraGrid.ActiveRow.Cells["liv"].Value = false;
+                        vente_ultraGrid.ActiveRow.Cells["livmont"].Value = false;
                         switch (rech_muti._code_stock)
                         {
                             case 0:
@@ -174,7 +179,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                 vente_ultraGrid.ActiveRow.Cells["Libelle"].Value = rech2.gestion_commercialeDataSet1.rech_art_ref.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString())[0]["art_libelle"];
                                 vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = 0;
                             }
-                            else if (rech2.gestion_commercialeDataSet1.rech_art_ref.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString() + " and ra_id=" + vente_ultraGrid.ActiveRow.Cells["ref_id"].Value.ToString()).Length > 0)
+                            else if (rech2.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "' and ra_art=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString()).Length != 0 && rech2.gestion_commercialeDataSet1.rech_art_ref.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString() + " and ra_id=" + rech2.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "' and ra_art=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString())[0]["ra_id"].ToString()).Length > 0)
                             {
                                 vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech2.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "'")[0]["ra_id"];
                                 vente_ultraGrid.ActiveRow.Cells["Libelle"].Value = rech2.gestion_commercialeDataSet1.rech_art_ref.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString() + " and ra_id=" + vente_ultraGrid.ActiveRow.Cells["ref_id"].Value.ToString())[0]["art_libelle"];
