@@ -687,15 +687,14 @@ namespace BraleZo.GestionCommerciale.caisse
 
         /// <summary>
         /// Loads the items of reservation res_id into the sale grid as new rows and keeps its
-        /// deposit in _accompte. _res_id is set even when the reservation is not found.
+        /// deposit in _accompte. _res_id is cleared again when the reservation is not found.
         /// </summary>
         public void Charger_elem_resa(int res_id)
         {
             try
             {
                 // Automatic row handling and the customer prompt are turned off while rows are
-                // added from code. They are turned back on only when the reservation exists; if it
-                // is missing or an error occurs, they stay in this state.
+                // added from code, and turned back on at the end whatever happens.
                 ajout_ligne_auto = true;
                 appel_client = false;
                 _res_id = res_id;
@@ -716,6 +715,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 if (tbl_res.Rows.Count == 0)
                 {
                     MessageBox.Show("Pas de réservation trouvée avec le n° " + res_id.ToString());
+                    _res_id = 0;
                 }
                 else
                 {
@@ -773,13 +773,17 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
                     // A trailing empty row is added as the input row, which the save loops skip.
                     vente_ultraGrid.DisplayLayout.Bands[0].AddNew();
-                    appel_client = true;
-                    ajout_ligne_auto = false;
                 }
             }
             catch(Exception exception)
             {
+                _res_id = 0;
                 BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+            }
+            finally
+            {
+                appel_client = true;
+                ajout_ligne_auto = false;
             }
         }
     }
