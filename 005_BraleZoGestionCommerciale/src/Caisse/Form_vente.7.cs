@@ -60,9 +60,9 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
 
                     // All printer bytes are collected in memory and sent in a single Write. The
-                    // ASCII encoding turns any non-ASCII character into '?'.
+                    // Latin-1 encoding sends each character below 256 as that byte.
                     MemoryStream MS = new MemoryStream();
-                    System.IO.BinaryWriter BW = new System.IO.BinaryWriter(MS, System.Text.Encoding.ASCII);
+                    System.IO.BinaryWriter BW = new System.IO.BinaryWriter(MS, System.Text.Encoding.GetEncoding("iso-8859-1"));
 
                     char[] CR = new char[] { (char)13, (char)10 };
                     char[] cut = new char[] { (char)0x1B, (char)(74), (char)250 };
@@ -483,7 +483,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     // second write.
                     Class_params.port_tik.Write(MS.ToArray(), 0, (int)MS.Length);
                     MS = new MemoryStream();
-                    BW = new System.IO.BinaryWriter(MS, System.Text.Encoding.ASCII);
+                    BW = new System.IO.BinaryWriter(MS, System.Text.Encoding.GetEncoding("iso-8859-1"));
                     Class_params.port_tik.Close();
                     Class_params.port_tik.Open();
                     // The separator above the total only lines up with the amount column, so it is
