@@ -396,7 +396,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         Class_params.port_tik.Open();
                     }
                     System.IO.MemoryStream ms = new System.IO.MemoryStream();
-                    System.IO.BinaryWriter bw = new System.IO.BinaryWriter(ms, System.Text.Encoding.ASCII);
+                    System.IO.BinaryWriter bw = new System.IO.BinaryWriter(ms, System.Text.Encoding.GetEncoding("iso-8859-1"));
                     char[] sautLigne = { (char)13, (char)10 };//retour chariot
                     char[] sautBig = { (char)27, (char)74, (char)250 };//saut de ligne 
                     char[] charSpaceLine = { (char)27, (char)114, (char)00 };//caracteres noir sur fond blanc
@@ -642,33 +642,33 @@ namespace BraleZo.GestionCommerciale.caisse
                     Class_params.port_tik.Write(ms.ToArray(), 0, (int)ms.Length);
 
                     ms = new System.IO.MemoryStream();
-                    bw = new System.IO.BinaryWriter(ms, System.Text.Encoding.ASCII);
+                    bw = new System.IO.BinaryWriter(ms, System.Text.Encoding.GetEncoding("iso-8859-1"));
                     bw.Write(sautLigne, 0, 2);
                     chaine = article;
                     bw.Write(chaine.ToCharArray(), 0, chaine.ToCharArray().Length);
                     bw.Write(sautLigne, 0, 2);
                     Class_params.port_tik.Write(ms.ToArray(), 0, (int)ms.Length);
                     ms = new System.IO.MemoryStream();
-                    bw = new System.IO.BinaryWriter(ms, System.Text.Encoding.ASCII);
+                    bw = new System.IO.BinaryWriter(ms, System.Text.Encoding.GetEncoding("iso-8859-1"));
                     // This buffer is empty, so the write sends nothing.
                     Class_params.port_tik.Write(ms.ToArray(), 0, (int)ms.Length);
 
                     ms = new System.IO.MemoryStream();
-                    bw = new System.IO.BinaryWriter(ms, System.Text.Encoding.ASCII);
+                    bw = new System.IO.BinaryWriter(ms, System.Text.Encoding.GetEncoding("iso-8859-1"));
                     bw.Write(charSize2, 0, 3);
                     chaine = nom_client;
                     bw.Write(chaine.ToCharArray(), 0, chaine.ToCharArray().Length);
                     bw.Write(charSize0, 0, 3);
                     bw.Write(sautBig, 0, 3);
                     bw.Write(charSize0, 0, 3);
-                    // BinaryWriter.Write(string) adds a length prefix byte before the ASCII text,
-                    // unlike the char[] writes around it.
-                    bw.Write("Vous avez ete servi par : " + Class_user._login);
+                    // Written as a char array, like the writes around it, so no length prefix
+                    // precedes the text.
+                    bw.Write(("Vous avez ete servi par : " + Class_user._login).ToCharArray());
                     bw.Write(sautLigne, 0, 2);
                     Class_params.port_tik.Write(ms.ToArray(), 0, (int)ms.Length);
 
                     ms = new System.IO.MemoryStream();
-                    bw = new System.IO.BinaryWriter(ms, System.Text.Encoding.ASCII);
+                    bw = new System.IO.BinaryWriter(ms, System.Text.Encoding.GetEncoding("iso-8859-1"));
                     bw.Write(charSize2, 0, 3);
                     bw.Write(sautBig, 0, 3);
                     bw.Write(sautBig, 0, 3);
