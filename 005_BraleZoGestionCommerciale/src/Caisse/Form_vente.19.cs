@@ -23,11 +23,11 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Escape)
                 {
-                    // A sale with only one row and no article in that row counts as empty, so
-                    // Escape closes the screen instead of clearing a line.
+                    // A sale with no row, or only one row and no article in it, counts as empty,
+                    // so Escape closes the screen instead of clearing a line.
                     if (vente_ultraGrid.Rows.Count <= 1)
                     {
-                        if (vente_ultraGrid.Rows[0].Cells["art_id"].Value == null || vente_ultraGrid.Rows[0].Cells["art_id"].Value == DBNull.Value)
+                        if (vente_ultraGrid.Rows.Count == 0 || vente_ultraGrid.Rows[0].Cells["art_id"].Value == null || vente_ultraGrid.Rows[0].Cells["art_id"].Value == DBNull.Value)
                         {
                             e.SuppressKeyPress = true;
                             Fermer();
