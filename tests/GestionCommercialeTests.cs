@@ -2134,6 +2134,58 @@ namespace BraleZo.Tests
             Assert.True(Menu_de_caisse("cadeauClientZotSpotToolStripMenuItem", true));
         }
 
+        /// <summary>La fenêtre de caisse 72 du jour chargée, sa grille rendue ; action, puis fermée.</summary>
+        private void En_caisse(Action<BraleZo.GestionCommerciale.caisse.Form_vente, Infragistics.Win.UltraWinGrid.UltraGrid> action)
+        {
+            b.Executer("delete from caisse where cais_id=72; insert into caisse (cais_id,cais_fin) values (72,getdate())");
+            // La fenêtre lit ses dates et ses montants en culture française, celle du programme.
+            var avant = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            BraleZo.GestionCommerciale.caisse.Form_vente f = null;
+            try
+            {
+                Repondre(() => { f = new BraleZo.GestionCommerciale.caisse.Form_vente(72); f.Show(); });
+                action(f, (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "vente_ultraGrid"));
+            }
+            finally
+            {
+                Repondre(() => f?.Dispose());
+                System.Threading.Thread.CurrentThread.CurrentCulture = avant;
+            }
+        }
+
+        [Fact]
+        public void Offres_cadeau_atteintes_par_le_ticket_n_en_proposent_qu_une()
+        {
+            // Offres du jour : la première limitée à une famille absente du ticket, les deux
+            // suivantes sans famille, toutes deux atteintes par le ticket de 50.
+            string jour = "'" + DateTime.Today.ToString("yyyyMMdd") + "'";
+            b.Executer("delete from offre_cadeau; delete from elem_offre where eo_offre in ('7322','7323'); delete from article where art_id=7321");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_puvttc,art_pruht,art_code_gestion,art_actif) values (7321,'PORTE-CLES',1,1,0,0,'O','O')");
+            b.Executer("insert into offre_cadeau (oc_id,oc_debut,oc_fin,oc_montant,oc_famille,oc_famille_imput,oc_libelle) values " +
+                "(7321," + jour + "," + jour + ",1000,7329,'1','JARDIN'),(7322," + jour + "," + jour + ",40,null,'1','TICKET'),(7323," + jour + "," + jour + ",40,null,'1','TICKET BIS')");
+            b.Executer("insert into elem_offre (eo_offre,eo_art) values ('7322',7321),('7323',7321)");
+            int offres = 0;
+            En_caisse((f, g) =>
+            {
+                g.Rows[0].Cells["art_id"].Value = 1;
+                g.Rows[0].Cells["art_famille"].Value = 1;
+                g.Rows[0].Cells["art_pruht"].Value = 0m;
+                g.Rows[0].Cells["Montant"].Value = 50m;
+                g.DisplayLayout.Bands[0].AddNew();
+                Repondre(() => Appeler(f, "Calcul_offre"), m =>
+                {
+                    var o = m as BraleZo.GestionCommerciale.caisse.ventes.Form_afficher_offre_cadeau;
+                    if (o == null) return false;
+                    offres++;
+                    o.art_id = 7321;
+                    o.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    return true;
+                });
+            });
+            Assert.Equal(1, offres);
+        }
+
         [Fact]
         public void Adresse_du_CashDro_du_poste_envoie_les_especes_a_la_machine()
         {
