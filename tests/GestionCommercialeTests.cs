@@ -2187,6 +2187,33 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Prix_du_type_de_client_est_compte_pour_la_quantite_de_la_ligne()
+        {
+            // DURAND, client de type PRO, paie 8 le sac vendu 10 ; il en prend 3.
+            b.Executer("delete from prix_art_type_client where patc_art=7324; delete from article where art_id=7324; delete from client_credit where cc_id=7324; delete from personne where pers_id=7324");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (7324,'DURAND','JEAN'); insert into client_credit (cc_id,cc_pers,cc_type) values (7324,7324,'PRO')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_puvttc,art_pruht,art_code_gestion,art_actif) values (7324,'SAC DE CIMENT',1,1,10,2,'O','O')");
+            b.Executer("insert into prix_art_type_client (patc_art,patc_type,patc_ttc,patc_ht) values (7324,'PRO',8,7.5)");
+            En_caisse((f, g) =>
+            {
+                var champ = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                f.GetType().GetField("cli", champ).SetValue(f, new Class_client_credit(7324));
+                f.GetType().GetField("num_cli", champ).SetValue(f, 7324);
+                var ligne = g.Rows[0];
+                ligne.Cells["art_id"].Value = 7324;
+                ligne.Cells["type"].Value = "";
+                ligne.Cells["art_famille"].Value = 1;
+                ligne.Cells["tva_id"].Value = 1;
+                ligne.Cells["art_pruht"].Value = 2m;
+                ligne.Cells["art_puvttc"].Value = ligne.Cells["PU"].Value = 10m;
+                ligne.Cells["Qté"].Value = 3m;
+                ligne.Cells["Montant"].Value = 30m;
+                Repondre(() => Appeler(f, "Calculer_prix", 0, 7324, true, false));
+                Assert.Equal("24,00 8", Convert.ToDecimal(ligne.Cells["Montant"].Value).ToString("0.00") + " " + Convert.ToDecimal(ligne.Cells["PU"].Value).ToString("0.##"));
+            });
+        }
+
+        [Fact]
         public void Adresse_du_CashDro_du_poste_envoie_les_especes_a_la_machine()
         {
             // Le fichier du poste comme Form_config_poste l'écrit, avec l'adresse de la machine.
