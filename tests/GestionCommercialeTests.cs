@@ -2187,6 +2187,33 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Sous_total_d_une_vente_multi_stock_n_est_pas_un_article_en_double()
+        {
+            bool multi = Class_params._multi_stock_vente;
+            try
+            {
+                En_caisse((f, g) =>
+                {
+                    // Une ligne de 10, puis le sous-total, qui reprend l'article de la première ligne.
+                    Class_params._multi_stock_vente = true;
+                    g.Rows[0].Cells["art_id"].Value = 1;
+                    g.Rows[0].Cells["art_famille"].Value = 1;
+                    g.Rows[0].Cells["art_pruht"].Value = 0m;
+                    g.Rows[0].Cells["Montant"].Value = 10m;
+                    g.DisplayLayout.Bands[0].AddNew();
+                    bool unique = false;
+                    Repondre(() => { Appeler(f, "SousTotal"); unique = (bool)Appeler(f, "Verifier_unicite_art"); });
+                    Assert.StartsWith("SOUS-TOTAL : 10,00", g.Rows[1].Cells["Libelle"].Text);
+                    Assert.True(unique);
+                });
+            }
+            finally
+            {
+                Class_params._multi_stock_vente = multi;
+            }
+        }
+
+        [Fact]
         public void Prix_du_type_de_client_est_compte_pour_la_quantite_de_la_ligne()
         {
             // DURAND, client de type PRO, paie 8 le sac vendu 10 ; il en prend 3.
