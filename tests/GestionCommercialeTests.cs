@@ -2134,10 +2134,10 @@ namespace BraleZo.Tests
             Assert.True(Menu_de_caisse("cadeauClientZotSpotToolStripMenuItem", true));
         }
 
-        /// <summary>La fenêtre de caisse 72 du jour chargée, sa grille rendue ; action, puis fermée.</summary>
-        private void En_caisse(Action<BraleZo.GestionCommerciale.caisse.Form_vente, Infragistics.Win.UltraWinGrid.UltraGrid> action)
+        /// <summary>La fenêtre de caisse 72 (fin : maintenant) chargée, sa grille rendue ; action, puis fermée.</summary>
+        private void En_caisse(Action<BraleZo.GestionCommerciale.caisse.Form_vente, Infragistics.Win.UltraWinGrid.UltraGrid> action, string fin = "getdate()")
         {
-            b.Executer("delete from caisse where cais_id=72; insert into caisse (cais_id,cais_fin) values (72,getdate())");
+            b.Executer("delete from caisse where cais_id=72; insert into caisse (cais_id,cais_fin) values (72," + fin + ")");
             // La fenêtre lit ses dates et ses montants en culture française, celle du programme.
             var avant = System.Threading.Thread.CurrentThread.CurrentCulture;
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
@@ -2184,6 +2184,34 @@ namespace BraleZo.Tests
                 });
             });
             Assert.Equal(1, offres);
+        }
+
+        [Fact]
+        public void Promotions_rechargees_a_la_nouvelle_date_de_fin_de_la_caisse()
+        {
+            // Une promotion du jour seulement ; la caisse 72, ouverte à la date d'hier, passe à
+            // aujourd'hui pendant que sa fenêtre reste ouverte, puis la fenêtre est remise à zéro.
+            string jour = "'" + DateTime.Today.ToString("yyyyMMdd") + "'";
+            b.Executer("delete from elem_promo where ep_promo=7325; delete from promotion where promo_id=7325");
+            b.Executer("insert into promotion (promo_id,promo_debut,promo_fin,promo_libelle) values (7325," + jour + "," + jour + ",'JOUR')");
+            b.Executer("insert into elem_promo (ep_promo,ep_art,ep_pourc) values (7325,1,10)");
+            bool caisse = Class_params.caisse;
+            int promos = -1;
+            try
+            {
+                Class_params.caisse = true;
+                En_caisse((f, g) =>
+                {
+                    b.Executer("update caisse set cais_fin=getdate() where cais_id=72");
+                    Repondre(() => Appeler(f, "Raz"));
+                    promos = ((System.Data.DataTable)Prive(f, "dt_promos")).Select("promo_id=7325").Length;
+                }, "'" + DateTime.Today.AddDays(-1).ToString("yyyyMMdd") + "'");
+            }
+            finally
+            {
+                Class_params.caisse = caisse;
+            }
+            Assert.Equal(1, promos);
         }
 
         [Fact]
