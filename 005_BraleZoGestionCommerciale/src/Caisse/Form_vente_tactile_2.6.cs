@@ -338,12 +338,12 @@ namespace BraleZo.GestionCommerciale.caisse
                         remise_carbu = true;
                     }
 
-                    // Label and price are read from the first match in default order, not the
-                    // sorted order used in the presence check.
-                    _promo = dt_promos.Select(select_promo)[0]["promo_libelle"].ToString();
+                    // Label and price are read from the cheapest match, the sorted order used
+                    // in the presence check.
+                    _promo = dt_promos.Select(select_promo, "ep_prix asc")[0]["promo_libelle"].ToString();
                     // A promotion marked "O" is a clearance sale; its label is replaced and the
                     // cell tag marks the line.
-                    if (dt_promos.Select(select_promo)[0]["promo_solde"].ToString() == "O")
+                    if (dt_promos.Select(select_promo, "ep_prix asc")[0]["promo_solde"].ToString() == "O")
                     {
                         _promo = _solde;
                         vente_ultraGrid.Rows[ligne].Cells["divers"].Tag = _solde;
@@ -354,7 +354,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
                     // Promotional total is quantity times promo price rounded to cents, e.g. 3 ×
                     // 1.49 = 4.47.
-                    decimal com = Math.Round(Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * Convert.ToDecimal(dt_promos.Select(select_promo)[0]["ep_prix"]), 2, MidpointRounding.AwayFromZero);
+                    decimal com = Math.Round(Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * Convert.ToDecimal(dt_promos.Select(select_promo, "ep_prix asc")[0]["ep_prix"]), 2, MidpointRounding.AwayFromZero);
                     // Absolute values let this work on return lines with negative quantities; the
                     // promotion applies only if it lowers the amount.
                     if (Math.Abs(com) < Math.Abs(Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value)))
