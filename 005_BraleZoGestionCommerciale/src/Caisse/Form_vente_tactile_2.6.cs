@@ -57,8 +57,8 @@ namespace BraleZo.GestionCommerciale.caisse
                         // range, and it targets either everything (family allows discounts and the
                         // line is not fuel, type "C"), the article's family, or the article
                         // itself. A missing article or family row throws here and ends in the
-                        // catch.
-                        if ((rc["rc_debut"].ToString().Trim() == "" || (Convert.ToDateTime(rc["rc_debut"]) <= date_fin_caisse.Date && Convert.ToDateTime(rc["rc_fin"]) >= date_fin_caisse.Date)) && ((rc["rc_fam"].ToString().Trim() == "" && rc["rc_art"].ToString().Trim() == "" && Class_params.data.gestion_comm1.famille.Select("fam_id=" + Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_famille"].ToString())[0]["fam_remise_possible"].ToString().ToUpper() != "N" && vente_ultraGrid.Rows[ligne].Cells["type"].Text != "C")
+                        // catch. An empty end date sets no end.
+                        if ((rc["rc_debut"].ToString().Trim() == "" || (Convert.ToDateTime(rc["rc_debut"]) <= date_fin_caisse.Date && (rc["rc_fin"].ToString().Trim() == "" || Convert.ToDateTime(rc["rc_fin"]) >= date_fin_caisse.Date))) && ((rc["rc_fam"].ToString().Trim() == "" && rc["rc_art"].ToString().Trim() == "" && Class_params.data.gestion_comm1.famille.Select("fam_id=" + Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_famille"].ToString())[0]["fam_remise_possible"].ToString().ToUpper() != "N" && vente_ultraGrid.Rows[ligne].Cells["type"].Text != "C")
                             || (rc["rc_fam"].ToString().Trim() != "" && Convert.ToInt16(rc["rc_fam"]) == Convert.ToInt16(Class_params.data.gestion_comm1.article.Select("art_id=" + art.ToString())[0]["art_famille"]))
                             || (rc["rc_art"].ToString().Trim() != "" && Convert.ToInt32(rc["rc_art"]) == art)
                             ))
