@@ -68,10 +68,9 @@ namespace BraleZo.GestionCommerciale.caisse
                         // over-10000 branch leaves pricing to the new row.
                         Calculer_prix(e.Cell.Row.Index, Convert.ToInt32(e.Cell.Row.Cells["art_id"].Value));
                     }
-                    // Total item count shown on screen. A quantity containing a comma counts as
-                    // one item. When the edited row's article is of type "C", every non-empty row
-                    // counts as one. Otherwise the integer quantities are summed: rows of 3, 2 and
-                    // "1,5" give 3 + 2 + 1 = 6.
+                    // Total item count shown on screen. A quantity containing a comma, or a row
+                    // whose article is of type "C", counts as one item. Otherwise the integer
+                    // quantities are summed: rows of 3, 2 and "1,5" give 3 + 2 + 1 = 6.
                     int intNombreArticles = 0;
                     foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in vente_ultraGrid.Rows)
                     {
@@ -79,7 +78,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         if (r.Cells["Qté"].Value != null && r.Cells["Qté"].Value.ToString().Trim() != "")
                         {
                             // Exception pour carburants
-                            if (r.Cells["Qté"].Value.ToString().Contains(",") || rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + e.Cell.Row.Cells["art_id"].Value.ToString())[0]["art_type"].ToString().ToUpper() == "C")
+                            if (r.Cells["Qté"].Value.ToString().Contains(",") || rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + r.Cells["art_id"].Value.ToString())[0]["art_type"].ToString().ToUpper() == "C")
                                 intNombreArticles += 1;
                             else
                                 intNombreArticles += Convert.ToInt32(r.Cells["Qté"].Value.ToString());
