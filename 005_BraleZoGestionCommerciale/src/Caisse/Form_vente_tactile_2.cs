@@ -332,6 +332,12 @@ namespace BraleZo.GestionCommerciale.caisse
             // Raz2 runs before the login, so the sale state is reset even if the login is then
             // cancelled.
             Raz2();
+            if (gestion_comm2.caisse.Select("cais_arrete is null").Length == 0)
+            {
+                this.Dispose();
+                Application.Exit();
+                return;
+            }
             Form fl = new Utilisateur.Form_login(true, true);
             fl.Activate();
             if (fl.ShowDialog() != DialogResult.OK)
