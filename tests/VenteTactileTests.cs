@@ -61,6 +61,19 @@ namespace BraleZo.Tests
                     + (r.Cells["mt_remise"].Text.Trim() == "" ? "" : " -" + Convert.ToDecimal(r.Cells["mt_remise"].Value).ToString("0.00", CultureInfo.InvariantCulture))));
         }
 
+        /// <summary>La remise de la première ligne saisie dans sa fenêtre, qu'ouvre le double clic sur son montant.</summary>
+        private static void Remiser(Form_vente_tactile_2 f, string remise)
+        {
+            var montant = ((UltraGrid)Prive(f, "vente_ultraGrid")).Rows[0].Cells["Montant"];
+            Repondre(() => Appeler(f, "Remise_ligne", montant), m =>
+            {
+                if (!(m is BraleZo.GestionCommerciale.caisse.ventes.Form_remise_article)) return false;
+                m.Controls.Find("remise_textBox", true)[0].Text = remise;
+                ((Button)m.AcceptButton).PerformClick();
+                return true;
+            });
+        }
+
         [Fact]
         public void Offre_3eme_article_a_moitie_prix_sur_deux_lignes_du_meme_article()
         {
@@ -91,6 +104,31 @@ namespace BraleZo.Tests
                 principale.Dispose();
                 Thread.CurrentThread.CurrentCulture = avant;
                 b.Executer("delete from remise_article_qte");
+            }
+        }
+
+        [Fact]
+        public void Remise_de_ligne_ramenee_a_zero_efface_le_montant_de_remise()
+        {
+            var avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            var principale = new Form { IsMdiContainer = true };
+            Form_vente_tactile_2 f = null;
+            try
+            {
+                f = Ouvrir(principale);
+                Saisir(f, "STY001", "2");
+                // Double clic sur le montant de la ligne : 10 %, puis la remise ramenée à 0.
+                Remiser(f, "10%");
+                Assert.Equal("STYLO 2 4.50 -0.50", Lignes(f));
+                Remiser(f, "0");
+                Assert.Equal("STYLO 2 5.00 -0.00", Lignes(f));
+            }
+            finally
+            {
+                f?.Dispose();
+                principale.Dispose();
+                Thread.CurrentThread.CurrentCulture = avant;
             }
         }
     }
