@@ -131,5 +131,23 @@ namespace BraleZo.Tests
                 Thread.CurrentThread.CurrentCulture = avant;
             }
         }
+
+        [Fact]
+        public void Reference_avec_apostrophe_saisie_remplit_sa_ligne()
+        {
+            var principale = new Form { IsMdiContainer = true };
+            Form_vente_tactile_2 f = null;
+            try
+            {
+                f = Ouvrir(principale);
+                Saisir(f, "L'EAU", "2");
+                Assert.Equal("EAU 2 2.40 -0.00", Lignes(f));
+            }
+            finally
+            {
+                f?.Dispose();
+                principale.Dispose();
+            }
+        }
     }
 }
