@@ -149,5 +149,39 @@ namespace BraleZo.Tests
                 principale.Dispose();
             }
         }
+
+        /// <summary>Le pourcentage de l'écran de vente enregistré par la fenêtre des réglages du poste (menu BOUTONS).</summary>
+        private static void Taille_ecran(int pourcentage)
+        {
+            using (var r = new BraleZo.GestionCommerciale.divers.Form_config_boutons_tactile(null))
+            {
+                r.Show();
+                ((NumericUpDown)Prive(r, "taille_formulaire_numericUpDown")).Value = pourcentage;
+                Repondre(() => ((Button)Prive(r, "enregistrer_button")).PerformClick());
+            }
+        }
+
+        [Fact]
+        public void Ecran_de_vente_reduit_a_80_pour_cent_chaque_texte_reduit_une_fois_en_gardant_son_gras()
+        {
+            var principale = new Form { IsMdiContainer = true };
+            Form_vente_tactile_2 f = null;
+            try
+            {
+                Taille_ecran(80);
+                f = Ouvrir(principale);
+                // Les polices sont réduites à 80 % puis à 90 % : 12 (celle de l'écran) donne 8,64 et 15,75 en gras 11,34 en gras,
+                // aussi pour les zones qui héritent de leur cadre.
+                Func<string, string> police = nom => { var p = ((Control)Prive(f, nom)).Font; return p.Size.ToString("0.00", CultureInfo.InvariantCulture) + (p.Bold ? " gras" : ""); };
+                Assert.Equal("8.64|8.64|11.34 gras|11.34 gras", string.Join("|", new[] { "vente_panel", "ref_ultraTextEditor1", "ultraGroupBox1", "qte_ultraLabel" }.Select(police)));
+            }
+            finally
+            {
+                f?.Dispose();
+                principale.Dispose();
+                Taille_ecran(100);
+                System.IO.File.Delete(BraleZo.GestionCommerciale.divers.Form_config_boutons_tactile.file_conf_tactile);
+            }
+        }
     }
 }
