@@ -357,9 +357,10 @@ namespace BraleZo.GestionCommerciale.clients
                             bd.AjouterParam("@mat", mini);
                             bd.AjouterParam("@mat1", mini + nomb);
                             bd.Cmd.CommandText = "select max(fv_id) from facture_vente where fv_id>=@mat and fv_id<@mat1";
-                            // When the block is still empty, MAX returns NULL and Convert.ToInt32
-                            // throws. The catch leaves fv_id at 0, so the first id becomes 1.
-                            fv_id = Convert.ToInt32(bd.Cmd.ExecuteScalar());
+                            // When the block is still empty, MAX returns NULL and the first id
+                            // becomes the block's first one, mini.
+                            object max_id = bd.Cmd.ExecuteScalar();
+                            fv_id = (max_id == null || max_id == DBNull.Value) ? mini - 1 : Convert.ToInt32(max_id);
                         }
                         catch (Exception)
                         {
@@ -816,7 +817,8 @@ namespace BraleZo.GestionCommerciale.clients
                             bd.AjouterParam("@mat", mini);
                             bd.AjouterParam("@mat1", mini + nomb);
                             bd.Cmd.CommandText = "select max(fv_id) from facture_vente where fv_id>=@mat and fv_id<@mat1";
-                            fv_id = Convert.ToInt32(bd.Cmd.ExecuteScalar());
+                            object max_id = bd.Cmd.ExecuteScalar();
+                            fv_id = (max_id == null || max_id == DBNull.Value) ? mini - 1 : Convert.ToInt32(max_id);
                         }
                         catch (Exception)
                         {
