@@ -263,9 +263,9 @@ namespace BraleZo.GestionCommerciale.caisse
                     // The cheque id packs the station number above a 12-digit timestamp and a
                     // trailing counter digit. With num_poste 3 and a timestamp string
                     // 250314093015, it is 3 * 100000000000000 + 250314093015 * 10 + 1 =
-                    // 302503140930151. The "hh" format gives the hour as 01 to 12, so a morning
-                    // and an afternoon entry at the same clock reading produce the same id.
-                    long id =Class_params.num_poste * 100000000000000 + Convert.ToInt64(DateTime.Now.ToString("yyMMddhhmmss"))*10+val ;
+                    // 302503140930151. The "HH" format gives the hour as 00 to 23, so a morning
+                    // and an afternoon entry at the same clock reading get distinct ids.
+                    long id =Class_params.num_poste * 100000000000000 + Convert.ToInt64(DateTime.Now.ToString("yyMMddHHmmss"))*10+val ;
                     bd.AjouterParam("@ch_id", id);
                     bd.AjouterParam("@ch_id", id);
                   
@@ -1772,9 +1772,9 @@ namespace BraleZo.GestionCommerciale.caisse
 
                     int val = 1;
                     // Same id layout as in the other overload: num_poste times 10^14, plus the
-                    // yyMMddhhmmss value times 10, plus 1. For station 2 at 250101103000 this
+                    // yyMMddHHmmss value times 10, plus 1. For station 2 at 250101103000 this
                     // gives 200000000000000 + 2501011030000 + 1 = 202501011030001.
-                    long id =Class_params.num_poste * 100000000000000 + Convert.ToInt64(DateTime.Now.ToString("yyMMddhhmmss"))*10+val ;
+                    long id =Class_params.num_poste * 100000000000000 + Convert.ToInt64(DateTime.Now.ToString("yyMMddHHmmss"))*10+val ;
                     bd.AjouterParam("@ch_id", id);
                     bd.AjouterParam("@ch_id", id);
                   
