@@ -989,7 +989,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                             // creation du bigint string représentative du jour mois heure min seconde et du numero du boutique
                             // creation du numero de l'écriture atomique par agence ou enctrée en compta a partir de ce chiffre ( concaténé du numero de boutique ( 10 digits max pour 99 agences pour 200 boutiques par agence )
                             // pour générer un ID unique par agence. PAS BESOIN du numéro de série bigint (long) = 19 chiffres
-                            long id1 = (Class_params.num_poste * 100000000000000) + Convert.ToInt64(DateTime.Now.ToString("yyMMddhhmmss")) * 10 + check;
+                            long id1 = (Class_params.num_poste * 100000000000000) + Convert.ToInt64(DateTime.Now.ToString("yyMMddHHmmss")) * 10 + check;
                             bd_bc_param.AjouterParam("@ch_id", id1);
 
                             // A due date other than date_null makes the cheque post-dated. Without
