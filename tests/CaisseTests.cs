@@ -268,6 +268,39 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Recapitulatif_TVA_le_GNR_a_part_du_gazole_et_la_TVA_d_une_famille_a_un_seul_reglage()
+        {
+            b.Executer("delete from famille_carte_petrolier; delete from article where art_id in (7091,7092); delete from famille where fam_id in (7091,7092)");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7091,'CARBURANTS'),(7092,'LUBRIFIANTS')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_actif) values (7091,'GAZOLE NON ROUTIER',7091,1,'O'),(7092,'HUILE MOTEUR',7092,1,'O')");
+            var data = BraleZo.GestionCommerciale.Class_params.data;
+            data.articleTableAdapter1.Fill(data.gestion_comm1.article);
+            data.familleTableAdapter1.Fill(data.gestion_comm1.famille);
+            data.tvaTableAdapter1.Fill(data.gestion_comm1.TVA);
+            b.Executer("insert into famille_carte_petrolier (fcp_famille,fcp_libelle,fcp_code,fcp_code_tva) values (7091,'CARBURANT','C',1),(7092,'LUBRIFIANTS','L',1)");
+            // 30 l de GNR pour 36,00 et deux huiles à 12,00 (TVA 20 %).
+            var lignes = new DataTable();
+            lignes.Columns.Add("art_id", typeof(int));
+            lignes.Columns.Add("Qté", typeof(decimal));
+            lignes.Columns.Add("Montant", typeof(decimal));
+            lignes.Rows.Add(7091, 30m, 36m);
+            lignes.Rows.Add(7092, 2m, 24m);
+            using (var vente = new System.Windows.Forms.Form())
+            {
+                var grille = new Infragistics.Win.UltraWinGrid.UltraGrid { DataSource = lignes };
+                vente.Controls.Add(grille);
+                vente.Show();
+                using (var f = new BraleZo.GestionCommerciale.caisse.ventes.Form_recap_tva(grille))
+                {
+                    var g = (Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid");
+                    Assert.Equal(new[] { "5 GNR 30 36", "L LUBRIFIANTS 2 20 4 24", "TOTAL 60" }, g.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => string.Join(" ",
+                        new object[] { r.Cells["CODE"].Value, r.Cells["FAMILLE"].Value, r.Cells["QTE"].Value, r.Cells["Mt. HT"].Value, r.Cells["Mt. TVA"].Value, r.Cells["Mt. TTC"].Value }
+                        .Where(v => Convert.ToString(v) != "").Select(v => v is string ? v : Convert.ToDecimal(v).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture)))).OrderBy(l => l).ToArray());
+                }
+            }
+        }
+
+        [Fact]
         public void Cloture_de_caisse_d_une_station_releve_les_index_de_chaque_carburant()
         {
             // Caisse 21 relevée (index 2 de 1000), caisse 22 à clôturer : 40 L de gazole vendus, 5 L remis en cuve ; deux cuves de gazole.
