@@ -227,6 +227,43 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Cheques_de_la_grille_enregistres_en_cheques_puis_en_traites_avec_le_mouvement_de_leur_total()
+        {
+            b.Executer("delete from cheque_encaiss; delete from mvt_caisse");
+            var f = new BraleZo.GestionCommerciale.caisse.Form_recup_cheque_excel();
+            try
+            {
+                Repondre(() => f.Show());
+                var ds = (BraleZo.GestionCommerciale.datasets.DataSet2)ComptaPayeTests.Prive(f, "dataSet2");
+                // Deux chèques de DUPONT (10,90 et 20,00) enregistrés, puis les mêmes en traites.
+                foreach (bool traite in new[] { false, true })
+                {
+                    foreach (decimal montant in new[] { 10.90m, 20m })
+                    {
+                        DataRow r = ds.cheque_encaiss.NewRow();
+                        r["ch_caisse"] = 12;
+                        r["ch_sous_caisse"] = 1;
+                        r["ch_date"] = new DateTime(2026, 12, 15);
+                        r["ch_date_echeance"] = new DateTime(2027, 1, 15);
+                        r["ch_client"] = 0;
+                        r["ch_nom"] = "DUPONT";
+                        r["ch_banque"] = "BNP";
+                        r["ch_montant"] = montant;
+                        ds.cheque_encaiss.Rows.Add(r);
+                    }
+                    Assert.Contains("Enregistrement de la grille effectué avec succès", Repondre(() => ComptaPayeTests.Appeler(f, "Enregistrer", traite)));
+                }
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal(30.90m, Convert.ToDecimal(b.Valeur("select sum(ch_montant) from cheque_encaiss where ch_traite='N'")));
+            Assert.Equal(30.90m, Convert.ToDecimal(b.Valeur("select sum(ch_montant) from cheque_encaiss where ch_traite='O'")));
+            Assert.Equal(61.80m, Convert.ToDecimal(b.Valeur("select sum(mc_montant) from mvt_caisse where mc_code='E'")));
+        }
+
+        [Fact]
         public void Recapitulatif_TVA_de_la_vente_par_les_familles_des_cartes_petrolieres_reglees()
         {
             b.Executer("delete from famille_carte_petrolier; delete from article where art_id in (7091,7092,7093); delete from famille where fam_id in (7091,7092,7093)");
