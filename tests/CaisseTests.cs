@@ -379,6 +379,47 @@ namespace BraleZo.Tests
             }
             Assert.Equal("GAZOLE 1000 40 5 40", vu);
         }
+
+        [Fact]
+        public void Cumul_des_caisses_d_une_station_un_releve_par_caisse_compte_une_fois()
+        {
+            // Caisses 31 et 32 clôturées : relevés de 300 et 450 L de gazole, trois lignes de vente.
+            b.Executer("delete from vente; delete from reglement; delete from mvt_caisse; delete from caisse; delete from indice_carburant; delete from remise_en_cuve; delete from article where art_id=7711");
+            b.Executer("insert into article (art_id,art_libelle,art_type,art_actif) values (7711,'GAZOLE','C','O')");
+            b.Executer("insert into caisse (cais_id,cais_fin,cais_date_cloture) values (31,'20261201 19:00','20261201 19:30'),(32,'20261202 19:00','20261202 19:30')");
+            b.Executer("insert into indice_carburant (ic_caisse,ic_article,ic_index1,ic_index2) values (31,7711,'0',300),(32,7711,'0',450)");
+            b.Executer("insert into vente (v_caisse,v_date,v_art,v_libelle,v_qte,v_ht,v_tva) values (31,'20261201 10:00',7711,'GAZOLE',100,150,30),(32,'20261202 10:00',7711,'GAZOLE',200,300,60),(32,'20261202 11:00',7711,'GAZOLE',150,225,45)");
+            BraleZo.GestionCommerciale.Class_params.index_litrage = "L";
+            b.Executer("update societe set soc_type_societe='station'");
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            BraleZo.GestionCommerciale.caisse.controle.Form_edit_cumul_caisse f = null;
+            try
+            {
+                // La période du 01/12 au 02/12/2026.
+                ComptaPayeTests.Repondre(() => f = new BraleZo.GestionCommerciale.caisse.controle.Form_edit_cumul_caisse(), p =>
+                {
+                    if (!(p is BraleZo.ComptaPaye.COMPTA.Form_choix_periode)) return false;
+                    ((BraleZo.ComptaPaye.COMPTA.Form_choix_periode)p)._deb = new DateTime(2026, 12, 1);
+                    ((BraleZo.ComptaPaye.COMPTA.Form_choix_periode)p)._fin = new DateTime(2026, 12, 2);
+                    p.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    return true;
+                });
+                var g = (System.Windows.Forms.DataGridView)ComptaPayeTests.Prive(f, "indice_carb_dataGridView1");
+                var l = g.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => Convert.ToString(r.Cells["carb"].Value).Trim() == "GAZOLE");
+                Assert.Equal(750m, Convert.ToDecimal(l.Cells["index2"].Value));
+                Assert.Equal(750m, Convert.ToDecimal(l.Cells["litrage"].Value));
+            }
+            finally
+            {
+                f?.Dispose();
+                b.Executer("update societe set soc_type_societe='commerce'");
+                BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+                BraleZo.GestionCommerciale.Class_params.index_litrage = "";
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 
     /// <summary>Les champs de saisie du stand-in des éditeurs, dans les fenêtres de vente meuble et de mise à jour des meubles.</summary>
