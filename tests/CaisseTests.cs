@@ -420,6 +420,36 @@ namespace BraleZo.Tests
                 System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             }
         }
+
+        [Fact]
+        public void Ticket_Z_sans_option_reglement_les_ventes_de_la_periode_par_mode()
+        {
+            // Période du ticket Z : après le grand total du 01/12 19:00 jusqu'au 02/12 19:00.
+            b.Executer("delete from vente; delete from reglement; delete from mvt_caisse; delete from grand_total_journalier");
+            b.Executer("insert into grand_total_journalier (gtj_date) values ('20261201 19:00')");
+            // Le 02/12 : 9,20 en espèces et 10,90 en chèque ; le 30/11, 5,50 en espèces hors période.
+            b.Executer("insert into vente (v_caisse,v_date,v_art,v_libelle,v_qte,v_ht,v_tva,v_modp) values " +
+                "(33,'20261202 10:00',1,'ARTICLE',1,7.67,1.53,1),(33,'20261202 11:00',1,'ARTICLE',1,9.08,1.82,2),(30,'20261130 10:00',1,'ARTICLE',1,4.58,0.92,1)");
+            bool reglement = BraleZo.GestionCommerciale.Class_params._reglement;
+            BraleZo.GestionCommerciale.Class_params._reglement = false;
+            // Le programme tourne en français.
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            var f = new BraleZo.GestionCommerciale.caisse.controle.Form_edit_controle("5", new DateTime(2026, 12, 2, 19, 0, 0));
+            try
+            {
+                var g = (System.Windows.Forms.DataGridView)ComptaPayeTests.Prive(f, "entrees_sorties_dataGridView1");
+                Assert.Equal(new[] { "Ventes en chèques : 10.90", "Ventes en espèces : 9.20" }, g.Rows.Cast<System.Windows.Forms.DataGridViewRow>()
+                    .Where(r => Convert.ToString(r.Cells["lib"].Value).StartsWith("Ventes en"))
+                    .Select(r => r.Cells["lib"].Value + Convert.ToDecimal(r.Cells["montant"].Value).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)).OrderBy(l => l).ToArray());
+            }
+            finally
+            {
+                f.Dispose();
+                BraleZo.GestionCommerciale.Class_params._reglement = reglement;
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 
     /// <summary>Les champs de saisie du stand-in des éditeurs, dans les fenêtres de vente meuble et de mise à jour des meubles.</summary>
