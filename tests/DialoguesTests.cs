@@ -50,6 +50,25 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Demande_du_nom_valider_sans_nom_laisse_le_dialogue_ouvert()
+        {
+            Class_params.Charger_params();
+            using (var f = new BraleZo.GestionCommerciale.caisse.Form_demande_nom_adresse(false))
+            {
+                bool valide = false, ouvert = false;
+                // Valider sans nom : le message, puis le dialogue reste là pour la saisie.
+                ComptaPayeTests.Repondre(() => f.ShowDialog(), fenetre =>
+                {
+                    if (fenetre != f) return false;
+                    if (!valide) { valide = true; f.BeginInvoke((Action)(() => ComptaPayeTests.Appeler(f, "Valider"))); }
+                    else if (!Application.OpenForms.Cast<Form>().Any(m => m.GetType().Name == "MessageBoxForm")) { ouvert = true; f.Close(); }
+                    return true;
+                });
+                Assert.True(ouvert);
+            }
+        }
+
+        [Fact]
         public void Facture_d_achat_nouveau_prix_d_achat_garde_sur_OUI()
         {
             b.Executer("delete from stock_article where sa_art=7801");
