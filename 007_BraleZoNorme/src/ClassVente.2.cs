@@ -1991,12 +1991,12 @@ namespace BraleZo.Norme
                                 //identifiant la faon des reference
                                 long midIdentifiant = (long)numPoste * (long)Math.Pow(10, 14);
                                  
-                                // Cheque id = poste × 10^14 + yyMMddhhmmss × 10 + index. Example:
+                                // Cheque id = poste × 10^14 + yyMMddHHmmss × 10 + index. Example:
                                 // poste 3, 240115093012, 1st cheque gives 300240115093012 ×
-                                // 10-style packing, ending in digit 1. "hh" is the 12-hour clock,
+                                // 10-style packing, ending in digit 1. "HH" is the 24-hour clock,
                                 // and num must stay below 10 to keep the last digit from spilling
                                 // into the seconds.
-                                long num_tat_cheq = midIdentifiant + Convert.ToInt64(DateTime.Now.ToString("yyMMddhhmmss")) * 10 + num;
+                                long num_tat_cheq = midIdentifiant + Convert.ToInt64(DateTime.Now.ToString("yyMMddHHmmss")) * 10 + num;
                                 bd.AjouterParam("@ch_id", num_tat_cheq);
                                 if (cheqe.echeance != date_null)
                                 {
