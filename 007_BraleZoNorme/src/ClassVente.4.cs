@@ -1933,11 +1933,11 @@ namespace BraleZo.Norme
                         foreach (Class_cheq_encaiss cheq in tab_infos_cheq)
                         {
                             i = i + 1;
-                            // The cheque id is the till times 10^14, plus a timestamp in 12-hour
+                            // The cheque id is the till times 10^14, plus a timestamp in 24-hour
                             // format times 10, plus the cheque's position. Two sales within the
                             // same second on the same till would produce the same ids.
                             long limit = numPoste* (long)100000000000000;
-                            long num_enr_encaiss = limit + Convert.ToInt64(DateTime.Now.ToString("yyMMddhhmmss"))*10 + i;
+                            long num_enr_encaiss = limit + Convert.ToInt64(DateTime.Now.ToString("yyMMddHHmmss"))*10 + i;
                             bd.AjouterParam("@ch_id", num_enr_encaiss);
                             if (cheq.echeance != date_null)
                             {
