@@ -176,14 +176,14 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 }
                 else
                 {
-                    // Above level 4 the user is locked to their own salesperson. First() throws if
-                    // cm_id is not in liscomm, for example when that salesperson's label starts
-                    // with "ZZ", and the catch then stops the rest of Raz.
+                    // Above level 4 the user is locked to their own salesperson. If cm_id is not
+                    // in liscomm, for example when that salesperson's label starts with "ZZ",
+                    // nothing is selected and the message below is shown.
                     if (Class_user._niveau > 4)
                     {
                         if (BraleZo.GestionCommerciale.societe_parametres.Class_commercial.cm_id > 0)
                         {
-                            this.commercialComboBox.SelectedItem = liscomm.Where(x => x.CommercialId == BraleZo.GestionCommerciale.societe_parametres.Class_commercial.cm_id).First();
+                            this.commercialComboBox.SelectedItem = liscomm.Where(x => x.CommercialId == BraleZo.GestionCommerciale.societe_parametres.Class_commercial.cm_id).FirstOrDefault();
                             this.commercialComboBox.Enabled = false;
                         }
                         // When cm_id is 0 nothing is selected, so this message is also shown in
@@ -348,8 +348,8 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 bd.DataAdapter.Fill(dt_remise_sous_famille);
 
                 this.cliUltraLabel.Text = clientC.personne.pers_nom + " " + clientC.personne.pers_prenom + "\n" + clientC.personne.pers_adr1;
-                // pers_adr2 must not be null, otherwise Trim throws.
-                if (clientC.personne.pers_adr2.Trim().Length > 0)
+                // A null, empty or blank pers_adr2 adds no line.
+                if (!string.IsNullOrWhiteSpace(clientC.personne.pers_adr2))
                 {
                     this.cliUltraLabel.Text += "\n" + clientC.personne.pers_adr2;
                 }
