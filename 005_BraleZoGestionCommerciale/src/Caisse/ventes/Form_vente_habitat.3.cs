@@ -89,9 +89,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 }
                                 else
                                 {
-                                    // The unit amount multiplied by the quantity is subtracted
-                                    // from the single-unit taxed price.
-                                    decimal num2 = Class_params.Arrondir((classArticle.art_puvttc - System.Convert.ToDecimal(dataRow["rcsf_unit"]) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value)));
+                                    // The unit amount is subtracted from the taxed price, and
+                                    // the result is multiplied by the quantity.
+                                    decimal num2 = Class_params.Arrondir((classArticle.art_puvttc - System.Convert.ToDecimal(dataRow["rcsf_unit"])) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value));
                                     if (num2 < d)
                                     {
                                         d = System.Math.Round(num2, 2, System.MidpointRounding.AwayFromZero);
@@ -148,7 +148,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 }
                                 else
                                 {
-                                    decimal num2 = Class_params.Arrondir(System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + ((object)((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["art_id"].Value).ToString())[0]["art_puvttc"]) - System.Convert.ToDecimal(dataRow["rc_unit"]) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value));
+                                    decimal num2 = Class_params.Arrondir((System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + ((object)((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["art_id"].Value).ToString())[0]["art_puvttc"]) - System.Convert.ToDecimal(dataRow["rc_unit"])) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value));
                                     if (num2 < d)
                                     {
                                         d = System.Math.Round(num2, 2, System.MidpointRounding.AwayFromZero);
@@ -259,7 +259,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                     {
                                         // A fixed surcharge per unit, multiplied by the quantity,
                                         // is added to the current amount.
-                                        decimal num4 = System.Convert.ToDecimal(dataRow1["fam_majoration_unitaire"]) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).ActiveRow.Cells["Qté"].Value);
+                                        decimal num4 = System.Convert.ToDecimal(dataRow1["fam_majoration_unitaire"]) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value);
                                         ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value = (object)(System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value) + num4).ToString("N", (System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture);
                                         ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Remise"].Value = (object)-num4;
                                         ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["mt_remise"].Value = (object)-num4;
@@ -269,7 +269,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                     // part.
                                     if (classArticle.art_majoration != decimal.Zero)
                                     {
-                                        decimal num4 = classArticle.art_majoration * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).ActiveRow.Cells["Qté"].Value);
+                                        decimal num4 = classArticle.art_majoration * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value);
                                         ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value = (object)(System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value) + num4).ToString("N", (System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture);
                                         ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Remise"].Value = (object)-num4;
                                         ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["mt_remise"].Value = (object)-num4;
@@ -315,7 +315,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     // gives a minimum of 36.00.
                     if (classArticle.coeff_mini > decimal.One)
                     {
-                        decimal num2 = System.Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"]);
+                        decimal num2 = new decimal();
+                        if (!Class_params.dt_tva.Select("tva_id=" + ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"].ToString().ToUpper().Contains("NP"))
+                            num2 = System.Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"]);
                         decimal num3 = System.Math.Round(classArticle.art_pruht * classArticle.coeff_mini * (decimal.One + num2 / new decimal(100)), 2, System.MidpointRounding.AwayFromZero);
                         if (x < num3)
                         {
