@@ -29,10 +29,10 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                 if(dt_offres.Rows.Count>0 && _offre_deja == false) {
                     int fam = 0;
                     foreach(DataRow d in dt_offres.Rows) {
-                        // fam is declared outside the loop and only reassigned when the row has a
-                        // family. An offer row with a blank family therefore reuses the family
-                        // from the previous row. It only counts the whole basket when no earlier
-                        // row had a family.
+                        // fam is declared outside the loop, reset for each row and only set when
+                        // the row has a family. An offer row with a blank family therefore counts
+                        // the whole basket.
+                        fam = 0;
                         if(d["oc_famille"].ToString().Trim() != "")
                             fam = Convert.ToInt32(d["oc_famille"].ToString());
                         int charge = Convert.ToInt32(d["oc_famille_imput"].ToString());
@@ -64,7 +64,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                         // The threshold is inclusive: a basket of exactly the offer amount
                         // qualifies. Each qualifying row opens its own dialog until one is
                         // accepted.
-                        if(mtt_ref >= mtt) {
+                        if(mtt_ref >= mtt && _offre_deja == false) {
                             Lancer_offre(lib, id, charge);
                         }
                     }
@@ -250,9 +250,10 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                     vente_ultraGrid.ActiveRow.Cells["art_famille"].Value =artu.art_famille;
                     vente_ultraGrid.ActiveRow.Cells["art_pruht"].Value =artu.art_pruht;
                     vente_ultraGrid.ActiveRow.Cells["tva_id"].Value =artu.art_tva;
-                    // On this branch ref_id receives the article id, which overwrites any variant
-                    // id set earlier.
-                    vente_ultraGrid.ActiveRow.Cells["ref_id"].Value =artu.art_id;
+                    // On this branch ref_id receives the article id only when no variant id was
+                    // set earlier.
+                    if(vente_ultraGrid.ActiveRow.Cells["ref_id"].Value == null || vente_ultraGrid.ActiveRow.Cells["ref_id"].Value == DBNull.Value)
+                        vente_ultraGrid.ActiveRow.Cells["ref_id"].Value =artu.art_id;
                     vente_ultraGrid.ActiveRow.Cells["type"].Value =artu.art_type;
                     vente_ultraGrid.ActiveRow.Cells["art_puvttc"].Value =artu.art_puvttc;
 
