@@ -276,10 +276,8 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     // inserer les parametres de devis
 
                     bd.AjouterParam("@dev_id", devis_id);
-                    // The field is set before commit, so a later failure leaves _devis_id
-                    // non-zero. The next save then takes the update branch for a quote that was
-                    // rolled back.
-                    _devis_id = devis_id;
+                    // The field is set only after commit, so a rolled-back insert leaves _devis_id
+                    // at zero.
                     bd.Cmd.CommandText = "insert into devis (dev_id,dev_date,dev_cli,dev_fac,dev_bl, dev_util,dev_date_valid,dev_type,dev_poste,dev_nom,dev_agence)  values (@dev_id,@dev_date,@dev_cli,@dev_fac,@dev_bl, @dev_util,@dev_date_valid,@dev_type,@dev_poste,@dev_nom,@dev_agence) ";
                     bd.Cmd.ExecuteNonQuery();
 
@@ -470,6 +468,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     bd.Trans.Commit();
                     bd.Cmd.Connection.Close();
 
+                    _devis_id = devis_id;
                     // For "habitat" companies the quote prints right after commit. If
                     // message_et_raz is also true, it is printed a second time below.
                     if (BraleZo.ComptaPaye.Class_societe._type_societe == "habitat")
