@@ -166,7 +166,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         ///intervalles réservés par poste 
                         /// num_min entre num_min + 99999
 
-                        bd_bc_param.Cmd.CommandText = "select max(bc_id) from bon_commande where bc_id>@num1 and bc_id<@num2";
+                        bd_bc_param.Cmd.CommandText = "select max(bc_id) from bon_commande with (updlock, holdlock) where bc_id>@num1 and bc_id<@num2";
                         bd_bc_param.AjouterParam("@num1", num_cial * facteur_num_doc);
                         bd_bc_param.AjouterParam("@num2", (num_cial + 1) * facteur_num_doc);
                         // This is the first id of the block, kept when the block is still empty.
