@@ -489,7 +489,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     Hashtable ht = new Hashtable();
                     foreach (UltraGridRow r in vente_ultraGrid.Rows)
                     {
-                        if (r.Cells["art_id"].Value != null && r.Cells["art_id"].Value != DBNull.Value)
+                        if (r.Cells["art_id"].Value != null && r.Cells["art_id"].Value != DBNull.Value && r.Tag != st_commentaire_tag)
                         {
                             var art_id = Convert.ToInt32(r.Cells["art_id"].Value);
                             // The same article id on two rows rejects the sale, and the first
