@@ -107,13 +107,14 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 
 
                 bdp.AjouterParam("@date", DateTime.Today);
+                dt_offres.Clear();
                 bdp.DataAdapter.Fill(dt_offres);
 
                 _offre_deja = false;
   
                 // The tables are cleared before filling, so that a second reset does not stack
-                // rows from the previous load on top of the new ones. dt_offres is filled without
-                // clearing, so its rows add up on each call.
+                // rows from the previous load on top of the new ones. dt_offres is cleared the
+                // same way before it is filled.
                 dt_promos.Clear();
                 // The same command object is reused for every query, so parameters added earlier
                 // stay attached. @date is still on the command here but unused, and @pr_date and
