@@ -163,9 +163,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         // or merging is off.
                         if (Class_societe._type_societe != "meuble" || !ar.ContainsKey(dr1["ebc_art"].ToString()))
                         {
-                            // Hashtable.Add throws on a duplicate key, so outside "meuble" mode a
-                            // repeated article lands in the catch and stops the load partway.
-                            ar.Add(dr1["ebc_art"].ToString(), dr1["ebc_art"].ToString());
+                            // The indexer accepts a repeated article outside "meuble" mode, so each
+                            // stored line still gets its own grid row.
+                            ar[dr1["ebc_art"].ToString()] = dr1["ebc_art"].ToString();
                             ligne++;
                             Infragistics.Win.UltraWinGrid.UltraGridRow row = vente_ultraGrid.DisplayLayout.Bands[0].AddNew();
                             row.Cells["ligne"].Value = ligne;
@@ -592,8 +592,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         cn.Cmd.ExecuteNonQuery();
                         }
 
-                    // Date rows are deleted first and are not rewritten in this branch, so an
-                    // updated order loses its dates.
+                    // Date rows are deleted first and rewritten with the lines below.
                     if (Class_params.dateLimite)
                         {
                         cn.Cmd.CommandText = "delete from commande_date_limite where cdl_bc=@bc_id";
@@ -668,6 +667,15 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                             cn.Cmd.Parameters["@ebc_ctva"].Value = art_c.art_tva;
                             cn.Cmd.Parameters["@ebc_pruht"].Value = Math.Round(Convert.ToDecimal(row.Cells["PU"].Value) / (Decimal.One + tva / 100), 2, MidpointRounding.AwayFromZero);
                             cn.Cmd.ExecuteNonQuery();
+                            if (Class_params.dateLimite && row.Cells["DLUO"].Text.Trim().Length > 0)
+                                {
+                                string sqlLigne = cn.Cmd.CommandText;
+                                cn.Cmd.CommandText = " insert into commande_date_limite (cdl_bc,cdl_ligne,cdl_art,cdl_qte,cdl_date) " +
+                                    " values (@bc_id,@ebc_ligne,@ebc_art,@ebc_qte,@DL) ";
+                                cn.AjouterParam("@DL", Convert.ToDateTime(row.Cells["DLUO"].Value));
+                                cn.Cmd.ExecuteNonQuery();
+                                cn.Cmd.CommandText = sqlLigne;
+                                }
                             }
                         }
 
@@ -679,10 +687,13 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 }
             catch (Exception e)
                 {
-                // Any failure rolls back everything written in this call, header, label and lines
-                // together.
+                // Any failure before commit rolls back everything written in this call, header,
+                // label and lines together.
                 ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
-                cn.Trans.Rollback();
+                if (cn.Cmd.Connection.State == ConnectionState.Open)
+                    {
+                    cn.Trans.Rollback();
+                    }
                 cn.Cmd.Connection.Close();
                 }
                 finally
