@@ -398,6 +398,11 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             {
                 ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
             }
+            finally
+            {
+                appel_client = true;
+                ajout_ligne_auto = false;
+            }
         }
 
 
