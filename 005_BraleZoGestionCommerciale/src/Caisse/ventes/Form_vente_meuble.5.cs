@@ -278,13 +278,12 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 }
                 else if (Convert.ToInt32(this.mode_comboBox1.SelectedValue) == 2)//si c'est un chèque
                 {
-                    // The cheque count goes up before the dialog, so it also counts a cheque whose
-                    // details dialog is cancelled. In that case the grid row stays with no bank
-                    // details and nothing is added to tab_cheq.
-                    this._nb_cheq++;
+                    // The cheque is counted only once its details are confirmed. If the details
+                    // dialog is cancelled, the grid row is removed and nothing is added to tab_cheq.
                     Form_cheque_encaiss frm_cheq = new Form_cheque_encaiss(Convert.ToDecimal(this.mt_ultraMaskedEdit1.Text), cheq_nom, cheq_banq, cheq_num.ToString());
                     if (frm_cheq.ShowDialog() == DialogResult.OK)
                     {
+                        this._nb_cheq++;
                         this.cheq_nom = frm_cheq.nom;
                         this.cheq_banq = frm_cheq.banq;
                         try
@@ -306,6 +305,12 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         row.Cells["NOM"].Value = frm_cheq.nom;
                         row.Cells["BANQUE"].Value = frm_cheq.banq;
                         row.Cells["num_cheque"].Value = frm_cheq.num_cheq;
+                    }
+                    else
+                    {
+                        row.Delete(false);
+                        mode_comboBox1.Focus();
+                        return;
                     }
                 }
                 // The total is rebuilt from every grid row plus mt_accompte each time rather than
