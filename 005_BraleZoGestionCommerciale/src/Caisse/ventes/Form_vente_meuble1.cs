@@ -84,7 +84,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
         new ClassBD(Class_var.Get_bd_type(), Class_var.GetCatalogDegrade(), Class_var.Get_serveur(), Class_var.GetInstanceDegrade());
         // The payment list is rebuilt from the payment grid on every attempt. A row with a due
         // date is recorded as deferred. Payment positions are numbered from 1.
-        tab_regl.Clear();
+        tab_regl = new List<Reglement>();
         foreach (UltraGridRow row in reglt_ultraGrid.Rows)
         {
           Decimal rendu = 0;
@@ -151,7 +151,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
               }
               commentaires = st_comm;
               cheqEncaisses = tab_cheq;
-              if (tab_regl == null)
+              if (tab_regl.Count == 0)
               {
                 if (MessageBox.Show("Voulez vous valider la vente sans enregistrer de règlement ?", "PAS DE REGLEMENT", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
