@@ -280,7 +280,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         if (imgExtensions.Contains(extension)) // Image
                         {
                             SetVisible(true, false);
-                            pictureBox_pub.ImageLocation = file;
+                            Invoke((MethodInvoker)(() => pictureBox_pub.ImageLocation = file));
                             // The image stays shown for the pause read in LectureParams, in
                             // milliseconds.
                             Thread.Sleep(pause);
@@ -292,7 +292,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                             // video can then set it back to true without being overwritten
                             // afterwards.
                             finVideo = false;
-                            axWindowsMediaPlayer_pub.URL = file;
+                            Invoke((MethodInvoker)(() => axWindowsMediaPlayer_pub.URL = file));
                             // The media thread polls every 100 ms until the player reports a stop
                             // through PlayStateChange. Only that event ends a video and moves on
                             // to the next file.
@@ -378,10 +378,16 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
         /// <param name="e">Les argements propres à l'Event</param>
         public void Supprimer_ligne(BeforeRowsDeletedEventArgs e)
         {
+            List<int> indexes = new List<int>();
             foreach (UltraGridRow row in e.Rows)
             {
-                // Each row is removed by the index it has in the first screen's grid.
-                liste_dataGridView.Rows.RemoveAt(row.Index);
+                indexes.Add(row.Index);
+            }
+            indexes.Sort();
+            for (int i = indexes.Count - 1; i >= 0; i--)
+            {
+                // Each row is removed by the index it has in the first screen's grid, from the last to the first.
+                liste_dataGridView.Rows.RemoveAt(indexes[i]);
             }
         }
 
