@@ -162,16 +162,16 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             printer.Printpdf(this, pathpdf, Class_params.formPdf, false);
             
             
-            string texte = "Cher(e) client,\nVous trouverez en pièce jointe votre relance de chèque impayé.\n\n    Cordialement.\n";
+            string texte = "Cher(e) client,\nVous trouverez en pièce jointe votre certificat de cautionnement.\n\n    Cordialement.\n";
             // With the default-mail setting on, the message goes out directly; otherwise a mail
             // form opens for editing.
             if (BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.mail_par_defaut)
             {
-                DefautMail.DefaultMailer.EnvoyerMail(adrmail, "Votre relance de chèque impayé ", texte, pathpdf + printer.Name.Trim() + ".pdf", false, ComptaPaye.DIVERS.Form_param_mail._cc.Trim());
+                DefautMail.DefaultMailer.EnvoyerMail(adrmail, "Votre certificat de cautionnement ", texte, pathpdf + printer.Name.Trim() + ".pdf", false, ComptaPaye.DIVERS.Form_param_mail._cc.Trim());
             }
             else
             {
-                ComptaPaye.DIVERS.mail.Form_mail fm = new ComptaPaye.DIVERS.mail.Form_mail(adrmail, "Votre relance de chèque impayé ", pathpdf + printer.Name.Trim() + ".pdf", texte);
+                ComptaPaye.DIVERS.mail.Form_mail fm = new ComptaPaye.DIVERS.mail.Form_mail(adrmail, "Votre certificat de cautionnement ", pathpdf + printer.Name.Trim() + ".pdf", texte);
                 fm.Show();
             }
 
