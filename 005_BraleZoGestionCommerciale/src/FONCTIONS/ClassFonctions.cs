@@ -489,7 +489,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
                             txt="traitement boucle annuel : chargement des données " + debeMois.ToShortDateString() + " - " +  finMois.ToShortDateString();
                             caisAdap.FillByDate(ds.CAISSE, debeMois, finMois);
                             // A month with no closed caisse loads no detail. Its XML file is still
-                            // written from whatever the dataset already holds.
+                            // written, with its detail tables emptied.
                             if (ds.CAISSE.Rows.Count > 0)
                             {
                                 premCaisse = Convert.ToInt32(ds.CAISSE.Select("caisse<=min(caisse)")[0]["caisse"]);
@@ -515,6 +515,16 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
                                 
                                 txt += "  mvts caisse ";
                                 mvtCaisseAdap.FillByCaisses(ds.MOUVEMENT_CAISSE, premCaisse, derncaisse);
+                            }
+                            else
+                            {
+                                ds.SOUS_CAISSE.Clear();
+                                ds.TICKET.Clear();
+                                ds.TOTAL_ENCAISSEMENT.Clear();
+                                ds.MONTANT_TOTAL_ENCAISSEMENT.Clear();
+                                ds.VENTE.Clear();
+                                ds.REGLEMENTS.Clear();
+                                ds.MOUVEMENT_CAISSE.Clear();
                             }
                             
                             if (!Directory.Exists(pathArch))
@@ -1264,7 +1274,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
                             // July to June then keeps its months in later years.
                             DateTime debExerc = Convert.ToDateTime(dtExercices.Select("ec_id>=max(ec_id)")[0]["ec_debut"]).Date;
                             DateTime finExerc = Convert.ToDateTime(dtExercices.Select("ec_id>=max(ec_id)")[0]["ec_fin"]).Date;
-                            while (debExerc < debutEx)
+                            while (finExerc < debutEx)
                             {
                                 debExerc = debExerc.AddYears(1);
                                 finExerc = finExerc.AddYears(1);
@@ -1569,6 +1579,8 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
                     bde_.Cmd.CommandText = "select * from grand_total_mensuel where gtm_numero_periode=@gtm_numero_periode ";
 
                     DataTable dt2 = new DataTable();
+                    bde_.DataAdapter.SelectCommand = bde_.Cmd;
+                    bde_.DataAdapter.Fill(dt2);
                     if (dt2.Rows.Count > 0)
                     {
                         if (Class_params.caisse )
@@ -1672,9 +1684,11 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
                     _numperiode = numPeriode;
                     bde_.AjouterParam("@gte_numero_periode", numPeriode);
 
-                    bde_.Cmd.CommandText = "select * from grand_total_exercice where gte_exercice_periode=@gte_exercice ";
+                    bde_.Cmd.CommandText = "select * from grand_total_exercice where gte_exercice=@gte_numero_periode ";
 
                     DataTable dt2 = new DataTable();
+                    bde_.DataAdapter.SelectCommand = bde_.Cmd;
+                    bde_.DataAdapter.Fill(dt2);
                     if (dt2.Rows.Count > 0)
                     {
                         System.Windows.Forms.MessageBox.Show("Grand total exercice dèjà enregistré pour cette date " + finPeriode.ToShortDateString()); ;
