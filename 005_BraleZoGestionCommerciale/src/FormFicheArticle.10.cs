@@ -729,7 +729,7 @@ namespace BraleZo.GestionCommerciale
                 {
                     // fam_text holds the last text that started a family creation, so the same
                     // unknown text does not start it again on every keystroke.
-                    if (this.gestion_commercialeDataSet1.famille.Select("fam_libelle like '" + famille_comboBox.Text.Trim() + "%'").Length == 0 && fam_text != famille_comboBox.Text)
+                    if (this.gestion_commercialeDataSet1.famille.Select("fam_libelle like '" + famille_comboBox.Text.Trim().Replace("'", "''") + "%'").Length == 0 && fam_text != famille_comboBox.Text)
                     {
                         fam_text = famille_comboBox.Text;
                         CreationFamille();
