@@ -641,11 +641,12 @@ namespace BraleZo.GestionCommerciale
                     e.Row.Delete(false);
 
                     // This runs only after the duplicate row has been removed. It looks up which
-                    // article already owns the typed reference, so the message can name it. It
-                    // assumes that reference is already in the local ref_article table; [0] throws
-                    // if it is not.
-                    int ligne_art_dispo = Convert.ToInt32(gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + ref_ultraTextEditor.Text.Trim().Replace("'", "''") + "'")[0]["ra_art"]);
-                    string lib_art_dispo = gestion_commercialeDataSet1.article.Select("art_id=" + ligne_art_dispo)[0]["art_libelle"].ToString().Trim();
+                    // article already owns the typed reference, so the message can name it. When
+                    // that reference or article is not in the local tables, the name stays empty.
+                    DataRow[] lignes_ref = gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + ref_ultraTextEditor.Text.Trim().Replace("'", "''") + "'");
+                    int ligne_art_dispo = lignes_ref.Length > 0 ? Convert.ToInt32(lignes_ref[0]["ra_art"]) : 0;
+                    DataRow[] lignes_art = gestion_commercialeDataSet1.article.Select("art_id=" + ligne_art_dispo);
+                    string lib_art_dispo = lignes_art.Length > 0 ? lignes_art[0]["art_libelle"].ToString().Trim() : "";
                     DialogResult qReponse = MessageBox.Show("Cette référence est déjà attribuée à un autre article : " + lib_art_dispo +
                         "\nCliquez sur :\n[OUI]     pour supprimer l'autre référence et l'enregistrer dans cette fiche article." +
                         "\n[NON]     pour visualiser l'autre fiche article.\n[ANNULER] pour abandonner.",
@@ -671,6 +672,11 @@ namespace BraleZo.GestionCommerciale
                             // No opens the other article in a second copy of this screen, inside
                             // the same MDI parent when there is one. That copy must be shown
                             // before SelectionnerArt is called.
+                            if (ligne_art_dispo == 0)
+                            {
+                                break;
+                            }
+
                             FormFicheArticle form_article_2 = new FormFicheArticle();
                             if (MdiParent != null)
                             {
