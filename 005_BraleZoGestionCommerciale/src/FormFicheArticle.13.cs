@@ -196,12 +196,19 @@ namespace BraleZo.GestionCommerciale
         }
 
         /// <summary>
-        /// No empty-id guard and no try/catch, so using this on an unsaved article throws a
-        /// FormatException.
+        /// The empty-id check stops Convert.ToInt32 from throwing on a new article that has not
+        /// been saved.
         /// </summary>
         private void PrixDimtoolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            PrixDim(Convert.ToInt32(id_ultraLabel.Text));
+            if (id_ultraLabel.Text.Trim().Length > 0)
+            {
+                PrixDim(Convert.ToInt32(id_ultraLabel.Text));
+            }
+            else
+            {
+                MessageBox.Show("Vous devez sélectionner un article existant");
+            }
         }
         #endregion event handlers
 
@@ -673,15 +680,29 @@ namespace BraleZo.GestionCommerciale
         /// </summary>
         private void RubriqueSnackToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            stocks.article.FormRubriqueSnack form_rubrique_snack = new stocks.article.FormRubriqueSnack(Convert.ToInt32(id_ultraLabel.Text),libelle_ultraTextEditor.Text,true, false);
-            form_rubrique_snack.ShowDialog();
+            if (id_ultraLabel.Text.Trim().Length > 0)
+            {
+                stocks.article.FormRubriqueSnack form_rubrique_snack = new stocks.article.FormRubriqueSnack(Convert.ToInt32(id_ultraLabel.Text),libelle_ultraTextEditor.Text,true, false);
+                form_rubrique_snack.ShowDialog();
+            }
+            else
+            {
+                MessageBox.Show("Vous devez sélectionner un article existant");
+            }
            
         }
 
         private void OptionsSanckToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            stocks.article.FormRubriqueSnack form_rubrique_snack = new stocks.article.FormRubriqueSnack(Convert.ToInt32(id_ultraLabel.Text), libelle_ultraTextEditor.Text, false, false);
-            form_rubrique_snack.ShowDialog();
+            if (id_ultraLabel.Text.Trim().Length > 0)
+            {
+                stocks.article.FormRubriqueSnack form_rubrique_snack = new stocks.article.FormRubriqueSnack(Convert.ToInt32(id_ultraLabel.Text), libelle_ultraTextEditor.Text, false, false);
+                form_rubrique_snack.ShowDialog();
+            }
+            else
+            {
+                MessageBox.Show("Vous devez sélectionner un article existant");
+            }
         }
 
         private void DétailStockToolStripMenuItem_Click(object sender, EventArgs e)
