@@ -183,6 +183,7 @@ namespace BraleZo.GestionCommerciale
 				if (this.nvo || this.modif)
 				{
 					MessageBox.Show("Il y a un article en cours de création ou de modification !  \nVous ne pouvez pas modifier un autre article avant d'avoir validé ou annulé les modifs en cours !");
+					return;
 				}
 				else
 				{
@@ -213,8 +214,8 @@ namespace BraleZo.GestionCommerciale
 					this.TraiterType();
 				}
 				// Clothing companies with a user level above 3 get a fixed clothing type, fixed
-				// prices and a fixed VAT code. This block sits outside the else, so it also runs
-				// when the in-progress warning was shown.
+				// prices and a fixed VAT code. This block sits outside the else, but the
+				// in-progress warning returns first, so it does not run then.
 				if (Class_societe._type_societe == "vetement" && Class_user._niveau > 3)
 				{
 					this.type_comboBox.SelectedValue = vetement;
@@ -464,6 +465,11 @@ namespace BraleZo.GestionCommerciale
 						{
 						}
 					}
+				}
+				// The reference is checked again once the variable-weight rewrite has run.
+				if (!this.VerifierRef(this.ref_ultraTextEditor.Text))
+				{
+					return;
 				}
 				// The new row is added before the type checks, so the last grid row is the one the
 				// size and colour child bands attach to.
