@@ -111,7 +111,8 @@ namespace BraleZo.GestionCommerciale
                 // Rollback only undoes the work if the failure happened after BeginTransaction. An
                 // exception raised before that point, for example while opening the connection or
                 // reading the grid, arrives here with Trans not yet set.
-                cmd_curseur.Trans.Rollback();
+                if (cmd_curseur.Trans != null)
+                    cmd_curseur.Trans.Rollback();
                 cmd_curseur.Cmd.Connection.Close();
                 ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " " + 603);
             }
