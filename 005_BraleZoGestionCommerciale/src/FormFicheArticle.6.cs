@@ -473,12 +473,11 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
-                // Find returns -1 when the id is absent, and the row index equals the binding
-                // source position, which holds only while the grid is not sorted or filtered
-                // differently.
+                // Find returns -1 when the id is absent; the grid row is looked up by its list
+                // index, so sorting or filtering the grid does not change which row is selected.
                 if (articleBindingSource.Find("art_id", art_id) >= 0)
                 {
-                    rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows[articleBindingSource.Find("art_id", art_id)];
+                    rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows.GetRowWithListIndex(articleBindingSource.Find("art_id", art_id));
                     rech_ultraGrid.ActiveRow.Selected = true;
                 }
             }

@@ -1065,6 +1065,7 @@ namespace Infragistics.Win.UltraWinGrid
         public void CollapseAll(bool recursive) { foreach (var r in this) r.Expanded = false; }
         public void Refresh(RefreshRow action) { if (grille != null) grille.Invalidate(); }
         public UltraGridRow GetRowAtVisibleIndex(int index) { return this.Where(r => !r.HiddenResolved).ElementAtOrDefault(index); }
+        public UltraGridRow GetRowWithListIndex(int index) { return this.FirstOrDefault(r => r.ListIndex == index); }
         public UltraGridRow[] GetFilteredInNonGroupByRows() { return this.Where(r => !r.IsFilteredOut).ToArray(); }
         public UltraGridRow[] GetFilteredOutNonGroupByRows() { return this.Where(r => r.IsFilteredOut).ToArray(); }
         public UltraGridRow[] GetAllNonGroupByRows() { return this.ToArray(); }
