@@ -207,7 +207,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Data.Common.DbException exbd)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(exbd.ToString(), Class_societe._nom_courant + " " + "603");
             }
