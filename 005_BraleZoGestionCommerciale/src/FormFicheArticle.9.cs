@@ -577,7 +577,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Only database errors roll back. Other errors are just logged, and the finally
                 // block closes the connection, which ends the open transaction.
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
@@ -626,7 +626,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (DbException bf)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
@@ -672,7 +672,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (DbException bf)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
@@ -719,7 +719,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (DbException bf)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
@@ -766,7 +766,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (DbException bf)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
@@ -814,7 +814,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (DbException bf)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
@@ -862,7 +862,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (DbException bf)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
