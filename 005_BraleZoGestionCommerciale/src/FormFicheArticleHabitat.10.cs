@@ -590,9 +590,10 @@ namespace BraleZo.GestionCommerciale
 
         private void PrixDimtoolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // Takes the id label with no check for empty text. With no article loaded, Convert
-            // throws in this handler, which has no try/catch.
-            PrixDim(Convert.ToInt32(id_ultraLabel.Text));
+            // An empty id label means no article is loaded, so nothing is opened. This handler
+            // has no try/catch.
+            if (id_ultraLabel.Text.Trim() != "")
+                PrixDim(Convert.ToInt32(id_ultraLabel.Text));
         }
 
         private void UltraGroupBox6_Click(object sender, EventArgs e)
