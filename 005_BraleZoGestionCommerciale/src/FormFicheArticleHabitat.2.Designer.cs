@@ -220,7 +220,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return;
@@ -267,7 +267,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return;
@@ -314,7 +314,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return;
@@ -361,7 +361,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return;
