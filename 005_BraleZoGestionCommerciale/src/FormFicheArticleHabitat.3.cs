@@ -31,17 +31,17 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
-                ResetGrille();
-                DeBloquerSaisie(false);
-
-                // This check runs after the grid has been reset and input locked, so a blocked
-                // load still clears the grid. Loading another article while a create or edit is in
+                // This check runs before the grid is reset and input locked, so a blocked load
+                // leaves the grid as it is. Loading another article while a create or edit is in
                 // progress would overwrite the fields being edited.
                 if (nvo || modif)
                 {
                     MessageBox.Show("Il y a un article en cours de création ou de modification !  \nVous ne pouvez pas charger un autre article avant d'avoir validé ou annulé les modifs en cours !");
                     return;
                 }
+
+                ResetGrille();
+                DeBloquerSaisie(false);
 
                 lot_modif_ultraButton1.Visible = false;
 
@@ -890,8 +890,11 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 // Trans is null when the failure happens before BeginTransaction, for example at
-                // Open, and then this Rollback throws.
-                cgbd1.Trans.Rollback();
+                // Open, and then there is nothing to roll back.
+                if (cgbd1.Trans != null)
+                {
+                    cgbd1.Trans.Rollback();
+                }
                 cgbd1.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
