@@ -270,7 +270,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Only database errors roll back; any other exception goes straight to the log and
                 // leaves the uncommitted transaction to the connection close in finally.
-                cmd.Trans.Rollback();
+                if (cmd.Trans != null && cmd.Trans.Connection != null) { cmd.Trans.Rollback(); }
                 cmd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_versions.Version(System.Reflection.Assembly.GetExecutingAssembly().FullName));
 
@@ -954,7 +954,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Data.Common.DbException ex)
             {
-                cmd.Trans.Rollback();
+                if (cmd.Trans != null) { cmd.Trans.Rollback(); }
                 cmd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_versions.Version(System.Reflection.Assembly.GetExecutingAssembly().FullName));
             }
