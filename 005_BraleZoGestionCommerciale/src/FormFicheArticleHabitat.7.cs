@@ -72,10 +72,10 @@ namespace BraleZo.GestionCommerciale
                     if (!tab.ContainsKey(row["dest_id"].ToString()))
                     {
                         tab.Add(row["dest_id"].ToString(), row["dest_libelle"].ToString());
-                        // The recursion continues from orig_id, not dest_id, so this pass walks
-                        // further only from the article that points to the destination just added.
-                        ChercherOrig(Convert.ToInt32(row["orig_id"]), ref tab);
-                        ChercherDest(Convert.ToInt32(row["orig_id"]), ref tab);
+                        // The recursion continues from dest_id, so this pass walks further from
+                        // the destination just added.
+                        ChercherOrig(Convert.ToInt32(row["dest_id"]), ref tab);
+                        ChercherDest(Convert.ToInt32(row["dest_id"]), ref tab);
                     }
                 }
             }
