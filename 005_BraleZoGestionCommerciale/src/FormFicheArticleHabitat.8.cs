@@ -341,7 +341,7 @@ namespace BraleZo.GestionCommerciale
                 // fam_text remembers the text that last triggered a family creation, so the same
                 // text does not start a second creation on the next TextChanged. Unlike the
                 // packaging and supplier handlers, an empty text is not excluded here.
-                if (!init &&  gestion_commercialeDataSet1.famille.Select("fam_libelle like '" + famille_comboBox.Text.Trim() + "%'").Length == 0 && fam_text!=famille_comboBox.Text)
+                if (!init &&  gestion_commercialeDataSet1.famille.Select("fam_libelle like '" + famille_comboBox.Text.Trim().Replace("'", "''") + "%'").Length == 0 && fam_text!=famille_comboBox.Text)
                 {
                     fam_text = famille_comboBox.Text;
                     CreationFamille();
@@ -360,7 +360,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // A creation is only offered when no packaging starts with the typed text. Empty
                 // text is ignored, so clearing the box does not start a creation.
-                if (!init && conditionnement_comboBox.Text.Trim() != "" && gestion_commercialeDataSet1.conditionnement.Select("cond_libelle like '" + conditionnement_comboBox.Text.Trim() + "%'").Length == 0)
+                if (!init && conditionnement_comboBox.Text.Trim() != "" && gestion_commercialeDataSet1.conditionnement.Select("cond_libelle like '" + conditionnement_comboBox.Text.Trim().Replace("'", "''") + "%'").Length == 0)
                 {
 
                     CreationConditionnement();
