@@ -31,6 +31,7 @@ namespace BraleZo.GestionCommerciale {
                     ("Il y a un article en cours de création ou de modification !  " +
                         "\nVous ne pouvez pas modifier un autre article avant d'avoir validé " +
                         "ou annulé les modifs en cours !");
+                    return;
                 }
                 else {
                     Raz(true);
@@ -197,6 +198,8 @@ namespace BraleZo.GestionCommerciale {
                         }
                         catch (System.Exception) { }
                     }
+                if (!VerifierRef(ref_ultraTextEditor.Text))
+                    return;
                 ref_ultraGrid.DisplayLayout.Bands[0].AddNew();
                 if (type_comboBox.SelectedItem != null) {
                     if (type_comboBox.SelectedItem.ToString() == vetement) {
