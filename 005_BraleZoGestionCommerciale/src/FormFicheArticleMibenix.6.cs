@@ -558,6 +558,8 @@ namespace BraleZo.GestionCommerciale
         {
         }
 
+        private string fourn_text = "";
+
         private void Fourn_comboBox1_TextChanged(object sender, EventArgs e)
         {
             try
@@ -565,10 +567,12 @@ namespace BraleZo.GestionCommerciale
                 if (!init)
                 {
                     // Supplier creation is offered only for non-blank text that no pers_nom starts
-                    // with. Unlike the family handler, there is no guard against prompting again
-                    // for the same text.
-                    if (fourn_comboBox1.Text.Trim() != "" && gestion_comm1.fournisseur.Select("pers_nom like '" + fourn_comboBox1.Text.Trim().Replace("'", "''") + "%'").Length == 0)
+                    // with. As in the family handler, fourn_text prevents prompting again while
+                    // the unmatched text is being extended.
+                    if (fourn_comboBox1.Text.Trim() != "" && gestion_comm1.fournisseur.Select("pers_nom like '" + fourn_comboBox1.Text.Trim().Replace("'", "''") + "%'").Length == 0
+                        && !(fourn_text != "" && fourn_comboBox1.Text.StartsWith(fourn_text)))
                     {
+                        fourn_text = fourn_comboBox1.Text;
                         CreationFournisseur();
                     }
                 }
