@@ -532,7 +532,10 @@ namespace BraleZo.GestionCommerciale
         private void PrixDimtoolStripMenuItem1_Click(object sender, EventArgs e)
         {
             // The id label text must hold a number here, otherwise Convert throws.
-            PrixDim(Convert.ToInt32(id_ultraLabel.Text));
+            if (id_ultraLabel.Text.Trim() != "")
+            {
+                PrixDim(Convert.ToInt32(id_ultraLabel.Text));
+            }
         }
 
         private void SplitContainer1_Panel1_SizeChanged(object sender, EventArgs e)
@@ -640,8 +643,11 @@ namespace BraleZo.GestionCommerciale
 
         private void RubriqueSnackToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormRubriqueSnack frmarTarifModif = new FormRubriqueSnack(Convert.ToInt32(id_ultraLabel.Text), libelle_ultraTextEditor.Text, true,false);
-            frmarTarifModif.ShowDialog();
+            if (id_ultraLabel.Text.Trim() != "")
+            {
+                FormRubriqueSnack frmarTarifModif = new FormRubriqueSnack(Convert.ToInt32(id_ultraLabel.Text), libelle_ultraTextEditor.Text, true,false);
+                frmarTarifModif.ShowDialog();
+            }
         }
 
         private void OptionsSanckToolStripMenuItem_Click(object sender, EventArgs e)
