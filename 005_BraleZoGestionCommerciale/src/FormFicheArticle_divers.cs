@@ -258,9 +258,12 @@ namespace BraleZo.GestionCommerciale
             }
             catch (DbException exs)
             {
-                // Trans is only assigned after the connection opens. A failure while opening
-                // reaches this handler with no transaction started.
-                bd.Trans.Rollback();
+                // Trans is only assigned after the connection opens, and is finished once the
+                // reload after the commit runs: neither can be rolled back.
+                if (bd.Trans != null && bd.Trans.Connection != null)
+                {
+                    bd.Trans.Rollback();
+                }
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(exs.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
