@@ -409,10 +409,16 @@ namespace BraleZo.GestionCommerciale
         {
           ClassErreur.Erreur(Err.ToString(), Class_societe._nom_courant + " " + Global.version);
           // The rejected row is removed before the owner is looked up. This assumes the typed
-          // reference is already in the local ref_article table; if it is not, indexing [0] throws
-          // inside the catch block.
+          // reference is already in the local ref_article table; if it is not, only a warning is
+          // shown.
           e.Row.Delete(false);
-          int art = Convert.ToInt32(gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + ref_ultraTextEditor.Text.Trim() + "'")[0]["ra_art"]);
+          DataRow[] refs = gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + ref_ultraTextEditor.Text.Trim().Replace("'", "''") + "'");
+          if (refs.Length == 0)
+          {
+            MessageBox.Show("Cette référence est déjà attribuée à un autre article !", "REFERENCE DEJA EXISTANTE !");
+            return;
+          }
+          int art = Convert.ToInt32(refs[0]["ra_art"]);
           string lib = gestion_commercialeDataSet1.article.Select("art_id=" + art)[0]["art_libelle"].ToString().Trim();
           DialogResult rep = MessageBox.Show("Cette référence est déjà attribuée à un autre article : " + lib + "\n" + "Cliquez sur :\n[OUI]     pour supprimer l'autre référence et l'enregistrer dans cette fiche article.\n[NON]     pour visualiser l'autre fiche article.\n[ANNULER] pour abandonner.", "REFERENCE DEJA EXISTANTE !", MessageBoxButtons.YesNoCancel);
           switch (rep)
