@@ -876,8 +876,15 @@ namespace BraleZo.GestionCommerciale
 
         private void PrixDimtoolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // No try block here, so an empty id throws out of the handler.
-            PrixDim(Convert.ToInt32(id_ultraLabel.Text));
+            try
+            {
+                // An empty id throws, and the exception is logged.
+                PrixDim(Convert.ToInt32(id_ultraLabel.Text));
+            }
+            catch (Exception ex)
+            {
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+            }
         }
 
         private void UltraGroupBox6_Click(object sender, EventArgs e)
