@@ -215,7 +215,10 @@ namespace BraleZo.GestionCommerciale
                 // Only one item may be in creation or edit at a time; both flags are reset by
                 // ResetGrille.
                 if (nvo || modif)
+                {
                     MessageBox.Show("Il y a un article en cours de création ou de modification !  \nVous ne pouvez pas modifier un autre article avant d'avoir validé ou annulé les modifs en cours !");
+                    return;
+                }
                 else
                 {
 
@@ -251,8 +254,8 @@ namespace BraleZo.GestionCommerciale
 
                 }
 
-                // This block runs outside the else, so it also applies when another item is
-                // already being edited; for clothing shops and user levels above 3 it forces
+                // This block runs only once a new item has been opened; for clothing shops and
+                // user levels above 3 it forces
                 // clothing type with default prices and VAT code 8.
                 if(Class_societe._type_societe == "vetement" && BraleZo.Utilisateur.Class_user._niveau > 3)
                 {
@@ -394,9 +397,8 @@ namespace BraleZo.GestionCommerciale
                     return;
                 }
 
-                // The duplicate check runs on the code as typed, before any variable-weight
-                // truncation, so the "999999" form is not itself checked against existing
-                // references.
+                // The duplicate check runs on the code as typed, and again on the "999999" form
+                // after any variable-weight truncation.
                 if (!VerifierRef(ref_ultraTextEditor.Text))
                 {
                     return;
@@ -419,6 +421,8 @@ namespace BraleZo.GestionCommerciale
                             // every label printed for this item shares one stored reference of 7
                             // prefix characters plus 6 nines, 13 in all.
                             ref_ultraTextEditor.Value = ref_ultraTextEditor.Text.Substring(0, 7) + "999999";
+                            if (!VerifierRef(ref_ultraTextEditor.Text))
+                                return;
                             MessageBox.Show("Article à poids variable avec prix indiqué !");
                             type_comboBox.SelectedItem = prix_variable;
                             unite_comboBox.SelectedValue = "KG";
@@ -436,6 +440,8 @@ namespace BraleZo.GestionCommerciale
                         {
                             Convert.ToDecimal(ref_ultraTextEditor.Text.Substring(7, 5));
                             ref_ultraTextEditor.Text = ref_ultraTextEditor.Text.Substring(0, 7) + "999999";
+                            if (!VerifierRef(ref_ultraTextEditor.Text))
+                                return;
                             MessageBox.Show("Article à poids variable avec poids indiqué !");
                             type_comboBox.SelectedItem = poids_variable;
                             unite_comboBox.SelectedValue = "KG";
