@@ -18,11 +18,6 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
-                // The grid is reset and input locked before the pending-edit check, so these steps
-                // run even when the load is refused.
-                ResetGrille();
-                DeBloquerSaisie(false);
-                carb_toolStripDropDownButton3.Visible = false;
                 // Loading another item while a creation or edit is pending would overwrite the
                 // unsaved fields, so the load is refused and the screen keeps its state.
                 if (nvo == true || modif == true)
@@ -32,6 +27,10 @@ namespace BraleZo.GestionCommerciale
                 }
                 else
                 {
+                    // The grid is reset and input locked only once the load is accepted.
+                    ResetGrille();
+                    DeBloquerSaisie(false);
+                    carb_toolStripDropDownButton3.Visible = false;
                     lot_modif_ultraButton1.Visible = false;
 
                     // The identifier comes from the active search row; with no active row this
@@ -637,7 +636,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
             }
