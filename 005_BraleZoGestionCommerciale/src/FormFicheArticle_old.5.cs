@@ -489,6 +489,13 @@ namespace BraleZo.GestionCommerciale
                         art.art_capacite = Convert.ToDecimal(capa_ultraMaskedEdit.Text);
                 }
 
+                if (gestion_comboBox.SelectedItem == null)
+                {
+                    MessageBox.Show("Vous devez absolument sélectionner un code Gestion !");
+                    gestion_comboBox.Focus();
+                    return false;
+                }
+
                 // Index 1 of the management combo skips the checks on purchase price and pump. The
                 // text boxes are converted directly, so empty text throws and is logged through
                 // the catch.
@@ -507,8 +514,7 @@ namespace BraleZo.GestionCommerciale
                 else
                 {
                     // Any management choice other than "NON" needs a purchase price above 0.
-                    // SelectedItem is assumed non-null here, and its null check comes only further
-                    // down.
+                    // SelectedItem is non-null here, since its null check has already run above.
                     if (gestion_comboBox.SelectedItem.ToString().ToUpper() != "NON")
                     {
                         if (puaht_ultraMaskedEdit.Text.Trim() == "" || Convert.ToDecimal(puaht_ultraMaskedEdit.Text) <= 0)
