@@ -183,6 +183,7 @@ namespace BraleZo.GestionCommerciale
 				bd.AjouterParam("@m_libelle", marq);
 				bd.Cmd.ExecuteScalar();
 				bd.Trans.Commit();
+				bd.Trans = null;
 				bd.Cmd.Connection.Close();
 
 				// The brand list is reloaded only after the commit, so the combo can select the
@@ -193,7 +194,10 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (DbException ex)
 			{
-				bd.Trans.Rollback();
+				if (bd.Trans != null)
+				{
+					bd.Trans.Rollback();
+				}
 				bd.Cmd.Connection.Close();
 				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
 				return false;
