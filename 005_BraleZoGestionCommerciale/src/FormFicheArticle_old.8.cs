@@ -780,8 +780,8 @@ namespace BraleZo.GestionCommerciale
                     else
                     {
                         // Non-school books get a 1.15 coefficient and the price is rounded to
-                        // whole units. Example: 12.40 × 1.15 = 14.26, which rounds to 14.
-                        decimal prix = Math.Round(pta * 1.15m, MidpointRounding.AwayFromZero);
+                        // the cent. Example: 12.40 × 1.15 = 14.26.
+                        decimal prix = Math.Round(pta * 1.15m, 2, MidpointRounding.AwayFromZero);
                         coeff_ultraMaskedEdit.Value = 1.15m;
                         puvttc_ultraMaskedEdit.Value = prix;
                         // The price is converted to cents so the last digit can be brought to a 0
@@ -803,7 +803,7 @@ namespace BraleZo.GestionCommerciale
                                     prixint += (10 - reste);
                                 // The adjusted cent value is turned back into a currency amount.
                                 // Endings of 0 or 5 are never changed.
-                                prix = Math.Round((decimal)prixint / 100, MidpointRounding.AwayFromZero);
+                                prix = Math.Round((decimal)prixint / 100, 2, MidpointRounding.AwayFromZero);
                                 puvttc_ultraMaskedEdit.Value = prix;
                                 break;
                         }
