@@ -305,7 +305,11 @@ namespace BraleZo.GestionCommerciale
             {
                 // Only database errors roll back. Any other exception falls through to the generic
                 // handler, and the finally block still closes the connection.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                {
+                    try { bd.Trans.Rollback(); }
+                    catch (Exception) { }
+                }
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
