@@ -188,7 +188,7 @@ namespace BraleZo.GestionCommerciale
                     currentDoc = ultraGrid.ActiveRow.ListObject as DocPourListeHabitat;
                     // Invoices are never deleted from this list. The method returns false so the
                     // grid cancels the row removal.
-                    if (currentDoc.Type == "F")
+                    if (currentDoc.Type == "F" || typeDoc == "fa")
                     {
                         MessageBox.Show("Vous ne pouvez pas supprimer une facture !");
                         return supprime;
@@ -435,10 +435,10 @@ namespace BraleZo.GestionCommerciale
                         // reset to null, matching the warning shown in UltraGrid_DoubleClickCell.
                         // The icbc_date_pose<>@date_pc condition means picking the same date again
                         // leaves the assigned installers in place. A row whose stored date is null
-                        // is not matched by "<>" in SQL.
+                        // is matched as well.
                         cs.Cmd.CommandText =
                             " update info_compl_bon_commande_habitat set icbc_date_pose=@date_pc,icbc_poseur_1=null,icbc_poseur_2=null where icbc_bon=@bc " +
-                            " and icbc_date_pose<>@date_pc";
+                            " and (icbc_date_pose is null or icbc_date_pose<>@date_pc)";
                         cs.AjouterParam("@date_pc", Convert.ToDateTime(line.Cells[col].Value));
                         cs.Cmd.ExecuteNonQuery();
                     }
@@ -453,7 +453,10 @@ namespace BraleZo.GestionCommerciale
             }
             catch (DbException ex)
             {
-                cs.Trans.Rollback();
+                if (cs.Trans != null)
+                {
+                    cs.Trans.Rollback();
+                }
                 cs.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
