@@ -182,6 +182,7 @@ namespace BraleZo.GestionCommerciale
                         bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                     }
+                    this.Invoke(ThreadHasFinishedDelegate);
                     return;
                 }
                 // Reads the pending delivered sales before the update below marks them processed.
@@ -195,14 +196,20 @@ namespace BraleZo.GestionCommerciale
                                      " group by vsf_stock,vsf_art,art_pruht,vsf_ref,art_type ";
                 bd.DataAdapter.SelectCommand = bd.Cmd;
                 
-                // If this read fails, the error is logged and the method returns without rolling
-                // back. The finally block then closes the connection.
+                // If this read fails, the error is logged, the transaction is rolled back, the
+                // connection is closed and the UI thread is signalled.
                 bd.DataAdapter.Fill(dt_stock_pos);
             }
             catch (Exception ex)
             {
 
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant+" "+Assembly.GetExecutingAssembly().GetName().Version.Build ); 
+                if (bd.Trans != null && bd.Trans.Connection != null)
+                {
+                    bd.Trans.Rollback();
+                }
+                bd.Cmd.Connection.Close();
+                this.Invoke(ThreadHasFinishedDelegate);
                 return;
             }
             // Marks only sales whose stock exists in the stock table. Sales with a null traite
@@ -605,12 +612,11 @@ namespace BraleZo.GestionCommerciale
 
 
                                     // When no stock row exists yet, a row is inserted with a
-                                    // positive quantity. sa_dernier_mvt becomes null when the
-                                    // stored date is not earlier than @date_v, because the CASE
-                                    // has no else branch.
+                                    // negative quantity. sa_dernier_mvt keeps its stored value
+                                    // when it is not earlier than @date_v.
                                     bd.Cmd.CommandText = "if exists (select sa_art from stock_article where  sa_stock=@stock and sa_art=@art and sa_ref is null) " +
-                                    " update stock_article set sa_qte=sa_qte-@qte,  sa_dernier_mvt=( case when sa_dernier_mvt< @date_v then @date_v end)" +
-                                     " where sa_stock=@stock and sa_art=@art and sa_ref is null  else insert into stock_article (sa_art,sa_stock,sa_qte,sa_dernier_mvt ) values (@art,@stock,@qte,@date_v )";
+                                    " update stock_article set sa_qte=sa_qte-@qte,  sa_dernier_mvt=( case when sa_dernier_mvt< @date_v then @date_v else sa_dernier_mvt end)" +
+                                     " where sa_stock=@stock and sa_art=@art and sa_ref is null  else insert into stock_article (sa_art,sa_stock,sa_qte,sa_dernier_mvt ) values (@art,@stock,-@qte,@date_v )";
 
                                     bd.Cmd.ExecuteNonQuery();
 
@@ -650,11 +656,11 @@ namespace BraleZo.GestionCommerciale
                             // matches on v_ref.
                             if (dr["sa_ref"] != null && dr["sa_ref"].ToString().Trim() != "")
                             {
-                                bd.Cmd.CommandText = "if exists (select sa_art from stock_article where  sa_stock=@stock and sa_art=@art and sa_ref=@ref) update stock_article set sa_qte=sa_qte-@qte,  sa_dernier_mvt=( case when sa_dernier_mvt< @date_v then @date_v end) where sa_stock=@stock and sa_art=@art and sa_ref=@ref  else insert into stock_article (sa_art,sa_stock,sa_qte,sa_dernier_mvt,sa_ref ) values (@art,@stock,@qte,@date_v,@ref )";
+                                bd.Cmd.CommandText = "if exists (select sa_art from stock_article where  sa_stock=@stock and sa_art=@art and sa_ref=@ref) update stock_article set sa_qte=sa_qte-@qte,  sa_dernier_mvt=( case when sa_dernier_mvt< @date_v then @date_v end) where sa_stock=@stock and sa_art=@art and sa_ref=@ref  else insert into stock_article (sa_art,sa_stock,sa_qte,sa_dernier_mvt,sa_ref ) values (@art,@stock,-@qte,@date_v,@ref )";
                             }
                             else
                             {
-                                bd.Cmd.CommandText = "if exists (select sa_art from stock_article where  sa_stock=@stock and sa_art=@art and sa_ref is null) update stock_article set sa_qte=sa_qte-@qte,  sa_dernier_mvt=( case when sa_dernier_mvt< @date_v then @date_v end) where sa_stock=@stock and sa_art=@art and sa_ref is null  else insert into stock_article (sa_art,sa_stock,sa_qte,sa_dernier_mvt ) values (@art,@stock,@qte,@date_v )";
+                                bd.Cmd.CommandText = "if exists (select sa_art from stock_article where  sa_stock=@stock and sa_art=@art and sa_ref is null) update stock_article set sa_qte=sa_qte-@qte,  sa_dernier_mvt=( case when sa_dernier_mvt< @date_v then @date_v end) where sa_stock=@stock and sa_art=@art and sa_ref is null  else insert into stock_article (sa_art,sa_stock,sa_qte,sa_dernier_mvt ) values (@art,@stock,-@qte,@date_v )";
                             }
                             bd.Cmd.ExecuteNonQuery();
                             bd.Cmd.CommandText = "update article set  art_valeur_stk=art_valeur_stk-@valeur where art_id=@art";
@@ -671,11 +677,12 @@ namespace BraleZo.GestionCommerciale
                 bd.DataAdapter.Fill(dt_art);
                 foreach (DataRow dr in dt_art.Rows)
                 {
-                    // End date of the next session, if one exists. With none, the scalar is null
-                    // and Convert.ToDateTime gives DateTime.MinValue, so its month differs from
+                    // End date of the next session, if one exists. With none, the scalar is a
+                    // database null and DateTime.MinValue is used, so its month differs from
                     // date_fin's.
                     bd.Cmd.CommandText = "select min(cais_fin) from caisse where cais_id>@caisse";
-                    DateTime caisse_fin = Convert.ToDateTime(bd.Cmd.ExecuteScalar());
+                    object fin_suivante = bd.Cmd.ExecuteScalar();
+                    DateTime caisse_fin = (fin_suivante == null || fin_suivante == DBNull.Value) ? DateTime.MinValue : Convert.ToDateTime(fin_suivante);
 
                     // Articles other than type C are re-snapshotted only at month end, or when the
                     // next session falls in another month. Type C articles are snapshotted every
@@ -837,7 +844,7 @@ namespace BraleZo.GestionCommerciale
 
                         bd.Cmd.CommandText = "if exists (select sa_art from stock_article where  sa_stock=@stock and sa_art=@art and sa_ref is null) " +
                             " update stock_article set sa_qte=sa_qte-@qte,  sa_dernier_mvt=( case when sa_dernier_mvt< @date_v then @date_v end)" +
-                             " where sa_stock=@stock and sa_art=@art and sa_ref is null  else insert into stock_article (sa_art,sa_stock,sa_qte,sa_dernier_mvt ) values (@art,@stock,@qte,@date_v )";
+                             " where sa_stock=@stock and sa_art=@art and sa_ref is null  else insert into stock_article (sa_art,sa_stock,sa_qte,sa_dernier_mvt ) values (@art,@stock,-@qte,@date_v )";
                         bd.Cmd.ExecuteNonQuery();
 
                         bd.Cmd.CommandText = "update article set  art_valeur_stk=art_valeur_stk-@valeur where art_id=@art";
