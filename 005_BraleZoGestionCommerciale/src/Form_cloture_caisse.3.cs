@@ -119,8 +119,8 @@ Convert.ToDecimal(dr2["art_pruht"]);
                          " else " +
                          " update stock_article set sa_qte=sa_qte-@qte, " +
                          " sa_dernier_mvt=(" +
-                         " case when sa_dernier_mvt<" +
-                         " @date_v then @date_v end) " +
+                         " case when sa_dernier_mvt is null or sa_dernier_mvt<" +
+                         " @date_v then @date_v else sa_dernier_mvt end) " +
                          " where sa_stock=@stock and sa_art=@art and sa_ref is null";
                             bd.Cmd.ExecuteNonQuery();
 
@@ -161,8 +161,8 @@ Convert.ToDecimal(dr["art_pruht"]);
                      " else " +
                      " update stock_article set sa_qte=sa_qte-@qte, " +
                      " sa_dernier_mvt=(" +
-                     " case when sa_dernier_mvt<" +
-                     " @date_v then @date_v end) " +
+                     " case when sa_dernier_mvt is null or sa_dernier_mvt<" +
+                     " @date_v then @date_v else sa_dernier_mvt end) " +
                      " where sa_stock=@stock and sa_art=@art and sa_ref is null" ;
                     bd.Cmd.ExecuteNonQuery();
 
@@ -171,10 +171,10 @@ Convert.ToDecimal(dr["art_pruht"]);
 "where art_id=@art";
                     bd.Cmd.ExecuteNonQuery();
                 }
-                // AND binds tighter than OR, so every article with art_actif='O' is selected
-                // whatever its type, and the type filters apply only where art_actif is null.
+                // Active articles, with art_actif 'O' or null, are selected only when they pass
+                // the type filters.
                 bd.Cmd.CommandText="select art_id,art_type from article " +
-                 " where art_actif='O' or art_actif is null and art_type<>'R' and art_type<>'P' and art_type<>'M' and art_code_gestion<>'N' ";
+                 " where (art_actif='O' or art_actif is null) and art_type<>'R' and art_type<>'P' and art_type<>'M' and art_code_gestion<>'N' ";
                 DataTable dt3 = new DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
                 bd.DataAdapter.Fill(dt3);
@@ -183,9 +183,10 @@ Convert.ToDecimal(dr["art_pruht"]);
                     string st="select min(cais_fin) from caisse where cais_id>@caisse";
                     bd.Cmd.CommandText = st;
                     // Runs the same query for every article row; on an empty result ExecuteScalar
-                    // gives DBNull and Convert.ToDateTime returns DateTime.MinValue, whose month
+                    // gives DBNull, which is taken as DateTime.MinValue, whose month
                     // never matches date_fin, so the position is recorded.
-                    DateTime date_process = Convert.ToDateTime(bd.Cmd.ExecuteScalar());
+                    object min_fin = bd.Cmd.ExecuteScalar();
+                    DateTime date_process = min_fin is DBNull ? DateTime.MinValue : Convert.ToDateTime(min_fin);
                     // Articles other than type 'C' are skipped unless date_fin is the last day of
                     // its month (adding one day lands on day 1) or the next till closes in another
                     // month; type 'C' articles are always processed.
