@@ -1041,7 +1041,7 @@ namespace BraleZo.GestionCommerciale
                                                         return false;
 
                                                     }
-                                                    bd.Cmd.Parameters["@journal"].Value = "CA";
+                                                    bd.Cmd.Parameters["@journal"].Value = "VE";
 
                                                 }
                                                 else
