@@ -286,7 +286,7 @@ namespace BraleZo.GestionCommerciale
                   " order by fam_libelle,tva_taux";
                 bd.DataAdapter.SelectCommand = bd.Cmd;
                 bd.DataAdapter.Fill(dt);
-                decimal tot_ht = 0, tot_tva = 0, mz_ht = 0, mz_tva = 0, ht_conv = 0, tot_cv = 0;
+                decimal tot_ht = 0, tot_tva = 0, mz_ht = 0, mz_tva = 0, ht_conv = 0, tot_cv = 0, mz_cv = 0;
                 int fam_no = 0;
                 if (dt.Rows.Count > 0)
                 {
@@ -318,6 +318,7 @@ namespace BraleZo.GestionCommerciale
                             }
                             mz_ht = Convert.ToDecimal(d["HT"]);
                             mz_tva = Convert.ToDecimal(d["TVA"]);
+                            mz_cv = 0;
                         }
                         else
                         {
@@ -330,7 +331,8 @@ namespace BraleZo.GestionCommerciale
                         {
                             ht_conv = Convert.ToDecimal(d["HT"]) + Convert.ToDecimal(d["TVA"]);
                             tot_cv += ht_conv;
-                            dataGridView1[credit_Column1.Index, dataGridView1.RowCount - 1].Value = ht_conv.ToString("N");
+                            mz_cv += ht_conv;
+                            dataGridView1[credit_Column1.Index, dataGridView1.RowCount - 1].Value = mz_cv.ToString("N");
                         }
                         tot_ht += Convert.ToDecimal(d["HT"]);
                         tot_tva += Convert.ToDecimal(d["TVA"]);
@@ -715,8 +717,11 @@ namespace BraleZo.GestionCommerciale
                 // Refreshes the owner's list of open registers, so the closed one disappears.
                 if (Owner != null)
                 {
-                    ((Form1)Owner).Charger_caisses_non_clot();
-                    ((Form1)Owner).Activate();
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        ((Form1)Owner).Charger_caisses_non_clot();
+                        ((Form1)Owner).Activate();
+                    });
                 }
 
                 return;
