@@ -579,6 +579,9 @@ namespace BraleZo.GestionCommerciale
             XmlTextWriter writer = null;
             try
             {
+                // Non-numeric agency text throws here, before the settings file is opened.
+                if (ag_textBox1.Text.Trim() != "") Convert.ToInt32(ag_textBox1.Text);
+
                 // This overwrites the settings file in the working directory. A null encoding lets
                 // the writer use its default encoding.
                 writer = new XmlTextWriter(file_conf, null);
@@ -744,8 +747,7 @@ namespace BraleZo.GestionCommerciale
                     writer.WriteEndElement();
                 }
 
-                // Non-numeric text throws here, and the catch returns false before the file is
-                // completed.
+                // Non-numeric text was already rejected before the file was opened.
                 if (ag_textBox1.Text.Trim() != "")
                 {
                     Class_params._num_agence = Convert.ToInt32(ag_textBox1.Text);
