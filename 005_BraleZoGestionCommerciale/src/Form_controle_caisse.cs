@@ -568,10 +568,12 @@ namespace BraleZo.GestionCommerciale
                     }
                         Billettage();
                         // For these levels the form closes right after counting, so the user never
-                        // sees the totals. base.Dispose still raises FormClosing, which marks the
-                        // sub-register controlled.
+                        // sees the totals. base.Dispose does not raise FormClosing, so the closing
+                        // handler is run first to mark the sub-register controlled.
                         if (Class_params._niv_max_bloc_negatif > 0 && Class_user._niveau >= Class_params._niv_max_bloc_negatif && Class_user._niveau >= Class_params._niv_max_pas_modif_caisse)
                         {
+                            edit = true;
+                            Form_controle_caisse_FormClosing(this, new FormClosingEventArgs(CloseReason.None, false));
                             base.Dispose();
                         }
                     }
@@ -690,7 +692,8 @@ namespace BraleZo.GestionCommerciale
                     }
                 }
                 // 1.0.0.92 cheque cadeau à controler quand règlement défini
-                VerifChequeKdo();
+                if (VerifChequeKdo() == false)
+                    cloture = false;
             }
             catch (Exception ex)
             {
@@ -2596,7 +2599,7 @@ namespace BraleZo.GestionCommerciale
                     if (e.KeyCode == Keys.Escape)
                 {
                     edit = true;
-                    Dispose();
+                    Close();
                 }
             }
             catch (Exception ex)
