@@ -323,7 +323,7 @@ namespace BraleZo.GestionCommerciale
                                 }
                                 else if (System.Convert.ToInt16(stock_ref["sa_stock"]) == 1)
                                 {
-                                    foreach (DataRow v in ventes.Select("  v_art=" + ref_art["ra_art"].ToString() + " and (v_ref=" + ref_art["ra_id"].ToString() + " or v_ref is null)"))
+                                    foreach (DataRow v in ventes.Select("  v_art=" + ref_art["ra_art"].ToString() + " and v_ref=" + ref_art["ra_id"].ToString()))
                                     {
                                         qte -= System.Convert.ToDecimal(v["qte"]);
                                     }
