@@ -57,6 +57,7 @@ namespace BraleZo.GestionCommerciale
                 // Charger_dispatch only ever see sheets that are still open.
                 dispatchTableAdapter1.Fill_non_valid (gestion_comm1.dispatch);
                 elem_dispatchTableAdapter1.Fill_non_valid (gestion_comm1.elem_dispatch);
+                disp_non_valid_toolStripDropDownButton1.DropDownItems.Clear();
                 if (gestion_comm1.dispatch.Count == 0)
                 {
                     disp_non_valid_toolStripDropDownButton1.Visible = false;
@@ -458,6 +459,7 @@ namespace BraleZo.GestionCommerciale
                     }
                 }
                 con.Trans.Commit();
+                nvo = false;
                 con.Cmd.Connection.Close();
                 
                 // After validation, the form is reset because the validated sheet can no longer be
