@@ -267,7 +267,18 @@ namespace BraleZo.GestionCommerciale
                     this.Text = this.Text.Trim();
 
                     //nb de pages
-                    Calcul_nb_pages(dataSet_21.elem_edit_devis.Rows.Count);
+                    int nb_lignes = dataSet_21.elem_edit_devis.Rows.Count;
+                    foreach (DataRow rl in dataSet_21.elem_edit_devis.Rows)
+                    {
+                        ClassArticle art_l = new ClassArticle(Convert.ToInt32(rl["ed_art"]), false, null);
+                        if (art_l.garantie > 0)
+                            nb_lignes++;
+                        if (societe_parametres.FormParamsDivers.vente_ecotaxe && art_l.art_ecotaxe > 0)
+                            nb_lignes++;
+                    }
+                    if (ComptaPaye.Class_societe._raison_sociale.ToUpper().Contains("GPO"))
+                        nb_lignes += 2;
+                    Calcul_nb_pages(nb_lignes);
 
 
 
@@ -368,7 +379,7 @@ namespace BraleZo.GestionCommerciale
                             // by (1 + rate/100) × quantity. Example: ht 90, tva 18, remise 12,
                             // rate 20 %, qty 2 gives 120 / (1.2 × 2) = 50.00, rounded half away
                             // from zero.
-                            decimal montpu = Math.Round(monttc / ((1 + (Convert.ToDecimal(Class_params.data.gestion_comm1.TVA.Select("tva_id=" + rr["ed_ctva"].ToString())[0]["tva_taux"]) / 100)) * qte), 2, MidpointRounding.AwayFromZero);
+                            decimal montpu = Math.Round(monttc / ((1 + (Convert.ToDecimal(Class_params.data.gestion_comm1.TVA.Select("tva_id=" + rr["ed_ctva"].ToString())[0]["tva_taux"]) / 100)) * (qte != 0 ? qte : 1)), 2, MidpointRounding.AwayFromZero);
                             dttA[pu_Column1.Index, dttA.RowCount - 1].Value = montpu;
 
                             // si remise
@@ -507,7 +518,7 @@ namespace BraleZo.GestionCommerciale
                         // Two slots are added at once. Rows.Add(2) inserts an empty row and then
                         // the message row, which is shown in dark red.
                         cpt += 2;
-                        num_pg = Math.DivRem(cpt, nb_ligne_max, out reste);
+                        num_pg = Math.DivRem(cpt - 1, nb_ligne_max, out reste);
                         dttA = tab_data[num_pg];
                         dttA.Rows.Add(2);
                         dttA.Rows[dttA.RowCount - 1].DefaultCellStyle.ForeColor = Color.DarkRed;
@@ -560,7 +571,7 @@ namespace BraleZo.GestionCommerciale
             try
             {
                 int nb_ligne = nb;
-                // The page count comes from the number of quote rows only. For example, 70 rows /
+                // The page count comes from the number of printed rows. For example, 70 rows /
                 // 34 = 2.06, which rounds up to 3 pages. Zero rows would give 0, but this method
                 // is only called when at least one row exists.
                 nb_pages = (int)Math.Ceiling((Decimal)nb_ligne / (Decimal)nb_ligne_max);
