@@ -233,9 +233,9 @@ namespace BraleZo.GestionCommerciale
                     // same way.
                     label_cent.BringToFront();
 
-                    // The euro sign keeps the template's Top without scaling, unlike its Left and
-                    // size. The date label below does the same.
-                    Label label_euro = new Label() { Top = _euro_lab.Top, Left = (int)Math.Round(coeff_larg * _euro_lab.Left), Width = (int)Math.Round(coeff_larg * _euro_lab.Width), Height = (int)Math.Round(coeff_haut * _euro_lab.Height), Text = _euro_lab.Text, Font = _euro_lab.Font, ForeColor = _euro_lab.ForeColor, BackColor = _euro_lab.BackColor, TextAlign = _euro_lab.TextAlign };
+                    // The euro sign scales its Top like its Left and size. The date label below
+                    // does the same.
+                    Label label_euro = new Label() { Top = (int)Math.Round(coeff_larg * _euro_lab.Top), Left = (int)Math.Round(coeff_larg * _euro_lab.Left), Width = (int)Math.Round(coeff_larg * _euro_lab.Width), Height = (int)Math.Round(coeff_haut * _euro_lab.Height), Text = _euro_lab.Text, Font = _euro_lab.Font, ForeColor = _euro_lab.ForeColor, BackColor = _euro_lab.BackColor, TextAlign = _euro_lab.TextAlign };
                     pan_fond.Controls.Add(label_euro);
                     label_euro.BringToFront();
 
@@ -256,7 +256,7 @@ namespace BraleZo.GestionCommerciale
 
                     // The date printed is the current date in the machine's short date format, not
                     // a value stored with the product.
-                    Label label_date = new Label() { Top = _date_lab.Top, Left = (int)Math.Round(coeff_larg * _date_lab.Left), Width = (int)Math.Round(coeff_larg * _date_lab.Width), Height = (int)Math.Round(coeff_haut * _date_lab.Height), Text = DateTime.Now.ToShortDateString(), Font = _date_lab.Font, ForeColor = _date_lab.ForeColor, BackColor = _date_lab.BackColor, TextAlign = _date_lab.TextAlign };
+                    Label label_date = new Label() { Top = (int)Math.Round(coeff_larg * _date_lab.Top), Left = (int)Math.Round(coeff_larg * _date_lab.Left), Width = (int)Math.Round(coeff_larg * _date_lab.Width), Height = (int)Math.Round(coeff_haut * _date_lab.Height), Text = DateTime.Now.ToShortDateString(), Font = _date_lab.Font, ForeColor = _date_lab.ForeColor, BackColor = _date_lab.BackColor, TextAlign = _date_lab.TextAlign };
                     pan_fond.Controls.Add(label_date);
                     label_date.BringToFront();
 
