@@ -841,6 +841,10 @@ namespace BraleZo.GestionCommerciale
                 if (cl.cc_afacturage.ToUpper() == "O")
                 {
                     _afacturage = true;
+                    if (Class_params.cadencier)
+                    {
+                        banq_label.Text = "IBAN: FR76 0000 0000 0000 0000 0000 000\nBIC: BFCORERXXXX ";
+                    }
                 }
                 if (cl._cc_mode_reglement.ToUpper() == "V")
                 {
@@ -2135,9 +2139,10 @@ namespace BraleZo.GestionCommerciale
                             string des = "";
                             string ref1 = "";
                             string ref2 = "";
-                            decimal pu = Math.Round(Convert.ToDecimal(r["v_ht"]) / Convert.ToDecimal(r["v_qte"]), 2, MidpointRounding.AwayFromZero);
+                            decimal q_pu = Convert.ToDecimal(r["v_qte"]) != 0 ? Convert.ToDecimal(r["v_qte"]) : 1;
+                            decimal pu = Math.Round(Convert.ToDecimal(r["v_ht"]) / q_pu, 2, MidpointRounding.AwayFromZero);
 
-                            decimal pu_ttc = Math.Round((Convert.ToDecimal(r["v_ht"]) + Convert.ToDecimal(r["v_tva"])) / Convert.ToDecimal(r["v_qte"]), 2, MidpointRounding.AwayFromZero);
+                            decimal pu_ttc = Math.Round((Convert.ToDecimal(r["v_ht"]) + Convert.ToDecimal(r["v_tva"])) / q_pu, 2, MidpointRounding.AwayFromZero);
                             if (_presentation == "P" || _presentation == "T") //Presentation par produits
                             {
 
@@ -2185,6 +2190,25 @@ namespace BraleZo.GestionCommerciale
                                 }
                             }
                         }
+                        else if (_presentation == "P" || _presentation == "F")
+                        {
+                            string des_bl = Class_params.data.gestion_comm1.famille.Select("fam_id=" +
+                                Class_params.data.gestion_comm1.article.Select("art_id=" + r["v_art"].ToString())[0]["art_famille"].ToString())[0]["fam_libelle"].ToString();
+                            if (_presentation == "P")
+                            {
+                                decimal pu_ht = Convert.ToDecimal(r["v_ht"]);
+                                if (Convert.ToDecimal(r["v_qte"]) != 0)
+                                {
+                                    pu_ht = Math.Round(pu_ht / Convert.ToDecimal(r["v_qte"]), 2, MidpointRounding.AwayFromZero);
+                                }
+                                des_bl += " " + pu_ht.ToString("N", CultureInfo.CurrentCulture);
+                            }
+                            if (!tab_recap_prod_BL.Contains(des_bl))
+                            {
+                                tab_recap_prod_BL.Add(des_bl, null);
+                                nb_rec_trt += 1;
+                            }
+                        }
                     }
                     // The cadencier recap needs a blank row, a title row and one row per recapped
                     // key, plus 5 rows for the factoring notice.
@@ -2196,6 +2220,23 @@ namespace BraleZo.GestionCommerciale
                         }
                         nb_rec_trt += 2;
                         foreach (string des in tab_recap_prod.Keys)
+                        {
+                            nb_rec_trt += 1;
+                        }
+                    }
+                }
+                if (!recap_bl)
+                {
+                    BD.ClassBD bd_art = new BraleZo.BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(),
+                        Class_var.Get_serveur(), Class_var.Get_instance());
+                    foreach (DataRow r in dt)
+                    {
+                        ClassArticle ca = new ClassArticle(Convert.ToInt32(r["v_art"]), false, bd_art);
+                        if (ca.garantie > 0)
+                        {
+                            nb_rec_trt += 1;
+                        }
+                        if (societe_parametres.FormParamsDivers.vente_ecotaxe && ca.art_ecotaxe > 0)
                         {
                             nb_rec_trt += 1;
                         }
