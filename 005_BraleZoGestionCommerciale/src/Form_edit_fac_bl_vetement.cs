@@ -933,7 +933,7 @@ namespace BraleZo.GestionCommerciale
                 if (net < 0)
                 {
                     fac_num_label.Text = "AVOIR N° " + _num_fac.ToString();
-                    fac_date_label.Text = "établi le " + Convert.ToDateTime(entete_fac["date"]).ToShortDateString();
+                    fac_date_label.Text = "établi le " + _date_fac.ToShortDateString();
                 }
             }
             catch (IndexOutOfRangeException ex)
@@ -1265,6 +1265,7 @@ namespace BraleZo.GestionCommerciale
                         decimal bl_ht = 0;
                         decimal bl_ttc = 0;
                         decimal Pu_HT, Pu_TTC;
+                        tab_recap_prod_BL.Clear();
                         foreach (DataRow row in dt)
                         {
                             // These divisions run on every row before any presentation check. A
@@ -1442,6 +1443,25 @@ namespace BraleZo.GestionCommerciale
 
 
                         }
+                        if (_presentation == "P")
+                        {
+                            foreach (string refr in tab_recap_prod_BL.Keys)
+                            {
+                                num_page = Math.DivRem(n_ligne, nb_ligne_max, out ligne);
+                                n_ligne++;
+                                detail_dg = tab_data[num_page];
+                                detail_dg.Rows.Add();
+
+                                detail_dg[ref_Column1.Index, detail_dg.RowCount - 1].Value = ((recap_prod)tab_recap_prod_BL[refr])._ref;
+                                detail_dg[design_Column1.Index, detail_dg.RowCount - 1].Value = ((recap_prod)tab_recap_prod_BL[refr])._lib;
+                                detail_dg[pu_Column1.Index, detail_dg.RowCount - 1].Value = ((recap_prod)tab_recap_prod_BL[refr])._pu.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
+                                detail_dg[qte_Column1.Index, detail_dg.RowCount - 1].Value = ((recap_prod)tab_recap_prod_BL[refr])._qte.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
+                                detail_dg[ht_Column1.Index, detail_dg.RowCount - 1].Value = ((recap_prod)tab_recap_prod_BL[refr])._ht.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
+                                detail_dg[ttc_Column1.Index, detail_dg.RowCount - 1].Value = (((recap_prod)tab_recap_prod_BL[refr])._tva + ((recap_prod)tab_recap_prod_BL[refr])._ht).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
+                                detail_dg[code_tva_Column1.Index, detail_dg.RowCount - 1].Value = 2;
+                            }
+                            tab_recap_prod_BL.Clear();
+                        }
                         num_page = Math.DivRem(n_ligne, nb_ligne_max, out ligne);
                         n_ligne++;
                         detail_dg = tab_data[num_page];
@@ -1616,7 +1636,7 @@ namespace BraleZo.GestionCommerciale
                                     }
                                     tab_recap_prod_BL.Clear();
                                 }
-                                if (Class_params.cadencier)
+                                if (Class_params.cadencier || _presentation == "P")
                                 {
                                     string refr = "";
                                     string ref2 = "";
@@ -1704,7 +1724,7 @@ namespace BraleZo.GestionCommerciale
                                 }
                                 tab_recap_prod_BL.Clear();
                             }
-                            if (Class_params.cadencier)
+                            if (Class_params.cadencier || _presentation == "P")
                             {
                                 string refr = "";
                                 string ref2 = "";
