@@ -559,11 +559,13 @@ namespace BraleZo.GestionCommerciale
                             {
                                 if (col_edit.Index > 0 && row_edit.Cells[col_edit.Name].Tag != null && Convert.ToInt32(row_edit.Cells[col_edit.Name].Tag) == Convert.ToInt32(row1["ebv_ref"]))
                                 {
-                                    // On a delivery note the cell is overwritten, not added to. If
-                                    // a later line has the same ref, it replaces the earlier
-                                    // quantity in the grid, while nb_colis and the amounts still
-                                    // add both.
-                                    row_edit.Cells[col_edit.Name].Value = qte;
+                                    // On a delivery note the cell is added to, as on invoices. If
+                                    // a later line has the same ref, its quantity adds to the
+                                    // earlier one in the grid, matching nb_colis and the amounts.
+                                    if (row_edit.Cells[col_edit.Name].Value == null || row_edit.Cells[col_edit.Name].Value == DBNull.Value)
+                                        row_edit.Cells[col_edit.Name].Value = qte;
+                                    else
+                                        row_edit.Cells[col_edit.Name].Value = Convert.ToInt32(row_edit.Cells[col_edit.Name].Value) + qte;
 
                                 }
                             }
