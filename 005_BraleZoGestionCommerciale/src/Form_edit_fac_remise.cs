@@ -1761,10 +1761,10 @@ namespace BraleZo.GestionCommerciale
                 }
 
 
-                // With use-by dates every line takes two rows, the line and its date. This
-                // replaces the earlier count, which included warranty and ecotax rows.
+                // With use-by dates every line takes one more row for its date. This adds to
+                // the earlier count, which includes warranty and ecotax rows.
                 if (Class_params.dateLimite)
-                    nb = dt.Length * 2;
+                    nb += dt.Length;
 
                 // These presentations do not print one row per sale line, so the base count is
                 // reset. Only the per-delivery-note rows counted below are kept.
@@ -1797,10 +1797,10 @@ namespace BraleZo.GestionCommerciale
                             string s;
                             
                             
-                            // In this path the quantity is used as a divisor without the zero
-                            // check made elsewhere.
-                            decimal puht = Math.Round(Convert.ToDecimal(rw["v_ht"]) / Convert.ToDecimal(rw["v_qte"]),2,MidpointRounding.AwayFromZero);
-                            decimal puttc = Math.Round((Convert.ToDecimal(rw["v_ht"]) + Convert.ToDecimal(rw["v_tva"]))  / Convert.ToDecimal(rw["v_qte"]),2,MidpointRounding.AwayFromZero);
+                            // A zero quantity is treated as 1 for the unit prices, as elsewhere.
+                            decimal qdiv = Convert.ToDecimal(rw["v_qte"]) != 0 ? Convert.ToDecimal(rw["v_qte"]) : 1;
+                            decimal puht = Math.Round(Convert.ToDecimal(rw["v_ht"]) / qdiv,2,MidpointRounding.AwayFromZero);
+                            decimal puttc = Math.Round((Convert.ToDecimal(rw["v_ht"]) + Convert.ToDecimal(rw["v_tva"]))  / qdiv,2,MidpointRounding.AwayFromZero);
                             
                             if (_presentation == "P" || _presentation == "T")
                             {
