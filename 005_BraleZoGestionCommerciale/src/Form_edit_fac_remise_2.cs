@@ -904,7 +904,7 @@ namespace BraleZo.GestionCommerciale
                                         }
                                         else
                                         {
-                                            str8 = libelle_complet;
+                                            str8 = Convert.ToString(view[this.design_Column1.Index, view.RowCount - 1].Value);
                                         }
 
 
@@ -993,7 +993,6 @@ namespace BraleZo.GestionCommerciale
 
 
 
-                                str10 = dr["blv_ref_bon"].ToString().Trim();
 
                                 if (num9 > 0)
                                 {
@@ -1062,7 +1061,7 @@ namespace BraleZo.GestionCommerciale
                                                 num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
                                                 view = this.tab_data[num10];
                                                 view.Rows.Add();
-                                                view[this.design_Column1.Index, view.RowCount - 1].Value = "REF BON : " + dr["blv_ref_bon"].ToString();
+                                                view[this.design_Column1.Index, view.RowCount - 1].Value = "REF BON : " + str10;
                                             }
                                             if (this._conso != null)
                                             {
@@ -1099,6 +1098,7 @@ namespace BraleZo.GestionCommerciale
                                         }
                                         /////////////// init données des nouveaux blv_id
                                         num12 = Convert.ToInt32(dr["blv_id"]);
+                                        str10 = dr["blv_ref_bon"].ToString().Trim();
                                         date3 = Convert.ToDateTime(dr["v_date"]);
                                         d = Convert.ToDecimal(dr["v_ht"]);
                                         num14 = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
@@ -1149,7 +1149,7 @@ namespace BraleZo.GestionCommerciale
                                         {
                                             view[this.Column_remise.Index, view.RowCount - 1].Value = num20.ToString("N", CultureInfo.CurrentCulture);
                                         }
-                                        view[this.qte_Column1.Index, view.RowCount - 1].Value = num21.ToString("0");
+                                        view[this.qte_Column1.Index, view.RowCount - 1].Value = num21.ToString("N", CultureInfo.CurrentCulture);
                                         view[this.ht_Column1.Index, view.RowCount - 1].Value = dr["v_ht"];
                                         view[this.ttc_Column1.Index, view.RowCount - 1].Value = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
                                         string ref0 = "";
