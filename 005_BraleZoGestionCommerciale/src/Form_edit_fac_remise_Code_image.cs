@@ -646,6 +646,7 @@ namespace BraleZo.GestionCommerciale
           // keeps the page count large enough for the rows added after the lines.
           if (fod) { nb_art += 3; }
           if (carbu_bleu) { nb_art += 5; }
+          if (Class_societe._raison_sociale.ToUpper().Contains("GPO")) { nb_art += 2; }
           // For example, 30 summary rows plus 3 notice rows give ceil(33 / 14) = 3 pages.
           nb_pages = (int)Math.Ceiling((decimal)nb_art / (decimal)nb_ligne_max);
         }
@@ -1509,8 +1510,8 @@ namespace BraleZo.GestionCommerciale
         }
         if (Class_societe._raison_sociale.ToUpper().Contains("GPO"))
         {
-          numBuff += 2;
           division = Math.DivRem(numBuff, nb_ligne_max, out numPage);
+          numBuff += 2;
           dtgrid = tab_data[division];
           dtgrid.Rows.Add(2);
           dtgrid.Rows[dtgrid.RowCount - 1].DefaultCellStyle.ForeColor = Color.DarkRed;
@@ -1712,6 +1713,24 @@ namespace BraleZo.GestionCommerciale
         {
           nb = 0;
         }
+        // Lines printed one by one add a warranty row when the article has a warranty, and
+        // outside the BL layout an eco-tax row when the article has one.
+        if (!recap_bl || _presentation == "")
+        {
+          ClassBD bdArt = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+          foreach (DataRow rowArt in dt)
+          {
+            ClassArticle artNb = new ClassArticle(Convert.ToInt32(rowArt["v_art"]), false, bdArt);
+            if (artNb.garantie > 0)
+            {
+              nb++;
+            }
+            if (!recap_bl && societe_parametres.FormParamsDivers.vente_ecotaxe && artNb.art_ecotaxe > 0)
+            {
+              nb++;
+            }
+          }
+        }
         if (recap_bl)
         {
           int num_bl = 0;
@@ -1732,6 +1751,20 @@ namespace BraleZo.GestionCommerciale
               tab_recap_prod_BL.Clear();
               if (bon.Trim().Length > 0)
               {
+                nb++;
+              }
+            }
+            if (_presentation == "P" && !Class_params.cadencier)
+            {
+              decimal prixP = Math.Round(Convert.ToDecimal(row1["v_ht"]) + Convert.ToDecimal(row1["v_tva"]), 2, MidpointRounding.AwayFromZero);
+              if (Convert.ToDecimal(row1["v_qte"]) != 0)
+              {
+                prixP = Math.Round((Convert.ToDecimal(row1["v_ht"]) + Convert.ToDecimal(row1["v_tva"])) / Convert.ToDecimal(row1["v_qte"]), 2, MidpointRounding.AwayFromZero);
+              }
+              string posP = Class_params.data.gestion_comm1.famille.Select("fam_id=" + Class_params.data.gestion_comm1.article.Select("art_id=" + row1["v_art"])[0]["art_famille"])[0]["fam_libelle"] + " " + prixP.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
+              if (!tab_recap_prod_BL.Contains(posP))
+              {
+                tab_recap_prod_BL.Add(posP, null);
                 nb++;
               }
             }
@@ -1797,6 +1830,7 @@ namespace BraleZo.GestionCommerciale
         if (fod) { nb += 3; }
         if (carbu_bleu) { nb += 5; }
         if ((_afacturage && Class_params.cadencier) && (!_bon && !_bl)) { nb += 3; }
+        if (Class_societe._raison_sociale.ToUpper().Contains("GPO")) { nb += 2; }
         nb_pages = (int)Math.Ceiling((decimal)nb / (decimal)nb_ligne_max);
       }
       catch (Exception err)
@@ -2298,9 +2332,12 @@ namespace BraleZo.GestionCommerciale
         else
         {
           // Contacts whose label contains "mail" are added to the recipients, separated by commas.
-          foreach (DataRow dr in dt_contact_cli.Select("contc_cli=" + _num_cli + " and contc_libelle like '%mail%' "))
+          if (dt_contact_cli.Columns.Contains("contc_cli"))
           {
-            mail_cli = mail_cli + "," + dr["pers_email"].ToString().Trim();
+            foreach (DataRow dr in dt_contact_cli.Select("contc_cli=" + _num_cli + " and contc_libelle like '%mail%' "))
+            {
+              mail_cli = mail_cli + "," + dr["pers_email"].ToString().Trim();
+            }
           }
           Form_mail frm = new Form_mail(mail_cli, "Votre " + fac_num_label.Text + " " + fac_date_label.Text, _path + print.Name + ".pdf" + addPath + suppPath, body);
           if (envoiAuto)
