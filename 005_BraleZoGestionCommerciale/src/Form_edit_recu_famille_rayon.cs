@@ -123,7 +123,7 @@ namespace BraleZo.GestionCommerciale
 
                 // The ra_ref subquery takes, for each article, the reference with the smallest
                 // ra_id.
-                db.Cmd.CommandText = " select art_id,art_libelle,v_qte,v_date,fam_libelle,ray_libelle,fv_cli,fv_date, " +
+                db.Cmd.CommandText = " select art_id,art_libelle,v_qte,v_date,fam_libelle,ray_libelle,fv_cli,fv_date,v_divers, " +
                 " v_libelle ,v_ht, (select ra_ref from ref_article where art_id=ra_art and ra_id in " +
                 " (select min(ra_id) from ref_article where ra_art=art_id)) as ra_ref " +
                 " from vente " +
@@ -135,7 +135,7 @@ namespace BraleZo.GestionCommerciale
                 "  ";
                 // The delivery-note query aliases blv_cli as fv_cli so the code below reads the
                 // customer the same way in both modes. It does not select fv_date.
-                if (bl) { db.Cmd.CommandText = " select art_id,art_libelle,v_qte,v_date,fam_libelle,ray_libelle,blv_cli as fv_cli,  " +
+                if (bl) { db.Cmd.CommandText = " select art_id,art_libelle,v_qte,v_date,fam_libelle,ray_libelle,blv_cli as fv_cli,v_divers,  " +
                 " v_libelle ,v_ht, (select ra_ref from ref_article where art_id=ra_art and ra_id in " +
                 " (select min(ra_id) from ref_article where ra_art=art_id)) as ra_ref " +
                 " from vente " +
@@ -247,7 +247,7 @@ namespace BraleZo.GestionCommerciale
 
                     // A row with a zero quantity or an empty or zero price gets no item line. Its
                     // v_libelle text is written into the last line already added, which is the
-                    // blank line above.
+                    // blank line above, or into a new line for the first row.
                     if (Convert.ToDecimal(dr["v_qte"]) != 0 && dr["v_ht"].ToString().Trim() != "" && Convert.ToDecimal(dr["v_ht"]) != 0)
                     {
                         x = (int)Math.DivRem(j, nb_ligne_max + 1, out rem);
@@ -316,6 +316,7 @@ namespace BraleZo.GestionCommerciale
                     }
                     else
                     {
+                        if (tdt.RowCount == 0) { tdt.Rows.Add(); j++; }
                         tdt[design_Column1.Index, tdt.RowCount - 1].Value = dr["v_libelle"];
                     }
                 }
