@@ -32,6 +32,8 @@ namespace BraleZo.GestionCommerciale
         private System.Drawing.Color coul_comm = System.Drawing.Color.PaleGreen;
         private string ref_bon_commande_cli = "";
         private int _num_fac;
+        private string type_prec = "";
+        private int num_doc_prec;
 
         private BraleZo.GestionCommerciale.datasets.DataSet_clients DataSet_clients = new BraleZo.GestionCommerciale.datasets.DataSet_clients();
         private BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters.vendeur_clientTableAdapter vendeur_clientTableAdapter = new BraleZo.GestionCommerciale.datasets.DataSet_clientsTableAdapters.vendeur_clientTableAdapter();
@@ -376,8 +378,14 @@ namespace BraleZo.GestionCommerciale
                     switch (MessageBox.Show("Un autre document est en cours de saisie, si vous charger un nouveau document les données non enregistrées seront effacées !\nCliquez sur [Oui] pour enregistrer le document précédant avant d'ouvrir le nouveau, [Non] pour ne pas enregistrer les modifications sur l'ancien document, [Annuler] pour annuler le chargement du nouveau document", "CONFIRMATION CHARGEMENT NOUVEAU DOCUMENT", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button3))
                     {
                         case System.Windows.Forms.DialogResult.Yes:
+                            string type_charge = type;
+                            int num_charge = num_doc;
+                            type = type_prec;
+                            num_doc = num_doc_prec;
                             Enregistrer(false, 0);
                             Reset_grille();
+                            type = type_charge;
+                            num_doc = num_charge;
                             // On Yes the grid is cleared after the save so the reopened document's
                             // lines do not pile onto the old ones.
                             while (vente_ultraGrid.Rows.Count > 0)
@@ -386,8 +394,14 @@ namespace BraleZo.GestionCommerciale
                             }
                             break;
                         case System.Windows.Forms.DialogResult.No:
+                            while (vente_ultraGrid.Rows.Count > 0)
+                            {
+                                vente_ultraGrid.Rows[vente_ultraGrid.Rows.Count - 1].Delete(false);
+                            }
                             break;
                         case System.Windows.Forms.DialogResult.Cancel:
+                            type = type_prec;
+                            num_doc = num_doc_prec;
                             return;
                     }
                 }
@@ -1105,6 +1119,12 @@ namespace BraleZo.GestionCommerciale
                                         bd.Cmd.ExecuteNonQuery();
                                     }
                                 }
+                                else
+                                {
+                                    bd.Trans.Rollback();
+                                    bd.Cmd.Connection.Close();
+                                    return false;
+                                }
                             }
                             else
                             {
@@ -1393,7 +1413,7 @@ namespace BraleZo.GestionCommerciale
                         {
                             bd.Cmd.Connection.Close();
                         }
-
+                        Reset_grille();
                     }
                 }
             }
@@ -1489,6 +1509,8 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
+                type_prec = type;
+                num_doc_prec = num_doc;
                 type = "F";
                 num_doc = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
                 Charger_doc();
@@ -1500,6 +1522,8 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
+                type_prec = type;
+                num_doc_prec = num_doc;
                 type = "B";
                 num_doc = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
                 Charger_doc();
