@@ -381,10 +381,14 @@ namespace BraleZo.GestionCommerciale
                     RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                     // The rejected row is removed before the user is asked what to do.
                     e.Row.Delete(false);
-                    // The current owner of the reference is looked up in the local dataset. The
-                    // lookup assumes the reference is present there.
-                    int art_id = Convert.ToInt32(gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + ref_ultraTextEditor.Text.Trim().Replace("'", "''") + "'")[0]["ra_art"]);
-                    string art_lib = gestion_commercialeDataSet1.article.Select("art_id=" + art_id.ToString())[0]["art_libelle"].ToString().Trim();
+                    // The current owner of the reference is looked up in the local dataset. When
+                    // it is not found there, nothing more is done.
+                    DataRow[] ra_rows = gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + ref_ultraTextEditor.Text.Trim().Replace("'", "''") + "'");
+                    if (ra_rows.Length == 0) return;
+                    int art_id = Convert.ToInt32(ra_rows[0]["ra_art"]);
+                    DataRow[] art_rows = gestion_commercialeDataSet1.article.Select("art_id=" + art_id.ToString());
+                    if (art_rows.Length == 0) return;
+                    string art_lib = art_rows[0]["art_libelle"].ToString().Trim();
 
                     DialogResult rep = MessageBox.Show("Cette référence est déjà attribuée à un autre article : " + art_lib
                         + "\nCliquez sur :\n[OUI]     pour supprimer l'autre référence et l'enregistrer dans cette fiche article."
