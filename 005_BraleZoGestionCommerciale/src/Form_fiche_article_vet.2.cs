@@ -326,6 +326,7 @@ namespace BraleZo.GestionCommerciale
                 if (nvo || modif)
                 {
                     MessageBox.Show("Il y a un article en cours de création ou de modification !  \nVous ne pouvez pas modifier un autre article avant d'avoir validé ou annulé les modifs en cours !");
+                    return;
                 }
                 else
                 {
@@ -348,9 +349,9 @@ namespace BraleZo.GestionCommerciale
                     libelle_ultraTextEditor.Focus();
                     TraiterType();
                 }
-                // The statements from here on sit outside the else, so they also run when an edit
-                // is already in progress. In that case they overwrite the type, prices and
-                // identifier of the item being edited.
+                // The statements from here on sit outside the else, but the return above keeps
+                // them from running when an edit is already in progress, so the item being edited
+                // keeps its type, prices and identifier.
                 type_comboBox.SelectedValue = vetement;
 
                 // The default prices are 1 before tax and 1.1 with tax, with the VAT choice given
