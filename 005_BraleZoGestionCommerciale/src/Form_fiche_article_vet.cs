@@ -436,6 +436,7 @@ namespace BraleZo.GestionCommerciale
                 toolStripDropDownButton1.Visible = false;
                 prix_revient_ultraLabel23.Visible = false;
                 puaht_ultraMaskedEdit.Visible = false;
+                pua_fourn_ultraMaskedEdit1.Visible = false;
                 coef_transport_ultraMaskedEdit.Visible = false;
                 pump_ultraLabel.Visible = false;
                 coeff_ultraMaskedEdit.Visible = false;
