@@ -447,8 +447,18 @@ namespace BraleZo.GestionCommerciale
 
         private void etiquettesCodeGénriqueToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // An empty or non-numeric id throws here, with no catch.
-            impr_etiq_generique(Convert.ToInt32(id_ultraLabel.Text));
+            try
+            {
+                if (id_ultraLabel.Text.Trim() != "")
+                {
+                    // An empty id does nothing, and a non-numeric one is logged.
+                    impr_etiq_generique(Convert.ToInt32(id_ultraLabel.Text));
+                }
+            }
+            catch (Exception er)
+            {
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            }
         }
 
         private void Ean13_ultraButton1_Click(object sender, EventArgs e)
