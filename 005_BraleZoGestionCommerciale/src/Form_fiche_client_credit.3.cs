@@ -225,10 +225,10 @@ namespace BraleZo.GestionCommerciale
                     DateTime datesac = dnaissrechultraDateTimeEditor1.DateTime;
                     if (dnaissrechultraDateTimeEditor1.DateTime > Convert.ToDateTime("01/01/1900") && dnaissrechultraDateTimeEditor1.DateTime < DateTime.Today)
                     {
-                        // After this, date is false, so the birth date is not added again until
-                        // the flag is set once more. The client_gene variant below tests the same
-                        // flag after this point.
-                        date = false;
+                        // After this, date stays set only with client_gene, so that the client_gene
+                        // variant below, which tests the same flag, still adds the birth date and
+                        // then clears it.
+                        date = Class_params.client_gene;
                         sql += " and pers_date_naiss=@datenaiss";
                     }
                 }
