@@ -338,9 +338,10 @@ namespace BraleZo.GestionCommerciale
                     return;
                 }
 
-                // For meuble companies and under ledRunCommercial, no rights check is made.
+                // For meuble companies, under ledRunCommercial and with an empty or null rights
+                // table, no rights check is made.
                 // Otherwise, without the edit right, Modif_util must allow the change.
-                if ("meuble" !=  BraleZo.ComptaPaye.Class_societe._type_societe && !Class_params.ledRunCommercial && !(bool)BraleZo.Utilisateur.Class_user.tab_droits["ua_clients_gestion_fiche_modif"] && !this.Modif_util())
+                if ("meuble" !=  BraleZo.ComptaPaye.Class_societe._type_societe && !Class_params.ledRunCommercial && BraleZo.Utilisateur.Class_user.tab_droits != null && BraleZo.Utilisateur.Class_user.tab_droits.Count != 0 && !Convert.ToBoolean(BraleZo.Utilisateur.Class_user.tab_droits["ua_clients_gestion_fiche_modif"]) && !this.Modif_util())
                 {
                     MessageBox.Show("Vous ne pouvez pas modifier les fiches client !");
                     return;
