@@ -27,16 +27,17 @@ namespace BraleZo.GestionCommerciale
             string SE = "";
             try
             {
-                // The checkbox is set to checked before the early return, so it stays checked even
-                // when the rest of the load is skipped. Further down it is set again from
-                // cc_a_facturer.
-                SE = "1"; bl_wacom_checkBox2.Checked = true;
+                SE = "1";
 
                 // The method returns here while in edit mode or while creating a client or person.
                 // Clearing the combos below would otherwise wipe the values being entered.
                 if (modif || nvo_cli || nvo_pers)
                     return;
 
+                // The checkbox is set to checked after the early return, so it is left alone
+                // while the load is skipped. Further down it is set again from
+                // cc_a_facturer.
+                bl_wacom_checkBox2.Checked = true;
                 SE = "2";
                 // The combos are cleared first, so a client with no matching data does not keep
                 // the previous client's selection.
