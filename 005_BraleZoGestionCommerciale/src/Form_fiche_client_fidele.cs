@@ -527,14 +527,15 @@ namespace BraleZo.GestionCommerciale
 				// card. An empty id therefore forces a person creation.
 				if (enr_toolStripButton.Enabled || id_ultraLabel.Text.Trim().Length == 0)
 				{
-					Class_client_fidele clifid = new Class_client_fidele(nvo_pers, nvo_cli, _toute_personne);
-					// nvo_pers is set after clifid was built, so the object still holds the flags
-					// from before this line.
+					// An empty id means a new person. The flag is kept local, so a refused save
+					// leaves the form flags as they were.
+					bool creer_pers = nvo_pers;
 					if (id_ultraLabel.Text.Trim().Length == 0)
 					{
-						nvo_pers = true;
+						creer_pers = true;
 					}
-					if (modif || !nvo_pers)
+					Class_client_fidele clifid = new Class_client_fidele(creer_pers, nvo_cli, _toute_personne);
+					if (modif || !creer_pers)
 					{
 						clifid.pers_id = Convert.ToInt32(id_ultraLabel.Text);
 					}
