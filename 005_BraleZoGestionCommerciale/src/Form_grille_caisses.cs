@@ -45,10 +45,12 @@ namespace BraleZo.GestionCommerciale
 
             try
             {
-                // The menu is always cancelled, so it never opens and its items cannot be reached
-                // from the grid.
-                e.Cancel = true;
-                MessageBox.Show("Vous devez sélectionner une caisse ou une sous-caisse !");
+                // The menu is cancelled when no register is selected in the grid.
+                if (caisseBindingSource.Current == null)
+                {
+                    e.Cancel = true;
+                    MessageBox.Show("Vous devez sélectionner une caisse ou une sous-caisse !");
+                }
             }
             catch (Exception ex)
             {
