@@ -257,13 +257,16 @@ namespace BraleZo.GestionCommerciale
                 //on regarde si on est sur un nouvelle ligne
                 if (ultraGrid1.ActiveRow != null)
                 {
-                    // With Enter on an unsaved new row, the row is saved first, and then the
-                    // active row is picked.
+                    // With Enter on an unsaved new row, the row is saved, and a successful save
+                    // returns it; on any other row, the active row is picked.
                     if (ultraGrid1.ActiveRow.IsAddRow)
                     {
                         Enregistrer();
                     }
-                    selectionner_couleur();
+                    else
+                    {
+                        selectionner_couleur();
+                    }
                 }
             }
         }
