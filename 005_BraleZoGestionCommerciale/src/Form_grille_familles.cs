@@ -279,11 +279,12 @@ namespace BraleZo.GestionCommerciale
 
                         ultraGrid1.UpdateData();
                         familleTableAdapter1.Update(dataSet_stock_2.famille);
+                        int fam_creee = dern_fam_id;
                         Raz();
                         if (selectionner)
                         {
-                            _fam_id = dern_fam_id;
-                            select_fam = dataSet_stock_2.famille.Select("fam_id=" + dern_fam_id.ToString())[0];
+                            _fam_id = fam_creee;
+                            select_fam = dataSet_stock_2.famille.Select("fam_id=" + fam_creee.ToString())[0];
                             DialogResult = DialogResult.OK;
                         }
                     }
