@@ -59,6 +59,8 @@ namespace BraleZo.GestionCommerciale
                 // both create methods test visibility as their state flag, so the buttons must be
                 // switched together.
                 enr_toolStripButton.Visible = false;
+                nvo_toolStripButton.Visible = true;
+                nvo_fam_toolStripButton1.Visible = true;
                 ultraGrid1.Rows.ExpandAll(true);
             }
             catch (Exception ex)
@@ -137,16 +139,18 @@ namespace BraleZo.GestionCommerciale
                     groupeTableAdapter.Update(gestion_commercialeDataSet1.groupe);
                     familleTableAdapter1.Update(gestion_commercialeDataSet1.famille);
                     // Only in selection mode, after a family insert, does the form close with OK.
-                    // The new family's id is passed back through fam_id. This must happen before
-                    // raz(), which sets dern_fam_id and fam_id back to zero.
-                    if (nvo_fam && selectionner)
-                    {
-                        fam_id = dern_fam_id;
-                        this.DialogResult = DialogResult.OK;
-                    }
+                    // The new family's id is passed back through fam_id. It is read before raz(),
+                    // which sets dern_fam_id and fam_id back to zero, and assigned after it.
+                    bool fermer = nvo_fam && selectionner;
+                    int fam_cree = dern_fam_id;
                     // Reloading after the save discards any row state left in the grid and takes
                     // the max ids again, so the next inserts follow what is now stored.
                     raz();
+                    if (fermer)
+                    {
+                        fam_id = fam_cree;
+                        this.DialogResult = DialogResult.OK;
+                    }
                 }
             }
             catch (Exception ex)
@@ -249,8 +253,9 @@ namespace BraleZo.GestionCommerciale
             try
             {
                 ultraGrid1.ActiveRow.Delete();
-                // The deletion is persisted at once. This depends on the save button being
-                // visible; if it is hidden, the delete stays pending until the next save.
+                // The deletion is persisted at once. The save button is shown first so that
+                // Enregistrer() runs.
+                enr_toolStripButton.Visible = true;
                 Enregistrer();
             }
             catch (Exception ex)
@@ -269,6 +274,7 @@ namespace BraleZo.GestionCommerciale
             try
             {
                 ultraGrid1.ActiveRow.Delete();
+                enr_toolStripButton.Visible = true;
                 Enregistrer();
             }
             catch (Exception ex)
