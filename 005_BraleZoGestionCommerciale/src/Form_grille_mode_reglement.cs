@@ -89,6 +89,8 @@ namespace BraleZo.GestionCommerciale
         private string mot_kdo = "";
 
         private int _pts_remise;
+        private decimal _remise_prix_fidel;
+        private Dictionary<UltraGridRow, object[]> _valeurs_avant_fidel = new Dictionary<UltraGridRow, object[]>();
 
         public Form_grille_mode_reglement(bool selection, int cli, ref UltraGrid grid)
         {
@@ -235,6 +237,8 @@ namespace BraleZo.GestionCommerciale
                 cli_fidel_ultraLabel1.Text = "";
                 _client_fidele = 0;
                 _remise_fidele = 0;
+                _remise_prix_fidel = 0;
+                _valeurs_avant_fidel.Clear();
                 nom_cli_fid = "";
                 _cli_fidel_nom = "";
                 this.remise_toolStripButton1.Visible = false;
@@ -639,12 +643,11 @@ namespace BraleZo.GestionCommerciale
                         n++;
                         existe = true;
                         row.Cells["Montant Réglé"].Value = row.Cells["Montant Réglé"].Text.Replace(".", ",");
-                        // The mode id is read from the active row, not from the row being added.
-                        // So while the transfer row is active, every row with an amount is
-                        // recorded under the bank post and the transfer label.
-                        if (Convert.ToInt16(this.ultraGrid1.ActiveRow.Cells["mr_id"].Value) == 1000 && poste > 0)
+                        // The transfer row is recorded under the bank post and the transfer
+                        // label.
+                        if (Convert.ToInt16(row.Cells["mr_id"].Value) == 1000 && poste > 0)
                         {
-                            tab_regl.Add(new Reglement(poste, Convert.ToDecimal(row.Cells["Montant Réglé"].Value), this.ultraGrid1.ActiveRow.Cells["mr_libelle"].Value.ToString(), false, n, 0));
+                            tab_regl.Add(new Reglement(poste, Convert.ToDecimal(row.Cells["Montant Réglé"].Value), row.Cells["mr_libelle"].Value.ToString(), false, n, 0));
                         }
                         else
                         {
@@ -912,6 +915,18 @@ namespace BraleZo.GestionCommerciale
                     _pts_cli_fidel_retires = 0;
                     _pts_cli_fidel_depart = 0;
                     _cli_fidel_nom = "";
+                    foreach (KeyValuePair<UltraGridRow, object[]> kv in _valeurs_avant_fidel)
+                    {
+                        kv.Key.Cells["Montant"].Value = kv.Value[0];
+                        kv.Key.Cells["divers"].Value = kv.Value[1];
+                    }
+                    _valeurs_avant_fidel.Clear();
+                    a_regler = a_regler + _remise_prix_fidel + _remise_fidele;
+                    _remise_prix_fidel = 0;
+                    _remise_fidele = 0;
+                    _pts = 0;
+                    this.remise_toolStripButton1.Visible = false;
+                    a_regler_ultraLabel.Text = "A régler : " + a_regler.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
                 }
             }
             else
@@ -1004,9 +1019,12 @@ namespace BraleZo.GestionCommerciale
 
                                     idKdoFidele = offre_id;
                                     OffreCadeauFidel(idKdoFidele);
-                                    _pts_cli_fidel_retires = f_kdo.res_pts;
-                                    _pts = _pts - f_kdo.res_pts;
-                                    cli_fidel_ultraLabel1.Text = nom_cli_fid + " : " + _pts.ToString() + " pts";
+                                    if (idKdoFidele > 0)
+                                    {
+                                        _pts_cli_fidel_retires = f_kdo.res_pts;
+                                        _pts = _pts - f_kdo.res_pts;
+                                        cli_fidel_ultraLabel1.Text = nom_cli_fid + " : " + _pts.ToString() + " pts";
+                                    }
                                 }
                             }
                         }
@@ -1036,6 +1054,10 @@ namespace BraleZo.GestionCommerciale
                                     if (Convert.ToDecimal(row.Cells["Montant"].Value) > Convert.ToDecimal(dr_offre["paf_puvttc"]))
                                     {
 
+                                        if (!_valeurs_avant_fidel.ContainsKey(row))
+                                        {
+                                            _valeurs_avant_fidel[row] = new object[] { row.Cells["Montant"].Value, row.Cells["divers"].Value };
+                                        }
                                         remisefidel += Convert.ToDecimal(row.Cells["Montant"].Value) - Convert.ToDecimal(dr_offre["paf_puvttc"]);
                                         row.Cells["Montant"].Value = Convert.ToDecimal(dr_offre["paf_puvttc"]);
                                         row.Cells["divers"].Value = "CLIENT FIDELE";
@@ -1051,6 +1073,10 @@ namespace BraleZo.GestionCommerciale
                             if (row.Cells["divers"].Tag != null && row.Cells["divers"].Tag.ToString() == "SOLDES")
                             {
                                 row.Cells["Montant"].Value = row.Cells["Montant"].Text.Replace(".", ",");
+                                if (!_valeurs_avant_fidel.ContainsKey(row))
+                                {
+                                    _valeurs_avant_fidel[row] = new object[] { row.Cells["Montant"].Value, row.Cells["divers"].Value };
+                                }
                                 decimal mt2 = Math.Round((100 - Class_params._fidel_remise_sup_solde) * Convert.ToDecimal(row.Cells["Montant"].Value) / 100, 2, MidpointRounding.AwayFromZero);
                                 remisefidel += Convert.ToDecimal(row.Cells["Montant"].Value) - mt2;
                                 row.Cells["Montant"].Value = mt2;
@@ -1059,6 +1085,7 @@ namespace BraleZo.GestionCommerciale
                         }
 
                         a_regler = a_regler - remisefidel;
+                        _remise_prix_fidel += remisefidel;
                         this.a_regler_ultraLabel.Text = "A régler : " + a_regler.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
 
                     }
@@ -1204,6 +1231,8 @@ namespace BraleZo.GestionCommerciale
                     else
                     {
                         this._grid.Rows[this._grid.ActiveRow.Index].Delete(false);
+                        idKdoFidele = 0;
+                        bloq = false;
                     }
                 }
             }
@@ -1265,13 +1294,13 @@ namespace BraleZo.GestionCommerciale
                 {
                     if (form_remise.ShowDialog() == DialogResult.OK)
                     {
-                        _remise_fidele = form_remise._remise_faite;
-                        a_regler = a_regler - _remise_fidele;
+                        _remise_fidele += form_remise._remise_faite;
+                        a_regler = a_regler - form_remise._remise_faite;
                         a_regler_ultraLabel.Text = "A régler : " + a_regler.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
                         // Points spent = discount ÷ value per point, with Math.Round's default
                         // banker's rounding. Example: 5.00 at 0.05 per point uses 100 points.
-                        _pts_cli_fidel_retires = (int)Math.Round(_remise_fidele / Class_params._un_pt_euro);
-                        _pts = _pts - (int)Math.Round(_remise_fidele / Class_params._un_pt_euro);
+                        _pts_cli_fidel_retires += (int)Math.Round(form_remise._remise_faite / Class_params._un_pt_euro);
+                        _pts = _pts - (int)Math.Round(form_remise._remise_faite / Class_params._un_pt_euro);
                         cli_fidel_ultraLabel1.Text = nom_cli_fid + " : " + _pts.ToString() + " pts";
                         if (Class_params._seuil_remise > 0 && _pts >= Class_params._seuil_remise &&Class_params._un_pt_euro>0)
                         {
@@ -1415,6 +1444,7 @@ namespace BraleZo.GestionCommerciale
                     {
 
                         
+                        string code_avant = _carte_station_code;
                         if (_carte_station_code.Trim() == "")
                         {
                             _carte_station_code = f._code;
@@ -1447,6 +1477,8 @@ namespace BraleZo.GestionCommerciale
                                 }
                                 else
                                 {
+                                    _carte_station_valeur = _carte_station_valeur - f._valeur;
+                                    _carte_station_code = code_avant;
                                     ok = false;
                                     return ok;
                                 }
