@@ -90,7 +90,7 @@ namespace BraleZo.GestionCommerciale
                     // Recomputed after Charger_prop_art has set famille_id from the article. This
                     // layout uses art_id*1000000. Example: family 3, article 25 gives 300000000000
                     // + 25000000 = 300025000000.
-                    matrice = famille_id * 100000000000 + art_id * 1000000 ;
+                    matrice = famille_id * 100000000000 + art_id * 1000000L ;
                 }
 
                 init = false;
