@@ -58,8 +58,8 @@ namespace BraleZo.GestionCommerciale
 
             // Fixed frame layout: STX at 0, digit fields at 1..27 with ETX at 27 and the LRC at
             // 28. Index 12 is not set here because envoie_message always writes it before sending;
-            // indexes 1..10 are partly overwritten by the amount, and leftover digits from a
-            // longer earlier amount stay until raz_init resets them.
+            // indexes 1..10 are reset to zeros by envoie_message and then partly overwritten by
+            // the amount.
             message[0] = stx[0];
             message[1] = 0x30;
             message[2] = 0x30; //sequence
@@ -234,6 +234,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 
                 req = "enq";
+                Array.Clear(reponse, 0, reponse.Length);
                 serialPort1.Write(enq, 0, enq.Length);
                 timer1.Enabled = true;
                 // Blocks the UI thread until data arrives or ReadTimeout (2000 ms) elapses; a
@@ -260,6 +261,7 @@ namespace BraleZo.GestionCommerciale
                 }
 
                 req = "enq";
+                Array.Clear(reponse, 0, reponse.Length);
                 serialPort1.Write(enq, 0, enq.Length);
                 timer1.Enabled = true;
                 serialPort1.Read(reponse, 0, reponse.Length);
@@ -305,6 +307,10 @@ namespace BraleZo.GestionCommerciale
                 // chars) gives i = 6, then fills indexes 7..10. An amount longer than 10
                 // characters makes i start below zero and writes over the STX byte at index 0 and
                 // beyond.
+                for (int k = 1; k <= 10; k++)
+                {
+                    message[k] = 0x30;
+                }
                 int i = 10 - chrarray.Length;
                 foreach (char c in chrarray)
                 {
@@ -329,6 +335,7 @@ namespace BraleZo.GestionCommerciale
                 {
                     serialPort1.Open();
                 }
+                Array.Clear(reponse, 0, reponse.Length);
                 serialPort1.Write(message, 0, message.Length);
                 serialPort1.Read(reponse, 0, reponse.Length);
             }
@@ -395,6 +402,7 @@ namespace BraleZo.GestionCommerciale
                     serialPort1.Open();
                 }
                 req = "enq";
+                Array.Clear(reponse, 0, reponse.Length);
                 serialPort1.Write(enq, 0, enq.Length);
                 serialPort1.Read(reponse, 0, reponse.Length);
                 if (req == "enq")
@@ -459,8 +467,7 @@ namespace BraleZo.GestionCommerciale
             envoyer_trace("timer1 tick");
             label2.Text = "timer1 tick";
             // req records which step is awaiting an answer. Each tick reads reponse[0], which Read
-            // filled on the previous send; a stale byte from an earlier exchange is compared as if
-            // it were the latest reply.
+            // cleared before each send and then filled by Read; if no reply came it stays zero.
             if (req == "enq")
             {
                 if (reponse[0] == ack[0])
@@ -475,15 +482,16 @@ namespace BraleZo.GestionCommerciale
                    
                     label1.Text = label1.Text + " enq Nack" + timer1.Interval.ToString() + " ;";
                     // Each unanswered enquiry lengthens the wait by 50 ms. Starting at 300, once
-                    // the interval passes 800 the port is closed and the interval is reset, but
-                    // connexion() below still runs and reopens the port, so enquiries continue.
+                    // the interval passes 800 the port is closed and the interval is reset, and
+                    // no further enquiry is sent.
                     timer1.Interval += 50;
                     if (timer1.Interval > 800)
                     {
                         timer1.Interval = te1;
                         raz();
                     }
-                    connexion();
+                    else
+                        connexion();
                 }
             }
             else if (req == "mess")
