@@ -961,6 +961,18 @@ namespace BraleZo.GestionCommerciale
                                             body = message_fac_perso;
                                         string pathfile1 = path_directory + filename + ".pdf";
 
+                                        Class_client_credit c_client = new Class_client_credit(Convert.ToInt32((row.Cells["cli"].Value).ToString()));
+                                        if (!c_client.pas_recap_immat && c_client.cc_suivi_vehic.ToUpper() == "O")
+                                        {
+                                            Form_recap_immat fac1 = new Form_recap_immat(Convert.ToInt32(row.Cells["fac"].Value.ToString()), Convert.ToDateTime(row.Cells["date"].Value), Convert.ToInt32((row.Cells["cli"].Value).ToString()));
+                                            if (!fac1.IsDisposed)
+                                            {
+                                                fac1.Show();
+                                                pathfile1 += @";" + path_directory + MiseEnForme(fac1.Text) + ".pdf";
+                                                fac1.Dispose();
+                                            }
+                                        }
+
                                         if (Class_params.wacom && join_bls)
                                         {
                                             int client = Convert.ToInt32((row.Cells["cli"].Value));
