@@ -432,6 +432,18 @@ namespace BraleZo.GestionCommerciale
 
                             string fichier_joint = chemin_serveur + fichier_pj + ".pdf";
 
+                            int _client = Convert.ToInt32(ultra_row.Cells["cli"].Value.ToString());
+                            Class_client_credit _client_credit = new Class_client_credit(_client, null);
+                            if (_client_credit.cc_suivi_vehic.ToUpper() == "O" && !_client_credit.pas_recap_immat)
+                            {
+                                BraleZo.GestionCommerciale.clients.Form_recap_immat form2 = new BraleZo.GestionCommerciale.clients.Form_recap_immat(Convert.ToInt32(ultra_row.Cells["fac"].Value.ToString()), Convert.ToDateTime(ultra_row.Cells["date"].Value), _client);
+                                if (!form2.IsDisposed)
+                                {
+                                    form2.Show();
+                                    fichier_joint = fichier_joint + ";" + chemin_serveur + MiseEnForme(form2.Text) + ".pdf";
+                                    form2.Dispose();
+                                }
+                            }
 
                             if (BraleZo.GestionCommerciale.Class_params.wacom & joindre_bls_numeriques)
                             {
