@@ -432,9 +432,9 @@ namespace BraleZo.GestionCommerciale
 
         private void Supprimer_facturation()
         {
-            // Each pass over tab_fac rewrites the Selected flag of every row, so only the FAC rows
-            // matching the last facture enumerated stay selected afterwards. Rows matching earlier
-            // entries are deselected again.
+            // Only the first pass over tab_fac clears the Selected flag of other rows, so every FAC
+            // row matching a facture in tab_fac stays selected afterwards.
+            bool premier = true;
             foreach (facture f in tab_fac.Values)
             {
                 foreach (UltraGridRow ugr in ultraGrid1.Rows)
@@ -443,8 +443,9 @@ namespace BraleZo.GestionCommerciale
                     {
                         ugr.Selected = true;
                     }
-                    else ugr.Selected = false;
+                    else if (premier) ugr.Selected = false;
                 }
+                premier = false;
             }
 
             ClassBD vente = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
@@ -452,18 +453,17 @@ namespace BraleZo.GestionCommerciale
             {
                 foreach (UltraGridRow ugr in ultraGrid1.Rows)
                 {
-                    if (ugr.Selected)
+                    if (ugr.Selected && ugr.Cells["date_valid"].Value != null && ugr.Cells["date_valid"].Value.ToString().Trim() != "")
                     {
-                        // This test is on the cell object itself, not on its Value, so the
-                        // comparison depends on what the cell's ToString returns rather than on
+                        // This test is on the Value of the "doc" cell, so the comparison is on
                         // the "doc" text.
-                        if (ugr.Cells["doc"].ToString().ToUpper().Trim() == "BL")
+                        if (ugr.Cells["doc"].Value.ToString().ToUpper().Trim() == "BL")
                         {
                             MessageBox.Show("Le BL N° " + ugr.Cells["id"].Value.ToString() + " du " + Convert.ToDateTime(ugr.Cells["date"].Value).ToShortDateString()
                             + " a déjà été validé le " + Convert.ToDateTime(ugr.Cells["date_valid"].Value).ToShortDateString() + ".\n SUPPRESSION IMPOSSIBLE."
                             + " Cette pièce va être retirée de la liste des éléments à supprimer.");
                         }
-                        else if (ugr.Cells["doc"].ToString().ToUpper().Trim() == "FAC")
+                        else if (ugr.Cells["doc"].Value.ToString().ToUpper().Trim() == "FAC")
                         {
                             MessageBox.Show("La Facture N° " + ugr.Cells["fac"].Value.ToString() + " du " + Convert.ToDateTime(ugr.Cells["date"].Value).ToShortDateString()
                             + " a déjà été validé le " + Convert.ToDateTime(ugr.Cells["date_valid"].Value).ToShortDateString() + ".\n SUPPRESSION IMPOSSIBLE."
@@ -483,7 +483,7 @@ namespace BraleZo.GestionCommerciale
                     if (ugr.Selected)
                     {
                         vente.Cmd.Parameters["@id"].Value = Convert.ToInt32(ugr.Cells["id"].Value);
-                        if (ugr.Cells["doc"].ToString().ToUpper().Trim() == "BL")
+                        if (ugr.Cells["doc"].Value.ToString().ToUpper().Trim() == "BL")
                         {
                             vente.Cmd.CommandText = "delete from bon_liv_vente where blv_id=@id";
                             vente.Execute(Class_user._id);
@@ -491,7 +491,7 @@ namespace BraleZo.GestionCommerciale
                             // list is not refreshed here.
                             ugr.Appearance.BackColor = System.Drawing.Color.DarkGray;
                         }
-                        else if (ugr.Cells["doc"].ToString().ToUpper().Trim() == "FAC")
+                        else if (ugr.Cells["doc"].Value.ToString().ToUpper().Trim() == "FAC")
                         {
                             // Linked delivery notes are detached from the invoice before the
                             // invoice row is deleted, so they survive the deletion with a null
