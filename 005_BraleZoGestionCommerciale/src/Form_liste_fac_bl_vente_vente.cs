@@ -397,7 +397,7 @@ namespace BraleZo.GestionCommerciale
                                         "                        reglement ON reglement.regl_fac = bon_liv_vente.blv_id and regl_cli = blv_cli  " +
                                         " LEFT OUTER JOIN " +
                                         "                        mode_reglement ON mode_reglement.mr_id = reglement.regl_mode  " +
-                                        " where blv_date>=@deb and blv_date<=@fin " +
+                                        " where blv_date>=@deb and blv_date<@fin " +
                                         " GROUP BY bon_liv_vente.blv_id, bon_liv_vente.blv_date, bon_liv_vente.blv_cli, bon_liv_vente.blv_fac, bon_liv_vente.blv_util, bon_liv_vente.blv_date_valid, " +
                                         "                        bon_liv_vente.blv_type, bon_liv_vente.blv_poste, bon_liv_vente.blv_stock, personne.pers_nom + '  ' + personne.pers_prenom, " +
                                         "                        mode_reglement.mr_libelle,blv_type,pers_email,cc_afacturage ";
@@ -407,10 +407,10 @@ namespace BraleZo.GestionCommerciale
 
                 ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                 bd.Cmd.CommandText = cmd;
-                // Only the date part of each editor is passed. @fin is compared with <= in the
-                // query.
+                // Only the date part of each editor is passed. @fin is one day past the end date
+                // and is compared with < in the query.
                 bd.AjouterParam("@deb", this.deb_ultraDateTimeEditor1.DateTime.Date);
-                bd.AjouterParam("@fin", this.fin_ultraDateTimeEditor2.DateTime.Date);
+                bd.AjouterParam("@fin", this.fin_ultraDateTimeEditor2.DateTime.Date.AddDays(1));
 
                 bd.DataAdapter.SelectCommand = bd.Cmd;
                 bd.DataAdapter.Fill(gestion_comm.liste_bl_fac);
