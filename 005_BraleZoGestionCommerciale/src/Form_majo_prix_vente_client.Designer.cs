@@ -40,6 +40,7 @@ namespace BraleZo.GestionCommerciale
                                       " from majo_prix_vente_client where mpvc_cli=@cli";
                 com.AjouterParam("@cli", cli_id);
                 com.DataAdapter.SelectCommand = com.Cmd;
+                gestion_comm.remise_client.Clear();
                 com.DataAdapter.Fill(gestion_comm.remise_client);
                 Class_params.data.articleTableAdapter1.Fill(Class_params.data.gestion_comm1.article);
                 Class_params.data.tvaTableAdapter1.Fill(Class_params.data.gestion_comm1.TVA);
@@ -173,7 +174,7 @@ namespace BraleZo.GestionCommerciale
                         con.Cmd.Parameters["@mpvc_cli"].Value = cli_id;
                         con.Cmd.CommandText = "delete from majo_prix_vente_client where mpvc_cli=@mpvc_cli";
                     }
-                    else con.Cmd.CommandText = "delete from majoration_client";
+                    else con.Cmd.CommandText = "delete from majo_prix_vente_client where mpvc_cli=@mpvc_cli";
                     con.Execute(BraleZo.Utilisateur.Class_user._id);
                     foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ultraGrid2.Rows)
                     {
