@@ -62,7 +62,7 @@ namespace BraleZo.GestionCommerciale
 						decimal num2 = Convert.ToDecimal(this.ultraGrid1.ActiveRow.Cells["art_pruht"].Value);
 						Convert.ToDecimal(this.ultraGrid1.ActiveRow.Cells["art_puvttc"].Value);
 						decimal d4 = Convert.ToDecimal(this.ultraGrid1.ActiveCell.Text);
-						decimal.Round(100m * (decimal.One - d4 / Convert.ToDecimal(this.ultraGrid1.ActiveRow.Cells["art_puvttc"].Value)), 0, MidpointRounding.AwayFromZero);
+						this.ultraGrid1.ActiveRow.Cells["ep_pourc"].Value = decimal.Round(100m * (decimal.One - d4 / Convert.ToDecimal(this.ultraGrid1.ActiveRow.Cells["art_puvttc"].Value)), 0, MidpointRounding.AwayFromZero);
 						decimal prIX_HT = decimal.Round(d4 / (decimal.One + Convert.ToDecimal(this.gestion_comm.TVA.Select("tva_id=" + this.ultraGrid1.ActiveRow.Cells["art_tva"].Value)[0]["tva_taux"]) / 100m), 2, MidpointRounding.AwayFromZero);
 						// The typed promo price is stored as is. Coefficient and margin come from
 						// its net value, as in the percentage branch.
