@@ -198,6 +198,8 @@ namespace BraleZo.GestionCommerciale
                 suppr_toolStripButton1.Enabled = false;
 
                 agence_comboBox.SelectedItem = null;
+                solde_ultraCheckEditor1.Checked = false;
+                lib_ultraTextEditor1.Text = "";
 
                 deb_ultraDateTimeEditor1.Value = DateTime.Today;
                 fin_ultraDateTimeEditor2.Value = DateTime.Today;
@@ -310,7 +312,7 @@ namespace BraleZo.GestionCommerciale
                 {
 
                     // The flag is stored as "O" or null; only "O" checks the box. The box is never
-                    // unchecked here, so it keeps whatever state it had before.
+                    // unchecked here; Reset clears it before.
                     solde_ultraCheckEditor1.Checked = true;
 
                 }
@@ -326,8 +328,8 @@ namespace BraleZo.GestionCommerciale
                     {
                         DataRow elem_promo = gestion_comm.elem_promo.Select("ep_promo=" + promo_id.ToString() + " and ep_art=" + l.Cells["art_id"].Value.ToString())[0];
                         // Promotional coefficient and margin use art_pruht only, with no art_puaht
-                        // fallback as Raz has, so a null art_pruht throws here.
-                        decimal prixhtx = Convert.ToDecimal(l.Cells["art_pruht"].Value);
+                        // fallback as Raz has; a null art_pruht counts as 0.
+                        decimal prixhtx = l.Cells["art_pruht"].Value == DBNull.Value ? 0 : Convert.ToDecimal(l.Cells["art_pruht"].Value);
                         decimal prixpromo = Convert.ToDecimal(elem_promo["ep_prix"]);
                         decimal prixpercent = Convert.ToDecimal(elem_promo["ep_pourc"]);
 
@@ -612,8 +614,8 @@ namespace BraleZo.GestionCommerciale
 
 
                         // A row without ep_id is new and is inserted; one with ep_id is updated by
-                        // that id. Inserts do not write ep_id back, so saving again without a
-                        // reload inserts those lines a second time.
+                        // that id. Inserts do not write ep_id back here; the ids are read again
+                        // after the commit when the input continues.
                         if (l.Cells["ep_id"].Text.Trim().Length == 0)
                         {
                             bd.Cmd.CommandText = "insert into elem_promo " +
@@ -670,6 +672,16 @@ namespace BraleZo.GestionCommerciale
 
                     nvo = false;
                     modif = true;
+
+                    elem_promoTableAdapter1.Fill(gestion_comm.elem_promo);
+                    foreach (UltraGridRow l in this.ultraGrid1.Rows)
+                    {
+                        DataRow[] ep = gestion_comm.elem_promo.Select("ep_promo=" + promo_id.ToString() + " and ep_art=" + l.Cells["art_id"].Value.ToString());
+                        if (ep.Length != 0 && l.Cells["ep_id"].Text.Trim().Length == 0)
+                        {
+                            l.Cells["ep_id"].Value = ep[0]["ep_id"];
+                        }
+                    }
 
                 }
 
