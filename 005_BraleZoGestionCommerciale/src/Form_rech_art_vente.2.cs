@@ -102,10 +102,10 @@ namespace BraleZo.GestionCommerciale
 
                                         decimal t1 = Convert.ToDecimal(ultraGrid1.Rows[ligne].Cells["art_puvttc"].Value);
                                         decimal t2 = Convert.ToDecimal(dr_fam_majo["fam_majoration_unitaire"]);
-                                        // This branch writes to "Montant", not "Prix majo", yet it
-                                        // still sets prix_trouvé. The "Prix majo" column can
-                                        // therefore be revealed without a value from this rule.
-                                        ultraGrid1.Rows[ligne].Cells["Montant"].Value = (t1 + t2).ToString("0.00");
+                                        // This branch writes to "Prix majo" and sets prix_trouvé,
+                                        // like the percentage branch. The "Prix majo" column is
+                                        // therefore revealed with a value from this rule.
+                                        ultraGrid1.Rows[ligne].Cells["Prix majo"].Value = (t1 + t2).ToString("0.00");
                                         prix_trouvé = true;
 
                                     }
