@@ -230,7 +230,7 @@ namespace BraleZo.GestionCommerciale
                 // In two-stock mode, stock2 reads stock 2 directly, while sa_qte below is limited
                 // to stock 1.
                 if (BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.vente_affiche_2_stocks)
-                    sql2 += " , (select sa_qte from stock_article where sa_art=art_id and sa_stock=2) as stock2 ";
+                    sql2 += " , (select sum(sa_qte) from stock_article where sa_art=art_id and sa_stock=2 and (sa_ref = pv_ref or pv_ref is null) and (sa_ref = pm_ref or pm_ref is null)) as stock2 ";
                 sql2 +=
     " FROM         article " +
     " join famille on art_famille=fam_id ";
@@ -285,7 +285,7 @@ namespace BraleZo.GestionCommerciale
 
                 cnn.Cmd.CommandText = sql2 +
 
-                    " where art_libelle like @lib  ";
+                    " where (art_libelle like @lib  ";
 
                 int id = 0;
                 // A numeric entry is also tried as an article id.
@@ -299,9 +299,9 @@ namespace BraleZo.GestionCommerciale
                     cnn.Cmd.CommandText += " or art_id=@id2 ";
                     cnn.AjouterParam("@id2", this.art_id);
                 }
-                // These conditions follow the OR clauses without parentheses. Under SQL precedence
-                // they bind only to the last OR alternative, not to the whole WHERE.
-                cnn.Cmd.CommandText += " and (art_actif is null or art_actif <>'N') ";
+                // The OR clauses are closed in parentheses here, so these conditions apply to the
+                // whole WHERE.
+                cnn.Cmd.CommandText += ") and (art_actif is null or art_actif <>'N') ";
                 if (_ardp)
                     cnn.Cmd.CommandText += " and art_type='A'";
                 cnn.Cmd.CommandText += " order by art_libelle asc ";
