@@ -248,6 +248,7 @@ namespace BraleZo.GestionCommerciale
                         // throws, and the catch builds a label-only filter without the art_id
                         // clause.
                         Convert.ToInt64(t);
+                        if (_ardp) { filtre = "art_type='A' and (" + filtre + ")"; }
                         this.rechvetementBindingSource.Filter = filtre;
                     }
                     catch (Exception)
@@ -264,6 +265,7 @@ namespace BraleZo.GestionCommerciale
                             filtre = " art_libelle like '%" + t + "%'";
                         }
 
+                        if (_ardp) { filtre = "art_type='A' and (" + filtre + ")"; }
                         this.rechvetementBindingSource.Filter = filtre;
                     }
 
