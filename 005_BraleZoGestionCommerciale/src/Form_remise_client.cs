@@ -231,7 +231,7 @@ namespace BraleZo.GestionCommerciale
                     foreach (UltraGridRow gr in ultraGrid2.Rows)
                     {
                         //récup le n°cli pour chaque lix
-                        if (cli_id == 0)
+                        if (cli_id <= 0)
                         {
                             // In all-customers mode each row carries its own customer; in
                             // single-customer mode @rc_cli keeps the value set before the delete.
