@@ -124,12 +124,13 @@ namespace BraleZo.GestionCommerciale
                             {
                                 // A session is inserted only if it is missing from the cached
                                 // head-office table. A session id seen several times in the join
-                                // is not checked again against rows inserted earlier in this same
-                                // loop.
+                                // is skipped by the statement itself when an earlier row of this
+                                // same loop has already inserted it.
                                 if (gest_comm_j.caisse.Select("cais_id=" + dr["cais_id"].ToString()).Length == 0)
                                 {
                                     BD_siege.Cmd.CommandText =
-                                        "insert into caisse (cais_id,cais_fin,cais_arrete,cais_soc) "
+                                        " if not exists (select cais_id from caisse where cais_id=@cais_id) "
+                                        + " insert into caisse (cais_id,cais_fin,cais_arrete,cais_soc) "
                                         + " values(@cais_id,@cais_fin,@cais_arrete,@cais_soc)";
                                     BD_siege.Cmd.Parameters["@cais_id"].Value = Convert.ToInt32(dr["cais_id"]);
                                     BD_siege.Cmd.Parameters["@cais_fin"].Value = Convert.ToDateTime(dr["cais_fin"]);
@@ -208,13 +209,13 @@ namespace BraleZo.GestionCommerciale
                                     BD_agence.Cmd.CommandText = "update cheque_encaiss set ch_transf='O'";
                                     BD_agence.Cmd.ExecuteNonQuery();
 
-                                    // The branch commit comes before the head-office commit. Both
-                                    // transactions are still open here, so the rows copied by
-                                    // BulkCopy become final only once the branch markers are
+                                    // The head-office commit comes before the branch commit. Both
+                                    // transactions are still open here, so the branch markers
+                                    // become final only once the rows copied by BulkCopy are
                                     // committed.
-                                    BD_agence.Trans.Commit();
                                     BD_siege.Trans.Commit();
                                     BD_siege.Cmd.Connection.Close();
+                                    BD_agence.Trans.Commit();
                                     // The grid is searched upward for this branch's row, stopping
                                     // at row 0.
                                     int nit = dataGridView1.RowCount - 1;
@@ -224,7 +225,7 @@ namespace BraleZo.GestionCommerciale
                                 catch (Exception ex)
                                 {
                                     ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
-                                    BD_siege.Trans.Rollback();
+                                    if (BD_siege.Trans.Connection != null) BD_siege.Trans.Rollback();
                                     BD_siege.Cmd.Connection.Close();
                                     BD_agence.Trans.Rollback();
                                 }
@@ -978,12 +979,12 @@ namespace BraleZo.GestionCommerciale
                                             break;
                                         case "D":
                                             {
-                                                BD_branche.Cmd.CommandText = "Delete from stock_article where sa_art=@sa_art and sa_ref=@sa_ref ";
+                                                BD_branche.Cmd.CommandText = "Delete from stock_article where sa_stock=@sa_stock and sa_art=@sa_art and sa_ref=@sa_ref ";
                                                 // An empty reference replaces the default statement
                                                 // with the NULL-matching one.
                                                 if (dr["jsa_ref"].ToString().Trim() == "")
                                                     BD_branche.Cmd.CommandText =
-                                                        "Delete from stock_article where sa_art=@sa_art and sa_ref is null";
+                                                        "Delete from stock_article where sa_stock=@sa_stock and sa_art=@sa_art and sa_ref is null";
                                                 break;
                                             }
                                     }
@@ -1038,8 +1039,8 @@ namespace BraleZo.GestionCommerciale
                                 #region insertion dans le journal
 
                                 // The transfer log is written on a separate connection that is not
-                                // part of the branch transaction. If the branch commit below
-                                // fails, a success row may already be in the log.
+                                // part of the branch transaction. The success row is written only
+                                // after the branch commit has succeeded.
                                 ClassBD BD = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), ".", Class_var.Get_instance(), 30);
 
                                 BD.Cmd.Connection.Open();
@@ -1106,6 +1107,11 @@ namespace BraleZo.GestionCommerciale
                                     BD.AjouterParam("@jtd_util", Class_user._id);
                                     BD.AjouterParam("@jtd_succes", "O");
                                     BD.AjouterParam("@jtd_tentative", iTentative);
+                                    // The branch is committed only after every table has run and
+                                    // before the log insert. Any exception before the commit rolls
+                                    // back all branch changes together.
+                                    BD_branche.Trans.Commit();
+                                    BD_branche.Cmd.Connection.Close();
                                     BD.Cmd.ExecuteNonQuery();
                                     // The branch row is marked as modified so the change to it is
                                     // saved later.
@@ -1113,11 +1119,6 @@ namespace BraleZo.GestionCommerciale
 
                                     #endregion
 
-                                    // The branch is committed only after every table and the log
-                                    // insert have run. Any exception above rolls back all branch
-                                    // changes together.
-                                    BD_branche.Trans.Commit();
-                                    BD_branche.Cmd.Connection.Close();
                                     // signaler dans le grid
 
                                     int io = dataGridView1.RowCount - 1;
@@ -1132,7 +1133,7 @@ namespace BraleZo.GestionCommerciale
                                 catch (Exception ex)
                                 {
                                     reussite_totale = false;
-                                    BD_branche.Trans.Rollback();
+                                    if (BD_branche.Trans.Connection != null) BD_branche.Trans.Rollback();
                                     BD_branche.Cmd.Connection.Close();
                                     ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
 
@@ -1457,13 +1458,12 @@ namespace BraleZo.GestionCommerciale
                                 thread_label1.Text += "\n" + dagence["ag_nom_courant"] + " - majko non trouvé";
                                 int i = 1;
                                 bool brk = false;
-                                // The wait grows by multiplying by the attempt number each time,
-                                // so the pauses go 4000, 12000, 48000, 240000 ms and so on. The
-                                // loop stops at the first majko found or after i reaches 100.
+                                // The wait stays at 2000 ms between checks. The loop stops at the
+                                // first majko found or after i reaches 100.
                                 while (i++ < 100 && !brk)
                                 {
                                     thread_label1.Text += "\n" + dagence["ag_nom_courant"] + " - majko non trouvé ; essai " + i.ToString() + "; intervalle : " + nb.ToString();
-                                    nb = nb * i;
+                                    nb = 2000;
                                     thread_label1.Text += "\n" + dagence["ag_nom_courant"] + " - majko non trouvé ; debut sleep intervalle : " + nb.ToString();
                                     Thread.Sleep(nb);
                                     thread_label1.Text += "\n" + dagence["ag_nom_courant"] + " - majko non trouvé ; fin sleep intervalle : " + nb.ToString();
