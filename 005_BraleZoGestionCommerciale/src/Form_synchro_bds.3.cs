@@ -104,6 +104,7 @@ namespace BraleZo.GestionCommerciale
                             local.AjouterParam("@sc_util", DBNull.Value);
                             local.AjouterParam("@sc_num_impression", DBNull.Value);
                             local.AjouterParam("@sc_controle", DBNull.Value);
+                            System.Collections.Generic.List<string> caisses_inserees = new System.Collections.Generic.List<string>();
                             // Each joined row can produce a caisse insert and a sous_caisse
                             // insert.
                             foreach (System.Data.DataRow dthis_caisse in d_caisse.Rows)
@@ -113,7 +114,7 @@ namespace BraleZo.GestionCommerciale
                                 System.Data.DataRow[] dc = gest_comm_j.caisse.Select("cais_id="+dthis_caisse["cais_id"].ToString());
                                 // The insert only happens when that cais_id is not found in
                                 // memory.
-                                if(dc.Length==0)
+                                if(dc.Length==0 && !caisses_inserees.Contains(dthis_caisse["cais_id"].ToString()))
                                 {
                                     local.Cmd.CommandText = @"insert into caisse (cais_id,cais_fin,cais_arrete,cais_soc) 
                             values(@cais_id,@cais_fin,@cais_arrete,@cais_soc)";
@@ -127,6 +128,7 @@ namespace BraleZo.GestionCommerciale
                                     else
                                         local.Cmd.Parameters["@cais_arrete"].Value = DBNull.Value;
                                     local.Cmd.ExecuteNonQuery();
+                                    caisses_inserees.Add(dthis_caisse["cais_id"].ToString());
                                 }
                                 // A sub-session is identified by the pair (sc_caisse, sc_id), so
                                 // both values go into the lookup filter.
@@ -1145,11 +1147,11 @@ insert into stock_article
                                             }
                                             break;
                                         case "D":
-                                            cserveur.Cmd.CommandText = "Delete from stock_article where sa_art=@sa_art and sa_ref=@sa_ref ";
+                                            cserveur.Cmd.CommandText = "Delete from stock_article where sa_stock=@sa_stock and sa_art=@sa_art and sa_ref=@sa_ref ";
                                             // A blank reference replaces the delete text with its
                                             // "is null" form.
                                             if (drow["jsa_ref"].ToString().Trim() == "")
-                                                cserveur.Cmd.CommandText = "Delete from stock_article where sa_art=@sa_art and sa_ref is null";
+                                                cserveur.Cmd.CommandText = "Delete from stock_article where sa_stock=@sa_stock and sa_art=@sa_art and sa_ref is null";
                                             break;
                                         default:
                                             break;
@@ -1224,6 +1226,8 @@ insert into prop_vetement
                                 BraleZo.BD.ClassBD jlocal = new BraleZo.BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), ".", Class_var.Get_instance()
 , 30);
                                 jlocal.Cmd.Connection.Open();
+                                jlocal.Trans = jlocal.Cmd.Connection.BeginTransaction();
+                                jlocal.Cmd.Transaction = jlocal.Trans;
                                 // Ids are taken as max + 1. For example, a maximum jtd_id of 41
                                 // gives 42.
                                 int id_jnl = 1;
@@ -1297,6 +1301,7 @@ jtd_agence_dest=@jtd_agence_dest
                                     // inserted locally. A failure in the journal insert rolls the
                                     // branch back instead.
                                     cserveur.Trans.Commit();
+                                    jlocal.Trans.Commit();
                                     cserveur.Cmd.Connection.Close();
                                     // "Terminée" and the update tick are shown only after the
                                     // commit.
@@ -1308,7 +1313,7 @@ jtd_agence_dest=@jtd_agence_dest
                                     // If the journal step fails, every reference change pushed in
                                     // this run is undone on the branch.
                                     reussite_totale = false;
-                                    cserveur.Trans.Rollback();
+                                    if (cserveur.Trans.Connection != null) cserveur.Trans.Rollback();
                                     cserveur.Cmd.Connection.Close();
                                     BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
                                 }
