@@ -481,7 +481,8 @@ namespace BraleZo.GestionCommerciale
 			{
 				if (File.Exists(rep_cipher + nom_fichier_retour))
 				{
-					var stre = new StreamReader(rep_cipher + nom_fichier_retour);
+					using (var stre = new StreamReader(rep_cipher + nom_fichier_retour))
+					{
 					var erreur = new Hashtable();
 					var bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(),Class_var.Get_instance());
 					bd.Cmd.CommandText = "select * from ref_article";
@@ -542,15 +543,15 @@ namespace BraleZo.GestionCommerciale
 						var qte = Convert.ToDecimal(ligne.Substring(i + 1, ligne.Length - i - 1));
 						ultraGrid.DisplayLayout.Bands[0].AddNew().Cells["Référence"].Value = refe;
 						//RECUPERER les infos Sur article
-						if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + ultraGrid.ActiveCell.Text + "'").Length == 1)
+						if (rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + refe + "'").Length == 1)
 						{
 							// attribuer l'id
 							ultraGrid.ActiveRow.Cells["Référence"].Value =
 								rech.gestion_commercialeDataSet1.ref_article.Select(
-									"ra_ref='" + ultraGrid.ActiveCell.Text + "'")[0]["ra_ref"];
+									"ra_ref='" + refe + "'")[0]["ra_ref"];
 							ultraGrid.ActiveRow.Cells["art_id"].Value =
 								rech.gestion_commercialeDataSet1.ref_article.Select(
-									"ra_ref='" + ultraGrid.ActiveCell.Text + "'")[0]["ra_art"];
+									"ra_ref='" + refe + "'")[0]["ra_art"];
 							ultraGrid.ActiveRow.Cells["ref_id"].Value = 0;
 							// ref_id stays 0 unless the search form's type is "V".
 							if (rech.type == "V")
@@ -568,6 +569,7 @@ namespace BraleZo.GestionCommerciale
 							ultraGrid.ActiveRow.Cells["Transfert"].Value = qte;
 						}
 					} //while
+					}
 				}
 				else
 				{
@@ -656,7 +658,8 @@ namespace BraleZo.GestionCommerciale
 					{
 						// A zero quantity is refused. A non-zero one is stored as a decimal and
 						// opens a new entry row.
-						if (Convert.ToDecimal(ultraGrid.ActiveRow.Cells["Transfert"].Text) != 0)
+						decimal qte_saisie;
+						if (decimal.TryParse(ultraGrid.ActiveRow.Cells["Transfert"].Text, out qte_saisie) && qte_saisie != 0)
 						{
 							ultraGrid.ActiveRow.Cells["Transfert"].Value = Convert.ToDecimal(ultraGrid.ActiveRow.Cells["Transfert"].Text);
 							ultraGrid.DisplayLayout.Bands[0].AddNew();
