@@ -823,7 +823,7 @@ namespace BraleZo.GestionCommerciale
                             bw.Write(command);
                         }
                         bw.Write(command2, 0, 2);
-                        bw.Write("Vous avez ete servi par : " + Class_user._login);
+                        bw.Write(("Vous avez ete servi par : " + Class_user._login).ToCharArray());
                         bw.Write(commandCut, 0, 3);
                         bw.Write(commandBold, 0, 3);
                         if (Class_params._mess_tiket.Trim() != "")
