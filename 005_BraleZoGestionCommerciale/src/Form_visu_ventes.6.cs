@@ -89,6 +89,8 @@ namespace BraleZo.GestionCommerciale
                                 // with the sale.
                                 string reglt_avec_sous_caisse = " update reglement set regl_caisse=@caisse,regl_sous_caisse=@sous_caisse  where regl_caisse=@vcaisse " +
                                 " and regl_sous_caisse=@vsous_caisse and regl_date=@heure ";
+                                string reglt_null_sous_caisse = " update reglement set regl_caisse=@caisse,regl_sous_caisse=@sous_caisse  where regl_caisse=@vcaisse " +
+                                " and regl_sous_caisse is null and regl_date=@heure ";
                                 string reglt_sans_sous_caisse = " update reglement set regl_caisse=@caisse  where regl_caisse=@vcaisse" +
                                 " and regl_date=@heure";
 
@@ -176,7 +178,7 @@ namespace BraleZo.GestionCommerciale
 
                                             if (Class_params.option_sous_caisse != "N" && Class_params.option_sous_caisse.Trim() != "")
                                             {
-                                                bd4.Cmd.CommandText = reglt_avec_sous_caisse;
+                                                bd4.Cmd.CommandText = bd4.Cmd.Parameters["@vsous_caisse"].Value == DBNull.Value ? reglt_null_sous_caisse : reglt_avec_sous_caisse;
                                             }
                                             else
                                             {
