@@ -217,9 +217,9 @@ namespace BraleZo.GestionCommerciale
                     }
                     // A line with a known family and no payment mode, BL or invoice is shown as an
                     // overhead entry, labelled with the family's charge post and coloured gold.
-                    // This overrides the yellow set above. A null v_famille produces the filter
-                    // "fam_id=", which makes Select throw, and the catch then aborts the rest.
-                    if (Class_params.dt_familles.Select("fam_id=" + ultraGridRow.Cells["v_famille"].Value.ToString()).Length > 0 && ultraGridRow.Cells["v_modp"].Value == System.DBNull.Value && ultraGridRow.Cells["v_bl"].Value == System.DBNull.Value && ultraGridRow.Cells["v_fac"].Value == System.DBNull.Value)
+                    // This overrides the yellow set above. A line with a null v_famille is not
+                    // looked up.
+                    if (ultraGridRow.Cells["v_famille"].Value != null && ultraGridRow.Cells["v_famille"].Value != System.DBNull.Value && Class_params.dt_familles.Select("fam_id=" + ultraGridRow.Cells["v_famille"].Value.ToString()).Length > 0 && ultraGridRow.Cells["v_modp"].Value == System.DBNull.Value && ultraGridRow.Cells["v_bl"].Value == System.DBNull.Value && ultraGridRow.Cells["v_fac"].Value == System.DBNull.Value)
                     {
                         ultraGridRow.Cells["mr_libelle"].Value = "FRAIS GENERAUX (" + Class_params.dt_familles.Select("fam_id=" + ultraGridRow.Cells["v_famille"].Value.ToString())[0]["fam_poste_charge"].ToString() + ")";
                         ultraGridRow.Appearance.BackColor = System.Drawing.Color.Gold;
