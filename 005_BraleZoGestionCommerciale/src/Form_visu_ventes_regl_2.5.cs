@@ -1122,7 +1122,7 @@ namespace BraleZo.GestionCommerciale
 
                             // Remarks match either the ±20 ms window or the sale's ticket number.
                             DataRow[] commentaire_vente = dataSet1.remarque_vente.Select(" rv_date>='" + heure.AddTicks(-200000).ToString("dd/MM/yyyy HH:mm:ss.fff") + "' and rv_date<='" + heure.AddTicks(200000).ToString("dd/MM/yyyy HH:mm:ss.fff") + "'"
-                                + " or rv_ticket=" + dr[0]["v_ticket"]);
+                                + (dr[0]["v_ticket"].ToString().Trim().Length > 0 ? " or rv_ticket=" + dr[0]["v_ticket"] : ""));
                             if (commentaire_vente.Count() > 0)
                             {
                                 mess = "\n";
@@ -1873,7 +1873,7 @@ namespace BraleZo.GestionCommerciale
                             Points_fideles_usb(ref d, heure);
 
                             DataRow[] commentaire_vente = dataSet1.remarque_vente.Select(" rv_date>='" + heure.AddTicks(-200000).ToString("dd/MM/yyyy HH:mm:ss.fff") + "' and rv_date<='" + heure.AddTicks(200000).ToString("dd/MM/yyyy HH:mm:ss.fff") + "'"
-                                + " or rv_ticket=" + dr[0]["v_ticket"]);
+                                + (dr[0]["v_ticket"].ToString().Trim().Length > 0 ? " or rv_ticket=" + dr[0]["v_ticket"] : ""));
                             if (commentaire_vente.Count() > 0)
                             {
                                 d = d + "\n";
