@@ -487,19 +487,6 @@ namespace BraleZo.GestionCommerciale
                                         || row_sel.Cells["v_fac"].Value.ToString().Trim() == "")
                                     {
 
-                                        // A line with neither invoice nor delivery note marks the
-                                        // selection as not a whole ticket, which makes any amount
-                                        // mismatch fatal.
-                                        if (row_sel.Cells["v_bl"].Value == null || row_sel.Cells["v_bl"].Value == DBNull.Value
-                                            || row_sel.Cells["v_bl"].Value.ToString().Trim() == "")
-                                        {
-                                            tout_d_un_ticket = false;
-                                        }
-                                        else
-                                        {
-                                            cle_caisse = Convert.ToInt32(row_sel.Cells["cc_id"].Value);
-                                        }
-
                                         long ligne_ticket = 0;
                                         if (row_sel.Cells["v_ticket"].Text.Trim().Length > 0)
                                         {
@@ -586,6 +573,19 @@ namespace BraleZo.GestionCommerciale
                                                 total_regl = 0;
                                             }
                                             ref_ticket_prec = ligne_ticket;
+                                            tout_d_un_ticket = true;
+                                        }
+                                        // A line with neither invoice nor delivery note marks the
+                                        // current ticket group as not a whole ticket, which makes any amount
+                                        // mismatch fatal.
+                                        if (row_sel.Cells["v_bl"].Value == null || row_sel.Cells["v_bl"].Value == DBNull.Value
+                                            || row_sel.Cells["v_bl"].Value.ToString().Trim() == "")
+                                        {
+                                            tout_d_un_ticket = false;
+                                        }
+                                        else
+                                        {
+                                            cle_caisse = Convert.ToInt32(row_sel.Cells["cc_id"].Value);
                                         }
                                         // compte_ref numbers the lines within the current ticket
                                         // starting at 1 and is passed to each reversal line.
@@ -767,6 +767,17 @@ namespace BraleZo.GestionCommerciale
                                 {
                                     return;
                                 }
+                                if (Class_params.dateLimite)
+                                {
+                                    bd.Cmd.CommandText = "delete from vente_date_limite where vdl_id_seq=@seq";
+                                    foreach (long seq in l_lig_selec)
+                                    {
+                                        bd.AjouterParam("@seq", seq);
+                                        bd.Cmd.ExecuteNonQuery();
+                                    }
+                                    bd.Cmd.CommandText = "";
+                                }
+                                l_lig_selec.Clear();
                             }
                             // Commit happens once for all tickets, so any early return above
                             // leaves the whole transaction uncommitted.
