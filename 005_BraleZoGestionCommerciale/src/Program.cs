@@ -207,6 +207,9 @@ namespace BraleZo.GestionCommerciale
             catch (Exception e1)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + maj);
+                b_degrade = null;
+                if(! Class_params._degrade)
+                    BraleZo.ComptaPaye.Class_parametres._degrade = false;
             }
 
 			BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.ChargerParamsDivers();
