@@ -44,7 +44,7 @@ namespace BraleZo.GestionCommerciale.Properties {
                   return  "Data Source=" + BraleZo.Variables.Class_var.Get_serveur() + "\\" + BraleZo.Variables.Class_var.Get_instance() + ";Initial Catalog=" + BraleZo.Variables.Class_var.Get_catalog() + "; uid=clients;pwd=PASSWORD_PLACEHOLDER";
                 }
 
-                object value = this.Properties[propertyName].DefaultValue;
+                object value = base[propertyName];
                 return value;
             }
         }
