@@ -582,7 +582,7 @@ namespace BraleZo.GestionCommerciale.STATS
                             if (r["groupe_libelle"].ToString().ToUpper().Contains("HP"))//hp
                             {
                                 int ligne = 49;
-                                if (ht != 0)
+                                if (ht != 0 && nb != 0)
                                 {
                                     feuille.Cells[49, col] = nb;
                                     feuille.Cells[49, col2] = ht / nb;
@@ -595,7 +595,7 @@ namespace BraleZo.GestionCommerciale.STATS
                             else if (r["groupe_libelle"].ToString().ToUpper().Contains("PORTIQUE"))
                             {
                                 int ligne = 48;
-                                if (ht != 0)
+                                if (ht != 0 && nb != 0)
                                 {
                                     feuille.Cells[ligne, col] = nb;
                                     feuille.Cells[ligne, col2] = ht / nb;
@@ -608,7 +608,7 @@ namespace BraleZo.GestionCommerciale.STATS
                             else if (r["groupe_libelle"].ToString().ToUpper().Contains("PREST") || r["groupe_libelle"].ToString().ToUpper().Contains("MANUEL"))
                             {
                                 int ligne = 50;
-                                if (ht != 0)
+                                if (ht != 0 && nb != 0)
                                 {
                                     feuille.Cells[ligne, col] = nb;
                                     feuille.Cells[ligne, col2] = ht / nb;
@@ -755,9 +755,13 @@ namespace BraleZo.GestionCommerciale.STATS
                 objcnx.DataAdapter.Fill(dtgg);
                 foreach (DataRow r in dtgg.Rows)
                 {
-                    feuille.Cells[59, 12] = r["qte"];
-                    ultraGrid.Rows[59 - offset].Cells["PRODUITS"].Value = " GAZ 39 Kg ";
-                    ultraGrid.Rows[59 - offset].Cells["col_6"].Value = r["qte"];
+                    if (r["qte"].ToString().Trim() != "")
+                    {
+                        decimal nb = Math.Round(Convert.ToDecimal(r["qte"]) / 12);
+                        feuille.Cells[59, 12] = nb;
+                        ultraGrid.Rows[59 - offset].Cells["PRODUITS"].Value = " GAZ 39 Kg ";
+                        ultraGrid.Rows[59 - offset].Cells["col_8"].Value = nb;
+                    }
                 }
 
 
@@ -776,9 +780,13 @@ namespace BraleZo.GestionCommerciale.STATS
                 objcnx.DataAdapter.Fill(dtggg);
                 foreach (DataRow r in dtggg.Rows)
                 {
-                    feuille.Cells[60, 12] = r["qte"];
-                    ultraGrid.Rows[60 - offset].Cells["PRODUITS"].Value = " GAZ 12.5 Kg ";
-                    ultraGrid.Rows[60 - offset].Cells["col_6"].Value = r["qte"];
+                    if (r["qte"].ToString().Trim() != "")
+                    {
+                        decimal nb = Math.Round(Convert.ToDecimal(r["qte"]) / 12);
+                        feuille.Cells[60, 12] = nb;
+                        ultraGrid.Rows[60 - offset].Cells["PRODUITS"].Value = " GAZ 12.5 Kg ";
+                        ultraGrid.Rows[60 - offset].Cells["col_8"].Value = nb;
+                    }
                 }
 
 
