@@ -221,6 +221,8 @@ namespace BraleZo.GestionCommerciale.STATS
                             // catch below logs.
                             _deb=deb_ultraDateTimeEditor1.DateTime.Date.AddHours(System.Convert.ToInt32(debh_ultraMaskedEdit1.Text.Substring(0,2))).AddMinutes(System.Convert.ToInt32(debh_ultraMaskedEdit1.Text.Substring(3,2)));
                             _fin=fin_ultraDateTimeEditor2.DateTime.Date.AddHours(System.Convert.ToInt32(finh_ultraMaskedEdit2.Text.Substring(0,2))).AddMinutes(System.Convert.ToInt32(finh_ultraMaskedEdit2.Text.Substring(3,2)));
+                            vente_groupeTableAdapter.Fill(this.gestion_comm.vente_groupe, _deb, _fin);
+                            vente_famille_groupeTableAdapter.Fill(gestion_comm.vente_famille_groupe, _deb, _fin);
                         }
                         else if(!_cpt_soc)
                         {
