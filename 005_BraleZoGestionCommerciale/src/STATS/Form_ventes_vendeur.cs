@@ -156,7 +156,7 @@ namespace BraleZo.GestionCommerciale.STATS
 "   vente on v_caisse=vv_caisse and vv_art=v_art and vv_qte=v_qte " +
 "   and datepart(MM,vv_date)=datepart(MM,v_date) and datepart(yy,vv_date)=datepart(yy,v_date) " +
 "   and datepart(dd,vv_date)=datepart(dd,v_date) and datepart(HH,vv_date)=datepart(HH,v_date) " +
-"   and datepart(mm,vv_date)=datepart(mm,v_date) and datepart(ss,vv_date)=datepart(ss,v_date) " +
+"   and datepart(mi,vv_date)=datepart(mi,v_date) and datepart(ss,vv_date)=datepart(ss,v_date) " +
 "   and vv_date>=@deb and vv_date<@fin " +
 "   left join article_challenge on art_art=vv_art "+
 "   group by vv_vendeur,convert(datetime , convert(varchar,datepart(dd,vv_date))+'/'" +
