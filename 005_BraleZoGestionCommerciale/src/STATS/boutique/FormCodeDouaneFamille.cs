@@ -39,7 +39,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 
 
                 // Families without a product account are left out, so they never appear in the
-                // grid and any link they have is lost on the next save, which deletes every row.
+                // grid and the save leaves any link they have untouched.
                 // Sorting by the link puts families without a code first.
                 sql.Cmd.CommandText = "Select fam_id,fam_libelle,fam_poste_charge,fam_poste_produit,ndf_nomenclature"
                 + "  from famille"
@@ -92,10 +92,12 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 sql.Cmd.Transaction = sql.Trans;
                 ClassBD.ChargerUtilCour(sql, Class_user._id);
 
-                // The save replaces every link: all rows are deleted first and only grid rows with
-                // a code are inserted again, so clearing a cell removes that family's link. Both
-                // steps share one transaction, so a failure leaves the previous links in place.
-                sql.Cmd.CommandText = " delete from nomenclature_douaniere_famille ";
+                // The save replaces the links of the families shown in the grid: their rows are
+                // deleted first and only grid rows with a code are inserted again, so clearing a
+                // cell removes that family's link. Both steps share one transaction, so a failure
+                // leaves the previous links in place.
+                sql.Cmd.CommandText = " delete from nomenclature_douaniere_famille "
+                        + " where ndf_famille in (select fam_id from famille where fam_poste_produit is not null) ";
                 sql.Cmd.ExecuteNonQuery();
                 sql.Cmd.CommandText = " insert into nomenclature_douaniere_famille (ndf_nomenclature,ndf_famille)"
                         + " values(@ndf_nomenclature,@ndf_famille)";
@@ -128,7 +130,10 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 // Only database errors roll back here. Any other exception leaves the transaction
                 // without an explicit rollback, and closing the connection in the finally block
                 // ends it without a commit.
-                sql.Trans.Rollback();
+                if (sql.Trans != null)
+                {
+                    sql.Trans.Rollback();
+                }
                 sql.Cmd.Connection.Close();
                 
                 ClassErreur.Erreur(dex.ToString(), Class_societe._nom_courant + " " + 603);
