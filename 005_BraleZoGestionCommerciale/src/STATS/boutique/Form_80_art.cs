@@ -501,6 +501,8 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                             r.Cells["Stock"].Value = arti._art_stk_tot;
 
                             // recherche d'équivalence
+                            // The lines of an earlier pass are removed first, so each one shows once.
+                            while (r.ChildBands[0].Rows.Count > 0) r.ChildBands[0].Rows[0].Delete(false);
                             bool trouveq = false;
                             decimal equiv_stk = 0;
                             decimal equiv_com = 0;
