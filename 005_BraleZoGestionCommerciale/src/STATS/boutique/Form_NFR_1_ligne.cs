@@ -336,12 +336,12 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                                 }
                                 break;
 
-                            // Every ft_id other than 6, 10, 13, 15 and 16 ends here, including 11
-                            // and 14, so those two are added to the previous non-fuel totals as
-                            // well as to the previous fuel totals above.
-                            case 12:
+                            // 11 and 14 count only in the previous fuel totals above; every other
+                            // ft_id than 6, 10, 13, 15 and 16 ends in the previous non-fuel totals.
                             case 14:
                             case 11:
+                                break;
+                            case 12:
                             default:
                                 non_fuel_vente_prec += Convert.ToDecimal(l["vente_ht"]);
                                 non_fuel_rev_prec += Convert.ToDecimal(l["revient_ht"]);
