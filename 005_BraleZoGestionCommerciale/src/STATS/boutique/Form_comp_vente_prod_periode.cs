@@ -295,7 +295,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             {
                 #region
                 // The suggested file name is the form title, which includes the chosen measure.
-                saveFileDialog1.FileName = Text + ".xlsx";
+                saveFileDialog1.FileName = BraleZo.ComptaPaye.Class_var.NormaliserNomFichier(Text + ".xlsx");
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     // Only the figures grid is exported, not the charts.
