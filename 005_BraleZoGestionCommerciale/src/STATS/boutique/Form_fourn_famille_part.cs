@@ -150,8 +150,9 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
         {
             try
             {
-                // Any key in the start date moves focus to the end date, not only Enter.
-                fin_ultraDateTimeEditor1.Focus();
+                // Enter in the start date moves focus to the end date.
+                if (e.KeyCode == Keys.Enter)
+                    fin_ultraDateTimeEditor1.Focus();
             }
             catch (Exception x)
             {
@@ -164,7 +165,8 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
         {
             try
             {
-                valid_ultraButton1.Focus();
+                if (e.KeyCode == Keys.Enter)
+                    valid_ultraButton1.Focus();
             }
             catch (Exception x)
             {
