@@ -119,7 +119,8 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             {
                 // Only database errors roll back here; the connection is then closed a second time
                 // by the finally block.
-                classBd.Trans.Rollback();
+                if (classBd.Trans != null)
+                    classBd.Trans.Rollback();
                 classBd.Cmd.Connection.Close();
                 ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
