@@ -130,12 +130,14 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 req.DataAdapter.SelectCommand = req.Cmd;
                 req.DataAdapter.Fill(seldata);
                 // Rows are taken in product account order, and consecutive rows sharing an account
-                // are merged into one. Families without a product account are not carried into the
-                // merged table.
+                // are merged into one. Families without a product account are carried over as
+                // they are.
                 if (regrouper_familles)
                 {
                     DataTable dttmp = seldata.Copy();
                     seldata.Clear();
+                    foreach (DataRow rsans in dttmp.Select("fam_poste_produit is null"))
+                        seldata.ImportRow(rsans);
                     int id_poste_prec = 0;
                     decimal sommestk_dep = 0, sommestk_fin = 0;
                     string libfams = "";
