@@ -207,16 +207,18 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
         }
 
         /// <summary>
-        /// Any key, not only Enter, moves focus to the end date.
+        /// Enter moves focus to the end date.
         /// </summary>
         private void deb_ultraDateTimeEditor1_KeyDown(object sender, KeyEventArgs e)
         {
-            fin_ultraDateTimeEditor2.Focus();
+            if (e.KeyCode == Keys.Enter)
+                fin_ultraDateTimeEditor2.Focus();
         }
 
         private void fin_ultraDateTimeEditor2_KeyDown(object sender, KeyEventArgs e)
         {
-            valid_ultraButton1.Focus();
+            if (e.KeyCode == Keys.Enter)
+                valid_ultraButton1.Focus();
         }
 
 
