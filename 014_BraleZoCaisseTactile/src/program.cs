@@ -97,8 +97,10 @@ namespace BraleZo.CaisseTactile
             catch (Exception ex)
             {
                 // Other errors while preparing the backup are logged with the company name and
-                // version number, and startup carries on with bddegrade possibly null.
+                // version number, and startup goes on without the fallback (bddegrade null).
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + maj);
+                bddegrade = null;
+                ComptaPaye.Class_parametres._degrade = false;
             }
 
             if (ComptaPaye.Class_societe._type_societe == "habitat")
