@@ -480,6 +480,15 @@ namespace BraleZo.SqlServer
                     + (p.EscapeExpression != null ? " escape " + l.T(p.EscapeExpression) : crochets ? " escape '\\'" : " escape ''"));
             }
 
+            // A table's hints (WITH (UPDLOCK, HOLDLOCK)) have no PostgreSQL form: they are left out, PostgreSQL locks as it does.
+            public override void Visit(NamedTableReference t)
+            {
+                if (t.TableHints.Count == 0) return;
+                int debut = l.Precedent(t.TableHints[0].FirstTokenIndex, t.FirstTokenIndex);
+                if (l.Est(l.Precedent(debut, t.FirstTokenIndex), TSqlTokenType.With)) debut = l.Precedent(debut, t.FirstTokenIndex);
+                l.Remplacer(debut, l.Suivant(t.TableHints[t.TableHints.Count - 1].LastTokenIndex, l.J.Count - 1), () => "");
+            }
+
             public override void Visit(AssignmentSetClause a)
             {
                 if (a.Column != null && a.Column.MultiPartIdentifier != null && a.Column.MultiPartIdentifier.Count > 1)
