@@ -33,9 +33,8 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             try
             {
                 adrLivrUltraLabel.Text = adrlivr.pers_nom + " " + adrlivr.pers_prenom + "\n" + adrlivr.pers_adr1;
-                // pers_adr2 is trimmed without a null check. A null value throws, and the error is
-                // logged by the catch below.
-                if (adrlivr.pers_adr2.Trim().Length > 0)
+                // A null, empty or blank pers_adr2 adds no line.
+                if (!string.IsNullOrWhiteSpace(adrlivr.pers_adr2))
                     adrLivrUltraLabel.Text += ("\n" + adrlivr.pers_adr2.Trim());
                 adrLivrUltraLabel.Text += "\n" + adrlivr.pers_cpost.ToString().Trim();
                 if (adrlivr.pers_BDIS != null)
