@@ -422,7 +422,7 @@ namespace BraleZo.GestionCommerciale.habitat
             try
             {
                 cli_livr_ultraLabel7.Text = adrlivr.pers_nom + " " + adrlivr.pers_prenom + "\n" + adrlivr.pers_adr1;
-                if (adrlivr.pers_adr2.Trim().Length > 0)
+                if (!string.IsNullOrWhiteSpace(adrlivr.pers_adr2))
                 {
                     cli_livr_ultraLabel7.Text = cli_livr_ultraLabel7.Text + "\n" + adrlivr.pers_adr2.Trim();
                 }
@@ -652,7 +652,7 @@ namespace BraleZo.GestionCommerciale.habitat
             {
                 
                 cliUltraLabel.Text = clientC.personne.pers_nom + " " + clientC.personne.pers_prenom + "\n" + clientC.personne.pers_adr1;
-                if (clientC.personne.pers_adr2.Trim().Length > 0)
+                if (!string.IsNullOrWhiteSpace(clientC.personne.pers_adr2))
                 {
                     cliUltraLabel.Text = cliUltraLabel.Text + "\n" + clientC.personne.pers_adr2;
                 }
