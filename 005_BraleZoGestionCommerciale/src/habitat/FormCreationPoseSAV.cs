@@ -85,9 +85,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 cliUltraLabel.Text = clientC.personne.pers_nom + " " + clientC.personne.pers_prenom + "\n" +
 
                     clientC.personne.pers_adr1;
-                // pers_adr2 is trimmed without a null check here, unlike pers_BDIS in RemplirAdrl;
-                // a null value ends in the catch with the label partly filled.
-                if (clientC.personne.pers_adr2.Trim().Length > 0)
+                if (!string.IsNullOrWhiteSpace(clientC.personne.pers_adr2))
                 {
                     cliUltraLabel.Text = cliUltraLabel.Text + "\n" + clientC.personne.pers_adr2;
                 }
@@ -147,13 +145,12 @@ namespace BraleZo.GestionCommerciale.habitat
             {
                 cli_livr_ultraLabel7.Text = adrlivr.pers_nom + " " + adrlivr.pers_prenom + "\n" +
                     adrlivr.pers_adr1;
-                if (adrlivr.pers_adr2.Trim().Length > 0)
+                if (!string.IsNullOrWhiteSpace(adrlivr.pers_adr2))
                 {
                     cli_livr_ultraLabel7.Text = cli_livr_ultraLabel7.Text + "\n" + adrlivr.pers_adr2.Trim();
                 }
                 cli_livr_ultraLabel7.Text = cli_livr_ultraLabel7.Text + "\n" + adrlivr.pers_cpost.ToString().Trim();
-                // pers_BDIS may be null, so the town is only appended when present; a null
-                // pers_adr2 still ends in the catch.
+                // pers_BDIS may be null, so the town is only appended when present.
                 if (adrlivr.pers_BDIS != null)
                 {
                     cli_livr_ultraLabel7.Text = cli_livr_ultraLabel7.Text + " " + adrlivr.pers_BDIS.Trim();
