@@ -201,7 +201,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         this.commercialComboBox.SelectedItem = null;
                         if (BraleZo.GestionCommerciale.societe_parametres.Class_commercial.cm_id > 0)
                         {
-                            this.commercialComboBox.SelectedItem = liscomm.Where(x => x.CommercialId == BraleZo.GestionCommerciale.societe_parametres.Class_commercial.cm_id).First();
+                            this.commercialComboBox.SelectedItem = liscomm.Where(x => x.CommercialId == BraleZo.GestionCommerciale.societe_parametres.Class_commercial.cm_id).FirstOrDefault();
                         }
                     }
 
