@@ -192,7 +192,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         string hoteCodeClientM = "";
 
             //////// Ajout du réglement
-            tab_regl.Clear();
+            tab_regl = new List<Reglement>();
             // Each payment row becomes one Reglement. A filled "echeance" cell marks it as
             // deferred. Its order number is the grid index plus 1, and the change given defaults
             // to 0 when empty.
@@ -278,7 +278,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 
                                     // Choosing Yes here sets both the payment list and the cheque
                                     // list to null, so the sale goes on with no payment at all.
-                                    if (tab_regl == null)
+                                    if (tab_regl.Count == 0)
                                     {
                                         if (MessageBox.Show("Voulez vous valider la vente sans enregistrer de règlement ?", "PAS DE REGLEMENT", MessageBoxButtons.YesNo) == DialogResult.Yes)
                                         {
