@@ -201,13 +201,12 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 //----------Chèques-------------
                 else if (Convert.ToInt32(mode_comboBox1.SelectedValue) == 2)
                 {
-                    _nb_cheq++;
                     Form_cheque_encaiss frm = new Form_cheque_encaiss(Convert.ToDecimal(mt_ultraMaskedEdit1.Text), cheq_nom, cheq_banq, cheq_num.ToString());
-                    // If the cheque dialog is cancelled, the grid row is still kept with its
-                    // amount but with no cheque details. No entry is added to tab_cheq in that
-                    // case.
+                    // If the cheque dialog is cancelled, the grid row is removed and nothing is
+                    // added to tab_cheq.
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
+                        _nb_cheq++;
                         cheq_nom = frm.nom;
                         cheq_banq = frm.banq;
                         try
@@ -226,6 +225,12 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         row.Cells["NOM"].Value = frm.nom;
                         row.Cells["BANQUE"].Value = frm.banq;
                         row.Cells["num_cheque"].Value = frm.num_cheq;
+                    }
+                    else
+                    {
+                        row.Delete(false);
+                        mode_comboBox1.Focus();
+                        return;
                     }
                 }
                 //------Calcul restant à régler------
