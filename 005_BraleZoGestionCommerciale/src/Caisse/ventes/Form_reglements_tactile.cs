@@ -571,13 +571,12 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 }
                 else if (Convert.ToInt32(mode_comboBox1.SelectedValue) == 2)
                 {
-                    // The cheque counter goes up before the cheque form is shown, so a cancelled
-                    // cheque form still counts. A cancelled form leaves the row without a due date
-                    // or bank.
-                    _nb_cheq++;
+                    // The cheque is counted only once its details are confirmed. A cancelled
+                    // cheque form removes the row.
                     Form_cheque_encaiss f = new Form_cheque_encaiss(Convert.ToDecimal(mt_ultraMaskedEdit1.Text), cheq_nom, cheq_banq, cheq_num.ToString());
                     if (f.ShowDialog() == DialogResult.OK)
                     {
+                        _nb_cheq++;
                         cheq_nom = f.nom;
                         cheq_banq = f.banq;
                         try
@@ -605,6 +604,12 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         DateTime d = f.echeance;
                         row.Cells["echeance"].Value = d.ToShortDateString();
                         row.Cells["banque"].Value = cheq_banq;
+                    }
+                    else
+                    {
+                        row.Delete(false);
+                        mode_comboBox1.Focus();
+                        return;
                     }
                 }
 
