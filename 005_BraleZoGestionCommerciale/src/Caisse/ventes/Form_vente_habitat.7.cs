@@ -1162,9 +1162,11 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception er)
             {
-                // Any error is logged, and everything written in this save is undone.
+                // Any error is logged, and an error before commit undoes everything written in
+                // this save.
                 ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Class_params.version);
-                bd_bc_param.Trans.Rollback();
+                if (bd_bc_param.Cmd.Connection.State == ConnectionState.Open)
+                    bd_bc_param.Trans.Rollback();
                 bd_bc_param.Cmd.Connection.Close();
                 return false;
             }
