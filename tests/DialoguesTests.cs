@@ -292,5 +292,46 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Vente_habitat_client_sans_2e_ligne_d_adresse_et_remise_unitaire_de_sous_famille_sur_3_articles()
+        {
+            b.Executer("delete from remise_client_sous_famille where rcsf_cli=8811; delete from client_credit where cc_id=8811; delete from personne where pers_id=8811");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom,pers_civ,pers_adr1,pers_adr2,pers_cpost,pers_bdis) values (8811,'HOAREAU','Paul','1','1 RUE DES LILAS',null,97400,'SAINT DENIS')");
+            b.Executer("insert into client_credit (cc_id,cc_pers) values (8811,8811)");
+            b.Executer("delete from article_sous_famille where asf_art=8811; delete from article where art_id=8811");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_pruht,art_puvttc,art_actif) values (8811,'DALLE',1,1,5,20,'O')");
+            b.Executer("insert into article_sous_famille (asf_sous_fam,asf_art) values (7,8811)");
+            // 2,00 de remise par article de la sous-famille 7.
+            b.Executer("insert into remise_client_sous_famille (rcsf_id,rcsf_cli,rcsf_unit,rcsf_soufam) values (1,8811,2,7)");
+            Class_params.Charger_params();
+            Class_params.ChargerTva();
+            Class_params.ChargerFamilles();
+            BraleZo.Utilisateur.Class_user._id = 1;
+            BraleZo.Utilisateur.Class_user._niveau = 1;
+            BraleZo.Data.Modele.ModeleRessources.Enregistrer();
+            var f = new BraleZo.GestionCommerciale.caisse.ventes.Form_vente_habitat(0);
+            try
+            {
+                f.Show();
+                Application.DoEvents();
+                // Sans 2e ligne d'adresse, l'étiquette du client finit par son code postal et sa ville.
+                ComptaPayeTests.Appeler(f, "Charger_fiche_client", 8811);
+                Assert.EndsWith("97400 SAINT DENIS", ((Control)ComptaPayeTests.Prive(f, "cliUltraLabel")).Text);
+                // 3 dalles à 20,00 moins 2,00 l'une : 54,00.
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "vente_ultraGrid");
+                var l = g.Rows[g.Rows.Count - 1];
+                l.Cells["art_id"].Value = 8811;
+                l.Cells["tva_id"].Value = 1;
+                l.Cells["Qté"].Value = 3m;
+                ComptaPayeTests.Appeler(f, "Calculer_prix", l.Index, 8811, true, false);
+                Assert.Equal(54m, Convert.ToDecimal(l.Cells["Montant"].Value));
+            }
+            finally
+            {
+                f.Dispose();
+                Application.DoEvents();
+            }
+        }
     }
 }
