@@ -450,6 +450,34 @@ namespace BraleZo.Tests
                 System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             }
         }
+
+        [Fact]
+        public void Grands_totaux_mensuel_et_annuel_repris_ne_sont_enregistres_qu_une_fois()
+        {
+            b.Executer("delete from vente; delete from caisse; delete from grand_total_mensuel; delete from grand_total_mensuel_montant; delete from grand_total_exercice; delete from grand_total_exercice_montant");
+            b.Executer("insert into caisse (cais_id,cais_fin,cais_arrete) values (21,'20260930 19:00','O')");
+            string n;
+            var avant = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            // Le grand total de septembre 2026 (caisse 21) et celui de l'exercice 2026, chacun demandé deux fois.
+            try
+            {
+                Repondre(() =>
+                {
+                    for (int i = 0; i < 2; i++)
+                    {
+                        BraleZo.GestionCommerciale.FONCTIONS.ClassFonctions.GrandTotalPeriode(21, new DateTime(2026, 9, 1), new DateTime(2026, 9, 30), "M", null, out n);
+                        BraleZo.GestionCommerciale.FONCTIONS.ClassFonctions.GrandTotalPeriode(21, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31), "A", null, out n);
+                    }
+                });
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = avant;
+            }
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from grand_total_mensuel")));
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from grand_total_exercice")));
+        }
     }
 
     /// <summary>Les champs de saisie du stand-in des éditeurs, dans les fenêtres de vente meuble et de mise à jour des meubles.</summary>
