@@ -534,6 +534,38 @@ namespace BraleZo.Tests
             Assert.Contains("Vous ne pouvez sélectionner que O ou N !", boites);
             Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from meuble where m_art=6101")));
         }
+
+        [Fact]
+        public void Vente_meuble_sans_reglement_demande_confirmation()
+        {
+            b.Executer("delete from client_credit where cc_id=6111; delete from personne where pers_id=6111");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom,pers_civ) values (6111,'PAYET','Marie','2')");
+            b.Executer("insert into client_credit (cc_id,cc_pers) values (6111,6111)");
+            BraleZo.GestionCommerciale.Class_params.Charger_params();
+            var boites = new System.Collections.Generic.List<string>();
+            var f = new BraleZo.GestionCommerciale.caisse.ventes.Form_vente_meuble();
+            try
+            {
+                f.Show();
+                System.Windows.Forms.Application.DoEvents();
+                ComptaPayeTests.Appeler(f, "Charger_fiche_client", 6111);
+                f.GetType().GetField("num_cli", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, 6111);
+                ((System.Windows.Forms.Control)ComptaPayeTests.Prive(f, "total_ultraLabel")).Text = "0";
+                // Aucun règlement saisi : « valider la vente sans enregistrer de règlement ? », non.
+                ComptaPayeTests.Repondre(() => ComptaPayeTests.Appeler(f, "Valider_transaction", false), fen =>
+                {
+                    if (fen.GetType().Name != "MessageBoxForm") return false;
+                    boites.Add((string)ComptaPayeTests.Prive(fen, "msgbox_text"));
+                    fen.Controls.OfType<System.Windows.Forms.Button>().First(bt => bt.Text.Replace("&", "") == "No" || bt.Text.Replace("&", "") == "Non" || bt.Text == "OK").PerformClick();
+                    return true;
+                });
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Contains("Voulez vous valider la vente sans enregistrer de règlement ?", boites);
+        }
     }
 
     /// <summary>
