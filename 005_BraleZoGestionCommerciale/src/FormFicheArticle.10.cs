@@ -63,7 +63,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (DbException r)
             {
-                oBD.Trans.Rollback();
+                if (oBD.Trans != null && oBD.Trans.Connection != null) oBD.Trans.Rollback();
                 oBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
                 return;
@@ -113,7 +113,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (DbException r)
             {
-                oBD.Trans.Rollback();
+                if (oBD.Trans != null && oBD.Trans.Connection != null) oBD.Trans.Rollback();
                 oBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
                 return;
@@ -632,7 +632,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (DbException r)
             {
-                oBD.Trans.Rollback();
+                if (oBD.Trans != null && oBD.Trans.Connection != null) oBD.Trans.Rollback();
                 oBD.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
                 return false;
@@ -706,7 +706,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (DbException r)
             {
-                oBD.Trans.Rollback();
+                if (oBD.Trans != null && oBD.Trans.Connection != null) oBD.Trans.Rollback();
                 oBD.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
                 return false;
