@@ -586,7 +586,7 @@ using Class_societe = BraleZo.ComptaPaye.Class_societe;
                     catch (DbException bdex)
                     {
                         // A database error undoes every delete that had already run.
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
 
                         bd.Cmd.Connection.Close();
 
