@@ -364,7 +364,7 @@ namespace BraleZo.GestionCommerciale
                         }
                         catch (System.Data.Common.DbException exbd)
                         {
-                            bd.Trans.Rollback();
+                            if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                             bd.Cmd.Connection.Close();
                             ClassErreur.Erreur(exbd.ToString(), Class_societe._nom_courant + " " + "603");
                         }
@@ -416,7 +416,7 @@ namespace BraleZo.GestionCommerciale
                     }
                     catch (System.Data.Common.DbException exbd)
                     {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         ClassErreur.Erreur(exbd.ToString(), Class_societe._nom_courant + " " + "603");
                     }
@@ -503,7 +503,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Data.Common.DbException exbd)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(exbd.ToString(), Class_societe._nom_courant + " " + "603");
                 return false;
