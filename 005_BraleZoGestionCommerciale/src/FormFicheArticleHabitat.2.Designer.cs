@@ -408,7 +408,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return;
@@ -455,7 +455,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return;
@@ -502,7 +502,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return;
@@ -549,7 +549,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return;
@@ -596,7 +596,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return;
