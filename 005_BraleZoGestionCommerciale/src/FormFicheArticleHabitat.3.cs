@@ -732,9 +732,9 @@ namespace BraleZo.GestionCommerciale
                     }
                     catch (DbException bd)
                     {
-                        // If the failure happened before BeginTransaction, Trans is null and this
-                        // Rollback throws.
-                        cGBD1.Trans.Rollback();
+                        // A failure before BeginTransaction leaves Trans null, and one after the
+                        // commit leaves it finished: neither is rolled back.
+                        if (cGBD1.Trans != null && cGBD1.Trans.Connection != null) cGBD1.Trans.Rollback();
                         cGBD1.Cmd.Connection.Close();
                         // A constraint message containing "REFERENCE" means some other row still
                         // points to the article, so the user is told instead of an error being
