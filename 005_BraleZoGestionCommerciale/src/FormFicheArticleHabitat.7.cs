@@ -148,7 +148,7 @@ namespace BraleZo.GestionCommerciale
                         }
                         catch (System.Data.Common.DbException ex)
                         {
-                            BD.Trans.Rollback();
+                            if (BD.Trans != null && BD.Trans.Connection != null) BD.Trans.Rollback();
                             BD.Cmd.Connection.Close();
                             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                         }
@@ -199,7 +199,7 @@ namespace BraleZo.GestionCommerciale
                         }
                         catch (System.Data.Common.DbException ex)
                         {
-                            BD.Trans.Rollback();
+                            if (BD.Trans != null && BD.Trans.Connection != null) BD.Trans.Rollback();
                             BD.Cmd.Connection.Close();
                             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                         }
@@ -283,7 +283,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // On a database error the delete is rolled back with the inserts, so the previous
                 // branch prices stay intact.
-                BD.Trans.Rollback();
+                if (BD.Trans != null && BD.Trans.Connection != null) BD.Trans.Rollback();
                 BD.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
