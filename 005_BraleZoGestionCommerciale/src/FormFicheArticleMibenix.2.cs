@@ -465,7 +465,7 @@ namespace BraleZo.GestionCommerciale
                     }
                     catch (System.Data.Common.DbException ex)
                     {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         // A failed delete whose error text mentions "REFERENCE" is shown as
                         // "article still referenced" instead of being logged.
@@ -594,7 +594,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return;
