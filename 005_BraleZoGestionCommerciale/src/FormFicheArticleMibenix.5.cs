@@ -393,7 +393,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Only database errors roll back; other exceptions are logged with the transaction
                 // left open until the connection is closed.
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + ClassErreur.Ligne());
             }
