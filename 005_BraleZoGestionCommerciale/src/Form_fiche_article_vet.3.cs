@@ -309,7 +309,7 @@ namespace BraleZo.GestionCommerciale {
                         // The form is reset only after a successful commit.
                         Raz();
                     } catch(DbException e) {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         BraleZo.RecupErreur.ClassErreur.Erreur(
                         e.ToString(),
@@ -389,7 +389,7 @@ namespace BraleZo.GestionCommerciale {
                 bd.Cmd.Connection.Close();
                 return;
             } catch(Exception e) {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(
                         e.ToString(),
