@@ -453,7 +453,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Only database errors roll back; other exceptions are just logged, and finally
                 // closes the connection in every case.
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
 
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
@@ -576,7 +576,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
 
                 bd.Cmd.Connection.Close();
 
