@@ -288,7 +288,7 @@ namespace BraleZo.GestionCommerciale
                     }
                     catch (System.Data.Common.DbException ex)
                     {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
                     }
