@@ -56,7 +56,7 @@ namespace BraleZo.GestionCommerciale
             catch (DbException ex)
             {
                 // Gérer l'exception.
-                blc.Trans.Rollback();
+                if (blc.Trans != null && blc.Trans.Connection != null) blc.Trans.Rollback();
                 blc.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
 
@@ -221,7 +221,7 @@ namespace BraleZo.GestionCommerciale
                         catch (DbException ex)
                         {
                             // Gérer l'exception.
-                            blc.Trans.Rollback();
+                            if (blc.Trans != null && blc.Trans.Connection != null) blc.Trans.Rollback();
                             blc.Cmd.Connection.Close();
                             ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
 
@@ -277,7 +277,7 @@ namespace BraleZo.GestionCommerciale
                         catch (DbException ex)
                         {
                             // Gérer l'exception.
-                            blc.Trans.Rollback();
+                            if (blc.Trans != null && blc.Trans.Connection != null) blc.Trans.Rollback();
                             blc.Cmd.Connection.Close();
                             ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
 
@@ -370,7 +370,7 @@ namespace BraleZo.GestionCommerciale
             catch (DbException ex)
             {
                 // Gérer l'exception.
-                blc.Trans.Rollback();
+                if (blc.Trans != null && blc.Trans.Connection != null) blc.Trans.Rollback();
                 blc.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
                 return false;
