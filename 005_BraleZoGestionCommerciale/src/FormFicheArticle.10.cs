@@ -750,7 +750,7 @@ namespace BraleZo.GestionCommerciale
                 {
                     // Empty text never starts a creation. Any other text that matches no packaging
                     // label as a prefix does.
-                    if (conditionnement_comboBox.Text.Trim() != "" && this.gestion_commercialeDataSet1.conditionnement.Select("cond_libelle like '" + conditionnement_comboBox.Text.Trim() + "%'").Length == 0)
+                    if (conditionnement_comboBox.Text.Trim() != "" && this.gestion_commercialeDataSet1.conditionnement.Select("cond_libelle like '" + conditionnement_comboBox.Text.Trim().Replace("'", "''") + "%'").Length == 0)
                     {
                         CreationConditionnement();
                     }
