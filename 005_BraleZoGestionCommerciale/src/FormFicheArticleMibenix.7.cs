@@ -171,9 +171,12 @@ namespace BraleZo.GestionCommerciale
 
                     // The row that failed to save was deleted just above, so the reference found
                     // in the local table belongs to the other article; quotes are doubled so a
-                    // reference containing an apostrophe does not break the filter expression.
-                    int idArt = Convert.ToInt32(gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + ref_ultraTextEditor.Text.Trim().Replace("'", "''") + "'")[0]["ra_art"]);
-                    string bnomacrt = gestion_commercialeDataSet1.article.Select("art_id=" + idArt)[0]["art_libelle"].ToString().Trim();
+                    // reference containing an apostrophe does not break the filter expression. A
+                    // reference or article missing from the local tables leaves the name empty.
+                    DataRow[] lignes_ref = gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + ref_ultraTextEditor.Text.Trim().Replace("'", "''") + "'");
+                    int idArt = lignes_ref.Length > 0 ? Convert.ToInt32(lignes_ref[0]["ra_art"]) : 0;
+                    DataRow[] lignes_art = gestion_commercialeDataSet1.article.Select("art_id=" + idArt);
+                    string bnomacrt = lignes_art.Length > 0 ? lignes_art[0]["art_libelle"].ToString().Trim() : "";
 
                     DialogResult dl = MessageBox.Show("Cette référence est déjà attribuée à un autre article : " + bnomacrt + "\n"
                         + "Cliquez sur :\n"
@@ -197,6 +200,7 @@ namespace BraleZo.GestionCommerciale
                         case System.Windows.Forms.DialogResult.No:
                             // No opens the other article's form beside this one (in the same MDI
                             // parent when there is one) and leaves this form unchanged.
+                            if (idArt == 0) break;
                             FormFicheArticle f = new FormFicheArticle();
                             if (this.MdiParent != null)
                             { f.MdiParent = this.MdiParent; }
