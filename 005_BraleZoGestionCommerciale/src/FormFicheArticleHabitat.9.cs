@@ -130,10 +130,12 @@ namespace BraleZo.GestionCommerciale
                     // is looked up.
                     e.Row.Delete(false);
                     // The owning item is found through the typed reference, with single quotes
-                    // doubled for the Select filter. If the reference is not in the dataset,
-                    // indexing [0] throws inside the catch block.
-                    int art = Convert.ToInt32(gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + this.ref_ultraTextEditor.Text.Trim().Replace("'", "''") + "'")[0]["ra_art"]);
-                    string a1 = gestion_commercialeDataSet1.article.Select("art_id=" + art.ToString())[0]["art_libelle"].ToString().Trim();
+                    // doubled for the Select filter. When that reference or item is not in the
+                    // dataset, the name stays empty.
+                    System.Data.DataRow[] lignes_ref = gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + this.ref_ultraTextEditor.Text.Trim().Replace("'", "''") + "'");
+                    int art = lignes_ref.Length > 0 ? Convert.ToInt32(lignes_ref[0]["ra_art"]) : 0;
+                    System.Data.DataRow[] lignes_art = gestion_commercialeDataSet1.article.Select("art_id=" + art.ToString());
+                    string a1 = lignes_art.Length > 0 ? lignes_art[0]["art_libelle"].ToString().Trim() : "";
                     DialogResult rep;
                     // Configure the message box to be displayed
                     const string message =
@@ -156,6 +158,7 @@ namespace BraleZo.GestionCommerciale
                             MessageBox.Show("Problème lors de la suppression ! Supression ref bloquée", "OPERATION ANNULEE");
                             break;
                         case DialogResult.No://-- on affiche l'article concerné
+                            if (art == 0) break;
                             FormFicheArticle form_article1 = new FormFicheArticle();
                             if (this.MdiParent != null) form_article1.MdiParent = this.MdiParent;
                             form_article1.Show();
