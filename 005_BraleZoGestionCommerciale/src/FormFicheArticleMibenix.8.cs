@@ -652,8 +652,11 @@ namespace BraleZo.GestionCommerciale
 
         private void OptionsSanckToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormRubriqueSnack frmarTarifModif = new FormRubriqueSnack(Convert.ToInt32(id_ultraLabel.Text), libelle_ultraTextEditor.Text, false,false);
-            frmarTarifModif.ShowDialog();
+            if (id_ultraLabel.Text.Trim() != "")
+            {
+                FormRubriqueSnack frmarTarifModif = new FormRubriqueSnack(Convert.ToInt32(id_ultraLabel.Text), libelle_ultraTextEditor.Text, false,false);
+                frmarTarifModif.ShowDialog();
+            }
         }
 
         private void DétailStockToolStripMenuItem_Click(object sender, EventArgs e)
