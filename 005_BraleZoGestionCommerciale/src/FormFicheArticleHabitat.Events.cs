@@ -154,9 +154,10 @@ namespace BraleZo.GestionCommerciale
 
         private void RubriqueSnackToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The item id is parsed from the label text, so an empty or non-numeric label throws
-            // here, with no catch. The true third argument opens the section view, while the
-            // options handler below passes false.
+            // The item id is parsed from the label text: an empty label (no item loaded) opens
+            // nothing, and a non-numeric one throws here, with no catch. The true third argument
+            // opens the section view, while the options handler below passes false.
+            if (id_ultraLabel.Text.Trim() == "") return;
             BraleZo.GestionCommerciale.stocks.article.FormRubriqueSnack f =
                 new BraleZo.GestionCommerciale.stocks.article.FormRubriqueSnack(
                     Convert.ToInt32(id_ultraLabel.Text), libelle_ultraTextEditor.Text, true, false);
@@ -166,6 +167,7 @@ namespace BraleZo.GestionCommerciale
 
         private void OptionsSanckToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (id_ultraLabel.Text.Trim() == "") return;
             BraleZo.GestionCommerciale.stocks.article.FormRubriqueSnack f =
                 new BraleZo.GestionCommerciale.stocks.article.FormRubriqueSnack(
                     Convert.ToInt32(id_ultraLabel.Text), libelle_ultraTextEditor.Text, false, false);
