@@ -459,8 +459,10 @@ namespace BraleZo.GestionCommerciale
 
         private void RubriqueSnackToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The id is parsed from the label text, and a non-numeric label throws outside any try
-            // block. The two boolean flags distinguish this menu from the options menu.
+            // The id is parsed from the label text: an empty label opens nothing, and a
+            // non-numeric one throws outside any try block. The two boolean flags distinguish this
+            // menu from the options menu.
+            if (this.id_ultraLabel.Text.Trim() == "") return;
             BraleZo.GestionCommerciale.stocks.article.FormRubriqueSnack snack = new BraleZo.GestionCommerciale.stocks.article.FormRubriqueSnack(Convert.ToInt32(this.id_ultraLabel.Text), libelle_ultraTextEditor.Text, true, false);
             snack.ShowDialog();
         }
@@ -469,6 +471,7 @@ namespace BraleZo.GestionCommerciale
         {
             // Same form as the section menu, with the first flag false. The id parsing rule is the
             // same.
+            if (this.id_ultraLabel.Text.Trim() == "") return;
             BraleZo.GestionCommerciale.stocks.article.FormRubriqueSnack snack = new BraleZo.GestionCommerciale.stocks.article.FormRubriqueSnack(Convert.ToInt32(this.id_ultraLabel.Text), libelle_ultraTextEditor.Text, false, false);
             snack.ShowDialog();
         }
