@@ -379,6 +379,7 @@ namespace BraleZo.GestionCommerciale
                     if (nvo || modif)
                     {
                         MessageBox.Show("Il y a un article en cours de création ou de modification !  \nVous ne pouvez pas modifier un autre article avant d'avoir validé ou annulé les modifs en cours !");
+                        return;
                     }
                     else
                     {
