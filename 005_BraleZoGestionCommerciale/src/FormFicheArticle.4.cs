@@ -39,19 +39,18 @@ using Class_societe = BraleZo.ComptaPaye.Class_societe;
             // closing it.
             try
             {
-                // The grid reset and the entry lock run before the pending-edit check below. They
-                // therefore also run when the load is refused.
-                ResetGrille();
-                DeBloquerSaisie(false);
-                carb_toolStripDropDownButton3.Visible = false;
-
                 // Loading another item while a creation or edit is pending would overwrite the
-                // unsaved fields, so the load stops here after warning the user.
+                // unsaved fields, so the load stops here after warning the user, before the grid
+                // reset and the entry lock.
                 if (nvo || modif)
                 {
                     MessageBox.Show("Il y a un article en cours de création ou de modification !  \nVous ne pouvez pas charger un autre article avant d'avoir validé ou annulé les modifs en cours !");
                     return;
                 }
+
+                ResetGrille();
+                DeBloquerSaisie(false);
+                carb_toolStripDropDownButton3.Visible = false;
 
                 lot_modif_ultraButton1.Visible = false;
 
