@@ -23,16 +23,15 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
-                ResetGrille();
-                DeBloquerSaisie(false);
-
-                // A pending creation or modification blocks loading another record. The grid reset
-                // and input lock above have already run before this check.
+                // A pending creation or modification blocks loading another record, before the
+                // grid reset and input lock.
                 if ((nvo || modif))
                 {
                     MessageBox.Show("Il y a un article en cours de création ou de modification !  \nVous ne pouvez pas charger un autre article avant d'avoir validé ou annulé les modifs en cours !");
                     return;
                 }
+                ResetGrille();
+                DeBloquerSaisie(false);
                 lot_modif_ultraButton1.Visible = false;
                 // Loading needs an active row in the search grid. The id label set here is the key
                 // that deletion, menu design and recalculation read later.
