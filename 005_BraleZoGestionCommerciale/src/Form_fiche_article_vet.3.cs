@@ -29,14 +29,13 @@ namespace BraleZo.GestionCommerciale {
             try {
 
 
-                reset_grille();
-                // A pending creation or edit blocks loading. reset_grille has already run by this
-                // point, so the grid is cleared even when the load is refused.
+                // A pending creation or edit blocks loading, before reset_grille clears the grid.
                 if(nvo || modif) {
 
                     MessageBox.Show("Il y a un article en cours de création ou de modification !  \nVous ne pouvez pas charger un autre article avant d'avoir validé ou annulé les modifs en cours !");
                     return;
                 }
+                reset_grille();
                 lot_modif_ultraButton1.Visible = false;
                 id_ultraLabel.Text = rech_ultraGrid.ActiveRow.Cells["art_id"].Value.ToString();
                 article = new ClassArticle(Convert.ToInt32(id_ultraLabel.Text), _affiche_stock, null);
