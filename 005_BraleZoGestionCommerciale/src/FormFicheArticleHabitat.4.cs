@@ -619,8 +619,8 @@ namespace BraleZo.GestionCommerciale
             }
         }
         /// <summary>
-        /// Selects the article in the search grid; this assumes the binding source index matches
-        /// the grid row index. An unknown id does nothing.
+        /// Selects the article in the search grid, by its list index, so a sorted or filtered grid
+        /// still selects it. An unknown id does nothing.
         /// </summary>
         public void SelectionnerArt(int art_id)
         {
@@ -629,7 +629,7 @@ namespace BraleZo.GestionCommerciale
                 if (articleBindingSource.Find("art_id", art_id) >= 0)
                 {
                     rech_ultraGrid.ActiveRow =
-                        rech_ultraGrid.Rows[articleBindingSource.Find("art_id", art_id)];
+                        rech_ultraGrid.Rows.GetRowWithListIndex(articleBindingSource.Find("art_id", art_id));
                     rech_ultraGrid.ActiveRow.Selected = true;
                 }
             }
