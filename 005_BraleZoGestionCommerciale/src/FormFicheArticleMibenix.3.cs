@@ -454,7 +454,8 @@ namespace BraleZo.GestionCommerciale
         }
         /// <summary>
         /// Selects the row for art_id in the search grid. Nothing happens when the id is not in the
-        /// binding source. This assumes the grid rows follow the binding source order.
+        /// binding source. The row is found by its list index, so a sorted or filtered grid still
+        /// selects it.
         /// </summary>
         public void SelectionnerArt(int art_id)//sélectionne le row de l'article dont on a l'id dans la liste
         {
@@ -462,7 +463,7 @@ namespace BraleZo.GestionCommerciale
             {
                 if (articleBindingSource.Find("art_id", art_id) >= 0)
                 {
-                    rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows[articleBindingSource.Find("art_id", art_id)];
+                    rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows.GetRowWithListIndex(articleBindingSource.Find("art_id", art_id));
                     rech_ultraGrid.ActiveRow.Selected = true;
                 }
 
