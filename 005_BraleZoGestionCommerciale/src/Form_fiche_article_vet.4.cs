@@ -407,15 +407,15 @@ namespace BraleZo.GestionCommerciale
 
         #region Selection sur ligne dans datagrid
         /// <summary>
-        /// Selects the row whose art_id matches. The binding-source index is used as a grid row
-        /// index, which assumes both are in the same order. When the id is not found, Find returns
-        /// -1, the indexer throws, and the error is logged.
+        /// Selects the row whose art_id matches, by its list index, so a sorted or filtered grid
+        /// still selects it. When the id is not found, Find returns -1, no row is found, and the
+        /// error is logged.
         /// </summary>
         public void selectionner_art(int art_id)
         {
             try
             {
-                rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows[articleBindingSource.Find("art_id", art_id)];
+                rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows.GetRowWithListIndex(articleBindingSource.Find("art_id", art_id));
                 rech_ultraGrid.ActiveRow.Selected = true;
             }
             catch (Exception c) { ClassErreur.Erreur(c.ToString(), (Class_societe._nom_courant + " " + 603)); }
