@@ -768,11 +768,11 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
-                // Does nothing when the id is not in the binding source. The binding-source
-                // position is used as the grid row index, so both must share the same order.
+                // Does nothing when the id is not in the binding source. The row is found by its
+                // list index, so a sorted or filtered grid still selects it.
                 if (articleBindingSource.Find("art_id", art_id) >= 0)
                 {
-                    rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows[articleBindingSource.Find("art_id", art_id)];
+                    rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows.GetRowWithListIndex(articleBindingSource.Find("art_id", art_id));
                     rech_ultraGrid.ActiveRow.Selected = true;
                 }
             }
