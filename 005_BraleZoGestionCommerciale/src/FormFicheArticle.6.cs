@@ -146,6 +146,13 @@ namespace BraleZo.GestionCommerciale
                     }
                 }
                 #endregion
+                if (gestion_comboBox.SelectedItem == null)
+                {
+                    MessageBox.Show("Vous devez absolument sélectionner un code Gestion !");
+                    gestion_comboBox.Focus();
+                    return false;
+                }
+
                 #region PU (HT)
                 #region Gestion
                 if (gestion_comboBox.SelectedIndex == 1)
