@@ -350,6 +350,13 @@ namespace BraleZo.GestionCommerciale
                     art.art_capacite = Convert.ToDecimal(capa_ultraMaskedEdit.Text);
                 }
 
+                if (gestion_comboBox.SelectedItem == null)
+                {
+                    MessageBox.Show("Vous devez absolument sélectionner un code Gestion !");
+                    gestion_comboBox.Focus();
+                    return false;
+                }
+
                 // For management index 1 no price check is made; an empty price field makes
                 // Convert.ToDecimal throw and the catch returns false.
                 if (gestion_comboBox.SelectedIndex == 1)
