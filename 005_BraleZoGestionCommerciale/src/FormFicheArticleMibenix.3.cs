@@ -241,6 +241,13 @@ namespace BraleZo.GestionCommerciale
                     art.fournisseur = Convert.ToInt32(fourn_comboBox1.SelectedValue);
 
 
+                if (gestion_comboBox.SelectedItem == null)
+                {
+                    MessageBox.Show("Vous devez absolument sélectionner un code Gestion !");
+                    gestion_comboBox.Focus();
+                    return false;
+                }
+
                 // Index 1 of the gestion list skips the positive purchase price check. The prices
                 // are still parsed, and empty text throws into the catch.
                 if (gestion_comboBox.SelectedIndex == 1)
