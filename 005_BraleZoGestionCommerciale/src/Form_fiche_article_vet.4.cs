@@ -128,6 +128,13 @@ namespace BraleZo.GestionCommerciale
                     art._prix_fourn = Convert.ToDecimal(pua_fourn_ultraMaskedEdit1.Value);
 
                 }
+                if (gestion_comboBox.SelectedItem == null)
+                {
+                    MessageBox.Show("Vous devez absolument sélectionner un code Gestion !");
+                    gestion_comboBox.Focus();
+                    return false;
+                }
+
                 // Index 1 of the management combo skips the purchase-price and pump checks. The
                 // value is still parsed, so an empty field throws and ends up in the catch.
                 if (gestion_comboBox.SelectedIndex == 1)   // cas du service
