@@ -676,9 +676,9 @@ namespace BraleZo.GestionCommerciale
                     else
                     {
                         // Non-school books get a 1.15 coefficient on the catalogue price, rounded
-                        // to whole units with midpoints away from zero. For example, 12.40 becomes
-                        // 14.26 and then 14.
-                        decimal puttc = Math.Round(prix * 1.15M, MidpointRounding.AwayFromZero);
+                        // to the cent with midpoints away from zero. For example, 12.40 becomes
+                        // 14.26.
+                        decimal puttc = Math.Round(prix * 1.15M, 2, MidpointRounding.AwayFromZero);
                         coeff_ultraMaskedEdit.Value = 1.15M;
                         puvttc_ultraMaskedEdit.Value = puttc;
                         // The price is worked in hundredths so its last digit can be snapped to 0
@@ -705,7 +705,7 @@ namespace BraleZo.GestionCommerciale
                                     {
                                         val += 10 - last;
                                     }
-                                    puttc = Math.Round(Convert.ToDecimal(val) / 100, MidpointRounding.AwayFromZero);
+                                    puttc = Math.Round(Convert.ToDecimal(val) / 100, 2, MidpointRounding.AwayFromZero);
                                     puvttc_ultraMaskedEdit.Value = puttc;
                                 }
                                 break;
