@@ -20,20 +20,24 @@ namespace BraleZo.GestionCommerciale
         #region Init2
 
         //---------------------------------------------------------------------------------------------------------
+        private string fourn_text = "";
+
         private void Fourn_comboBox1_TextChanged(object sender, EventArgs e)
         {
             try
             {
                 // An unknown supplier is offered for creation only once the form has loaded and
-                // the box is not empty. Single quotes are doubled so the LIKE prefix filter stays
-                // valid.
+                // the box is not empty, and not again while the text that offered it is typed on
+                // (fourn_text). Single quotes are doubled so the LIKE prefix filter stays valid.
                 if (!init)
                     if (fourn_comboBox1.Text.Trim() != "")
                     {
                         // The match is a prefix. Any existing supplier whose name starts with the
                         // text counts as found.
-                        if (gestion_comm1.fournisseur.Select("pers_nom like \'" + fourn_comboBox1.Text.Trim().Replace("'", "''") + "%\'").Length == 0)
+                        if (gestion_comm1.fournisseur.Select("pers_nom like \'" + fourn_comboBox1.Text.Trim().Replace("'", "''") + "%\'").Length == 0
+                            && !(fourn_text != "" && fourn_comboBox1.Text.StartsWith(fourn_text)))
                         {
+                            fourn_text = fourn_comboBox1.Text;
                             CreationFournisseur();
                         }
                     }
