@@ -429,14 +429,19 @@ namespace BraleZo.GestionCommerciale
             }
         }
 
+        private string fourn_text = "";
+
         private void Fourn_comboBox1_TextChanged(object sender, EventArgs e)
         {
             try
             {
                 // Suppliers are matched by the start of pers_nom in the gestion_comm1 dataset, not
-                // in gestion_commercialeDataSet1.
-                if (!init && fourn_comboBox1.Text.Trim() != "" && gestion_comm1.fournisseur.Select("pers_nom like '" + fourn_comboBox1.Text.Trim() + "%'").Length == 0)
+                // in gestion_commercialeDataSet1. fourn_text keeps the text that last offered a
+                // creation, so typing on after it does not offer it again.
+                if (!init && fourn_comboBox1.Text.Trim() != "" && gestion_comm1.fournisseur.Select("pers_nom like '" + fourn_comboBox1.Text.Trim() + "%'").Length == 0
+                    && !(fourn_text != "" && fourn_comboBox1.Text.StartsWith(fourn_text)))
                 {
+                    fourn_text = fourn_comboBox1.Text;
                     CreationFournisseur();
                 }
             }
