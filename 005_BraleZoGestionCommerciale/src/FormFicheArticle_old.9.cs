@@ -820,16 +820,21 @@ namespace BraleZo.GestionCommerciale
             }
 
         }
+        private string fourn_text = "";
+
         void Fourn_comboBox1_TextChanged(object sender, EventArgs e)
         {
             try
             {
                 // Supplier names are matched on pers_nom, with the same prefix rule, and empty
-                // text is skipped.
+                // text is skipped, as is text typed on after the one that offered a creation
+                // (fourn_text).
                 if (init == false
                     && fourn_comboBox1.Text.Trim() != ""
-                    && gestion_comm1.fournisseur.Select("pers_nom like '" + fourn_comboBox1.Text.Trim().Replace("'", "''") + "%'").Length == 0)
+                    && gestion_comm1.fournisseur.Select("pers_nom like '" + fourn_comboBox1.Text.Trim().Replace("'", "''") + "%'").Length == 0
+                    && !(fourn_text != "" && fourn_comboBox1.Text.StartsWith(fourn_text)))
                 {
+                    fourn_text = fourn_comboBox1.Text;
                     CreationFournisseur();
                 }
 
