@@ -862,17 +862,20 @@ namespace BraleZo.GestionCommerciale
 
         }
 
+        private string fourn_text = "";
+
         private void fourn_comboBox1_TextChanged(object sender, EventArgs e)
         {
             try
             {
                 // An empty text is skipped so that clearing the field never offers to create a
-                // supplier.
+                // supplier, and so is text typed on after the one that offered it (fourn_text).
                 if (!init && fourn_comboBox1.Text.Trim() != "")
                 {
                     if (gestion_comm1.fournisseur.Select("pers_nom like '" + fourn_comboBox1.Text.Trim().Replace("'", "''") + "%'").Length ==
-                        0)
+                        0 && !(fourn_text != "" && fourn_comboBox1.Text.StartsWith(fourn_text)))
                     {
+                        fourn_text = fourn_comboBox1.Text;
                         Creation_fournisseur();
                     }
                 }
