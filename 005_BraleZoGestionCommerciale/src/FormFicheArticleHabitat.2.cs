@@ -337,6 +337,7 @@ namespace BraleZo.GestionCommerciale
         toolStripDropDownButton1.Visible = false;
         prix_revient_ultraLabel23.Visible = false;
         puaht_ultraMaskedEdit.Visible = false;
+        prix_fourn_ultraTextEditor1.Visible = false;
         coef_transport_ultraMaskedEdit.Visible = false;
         pump_ultraLabel.Visible = false;
         coeff_ultraMaskedEdit.Visible = false;
