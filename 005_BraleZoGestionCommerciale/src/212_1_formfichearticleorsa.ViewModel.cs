@@ -108,6 +108,7 @@ namespace BraleZo.GestionCommerciale
 				this.toolStripDropDownButton1.Visible = false;
 				this.prix_revient_ultraLabel23.Visible = false;
 				this.puaht_ultraMaskedEdit.Visible = false;
+				this.prix_fourn_ultraTextEditor1.Visible = false;
 				this.coef_transport_ultraMaskedEdit.Visible = false;
 				this.pump_ultraLabel.Visible = false;
 				this.coeff_ultraMaskedEdit.Visible = false;
