@@ -362,6 +362,7 @@ namespace BraleZo.GestionCommerciale
 
                 prix_revient_ultraLabel23.Visible = false;
                 puaht_ultraMaskedEdit.Visible = false;
+                prix_fourn_ultraTextEditor1.Visible = false;
 
                 coef_transport_ultraMaskedEdit.Visible = false;
 
