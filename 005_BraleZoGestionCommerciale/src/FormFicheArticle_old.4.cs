@@ -502,7 +502,7 @@ namespace BraleZo.GestionCommerciale
                     }
                     catch (DbException ex)
                     {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         if (ex.ToString().Contains("REFERENCE"))
                         {
