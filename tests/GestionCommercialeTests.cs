@@ -1622,6 +1622,18 @@ namespace BraleZo.Tests
             }
             Assert.Equal(12m, Convert.ToDecimal(prix));
         }
+
+        [Fact]
+        public void Fiche_article_prix_par_dimension_sans_article_charge_ne_plante_pas()
+        {
+            var erreurs = SurFicheArticle(f =>
+            {
+                // Un nouvel article, pas encore enregistré : pas de numéro.
+                Lancer(f, "NvoArt");
+                Lancer(f, "PrixDimtoolStripMenuItem1_Click", null, EventArgs.Empty);
+            });
+            Assert.Empty(erreurs);
+        }
     }
 
     /// <summary>
