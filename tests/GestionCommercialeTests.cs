@@ -1634,6 +1634,25 @@ namespace BraleZo.Tests
             });
             Assert.Empty(erreurs);
         }
+
+        [Fact]
+        public void Fiche_article_un_autre_article_choisi_pendant_une_modification_la_laisse_en_cours()
+        {
+            b.Executer("delete from ref_article where ra_art in (7207,7208); delete from article where art_id in (7207,7208)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_actif,art_code_gestion) values (7207,'ECROU TEST',1,1,'O','O'),(7208,'BOULON TEST',1,1,'O','O')");
+            string id = null, libelle = null;
+            SurFicheArticle(f =>
+            {
+                f.ChercherId(7207);
+                Lancer(f, "Modifier");
+                ((System.Windows.Forms.Control)Champ(f, "libelle_ultraTextEditor")).Text = "ECROU 8 MM";
+                f.ChercherId(7208);
+                id = ((System.Windows.Forms.Control)Champ(f, "id_ultraLabel")).Text;
+                libelle = ((System.Windows.Forms.Control)Champ(f, "libelle_ultraTextEditor")).Text;
+            });
+            Assert.Equal("7207", id.Trim());
+            Assert.Equal("ECROU 8 MM", libelle);
+        }
     }
 
     /// <summary>
