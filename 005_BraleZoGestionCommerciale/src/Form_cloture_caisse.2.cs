@@ -259,8 +259,11 @@ namespace BraleZo.GestionCommerciale
                 bd.Cmd.Connection.Close();
                 if (Owner != null)
                 {
-                    ((Form1)Owner).Charger_caisses_non_clot();
-                    ((Form1)Owner).Activate();
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        ((Form1)Owner).Charger_caisses_non_clot();
+                        ((Form1)Owner).Activate();
+                    });
                 }
                 return;
             }
