@@ -659,11 +659,11 @@ namespace BraleZo.GestionCommerciale
                             // matches on v_ref.
                             if (dr["sa_ref"] != null && dr["sa_ref"].ToString().Trim() != "")
                             {
-                                bd.Cmd.CommandText = "if exists (select sa_art from stock_article where  sa_stock=@stock and sa_art=@art and sa_ref=@ref) update stock_article set sa_qte=sa_qte-@qte,  sa_dernier_mvt=( case when sa_dernier_mvt< @date_v then @date_v end) where sa_stock=@stock and sa_art=@art and sa_ref=@ref  else insert into stock_article (sa_art,sa_stock,sa_qte,sa_dernier_mvt,sa_ref ) values (@art,@stock,-@qte,@date_v,@ref )";
+                                bd.Cmd.CommandText = "if exists (select sa_art from stock_article where  sa_stock=@stock and sa_art=@art and sa_ref=@ref) update stock_article set sa_qte=sa_qte-@qte,  sa_dernier_mvt=( case when sa_dernier_mvt< @date_v then @date_v else sa_dernier_mvt end) where sa_stock=@stock and sa_art=@art and sa_ref=@ref  else insert into stock_article (sa_art,sa_stock,sa_qte,sa_dernier_mvt,sa_ref ) values (@art,@stock,-@qte,@date_v,@ref )";
                             }
                             else
                             {
-                                bd.Cmd.CommandText = "if exists (select sa_art from stock_article where  sa_stock=@stock and sa_art=@art and sa_ref is null) update stock_article set sa_qte=sa_qte-@qte,  sa_dernier_mvt=( case when sa_dernier_mvt< @date_v then @date_v end) where sa_stock=@stock and sa_art=@art and sa_ref is null  else insert into stock_article (sa_art,sa_stock,sa_qte,sa_dernier_mvt ) values (@art,@stock,-@qte,@date_v )";
+                                bd.Cmd.CommandText = "if exists (select sa_art from stock_article where  sa_stock=@stock and sa_art=@art and sa_ref is null) update stock_article set sa_qte=sa_qte-@qte,  sa_dernier_mvt=( case when sa_dernier_mvt< @date_v then @date_v else sa_dernier_mvt end) where sa_stock=@stock and sa_art=@art and sa_ref is null  else insert into stock_article (sa_art,sa_stock,sa_qte,sa_dernier_mvt ) values (@art,@stock,-@qte,@date_v )";
                             }
                             bd.Cmd.ExecuteNonQuery();
                             bd.Cmd.CommandText = "update article set  art_valeur_stk=art_valeur_stk-@valeur where art_id=@art";
@@ -846,7 +846,7 @@ namespace BraleZo.GestionCommerciale
 
 
                         bd.Cmd.CommandText = "if exists (select sa_art from stock_article where  sa_stock=@stock and sa_art=@art and sa_ref is null) " +
-                            " update stock_article set sa_qte=sa_qte-@qte,  sa_dernier_mvt=( case when sa_dernier_mvt< @date_v then @date_v end)" +
+                            " update stock_article set sa_qte=sa_qte-@qte,  sa_dernier_mvt=( case when sa_dernier_mvt< @date_v then @date_v else sa_dernier_mvt end)" +
                              " where sa_stock=@stock and sa_art=@art and sa_ref is null  else insert into stock_article (sa_art,sa_stock,sa_qte,sa_dernier_mvt ) values (@art,@stock,-@qte,@date_v )";
                         bd.Cmd.ExecuteNonQuery();
 
