@@ -672,9 +672,9 @@ namespace BraleZo.GestionCommerciale
                     }
                 }
 
-                // Since AND binds tighter than OR, every active article is selected. The type and
-                // management filters apply only to articles whose art_actif is null.
-                bd.Cmd.CommandText = "select art_id,art_type from article where  art_actif='O' or art_actif is null and art_type<>'R' and art_type<>'P' and art_type<>'M' and art_code_gestion<>'N' ";
+                // Active articles, with art_actif 'O' or null, are selected only when they pass
+                // the type and management filters.
+                bd.Cmd.CommandText = "select art_id,art_type from article where  (art_actif='O' or art_actif is null) and art_type<>'R' and art_type<>'P' and art_type<>'M' and art_code_gestion<>'N' ";
                 DataTable dt_art = new DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
                 bd.DataAdapter.Fill(dt_art);
