@@ -240,12 +240,12 @@ namespace BraleZo.GestionCommerciale
             if (e.KeyCode == Keys.Enter)
                 if (selectionner && ultraGrid1.ActiveRow!=null)
                 {
-                    // A row still being added is saved first so its code exists when it is
-                    // returned.
+                    // A row still being added is saved, and a successful save returns it; on
+                    // any other row, the active row is picked.
                     if (ultraGrid1.ActiveRow.IsAddRow)
                         Enregistrer();
-
-                    selectionner_cond();
+                    else
+                        selectionner_cond();
                 }
         }
     }
