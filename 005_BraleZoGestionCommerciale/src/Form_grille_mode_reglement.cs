@@ -1278,10 +1278,11 @@ namespace BraleZo.GestionCommerciale
                             }
                             // Example: 80.00 eligible at 10 % gives 8.00, rounded half away from
                             // zero to cents.
-                            _remise_fidele = Math.Round(remise * form_remise.pourcRemise / 100, 2, MidpointRounding.AwayFromZero);
-                            a_regler -= _remise_fidele;
+                            remise = Math.Round(remise * form_remise.pourcRemise / 100, 2, MidpointRounding.AwayFromZero);
+                            _remise_fidele += remise;
+                            a_regler -= remise;
                             a_regler_ultraLabel.Text = "A régler : " + a_regler.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
-                            _pts_cli_fidel_retires = form_remise.pointsDepenses;
+                            _pts_cli_fidel_retires += form_remise.pointsDepenses;
                             _pts -= form_remise.pointsDepenses;
                             _pts_remise -= form_remise.pointsDepenses;
                             cli_fidel_ultraLabel1.Text = nom_cli_fid + " : " + _pts.ToString() + " pts";
