@@ -291,6 +291,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
                             tab_ref_qte[reference] = (decimal)tab_ref_qte[reference] + qte;
                         }
                     }
+                    reader.Close();
 
                     BraleZo.BD.ClassBD bd = new BraleZo.BD.ClassBD(GestionCommerciale.Class_var.Get_bd_type(),
                              GestionCommerciale.Class_var.Get_catalog(),
