@@ -303,6 +303,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
                             finally
                             {
                                 bd.Cmd.Connection.Close();
+                                sr.Close();
                             }
 
                         }
