@@ -495,6 +495,7 @@ namespace BraleZo.GestionCommerciale.stocks
                     conf_suppr = true;
 
                     // The file is opened again so the second pass reads it from the first line.
+                    reader.Close();
                     reader = new StreamReader(rep_cipher + nom_fichier_retour);
 
                     // init is true only while the lines are being added from the file.
