@@ -478,6 +478,39 @@ namespace BraleZo.Tests
             Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from grand_total_mensuel")));
             Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from grand_total_exercice")));
         }
+
+        [Fact]
+        public void Cloture_de_la_derniere_caisse_sort_du_stock_un_article_sans_ligne_de_stock()
+        {
+            // Caisse 41, la dernière : 3 vis vendues, sans ligne de stock_article.
+            b.Executer("delete from caisse; delete from stock_article where sa_art=7721; delete from article where art_id=7721");
+            b.Executer("insert into article (art_id,art_libelle,art_type,art_actif,art_code_gestion,art_pruht) values (7721,'VIS',' ','O','O',2)");
+            b.Executer("insert into caisse (cais_id,cais_fin) values (41,'20261215 19:00')");
+            BraleZo.GestionCommerciale.Class_params.data.charger_tables();
+            var dt = new DataTable();
+            foreach (string c in new[] { "ag_stock_vente", "v_art", "v_ref", "qte", "pruht", "sa_ref", "art_type", "art_code_gestion" }) dt.Columns.Add(c);
+            dt.Rows.Add(null, 7721, null, 3, 2, null, " ", "O");
+            var f = new BraleZo.GestionCommerciale.Form_cloture_caisse(41, 0);
+            var bd = (BraleZo.BD.ClassBD)ComptaPayeTests.Prive(f, "bd");
+            bool fait;
+            try
+            {
+                // Comme l'ouverture (@caisse) puis Cloturer : la mise à jour du stock dans la transaction de la clôture.
+                bd.AjouterParam("@caisse", 41);
+                bd.Cmd.Connection.Open();
+                bd.Trans = bd.Cmd.Connection.BeginTransaction();
+                bd.Cmd.Transaction = bd.Trans;
+                fait = (bool)ComptaPayeTests.Appeler(f, "Maj_stock", dt);
+                bd.Trans.Commit();
+            }
+            finally
+            {
+                bd.Cmd.Connection.Close();
+                f.Dispose();
+            }
+            Assert.True(fait);
+            Assert.Equal(-3m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_art=7721")));
+        }
     }
 
     /// <summary>Les champs de saisie du stand-in des éditeurs, dans les fenêtres de vente meuble et de mise à jour des meubles.</summary>
