@@ -2395,5 +2395,28 @@ namespace BraleZo.Tests
             }
             Assert.True(machine);
         }
+
+        [Fact]
+        public void Agence_non_numerique_laisse_intact_le_fichier_du_poste()
+        {
+            string dossier = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "poste_agence"), avant = Environment.CurrentDirectory;
+            string fichier = System.IO.Path.Combine(dossier, BraleZo.GestionCommerciale.Form_config_poste.file_conf), xml = "<?xml version=\"1.0\"?><configuration><catalog>bralezo</catalog></configuration>";
+            System.IO.Directory.CreateDirectory(dossier);
+            System.IO.File.WriteAllText(fichier, xml);
+            var f = new BraleZo.GestionCommerciale.Form_config_poste(false);
+            try
+            {
+                // Enregistrer avec une agence « A1 » : refusé, le fichier du poste reste lisible.
+                Environment.CurrentDirectory = dossier;
+                ((System.Windows.Forms.TextBox)Prive(f, "ag_textBox1")).Text = "A1";
+                Assert.False((bool)Appeler(f, "CreateXml"));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = avant;
+                f.Dispose();
+            }
+            Assert.Equal(xml, System.IO.File.ReadAllText(fichier));
+        }
     }
 }
