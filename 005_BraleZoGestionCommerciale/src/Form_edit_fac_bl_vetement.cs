@@ -1269,9 +1269,10 @@ namespace BraleZo.GestionCommerciale
                         foreach (DataRow row in dt)
                         {
                             // These divisions run on every row before any presentation check. A
-                            // zero v_qte throws here in the BL-recap layout.
-                            Pu_HT = Math.Round(Convert.ToDecimal(row["v_ht"]) / Convert.ToDecimal(row["v_qte"]), 2, MidpointRounding.AwayFromZero);
-                            Pu_TTC = Math.Round((Convert.ToDecimal(row["v_ht"]) + Convert.ToDecimal(row["v_tva"])) / Convert.ToDecimal(row["v_qte"]), 2, MidpointRounding.AwayFromZero);
+                            // zero v_qte counts as 1, as in the other layouts.
+                            decimal q_pu = Convert.ToDecimal(row["v_qte"]) != 0 ? Convert.ToDecimal(row["v_qte"]) : 1;
+                            Pu_HT = Math.Round(Convert.ToDecimal(row["v_ht"]) / q_pu, 2, MidpointRounding.AwayFromZero);
+                            Pu_TTC = Math.Round((Convert.ToDecimal(row["v_ht"]) + Convert.ToDecimal(row["v_tva"])) / q_pu, 2, MidpointRounding.AwayFromZero);
                             if (bl != Convert.ToInt32(row["v_bl"]))
                             {
                                 if (bl > 0)
@@ -1641,8 +1642,9 @@ namespace BraleZo.GestionCommerciale
                                     string refr = "";
                                     string ref2 = "";
                                     string ref_lib = "";
-                                    decimal Pu_HT = Math.Round(Convert.ToDecimal(row["v_ht"]) / Convert.ToDecimal(row["v_qte"]), 2, MidpointRounding.AwayFromZero);
-                                    decimal Pu_TTC = Math.Round((Convert.ToDecimal(row["v_ht"]) + Convert.ToDecimal(row["v_tva"])) / Convert.ToDecimal(row["v_qte"]), 2, MidpointRounding.AwayFromZero);
+                                    decimal q_pu = Convert.ToDecimal(row["v_qte"]) != 0 ? Convert.ToDecimal(row["v_qte"]) : 1;
+                                    decimal Pu_HT = Math.Round(Convert.ToDecimal(row["v_ht"]) / q_pu, 2, MidpointRounding.AwayFromZero);
+                                    decimal Pu_TTC = Math.Round((Convert.ToDecimal(row["v_ht"]) + Convert.ToDecimal(row["v_tva"])) / q_pu, 2, MidpointRounding.AwayFromZero);
 
                                     if (_presentation == "P" || _presentation == "T")
                                     {
@@ -1729,8 +1731,9 @@ namespace BraleZo.GestionCommerciale
                                 string refr = "";
                                 string ref2 = "";
                                 string ref_lib = "";
-                                decimal Pu_HT = Math.Round(Convert.ToDecimal(row["v_ht"]) / Convert.ToDecimal(row["v_qte"]), 2, MidpointRounding.AwayFromZero);
-                                decimal Pu_TTC = Math.Round((Convert.ToDecimal(row["v_ht"]) + Convert.ToDecimal(row["v_tva"])) / Convert.ToDecimal(row["v_qte"]), 2, MidpointRounding.AwayFromZero);
+                                decimal q_pu = Convert.ToDecimal(row["v_qte"]) != 0 ? Convert.ToDecimal(row["v_qte"]) : 1;
+                                decimal Pu_HT = Math.Round(Convert.ToDecimal(row["v_ht"]) / q_pu, 2, MidpointRounding.AwayFromZero);
+                                decimal Pu_TTC = Math.Round((Convert.ToDecimal(row["v_ht"]) + Convert.ToDecimal(row["v_tva"])) / q_pu, 2, MidpointRounding.AwayFromZero);
 
                                 if (_presentation == "P" || _presentation == "T")
                                 {
