@@ -462,7 +462,7 @@ namespace BraleZo.GestionCommerciale
                             {
 
 
-                                if ((((Lig.Cells["doc"])).ToString()).ToUpper().Trim() == "BL")
+                                if (((Lig.Cells["doc"].Value).ToString()).ToUpper().Trim() == "BL")
                                 {
                                     MessageBox.Show("Le BL N° " + (Lig.Cells["id"].Value).ToString() + " du "
                                         + System.Convert.ToDateTime(Lig.Cells["date"].Value).ToShortDateString()
@@ -471,7 +471,7 @@ namespace BraleZo.GestionCommerciale
                                         + ".\n SUPPRESSION IMPOSSIBLE. Cette pièce va être retirée de la liste des éléments à supprimer.");
 
                                 }
-                                else if ((((Lig.Cells["doc"])).ToString()).ToUpper().Trim() == "FAC")
+                                else if (((Lig.Cells["doc"].Value).ToString()).ToUpper().Trim() == "FAC")
                                 {
                                     MessageBox.Show("La Facture N° " + (Lig.Cells["fac"].Value).ToString() + " du "
                                         + System.Convert.ToDateTime(Lig.Cells["date"].Value).ToShortDateString()
@@ -498,7 +498,7 @@ namespace BraleZo.GestionCommerciale
                         {
 
                             bd.Cmd.Parameters["@id"].Value = System.Convert.ToInt32(Lig.Cells["id"].Value);
-                            if ((((Lig.Cells["doc"])).ToString()).ToUpper().Trim() == "BL")
+                            if (((Lig.Cells["doc"].Value).ToString()).ToUpper().Trim() == "BL")
                             {
                                 bd.Cmd.CommandText = "delete from bon_liv_vente where blv_id=@id";
                                 bd.Execute(Class_user._id);
@@ -507,7 +507,7 @@ namespace BraleZo.GestionCommerciale
                                 Lig.Appearance.BackColor = System.Drawing.Color.DarkGray;
 
                             }
-                            else if ((((Lig.Cells["doc"])).ToString()).ToUpper().Trim() == "FAC")
+                            else if (((Lig.Cells["doc"].Value).ToString()).ToUpper().Trim() == "FAC")
                             {
                                 // Delivery notes linked to the invoice are detached before the
                                 // invoice row is deleted. They stay in place and become
