@@ -102,11 +102,11 @@ namespace BraleZo.GestionCommerciale
                             if (row.Cells["date_valid"].Value != null && row.Cells["date_valid"].Value.ToString().Trim() != "")
                             {
 
-                                if (row.Cells["doc"].ToString().ToUpper().Trim() == "BL")
+                                if (row.Cells["doc"].Value.ToString().ToUpper().Trim() == "BL")
                                 {
                                     MessageBox.Show("Le BL N° " + row.Cells["id"].Value.ToString() + " du " + Convert.ToDateTime(row.Cells["date"].Value).ToShortDateString() + " a déjà été validé le " + Convert.ToDateTime(row.Cells["date_valid"].Value).ToShortDateString() + ".\n SUPPRESSION IMPOSSIBLE. Cette pièce va être retirée de la liste des éléments à supprimer.");
                                 }
-                                else if (row.Cells["doc"].ToString().ToUpper().Trim() == "FAC")
+                                else if (row.Cells["doc"].Value.ToString().ToUpper().Trim() == "FAC")
                                 {
                                     MessageBox.Show("La Facture N° " + row.Cells["fac"].Value.ToString() + " du " + Convert.ToDateTime(row.Cells["date"].Value).ToShortDateString() + " a déjà été validé le " + Convert.ToDateTime(row.Cells["date_valid"].Value).ToShortDateString() + ".\n SUPPRESSION IMPOSSIBLE. Cette pièce va être retirée de la liste des éléments à supprimer.");
 
@@ -131,7 +131,7 @@ namespace BraleZo.GestionCommerciale
                         {
                             bd.Cmd.Parameters["@id"].Value = Convert.ToInt32(row.Cells["id"].Value);
 
-                            if (row.Cells["doc"].ToString().ToUpper().Trim() == "BL")
+                            if (row.Cells["doc"].Value.ToString().ToUpper().Trim() == "BL")
                             {
                                 bd.Cmd.CommandText = "delete from bon_liv_vente where blv_id=@id";
                                 bd.Execute(Class_user._id);
@@ -139,7 +139,7 @@ namespace BraleZo.GestionCommerciale
                                 // stays listed until raz runs again.
                                 row.Appearance.BackColor = System.Drawing.Color.DarkGray;
                             }
-                            else if (row.Cells["doc"].ToString().ToUpper().Trim() == "FAC")
+                            else if (row.Cells["doc"].Value.ToString().ToUpper().Trim() == "FAC")
                             {
                                 // Delivery notes linked to the invoice are detached before the
                                 // invoice row is deleted. They are kept and no longer point at the
@@ -314,15 +314,18 @@ namespace BraleZo.GestionCommerciale
         {
 
             // Rows are selected by matching FAC rows against the ids of the invoices in tab_fac.
+            // Only the first pass clears the other rows, so every matching invoice stays selected.
+            bool premier = true;
             foreach (facture f in tab_fac.Values)
             {
                 foreach (UltraGridRow row in ultraGrid1.Rows)
                 {
                     if (row.Cells["doc"].Value.ToString() == "FAC" && Convert.ToInt32(row.Cells["id"].Value) == f.id)
                         row.Selected = true;
-                    else
+                    else if (premier)
                         row.Selected = false;
                 }
+                premier = false;
             }
 
             ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
@@ -331,13 +334,13 @@ namespace BraleZo.GestionCommerciale
 
                 foreach (UltraGridRow row in ultraGrid1.Rows)
                 {
-                    if (row.Selected == true)
+                    if (row.Selected == true && row.Cells["date_valid"].Value != null && row.Cells["date_valid"].Value.ToString().Trim() != "")
                     {
-                        if (row.Cells["doc"].ToString().ToUpper().Trim() == "BL")
+                        if (row.Cells["doc"].Value.ToString().ToUpper().Trim() == "BL")
                         {
                             MessageBox.Show("Le BL N° " + row.Cells["id"].Value.ToString() + " du " + Convert.ToDateTime(row.Cells["date"].Value).ToShortDateString() + " a déjà été validé le " + Convert.ToDateTime(row.Cells["date_valid"].Value).ToShortDateString() + ".\n SUPPRESSION IMPOSSIBLE. Cette pièce va être retirée de la liste des éléments à supprimer.");
                         }
-                        else if (row.Cells["doc"].ToString().ToUpper().Trim() == "FAC")
+                        else if (row.Cells["doc"].Value.ToString().ToUpper().Trim() == "FAC")
                         {
                             MessageBox.Show("La Facture N° " + row.Cells["fac"].Value.ToString() + " du " + Convert.ToDateTime(row.Cells["date"].Value).ToShortDateString() + " a déjà été validé le " + Convert.ToDateTime(row.Cells["date_valid"].Value).ToShortDateString() + ".\n SUPPRESSION IMPOSSIBLE. Cette pièce va être retirée de la liste des éléments à supprimer.");
 
@@ -356,13 +359,13 @@ namespace BraleZo.GestionCommerciale
                     {
                         bd.Cmd.Parameters["@id"].Value = Convert.ToInt32(row.Cells["id"].Value);
 
-                        if (row.Cells["doc"].ToString().ToUpper().Trim() == "BL")
+                        if (row.Cells["doc"].Value.ToString().ToUpper().Trim() == "BL")
                         {
                             bd.Cmd.CommandText = "delete from bon_liv_vente where blv_id=@id";
                             bd.Execute(Class_user._id);
                             row.Appearance.BackColor = System.Drawing.Color.DarkGray;
                         }
-                        else if (row.Cells["doc"].ToString().ToUpper().Trim() == "FAC")
+                        else if (row.Cells["doc"].Value.ToString().ToUpper().Trim() == "FAC")
                         {
                             bd.Cmd.CommandText = "update bon_liv_vente set blv_fac=null where blv_fac=@id";
                             bd.Execute(Class_user._id);
