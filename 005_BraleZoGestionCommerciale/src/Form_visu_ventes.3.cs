@@ -825,17 +825,17 @@ namespace BraleZo.GestionCommerciale {
                             }
                             if(presence_gnr_separe) {
                                 bw.Write(tableau_tiroir_caisse, 0, 3);
-                                bw.Write("\nPRODUIT DETAXE AUX USAGES REGLEMENTES");
-                                bw.Write("\nINTERDIT COMME CARBURANT DANS LES");
-                                bw.Write("\nMOTEURS DE VEHICULES ROUTIERS !");
-                                bw.Write("\nArrete du ministre de l'economie,");
-                                bw.Write("\ndes finances et de l'industrie");
-                                bw.Write("\ndu 1er Juillet 2004 et décision");
-                                bw.Write("\nn°2876 du directeur regional des");
-                                bw.Write("\ndouanes et droits indirects de la");
-                                bw.Write("\nReunion en date du 04 octobre 2007.");
-                                bw.Write("\nEmploi interdit en tout lieu dans");
-                                bw.Write("\nles bateaux de plaisance prives.");
+                                bw.Write("\nPRODUIT DETAXE AUX USAGES REGLEMENTES".ToCharArray());
+                                bw.Write("\nINTERDIT COMME CARBURANT DANS LES".ToCharArray());
+                                bw.Write("\nMOTEURS DE VEHICULES ROUTIERS !".ToCharArray());
+                                bw.Write("\nArrete du ministre de l'economie,".ToCharArray());
+                                bw.Write("\ndes finances et de l'industrie".ToCharArray());
+                                bw.Write("\ndu 1er Juillet 2004 et décision".ToCharArray());
+                                bw.Write("\nn°2876 du directeur regional des".ToCharArray());
+                                bw.Write("\ndouanes et droits indirects de la".ToCharArray());
+                                bw.Write("\nReunion en date du 04 octobre 2007.".ToCharArray());
+                                bw.Write("\nEmploi interdit en tout lieu dans".ToCharArray());
+                                bw.Write("\nles bateaux de plaisance prives.".ToCharArray());
                                 bw.Write(tableau_tiroir_caisse, 0, 3);
                             }
                             bw.Write(tableau_largeur24);
@@ -880,7 +880,7 @@ namespace BraleZo.GestionCommerciale {
                             }
                         }
                         bw.Write(tableau_retour_ligne, 0, 2);
-                        bw.Write("Vous avez ete servi par : " + BraleZo.Utilisateur.Class_user._login);
+                        bw.Write(("Vous avez ete servi par : " + BraleZo.Utilisateur.Class_user._login).ToCharArray());
                         bw.Write(tableau_tiroir_caisse, 0, 3);
                         bw.Write(tableau_double_largeur, 0, (int)tableau_double_largeur.Length);
                         if(Class_params._mess_tiket.Trim() != "") {
