@@ -527,7 +527,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
                             bw.Write(fontex_normale1, 0, 3);
 
                             bw.Write(fontex_gras, 0, 3);
-                            bw.Write("Edite par : " + Class_user._login);
+                            bw.Write(("Edite par : " + Class_user._login).ToCharArray());
                             //lignes vides supplémentaires pour sortir le ticket de la fente de l'imprimante
                             bw.Write(fontex_gras, 0, 3);
                             bw.Write(fontex_gras, 0, 3);
