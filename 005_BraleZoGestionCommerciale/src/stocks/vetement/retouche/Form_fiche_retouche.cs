@@ -760,7 +760,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.retouche
 
 
                         sw.Write(newline, 0, 2);
-                        sw.Write("Vous avez ete servi par : " + Class_user._login);
+                        sw.Write(("Vous avez ete servi par : " + Class_user._login).ToCharArray());
                         sw.Write(autopap, 0, 3);
                         sw.Write(faiblelarg, 0, 3);
                         if (Class_params._mess_ouverture.Trim() != "")
