@@ -343,18 +343,17 @@ namespace BraleZo.GestionCommerciale.habitat
                         if (ultraGridRow.Cells[text].Tag != null && (string)ultraGridRow.Cells[text].Tag == "M")
                         {
                             // The pose date and both fitters are only changed when the new date
-                            // differs from the stored one. A stored null pose date never matches
-                            // the <> comparison, so such a row is not updated.
-                            classBD.Cmd.CommandText = " update info_compl_bon_commande_habitat set icbc_date_pose=@date_pc,icbc_poseur_1=null,icbc_poseur_2=null where icbc_bon=@bc and icbc_date_pose<>@date_pc";
+                            // differs from the stored one. A stored null pose date is updated
+                            // as well.
+                            classBD.Cmd.CommandText = " update info_compl_bon_commande_habitat set icbc_date_pose=@date_pc,icbc_poseur_1=null,icbc_poseur_2=null where icbc_bon=@bc and (icbc_date_pose is null or icbc_date_pose<>@date_pc)";
                             classBD.AjouterParam("@date_pc", Convert.ToDateTime(ultraGridRow.Cells[text].Value));
                             classBD.Cmd.ExecuteNonQuery();
                         }
                         text = "DATE VALID COTES";
                         if (ultraGridRow.Cells[text].Tag != null && (string)ultraGridRow.Cells[text].Tag == "M")
                         {
-                            // As with the pose date, a stored null date never matches the <>
-                            // comparison.
-                            classBD.Cmd.CommandText = " update info_compl_bon_commande_habitat set icbc_date_valid_cotes=@date_pc where icbc_bon=@bc and icbc_date_valid_cotes<>@date_pc";
+                            // As with the pose date, a stored null date is updated as well.
+                            classBD.Cmd.CommandText = " update info_compl_bon_commande_habitat set icbc_date_valid_cotes=@date_pc where icbc_bon=@bc and (icbc_date_valid_cotes is null or icbc_date_valid_cotes<>@date_pc)";
                             if (ultraGridRow.Cells[text].Text.Trim().Length == 0)
                             {
                                 classBD.AjouterParam("@date_pc", DBNull.Value);
