@@ -1064,6 +1064,10 @@ namespace BraleZo.GestionCommerciale
                     {
                         nb_rec += 5;
                     }
+                    if (Class_societe._raison_sociale.ToUpper().Contains("GPO"))
+                    {
+                        nb_rec += 2;
+                    }
                     // Grouped layouts count one row per distinct key, plus the rows reserved for
                     // notices. For example, 40 keys plus 3 notice rows at 34 per page gives
                     // ceiling(43/34) = 2 pages.
@@ -1913,10 +1917,10 @@ namespace BraleZo.GestionCommerciale
                 }
                 if (Class_societe._raison_sociale.ToUpper().Contains("GPO"))
                 {
-                    // Two rows are reserved before the page is chosen, and the GPO text goes in
-                    // the second row that was added.
+                    // Two rows are reserved, the page is that of the second one, and the GPO text
+                    // goes in that second row.
                     nb_page_trt += 2;
-                    vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                    vrai_page = (int)Math.DivRem(nb_page_trt - 1, this.nb_ligne_max, out reste);
                     dt_page_cour = this.tab_data[vrai_page];
                     dt_page_cour.Rows.Add(2);
                     dt_page_cour.Rows[dt_page_cour.RowCount - 1].DefaultCellStyle.ForeColor = Color.DarkRed;
