@@ -669,6 +669,8 @@ namespace BraleZo.GestionCommerciale
                         nb+=3;
                 if (carbu_bleu)
                     nb += 5;
+                if (Class_societe._raison_sociale.ToUpper().Contains("GPO"))
+                    nb += 2;
                 // In summary mode the page count comes from the number of distinct summary keys,
                 // plus the rows reserved for the fuel notices. For example, 30 keys plus 3 rows
                 // for the fuel notice gives 33 rows, which fits on 1 page. 36 rows would give
@@ -1568,7 +1570,7 @@ namespace BraleZo.GestionCommerciale
                 if (Class_societe._raison_sociale.ToUpper().Contains("GPO"))
                 {
                     ligne += 2;
-                    indexpage = Math.DivRem(ligne, nb_ligne_max, out pos);
+                    indexpage = Math.DivRem(ligne - 1, nb_ligne_max, out pos);
                     dgv = tab_data[indexpage];
                     dgv.Rows.Add(2);
                     dgv.Rows[dgv.RowCount - 1].DefaultCellStyle.ForeColor = Color.DarkRed;
@@ -1864,6 +1866,8 @@ namespace BraleZo.GestionCommerciale
                     nb += dt_objet_bon.Rows.Count + 1;
                     nb += 2;
                 }
+                if (Class_societe._raison_sociale.ToUpper().Contains("GPO"))
+                    nb += 2;
 
                
 
