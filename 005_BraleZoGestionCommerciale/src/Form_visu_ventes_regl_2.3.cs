@@ -208,8 +208,8 @@ namespace BraleZo.GestionCommerciale
                     }
                     // Only a line with no payment mode, delivery note or invoice, whose family is
                     // in dt_familles, is labelled as an overhead with its fam_poste_charge and
-                    // shown in gold. The test inserts v_famille into the filter text as it is.
-                    if ((Class_params.dt_familles.Select("fam_id=" + row.Cells["v_famille"].Value.ToString()).Length != 0) && ((row.Cells["v_modp"].Value == DBNull.Value) && ((row.Cells["v_bl"].Value == DBNull.Value) && (row.Cells["v_fac"].Value == DBNull.Value))))
+                    // shown in gold. A line with a null v_famille is not looked up.
+                    if ((row.Cells["v_famille"].Value != null) && (row.Cells["v_famille"].Value != DBNull.Value) && (Class_params.dt_familles.Select("fam_id=" + row.Cells["v_famille"].Value.ToString()).Length != 0) && ((row.Cells["v_modp"].Value == DBNull.Value) && ((row.Cells["v_bl"].Value == DBNull.Value) && (row.Cells["v_fac"].Value == DBNull.Value))))
                     {
                         row.Cells["mr_libelle"].Value = "FRAIS GENERAUX (" + Class_params.dt_familles.Select("fam_id=" + row.Cells["v_famille"].Value.ToString())[0]["fam_poste_charge"].ToString() + ")";
                         row.Appearance.BackColor = Color.Gold;
