@@ -695,5 +695,23 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Edition_du_devis_avec_une_ligne_de_frais_sans_quantite()
+        {
+            // Une ligne de frais de 5,00 HT saisie sans quantité : son prix est celui de la ligne.
+            b.Executer("insert into elem_devis (ed_devis,ed_ligne,ed_art,ed_ref,ed_libelle,ed_famille,ed_qte,ed_pruht,ed_ht,ed_tva,ed_remise,ed_ctva) values (1,3,7901,1,'FRAIS',1,0,0,5.00,1.00,0,1)");
+            var f = new BraleZo.GestionCommerciale.Form_edit_devis(1);
+            try
+            {
+                Assert.Equal("STY001 STYLO 7.50 ; CAH002 CAHIER 8.40 ; STY001 FRAIS 6.00", Lignes(f));
+                var tva = (System.Windows.Forms.DataGridView)ComptaPayeTests.Prive(f, "recap_tva_dataGridView1");
+                Assert.Equal(18.25m, Convert.ToDecimal(tva.Rows[0].Cells[((System.Windows.Forms.DataGridViewColumn)ComptaPayeTests.Prive(f, "base_ht_Column2")).Index].Value));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 }
