@@ -512,5 +512,26 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Pieces_emises_les_bons_faits_le_dernier_jour_de_la_periode()
+        {
+            Factures_des_bons();
+            // Le bon 2 fait l'après-midi du dernier jour choisi.
+            b.Executer("update bon_liv_vente set blv_date='20261130 15:00' where blv_id=2");
+            var f = new Form_liste_fac_bl_vente_vente(true);
+            try
+            {
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 11, 1);
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "fin_ultraDateTimeEditor2")).DateTime = new DateTime(2026, 11, 30);
+                f.Show();
+                f.Raz_bl();
+                Assert.Equal(1, ((BraleZo.GestionCommerciale.datasets.gestion_comm)Champ(f, "gestion_comm")).liste_bl_fac.Select("doc='BL' and id=2").Length);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 }
