@@ -1653,6 +1653,32 @@ namespace BraleZo.Tests
             Assert.Equal("7207", id.Trim());
             Assert.Equal("ECROU 8 MM", libelle);
         }
+
+        [Fact]
+        public void Liste_des_bons_date_de_pose_donnee_a_un_bon_qui_n_en_avait_pas()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from info_compl_bon_commande_habitat where icbc_bon=7561; delete from bon_commande where bc_id=7561");
+            b.Executer("insert into bon_commande (bc_id,bc_date,bc_poste) values (7561,'20261201',0)");
+            b.Executer("insert into info_compl_bon_commande_habitat (icbc_bon) values (7561)");
+            var f = new FormListeDocs("B", true);
+            try
+            {
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "deb_ultraDateTimeEditor2")).DateTime = new DateTime(2026, 12, 1);
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "fin_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 12, 31);
+                f.Show();
+                var r = ((Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid")).Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(l => Convert.ToInt32(l.Cells["Id"].Value) == 7561);
+                // Comme ModificationDate : la date choisie posée dans la cellule, marquée modifiée.
+                r.Cells["DatePose"].Value = new DateTime(2026, 12, 20);
+                r.Cells["DatePose"].Tag = "M";
+                Repondre(() => Assert.True(f.Enregistrer()));
+                Assert.Equal((object)new DateTime(2026, 12, 20), b.Valeur("select icbc_date_pose from info_compl_bon_commande_habitat where icbc_bon=7561"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 
     /// <summary>
