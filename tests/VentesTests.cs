@@ -533,5 +533,25 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Ventes_de_la_caisse_une_ligne_sans_famille_comptee_au_total()
+        {
+            Textile_et_accessoires();
+            Class_params._facturation_immediate = false;
+            // Une ligne de port sans famille dans le ticket 5.
+            b.Executer("insert into vente (v_caisse,v_sous_caisse,v_date,v_libelle,v_famille,v_qte,v_pruht,v_ht,v_tva,v_ctva,v_modp,v_util,v_remise,v_poste,v_divers,v_ticket,v_agence) values " +
+                "(42,0,'20261201 15:00:00','PORT',null,1,0,5,1,1,1,1,0,0,'',5,1)");
+            var f = new Form_visu_ventes_regl_2(42);
+            try
+            {
+                f.Show();
+                Assert.Equal(150m.ToString("N"), Texte(f, "tot_ultraLabel2"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 }
