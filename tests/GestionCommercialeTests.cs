@@ -1679,6 +1679,44 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Facture_client_ouverte_sans_enregistrer_la_precedente_avec_ses_seules_lignes()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            b.Executer("delete from elem_fac_vente where efv_fac in (7571,7572); delete from facture_vente where fv_id in (7571,7572); delete from ref_article where ra_art=7571; " +
+                "delete from article where art_id=7571; delete from client_credit where cc_id=7571; delete from personne where pers_id=7571");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (7571,'LEROY','ANNE')");
+            b.Executer("insert into client_credit (cc_id,cc_pers) values (7571,7571)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_puvttc,art_actif) values (7571,'CRAYON',1,1,1.2,'O')");
+            b.Executer("insert into ref_article (ra_art,ra_id,ra_ref) values (7571,1,'CRA001')");
+            // Deux factures pas encore validées : deux lignes sur la première, une sur la seconde.
+            b.Executer("insert into facture_vente (fv_id,fv_date,fv_cli,fv_util,fv_type) values (7571,'20261201',7571,1,''),(7572,'20261202',7571,1,'')");
+            b.Executer("insert into elem_fac_vente (efv_fac,efv_ligne,efv_art,efv_libelle,efv_qte,efv_pruht,efv_ht,efv_tva,efv_ctva) values " +
+                "(7571,1,7571,'CRAYON',1,1,1,0.2,1),(7571,2,7571,'CRAYON',2,1,2,0.4,1),(7572,1,7571,'CRAYON',3,1,3,0.6,1)");
+            var f = new Form_facture_bl_vente();
+            try
+            {
+                f.Show();
+                Action<int> ouvrir = id => Appeler(f, "Fac_onclick", new System.Windows.Forms.ToolStripMenuItem { Tag = id }, EventArgs.Empty);
+                ouvrir(7571);
+                // La seconde ouverte depuis le menu, [Non] : la première n'est pas enregistrée.
+                Repondre(() => ouvrir(7572), m =>
+                {
+                    var non = m.Controls.OfType<System.Windows.Forms.Button>().FirstOrDefault(bt => bt.Text.Replace("&", "") == "No" || bt.Text.Replace("&", "") == "Non");
+                    non?.PerformClick();
+                    return non != null;
+                });
+                // La ligne de la seconde seule, puis la ligne vide laissée pour la saisie.
+                Assert.Equal("3", string.Join(" ", ((Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "vente_ultraGrid")).Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>()
+                    .Where(r => r.Cells["Qté"].Value != null && r.Cells["Qté"].Value != DBNull.Value).Select(r => Convert.ToDecimal(r.Cells["Qté"].Value).ToString("0"))));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 
     /// <summary>
