@@ -450,6 +450,7 @@ namespace BraleZo.GestionCommerciale.STATS
  " select sum(v_ht + v_tva) / (1 + (select case when tva_libelle like '%NP%' then 0 else  tva_taux end) / 100) as ht" +
  " from caisse as c2" +
  " join vente as V2 on c2.cais_id = V2.v_caisse and (v_bl is not null or v_fac is not null)" +
+ " and (V2.v_imput is null or V2.v_imput<60000000)" +
  " and  c2.cais_fin >= @deb AND c2.cais_fin < @fin" +
 
  " and V2.v_famille = V1.v_famille" +
