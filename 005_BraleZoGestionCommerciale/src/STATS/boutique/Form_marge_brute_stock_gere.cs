@@ -117,7 +117,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 // period. The inner subquery converts each VAT group's TTC total back to HT by
                 // dividing by (1 + rate/100), e.g. 120 TTC at 20 % gives 100 HT. A VAT label
                 // containing NP is treated as a zero rate, so its TTC amount counts as HT.
-                bd.Cmd.CommandText = " SELECT v_famille,fam_libelle,  (select sum(ht) from(   select sum(v_ht + v_tva) / (1 + (select case when tva_libelle like '%NP%' then 0 else  tva_taux end) / 100)  as ht  from caisse as c2  join vente as V2 on c2.cais_id = V2.v_caisse  and  c2.cais_fin >= @deb AND c2.cais_fin < @fin  and V2.v_famille = V1.v_famille ";
+                bd.Cmd.CommandText = " SELECT v_famille,fam_libelle,  (select sum(ht) from(   select sum(v_ht + v_tva) / (1 + (select case when tva_libelle like '%NP%' then 0 else  tva_taux end) / 100)  as ht  from caisse as c2  join vente as V2 on c2.cais_id = V2.v_caisse and (V2.v_imput is null or V2.v_imput<60000000) and  c2.cais_fin >= @deb AND c2.cais_fin < @fin  and V2.v_famille = V1.v_famille ";
                 if (!depot_vente_checkBox1.Checked)
                 {
                     // With the deposit-sale box unchecked, articles whose management code is D are
