@@ -244,8 +244,8 @@ namespace BraleZo.GestionCommerciale.STATS
                         {
                             _deb=deb_ultraDateTimeEditor1.DateTime.Date.AddHours(System.Convert.ToInt32(debh_ultraMaskedEdit1.Text.Substring(0,2))).AddMinutes(System.Convert.ToInt32(debh_ultraMaskedEdit1.Text.Substring(3,2)));
                             _fin=fin_ultraDateTimeEditor2.DateTime.Date.AddHours(System.Convert.ToInt32(finh_ultraMaskedEdit2.Text.Substring(0,2))).AddMinutes(System.Convert.ToInt32(finh_ultraMaskedEdit2.Text.Substring(3,2)));
-                            vente_familleTableAdapter.FillBy_heure_agence(this.gestion_comm.vente_famille,_deb, _fin,(short)caisse_max, (short)caisse_min);
-                            vente_articleTableAdapter1.FillBy_heure_agence(this.gestion_comm.vente_article, _deb,_fin,(short)caisse_max,(short)caisse_min);
+                            vente_groupeTableAdapter.FillBy_date_caisse_agence(this.gestion_comm.vente_groupe,(short) caisse_max, (short)caisse_min, _deb, _fin);
+                            vente_famille_groupeTableAdapter.FillBy_date_caisse_agence(gestion_comm.vente_famille_groupe,(short)caisse_max,(short)caisse_min,_deb,_fin);
                         }
                         else
                         {
