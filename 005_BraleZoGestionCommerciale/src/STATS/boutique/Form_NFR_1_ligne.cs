@@ -435,8 +435,9 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
         {
             try
             {
-                // Any key in the year box moves focus to the validate button.
-                valid_ultraButton1.Focus(); 
+                // Enter in the year box moves focus to the validate button.
+                if (e.KeyCode == Keys.Enter)
+                    valid_ultraButton1.Focus(); 
             }
             catch (Exception ee)
             {
