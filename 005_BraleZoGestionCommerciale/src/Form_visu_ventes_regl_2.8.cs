@@ -657,7 +657,7 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
-                saveFileDialog1.FileName = Text + ".xlsx";
+                saveFileDialog1.FileName = BraleZo.ComptaPaye.Class_var.NormaliserNomFichier(Text + ".xlsx");
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     ultraGridExcelExporter1.ExportFormulas = false;
