@@ -369,7 +369,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
             try
             {
 
-                saveFileDialog1.FileName = Text+".xlsx";
+                saveFileDialog1.FileName = BraleZo.ComptaPaye.Class_var.NormaliserNomFichier(Text.Replace("\n", "") + ".xlsx");
 
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
