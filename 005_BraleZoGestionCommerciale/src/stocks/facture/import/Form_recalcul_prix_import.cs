@@ -1743,7 +1743,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
         {
             try
             {
-                saveFileDialog1.FileName = this.Text + ".xlsx";
+                saveFileDialog1.FileName = BraleZo.ComptaPaye.Class_var.NormaliserNomFichier(this.Text + ".xlsx");
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     ultraGridExcelExporter1.ExportFormulas = false;
