@@ -508,7 +508,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			try
 			{
 				// The default file name is the window title, which includes the till number.
-				saveFileDialog1.FileName = Text + ".xlsx";
+				saveFileDialog1.FileName = BraleZo.ComptaPaye.Class_var.NormaliserNomFichier(Text + ".xlsx");
 				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 				{
 					ultraGridExcelExporter1.Export(ultraGrid1, saveFileDialog1.FileName);
