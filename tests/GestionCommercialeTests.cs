@@ -1717,6 +1717,28 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Codes_douaniers_enregistres_sans_perdre_ceux_des_familles_sans_compte_de_produit()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from nomenclature_douaniere_famille where ndf_famille in (7251,7252); delete from nomenclature_douaniere where nd_id=7251; delete from famille where fam_id in (7251,7252)");
+            b.Executer("insert into nomenclature_douaniere (nd_id,nd_code_retour_snl,nd_descriptif,nd_articles) values (7251,'8201','OUTILS','PELLES')");
+            // DIVERS, sans compte de produit, n'est pas dans la grille : son code reste après l'enregistrement.
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_produit) values (7251,'OUTILLAGE',70700100),(7252,'DIVERS',null)");
+            b.Executer("insert into nomenclature_douaniere_famille (ndf_nomenclature,ndf_famille) values ('7251',7251),('7251',7252)");
+            var f = new BraleZo.GestionCommerciale.STATS.boutique.FormCodeDouaneFamille();
+            try
+            {
+                f.Show();
+                ComptaPayeTests.Repondre(() => f.Enregistrer());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from nomenclature_douaniere_famille where ndf_nomenclature='7251' and ndf_famille in (7251,7252)")));
+        }
     }
 
     /// <summary>
