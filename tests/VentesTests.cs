@@ -553,5 +553,30 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Challenge_vendeurs_deux_cahiers_vendus_dans_la_meme_heure_a_des_minutes_differentes()
+        {
+            // Un cahier par PAUL à 13 h 05, un par MARIE à 13 h 20 : 5 points de plus chacun.
+            foreach (var (minute, vendeur) in new[] { ("05", 7401), ("20", 7402) })
+            {
+                b.Executer("insert into vente (v_caisse,v_date,v_art,v_famille,v_qte,v_pruht,v_ht,v_tva,v_ctva,v_modp,v_util,v_remise,v_poste,v_divers,v_ticket,v_agence) values (41,'20260310 13:" + minute + ":00',7402,7402,1,3.5,5.1667,1.0333,1,1,1,0,0,'',4,1)");
+                b.Executer("insert into vente_vendeur (vv_art,vv_vendeur,vv_date,vv_qte,vv_caisse) values (7402," + vendeur + ",'20260310 13:" + minute + ":00',1,41)");
+            }
+            var f = new BraleZo.GestionCommerciale.STATS.Form_ventes_vendeur();
+            try
+            {
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor2")).DateTime = Jour;
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "fin_ultraDateTimeEditor1")).DateTime = Jour;
+                Appeler(f, "Charger");
+                var g = (UltraGrid)Champ(f, "ultraGrid");
+                Assert.Equal("15 10", Convert.ToDecimal(g.Rows[0].Cells["POINTS7401"].Value).ToString("0") + " " + Convert.ToDecimal(g.Rows[0].Cells["POINTS7402"].Value).ToString("0"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 }
