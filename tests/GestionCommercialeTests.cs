@@ -2042,6 +2042,36 @@ namespace BraleZo.Tests
                 b.Executer("delete from stock where stk_id=2");
             }
         }
+
+        [Fact]
+        public void Majoration_des_prix_d_un_client_annulee_puis_enregistree_une_seule_fois()
+        {
+            b.Executer("delete from majo_prix_vente_client where mpvc_cli=7251; delete from famille where fam_id=7251");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7251,'QUINCAILLERIE')");
+            var f = new Form_majo_prix_vente_client(7251);
+            try
+            {
+                f.Show();
+                // 10 % sur la famille, enregistré ; puis Annuler, qui relit les lignes, et Enregistrer encore.
+                ComptaPayeTests.Appeler(f, "Nouveau");
+                var l = ((Infragistics.Win.UltraWinGrid.UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid2")).Rows[0];
+                l.Cells["rc_sur_prix"].Value = "R";
+                l.Cells["type"].Value = "p";
+                l.Cells["Valeur"].Value = 10m;
+                l.Cells["rc_fam"].Value = 7251;
+                ComptaPayeTests.Appeler(f, "Enregistrer");
+                ComptaPayeTests.Appeler(f, "Annul_toolStripButton1_Click", null, EventArgs.Empty);
+                ComptaPayeTests.Appeler(f, "Enregistrer");
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            int lignes = Convert.ToInt32(b.Valeur("select count(*) from majo_prix_vente_client where mpvc_cli=7251"));
+            // Le test de la base posée avant change le type de la colonne du « R ».
+            b.Executer("delete from majo_prix_vente_client where mpvc_cli=7251");
+            Assert.Equal(1, lignes);
+        }
     }
 
     /// <summary>
