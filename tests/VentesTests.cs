@@ -578,5 +578,31 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Articles_les_plus_vendus_chaque_piece_equivalente_une_fois_apres_un_nouveau_filtre()
+        {
+            string societe = BraleZo.ComptaPaye.Class_societe._raison_sociale;
+            b.Executer("delete from piece_equiv; insert into piece_equiv (pe_art,pe_equiv) values (7401,7403)");
+            var f = new BraleZo.GestionCommerciale.STATS.boutique.Form_80_art();
+            try
+            {
+                // Une société LED montre sous chaque article ses pièces équivalentes ; Filtrer repasse sur les lignes chargées.
+                BraleZo.ComptaPaye.Class_societe._raison_sociale = "LED SERVICES";
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor1")).DateTime = Jour;
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "fin_ultraDateTimeEditor1")).DateTime = Jour;
+                ((System.Windows.Forms.ComboBox)Champ(f, "type_comboBox1")).SelectedIndex = 2;
+                Appeler(f, "Charger");
+                Appeler(f, "Filtrer");
+                var stylo = ((UltraGrid)Champ(f, "ultraGrid")).Rows.Cast<UltraGridRow>().Single(r => r.Cells["art_libelle"].Value.ToString() == "STYLO");
+                Assert.Equal("GOM003 GOMME", string.Join(",", stylo.ChildBands[0].Rows.Cast<UltraGridRow>().Select(r => r.Cells["Equivalence"].Text.Trim())));
+            }
+            finally
+            {
+                f.Dispose();
+                BraleZo.ComptaPaye.Class_societe._raison_sociale = societe;
+            }
+        }
     }
 }
