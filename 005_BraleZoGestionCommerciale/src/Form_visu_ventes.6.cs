@@ -279,7 +279,7 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
-                saveFileDialog1.FileName = this.Text + ".xlsx";
+                saveFileDialog1.FileName = BraleZo.ComptaPaye.Class_var.NormaliserNomFichier(this.Text + ".xlsx");
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     ultraGridExcelExporter1.Export(ultraGrid1, saveFileDialog1.FileName);
