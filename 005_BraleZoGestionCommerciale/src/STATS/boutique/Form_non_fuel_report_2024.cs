@@ -135,9 +135,10 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                     DataTable _tb_adb = new DataTable();
                     _cnx.DataAdapter.Fill(_tb_adb);
                     decimal _adb = 0;
+                    adblue_val_ultraLabel4.Text = _adb.ToString() + "L";
                     // Only the first grouped row is read. The article is filtered by id, so it has
                     // a single art_type. With no AdBlue sales, no row comes back and the label
-                    // keeps its previous text.
+                    // shows 0L.
                     if (_tb_adb.Rows.Count > 0)
                     {
                         if (_tb_adb.Rows[0]["qte"].ToString().Trim() != "")
@@ -313,7 +314,8 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 
                                 _feuil.Cells[l1, 4] = _ligrow.Cells["vente_ht"].Value;
                                 _feuil.Cells[l1, 5] = _ligrow.Cells["revient_ht"].Value;
-                                if (_ligrow.Cells["revient_ht"].Value != null && _ligrow.Cells["revient_ht"].Value != DBNull.Value && Convert.ToDecimal(_ligrow.Cells["revient_ht"].Value) != 0)
+                                if (_ligrow.Cells["revient_ht"].Value != null && _ligrow.Cells["revient_ht"].Value != DBNull.Value && Convert.ToDecimal(_ligrow.Cells["revient_ht"].Value) != 0
+                                    && _ligrow.Cells["vente_ht"].Value != null && _ligrow.Cells["vente_ht"].Value != DBNull.Value && Convert.ToDecimal(_ligrow.Cells["vente_ht"].Value) != 0)
                                 {
                                     Math.Round((Convert.ToDecimal(_ligrow.Cells["vente_ht"].Value) - Convert.ToDecimal(_ligrow.Cells["revient_ht"].Value)) * 100 / Convert.ToDecimal(_ligrow.Cells["vente_ht"].Value), 2, MidpointRounding.AwayFromZero);
                                 }
@@ -321,7 +323,8 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                             case 2:
                                 _feuil.Cells[l2, 4] = _ligrow.Cells["vente_ht"].Value;
                                 _feuil.Cells[l2, 5] = _ligrow.Cells["revient_ht"].Value;
-                                if (_ligrow.Cells["revient_ht"].Value != null && _ligrow.Cells["revient_ht"].Value != DBNull.Value && Convert.ToDecimal(_ligrow.Cells["revient_ht"].Value) != 0)
+                                if (_ligrow.Cells["revient_ht"].Value != null && _ligrow.Cells["revient_ht"].Value != DBNull.Value && Convert.ToDecimal(_ligrow.Cells["revient_ht"].Value) != 0
+                                    && _ligrow.Cells["vente_ht"].Value != null && _ligrow.Cells["vente_ht"].Value != DBNull.Value && Convert.ToDecimal(_ligrow.Cells["vente_ht"].Value) != 0)
                                 {
                                     Math.Round((Convert.ToDecimal(_ligrow.Cells["vente_ht"].Value) - Convert.ToDecimal(_ligrow.Cells["revient_ht"].Value)) * 100 / Convert.ToDecimal(_ligrow.Cells["vente_ht"].Value), 2, MidpointRounding.AwayFromZero);
                                 }
@@ -480,7 +483,8 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                                     // and [l1, 5] are cells D and E of the family line.
                                     _feuil[l1, 4].Value2 = _ligrow.Cells["vente_ht"].Value;
                                     _feuil[l1, 5].Value2 = _ligrow.Cells["revient_ht"].Value;
-                                    if (_ligrow.Cells["revient_ht"].Value != null && _ligrow.Cells["revient_ht"].Value != DBNull.Value && Convert.ToDecimal(_ligrow.Cells["revient_ht"].Value) != 0)
+                                    if (_ligrow.Cells["revient_ht"].Value != null && _ligrow.Cells["revient_ht"].Value != DBNull.Value && Convert.ToDecimal(_ligrow.Cells["revient_ht"].Value) != 0
+                                        && _ligrow.Cells["vente_ht"].Value != null && _ligrow.Cells["vente_ht"].Value != DBNull.Value && Convert.ToDecimal(_ligrow.Cells["vente_ht"].Value) != 0)
                                     {
                                         Math.Round((Convert.ToDecimal(_ligrow.Cells["vente_ht"].Value) - Convert.ToDecimal(_ligrow.Cells["revient_ht"].Value)) * 100 / Convert.ToDecimal(_ligrow.Cells["vente_ht"].Value), 2, MidpointRounding.AwayFromZero);
                                     }
@@ -488,7 +492,8 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                                 case 2:
                                     _feuil[l2, 4].Value2 = _ligrow.Cells["vente_ht"].Value;
                                     _feuil[l2, 5].Value2 = _ligrow.Cells["revient_ht"].Value;
-                                    if (_ligrow.Cells["revient_ht"].Value != null && _ligrow.Cells["revient_ht"].Value != DBNull.Value && Convert.ToDecimal(_ligrow.Cells["revient_ht"].Value) != 0)
+                                    if (_ligrow.Cells["revient_ht"].Value != null && _ligrow.Cells["revient_ht"].Value != DBNull.Value && Convert.ToDecimal(_ligrow.Cells["revient_ht"].Value) != 0
+                                        && _ligrow.Cells["vente_ht"].Value != null && _ligrow.Cells["vente_ht"].Value != DBNull.Value && Convert.ToDecimal(_ligrow.Cells["vente_ht"].Value) != 0)
                                     {
                                         Math.Round((Convert.ToDecimal(_ligrow.Cells["vente_ht"].Value) - Convert.ToDecimal(_ligrow.Cells["revient_ht"].Value)) * 100 / Convert.ToDecimal(_ligrow.Cells["vente_ht"].Value), 2, MidpointRounding.AwayFromZero);
                                     }
