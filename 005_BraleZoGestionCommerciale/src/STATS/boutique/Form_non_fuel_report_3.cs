@@ -344,7 +344,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                                 // row configured for this family key.
                                 xlWs.Cells[l1, 4] = row.Cells["vente_ht"].Value;
                                 xlWs.Cells[l1, 5] = row.Cells["revient_ht"].Value;
-                                if (row.Cells["revient_ht"].Value != null && row.Cells["revient_ht"].Value != DBNull.Value && System.Convert.ToDecimal(row.Cells["revient_ht"].Value) != 0)
+                                if (row.Cells["revient_ht"].Value != null && row.Cells["revient_ht"].Value != DBNull.Value && System.Convert.ToDecimal(row.Cells["revient_ht"].Value) != 0 && row.Cells["vente_ht"].Value != null && row.Cells["vente_ht"].Value != DBNull.Value && System.Convert.ToDecimal(row.Cells["vente_ht"].Value) != 0)
                                 {
                                     System.Math.Round((System.Convert.ToDecimal(row.Cells["vente_ht"].Value) - System.Convert.ToDecimal(row.Cells["revient_ht"].Value)) * 100 / System.Convert.ToDecimal(row.Cells["vente_ht"].Value), 2, System.MidpointRounding.AwayFromZero);
                                 }
@@ -352,7 +352,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                             case 2:
                                 xlWs.Cells[l2, 4] = row.Cells["vente_ht"].Value; ;
                                 xlWs.Cells[l2, 5] = row.Cells["revient_ht"].Value;
-                                if (row.Cells["revient_ht"].Value != null && row.Cells["revient_ht"].Value != DBNull.Value && System.Convert.ToDecimal(row.Cells["revient_ht"].Value) != 0)
+                                if (row.Cells["revient_ht"].Value != null && row.Cells["revient_ht"].Value != DBNull.Value && System.Convert.ToDecimal(row.Cells["revient_ht"].Value) != 0 && row.Cells["vente_ht"].Value != null && row.Cells["vente_ht"].Value != DBNull.Value && System.Convert.ToDecimal(row.Cells["vente_ht"].Value) != 0)
                                 {
                                     System.Math.Round((System.Convert.ToDecimal(row.Cells["vente_ht"].Value) - System.Convert.ToDecimal(row.Cells["revient_ht"].Value)) * 100 / System.Convert.ToDecimal(row.Cells["vente_ht"].Value), 2, System.MidpointRounding.AwayFromZero);
                                 }
@@ -507,7 +507,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                                 case 1:
                                     xlWs[l1, 4].Value2 = row.Cells["vente_ht"].Value;
                                     xlWs[l1, 5].Value2 = row.Cells["revient_ht"].Value;
-                                    if (row.Cells["revient_ht"].Value != null && row.Cells["revient_ht"].Value != DBNull.Value && System.Convert.ToDecimal(row.Cells["revient_ht"].Value) != 0)
+                                    if (row.Cells["revient_ht"].Value != null && row.Cells["revient_ht"].Value != DBNull.Value && System.Convert.ToDecimal(row.Cells["revient_ht"].Value) != 0 && row.Cells["vente_ht"].Value != null && row.Cells["vente_ht"].Value != DBNull.Value && System.Convert.ToDecimal(row.Cells["vente_ht"].Value) != 0)
                                     {
                                         System.Math.Round((System.Convert.ToDecimal(row.Cells["vente_ht"].Value) - System.Convert.ToDecimal(row.Cells["revient_ht"].Value)) * 100 / System.Convert.ToDecimal(row.Cells["vente_ht"].Value), 2, System.MidpointRounding.AwayFromZero);
                                     }
@@ -515,7 +515,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                                 case 2:
                                     xlWs[l2, 4].Value2 = row.Cells["vente_ht"].Value; ;
                                     xlWs[l2, 5].Value2 = row.Cells["revient_ht"].Value;
-                                    if (row.Cells["revient_ht"].Value != null && row.Cells["revient_ht"].Value != DBNull.Value && System.Convert.ToDecimal(row.Cells["revient_ht"].Value) != 0)
+                                    if (row.Cells["revient_ht"].Value != null && row.Cells["revient_ht"].Value != DBNull.Value && System.Convert.ToDecimal(row.Cells["revient_ht"].Value) != 0 && row.Cells["vente_ht"].Value != null && row.Cells["vente_ht"].Value != DBNull.Value && System.Convert.ToDecimal(row.Cells["vente_ht"].Value) != 0)
                                     {
                                         System.Math.Round((System.Convert.ToDecimal(row.Cells["vente_ht"].Value) - System.Convert.ToDecimal(row.Cells["revient_ht"].Value)) * 100 / System.Convert.ToDecimal(row.Cells["vente_ht"].Value), 2, System.MidpointRounding.AwayFromZero);
                                     }
