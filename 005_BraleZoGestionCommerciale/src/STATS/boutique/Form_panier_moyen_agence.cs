@@ -150,7 +150,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 // branches each one gets its own query.
                 if(dt_ag.Rows.Count == 0 || dt_ag.Rows.Count == 1)
                 {
-                    if(ComptaPaye.Class_societe._type_societe == "station")
+                    if(dt_ag.Rows.Count == 0 && ComptaPaye.Class_societe._type_societe == "station")
                     {
                         // "nb" counts distinct v_date values, so sales sharing the same timestamp
                         // count as one transaction. The case expression turns an empty period into
