@@ -57,9 +57,9 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 // row, and enforced keys would make Fill throw.
                 dataSet3.EnforceConstraints = false;
                 // SelectedValue -1 means no branch is chosen, which covers every branch.
-                // Convert.ToInt32 returns 0 for null, so a null selection is treated as branch 0,
-                // not as all branches.
-                if (Convert.ToInt32(agence_comboBox1.SelectedValue)==-1)
+                // A null selection is checked first, since Convert.ToInt32 would turn it into
+                // branch 0; it also covers all branches.
+                if (agence_comboBox1.SelectedValue == null || Convert.ToInt32(agence_comboBox1.SelectedValue)==-1)
                 {
                     // The supplier table comes first; the family and article tables are child
                     // bands of it in the grid, so all three must be filled with the same dates and
@@ -107,7 +107,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 
                     string nom = Text + "\nPériode du " + deb_ultraDateTimeEditor2.DateTime.ToShortDateString() + " au " + fin_ultraDateTimeEditor1.DateTime.ToShortDateString();
                     // Only a real branch id (0 or more) adds the branch name to the title.
-                    if (Convert.ToInt32(agence_comboBox1.SelectedValue) >= 0)
+                    if (agence_comboBox1.SelectedValue != null && Convert.ToInt32(agence_comboBox1.SelectedValue) >= 0)
                     {
                         nom += " Agence : " + agence_comboBox1.Text;
                     }
@@ -135,7 +135,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             try
             {
                 string nom = Text + " du " + deb_ultraDateTimeEditor2.DateTime.ToShortDateString() + " au " + fin_ultraDateTimeEditor1.DateTime.ToShortDateString();
-                if (Convert.ToInt32(agence_comboBox1.SelectedValue) >= 0)
+                if (agence_comboBox1.SelectedValue != null && Convert.ToInt32(agence_comboBox1.SelectedValue) >= 0)
                 {
                     nom += " Agence : " + agence_comboBox1.Text;
                 }
