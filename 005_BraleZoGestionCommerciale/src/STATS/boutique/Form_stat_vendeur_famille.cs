@@ -195,7 +195,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             try
             {
                 //sauvegarde du fichier           
-                saveFileDialog1.FileName = this.Text.Replace("/", "_") + ".xlsx";
+                saveFileDialog1.FileName = this.Text.Replace("/", "_").Replace(":", "_") + ".xlsx";
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     ultraGridExcelExporter1.ExportFormulas = false;                                                           //setting the excel export
