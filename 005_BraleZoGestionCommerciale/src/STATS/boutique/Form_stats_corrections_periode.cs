@@ -66,7 +66,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 // sales at any time on that day are included.
                 bd.AjouterParam("@fin", fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1));
                 // util_id 0 is left out of the statistics.
-                bd.Cmd.CommandText = "select  util_id,util_login,v_ht+v_tva as ttc,v_qte,v_date,v_libelle,v_caisse  from  vente  join utilisateur on util_id=v_util and util_id<>0 where v_date>=@deb and v_date<@fin order by util_id asc ";
+                bd.Cmd.CommandText = "select  util_id,util_login,v_ht+v_tva as ttc,v_qte,v_date,v_libelle,v_caisse  from  vente  join utilisateur on util_id=v_util and util_id<>0 where v_date>=@deb and v_date<@fin order by util_id asc, v_date asc ";
 
 
                 DataTable t_ventes = new DataTable();
@@ -98,6 +98,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                         // on met ajour le parent précdent s'il existe
                         if (util_prec != -1)
                         {
+                            Cloturer_transaction(parent, enfant, positif, negatif, cumul_courant, ref qte_corr, ref ttc_corr, ref qte_annul, ref ttc_annul);
                             parent["ag"] = util_prec;
                             parent["nom"] = nom;
                             parent["qte_corr"] = qte_corr;
@@ -117,6 +118,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                         ttc_corr = 0; 
                         qte_tots = 0;
                         ttc_tots = 0;
+                        negatif = false; positif = false;
                         cumul_courant = 0; 
                     }
                     // A transaction is the set of lines sharing one exact v_date value; a new
@@ -190,6 +192,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                     // on met ajour le dernier client  s'il existe
                 if (parent != null)
                 {
+                    Cloturer_transaction(parent, enfant, positif, negatif, cumul_courant, ref qte_corr, ref ttc_corr, ref qte_annul, ref ttc_annul);
                     parent["ag"] = util_prec;
                     parent["nom"] = nom;
                     parent["qte_corr"] = qte_corr;
@@ -204,6 +207,29 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
             }
+        }
+
+        private void Cloturer_transaction(UltraDataRow parent, UltraDataRow enfant, bool positif, bool negatif, decimal cumul_courant, ref int qte_corr, ref decimal ttc_corr, ref int qte_annul, ref decimal ttc_annul)
+        {
+            string type;
+            if (positif & negatif)
+            {
+                qte_corr++;
+                ttc_corr = ttc_corr + cumul_courant;
+                type = "Correction";
+            }
+            else if (negatif)
+            {
+                qte_annul++;
+                ttc_annul = ttc_annul + cumul_courant;
+                type = "Annulation";
+            }
+            else
+                return;
+            enfant["type"] = type;
+            foreach (UltraDataRow row in (UltraDataRowsCollection)parent.GetChildRows(0))
+                if ((object)row["type"] == (object)"")
+                    row["type"] = type;
         }
 
         private void Imprimer()
