@@ -694,7 +694,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                                 }
                             }
 
-                            if (dec_encaissement != 0)
+                            if (dec_encaissement != 0 && Class_params.commVendeurReglement)
                             {
                                 Row.Cells["EN" + r["vend_id"].ToString()].Value = dec_encaissement;
                             }
@@ -910,7 +910,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 
                 // Monthly view: the salesperson list is chosen by the receipts option and "meuble"
                 // only. The daily view also includes "habitat" and "VIN".
-                if (Class_params.commVendeurReglement || Class_societe._type_societe == "meuble")
+                if ((Class_params.commVendeurReglement && Class_societe._type_societe != "meuble") || (Class_societe._type_societe == "meuble" && _ag_id <= 0))
                 {
                     cBD.Cmd.CommandText = "select distinct vend_id,vend_libelle from vendeur where vend_id  in ( select fv_vendeur from facture_vente where   fv_date>=@deb and fv_date<@fin)  or vend_id  in ( select blv_vendeur from bon_liv_vente where   blv_date>=@deb and blv_date<@fin)  or vend_id in (select mc_poste from mvt_caisse where mc_code='E'  and mc_date_mvt>=@deb and mc_date_mvt<@fin) ";
                 }
@@ -1236,7 +1236,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 }
                 // The per-salesperson monthly loop runs under the same condition as the
                 // salesperson list above.
-                if (Class_params.commVendeurReglement || Class_societe._type_societe == "meuble")
+                if ((Class_params.commVendeurReglement && Class_societe._type_societe != "meuble") || (Class_societe._type_societe == "meuble" && _ag_id <= 0))
                 {
                     cBD.AjouterParam("@vendeur", DBNull.Value);
 
@@ -1356,7 +1356,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                                 }
                             }
 
-                            if (dec_encaissement != 0)
+                            if (dec_encaissement != 0 && Class_params.commVendeurReglement)
                             {
                                 Row.Cells["EN" + r["vend_id"].ToString()].Value = dec_encaissement;
                             }
