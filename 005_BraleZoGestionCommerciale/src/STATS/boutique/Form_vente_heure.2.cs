@@ -1096,9 +1096,11 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                             // previous slot row's limit. Hours and minutes are padded to two
                             // digits, because the labels are parsed back by position below.
                             if (row2.Index == 0)
-                                row2.Cells["HEURES"].Value = "00:00 - " + Convert.ToInt16(row.Cells["heure"].Value).ToString("00") + ":" + Convert.ToInt16(row.Cells["min"].Text).ToString("00");
+                                row2.Cells["HEURES"].Value = "00:00 - " + heur_fin.ToString("00") + ":" + min_fin.ToString("00");
                             else
-                                row2.Cells["HEURES"].Value = Convert.ToInt16(tranches_ultraGrid1.Rows[row.Index - 1].Cells["heure"].Value).ToString("00") + ":" + Convert.ToInt16(tranches_ultraGrid1.Rows[row.Index - 1].Cells["min"].Text).ToString("00") + " - " + Convert.ToInt16(row.Cells["heure"].Value.ToString()).ToString("00") + ":" + Convert.ToInt16(row.Cells["min"].Text).ToString("00");
+                                row2.Cells["HEURES"].Value = heur_prec.ToString("00") + ":" + min_prec.ToString("00") + " - " + heur_fin.ToString("00") + ":" + min_fin.ToString("00");
+                            heur_prec = heur_fin;
+                            min_prec = min_fin;
                         }
                     }
 
