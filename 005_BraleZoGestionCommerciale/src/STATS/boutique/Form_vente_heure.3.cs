@@ -710,9 +710,11 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                             UltraGridRow li = ultraGrid.DisplayLayout.Bands[0].AddNew();
                             li.Cells["nb"].Value = li.Index + 1;
                             if (li.Index == 0)
-                                li.Cells["HEURES"].Value = "00:00 - " + (Convert.ToInt16(l.Cells["heure"].Value)).ToString("00") + ":" + Convert.ToInt16(l.Cells["min"].Text).ToString("00");
+                                li.Cells["HEURES"].Value = "00:00 - " + heureFin.ToString("00") + ":" + minFin.ToString("00");
                             else
-                                li.Cells["HEURES"].Value = Convert.ToInt16(tranches_ultraGrid1.Rows[l.Index - 1].Cells["heure"].Value).ToString("00") + ":" + Convert.ToInt16(tranches_ultraGrid1.Rows[l.Index - 1].Cells["min"].Text).ToString("00") + " - " + Convert.ToInt16(l.Cells["heure"].Value.ToString()).ToString("00") + ":" + Convert.ToInt16(l.Cells["min"].Text).ToString("00");
+                                li.Cells["HEURES"].Value = heureprec.ToString("00") + ":" + minprec.ToString("00") + " - " + heureFin.ToString("00") + ":" + minFin.ToString("00");
+                            heureprec = heureFin;
+                            minprec = minFin;
 
                         }
                     }
