@@ -355,7 +355,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             {
                 // Insertion happens only when a row is both active and selected. Otherwise the new
                 // slot is appended at the end.
-                if ((this.tranches_ultraGrid1.ActiveRow != null) && this.tranches_ultraGrid1.ActiveRow.Selected)
+                if ((this.tranches_ultraGrid1.ActiveRow != null) && this.tranches_ultraGrid1.ActiveRow.Selected && (this.tranches_ultraGrid1.ActiveRow.Index < (this.tranches_ultraGrid1.Rows.Count - 1)))
                 {
                     this.InsererLigne();
                 }
