@@ -146,7 +146,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
         {
             try
             {
-                long total = 0;
+                decimal total = 0;
                 // The per-rate accumulators are rebuilt from scratch on each pass. They hold only
                 // the rows visible after the current filter.
                 tab_tva.Clear();
@@ -183,10 +183,9 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                         else
                             tab_tva.Add(lib_tva, new To_tva(lib_tva, Convert.ToDecimal(row.Cells["tva_taux"].Value), Convert.ToDecimal(row.Cells["HT"].Value),
                                 Convert.ToDecimal(row.Cells["Mt TVA"].Value)));
-                        // The cast to long truncates each net amount toward zero before summing,
-                        // so the share denominator drops the cents. For example, 10.99 + 5.50
-                        // gives 15, not 16.49.
-                        total += (long)Convert.ToDecimal(row.Cells["HT"].Value);
+                        // Each net amount is summed in full, cents included, as the share
+                        // denominator. For example, 10.99 + 5.50 gives 16.49.
+                        total += Convert.ToDecimal(row.Cells["HT"].Value);
                     }
                 }
                 // If the total is zero or negative, no share is written, and pourc_ca keeps
