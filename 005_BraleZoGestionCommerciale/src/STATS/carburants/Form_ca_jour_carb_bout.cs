@@ -93,7 +93,7 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
 
                 " ,(select  case when sum(v_qte) is null then 0 else sum(v_qte)  end  from vente join article on v_art=art_id where v_caisse=cais_id and art_type='C' and art_libelle='SANS PLOMB'  and v_famille not in (select fam_id from famille where fam_compte_societe='O'  ) and (v_modp is not null or v_bl is not null or v_fac is not null) ) as SP " +
 
-                " ,(select case when sum(v_qte) is null then 0 else sum(v_qte)  end  from vente join article on v_art=art_id where v_caisse=cais_id and art_type='C' and (art_libelle='FUEL' or art_libelle='FOD' or art_libelle='GNR' or art_libelle='GAZOLE NON ROUTIER') and (v_modp is not null or v_bl is not null or v_fac is not null) ) as FUEL " +
+                " ,(select case when sum(v_qte) is null then 0 else sum(v_qte)  end  from vente join article on v_art=art_id where v_caisse=cais_id and art_type='C' and (art_libelle='FUEL' or art_libelle='FOD' or art_libelle='GNR' or art_libelle='GAZOLE NON ROUTIER') and v_famille not in (select fam_id from famille where fam_compte_societe='O'  ) and (v_modp is not null or v_bl is not null or v_fac is not null) ) as FUEL " +
 
                 " ,(select count(distinct v_date) from vente where v_caisse=cais_id  and v_famille not in (select fam_id from famille where fam_compte_societe='O'  )  and (v_modp is not null or v_bl is not null or v_fac is not null) ) as NB " +
 
