@@ -131,22 +131,33 @@ namespace BraleZo.GestionCommerciale.STATS.lanvofen
                     _fam_tabac = drr["pdce_tabac"].ToString();
                     _fam_tel_presse = drr["pdce_tel_presse"].ToString();
                     _fam_lav_exclue = drr["pdce_lavage_exclu"].ToString();
-                    // A blank optional column leaves the static field at its previous value rather
-                    // than resetting it to zero. The fields start at zero, so a first load with
-                    // blanks gives zero.
+                    // A blank optional column resets the static field to zero, its starting
+                    // value.
                     if (drr["pdce_taux_lavage"].ToString().Trim().Length > 0)
                     {
                         _to_lav = Convert.ToDecimal(drr["pdce_taux_lavage"]);
                     }
+                    else
+                    {
+                        _to_lav = 0;
+                    }
                     if (drr["pdce_taux_fdj"].ToString().Trim().Length > 0)
                     {
                         _to_com_fdj = Convert.ToDecimal(drr["pdce_taux_fdj"]);
+                    }
+                    else
+                    {
+                        _to_com_fdj = 0;
                     }
                     // A DBNull turns into an empty string through ToString, so this check is what
                     // keeps Convert.ToInt32 away from a null column.
                     if (drr["pdce_poste_com_fdj"].ToString().Trim().Length > 0)
                     {
                         _poste_com_fdj = Convert.ToInt32(drr["pdce_poste_com_fdj"]);
+                    }
+                    else
+                    {
+                        _poste_com_fdj = 0;
                     }
 
                 }
@@ -202,8 +213,8 @@ namespace BraleZo.GestionCommerciale.STATS.lanvofen
                 clBD.AjouterParam("@pdce_tabac", fam_tabac_ultraTextEditor1.Text.Trim());
                 clBD.AjouterParam("@pdce_tel_presse", fam_tel_presse_ultraTextEditor1.Text.Trim());
                 clBD.AjouterParam("@pdce_lavage_exclu", fam_lav_exclue_ultraTextEditor1.Text.Trim());
-                // An empty optional editor is stored as NULL rather than zero. Loading then skips
-                // it and keeps the field's previous value.
+                // An empty optional editor is stored as NULL rather than zero. Loading then resets
+                // the static field to zero.
                 if (to_lavage_ultraMaskedEdit1.Text.Trim().Length > 0)
                 {
                     clBD.AjouterParam("@pdce_taux_lavage", Convert.ToDecimal(to_lavage_ultraMaskedEdit1.Value));
