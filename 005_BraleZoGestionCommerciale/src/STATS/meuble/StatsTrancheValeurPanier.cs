@@ -210,7 +210,7 @@ namespace BraleZo.GestionCommerciale.STATS.meuble
                         }
 
                         // total
-                        bd.Cmd.CommandText = "select count(1) as nb, sum(v_ht+v_tva) as ca from   vente where v_date>=@deb and v_date<@fin ";
+                        bd.Cmd.CommandText = "select count(distinct v_fac) as nb, sum(v_ht+v_tva) as ca from   vente where v_date>=@deb and v_date<@fin ";
 
                         if (agence > 0)
                         {
