@@ -117,7 +117,7 @@ namespace BraleZo.GestionCommerciale.STATS.vetements
                       + " au " + fin_ultraDateTimeEditor2.DateTime.Date.ToShortDateString();
                 // ToShortDateString can contain '/', which is not allowed in a file name, so it is
                 // replaced before the name is offered.
-                saveFileDialog1.FileName = fich.Replace("/", "_") + ".xlsx";
+                saveFileDialog1.FileName = fich.Replace("/", "_").Replace(":", "_") + ".xlsx";
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     // Cells are exported as plain values rather than as formulas.
