@@ -160,7 +160,12 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
                     else
                     {
                         DataRow drCaisse = dtCheq.Rows[0];
-                        // Any voucher found here is reported as used in a till; the message reads
+                        if (drCaisse["cais_id"] == DBNull.Value)
+                        {
+                            MessageBox.Show("Le chèque cadeau avec id = " + num + " n'est pas d'un montant de " + _montant.ToString() + " € !");
+                            return;
+                        }
+                        // A voucher found here with a till is reported as used in it; the message reads
                         // the till id and its closing date from the joined row.
                         DateTime dateCaisse = Convert.ToDateTime(dtCheq.Rows[0]["cais_fin"]);
                         MessageBox.Show("Le chèque cadeau avec id = " + num + " a déjà été utilisé/validé dans la caisse " + drCaisse["cais_id"] + " du " + dateCaisse.ToShortDateString());
