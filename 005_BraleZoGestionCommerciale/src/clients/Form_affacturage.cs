@@ -143,14 +143,14 @@ namespace BraleZo.GestionCommerciale.clients
                     sw.WriteLine(ligne);
                     // The header is line 1, so numbering of the detail lines starts at 2.
                     int num_ligne = 1;
-                    num_ligne++;
                     decimal somme = 0;
                     foreach ( DataRow dr in dt.Rows)
                     {
+                        num_ligne++;
                         string ref_client = dr["ec_ref"].ToString();
-                        // Adds at most one zero: "12345" becomes "012345", while "123" becomes
-                        // only "0123".
-                        if (ref_client.Length < 7)
+                        // Left-pads with zeros to 7 characters: "12345" becomes "0012345", and
+                        // "123" becomes "0000123".
+                        while (ref_client.Length < 7)
                         {
                             ref_client = "0" + ref_client;
                         }
