@@ -175,6 +175,8 @@ namespace BraleZo.GestionCommerciale.clients
         bool Enregistrer()
         {
             ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+            int commande_id_init = _commande_id;
+            int pers_id_init = _pers_id;
 
             try
             {
@@ -337,6 +339,8 @@ namespace BraleZo.GestionCommerciale.clients
             catch (System.Data.Common.DbException ex)
             {
                 // Database errors roll back both writes; other exceptions are only logged.
+                _commande_id = commande_id_init;
+                _pers_id = pers_id_init;
                 bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
