@@ -562,9 +562,11 @@ namespace BraleZo.GestionCommerciale.clients
                 int num_v = 0;
                 foreach (DataRow row in dataset2.info_conso.Rows)
                 {
-                    // A row with an empty ic_num_veh keeps the previous num_v, so here it does not
-                    // count as a change of vehicle.
-                    if (row["ic_num_veh"].ToString().Trim() != "")
+                    // A row with an empty ic_num_veh counts as vehicle 0, as in Charger_elem, so it
+                    // starts a new group when the previous row had a vehicle.
+                    if (row["ic_num_veh"].ToString().Trim() == "")
+                        num_v = 0;
+                    else
                         num_v = Convert.ToInt32(row["ic_num_veh"]);
                     if (num_immat != num_v)
                     {
