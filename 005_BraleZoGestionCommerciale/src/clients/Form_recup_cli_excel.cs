@@ -61,14 +61,14 @@ namespace BraleZo.GestionCommerciale.clients
                                     }
                                 }
                             }
-                            else if (i > ii)
+                            else if (i >= ii)
                             {
                                 max = i;
                                 test = false;
                             }
                             i++;
                             // Limite de sécurité
-                            if (i > 5000) test = false;
+                            if (test && i > 5000) { max = i; test = false; }
                         }
 
                         // Import ligne par ligne
@@ -79,7 +79,8 @@ namespace BraleZo.GestionCommerciale.clients
                             // another, without clearing it first.
                             Infragistics.Win.UltraWinGrid.UltraGridRow Row = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                             Row.Cells["nom"].Value = this.feuille.Cells[j, col_nom].Value2.ToString();
-                            Row.Cells["prenom"].Value = this.feuille.Cells[j, col_prenom].Value2.ToString();
+                            if (this.feuille.Cells[j, col_prenom].Value2 != null)
+                                Row.Cells["prenom"].Value = this.feuille.Cells[j, col_prenom].Value2.ToString();
                             if (this.feuille.Cells[j, col_adr1].Value2 != null)
                                 Row.Cells["adr1"].Value = this.feuille.Cells[j, col_adr1].Value2.ToString();
                             if (this.feuille.Cells[j, col_adr2].Value2 != null)
@@ -217,7 +218,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (System.Data.Common.DbException err)
             {
                 // On a database error, no customer from this batch is kept.
-                c.Trans.Rollback();
+                if (c.Trans != null) c.Trans.Rollback();
                 c.Cmd.Connection.Close();
                 ClassErreur.Erreur(str + "\n" + err.ToString(), Class_societe._nom_courant + " " + 603);
             }
