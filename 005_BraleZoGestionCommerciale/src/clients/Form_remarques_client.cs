@@ -103,7 +103,10 @@ namespace BraleZo.GestionCommerciale.clients
             {
                 // Only database errors roll back explicitly; the finally still closes the
                 // connection in every case.
-                cmd.Trans.Rollback();
+                if (cmd.Trans != null)
+                {
+                    cmd.Trans.Rollback();
+                }
                 cmd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
 
