@@ -405,7 +405,7 @@ namespace BraleZo.GestionCommerciale.clients.boncommande
             {
                 // Only database errors roll back explicitly here. The finally block closes the
                 // connection on every path.
-                Bd.Trans.Rollback();
+                if (Bd.Trans != null) Bd.Trans.Rollback();
 
                 Bd.Cmd.Connection.Close();
                 // pour les erreurs de base de données
