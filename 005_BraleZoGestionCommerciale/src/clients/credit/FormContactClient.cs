@@ -80,8 +80,8 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 UltraGridRow row = ultraGrid.DisplayLayout.Bands[0].AddNew();
                 ultraGrid.Focus();
                 row.Cells["contc_libelle"].Activate();
-                // Moves from the new row's cell to the one above.
-                ultraGrid.PerformAction(UltraGridAction.AboveCell);
+                // Puts the new row's cell into edit mode for typing.
+                ultraGrid.PerformAction(UltraGridAction.EnterEditMode);
             }
             catch (Exception ex)
             {
@@ -236,7 +236,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch(System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return false;
@@ -318,7 +318,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return false;
