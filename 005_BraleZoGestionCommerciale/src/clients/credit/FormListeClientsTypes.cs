@@ -147,7 +147,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
 
             catch (System.Data.Common.DbException ex)
             {
-                cls.Trans.Rollback();
+                if (cls.Trans != null) cls.Trans.Rollback();
                 cls.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
