@@ -88,7 +88,10 @@ namespace BraleZo.GestionCommerciale.clients.credit
 			}
 			catch(System.Data.Common.DbException exSQL)
 			{
-				bd_maj.Trans.Rollback();
+				if (bd_maj.Trans!=null)
+				{
+					bd_maj.Trans.Rollback();
+				}
 				bd_maj.Cmd.Connection.Close();
 				ClassErreur.Erreur(exSQL.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
 				return false;
