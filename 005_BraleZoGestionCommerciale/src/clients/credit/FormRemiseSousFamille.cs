@@ -195,7 +195,10 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (DbException ex)
             {
-                classBD.Trans.Rollback();
+                if (classBD.Trans != null)
+                {
+                    classBD.Trans.Rollback();
+                }
                 classBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 result = false;
