@@ -176,7 +176,8 @@ namespace BraleZo.GestionCommerciale.clients.credit
             {
                 // Only database errors roll back here. Other exceptions are logged, and the
                 // connection is closed in finally.
-                bd.Trans.Rollback(); bd.Cmd.Connection.Close();
+                if (bd.Trans != null) bd.Trans.Rollback();
+                bd.Cmd.Connection.Close();
 
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant+" "+603);
                 return false;
