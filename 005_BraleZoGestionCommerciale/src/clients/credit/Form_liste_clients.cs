@@ -172,7 +172,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             catch (System.Data.Common.DbException ex)
             {
                 // A database error rolls back every update made so far in this save.
-                BD.Trans.Rollback();
+                if (BD.Trans != null) BD.Trans.Rollback();
                 BD.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
@@ -366,11 +366,11 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 // Applies to decimal columns only; other types keep the grid's own parsing.
                 if (this.ultraGrid.ActiveCell.Column.DataType == typeof(decimal) && this.ultraGrid.ActiveCell.Text.Trim() != "")
                 {
-                    // The point is swapped for a comma before Convert.ToDecimal, which reads the
-                    // text with the current culture. With a comma decimal separator, "12.5"
+                    // The point is swapped for the culture's decimal separator before Convert.ToDecimal,
+                    // which reads the text with the current culture. With a comma decimal separator, "12.5"
                     // becomes "12,5" and is stored as 12.5. Blank text is skipped so an emptied
                     // cell is not converted.
-                    this.ultraGrid.ActiveCell.Value = Convert.ToDecimal(this.ultraGrid.ActiveCell.Text.Replace(".", ","));
+                    this.ultraGrid.ActiveCell.Value = Convert.ToDecimal(this.ultraGrid.ActiveCell.Text.Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
                 }
 
     
