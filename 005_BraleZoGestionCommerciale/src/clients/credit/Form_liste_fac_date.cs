@@ -78,12 +78,6 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 // The total is shown with two decimals, e.g. 120.5 + 30 gives "150.50 €".
                 this.mt_tot_ultraLabel4.Text = t_mt.ToString("0.00") + " €";
 
-                // With automatic sending on, every load of a date, including from the constructor,
-                // mails the whole list at once.
-                if(BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.fv_envoi_mail_auto)
-                {
-                    Mail(false);
-                }
                 // Contacts of all customers are cached once per load and filtered per customer
                 // while sending.
                 ClassBD BDD = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
@@ -91,6 +85,12 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 BDD.Cmd.CommandText = "select contc_cli,contc_libelle,pers_email  from contact_client join personne on contc_pers=pers_id ";
                 BDD.DataAdapter.SelectCommand = BDD.Cmd;
                 BDD.DataAdapter.Fill(dt_contact_cli);
+                // With automatic sending on, every load of a date, including from the constructor,
+                // mails the whole list at once.
+                if(BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.fv_envoi_mail_auto)
+                {
+                    Mail(false);
+                }
 
 
             }
@@ -341,8 +341,8 @@ namespace BraleZo.GestionCommerciale.clients.credit
                         if (ultraGridRow.Cells["pers_email"].Text.Trim().Length > 0)
                         {
                         
-                            // Unlike the first pass, the code-image form is not considered here;
-                            // that setting falls through to the plain invoice branch.
+                            // With the code-image setting, the attachment is named after the
+                            // code-image form's title, as the PDF of the first pass is.
                             if (Class_params._prix_client_credit || Class_params._affiche_remise)
                             {
                                 Form_edit_fac_remise ffa = new Form_edit_fac_remise(Convert.ToInt32(ultraGridRow.Cells["fv_fac_num"].Value), visualisation, dataset2.info_conso, path_cg_pdf);
@@ -350,7 +350,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                                 // The form title is read before disposal because the PDF written
                                 // in the first pass is named after it; the attachment path is
                                 // rebuilt from this title.
-                                string g = ffa.Text;
+                                string g = BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.fv_affich_code_image ? TitreFacCodeImage(Convert.ToInt32(ultraGridRow.Cells["fv_fac_num"].Value), path_cg_pdf) : ffa.Text;
 
                                 ffa.Dispose();
                                 string t_mail = "Cher(e) client,\nVous trouverez en pièce jointe votre facture.\n\n    Cordialement.\n";
@@ -470,7 +470,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                                 ffa.Show();
                                 // The title is taken before disposal because it names the PDF
                                 // written in the first pass.
-                                string g = ffa.Text;
+                                string g = BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.fv_affich_code_image ? TitreFacCodeImage(Convert.ToInt32(ultraGridRow.Cells["fv_fac_num"].Value), path_cg_pdf) : ffa.Text;
 
                                 ffa.Dispose();
 
@@ -862,6 +862,15 @@ namespace BraleZo.GestionCommerciale.clients.credit
         {
             path = path.Replace("*", "" ).Replace("/", "_");
             return path;
+        }
+
+        private string TitreFacCodeImage(int num_fac, string path_cg_pdf)
+        {
+            Form_edit_fac_remise_Code_image fm = new Form_edit_fac_remise_Code_image(num_fac, true, dataset2.info_conso, path_cg_pdf);
+            fm.Show();
+            string t = fm.Text;
+            fm.Dispose();
+            return t;
         }
 
         private void Ok_date_ultraButton1_Click(object sender, EventArgs e)
