@@ -137,7 +137,10 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     foreach (DataRow row6 in table6.Select("art=" + num))
                     {
                         result += Convert.ToDecimal(row6["qte"]);
-                        num3 += Convert.ToDecimal(row6["ht"]);
+                        if (row6["ht"] != DBNull.Value)
+                        {
+                            num3 += Convert.ToDecimal(row6["ht"]);
+                        }
                     }
                     if (result != decimal.Zero)
                     {
