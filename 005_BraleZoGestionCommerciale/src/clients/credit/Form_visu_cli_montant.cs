@@ -51,7 +51,8 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 DateTime fd = fin_ultraDateTimeEditor1.DateTime.Date;
                 // The mask allows digits only, up to nine of them, so the value fits an int; an
                 // empty field is the case to watch in this conversion.
-                int montant_min = Convert.ToInt32(this.min_ultraMaskedEdit1.Value);
+                string montant_saisi = Convert.ToString(this.min_ultraMaskedEdit1.Value);
+                int montant_min = string.IsNullOrWhiteSpace(montant_saisi) ? 0 : Convert.ToInt32(montant_saisi.Trim());
                 // The purchase sum is computed twice, once for display and once in the where
                 // clause; both copies must keep the same joins and date bounds or the shown amount
                 // will disagree with the filter. Clients with no sale in the period get a null
