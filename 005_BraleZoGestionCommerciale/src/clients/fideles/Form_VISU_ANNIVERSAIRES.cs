@@ -67,10 +67,8 @@ namespace BraleZo.GestionCommerciale.clients.fideles
                             row.Hidden = true;
                             continue;
                         }
-                        // Rows with no birth date are skipped without touching Hidden, so they
-                        // keep whatever visibility they already had; after a fresh fill that means
-                        // they stay shown.
-                        if (row.Cells["pers_date_naiss"].Value == null || row.Cells["pers_date_naiss"].Value == DBNull.Value) continue;
+                        // Rows with no birth date cannot match any birthday, so they are hidden.
+                        if (row.Cells["pers_date_naiss"].Value == null || row.Cells["pers_date_naiss"].Value == DBNull.Value) { row.Hidden = true; continue; }
                         DateTime date_niss = Convert.ToDateTime(row.Cells["pers_date_naiss"].Value);
                         // Only month and day are compared, so the birth year never matters.
                         // Someone born on 29 February matches only in a leap year.
@@ -91,7 +89,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
                             row.Hidden = true;
                             continue;
                         }
-                        if (row.Cells["pers_date_naiss"].Value == null || row.Cells["pers_date_naiss"].Value == DBNull.Value) continue;
+                        if (row.Cells["pers_date_naiss"].Value == null || row.Cells["pers_date_naiss"].Value == DBNull.Value) { row.Hidden = true; continue; }
                         DateTime date_niss = Convert.ToDateTime(row.Cells["pers_date_naiss"].Value);
                         // The combo box lists January to December in order, so SelectedIndex + 1
                         // gives the month number: "Mars" is index 2, which gives 3. If nothing is
