@@ -180,14 +180,23 @@ namespace BraleZo.GestionCommerciale.clients.fideles
                             // Only members with a null, DBNull or blank cf_code get a new code
                             // here; an existing code is printed as it stands.
                             Code = Generer_code(Convert.ToInt32(row.Cells["pers_id"].Value));
+                            if (Code == "")
+                            {
+                                MessageBox.Show("Code non généré pour " + Nom + " " + Prenom + " : carte non imprimée.");
+                                continue;
+                            }
                         }
                       
 
                         string _err;
 
-                        // The error text from the card printer is received in _err but not read,
-                        // so a failed card leaves the loop running for the next rows.
+                        // The error text from the card printer is shown to the user, and the loop
+                        // goes on with the next rows.
                         print_card_dravaza(printDialog1.PrinterSettings.PrinterName, Nom, Prenom, Code, out _err);
+                        if (!string.IsNullOrEmpty(_err))
+                        {
+                            MessageBox.Show("Carte de " + Nom + " " + Prenom + " (" + Code + ") non imprimée : " + _err);
+                        }
 
                     }
 
