@@ -199,9 +199,10 @@ namespace BraleZo.GestionCommerciale.clients.fideles
                         u.Hidden = true;
                     }
 
-                    // A row stays visible only if both numbers are exactly 9 characters after the
-                    // strip, on top of the 692/693 rule above.
-                    if (u.Cells["pers_tel"].Text.Trim().Length != 9 || u.Cells["pers_gsm"].Text.Trim().Length != 9)
+                    // A row stays visible only if each non-empty number is exactly 9 characters
+                    // after the strip, on top of the 692/693 rule above.
+                    if ((u.Cells["pers_tel"].Text.Trim().Length != 0 && u.Cells["pers_tel"].Text.Trim().Length != 9)
+                        || (u.Cells["pers_gsm"].Text.Trim().Length != 0 && u.Cells["pers_gsm"].Text.Trim().Length != 9))
                     {
                         u.Hidden = true;
                     }
