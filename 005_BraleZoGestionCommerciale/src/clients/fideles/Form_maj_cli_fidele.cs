@@ -93,6 +93,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
         /// </summary>
         private Boolean Enregistrer(Boolean retrait)
         {
+            int pers_initial = _pers;
             ClassBD bd = new ClassBD(Class_var.Get_bd_type(),
                 Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
 
@@ -162,9 +163,9 @@ namespace BraleZo.GestionCommerciale.clients.fideles
                 bd.AjouterParam("@ville", ville_ultraTextEditor7.Text);
                 // Spaces from the "## ##  ## ## ##" mask are stripped so only the digits reach the
                 // database.
-                bd.AjouterParam("@tel", tel_ultraMaskedEdit1.Value.ToString().Replace(" ", "").Trim());
-                bd.AjouterParam("@gsm", gsm_ultraMaskedEdit2.Value.ToString().Replace(" ", "").Trim());
-                bd.AjouterParam("@fax", fax_ultraMaskedEdit4.Value.ToString().Replace(" ", "").Trim());
+                bd.AjouterParam("@tel", Convert.ToString(tel_ultraMaskedEdit1.Value).Replace(" ", "").Trim());
+                bd.AjouterParam("@gsm", Convert.ToString(gsm_ultraMaskedEdit2.Value).Replace(" ", "").Trim());
+                bd.AjouterParam("@fax", Convert.ToString(fax_ultraMaskedEdit4.Value).Replace(" ", "").Trim());
                 bd.AjouterParam("@email", email_ultraTextEditor1.Text);
                 // The civility index is stored one-based: "Monsieur" at index 0 is saved as 1, and
                 // charger subtracts 1 again when reading.
@@ -240,13 +241,18 @@ namespace BraleZo.GestionCommerciale.clients.fideles
                 // Only database errors roll back here; any other exception falls through to the
                 // next handler without a rollback, and the finally block closes the connection
                 // either way.
-                bd.Trans.Rollback();
+                _pers = pers_initial;
+                if (bd.Trans != null)
+                {
+                    bd.Trans.Rollback();
+                }
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
             }
             catch (Exception r)
             {
+                _pers = pers_initial;
                 ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
             }
