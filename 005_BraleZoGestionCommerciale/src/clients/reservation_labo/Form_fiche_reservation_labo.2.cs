@@ -217,6 +217,7 @@ MessageBoxButtons.YesNo) == DialogResult.Yes)
                             }
                         }
                         bd.Trans.Commit();
+                        new1 = false;
                         bd.Cmd.Connection.Close();
                         string me = "Reservation n° " + _res_id.ToString() + " enregistrée avec succès";
                         // In delivery mode the success message is not shown, because the flow
@@ -251,6 +252,7 @@ MessageBoxButtons.YesNo) == DialogResult.Yes)
                     }
                     catch (DbException ex)
                     {
+                        if (new1) _res_id = 0;
                         // Only database errors are rolled back explicitly. Any other exception
                         // goes to the generic handler, and the connection is closed in finally.
                         bd.Trans.Rollback();
@@ -260,6 +262,7 @@ MessageBoxButtons.YesNo) == DialogResult.Yes)
                     }
                     catch (Exception ex)
                     {
+                        if (new1) _res_id = 0;
 
                         ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
 
