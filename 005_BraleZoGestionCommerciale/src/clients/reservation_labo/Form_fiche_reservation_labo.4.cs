@@ -210,7 +210,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
                     }
                     else
                     {
-                        vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = 0;
+                        vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Text + "'")[0]["ra_id"];
                         vente_ultraGrid.ActiveRow.Cells["Libelle"].Value = rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value)[0]["art_libelle"];
                     }
                     vente_ultraGrid.ActiveRow.Cells["PU"].Value = rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value)[0]["art_puvttc"];
