@@ -154,7 +154,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
                 // id to validate against.
                 if (_res_id > 0)
                 {
-                    valid_toolStripButton1.Visible = true;
+                    valid_toolStripButton1.Visible = _modif;
                     Charger_elem_resa();
                 }
                 else
