@@ -100,6 +100,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
                 // matches every row.
                 string filtre = " pers_nom like '" + cli_ultraTextEditor1.Text.Trim().Replace("'", "''") + "%'";
                 this.listereservationBindingSource.Filter = filtre;
+                Reste_r();
             }
             catch (Exception ex)
             {
