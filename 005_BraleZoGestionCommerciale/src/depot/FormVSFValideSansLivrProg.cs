@@ -86,10 +86,11 @@ namespace BraleZo.GestionCommerciale.depot
             try
             {
                 // The "vsf_fac=0" seed lets every checked branch add its range with a leading
-                // "or". With only St Pierre checked, the filter becomes "vsf_fac=0 or
-                // (vsf_fac>=300000000 and vsf_fac<400000000)". With no box checked, only invoice 0
-                // would match, and the load query never returns it, so the grid is empty.
-                string filtre = "vsf_fac=0 ";
+                // "or". Invoices from 700000000 up to 800000000 have no branch checkbox, so their
+                // range is always kept. With only St Pierre checked, the filter also keeps
+                // (vsf_fac>=300000000 and vsf_fac<400000000). With no box checked, only the
+                // invoices without a checkbox stay in the grid.
+                string filtre = "vsf_fac=0 or (vsf_fac>=700000000 and vsf_fac<800000000) ";
                 if (louischeckBox1.Checked == true)
                 {
                     filtre += "or (vsf_fac>=200000000 and vsf_fac<300000000) ";
