@@ -430,6 +430,7 @@ namespace BraleZo.GestionCommerciale.depot
             ultraGrid.TabIndex = 49;
             ultraGrid.AfterCellActivate += ultraGrid_AfterCellActivate;
             ultraGrid.AfterRowActivate += ultraGrid_AfterRowActivate;
+            ultraGrid.DoubleClickRow += ultraGrid_DoubleClickRow;
             chauffeurBindingSource.DataMember = "chauffeur";
             chauffeurBindingSource.DataSource = dataSet_meuble;
             dataSet_meuble.DataSetName = "DataSet_meuble";
