@@ -248,13 +248,12 @@ namespace BraleZo.GestionCommerciale.depot
                     // otherwise the last edited date would not be read.
                     ultraGrid.UpdateData();
                     // Every row is rewritten, not only the edited ones, all in one transaction. A
-                    // null date makes Convert.ToDateTime give DateTime.MinValue instead of
-                    // failing.
+                    // null date is written back as null.
                     foreach (UltraGridRow ligne in ultraGrid.Rows)
                     {
                         cn.Cmd.Parameters["@id"].Value = Convert.ToInt32(ligne.Cells["fv_id"].Value);
                         // Only the date part is stored, and any time of day is dropped.
-                        cn.Cmd.Parameters["@date"].Value = Convert.ToDateTime(ligne.Cells["fv_date_valid"].Value).Date;
+                        cn.Cmd.Parameters["@date"].Value = ligne.Cells["fv_date_valid"].Value == DBNull.Value ? (object)DBNull.Value : Convert.ToDateTime(ligne.Cells["fv_date_valid"].Value).Date;
                         cn.Cmd.ExecuteNonQuery();
                     }
                     cn.Trans.Commit();
@@ -271,7 +270,8 @@ namespace BraleZo.GestionCommerciale.depot
             }
             catch (System.Data.Common.DbException ex)
             {
-                cn.Trans.Rollback();
+                if (cn.Trans != null)
+                    cn.Trans.Rollback();
                 cn.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Varglob._version);
             }
@@ -392,7 +392,8 @@ namespace BraleZo.GestionCommerciale.depot
                         catch (System.Data.Common.DbException ex)
                         {
 
-                            cn.Trans.Rollback();
+                            if (cn.Trans != null)
+                                cn.Trans.Rollback();
                             cn.Cmd.Connection.Close();
                             RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Varglob._version);
                         }
