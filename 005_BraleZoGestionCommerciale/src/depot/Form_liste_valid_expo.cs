@@ -44,10 +44,10 @@ namespace BraleZo.GestionCommerciale.depot
                 // picking the 5th keeps 5th 00:00 up to but not including 6th 00:00.
                 DateTime dateTimeFin = dateTimeDebut.AddDays(1);
                 // The filter string is parsed by DataView, which reads date literals in the
-                // invariant (US) format, while ToShortDateString uses the current culture; with a
-                // French culture a date like 03/04 can be read with day and month swapped.
-                listevalidexpoBindingSource.Filter = "v_date>='" + dateTimeDebut.ToShortDateString() + "' and v_date<'" +
-                                        dateTimeFin.ToShortDateString() + "'";
+                // invariant (US) format, so the dates are written in that format whatever the
+                // current culture.
+                listevalidexpoBindingSource.Filter = "v_date>=#" + dateTimeDebut.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "# and v_date<#" +
+                                        dateTimeFin.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#";
             }
             catch (System.Exception ex)
             {
