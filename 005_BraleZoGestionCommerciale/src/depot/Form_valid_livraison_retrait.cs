@@ -256,7 +256,7 @@ namespace BraleZo.GestionCommerciale.depot
             }
             catch (System.Data.Common.DbException ex)
             {
-                vsf.Trans.Rollback();
+                if (vsf.Trans != null) vsf.Trans.Rollback();
                 vsf.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
