@@ -32,9 +32,9 @@ namespace BraleZo.GestionCommerciale.divers
                // one is overwritten rather than throwing. Keys are only day/month, so the table
                // holds the movable dates of the current year only. If Paque returns "",
                // Convert.ToDateTime throws and only the fixed dates are kept.
-               jours_feries[Convert.ToDateTime(Paque(DateTime.Today.Year)).ToString("dd/MM")] = true;
-               jours_feries[Convert.ToDateTime(Paque(DateTime.Today.Year)).AddDays(49).ToString("dd/MM")] = true;
-               jours_feries[Convert.ToDateTime(Paque(DateTime.Today.Year)).AddDays(38).ToString("dd/MM")] = true;
+               jours_feries[Convert.ToDateTime(Paque(DateTime.Today.Year)).ToString("dd'/'MM")] = true;
+               jours_feries[Convert.ToDateTime(Paque(DateTime.Today.Year)).AddDays(49).ToString("dd'/'MM")] = true;
+               jours_feries[Convert.ToDateTime(Paque(DateTime.Today.Year)).AddDays(38).ToString("dd'/'MM")] = true;
            }
            catch (Exception ex)
            {
@@ -79,9 +79,8 @@ namespace BraleZo.GestionCommerciale.divers
 
                day = 28 + jj - qnn;
 
-               // Parsing follows the current culture, so "01/03/" is read as 1 March only where
-               // day comes before month.
-               DateTime dt = Convert.ToDateTime("01/03/" + year.ToString());
+               // The base date is 1 March of the given year.
+               DateTime dt = new DateTime(year, 3, 1);
 
                dt = dt.AddDays(day);
                return dt.ToShortDateString();
@@ -106,7 +105,7 @@ namespace BraleZo.GestionCommerciale.divers
                {
                    Remplir_Jours_feries();
                }
-               if (jours_feries.ContainsKey(DateTime.Today.ToString("dd/MM")))
+               if (jours_feries.ContainsKey(DateTime.Today.ToString("dd'/'MM")))
                {
                    return true;
                }
