@@ -158,11 +158,11 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                             if (auxi == true)
                             {
                                 // In customer-ledger mode only lines whose account column starts
-                                // with "4100" become grid rows; every other line leaves rw null
+                                // with "4100" or "411" become grid rows; every other line leaves rw null
                                 // and is skipped by the block below. The mode tested here is the
                                 // field, which the checkbox handler keeps in step with the
                                 // checkbox read at the top of this method.
-                                if (__Results[champ_poste].StartsWith("4100"))
+                                if (__Results[champ_poste].StartsWith("4100") || __Results[champ_poste].StartsWith("411"))
                                 {
                                     rw = this.ultraDataSource1.Rows.Add();
                                     rw["date"] = __Results[champ_date]; ;  // date :
@@ -539,7 +539,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
             {
                 // Only database errors roll back explicitly here. Any other exception is only
                 // logged, and the connection is then closed in finally.
-                BDReq.Trans.Rollback();
+                if (BDReq.Trans != null) BDReq.Trans.Rollback();
                 BDReq.Cmd.Connection.Close();
                 ClassErreur.Erreur(trace + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return false;
