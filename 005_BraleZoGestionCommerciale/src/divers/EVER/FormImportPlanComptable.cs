@@ -104,7 +104,8 @@ namespace BraleZo.GestionCommerciale.divers.EVER
             }
             catch (System.Data.Common.DbException erreur)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 // boite holds the label of the row that was being saved when the error occurred.
                 RecupErreur.ClassErreur.Erreur(boite + "\n" + erreur.ToString(), Class_societe._nom_courant + " " + 603);
