@@ -427,7 +427,8 @@ namespace BraleZo.GestionCommerciale.divers
             {
                 // The error is logged together with the last article tried.
                 RecupErreur.ClassErreur.Erreur(strdebug + "\n" + ex.ToString().Trim(), "RECUP");
-                baseMySql.Trans.Rollback();
+                if (baseMySql.Trans != null)
+                    baseMySql.Trans.Rollback();
                 baseMySql.Cmd.Connection.Close();
                 return;
 
@@ -615,7 +616,17 @@ namespace BraleZo.GestionCommerciale.divers
                         // hours, minutes and seconds. A value without minutes keeps only the hour.
                         // A session missing from caisse throws IndexOutOfRangeException, which is
                         // logged and shown, and the row is skipped.
-                        DateTime date_min = Convert.ToDateTime(Dt_caisse.Select("cais_id=" + dr["chrono"].ToString().Trim())[0]["cais_fin"]).Date;
+                        DateTime date_min;
+                        try
+                        {
+                            date_min = Convert.ToDateTime(Dt_caisse.Select("cais_id=" + dr["chrono"].ToString().Trim())[0]["cais_fin"]).Date;
+                        }
+                        catch (IndexOutOfRangeException ex)
+                        {
+                            RecupErreur.ClassErreur.Erreur(strdebug + "\n" + ex.ToString(), "RECUP");
+                            MessageBox.Show(";" + dr["art"].ToString().Trim() + ";");
+                            continue;
+                        }
 
                         if (dr["heure"].ToString().Trim().Trim() != "")
                         {
@@ -1005,9 +1016,12 @@ namespace BraleZo.GestionCommerciale.divers
                                         // blank. For example, 120 - 20 - 15 gives 85. The excl.
                                         // tax amount is the amount incl. tax minus the tax, or the
                                         // amount incl. tax itself when the tax is blank.
+                                        if (dr["modp"].ToString().Trim().Trim().ToUpper() != "S")
+                                        {
                                         baseMySql.Cmd.Parameters["@v_pruht"].Value = dr["marg"].ToString().Trim().Trim() != "" && dr["tva"].ToString().Trim().Trim() != "" && dr["mttc"].ToString().Trim().Trim() != "" ? Convert.ToDecimal(dr["mttc"].ToString().Trim()) - Convert.ToDecimal(dr["tva"].ToString().Trim()) - Convert.ToDecimal(dr["marg"].ToString().Trim()) : 0;
                                         baseMySql.Cmd.Parameters["@v_ht"].Value = dr["tva"].ToString().Trim().Trim() != "" ? Convert.ToDecimal(dr["mttc"].ToString().Trim()) - Convert.ToDecimal(dr["tva"].ToString().Trim()) : Convert.ToDecimal(dr["mttc"].ToString().Trim());
                                         baseMySql.Cmd.Parameters["@v_tva"].Value = dr["tva"].ToString().Trim().Trim() != "" ? Convert.ToDecimal(dr["tva"].ToString().Trim()) : 0;
+                                        }
                                         baseMySql.Cmd.Parameters["@v_remise"].Value = dr["mrem"].ToString().Trim().Trim() != "" ? Convert.ToDecimal(dr["mrem"].ToString().Trim()) : 0;
                                         baseMySql.Cmd.Parameters["@v_ctva"].Value = Convert.ToInt16(dr["ctva"].ToString().Trim());
 
@@ -1097,7 +1111,8 @@ namespace BraleZo.GestionCommerciale.divers
             catch (System.Data.Common.DbException ex)
             {
                 RecupErreur.ClassErreur.Erreur(strdebug + "\n" + ex.ToString().Trim(), "RECUP");
-                baseMySql.Trans.Rollback();
+                if (baseMySql.Trans != null)
+                    baseMySql.Trans.Rollback();
                 baseMySql.Cmd.Connection.Close();
 
                 return;
