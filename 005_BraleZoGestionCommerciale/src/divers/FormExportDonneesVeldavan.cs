@@ -436,8 +436,8 @@ namespace BraleZo.GestionCommerciale.divers
                         // Column order here must follow the header line: TYPE_ARTICLE, then
                         // COMPOSITION, then the packaging and furniture columns.
                         r=r+";"+articleType+";"+composition;
-                        r = r +";"+ dr["ca_nb"].ToString()+";"+dr["art_ecotaxe"].ToString()+";"+ dr["cae_code"].ToString();
-                        r = r + ";" + dr["m_eco_mobilier"].ToString() + ";" + dr["m_dimensions"].ToString() + ";" + dr["m_materiau"].ToString() + 
+                        r = r +";"+ dr["ca_nb"].ToString()+";"+dr["art_ecotaxe"].ToString()+";"+ dr["m_eco_mobilier"].ToString();
+                        r = r + ";" + dr["cae_code"].ToString() + ";" + dr["m_dimensions"].ToString() + ";" + dr["m_materiau"].ToString() + 
                             ";" + dr["m_a_monter_soi_meme"].ToString() + ";" + dr["m_dimension_apres_transformation"].ToString() + ";" + dr["ms_libelle"].ToString()
                             + ";" + dr["mpmo_libelle"].ToString() + ";" + dr["mnf_libelle"].ToString() + ";" + dr["mt_libelle"].ToString() +
                             ";" + dr["mca_libelle"].ToString() + ";" + dr["mces_libelle"].ToString() + ";" + dr["mctf_libelle"].ToString() +
