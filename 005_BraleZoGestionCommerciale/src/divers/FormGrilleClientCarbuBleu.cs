@@ -449,7 +449,8 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (DbException e)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
                 return false;
@@ -487,16 +488,15 @@ namespace BraleZo.GestionCommerciale.divers
                     cli_sel.Ccb_nom_personne = rw.Cells["ccb_nom_personne"].Text;
 
                     cli_sel.Ccb_adresse = rw.Cells["ccb_adresse"].Text;
-                    // Convert.ToInt32 turns DBNull into 0, so a row with no postcode is selected
-                    // with postcode 0.
-                    cli_sel.Ccb_code_postale = Convert.ToInt32(rw.Cells["ccb_code_postale"].Value);
+                    // A row with no postcode is selected with postcode 0.
+                    cli_sel.Ccb_code_postale = rw.Cells["ccb_code_postale"].Value is DBNull ? 0 : Convert.ToInt32(rw.Cells["ccb_code_postale"].Value);
                     cli_sel.Ccb_localite = rw.Cells["ccb_localite"].Text;
 
                     cli_sel.Ccb_nom_navire = rw.Cells["ccb_nom_navire"].Text;
                     cli_sel.Ccb_numero_navire = Convert.ToInt32(rw.Cells["ccb_numero_navire"].Value);
 
                     cli_sel.Ccb_carburant = rw.Cells["ccb_carburant"].Text;
-                    cli_sel.Ccb_actif = rw.Cells["ccb_actif"].ToString().ToUpper();
+                    cli_sel.Ccb_actif = rw.Cells["ccb_actif"].Text.ToUpper();
                     this.DialogResult = DialogResult.OK;
                 }
             }
