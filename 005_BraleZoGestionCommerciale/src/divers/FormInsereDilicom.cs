@@ -80,7 +80,7 @@ namespace BraleZo.GestionCommerciale.divers
             {
                 // Only database errors roll back explicitly. Other exceptions go straight to the
                 // logger and finally, which closes the connection without an explicit rollback.
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
                 ComptaPaye.Class_societe._nom_courant + " " + Class_var._numVersion);
