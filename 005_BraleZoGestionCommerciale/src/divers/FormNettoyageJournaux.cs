@@ -565,7 +565,9 @@ namespace BraleZo.GestionCommerciale.divers {
                 MessageBox.Show("Nettoyage des journaux effectué avec succès!\n" + lignesDel.ToString() + " lignes supprimées");
                 return true;
             } catch(System.Data.Common.DbException err) {
-                maConnectionBD.Trans.Rollback();
+                if(maConnectionBD.Trans != null) {
+                    maConnectionBD.Trans.Rollback();
+                }
                 maConnectionBD.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
                 return false;
