@@ -201,9 +201,9 @@ namespace BraleZo.GestionCommerciale.divers
                                         }
                                         bd2.Cmd.Connection.Close();
                                         MessageBox.Show("Le client " + current["nom"].ToString() + "( catalogue : " + current["cbd_catalogue"] + "; serveur " + current["cbd_serveur"].ToString() + ") n'a pas les produits avec les références suivantes : " + refsManquantes + "\nVous devez créer les produits ou faire que la référence corresponde. (Ajout meme référence dans la fiche de produit de la base cliente.)", "PROBLEME REFACTURATION " + current["nom"].ToString() + "( catalogue : " + current["cbd_catalogue"] + ";serveur " + current["cbd_serveur"].ToString() + ")");
-                                        // Returning here also skips every client that follows in
-                                        // the list, not just this one.
-                                        return;
+                                        // Only this client is skipped; the clients that follow in
+                                        // the list are still processed.
+                                        continue;
                                     }
                                     else
                                     {
@@ -228,9 +228,8 @@ namespace BraleZo.GestionCommerciale.divers
                                                 // Keeps only the last four digits of the sales
                                                 // invoice number as the supplier reference, so
                                                 // 20231547 gives "1547". A number with fewer than
-                                                // four digits makes Substring throw, and the catch
-                                                // below then rolls back this client's transaction.
-                                                string refFac = numFac.ToString().Substring(numFac.ToString().Length - 4, 4);
+                                                // four digits is kept whole.
+                                                string refFac = numFac.ToString().Substring(Math.Max(0, numFac.ToString().Length - 4));
                                                 bd2.Cmd.CommandText = "select case when max(fa_id) is null then 0 else max(fa_id) end as id from facture_achat";
                                                 DataTable dtId = new DataTable();
                                                 bd2.DataAdapter.SelectCommand = bd2.Cmd;
