@@ -464,9 +464,15 @@ namespace BraleZo.GestionCommerciale.divers
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // The till number must be an integer; non-numeric text makes Convert throw here,
-            // outside any catch in this handler.
-            EnvoyerVentes(0, Convert.ToInt32(caisse_textBox1.Text),true);
+            // The till number must be an integer; empty or non-numeric text is refused here
+            // before anything is sent.
+            int caisse;
+            if (!int.TryParse(caisse_textBox1.Text, out caisse))
+            {
+                MessageBox.Show("Numéro de caisse invalide !");
+                return;
+            }
+            EnvoyerVentes(0, caisse,true);
         }
      
         #endregion      
