@@ -116,7 +116,7 @@ namespace BraleZo.GestionCommerciale.divers
                 m_bd.DataAdapter.SelectCommand = m_bd.Cmd;
                 m_bd.DataAdapter.Fill(dt);
                 // New ids follow the largest pers_id already in the personne table.
-                int i = Convert.ToInt32(dt.Rows[0]["max"]);
+                int i = dt.Rows[0].IsNull("max") ? 0 : Convert.ToInt32(dt.Rows[0]["max"]);
 
                 string strCom = "insert into personne (pers_id,pers_nom,pers_prenom,pers_civ,pers_tel,pers_gsm,pers_email,pers_adr1,pers_adr2,pers_cpost,pers_bdis,pers_date_naiss) values (@pers_id,@pers_nom,@pers_prenom,@pers_civ,@pers_tel,@pers_gsm,@pers_email,@pers_adr1,@pers_adr2,@pers_cpost,@pers_bdis,@pers_date_naiss)";
                 // This reuses the @pers_id parameter set for the current row, so it must run after
