@@ -469,6 +469,7 @@ namespace BraleZo.GestionCommerciale.divers
 
                     Text += " [NORME]";
                     _vent = new Form_vente_tactile_2(Class_params.caisse_jour, this);
+                    vent = _vent;
                     _vent.FormClosed += Vent_FormClosed;
                     if (!_vent.IsDisposed)
                     {
