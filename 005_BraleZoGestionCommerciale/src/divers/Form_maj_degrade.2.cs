@@ -238,7 +238,7 @@ namespace BraleZo.GestionCommerciale.divers
                     // the ticket time, the till's own numbers, the operator and the sub-till
                     // table. A result of 0 or below cancels the whole transfer.
                     int ssc = 0;
-                    int cai = DefinirCaisseSousCaisse(Convert.ToDateTime(dr_t["t_horodatage"]), out ssc, Convert.ToInt32(dr_t["t_caisse"]), Convert.ToInt32(dr_t["t_sous_caisse"]),  bd_serv,Convert.ToInt32(dr_t["t_code_operateur"]),dt_souscaisse);
+                    int cai = DefinirCaisseSousCaisse(Convert.ToDateTime(dr_t["t_horodatage"]), out ssc, Convert.ToInt32(dr_t["t_caisse"]), dr_t["t_sous_caisse"].ToString().Trim().Length > 0 ? Convert.ToInt32(dr_t["t_sous_caisse"]) : -1,  bd_serv,Convert.ToInt32(dr_t["t_code_operateur"]),dt_souscaisse);
                     // Both transactions are rolled back and false is returned. Unlike the sections
                     // below, no message is shown here.
                     if (cai <= 0)
@@ -1214,7 +1214,7 @@ namespace BraleZo.GestionCommerciale.divers
 
                     // This update reuses @ap_promo and @ap_qte_achetee, which were registered for
                     // the insert just above, so it must follow that insert on the same command.
-                    bd_serv.Cmd.CommandText = "update elem_promo set case when ep_qte_achetee is null then ep_qte_achetee=@ap_qte_achetee else ep_qte_achetee=ep_qte_achetee+@ap_qte_achetee  end  where ep_id=@ap_promo ";
+                    bd_serv.Cmd.CommandText = "update elem_promo set ep_qte_achetee = case when ep_qte_achetee is null then @ap_qte_achetee else ep_qte_achetee+@ap_qte_achetee  end  where ep_id=@ap_promo ";
                     bd_serv.Cmd.ExecuteNonQuery();
                 }
 
