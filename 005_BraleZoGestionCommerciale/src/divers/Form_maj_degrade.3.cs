@@ -255,7 +255,7 @@ namespace BraleZo.GestionCommerciale.divers
                             sous_caisse = -1;
                             if (!tab_map_caisse_sous_caisse.ContainsKey(clef_tab_map))
                             {
-                                tab_map_caisse_sous_caisse.Add(clef_tab_map, caisse_trouvee + ";" + soucaisse);
+                                tab_map_caisse_sous_caisse.Add(clef_tab_map, caisse_trouvee + ";");
                             }
                             return caisse_trouvee;
                         }
