@@ -73,7 +73,7 @@ namespace BraleZo.GestionCommerciale.divers
                 if(dtcomp.Rows.Count>0)
                     nummin= Convert.ToInt64(dtcomp.Rows[0]["c_num_ticket"]);
                 long nummindeg = 0;
-                if (dtnummin.Rows.Count > 0)
+                if (dtnummin.Rows.Count > 0 && dtnummin.Rows[0]["num"] != DBNull.Value)
                     nummindeg = Convert.ToInt64(dtnummin.Rows[0]["num"]);
 
 
