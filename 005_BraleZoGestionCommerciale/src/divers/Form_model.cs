@@ -131,7 +131,10 @@ namespace BraleZo.GestionCommerciale.divers
             {
                 // Only database errors roll back here. The connection is still open at this point,
                 // which Rollback needs.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                {
+                    bd.Trans.Rollback();
+                }
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Application.ProductVersion.Substring(6, 3));
                 return false;
