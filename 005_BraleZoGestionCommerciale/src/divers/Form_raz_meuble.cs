@@ -162,7 +162,8 @@ namespace BraleZo.GestionCommerciale.divers
             catch (System.Data.Common.DbException ex)
             {
                 // A database error rolls back every delete and update done so far in this method.
-                c.Trans.Rollback();
+                if (c.Trans != null)
+                    c.Trans.Rollback();
                 c.Cmd.Connection.Close();
                 // The report combines the query text with the exception and tags it with the
                 // current company name and 603.
