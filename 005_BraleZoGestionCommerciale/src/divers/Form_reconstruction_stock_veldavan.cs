@@ -64,12 +64,12 @@ namespace BraleZo.GestionCommerciale.divers
                     docsql += " (fv_fac_num=" + Convert.ToInt64(dr["vsf_fac"]).ToString() + ")";
 
                 }
-                bddlouis.Cmd.CommandText = "select * from vente where" + sql1;
+                bddlouis.Cmd.CommandText = "select * from vente where 1=0" + (sql1 == "" ? "" : " or" + sql1);
                 DataTable dtvente_louis = new DataTable();
                 bddlouis.DataAdapter.SelectCommand = bddlouis.Cmd;
                 bddlouis.DataAdapter.Fill(dtvente_louis);
 
-                bddlouis.Cmd.CommandText = "select * from facture_vente where" + docsql;
+                bddlouis.Cmd.CommandText = "select * from facture_vente where 1=0" + (docsql == "" ? "" : " or" + docsql);
                 DataTable dtdoc_louis = new DataTable();
                 bddlouis.DataAdapter.SelectCommand = bddlouis.Cmd;
                 bddlouis.DataAdapter.Fill(dtdoc_louis);
@@ -92,11 +92,11 @@ namespace BraleZo.GestionCommerciale.divers
                     docsql += " (fv_fac_num=" + Convert.ToInt64(dr["vsf_fac"]).ToString() + ")";
 
                 }
-                bddpierre.Cmd.CommandText = "select * from vente where" + sql1;
+                bddpierre.Cmd.CommandText = "select * from vente where 1=0" + (sql1 == "" ? "" : " or" + sql1);
                 DataTable dtvente_pierre = new DataTable();
                 bddpierre.DataAdapter.SelectCommand = bddpierre.Cmd;
                 bddpierre.DataAdapter.Fill(dtvente_pierre);
-                bddpierre.Cmd.CommandText = "select * from facture_vente where" + docsql;
+                bddpierre.Cmd.CommandText = "select * from facture_vente where 1=0" + (docsql == "" ? "" : " or" + docsql);
                 DataTable dtdoc_pierre = new DataTable();
                 bddpierre.DataAdapter.SelectCommand = bddpierre.Cmd;
                 bddpierre.DataAdapter.Fill(dtdoc_pierre);
@@ -120,12 +120,12 @@ namespace BraleZo.GestionCommerciale.divers
                     docsql += " (fv_fac_num=" + Convert.ToInt64(dr["vsf_fac"]).ToString() + ")";
 
                 }
-                bd2.Cmd.CommandText = "select * from vente where" + sql1;
+                bd2.Cmd.CommandText = "select * from vente where 1=0" + (sql1 == "" ? "" : " or" + sql1);
                 DataTable dtvente_hem = new DataTable();
                 bd2.DataAdapter.SelectCommand = bd2.Cmd;
                 bd2.DataAdapter.Fill(dtvente_hem);
 
-                bd2.Cmd.CommandText = "select * from facture_vente where" + docsql;
+                bd2.Cmd.CommandText = "select * from facture_vente where 1=0" + (docsql == "" ? "" : " or" + docsql);
                 DataTable dtdoc_hem = new DataTable();
                 bd2.DataAdapter.SelectCommand = bd2.Cmd;
                 bd2.DataAdapter.Fill(dtdoc_hem);
@@ -434,7 +434,7 @@ namespace BraleZo.GestionCommerciale.divers
                 bd.Cmd.CommandText = " update vente_stock_fac set vsf_ref=null where vsf_ref is not null ";
                 bd.Cmd.ExecuteNonQuery();
                 //inscire les bonnes quantites des articles dans vsf
-                 bd.Cmd.CommandText = "select v_art,v_fac,v_bl,v_qte,vsf_qte from vente join vente_stock_fac " +
+                 bd.Cmd.CommandText = "select v_art,v_fac,v_bl,v_qte,vsf_qte,vsf_fac from vente join vente_stock_fac " +
                   "on (v_fac=vsf_fac or v_bl=vsf_fac) and v_art=vsf_art and v_qte<>vsf_qte ";
 
                  DataTable dtver = new DataTable();
@@ -451,7 +451,7 @@ namespace BraleZo.GestionCommerciale.divers
                  {
                      bd.Cmd.Parameters["@vvart"].Value = dr["v_art"];
                      bd.Cmd.Parameters["@vvqte"].Value = dr["v_qte"];
-                     if (dr["v_fac"].ToString().Trim() != "")
+                     if (dr["v_fac"].ToString().Trim() == dr["vsf_fac"].ToString().Trim())
                      {
                          bd.Cmd.Parameters["@vvfac"].Value = dr["v_fac"];
                      }
@@ -460,7 +460,7 @@ namespace BraleZo.GestionCommerciale.divers
                          bd.Cmd.Parameters["@vvfac"].Value = dr["v_bl"];
                      }
                      // Each mismatched pair gets one update keyed on document number and article.
-                     // When the sale has a non-blank v_fac it is used as the key; otherwise v_bl
+                     // When the sale's v_fac equals the matched vsf_fac it is the key; otherwise v_bl
                      // is used, because a vente_stock_fac row may match a sale through either
                      // column.
                      bd.Cmd.ExecuteNonQuery();
