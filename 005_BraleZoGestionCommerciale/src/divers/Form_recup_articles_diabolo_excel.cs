@@ -177,7 +177,8 @@ namespace BraleZo.GestionCommerciale.divers
                         // collect.
                         for (int i = 0; i < dep_ultraGrid.Rows.Count; i++)
                         {
-                            groupe_ultraGrid1.DisplayLayout.Bands[0].Columns.Add("col_" + i.ToString(), "col_" + i.ToString());
+                            if (!groupe_ultraGrid1.DisplayLayout.Bands[0].Columns.Exists("col_" + i.ToString()))
+                                groupe_ultraGrid1.DisplayLayout.Bands[0].Columns.Add("col_" + i.ToString(), "col_" + i.ToString());
                         }
                         for (int i = i_max + 1; i < max; i++)
                         {
@@ -731,7 +732,7 @@ namespace BraleZo.GestionCommerciale.divers
             catch (DbException ex)
             {
                 // Only database errors roll back; other exceptions are only logged.
-                ClassBD1.Trans.Rollback();
+                if (ClassBD1.Trans != null) ClassBD1.Trans.Rollback();
                 ClassBD1.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Misc.Numero_de_version_du_programme);
                 
@@ -1684,7 +1685,7 @@ namespace BraleZo.GestionCommerciale.divers
             {
                 // Only database errors roll back here. Any other exception goes to the next catch
                 // without an explicit rollback; the connection is closed in finally.
-                ClassBD1.Trans.Rollback();
+                if (ClassBD1.Trans != null) ClassBD1.Trans.Rollback();
                 ClassBD1.Cmd.Connection.Close();
                 ClassErreur.Erreur(str_sql + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Variables.Misc.Numero_de_version_du_programme);
                 return;
