@@ -127,7 +127,7 @@ namespace BraleZo.GestionCommerciale.divers
                     bd.Cmd.Parameters["@art_unite"].Value = dr["art_unite"];
                     bd.Cmd.Parameters["@art_rayon"].Value = dr["art_rayon"];
                     bd.Cmd.Parameters["@art_puaht"].Value = dr["art_puaht"];
-                    bd.Cmd.Parameters["@art_pruht"].Value = dr["art_puaht"];
+                    bd.Cmd.Parameters["@art_pruht"].Value = dr["art_pruht"];
                     bd.Cmd.Parameters["@art_puvttc"].Value = dr["art_puvttc"];
                     bd.Cmd.Parameters["@art_tva"].Value = dr["art_tva"];
                     bd.Cmd.Parameters["@art_code_gestion"].Value = dr["art_code_gestion"];
