@@ -443,7 +443,8 @@ namespace BraleZo.GestionCommerciale.divers
                 // Only database errors roll back here. Other exceptions, such as a bad number in a
                 // file, leave the transaction uncommitted until the connection is closed in
                 // finally.
-                cBD.Trans.Rollback();
+                if (cBD.Trans != null)
+                    cBD.Trans.Rollback();
                 cBD.Cmd.Connection.Close();
                
                 RecupErreur.ClassErreur.Erreur(texte + "\n" + ex.ToString(), Class_societe._nom_courant + " " + MethodBase.GetCurrentMethod().DeclaringType.Assembly.GetName().Version.Revision);
@@ -669,7 +670,8 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (DbException ex)
             {
-                cBD.Trans.Rollback();
+                if (cBD.Trans != null)
+                    cBD.Trans.Rollback();
                 cBD.Cmd.Connection.Close();
                 
                 RecupErreur.ClassErreur.Erreur(texte + "\nligne " + nb_lignes_lues.ToString() + "\n" + ex.ToString(), Class_societe._nom_courant + " " + MethodBase.GetCurrentMethod().DeclaringType.Assembly.GetName().Version.Revision);
