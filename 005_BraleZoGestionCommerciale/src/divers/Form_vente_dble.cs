@@ -220,6 +220,7 @@ namespace BraleZo.GestionCommerciale.divers
                 filtre = "";
                 connect_locale.Cmd.Parameters.Clear();
                 num_param = 0;
+                egal_v3_bis_ultraGrid3.DataSource = null;
                 if (dt3.Rows.Count > 0)
                 {
                     foreach (System.Data.DataRow dw in dt3.Rows)
@@ -297,6 +298,7 @@ namespace BraleZo.GestionCommerciale.divers
                 egalvsf3_ultraGrid4.DataSource = dt5;
 
 
+                egalvsf3_bis_ultraGrid2.DataSource = null;
                 if (dt5.Rows.Count > 0)
                 {
                     filtre = "";
@@ -551,21 +553,21 @@ namespace BraleZo.GestionCommerciale.divers
 
 
 
+                // The delete, insert and update triggers on vente_stock_fac are turned off
+                // during the rewrite. The deletes and reinserts are then not processed by
+                // those triggers as if they were real stock movements. The triggers are turned
+                // back on before the commit.
+                connect_locale.Cmd.CommandText = "disable trigger trig_vente_stock_fac_deleted on vente_stock_fac ";
+                connect_locale.Cmd.ExecuteNonQuery();
+
+                connect_locale.Cmd.CommandText = "disable trigger trig_vente_stock_fac_inserted on vente_stock_fac ";
+                connect_locale.Cmd.ExecuteNonQuery();
+
+                connect_locale.Cmd.CommandText = "disable trigger trig_vente_stock_fac_updated on vente_stock_fac ";
+                connect_locale.Cmd.ExecuteNonQuery();
+
                 if (dt_ventes.Rows.Count > 0)
                 {
-
-                    // The delete, insert and update triggers on vente_stock_fac are turned off
-                    // during the rewrite. The deletes and reinserts are then not processed by
-                    // those triggers as if they were real stock movements. The triggers are turned
-                    // back on before the commit.
-                    connect_locale.Cmd.CommandText = "disable trigger trig_vente_stock_fac_deleted on vente_stock_fac ";
-                    connect_locale.Cmd.ExecuteNonQuery();
-
-                    connect_locale.Cmd.CommandText = "disable trigger trig_vente_stock_fac_inserted on vente_stock_fac ";
-                    connect_locale.Cmd.ExecuteNonQuery();
-
-                    connect_locale.Cmd.CommandText = "disable trigger trig_vente_stock_fac_updated on vente_stock_fac ";
-                    connect_locale.Cmd.ExecuteNonQuery();
 
 
                     // All sale parameters are declared once with DBNull. Each loop then only
@@ -607,7 +609,7 @@ namespace BraleZo.GestionCommerciale.divers
                         // The note is tested before the invoice, following the same priority as
                         // the filter in charger. A row with neither is skipped and nothing of it
                         // is deleted.
-                        if (row.Cells["v_bl"].Value != DBNull.Value && row.Cells["v_bl"].Value != null)
+                        if (row.Cells["v_bl"].Value != DBNull.Value && row.Cells["v_bl"].Value != null && row.Cells["v_bl"].Value.ToString().Trim() != "")
                         {
                             connect_locale.Cmd.Parameters["@v_bl"].Value = row.Cells["v_bl"].Value;
                             connect_locale.Cmd.CommandText = "delete from vente where v_bl=@v_bl and v_art=@v_art ";
