@@ -187,7 +187,10 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
             }
             catch (System.Data.Common.DbException e)
             {
-                smex.Trans.Rollback();
+                if (smex.Trans != null)
+                {
+                    smex.Trans.Rollback();
+                }
                 smex.Cmd.Connection.Close();
                 ClassErreur.Erreur(s + "\n" + e.ToString(), Class_societe._nom_courant + " " + Module1.num_version);
                 return false;
@@ -604,9 +607,10 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
                 #region insert
                 foreach (UltraGridRow rw in codes_lies_ultraGrid1.Rows)
                 {
-                    // Rows whose linked code already points to the same article are skipped. Every
-                    // other row, whatever its PBM, is written.
-                    if (rw.Cells["PBM"].Text != "EXISTE DEJA")
+                    // Rows whose linked code already points to the same article, rows with no
+                    // article found and rows whose linked code belongs to another article are
+                    // skipped. Every other row is written.
+                    if (rw.Cells["PBM"].Text != "EXISTE DEJA" && rw.Cells["PBM"].Text != "EAN NON TROUVE" && rw.Cells["PBM"].Text != "ARTICLE DIFFERENT")
                     {
                         // @ra_art is the article the grid row resolved to. When the row was loaded
                         // with EAN and CODE LIE swapped, this is the article of the code that was
@@ -624,7 +628,7 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
                         maxid++;
 
                         cls.Cmd.CommandText = "insert into ref_article (ra_art,ra_ref,ra_id) values (@ra_art,@ra_ref,@ra_id)";
-                        cls.AjouterParam("@ra_ref", rw.Cells["CODE"].Text.Trim());
+                        cls.AjouterParam("@ra_ref", rw.Cells["CODE LIE"].Text.Trim());
                         cls.AjouterParam("@ra_id", maxid);
                         cls.Cmd.ExecuteNonQuery();
                     }
