@@ -87,17 +87,23 @@ namespace BraleZo.GestionCommerciale.divers
                             BD_degrade.Cmd.ExecuteNonQuery();
                             BD_degrade.Cmd.CommandText = "delete from devis ";
                             BD_degrade.Cmd.ExecuteNonQuery();
-                            BD_degrade.Cmd.CommandText = "delete from famille_majo ";
-                            BD_degrade.Cmd.ExecuteNonQuery();
-                            BD_degrade.Cmd.CommandText = "delete from majoration_divers ";
-                            BD_degrade.Cmd.ExecuteNonQuery();
+                            if (!synchro)
+                            {
+                                BD_degrade.Cmd.CommandText = "delete from famille_majo ";
+                                BD_degrade.Cmd.ExecuteNonQuery();
+                                BD_degrade.Cmd.CommandText = "delete from majoration_divers ";
+                                BD_degrade.Cmd.ExecuteNonQuery();
+                            }
 
                             BD_degrade.Cmd.CommandText = "delete from vente_pompe_vendeur ";
                             BD_degrade.Cmd.ExecuteNonQuery();
-                            BD_degrade.Cmd.CommandText = "delete from param_api ";
-                            BD_degrade.Cmd.ExecuteNonQuery();
-                            BD_degrade.Cmd.CommandText = "delete from points_article ";
-                            BD_degrade.Cmd.ExecuteNonQuery();
+                            if (!synchro)
+                            {
+                                BD_degrade.Cmd.CommandText = "delete from param_api ";
+                                BD_degrade.Cmd.ExecuteNonQuery();
+                                BD_degrade.Cmd.CommandText = "delete from points_article ";
+                                BD_degrade.Cmd.ExecuteNonQuery();
+                            }
 
                             BD_degrade.Cmd.CommandText = "delete from passage_client ";
                             BD_degrade.Cmd.ExecuteNonQuery();
@@ -269,6 +275,8 @@ namespace BraleZo.GestionCommerciale.divers
                                 BD_degrade.Cmd.CommandText = "delete from promotion";
                                 BD_degrade.Cmd.ExecuteNonQuery();
                                 BD_degrade.Cmd.CommandText = "delete from elem_lot";
+                                BD_degrade.Cmd.ExecuteNonQuery();
+                                BD_degrade.Cmd.CommandText = "delete from stock_article";
                                 BD_degrade.Cmd.ExecuteNonQuery();
                                 BD_degrade.Cmd.CommandText = "delete from prix_vente";
                                 BD_degrade.Cmd.ExecuteNonQuery();
