@@ -31,11 +31,11 @@ namespace BraleZo.GestionCommerciale.divers.messages
                 this.fin_ultraDateTimeEditor1.DateTime = DateTime.Today;
                 this.Charger();
                 this.ActiveControl = fin_ultraDateTimeEditor1;
-                // Runs during Load, so in auto mode an empty result disposes the form before the
+                // Runs during Load, so in auto mode an empty result closes the form before the
                 // user ever sees it.
                 if (this.auto)
                     if (this.ultraGrid.Rows.Count == 0)
-                        this.Dispose();
+                        this.Close();
             }
             catch (Exception ex)
             {
