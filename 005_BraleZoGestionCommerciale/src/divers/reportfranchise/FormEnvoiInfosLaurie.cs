@@ -115,8 +115,8 @@ namespace BraleZo.GestionCommerciale.divers.reportfranchise
                 dtref = new DataTable();
                 cnbd.DataAdapter.Fill(dtref);
 
-                DateTime date=Convert.ToDateTime("01/10/2019");
-                // i runs from 0 to 6, so the files cover the fixed date and the six days before
+                DateTime date=DateTime.Today;
+                // i runs from 0 to 6, so the files cover today and the six days before
                 // it, newest first.
                 for (int i=0;i<7;i++)
                 {
@@ -156,7 +156,7 @@ namespace BraleZo.GestionCommerciale.divers.reportfranchise
                                 + " left join facture_vente on v_fac=fv_fac_num "
                                 + " left join bon_liv_vente on v_bl=blv_id "
                                 + " where v_date>=@deb and v_date<@fin "
-                                + " order by v_id_seq, v_date asc ";
+                                + " order by v_ticket, v_id_seq, v_date asc ";
                 cnbd.DataAdapter.SelectCommand = cnbd.Cmd;
                 DataTable dtven = new DataTable();
                 cnbd.DataAdapter.Fill(dtven);
