@@ -1414,6 +1414,27 @@ namespace BraleZo.GestionCommerciale.divers.transfert_usb
                                 bd.Cmd.Parameters["@ag_gsm"].Value = row["jag_gsm"].ToString();
                                 bd.Cmd.Parameters["@ag_fax"].Value = row["jag_fax"].ToString();
                                 bd.Cmd.Parameters["@ag_email"].Value = row["jag_email"].ToString();
+                                bd.Cmd.Parameters["@ag_tel_vpn"].Value = row["jag_tel_vpn"].ToString();
+                                bd.Cmd.Parameters["@ag_ip_vpn"].Value = row["jag_ip_vpn"].ToString();
+                                bd.Cmd.Parameters["@ag_connexion_vpn"].Value = row["jag_connexion_vpn"].ToString();
+                                bd.Cmd.Parameters["@ag_login_vpn"].Value = row["jag_login_vpn"].ToString();
+                                bd.Cmd.Parameters["@ag_pass_vpn"].Value = row["jag_pass_vpn"].ToString();
+                                if (row["jag_responsable"].ToString().Trim() == "")
+                                {
+                                    bd.Cmd.Parameters["@ag_responsable"].Value = DBNull.Value;
+                                }
+                                else
+                                {
+                                    bd.Cmd.Parameters["@ag_responsable"].Value = row["jag_responsable"];
+                                }
+                                if (row["jag_date_creation"].ToString().Trim() == "")
+                                {
+                                    bd.Cmd.Parameters["@ag_date_creation"].Value = DBNull.Value;
+                                }
+                                else
+                                {
+                                    bd.Cmd.Parameters["@ag_date_creation"].Value = row["jag_date_creation"];
+                                }
                                 if (row["jag_stock_vente"].ToString().Trim() == "")
                                 {
                                     bd.Cmd.Parameters["@ag_stock_vente"].Value = DBNull.Value;
@@ -1915,6 +1936,7 @@ namespace BraleZo.GestionCommerciale.divers.transfert_usb
                                     bd.Cmd.Parameters["@resl_acc_mode"].Value = row["jres_acc_mode"];
                                     bd.Cmd.Parameters["@resl_ttc"].Value = row["jres_ttc"];
                                     bd.Cmd.Parameters["@resl_remarque"].Value = row["jres_remarque"];
+                                    bd.Cmd.Parameters["@resl_facture"].Value = row["jres_facture"];
                                     bd.Cmd.Parameters["@resl_caisse_retour"].Value = row["jres_caisse_retour"];
                                     bd.Cmd.Parameters["@resl_sous_caisse_retour"].Value = row["jres_sous_caisse_retour"];
                                     bd.Cmd.Parameters["@resl_date_accompte"].Value = row["jres_date_accompte"];
