@@ -879,7 +879,7 @@ namespace BraleZo.GestionCommerciale.divers.transfert_usb
                             {
                                 if (!exception.ToString().ToUpper().Contains("UNIQ"))
                                 {
-                                    return;
+                                    throw;
                                 }
                                 classbd.Cmd.Parameters["@pers_prenom"].Value = row["jpers_prenom"].ToString() + " " + row["jpers_id"].ToString();
                                 classbd.Cmd.ExecuteNonQuery();
