@@ -138,7 +138,7 @@ namespace BraleZo.GestionCommerciale.douane
 
 				objBD.Cmd.CommandText=
 					" if exists (select nd_id from nomenclature_douaniere where nd_id=@nd_id) " +
-					" then update nomenclature_douaniere set "+ 
+					" update nomenclature_douaniere set "+ 
 					" nd_id= @nd_id , " +
 					"nd_code_retour_snl= @nd_code_retour_snl , " +
 					" nd_articles= @nd_articles , " +
@@ -184,7 +184,7 @@ namespace BraleZo.GestionCommerciale.douane
 			}
 			catch (DbException ex)
 			{
-				objBD.Trans.Rollback(); 
+				if (objBD.Trans != null) objBD.Trans.Rollback(); 
 				objBD.Cmd.Connection.Close ();
 				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603 );
 				return false ;
