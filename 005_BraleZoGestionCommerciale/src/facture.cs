@@ -30,7 +30,7 @@ namespace BraleZo.GestionCommerciale {
                     // throws on DBNull, so the first identifier becomes the range start.
                     f = Convert.ToInt32(bd.Cmd.ExecuteScalar()) + 1;
                 }
-                catch (Exception) {
+                catch (InvalidCastException) {
                     f = debut;
                 }
                 id = f;
