@@ -408,6 +408,10 @@ namespace BraleZo.GestionCommerciale.garage
                     // that family.
                     _index_active_row = Convert.ToInt16(ultraGrid1.ActiveRow.ParentRow.Cells["pf_id"].Value);
                 }
+                else if (ultraGrid1.ActiveRow.Band.Index == 2)
+                {
+                    _index_active_row = Convert.ToInt16(ultraGrid1.ActiveRow.ParentRow.ParentRow.Cells["pf_id"].Value);
+                }
             }
             catch (Exception ex)
             {
