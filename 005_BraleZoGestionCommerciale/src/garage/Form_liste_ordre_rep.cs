@@ -97,7 +97,7 @@ namespace BraleZo.GestionCommerciale.garage
                     this._client = this.ultraGrid1.ActiveRow.Cells["pers_nom"].Value.ToString().Trim() + "  " + this.ultraGrid1.ActiveRow.Cells["pers_prenom"].Value.ToString().Trim();
                     // In the vehicle/customer view, picking an invoiced row prints or previews its
                     // invoices instead of closing the dialog.
-                    if ((this.visu_fac)&&this.ultraGrid1.ActiveRow.Cells["fv_fac_num"].Value!=DBNull.Value||this.ultraGrid1.ActiveRow.Cells["fv_fac_num"].Value.ToString().Trim()!=""&&Convert.ToInt32(this.ultraGrid1.ActiveRow.Cells["fv_fac_num"].Value.ToString().Trim())>1000)
+                    if ((this.visu_fac)&&(this.ultraGrid1.ActiveRow.Cells["fv_fac_num"].Value!=DBNull.Value||this.ultraGrid1.ActiveRow.Cells["fv_fac_num"].Value.ToString().Trim()!=""&&Convert.ToInt32(this.ultraGrid1.ActiveRow.Cells["fv_fac_num"].Value.ToString().Trim())>1000))
                     {
                         editer_fac();
                     }
