@@ -91,9 +91,9 @@ namespace BraleZo.GestionCommerciale.garage
 
                 // définir le n° véhicule et son libellé
                 if (sous_model_comboBox3.SelectedItem == null)
-                    _veh_modele = Convert.ToInt16(modele_comboBox2.SelectedValue);
+                    _veh_modele = Convert.ToInt32(modele_comboBox2.SelectedValue);
                 else
-                    _veh_modele = Convert.ToInt16(sous_model_comboBox3.SelectedValue);
+                    _veh_modele = Convert.ToInt32(sous_model_comboBox3.SelectedValue);
 
                 // When there is no sub-model, the label ends with a trailing space.
                 _lib = marque_comboBox1.Text + " " + modele_comboBox2.Text + " " + sous_model_comboBox3.Text;
