@@ -84,9 +84,9 @@ namespace BraleZo.GestionCommerciale.garage
                 ultraGrid1.Rows.ExpandAll(true);
 
                 // Zero means the form was opened without a brand, and no row is preselected.
-                if (_marque > 0)
+                if (_marque > 0 && ligne_marque(_marque) != null)
                 {
-                    ultraGrid1.ActiveRow = ultraGrid1.Rows[this.vehmarqueBindingSource.Find("vm_id", _marque)];
+                    ultraGrid1.ActiveRow = ligne_marque(_marque);
                     ultraGrid1.ActiveRow.Selected = true;
                 }
             }
@@ -94,6 +94,18 @@ namespace BraleZo.GestionCommerciale.garage
             {
                 ClassErreur.Erreur(v_e.ToString(), Class_societe._nom_courant + " " + 603);
             }
+        }
+
+        private UltraGridRow ligne_marque(int vm_id)
+        {
+            foreach (UltraGridRow ligne in ultraGrid1.Rows)
+            {
+                if (ligne.Cells["vm_id"].Value != DBNull.Value && Convert.ToInt32(ligne.Cells["vm_id"].Value) == vm_id)
+                {
+                    return ligne;
+                }
+            }
+            return null;
         }
 
         /// <summary>
@@ -206,7 +218,7 @@ namespace BraleZo.GestionCommerciale.garage
 
                 // The brand is located by vm_id, not by position, because the reload can change
                 // row order.
-                ultraGrid1.ActiveRow = ultraGrid1.Rows[vehmarqueBindingSource.Find("vm_id", v_index)];
+                ultraGrid1.ActiveRow = ligne_marque(v_index) ?? ultraGrid1.ActiveRow;
 
             }
             catch (Exception v_e)
