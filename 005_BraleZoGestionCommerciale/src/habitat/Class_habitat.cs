@@ -224,6 +224,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 DataTable dt_f=new DataTable();
                 int num_fac1 = 0;
                 int baremeAvoir = 0;
+                bool avoir_cree = false;
                 if (!facseule)
                 {
                     bd.Cmd.CommandText = " select icbc_facture from info_compl_bon_commande_habitat where icbc_bon=@bc";
@@ -398,6 +399,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         num_bcmtest
                         ))
                     {
+                        avoir_cree = true;
                         // baremeAvoir is filled by CreerVente through ref and is used as the
                         // icf_fac key of the credit invoice and later to open it for printing. In
                         // the invoice-only case icf_bon is left null because there is no credit
@@ -425,7 +427,7 @@ namespace BraleZo.GestionCommerciale.habitat
 
                         // on indique la facture initiale dans le ref_bl de la facturealors on indique le numero de la facture d'origine dans ref_bl
                         bd.Cmd.CommandText = " update facture_vente set fv_ref_bl=@fac "
-                            + " where fv_id=@fid";
+                            + " where fv_id=@icf_fac";
 
                         bd.Cmd.ExecuteNonQuery();
 
@@ -461,8 +463,8 @@ namespace BraleZo.GestionCommerciale.habitat
                     }
                 }
                 // Both the original invoice and its credit invoice are printed; this block runs
-                // whenever an original invoice was found, even if CreerVente returned false.
-                if (fac_id > 0)
+                // only when the credit invoice was created.
+                if (avoir_cree && fac_id > 0)
                 {
                     MessageBox.Show("La facture " + fac_id + " a été annulée par la facture d'avoir " + num_fac1 + " Vous pouvez gérer manuellement le remboursement des règlements via le menu d'acompte/règlement"
                         +"\nLes factures vont être éditées ....");
@@ -482,7 +484,8 @@ namespace BraleZo.GestionCommerciale.habitat
                 // Only database errors roll back here; any other exception skips the rollback and
                 // the transaction is discarded without commit when the connection closes in
                 // finally.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(se.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return false;
