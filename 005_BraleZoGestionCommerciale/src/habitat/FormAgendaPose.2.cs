@@ -18,10 +18,10 @@ namespace BraleZo.GestionCommerciale.habitat
                         System.Windows.Forms.MessageBox.Show("Vous devez d'abord définir les PARAMETRES DE CONNEXION A LA BASE CENTRALE et le numero de client");
                         if (!ConfigCentrale())
                         {
-                            // If the user cancels the configuration dialog the form is disposed,
-                            // but the rest of Raz still runs on it; the try block logs any
-                            // exception that follows.
+                            // If the user cancels the configuration dialog the form is disposed
+                            // and the rest of Raz is skipped.
                             this.Dispose();
+                            return;
                         }
                     }
                 }
@@ -121,6 +121,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         if (!ConfigCentrale())
                         {
                             this.Dispose();
+                            return;
                         }
                     }
                     // Outside the central site, fitters are always read from the central database
@@ -133,9 +134,9 @@ namespace BraleZo.GestionCommerciale.habitat
                 // suppression de boutons si existants
                 while (this.poseur_panel2.Controls.Count > 1)
                 {
-                    // Index 0 is kept and only later controls are removed, so reloading does not
-                    // stack duplicate fitter buttons; the first control is left in place.
-                    this.poseur_panel2.Controls.RemoveAt(1);
+                    // The fitter buttons are brought to the front, so the POSEURS button ends up
+                    // last; every other control is removed and it is left in place.
+                    this.poseur_panel2.Controls.RemoveAt(this.poseur_panel2.Controls[0] == this.valid_ultraButton1 ? 1 : 0);
                 }
                 // selection des poseurs
                 clBD.Cmd.CommandText = "select * from poseur order by p_libelle";
