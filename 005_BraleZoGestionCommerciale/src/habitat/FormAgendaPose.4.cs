@@ -587,7 +587,7 @@ namespace BraleZo.GestionCommerciale.habitat
                                 // after-sales rows are left out of the duplicate check.
                                 if (ugr.Cells[uggc].Tag != null)
                                 {
-                                    string d = ugr.Cells[bc].Tag.ToString();
+                                    string d = ugr.Cells[bc].Tag != null ? ugr.Cells[bc].Tag.ToString() : "";
                                     if (d == "S" || d == "O")
                                         test = false;
                                     else
@@ -617,7 +617,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 // The fitter being added is checked against the ids collected for the day. On a
                 // clash, poseur_sel is reset to 0 so that the selection is ignored; otherwise the
                 // fitter is added.
-                if ((poseur > 0) & test)//on vérifie que le poseur choisi n'est pas déjà attribué ce jour
+                if (poseur > 0)//on vérifie que le poseur choisi n'est pas déjà attribué ce jour
                 {
                     if (ht.ContainsKey(poseur))
                     {
