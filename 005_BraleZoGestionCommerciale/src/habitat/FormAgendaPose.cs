@@ -556,7 +556,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
 
                 string requete = "SELECT icbc_date_pose, count(1) as nb FROM info_compl_bon_commande_habitat " +
-                           $"WHERE icbc_date_pose >= '{dateDebut}' AND icbc_date_pose <= '{dateFin}'  " +
+                           $"WHERE icbc_date_pose >= '{dateDebut.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)}' AND icbc_date_pose <= '{dateFin.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)}'  " +
                            " and (icbc_retrait_livr is null or icbc_retrait_livr='') " +
                            " group by  icbc_date_pose ";
                 bd.Cmd.CommandText = requete;
@@ -576,7 +576,7 @@ namespace BraleZo.GestionCommerciale.habitat
 
                 //Ajouter les jour_pose_supp
                 requete = "SELECT jps_date, count(1) as nb FROM jour_pose_supplementaire " +
-                           $"WHERE jps_date >= '{dateDebut}' AND jps_date <= '{dateFin}' group by  jps_date ";
+                           $"WHERE jps_date >= '{dateDebut.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)}' AND jps_date <= '{dateFin.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)}' group by  jps_date ";
 
                 bd.Cmd.CommandText = requete;
                 DataTable dt_jour_pose_supp = new DataTable();
