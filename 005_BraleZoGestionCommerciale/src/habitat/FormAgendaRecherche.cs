@@ -61,8 +61,8 @@ namespace BraleZo.GestionCommerciale.habitat
                 m_ClassBD.AjouterParam("@prenom", prenom_textBox1.Text);
 
                 // Every branch must return the same seven columns in the same order, since UNION
-                // ALL matches them by position. The second JSUP branch puts icbc_date_pose in
-                // 'DATE POSE', not jps_date. In the SAV branches, BC holds sp_id, which is why the
+                // ALL matches them by position. Both JSUP branches put jps_date in
+                // 'DATE POSE'. In the SAV branches, BC holds sp_id, which is why the
                 // grid header reads "BC / ID SAV".
                 m_ClassBD.Cmd.CommandText = " select cc_id,p1.pers_nom+' '+p1.pers_prenom as CLIENT , bc_id as BC "
                             + " , bc_date as DATE ,icbc_date_pose as 'DATE POSE' , case when icbc_retrait_livr='R' then 'RETRAIT' "
@@ -100,7 +100,7 @@ namespace BraleZo.GestionCommerciale.habitat
 
                             + " union all "
                             + " select cc_id,p1.pers_nom+' '+p1.pers_prenom as CLIENT , bc_id as BC "
-                            + " , bc_date as DATE ,icbc_date_pose as 'DATE POSE' , 'JSUP' as TYPE  "
+                            + " , bc_date as DATE ,jps_date as 'DATE POSE' , 'JSUP' as TYPE  "
                             + " ,p2.pers_nom+' '+p2.pers_prenom as 'CLIENT LIVRE'  from bon_commande "
                             + " join info_compl_bon_commande_habitat on icbc_bon=bc_id "
                             + " join jour_pose_supplementaire on jps_bc=bc_id "
