@@ -305,6 +305,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 if (dt.Rows.Count > 0 && dt.Rows[0]["bp_etat"].ToString().Trim().Length == 0)
                 {
                     recreer = true;
+                    bon_preparation = Convert.ToInt32(dt.Rows[0]["bp_id"]);
                 }
                 // A slip is built fresh from the order in two cases: no slip exists for the order
                 // and none was requested by id, or the first slip found has an empty state. In
@@ -1016,10 +1017,10 @@ namespace BraleZo.GestionCommerciale.habitat
 
                
                 int i = 0;
+                Decimal qte = 0;
+                Decimal qte_prep = 0;
                 foreach (UltraGridRow c in ultraGrid.Rows)
                 {
-                    Decimal qte = 0;
-                    Decimal qte_prep = 0;
                     if (c.Cells["Id"].Text.Trim().Length > 0)
                     {
                         qte = Convert.ToDecimal(Convert.ToDecimal(c.Cells["QTE"].Text));
@@ -1115,9 +1116,9 @@ namespace BraleZo.GestionCommerciale.habitat
             bool b = true;
             try
             {
-                // This reads the static num_cli set by ChargerInfos, not the numcli parameter.
-                // ChargerInfos must therefore have run for this order before this call.
-                Class_client_credit cc = new Class_client_credit(num_cli, bd, true);
+                // This reads the numcli parameter. Callers pass num_cli right after ChargerInfos
+                // has run for this order.
+                Class_client_credit cc = new Class_client_credit(numcli, bd, true);
                 string msg = "Attention , ce client a un montant autorisé maximum de : " + cc.cc_caution
                + "€.\nHors son solde est de : " + cc.Impayé + "€.\nIl ne devrait pas y avoir de nouvelle préparation hors accord express ...";
                 if (livr)
@@ -1164,6 +1165,7 @@ namespace BraleZo.GestionCommerciale.habitat
             ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
             try
             {
+                ChargerInfos(bon_commande, ref infos);
                 if (!VerifSoldeCautionClient(num_cli, true,bd))
                 {
                     return false;
