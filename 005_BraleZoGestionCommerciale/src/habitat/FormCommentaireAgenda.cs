@@ -17,6 +17,7 @@ namespace BraleZo.GestionCommerciale.habitat
         private int sav;
         private int bc;
         public string textp = "";
+        private bool charge = false;
 
         public FormCommentaireAgenda(int sav,int bc,string texte)
         {
@@ -55,6 +56,7 @@ namespace BraleZo.GestionCommerciale.habitat
                     Texte = Texte + drw["cp_commentaire"].ToString();
                 }
                 richTextBox1.Text = Texte;
+                charge = true;
                 this.ActiveControl = richTextBox1;
                 richTextBox1.Focus();
             }
@@ -65,7 +67,7 @@ namespace BraleZo.GestionCommerciale.habitat
         }
         /// <summary>
         /// Replaces every stored piece for this order or ticket inside one transaction, so a failed
-        /// insert rolls back the delete too. Runs on every close, even when nothing was edited.
+        /// insert rolls back the delete too. Runs on every close after a successful load, even when nothing was edited.
         /// Returns false on any error.
         /// </summary>
         public bool Enregistrer()
@@ -142,7 +144,8 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (DbException ex)
             {
-                cmdDb.Trans.Rollback();
+                if (cmdDb.Trans != null)
+                    cmdDb.Trans.Rollback();
                 cmdDb.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
@@ -164,7 +167,8 @@ namespace BraleZo.GestionCommerciale.habitat
 
         private void FormCommentaireAgenda_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Enregistrer();
+            if (charge)
+                Enregistrer();
         }
 
         private void FormCommentaireAgenda_KeyDown(object sender, KeyEventArgs e)
