@@ -317,8 +317,11 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (System.Data.Common.DbException ex)
             {
                 // Rollback is only reached for database errors; if the connection or transaction
-                // was never opened, bd.Trans may be null here.
-                bd.Trans.Rollback();
+                // was never opened, bd.Trans may be null here and no rollback is done.
+                if (bd.Trans != null)
+                {
+                    bd.Trans.Rollback();
+                }
                 bd.Cmd.Connection.Close();
 
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
