@@ -163,7 +163,7 @@ namespace BraleZo.GestionCommerciale.habitat
                                 DataRow r1 = cols.Select("v_art=" + dr["ID"].ToString())[0];
                                 // Delivered but unprocessed sales are taken off the stock figure:
                                 // 20 in stock with 3 delivered shows 17 in theory.
-                                r["QTE_THEO"] = Convert.ToDecimal(dr["QTE_THEO"]) - Convert.ToDecimal(r1["ventes"]);
+                                r["QTE_THEO"] = (dr["QTE_THEO"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["QTE_THEO"])) - Convert.ToDecimal(r1["ventes"]);
                                 r["RESERVE"] = r1["res"];
                             }
 
@@ -204,7 +204,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
                 catch (Exception ex)
                 {
-                    this.inv_id = 1;
+                    this.inv_id = 0;
                     RecupErreur.ClassErreur.Erreur(" Probleme creation inventaire  : +\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
                     return false;
                 }
@@ -230,9 +230,8 @@ namespace BraleZo.GestionCommerciale.habitat
                 {
                     i++;
                     outilBase.AjouterParam("@ev_art", Convert.ToInt32(r.Cells["ID"].Value));
-                    // Convert.ToDecimal turns a DBNull theoretical quantity into an exception,
-                    // which rolls the whole creation back.
-                    outilBase.AjouterParam("@ev_qte", Convert.ToDecimal(r.Cells["QTE_THEO"].Value));
+                    // A DBNull theoretical quantity is stored as 0.
+                    outilBase.AjouterParam("@ev_qte", r.Cells["QTE_THEO"].Value == DBNull.Value ? 0m : Convert.ToDecimal(r.Cells["QTE_THEO"].Value));
                     outilBase.AjouterParam("@ev_ligne", i);
                     outilBase.AjouterParam("@ev_res", Convert.ToDecimal(r.Cells["RESERVE"].Value));
                     outilBase.Cmd.ExecuteNonQuery();
@@ -252,11 +251,13 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
                 outilBase.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                this.inv_id = 0;
                 return false;
             }
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                this.inv_id = 0;
                 return false;
             }
             finally
