@@ -236,7 +236,7 @@ namespace BraleZo.GestionCommerciale.habitat
             {
                 // The rollback is only attempted for database errors, after the transaction has
                 // been opened.
-                BD.Trans.Rollback();
+                if (BD.Trans != null) BD.Trans.Rollback();
                 BD.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
