@@ -204,7 +204,7 @@ using System.Linq;
                                 }
 
                 // This ORDER BY comes after both branches, so it sorts the combined result.
-                cnx.Cmd.CommandText += " order by icbc_date_livr ";
+                cnx.Cmd.CommandText += " order by date_liv ";
 
 
 
