@@ -221,7 +221,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_version.numero_version);
                 return false;
