@@ -293,7 +293,7 @@ namespace BraleZo.GestionCommerciale.habitat
 						" left join client_credit on mc_client=cc_id left join personne on cc_pers=pers_id "+
 						" left join agence on ag_id=mc_agence "+
 						" where mc_date_mvt>=@deb and mc_date_mvt<@fin "+
-						" and (mc_code='E' or mc_code='R'  or mc_code='A'  or mc_code='F'  or mc_code='P'   or mc_code='J'  or mc_code='X'  or mc_code='W'  or mc_code='I' or mc_code='T') "+
+						" and (mc_code='E' or mc_code='B'  or mc_code='A'  or mc_code='F'  or mc_code='P'   or mc_code='J'  or mc_code='X'  or mc_code='W'  or mc_code='I' or mc_code='T') "+
 						" ";
 					if (Class_agence.ag_id > 0)
 					{
@@ -432,12 +432,12 @@ namespace BraleZo.GestionCommerciale.habitat
 					{
 						BD.Cmd.CommandText += " and mc_agence=@agence" ;
 					}
-					BD.Cmd.CommandText += " and (mc_code='E' or mc_code='R'  or mc_code='A'  or mc_code='F'  or mc_code='P'   or mc_code='J'  or mc_code='X'  or mc_code='W'  or mc_code='I' or mc_code='T') "+
+					BD.Cmd.CommandText += " and (mc_code='E' or mc_code='B'  or mc_code='A'  or mc_code='F'  or mc_code='P'   or mc_code='J'  or mc_code='X'  or mc_code='W'  or mc_code='I' or mc_code='T') "+
 						" group by mc_code,mc_mode_p ";
 					BD.DataAdapter.SelectCommand = BD.Cmd;
 					BD.DataAdapter.Fill (dtmvt);
 					Hashtable htmode = new Hashtable();
-					if (dtr.Rows.Count > 0)
+					if (dtr.Rows.Count > 0 || dtmvt.Rows.Count > 0)
 					{
 						foreach (DataRow row in dtr.Rows)
 						{
@@ -517,9 +517,7 @@ namespace BraleZo.GestionCommerciale.habitat
 							}
 						}
 						// Cash movements whose mode has no payment row get a row of their own,
-						// named from dtmode. This loop only runs when at least one payment total
-						// exists, so a period that has cash movements but no payments shows an
-						// empty grid.
+						// named from dtmode.
 						foreach (DataRow rowMvt in dtmvt.Rows)
 						{
 							if(!htmode.ContainsKey(rowMvt["mc_mode_p"].ToString().Trim()))
