@@ -144,7 +144,7 @@ namespace BraleZo.GestionCommerciale.habitat
                     // With zero or less, every agency is listed.
                     if (Class_params.agence_id > 0)
                     {
-                        bd.Cmd.CommandText += " and dev_poste=@agence ";
+                        bd.Cmd.CommandText += " and dev_agence=@agence ";
                         bd.AjouterParam("@agence", Class_params.agence_id);
                     }
                     bd.Cmd.CommandText += " order by dev_id asc ";
@@ -237,11 +237,14 @@ namespace BraleZo.GestionCommerciale.habitat
                         rwdata["BC"] = rw["BON"];
                         rwdata["COMMERCIAL"] = rw["COMMERCIAL"];
                         rwdata["CLIENT"] = rw["CLIENT"];
-                        // Unlike quote mode, a NULL sum here goes straight to Convert.ToDecimal
-                        // without the empty check.
-                        decimal rev = Convert.ToDecimal(rw["revient"]);
-                        rwdata["REVIENT HT"] = rev;
-                        decimal vente = Convert.ToDecimal(rw["ht"]);
+                        // As in quote mode, a NULL sum leaves the cost cell blank and counts as 0.
+                        decimal rev = 0;
+                        if (rw["revient"].ToString().Trim().Length > 0)
+                        {
+                            rev = Convert.ToDecimal(rw["revient"]);
+                            rwdata["REVIENT HT"] = rev;
+                        }
+                        decimal vente = rw["ht"].ToString().Trim().Length > 0 ? Convert.ToDecimal(rw["ht"]) : 0;
                         rwdata["VENTE HT"] = vente;
                         rwdata["MARGE"] = vente - rev;
                          
@@ -333,9 +336,13 @@ namespace BraleZo.GestionCommerciale.habitat
                         rwdata["BC"] = rw["BON"];
                         rwdata["COMMERCIAL"] = rw["COMMERCIAL"];
                         rwdata["CLIENT"] = rw["CLIENT"];
-                        decimal rev = Convert.ToDecimal(rw["revient"]);
-                        rwdata["REVIENT HT"] = rev;
-                        decimal vente = Convert.ToDecimal(rw["ht"]);
+                        decimal rev = 0;
+                        if (rw["revient"].ToString().Trim().Length > 0)
+                        {
+                            rev = Convert.ToDecimal(rw["revient"]);
+                            rwdata["REVIENT HT"] = rev;
+                        }
+                        decimal vente = rw["ht"].ToString().Trim().Length > 0 ? Convert.ToDecimal(rw["ht"]) : 0;
                         rwdata["VENTE HT"] = vente;
                         rwdata["MARGE"] = vente - rev;
 
