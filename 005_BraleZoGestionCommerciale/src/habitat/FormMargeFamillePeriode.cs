@@ -87,10 +87,8 @@ namespace BraleZo.GestionCommerciale.habitat
                         Infragistics.Win.UltraWinDataSource.UltraDataRow rowUN = ultraDataSource1.Rows.Add();
 
                         decimal revient = 0;
-                        // Only the quote branch guards against a DBNull sum: an empty text leaves
-                        // revient at 0 and the REVIENT HT cell empty, while the order and invoice
-                        // branches convert the value directly and would go to the catch on a null
-                        // sum.
+                        // A DBNull sum gives an empty text, which leaves revient at 0 and the
+                        // REVIENT HT cell empty; the order and invoice branches do the same.
                         if (rw["revient"].ToString().Trim().Length > 0)
                         {
                             revient = Convert.ToDecimal( rw["revient"]);
@@ -148,10 +146,18 @@ namespace BraleZo.GestionCommerciale.habitat
                     {
                         Infragistics.Win.UltraWinDataSource.UltraDataRow rowUN = ultraDataSource1.Rows.Add();
 
-                        decimal revient = Convert.ToDecimal(rw["revient"]);
-                        rowUN["REVIENT HT"] = revient;
+                        decimal revient = 0;
+                        if (rw["revient"].ToString().Trim().Length > 0)
+                        {
+                            revient = Convert.ToDecimal(rw["revient"]);
+                            rowUN["REVIENT HT"] = revient;
+                        }
 
-                        decimal ht = Convert.ToDecimal(rw["ht"]);
+                        decimal ht = 0;
+                        if (rw["ht"].ToString().Trim().Length > 0)
+                        {
+                            ht = Convert.ToDecimal(rw["ht"]);
+                        }
                         rowUN["VENTE HT"] = ht;
 
                         rowUN["MARGE"] = (ht - revient);
@@ -211,10 +217,18 @@ namespace BraleZo.GestionCommerciale.habitat
                     {
                         Infragistics.Win.UltraWinDataSource.UltraDataRow rowUN = ultraDataSource1.Rows.Add();
 
-                        decimal revient = Convert.ToDecimal(rw["revient"]);
-                        rowUN["REVIENT HT"] = revient;
+                        decimal revient = 0;
+                        if (rw["revient"].ToString().Trim().Length > 0)
+                        {
+                            revient = Convert.ToDecimal(rw["revient"]);
+                            rowUN["REVIENT HT"] = revient;
+                        }
 
-                        decimal ht = Convert.ToDecimal(rw["ht"]);
+                        decimal ht = 0;
+                        if (rw["ht"].ToString().Trim().Length > 0)
+                        {
+                            ht = Convert.ToDecimal(rw["ht"]);
+                        }
                         rowUN["VENTE HT"] = ht;
 
                         rowUN["MARGE"] = (ht - revient);
