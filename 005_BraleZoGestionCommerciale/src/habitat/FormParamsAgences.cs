@@ -122,7 +122,8 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (System.Data.Common.DbException ex)
             {
                 // Only database errors roll back here; the connection is closed again in finally.
-                bd3.Trans.Rollback();
+                if (bd3.Trans != null)
+                    bd3.Trans.Rollback();
                 bd3.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+603);
                 return false;
