@@ -135,7 +135,8 @@ namespace BraleZo.GestionCommerciale.habitat
                     // below.
                     if (row["HT"].ToString().Trim().Length>0)
                         {
-                        ddr["fa_ht"] = total_ht += System.Convert.ToDecimal(row["HT"]);
+                        ddr["fa_ht"] = row["HT"];
+                        total_ht += System.Convert.ToDecimal(row["HT"]);
                         ddr["HT"] = row["HT"];
                         }
                     
