@@ -276,6 +276,7 @@ namespace BraleZo.GestionCommerciale.habitat
                              ",p2.pers_adr2 as pers_adr22,p2.pers_cpost as pers_cpost2,p2.pers_bdis as pers_bdis2 " +
                              " , null as cci_mt_ttc, null as cci_bc_origine   " +
                              " , null as cci_mt_ht,null as cci_mt_tva,null as cci_fac_origine,null as cci_etat_BC" +
+                             " ,null as reglt_cli " +
                              " ,(select sum(v_ht+v_tva) from vente where v_fac=fv_fac_num ) as mt_bon " +
                              " ,(select sum(v_ht) from vente where v_fac=fv_fac_num ) as ht " +
                              " ,(select sum(v_tva) from vente where v_fac=fv_fac_num ) as tva " +
@@ -610,7 +611,14 @@ namespace BraleZo.GestionCommerciale.habitat
                         if (row.Cells["ETAT BC"].Tag != null && row.Cells["ETAT BC"].Tag == "M")
                         {
                             bd.Cmd.CommandText = " Update info_compl_bon_commande_habitat set icbc_cloture=@icbc_cloture where icbc_bon=@bc_id";
-                            bd.AjouterParam("@icbc_cloture", row.Cells["ETAT BC"].Value);
+                            if (Convert.ToString(row.Cells["ETAT BC"].Value).Trim().Length > 0)
+                            {
+                                bd.AjouterParam("@icbc_cloture", row.Cells["ETAT BC"].Value);
+                            }
+                            else
+                            {
+                                bd.AjouterParam("@icbc_cloture", DBNull.Value);
+                            }
                             bd.Cmd.ExecuteNonQuery();
                             // The dropdown stores "S" for SAV, but the text shown may be the
                             // display label "SAV", so both forms are checked.
@@ -731,7 +739,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         {
                             // The <> guard leaves the row untouched when the date is the same. A
                             // NULL parameter always passes through, so the column can be cleared.
-                            bd.Cmd.CommandText = " Update info_compl_bon_commande_habitat set icbc_date_livr=@date_livr where icbc_bon=@bc_id and ( icbc_date_livr<>@date_livr or @date_livr is null  ) " ;
+                            bd.Cmd.CommandText = " Update info_compl_bon_commande_habitat set icbc_date_livr=@date_livr where icbc_bon=@bc_id and ( icbc_date_livr<>@date_livr or icbc_date_livr is null or @date_livr is null  ) " ;
                             bd.Cmd.ExecuteNonQuery();
                         }
 
@@ -814,6 +822,14 @@ namespace BraleZo.GestionCommerciale.habitat
                 // commit. A failure in CreerBonPreparation therefore leaves the saved updates in
                 // place.
                 bd.Trans.Commit();
+                foreach (UltraGridRow row in ultraGrid.Rows)
+                {
+                    row.Tag = null;
+                    foreach (UltraGridCell cell in row.Cells)
+                    {
+                        cell.Tag = null;
+                    }
+                }
                 bd.Cmd.Connection.Close();
                 MessageBox.Show("Enregistrement effectué avec succès!");
                 if(sav.Trim().Length>0)
