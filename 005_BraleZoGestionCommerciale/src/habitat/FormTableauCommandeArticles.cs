@@ -107,12 +107,12 @@ namespace BraleZo.GestionCommerciale.habitat
                 // below, so the title always describes the period actually queried.
                 this.Text = "BESOINS COMMANDES ARTICLES POUR POSES DU " + deb_ultraDateTimeEditor2.DateTime.ToShortDateString() + " au " + fin_ultraDateTimeEditor1.DateTime.ToShortDateString();
                 ClassBD cBD = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-                DateTime dateJ = fin_ultraDateTimeEditor1.DateTime.Date;
+                DateTime dateJ = fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1);
                 cBD.AjouterParam("@deb", deb_ultraDateTimeEditor2.DateTime.Date);
                 cBD.AjouterParam("@fin", dateJ);
                 // A line counts if either its delivery date or its installation date falls in
-                // [@deb, @fin). @fin is the end date at midnight, so lines dated on the end day
-                // itself are not counted.
+                // [@deb, @fin). @fin is midnight after the end date, so lines dated on the end day
+                // itself are counted.
                 cBD.Cmd.CommandText = " select ebc_art  ,sum(ebc_qte) as qte "
                     + "   from elem_bon_commande join bon_commande on bc_id=ebc_bc  "
                     + " join info_compl_bon_commande_habitat on icbc_bon=ebc_bc "
@@ -130,7 +130,7 @@ namespace BraleZo.GestionCommerciale.habitat
                     FormListeCommandeProduitEtStockPeriode.ChargerElemBase(cBD, artid, qte, list_cli);
                 }                
                 cBD.Cmd.CommandText = " select art_id,art_libelle,art_stock_min,art_famille,art_pruht "
-                    + " ,(select sum(sa_qte) from stock_article where sa_art=art_id ) as qte " 
+                    + " ,(select case when sum(sa_qte) is null then 0 else sum(sa_qte) end from stock_article where sa_art=art_id ) as qte " 
                     + " , (select top 1 ra_ref from ref_article where ra_art=art_id) as ref" 
                     +"  from article where (art_actif='O' and art_code_gestion='O') ";
                 // Excludes every article already in list_cli, so an article with orders in the
@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale.habitat
                     // AjouterParam is called again on each pass with the same name. The same
                     // applies to the date parameters below.
                     cBD.AjouterParam("@art", cl.artid);
-                    cBD.Cmd.CommandText = " select sum(sa_qte) as qte from stock_article where sa_art=@art ";
+                    cBD.Cmd.CommandText = " select case when sum(sa_qte) is null then 0 else sum(sa_qte) end as qte from stock_article where sa_art=@art ";
                     cBD.DataAdapter.SelectCommand = cBD.Cmd;
                     DataTable tb = new DataTable();
                     cBD.DataAdapter.Fill(tb);
@@ -271,7 +271,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         // Articles added here have no orders in the period, so qte_comm is 0.
                         // Their stock comes from ClassArticle, not from stock_article.
                         cli.qte_comm = 0; cli.stock = ar._art_stk_tot; cli.stk_en_prod = Convert.ToDecimal(d["qte"]);
-                        cli.min = ar.art_stock_min; cli.stk_flot = 0; cli.pruht = ar.art_pruht;
+                        cli.min = ar.art_stock_min; cli.stk_flot = 0; cli.pruht = ar.art_pruht; cli.famille = ar.art_famille;
                         if (tbflot.Select("ep_art=" + ar.art_id).Length > 0)
                         { cli.stk_flot = Convert.ToDecimal(tbflot.Select("ep_art=" + ar.art_id)[0]["qte"]);  lart.Add(ar.art_id);  }
                         listajout.Add(cli);
@@ -286,7 +286,7 @@ namespace BraleZo.GestionCommerciale.habitat
                             cli.artid = ar.art_id; cli.refer = ar.ref0; cli.designation = ar.libelle_complet;
                             cli.qte_comm = 0; cli.stock = ar._art_stk_tot; cli.stk_en_prod = 0;
                             cli.min = ar.art_stock_min; cli.stk_flot = Convert.ToDecimal(r["qte"]);
-                            cli.pruht = ar.art_pruht;
+                            cli.pruht = ar.art_pruht; cli.famille = ar.art_famille;
                             listajout.Add(cli);
                         }
                     }
@@ -294,8 +294,8 @@ namespace BraleZo.GestionCommerciale.habitat
                     {
                         UltraDataRow row = ultraDataSource1.Rows.Add();
                         row["ID"] = c.artid; row["REFERENCE"] = c.refer; row["ARTICLE"] = c.designation;
-                        // famille is never set on articles built in this block, so this lookup
-                        // uses the default value of ComCli.famille.
+                        // famille is set from ClassArticle on articles built in this block, so this
+                        // lookup uses the article's own family.
                         row["FAMILLE"] = dtfam.Select("fam_id=" + c.famille)[0]["fam_libelle"].ToString();
                         if (c.sous_famille > 0) { row["SOUS FAMILLE"] = dtsoufam.Select("soufam_id=" + c.sous_famille)[0]["soufam_libelle"].ToString(); }
                         row["COMMANDES"] = c.qte_comm; row["Pruht"] = Math.Round(c.pruht, 2, MidpointRounding.AwayFromZero); row["Valeur"] = Math.Round(c.pruht * c.qte_comm, 2, MidpointRounding.AwayFromZero);                        
