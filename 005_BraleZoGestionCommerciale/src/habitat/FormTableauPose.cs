@@ -724,7 +724,7 @@ namespace BraleZo.GestionCommerciale.habitat
                                             // Copies the sales rep, validity date, delivery
                                             // address, delivery date and contact from the order to
                                             // the invoice.
-                                            int commercial = Convert.ToInt32(dticbc.Rows[0]["icbc_commercial"]);
+                                            object commercial = dticbc.Rows[0]["icbc_commercial"];
 
                                             bd.AjouterParam("@fv_id", nufac_affiche);
                                             bd.AjouterParam("@icf_commercial", commercial);
