@@ -362,7 +362,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         if(row.Cells["DATE POSE"].Tag != null && row.Cells["DATE POSE"].Tag == "M")
                         {
                             var_contexte.Cmd.CommandText = " update sav_pose set sp_date=@sp_date where sp_id=@sp_id";
-                            var_contexte.AjouterParam("@sp_date", Convert.ToDateTime( row.Cells["DATE POSE"].Value) );
+                            var_contexte.AjouterParam("@sp_date", (row.Cells["DATE POSE"].Value == null || row.Cells["DATE POSE"].Value == DBNull.Value) ? (object)DBNull.Value : Convert.ToDateTime( row.Cells["DATE POSE"].Value) );
                             var_contexte.Cmd.ExecuteNonQuery();
                         }
                         // When a job is set to TERMINE (2), icbc_cloture on its order is cleared.
