@@ -93,10 +93,10 @@ namespace BraleZo.GestionCommerciale.habitat{
                 decimal TotalMtHTFac = 0;
                 decimal TotalMtTVAFac = 0;
 
-                // There is one grid row per period while deb is before the end date. If the start
-                // is on or after the end date, no month rows are produced and only the CUMUL row
+                // There is one grid row per period while deb is on or before the end date. If the
+                // start is after the end date, no month rows are produced and only the CUMUL row
                 // is added.
-                while (deb < fin_ultraDateTimeEditor1.DateTime.Date){
+                while (deb <= fin_ultraDateTimeEditor1.DateTime.Date){
                     cls.AjouterParam("@deb", deb);
                     cls.AjouterParam("@fin", fin);
 
