@@ -155,7 +155,10 @@ namespace BraleZo.GestionCommerciale.habitat
                             // A deposit counts for the month when it is attached to the invoice
                             // number or to the order linked to an invoice of that month.
                             bd.Cmd.CommandText += " and  fv_date>=@deb and fv_date<@fin )  or ac_bc in ( "
-                    + " select icf_bon from info_compl_facture join facture_vente on fv_id=icf_fac and icf_commercial=@comm  and   fv_date>=@deb and fv_date<@fin  ) "
+                    + " select icf_bon from info_compl_facture join facture_vente on fv_id=icf_fac and icf_commercial=@comm  and   fv_date>=@deb and fv_date<@fin  ";
+                            if (Class_user._niveau > 2)
+                                bd.Cmd.CommandText += " and ( fv_type is null or fv_type<>'A' ) ";
+                            bd.Cmd.CommandText += " ) "
                     + "  ) as MT , ( select count(1)  from facture_vente join info_compl_facture on icf_fac=fv_id and icf_commercial=@comm ";
                             if (Class_user._niveau > 2)
                                 bd.Cmd.CommandText += " and ( fv_type is null or fv_type<>'A' ) ";
