@@ -556,7 +556,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
                         // State ids are treated as an ordered sequence, so a lower id means an
                         // earlier stage. A smaller new id is refused. This comparison only runs
                         // when a floating state id is configured.
-                        if (e.NewValue != null && ultraGrid.ActiveCell.Value != null && Convert.ToInt32(e.NewValue) < Convert.ToInt32(ultraGrid.ActiveCell.Value))
+                        if (e.NewValue != null && ultraGrid.ActiveCell.Value != null && ultraGrid.ActiveCell.Value != DBNull.Value && Convert.ToInt32(e.NewValue) < Convert.ToInt32(ultraGrid.ActiveCell.Value))
                         {
                             MessageBox.Show("Vous ne pouvez pas revenir en 'arrière' dans l'état des containers !!");
                             e.Cancel = true;
