@@ -78,9 +78,9 @@ namespace BraleZo.GestionCommerciale.sav
                     date_recup_cli_ultraDateTimeEditor1.Value = null;
                     date_recup_fourn_ultraDateTimeEditor1.Value = null;
 
-                    // Only exactly one row is accepted. If the article has several reference rows,
-                    // the join returns more than one row and the file is reported as not found.
-                    if (dt.Rows.Count == 1)
+                    // The first row is used. If the article has several reference rows, the join
+                    // returns more than one row and the first one is shown.
+                    if (dt.Rows.Count > 0)
                     {
                         DataRow row = dt.Rows[0];
                        
@@ -490,9 +490,9 @@ namespace BraleZo.GestionCommerciale.sav
                 // here is persisted even when it differs from the article's own.
                 bd.AjouterParam("@fs_fourn", _fourn);
 
-                // Any intervention row, or the Import box being checked, marks the file as
-                // non-local ("N"). This is what blocks a second exchange after reload.
-                if (this.ultraGrid.Rows.Count > 0 || this.import_ultraCheckEditor1.Checked)
+                // The exchange path, any intervention row, or the Import box being checked, marks
+                // the file as non-local ("N"). This is what blocks a second exchange after reload.
+                if (import || this.ultraGrid.Rows.Count > 0 || this.import_ultraCheckEditor1.Checked)
                 {
                     _import = true;
                 }
