@@ -342,9 +342,9 @@ namespace BraleZo.GestionCommerciale.sav
                 bd.AjouterParam("@mat2", ((ma + 1) * mat));
                 bd.Cmd.CommandText = "select case when max(m_id) is null then 0 else max(m_id) end from marque where m_id>@mat1 and m_id<@mat2";
 
-                // The maximum id goes through Convert.ToInt16, so it overflows once an id passes
-                // 32767, which happens from agency 7 onwards, since 7 × 5000 = 35000.
-                int m_id = Convert.ToInt16(bd.Cmd.ExecuteScalar());
+                // The maximum id goes through Convert.ToInt32, so ids above 32767, which occur
+                // from agency 7 onwards since 7 × 5000 = 35000, are read whole.
+                int m_id = Convert.ToInt32(bd.Cmd.ExecuteScalar());
                 if (m_id == 0)
                 {
                     m_id = ma * mat;
@@ -411,7 +411,7 @@ namespace BraleZo.GestionCommerciale.sav
                     " where fs_id=@fs_id";
 
                 bd.AjouterParam("@fs_id", _fs_id);
-                bd.AjouterParam("@fs_marque", Convert.ToInt16(marque_comboBox1.SelectedValue));
+                bd.AjouterParam("@fs_marque", Convert.ToInt32(marque_comboBox1.SelectedValue));
                 bd.AjouterParam("@fs_probleme", probleme_ultraTextEditor4.Text.Trim());               
                 bd.AjouterParam("@fs_num_serie", this.num_serie_ultraTextEditor1.Text.Trim());
                 bd.AjouterParam("@fs_ref_fiche_fourn", ref_fiche_fourn_ultraTextEditor1.Text.Trim());
@@ -589,7 +589,10 @@ namespace BraleZo.GestionCommerciale.sav
                     MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     // on modifie la fiche sav
-                    Enregistrer(import: true);
+                    if (Enregistrer(import: true))
+                    {
+                        _import = true;
+                    }
 
                     
                 }
