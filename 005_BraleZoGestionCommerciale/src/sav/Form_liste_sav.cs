@@ -257,9 +257,9 @@ namespace BraleZo.GestionCommerciale.sav
 
         private void gros_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // The list is reloaded only when _modif is false, which happens only after voir_tout
-            // has run.
-            if (!_modif)
+            // The list is reloaded only when _modif is true, that is while the editable list of
+            // open tickets is shown.
+            if (_modif)
             {
                 raz();
             }
@@ -328,9 +328,6 @@ namespace BraleZo.GestionCommerciale.sav
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
-                // Unlike the other handlers, this one rethrows after logging, so the error also
-                // reaches the toolbar click.
-                throw;
             }
         }
 
