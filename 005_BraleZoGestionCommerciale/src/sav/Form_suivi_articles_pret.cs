@@ -103,7 +103,10 @@ namespace BraleZo.GestionCommerciale.sav
             }
             catch (System.Data.Common.DbException ex)
             {
-                cBD.Trans.Rollback();
+                if (cBD.Trans != null)
+                {
+                    cBD.Trans.Rollback();
+                }
                 cBD.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
