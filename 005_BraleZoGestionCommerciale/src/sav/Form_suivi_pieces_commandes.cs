@@ -215,7 +215,8 @@ namespace BraleZo.GestionCommerciale.sav
             {
                 // Rollback and Close run before the error report so the connection is not left
                 // holding the open transaction.
-                ocmd.Trans.Rollback();
+                if (ocmd.Trans != null)
+                    ocmd.Trans.Rollback();
                 ocmd.Cmd.Connection.Close();
                 ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " " + Class_var._version);
                 return false;
