@@ -113,7 +113,8 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             {
                 // Only database errors roll back; other exceptions leave the transaction to end
                 // when the connection closes in finally.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
