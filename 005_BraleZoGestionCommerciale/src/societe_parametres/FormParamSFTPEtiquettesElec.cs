@@ -104,7 +104,8 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             {
                 // Only database errors roll back here. Other exceptions rely on the finally block
                 // to close the connection.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
