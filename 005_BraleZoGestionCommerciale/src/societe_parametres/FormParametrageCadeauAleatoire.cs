@@ -81,11 +81,11 @@ namespace BraleZo.GestionCommerciale.societe_parametres
                 // the general catch, so the error is logged and false is returned without a
                 // rollback.
                 cleBD.AjouterParam("@ca_nb_cadeaux", (Convert.ToInt16(nbcadeauultraTextEditor1.Text.Trim())));
-                // Hour and minute text are joined before conversion, so the minutes must be typed
-                // as two digits. With "9" and "05" the value is 905. With "9" and "5" it is 95,
-                // which the readers cannot parse back.
-                cleBD.AjouterParam("@ca_debut", (Convert.ToInt16(hdebultraTextEditor2.Text.Trim() + mdebultraTextEditor4.Text.Trim())));
-                cleBD.AjouterParam("@ca_fin", (Convert.ToInt16(hfinultraTextEditor3.Text.Trim() + mfinultraTextEditor5.Text.Trim())));
+                // Hour and minute text are joined before conversion, with the minutes padded to
+                // two digits. With "9" and "05" the value is 905, and with "9" and "5" it is
+                // also 905.
+                cleBD.AjouterParam("@ca_debut", (Convert.ToInt16(hdebultraTextEditor2.Text.Trim() + mdebultraTextEditor4.Text.Trim().PadLeft(2, '0'))));
+                cleBD.AjouterParam("@ca_fin", (Convert.ToInt16(hfinultraTextEditor3.Text.Trim() + mfinultraTextEditor5.Text.Trim().PadLeft(2, '0'))));
                 // ca_agence is always saved as null on this screen.
                 cleBD.AjouterParam("@ca_agence", DBNull.Value);
                 // The table is treated as holding one row. The update has no where clause, so it
@@ -105,9 +105,9 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (System.Data.Common.DbException ex)
             {
-                // Rolls back only for database errors. By the time any DbException can be thrown
-                // here, the transaction has already begun.
-                cleBD.Trans.Rollback();
+                // Rolls back only for database errors, and only when the transaction has begun.
+                if (cleBD.Trans != null)
+                    cleBD.Trans.Rollback();
                 cleBD.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + GestionCommerciale.Class_var.VERSION.ToString());
                 return false;
@@ -147,7 +147,8 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (System.Data.Common.DbException ex)
             {
-                cleBD.Trans.Rollback();
+                if (cleBD.Trans != null)
+                    cleBD.Trans.Rollback();
                 cleBD.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + GestionCommerciale.Class_var.VERSION.ToString());
                 return false;
