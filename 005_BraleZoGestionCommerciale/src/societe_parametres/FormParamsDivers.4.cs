@@ -400,7 +400,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
 
                 bd.AjouterParam("@pd_id", 70);
                 bd.AjouterParam("@pd_libelle", st_vente_affiche_remise_carbu);
-                bd.AjouterParam("@pd_valeur", vente_affiche_remise_carbu_ultraCheckEditor2.Checked);
+                bd.AjouterParam("@pd_valeur", vente_affiche_remise_carbu_ultraCheckEditor2.Checked ? "O" : "N");
                 bd.Cmd.ExecuteNonQuery();
 
                 bd.AjouterParam("@pd_id", 71);
@@ -714,7 +714,8 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             {
                 // A database error undoes every row written so far in this call. The table is then
                 // left as it was before the save.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 // The label sent with the error report is the current company name followed by
                 // 603.
