@@ -99,7 +99,10 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (DbException exception)
             {
-                cBD.Trans.Rollback();
+                if (cBD.Trans != null)
+                {
+                    cBD.Trans.Rollback();
+                }
                 cBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 0x25b.ToString());
                 return false;
