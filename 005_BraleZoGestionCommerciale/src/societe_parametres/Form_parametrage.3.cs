@@ -1008,6 +1008,9 @@ namespace BraleZo.GestionCommerciale.societe_parametres
                         // blank.
                         p_BD.AjouterParam("@param_bd_docs",bd_docs_textBox1.Text.Trim());
 
+                        // Parsed before anything is written; empty or non-numeric text throws here.
+                        int long_ref_max = Convert.ToInt32(long_ref_max_textBox1.Text);
+
                         //execution des insertions
 
                         p_BD.Cmd.Connection.Open();
@@ -1033,9 +1036,8 @@ namespace BraleZo.GestionCommerciale.societe_parametres
                         p_BD.AjouterParam("@pd_util", Class_user._id);
                         p_BD.AjouterParam("@pd_id", 50);
                         p_BD.AjouterParam("@pd_libelle", FormParamsDivers.st_art_longueur_max_ref);
-                        // The text must be an integer; empty text throws here. This happens after
-                        // the parametrage insert has already run.
-                        p_BD.AjouterParam("@pd_valeur", Convert.ToInt32(long_ref_max_textBox1.Text));
+                        // The value was parsed before the parametrage insert ran.
+                        p_BD.AjouterParam("@pd_valeur", long_ref_max);
 
                         p_BD.Cmd.ExecuteNonQuery();
 
