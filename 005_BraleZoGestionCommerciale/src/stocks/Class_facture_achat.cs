@@ -358,9 +358,8 @@ namespace BraleZo.GestionCommerciale.stocks
                                 " values (@id,@qte,@ht,@tva,@art,@ref,@ligne,@eco,@colis) ";
                         bd.Cmd.ExecuteNonQuery();
                         // A free-goods row is added when there is a free quantity or a prorated
-                        // price. For proformas the previous command text is left in place, so the
-                        // line insert runs again.
-                        if (lf.qte_gratuits != 0 || lf.nvo_ht!=0)
+                        // price. Proformas have no free-goods table, so nothing is added for them.
+                        if ((lf.qte_gratuits != 0 || lf.nvo_ht!=0) && (bon || type != "P"))
                         {
 
 
@@ -945,8 +944,7 @@ namespace BraleZo.GestionCommerciale.stocks
                                             }
                                             // A credit note reverses quantity, amount and tax.
                                             // With goods-receipt notes, the counted quantity from
-                                            // the note replaces the quantity as stored, without
-                                            // negating it.
+                                            // the note replaces the quantity, also negated.
                                             if (type == "A")
                                             {
                                                 bd.Cmd.Parameters["@qte"].Value = -lf.qte;
@@ -963,7 +961,7 @@ namespace BraleZo.GestionCommerciale.stocks
                                                         return false;
                                                     }
 
-                                                    bd.Cmd.Parameters["@qte"].Value = Convert.ToDecimal(tableBR.Select("ebc_art=" + lf.art.ToString())[0]["ebc_qte_comptee"]);
+                                                    bd.Cmd.Parameters["@qte"].Value = -Convert.ToDecimal(tableBR.Select("ebc_art=" + lf.art.ToString())[0]["ebc_qte_comptee"]);
                                                 }
                                                 bd.Cmd.Parameters["@ht"].Value = -lf.ht;
                                                 if (lf.nvo_ht != 0)
