@@ -107,10 +107,10 @@ namespace BraleZo.GestionCommerciale.stocks
                     return;
                 ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                 bd.AjouterParam("@date", deb_ultraDateTimeEditor2.DateTime.Date);
-                // The old unit price is computed in SQL as ps_valeur/ps_qte, so a row with a zero
-                // quantity can make the query fail, depending on the database. Only rows whose
+                // The old unit price is computed in SQL as ps_valeur/ps_qte, and is left empty for
+                // a row with a zero quantity. Only rows whose
                 // art_type is 'C' and whose ps_date matches are returned.
-                bd.Cmd.CommandText = "select ps_art as Id,art_libelle as Carburant,ps_qte as Qté,ps_valeur as ancVal,ps_valeur/ps_qte as ancPu from position_stock join article on ps_art=art_id and art_type='C' and ps_date=@date order by ps_art asc ";
+                bd.Cmd.CommandText = "select ps_art as Id,art_libelle as Carburant,ps_qte as Qté,ps_valeur as ancVal,case when ps_qte=0 then null else ps_valeur/ps_qte end as ancPu from position_stock join article on ps_art=art_id and art_type='C' and ps_date=@date order by ps_art asc ";
                 bd.DataAdapter.SelectCommand = bd.Cmd;
                 DataTable table = new DataTable();
                 bd.DataAdapter.Fill(table);
