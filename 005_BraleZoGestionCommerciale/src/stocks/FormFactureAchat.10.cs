@@ -176,7 +176,14 @@ namespace BraleZo.GestionCommerciale.stocks
                         }
                         else if ( vente_ultraGrid.ActiveCell.Value != null && vente_ultraGrid.ActiveCell.Value != DBNull.Value )
                         {
-                            decimal total_taille_couleur = Convert.ToDecimal( vente_ultraGrid.ActiveCell.Value );
+                            decimal total_taille_couleur = 0;
+                            foreach ( UltraGridRow ligne_tc in vente_ultraGrid.ActiveCell.Row.ParentCollection )
+                            {
+                                if ( ligne_tc.Cells["Qté"].Value != null && ligne_tc.Cells["Qté"].Value != DBNull.Value )
+                                {
+                                    total_taille_couleur += Convert.ToDecimal( ligne_tc.Cells["Qté"].Value );
+                                }
+                            }
                             // The parent row's index is read from the top-level Rows, so the child
                             // total is checked against its own line's Qté. Example: 3 + 2 by size
                             // against a Qté of 5 adds a row, while a Qté of 6 shows the mismatch
