@@ -160,9 +160,8 @@ private void Vente_ultraGrid_AfterCellUpdate(object sender, Infragistics.Win.Ult
                 }
                 else if (e.Cell.Column.Key == "ea_ecotaxe" && _taxe_exo)
                 {
-                    // Convert.ToDecimal treats DBNull as an error, so an emptied eco-tax cell goes
-                    // to the catch below.
-                    if (System.Convert.ToDecimal(e.Cell.Value) != 0 && !_visu)
+                    // An emptied eco-tax cell counts as zero, and TTC is computed again without it.
+                    if (!_visu)
                     {
                         if (e.Cell.Row.Cells["Qté"].Value != null && e.Cell.Row.Cells["Qté"].Value != System.DBNull.Value)
                         {
@@ -181,11 +180,10 @@ private void Vente_ultraGrid_AfterCellUpdate(object sender, Infragistics.Win.Ult
                         decimal mt_ttc = Math.Round( taxe_exo + mt_ht*(1+
                             System.Convert.ToDecimal(gestion_comm1.TVA.Select("tva_id=" + e.Cell.Row.Cells["TVA"].Value.ToString())[0]["tva_taux"]) / 100),2,
                             MidpointRounding.AwayFromZero)   ;
-                        // For an "np" rate the TTC here is set to the eco-tax value itself, not to
-                        // HT.
+                        // For an "np" rate the TTC here is set to HT, as in the HT branch.
                         if(gestion_comm1.TVA.Select("tva_id="+e.Cell.Row.Cells["TVA"].Value.ToString())[0]["tva_libelle"].ToString().ToLower().Contains("np"))
                         {
-                            mt_ttc = System.Convert.ToDecimal(e.Cell.Value);
+                            mt_ttc = mt_ht;
                         }
                         demande_modif = false;
                         e.Cell.Row.Cells["Mt. TTC"].Value = mt_ttc;
@@ -494,11 +492,15 @@ private void Vente_ultraGrid_BeforeRowsDeleted(object sender, Infragistics.Win.U
         if(conf_suppr && vente_ultraGrid.ActiveRow.Band.Index == 0)
         {
             e.DisplayPromptMsg = false;
-            if(!vente_ultraGrid.ActiveRow.Cells["Référence"].CanEnterEditMode)
+            foreach (UltraGridRow ligne in e.Rows)
             {
-                System.Windows.Forms.MessageBox.Show("Vous ne pouvez pas supprimer cette ligne car elle a déjà été enregistré et le stock correspodnant a été mis a jour!");
-                e.Cancel = true;
-                vente_ultraGrid.Focus();
+                if(ligne.Band.Index == 0 && !ligne.Cells["Référence"].CanEnterEditMode)
+                {
+                    System.Windows.Forms.MessageBox.Show("Vous ne pouvez pas supprimer cette ligne car elle a déjà été enregistré et le stock correspodnant a été mis a jour!");
+                    e.Cancel = true;
+                    vente_ultraGrid.Focus();
+                    break;
+                }
             }
         }
     }
