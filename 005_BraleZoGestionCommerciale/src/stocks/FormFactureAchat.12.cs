@@ -126,8 +126,12 @@ namespace BraleZo.GestionCommerciale.stocks
                             }
                             nvo_pump = pu_calc;
                         }
-                        // This runs even when the quantity cell is empty. In that case pu_calc and
-                        // nvo_pump keep whatever values the previous line left in these fields.
+                        else
+                        {
+                            return;
+                        }
+                        // This runs only when the quantity cell is filled, so pu_calc and
+                        // nvo_pump come from this line.
                         if (vente_ultraGrid.ActiveRow.Cells["Stock"].Value != DBNull.Value)
                         {
                             // With no positive stock, or for a type "C" article, the new average
@@ -166,9 +170,8 @@ namespace BraleZo.GestionCommerciale.stocks
                         {
                             // Percentage of change relative to the stored purchase price, e.g. old
                             // 10.00 and new 12.50 give 25 %, which reaches the 20 % alert
-                            // threshold. A stored price of zero makes this division throw, and the
-                            // catch below then ends the whole check.
-                            Decimal pourc = (100 * Math.Abs(pu_calc - ancien_puaht) / ancien_puaht);
+                            // threshold. A stored price of zero gives no percentage and no alert.
+                            Decimal pourc = ancien_puaht != 0 ? (100 * Math.Abs(pu_calc - ancien_puaht) / ancien_puaht) : 0;
                             if (pourc >= 20)
                             {
                                 Form_message fm = new Form_message("Attention le prix d'achat a fortement changé  !! Variation de " + pourc.ToString("0.0") + "% !!!"
