@@ -234,7 +234,7 @@ namespace BraleZo.GestionCommerciale.stocks
 
                                     if (rowB1.Cells["ra_id"].Value != null && rowB1.Cells["ra_id"].Value != DBNull.Value)
                                     {
-                                        inv_num = Convert.ToInt16(rowB1.Cells["ra_id"].Value);
+                                        inv_num = Convert.ToInt32(rowB1.Cells["ra_id"].Value);
                                     }
 
                                     // Line numbers become ligne*100 plus the child position, e.g.
