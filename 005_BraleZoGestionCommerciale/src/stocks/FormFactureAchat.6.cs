@@ -118,6 +118,7 @@ namespace BraleZo.GestionCommerciale.stocks
                                 return;
                             }
                         }
+                        art = new ClassArticle(Convert.ToInt32(this.vente_ultraGrid.ActiveRow.Cells["art_id"].Value), _calc_stock);
                         switch (rech.type)
                         {
                             case "P":
