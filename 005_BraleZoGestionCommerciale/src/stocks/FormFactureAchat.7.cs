@@ -109,6 +109,8 @@ namespace BraleZo.GestionCommerciale.stocks
                     {
 
                         totht += Convert.ToDecimal(row.Cells["Mt. HT"].Value);
+                        if (tva_ligne_radioButton1.Checked && row.Cells["ea_ecotaxe"].Value != null && row.Cells["ea_ecotaxe"].Value != DBNull.Value)
+                            totht += Convert.ToDecimal(row.Cells["ea_ecotaxe"].Value);
                         totttc += Convert.ToDecimal(row.Cells["Mt. TTC"].Value);
                         // Absolute values are compared, so credit lines with negative amounts are
                         // checked the same way.
