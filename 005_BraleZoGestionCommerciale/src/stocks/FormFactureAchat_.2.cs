@@ -236,7 +236,13 @@ namespace BraleZo.GestionCommerciale.stocks
                                 ugr2.Cells["PU"].Value = Class_params.data.gestion_comm1.article.Select("art_id=" + ligne["ea_art"].ToString())[0]["art_puaht"].ToString();
                                 ugr2.Cells["TVA"].Value = Class_params.data.gestion_comm1.article.Select("art_id=" + ligne["ea_art"].ToString())[0]["art_tva"].ToString();
                                 ugr2.Cells["Mt. HT"].Value = Math.Round(Convert.ToDecimal(ligne["ea_ht"].ToString()), 5, MidpointRounding.AwayFromZero);
-                                ugr2.Cells["Mt. TTC"].Value = Math.Round(Convert.ToDecimal(ligne["ea_ht"].ToString()), 5, MidpointRounding.AwayFromZero) + Convert.ToDecimal(ligne["ea_tva"]);
+                                if (ligne["ea_ecotaxe"].ToString().Trim() != "")
+                                {
+                                    ugr2.Cells["ea_ecotaxe"].Value = Convert.ToDecimal(ligne["ea_ecotaxe"]);
+                                    ugr2.Cells["Mt. TTC"].Value = Math.Round(Convert.ToDecimal(ligne["ea_ht"].ToString()), 5, MidpointRounding.AwayFromZero) + Convert.ToDecimal(ligne["ea_tva"]) + Convert.ToDecimal(ligne["ea_ecotaxe"]);
+                                }
+                                else
+                                    ugr2.Cells["Mt. TTC"].Value = Math.Round(Convert.ToDecimal(ligne["ea_ht"].ToString()), 5, MidpointRounding.AwayFromZero) + Convert.ToDecimal(ligne["ea_tva"]);
                                 // The quantity of the previous grid row is known only once its
                                 // group ends, so the package total accumulated so far is written
                                 // back to the row above before nbcol restarts at zero.
