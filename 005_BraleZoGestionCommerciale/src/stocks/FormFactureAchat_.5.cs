@@ -123,8 +123,8 @@ namespace BraleZo.GestionCommerciale.stocks
                 else 
                 if (Class_societe._type_societe == "vetement")
                 {
-                    // This branch does not build a new ClassArticle, so the art fields used below
-                    // come from whatever art already holds.
+                    // This branch builds a new ClassArticle once the reference is resolved, and the
+                    // art fields used below come from it.
                     if (rech_gen.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" +
                         vente_ultraGrid.ActiveCell.Text.Replace("'", "''") + "'").Length == 1)
                     {
@@ -149,7 +149,9 @@ namespace BraleZo.GestionCommerciale.stocks
                             return;
                         }
                     }
-                    switch (rech_gen.type)
+                    this.art = new ClassArticle(Convert.ToInt32(vente_ultraGrid.ActiveRow.Cells["art_id"].Value),
+                        _calc_stock);
+                    switch (art.art_type.Trim())
                     {
                         case "P":
                         case "M":
@@ -237,7 +239,7 @@ namespace BraleZo.GestionCommerciale.stocks
                             return;
                         }
                     }
-                    switch (rech.type)
+                    switch (art.art_type.Trim())
                     {
                         case "P":
                         case "M":
