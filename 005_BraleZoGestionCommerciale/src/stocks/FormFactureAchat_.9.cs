@@ -165,9 +165,9 @@ namespace BraleZo.GestionCommerciale.stocks
                                 if (gestion_comm1.TVA.Select("tva_id=" + e.Cell.Row.Cells["TVA"].Value.ToString())[0]["tva_libelle"].ToString().ToLower().Contains("np"))
                                 {
                                     // In the eco-tax branch with an "np" rate, the incl.-tax
-                                    // amount takes the eco-tax cell's own value, since e.Cell here
+                                    // amount takes the excl.-tax amount, since e.Cell here
                                     // is the eco-tax cell.
-                                    ttc = Convert.ToDecimal(e.Cell.Value);
+                                    ttc = ht;
                                 }
 
                                 demande_modif = false;
@@ -375,7 +375,7 @@ namespace BraleZo.GestionCommerciale.stocks
                 {
                     e.DisplayPromptMsg = false;
 
-                    if (!vente_ultraGrid.ActiveRow.Cells["Référence"].CanEnterEditMode)
+                    if (!vente_ultraGrid.ActiveRow.Cells["Référence"].CanEnterEditMode || e.Rows.Any(r => !r.Cells["Référence"].CanEnterEditMode))
                     {
                         MessageBox.Show("Vous ne pouvez pas supprimer cette ligne car elle a déjà été enregistré et le stock correspodnant a été mis a jour!");
                         e.Cancel = true;
