@@ -316,6 +316,7 @@ namespace BraleZo.GestionCommerciale.stocks
                     {
                         this.vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech_gen.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + this.vente_ultraGrid.ActiveCell.Text + "'")[0]["ra_ref"];
                         this.vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech_gen.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + this.vente_ultraGrid.ActiveRow.Cells["Référence"].Value + "'")[0]["ra_art"];
+                        art = new ClassArticle(Convert.ToInt32(this.vente_ultraGrid.ActiveRow.Cells["art_id"].Value), _calc_stock, null);
                     }
                     else
                     {
@@ -324,6 +325,7 @@ namespace BraleZo.GestionCommerciale.stocks
                         {
                             this.vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech_gen.reference;
                             this.vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech_gen.art_id;
+                            art = new ClassArticle(rech_gen.art_id, _calc_stock, null);
                         }
                         else
                         {
@@ -355,8 +357,7 @@ namespace BraleZo.GestionCommerciale.stocks
 
                             #region init ligne 1
 
-                            // art is not reloaded in this branch, so these values come from
-                            // whichever article was loaded last.
+                            // These values come from the article loaded above.
                             this.vente_ultraGrid.ActiveRow.Cells["Libelle"].Value = art.art_libelle;
                             this.vente_ultraGrid.ActiveRow.Cells["Référence"].Value = art.ref0;
                             this.vente_ultraGrid.ActiveRow.Cells["TVA"].Value = art.art_tva;
@@ -704,9 +705,8 @@ namespace BraleZo.GestionCommerciale.stocks
                 Form_fac_achat_diff_montant dial = new Form_fac_achat_diff_montant(Convert.ToDecimal(ht_saisi_ultraMaskedEdit1.Value),
                     Convert.ToDecimal(tva_ultraMaskedEdit1.Value), Convert.ToDecimal(tot_ht_calc_ultraLabel.Text),
                     Convert.ToDecimal(tot_tva_calc_ultraLabel.Text), tab_tva);
-                // The dialog is never shown here, so this branch depends on whatever DialogResult
-                // the constructor leaves set; the entered HT and VAT are overwritten only when it
-                // reports OK.
+                // The constructor shows the dialog; the entered HT and VAT are overwritten only when
+                // it reports OK.
                 if (dial.DialogResult == DialogResult.OK)
                 {
                     ht_saisi_ultraMaskedEdit1.Value = dial._ht_saisi;
