@@ -311,11 +311,15 @@ namespace BraleZo.GestionCommerciale.stocks
 
                     feuille = (Microsoft.Office.Interop.Excel.Worksheet)classeur.Sheets[1];
 
-                    // Sheet rows 2 to 834 are read, and row 1 is taken as the header. Columns: 1
+                    // Sheet rows 2 to the last used row are read, and row 1 is taken as the header.
+                    // Rows with no article id are skipped. Columns: 1
                     // article id, 3 label, 10 quantity, 11 unit price HT, 12 amount HT, 13 type,
                     // 15 VAT.
-                    for (int i = 2; i < 835; i++)
+                    int der_ligne = feuille.UsedRange.Row + feuille.UsedRange.Rows.Count - 1;
+                    for (int i = 2; i <= der_ligne; i++)
                     {
+                        if (feuille.Cells[i, 1].Value2 == null)
+                            continue;
 
                         Int32 art_id = Convert.ToInt32(feuille.Cells[i, 1].Value2);
                         decimal qte = Convert.ToDecimal(feuille.Cells[i, 10].Value2);
