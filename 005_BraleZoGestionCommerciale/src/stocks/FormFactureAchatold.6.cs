@@ -51,11 +51,12 @@ namespace BraleZo.GestionCommerciale.stocks
                     //requetes communes
                     sql_doc.AjouterParam("@date", date_ultraDateTimeEditor1.DateTime.Date);
                     sql_doc.AjouterParam("@stock", Convert.ToInt32(stock_comboBox.SelectedValue));
-                    // Every write below is matched on this registration number and the posting
-                    // date, so both must be bound before any branch runs; the first record
-                    // matching fa_id is taken and an unmatched doc_id throws before anything is
-                    // written.
-                    sql_doc.AjouterParam("@ref", gestion_comm1.facture_achat.Select("fa_id=" + doc_id)[0]["fa_enregistrement"].ToString());
+                    // The accounting entries below are matched on this registration number and the
+                    // posting date; a delivery note has no such entries, so the number is only read
+                    // for an invoice, where the first record matching fa_id is taken and an
+                    // unmatched doc_id throws before anything is written.
+                    if (!bon)
+                        sql_doc.AjouterParam("@ref", gestion_comm1.facture_achat.Select("fa_id=" + doc_id)[0]["fa_enregistrement"].ToString());
 
 
                     //mettre total facture a 0
