@@ -396,7 +396,7 @@ namespace BraleZo.GestionCommerciale.stocks
 
                                 if (gestion_comm1.TVA.Select("tva_id=" + e.Cell.Row.Cells["TVA"].Value.ToString())[0]["tva_libelle"].ToString().ToLower().Contains("np"))
                                 {
-                                    pu_ttc = Convert.ToDecimal(e.Cell.Value);
+                                    pu_ttc = ht;
                                 }
                                 demande_modif = false;
                                 e.Cell.Row.Cells["Mt. TTC"].Value = pu_ttc;
@@ -598,7 +598,7 @@ namespace BraleZo.GestionCommerciale.stocks
                 if (conf_suppr)
                 {
                     e.DisplayPromptMsg = false;
-                    if (!vente_ultraGrid.ActiveRow.Cells["Référence"].CanEnterEditMode)
+                    if (e.Rows.Any(r => !r.Cells["Référence"].CanEnterEditMode))
                     {
                         MessageBox.Show("Vous ne pouvez pas supprimer cette ligne car elle a déjà été enregistré et le stock correspodnant a été mis a jour!");
                         e.Cancel = true;
