@@ -130,6 +130,10 @@ namespace BraleZo.GestionCommerciale.stocks
                             // cell holds a value.
                             nvo_pump = pu_calc;
                         }
+                        else
+                        {
+                            return;
+                        }
                         if (vente_ultraGrid.ActiveRow.Cells["Stock"].Value != DBNull.Value)
                         {
                             // With no stock on hand, or for type "C", the new cost becomes the
