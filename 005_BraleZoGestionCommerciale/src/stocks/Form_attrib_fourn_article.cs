@@ -136,7 +136,7 @@ namespace BraleZo.GestionCommerciale.stocks {
             } catch (System.Data.Common.DbException dbe) {
                 // Rollback runs only for database errors. Other exceptions reach the next handler
                 // without a rollback, and the finally block still closes the connection.
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(dbe.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_version.Version);
                 return false;
