@@ -57,6 +57,7 @@ namespace BraleZo.GestionCommerciale.stocks
                 {
                     this.fam = false;
                     this.id = 0;
+                    this.cp_id = 0;
                     lib = "";
                     deb_ultraDateTimeEditor1.DateTime = System.DateTime.Today.AddDays(-30);
                     fin_ultraDateTimeEditor1.DateTime = System.DateTime.Today;
@@ -499,6 +500,7 @@ namespace BraleZo.GestionCommerciale.stocks
                             // the current order and cp_id is kept. Answering No also copies
                             // instead of reopening.
                             this.cp_id = f._cp_id;
+                            Raz();
                         }
                         etat_comboBox1.SelectedValue = f._cp_etat;
                     }
@@ -595,6 +597,8 @@ namespace BraleZo.GestionCommerciale.stocks
         private void Enregistrer()
         {
             BraleZo.BD.ClassBD bd = new BD.ClassBD(Variables.Class_var.Get_bd_type(), Variables.Class_var.Get_catalog(), Variables.Class_var.Get_serveur(), Variables.Class_var.Get_instance());
+            int cp_id_avant = cp_id;
+            bool enregistre = false;
             try
             {
                 ultraGrid1.UpdateData();
@@ -706,21 +710,22 @@ namespace BraleZo.GestionCommerciale.stocks
                     {
                         // A unit of 0 or less counts as 1. When UVC ordering is off, quantities
                         // are saved as entered.
-                        int qte_pcb = System.Convert.ToInt32(row.Cells["art_unite_commande"].Value) > 0 ? System.Convert.ToInt32(row.Cells["art_unite_commande"].Value) : 1;
+                        int qte_pcb = row.Cells["art_unite_commande"].Value != System.DBNull.Value && System.Convert.ToInt32(row.Cells["art_unite_commande"].Value) > 0 ? System.Convert.ToInt32(row.Cells["art_unite_commande"].Value) : 1;
                         if (!societe_parametres.FormParamsDivers.commande_produit_UVC)
                         {
                             qte_pcb = 1;
                         }
                         bd.Cmd.Parameters["@ec_art"].Value = row.Cells["art_id"].Value;
-                        // Commande is converted to a whole number before being multiplied by the
+                        // Commande is multiplied by the
                         // unit, so pieces are stored. For example, 4 units of 6 are saved as 24.
-                        bd.Cmd.Parameters["@ec_qte"].Value = (System.Convert.ToInt32(row.Cells["Commande"].Value) * qte_pcb);
+                        bd.Cmd.Parameters["@ec_qte"].Value = (System.Convert.ToDecimal(row.Cells["Commande"].Value) * qte_pcb);
                         bd.Cmd.ExecuteNonQuery();
                     }
                 }
                 // The commit happens only after every line is written. A DbException rolls back
                 // the whole order, header included.
                 bd.Trans.Commit();
+                enregistre = true;
                 bd.Cmd.Connection.Close();
                 if (MessageBox.Show("Enregistrement bon de commande n° " + cp_id.ToString() + " effectué avec succès !\nVoulez vous imprimer le bon ?",
                                                 "IMPRESSION ?", MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -732,7 +737,10 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                {
+                    bd.Trans.Rollback();
+                }
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._version);
             }
@@ -743,6 +751,10 @@ namespace BraleZo.GestionCommerciale.stocks
             finally
             {
                 bd.Cmd.Connection.Close();
+                if (!enregistre)
+                {
+                    cp_id = cp_id_avant;
+                }
             }
         }
         private void ExportCsv()
