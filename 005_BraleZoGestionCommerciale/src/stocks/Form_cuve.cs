@@ -1,6 +1,7 @@
 using BraleZo.RecupErreur;
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using BraleZo.ComptaPaye;
@@ -79,12 +80,12 @@ namespace BraleZo.GestionCommerciale.stocks
         {
             try
             {
-                // The masked editors keep mask literals in their text, so spaces used as group
-                // separators are stripped before conversion. Any other leftover character makes
+                // The masked editors keep mask literals in their text, so spaces and the culture's
+                // group separator are stripped before conversion. Any other leftover character makes
                 // Convert throw, which lands in the catch and returns false.
-                _capa = Convert.ToInt32(capa_ultraMaskedEdit.Text.Replace(" ",""));
-                _fond = Convert.ToInt32(fond_ultraMaskedEdit.Text.Replace(" ", ""));
-                _limit =  Convert.ToInt32(limite_ultraMaskedEdit1.Text.Replace(" ", ""));
+                _capa = Convert.ToInt32(capa_ultraMaskedEdit.Text.Replace(" ","").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, ""));
+                _fond = Convert.ToInt32(fond_ultraMaskedEdit.Text.Replace(" ", "").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, ""));
+                _limit =  Convert.ToInt32(limite_ultraMaskedEdit1.Text.Replace(" ", "").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, ""));
                 // Equal values pass. Only a capacity strictly below the bottom level is rejected,
                 // and the limit is never compared with the capacity.
                 if (_capa<_fond)
@@ -119,10 +120,10 @@ namespace BraleZo.GestionCommerciale.stocks
                                         + "insert into cuve (cuv_carburant,cuv_capacite,cuv_fond,cuv_limite,cuv_stock, cuv_controle_vente) "
                                         + " values (@art,@cuv_capacite,@cuv_fond,@cuv_limite,@cuv_stock, @cuv_controle_vente) "
                                         + " else "
-                                        + " update cuve set cuv_capacite=@cuv_capacite,cuv_fond=@cuv_fond, cuv_limite=@cuv_limite,cuv_stock=@cuv_stock," +
+                                        + " update cuve set cuv_capacite=@cuv_capacite,cuv_fond=@cuv_fond, cuv_limite=@cuv_limite," +
                                         " cuv_controle_vente=@cuv_controle_vente where cuv_carburant=@art";
-                    // Stock is always written as 0, on insert and on update alike, so saving this
-                    // form resets the tank's stock.
+                    // Stock is written as 0 only on insert; an update keeps the tank's current
+                    // stock.
                     _bd.AjouterParam("@cuv_stock", 0);
                     _bd.AjouterParam("@art", _art);
                     _bd.AjouterParam("@cuv_capacite", _capa);
