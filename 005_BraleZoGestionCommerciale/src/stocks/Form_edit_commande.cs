@@ -343,8 +343,9 @@ namespace BraleZo.GestionCommerciale.stocks
 				int nb = 0;
 				int page = 0;
                  foreach (DataRow ligne in det_commande.Rows) {
-					// Lines go to the pages in order, 34 per page. Here every fetched row is
-					// placed and counted, whatever its quantity.
+					// Lines go to the pages in order, 34 per page. Only rows with ec_qte above
+					// zero are placed and counted, as in Calcul_nb_pages(DataTable).
+					if (Convert.ToDecimal(ligne["ec_qte"]) <= decimal.Zero) continue;
 					page = Math.DivRem(nb, nb_ligne_max, out int reste);
 					nb++;
 					data = tab_data[page];
@@ -557,6 +558,7 @@ namespace BraleZo.GestionCommerciale.stocks
 			DataGridViewTextBoxColumn design_Column2 = new DataGridViewTextBoxColumn();
 			DataGridViewTextBoxColumn qte_Column2 = new DataGridViewTextBoxColumn();
 			DataGridViewTextBoxColumn pu_Column2 = new DataGridViewTextBoxColumn();
+			DataGridViewTextBoxColumn uvc_Column2 = new DataGridViewTextBoxColumn();
 			DataGridViewTextBoxColumn ht_Column2 = new DataGridViewTextBoxColumn();
 			DataGridViewTextBoxColumn code_tva_Column2 = new DataGridViewTextBoxColumn();
 			DataGridViewTextBoxColumn ttc_Column2 = new DataGridViewTextBoxColumn();
@@ -575,6 +577,9 @@ namespace BraleZo.GestionCommerciale.stocks
 			pu_Column2.Width = pu_Column1.Width;
 			pu_Column2.HeaderText = pu_Column1.HeaderText;
 			pu_Column2.DefaultCellStyle = pu_Column1.DefaultCellStyle;
+			uvc_Column2.Width = Column_uvc.Width;
+			uvc_Column2.HeaderText = Column_uvc.HeaderText;
+			uvc_Column2.DefaultCellStyle = Column_uvc.DefaultCellStyle;
 			code_tva_Column2.Width = code_tva_Column1.Width;
 			code_tva_Column2.HeaderText = code_tva_Column1.HeaderText;
 			code_tva_Column2.DefaultCellStyle = code_tva_Column1.DefaultCellStyle;
@@ -596,6 +601,7 @@ namespace BraleZo.GestionCommerciale.stocks
 			dataGrid.Columns.Add(design_Column2);
 			dataGrid.Columns.Add(prop_Column2);
 			dataGrid.Columns.Add(pu_Column2);
+			dataGrid.Columns.Add(uvc_Column2);
 			dataGrid.Columns.Add(qte_Column2);
 			dataGrid.Columns.Add(ht_Column2);
 			dataGrid.Columns.Add(code_tva_Column2);
