@@ -344,7 +344,7 @@ namespace BraleZo.GestionCommerciale.stocks
                                     else
                                     {
                                         lib = libelle.Substring(0, 27);
-                                        lib2 = libelle.Substring(26, libelle.Length - 26);
+                                        lib2 = libelle.Substring(27, libelle.Length - 27);
 
                                     }
                                 }
@@ -532,7 +532,7 @@ namespace BraleZo.GestionCommerciale.stocks
                                         else
                                         {
                                             lib = libelle.Substring(0, 27);
-                                            lib2 = libelle.Substring(26, libelle.Length - 26);
+                                            lib2 = libelle.Substring(27, libelle.Length - 27);
 
                                         }
 
