@@ -168,7 +168,13 @@ namespace BraleZo.GestionCommerciale.stocks {
             if (e.KeyCode == Keys.Return) {
                 // Same separator conversion as the net field, then Return here triggers the full
                 // validation.
-                tva_sais_ultraMaskedEdit2.Value = Convert.ToDecimal(tva_sais_ultraMaskedEdit2.Text.Replace(".", ","));
+                try {
+                    tva_sais_ultraMaskedEdit2.Value = Convert.ToDecimal(tva_sais_ultraMaskedEdit2.Text.Replace(".", ","));
+                } catch (Exception ex) {
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                    tva_sais_ultraMaskedEdit2.Focus();
+                    return;
+                }
                 Valider();
             }
         }
