@@ -64,7 +64,7 @@ namespace BraleZo.GestionCommerciale.stocks
                         }
                         // In this branch "P" is refused along with "M" and "R", unlike the generic
                         // branch, which expands single-item packs.
-                        switch (rech2.type)
+                        switch (art.art_type)
                         {
                             case "P":
                             case "M":
@@ -119,7 +119,7 @@ namespace BraleZo.GestionCommerciale.stocks
                             }
                         }
                         art = new ClassArticle(Convert.ToInt32(this.vente_ultraGrid.ActiveRow.Cells["art_id"].Value), _calc_stock);
-                        switch (rech.type)
+                        switch (art.art_type)
                         {
                             case "P":
                             case "M":
