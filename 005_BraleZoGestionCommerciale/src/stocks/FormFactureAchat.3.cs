@@ -394,7 +394,13 @@ namespace BraleZo.GestionCommerciale.stocks
                                 MyTempRow.Cells["TVA"].Value = ar.art_tva;
 
                                 MyTempRow.Cells["Mt. HT"].Value = Math.Round(Convert.ToDecimal(dr2["ea_ht"].ToString()), 5, MidpointRounding.AwayFromZero);
-                                MyTempRow.Cells["Mt. TTC"].Value = Math.Round(Convert.ToDecimal(dr2["ea_ht"].ToString()), 5, MidpointRounding.AwayFromZero) + Convert.ToDecimal(dr2["ea_tva"]);
+                                if (dr2["ea_ecotaxe"].ToString().Trim() != "")
+                                {
+                                    MyTempRow.Cells["ea_ecotaxe"].Value = Convert.ToDecimal(dr2["ea_ecotaxe"]);
+                                    MyTempRow.Cells["Mt. TTC"].Value = Math.Round(Convert.ToDecimal(dr2["ea_ht"].ToString()), 5, MidpointRounding.AwayFromZero) + Convert.ToDecimal(dr2["ea_tva"]) + Convert.ToDecimal(dr2["ea_ecotaxe"]);
+                                }
+                                else
+                                    MyTempRow.Cells["Mt. TTC"].Value = Math.Round(Convert.ToDecimal(dr2["ea_ht"].ToString()), 5, MidpointRounding.AwayFromZero) + Convert.ToDecimal(dr2["ea_tva"]);
 
                                 // A parent's total quantity is known only when the next parent
                                 // starts. It is then written back to the previous row and the
