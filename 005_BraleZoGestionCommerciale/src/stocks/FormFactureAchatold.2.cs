@@ -238,8 +238,7 @@ namespace BraleZo.GestionCommerciale.stocks
                         foreach (DataRow reader0 in gestion_comm1.elem_achat.Select("ea_fac=" + id_doc, "ea_ligne"))
                         {
                             // Only the parent's Mt. HT and Mt. TTC come from the first line of the
-                            // group. Eco-tax is not added to TTC in this mode, unlike the other
-                            // two branches.
+                            // group. Eco-tax is added to TTC, as in the other two branches.
                             if (Convert.ToInt32(reader0["ea_art"]) != art || coli != reader0["ea_colis"].ToString() || Convert.ToDecimal(reader0["ea_ht"]) != 0)
                             {
                                 coli = reader0["ea_colis"].ToString();                                  
@@ -255,7 +254,13 @@ namespace BraleZo.GestionCommerciale.stocks
                                 nouvelleLigne.Cells["PU"].Value = Class_params.data.gestion_comm1.article.Select("art_id=" + reader0["ea_art"])[0]["art_puaht"].ToString();
                                 nouvelleLigne.Cells["TVA"].Value = Class_params.data.gestion_comm1.article.Select("art_id=" + reader0["ea_art"])[0]["art_tva"].ToString();
                                 nouvelleLigne.Cells["Mt. HT"].Value = Math.Round(Convert.ToDecimal(reader0["ea_ht"].ToString()), 5, MidpointRounding.AwayFromZero);
-                                nouvelleLigne.Cells["Mt. TTC"].Value = Math.Round(Convert.ToDecimal(reader0["ea_ht"].ToString()), 5, MidpointRounding.AwayFromZero) + Convert.ToDecimal(reader0["ea_tva"]);
+                                if (reader0["ea_ecotaxe"].ToString().Trim() != "")
+                                {
+                                    nouvelleLigne.Cells["ea_ecotaxe"].Value = Convert.ToDecimal(reader0["ea_ecotaxe"]);
+                                    nouvelleLigne.Cells["Mt. TTC"].Value = Math.Round(Convert.ToDecimal(reader0["ea_ht"].ToString()), 5, MidpointRounding.AwayFromZero) + Convert.ToDecimal(reader0["ea_tva"]) + Convert.ToDecimal(reader0["ea_ecotaxe"]);
+                                }
+                                else
+                                    nouvelleLigne.Cells["Mt. TTC"].Value = Math.Round(Convert.ToDecimal(reader0["ea_ht"].ToString()), 5, MidpointRounding.AwayFromZero) + Convert.ToDecimal(reader0["ea_tva"]);
                                 // The quantity of a parent row is known only once its group is
                                 // closed. So when a new parent is added, the running total is
                                 // written to the previous row and then reset. For example, child
