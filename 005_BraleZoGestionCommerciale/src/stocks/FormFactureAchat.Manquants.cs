@@ -163,7 +163,10 @@ namespace BraleZo.GestionCommerciale.stocks
                         // the loops. Inside the loops only the values change.
                         bd.AjouterParam("@date", date_ultraDateTimeEditor1.DateTime.Date);
                         bd.AjouterParam("@stock", Convert.ToInt32(stock_comboBox.SelectedValue));
-                        bd.AjouterParam("@ref", gestion_comm1.facture_achat.Select("fa_id=" + doc_id.ToString())[0]["fa_enregistrement"].ToString());
+                        if (!bon)
+                        {
+                            bd.AjouterParam("@ref", gestion_comm1.facture_achat.Select("fa_id=" + doc_id.ToString())[0]["fa_enregistrement"].ToString());
+                        }
 
 
                         // sup_rapproch is always true in this method, so the line reversal always
