@@ -111,9 +111,7 @@ namespace BraleZo.GestionCommerciale.stocks
                                         numLot++;
                                         int raId = 0;
                                         if ((rowLot.Cells["ra_id"].Value != null) && (rowLot.Cells["ra_id"].Value != DBNull.Value)) {
-                                            // ra_id goes through Convert.ToInt16, so the value
-                                            // must fit in a short.
-                                            raId = Convert.ToInt16(rowLot.Cells["ra_id"].Value);
+                                            raId = Convert.ToInt32(rowLot.Cells["ra_id"].Value);
                                         }
                                         // Only the first kept lot carries the article's amounts
                                         // and colis. The other lots carry only a quantity, so
