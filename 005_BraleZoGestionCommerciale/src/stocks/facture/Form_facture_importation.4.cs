@@ -57,9 +57,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                             int refart = 0;
                             if (row.Cells["ra_id"].Value != null && row.Cells["ra_id"].Value != DBNull.Value)
                             {
-                                // ra_id goes through Int16, so a value above 32767 throws and ends
-                                // the load through the outer catch.
-                                refart = Convert.ToInt16(row.Cells["ra_id"].Value);
+                                refart = Convert.ToInt32(row.Cells["ra_id"].Value);
                             }
                             decimal mt_ecotaxe = 0;
                             if (row.Cells["ecotaxeunit"].Value != null && row.Cells["ecotaxeunit"].Value != DBNull.Value)
@@ -194,7 +192,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                                     int refart = 0;
                                     if (row_sub.Cells["ra_id"].Value != null && row_sub.Cells["ra_id"].Value != DBNull.Value)
                                     {
-                                        refart = Convert.ToInt16(row_sub.Cells["ra_id"].Value);
+                                        refart = Convert.ToInt32(row_sub.Cells["ra_id"].Value);
                                     }
 
                                     // The first kept variant carries the parent row's amount,
