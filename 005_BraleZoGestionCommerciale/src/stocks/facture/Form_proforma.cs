@@ -961,9 +961,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                             int ref_stock = 0;
                             if (row.Cells["ra_id"].Value != null && row.Cells["ra_id"].Value != DBNull.Value)
                             {
-                                // Convert.ToInt16 limits the stored reference id to 32767. A
-                                // larger ra_id throws and fails the save.
-                                ref_stock = Convert.ToInt16(row.Cells["ra_id"].Value);
+                                ref_stock = Convert.ToInt32(row.Cells["ra_id"].Value);
                             }
                             decimal ecotaxeunit = 0M;
                             string colis = "";
@@ -1017,7 +1015,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                                     int ref_stock = 0;
                                     if (row_ssart.Cells["ra_id"].Value != null && row_ssart.Cells["ra_id"].Value != DBNull.Value)
                                     {
-                                        ref_stock = Convert.ToInt16(row_ssart.Cells["ra_id"].Value);
+                                        ref_stock = Convert.ToInt32(row_ssart.Cells["ra_id"].Value);
                                     }
                                     if (i == 1)
                                     {
