@@ -1228,7 +1228,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                                                     Math.Round(_mt / _qte * Convert.ToDecimal(ch_row.Cells["Qté"].Value),
                                                         2, MidpointRounding.AwayFromZero);
                                                 bd.Cmd.Parameters["@ref"].Value =
-                                                    Convert.ToInt16(ch_row.Cells["ra_id"].Value);
+                                                    Convert.ToInt32(ch_row.Cells["ra_id"].Value);
 
                                                 bd.Cmd.CommandText = " if not exists (select sa_stock from stock_article where " +
                                                                      " sa_stock=@stock and sa_art=@art) " +
