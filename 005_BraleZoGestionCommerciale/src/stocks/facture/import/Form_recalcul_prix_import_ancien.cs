@@ -919,9 +919,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                                             {
                                                 data.Cmd.Parameters["@qte"].Value = Convert.ToDecimal(childr.Cells["Qté"].Value);
                                                 data.Cmd.Parameters["@ht"].Value = Math.Round(mt_unit / qte * Convert.ToDecimal(childr.Cells["Qté"].Value), 2, MidpointRounding.AwayFromZero);
-                                                // ra_id is converted to Int16, which limits
-                                                // references to 32767.
-                                                data.Cmd.Parameters["@ref"].Value = Convert.ToInt16(childr.Cells["ra_id"].Value);
+                                                data.Cmd.Parameters["@ref"].Value = Convert.ToInt32(childr.Cells["ra_id"].Value);
 
                                                 if (!Class_params_import.bon_reception)
                                                 {
