@@ -473,16 +473,14 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                         }
 
                         myBD.Cmd.Parameters["@ra_id"].Value = t1.Rows[0]["ra_id"];
-                        // Convert.ToInt16 overflows above 32767, which aborts the import as a
-                        // non-database error.
-                        row.Cells["ra_id"].Value = Convert.ToInt16(t1.Rows[0]["ra_id"]);
+                        row.Cells["ra_id"].Value = Convert.ToInt32(t1.Rows[0]["ra_id"]);
                     }
                     else
                     {
                         // ra_id is numbered per article: the first reference of an article gets 1,
                         // the next max+1, e.g. existing 1 and 2 give 3.
                         myBD.Cmd.CommandText = "select case when max(ra_id) is null then 1 else  max(ra_id)+1 end as ra_id from ref_article where ra_art=@art_id";
-                        Int32 ra_id = Convert.ToInt16(myBD.Cmd.ExecuteScalar());
+                        Int32 ra_id = Convert.ToInt32(myBD.Cmd.ExecuteScalar());
 
 
                         row.Cells["ra_id"].Value = ra_id;
