@@ -1739,6 +1739,46 @@ namespace BraleZo.Tests
             }
             Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from nomenclature_douaniere_famille where ndf_nomenclature='7251' and ndf_famille in (7251,7252)")));
         }
+
+        [Fact]
+        public void Nouvelle_commande_fournisseur_apres_un_enregistrement_fait_un_second_bon()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from elem_commande");
+            b.Executer("delete from commande_produit");
+            b.Executer("delete from article where art_libelle='CLE PLATE'");
+            b.Executer("delete from fournisseur where fourn_id=7402");
+            b.Executer("delete from personne where pers_id=7702");
+            b.Executer("insert into personne (pers_id,pers_nom) values (7702,'OUTIPRO')");
+            b.Executer("insert into fournisseur (fourn_id,fourn_pers,fourn_actif) values (7402,7702,'1')");
+            Class_params.Charger_params();
+            BraleZo.Utilisateur.Class_user._id = 1;
+            Assert.True(new ClassArticle(true) { art_libelle = "CLE PLATE", art_famille = 1, art_tva = 1, art_actif = "O", art_code_gestion = "O", art_puaht = 4, art_stock_min = 8,
+                fournisseur = 7402, tab_stock = new[] { new ClassStockArticle { stock_id = 1 } } }.Enregistrer());
+
+            Func<System.Windows.Forms.Form, bool> repondre = fen =>
+            {
+                if (fen is BraleZo.ComptaPaye.COMPTA.Form_liste_fourn liste) { liste._cc_id = 7402; liste._cc_nom = "OUTIPRO"; liste.DialogResult = System.Windows.Forms.DialogResult.OK; return true; }
+                if (fen.GetType().Name == "Form_demande_nom") { fen.DialogResult = System.Windows.Forms.DialogResult.Cancel; return true; }
+                if (fen.Text != "IMPRESSION ?") return false;
+                fen.Controls.OfType<System.Windows.Forms.Button>().First(bt => bt.Text.Replace("&", "") == "No" || bt.Text.Replace("&", "") == "Non").PerformClick();
+                return true;
+            };
+            BraleZo.GestionCommerciale.stocks.Form_commande_produits f = null;
+            ComptaPayeTests.Repondre(() => f = new BraleZo.GestionCommerciale.stocks.Form_commande_produits(), repondre);
+            try
+            {
+                // Un bon enregistré, puis « Nouvelle commande » chez le même fournisseur, enregistrée à son tour.
+                ComptaPayeTests.Repondre(() => Lancer(f, "Enregistrer"), repondre);
+                ComptaPayeTests.Repondre(() => Lancer(f, "Nvo"), repondre);
+                ComptaPayeTests.Repondre(() => Lancer(f, "Enregistrer"), repondre);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from commande_produit where cp_fourn=7402")));
+        }
     }
 
     /// <summary>
