@@ -410,6 +410,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         if (!ConfigCentrale()) // Si l'utilisateur Annule => On ferme la fiche
                         {
                             this.Dispose();
+                            return;
                         }
                     }
                     // Outside habitat_center, data comes from the central server rather than the
@@ -549,6 +550,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         if (!ConfigCentrale()) // Si l'utilisateur Annule => On ferme la fiche
                         {
                             this.Dispose();
+                            return liste_info_compl;
                         }
                     }
                     bd = new BraleZo.BD.ClassBD(Class_var.Get_bd_type(), ClassAdresseServeurPrincipal.Catalogue,
