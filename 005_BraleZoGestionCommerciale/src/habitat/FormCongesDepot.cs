@@ -466,7 +466,7 @@ namespace BraleZo.GestionCommerciale.habitat
             {
                 var db_priv_gc = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                 string cmd = "SELECT icbc_date_pose, count(1) as nb FROM info_compl_bon_commande_habitat " +
-                             $"WHERE icbc_date_pose >= '{dateDebut}' AND icbc_date_pose <= '{dateFin}' group by  icbc_date_pose ";
+                             $"WHERE icbc_date_pose >= '{dateDebut.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)}' AND icbc_date_pose <= '{dateFin.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)}' group by  icbc_date_pose ";
                 db_priv_gc.Cmd.CommandText = cmd;
                 DataTable dt = new DataTable();
                 db_priv_gc.DataAdapter.SelectCommand = db_priv_gc.Cmd;
