@@ -387,7 +387,8 @@ namespace BraleZo.GestionCommerciale.habitat
             {
                 // Only a DbException rolls back. Other exceptions are reported without a rollback
                 // and leave the connection to the finally block.
-                classBD.Trans.Rollback();
+                if (classBD.Trans != null)
+                    classBD.Trans.Rollback();
                 classBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 retour = false;
