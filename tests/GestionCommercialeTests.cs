@@ -1779,6 +1779,33 @@ namespace BraleZo.Tests
             }
             Assert.Equal(2, Convert.ToInt32(b.Valeur("select count(*) from commande_produit where cp_fourn=7402")));
         }
+
+        [Fact]
+        public void Agenda_des_poses_poseurs_recharges_sans_bouton_en_double_et_bouton_POSEURS_garde()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from poseur where p_id in (7591,7592)");
+            b.Executer("insert into poseur (p_id,p_libelle) values (7591,'ALAIN'),(7592,'BRUNO')");
+            bool centre = BraleZo.GestionCommerciale.habitat.Class_habitat.habitat_center;
+            BraleZo.GestionCommerciale.habitat.Class_habitat.habitat_center = true;
+            var f = new BraleZo.GestionCommerciale.habitat.FormAgendaPose(false);
+            try
+            {
+                Repondre(() => f.Show());
+                // Comme Poseurs : la liste relue à la fermeture de la fenêtre des poseurs.
+                Appeler(f, "ChargerPoseurs");
+                var panneau = (System.Windows.Forms.Panel)Prive(f, "poseur_panel2");
+                Assert.Contains(Prive(f, "valid_ultraButton1"), panneau.Controls.Cast<object>());
+                var textes = panneau.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text).ToList();
+                Assert.Equal(textes.Distinct().Count(), textes.Count);
+                Assert.Contains("BRUNO", textes);
+            }
+            finally
+            {
+                f.Dispose();
+                BraleZo.GestionCommerciale.habitat.Class_habitat.habitat_center = centre;
+            }
+        }
     }
 
     /// <summary>
