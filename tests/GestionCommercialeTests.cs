@@ -1806,6 +1806,31 @@ namespace BraleZo.Tests
                 BraleZo.GestionCommerciale.habitat.Class_habitat.habitat_center = centre;
             }
         }
+
+        [Fact]
+        public void Bon_de_preparation_cree_pour_une_commande_puis_ouvert_par_la_commande_s_enregistre()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from elem_bon_preparation where ebp_bon in (select bp_id from bon_preparation where bp_bon_commande=7593); delete from bon_preparation where bp_bon_commande=7593; " +
+                "delete from info_compl_bon_commande_habitat where icbc_bon=7593; delete from bon_commande where bc_id=7593");
+            b.Executer("insert into bon_commande (bc_id,bc_date,bc_poste) values (7593,'20261201',0)");
+            b.Executer("insert into info_compl_bon_commande_habitat (icbc_bon) values (7593)");
+            // Comme la validation des prises de cotes : le bon est créé sans état.
+            Assert.True(BraleZo.GestionCommerciale.habitat.FormBonPreparation.CreerBonPreparation(7593, false));
+            var f = new BraleZo.GestionCommerciale.habitat.FormBonPreparation(7593);
+            bool enregistre = false;
+            try
+            {
+                Repondre(() => f.Show());
+                Repondre(() => enregistre = f.Enregistrer(false));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.True(enregistre);
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from bon_preparation where bp_bon_commande=7593")));
+        }
     }
 
     /// <summary>
