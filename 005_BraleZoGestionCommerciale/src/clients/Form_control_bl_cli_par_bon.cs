@@ -707,7 +707,7 @@ namespace BraleZo.GestionCommerciale.clients
                                 }
                             }
                         }
-                        fac++;
+                        fac += ul["cc_detail"].ToString().ToUpper() == "D" ? this.gestion_comm.bon_liv_non_fac.Select("blv_cli=" + Convert.ToInt32(ul["cc_id"]).ToString()).Length : 1;
                     }
                 }
                 credit.Form_liste_fac_date flf = new BraleZo.GestionCommerciale.clients.credit.Form_liste_fac_date(_date);
@@ -1006,7 +1006,10 @@ namespace BraleZo.GestionCommerciale.clients
                                         }
                                         catch (Exception erreur)
                                         {
+                                            bd.Trans.Rollback();
+                                            bd.Cmd.Connection.Close();
                                             MessageBox.Show(erreur.ToString());
+                                            return false;
                                         }
                                         fv_id++;
                                         num_fac++;
@@ -1109,7 +1112,7 @@ namespace BraleZo.GestionCommerciale.clients
                                         f.Dispose();
                                     }
                                 }
-                                fac++;
+                                fac += ul["cc_detail"].ToString().ToUpper() == "D" ? this.gestion_comm.bon_liv_non_fac.Select("blv_cli=" + id_cli.ToString()).Length : 1;
                             }
                         }
                     }
