@@ -341,7 +341,7 @@ namespace BraleZo.GestionCommerciale.clients
                 // Database errors roll back both writes; other exceptions are only logged.
                 _commande_id = commande_id_init;
                 _pers_id = pers_id_init;
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
