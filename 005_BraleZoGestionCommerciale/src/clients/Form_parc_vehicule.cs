@@ -497,7 +497,7 @@ namespace BraleZo.GestionCommerciale.clients
                             }
                             catch (DbException ex)
                             {
-                                bd.Trans.Rollback();
+                                if (bd.Trans != null) bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
                                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                             }
@@ -579,7 +579,7 @@ namespace BraleZo.GestionCommerciale.clients
                             }
                             catch (DbException ex)
                             {
-                                bd.Trans.Rollback();
+                                if (bd.Trans != null) bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
                                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                             }
