@@ -153,7 +153,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             catch (System.Data.Common.DbException ex)
             {
                 // A database error undoes every row written so far in this save.
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
