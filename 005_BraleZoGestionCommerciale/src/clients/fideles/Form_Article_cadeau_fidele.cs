@@ -208,7 +208,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (System.Data.Common.DbException ex)
             {
-                ClassBD.Trans.Rollback();
+                if (ClassBD.Trans != null) ClassBD.Trans.Rollback();
                 ClassBD.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_var._version);
                 return (false);
