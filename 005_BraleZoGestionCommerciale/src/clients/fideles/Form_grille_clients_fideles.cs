@@ -281,7 +281,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
                         }
                         catch (System.Data.Common.DbException ex)
                         {
-                            z.Trans.Rollback();
+                            if (z.Trans != null) z.Trans.Rollback();
                             z.Cmd.Connection.Close();
                             ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.__Num_version_globale_modif_base);
                         }
