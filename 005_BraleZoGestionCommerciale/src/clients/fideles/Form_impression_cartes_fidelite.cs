@@ -411,7 +411,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
 
                 catch (System.Data.Common.DbException sqle)
                 {
-                    SQL.Trans.Rollback();
+                    if (SQL.Trans != null) SQL.Trans.Rollback();
                     SQL.Cmd.Connection.Close();
 
                     BraleZo.RecupErreur.ClassErreur.Erreur(sqle.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Numero_version.version);
