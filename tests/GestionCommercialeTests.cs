@@ -1831,6 +1831,29 @@ namespace BraleZo.Tests
             Assert.True(enregistre);
             Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from bon_preparation where bp_bon_commande=7593")));
         }
+
+        [Fact]
+        public void Code_douanier_modifie_dans_sa_grille_enregistre()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from nomenclature_douaniere where nd_id=7261");
+            b.Executer("insert into nomenclature_douaniere (nd_id,nd_code_retour_snl,nd_descriptif,nd_articles) values (7261,'8202','SCIES','SCIES A MAIN')");
+            var f = new BraleZo.GestionCommerciale.douane.FormCodesDouane();
+            bool ok = false;
+            try
+            {
+                f.Show();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Champ(f, "ultraGrid");
+                g.Rows.Single(r => Convert.ToInt32(r.Cells["nd_id"].Value) == 7261).Cells["nd_descriptif"].Value = "SCIES ET LAMES";
+                ComptaPayeTests.Repondre(() => ok = f.Enregistrer());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.True(ok);
+            Assert.Equal("SCIES ET LAMES", b.Valeur("select nd_descriptif from nomenclature_douaniere where nd_id=7261").ToString());
+        }
     }
 
     /// <summary>
