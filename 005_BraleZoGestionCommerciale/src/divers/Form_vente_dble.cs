@@ -352,6 +352,7 @@ namespace BraleZo.GestionCommerciale.divers
                 filtre = "";
                 connect_locale.Cmd.Parameters.Clear();
                 num_param = 0;
+                supv3_bis_ultraGrid7.DataSource = null;
                 if (dt2.Rows.Count > 0)
                 {
                     foreach (System.Data.DataRow dw in dt2.Rows)
@@ -427,6 +428,7 @@ namespace BraleZo.GestionCommerciale.divers
                 supvsf3_ultraGrid8.DataSource = dt4;
 
 
+                supvsf3_bis_ultraGrid6.DataSource = null;
                 if (dt4.Rows.Count > 0)
                 {
                     filtre = "";
@@ -870,7 +872,7 @@ namespace BraleZo.GestionCommerciale.divers
                     connect_locale.Cmd.Parameters["@v_art"].Value = row.Cells["v_art"].Value;
 
 
-                    if (row.Cells["v_bl"].Value != DBNull.Value && row.Cells["v_bl"].Value != null)
+                    if (row.Cells["v_bl"].Value != DBNull.Value && row.Cells["v_bl"].Value != null && row.Cells["v_bl"].Value.ToString().Trim() != "")
                     {
                         connect_locale.Cmd.Parameters["@v_bl"].Value = row.Cells["v_bl"].Value;
                         connect_locale.Cmd.CommandText = "delete from vente where v_bl=@v_bl and v_art=@v_art ";
@@ -1102,7 +1104,7 @@ namespace BraleZo.GestionCommerciale.divers
                     connect_locale.Cmd.Parameters["@v_art"].Value = row.Cells["v_art"].Value;
 
 
-                    if (row.Cells["v_bl"].Value != DBNull.Value && row.Cells["v_bl"].Value != null)
+                    if (row.Cells["v_bl"].Value != DBNull.Value && row.Cells["v_bl"].Value != null && row.Cells["v_bl"].Value.ToString().Trim() != "")
                     {
                         connect_locale.Cmd.Parameters["@v_bl"].Value = row.Cells["v_bl"].Value;
                         connect_locale.Cmd.CommandText = "delete from vente where v_bl=@v_bl and v_art=@v_art ";
