@@ -1854,6 +1854,41 @@ namespace BraleZo.Tests
             Assert.True(ok);
             Assert.Equal("SCIES ET LAMES", b.Valeur("select nd_descriptif from nomenclature_douaniere where nd_id=7261").ToString());
         }
+
+        [Fact]
+        public void Base_de_repli_recopiee_a_chaque_demarrage_de_la_caisse_tactile()
+        {
+            // Comme 014 à chaque démarrage d'une caisse : la base de repli posée, puis recopiée.
+            string degrade = b.Catalog + "_repli";
+            ClassBD bdDegrade = new ClassBD("sql", degrade, ".", "SQLEXPRESS2008");
+            Class_parametres._degrade = true;
+            Form_maj.Maj(ref bdDegrade);
+            Class_parametres._degrade = false;
+            Class_var.SetCatalogDegrade(degrade);
+            Class_var.SetInstanceDegrade("SQLEXPRESS2008");
+            Class_params.num_poste = 0;
+            Class_params.est_poste_caisse = true;
+            b.Executer("delete from caisse; insert into caisse (cais_id,cais_fin) values (7261,getdate())");
+            b.Executer("delete from stock_article; insert into stock_article (sa_stock,sa_art,sa_qte) values (1,7261,5)");
+            Class_params.Charger_params();
+            try
+            {
+                // Le second démarrage recopie la ligne de stock déjà recopiée par le premier.
+                for (int i = 0; i < 2; i++)
+                    using (var maj = new BraleZo.GestionCommerciale.divers.Form_maj_degrade())
+                        Assert.True(maj.Maj());
+            }
+            finally
+            {
+                Class_var.SetCatalogDegrade("");
+                Class_params.est_poste_caisse = false;
+            }
+            bdDegrade.Cmd.Connection.Open();
+            bdDegrade.Cmd.CommandText = "select count(*) from stock_article where sa_art=7261";
+            int n = Convert.ToInt32(bdDegrade.Cmd.ExecuteScalar());
+            bdDegrade.Cmd.Connection.Close();
+            Assert.Equal(1, n);
+        }
     }
 
     /// <summary>
