@@ -459,7 +459,10 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
             }
             catch (System.Data.Common.DbException e)
             {
-                smex.Trans.Rollback();
+                if (smex.Trans != null)
+                {
+                    smex.Trans.Rollback();
+                }
                 smex.Cmd.Connection.Close();
                 ClassErreur.Erreur(s + "\n" + e.ToString(), Class_societe._nom_courant + " " + Module1.num_version);
                 return false;
@@ -646,7 +649,10 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
             }
             catch (System.Data.Common.DbException e)
             {
-                cls.Trans.Rollback();
+                if (cls.Trans != null)
+                {
+                    cls.Trans.Rollback();
+                }
                 cls.Cmd.Connection.Close();
                 ClassErreur.Erreur(s + "\n" + e.ToString(), Class_societe._nom_courant + " " + Module1.num_version);
                 return false;
@@ -835,7 +841,10 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
                 }
                 catch (System.Data.Common.DbException e)
                 {
-                    smex.Trans.Rollback();
+                    if (smex.Trans != null)
+                    {
+                        smex.Trans.Rollback();
+                    }
                     smex.Cmd.Connection.Close();
                     ClassErreur.Erreur(s + "\n" + e.ToString(), Class_societe._nom_courant + " " + Module1.num_version);
                     return false;
