@@ -549,7 +549,8 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (DbException ex)
             {
-                cBD.Trans.Rollback();
+                if (cBD.Trans != null)
+                    cBD.Trans.Rollback();
                 cBD.Cmd.Connection.Close();
                
                 RecupErreur.ClassErreur.Erreur(texte + "\n" + ex.ToString(), Class_societe._nom_courant + " " + MethodBase.GetCurrentMethod().DeclaringType.Assembly.GetName().Version.Revision);
