@@ -593,7 +593,7 @@ namespace BraleZo.GestionCommerciale.divers
             catch (DbException ex)
             {
                 // Only database errors roll back here.
-                ClassBD1.Trans.Rollback();
+                if (ClassBD1.Trans != null) ClassBD1.Trans.Rollback();
                 ClassBD1.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Variables.Misc.Numero_de_version_du_programme);
                 return false;
