@@ -135,6 +135,8 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                     DataTable table_2 = new DataTable();
                     bd.DataAdapter.Fill(table_2);
                     decimal adb_m3 = 0;
+                    // With no AdBlue sales no row comes back and the label shows 0L.
+                    adblue_val_ultraLabel4.Text = adb_m3.ToString() + "L";
                     if (table_2.Rows.Count > 0)
                     {
                         if (table_2.Rows[0]["qte"].ToString().Trim() != "")
@@ -143,8 +145,6 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                             // away from zero.
                             adb_m3 = System.Math.Round(System.Convert.ToDecimal(table_2.Rows[0]["qte"]), 0, MidpointRounding.AwayFromZero);
                         }
-                        // The AdBlue label is updated only when the query returned a row. With no
-                        // sales it keeps its previous text.
                         adblue_val_ultraLabel4.Text = adb_m3.ToString() + "L";
                         // An AdBlue article of type 'C' was already counted in the fuel sum above,
                         // so its volume is taken back out. 4,600 L rounds to 5 m3, which is
