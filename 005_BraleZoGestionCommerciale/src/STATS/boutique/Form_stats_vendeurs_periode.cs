@@ -1592,7 +1592,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             {
                 // The title holds dates with "/", which file names cannot contain, so they become
                 // "_".
-                saveFileDialog1.FileName = Text.Replace("/", "_") + ".xlsx";
+                saveFileDialog1.FileName = Text.Replace("/", "_").Replace(":", "_") + ".xlsx";
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     // Values are exported as they are, without formulas, so the sheet matches the
