@@ -147,7 +147,7 @@ public class Form_qte_vente_taille : Form
 		try
 		{
 			string text = "VENTES PAR TAILLE FAMILLE : " + fam_comboBox1.Text + " Période du " + deb_ultraDateTimeEditor1.DateTime.ToShortDateString() + " au " + fin_ultraDateTimeEditor2.DateTime.ToShortDateString();
-			saveFileDialog1.FileName = text.Replace("/", "_") + ".xlsx";
+			saveFileDialog1.FileName = text.Replace("/", "_").Replace(":", "_") + ".xlsx";
 			if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 			{
 				ultraGridExcelExporter1.ExportFormulas = false;
