@@ -105,7 +105,7 @@ namespace BraleZo.GestionCommerciale.STATS
         {
             try
             {
-                saveFileDialog1.FileName = this.Text.Replace("/", "_") + ".xlsx";
+                saveFileDialog1.FileName = this.Text.Replace("/", "_").Replace(":", "_") + ".xlsx";
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                     ultraGridExcelExporter1.Export(ultraGrid, saveFileDialog1.FileName);
             }
