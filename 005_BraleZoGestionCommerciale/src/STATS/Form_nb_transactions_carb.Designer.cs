@@ -107,7 +107,8 @@ namespace BraleZo.GestionCommerciale.STATS
                     }
                     catch (System.Data.Common.DbException ex)
                     {
-                        cls.Trans.Rollback();
+                        if (cls.Trans != null)
+                            cls.Trans.Rollback();
                         cls.Cmd.Connection.Close();
                         ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + "603"));
                     }
