@@ -267,7 +267,8 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (DbException exception)
             {
-                cbd.Trans.Rollback();
+                if (cbd.Trans != null)
+                    cbd.Trans.Rollback();
                 cbd.Cmd.Connection.Close();
                 ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
@@ -330,7 +331,8 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (DbException exception)
             {
-                cbd.Trans.Rollback();
+                if (cbd.Trans != null)
+                    cbd.Trans.Rollback();
                 cbd.Cmd.Connection.Close();
                 ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
             }
