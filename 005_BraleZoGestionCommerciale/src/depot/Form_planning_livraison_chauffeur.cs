@@ -177,7 +177,8 @@ namespace BraleZo.GestionCommerciale.depot
                         catch (System.Data.Common.DbException exc)
                         {
                             // on annule les requettes sql de la transaction :
-                            cnx.Trans.Rollback();
+                            if (cnx.Trans != null)
+                                cnx.Trans.Rollback();
                             cnx.Cmd.Connection.Close();
                             RecupErreur.ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Utilisateur.Version.System.ToString()); // type null sinon pour fichier
 
@@ -281,7 +282,8 @@ namespace BraleZo.GestionCommerciale.depot
                     catch (System.Data.Common.DbException exc)
                     {
                         // on annule les requettes sql de la transaction :
-                        cnx.Trans.Rollback();
+                        if (cnx.Trans != null)
+                            cnx.Trans.Rollback();
                         cnx.Cmd.Connection.Close();
                         RecupErreur.ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Utilisateur.Version.System.ToString()); // type null sinon pour fichier
 
