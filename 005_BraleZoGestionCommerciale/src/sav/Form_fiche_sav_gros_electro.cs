@@ -384,7 +384,8 @@ namespace BraleZo.GestionCommerciale.sav
             }
             catch (System.Data.Common.DbException err)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(err.ToString(), ComptaPaye.Class_societe._nom_courant + " "+Class_versions._niv_ver);
                 return false;
@@ -714,7 +715,8 @@ namespace BraleZo.GestionCommerciale.sav
             }
             catch (System.Data.Common.DbException err)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(err.ToString(), ComptaPaye.Class_societe._nom_courant + " "+Class_versions._niv_ver);
                 return false;
