@@ -363,7 +363,8 @@ namespace BraleZo.GestionCommerciale.sav
             }
             catch (DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
@@ -528,7 +529,8 @@ namespace BraleZo.GestionCommerciale.sav
             }
             catch (DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
