@@ -353,7 +353,7 @@ namespace BraleZo.GestionCommerciale.sav
                 bd.AjouterParam("@mat2", (ag + 1) * mult);
                 bd.Cmd.CommandText = "select case when max(m_id) is null then 0 else max(m_id) end from marque where m_id>@mat1 and m_id<@mat2";
 
-                int id = Convert.ToInt16(bd.Cmd.ExecuteScalar());
+                int id = Convert.ToInt32(bd.Cmd.ExecuteScalar());
                 // With no brand yet in the block, numbering starts from the block base. For agency
                 // 3 the first id is 15001, and later ids continue from the highest id between
                 // 15000 and 20000.
@@ -478,7 +478,7 @@ namespace BraleZo.GestionCommerciale.sav
 
                 #region Parametres
                 bd.AjouterParam("@fs_id", _fs_id);
-                bd.AjouterParam("@fs_marque", Convert.ToInt16(marque_comboBox1.SelectedValue));
+                bd.AjouterParam("@fs_marque", Convert.ToInt32(marque_comboBox1.SelectedValue));
                 bd.AjouterParam("@fs_probleme", probleme_ultraTextEditor4.Text.Trim());
                 bd.AjouterParam("@fs_num_serie", num_serie_ultraTextEditor1.Text.Trim());
 
