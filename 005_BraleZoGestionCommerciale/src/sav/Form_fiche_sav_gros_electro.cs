@@ -851,7 +851,11 @@ namespace BraleZo.GestionCommerciale.sav
 
                 if (MessageBox.Show("Vous échangez cet article importé et l'inscrivez dans le suivi fournisseur ? ", "ECHANGE ARTICLE IMPORTE", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    Enregistrer(true);
+                    // Checked as on loading an exchanged file, so a later save keeps it non-local.
+                    if (Enregistrer(true))
+                    {
+                        import_ultraCheckEditor1.Checked = true;
+                    }
 
                 }
 
