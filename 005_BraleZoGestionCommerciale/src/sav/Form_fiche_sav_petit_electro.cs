@@ -85,7 +85,7 @@ namespace BraleZo.GestionCommerciale.sav
                     date_recup_cli_ultraDateTimeEditor1.Value = null;
                     date_recup_fourn_ultraDateTimeEditor1.Value = null;
 
-                    if (dtfs.Rows.Count == 1)
+                    if (dtfs.Rows.Count > 0)
                     {
 
                         DataRow r = dtfs.Rows[0];
