@@ -604,5 +604,28 @@ namespace BraleZo.Tests
                 BraleZo.ComptaPaye.Class_societe._raison_sociale = societe;
             }
         }
+
+        [Fact]
+        public void Panier_moyen_d_une_station_a_une_seule_agence_rempli()
+        {
+            string type = BraleZo.ComptaPaye.Class_societe._type_societe;
+            var f = new BraleZo.GestionCommerciale.STATS.boutique.Form_panier_moyen_agence();
+            try
+            {
+                // Une station avec sa seule agence : les chiffres de toutes les ventes vont dans la colonne de l'agence.
+                BraleZo.ComptaPaye.Class_societe._type_societe = "station";
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "deb_ultraDateTimeEditor2")).DateTime = Jour;
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Champ(f, "fin_ultraDateTimeEditor1")).DateTime = Jour;
+                Appeler(f, "charger");
+                var g = (UltraGrid)Champ(f, "ultraGrid");
+                Assert.Equal(32.70m.ToString("N"), Convert.ToString(g.Rows[1].Cells[1].Value));
+            }
+            finally
+            {
+                f.Dispose();
+                BraleZo.ComptaPaye.Class_societe._type_societe = type;
+            }
+        }
     }
 }
