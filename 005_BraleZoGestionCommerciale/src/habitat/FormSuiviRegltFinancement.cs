@@ -236,7 +236,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (System.Data.Common.DbException sqlEx)
             {
 
-                bd.Trans.Rollback();
+                if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(sqlEx.ToString(), Class_societe._nom_courant + " " + 603);
 
@@ -544,7 +544,7 @@ namespace BraleZo.GestionCommerciale.habitat
                     catch (System.Data.Common.DbException sqlEx)
                     {
 
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null) bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         ClassErreur.Erreur(sqlEx.ToString(), Class_societe._nom_courant + " " + 603);
 
@@ -608,7 +608,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 catch (System.Data.Common.DbException sqlEx)
                 {
 
-                    bd.Trans.Rollback();
+                    if (bd.Trans != null) bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
                     ClassErreur.Erreur(sqlEx.ToString(), Class_societe._nom_courant + " " + 603);
 
