@@ -581,7 +581,8 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (System.Data.Common.DbException se)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(se.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return false;
