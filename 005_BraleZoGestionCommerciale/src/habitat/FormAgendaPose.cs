@@ -452,8 +452,8 @@ namespace BraleZo.GestionCommerciale.habitat
                 w = (year / 4 + year + v + 2 + f - x) % 7;
                 returnValue = 28 + v - w;
 
-                // Parsing "01/03/year" as March 1st relies on a day-first current culture.
-                DateTime dt = Convert.ToDateTime("01/03/" + year.ToString());
+                // The base date is 1 March of the given year.
+                DateTime dt = new DateTime(year, 3, 1);
 
                 dt = dt.AddDays(returnValue);
                 // The result is a culture-formatted short date string, used directly as a key in
