@@ -402,9 +402,8 @@ namespace BraleZo.GestionCommerciale.habitat
 
                 p = 28 + jj - j;
 
-                // The string is parsed with the current culture, so this is 1 March only where the
-                // short date pattern puts the day first.
-                DateTime paques = Convert.ToDateTime("01/03/" + year.ToString());
+                // The base date is 1 March of the given year.
+                DateTime paques = new DateTime(year, 3, 1);
                 paques = paques.AddDays(p);
 
                 return paques.ToShortDateString();
