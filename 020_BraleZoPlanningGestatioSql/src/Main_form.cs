@@ -1094,7 +1094,7 @@ namespace BraleZo.PlanningGestatioSql {
             Math.DivRem(xx, 7, out xm);
             xi = 28 + xl - xm;
 
-            DateTime xnp = Convert.ToDateTime("01/03/" + year);
+            DateTime xnp = new DateTime(year, 3, 1);
             xnp = xnp.AddDays(xi);
             return xnp.ToShortDateString();
         }
