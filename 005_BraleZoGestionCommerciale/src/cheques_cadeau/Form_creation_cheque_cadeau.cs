@@ -337,7 +337,8 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
                     ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                     // Rollback cancels both the voucher rows and the cash movement written so far
                     // in this transaction.
-                    bd.Trans.Rollback();
+                    if (bd.Trans != null)
+                        bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
                 }
                 finally { bd.Cmd.Connection.Close(); }
