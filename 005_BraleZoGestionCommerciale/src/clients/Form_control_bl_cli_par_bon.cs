@@ -612,7 +612,8 @@ namespace BraleZo.GestionCommerciale.clients
                     }
                     catch (DbException erreur)
                     {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null)
+                            bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
                         return false;
@@ -1023,7 +1024,8 @@ namespace BraleZo.GestionCommerciale.clients
                     }
                     catch (DbException erreur)
                     {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null)
+                            bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
                         return false;
