@@ -310,7 +310,8 @@ namespace BraleZo.GestionCommerciale.clients
                 }
                 catch (DbException ex)
                 {
-                    bd.Trans.Rollback();
+                    if (bd.Trans != null)
+                        bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
                     // The duplicate case is recognised only by the text "UNIQUE KEY" in the
                     // provider's exception message. Any other database error goes to the generic
