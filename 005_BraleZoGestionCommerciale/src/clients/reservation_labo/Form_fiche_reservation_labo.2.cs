@@ -672,7 +672,8 @@ MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     // Only database errors are rolled back here. Other exceptions rely on the
                     // finally block to close the connection.
-                    bd.Trans.Rollback();
+                    if (bd.Trans != null)
+                        bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
                     ClassErreur.Erreur("Validation échouée ! Il faut recommencer\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                 }
