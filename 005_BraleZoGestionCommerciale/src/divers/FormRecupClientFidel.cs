@@ -197,7 +197,8 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (System.Data.Common.DbException ex)
             {
-                m_bd.Trans.Rollback();
+                if (m_bd.Trans != null)
+                    m_bd.Trans.Rollback();
                 m_bd.Cmd.Connection.Close();
                 // The message is logged with the trace of the row being saved when the error
                 // occurred.
