@@ -411,7 +411,8 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception _e)
             {
-                _bd.Trans.Rollback();
+                if (_bd.Trans != null)
+                    _bd.Trans.Rollback();
                 _bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(_e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + versionProg);
             }
