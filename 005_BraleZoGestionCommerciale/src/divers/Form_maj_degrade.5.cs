@@ -138,7 +138,8 @@ namespace BraleZo.GestionCommerciale.divers
                     }
                     catch (Exception ex)
                     {
-                        dsBD_degrade.Trans.Rollback();
+                        if (dsBD_degrade.Trans != null)
+                            dsBD_degrade.Trans.Rollback();
                         dsBD_degrade.Cmd.Connection.Close();
                         ClassErreur.Erreur(st_err + "\nPROBLEME MISE A JOUR COMPTEUR DEGRADE VEUILLEZ PREVENIR VOTRE FOURNISSEUR !\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                         return;
