@@ -726,7 +726,7 @@ namespace BraleZo.GestionCommerciale.divers
                         {
                             // The fallback transaction is checked for null because the failure may
                             // happen before it was started.
-                            bd.Trans.Rollback(); bd.Cmd.Connection.Close();
+                            if (bd.Trans != null) bd.Trans.Rollback(); bd.Cmd.Connection.Close();
                             if (bddeg.Trans != null) bddeg.Trans.Rollback(); 
                             bddeg.Cmd.Connection.Close();
                             ClassErreur.Erreur(mess+"\n"+ex.ToString(), Class_societe._nom_courant + " " + 603);
