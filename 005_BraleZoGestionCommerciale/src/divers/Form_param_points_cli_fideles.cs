@@ -241,7 +241,8 @@ namespace BraleZo.GestionCommerciale.divers
                 {
                     // Only database errors roll back; other failures, such as a Convert on bad
                     // text, happen before ExecuteNonQuery and leave nothing to undo.
-                    cls_bd.Trans.Rollback();
+                    if (cls_bd.Trans != null)
+                        cls_bd.Trans.Rollback();
                     cls_bd.Cmd.Connection.Close();
                     RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + version.CurrentVersion);
                 }
