@@ -199,7 +199,8 @@ namespace BraleZo.GestionCommerciale.divers
             {
                 // Undoes every article, stock row and reference written so far, so the base is
                 // left as it was before the import.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
             }
