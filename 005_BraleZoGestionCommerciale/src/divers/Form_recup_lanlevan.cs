@@ -162,7 +162,8 @@ namespace BraleZo.GestionCommerciale.divers
                 }
                 catch (DbException e1)
                 {
-                    bd.Trans.Rollback();
+                    if (bd.Trans != null)
+                        bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
                     BraleZo.RecupErreur.ClassErreur.Erreur(req+"\n"+e1.ToString(), Class_societe._nom_courant + " " + "585");
                 }
