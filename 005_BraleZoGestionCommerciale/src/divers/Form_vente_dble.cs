@@ -786,7 +786,8 @@ namespace BraleZo.GestionCommerciale.divers
             {
                 // A database error undoes all deletes, inserts and trigger toggles made in this
                 // call.
-                connect_locale.Trans.Rollback();
+                if (connect_locale.Trans != null)
+                    connect_locale.Trans.Rollback();
                 connect_locale.Cmd.Connection.Close();
 
                 RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
@@ -1026,7 +1027,8 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (System.Data.Common.DbException erreur)
             {
-                connect_locale.Trans.Rollback();
+                if (connect_locale.Trans != null)
+                    connect_locale.Trans.Rollback();
                 connect_locale.Cmd.Connection.Close();
 
                 RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
@@ -1259,7 +1261,8 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (System.Data.Common.DbException erreur)
             {
-                connect_locale.Trans.Rollback();
+                if (connect_locale.Trans != null)
+                    connect_locale.Trans.Rollback();
                 connect_locale.Cmd.Connection.Close();
 
                 RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
