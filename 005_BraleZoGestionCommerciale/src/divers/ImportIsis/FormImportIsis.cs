@@ -320,7 +320,8 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
             {
                 // Rollback is only reached after the transaction was opened. A DbException thrown
                 // by Open itself would leave Trans unset.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(Ex2.ToString(), Class_societe._nom_courant + " " + 603);
 
@@ -817,7 +818,8 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
             }
             catch (System.Data.Common.DbException Ex2)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(Ex2.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
