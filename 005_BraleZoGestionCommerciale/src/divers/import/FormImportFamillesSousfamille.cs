@@ -372,7 +372,8 @@ namespace BraleZo.GestionCommerciale.divers.import
             {
                 // Rollback happens only for database errors; other exceptions go to the next
                 // handler.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ligne_inconnue + "\n" + ex.ToString(), Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_version._id.ToString());
                 return false;
