@@ -227,7 +227,8 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (DbException dbe)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return false;
@@ -271,7 +272,8 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (DbException dbe)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 // Both the rollback and the finally block close the connection; closing an already
                 // closed connection is harmless, so the repeated Close calls do not throw.
                 bd.Cmd.Connection.Close();
@@ -316,7 +318,8 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (DbException dbe)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return false;
@@ -461,7 +464,8 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (DbException dbe)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return false;
@@ -537,7 +541,8 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (DbException dbe)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return false;
