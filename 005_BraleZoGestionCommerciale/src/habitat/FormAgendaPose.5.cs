@@ -357,7 +357,8 @@ namespace BraleZo.GestionCommerciale.habitat
             {
                 // Only database errors roll back. Connection.Close in finally runs on every path,
                 // including after the close calls above.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
 
