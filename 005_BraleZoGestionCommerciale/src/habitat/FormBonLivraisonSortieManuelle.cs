@@ -547,7 +547,8 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (System.Data.Common.DbException dbException1)
             {
-                cBD.Trans.Rollback();
+                if (cBD.Trans != null)
+                    cBD.Trans.Rollback();
                 cBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(dbException1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return false;
