@@ -657,7 +657,8 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
                 catch (DbException ex)
                 {
-                    bd.Trans.Rollback();
+                    if (bd.Trans != null)
+                        bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
 
                     ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant + " " + 603);
@@ -960,7 +961,8 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
@@ -1089,7 +1091,8 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
 
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
@@ -1278,7 +1281,8 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
@@ -1332,7 +1336,8 @@ namespace BraleZo.GestionCommerciale.habitat
                     }
                     catch (DbException ex)
                     {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null)
+                            bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                     }
