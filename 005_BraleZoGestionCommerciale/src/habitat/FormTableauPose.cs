@@ -893,7 +893,8 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (DbException er)
             {
                 // A database error undoes everything written in this save.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
 
                 ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
