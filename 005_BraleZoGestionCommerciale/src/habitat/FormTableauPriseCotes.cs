@@ -139,7 +139,8 @@ namespace BraleZo.GestionCommerciale.habitat
                     }
                     catch (DbException ex)
                     {
-                        classBD.Trans.Rollback();
+                        if (classBD.Trans != null)
+                            classBD.Trans.Rollback();
                         classBD.Cmd.Connection.Close();
                         ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                     }
