@@ -389,7 +389,8 @@ namespace BraleZo.GestionCommerciale.habitat
             {
                 // Rollback comes before closing the connection, because the transaction needs the
                 // open connection.
-                var_contexte.Trans.Rollback();
+                if (var_contexte.Trans != null)
+                    var_contexte.Trans.Rollback();
                 var_contexte.Cmd.Connection.Close();
                 ClassErreur.Erreur(err_dbB.ToString(), Class_societe._nom_courant + " " + 603.ToString() );
                 return false;
