@@ -1796,7 +1796,8 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (DbException erre)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(erre.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return -1;
