@@ -625,7 +625,8 @@ namespace BraleZo.GestionCommerciale.stocks
                                 // Database errors roll back the state change. Other exceptions are
                                 // only logged. The finally block closes the connection in every
                                 // case.
-                                bd.Trans.Rollback();
+                                if (bd.Trans != null)
+                                    bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
                                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                             }
