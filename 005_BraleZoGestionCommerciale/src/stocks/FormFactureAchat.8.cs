@@ -432,7 +432,8 @@ namespace BraleZo.GestionCommerciale.stocks
                                 {
                                     // On a database error the transaction is rolled back; other
                                     // errors are only logged.
-                                    bd.Trans.Rollback();
+                                    if (bd.Trans != null)
+                                        bd.Trans.Rollback();
                                     bd.Cmd.Connection.Close();
                                     ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + 603);
                                 }
