@@ -206,7 +206,8 @@ namespace BraleZo.GestionCommerciale.stocks
                         }
                         catch (DbException ex)
                         {
-                            bd.Trans.Rollback();
+                            if (bd.Trans != null)
+                                bd.Trans.Rollback();
                             bd.Cmd.Connection.Close();
                             RecupErreur.ClassErreur.Erreur("Opération annulée !\n" + ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var._version);
                             return;
