@@ -84,7 +84,8 @@ namespace BraleZo.GestionCommerciale.stocks
                         }
                         catch (System.Data.Common.DbException err)
                         {
-                            bd.Trans.Rollback();
+                            if (bd.Trans != null)
+                                bd.Trans.Rollback();
                             bd.Cmd.Connection.Close();
                             ClassErreur.Erreur(err.ToString(),Class_societe._nom_courant+ " " + 603);
                         }
@@ -404,7 +405,8 @@ namespace BraleZo.GestionCommerciale.stocks
                     }
                     catch (System.Data.Common.DbException e)
                     {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null)
+                            bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant+ " " + 603);
                     }
@@ -536,7 +538,8 @@ namespace BraleZo.GestionCommerciale.stocks
                 }
                 catch (System.Data.Common.DbException ex)
                 {
-                    bd.Trans.Rollback();
+                    if (bd.Trans != null)
+                        bd.Trans.Rollback();
                     ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                     return;
                 }
