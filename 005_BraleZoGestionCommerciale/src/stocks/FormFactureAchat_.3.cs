@@ -548,7 +548,8 @@ namespace BraleZo.GestionCommerciale.stocks
                             {
                                 // Database errors roll back the status change. Other errors are
                                 // only logged. The connection is closed in every case.
-                                bdCmd.Trans.Rollback();
+                                if (bdCmd.Trans != null)
+                                    bdCmd.Trans.Rollback();
                                 bdCmd.Cmd.Connection.Close();
                                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 585);
                             }
