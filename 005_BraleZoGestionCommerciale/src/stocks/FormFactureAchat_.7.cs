@@ -303,7 +303,8 @@ namespace BraleZo.GestionCommerciale.stocks
                         }
                         catch (System.Data.Common.DbException err)
                         {
-                            bd.Trans.Rollback();
+                            if (bd.Trans != null)
+                                bd.Trans.Rollback();
                             bd.Cmd.Connection.Close();
                             ClassErreur.Erreur(err.ToString(),Class_societe._nom_courant+ " " + Assembly.GetExecutingAssembly().GetName().Version.Build.ToString());
                         }
@@ -623,7 +624,8 @@ namespace BraleZo.GestionCommerciale.stocks
                     }
                     catch (System.Data.Common.DbException e)
                     {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null)
+                            bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant+ " " + Assembly.GetExecutingAssembly().GetName().Version.Build.ToString());
                     }
