@@ -144,7 +144,8 @@ namespace BraleZo.GestionCommerciale.stocks
                                 // Only database errors roll back here. Any other exception type is
                                 // reported without an explicit rollback, and the connection is
                                 // closed in finally.
-                                bd.Trans.Rollback();
+                                if (bd.Trans != null)
+                                    bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
                                 ClassErreur.Erreur("Opération annulée !\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "585");
                                 return;
