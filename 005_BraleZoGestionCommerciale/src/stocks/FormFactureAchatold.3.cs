@@ -409,7 +409,8 @@ namespace BraleZo.GestionCommerciale.stocks
                             {
                                 // On any database error the transaction is rolled back. The grid
                                 // keeps the imported lines either way.
-                                cnx.Trans.Rollback();
+                                if (cnx.Trans != null)
+                                    cnx.Trans.Rollback();
                                 cnx.Cmd.Connection.Close();
                                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "585");
 
