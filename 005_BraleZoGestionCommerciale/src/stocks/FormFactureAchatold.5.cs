@@ -704,7 +704,8 @@ namespace BraleZo.GestionCommerciale.stocks
                         }
                         catch (DbException exc)
                         {
-                            connexion.Trans.Rollback();
+                            if (connexion.Trans != null)
+                                connexion.Trans.Rollback();
                             connexion.Cmd.Connection.Close();
                             ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 585);
                         }
