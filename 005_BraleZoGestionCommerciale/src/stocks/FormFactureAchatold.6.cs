@@ -304,7 +304,8 @@ namespace BraleZo.GestionCommerciale.stocks
                     // A database error undoes every insert and update made so far, so stock, lines
                     // and entries are never left half-reversed. Other exceptions are only logged,
                     // and the transaction is never committed.
-                    sql_doc.Trans.Rollback();
+                    if (sql_doc.Trans != null)
+                        sql_doc.Trans.Rollback();
                     sql_doc.Cmd.Connection.Close();
                     ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 585);
                     return;
@@ -411,7 +412,8 @@ namespace BraleZo.GestionCommerciale.stocks
                         }
                         catch (DbException e)
                         {
-                            sql_doc.Trans.Rollback();
+                            if (sql_doc.Trans != null)
+                                sql_doc.Trans.Rollback();
                             sql_doc.Cmd.Connection.Close();
                             ClassErreur.Erreur("Opération annulée !\n" + e.ToString(), Class_societe._nom_courant + " " + 585);
                             return;
