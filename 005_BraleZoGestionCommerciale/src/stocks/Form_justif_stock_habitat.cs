@@ -432,7 +432,8 @@ namespace BraleZo.GestionCommerciale.stocks
                     }
                     catch (Exception ex)
                     {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null)
+                            bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603.ToString());
                     }
