@@ -461,7 +461,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             {
                 // Database errors are rolled back explicitly. Other exceptions are only reported
                 // here, and the finally closes the connection.
-                cBase.Trans.Rollback();
+                if (cBase.Trans != null)
+                    cBase.Trans.Rollback();
                 cBase.Cmd.Connection.Close();
                 ClassErreur.Erreur(retour + "\n" + sqlerr.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
