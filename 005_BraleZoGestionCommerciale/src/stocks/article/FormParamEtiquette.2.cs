@@ -367,7 +367,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
                         // On a database error the delete is rolled back, so the list is either
                         // cleared completely or left as it was. The finally block closes the
                         // connection again in every case.
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null)
+                            bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
                     }
