@@ -754,7 +754,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             {
                 // Undoes every write done in this transaction, including the model row if a later
                 // statement failed.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 // The error is reported with the current company name and the code 603 to identify
                 // this place.
