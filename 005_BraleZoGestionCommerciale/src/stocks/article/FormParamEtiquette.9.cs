@@ -127,7 +127,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception exc)
             {
                 // Trans is still null if the failure happened before BeginTransaction.
-                _bd.Trans.Rollback();
+                if (_bd.Trans != null)
+                    _bd.Trans.Rollback();
                 _bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
             }
