@@ -430,7 +430,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (DbException ex)
             {
-                clsBD.Trans.Rollback();
+                if (clsBD.Trans != null)
+                    clsBD.Trans.Rollback();
                 clsBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var._numvers);
                 return false;
