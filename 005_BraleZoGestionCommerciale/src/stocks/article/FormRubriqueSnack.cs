@@ -237,7 +237,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             {
                 // A database failure undoes the delete as well as the inserts, so the item's rows
                 // stay as they were before the save.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(db.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
