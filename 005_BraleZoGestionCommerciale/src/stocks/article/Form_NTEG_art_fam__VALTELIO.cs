@@ -130,7 +130,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception exception)
             {
                 ClassErreur.Erreur(ligneCourante + "\n" + exception.ToString(), Class_societe._nom_courant + " " + 603);
-                cBD.Trans.Rollback();
+                if (cBD.Trans != null)
+                    cBD.Trans.Rollback();
                 cBD.Cmd.Connection.Close();
             }
             finally
@@ -232,7 +233,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exception)
             {
-                cBD.Trans.Rollback();
+                if (cBD.Trans != null)
+                    cBD.Trans.Rollback();
                 cBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(ligneCourante + "\n" + exception.ToString(), Class_societe._nom_courant + " " + 603);
             }
@@ -702,7 +704,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exception2)
             {
-                cBD.Trans.Rollback();
+                if (cBD.Trans != null)
+                    cBD.Trans.Rollback();
                 cBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(ligneCourante + "\n" + exception2.ToString(), Class_societe._nom_courant + " " + 603);
             }
