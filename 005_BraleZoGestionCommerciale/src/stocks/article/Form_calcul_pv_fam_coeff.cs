@@ -151,7 +151,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
                             ClassErreur.Erreur("ERREUR Enregistrement annulé !\n" + eq.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
                             // Rollback is reached only once Trans has been assigned; the finally
                             // block closes the connection again whatever happened.
-                            ocon.Trans.Rollback();
+                            if (ocon.Trans != null)
+                                ocon.Trans.Rollback();
                             ocon.Cmd.Connection.Close();
 
 
@@ -224,7 +225,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
                         catch (Exception eq)
                         {
                             ClassErreur.Erreur("ERREUR Enregistrement annulé !\n" + eq.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
-                            ocon.Trans.Rollback();
+                            if (ocon.Trans != null)
+                                ocon.Trans.Rollback();
                             ocon.Cmd.Connection.Close();
 
 
