@@ -176,7 +176,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (System.Data.Common.DbException e2)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.ComptaPaye.Class_version.numero_version);
                 return false;
