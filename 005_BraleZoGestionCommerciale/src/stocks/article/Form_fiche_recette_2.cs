@@ -386,7 +386,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             {
                 // Database errors roll back the whole save. Any other exception is logged without
                 // an explicit rollback, and the connection is then closed in finally.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
