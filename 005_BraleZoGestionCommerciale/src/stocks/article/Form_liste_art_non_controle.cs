@@ -152,7 +152,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (DbException ex)
             {
-                data.Trans.Rollback();
+                if (data.Trans != null)
+                    data.Trans.Rollback();
                 data.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_version._version);
                 return false;
@@ -332,7 +333,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (DbException ex)
             {
-                data.Trans.Rollback();
+                if (data.Trans != null)
+                    data.Trans.Rollback();
                 data.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_version._version);
                 return false;
