@@ -236,7 +236,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             {
                 // Any failure in the three statements is rolled back, so no partial history is
                 // left behind.
-                _cbd.Trans.Rollback();
+                if (_cbd.Trans != null)
+                    _cbd.Trans.Rollback();
                 _cbd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
