@@ -494,7 +494,8 @@ public class Form_majo_divers : System.Windows.Forms.Form
         catch (System.Exception ex)
         {
             // Rolls back every delete and insert made since BeginTransaction.
-            bd.Trans.Rollback();
+            if (bd.Trans != null)
+                bd.Trans.Rollback();
             bd.Cmd.Connection.Close();
             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
         }
