@@ -198,7 +198,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             {
                 // Reached also when the grid or adapter calls fail after Commit. Rolling back a
                 // committed transaction then throws from inside this catch.
-                cls_bdd.Trans.Rollback();
+                if (cls_bdd.Trans != null)
+                    cls_bdd.Trans.Rollback();
                 cls_bdd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant+" "+BraleZo.Norme.Norme_version._version);
 
