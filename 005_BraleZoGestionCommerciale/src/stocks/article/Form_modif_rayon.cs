@@ -66,7 +66,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
                     }
                     catch (System.Data.Common.DbException serr)
                     {
-                        _Bd.Trans.Rollback();
+                        if (_Bd.Trans != null)
+                            _Bd.Trans.Rollback();
                         _Bd.Cmd.Connection.Close();
                         RecupErreur.ClassErreur.Erreur(serr.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
                     }
