@@ -374,7 +374,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
             {
                 // Only database errors roll back here. Other exceptions are logged without an
                 // explicit rollback.
-                _cBD.Trans.Rollback();
+                if (_cBD.Trans != null)
+                    _cBD.Trans.Rollback();
                 _cBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(_text_err + "\n" + sqlEx.ToString(), Class_societe._nom_courant + " " + 585);
 
