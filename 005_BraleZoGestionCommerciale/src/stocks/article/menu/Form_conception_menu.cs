@@ -357,7 +357,8 @@ namespace BraleZo.GestionCommerciale.stocks.article.menu
             {
                 // Only database errors roll back. The finally block closes the connection, which
                 // is why a second Close after rollback is harmless.
-                cnn.Trans.Rollback();
+                if (cnn.Trans != null)
+                    cnn.Trans.Rollback();
                 cnn.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
