@@ -139,7 +139,8 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             catch (DbException er)
             {
                 // Only database errors roll back here.
-                ctbd.Trans.Rollback();
+                if (ctbd.Trans != null)
+                    ctbd.Trans.Rollback();
                 ctbd.Cmd.Connection.Close();
 
                 ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
