@@ -327,7 +327,8 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                         ClassErreur.Erreur("Enregistrement jaugeage annulé !" +"\n"+ exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_fiche.Liste_fiche_gc.Nouveau_jaugeage.ToString());
                         // Rollback runs before the connection is closed, because closing first
                         // would leave no transaction to undo.
-                        cBD.Trans.Rollback();
+                        if (cBD.Trans != null)
+                            cBD.Trans.Rollback();
                         cBD.Cmd.Connection.Close();
                     }
                     finally
