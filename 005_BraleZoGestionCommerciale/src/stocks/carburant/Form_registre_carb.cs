@@ -516,7 +516,8 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                         }
                         catch (System.Data.Common.DbException exc)
                         {
-                            cmd.Trans.Rollback();
+                            if (cmd.Trans != null)
+                                cmd.Trans.Rollback();
                             cmd.Cmd.Connection.Close();
                             ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 603);
                         }
@@ -641,7 +642,8 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                             }
                             catch (System.Data.Common.DbException exc)
                             {
-                                cmd.Trans.Rollback();
+                                if (cmd.Trans != null)
+                                    cmd.Trans.Rollback();
                                 cmd.Cmd.Connection.Close();
                                 ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 603);
                             }
