@@ -172,7 +172,8 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
@@ -273,7 +274,8 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
@@ -358,7 +360,8 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
