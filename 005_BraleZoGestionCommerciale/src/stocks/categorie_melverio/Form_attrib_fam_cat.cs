@@ -276,7 +276,8 @@ namespace BraleZo.GestionCommerciale.stocks.categorie_melverio {
             } catch (System.Data.Common.DbException ex) {
                 // Only database errors roll back. Other exceptions are reported, and the
                 // connection close in finally ends the transaction without a commit.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
                     Class_societe._nom_courant + " " + version.ver);
