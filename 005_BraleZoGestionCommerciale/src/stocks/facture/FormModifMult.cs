@@ -103,7 +103,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             {
                 // Only database errors roll back; the Trans property is unset if the failure
                 // happens before BeginTransaction.
-                bdd.Trans.Rollback();
+                if (bdd.Trans != null)
+                    bdd.Trans.Rollback();
                 bdd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
