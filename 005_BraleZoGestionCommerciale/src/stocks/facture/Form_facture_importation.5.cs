@@ -153,7 +153,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                             {
                                 // The rollback is only reached for database errors. Other
                                 // exceptions skip it and rely on finally to close the connection.
-                                bd.Trans.Rollback();
+                                if (bd.Trans != null)
+                                    bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
                                 ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                             }
