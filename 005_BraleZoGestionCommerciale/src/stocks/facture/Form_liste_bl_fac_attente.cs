@@ -302,7 +302,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             {
                 // Rollback here relies on Trans having been started; the finally block closes the
                 // connection on every path.
-                BD_util.Trans.Rollback();
+                if (BD_util.Trans != null)
+                    BD_util.Trans.Rollback();
                 BD_util.Cmd.Connection.Close();
                 ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
                 return;
