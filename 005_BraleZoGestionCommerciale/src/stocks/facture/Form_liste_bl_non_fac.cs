@@ -219,7 +219,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                         {
                             // Only database errors roll back here. Other exceptions reach the
                             // finally block without an explicit Rollback.
-                            cmd.Trans.Rollback();
+                            if (cmd.Trans != null)
+                                cmd.Trans.Rollback();
                             cmd.Cmd.Connection.Close();
                             ClassErreur.Erreur(dberreur.ToString(), Class_societe._nom_courant + " " + 603);
                         }
@@ -344,7 +345,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                         }
                         catch (System.Data.Common.DbException dberreur)
                         {
-                            cmd.Trans.Rollback();
+                            if (cmd.Trans != null)
+                                cmd.Trans.Rollback();
                             cmd.Cmd.Connection.Close();
                             ClassErreur.Erreur(dberreur.ToString(), Class_societe._nom_courant + " " + 603);
                         }
@@ -427,7 +429,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                         catch (System.Data.Common.DbException dberreur)
                         {
                             
-                            cmd.Trans.Rollback();
+                            if (cmd.Trans != null)
+                                cmd.Trans.Rollback();
                             cmd.Cmd.Connection.Close();
                             ClassErreur.Erreur("Opération annulée !\n" + dberreur.ToString(), Class_societe._nom_courant + " " + 603);
                             return;
