@@ -670,7 +670,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (DbException e)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
