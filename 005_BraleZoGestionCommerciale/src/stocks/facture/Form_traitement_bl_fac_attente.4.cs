@@ -130,7 +130,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (DbException ex)
             {
-                ctecom3.Trans.Rollback();
+                if (ctecom3.Trans != null)
+                    ctecom3.Trans.Rollback();
                 ctecom3.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
@@ -225,7 +226,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (DbException ex)
             {
-                ctecom3.Trans.Rollback();
+                if (ctecom3.Trans != null)
+                    ctecom3.Trans.Rollback();
                 ctecom3.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
@@ -422,7 +424,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (DbException ex)
             {
-                ctecom3.Trans.Rollback();
+                if (ctecom3.Trans != null)
+                    ctecom3.Trans.Rollback();
                 ctecom3.Cmd.Connection.Close();
                 ClassErreur.Erreur(lib_erreur + "\n" + ex.ToString(),
                     Class_societe._nom_courant + " " + 603);
