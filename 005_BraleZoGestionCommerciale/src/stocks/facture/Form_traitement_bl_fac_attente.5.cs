@@ -418,7 +418,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                     }
                     catch (DbException e)
                     {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null)
+                            bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         ClassErreur.Erreur(key_ligne+"\n"+e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                         return false;
@@ -783,7 +784,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (DbException e)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                 return false;
