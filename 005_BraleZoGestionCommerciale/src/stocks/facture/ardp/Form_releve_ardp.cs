@@ -375,7 +375,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.ardp
                 {
                     // Only database errors roll back; any other exception reaches the finally
                     // block, which closes the connection while the transaction is still open.
-                    bd.Trans.Rollback();
+                    if (bd.Trans != null)
+                        bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
 
                   
