@@ -163,7 +163,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                     // Only database errors roll back here; any other exception falls to the next
                     // handler with the transaction left uncommitted, and the connection is closed
                     // in finally.
-                    bd.Trans.Rollback();
+                    if (bd.Trans != null)
+                        bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
                 
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.GestionCommerciale.Class_var.Version);
