@@ -346,7 +346,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (DbException ex)
             {
-                cbd.Trans.Rollback();
+                if (cbd.Trans != null)
+                    cbd.Trans.Rollback();
                 cbd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_societe._version.ToString());
                 return false;
