@@ -765,7 +765,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (DbException error)
             {
-                cn.Trans.Rollback();
+                if (cn.Trans != null)
+                    cn.Trans.Rollback();
                 cn.Cmd.Connection.Close();
                 ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
                 return 0;
@@ -859,7 +860,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
                         }
                         catch (DbException error)
                         {
-                            cn.Trans.Rollback();
+                            if (cn.Trans != null)
+                                cn.Trans.Rollback();
                             cn.Cmd.Connection.Close();
                             ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
                         }
@@ -976,7 +978,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
                         }
                         catch (DbException error)
                         {
-                            cn.Trans.Rollback();
+                            if (cn.Trans != null)
+                                cn.Trans.Rollback();
                             cn.Cmd.Connection.Close();
                             ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
                         }
