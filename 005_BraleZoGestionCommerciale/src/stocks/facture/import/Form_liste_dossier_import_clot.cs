@@ -476,7 +476,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                             }
                             catch (DbException DBArt)
                             {
-                                BviteCalcul.Trans.Rollback();
+                                if (BviteCalcul.Trans != null)
+                                    BviteCalcul.Trans.Rollback();
                                 BviteCalcul.Cmd.Connection.Close();
                                 RecupErreur.ClassErreur.Erreur(DBArt.ToString(), Class_societe._nom_courant + " " + 603);
 
