@@ -1681,7 +1681,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                     }
                     catch (DbException df)
                     {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null)
+                            bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         ClassErreur.Erreur(df.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                     }
