@@ -1207,7 +1207,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                         }
                         catch (System.Data.Common.DbException ex)
                         {
-                            data.Trans.Rollback();
+                            if (data.Trans != null)
+                                data.Trans.Rollback();
                             data.Cmd.Connection.Close();
                             ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_societe._version_beta.ToString());
                         }
