@@ -602,7 +602,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (System.Data.Common.DbException dbe)
             {
-                myBD.Trans.Rollback();
+                if (myBD.Trans != null)
+                    myBD.Trans.Rollback();
                 myBD.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(lib + "\n" + dbe.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.ComptaPaye.Class_societe.Version);
             }
