@@ -1021,7 +1021,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
                     Class_societe._nom_courant + " " + 603);
@@ -1081,7 +1082,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                     }
                     catch (DbException ex)
                     {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null)
+                            bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         RecupErreur.ClassErreur.Erreur(ex.ToString(),
                             Class_societe._nom_courant + " " + 603);
@@ -1185,7 +1187,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                         }
                         catch (DbException ex)
                         {
-                            bd.Trans.Rollback();
+                            if (bd.Trans != null)
+                                bd.Trans.Rollback();
                             bd.Cmd.Connection.Close();
                             RecupErreur.ClassErreur.Erreur(ex.ToString(),
                                 Class_societe._nom_courant + " " + 603);
