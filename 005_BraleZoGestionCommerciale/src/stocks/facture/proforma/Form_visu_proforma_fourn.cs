@@ -290,7 +290,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.proforma
             catch (DbException ex)
             {
                 // Rollback is only reached for database errors raised after the transaction began.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
                 return false;
