@@ -544,7 +544,8 @@ Charger();
             {
                 // Only database errors roll back here. Other exceptions are only logged, and the
                 // connection is closed in finally.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
