@@ -278,7 +278,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + NumeroVersion);
                 return false;
