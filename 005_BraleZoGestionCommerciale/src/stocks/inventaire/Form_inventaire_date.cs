@@ -809,7 +809,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             catch (System.Data.Common.DbException ex)
             {
 
-                usine_tmp.Trans.Rollback();
+                if (usine_tmp.Trans != null)
+                    usine_tmp.Trans.Rollback();
                 usine_tmp.Cmd.Connection.Close();
                 ClassErreur.Erreur(texte + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
                
