@@ -292,7 +292,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
                             catch (System.Data.Common.DbException ex)
                             {
                                 // A database error undoes every line merged from this file.
-                                bd.Trans.Rollback();
+                                if (bd.Trans != null)
+                                    bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
                                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                             }
@@ -516,7 +517,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
                     }
                     catch (System.Data.Common.DbException ex)
                     {
-                        bd.Trans.Rollback();
+                        if (bd.Trans != null)
+                            bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                     }
