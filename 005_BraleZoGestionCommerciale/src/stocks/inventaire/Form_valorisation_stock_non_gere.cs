@@ -160,7 +160,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
                 // Only database errors roll back here. Other exceptions go to the next handler
                 // with the transaction still open, and the finally block then closes the
                 // connection.
-                classBD.Trans.Rollback();
+                if (classBD.Trans != null)
+                    classBD.Trans.Rollback();
                 classBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_societe._version_courante);
                 return false;
