@@ -755,7 +755,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
                     catch (System.Data.Common.DbException ex1)
                     {
                         // On a database failure, every change made by this validation is undone.
-                        bd0.Trans.Rollback();
+                        if (bd0.Trans != null)
+                            bd0.Trans.Rollback();
                         bd0.Cmd.Connection.Close();
                         BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                     }
