@@ -513,7 +513,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
 
                 // Only database errors roll the transaction back. Other exceptions go to the
                 // generic handler and the finally block, which only closes the connection.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
 
                 /////
