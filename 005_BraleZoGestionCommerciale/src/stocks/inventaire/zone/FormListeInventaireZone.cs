@@ -204,7 +204,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                         Raz();
                 }
             }
-            catch (DbException dberr) { cmd1.Trans.Rollback(); cmd1.Cmd.Connection.Close(); RecupErreur.ClassErreur.Erreur(dberr.ToString(), Class_societe._nom_courant + " " + Class_erreur._num_page); }
+            catch (DbException dberr) { if (cmd1.Trans != null) cmd1.Trans.Rollback(); cmd1.Cmd.Connection.Close(); RecupErreur.ClassErreur.Erreur(dberr.ToString(), Class_societe._nom_courant + " " + Class_erreur._num_page); }
             catch (Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Class_erreur._num_page.ToString()); }
             finally { cmd1.Cmd.Connection.Close(); }
         }
@@ -400,7 +400,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                         this.Dispose();
                         return true;
                     }
-                catch (DbException dberr) { cmd.Trans.Rollback(); cmd.Cmd.Connection.Close(); RecupErreur.ClassErreur.Erreur(dberr.ToString(), Class_societe._nom_courant + " " + Class_erreur._num_page); return false; }
+                catch (DbException dberr) { if (cmd.Trans != null) cmd.Trans.Rollback(); cmd.Cmd.Connection.Close(); RecupErreur.ClassErreur.Erreur(dberr.ToString(), Class_societe._nom_courant + " " + Class_erreur._num_page); return false; }
                 catch (Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Class_erreur._num_page.ToString()); return false; }
                 finally { cmd.Cmd.Connection.Close(); }
             }
@@ -685,7 +685,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                               // The list form closes after the inventory editor is closed.
                               this.Dispose();
                           }
-                          catch (DbException dberr) { cmd.Trans.Rollback(); cmd.Cmd.Connection.Close(); RecupErreur.ClassErreur.Erreur(dberr.ToString(), Class_societe._nom_courant + " " + Class_erreur._num_page); return; }
+                          catch (DbException dberr) { if (cmd.Trans != null) cmd.Trans.Rollback(); cmd.Cmd.Connection.Close(); RecupErreur.ClassErreur.Erreur(dberr.ToString(), Class_societe._nom_courant + " " + Class_erreur._num_page); return; }
                           catch (Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Class_erreur._num_page.ToString()); return; }
                           finally { cmd.Cmd.Connection.Close(); }
 
