@@ -80,7 +80,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                 }
             catch (System.Data.Common.DbException e)
                 {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_fiche._num_gestion_commerciale);
                 return false;
@@ -160,7 +161,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                 }
             catch (System.Data.Common.DbException e)
                 {
-                bdecrit.Trans.Rollback();
+                if (bdecrit.Trans != null)
+                    bdecrit.Trans.Rollback();
                 bdecrit.Cmd.Connection.Close();
                 ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_fiche._num_gestion_commerciale);
                 return false;
