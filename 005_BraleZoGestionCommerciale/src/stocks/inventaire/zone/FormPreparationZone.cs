@@ -474,7 +474,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
                                      + 603);
@@ -572,7 +573,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
                                      + 603);
@@ -908,7 +910,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(erreur + "\n" + ex.ToString(), Class_societe._nom_courant + " "
                                      + 603);
@@ -1157,7 +1160,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                             }
                             catch (System.Data.Common.DbException ex)
                             {
-                                bd3.Trans.Rollback();
+                                if (bd3.Trans != null)
+                                    bd3.Trans.Rollback();
                                 bd3.Cmd.Connection.Close();
                                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                                 return;
