@@ -102,7 +102,8 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
