@@ -211,7 +211,8 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
                 // Only database errors roll back here. Any other exception is just logged and the
                 // transaction is left uncommitted. The finally block closes the connection again,
                 // and closing a connection that is already closed does not throw.
-                cBD.Trans.Rollback();
+                if (cBD.Trans != null)
+                    cBD.Trans.Rollback();
                 cBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
@@ -267,7 +268,8 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
                 // Only database errors roll back here. Any other exception is just logged and the
                 // transaction is left uncommitted. The finally block closes the connection again,
                 // and closing a connection that is already closed does not throw.
-                cBD.Trans.Rollback();
+                if (cBD.Trans != null)
+                    cBD.Trans.Rollback();
                 cBD.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
