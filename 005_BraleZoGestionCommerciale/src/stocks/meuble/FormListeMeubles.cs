@@ -258,7 +258,8 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
                 // Only database errors roll back. Any other exception goes straight to logging,
                 // and closing the connection in finally leaves the uncommitted transaction
                 // unapplied.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(error.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + FormPrincipale._vers);
                 return false;
@@ -398,7 +399,8 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             {
                 // A database error undoes both the id lookup and the insert, and the active cell
                 // is left unchanged.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(error.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + FormPrincipale._vers);
             }
@@ -447,7 +449,8 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (System.Data.Common.DbException error)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(error.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + FormPrincipale._vers);
             }
@@ -497,7 +500,8 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (System.Data.Common.DbException error)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(error.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + FormPrincipale._vers);
             }
@@ -546,7 +550,8 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (System.Data.Common.DbException error)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(error.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + FormPrincipale._vers);
             }
@@ -595,7 +600,8 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (System.Data.Common.DbException error)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(error.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + FormPrincipale._vers);
             }
@@ -643,7 +649,8 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (System.Data.Common.DbException error)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(error.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + FormPrincipale._vers);
             }
@@ -692,7 +699,8 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (System.Data.Common.DbException error)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(error.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + FormPrincipale._vers);
             }
