@@ -762,7 +762,8 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
                     // Only database errors roll back; another exception, such as a failed
                     // conversion of a cell, leaves the transaction uncommitted until the
                     // connection closes in finally.
-                    bd_query.Trans.Rollback();
+                    if (bd_query.Trans != null)
+                        bd_query.Trans.Rollback();
                     bd_query.Cmd.Connection.Close();
                     BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
 
