@@ -516,7 +516,8 @@ namespace BraleZo.GestionCommerciale.stocks.production
                 // The rollback is limited to database errors, which can only occur after the
                 // transaction has begun. The finally block closes the connection again on every
                 // path.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Resources.Version.GC_Version);
                 return false;
