@@ -531,7 +531,8 @@ namespace BraleZo.GestionCommerciale.stocks.production
             {
                 // Trans is only assigned after the connection opens. A failure while opening
                 // leaves Trans unassigned, so no rollback is possible at that point.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + Class_version.version);
                 return false;
