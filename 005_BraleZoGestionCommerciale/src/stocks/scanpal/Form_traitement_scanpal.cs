@@ -673,7 +673,8 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
                         ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                         // The connection is closed again in finally. Closing an already closed
                         // connection is harmless.
-                        BD.Trans.Rollback();
+                        if (BD.Trans != null)
+                            BD.Trans.Rollback();
                         BD.Cmd.Connection.Close();
                     }
                     finally
