@@ -220,7 +220,8 @@ namespace BraleZo.GestionCommerciale.stocks.stk_min
             {
                 // Only database errors roll back here; other exceptions go to the generic handler
                 // without a rollback, and the connection is closed in finally either way.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
@@ -266,7 +267,8 @@ namespace BraleZo.GestionCommerciale.stocks.stk_min
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
