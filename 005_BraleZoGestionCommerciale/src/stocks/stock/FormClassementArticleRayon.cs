@@ -300,7 +300,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             {
                 // Only database errors roll back explicitly. Other errors, such as a non-numeric
                 // id in Convert.ToInt32, reach the handler below and leave without a commit.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(texte_err+"\n"+e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
