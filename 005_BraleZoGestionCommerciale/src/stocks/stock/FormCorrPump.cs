@@ -193,7 +193,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             {
                 // Only database errors roll back here; other exceptions reach the general handler,
                 // and the finally block closes the connection in every case.
-                cnx.Trans.Rollback();
+                if (cnx.Trans != null)
+                    cnx.Trans.Rollback();
                 cnx.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
