@@ -252,7 +252,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
 
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
