@@ -185,7 +185,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
 
             catch (System.Data.Common.DbException Err)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(Err.ToString(), Class_societe._nom_courant + " " + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.Revision);
                 return false;
