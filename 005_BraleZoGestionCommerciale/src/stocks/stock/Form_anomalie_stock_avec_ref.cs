@@ -146,7 +146,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             {
                 // Rolling back undoes the deletions as well as the updates for any articles
                 // already processed.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 //comportement en cas d'erreur
                 BraleZo.RecupErreur.ClassErreur.Erreur(exp_err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
