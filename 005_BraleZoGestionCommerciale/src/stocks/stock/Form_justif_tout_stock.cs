@@ -502,7 +502,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     {
                         // Only database errors roll back. Any other exception is logged without an
                         // explicit rollback.
-                        bd.Trans.Rollback(); bd.Cmd.Connection.Close();
+                        if (bd.Trans != null) bd.Trans.Rollback(); bd.Cmd.Connection.Close();
                         ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
                     }
                     catch (Exception ex)
@@ -585,7 +585,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     }
                     catch (DbException ex)
                     {
-                        bd.Trans.Rollback(); bd.Cmd.Connection.Close();
+                        if (bd.Trans != null) bd.Trans.Rollback(); bd.Cmd.Connection.Close();
                         ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
                     }
                     catch (Exception ex)
@@ -657,7 +657,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     }
                     catch (DbException ex)
                     {
-                        bd.Trans.Rollback(); bd.Cmd.Connection.Close();
+                        if (bd.Trans != null) bd.Trans.Rollback(); bd.Cmd.Connection.Close();
                         ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
                     }
                     catch (Exception ex)
