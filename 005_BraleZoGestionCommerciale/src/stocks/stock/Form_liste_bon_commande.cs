@@ -217,7 +217,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             {
                 // Only database errors roll back; other exceptions are logged and left to finally,
                 // which closes the connection.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
