@@ -547,7 +547,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     }
                     catch (DbException ex)
                     {
-                        BD.Trans.Rollback();
+                        if (BD.Trans != null)
+                            BD.Trans.Rollback();
                         BD.Cmd.Connection.Close();
                         BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_params._version);
                     }
@@ -661,7 +662,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     }
                     catch (DbException ex)
                     {
-                        BD.Trans.Rollback();
+                        if (BD.Trans != null)
+                            BD.Trans.Rollback();
                         BD.Cmd.Connection.Close();
                         BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_params._version);
                     }
@@ -736,7 +738,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     }
                     catch (DbException ex)
                     {
-                        BD.Trans.Rollback();
+                        if (BD.Trans != null)
+                            BD.Trans.Rollback();
                         BD.Cmd.Connection.Close();
                         BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_params._version);
                     }
