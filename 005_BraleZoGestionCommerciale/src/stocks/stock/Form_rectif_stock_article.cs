@@ -755,7 +755,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     }
                     catch (System.Data.Common.DbException ex)
                     {
-                        BD.Trans.Rollback();
+                        if (BD.Trans != null)
+                            BD.Trans.Rollback();
                         BD.Cmd.Connection.Close();
                         RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                     }
