@@ -235,7 +235,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (System.Data.Common.DbException ex)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
                 return false;
