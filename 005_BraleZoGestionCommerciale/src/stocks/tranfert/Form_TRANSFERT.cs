@@ -712,7 +712,8 @@ namespace BraleZo.GestionCommerciale.stocks.tranfert
                     }
                     catch (DbException exception)
                     {
-                        cb.Trans.Rollback();
+                        if (cb.Trans != null)
+                            cb.Trans.Rollback();
                         cb.Cmd.Connection.Close();
                         ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " 603");
                     }
