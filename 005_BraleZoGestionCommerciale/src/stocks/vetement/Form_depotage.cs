@@ -1384,7 +1384,8 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                 catch (System.Data.Common.DbException er)
                 {
                     ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
-                    bd.Trans.Rollback();
+                    if (bd.Trans != null)
+                        bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
                 }
                 catch (Exception er)
@@ -1600,7 +1601,8 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                 }
                 catch (System.Data.Common.DbException er)
                 {
-                    bd.Trans.Rollback();
+                    if (bd.Trans != null)
+                        bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
                     ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
                 }
