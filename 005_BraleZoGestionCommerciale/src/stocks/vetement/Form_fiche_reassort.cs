@@ -452,7 +452,8 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                         {
                             // Only database errors roll back. Any other exception leaves the
                             // transaction uncommitted until the connection is closed in finally.
-                            bd.Trans.Rollback();
+                            if (bd.Trans != null)
+                                bd.Trans.Rollback();
                             bd.Cmd.Connection.Close();
                             ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
                         }
