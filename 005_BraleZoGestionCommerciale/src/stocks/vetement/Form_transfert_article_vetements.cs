@@ -438,7 +438,8 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                 }
                 catch (System.Data.Common.DbException e)
                 {
-                    bd.Trans.Rollback();
+                    if (bd.Trans != null)
+                        bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
                     BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
                 }
