@@ -1331,7 +1331,8 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (DbException ex)
             {
-                classBD.Trans.Rollback();
+                if (classBD.Trans != null)
+                    classBD.Trans.Rollback();
                 classBD.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
             }
@@ -1416,7 +1417,8 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             catch (Exception e)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
-                classBD.Trans.Rollback();
+                if (classBD.Trans != null)
+                    classBD.Trans.Rollback();
                 classBD.Cmd.Connection.Close();
             }
             finally
