@@ -469,7 +469,8 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
             {
                 // Other exception types skip the rollback and only reach the Close call in
                 // finally.
-                BD.Trans.Rollback();
+                if (BD.Trans != null)
+                    BD.Trans.Rollback();
                 BD.Cmd.Connection.Close();
                 ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + NUM);
                 return false;
