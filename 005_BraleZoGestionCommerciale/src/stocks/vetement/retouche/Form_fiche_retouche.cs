@@ -379,7 +379,8 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.retouche
             }
             catch (DbException exc)
             {
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + NFichiersPgrm.gestioncommerciale_Nversion);
             }
