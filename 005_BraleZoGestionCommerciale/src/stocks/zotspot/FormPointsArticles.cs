@@ -239,7 +239,8 @@ namespace BraleZo.GestionCommerciale.stocks.zotspot
             {
                 // Only database errors reach this rollback. The transaction exists here because
                 // the connection was opened before the failing statement.
-                classBD.Trans.Rollback();
+                if (classBD.Trans != null)
+                    classBD.Trans.Rollback();
                 classBD.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.ComptaPaye.Class_var.Version);
                 return false;
