@@ -716,8 +716,8 @@ namespace BraleZo.GestionCommerciale.stocks
                             qte_pcb = 1;
                         }
                         bd.Cmd.Parameters["@ec_art"].Value = row.Cells["art_id"].Value;
-                        // Commande is multiplied by the
-                        // unit, so pieces are stored. For example, 4 units of 6 are saved as 24.
+                        // Commande is multiplied by the unit, so pieces are stored. For example, 4 units of 6
+                        // are saved as 24.
                         bd.Cmd.Parameters["@ec_qte"].Value = (System.Convert.ToDecimal(row.Cells["Commande"].Value) * qte_pcb);
                         bd.Cmd.ExecuteNonQuery();
                     }
