@@ -337,6 +337,11 @@ namespace BraleZo.GestionCommerciale.stocks
         {
             try
             {
+                if (stk_ultraPanel1.Visible && stk_comboBox1.SelectedValue == null)
+                {
+                    MessageBox.Show("Vous devez sélectionner un stock !");
+                    return;
+                }
                 if (MessageBox.Show("Êtes vous sûr(e) de vouloir corriger les positions de stock ainsi que le stock global en fonction de ces données ?", "CONFIRMATION", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
 
@@ -400,7 +405,7 @@ namespace BraleZo.GestionCommerciale.stocks
                             }
                         }
                         //valo dernier stock
-                        bd.Cmd.CommandText = " select  sum(case when v_qte is null then 0 else v_qte end) as v_qte from vente where v_art=@art and v_caisse in (select cais_id from caisse where cais_date_cloture is null) ";
+                        bd.Cmd.CommandText = " select  case when sum(v_qte) is null then 0 else sum(v_qte) end as v_qte from vente where v_art=@art and v_caisse in (select cais_id from caisse where cais_date_cloture is null) ";
                         DataTable dt_cc = new DataTable();
                         bd.DataAdapter.SelectCommand = bd.Cmd;
                         bd.DataAdapter.Fill(dt_cc);
