@@ -327,7 +327,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                         cBase.Cmd.Parameters["@art_puvttc"].Value = Convert.ToDecimal(r.Cells["puvttc"].Text.Trim().Replace(".", ","));
                         // An existing article is updated only when one of these boxes is checked.
                         // Only the checked fields are written back.
-                        if(puaht_checkBox1.Checked || prix_vente_checkBox1.Checked || prix2_checkBox1.Checked || capacite_checkBox2.Checked || unite_checkBox1.Checked || capacite_checkBox2.Checked || designation_checkBox1.Checked || conditionnement_checkBox1.Checked || pcb_checkBox1.Checked)
+                        if(puaht_checkBox1.Checked || prix_vente_checkBox1.Checked || prix2_checkBox1.Checked || capacite_checkBox2.Checked || unite_checkBox1.Checked || tva_checkBox1.Checked || designation_checkBox1.Checked || conditionnement_checkBox1.Checked || pcb_checkBox1.Checked)
                         {
                             // The no-op "art_pruht=art_pruht" lets every optional clause start
                             // with a comma.
@@ -425,7 +425,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                         // when its box is checked. The row is inserted or updated as needed.
                         if (r.Cells["ID"].Text.Trim().Length==0 || prix2_checkBox1.Checked)
                         {
-                            cBase.AjouterParam("@pa2", Convert.ToDecimal(r.Cells["puv2"].Text));
+                            cBase.AjouterParam("@pa2", Convert.ToDecimal(r.Cells["puv2"].Text.Replace(".", ",")));
                             cBase.Cmd.CommandText = "if not exists ( select pa2_art from prix_art_2 where pa2_art=@art_id)  insert into prix_art_2 (pa2_art,pa2_prix) values (@art_id,@pa2) else update prix_art_2 set pa2_prix=@pa2 where pa2_art=@art_id";
                             cBase.Cmd.ExecuteNonQuery();
                         }
