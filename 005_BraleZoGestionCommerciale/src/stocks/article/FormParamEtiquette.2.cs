@@ -295,7 +295,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                         // Same rule as for the drinks tax: the ecomobilier cell is filled only
                         // when m_eco_mobilier is non-zero. The text fields below are filled for
                         // every article that has a meuble row, whatever its eco-furniture amount.
-                        if (Convert.ToDecimal(dtMobilier.Select("m_art=" + row["art_id"].ToString())[0]["m_eco_mobilier"]) != 0)
+                        if (dtMobilier.Select("m_art=" + row["art_id"].ToString())[0]["m_eco_mobilier"] != DBNull.Value && Convert.ToDecimal(dtMobilier.Select("m_art=" + row["art_id"].ToString())[0]["m_eco_mobilier"]) != 0)
                         {
                             ecomob = Convert.ToDecimal(dtMobilier.Select("m_art=" + row["art_id"].ToString())[0]["m_eco_mobilier"]);
                             ultraGrid1.Rows[ultraGrid1.Rows.Count - 1].Cells["ecomobilier"].Value = ecomob;
