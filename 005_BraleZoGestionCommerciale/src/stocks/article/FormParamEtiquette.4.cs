@@ -109,7 +109,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 }
                 // This step always works on the last grid row, whichever of the three lookups ran.
                 // A row is treated as a product only once its Id cell holds a real value.
-                if (ultraGrid1.Rows[ultraGrid1.Rows.Count - 1].Cells["Id"].Value != null &&
+                if (ultraGrid1.Rows.Count > 0 &&
+                   ultraGrid1.Rows[ultraGrid1.Rows.Count - 1].Cells["Id"].Value != null &&
                    ultraGrid1.Rows[ultraGrid1.Rows.Count - 1].Cells["Id"].Value != DBNull.Value)
                 {
                     // A branch price replaces the catalogue price only when a branch has been
