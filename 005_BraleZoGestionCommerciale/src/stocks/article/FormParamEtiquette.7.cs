@@ -242,8 +242,9 @@ namespace BraleZo.GestionCommerciale.stocks.article
                         if (lignemm["emm_ecomobilier_gauche"].ToString().Trim() != "")
                         {
                             // Only an "E" in emm_ecomobilier ticks the eco-furniture price box.
-                            // Nothing here clears it for any other value.
+                            // Any other value clears it.
                             if (lignemm["emm_ecomobilier"].ToString().ToUpper() == "E") ecomob_prix_ultraCheckEditor2.Checked = true;
+                            else ecomob_prix_ultraCheckEditor2.Checked = false;
                             ecomob_gauche_ultraNumericEditor2.Value = (Convert.ToDecimal(lignemm["emm_ecomobilier_gauche"]));
                             ecomob__haut_ultraNumericEditor3.Value = (Convert.ToDecimal(lignemm["emm_ecomobilier_haut"]));
                             ecomob_largeur_ultraNumericEditor4.Value = (Convert.ToDecimal(lignemm["emm_ecomobilier_largeur"]));
