@@ -256,7 +256,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                     // positions 0 and 1.
                     if (grourp.Header.VisiblePosition > 1)
                     {
-                        objBD.Cmd.Parameters["@patc_type"].Value = grourp.Key.Substring(0, 1);
+                        objBD.Cmd.Parameters["@patc_type"].Value = grourp.Key;
                         // ultraGrid.Rows includes rows hidden by the label filter, so filtered-out
                         // articles are saved too. Leaving them out would delete their prices.
                         foreach (UltraGridRow row in ultraGrid.Rows)
