@@ -292,9 +292,9 @@ namespace BraleZo.GestionCommerciale.stocks.article
                                 }
                                 else
                                 {
-                                    // The fixed amount is added to pu as loaded, without VAT. The
+                                    // The fixed amount is added to the price including VAT, as the
                                     // sale-price branch adds it to the price that includes tax.
-                                    decimal val = pu + pourcentage;
+                                    decimal val = Math.Round(puTTC + pourcentage, 2, MidpointRounding.AwayFromZero);
                                     if (arrondi > 0) val = Class_params.Arrondir(val, arrondi);
 
                                     rw.Cells["Nvo_PUVTTC"].Value = val;
@@ -371,6 +371,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                     {
                         foreach (UltraGridRow rw in ultraGrid.Rows)
                         {
+                            if (rw.Cells["Nvo_PUVTTC"].Text.Trim().Length == 0) continue;
                             decimal val = Class_params.Arrondir(Convert.ToDecimal(rw.Cells["Nvo_PUVTTC"].Value), arrondi);
                             rw.Cells["Nvo_PUVTTC"].Value = val;
                         }
