@@ -80,8 +80,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 tab_art = gest_comm.rech_article.Select("art_famille="+ famille + " and art_actif='O'","art_libelle asc");
                 // index_max is the last page number, counting nbmax_haut * nbmax_larg = 60
                 // articles per page. Example: 130 articles give ceil(130 / 60) - 1 = 2, so pages 0
-                // to 2. With no articles it is -1. This count is separate from the page size
-                // measured on screen.
+                // to 2. With no articles it is -1. Charger_index then recomputes it from the page
+                // size measured on screen.
                 index_max = Convert.ToInt32(Math.Ceiling(Convert.ToDecimal(tab_art.Length) / Convert.ToDecimal(nbmax_haut* nbmax_larg)))-1;
                 Charger_index(0);
             }
@@ -221,7 +221,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                     // The FlowLayoutPanel places the button on Add, so its Bottom is known only
                     // after adding it. A button that reaches the panel's bottom edge is removed
                     // and ends the page, and art_index stays on that article.
-                    if (new_button.Bottom >= flowLayoutPanel1.Bottom)
+                    if (new_button.Bottom >= flowLayoutPanel1.ClientSize.Height)
                     {
                         flowLayoutPanel1.Controls.Remove(new_button);
                         fini = true;
@@ -244,8 +244,10 @@ namespace BraleZo.GestionCommerciale.stocks.article
             if (index == 0)
             {
                 // The page size is measured only on page 0, from what actually fitted in the
-                // panel, and every later page's offset is computed from it.
+                // panel, and every later page's offset and the last page number are computed from it.
                 nbBoutonsParPage = flowLayoutPanel1.Controls.Count;
+                if (nbBoutonsParPage > 0)
+                    index_max = (tab_art.Length + nbBoutonsParPage - 1) / nbBoutonsParPage - 1;
             }
 
         }
