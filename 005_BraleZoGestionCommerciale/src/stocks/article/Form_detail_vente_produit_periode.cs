@@ -126,7 +126,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             {
                 // Dates formatted with slashes would be read as folders in the file name, so
                 // slashes are replaced with underscores.
-                saveFileDialog1.FileName = Text.Replace("/", "_") + ".xlsx";
+                saveFileDialog1.FileName = Text.Replace("/", "_").Replace(":", "_") + ".xlsx";
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     // Calculated columns such as TTC and Pump are exported as their values rather
