@@ -69,10 +69,10 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 dt_sous_fam.Clear();
                 bd.DataAdapter.Fill(dt_sous_fam);
 
-                // This is the last page index, assuming nbmax_larg × nbmax_haut (60) buttons per
-                // page. For example, 130 families gives ceil(130/60) - 1 = 2.
-                index_max = ((int)Math.Ceiling((decimal)dt_fam.Rows.Count / (decimal)(nbmax_haut * nbmax_larg))) - 1;
+                // This is the last page index, using the page size measured by Charger_index(0).
+                // For example, 130 families at 42 buttons per page gives ceil(130/42) - 1 = 3.
                 Charger_index(0);
+                index_max = ((int)Math.Ceiling((decimal)dt_fam.Rows.Count / (decimal)Math.Max(nbBoutonsParPage, 1))) - 1;
 
             }
             catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
