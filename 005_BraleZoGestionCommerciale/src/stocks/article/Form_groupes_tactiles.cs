@@ -131,8 +131,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
         }
        
          /// <summary>
-         /// Reloads everything for _groupe and shows page 0. It does not reset _index, so paging
-         /// continues to use the old value until it is changed.
+         /// Reloads everything for _groupe and shows page 0, resetting _index to 0.
          /// </summary>
          public  void Charger_art()
         {
@@ -167,8 +166,15 @@ namespace BraleZo.GestionCommerciale.stocks.article
                     // picker is cancelled, _art_id and DialogResult are left as they were.
                     if (sousfamilles.ShowDialog()==DialogResult.OK)
                     {
-                        _art_id = sousfamilles._art_id;
-                        this.DialogResult = DialogResult.OK;
+                        if (divers.Form_config_boutons_tactile.GetResteAffiche())
+                        {
+                            EnvoyerArticle(sousfamilles._art_id);
+                        }
+                        else
+                        {
+                            _art_id = sousfamilles._art_id;
+                            this.DialogResult = DialogResult.OK;
+                        }
                     }
                 }
                 else
@@ -305,6 +311,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                     {
                         liste_articles.Rows.Add(new object[] { "", row["art_libelle"], row["art_puvttc"], row["art_id"] });
                     }
+                    _index = 0;
                     Charger_index(0);
                 }
             }
@@ -325,6 +332,13 @@ namespace BraleZo.GestionCommerciale.stocks.article
         /// </summary>
         void Charger_index(int index)
         {
+            foreach (Control c in flowLayoutPanel1.Controls.Cast<Control>().ToList())
+            {
+                if (c != ultraButton1)
+                {
+                    Liberer_bouton(c);
+                }
+            }
             flowLayoutPanel1.Controls.Clear();
             int i = index * nbBoutonsParPage;
             bool finpage = false;
@@ -417,6 +431,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 if (butt.Bottom >= flowLayoutPanel1.Bottom)
                 {
                     flowLayoutPanel1.Controls.Remove(butt);
+                    Liberer_bouton(butt);
                     finpage = true;
                 }
                 else
@@ -437,6 +452,18 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 nbBoutonsParPage = flowLayoutPanel1.Controls.Count;
             }
 
+        }
+
+        private void Liberer_bouton(Control c)
+        {
+            UltraButton b = c as UltraButton;
+            if (b != null && b.Appearance.Image is Image)
+            {
+                Image img = (Image)b.Appearance.Image;
+                b.Appearance.Image = null;
+                img.Dispose();
+            }
+            c.Dispose();
         }
 
         /// <summary>
