@@ -142,12 +142,24 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 // Single quotes are doubled because the filter is a DataColumn expression string;
                 // a name such as "l'armoire" becomes "l''armoire" and would otherwise end the
                 // literal early and throw. An empty search gives '%%', which shows every row.
-                listetransfertsBindingSource.Filter = "art_libelle like '%" + rech_ultraTextEditor1.Text.Trim().Replace("'", "''") + "%'";
+                listetransfertsBindingSource.Filter = "art_libelle like '%" + Echapper_like(rech_ultraTextEditor1.Text.Trim().Replace("'", "''")) + "%'";
             }
             catch (Exception ee)
             {
                 ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Class_var.version);
             }
+        }
+        private static string Echapper_like(string s)
+        {
+            var sb = new System.Text.StringBuilder();
+            foreach (char c in s)
+            {
+                if (c == '[' || c == ']' || c == '*' || c == '%')
+                    sb.Append('[').Append(c).Append(']');
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
         }
         private void Charger_periode()
         {
