@@ -70,8 +70,8 @@ public class Form_majo_divers : System.Windows.Forms.Form
     }
 
     /// <summary>
-    /// Loads the screen at startup. At most one majoration_divers row means the shared mode, so it
-    /// loads the majo_id setting. More rows means per-day mode: it only ticks the per-day box and
+    /// Loads the screen at startup. No majoration_divers row, or a single one under majo_id, means
+    /// the shared mode, so it loads the majo_id setting. Otherwise per-day mode: it only ticks the per-day box and
     /// loads no day until the user picks one.
     /// </summary>
     private void Raz()
@@ -83,9 +83,9 @@ public class Form_majo_divers : System.Windows.Forms.Form
             System.Data.DataTable dataTable = new System.Data.DataTable();
             bd.DataAdapter.SelectCommand = bd.Cmd;
             bd.DataAdapter.Fill(dataTable);
-            // Shared-mode saves delete every majoration_divers row before writing one, so a count
-            // of 0 or 1 identifies that mode.
-            if (dataTable.Rows.Count <= 1)
+            // Shared-mode saves delete every majoration_divers row before writing one under
+            // majo_id, so no row, or a single row keyed by majo_id, identifies that mode.
+            if (dataTable.Rows.Count == 0 || (dataTable.Rows.Count == 1 && System.Convert.ToInt32(dataTable.Rows[0]["md_id"]) == this.majo_id))
             {
                 bd.AjouterParam("@md_id", this.majo_id);
                 // The left join keeps every family that has a positive fam_poste_produit, even
