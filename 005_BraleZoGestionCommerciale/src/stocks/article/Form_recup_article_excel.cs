@@ -115,7 +115,8 @@ namespace BraleZo.GestionCommerciale.stocks.article
                             // A row is kept only if its reference is not empty once '!' characters
                             // are removed, and its label is present, is not ".", and does not
                             // start with "*".
-                            if (((Microsoft.Office.Interop.Excel.Range)feuille.Cells[r, col_ref]).Value2.ToString().Replace("!","").Trim() != ""
+                            if (((Microsoft.Office.Interop.Excel.Range)feuille.Cells[r, col_ref]).Value2 != null
+                                && ((Microsoft.Office.Interop.Excel.Range)feuille.Cells[r, col_ref]).Value2.ToString().Replace("!","").Trim() != ""
                                 && ((Microsoft.Office.Interop.Excel.Range)feuille.Cells[r, col_design]).Value2  != null
                                 && ((Microsoft.Office.Interop.Excel.Range)feuille.Cells[r, col_design]).Value2.ToString()!="."
                                 && !((Microsoft.Office.Interop.Excel.Range)feuille.Cells[r, col_design]).Value2.ToString().StartsWith("*"))
