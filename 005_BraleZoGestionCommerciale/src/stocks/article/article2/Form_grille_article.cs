@@ -34,10 +34,10 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
                     // The arrow is marked handled even when no move is made, so the grid's own row
                     // navigation never runs.
                     e.Handled = true;
-                    // Down moves only while the active row index is below Rows.Count - 2, so the
-                    // last two rows are never reached this way; with 5 rows, Down stops at index
-                    // 2.
-                    if (ultraGrid.ActiveCell != null && ultraGrid.ActiveRow.Index < (ultraGrid.Rows.Count - 2))
+                    // Down moves only while the active row index is below Rows.Count - 1, so it
+                    // stops on the last row; with 5 rows, Down stops at index
+                    // 4.
+                    if (ultraGrid.ActiveCell != null && ultraGrid.ActiveRow.Index < (ultraGrid.Rows.Count - 1))
                     {
                         ultraGrid.ActiveCell = ultraGrid.Rows[ultraGrid.ActiveRow.Index + 1].Cells[ultraGrid.ActiveCell.Column.Key];
                         ultraGrid.ActiveCell.SelectAll();
@@ -147,9 +147,9 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
                     {
                         // A subfamily row stays visible when its family is DBNull or equals the
                         // row's art_family, so subfamilies with no family are offered under every
-                        // family. A null or non-numeric art_famille makes Convert.ToInt32 fail and
-                        // goes to the catch.
-                        if (ultraGridRow.Cells["soufam_famille"].Value != DBNull.Value && Convert.ToInt32(ultraGridRow.Cells["soufam_famille"].Value) != Convert.ToInt32(e.Cell.Row.Cells["art_famille"].Value)) ultraGridRow.Hidden = true;
+                        // family. A DBNull art_famille shows every subfamily; a non-numeric one
+                        // makes Convert.ToInt32 fail and goes to the catch.
+                        if (ultraGridRow.Cells["soufam_famille"].Value != DBNull.Value && e.Cell.Row.Cells["art_famille"].Value != DBNull.Value && Convert.ToInt32(ultraGridRow.Cells["soufam_famille"].Value) != Convert.ToInt32(e.Cell.Row.Cells["art_famille"].Value)) ultraGridRow.Hidden = true;
                         else ultraGridRow.Hidden = false;
                     }
                 }
