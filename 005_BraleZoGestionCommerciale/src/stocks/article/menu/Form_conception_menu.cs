@@ -205,6 +205,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.menu
             // Parameters are registered before validation; a validation failure returns before the
             // connection is opened.
             ClassBD cnn = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+            int menu_initial = _menu;
 
             try
             {
@@ -342,6 +343,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.menu
                 // Commit happens only after every section and item insert succeeds; any failure
                 // before this leaves the previous menu intact.
                 cnn.Trans.Commit();
+                menu_initial = _menu;
                 cnn.Cmd.Connection.Close();
 
                 // The shared article caches are reloaded after commit so other screens see the new
@@ -359,6 +361,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.menu
                 // is why a second Close after rollback is harmless.
                 if (cnn.Trans != null)
                     cnn.Trans.Rollback();
+                _menu = menu_initial;
                 cnn.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
