@@ -180,7 +180,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.tactile
                                 bd.Cmd.Parameters["@cpv_groupe"].Value = Convert.ToInt32(r.Cells["gv_id"].Value);
 
                             // White counts as "no colour" and is stored as NULL.
-                            if (r.Appearance.BackColor != Color.White)
+                            if (!r.Appearance.BackColor.IsEmpty && r.Appearance.BackColor != Color.White)
                                 bd.Cmd.Parameters["@cpv_couleur"].Value = r.Appearance.BackColor.ToArgb();
                             else bd.Cmd.Parameters["@cpv_couleur"].Value = DBNull.Value;
                             bd.Cmd.ExecuteNonQuery();
