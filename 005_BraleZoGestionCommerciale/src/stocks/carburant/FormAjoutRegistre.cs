@@ -140,7 +140,10 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             {
                 // Only database errors roll back here.
                 if (ctbd.Trans != null)
+                    if (ctbd.Trans != null)
+                {
                     ctbd.Trans.Rollback();
+                }
                 ctbd.Cmd.Connection.Close();
 
                 ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
