@@ -88,7 +88,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                     bd.DataAdapter.Fill(table);
                     // A note date wins only when strictly later. On a tie dateLivBon stays at the
                     // floor and the invoice quantity is used.
-                    if (table.Rows.Count > 0 && table.Rows[0]["date"].ToString().Trim().Length > 0 && dateLiv< Convert.ToDateTime(table.Rows[0]["date"]))
+                    if (table.Rows.Count > 0 && table.Rows[0]["date"].ToString().Trim().Length > 0 && dateLivFac< Convert.ToDateTime(table.Rows[0]["date"]))
                     {
                         dateLivBon = Convert.ToDateTime(table.Rows[0]["date"]);
                         dateLiv = Convert.ToDateTime(table.Rows[0]["date"]);
@@ -247,7 +247,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                     int stk = (int)Math.Round(Convert.ToDecimal(row.Cells["STK1"].Value), 2, MidpointRounding.AwayFromZero);
                     foreach(VenteMoyCarb vault in lVentes)
                     {
-                        if ( id == vault.id)
+                        if ( id == vault.id && (stk <= 0 || vault.lundi + vault.mardi + vault.mercredi + vault.jeudi + vault.vendredi + vault.samedi + vault.dimanche > 0))
                         {
                             int nbjours = 0;
                             // Takes away each weekday's average until the projected stock reaches
@@ -282,7 +282,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                                 }
                             }
                             row.Cells["NBJ"].Value = nbjours-1;
-                            if (nbjours < plusPetit)
+                            if (nbjours - 1 < plusPetit)
                                 plusPetit = nbjours - 1;
                         }
                     }
@@ -514,6 +514,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                                         if (Convert.ToDecimal( ht[k]) - resteRepartir >= minCmd)
                                         {
                                             ht[k] = Convert.ToDecimal( ht[k]) - resteRepartir;
+                                            resteRepartir = 0;
                                         }
                                     }
 
@@ -528,6 +529,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                                     if (Convert.ToDecimal( ht[k]) - resteRepartir >= minCmd)
                                     {
                                         ht[k] = Convert.ToDecimal( ht[k]) - resteRepartir;
+                                        resteRepartir = 0;
                                     }
                                 }
                             }
@@ -546,6 +548,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                                     if (Convert.ToDecimal( ht[k]) - resteRepartir2 >= minCmd)
                                     {
                                         ht[k] = Convert.ToDecimal( ht[k]) - resteRepartir2;
+                                        break;
                                     }
                                 }
                             }
