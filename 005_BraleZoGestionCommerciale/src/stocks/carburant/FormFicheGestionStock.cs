@@ -62,6 +62,10 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                 soir_checkBox1.Visible = true;
                 rectif_checkBox1.Visible = false;
             }
+            else
+            {
+                irl_panel1.Visible = false;
+            }
 		}
         /// <summary>
         /// Resets the selection on form load: fills the fuel list and sets a default period. It
