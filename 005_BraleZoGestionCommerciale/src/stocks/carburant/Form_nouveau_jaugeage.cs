@@ -231,8 +231,8 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
         {
             try
             {
-                // Only the physical stock column moves on by row. Enter or Tab in any other column
-                // is passed on as a Tab.
+                // Only the physical stock column moves on by row. Enter in any other column is
+                // passed on as a Tab.
                 if (ultraGrid1.ActiveCell.Column.Key == "stk_r")
                 {
                     if (ultraGrid1.ActiveCell.Text.Trim().Length>0) {
@@ -328,7 +328,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                         // Rollback runs before the connection is closed, because closing first
                         // would leave no transaction to undo.
                         if (cBD.Trans != null)
-                            cBD.Trans.Rollback();
+                            if (cBD.Trans != null) cBD.Trans.Rollback();
                         cBD.Cmd.Connection.Close();
                     }
                     finally
@@ -473,9 +473,9 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
 
         private void ultraGrid1_KeyDown(object sender, KeyEventArgs e)
         {
-            // Tab is captured as well as Enter so both follow the physical-stock navigation in
-            // Passe_suivant, not the grid's own cell order.
-            if (e.KeyCode == Keys.Return || e.KeyCode==Keys.Tab)
+            // Tab in the physical stock column is captured as well as Enter so both follow the
+            // physical-stock navigation in Passe_suivant, not the grid's own cell order.
+            if (e.KeyCode == Keys.Return || (e.KeyCode==Keys.Tab && ultraGrid1.ActiveCell != null && ultraGrid1.ActiveCell.Column.Key == "stk_r"))
             {
                 e.Handled = true;
                 Passe_suivant();
