@@ -317,9 +317,10 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                         du1["reg_ad2"] = dr["reg_ad2"];
                         du1["reg_caisse"] = dr["reg_caisse"];
 
-                        // A register row with a null quantity would make Convert.ToDecimal return
-                        // 0, so it adds nothing to the day's sales.
-                        c += Convert.ToDecimal(dr["reg_qte"]);
+                        // A register row with a null quantity is skipped, so it adds nothing to
+                        // the day's sales.
+                        if (dr["reg_qte"] != DBNull.Value)
+                            c += Convert.ToDecimal(dr["reg_qte"]);
                     }
 
                     // Expected closing stock = opening + purchases + adjustments − sales, each
@@ -490,9 +491,9 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
 
                             int qt = cmd.Cmd.ExecuteNonQuery();
 
-                            // Up to two matches are accepted. Three or more roll back so that
+                            // Only one match is accepted. Two or more roll back so that
                             // identical duplicates are not all removed.
-                            if (qt > 2)
+                            if (qt > 1)
                             {
                                 MessageBox.Show(qt + "  Plusieurs lignes risquent d'etre supprimées , annulation !");
 
@@ -602,7 +603,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                                 cmd.Cmd.Transaction = cmd.Trans;
                                 ClassBD.ChargerUtilCour(cmd, Class_user._id);
 
-                                // Uses the same value-matching rule and the same limit of 2 rows
+                                // Uses the same value-matching rule and the same limit of 1 row
                                 // as deletion, so the same cases can match nothing or several
                                 // rows.
                                 cmd.Cmd.CommandText = "update registre_carb set reg_date=@new_date where reg_carb=@carb and reg_date=@date" +
@@ -618,7 +619,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
 
                                 int qt = cmd.Cmd.ExecuteNonQuery();
 
-                                if (qt > 2)
+                                if (qt > 1)
                                 {
                                     MessageBox.Show(qt + "  Plusieurs lignes risquent d'etre modifiées , annulation !");
 
