@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                         string sql2 = " select v_art,case when sum(v_qte) is null then 0 else sum(v_qte) end as v_qte " +
                                       " from vente join article on v_art=art_id and art_type='C' " +
                                       " where v_date>=@deb " +
-                                      " and v_date<=@fin " +
+                                      " and v_date<@fin " +
                                       " group by v_art ";
 
                         DataTable dt2 = new DataTable();
