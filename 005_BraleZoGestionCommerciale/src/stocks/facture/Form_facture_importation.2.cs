@@ -114,7 +114,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 if ( vente_ultraGrid.DisplayLayout.Bands[1].Hidden)
                 {
                   
-                    foreach (DataRow drw1 in gestion_comm.elem_achat.Select("ea_fac=" + id_doc.ToString(), "ea_ligne"))
+                    foreach (DataRow drw1 in gestion_comm.elem_achat.Select(import ? "1=1" : "ea_fac=" + id_doc.ToString(), "ea_ligne"))
                     {
                         // Zero-quantity lines are skipped entirely, which also keeps the
                         // unit-price divisions below from dividing by zero.
@@ -277,14 +277,16 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                             ugrw.Cells["PU"].Value = Class_params.data.gestion_comm1.article.Select("art_id=" + row_elem_achat["ea_art"].ToString())[0]["art_puaht"].ToString();
                             ugrw.Cells["TVA"].Value = Class_params.data.gestion_comm1.article.Select("art_id=" + row_elem_achat["ea_art"].ToString())[0]["art_tva"].ToString();
                             ugrw.Cells["Mt. HT"].Value = Math.Round(Convert.ToDecimal(row_elem_achat["ea_ht"].ToString()), 5, MidpointRounding.AwayFromZero);
-                            // In this branch the original-currency amount is the local amount
-                            // divided by the rate, while the other branch multiplies by it; with
-                            // ea_ht 150 and a rate of 1.5 this gives 100.00 here and 225.00 there.
-                            ugrw.Cells["Mt_ht_origine"].Value = Math.Round(Convert.ToDecimal(row_elem_achat["ea_ht"].ToString()) / _taux_change, 2, MidpointRounding.AwayFromZero);
-                            // This divides by the raw line quantity with no zero check, so a
-                            // zero-quantity line with an amount throws and is caught by the outer
-                            // handler; the value is then overwritten for earlier rows.
-                            ugrw.Cells["Puaht"].Value = Math.Round(Convert.ToDecimal(row_elem_achat["ea_ht"].ToString()) / Convert.ToDecimal(row_elem_achat["ea_qte"].ToString()), 2, MidpointRounding.AwayFromZero);
+                            // In this branch too the original-currency amount is the local amount
+                            // times the rate, as entry divides it by the rate; with
+                            // ea_ht 100 and a rate of 1.5 this gives 150.00.
+                            ugrw.Cells["Mt_ht_origine"].Value = Math.Round(Convert.ToDecimal(row_elem_achat["ea_ht"].ToString()) * _taux_change, 2, MidpointRounding.AwayFromZero);
+                            // This divides by the raw line quantity only when it is not zero;
+                            // the value is then overwritten for earlier rows.
+                            if (Convert.ToDecimal(row_elem_achat["ea_qte"].ToString()) != 0)
+                            {
+                                ugrw.Cells["Puaht"].Value = Math.Round(Convert.ToDecimal(row_elem_achat["ea_ht"].ToString()) / Convert.ToDecimal(row_elem_achat["ea_qte"].ToString()), 2, MidpointRounding.AwayFromZero);
+                            }
                             if (row_elem_achat["ea_ecotaxe"].ToString().Trim() != "")
                                 vente_ultraGrid.Rows[vente_ultraGrid.Rows.Count - 1].Cells["ecotaxeunit"].Value = Convert.ToDecimal(row_elem_achat["ea_ecotaxe"].ToString());
 
@@ -302,7 +304,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                                     qte_ea = 1;
                                 }
                                 vente_ultraGrid.Rows[ugrw.Index - 1].Cells["Qté"].Value = qte_ea;
-                                ugrw.Cells["Puaht"].Value = Math.Round(Convert.ToDecimal(row_elem_achat["ea_ht"].ToString()) / qte_ea, 2, MidpointRounding.AwayFromZero);
+                                vente_ultraGrid.Rows[ugrw.Index - 1].Cells["Puaht"].Value = Math.Round(Convert.ToDecimal(vente_ultraGrid.Rows[ugrw.Index - 1].Cells["Mt. HT"].Value) / qte_ea, 2, MidpointRounding.AwayFromZero);
                                 qte_ea = 0;
                             }
                         }
@@ -470,7 +472,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                         {
                             // Record numbers below 1000 are treated as unvalidated invoices and
                             // are reported together rather than by number.
-                            if (Convert.ToInt32(row_test["fa_enregistrement"]) < 1000)
+                            if (row_test["fa_enregistrement"] == DBNull.Value || Convert.ToInt32(row_test["fa_enregistrement"]) < 1000)
                             {
                                 f_supp = true;
                             }
