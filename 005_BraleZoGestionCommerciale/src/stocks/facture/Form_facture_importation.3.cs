@@ -85,7 +85,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                         {
                             vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveCell.Text + "'")[0]["ra_ref"];
                             vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Value.ToString() + "'")[0]["ra_art"];
-                            art = new ClassArticle(Convert.ToInt32(vente_ultraGrid.ActiveRow.Cells["art_id"].Value), false, null);
+                            art = new ClassArticle(Convert.ToInt32(vente_ultraGrid.ActiveRow.Cells["art_id"].Value), true, null);
                         }
                         else
                             if (est_un_entier && rech.gestion_commercialeDataSet1.ref_article.Select("ra_art=" + vente_ultraGrid.ActiveCell.Text).Length >= 1)
@@ -93,7 +93,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                                 int id = Convert.ToInt32(vente_ultraGrid.ActiveCell.Text);
                                 vente_ultraGrid.ActiveRow.Cells["art_id"].Value = id;
                                 vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_art=" + id.ToString())[0]["ra_ref"];
-                                art = new ClassArticle(id, false, null);
+                                art = new ClassArticle(id, true, null);
                             }
 
                             else
@@ -104,6 +104,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                                     vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.reference;
                                     vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.art_id;
                                     art = new ClassArticle(rech.art_id, false, null);
+                                    art._art_stk_tot = rech.qte;
                                 }
                                 else
                                 {
@@ -112,7 +113,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                                 }
                             }
 
-                        string type = rech.type;
+                        string type = art.art_type;
                         // Pack and lot types (P, M, R) are refused. The reference, ra_id and
                         // art_id are cleared so the row holds no article, and focus goes back to
                         // the line cell.
@@ -134,7 +135,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                                 vente_ultraGrid.ActiveRow.Cells["PU"].Value = art._prix_fourn;
                             else
                                 vente_ultraGrid.ActiveRow.Cells["PU"].Value = Class_params.data.gestion_comm1.article.Select("art_id=" + vente_ultraGrid.ActiveRow.Cells["art_id"].Value)[0]["art_puaht"];
-                            vente_ultraGrid.ActiveRow.Cells["Stock"].Value = rech.qte;
+                            vente_ultraGrid.ActiveRow.Cells["Stock"].Value = art._art_stk_tot;
                             vente_ultraGrid.ActiveRow.Cells["Qté"].Value = 1;
                         }
                         SendKeys.Send("{TAB}");
@@ -164,7 +165,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                             }
                         }
 
-                        art = new ClassArticle(rech_gen._art_id, false, null);
+                        art = new ClassArticle(Convert.ToInt32(vente_ultraGrid.ActiveRow.Cells["art_id"].Value), false, null);
                         switch (art.art_type)
                         {
                             case "P":
