@@ -300,7 +300,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (System.Data.Common.DbException exp)
             {
-                // Rollback here relies on Trans having been started; the finally block closes the
+                // Rollback here runs only if Trans was started; the finally block closes the
                 // connection on every path.
                 if (BD_util.Trans != null)
                     BD_util.Trans.Rollback();
