@@ -404,9 +404,9 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 }
                 else
                 {
-                    // The dialog is built here and its DialogResult is read straight after.
+                    // The dialog is built and shown here, and its result is read when it closes.
                     Form_fac_achat_diff_montant f = new Form_fac_achat_diff_montant(Convert.ToDecimal(ht_saisi_ultraMaskedEdit1.Value), Convert.ToDecimal(tva_ultraMaskedEdit1.Value), Convert.ToDecimal(tot_ht_calc_ultraLabel.Text), Convert.ToDecimal(tot_tva_calc_ultraLabel.Text), tab_tva);
-                    if (f.DialogResult == DialogResult.OK)
+                    if (f.ShowDialog() == DialogResult.OK)
                     {
                         ht_saisi_ultraMaskedEdit1.Value = f._ht_saisi;
                         tva_ultraMaskedEdit1.Value = f._tva_saisi;
@@ -597,15 +597,15 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 fac.date_piece = this.date_ultraDateTimeEditor1.DateTime.Date;
                 fac.id = doc_id;
                 fac.ref_piece = this.ref_ultraTextEditor.Text.Trim();
-                // Order matters here. Sauver writes the header and the bl_fac links first. The
-                // accounting lines are then read from elem_bon before Modif_tva changes line 1, so
-                // those lines carry the VAT from before the correction.
+                // Order matters here. Sauver writes the header and the bl_fac links first. Modif_tva
+                // then changes line 1, and the accounting lines are read from elem_bon after it, so
+                // those lines carry the corrected VAT.
                 if (Sauver(false))
                 {
-                    if (Enregistrer_lignes_bl_compta(ref fac))
+                    // enregistrer la différence de TVA 
+                    if (Modif_tva())
                     {
-                        // enregistrer la différence de TVA 
-                        if (Modif_tva())
+                        if (Enregistrer_lignes_bl_compta(ref fac))
                         {
                             // Validation runs only if every earlier step returned true. If any
                             // step fails, the form keeps its state and is not reset.
