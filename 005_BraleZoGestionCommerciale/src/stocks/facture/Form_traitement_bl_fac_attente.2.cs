@@ -105,12 +105,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture
 
                         // The supplier's own reference table is tried first, and only when a
                         // supplier is selected. Otherwise the general article reference table is
-                        // used. The reference is put into the filter without escaping quotes.
-                        if (this.fourn_comboBox.SelectedItem != null && dt_ref_fourn != null && dt_ref_fourn.Rows.Count > 0 && this.dt_ref_fourn.Select("rf_ref='" + new_rw["REF"] + "'").Length > 0)
+                        // used. Single quotes in the reference are doubled for the filter.
+                        if (this.fourn_comboBox.SelectedItem != null && dt_ref_fourn != null && dt_ref_fourn.Rows.Count > 0 && this.dt_ref_fourn.Select("rf_ref='" + new_rw["REF"].ToString().Replace("'", "''") + "'").Length > 0)
                         {
 
 
-                            idx = Convert.ToInt32(dt_ref_fourn.Select("rf_ref='" + new_rw["REF"] + "'")[0]["rf_art"]);
+                            idx = Convert.ToInt32(dt_ref_fourn.Select("rf_ref='" + new_rw["REF"].ToString().Replace("'", "''") + "'")[0]["rf_art"]);
 
 
 
@@ -119,9 +119,9 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                         else
                         {
 
-                            if (this.dt_ref.Select("ra_ref='" + new_rw["REF"] + "'").Length > 0)
+                            if (this.dt_ref.Select("ra_ref='" + new_rw["REF"].ToString().Replace("'", "''") + "'").Length > 0)
                             {
-                                idx = Convert.ToInt32(dt_ref.Select("ra_ref='" + new_rw["REF"] + "'")[0]["ra_art"]);
+                                idx = Convert.ToInt32(dt_ref.Select("ra_ref='" + new_rw["REF"].ToString().Replace("'", "''") + "'")[0]["ra_art"]);
                             }
                         }
 
@@ -723,20 +723,20 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                         if (new_rw["REF"].ToString().Trim().Length > 0)
                         {
 
-                            if (this.fourn_comboBox.SelectedItem != null && dt_ref_fourn != null && dt_ref_fourn.Rows.Count > 0 && this.dt_ref_fourn.Select("rf_ref='" + new_rw["REF"] + "'").Length > 0)
+                            if (this.fourn_comboBox.SelectedItem != null && dt_ref_fourn != null && dt_ref_fourn.Rows.Count > 0 && this.dt_ref_fourn.Select("rf_ref='" + new_rw["REF"].ToString().Replace("'", "''") + "'").Length > 0)
                             {
 
 
-                                id_art = Convert.ToInt32(dt_ref_fourn.Select("rf_ref='" + new_rw["REF"] + "'")[0]["rf_art"]);
+                                id_art = Convert.ToInt32(dt_ref_fourn.Select("rf_ref='" + new_rw["REF"].ToString().Replace("'", "''") + "'")[0]["rf_art"]);
 
 
                             }
                             else
                             {
 
-                                if (this.dt_ref.Select("ra_ref='" + new_rw["REF"] + "'").Length > 0)
+                                if (this.dt_ref.Select("ra_ref='" + new_rw["REF"].ToString().Replace("'", "''") + "'").Length > 0)
                                 {
-                                    id_art = Convert.ToInt32(dt_ref.Select("ra_ref='" + new_rw["REF"] + "'")[0]["ra_art"]);
+                                    id_art = Convert.ToInt32(dt_ref.Select("ra_ref='" + new_rw["REF"].ToString().Replace("'", "''") + "'")[0]["ra_art"]);
                                 }
                             }
                         }
@@ -1004,17 +1004,31 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                             decimal pu_art = Convert.ToDecimal(rw.Cells["PU_ART"].Text.Trim());
                             // Percentage change from the catalogue purchase price, rounded to 2
                             // places. Example: pu 11.50 and pu_art 10.00 give (1.50 * 100) / 10 =
-                            // 15.00. A pu_art of zero throws here, and the catch below logs it.
-                            decimal dif_pu = Math.Round((pu - pu_art) * 100M / pu_art, 2, MidpointRounding.AwayFromZero);
-                            rw.Cells["dif_pu"].Value = dif_pu;
+                            // 15.00. A pu_art of zero leaves the cell empty.
+                            if (pu_art != 0M)
+                            {
+                                decimal dif_pu = Math.Round((pu - pu_art) * 100M / pu_art, 2, MidpointRounding.AwayFromZero);
+                                rw.Cells["dif_pu"].Value = dif_pu;
+                            }
+                            else
+                            {
+                                rw.Cells["dif_pu"].Value = null;
+                            }
                         }
                         if (rw.Cells["PUMP_ART"].Text.Trim().Length > 0)
                         {
                             decimal pump_art = Convert.ToDecimal(rw.Cells["PUMP_ART"].Text.Trim());
                             // The same percentage, taken against PUMP_ART. Example: pu 9.00 and
                             // pump_art 12.00 give -25.00.
-                            decimal dif_pump = Math.Round((pu - pump_art) * 100M / pump_art, 2, MidpointRounding.AwayFromZero);
-                            rw.Cells["dif_pump"].Value = dif_pump;
+                            if (pump_art != 0M)
+                            {
+                                decimal dif_pump = Math.Round((pu - pump_art) * 100M / pump_art, 2, MidpointRounding.AwayFromZero);
+                                rw.Cells["dif_pump"].Value = dif_pump;
+                            }
+                            else
+                            {
+                                rw.Cells["dif_pump"].Value = null;
+                            }
                         }
                         CalculCoeffMargeApres(rw);
                     }
