@@ -486,13 +486,15 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                         {
                             rw.Cells["Coeff nvo"].Value = coeff_var;
                         }
-                        // Both flags are restored only when the block finishes without error.
+                        // Both flags are restored here, or in the catch below if an error occurs.
                         calc_prix = true;
                         calc_marge = true;
                     }
                 }
                 catch (Exception err)
                 {
+                    calc_prix = true;
+                    calc_marge = true;
                     ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
                 }
             }
@@ -562,6 +564,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 }
                 catch (Exception err)
                 {
+                    calc_prix = true;
+                    calc_marge = true;
                     ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
                 }
             }
