@@ -94,7 +94,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 // afterwards.
                 Form_fac_achat_diff_montant form = new Form_fac_achat_diff_montant(Convert.ToDecimal(ht_saisi_ultraMaskedEdit1.Value), Convert.ToDecimal(tva_ultraMaskedEdit1.Value), Convert.ToDecimal(tot_ht_calc_ultraLabel.Text), Convert.ToDecimal(tot_tva_calc_ultraLabel.Text), tab_tva);
 
-                if (form.DialogResult == System.Windows.Forms.DialogResult.OK)
+                if (form.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     ht_saisi_ultraMaskedEdit1.Value = form._ht_saisi;
                     tva_ultraMaskedEdit1.Value = form._tva_saisi;
@@ -474,6 +474,15 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                                     // document id in bfa_enregistrement instead.
                                     if (fac.Num_enregistrement > 0)
                                     {
+                                        // The stored image is read before the pending rows are
+                                        // deleted below, so it can still be archived.
+                                        bd.Cmd.CommandText = "select ida_id,ida_image from image_doc_attente where ida_id=@ida";
+
+                                        DataTable dt = new DataTable();
+
+                                        bd.DataAdapter.SelectCommand = bd.Cmd;
+                                        bd.DataAdapter.Fill(dt);
+
                                         bd.Cmd.CommandText = "update bl_fac_attente set bfa_doc=@doc,bfa_enregistrement=@enr where bfa_id=@ida ";
 
                                         bd.AjouterParam("@doc", type);
@@ -507,15 +516,6 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                                         {
                                             ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                                         }
-
-                                        // This runs after the image row was deleted above, so it
-                                        // finds a row only if that delete did not take effect.
-                                        bd.Cmd.CommandText = "select ida_id,ida_image from image_doc_attente where ida_id=@ida";
-
-                                        DataTable dt = new DataTable();
-
-                                        bd.DataAdapter.SelectCommand = bd.Cmd;
-                                        bd.DataAdapter.Fill(dt);
 
                                         // Archiving needs both an image and a configured documents
                                         // database. It is keyed by registration number and
@@ -569,7 +569,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                                     return true;
                                 }
                                 else
-                                    return true;
+                                    return false;
                             }
                         }
                     }
@@ -579,7 +579,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                     ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
                     return false;
                 }
-                return true;
+                return false;
             }
 
         }
