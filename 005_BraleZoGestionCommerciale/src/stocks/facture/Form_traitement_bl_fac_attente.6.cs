@@ -410,7 +410,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 {
                     Colorer_variation(e.Cell.Row);
                 }
-                else if (e.Cell.Column.Key == "Marge" || e.Cell.Column.Key == "Marge nvo")
+                else if (e.Cell.Column.Key == "Marge")
                 {
                     // A margin change is checked for a negative value before its variation is
                     // computed.
@@ -449,6 +449,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 }
                 else if (e.Cell.Column.Key == "Marge nvo")
                 {
+                    VerifierMargeNegative(e.Cell.Row);
+                    Calculer_var_marge(e.Cell.Row);
                     Calcul_coeff_prix_depuis_marge(e.Cell.Row);
                 }
                 else if (e.Cell.Column.Key == "Coeff nvo")
