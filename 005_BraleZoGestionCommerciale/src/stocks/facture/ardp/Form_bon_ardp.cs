@@ -303,8 +303,13 @@ namespace BraleZo.GestionCommerciale.stocks.facture.ardp
 
                     else if (rechl.ShowDialog() == DialogResult.OK)
                     {
-                        ultraGrid.ActiveRow.Cells["art_id"].Value = rechl.art_id;
                         ClassArticle art = new ClassArticle(rechl.art_id,false);
+                        if (art.art_type != "A")
+                        {
+                            MessageBox.Show("Cet article n'est pas de type ARDP, il faut changer son type avant de pouvoir l'enregistrer ici !");
+                            return;
+                        }
+                        ultraGrid.ActiveRow.Cells["art_id"].Value = rechl.art_id;
                         ultraGrid.ActiveRow.Cells["Produit"].Value = art.libelle_complet;
                         ultraGrid.ActiveRow.Cells["Référence"].Value = art.ref0;
 
