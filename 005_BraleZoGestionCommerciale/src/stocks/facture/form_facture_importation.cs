@@ -217,6 +217,9 @@ namespace BraleZo.GestionCommerciale.stocks.facture
         {
             this.InitializeComponent();
             Class_var.Appliquer_couleur(this);
+            this._fac_id = fac_id;
+            this.modif = true;
+            Charger_fac(fac_id, false);
         }
 
         public Form_facture_importation(int fac_id, bool modif)
