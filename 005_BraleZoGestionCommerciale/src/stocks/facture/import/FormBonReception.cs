@@ -171,7 +171,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
 
 
                     // The reference is the article's lowest ra_id. An article with several
-                    // colis_article rows comes back as several lines.
+                    // colis_article rows comes back as one line with its smallest package count.
                     cbd.Cmd.CommandText = @" select ebc_art,ebc_qte_doc,ebc_qte_comptee  ,art_libelle,ca_nb  " +
                                                      
                                                      @" ,(select ra_ref from ref_article where ra_art=ebc_art and ra_id in (select min(ra_id) from ref_article where ra_art=ebc_art)) as ref " +
@@ -179,7 +179,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                                                      @" ,(select sray_libelle from sous_rayon where sray_id=(select asr_sous_rayon from article_sous_rayon where asr_art=ebc_art) ) as sous_rayon " +
                                                      @" from elem_bon_reception  " +
                                                      @"  join  article on art_id=ebc_art " +
-                                                     @"  left join colis_article on ca_art=art_id " +
+                                                     @"  left join (select ca_art, min(ca_nb) as ca_nb from colis_article group by ca_art) ca on ca_art=art_id " +
 
 
                                                     @" where ebc_dossier=@dossier " +
