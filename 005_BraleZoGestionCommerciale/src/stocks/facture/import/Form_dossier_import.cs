@@ -107,10 +107,29 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
                     }
 
                     fourn_comboBox1.SelectedItem = null;
+
+                    // A dossier already being processed is loaded again over the refreshed
+                    // pending invoices, as the fill above cleared its rows.
+                    if (_di_id > 0)
+                    {
+                        int di_charge = _di_id;
+                        _di_id = 0;
+                        Charger_dossier(di_charge);
+                    }
                    
                 }
                 else
                 {
+                    this.fournisseurTableAdapter.FillBy(this.gestion_comm.fournisseur);
+                    BraleZo.BD.ClassBD cn = new BD.ClassBD(Class_var.Get_bd_type(),Class_var.Get_catalog(),
+                        Class_var.Get_serveur(),Class_var.Get_instance());
+                    cn.AjouterParam("@id", _di_id);
+                    cn.Cmd.CommandText = "select di_id,di_num_enregistrement,di_date,di_total_tva, "+
+                        " di_coeff1,di_coeff2,di_util,di_frais_sup_ht from dossier_import " + 
+                        " where di_id=@id";
+                    dt_dossiers_non_clot = new DataTable();
+                    cn.DataAdapter.SelectCommand = cn.Cmd;
+                    cn.DataAdapter.Fill(dt_dossiers_non_clot);
                     Charger_dossier(_di_id);
                     VerifierTransportFacTva();
                 }
@@ -177,6 +196,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
                 _di_id = di_id;
                 this.facture_importTableAdapter.ClearBeforeFill = false;
                 this.facture_importTableAdapter.FillBy_num_dossier(dataSet1.facture_import, _di_id);
+                this.facture_importTableAdapter.ClearBeforeFill = true;
 
                 BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters.fourn_importTableAdapter fourn_importTableAdapter = new BraleZo.GestionCommerciale.datasets.DataSet1TableAdapters.fourn_importTableAdapter();
                 fourn_importTableAdapter.FillBy_num_dossier(this.dataSet1.fourn_import,_di_id);
@@ -446,8 +466,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
                 mt_transport_dossier = 0;
                 decimal mt_tva = 0;
 
-                // Per-invoice transport only counts for selected rows. Dossier transport and VAT
-                // are summed over every row, selected or not.
+                // Per-invoice and dossier transport only count for selected rows. VAT is summed
+                // over every row, selected or not.
                 foreach (UltraGridRow rw in achats_ultraGrid.Rows) 
                 {
                     if (rw.Cells["ok"].Value != DBNull.Value) 
@@ -461,7 +481,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
                         }
                     }
 
-                    if (rw.Cells["Transport Dossier"].Text.Trim().Length > 0)
+                    if (rw.Cells["ok"].Value != DBNull.Value && (bool)rw.Cells["ok"].Value && rw.Cells["Transport Dossier"].Text.Trim().Length > 0)
                     {
                         mt_transport_dossier += (Convert.ToDecimal(rw.Cells["Transport Dossier"].Value));
                     }
@@ -598,6 +618,11 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
                             }
                         }
                     }
+                }
+
+                if (tot_achats == 0 || tot_fourn_ttc == 0 || tva_ultraMaskedEdit1.Text.Trim() == "")
+                {
+                    return;
                 }
 
                 // A false result cancels validation before anything is written.
@@ -760,6 +785,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
                  
                 }
                 cn.Trans.Commit();
+                _di_id = num;
                 cn.Cmd.Connection.Close();
                 return num;
             }
@@ -928,7 +954,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
                             }
                         }
                         int facture=0;
-                        // Without a registration number, 0 is used for the receipt-note deletes.
+                        // Without a registration number, the receipt-note deletes are skipped.
                         if (achats_ultraGrid.Selected.Rows[0].Cells["fa_enregistrement"].Text.Trim().Length > 0)
                         {
                             facture = Convert.ToInt32(achats_ultraGrid.Selected.Rows[0].Cells["fa_enregistrement"].Text);
@@ -953,14 +979,17 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
                             cn.Cmd.CommandText = " delete from facture_achat where fa_id=@facid";
                             cn.Cmd.ExecuteNonQuery();
 
-                            cn.AjouterParam("@facnum",facture);
-                            cn.Cmd.CommandText = " delete from elem_bon_reception where ebc_dossier=@facnum ";
-                            cn.Cmd.ExecuteNonQuery();
+                            if (facture != 0)
+                            {
+                                cn.AjouterParam("@facnum",facture);
+                                cn.Cmd.CommandText = " delete from elem_bon_reception where ebc_dossier=@facnum ";
+                                cn.Cmd.ExecuteNonQuery();
 
-                            cn.Cmd.CommandText = " delete from bon_reception where bc_dossier=@facnum ";
-                            cn.Cmd.ExecuteNonQuery();
+                                cn.Cmd.CommandText = " delete from bon_reception where bc_dossier=@facnum ";
+                                cn.Cmd.ExecuteNonQuery();
+                            }
 
-                            if (suppr_compta)
+                            if (suppr_compta && facture != 0)
                             {
                                 // Journal entries are matched on the 'AC' journal, the invoice
                                 // date and the registration number as text.
