@@ -375,15 +375,15 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                             r.Cells["ref"].Value = Class_params.data.gestion_comm1.ref_article.Select("ra_art=" + rq["ea_art"].ToString())[0]["ra_ref"].ToString();
                             r.Cells["libelle"].Value = Class_params.data.gestion_comm1.article.Select("art_id=" + rq["ea_art"].ToString())[0]["art_libelle"].ToString();
                             r.Cells["mt_revient"].Value = Math.Round(Convert.ToDecimal(r.Cells["ea_ht"].Value) * _coeff1, 2, MidpointRounding.AwayFromZero);
-                            // eco now holds the new row's eco-tax, but the previous row is
-                            // finished just below using this value. The previous row's totals
-                            // therefore use the eco-tax of the following article.
+                            // eco_new holds the new row's eco-tax. eco keeps the previous row's
+                            // value until that row is finished just below.
+                            decimal eco_new = 0;
                             if (rq["ea_ecotaxe"].ToString().Trim() != "")
                             {
-                                eco = Convert.ToDecimal(rq["ea_ecotaxe"]);
+                                eco_new = Convert.ToDecimal(rq["ea_ecotaxe"]);
                                 r.Cells["ecotaxeunit"].Value = rq["ea_ecotaxe"];
                             }
-                            else { eco = 0; }
+                            else { eco_new = 0; }
                             // The previous row is finished only when a new pair starts. pu_ref
                             // still holds the previous article's TTC price here, because it is
                             // reloaded only after this block.
@@ -417,6 +417,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                                 qte_global = 0;
                             }
 
+                            eco = eco_new;
                             // pu_ref is read after the previous row is finished, so that row used
                             // its own article's price.
                             pu_ref = Convert.ToDecimal(Class_params.data.gestion_comm1.article.Select("art_id=" + rq["ea_art"].ToString())[0]["art_puvttc"]);
@@ -452,9 +453,16 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                     } //fin de la parcours pour chaque ligne elem_achat
               
                     // Finishes the last row after the loop. If elem_achat is empty, Rows[-1]
-                    // throws. A summed quantity of 0 throws on the division just below, unlike the
-                    // red-cell fallback for earlier rows.
+                    // throws. A summed quantity of 0 gets the same red-cell fallback as earlier
+                    // rows.
                     ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["ea_qte"].Value = qte_global;
+                    if (qte_global == 0)
+                    {
+                        MessageBox.Show("qte= 0 article : " + ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["libelle"].Value.ToString() + "ligne " + ultraGrid.Rows.Count.ToString());
+                        ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["ea_qte"].Appearance.BackColor = System.Drawing.Color.Red;
+                        qte_global = 1;
+                        ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["ea_qte"].Value = 1;
+                    }
                     ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["puaht"].Value = Math.Round(Convert.ToDecimal(ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["ea_ht"].Value) / qte_global, 4, MidpointRounding.AwayFromZero);
                     ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["totecotaxe"].Value = Math.Round(eco * qte_global, 2, MidpointRounding.AwayFromZero);
                     decimal pruht = Math.Round(Convert.ToDecimal(ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["ea_ht"].Value) * _coeff1 / qte_global + eco, 4, MidpointRounding.AwayFromZero);
