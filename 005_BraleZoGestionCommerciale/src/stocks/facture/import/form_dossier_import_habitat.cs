@@ -166,6 +166,14 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                 }
                 else
                 {
+                    ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+                    bd.Cmd.CommandText = "select di_id,di_num_enregistrement,di_date,di_total_tva,"
+                  + "  di_coeff1,di_coeff2,di_util,di_frais_sup_ht from dossier_import "
+                    + " where di_id=@di_id";
+                    bd.AjouterParam("@di_id", _di_id);
+                    dt_dossiers_non_clot = new DataTable();
+                    bd.DataAdapter.SelectCommand = bd.Cmd;
+                    bd.DataAdapter.Fill(dt_dossiers_non_clot);
                     Charger_dossier(_di_id);
                     VerifierTransportFacTva();
 
@@ -312,8 +320,9 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                         ultraDataRow1["type_fourn"] = r["tfdi_libelle"];
                     }
                 }
-                // The date and extra costs come from dt_dossiers_non_clot, filled only in entry
-                // mode by Raz. The file must be among the unclosed files listed there.
+                // The date and extra costs come from dt_dossiers_non_clot, filled by Raz with the
+                // unclosed files in entry mode and with the viewed file in view mode. The file
+                // must be among the rows listed there.
                 date_ultraDateTimeEditor1.DateTime = Convert.ToDateTime(dt_dossiers_non_clot.Select("di_id=" + _di_id.ToString())[0]["di_date"]);
                 this.frais_ultraMaskedEdit1.Value = Convert.ToDecimal(dt_dossiers_non_clot.Select("di_id=" + _di_id.ToString())[0]["di_frais_sup_ht"]);
                 VerifierTransportFacTva();
@@ -837,6 +846,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
 
                 }
 
+                if (tot_achats == 0 || tot_fourn_ttc == 0
+                    || (tot_fourn_tva == 0 && Class_societe._type_societe != "MIBENIX"))
+                {
+                    return;
+                }
+
                 if (!Class_facture_achat.Verifier_position_stock_caisse(date_ultraDateTimeEditor1.DateTime.Date))
                 {
                     MessageBox.Show("validation annulée !");
@@ -1006,7 +1021,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                     bd.Cmd.Parameters["@fourni_fournisseur"].Value = Convert.ToInt32(row.Cells["id_fourn"].Value);
                     bd.Cmd.Parameters["@fourni_mttc"].Value = Convert.ToDecimal(row.Cells["ttc"].Value);
                     bd.Cmd.Parameters["@fourni_ref"].Value = row.Cells["ref"].Text.Trim();
-                    bd.AjouterParam("@fournih_tva", Convert.ToDecimal(row.Cells["tva"].Value)); ;
+                    bd.AjouterParam("@fournih_tva", row.Cells["tva"].Text.Trim().Length > 0 ? Convert.ToDecimal(row.Cells["tva"].Value) : 0m); ;
                     bd.AjouterParam("@fournih_date", Convert.ToDateTime(row.Cells["date"].Value));
                     bd.AjouterParam("@fournih_poste_charge", Convert.ToInt32(row.Cells["poste_charge"].Value));
                     // Only the MIBENIX insert has the @fdi_frais parameter, so it is set only for
@@ -1068,7 +1083,9 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                         ClassBD.ChargerUtilCour(bd, Class_user._id);
 
                         bd.AjouterParam("@id", _di_id);
-                        bd.Cmd.CommandText = " delete from fourn_import where fourni_dossier=@id";
+                        bd.Cmd.CommandText = " delete from fourn_import_habitat where fournih_dossier=@id";
+                        bd.Cmd.ExecuteNonQuery();
+                        bd.Cmd.CommandText = " delete from frais_dossier_import where fdi_dossier=@id";
                         bd.Cmd.ExecuteNonQuery();
                         bd.Cmd.CommandText = " update facture_import set fi_dossier=null where fi_dossier=@id";
                         bd.Cmd.ExecuteNonQuery();
@@ -1144,7 +1161,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                                 }
 
                             }
-                        int enregistrement = Convert.ToInt32(this.achats_ultraGrid.Selected.Rows[0].Cells["fa_enregistrement"].Text);
+                        int enregistrement = this.achats_ultraGrid.Selected.Rows[0].Cells["fa_enregistrement"].Text.Trim().Length > 0
+                            ? Convert.ToInt32(this.achats_ultraGrid.Selected.Rows[0].Cells["fa_enregistrement"].Text) : 0;
                         int num_fac_achat = Convert.ToInt32(this.achats_ultraGrid.Selected.Rows[0].Cells["fi_fac"].Text);
                         ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                         try
@@ -1166,12 +1184,15 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                             bd.Cmd.CommandText = " delete from facture_achat where fa_id=@facid";
                             bd.Cmd.ExecuteNonQuery();
 
-                            bd.AjouterParam("@facnum", enregistrement);
-                            bd.Cmd.CommandText = " delete from elem_bon_reception where ebc_dossier=@facnum ";
-                            bd.Cmd.ExecuteNonQuery();
-                            bd.Cmd.CommandText = " delete from bon_reception where bc_dossier=@facnum ";
-                            bd.Cmd.ExecuteNonQuery();
-                            if (enl_compta)
+                            if (enregistrement > 0)
+                            {
+                                bd.AjouterParam("@facnum", enregistrement);
+                                bd.Cmd.CommandText = " delete from elem_bon_reception where ebc_dossier=@facnum ";
+                                bd.Cmd.ExecuteNonQuery();
+                                bd.Cmd.CommandText = " delete from bon_reception where bc_dossier=@facnum ";
+                                bd.Cmd.ExecuteNonQuery();
+                            }
+                            if (enl_compta && enregistrement > 0)
                             {
                                 bd.Cmd.CommandText = "delete from ecriture_comptable where ec_journal='AC' and ec_date_ecr=@date and ec_ref=@ref ";
                                 bd.AjouterParam("@date", date);
@@ -1183,7 +1204,15 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                             bd.Cmd.Connection.Close();
                             MessageBox.Show("Suppression effectuée avec succès!");
                             // Raz reloads the grids so the deleted invoice goes from the totals.
+                            int di_charge = _di_id;
+                            _di_id = 0;
+                            ultraDataSource1.Rows.Clear();
+                            facture_importTableAdapter.ClearBeforeFill = true;
                             Raz();
+                            if (di_charge > 0)
+                            {
+                                Charger_dossier(di_charge);
+                            }
                         }
                         catch (DbException ex)
                         {
