@@ -125,7 +125,7 @@ Charger();
 					}
 					// Stock positions must already exist at the application date for this stock.
 					// Without any, there is no base to apply the difference to.
-					bd.Cmd.CommandText="select ps_art,ps_qte,ps_valeur from position_stock where ps_date=@date_appli and ps_stock=@stock";
+					bd.Cmd.CommandText="select ps_art,ps_ref,ps_qte,ps_valeur from position_stock where ps_date=@date_appli and ps_stock=@stock";
 					bd.AjouterParam("@date_appli",d1);
 					bd.AjouterParam("@stock",this.inventaire.Stock);
 					DataTable ps_existe=new DataTable();
@@ -157,7 +157,13 @@ Charger();
 							// The item has no position at the application date. Its starting stock
 							// is taken as 0, so the final stock equals the difference, and the
 							// non_trouv flag marks it red.
-							if(ps_existe.Select("ps_art="+ei.Art_id).Length==0)
+							object ref_ps=ei.Ref_id;
+							string filtre_ps="ps_art="+ei.Art_id;
+							if(ref_ps!=null&&ref_ps!=DBNull.Value&&Convert.ToInt32(ref_ps)>0)
+							{
+								filtre_ps+=" and ps_ref="+Convert.ToInt32(ref_ps);
+							}
+							if(ps_existe.Select(filtre_ps).Length==0)
 							{
 								ultraDataRow1["STK_FIN_THEO"]=0;
 								ultraDataRow1["STK_FIN"]=ecart;
@@ -172,7 +178,7 @@ Charger();
 								// Final stock = position at the application date + difference.
 								// Example: position 3, difference -5, final stock -2, which is
 								// flagged.
-								decimal qte_fin_theo=Convert.ToDecimal(ps_existe.Select("ps_art="+ei.Art_id)[0]["ps_qte"]);
+								decimal qte_fin_theo=Convert.ToDecimal(ps_existe.Select(filtre_ps)[0]["ps_qte"]);
 								ultraDataRow1["STK_FIN_THEO"]=qte_fin_theo;
 								ultraDataRow1["STK_FIN"]=qte_fin_theo+ecart;
 								ultraDataRow1["MODIF_FIN"]=ecart;
