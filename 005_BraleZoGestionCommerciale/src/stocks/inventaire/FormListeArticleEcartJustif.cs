@@ -65,7 +65,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
 
                 // @today is added to the same command that ran the previous query, so this
                 // parameter sits beside any parameters already on it.
-                bd_tmp.Cmd.CommandText = "select max(ec_fin) as date_fin from exercice_comptable  where ec_cloture is null or ec_cloture<>'O' and ec_fin<@today ";
+                bd_tmp.Cmd.CommandText = "select max(ec_fin) as date_fin from exercice_comptable  where (ec_cloture is null or ec_cloture<>'O') and ec_fin<@today ";
                 bd_tmp.AjouterParam("@today", DateTime.Now);
                 DataTable dt2 = new DataTable();
                 bd_tmp.DataAdapter.SelectCommand = bd_tmp.Cmd;
