@@ -224,7 +224,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
                 decimal ecart_valeur = 0;
                 // Totals are rebuilt from zero on each load, and they are sums of already rounded
                 // row values.
-                foreach (UltraGridRow row in ultraGrid.Rows)
+                foreach (UltraGridRow row in ultraGrid.Rows.GetAllNonGroupByRows())
                 {
                     Decimal qte_ecart;
                     // The gap is real minus theoretical, so a negative value means stock is
