@@ -105,9 +105,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
                 cls.Cmd.CommandText = "insert into inventaire (inv_id,inv_stock,inv_date,  inv_libelle,inv_util,inv_manuel) values (@id,@stk,@date_prep,@libelle,@util,'N')";
 
                 cls.AjouterParam("@id", _inv_id);
-                // The stored date is the moment of validation; the value in the date editor is not
-                // read.
-                cls.AjouterParam("@date_prep", DateTime.Now);
+                // The stored date is the value chosen in the date editor.
+                cls.AjouterParam("@date_prep", date_ultraDateTimeEditor1.DateTime);
                 cls.AjouterParam("@libelle", lib_ultraTextEditor1.Text);
                 cls.AjouterParam("@util", Class_user._id);
                 // SelectedValue is the stk_id of the chosen row, because the combo's ValueMember
