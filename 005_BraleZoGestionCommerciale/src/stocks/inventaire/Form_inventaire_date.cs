@@ -419,7 +419,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
         /// <summary>
         /// Asks whether the gaps apply at an earlier month. Returns true with that date only after
         /// a second confirmation. On the "no earlier date" branch it returns the user's yes/no
-        /// while `date` stays at DateTime.Now.
+        /// with `date` set to the inventory date.
         /// </summary>
         private bool appliquer_date_anterieure(out DateTime date)
         {
@@ -451,6 +451,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
                 }
                 else
                 {
+                    date = date_ultraDateTimeEditor1.DateTime.Date;
                     if (MessageBox.Show("Les écarts de stock vont être appliqués à partir du : " + date_ultraDateTimeEditor1.DateTime.ToShortDateString(), "", MessageBoxButtons.YesNo) == DialogResult.Yes) return true;
                     else return false;
                 }
@@ -544,7 +545,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
         }
         /// <summary>
         /// Reopens a saved draft. The grid is rebound to the stored lines, which restores only the
-        /// first count column. tab_ref is cleared and not refilled from the loaded rows.
+        /// first count column. tab_ref is cleared and refilled from the loaded rows.
         /// </summary>
         void charger_inv(int inv_id)
         {
@@ -584,6 +585,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
                 {
                     row.Cells["qtes_reel"].Value = row.Cells["qte_1"].Value;
                     row.Cells["diff"].Value = System.Convert.ToInt32(row.Cells["qte_1"].Value) - System.Convert.ToInt32(row.Cells["qtes_theo"].Value);
+                    if (!tab_ref.ContainsKey(row.Cells["art_id"].Value.ToString()))
+                        tab_ref.Add(row.Cells["art_id"].Value.ToString(), row.Index);
               
                 }
 
