@@ -180,16 +180,15 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
                     {
                         if (rapi.DeviceFileExists(FILE_inv))
                         {
-                            if (File.Exists(FILE_inv))
+                            // A leftover local file is kept and read below first. The device
+                            // copy then stays on the device for the next return.
+                            if (!File.Exists(FILE_inv))
                             {
-                                // A leftover local file is removed first, so the file read below
-                                // is always the one just pulled.
-                                File.Delete(FILE_inv);
+                                rapi.CopyFileFromDevice(FILE_inv, FILE_inv);
+                                // The device copy is deleted right after the pull. A second return
+                                // therefore finds no file, instead of counting the same scans twice.
+                                rapi.DeleteDeviceFile(FILE_inv);
                             }
-                            rapi.CopyFileFromDevice(FILE_inv, FILE_inv);
-                            // The device copy is deleted right after the pull. A second return
-                            // therefore finds no file, instead of counting the same scans twice.
-                            rapi.DeleteDeviceFile(FILE_inv);
                         }
                         else
                         {
@@ -230,6 +229,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
                                 // example, with 12 existing lines, the next new article gets line
                                 // 13.
                                 int nb_ligne = gest_comm.elem_inventaire.Rows.Count;
+                                List<int> art_ajoutes = new List<int>();
                                 while ((line = sr.ReadLine()) != null)
                                 {
                                     // Each line is expected as reference;quantity;date. A line
@@ -258,12 +258,13 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
                                         // The test uses the lines loaded before the loop. An
                                         // article already in the count is updated, and one not yet
                                         // in it is inserted.
-                                        if (gest_comm.elem_inventaire.Select("ev_art=" + art_id.ToString()).Length == 0)
+                                        if (gest_comm.elem_inventaire.Select("ev_art=" + art_id.ToString()).Length == 0 && !art_ajoutes.Contains(art_id))
                                         {
                                             nb_ligne += 1;
                                             bd.Cmd.CommandText = "insert into elem_inventaire( ev_id,ev_art, ev_ref,ev_qte_th,ev_qte_re,ev_ligne,ev_date) " +
                                             "values(@ev_id,@ev_art, @ev_ref,@ev_qte_th,@ev_qte_re,@ev_ligne,@ev_date) ";
                                             bd.Cmd.Parameters["@ev_ligne"].Value = nb_ligne;
+                                            art_ajoutes.Add(art_id);
                                         }
                                         else
                                         {
