@@ -46,24 +46,25 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
                     date = date.AddMonths(1);
                     deb_ultraDateTimeEditor2.DateTime = date.AddDays(-1);
                 }
-                // _date holds the snapped date with no time part, and Enregistrer saves against
-                // it. If the checks below return early, _date keeps the refused date while the
-                // grid still shows rows loaded for the previous date.
-                _date = deb_ultraDateTimeEditor2.DateTime.Date;
+                // _date takes the snapped date with no time part only once the checks below pass,
+                // and Enregistrer saves against it. If they return early, _date keeps the date of
+                // the rows still shown in the grid.
+                date = deb_ultraDateTimeEditor2.DateTime.Date;
                 // Dates on or before the lock date are refused outright. Dates on or before the
                 // accounting situation only need the user's confirmation.
-                if (_date <= Class_societe._verrou)
+                if (date <= Class_societe._verrou)
                 {
                     MessageBox.Show("Vous ne pouvez pas valoriser de stock à une date antérieure au verrouillage ou date de situation !");
                     return;
                 }
-                if (Class_societe._date_situation >= _date)
+                if (Class_societe._date_situation >= date)
                 {
                     if (MessageBox.Show("Une situation comptable a été faite au " + Class_societe._date_situation.ToShortDateString() + "\nÊtes vous sûr(e) de vouloir saisir un inventaire avant cette date ? cela va modifier la valeur du stock final...", "DATE DE SITUATION COMPTABLE AU " + Class_societe._date_situation.ToShortDateString(), MessageBoxButtons.YesNo) == DialogResult.No)
                     {
                         return;
                     }
                 }
+                _date = date;
                 this.Text = "VALORISATION DU STOCK NON GERE AU " + _date.ToShortDateString();
                 val_stock_non_gereTableAdapter.Fill(dataSet_stock.val_stock_non_gere, _date);
                 if (ultraGrid.Rows.Count > 0)
