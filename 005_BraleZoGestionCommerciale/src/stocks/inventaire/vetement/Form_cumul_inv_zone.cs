@@ -198,10 +198,12 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
 
                
 
-                // Without scan, date_stock is never set here, so it holds its default value when
-                // Calculer_stock_date runs.
+                // Without scan, date_stock is the inventory date when Calculer_stock_date runs.
                 if (!_scan)
+                {
+                    this.date_stock = this.date_inv_ultraDateTimeEditor1.DateTime.Date;
                     this.Calculer_stock_date();
+                }
                 else
                 {
                     Form_choix_date_fermeture dial = new Form_choix_date_fermeture();
@@ -265,11 +267,15 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
 
                     bd0.Cmd.Parameters["@art"].Value   = ligneGrid.Cells["art_id"].Value;
                     bd0.Cmd.Parameters["@ref"].Value = ligneGrid.Cells["erz_ref"].Value;
-                    // A row with a count date replaces the stock date with that count time. The
-                    // parameter is not reset between rows.
+                    // A row with a count date replaces the stock date with that count time. Other
+                    // rows use the stock date.
                     if (ligneGrid.Cells["date"].Value != null && ligneGrid.Cells["date"].Value != DBNull.Value)
                     {
                         bd0.Cmd.Parameters["@date"].Value = ligneGrid.Cells["date"].Value;
+                    }
+                    else
+                    {
+                        bd0.Cmd.Parameters["@date"].Value = this.date_stock.AddDays(1);
                     }
 
                     // A null ref needs "is null", because "= @ref" with a null value matches no
@@ -287,9 +293,8 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
                     bd0.DataAdapter.SelectCommand = bd0.Cmd;
                     bd0.DataAdapter.Fill(dt);
 
-              // Current stock of the variant in this stock. Rows[0] assumes a stock_article row
-              // exists.
-              qte_th=Convert.ToDecimal(dt.Rows[0]["sa_qte"] );
+              // Current stock of the variant in this stock, 0 when no stock_article row exists.
+              qte_th = dt.Rows.Count > 0 ? Convert.ToDecimal(dt.Rows[0]["sa_qte"]) : 0;
 
               if (dt_agence.Select("ag_stock_vente=" + this._stk_id.ToString()).Length != 0)
               {
