@@ -105,7 +105,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
                     BD.ClassBD Bd = new BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
 
                     // Only inventories with no processing date are listed. Normal mode shows
-                    // inv_manuel 'D', the value creer_inv writes, and scan mode shows 'N' instead.
+                    // inv_manuel 'D' and scan mode shows 'N', the values creer_inv writes in each mode.
                     Bd.Cmd.CommandText = "select * from inventaire where inv_date_traitement is null and (inv_manuel='D')";
                     if (_scan)
                     {
@@ -292,6 +292,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
                    int stk = Convert.ToInt32(stk_comboBox1.SelectedValue);
               
                     Bd.AjouterParam("@stk",stk);
+                    Bd.AjouterParam("@manuel", _scan ? "N" : "D");
                     // inv_date_traitement is written as NULL on both insert and update, so the
                     // inventory stays in the not-processed list that charger_inv_non_valid reads.
                     Bd.AjouterParam("@inv_date_traitement", DBNull.Value);
@@ -324,7 +325,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
                             // @id was added earlier with the old value 0, so its value is
                             // overwritten here rather than adding the parameter again.
                             Bd.Cmd.Parameters["@id"].Value = _num_inv;
-                            Bd.Cmd.CommandText = "insert into inventaire (inv_id,inv_stock,inv_date,  inv_libelle,inv_util,inv_manuel,inv_date_traitement) values (@id,@stk,@date_prep,@libelle,@util,'D',@inv_date_traitement)";
+                            Bd.Cmd.CommandText = "insert into inventaire (inv_id,inv_stock,inv_date,  inv_libelle,inv_util,inv_manuel,inv_date_traitement) values (@id,@stk,@date_prep,@libelle,@util,@manuel,@inv_date_traitement)";
                             Bd.Cmd.ExecuteNonQuery();
                         }
                         else
@@ -332,7 +333,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
                             // When an id is already set, this upserts. A row with that id is
                             // inserted if none exists, otherwise its stock, date and label are
                             // updated. inv_util and inv_manuel keep their first values on update.
-                            Bd.Cmd.CommandText = "if not exists (select inv_id from inventaire where inv_id=@id) insert into inventaire (inv_id,inv_stock,inv_date,  inv_libelle,inv_util,inv_manuel,inv_date_traitement) values (@id,@stk,@date_prep,@libelle,@util,'D',@inv_date_traitement) else update inventaire set   inv_stock=@stk,inv_date=@date_prep,  inv_libelle=@libelle  ,inv_date_traitement=@inv_date_traitement  where inv_id=@id";
+                            Bd.Cmd.CommandText = "if not exists (select inv_id from inventaire where inv_id=@id) insert into inventaire (inv_id,inv_stock,inv_date,  inv_libelle,inv_util,inv_manuel,inv_date_traitement) values (@id,@stk,@date_prep,@libelle,@util,@manuel,@inv_date_traitement) else update inventaire set   inv_stock=@stk,inv_date=@date_prep,  inv_libelle=@libelle  ,inv_date_traitement=@inv_date_traitement  where inv_id=@id";
                             Bd.Cmd.ExecuteNonQuery();
 
                         }
