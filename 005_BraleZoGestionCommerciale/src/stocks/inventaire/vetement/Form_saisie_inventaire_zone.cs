@@ -160,10 +160,19 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
                         {
                             rw_act = ultraGrid.DisplayLayout.Bands[0].AddNew();
                             rw_act.Cells["eaz_inv"].Value = _inv_id;
-                            // Rows.Count is read after AddNew, so it already includes the new row.
-                            // The first article gets line 1, the third gets line 3. The value
+                            // The new row takes the highest line number already in the grid plus
+                            // one, so the first article gets line 1. The value
                             // links the article row to its size rows at save time.
-                            rw_act.Cells["eaz_ligne"].Value = ultraGrid.Rows.Count;
+                            int ligne = 0;
+                            foreach (UltraGridRow rw_l in ultraGrid.Rows)
+                            {
+                                object v_l = rw_l.Cells["eaz_ligne"].Value;
+                                if (rw_l != rw_act && v_l != null && v_l != DBNull.Value)
+                                {
+                                    ligne = Math.Max(ligne, Convert.ToInt32(v_l));
+                                }
+                            }
+                            rw_act.Cells["eaz_ligne"].Value = ligne + 1;
                             rw_act.Cells["eaz_art"].Value = art_id;
                             rw_act.Cells["art_libelle"].Value = art_lib;
                             rw_act.Cells["eaz_coul"].Value =frm_c._coul_id;
