@@ -255,6 +255,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                                             " join inventaire_zone on eiz_zone=iz_id and iz_date_valid is not null and iz_inventaire is null " + //zone validées de cet interval et non encore fusionnées
                                             " group by eiz_art order by eiz_art ";
                 DataTable dt_art = new DataTable();
+                dt_art.Columns.Add("qte_theo", typeof(decimal));
                 cmd.DataAdapter.SelectCommand = cmd.Cmd;
                 cmd.DataAdapter.Fill(dt_art);
                 //contrôle si stock fin de mois possible a calculé
@@ -343,6 +344,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                                                  " and art_id not in (select ev_art from elem_inventaire where ev_id=@inv_id) " + 
                                                  " order by art_libelle,art_id asc ";
                         DataTable dt_inc = new DataTable();
+                        dt_inc.Columns.Add("qte_theo", typeof(decimal));
                         cmd.DataAdapter.SelectCommand = cmd.Cmd;
                         cmd.DataAdapter.Fill(dt_inc);
                         foreach (DataRow dr in dt_inc.Rows)
@@ -547,6 +549,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                                                       " group by eiz_art order by eiz_art ";
                           cmd.AjouterParam("@iz_id",iz_id_selectionne);
                           DataTable dt_art = new DataTable();
+                          dt_art.Columns.Add("qte_theo", typeof(decimal));
                           cmd.DataAdapter.SelectCommand = cmd.Cmd;
                           cmd.DataAdapter.Fill(dt_art);
 
@@ -747,7 +750,11 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
 
         private void Enr_toolStripButton_Click(object sender, EventArgs e)
         {
-            Fusionner () ;
+            try
+            {
+                Fusionner () ;
+            }
+            catch (Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Class_erreur._num_page.ToString()); }
         }
 
         private void FormListeInventaireZone_Load(object sender, EventArgs e)
