@@ -273,7 +273,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                         compteur_textBox1.Text = dt0.Rows[0]["iz_compteur"].ToString().Trim();
                     }
                 }
-                libelle_zone_textBox1.Text = dt0.Rows[0]["iz_zone"].ToString().Trim();
+                libelle_zone_textBox1.Text = dt0.Rows[0][model ? "izl_zone" : "iz_zone"].ToString().Trim();
                 if(!model)
                 this.Text = "INVENTAIRE ZONE " + libelle_zone_textBox1.Text.ToUpper() ;
                 else
@@ -605,9 +605,16 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             {
                 bd.Cmd.Connection.Open();
                 bd.AjouterParam("@iz_id", id);
-                // The saved line is matched by zone, line number and label. When no saved line
+                // The saved line is matched by zone and line number. When no saved line
                 // matches, false is returned and the grid deletion is cancelled.
-                bd.Cmd.CommandText = "delete from elem_inventaire_zone  where eiz_zone=@iz_id  and eiz_ligne=@eiz_ligne and eiz_libelle=@lib ";
+                if (model)
+                {
+                    bd.Cmd.CommandText = "delete from elem_liste  where el_zone=@iz_id  and el_ligne=@eiz_ligne ";
+                }
+                else
+                {
+                    bd.Cmd.CommandText = "delete from elem_inventaire_zone  where eiz_zone=@iz_id  and eiz_ligne=@eiz_ligne ";
+                }
                 bd.AjouterParam("@eiz_ligne", Convert.ToInt32(rw.Cells["ordre"].Value));
                 bd.AjouterParam("@lib", rw.Cells["Désignation"].Text);
                 if (bd.Cmd.ExecuteNonQuery() > 0)
@@ -991,6 +998,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                         bd3.Cmd.CommandText = " select  eiz_art,sum(eiz_qte_comptee) as qte_reel, 0 as qte_theo from elem_inventaire_zone  join inventaire_zone on eiz_zone=iz_id  and iz_id=@iz_id  group by eiz_art order by eiz_art ";
                         bd3.AjouterParam("@iz_id", izon);
                         DataTable dt1 = new DataTable();
+                        dt1.Columns.Add("qte_theo", typeof(decimal));
                         bd3.DataAdapter.SelectCommand = bd3.Cmd;
                         bd3.DataAdapter.Fill(dt1);
                         bd3.Cmd.CommandText = "select art_id as eiz_art,0 as qte_relle, 0 as qte_theo from article "
