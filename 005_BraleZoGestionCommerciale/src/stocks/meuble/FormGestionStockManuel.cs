@@ -103,6 +103,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             catch (DbException ex)
             {
                 if (bd.Trans != null)
+                    if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
