@@ -690,8 +690,8 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
                         // A new number is the highest existing gc_id strictly between
                         // ag_id*1000000 and (ag_id+1)*1000000, plus one. With ag_id 3 the range is
                         // 3000001 to 3999999, so the first order is 3000001; with no row in the
-                        // range, max is null and becomes 0, giving 1.
-                        bd_query.Cmd.CommandText = " select case when max(gc_id) is null then 0 else max(gc_id) end "+
+                        // range, max is null and becomes ag_id*1000000, giving ag_id*1000000+1.
+                        bd_query.Cmd.CommandText = " select case when max(gc_id) is null then @min else max(gc_id) end "+
                             " from gestion_commande where gc_id>@min and gc_id<@max ";
                         // The multiplication is in int, so an ag_id of 2147 or more overflows the
                         // bounds.
