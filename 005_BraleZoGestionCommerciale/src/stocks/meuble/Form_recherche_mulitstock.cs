@@ -871,7 +871,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             {
                 // The same lazy fill runs when a row is activated, so rows beyond the first 20 get
                 // their figure when they are reached.
-                if (ultraGrid.ActiveRow.Cells["Stock en commande"].Text.Trim().Length == 0)
+                if (ultraGrid.ActiveRow.Band.Index == 0 && ultraGrid.ActiveRow.Cells["Stock en commande"].Text.Trim().Length == 0)
                 {
                     ultraGrid.ActiveRow.Cells["Stock en commande"].Value = ClassArticle.DetailCommandeFourn(Convert.ToInt32(ultraGrid.ActiveRow.Cells["art_id"].Value));
                 }
