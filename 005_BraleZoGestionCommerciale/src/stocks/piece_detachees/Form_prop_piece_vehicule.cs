@@ -253,7 +253,10 @@ namespace BraleZo.GestionCommerciale.stocks.piece_detachees
         {
             try
             {
-                attribuer_modele(e.Cell.Row.Index);
+                if (e.Cell.Column.Key == "ppav_modele")
+                {
+                    attribuer_modele(e.Cell.Row.Index);
+                }
             }
             catch (Exception ex)
             {
