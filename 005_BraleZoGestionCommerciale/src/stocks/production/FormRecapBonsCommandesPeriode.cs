@@ -192,16 +192,16 @@ namespace BraleZo.GestionCommerciale.stocks.production
                         // every ingredient row of the same recipe is expected to carry the same
                         // fr_qte and fr_unite.
                         decimal qte_article = Convert.ToDecimal(dt_eb.Rows[0]["fr_qte"]);
-                        string unite_recette = dt_eb.Rows[0]["fr_unite"].ToString();
-                        string unite_article = rw2["art_unite"].ToString();
+                        string unite_recette = dt_eb.Rows[0]["fr_unite"].ToString().ToUpper();
+                        string unite_article = rw2["art_unite"].ToString().ToUpper();
                         decimal capa_article = capa;
 
 
                         decimal coef_u = 1;
                         bool erreur = false;
-                        // Article and recipe units are compared without case here, but the
-                        // branches below match exact upper-case codes, so a lower-case unit that
-                        // differs from the other falls through with coef_u left at 1 and no error.
+                        // Article and recipe units are upper-cased above, so the branches below
+                        // match regardless of the case stored in the database. A unit outside the
+                        // listed ones leaves coef_u at 1 with no error.
                         if (unite_article.ToUpper() != unite_recette.ToUpper())
                         {
                             // coef_u turns the recipe yield into the article's unit. Example:
@@ -513,10 +513,11 @@ namespace BraleZo.GestionCommerciale.stocks.production
             }
             catch (DbException ex)
             {
-                // The rollback is limited to database errors, which can only occur after the
-                // transaction has begun. The finally block closes the connection again on every
+                // The rollback is limited to database errors; if opening the connection failed,
+                // no transaction exists yet. The finally block closes the connection again on every
                 // path.
                 if (bd.Trans != null)
+                    if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Resources.Version.GC_Version);
