@@ -235,20 +235,17 @@ namespace BraleZo.GestionCommerciale.stocks.production
                         // Only the first row is read for the recipe yield and unit. Every row of
                         // TireuseFiche comes from the same fiche_recette row, one per ingredient.
                         decimal qteRecette = Convert.ToDecimal(TireuseFiche.Rows[0]["fr_qte"]);
-                        string unite = TireuseFiche.Rows[0]["fr_unite"].ToString();
-                        string unitevente = row["art_unite"].ToString();
-                        // Unlike capaVente above, this converts art_capacite directly, so an empty
-                        // capacity throws here. The outer catch then logs it and the whole
-                        // calculation stops.
-                        decimal capavente = Convert.ToDecimal(row["art_capacite"]);
+                        string unite = TireuseFiche.Rows[0]["fr_unite"].ToString().ToUpper();
+                        string unitevente = row["art_unite"].ToString().ToUpper();
+                        // Uses capaVente from above, which is 1 when the capacity is empty.
+                        decimal capavente = capaVente;
                         decimal ratio = 1;
                        
                         bool erreur = false;
 
-                        // Unit names are compared without case here, but the branches below match
-                        // exact uppercase strings. A lowercase unit that differs from the recipe
-                        // unit therefore matches no branch and keeps ratio = 1 without raising an
-                        // error.
+                        // Unit names are upper-cased when read, so the branches below match them
+                        // whatever their case. A sale unit outside the listed ones, other than U,
+                        // keeps ratio = 1 without raising an error.
                         if (unitevente.ToUpper() != unite.ToUpper())
                         {
                             if (unitevente == "KG")
@@ -323,7 +320,7 @@ namespace BraleZo.GestionCommerciale.stocks.production
                         foreach (DataRow row2 in TireuseFiche.Rows)
                         {
                             string ua = row2["art_unite"].ToString().ToUpper();
-                            decimal cp = Convert.ToDecimal(row2["art_capacite"]);
+                            decimal cp = row2["art_capacite"].ToString().Trim().Length > 0 ? Convert.ToDecimal(row2["art_capacite"]) : 1;
                             string uri = row2["ic_unite"].ToString().ToUpper();
                             decimal qri = Convert.ToDecimal(row2["ic_qte"]);
                             decimal rac = 1;
