@@ -93,6 +93,11 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
                             date_invent =fr._date;
                             date_inv_ultraDateTimeEditor1.DateTime = date_invent;
                         }
+                        else
+                        {
+                            DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                            return;
+                        }
                     }
                     else
                     {
@@ -405,11 +410,11 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
                                 ugr.Cells["Taille"].Value = dr["taille_libelle"];
                             }
                             decimal sa_qte = Convert.ToDecimal(dr["sa_qte"]);
-                            // This correction applies only to the sales stock. The "ventes" column
+                            // On a past date, sales are added back only for the sales stock. The "ventes" column
                             // must be non-empty, and a null sum of sales skips it. The month-end
                             // query has no "ventes" column, so the _fin_mois test must come before
                             // the column is read.
-                            if (!_fin_mois && dr["ventes"].ToString().Trim() != "" && Class_params.stock_vente_id == _stock)
+                            if (!_fin_mois && dr["ventes"].ToString().Trim() != "")
                             {
                                 // For a past date the expected quantity is rolled back from the
                                 // current stock: sales after the date are added back, while
@@ -417,7 +422,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
                                 // are taken out. Outgoing transfers are added back. Example: stock
                                 // 50, sales 8, purchases 10, others 0 gives 48.
                                 if (ancien)
-                                    sa_qte += Convert.ToDecimal(dr["ventes"]) - Convert.ToDecimal(dr["achats"])
+                                    sa_qte += (Class_params.stock_vente_id == _stock ? Convert.ToDecimal(dr["ventes"]) : 0) - Convert.ToDecimal(dr["achats"])
                                         - Convert.ToDecimal(dr["bls"]) - Convert.ToDecimal(dr["modifs"])
                                         + Convert.ToDecimal(dr["ta_orig"]) - Convert.ToDecimal(dr["ta_dest"]);
                                 else
