@@ -133,8 +133,9 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 }
                 else
                 {
-                    bon_commande_toolStripButton1.Visible = false;
+                    comm_uvc = false;
                 }
+                Invoke((MethodInvoker)delegate { bon_commande_toolStripButton1.Visible = comm_uvc; });
                 ClassBD clBD = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                 // The query has one correlated subquery per column for each article, so large
                 // families can run long before the timeout is reached.
@@ -651,6 +652,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
         private void Enregistrer()
         {
             ClassBD clBD = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+            int cp_id_avant = cp_id;
             try
             {
                 // Commits the cell still being edited, so its value is included in the loop below.
@@ -769,7 +771,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                             // When order units are used, Commande is in order units and is stored
                             // as units. For example, 2 with UVC 6 is stored as 12. A UVC of 0 or
                             // less, or an empty UVC, counts as 1.
-                            uvc = Convert.ToInt32(livre.Cells["UVC"].Value) > 0 ? Convert.ToInt32(livre.Cells["UVC"].Value) : 1;
+                            uvc = livre.Cells["UVC"].Value != DBNull.Value && Convert.ToInt32(livre.Cells["UVC"].Value) > 0 ? Convert.ToInt32(livre.Cells["UVC"].Value) : 1;
                         }
                         clBD.Cmd.Parameters["@ec_art"].Value = livre.Cells["art_id"].Value;
                         // Commande is converted to an integer when stored.
@@ -797,8 +799,9 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             catch (DbException et)
             {
 
-                // On a database error everything written in this save is rolled back. cp_id keeps
-                // the value computed for the failed attempt.
+                // On a database error everything written in this save is rolled back. cp_id goes
+                // back to the value it had before this attempt.
+                cp_id = cp_id_avant;
                 clBD.Trans.Rollback();
                 clBD.Cmd.Connection.Close();
 
