@@ -92,12 +92,12 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 this.Text = "Détail arrivages " + article.libelle_complet + " du " + deb_ultraDateTimeEditor2.DateTime.ToShortDateString() + " au " + fin_ultraDateTimeEditor1.DateTime.ToShortDateString();
               
                 // Items of type R, M or P are refused because the query only reads purchase
-                // invoice lines for the item itself. The form is disposed and loading stops, so
+                // invoice lines for the item itself. The form is closed and loading stops, so
                 // nothing below may assume the form is still usable after this branch.
                 if (article.art_type == "R" || article.art_type == "M" || article.art_type == "P")
                 {
                     MessageBox.Show("On ne peut pas charger le détail des dates d'arrivées prévues pour un article de type composé !");
-                    this.Dispose();
+                    this.Close();
                     return;
                 }
 
