@@ -234,6 +234,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 }
                 
                 /* parcours par recette */
+                bd.AjouterParam("@art", art_id);
 
                 bd.Cmd.CommandText =
                                 "select rec_art,rec_qte from recette_article where rec_ingredient=@art";
