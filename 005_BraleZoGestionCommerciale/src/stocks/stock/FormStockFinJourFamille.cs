@@ -94,9 +94,9 @@ namespace BraleZo.GestionCommerciale.stocks.stock {
                     c.DataType = ultraGrid.DisplayLayout.Bands[0].Columns["Jour1"].DataType;
                     c.AllowRowSummaries = AllowRowSummaries.True;
 
-                    // The key is the closing date as text, parsed back to a date later. Two tills
-                    // closed on the same day would produce the same key.
-                    c.Key = caisFin.ToShortDateString();
+                    // The key is the closing date as text followed by the till id, so two tills
+                    // closed on the same day keep distinct keys; the date part is parsed back later.
+                    c.Key = caisFin.ToShortDateString() + "|" + caisID;
                     // The till id is kept on the column so the sales query can use it later.
                     c.Tag = caisID;
                     c.Header.Caption = caisFin.Day + "/" + caisFin.Month;
@@ -141,7 +141,7 @@ order by art_libelle , art_id ";
 
                     DateTime dfa = DateTime.Today;
                     decimal puaht = Convert.ToDecimal(r["art_puaht"]);
-                    if (t2.Rows.Count > 0) {
+                    if (t2.Rows.Count > 0 && Convert.ToDecimal(t2.Rows[0]["ea_qte"]) != 0) {
                         dfa = Convert.ToDateTime(t2.Rows[0]["fa_date_facture"]);
                         decimal x2 = Convert.ToDecimal(t2.Rows[0]["ea_qte"]);
                         // The line amount divided by its quantity, rounded to two places, with
@@ -189,6 +189,7 @@ order by art_libelle , art_id ";
                         // A count with no till keeps the counter at 0.
                         if (r["ps_caisse"].ToString().Trim() != "") dernierCompteur = Convert.ToInt32(r["ps_caisse"]);
                     }
+                    if (qte.Rows.Count == 0) dmois = System.Data.SqlTypes.SqlDateTime.MinValue.Value;
 
                     // Movements are counted after the previous boundary and up to the current one.
                     // The first window starts at the count date, and each later window starts at
@@ -196,7 +197,7 @@ order by art_libelle , art_id ";
                     DateTime dfa = dmois;
                     foreach (UltraGridColumn c in ultraGrid.DisplayLayout.Bands[0].Columns) {
                         if (c.Index >= nbJoursCommuns) {
-                            System.DateTime caisFin = Convert.ToDateTime(c.Key);
+                            System.DateTime caisFin = Convert.ToDateTime(c.Key.Split('|')[0]);
 
                             int caisID = Convert.ToInt32(c.Tag);
                             decimal ventes = 0;
