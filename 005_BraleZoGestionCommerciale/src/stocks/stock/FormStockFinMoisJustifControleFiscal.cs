@@ -244,31 +244,31 @@ DateTime jour_suiv = dt1.AddDays(+1);
 "   and v_caisse in (select cais_id from caisse where cais_fin>=@debut and  cais_fin<@fin_plus_1)) as CPT_SOC "+
 "   ,(select case when sum(msa_qte) is null then 0 else sum(msa_qte) end from modif_stock_article  where msa_art=art_id and msa_date_appli>=@debut and msa_date_appli<@fin_plus_1 ) as RECTIFS " +
 "  ,((select case when sum(ea_qte) is null then 0 else sum(ea_qte) end from elem_achat where ea_art=art_id " +
-" and ea_fac in (select fa_id from facture_achat where fa_date_facture>@dEBUT AND fa_date_facture<@fin_plus_1 and fa_enregistrement>1000 " +
+" and ea_fac in (select fa_id from facture_achat where fa_date_facture>=@dEBUT AND fa_date_facture<@fin_plus_1 and fa_enregistrement>1000 " +
 " and fa_doc<>'A' " +
 " and (fa_doc<>'I' or (fa_doc='I' and fa_id in (select fi_fac from facture_import where fi_dossier in (select di_id from dossier_import where di_num_enregistrement is not null )  )  ) ) )) " +
 " -(select case when sum(ea_qte) is null then 0 else sum(ea_qte) end from elem_achat where ea_art=art_id " +
-" and ea_fac in (select fa_id from facture_achat where fa_date_facture>@debut  " +
+" and ea_fac in (select fa_id from facture_achat where fa_date_facture>=@debut  " +
 "  AND fa_date_facture<@fin_plus_1 " +
 " and fa_enregistrement>1000 " +
 "  and fa_doc='A')) " +
 " + (select case when sum(eb_qte) is null then 0 else sum(eb_qte) end from elem_bon where eb_art=art_id " +
-" and eb_bon in (select bl_id from bon_livraison where bl_date_bon>@debut and bl_date_bon<@fin_plus_1 and bl_saisi='O' " +
+" and eb_bon in (select bl_id from bon_livraison where bl_date_bon>=@debut and bl_date_bon<@fin_plus_1 and bl_saisi='O' " +
 " ))) as achats "  +
 
 // valeurs achats
 " ,( " +
     "(select case when sum(ea_ht) is null then 0 else sum(ea_ht) end from elem_achat where ea_art=art_id " +
-    " and ea_fac in (select fa_id from facture_achat where fa_date_facture>@dEBUT AND fa_date_facture<@fin_plus_1 and fa_enregistrement>1000 " +
+    " and ea_fac in (select fa_id from facture_achat where fa_date_facture>=@dEBUT AND fa_date_facture<@fin_plus_1 and fa_enregistrement>1000 " +
     " and fa_doc<>'A' " +
     " and (fa_doc<>'I' or (fa_doc='I' and fa_id in (select fi_fac from facture_import where fi_dossier in (select di_id from dossier_import where di_num_enregistrement is not null )  )  ) ) )) " +
     " -(select case when sum(ea_ht) is null then 0 else sum(ea_ht) end from elem_achat where ea_art=art_id " +
-    " and ea_fac in (select fa_id from facture_achat where fa_date_facture>@debut " +
+    " and ea_fac in (select fa_id from facture_achat where fa_date_facture>=@debut " +
     "  AND fa_date_facture<@fin_plus_1 " +
     " and fa_enregistrement>1000 " +
     "  and fa_doc='A')) " +
     " + (select case when sum(eb_ht) is null then 0 else sum(eb_ht) end from elem_bon where eb_art=art_id " +
-    " and eb_bon in (select bl_id from bon_livraison where bl_date_bon>@debut and bl_date_bon<@fin_plus_1 and bl_saisi='O' "+
+    " and eb_bon in (select bl_id from bon_livraison where bl_date_bon>=@debut and bl_date_bon<@fin_plus_1 and bl_saisi='O' "+
 " ))) as val_achats " +
 
 " from  article " +
@@ -281,9 +281,9 @@ DateTime jour_suiv = dt1.AddDays(+1);
   " ) "+
 " or art_id in (select msa_art from modif_stock_article where msa_date_appli>=@debut "+ 
   " ) " +
-" or art_id in (select ea_art from elem_achat join facture_achat on fa_id=ea_fac and fa_date_facture>@debut  "+
+" or art_id in (select ea_art from elem_achat join facture_achat on fa_id=ea_fac and fa_date_facture>=@debut  "+
   " ) " +
-" or art_id in (select eb_art from elem_bon join bon_livraison on bl_id=eb_bon and bl_date_bon>@debut "+
+" or art_id in (select eb_art from elem_bon join bon_livraison on bl_id=eb_bon and bl_date_bon>=@debut "+
   " ) " +
 ")"+
 " or art_id in ( select ps_art from position_stock where ps_date=@debut_moins_1 ) order by art_id asc ";
@@ -642,6 +642,7 @@ DateTime jour_suiv = dt1.AddDays(+1);
                     }
                     sw.Flush();
                     sw.Close();
+                    sw = null;
 
                     // inventaire fin
                     str = "";
@@ -680,6 +681,7 @@ DateTime jour_suiv = dt1.AddDays(+1);
                     }
                     sw.Flush();
                     sw.Close();
+                    sw = null;
 
 // mvt de stock
                     str = "";
@@ -718,6 +720,7 @@ DateTime jour_suiv = dt1.AddDays(+1);
                     }
                     sw.Flush();
                     sw.Close();
+                    sw = null;
 
                     // resultat stock
                     str = "";
