@@ -135,12 +135,12 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 if (vmoy_inf_ultraNumericEditor2.Value != null && vmoy_inf_ultraNumericEditor2.Value.ToString().Trim() != "")
                 {
                     if (filtre.Trim() != "") filtre += " and ";
-                    filtre = filtre + "moyenne<" + vmoy_inf_ultraNumericEditor2.Value.ToString();
+                    filtre = filtre + "moyenne<" + Convert.ToString(vmoy_inf_ultraNumericEditor2.Value, System.Globalization.CultureInfo.InvariantCulture);
                 }
                 if (vmoy_sup_ultraNumericEditor1.Value != null && vmoy_sup_ultraNumericEditor1.Value.ToString().Trim() != "")
                 {
                     if (filtre.Trim() != "") filtre += " and ";
-                    filtre = filtre + "moyenne>" + vmoy_sup_ultraNumericEditor1.Value.ToString();
+                    filtre = filtre + "moyenne>" + Convert.ToString(vmoy_sup_ultraNumericEditor1.Value, System.Globalization.CultureInfo.InvariantCulture);
                 }
                 // The filter is set before the fill, so the rows that arrive are shown already
                 // limited by the thresholds; an empty string shows all rows.
