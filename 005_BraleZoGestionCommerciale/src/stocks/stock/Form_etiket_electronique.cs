@@ -149,7 +149,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     }
                     // The Stock header and the stock value on each line are both governed by
                     // art_etik_stock and must be kept in step.
-                    if (BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.art_etik_stock == true)
+                    if (BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.art_etik_stock == true && BraleZo.ComptaPaye.Class_societe._type_societe != "meuble")
                     {
                         entetes += "Stock;";
                     }
@@ -1043,7 +1043,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     {
                         entetes = "ITEM_NAME;PVTTC;PV_PROMO;Codebarre;Unité;Tarif unité;Commentaire 1;Commentaire 2;Conditionnement;Capacité;Unité2;";
                     }
-                    if (BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.art_etik_stock == true)
+                    if (BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.art_etik_stock == true && BraleZo.ComptaPaye.Class_societe._type_societe != "meuble")
                     {
                         entetes += "Stock;";
                     }
