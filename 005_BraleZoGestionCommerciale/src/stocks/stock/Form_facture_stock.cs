@@ -295,12 +295,13 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     d[ht_Column1.Index, d.RowCount - 1].Value = dr["art_valeur_stk"];
                 
 
-                    d[ttc_Column1.Index, d.RowCount - 1].Value = Convert.ToDecimal(dr["art_valeur_stk"]) + tva;
+                    decimal tva_ttc = ((montant_tva)tab_tva[dr["art_tva1"].ToString()]).tva_lib.ToUpper().Contains("NP") ? 0 : tva;
+                    d[ttc_Column1.Index, d.RowCount - 1].Value = Convert.ToDecimal(dr["art_valeur_stk"]) + tva_ttc;
                     
                     // Subtotals are kept in double, while line values and VAT accumulators are
                     // decimal.
                     total += Convert.ToDouble(dr["art_valeur_stk"]);
-                    ttotal += Convert.ToDouble(dr["art_valeur_stk"]) + (double)tva;
+                    ttotal += Convert.ToDouble(dr["art_valeur_stk"]) + (double)tva_ttc;
                     string design = ""; string idf = "";
                     // Articles of type "V" take their designation from dataSet_31, their reference
                     // from the v_ref entry, and a property text made of size label and colour
