@@ -254,7 +254,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
 " and eb_bon in (select bl_id from bon_livraison where bl_date_bon>@date " +
 " and bl_date_bon<@date_suiv and bl_saisi='O' and bl_stock=sa_stock ))" +
 " + (select case when sum(bla_qte_liv-bla_qte_ret-bla_perte) is null then 0 else sum(bla_qte_liv-bla_qte_ret-bla_perte) end from bl_ardp where bla_art=art_id " +
-" and  bla_date>@date " +
+" and  bla_date>@date and bla_date<@date_suiv " +
 " and ( bla_valid is null or bla_valid<>'N') " +
 " ) ) " +
 "as achats" +
@@ -282,6 +282,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                         DataTable dt1 = new DataTable();
                         bd.DataAdapter.Fill(dt1);
                         ultraGrid.DataSource = dt1;
+                        bs.DataSource = dt1;
 
 
                     }
@@ -331,9 +332,10 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     }
                     else
                     {
-                        // Sales are counted from @date inclusive, unlike the other movements which
-                        // use ">". A sale is tied to a stock through its delivery note, or through
-                        // its invoice when it has no delivery note.
+                        // Sales, like the other movements, are counted from the day after @date
+                        // (@date_caisse), as v_date carries the time of the sale. A sale is tied to
+                        // a stock through its delivery note, or through its invoice when it has no
+                        // delivery note.
                         bd.Cmd.CommandText = " select art_id,art_puaht,art_actif as actif,case when (art_capacite is null or art_unite is null) then  art_libelle else art_libelle+' '+convert(varchar,art_capacite)+' '+art_unite end as art_libelle," +
 " stk_id,stk_libelle," +
 " ((select case when sum(ps_qte) is null then 0 else sum(ps_qte) end from position_stock " +
@@ -360,7 +362,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
 " ,((select case when sum(v_qte) is null then 0 else sum(v_qte) end " +
 " from vente " +
 " where v_art=art_id  " +
-" and v_date>=@date  " +
+" and v_date>=@date_caisse  " +
 " and ((v_bl is not null and v_bl in (select blv_id from bon_liv_vente where blv_stock=sa_stock)) " +
 " or ( v_bl is null and v_fac is not null and v_fac in (select fv_fac_num from facture_vente where fv_stock=sa_stock))" +
 " ) )" +
