@@ -24,8 +24,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
         /// </summary>
         public bool master;
         /// <summary>
-        /// A value above zero limits the list to that supplier; Selectionner also overwrites it
-        /// with the picked order's supplier.
+        /// A value above zero limits the list to that supplier; when master is false, Selectionner
+        /// also overwrites it with the picked order's supplier.
         /// </summary>
         public int _fourn;
         public int _cp_id;
@@ -127,7 +127,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
 
                     // A blank supplier cell keeps the previous _fourn rather than converting an
                     // empty value.
-                    if (this.ultraGrid.ActiveRow.Cells["cp_fourn"].Text.Trim().Length > 0)
+                    if (!master && this.ultraGrid.ActiveRow.Cells["cp_fourn"].Text.Trim().Length > 0)
                     {
                         _fourn = Convert.ToInt32(this.ultraGrid.ActiveRow.Cells["cp_fourn"].Value);
                     }
