@@ -59,16 +59,21 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             {
                 foreach (UltraGridRow ligne in ultraGrid.Rows)
                 {
-                    // Convert.ToDecimal turns a null value into 0, but it throws on DBNull, which
-                    // ends the loop for the rows that follow.
+                    // Convert.ToDecimal turns a null value into 0, but it throws on DBNull, so a
+                    // row with a DBNull price is skipped and left without a margin.
+                    if (ligne.Cells["art_pruht"].Value is DBNull || ligne.Cells["art_puvttc"].Value is DBNull)
+                        continue;
                     decimal prix_achat = Convert.ToDecimal(ligne.Cells["art_pruht"].Value);
                     decimal prix_vente = Convert.ToDecimal(ligne.Cells["art_puvttc"].Value);
 
                     // The rate is looked up in the TVA table loaded by raz, so that table must be
-                    // filled before this runs. If an article's art_tva has no match, the [0] index
-                    // throws, the catch reports it and the remaining rows are left without a
-                    // margin.
-                    decimal tva = Convert.ToDecimal(dataSet1.TVA.Select("tva_id=" + ligne.Cells["art_tva"].Value)[0]["tva_taux"]);
+                    // filled before this runs. If an article's art_tva is empty or has no match,
+                    // that row is skipped and left without a margin.
+                    object code_tva = ligne.Cells["art_tva"].Value;
+                    DataRow[] taux = (code_tva == null || code_tva.ToString().Trim() == "") ? new DataRow[0] : dataSet1.TVA.Select("tva_id=" + code_tva);
+                    if (taux.Length == 0)
+                        continue;
+                    decimal tva = Convert.ToDecimal(taux[0]["tva_taux"]);
 
                     // Margin is the pre-tax sale price minus the pre-tax cost price, rounded to
                     // cents with halves away from zero. For example, a sale price of 120.00 with a
