@@ -30,10 +30,10 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     // Sums unclosed till sales for the same article and reference in the stock's
                     // own agency. Sub-till numbers are grouped by agency in blocks of 100, so
                     // agency 3 covers sub-tills 300 to 399.
-                    string champ_vq_dernier = "(select sum(v_qte) from vente where v_art=sa_art and v_ref=sa_ref and v_caisse in (select cais_id from caisse where cais_date_cloture is null)   and v_sous_caisse >= (select ag_id from agence where ag_stock_vente=sa_stock)*100 and v_sous_caisse<  ((select ag_id from agence where ag_stock_vente=sa_stock)+1)*100) ";
+                    string champ_vq_dernier = "(select coalesce(sum(v_qte),0) from vente where v_art=sa_art and v_ref=sa_ref and v_caisse in (select cais_id from caisse where cais_date_cloture is null)   and v_sous_caisse >= (select ag_id from agence where ag_stock_vente=sa_stock)*100 and v_sous_caisse<  ((select ag_id from agence where ag_stock_vente=sa_stock)+1)*100) ";
                     // Same sum without the reference filter, used for articles that are not of
                     // type 'V'.
-                    string champ_vq_dernier_sans_ref = "(select sum(v_qte) from vente where v_art=sa_art  and v_caisse in (select cais_id from caisse where cais_date_cloture is null)   and v_sous_caisse >=  (select ag_id from agence where ag_stock_vente=sa_stock)*100 and v_sous_caisse<  ((select ag_id from agence where ag_stock_vente=sa_stock)+1)*100)  ";
+                    string champ_vq_dernier_sans_ref = "(select coalesce(sum(v_qte),0) from vente where v_art=sa_art  and v_caisse in (select cais_id from caisse where cais_date_cloture is null)   and v_sous_caisse >=  (select ag_id from agence where ag_stock_vente=sa_stock)*100 and v_sous_caisse<  ((select ag_id from agence where ag_stock_vente=sa_stock)+1)*100)  ";
                     // The union has two branches. Type 'V' articles are joined to prop_vetement
                     // for colour and size. Other articles return null for those two columns so
                     // both column lists line up. Each branch repeats the sales subquery in its
@@ -82,6 +82,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     // Past dates come from the stored query through the table adapter rather than
                     // the inline SQL.
                     this.stock_negatifTableAdapter.Fillby_date(this.dataSet_stock.stock_negatif, ultraDateTimeEditor1.DateTime.Date);
+                    this.ultraGrid.DataSource = this.dataSet_stock.stock_negatif;
                 }
 
             }
