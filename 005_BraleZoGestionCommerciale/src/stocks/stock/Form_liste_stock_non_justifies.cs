@@ -196,7 +196,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
 
                         // With fewer than two agencies, or all of them selling from one stock, the
                         // single-stock query is used. In that query all sales from vente are
-                        // charged to stock 1 only (1=sa_stock).
+                        // charged to the agencies' sales stock only, or to stock 1 when none is set.
                         if (dta0.Rows.Count < 2 || i < 2)
                         {
                             BD.Cmd.CommandText = " select art_id,art_puaht,art_actif as actif,case when (art_capacite is null or art_unite is null) then  art_libelle else art_libelle+' '+convert(varchar,art_capacite)+' '+art_unite end as art_libelle," +
@@ -232,7 +232,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
 
                             " ,((select case when sum(v_qte) is null then 0 else sum(v_qte) end " +
                             " from vente " +
-                            " where v_art=art_id and v_caisse>=@cais_min and v_caisse<=@cais_max and 1=sa_stock)" +
+                            " where v_art=art_id and v_caisse>=@cais_min and v_caisse<=@cais_max " +
+                            " and sa_stock=(select case when max(ag_stock_vente) is null or max(ag_stock_vente)=0 then 1 else max(ag_stock_vente) end from agence))" +
                             " ) as ventes" +
 
                             " from article " +
@@ -331,7 +332,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                             "  end ) ) as stock_depart " +
                             " , (sa_qte " +
                             "  ) as qte_stock_article " +
-                            " , (select case when ps_valeur is null then 0 else ps_valeur end from position_stock where ps_art=art_id and ps_date=@date and ps_stock=sa_stock ) as valeur_depart " +
+                            " , (select case when sum(ps_valeur) is null then 0 else sum(ps_valeur) end from position_stock where ps_art=art_id and ps_date=@date and ps_stock=sa_stock ) as valeur_depart " +
                             " ,((select case when sum(ea_qte) is null then 0 else sum(ea_qte) end from elem_achat where ea_art=art_id " +
                             "  " +
                             " and ea_fac in (select fa_id from facture_achat where fa_date_facture>@date and fa_enregistrement>1000 and fa_stock=sa_stock and fa_doc<>'A'))" +
@@ -703,8 +704,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                         BD.Cmd.Transaction = BD.Trans;
 
 
-                        string cmd = " insert into modif_stock_article (msa_art,msa_stock,msa_qte,msa_date_appli,msa_date_modif,msa_util,msa_libelle,msa_valeur)" +
-                            " values (@art_id,@stock,@qte,@msa_date_appli,@msa_date_appli,0,'RECTIF JUSTIF',@valeur)";
+                        string cmd = " insert into modif_stock_article (msa_art,msa_stock,msa_qte,msa_date_appli,msa_date_modif,msa_util,msa_libelle,msa_valeur,msa_ref)" +
+                            " values (@art_id,@stock,@qte,@msa_date_appli,@msa_date_appli,0,'RECTIF JUSTIF',@valeur,@msa_ref)";
 
                         // One command text is used for every row, and only the parameters change
                         // in the loop.
@@ -716,13 +717,19 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                         // captured once for the whole batch.
                         BD.AjouterParam("@msa_date_appli", DateTime.Now);
                         BD.AjouterParam("@valeur", 0);
+                        BD.AjouterParam("@msa_ref", System.DBNull.Value);
                         foreach (Infragistics.Win.UltraWinGrid.UltraGridRow Ligne in ultraGrid.Selected.Rows)
                         {
                             if (Convert.ToDecimal(Ligne.Cells["diff"].Value) != 0)
                             {
 
-                                // No reference is written, so garment rows are adjusted at item
-                                // level.
+                                // The reference is written for garment rows, so their adjustment
+                                // counts on that reference.
+                                if (Ligne.Cells["ref_id"].Text.ToString().Trim().Length > 0 && Convert.ToInt32(Ligne.Cells["ref_id"].Text) > 0)
+                                {
+                                    BD.Cmd.Parameters["@msa_ref"].Value = Convert.ToInt32(Ligne.Cells["ref_id"].Text);
+                                }
+                                else BD.Cmd.Parameters["@msa_ref"].Value = System.DBNull.Value;
                                 BD.Cmd.Parameters["@stock"].Value = Convert.ToInt32(Ligne.Cells["stk_id"].Value);
                                 BD.Cmd.Parameters["@art_id"].Value = Convert.ToInt32(Ligne.Cells["art_id"].Value);
                                 BD.Cmd.Parameters["@qte"].Value = Convert.ToDecimal(Ligne.Cells["diff"].Value);
