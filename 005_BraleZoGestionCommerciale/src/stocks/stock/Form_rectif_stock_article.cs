@@ -504,18 +504,17 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                         //requetes stock
                         string requete_art = "update article set art_valeur_stk=art_valeur_stk+@val where art_id=@msa_art ";
 
-                        // Only the article id decides between insert and update. If the article
-                        // has a stock_article row in any store, this updates the row for the
-                        // chosen store and inserts nothing, even when that store has no row yet.
-                        string requete_stockart1 = "if not exists (select sa_art from stock_article where sa_art=@msa_art) " +
+                        // The article, the chosen store and an empty reference decide between
+                        // insert and update, so only the row with no reference is changed.
+                        string requete_stockart1 = "if not exists (select sa_art from stock_article where sa_art=@msa_art and sa_stock=@msa_stock and sa_ref is null) " +
                                                    " insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte) " +
                                                    " values (@msa_stock,@msa_art,@msa_ref,@msa_qte) " +
                                                    " else update stock_article set sa_qte=sa_qte+@msa_qte,sa_date_control=@sa_date_control " +
-                                                   " where sa_art=@msa_art and sa_stock=@msa_stock ";
+                                                   " where sa_art=@msa_art and sa_stock=@msa_stock and sa_ref is null ";
 
-                        // Same existence test on article id alone. The update then targets only
-                        // the row matching both the reference and the store.
-                        string requete_stockart1_ref = "if not exists (select sa_art from stock_article where sa_art=@msa_art) " +
+                        // The existence test uses the article, the reference and the store. The
+                        // update then targets only the row matching both the reference and the store.
+                        string requete_stockart1_ref = "if not exists (select sa_art from stock_article where sa_art=@msa_art and sa_ref=@msa_ref and sa_stock=@msa_stock) " +
                                                    " insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte) " +
                                                    " values (@msa_stock,@msa_art,@msa_ref,@msa_qte) " +
                                                    " else update stock_article set sa_qte=sa_qte+@msa_qte,sa_date_control=@sa_date_control " +
@@ -529,7 +528,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                                                           " ps_valeur+(@msa_qte*ps_valeur/ps_qte) " +
                                                           "     else ps_valeur+@val end " +
                                                           " , ps_qte=ps_qte+@msa_qte" +
-                                                          " where ps_date>=@msa_date_appli and ps_art=@msa_art and ps_stock=@msa_stock ";
+                                                          " where ps_date>=@msa_date_appli and ps_art=@msa_art and ps_stock=@msa_stock and ps_ref is null ";
 
                         string requete_posStk_ref = " update position_stock set " +
                                                           " ps_valeur =case when ps_qte<>0 then " +
@@ -677,7 +676,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                                         BD.Cmd.CommandText = requete_posStk;
                                         BD.Cmd.ExecuteNonQuery();
                                     }
-                                    // ecriture comptable
+                                }
+                                // ecriture comptable
 
                                     if (reclassement)
                                     {
@@ -741,7 +741,6 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                                             BD.Cmd.ExecuteNonQuery();
                                         }
                                     }
-                                }
                             }                            
                         }
 
