@@ -134,11 +134,11 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     UltraDataRow ultraDataRow1 = ultraDataSource1.Rows.Add();
                     ultraDataRow1["art_id"] = row["art_id"];
                     ultraDataRow1["art_libelle"] = row["art_libelle"];
-                    // Assumes every article in the list has at least one ref_article row. Indexing
-                    // [0] on an empty Select result throws, which lands in the catch and stops the
-                    // load partway, leaving the grid half filled. When an article has several
-                    // references, only the first one found is shown.
-                    ultraDataRow1["Reference"] = dt2.Select("ra_art=" + row["art_id"].ToString())[0]["ra_ref"];
+                    // An article with no ref_article row leaves the Reference cell empty. When an
+                    // article has several references, only the first one found is shown.
+                    DataRow[] refs = dt2.Select("ra_art=" + row["art_id"].ToString());
+                    if (refs.Length > 0)
+                        ultraDataRow1["Reference"] = refs[0]["ra_ref"];
                     if (invendus)
                     {
                         ultraDataRow1["qte"] = row["spi_qte_invendue"];
