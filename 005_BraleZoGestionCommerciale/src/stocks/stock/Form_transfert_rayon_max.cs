@@ -141,7 +141,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 // Commits the cell being edited so the value just typed is included when the rows
                 // are read.
                 ultraGrid.UpdateData();
-                if (ultraGrid.Enabled)
+                if (ultraGrid.Rows.Count > 0)
                 {
                     DateTime t = DateTime.Today;
                     if (MessageBox.Show("Voulez vous imprimer ces transferts de stock ?", "IMPRESSION", MessageBoxButtons.YesNo) == DialogResult.Yes)
