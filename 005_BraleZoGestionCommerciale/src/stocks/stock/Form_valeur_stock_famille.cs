@@ -72,6 +72,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 {
                     val_stk_lib_ultraLabel3.Text = "VALEUR DU STOCK au " + DateTime.Today.ToShortDateString();
                     _fin_mois = false;
+                    date = DateTime.Now;
                     if (!_tout_stock)
                     {
                         if (Class_params._multi_stock_vente)
@@ -326,8 +327,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
         {
             try
             {
-                // The title uses the date field. It starts as DateTime.Now and is changed only
-                // when a month end is chosen.
+                // The title uses the date field. It is set to DateTime.Now when today is chosen
+                // and to the chosen date when a month end is chosen.
                 ultraGridPrintDocument1.DocumentName = "Valeur du stock hors taxe au " + date.ToShortDateString();
                 ultraGridPrintDocument1.Header.TextCenter = ultraGridPrintDocument1.DocumentName;
                 ultraGridPrintDocument1.Header.TextLeft = "\n\n" + Class_societe._nom_courant + " (" + Class_societe._raison_sociale + ")";
