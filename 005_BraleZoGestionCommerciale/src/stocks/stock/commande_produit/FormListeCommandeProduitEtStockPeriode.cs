@@ -210,11 +210,11 @@ namespace BraleZo.GestionCommerciale.stocks.stock.commande_produit
                 }
 
                 // When the form was opened with ferm and there is no shortfall or order to show,
-                // the form disposes itself. Because Charger also runs from Load through Raz, the
+                // the form closes itself. Because Charger also runs from Load through Raz, the
                 // form can close before the user sees it.
                 if(ferm && ultraGrid.Rows.Count==0)
                 {
-                    this.Dispose();
+                    this.Close();
                 }
 
             }
