@@ -168,7 +168,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 bd.DataAdapter.Fill(dt_qte_stock);
                 binds.DataSource = dt_qte_stock;
                 ultraGrid.DataSource = binds;
-                if (ultraGrid.DisplayLayout.Bands[0].Columns.Contains("Millésime") || ComptaPaye.Class_societe._nom_courant.ToUpper().Contains("ELTETO"))
+                if (ultraGrid.DisplayLayout.Bands[0].Columns.Exists("Millésime"))
 
 
                     ultraGrid.DisplayLayout.Bands[0].Columns["Millésime"].Header.VisiblePosition = 3;
@@ -222,7 +222,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     // an empty stk_4 gives 15.
                     gridrow.Cells["CUMUL"].Value = cumul;
                 }
-                if (depot_exist == false)
+                if (depot_exist == false && ultraGrid.DisplayLayout.Bands[0].Columns.Exists("depot"))
                     ultraGrid.DisplayLayout.Bands[0].Columns["depot"].Hidden = true;
             }
             catch (Exception ex)
