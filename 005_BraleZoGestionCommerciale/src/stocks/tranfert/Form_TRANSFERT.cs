@@ -154,12 +154,18 @@ namespace BraleZo.GestionCommerciale.stocks.tranfert
             {
                 // Reloads the article lists each time so the lookups below see current references.
                 this.rech.Charger_art();
+                string typeArt;
+                string libelleArt;
                 // An exact match on the typed reference fills the row directly; anything else
                 // opens the search dialog pre-filled with the typed text.
                 if (this.rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + this.ultraGrid.ActiveCell.Text + "'").Length == 1)
                 {
                     this.ultraGrid.ActiveRow.Cells["Référence"].Value = this.rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + this.ultraGrid.ActiveCell.Text + "'")[0]["ra_ref"];
                     this.ultraGrid.ActiveRow.Cells["art_id"].Value = this.rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + this.ultraGrid.ActiveCell.Text + "'")[0]["ra_art"];
+                    // Type and label come from the article itself since the search dialog was not used.
+                    ClassArticle article = new ClassArticle(Convert.ToInt32(this.ultraGrid.ActiveRow.Cells["art_id"].Value), false, new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance()));
+                    typeArt = article.art_type.ToString();
+                    libelleArt = article.art_libelle;
                 }
                 else
                 {
@@ -173,13 +179,15 @@ namespace BraleZo.GestionCommerciale.stocks.tranfert
                     }
                     this.ultraGrid.ActiveRow.Cells["Référence"].Value = this.rech.reference;
                     this.ultraGrid.ActiveRow.Cells["art_id"].Value = this.rech.art_id;
+                    typeArt = this.rech.type;
+                    libelleArt = Convert.ToString(this.rech.libelle);
                 }
                 // ref_id defaults to 0 for articles without size and colour variants.
                 this.ultraGrid.ActiveRow.Cells["ref_id"].Value = 0;
                 // For type V articles the reference id is looked up; if the article has no
                 // prop_vetement row for it, colour and size are shown as not managed and ref_id
                 // goes back to 0.
-                if (this.rech.type == "V")
+                if (typeArt == "V")
                 {
                     this.ultraGrid.ActiveRow.Cells["ref_id"].Value = this.rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + this.ultraGrid.ActiveRow.Cells["Référence"].Text + "'")[0]["ra_id"];
                     if (this.rech.gestion_commercialeDataSet1.prop_vetement.Select("pv_art=" + this.ultraGrid.ActiveRow.Cells["art_id"].Value.ToString() + " and pv_ref=" + this.ultraGrid.ActiveRow.Cells["ref_id"].Value.ToString()).Length == 0)
@@ -192,7 +200,7 @@ namespace BraleZo.GestionCommerciale.stocks.tranfert
                 // The unit price shown is the article's art_pruht, the same value the sale branch
                 // of Enregistrer uses for its amounts.
                 this.ultraGrid.ActiveRow.Cells["PU"].Value = this.rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + this.ultraGrid.ActiveRow.Cells["art_id"].Value.ToString())[0]["art_pruht"];
-                this.ultraGrid.ActiveRow.Cells["Libelle"].Value = this.rech.libelle;
+                this.ultraGrid.ActiveRow.Cells["Libelle"].Value = libelleArt;
                 // Tab moves on from the reference cell to the next editable cell, normally
                 // Transfert.
                 SendKeys.Send("{TAB}");
