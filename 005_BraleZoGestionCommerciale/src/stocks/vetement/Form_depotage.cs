@@ -416,8 +416,10 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                     if ( MessageBox.Show("L'ensemble des colis de la facture a été validé !" + "\n" +
                         "Vous pouvez valider ce dépotage. Souhaitez vous le faire maintenant ?", "VALIDATION DEPOTAGE", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes) 
                     {
-                        bd.Cmd.CommandText = "update depotage set depot_valide='O' where depot_id=@depot_id";
+                        bd.Cmd.CommandText = "update depotage set depot_valide='O' where depot_fac=@fac";
+                        bd.Cmd.Connection.Open();
                         bd.Cmd.ExecuteNonQuery();
+                        bd.Cmd.Connection.Close();
                         MessageBox.Show("Le formulaire de dépotage,a été validé correctement." + "\n" +
                         "Souhaitez vous voir le comparatif des quantités par rapport à la facture","COMPARATIF FACTURE", MessageBoxButtons.YesNo);
                     }
