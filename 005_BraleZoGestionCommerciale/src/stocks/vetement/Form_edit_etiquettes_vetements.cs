@@ -231,6 +231,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
         {
           // Articles other than type "V" have no size or colour data. Grid rows are built by hand
           // from their references instead.
+          this.dataSet_stock.ref_stock_art_vetement.Clear();
           DataTable dataTable = new DataTable();
           ClassBD classBd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
           classBd.Cmd.CommandText = "select ra_id,ra_ref from ref_article where ra_art=@art";
