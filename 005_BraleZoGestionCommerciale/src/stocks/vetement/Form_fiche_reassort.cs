@@ -160,7 +160,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                         {
                             //on retire les ventes au nouveau stock qui est différent des ventes
                             bd.Cmd.CommandText = " select (sa_qte - (select case when sum(v_qte) is null then 0 else sum(v_qte) end " +
-                                "  from vente as V2 where V2.v_art=sa_art and V2.v_ref=sa_ref and v_sous_caisse>=@sc1 and v_sous_caisse<@sc2 " +
+                                "  from vente as V2 where V2.v_art=sa_art and V2.v_ref is null and v_sous_caisse>=@sc1 and v_sous_caisse<@sc2 " +
                                 " and v_caisse in ( select cais_id from caisse where cais_date_cloture is null))) as stk " +
                                 " from stock_article where sa_stock=@stk and sa_art=@art and sa_ref is null";
                         }
