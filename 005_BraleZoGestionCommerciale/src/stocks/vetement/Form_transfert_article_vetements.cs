@@ -340,6 +340,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                         bd.Cmd.Parameters["@art_conditionnement"].Value = dr["art_conditionnement"];
                         bd.Cmd.Parameters["@art_capacite"].Value = dr["art_capacite"];
                         bd.Cmd.Parameters["@art_unite"].Value = dr["art_unite"];
+                        bd.Cmd.Parameters["@art_rayon"].Value = dr["art_rayon"];
                         bd.Cmd.Parameters["@art_puaht"].Value = dr["art_puaht"];
                         bd.Cmd.Parameters["@art_pruht"].Value = dr["art_pruht"];
                         bd.Cmd.Parameters["@art_puvttc"].Value = dr["art_puvttc"];
