@@ -520,6 +520,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             {
                 decimal sum= 0;
                 decimal sumQte = 0;
+                UltraGridRow rws = null;
                 if (stock_dest_comboBox.Text.ToUpper().Contains("MAYOTTE"))
                 {
                     ultraGrid.DisplayLayout.Bands[0].Columns["puaht"].Hidden = false;
@@ -537,7 +538,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
 
                     }
 
-                    UltraGridRow rws = ultraGrid.DisplayLayout.Bands[0].AddNew();
+                    rws = ultraGrid.DisplayLayout.Bands[0].AddNew();
                     rws.Appearance.BackColor = System.Drawing.Color.LightGray;
                     rws.Appearance.FontData.Bold = Infragistics.Win.DefaultableBoolean.True;
                     rws.Cells["Article"].Value = "TOTAL";
@@ -604,6 +605,9 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                     if (printDialog1.ShowDialog() == DialogResult.OK)
                         ultraGridPrintDocument1.Print();
                 }
+
+                if (rws != null)
+                    rws.Delete(false);
             }
             catch (Exception er)
             { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); }
