@@ -103,6 +103,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                 this.stockTableAdapter.Fill(this.gestion_comm.stock);
                 this.client_creditTableAdapter.Fill(this.dataSet2.client_credit);
                 this.cli_comboBox1.SelectedItem = null;
+                this.nvo_toolStripDropDownButton1.Visible = true;
                 this.Charger_fac_et_bl_non_valid();
                 this.Reset_grille();
             }
