@@ -466,6 +466,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
 				}
 				catch (Exception)
 				{
+					_calcul_auto = false;
 				}
 			}
 			catch (Exception ex)
