@@ -195,7 +195,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
                         {
 
                             string cle = "f" + art.ToString();
-                            if (Lg.ChildBands.Exists(cle) == false)
+                            if (ultraDataSource1.Band.ChildBands["Facture"].ChildBands.Exists(cle) == false)
                             {
                                 ultraDataSource1.Band.ChildBands["Facture"].ChildBands.Add(cle);
 
