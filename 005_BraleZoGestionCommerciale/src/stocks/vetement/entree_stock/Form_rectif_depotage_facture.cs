@@ -133,7 +133,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
                     " join fournisseur on fourn_id=fa_fournisseur " +
                     " join personne on pers_id=fourn_pers " +
                     " join facture_import on fi_fac=fa_id " +
-                    " join dossier_import on di_id=@di_id and di_num_enregistrement is not null " +
+                    " join dossier_import on di_id=fi_dossier and di_id=@di_id and di_num_enregistrement is not null " +
                     " order by fa_date_facture asc";
                 BD.AjouterParam("@di_id", di_id);
 
@@ -195,16 +195,17 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
                     BD.DataAdapter.Fill(dt_elem_depot);
 
 
-                    // This loop runs over the whole grid, not only the rows added for the current
-                    // invoice. Rows from earlier invoices in the same import file are re-checked
-                    // against this invoice's unloading as well.
+                    // This loop runs over the whole grid but only handles the rows added for the
+                    // current invoice. Rows from earlier invoices in the same import file are
+                    // skipped.
                     foreach (UltraGridRow row in ultraGrid.Rows)
                     {
+                        if (Convert.ToInt32(row.Cells["fac"].Value) != Convert.ToInt32(row_fac["fa_id"]))
+                            continue;
                         // The row is matched on article and reference together, so each
                         // colour/size variant is matched separately. qte_depot is only overwritten
-                        // when this invoice's unloading contains the variant. Otherwise a value
-                        // set while processing an earlier invoice is kept, and a row with no value
-                        // gets 0.
+                        // when this invoice's unloading contains the variant. Otherwise a row with
+                        // no value gets 0.
                         string condi = "ed_art=" + row.Cells["art_id"].Value.ToString() + " and ed_ref=" + row.Cells["ra_id"].Value.ToString();
                         if (dt_elem_depot.Select(condi).Length != 0)
                         {
