@@ -18,6 +18,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.recherche {
     public class Form_choix_grille_taille_couleur : System.Windows.Forms.Form {
         private int _art_id;
         private int _stk_id;
+        private bool _externe = false;
         public int _ra_id;
         public String _coul_libelle = "";
         public String _taille_libelle = "";
@@ -53,6 +54,15 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.recherche {
 
         }
 
+        private Form_choix_grille_taille_couleur(int art_id, int stk_id, bool externe) {
+            InitializeComponent();
+            BraleZo.Utilisateur.Class_var.Appliquer_couleur(this);
+            _art_id = art_id;
+            _stk_id = stk_id;
+            _externe = externe;
+            Charger_tableau();
+        }
+
         /// <summary>
         /// Fills the stock menu, then builds one column per size (in taille_ordre) and one row per
         /// colour, each cell holding the quantity for that variant; any error is reported and
@@ -79,12 +89,12 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.recherche {
                 DataTable dt_ext = new DataTable();
                 bd.DataAdapter.Fill(dt_ext);
                 foreach (DataRow dr in dt_ext.Rows) {
-                    stk_toolStripDropDownButton1.DropDownItems.Add(dr["stke_libelle"].ToString(), null, stk_menutitem_Click);
+                    stk_toolStripDropDownButton1.DropDownItems.Add(dr["stke_libelle"].ToString(), null, stk_ext_menutitem_Click);
                     stk_toolStripDropDownButton1.DropDownItems[stk_toolStripDropDownButton1.DropDownItems.Count-1].Tag = dr["stke_id"].ToString();
                 }
                 
                 // on voit si le stock est magasin ou stock externe
-                if (dt.Select("stk_id=" + _stk_id.ToString()).Length > 0) {
+                if (!_externe && dt.Select("stk_id=" + _stk_id.ToString()).Length > 0) {
                     titre_ultraLabel1.Text = art.art_libelle + "     Stock : " + dt.Select("stk_id=" + _stk_id.ToString())[0]["stk_libelle"].ToString();
                     bd.Cmd.CommandText = " select distinct coul_id,coul_libelle from couleur where coul_id in (select pv_couleur from prop_vetement where pv_art=@art)";
                     bd.DataAdapter.SelectCommand = bd.Cmd;
@@ -290,6 +300,13 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.recherche {
                 Form_choix_grille_taille_couleur f = new Form_choix_grille_taille_couleur(_art_id,Convert.ToInt32(((ToolStripItem)sender).Tag));
                 f.Show();
 
+            } catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603); }
+        }
+
+        private void stk_ext_menutitem_Click(Object sender, System.EventArgs e) {
+            try {
+                Form_choix_grille_taille_couleur f = new Form_choix_grille_taille_couleur(_art_id, Convert.ToInt32(((ToolStripItem)sender).Tag), true);
+                f.Show();
             } catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603); }
         }
 
