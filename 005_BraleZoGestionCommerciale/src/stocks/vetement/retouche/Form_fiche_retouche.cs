@@ -192,6 +192,8 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.retouche
 
             ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
 
+            int ret_id_avant = _ret_id;
+
             try
             {
                 // A price is required. The other dates may be empty and are then stored as null.
@@ -379,6 +381,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.retouche
             }
             catch (DbException exc)
             {
+                _ret_id = ret_id_avant;
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
@@ -386,6 +389,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.retouche
             }
             catch (Exception exc)
             {
+                _ret_id = ret_id_avant;
                 ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + NFichiersPgrm.gestioncommerciale_Nversion);
             }
             finally
@@ -546,10 +550,10 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.retouche
                         // The whole ticket is built in memory first and written to the port in one
                         // call at the end. If an exception occurs midway, nothing is sent.
                         MemoryStream memStream = new MemoryStream();
-                        BinaryWriter sw = new BinaryWriter(memStream, Encoding.ASCII);
+                        BinaryWriter sw = new BinaryWriter(memStream, Encoding.GetEncoding("iso-8859-1"));
                         char[] newline = { '\r', '\n' };
                         // These arrays are printer control sequences. They are written as raw
-                        // chars through the ASCII writer, so each value must stay within one byte.
+                        // chars through the Latin-1 writer, so each value must stay within one byte.
                         char[] autopap = { (char)27, 'J', (char)250 };
                         char[] charset = { (char)27, 'r', (char)0 };
                         sw.Write(charset, 0, 3);
