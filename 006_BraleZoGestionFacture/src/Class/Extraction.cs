@@ -211,6 +211,8 @@ namespace BraleZo.GestionFacture.Class
                 modele_fournisseur_en_cours = null;
                 FournisseurLibelle = string.Empty;
                 FactureTotal_TTC = 0;
+                FactureTotal_HT = 0;
+                FactureTotal_TVA = 0;
                 string s3Bucket = "bralezo-bucket";
                 string localFile = CheminFacture;
                 string dco_type = "F";            // facture
@@ -658,7 +660,7 @@ namespace BraleZo.GestionFacture.Class
                         }
                     }
 
-                    // Unlike HT and TVA, FactureTotal_TTC is reset to 0 at the start of each run,
+                    // Like HT and TVA, FactureTotal_TTC is reset to 0 at the start of each run,
                     // so the TTC lookup always starts fresh.
                     if (FactureTotal_TTC == 0)
                     {
