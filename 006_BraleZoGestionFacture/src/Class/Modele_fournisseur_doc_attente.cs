@@ -103,7 +103,8 @@ namespace BraleZo.GestionFacture.Class
             {
                 // Only database errors roll back. Other exceptions skip the rollback, and the
                 // finally block closes the connection in every case.
-                bd.Trans.Rollback();
+                try { if (bd.Trans != null) bd.Trans.Rollback(); }
+                catch (InvalidOperationException) { }
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), "Gestion Facture v." + Params.version.ToString());
                 return false;
@@ -189,7 +190,8 @@ namespace BraleZo.GestionFacture.Class
             }
             catch (DbException ex)
             {
-                bd.Trans.Rollback();
+                try { if (bd.Trans != null) bd.Trans.Rollback(); }
+                catch (InvalidOperationException) { }
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), "Gestion Facture v." + Params.version.ToString());
                 return null;
