@@ -402,7 +402,7 @@ namespace BraleZo.Norme
                                             // on running within the open transaction so that two
                                             // tills cannot read the same max before either
                                             // inserts.
-                                            bd.Cmd.CommandText = "select case when max(fv_id) is null then 0 else max(fv_id) end  from facture_vente where fv_id>=@mat and fv_id<@mat1";
+                                            bd.Cmd.CommandText = "select case when max(fv_id) is null then 0 else max(fv_id) end  from facture_vente with (updlock, holdlock) where fv_id>=@mat and fv_id<@mat1";
                                             try
                                             {
                                                 int max_fv_id = Convert.ToInt32(bd.Cmd.ExecuteScalar());
@@ -920,6 +920,9 @@ namespace BraleZo.Norme
                                     {
                                         //on compte les lignes de vente
                                         montant_tot_enr += lig.ht + lig.tva;
+                                        int num_elem_lot = 0;
+                                        decimal reste_ht = lig.ht;
+                                        decimal reste_tva = lig.tva;
                                         decimal total_cal_lot = lig.ht + lig.tva;
                                         decimal diff_cal_lot = 0;
                                         DataRow[] tab_lot = dtElem_Lot.Select("el_lot=" + lig.art_id);
@@ -977,10 +980,14 @@ namespace BraleZo.Norme
                                             bd.Cmd.Parameters["@v_pruht"].Value = Convert.ToDecimal(ddr["art_pruht"]) * lig.qte * Convert.ToDecimal(detail_l["el_qte"]);
                                             
                                             
-                                            // For type P every element row carries the whole lot
-                                            // HT and TVA, not a share of it.
-                                            decimal ht = lig.ht;
-                                            decimal tva = lig.tva;
+                                            // For type P each element row carries its share of the
+                                            // lot HT and TVA, and the last element takes the rest.
+                                            decimal part = diff_cal_lot != 0 ? lig.qte * Convert.ToDecimal(detail_l["el_prix_ttc"]) / diff_cal_lot : 1m / tab_lot.Length;
+                                            num_elem_lot++;
+                                            decimal ht = num_elem_lot == tab_lot.Length ? reste_ht : Math.Round(lig.ht * part, 2, MidpointRounding.AwayFromZero);
+                                            decimal tva = num_elem_lot == tab_lot.Length ? reste_tva : Math.Round(lig.tva * part, 2, MidpointRounding.AwayFromZero);
+                                            reste_ht -= ht;
+                                            reste_tva -= tva;
                                             bd.Cmd.Parameters["@v_ht"].Value = ht;
                                             bd.Cmd.Parameters["@v_tva"].Value = tva;
                                             total_fac += ht + tva;
@@ -1801,8 +1808,7 @@ namespace BraleZo.Norme
                                 }
 
                                 // Second amount check, against the rows actually written
-                                // (total_fac). Lots of type P add the full lot TTC once per
-                                // element, so this check reflects that.
+                                // (total_fac).
                                 if (num_cli <= 0 && total_fac != dernier_reglement && _compte_soc<=0)
                                 {
                                     bd.Trans.Rollback();
@@ -2424,6 +2430,8 @@ namespace BraleZo.Norme
                             Hashtable ht_liste_fam_tva = new Hashtable();
                             foreach (Class_ligne_vente lig in tab_lignes)
                             {
+                                if (lig == null || lig.art_id <= 0)
+                                    continue;
                                 numligne++;
                                 string original = bd.Cmd.CommandText;
                                 DataTable dt_article = new DataTable();
@@ -3105,7 +3113,8 @@ namespace BraleZo.Norme
             {
                 // Overflow errors from the database get a dedicated message. Every other database
                 // error is logged with the current step from dessin.
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null)
+                    bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 if (er.ToString().Contains("erreur de dépassement arithmétique"))
                 {
