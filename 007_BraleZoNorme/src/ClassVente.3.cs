@@ -30,10 +30,10 @@ namespace BraleZo.Norme
 
                 fl = "num bl = numposte:" + numPoste.ToString() + "dat:" + da + "dat1:" + jo + "dat2:" + he;
                 // Concatenation of post, last year digit, three-digit day and four-digit time;
-                // e.g. post 3 on day 45 of 2024 at 4953 gives 340454953. A post number of three
-                // digits or more pushes the value past Int32 range, so Convert throws and the
-                // catch returns false.
-                blNum = Convert.ToInt32(numPoste.ToString() + da + jo + he);
+                // e.g. post 3 on day 45 of 2024 at 4953 gives 340454953. It is built only when no
+                // note number is given: from post 22 on it passes Int32 range, so Convert throws
+                // and the catch returns false.
+                blNum = (numBlLibre || numBL > 0) ? 0 : Convert.ToInt32(numPoste.ToString() + da + jo + he);
 
                 if (numBlLibre)
                 {
