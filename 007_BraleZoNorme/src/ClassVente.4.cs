@@ -871,7 +871,7 @@ namespace BraleZo.Norme
                                         return false;
                                     }
                                     bd.Cmd.Parameters["@v_id_seq"].Value = dernier_v_id_seq;
-                                    MessageBox.Show("idsevente 1 : " + dernier_v_id_seq );
+                                    if (debug) MessageBox.Show("idsevente 1 : " + dernier_v_id_seq );
                                     bd.Cmd.Parameters["@v_signature"].Value = v_signature;
                                     if (ligne.divers.Trim() != "")
                                     {
@@ -897,8 +897,9 @@ namespace BraleZo.Norme
                                     {
                                         //TRAITEMENT DES ARTICLES D'UN LOT
                                         totalCalcule = totalCalcule + ligne.ht + ligne.tva;
-                                        // Components of a "P" lot each carry the whole line's HT
-                                        // and VAT, not a share of it.
+                                        // The first component of a "P" lot carries the whole
+                                        // line's HT and VAT; the others are stored at zero.
+                                        bool premier_el = true;
                                         foreach (DataRow r_elem in dtElem_Lot.Select("el_lot=" + ligne.art_id.ToString()))
                                         {
                                             _reqSav = bd.Cmd.CommandText;
@@ -934,8 +935,9 @@ namespace BraleZo.Norme
                                             bd.Cmd.Parameters["@v_famille"].Value = Convert.ToInt32(r_elem["el_famille"]);
                                             bd.Cmd.Parameters["@v_qte"].Value = ligne.qte * Convert.ToDecimal(r_elem["el_qte"]);
                                             bd.Cmd.Parameters["@v_pruht"].Value = Convert.ToDecimal(r_art_el["art_pruht"]) * ligne.qte * Convert.ToDecimal(r_elem["el_qte"]);
-                                            decimal montant_ht_el = ligne.ht;
-                                            decimal montant_tva_el = ligne.tva;
+                                            decimal montant_ht_el = premier_el ? ligne.ht : 0;
+                                            decimal montant_tva_el = premier_el ? ligne.tva : 0;
+                                            premier_el = false;
                                             bd.Cmd.Parameters["@v_ht"].Value = montant_ht_el;
                                             bd.Cmd.Parameters["@v_tva"].Value = montant_tva_el;
                                             reg_difference = reg_difference + montant_ht_el + montant_tva_el;
@@ -968,7 +970,7 @@ namespace BraleZo.Norme
                                                 return false;
                                             }
                                             bd.Cmd.Parameters["@v_id_seq"].Value = dernier_v_id_seq;
-                                            MessageBox.Show("idsevente 2 : " + dernier_v_id_seq);
+                                            if (debug) MessageBox.Show("idsevente 2 : " + dernier_v_id_seq);
                                             bd.Cmd.Parameters["@v_signature"].Value = v_signature;
                                             if (ligne.divers.Trim() != "")
                                             {
@@ -1122,7 +1124,7 @@ namespace BraleZo.Norme
                                                 return false;
                                             }
                                             bd.Cmd.Parameters["@v_id_seq"].Value = dernier_v_id_seq;
-                                            MessageBox.Show("idsevente 3 : " + dernier_v_id_seq);
+                                            if (debug) MessageBox.Show("idsevente 3 : " + dernier_v_id_seq);
                                             bd.Cmd.Parameters["@v_signature"].Value = v_signature;
                                             if (ligne.divers.Trim() != "")
                                             {
@@ -1237,17 +1239,17 @@ namespace BraleZo.Norme
                                             bd.Cmd.Parameters["@v_ht"].Value = montant_ht_el;
                                             decimal montant_tva_el = Math.Round(ratio * ligi.qte * ligi.art_puvttc, 2, MidpointRounding.AwayFromZero) - montant_ht_el;
                                             reste -= (montant_ht_el + montant_tva_el);
-                                            if (ligi.ligne == dern_send_lig)
+                                            if (debug && ligi.ligne == dern_send_lig)
                                             {
                                                System.Windows.Forms.MessageBox.Show("ligi.ligne == dern_ligne  reste=" + reste.ToString());
                                             }
                                             // Only the last menu component takes the rounding
-                                            // remainder. Because @v_ht was already set above, the
-                                            // corrected HT only goes into the signature and the
-                                            // totals.
+                                            // remainder. The corrected HT goes into the stored
+                                            // row, the signature and the totals.
                                             if(ligi.ligne == dern_send_lig && reste!=0)
                                             {
                                                 montant_ht_el = montant_ht_el + reste;
+                                                bd.Cmd.Parameters["@v_ht"].Value = montant_ht_el;
                                             }
                                             bd.Cmd.Parameters["@v_tva"].Value = montant_tva_el;
                                             reg_difference = reg_difference + montant_ht_el + montant_tva_el;
@@ -1285,7 +1287,7 @@ namespace BraleZo.Norme
                                                 return false;
                                             }
                                             bd.Cmd.Parameters["@v_id_seq"].Value = dernier_v_id_seq;
-                                            MessageBox.Show("idsevente 4 : " + dernier_v_id_seq);
+                                            if (debug) MessageBox.Show("idsevente 4 : " + dernier_v_id_seq);
                                             bd.Cmd.Parameters["@v_signature"].Value = v_signature;
                                             if (ligne.divers.Trim() != "")
                                             {
@@ -1383,7 +1385,7 @@ namespace BraleZo.Norme
                                         return false;
                                     }
                                     bd.Cmd.Parameters["@v_id_seq"].Value = dernier_v_id_seq;
-                                    MessageBox.Show("idsevente 5 : " + dernier_v_id_seq);
+                                    if (debug) MessageBox.Show("idsevente 5 : " + dernier_v_id_seq);
                                     bd.Cmd.Parameters["@v_signature"].Value = v_signature;
                                     if (ligne.divers.Trim() != "")
                                     {
@@ -2432,6 +2434,8 @@ namespace BraleZo.Norme
                         Hashtable tva_par_code = new Hashtable();
                         foreach (Class_ligne_vente ligne in tab_lignes)
                         {
+                            if (ligne == null || ligne.art_id <= 0)
+                                continue;
                             cpt_art++;
                             string _reqSav = bd.Cmd.CommandText;
                             bd.Cmd.CommandText = "select * from article where art_id=" + ligne.art_id.ToString();
@@ -3036,10 +3040,12 @@ namespace BraleZo.Norme
                 #region gestion des exceptions
             catch (DbException eSql )
             {
-                // This assumes a transaction was started; when the caller owns it, it is rolled
-                // back here as well.
-                bd.Trans.Rollback();
-                bd.Cmd.Connection.Close();
+                // Only a pending transaction opened by this method is rolled back here.
+                if (OpenAndClose && bd.Trans != null && bd.Trans.Connection != null)
+                {
+                    bd.Trans.Rollback();
+                    bd.Cmd.Connection.Close();
+                }
                 if (eSql.ToString().Contains("erreur de dépassement arithmétique"))
                 {
                     MessageBox.Show("Enregistrement annulé ! Vous ne pouvez pas enregistrer un aussi gros montant ou quantité !\n" + etape + "\n" + eSql.ToString());
