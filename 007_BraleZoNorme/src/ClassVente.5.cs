@@ -215,9 +215,9 @@ namespace BraleZo.Norme
                 texte = "ticket calcul num";
                 bool extourne_possible = false;
                 string str4 = "";
-                // Signature held in the compteur row of till 0; it is fed into the new ticket's
+                // Signature held in the compteur row of this till; it is fed into the new ticket's
                 // signature. Rows[0] throws if that row is absent.
-                bd.Cmd.CommandText = "select c_signature_ticket from compteur where c_poste=0";
+                bd.Cmd.CommandText = "select c_signature_ticket from compteur where c_poste=@v_poste";
                 DataTable table = new DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
                 bd.DataAdapter.Fill(table);
@@ -353,7 +353,10 @@ namespace BraleZo.Norme
             }
             catch (DbException exception)
             {
-                bd.Trans.Rollback();
+                if ((bd.Trans != null) && (bd.Trans.Connection != null))
+                {
+                    bd.Trans.Rollback();
+                }
                 bd.Cmd.Connection.Close();
                 // Matched on the message text, so this branch only applies when the database
                 // reports its errors in French.
