@@ -67,19 +67,19 @@ namespace BraleZo.Norme
                 // Invoice numbers are blocked per branch and two-digit year: (numAgence*100 + yy)
                 // * 1000000. For branch 3 in 2024 the block starts at 324000000, and the first
                 // invoice of that block is 324000001.
-                numeroDebut = (numAgence * 100 + (Convert.ToInt32(date.Year.ToString().Substring(2, 2)))) * num;
+                numeroDebut = checked((numAgence * 100 + (Convert.ToInt32(date.Year.ToString().Substring(2, 2)))) * num);
                 // In degraded mode the terminal number takes the branch's place, so each terminal
                 // numbers invoices in its own block and cannot collide with the branch's numbers.
                 if (estDegrade)
                 {
-                    numeroDebut = (numPoste * 100 + (Convert.ToInt32(date.Year.ToString().Substring(2, 2)))) * num;
+                    numeroDebut = checked((numPoste * 100 + (Convert.ToInt32(date.Year.ToString().Substring(2, 2)))) * num);
                 }
 
                 bd.AjouterParam("@deb", numeroDebut);
                 // Both bounds are exclusive in the query, so the search covers numeroDebut+1
                 // through numeroDebut+999999. The block therefore holds at most 999999 invoices
                 // before the next number spills into the following block.
-                bd.AjouterParam("@fin", numeroDebut + num);
+                bd.AjouterParam("@fin", checked(numeroDebut + num));
 
                 bd.Cmd.CommandText = "SELECT max(fv_fac_num) as fac FROM facture_vente where fv_fac_num>@deb and fv_fac_num<@fin";
                 DataTable dt = new DataTable();
@@ -143,15 +143,14 @@ namespace BraleZo.Norme
                             exercice_to_test = exercice_to_test.AddYears(1);
                         }
 
-                        // Only the branch number is used here, even in degraded mode. With
-                        // accounting enabled, a degraded terminal therefore numbers invoices in
-                        // the branch's block, not its own.
-                        numeroDebut = (numAgence * 100 + (Convert.ToInt32(exercice_to_test.Year.ToString().Substring(2, 2)))) * num;
+                        // In degraded mode the terminal number takes the branch's place here too,
+                        // so a degraded terminal keeps numbering invoices in its own block.
+                        numeroDebut = checked(((estDegrade ? numPoste : numAgence) * 100 + (Convert.ToInt32(exercice_to_test.Year.ToString().Substring(2, 2)))) * num);
                         // The parameters added above are reused and given new values. Adding them
                         // a second time would create duplicate parameter names on the same
                         // command.
                         bd.Cmd.Parameters["@deb"].Value = numeroDebut;
-                        bd.Cmd.Parameters["@fin"].Value = numeroDebut + num;
+                        bd.Cmd.Parameters["@fin"].Value = checked(numeroDebut + num);
                         bd.Cmd.CommandText = "SELECT max(fv_fac_num) as fac FROM facture_vente where fv_fac_num>@deb and fv_fac_num<@fin";
                         dt = new DataTable();
                         bd.DataAdapter.SelectCommand = bd.Cmd;
