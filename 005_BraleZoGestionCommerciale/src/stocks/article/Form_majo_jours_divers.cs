@@ -197,9 +197,15 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 // Reached also when the grid or adapter calls fail after Commit. Rolling back a
-                // committed transaction then throws from inside this catch.
-                if (cls_bdd.Trans != null)
-                    cls_bdd.Trans.Rollback();
+                // committed transaction then throws, and that exception is ignored here.
+                try
+                {
+                    if (cls_bdd.Trans != null)
+                        cls_bdd.Trans.Rollback();
+                }
+                catch (Exception)
+                {
+                }
                 cls_bdd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant+" "+BraleZo.Norme.Norme_version._version);
 
