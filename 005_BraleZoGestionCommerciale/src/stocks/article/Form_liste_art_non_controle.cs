@@ -109,7 +109,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 // BackColor to decide which rows to skip.
                 foreach (UltraGridRow row in ultraGrid.Rows)
                 {
-                    if (dt_stock.Rows.Count > 1 && row.Cells["ventes"].Value != null && row.Cells["ventes"].Value != DBNull.Value && Convert.ToDecimal(row.Cells["ventes"].Value) != 0)
+                    if (dt_stock.Rows.Count > 0 && Convert.ToInt32(dt_stock.Rows[0][0]) > 0 && row.Cells["ventes"].Value != null && row.Cells["ventes"].Value != DBNull.Value && Convert.ToDecimal(row.Cells["ventes"].Value) != 0)
                     {
                         row.Appearance.BackColor = Color.Red;
                     }
@@ -235,7 +235,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 string req_msa = " insert into modif_stock_article (msa_art,msa_ref,msa_stock,msa_qte,msa_date_appli,msa_date_modif,msa_util,msa_valeur) " +
                             " values (@id,@msa_ref,@stock,@qte,@date,@date_modif,@util,@msa_valeur) ";
 
-                string req_sa = "update stock_article set sa_qte=0,sa_date_control=@date_modif where sa_art=@id ";
+                string req_sa = "update stock_article set sa_qte=0,sa_date_control=@date_modif where sa_art=@id and sa_stock=@stock ";
 
                 string req_art = "update article set art_valeur_stk=0  where art_id=@id";
                 string req_desac = "update article set art_actif='N'  where art_id=@id";
