@@ -85,6 +85,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 cBD.Cmd.CommandText = "alter table article_sous_famille add constraint art_sous_fam_ref_sous_fam foreign key  (asf_sous_fam)  references sous_famille(soufam_id)";
                 cBD.Cmd.ExecuteNonQuery();
                 cBD.Trans.Commit();
+                cBD.Trans = null;
                 cBD.Cmd.Connection.Close();
                 cBD.Cmd.Connection.Close();
                 this.openFileDialog1.FileName = "sousfamille.csv";
@@ -438,15 +439,15 @@ namespace BraleZo.GestionCommerciale.stocks.article
                                 }
                                 int tva = 0;
                                 // Only the rates 2.1 and 8.5 map to VAT codes 2 and 8; any other
-                                // rate, including 0, gives code 0. Column 12 is converted without
-                                // the "." to "," replacement used for the price fields.
-                                if (Convert.ToDecimal(champs[12]) == 2.1M)
+                                // rate, including 0, gives code 0. Column 12 is converted with
+                                // the same "." to "," replacement used for the price fields.
+                                if (Convert.ToDecimal(champs[12].Replace(".", ",")) == 2.1M)
                                 {
                                     tva = 2;
                                 }
                                 else
                                 {
-                                    tva = (Convert.ToDecimal(champs[12]) == 8.5M) ? 8 : 0;
+                                    tva = (Convert.ToDecimal(champs[12].Replace(".", ",")) == 8.5M) ? 8 : 0;
                                 }
                                 ligneArticle = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                                 ligneArticle.Cells["nvo puaht"].Value = nouveauPuaht;
