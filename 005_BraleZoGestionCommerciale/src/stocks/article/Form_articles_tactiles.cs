@@ -126,6 +126,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 // sub-family has none.
                 index_max = Convert.ToInt32(Math.Ceiling(Convert.ToDecimal(tab_art.Length) / Convert.ToDecimal(nbmax_haut * nbmax_larg))) - 1;
 
+                _index = 0;
                 Charger_index(0);
             }
             catch (Exception e)
