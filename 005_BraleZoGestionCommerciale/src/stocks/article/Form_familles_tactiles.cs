@@ -107,7 +107,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                     // The flow panel places each button as it is added, so the button's Bottom
                     // shows whether it fit. A button that overflows is removed and i is not
                     // advanced, so that row becomes the first one of the next page.
-                    if (butt.Bottom >= flowLayoutPanel1.Bottom)
+                    if (butt.Bottom >= flowLayoutPanel1.ClientSize.Height)
                     {
                         flowLayoutPanel1.Controls.Remove(butt);
                         sortir = true;
