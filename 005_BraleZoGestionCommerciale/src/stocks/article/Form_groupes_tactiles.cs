@@ -428,7 +428,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 // high, about eight rows fit before the next button overflows. The overflowing
                 // button is removed and i is not advanced, so that row becomes the first button of
                 // the next page.
-                if (butt.Bottom >= flowLayoutPanel1.Bottom)
+                if (butt.Bottom >= flowLayoutPanel1.ClientSize.Height)
                 {
                     flowLayoutPanel1.Controls.Remove(butt);
                     Liberer_bouton(butt);
