@@ -166,7 +166,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 {
                     // Quotes are doubled so a label containing an apostrophe stays a valid filter
                     // expression. Example: "l'été" becomes like '%l''été%'.
-                    rayonBindingSource.Filter = "ray_libelle like '%" + recherche_ultraTextEditor.Text.Trim().Replace("'", "''") + "%'";
+                    rayonBindingSource.Filter = "ray_libelle like '%" + System.Text.RegularExpressions.Regex.Replace(recherche_ultraTextEditor.Text.Trim().Replace("'", "''"), @"[\[\]*%]", "[$0]") + "%'";
                 }
             }
             catch (System.Exception ex)
