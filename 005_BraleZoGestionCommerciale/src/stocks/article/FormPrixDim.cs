@@ -77,7 +77,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             {
                 // Single quotes are doubled so a quote typed in the search box cannot end the
                 // filter string; an empty search becomes like '%%', which shows every row.
-                prixdimBindingSource.Filter = "pd_dim like '%" + rechtextBox1.Text.Replace("'", "''") + "%'";
+                prixdimBindingSource.Filter = "pd_dim like '%" + System.Text.RegularExpressions.Regex.Replace(rechtextBox1.Text.Replace("'", "''"), @"[\[\]*%]", "[$0]") + "%'";
                 if (ultraGrid.Rows.Count > 0)
                 {
                     ultraGrid.Rows[0].Activate();
