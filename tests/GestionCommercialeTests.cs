@@ -2222,6 +2222,89 @@ namespace BraleZo.Tests
             b.Executer("delete from majo_prix_vente_client where mpvc_cli=7251");
             Assert.Equal(1, lignes);
         }
+
+        [Fact]
+        public void Prix_par_type_de_client_enregistre_sous_le_code_entier_du_type()
+        {
+            b.Executer("delete from prix_art_type_client where patc_art=7331; delete from article where art_id=7331; delete from famille where fam_id=7331; delete from type_client where tc_id='GROS'");
+            b.Executer("insert into type_client (tc_id,tc_libelle) values ('GROS','GROSSISTE'); insert into famille (fam_id,fam_libelle) values (7331,'OUTILS')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_puvttc,art_actif) values (7331,'MARTEAU',7331,1,12,'O')");
+            var f = new BraleZo.GestionCommerciale.stocks.article.FormPrixArtTypeClient();
+            try
+            {
+                Appeler(f, "Raz");
+                var grille = (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid");
+                // Comme la grille d'Infragistics : une colonne rangée dans un groupe figure parmi ses colonnes.
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridColumn c in grille.DisplayLayout.Bands[0].Columns)
+                    if (c.Group != null) c.Group.Columns.Add(c);
+                var ligne = grille.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().First(r => Convert.ToInt32(r.Cells["ID"].Value) == 7331);
+                ligne.Cells["PUHT_GROS"].Value = 7.5m;
+                ligne.Cells["PUTTC_GROS"].Value = 9m;
+                Repondre(() => Assert.True(f.Enregistrer()));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal("GROS", b.Valeur("select patc_type from prix_art_type_client where patc_art=7331").ToString());
+        }
+
+        private BraleZo.GestionCommerciale.stocks.article.Form_liste_art_non_controle Liste_non_controlee()
+        {
+            // Une vente de 2 dans une caisse encore ouverte pour l'article 7341 ; 7342 n'a que du stock.
+            b.Executer("delete from vente where v_art in (7341,7342); delete from stock_article where sa_art in (7341,7342); delete from modif_stock_article where msa_art in (7341,7342); delete from article where art_id in (7341,7342); delete from caisse where cais_id=7341");
+            if (Convert.ToInt32(b.Valeur("select count(*) from stock where stk_id=2")) == 0) b.Executer("insert into stock (stk_id,stk_libelle) values (2,'DEPOT')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_puvttc,art_pruht,art_code_gestion,art_actif,art_type) values (7341,'CLOU',1,1,1,0.5,'O','O','N'),(7342,'VIS',1,1,1,0.5,'O','O','N')");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte,sa_date_control) values (1,7341,5,null),(1,7342,5,null),(2,7342,3,getdate())");
+            b.Executer("insert into caisse (cais_id,cais_fin) values (7341,'20200101 19:00'); insert into vente (v_caisse,v_date,v_art,v_libelle,v_qte,v_ht,v_tva) values (7341,'20200101 10:00',7341,'CLOU',2,1,0)");
+            var f = new BraleZo.GestionCommerciale.stocks.article.Form_liste_art_non_controle();
+            ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "mvt_ultraDateTimeEditor1")).DateTime = DateTime.Today;
+            ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "controle_ultraDateTimeEditor1")).DateTime = DateTime.Today;
+            Appeler(f, "Charger");
+            return f;
+        }
+
+        [Fact]
+        public void Article_vendu_dans_une_caisse_ouverte_en_rouge_dans_la_liste_non_controlee()
+        {
+            var f = Liste_non_controlee();
+            try
+            {
+                var grille = (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid");
+                var ligne = grille.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().First(r => Convert.ToInt32(r.Cells["art_id"].Value) == 7341);
+                Assert.Equal(System.Drawing.Color.Red, ligne.Appearance.BackColor);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Remise_a_zero_de_la_liste_non_controlee_laisse_le_stock_non_liste()
+        {
+            var f = Liste_non_controlee();
+            try
+            {
+                // Seule la ligne du stock 1 de 7342 est listée ; pas de désactivation, pas de date antérieure.
+                var grille = (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid");
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in grille.Rows)
+                    if (Convert.ToInt32(r.Cells["art_id"].Value) != 7342) r.Hidden = true;
+                int boite = 0;
+                Repondre(() => Assert.True((bool)Appeler(f, "Destocker_desactiver")), fen =>
+                {
+                    if (fen.GetType().Name != "MessageBoxForm" || ++boite > 2) return false;
+                    fen.Controls.OfType<System.Windows.Forms.Button>().First(bt => bt.Text.Replace("&", "") == "No" || bt.Text.Replace("&", "") == "Non").PerformClick();
+                    return true;
+                });
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal(0m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_art=7342 and sa_stock=1")));
+            Assert.Equal(3m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_art=7342 and sa_stock=2")));
+        }
     }
 
     /// <summary>
