@@ -2305,6 +2305,36 @@ namespace BraleZo.Tests
             Assert.Equal(0m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_art=7342 and sa_stock=1")));
             Assert.Equal(3m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_art=7342 and sa_stock=2")));
         }
+
+        [Fact]
+        public void Montant_fixe_ajoute_au_prix_d_achat_toutes_taxes_pour_le_nouveau_prix_de_vente()
+        {
+            b.Executer("delete from article where art_id=7351; delete from famille where fam_id=7351");
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_produit) values (7351,'PEINTURES',70700100)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_puaht,art_pruht,art_puvttc,art_actif) values (7351,'ROULEAU',7351,1,5,5,7,'O')");
+            var f = new BraleZo.GestionCommerciale.stocks.article.FormRecalculPrixVenteArticleFamille();
+            try
+            {
+                // Prix d'achat 5 HT, TVA 20 % : 6 TTC, plus 2 € fixes.
+                f.Show();
+                var familles = (System.Windows.Forms.ComboBox)Prive(f, "fam_comboBox1");
+                familles.SelectedIndex = Enumerable.Range(0, familles.Items.Count).First(i => Convert.ToInt32(((System.Data.DataRowView)familles.Items[i])["fam_id"]) == 7351);
+                ((System.Windows.Forms.RadioButton)Prive(f, "pv_radioButton1")).Checked = false;
+                ((System.Windows.Forms.RadioButton)Prive(f, "pump_radioButton2")).Checked = false;
+                ((System.Windows.Forms.Control)Prive(f, "pourc_ultraMaskedEdit")).Text = "2";
+                Repondre(() =>
+                {
+                    Appeler(f, "Charger", false);
+                    Appeler(f, "CalculerPrix", false);
+                    Assert.True(f.Enregistrer());
+                });
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal(8m, Convert.ToDecimal(b.Valeur("select art_puvttc from article where art_id=7351")));
+        }
     }
 
     /// <summary>
