@@ -12,8 +12,8 @@ namespace BraleZo.GestionCommerciale.divers.depannage
     /// Annule les rectifications de stock d'une date (ruban "annul_rect_diab") : les lignes de
     /// modif_stock_article appliquées ce jour-là (hors consommations des recettes, libellé
     /// RECETTE, que la clôture de caisse y écrit) sont listées ; l'annulation retire leur écart de
-    /// stock_article (lignes de l'article dans le stock, de la référence quand la rectification
-    /// en porte une) et leur valeur de article.art_valeur_stk, comme
+    /// stock_article (ligne sans référence de l'article dans le stock, celle de la référence
+    /// quand la rectification en porte une) et leur valeur de article.art_valeur_stk, comme
     /// stocks.stock.Form_rectif_stock_article les y a ajoutés, puis les supprime, le tout dans
     /// une transaction.
     /// </summary>
@@ -59,7 +59,7 @@ namespace BraleZo.GestionCommerciale.divers.depannage
                     bd.AjouterParam("@qte", qte);
                     bd.AjouterParam("@valeur", valeur);
                     bd.Cmd.CommandText = r["ref_id"] == DBNull.Value
-                        ? "update stock_article set sa_qte=sa_qte-@qte where sa_art=@art and sa_stock=@stock"
+                        ? "update stock_article set sa_qte=sa_qte-@qte where sa_art=@art and sa_stock=@stock and sa_ref is null"
                         : "update stock_article set sa_qte=sa_qte-@qte where sa_art=@art and sa_stock=@stock and sa_ref=@ref";
                     bd.Cmd.ExecuteNonQuery();
                     bd.Cmd.CommandText = "update article set art_valeur_stk=art_valeur_stk-@valeur where art_id=@art";
