@@ -178,7 +178,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                             // as a Transferts column. Purchases also include delivered minus
                             // returned minus lost quantities from bl_ardp. Sales come from
                             // register sessions between @cais_min and @cais_max, and are only
-                            // counted on the stock whose id is 1.
+                            // counted on the agencies' sales stock, or on stock 1 when none is set.
                             bd.Cmd.CommandText = " select art_id,art_puaht,art_actif as actif,case when (art_capacite is null or art_unite is null) then  art_libelle else art_libelle+' '+convert(varchar,art_capacite)+' '+art_unite end as art_libelle," +
 " stk_id,stk_libelle," +
 " ((select sum(ps_qte) from position_stock " +
@@ -213,7 +213,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
 " ) as rectifs" +
 " ,((select case when sum(v_qte) is null then 0 else sum(v_qte) end " +
 " from vente " +
-" where v_art=art_id and v_caisse>=@cais_min and v_caisse<=@cais_max and 1=sa_stock) " +
+" where v_art=art_id and v_caisse>=@cais_min and v_caisse<=@cais_max " +
+" and sa_stock=(select case when max(ag_stock_vente) is null or max(ag_stock_vente)=0 then 1 else max(ag_stock_vente) end from agence)) " +
 " ) as ventes" +
 "  , fam_libelle as Famille " +
 " from article " +
@@ -268,7 +269,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
 " ) as rectifs" +
 " ,((select case when sum(v_qte) is null then 0 else sum(v_qte) end " +
 " from vente " +
-" where v_art=art_id and v_caisse>=@cais_min and v_caisse<=@cais_max and 1=sa_stock) " +
+" where v_art=art_id and v_caisse>=@cais_min and v_caisse<=@cais_max " +
+" and sa_stock=(select case when max(ag_stock_vente) is null or max(ag_stock_vente)=0 then 1 else max(ag_stock_vente) end from agence)) " +
 " ) as ventes" +
 "  , fam_libelle as Famille " +
 " from article " +
