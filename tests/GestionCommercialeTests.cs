@@ -2335,6 +2335,132 @@ namespace BraleZo.Tests
             }
             Assert.Equal(8m, Convert.ToDecimal(b.Valeur("select art_puvttc from article where art_id=7351")));
         }
+
+        [Fact]
+        public void Rectification_sans_reference_va_a_la_ligne_sans_reference_du_stock_choisi()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from modif_stock_article where msa_art=7551; delete from stock_article where sa_art=7551; delete from article where art_id=7551; " +
+                "delete from famille where fam_id=7551; delete from stock where stk_id=2");
+            b.Executer("insert into stock (stk_id,stk_libelle,stk_ordre) values (2,'DEPOT',2)");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7551,'QUINCAILLERIE')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_pruht,art_type,art_code_gestion,art_actif) values (7551,'VIS',7551,1,2,'','O','O')");
+            // 10 au dépôt ; au magasin (stock 1) seulement la ligne de la référence 3 (4).
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte) values (2,7551,null,10),(1,7551,3,4)");
+            Class_params.caisse = false;
+            Class_params._multi_stock_vente = false;
+            BraleZo.Utilisateur.Class_user._id = 1;
+            var f = new BraleZo.GestionCommerciale.stocks.stock.Form_rectif_stock_article();
+            try
+            {
+                ComptaPayeTests.Repondre(() => f.Show());
+                Choisir((System.Windows.Forms.ComboBox)Prive(f, "stk_comboBox1"), "stk_id", 1);
+                ((Infragistics.Win.UltraWinEditors.UltraTextEditor)Prive(f, "raison_ultraTextEditor2")).Text = "CASSE";
+                ((Infragistics.Win.UltraWinDataSource.UltraDataSource)Prive(f, "ultraDataSource1")).Rows.Add();
+                var r = ((Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid")).Rows[0];
+                r.Cells["id"].Value = 7551;
+                r.Cells["rectif"].Value = 5m;
+                r.Cells["pump"].Value = 2m;
+                ComptaPayeTests.Repondre(() => Appeler(f, "Enregistrer"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            // +5 au magasin : une ligne sans référence, la ligne de la référence et le dépôt restent.
+            Assert.Equal(5m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_art=7551 and sa_stock=1 and sa_ref is null")));
+            Assert.Equal(4m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_art=7551 and sa_stock=1 and sa_ref=3")));
+            Assert.Equal(10m, Convert.ToDecimal(b.Valeur("select sa_qte from stock_article where sa_art=7551 and sa_stock=2")));
+        }
+
+        [Fact]
+        public void Stock_negatif_du_jour_liste_un_article_sans_vente_en_caisse_ouverte()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from stock_article where sa_art=7552; delete from article where art_id=7552; delete from famille where fam_id=7552");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7552,'QUINCAILLERIE')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_type,art_code_gestion,art_actif) values (7552,'CLOU',7552,1,'','O','O')");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte) values (1,7552,-3)");
+            var f = new BraleZo.GestionCommerciale.stocks.stock.Form_liste_stock_negatif();
+            try
+            {
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "ultraDateTimeEditor1")).DateTime = DateTime.Today;
+                Appeler(f, "Charger_date");
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid");
+                Assert.Equal(-3m, Convert.ToDecimal(g.Rows.Single(l => Convert.ToInt32(l.Cells["art_id"].Value) == 7552).Cells["ps_qte"].Value));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Stock_fin_de_jour_d_une_famille_avec_deux_caisses_closes_le_meme_jour()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from vente; delete from caisse; delete from position_stock where ps_art=7561; delete from article where art_id=7561; delete from famille where fam_id=7561");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (7561,'BOISSONS')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_puaht,art_type,art_code_gestion,art_actif) values (7561,'JUS',7561,1,1,'','O','O')");
+            b.Executer("insert into position_stock (ps_art,ps_stock,ps_qte,ps_valeur,ps_date) values (7561,1,10,10,'20261031')");
+            // Deux caisses closes le 10/11 : 2 vendus dans la première, 3 dans la seconde.
+            b.Executer("insert into caisse (cais_id,cais_fin,cais_date_cloture) values (7561,'20261110 12:00','20261110 12:10'),(7562,'20261110 19:00','20261110 19:10')");
+            b.Executer("insert into vente (v_caisse,v_date,v_art,v_libelle,v_famille,v_qte,v_ht,v_tva,v_ctva) values (7561,'20261110 10:00',7561,'JUS',7561,2,2,0.4,1),(7562,'20261110 15:00',7561,'JUS',7561,3,3,0.6,1)");
+            var f = new BraleZo.GestionCommerciale.stocks.stock.FormStockFinJourFamille();
+            try
+            {
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "deb_ultraDateTimeEditor2")).DateTime = new DateTime(2026, 11, 10);
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "fin_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 11, 10);
+                Choisir((System.Windows.Forms.ComboBox)Prive(f, "famille_comboBox1"), "fam_id", 7561);
+                Appeler(f, "Charger", true);
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid");
+                var jours = g.DisplayLayout.Bands[0].Columns.Cast<Infragistics.Win.UltraWinGrid.UltraGridColumn>().Where(c => c.Index >= 7).ToList();
+                Assert.Equal("8 5", string.Join(" ", jours.Select(c => g.Rows.Single().Cells[c.Key].Text)));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Stock_non_justifie_compte_les_ventes_sur_le_stock_de_vente_des_agences()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            object stock_vente = b.Valeur("select ag_stock_vente from agence where ag_id=1");
+            b.Executer("delete from vente; delete from caisse; delete from stock_article where sa_art=7571; delete from position_stock where ps_art=7571; delete from article where art_id=7571; delete from stock where stk_id=2");
+            b.Executer("insert into stock (stk_id,stk_libelle,stk_ordre) values (2,'DEPOT',2)");
+            // Les agences vendent toutes depuis le stock 2 : 10 au 30/11, 4 vendus le 01/12 en caisse close, 6 restent.
+            b.Executer("update agence set ag_stock_vente=2");
+            b.Executer("insert into article (art_id,art_libelle,art_tva,art_type,art_code_gestion,art_actif) values (7571,'SEL',1,'','O','O')");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte) values (2,7571,6)");
+            b.Executer("insert into position_stock (ps_art,ps_stock,ps_qte,ps_valeur,ps_date) values (7571,2,10,10,'20261130')");
+            b.Executer("insert into caisse (cais_id,cais_fin,cais_date_cloture) values (7571,'20261201 19:00','20261201 19:30')");
+            b.Executer("insert into vente (v_caisse,v_date,v_art,v_libelle,v_qte,v_ht,v_tva,v_ctva,v_agence) values (7571,'20261201 10:00',7571,'SEL',4,4,0.8,1,1)");
+            Class_params.caisse = true;
+            Class_params._multi_stock_vente = false;
+            var avant = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            var f = new BraleZo.GestionCommerciale.stocks.stock.Form_liste_stock_non_justifies();
+            try
+            {
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "deb_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 11, 30);
+                ComptaPayeTests.Repondre(() => Appeler(f, "Charger"));
+                var l = ((Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid")).Rows.Single(r => Convert.ToInt32(r.Cells["art_id"].Value) == 7571);
+                Assert.Equal(4m, Convert.ToDecimal(l.Cells["ventes"].Value));
+                Assert.Equal(0m, Convert.ToDecimal(l.Cells["diff"].Value));
+            }
+            finally
+            {
+                Class_params.caisse = false;
+                System.Threading.Thread.CurrentThread.CurrentCulture = avant;
+                f.Dispose();
+                b.Executer("update agence set ag_stock_vente=" + (stock_vente == null || stock_vente == DBNull.Value ? "null" : Convert.ToString(stock_vente)));
+            }
+        }
     }
 
     /// <summary>
