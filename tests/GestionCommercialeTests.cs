@@ -2461,6 +2461,37 @@ namespace BraleZo.Tests
                 b.Executer("update agence set ag_stock_vente=" + (stock_vente == null || stock_vente == DBNull.Value ? "null" : Convert.ToString(stock_vente)));
             }
         }
+
+        [Fact]
+        public void Justification_de_tout_le_stock_hors_caisse_ne_retranche_pas_les_ventes_du_jour_de_depart()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from vente where v_art=7581; delete from facture_vente where fv_id=7581; delete from stock_article where sa_art=7581; delete from position_stock where ps_art=7581; delete from article where art_id=7581");
+            b.Executer("insert into article (art_id,art_libelle,art_tva,art_type,art_code_gestion,art_actif) values (7581,'POIVRE',1,'','O','O')");
+            // 10 au soir du 30/11, après 2 vendus ce jour-là ; 3 vendus le 01/12 : 7 restent.
+            b.Executer("insert into position_stock (ps_art,ps_stock,ps_qte,ps_valeur,ps_date) values (7581,1,10,10,'20261130')");
+            b.Executer("insert into stock_article (sa_stock,sa_art,sa_qte) values (1,7581,7)");
+            b.Executer("insert into facture_vente (fv_id,fv_fac_num,fv_cli,fv_date_valid,fv_stock) values (7581,7581,7581,'20261130',1)");
+            b.Executer("insert into vente (v_caisse,v_date,v_art,v_libelle,v_qte,v_ht,v_tva,v_ctva,v_fac) values (0,'20261130 15:00',7581,'POIVRE',2,2,0.4,1,7581),(0,'20261201 10:00',7581,'POIVRE',3,3,0.6,1,7581)");
+            Class_params.caisse = false;
+            var avant = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            var f = new BraleZo.GestionCommerciale.stocks.stock.Form_justif_tout_stock();
+            try
+            {
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "deb_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 11, 30);
+                Appeler(f, "Charger");
+                var l = ((Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid")).Rows.Single(r => Convert.ToInt32(r.Cells["art_id"].Value) == 7581);
+                Assert.Equal(3m, Convert.ToDecimal(l.Cells["ventes"].Value));
+                Assert.Equal(7m, Convert.ToDecimal(l.Cells["qte_theo"].Value));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = avant;
+                f.Dispose();
+            }
+        }
     }
 
     /// <summary>
