@@ -117,7 +117,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 // ra_id is numbered per article, not globally. Example: if the article's highest
                 // ra_id is 3, the new reference gets 4.
                 ctecom3.Cmd.CommandText = "select max(ra_id) from ref_article where ra_art=@art";
-                int ra_id = Convert.ToInt32(ctecom3.Cmd.ExecuteScalar());
+                var max_ra = ctecom3.Cmd.ExecuteScalar();
+                int ra_id = max_ra is DBNull ? 0 : Convert.ToInt32(max_ra);
                 int num1 = ra_id + 1;
                 ctecom3.AjouterParam("@id", num1);
                 ctecom3.Cmd.CommandText = "insert into ref_article (ra_id,ra_art,ra_ref) values (@id,@art,@ref) ";
@@ -251,6 +252,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
         public bool EnregistrerDoc()
         {
             var lib_erreur = "";
+            var id_avant = id;
             ClassBD ctecom3 =
                 new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(),
                     Class_var.Get_instance());
@@ -371,6 +373,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                         ctecom3.AjouterParam("@ebfa_ht", DBNull.Value);
                     if (row.Cells["TVA"].Text.Trim().Length > 0)
                         ctecom3.AjouterParam("@ebfa_tva", Convert.ToDecimal(row.Cells["TVA"].Text.Trim()));
+                    else
+                        ctecom3.AjouterParam("@ebfa_tva", DBNull.Value);
                     if (row.Cells["ECOTAXE"].Text.Trim().Length > 0)
                         ctecom3.AjouterParam("@ebfa_ecotaxe", Convert.ToDecimal(row.Cells["ECOTAXE"].Text.Trim()));
                     else
@@ -424,6 +428,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (DbException ex)
             {
+                id = id_avant;
                 if (ctecom3.Trans != null)
                     ctecom3.Trans.Rollback();
                 ctecom3.Cmd.Connection.Close();
@@ -433,6 +438,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
+                id = id_avant;
                 ClassErreur.Erreur(lib_erreur + "\n" + ex.ToString(),
                     Class_societe._nom_courant + " " + 603.ToString());
                 return false;
