@@ -530,10 +530,9 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                                 if (qte == 0)
                                     qte = 1;
                                 vente_ultraGrid.Rows[row.Index - 1].Cells["Qté"].Value = qte;
-                                // This uses the new line's amount divided by the previous row's
-                                // quantity, and it runs before the new row's own quantity is
-                                // known. The final row is handled again after the loop.
-                                row.Cells["Puaht"].Value = Math.Round(Convert.ToDecimal(dr["ep_ht"].ToString()) / qte, 2, MidpointRounding.AwayFromZero);
+                                // The previous row's unit price is its own amount divided by its
+                                // gathered quantity. The final row is handled after the loop.
+                                vente_ultraGrid.Rows[row.Index - 1].Cells["Puaht"].Value = Math.Round(Convert.ToDecimal(vente_ultraGrid.Rows[row.Index - 1].Cells["Mt. HT"].Value) / qte, 2, MidpointRounding.AwayFromZero);
                                 qte = 0M;
                             }
 
@@ -719,10 +718,9 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                             return;
                         }
                     }
-                    // rech.type comes from the search form. On the exact-reference and numeric
-                    // paths the dialog was not shown, so this value may come from an earlier
-                    // search.
-                    string type = rech.type;
+                    // The type is read from the article just resolved on whichever path was
+                    // taken.
+                    string type = this.art.art_type;
                     switch (type)
                     {
                         case "P":
@@ -767,8 +765,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                     rech_gen.raz();
                     // Garment path: an exact model reference match fills the row directly;
                     // otherwise the model search dialog is shown. The article is always rebuilt
-                    // from rech_gen._art_id afterwards, so the exact-match branch depends on that
-                    // field already being set.
+                    // afterwards from the art_id cell that either branch has set.
                     if (rech_gen.dataSet_vetement.recherche_vet_ref_model.Select("rv_ref='" + vente_ultraGrid.ActiveCell.Text + "'").Length == 1)
                     {
                         vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech_gen.dataSet_vetement.recherche_vet_ref_model.Select("rv_ref='" + vente_ultraGrid.ActiveCell.Text + "'")[0]["rv_ref"];
@@ -791,7 +788,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                             return;
                         }
                     }
-                    this.art = new ClassArticle(rech_gen._art_id, false);
+                    this.art = new ClassArticle(Convert.ToInt32(vente_ultraGrid.ActiveRow.Cells["art_id"].Value), false);
                     string type = this.art.art_type;
                     switch (type)
                     {
@@ -1877,6 +1874,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
         {
             try
             {
+                Reset_grille();
                 this.Charger_fac(Convert.ToInt32(((ToolStripItem)sender).Tag),false);
             }
             catch (Exception ex)
