@@ -1210,7 +1210,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                                         bd.Cmd.ExecuteNonQuery();
 
                                         bd.Cmd.CommandText =
-                                            "update position_stock set ps_qte=ps_qte+@qte,ps_valeur=ps_valeur+@ht where ps_art=@art and ps_date>=@date and ps_ref=@ref  and ps_stock=@stock";
+                                            "update position_stock set ps_qte=ps_qte+@qte,ps_valeur=ps_valeur+@ht where ps_art=@art and ps_date>=@date and ps_ref is null  and ps_stock=@stock";
                                         bd.Cmd.ExecuteNonQuery();
 
 
@@ -1231,7 +1231,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                                                     Convert.ToInt32(ch_row.Cells["ra_id"].Value);
 
                                                 bd.Cmd.CommandText = " if not exists (select sa_stock from stock_article where " +
-                                                                     " sa_stock=@stock and sa_art=@art) " +
+                                                                     " sa_stock=@stock and sa_art=@art and sa_ref=@ref) " +
                                                                      " insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte,sa_date_control,sa_dernier_mvt)" +
                                                                      " values(@stock,@art,@ref,@qte,null,@date) " +
                                                                      " else " +
@@ -1639,7 +1639,11 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                                     decimal _qte = Convert.ToDecimal(row2["ebc_qte_comptee"]);
                                     bd.AjouterParam("@qte", _qte);
                                     bd.AjouterParam("@art", Convert.ToInt32(row2["ebc_art"]));
-                                    bd.Cmd.CommandText = " update stock_article set sa_qte=sa_qte+@qte " +
+                                    bd.AjouterParam("@stock", Convert.ToInt32(dt_fac.Select("fa_enregistrement=" + row2["ebc_dossier"].ToString())[0]["fa_stock"]));
+                                    bd.Cmd.CommandText = " if not exists (select sa_stock from stock_article where sa_stock=@stock and sa_art=@art) " +
+                                                         " insert into stock_article (sa_stock,sa_art,sa_ref,sa_qte,sa_date_control,sa_dernier_mvt)" +
+                                                         " values(@stock,@art,null,@qte,null,@date) " +
+                                                         " else update stock_article set sa_qte=sa_qte+@qte " +
                                                          "where sa_art=@art and sa_stock=@stock ";
                                     bd.Cmd.ExecuteNonQuery();
                                     bd.Cmd.CommandText =
