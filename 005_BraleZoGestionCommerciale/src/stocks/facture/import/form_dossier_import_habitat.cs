@@ -420,9 +420,10 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                     {
                         tot_achats += Convert.ToDecimal(rw.Cells["fi_montant_euros"].Value);
                     }
-                    // Dossier transport is taken off the purchase total on every row, ticked or
-                    // not. It is added back in the coeff1 numerator through mt_transport_dossier.
-                    if (rw.Cells["Transport Dossier"].Text.Trim().Length > 0)
+                    // Dossier transport of a ticked row is taken off the purchase total. It is added
+                    // back in the coeff1 numerator through mt_transport_dossier.
+                    if (rw.Cells["ok"].Value != DBNull.Value && (bool)rw.Cells["ok"].Value
+                        && rw.Cells["Transport Dossier"].Text.Trim().Length > 0)
                     {
                         tot_achats -= Convert.ToDecimal(rw.Cells["Transport Dossier"].Value);
                     }
@@ -674,8 +675,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                 mt_transport_ht = 0;
                 mt_transport_dossier = 0;
                 decimal calc_tot_tva = 0;
-                // Invoice transport is counted only on ticked rows, but dossier transport and VAT
-                // are added on every row, ticked or not.
+                // Invoice and dossier transport are counted only on ticked rows, but VAT is added
+                // on every row, ticked or not.
                 foreach (UltraGridRow rw in achats_ultraGrid.Rows)
                 {
                     if (rw.Cells["ok"].Value != DBNull.Value && (bool)rw.Cells["ok"].Value
@@ -683,7 +684,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                     {
                         mt_transport_ht += Convert.ToDecimal(rw.Cells["fi_transport_ht"].Value);
                     }
-                    if (rw.Cells["Transport Dossier"].Text.Trim().Length > 0)
+                    if (rw.Cells["ok"].Value != DBNull.Value && (bool)rw.Cells["ok"].Value
+                        && rw.Cells["Transport Dossier"].Text.Trim().Length > 0)
                     {
                         mt_transport_dossier += Convert.ToDecimal(rw.Cells["Transport Dossier"].Value);
                     }
