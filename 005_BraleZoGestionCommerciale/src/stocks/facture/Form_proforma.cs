@@ -513,7 +513,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                             row.Cells["TVA"].Value = art_charg.art_tva;
                             row.Cells["Mt. HT"].Value = Math.Round(Convert.ToDecimal(dr["ep_ht"].ToString()), 5, MidpointRounding.AwayFromZero);
                             row.Cells["Mt_ht_origine"].Value = Math.Round(Convert.ToDecimal(dr["ep_ht"].ToString())/_taux_change, 2, MidpointRounding.AwayFromZero);
-                            row.Cells["Puaht"].Value = Math.Round(Convert.ToDecimal(dr["ep_ht"].ToString()) /Convert.ToDecimal(dr["ep_qte"].ToString()), 2, MidpointRounding.AwayFromZero);
+                            if (Convert.ToDecimal(dr["ep_qte"].ToString()) != 0)
+                                row.Cells["Puaht"].Value = Math.Round(Convert.ToDecimal(dr["ep_ht"].ToString()) /Convert.ToDecimal(dr["ep_qte"].ToString()), 2, MidpointRounding.AwayFromZero);
                             if (dr["ep_ecotaxe"].ToString().Trim() != "")
                             {
                                 vente_ultraGrid.Rows[vente_ultraGrid.Rows.Count - 1].Cells["ecotaxeunit"].Value = Convert.ToDecimal(dr["ep_ecotaxe"].ToString());
