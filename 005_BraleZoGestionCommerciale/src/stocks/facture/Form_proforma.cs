@@ -692,7 +692,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                         vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveCell.Text + "'")[0]["ra_ref"];
                         vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + vente_ultraGrid.ActiveRow.Cells["Référence"].Value.ToString() + "'")[0]["ra_art"];
                         art = Convert.ToInt32(vente_ultraGrid.ActiveRow.Cells["art_id"].Value);
-                        this.art = new ClassArticle(art, false);
+                        this.art = new ClassArticle(art, true);
 
                     }
                     else if (val_art && rech.gestion_commercialeDataSet1.ref_article.Select("ra_art=" + vente_ultraGrid.ActiveCell.Text).Length >= 1)
@@ -701,7 +701,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                         vente_ultraGrid.ActiveRow.Cells["art_id"].Value = art;
                         vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.gestion_commercialeDataSet1.ref_article.Select("ra_art=" + art.ToString())[0]["ra_ref"];
 
-                        this.art = new ClassArticle(art, false);
+                        this.art = new ClassArticle(art, true);
                     }
                     else
                     {
@@ -712,6 +712,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                             vente_ultraGrid.ActiveRow.Cells["Référence"].Value = rech.reference;
                             vente_ultraGrid.ActiveRow.Cells["art_id"].Value = rech.art_id;
                             this.art = new ClassArticle(rech.art_id, false);
+                            this.art._art_stk_tot = rech.qte;
                         }
                         else
                         {
@@ -753,7 +754,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                         else
                             this.vente_ultraGrid.ActiveRow.Cells["PU"].Value = this.art.art_puaht;
 
-                        this.vente_ultraGrid.ActiveRow.Cells["Stock"].Value = rech.qte;
+                        this.vente_ultraGrid.ActiveRow.Cells["Stock"].Value = this.art._art_stk_tot;
                         this.vente_ultraGrid.ActiveRow.Cells["Qté"].Value = 1;
 
                     }
