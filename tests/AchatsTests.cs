@@ -430,5 +430,51 @@ namespace BraleZo.Tests
             }
             Assert.Equal("ALAIN ROUTE|BERNARD CAMION", b.Valeur("select chauf_nom from chauffeur where chauf_id=1") + "|" + b.Valeur("select chauf_nom from chauffeur where chauf_id=2"));
         }
+
+        [Fact]
+        public void Dossier_d_importation_ouvert_en_consultation_montre_sa_date_et_sa_TVA()
+        {
+            b.Executer("delete from facture_import; delete from dossier_import; delete from fourn_import; delete from elem_achat; delete from facture_achat");
+            b.Executer("insert into dossier_import (di_id,di_num_enregistrement,di_date,di_total_tva,di_coeff1,di_coeff2,di_util,di_frais_sup_ht) values (5411,2001,'20260305',10,1.1,1.1,1,0)");
+            var f = new BraleZo.GestionCommerciale.stocks.facture.import.Form_dossier_import(5411);
+            try
+            {
+                Repondre(() => f.Show());
+                Assert.Equal(new DateTime(2026, 3, 5), ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "date_ultraDateTimeEditor1")).DateTime.Date);
+                Assert.Equal(10m, Convert.ToDecimal(((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)Prive(f, "tva_ultraMaskedEdit1")).Value));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Facture_d_importation_sans_numero_supprimee_sans_les_bons_de_reception_d_autres_factures()
+        {
+            b.Executer("delete from facture_import; delete from dossier_import; delete from fourn_import; delete from elem_achat; delete from facture_achat; " +
+                "delete from elem_bon_reception where ebc_dossier=0; delete from bon_reception where bc_dossier=0");
+            b.Executer("insert into facture_achat (fa_id,fa_fournisseur,fa_date_facture,fa_date_saisie,fa_total_ht,fa_total_tva,fa_util,fa_ref_fac,fa_enregistrement,fa_stock,fa_tva) " +
+                "values (5402,5401,'20260310','20260310',700,0,1,'IMP002',null,1,'N')");
+            b.Executer("insert into facture_import (fi_fac,fi_dossier,fi_monnaie_origine,fi_montant_origine,fi_taux_change,fi_montant_euros) values (5402,null,'USD',770,1.1,700)");
+            // Un bon de réception rangé sous le numéro 0, qui n'est pas celui de cette facture.
+            b.Executer("insert into bon_reception (bc_dossier,bc_date,bc_etat) values (0,'20260309','V')");
+            b.Executer("insert into elem_bon_reception (ebc_dossier,ebc_ligne,ebc_art,ebc_qte_doc,ebc_qte_comptee) values (0,1,5401,5,5)");
+            var f = new BraleZo.GestionCommerciale.stocks.facture.import.Form_dossier_import();
+            try
+            {
+                Repondre(() => f.Show());
+                var g = (UltraGrid)Prive(f, "achats_ultraGrid");
+                Assert.Single(g.Rows.Cast<UltraGridRow>()).Selected = true;
+                Repondre(() => Appeler(f, "SupprimerFac"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from facture_achat where fa_id=5402")));
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from bon_reception where bc_dossier=0")));
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from elem_bon_reception where ebc_dossier=0")));
+        }
     }
 }
