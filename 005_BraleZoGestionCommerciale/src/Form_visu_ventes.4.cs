@@ -87,10 +87,10 @@ namespace BraleZo.GestionCommerciale
                         // Bytes are collected in memory and sent to the port in two writes: the
                         // item section, then the totals and footer.
                         MemoryStream ms = new MemoryStream();
-                        // ASCII encoding turns every non-ASCII character into '?'. This affects
-                        // accented letters in names and in the fixed notices below, such as
-                        // "décision" and "n°".
-                        BinaryWriter bw = new BinaryWriter(ms, System.Text.Encoding.ASCII);
+                        // Latin-1 writes each character below 256 as one byte, so accented
+                        // letters such as "décision" and "n°" and the feed value 250 reach the
+                        // printer as they are.
+                        BinaryWriter bw = new BinaryWriter(ms, System.Text.Encoding.GetEncoding("iso-8859-1"));
                         char[] command2 = new char[] { '\r', '\n' };
                         char[] commandCut = new char[] { (char)27, (char)'J', (char)250 };
                         char[] command = new char[] { (char)27, (char)'r', (char)0 };
@@ -526,7 +526,7 @@ namespace BraleZo.GestionCommerciale
                         // item section is already written when the rest is built in a new buffer.
                         Class_params.port_tik.Write(ms.ToArray(), 0, (int)ms.Length);
                         ms = new MemoryStream();
-                        bw = new BinaryWriter(ms, System.Text.Encoding.ASCII);
+                        bw = new BinaryWriter(ms, System.Text.Encoding.GetEncoding("iso-8859-1"));
                         Class_params.port_tik.Close();
                         Class_params.port_tik.Open();
                         str6 = "        TOTAL TTC EN EUROS : ";
