@@ -396,7 +396,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
                             // The whole ticket is built in memory and sent in one write to the
                             // port, so a failure while formatting sends nothing.
                             MemoryStream memorystream = new MemoryStream();
-                            BinaryWriter bw = new BinaryWriter(memorystream, System.Text.Encoding.ASCII);
+                            BinaryWriter bw = new BinaryWriter(memorystream, System.Text.Encoding.GetEncoding("iso-8859-1"));
 
                             char[] LF = { (char)13, (char)10 };//line feed
                             //avance papier
