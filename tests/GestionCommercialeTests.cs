@@ -2492,6 +2492,43 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Inventaire_scanne_cree_a_la_date_choisie()
+        {
+            var f = new BraleZo.GestionCommerciale.stocks.inventaire.Form_creation_inventaire_scanne();
+            try
+            {
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "date_ultraDateTimeEditor1")).DateTime = new DateTime(2026, 3, 10);
+                Appeler(f, "valider");
+                Assert.Equal(new DateTime(2026, 3, 10), Convert.ToDateTime(b.Valeur("select inv_date from inventaire where inv_id=" + Prive(f, "_inv_id"))));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Ligne_enregistree_d_un_inventaire_par_zone_supprimee()
+        {
+            b.Executer("insert into inventaire_zone (iz_zone,iz_date_creation) values ('RAYON 7801','20260310')");
+            int zone = Convert.ToInt32(b.Valeur("select max(iz_id) from inventaire_zone"));
+            // Comme FormPreparationZone.Enregistrer : les lignes sans leur libellé.
+            b.Executer("insert into elem_inventaire_zone (eiz_zone,eiz_ligne,eiz_ref) values (" + zone + ",1,'Z7801'),(" + zone + ",2,'Z7802')");
+            var f = new BraleZo.GestionCommerciale.stocks.inventaire.zone.FormPreparationZone(true, zone, false);
+            try
+            {
+                f.Show();
+                var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid");
+                Assert.True((bool)Appeler(f, "Supprimer", g.Rows[0]));
+                Assert.Equal("Z7802", b.Valeur("select eiz_ref from elem_inventaire_zone where eiz_zone=" + zone));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 
     /// <summary>

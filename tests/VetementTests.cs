@@ -496,5 +496,52 @@ namespace BraleZo.Tests
                 File.Delete(fichier);
             }
         }
+
+        [Fact]
+        public void Rectification_d_un_dossier_d_import_ne_charge_que_ses_factures()
+        {
+            // Deux dossiers d'import, une facture dépotée chacun : seul le dossier choisi est rectifié.
+            Factures_importees("(7511,7511),(7512,7512)", "(7511,7501,1,2,1),(7512,7501,2,3,1)", "");
+            Assert.Equal("7511 1 -2", Rectifications(7511));
+        }
+
+        [Fact]
+        public void Rectification_de_deux_factures_d_un_dossier_avec_la_meme_reference_garde_le_depotage_de_chacune()
+        {
+            // Un dossier, deux factures du PULL S BLEU : 2 facturés et 2 dépotés, puis 3 facturés et 1 dépoté.
+            Factures_importees("(7511,7511),(7512,7511)", "(7511,7501,1,2,1),(7512,7501,1,3,1)", "(7511,7501,'1',1,'C1',2,'O'),(7512,7501,'1',1,'C2',1,'O')");
+            Assert.Equal("7511 1 0 ; 7512 1 -2", Rectifications(7511));
+        }
+
+        private void Factures_importees(string factures_dossiers, string lignes_achat, string lignes_depot)
+        {
+            b.Executer("delete from facture_achat where fa_id in (7511,7512); delete from depotage where depot_id in (7511,7512); delete from elem_depotage where ed_depotage in (7511,7512); " +
+                "delete from elem_achat where ea_fac in (7511,7512); delete from facture_import where fi_fac in (7511,7512); delete from dossier_import where di_id in (7511,7512); " +
+                "delete from fournisseur where fourn_id=7511; delete from personne where pers_id=7511");
+            b.Executer("update article set art_puvttc=20, art_pruht=5 where art_id=7501");
+            b.Executer("insert into personne (pers_id,pers_nom) values (7511,'IMPORTEX')");
+            b.Executer("insert into fournisseur (fourn_id,fourn_pers) values (7511,7511)");
+            b.Executer("insert into facture_achat (fa_id,fa_fournisseur,fa_enregistrement,fa_stock,fa_ref_fac,fa_date_facture) values (7511,7511,1042,1,'F1','20260301'),(7512,7511,1043,1,'F2','20260302')");
+            b.Executer("insert into depotage (depot_id,depot_fac,depot_valide) values (7511,7511,'O'),(7512,7512,'O')");
+            b.Executer("insert into dossier_import (di_id,di_num_enregistrement,di_date) values (7511,'IMP-1','20260305'),(7512,'IMP-2','20260306')");
+            b.Executer("insert into facture_import (fi_fac,fi_dossier) values " + factures_dossiers);
+            b.Executer("insert into elem_achat (ea_fac,ea_art,ea_ref,ea_qte,ea_ligne) values " + lignes_achat);
+            if (lignes_depot != "")
+                b.Executer("insert into elem_depotage (ed_depotage,ed_art,ed_ref,ed_ligne,ed_colis,ed_qte,ed_valide) values " + lignes_depot);
+        }
+
+        /// <summary>
+        /// Le dossier chargé dans la fenêtre de rectification : facture, référence et rectification de chaque ligne.
+        /// </summary>
+        private static string Rectifications(int dossier)
+        {
+            using (var f = new BraleZo.GestionCommerciale.stocks.vetement.entree_stock.Form_rectif_depotage_facture())
+            {
+                f.Show();
+                Repondre(() => Appeler(f, "charger_elem_fac_non_rectif", dossier));
+                return string.Join(" ; ", ((UltraGrid)Prive(f, "ultraGrid")).Rows.Cast<UltraGridRow>()
+                    .Select(r => r.Cells["fac"].Value + " " + r.Cells["ra_id"].Value + " " + Convert.ToDecimal(r.Cells["rectif"].Value).ToString("0", CultureInfo.InvariantCulture)));
+            }
+        }
     }
 }
