@@ -543,5 +543,33 @@ namespace BraleZo.Tests
                     .Select(r => r.Cells["fac"].Value + " " + r.Cells["ra_id"].Value + " " + Convert.ToDecimal(r.Cells["rectif"].Value).ToString("0", CultureInfo.InvariantCulture)));
             }
         }
+
+        [Fact]
+        public void Brouillon_d_inventaire_rouvert_ne_reprend_pas_un_article_deja_compte()
+        {
+            // Un brouillon (comme Form_inventaire_date l'enregistre) des quatre références du PULL, rouvert, puis le PULL recherché.
+            b.Executer("delete from inventaire where inv_id=7521; delete from elem_inventaire where ev_id=7521");
+            b.Executer("insert into inventaire (inv_id,inv_stock,inv_date,inv_libelle,inv_util,inv_manuel) values (7521,1,'20260310','INV PULLS',1,'D')");
+            b.Executer("insert into elem_inventaire (ev_id,ev_art,ev_ref,ev_qte_th,ev_qte_re,ev_ligne) values (7521,7501,1,2,3,1),(7521,7501,2,1,1,2),(7521,7501,3,0,0,3),(7521,7501,4,0,0,4)");
+            var f = new BraleZo.GestionCommerciale.stocks.inventaire.Form_inventaire_date();
+            try
+            {
+                f.Show();
+                Appeler(f, "charger_inv", 7521);
+                Repondre(() => Appeler(f, "chercher_code_vet"), m =>
+                {
+                    var rech = m as BraleZo.GestionCommerciale.stocks.vetement.Form_recherche_ref_modele_vetement;
+                    if (rech == null) return false;
+                    rech._art_id = 7501;
+                    rech.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    return true;
+                });
+                Assert.Equal(4, ((UltraGrid)Prive(f, "ultraGrid")).Rows.Count);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 }
