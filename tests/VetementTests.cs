@@ -571,5 +571,34 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Inventaire_valide_sans_date_anterieure_applique_ses_ecarts_aux_positions_du_jour_d_inventaire()
+        {
+            // Un brouillon d'aujourd'hui : PULL S BLEU 2 en théorie, 3 comptés ; sa position de stock du jour : 2.
+            b.Executer("delete from inventaire where inv_id=7522; delete from elem_inventaire where ev_id=7522; delete from position_stock where ps_art=7501; update article set art_pruht=5 where art_id=7501");
+            b.Executer("insert into inventaire (inv_id,inv_stock,inv_date,inv_libelle,inv_util,inv_manuel) values (7522,1,cast(getdate() as date),'INV PULLS',1,'D')");
+            b.Executer("insert into elem_inventaire (ev_id,ev_art,ev_ref,ev_qte_th,ev_qte_re,ev_ligne) values (7522,7501,1,2,3,1)");
+            b.Executer("insert into position_stock (ps_art,ps_ref,ps_stock,ps_qte,ps_valeur,ps_date) values (7501,1,1,2,10,cast(getdate() as date))");
+            var f = new BraleZo.GestionCommerciale.stocks.inventaire.Form_inventaire_date();
+            try
+            {
+                f.Show();
+                Appeler(f, "charger_inv", 7522);
+                ((System.Windows.Forms.ComboBox)Prive(f, "stk_comboBox1")).SelectedIndex = 0;
+                // Pas de date antérieure : les écarts partent de la date de l'inventaire annoncée.
+                Repondre(() => Appeler(f, "Enregistrer", true), m =>
+                {
+                    if (m.GetType().Name != "MessageBoxForm" || !((string)Prive(m, "msgbox_text")).Contains("date antérieure")) return false;
+                    m.DialogResult = System.Windows.Forms.DialogResult.No;
+                    return true;
+                });
+                Assert.Equal(3m, Convert.ToDecimal(b.Valeur("select ps_qte from position_stock where ps_art=7501 and ps_ref=1")));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 }
