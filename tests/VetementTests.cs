@@ -600,5 +600,25 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Depotage_dont_tous_les_colis_sont_valides_est_valide()
+        {
+            // Le colis C1 de la facture, validé au dépotage (comme Form_depotage l'enregistre) : Oui à la validation du dépotage.
+            b.Executer("delete from depotage where depot_id=7531; delete from elem_depotage where ed_depotage=7531; delete from elem_achat where ea_fac=7531");
+            b.Executer("insert into elem_achat (ea_fac,ea_art,ea_ref,ea_qte,ea_ligne,ea_colis) values (7531,7501,1,2,1,'C1')");
+            b.Executer("insert into depotage (depot_id,depot_fac,depot_valide) values (7531,7531,null)");
+            b.Executer("insert into elem_depotage (ed_depotage,ed_art,ed_ref,ed_ligne,ed_colis,ed_qte,ed_valide) values (7531,7501,'1',1,'C1',2,'O')");
+            var f = new BraleZo.GestionCommerciale.stocks.vetement.Form_depotage(7531);
+            try
+            {
+                Repondre(() => Appeler(f, "charger_infos_fac", 7531, false));
+                Assert.Equal("O", b.Valeur("select depot_valide from depotage where depot_id=7531"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 }
