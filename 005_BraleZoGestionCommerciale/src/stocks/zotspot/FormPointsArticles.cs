@@ -127,6 +127,7 @@ namespace BraleZo.GestionCommerciale.stocks.zotspot
         public bool Enregistrer()
         {
             BraleZo.BD.ClassBD classBD = new BraleZo.BD.ClassBD(BraleZo.ComptaPaye.Class_var.Get_bd_type(), BraleZo.ComptaPaye.Class_var.Get_catalog(), BraleZo.ComptaPaye.Class_var.Get_serveur(), BraleZo.ComptaPaye.Class_var.Get_instance());
+            bool commited = false;
 
             try
             {
@@ -186,6 +187,7 @@ namespace BraleZo.GestionCommerciale.stocks.zotspot
                     }
                     // on termine la transaction sans erreur
                     classBD.Trans.Commit();
+                    commited = true;
                     classBD.Cmd.Connection.Close();
                     // Second pass over the tagged rows, run after the commit, so the saved points
                     // stay committed whatever happens here. Only rows with retrait points above 0
@@ -194,7 +196,7 @@ namespace BraleZo.GestionCommerciale.stocks.zotspot
                     {
                         if (ugr.Tag != null && ugr.Tag.ToString() == "M")
                         {
-                            if (Convert.ToInt32(ugr.Cells["pa_points_retrait"].Value) > 0)
+                            if (!(ugr.Cells["pa_points_retrait"].Value is DBNull) && Convert.ToInt32(ugr.Cells["pa_points_retrait"].Value) > 0)
                             {
                                 string imgBase64 = "";
                                 if(ugr.Cells["path"].Text.Trim().Length > 0)
@@ -204,7 +206,7 @@ namespace BraleZo.GestionCommerciale.stocks.zotspot
                                 string name = ugr.Cells["art_libelle"].Text.Trim();
                                 string decription = ugr.Cells["Description"].Text.Trim();
                                 int points_needed_for_reward = Convert.ToInt32(ugr.Cells["pa_points_retrait"].Value);
-                                int pro_points_needed_for_reward = Convert.ToInt32(ugr.Cells["pa_points_retrait_pro"].Value);
+                                int pro_points_needed_for_reward = ugr.Cells["pa_points_retrait_pro"].Value is DBNull ? 0 : Convert.ToInt32(ugr.Cells["pa_points_retrait_pro"].Value);
                                 int igraal_reward = 0;
                                 // Stock is rounded to a whole quantity, with halves going away
                                 // from zero. For example, 2.5 becomes 3 and -2.5 becomes -3.
@@ -237,9 +239,9 @@ namespace BraleZo.GestionCommerciale.stocks.zotspot
             }
             catch (System.Data.Common.DbException ex)
             {
-                // Only database errors reach this rollback. The transaction exists here because
-                // the connection was opened before the failing statement.
-                if (classBD.Trans != null)
+                // Only database errors reach this rollback. It runs only while a transaction was
+                // started and not yet committed.
+                if (classBD.Trans != null && !commited)
                     classBD.Trans.Rollback();
                 classBD.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + BraleZo.ComptaPaye.Class_var.Version);
