@@ -159,6 +159,7 @@ namespace BraleZo.GestionCommerciale.stocks.stk_min
         private bool Enregistrer()
         {
             BraleZo.BD.ClassBD bd = new BraleZo.BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+            int idInitial = _id;
             try
             {
                 // Validation runs before the connection is opened, so invalid input never touches
@@ -220,6 +221,7 @@ namespace BraleZo.GestionCommerciale.stocks.stk_min
             {
                 // Only database errors roll back here; other exceptions go to the generic handler
                 // without a rollback, and the connection is closed in finally either way.
+                _id = idInitial;
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
@@ -228,6 +230,7 @@ namespace BraleZo.GestionCommerciale.stocks.stk_min
             }
             catch (Exception ex)
             {
+                _id = idInitial;
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
                 return false;
             }
