@@ -10,6 +10,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
     {
         private bool _nvo;
         private bool modif=false;
+        private bool _copieDate = false;
         private DateTime date_max = Convert.ToDateTime("01/01/1900");
         private DateTime dateModif = Convert.ToDateTime("01/01/1900");
         public Form_maj_prix_carb()
@@ -477,7 +478,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                 // Checks on entering a date, which apply only in new-entry mode. A date that is
                 // not the first of the month, or that is in the past, asks for confirmation; a
                 // date on or before the latest date is refused. Refusing clears the cell.
-                if (_nvo && e.Cell.Column.Key == "pv_date_application")
+                if (_nvo && !_copieDate && e.Cell.Column.Key == "pv_date_application")
                 {
                     if (e.Cell.Value != null && e.Cell.Value != DBNull.Value)
                     {
@@ -510,12 +511,20 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                     }
                     // Copies the accepted date into every row whose date is still empty, so a
                     // single entry dates the whole batch. Rows that already have a date keep it.
-                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow item in ultraGrid.Rows)
+                    _copieDate = true;
+                    try
                     {
-                        if (item.Cells["pv_date_application"].Text.Trim() == "")
+                        foreach (Infragistics.Win.UltraWinGrid.UltraGridRow item in ultraGrid.Rows)
                         {
-                            item.Cells["pv_date_application"].Value = e.Cell.Value;
+                            if (item.Cells["pv_date_application"].Text.Trim() == "")
+                            {
+                                item.Cells["pv_date_application"].Value = e.Cell.Value;
+                            }
                         }
+                    }
+                    finally
+                    {
+                        _copieDate = false;
                     }
                 }
             }
