@@ -71,5 +71,31 @@ namespace BraleZo.Tests
             // Un poste sans compteur n'a pas de numéro
             Assert.Equal(-1L, ClassFonctions.NumeroTicket(out prem, out prec, 9, bd, "SOC"));
         }
+
+        [Fact]
+        public void Numero_de_facture_d_un_poste_degrade_avec_comptabilite_reste_dans_le_bloc_du_poste()
+        {
+            var bd = new ClassBD("sql", "BraleZoTestsNorme", "127.0.0.1", "SQLEXPRESS2008");
+            bd.Cmd.Connection.Open();
+            bd.Cmd.CommandText = "if object_id('facture_vente') is null create table facture_vente (fv_fac_num int)";
+            bd.Cmd.ExecuteNonQuery();
+            // L'agence 1 a déjà facturé en 2026 ; le poste 5 en mode dégradé n'a rien facturé.
+            bd.Cmd.CommandText = "delete from facture_vente where fv_fac_num between 126000000 and 126999999 or fv_fac_num between 526000000 and 526999999";
+            bd.Cmd.ExecuteNonQuery();
+            bd.Cmd.CommandText = "insert into facture_vente (fv_fac_num) values (126000007)";
+            bd.Cmd.ExecuteNonQuery();
+            bd.Cmd.Connection.Close();
+            bd.Cmd.Parameters.Clear();
+
+            ClassVente.param_compta = true;
+            try
+            {
+                Assert.Equal(526000001, ClassVente.Calcule_fac_vente_num(new DateTime(2026, 3, 2), 1, 5, true, new DateTime(2026, 12, 31), new DateTime(2025, 12, 31), "SOC", bd));
+            }
+            finally
+            {
+                ClassVente.param_compta = false;
+            }
+        }
     }
 }
