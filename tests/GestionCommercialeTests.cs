@@ -2529,6 +2529,31 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Nouvelles_commandes_meuble_numerotees_dans_la_tranche_de_l_agence()
+        {
+            b.Executer("delete from elem_gestion_commande; delete from gestion_commande");
+            int agence = Class_agence.ag_id;
+            Class_agence.ag_id = 1;
+            try
+            {
+                // Deux commandes nouvelles de l'agence 1 : 1000001 puis 1000002, la première reste.
+                foreach (string lib in new[] { "SALON", "CUISINE" })
+                {
+                    var f = new BraleZo.GestionCommerciale.stocks.meuble.Form_gestion_commande(0);
+                    ((System.Windows.Forms.Control)Prive(f, "lib_ultraTextEditor1")).Text = lib;
+                    Repondre(() => Appeler(f, "Enregistrer"));
+                    f.Dispose();
+                }
+            }
+            finally
+            {
+                Class_agence.ag_id = agence;
+            }
+            Assert.Equal("SALON", Convert.ToString(b.Valeur("select gc_libelle from gestion_commande where gc_id=1000001")));
+            Assert.Equal("CUISINE", Convert.ToString(b.Valeur("select gc_libelle from gestion_commande where gc_id=1000002")));
+        }
     }
 
     /// <summary>
