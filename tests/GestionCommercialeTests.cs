@@ -2234,9 +2234,6 @@ namespace BraleZo.Tests
             {
                 Appeler(f, "Raz");
                 var grille = (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid");
-                // Comme la grille d'Infragistics : une colonne rangée dans un groupe figure parmi ses colonnes.
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridColumn c in grille.DisplayLayout.Bands[0].Columns)
-                    if (c.Group != null) c.Group.Columns.Add(c);
                 var ligne = grille.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().First(r => Convert.ToInt32(r.Cells["ID"].Value) == 7331);
                 ligne.Cells["PUHT_GROS"].Value = 7.5m;
                 ligne.Cells["PUTTC_GROS"].Value = 9m;

@@ -115,7 +115,9 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnStyle Style { get; set; }
         public CellDisplayStyle CellDisplayStyle { get; set; }
         public int MaxLength { get; set; }
-        public UltraGridGroup Group { get; set; }
+        // As in the real grid, a column put in a group is one of that group's columns.
+        private UltraGridGroup groupe;
+        public UltraGridGroup Group { get { return groupe; } set { if (groupe != null) groupe.Columns.Retirer(this); groupe = value; if (value != null) value.Columns.Add(this); } }
         public object DefaultCellValue { get; set; }
         public bool TabStop { get; set; }
         public ButtonDisplayStyle ButtonDisplayStyle { get; set; }
@@ -221,7 +223,8 @@ namespace Infragistics.Win.UltraWinGrid
         public int Count { get { return colonnes.Count; } }
         public UltraGridColumn this[int index] { get { return colonnes[index]; } }
         public UltraGridColumn this[string key] { get { return colonnes.First(c => string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase)); } }
-        public int Add(UltraGridColumn c) { colonnes.Add(c); return colonnes.Count - 1; }
+        public int Add(UltraGridColumn c) { if (!colonnes.Contains(c)) colonnes.Add(c); return colonnes.IndexOf(c); }
+        internal void Retirer(UltraGridColumn c) { colonnes.Remove(c); }
         public int Add(UltraGridColumn c, int pos) { colonnes.Insert(Math.Min(pos, colonnes.Count), c); return pos; }
         public void Clear() { colonnes.Clear(); }
         public IEnumerator<UltraGridColumn> GetEnumerator() { return colonnes.GetEnumerator(); }
