@@ -35,8 +35,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
                     // navigation never runs.
                     e.Handled = true;
                     // Down moves only while the active row index is below Rows.Count - 1, so it
-                    // stops on the last row; with 5 rows, Down stops at index
-                    // 4.
+                    // stops on the last row; with 5 rows, Down stops at index 4.
                     if (ultraGrid.ActiveCell != null && ultraGrid.ActiveRow.Index < (ultraGrid.Rows.Count - 1))
                     {
                         ultraGrid.ActiveCell = ultraGrid.Rows[ultraGrid.ActiveRow.Index + 1].Cells[ultraGrid.ActiveCell.Column.Key];
