@@ -1229,10 +1229,13 @@ namespace BraleZo.Norme.FONCTIONS
             }
             catch (DbException Ex)
             {
-                // The rollback runs regardless of OpenAndClose, so with a caller-owned transaction
-                // the caller's work is rolled back too.
-                bd.Trans.Rollback();
-                bd.Cmd.Connection.Close();
+                // The rollback runs only for a transaction this method opened, so a caller-owned
+                // transaction is left to the caller.
+                if (OpenAndClose && bd.Trans != null && bd.Trans.Connection != null)
+                {
+                    bd.Trans.Rollback();
+                    bd.Cmd.Connection.Close();
+                }
                 ClassVente.mess_erreur = "Enregistrement encaissement annulé :\n" + saveTextCommande + "\n" + Ex.ToString();
                 ClassErreur.Erreur("Enregistrement encaissement annulé :\n" + saveTextCommande + "\n" + Ex.ToString(), nomSocetMaj);
                 return false;
@@ -1432,10 +1435,13 @@ namespace BraleZo.Norme.FONCTIONS
             {
                 ClassVente.mess_erreur = Ex.ToString();
                 ClassErreur.Erreur(Ex.ToString(), nomSocetMaj.ToString());
-                // The rollback runs even when openClose is false, so a failure here rolls back the
-                // caller's transaction as well.
-                bd.Trans.Rollback();
-                bd.Cmd.Connection.Close();
+                // The rollback runs only when this method opened the transaction, so the caller's
+                // transaction is left to the caller.
+                if (openClose && bd.Trans != null && bd.Trans.Connection != null)
+                {
+                    bd.Trans.Rollback();
+                    bd.Cmd.Connection.Close();
+                }
                 return;
             }
             finally
