@@ -137,8 +137,9 @@ namespace BraleZo.RecupErreur
             } 
             catch (Exception ex)
             {
-                // Shown whatever affiche_messagebox says, so a mail failure can block a service.
-                MessageBox.Show(ex.ToString(), "ERREUR");
+                // Shown only when affiche_messagebox allows it, so a mail failure cannot block a service.
+                if (affiche_messagebox == true)
+                    MessageBox.Show(ex.ToString(), "ERREUR");
             }
         }
     }
