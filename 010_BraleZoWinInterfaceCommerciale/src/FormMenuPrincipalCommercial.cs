@@ -261,6 +261,7 @@ namespace BraleZo.Win.InterfaceCommerciale
         private void MiseÀJourToolStripMenuItem_Click(object sender, EventArgs e)
         {
             afficheMessage = true;
+            AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
             AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
             AutoUpdater.Start("http://updates.example/AutoUpdate/InterfaceCommerciale.xml", null);
         }
