@@ -185,7 +185,7 @@ namespace BraleZo.Win.InterfaceCommerciale
                       + "fv_fac_num=@fac,"
                       + " fv_util=@util,fv_date_valid=@date_valid,fv_type=@type,fv_poste=@poste,fv_vendeur=@vendeur "
                       + " where fv_id=@id";
-                String reqdelFac = " delete from elem_facture_vente where efv_bc=@id";
+                String reqdelFac = " delete from elem_fac_vente where efv_fac=@id";
                 String reqdelAnnFac = " delete from commentaire_fac where com_fac=@id";
                 String reqdelObjFac = " delete from objet_facture where of_fac=@id";
                 String reqdelObsFac = " delete from observation_fac where obsf_fac=@id";
@@ -923,7 +923,8 @@ namespace BraleZo.Win.InterfaceCommerciale
                 string error_text = excep.ToString();
                 BraleZo.RecupErreur.ClassErreur.Erreur(error_text,BraleZo.ComptaPaye.Class_societe._nom_courant + " "
                     + 360);
-                bd.Trans.Rollback();
+                if (bd.Trans != null && bd.Trans.Connection != null)
+                    bd.Trans.Rollback();
             }
             finally
             {
