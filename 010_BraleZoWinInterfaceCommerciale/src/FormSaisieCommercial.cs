@@ -252,7 +252,8 @@ namespace BraleZo.Win.InterfaceCommerciale
                         dev.info_compl_devis.icd_devis = dev.dev_id;
                     }
 
-                    dev.info_compl_devis.commercial = cont.commercial.Where(c => c.cm_id == Convert.ToInt16(commercialComboBox.SelectedValue)).First();
+                    short cmId = Convert.ToInt16(commercialComboBox.SelectedValue);
+                    dev.info_compl_devis.commercial = cont.commercial.Where(c => c.cm_id == cmId).First();
                     dev.info_compl_devis.icd_date_livr = dateLivrUltraDateTimeEditor.DateTime.Date;
                     dev.info_compl_devis.icd_date_validite = dateValidUltraDateTimeEditor.DateTime.Date;
 
