@@ -440,6 +440,7 @@ namespace BraleZo.BD
                     // destination also has.
                     while (erreur)
                     {
+                        erreur = false;
                         foreach (DataColumn dc in datasource.Columns)
                         {
                             erreur = false;
@@ -500,6 +501,7 @@ namespace BraleZo.BD
                     // query to the server.
                     while (erreur)
                     {
+                        erreur = false;
                         foreach (DataColumn dc in datasource.Columns)
                         {
                             erreur = false;
