@@ -856,7 +856,7 @@ namespace BraleZo.Utilisateur
             {
                 int s = 10;
 
-                char[] c2 = new char[s];
+                char[] c2 = new char[Math.Max(s, mdp.Length)];
                 char[] c = mdp.ToLower().ToCharArray();
                 String coder = "";
                 byte b3 = 0;
