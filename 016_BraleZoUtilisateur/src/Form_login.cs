@@ -34,7 +34,8 @@ namespace BraleZo.Utilisateur
             tempo = temporisation;
             _tactile = tactile;
             this.ActiveControl = this.nom_ultraTextEditor1;
-            utilisateurTableAdapter1.Fill(utilisateur_DataSet1.utilisateur);
+            utilisateur_DataSet1.EnforceConstraints = false;
+            utilisateurTableAdapter1.FillByActif(utilisateur_DataSet1.utilisateur);
             Class_user.liste_utils = utilisateur_DataSet1.utilisateur.Copy();
         }
         
@@ -71,7 +72,8 @@ namespace BraleZo.Utilisateur
                                 }
 
 
-                                // Only "O" sets the flag, and this code only ever sets it to true.
+                                // Only "O" sets the flag; any other value clears it.
+                                Class_user._majo = false;
                                 if (ligne["util_majo"].ToString().Trim() == "O")
                                 {
                                     Class_user._majo = true;
