@@ -14,7 +14,7 @@ namespace BraleZo.Utilisateur
         {
             InitializeComponent();
             this.ActiveControl = nom_ultraTextEditor1;
-            utilisateurTableAdapter1.Fill(utilisateur_DataSet1.utilisateur);
+            utilisateurTableAdapter1.FillByActif(utilisateur_DataSet1.utilisateur);
             // Copy gives Class_user its own table, which outlives this form and its DataSet.
             Class_user.liste_utils = utilisateur_DataSet1.utilisateur.Copy();
         }
@@ -24,7 +24,7 @@ namespace BraleZo.Utilisateur
         {
             InitializeComponent();
             this.ActiveControl = nom_ultraTextEditor1;
-            utilisateurTableAdapter1.Fill(utilisateur_DataSet1.utilisateur);
+            utilisateurTableAdapter1.FillByActif(utilisateur_DataSet1.utilisateur);
             Class_user.liste_utils = utilisateur_DataSet1.utilisateur.Copy();
             _tactile = tactile;
         }
@@ -61,7 +61,8 @@ namespace BraleZo.Utilisateur
                             Class_var.Calc_coul3();
                         }
 
-                        // Any value other than "O" leaves _majo as it was.
+                        // Any value other than "O" clears _majo.
+                        Class_user._majo = false;
                         if (rv_dr["util_majo"].ToString().Trim() == "O")
                         {
                             Class_user._majo = true;
