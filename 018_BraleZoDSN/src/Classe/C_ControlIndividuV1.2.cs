@@ -384,7 +384,7 @@ namespace BraleZo.DSN.Classe
                     }
                 }
 
-                // Here a new entry starts from the running AssDeplaf and AssPlaf, but later rows
+                // Here a new entry starts from the row's own AssDeplaf and AssPlaf, and later rows
                 // add only their own AssDeplaf and AssPlaf.
                 if (Convert.ToDecimal(PP.TransportPp) != 0)
                 {
@@ -399,7 +399,7 @@ namespace BraleZo.DSN.Classe
                     }
                     else
                     {
-                        Ctp900.Add(tauxStringF, new C_Cot("D", AssDeplaf, AssPlaf, PP.TransportPp, PP.MtTransportPp));
+                        Ctp900.Add(tauxStringF, new C_Cot("D", PP.AssDeplaf, PP.AssPlaf, PP.TransportPp, PP.MtTransportPp));
                     }
                 }
 
