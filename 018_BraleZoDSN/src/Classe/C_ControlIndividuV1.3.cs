@@ -103,7 +103,7 @@ namespace BraleZo.DSN.Classe
             }
 
             // An employee share of zero prints as an empty cell rather than "0".
-            BordereauRecapPaieSalaries.Add(new C_BordereauRecapPaieSalarie { Libelle = "ASSEDIC", Base = (TotalBrut + TotalCadreA).ToString(CultureInfo.InvariantCulture), MontantPatronale = TotalPartPatronaleAssedic.ToString(CultureInfo.InvariantCulture), MontantSalariale = TotalPartOuvriereAssedic == 0 ? "" : TotalPartOuvriereAssedic.ToString(CultureInfo.InvariantCulture) });
+            BordereauRecapPaieSalaries.Add(new C_BordereauRecapPaieSalarie { Libelle = "ASSEDIC", Base = TotalBrut.ToString(CultureInfo.InvariantCulture), MontantPatronale = TotalPartPatronaleAssedic.ToString(CultureInfo.InvariantCulture), MontantSalariale = TotalPartOuvriereAssedic == 0 ? "" : TotalPartOuvriereAssedic.ToString(CultureInfo.InvariantCulture) });
             TotalCotisationPatronale += TotalPartPatronaleAssedic;
             TotalCotisationSalariale += TotalPartOuvriereAssedic;
 
