@@ -200,7 +200,7 @@ namespace BraleZo.DSN.Classe
                 new C_BordereauRecapPaye
                 {
                     Libelle = "ASSEDIC",
-                    Base = (TotalBrut+TotalCadreA).ToString(CultureInfo.InvariantCulture),
+                    Base = TotalBrut.ToString(CultureInfo.InvariantCulture),
                     MontantPatronale = TotalPartPatronaleAssedic.ToString(CultureInfo.InvariantCulture),
                     MontantSalariale = TotalPartOuvriereAssedic.ToString(CultureInfo.InvariantCulture)
                 }
@@ -607,7 +607,7 @@ namespace BraleZo.DSN.Classe
                         + TotalPartPatronaleRetraiteCadre + TotalPartPatronalCet
                         + TotalPartPatronalForfaitApec + TotalPartOuvriereForfaitApec
                         + TotalPartPatronalForfaitGmp + TotalPartOuvriereForfaitGmp
-                        + TotalPartPatronaleAssedic + TotalAideLogement01 + TotalAideLogement02
+                        + TotalPartPatronaleAssedic + TotalPartOuvriereAssedic + TotalAideLogement01 + TotalAideLogement02
                         + TotalAccidentTravail + TotalAllocationFamiliale + TotalFondNationalGarantieSalaire
                         + TotalTransport + TotalTaxeSalariale + TotalTaxeApprentissage
                         + TotalParticipationFormation - TotalReducFillon - MtRedHeureSupParPatronalTotal
