@@ -404,9 +404,8 @@ namespace BraleZo.DSN.Classe
 
 				if (cot.TransportPp != 0)
 				{
-					// The entry is created from the running bases AssDeplaf and AssPlaf, but later
-					// lines add only their own bases. The first line's base therefore already
-					// includes the lines before it.
+					// The entry is created from the line's own bases, and later lines add only
+					// their own bases, so each entry is the sum over the matching lines.
 					indexBB = cot.TransportPp.ToString(System.Globalization.CultureInfo.InvariantCulture);
 					if (Ctp900.ContainsKey(indexBB))
 					{
@@ -417,7 +416,7 @@ namespace BraleZo.DSN.Classe
 					}
 					else
 					{
-						Ctp900.Add(indexBB, new C_Cot("D", AssDeplaf, AssPlaf, cot.TransportPp, cot.MtTransportPp));
+						Ctp900.Add(indexBB, new C_Cot("D", cot.AssDeplaf, cot.AssPlaf, cot.TransportPp, cot.MtTransportPp));
 					}
 				}
 
