@@ -319,7 +319,7 @@ namespace BraleZo.DSN.Classe
                     }
                     if (this.Valeur.Equals(C_Enum.ETypeDeclaration.NormaleNeant) || this.Valeur.Equals(C_Enum.ETypeDeclaration.AnnuleEtRemplaceNeant))
                     {
-                        if (natureDeclaration.Equals(C_Enum.ENatureDeclaration.DsnMensuelle))
+                        if (!natureDeclaration.Equals(C_Enum.ENatureDeclaration.DsnMensuelle))
                         {
                             F_AddErreur(listErreur, "CCH-14 : Les types de déclaration '02' et '05' ne sont autorisés que pour une nature mensuelle de déclaration.");
                         }
@@ -639,14 +639,16 @@ namespace BraleZo.DSN.Classe
                     // and month as "yyyyMM". The second looks up that declaration's file date for
                     // the same nature code.
                     DateTime? dateFichierDeclarationAAnnulerOuRemplacer = C_DataService.Dsn_Declaration_Get_Date_fichier_by_numOrdre(C_DataService.Dsn_Declaration_get_Numordre_Last_Declaration_mensuelle_Valide(P_DsnDataService.P_DebutPeriode.ToString("yyyyMM")), NatureDeclaration.F_ValeurToString());
+                    string suffixe;
                     if (dateFichierDeclarationAAnnulerOuRemplacer != null)
                     {
-                        string suffixe = string.Format("{0}{1}", dateFichierDeclarationAAnnulerOuRemplacer.Value.ToString("ddMMyyyy"), dsnDataService.P_IdAnnuleeOuRemplacee);
+                        suffixe = string.Format("{0}{1}", dateFichierDeclarationAAnnulerOuRemplacer.Value.ToString("ddMMyyyy"), dsnDataService.P_IdAnnuleeOuRemplacee);
                     }
                     else
                     {
-                        string suffixe = string.Format("{0}{1}", DateTime.Now.ToString("ddMMyyyy"), dsnDataService.P_IdAnnuleeOuRemplacee);
+                        suffixe = string.Format("{0}{1}", DateTime.Now.ToString("ddMMyyyy"), dsnDataService.P_IdAnnuleeOuRemplacee);
                     }
+                    IdDeclarationAnnuleeOuRemplacee = new C_RubriqueIdDeclarationAnnuleeOuRemplacee(suffixe, P_ListRubrique);
                 }
                 // The file date is taken from the local clock at the moment the group is built,
                 // not from the declared period.
