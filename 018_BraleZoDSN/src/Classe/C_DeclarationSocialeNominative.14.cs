@@ -213,11 +213,11 @@ namespace BraleZo.DSN.Classe
 					case C_Enum.ENatureDeclaration.SignalementFCTU:
 						CodeApen = new C_RubriqueCodeApen(P_DsnDataService.P_InfosPaye.ip_code_ape, P_ListRubrique);
 						Voie = new C_RubriqueVoie(P_DsnDataService.P_Societe.soc_adresse1,P_ListRubrique);
-						// CodePostal stays null when soc_cpost is null. The Localite check reads
-						// CodePostal.P_Valeur, so it cannot run in that state.
+						// CodePostal stays null when soc_cpost is null. The Localite check treats
+						// a null CodePostal as an empty postal code.
 						if(P_DsnDataService.P_Societe.soc_cpost != null)
 						{
-							string codePostal = P_DsnDataService.P_Societe.soc_cpost.ToString();
+							string codePostal = P_DsnDataService.P_Societe.soc_cpost.ToString().PadLeft(5, '0');
 							CodePostal = new C_RubriqueCodePostal(codePostal, P_ListRubrique);
 						}
 						Localite = new C_RubriqueLocalite(P_DsnDataService.P_Societe.soc_bdis, P_ListRubrique);
@@ -479,7 +479,7 @@ namespace BraleZo.DSN.Classe
 				public override void F_ControlerCoherence(List<string> listErreur, C_DeclarationSocialeNominative dSn)
 				{
 					base.F_ControlerCoherence(listErreur, dSn);
-					if (dSn.P_Declaration.NatureDeclaration.Valeur.Equals(C_Enum.ENatureDeclaration.DsnMensuelle) && !string.IsNullOrEmpty(dSn.P_Declaration.Entreprise.CodePostal.P_Valeur) && string.IsNullOrEmpty(P_Valeur))
+					if (dSn.P_Declaration.NatureDeclaration.Valeur.Equals(C_Enum.ENatureDeclaration.DsnMensuelle) && !string.IsNullOrEmpty(dSn.P_Declaration.Entreprise.CodePostal?.P_Valeur) && string.IsNullOrEmpty(P_Valeur))
 					{
 						F_AddErreur(listErreur, "CCH-11 : Dans une déclaration mensuelle, la localité est obligatoire si le code postal de l'entreprise est renseigné.");
 					}
