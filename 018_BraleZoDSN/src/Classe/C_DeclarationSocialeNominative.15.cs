@@ -151,7 +151,7 @@ namespace BraleZo.DSN.Classe {
 
                 if (Societe.soc_cpost != null)
                 {
-                    string cp = this.Societe.soc_cpost.ToString();
+                    string cp = this.Societe.soc_cpost.ToString().PadLeft(5, '0');
                     CodePostal = new C_RubriqueCodePostal(cp, P_ListRubrique);
                 }
 
@@ -286,9 +286,9 @@ namespace BraleZo.DSN.Classe {
                                 DateTime finPeriode = debutPeriode.AddMonths(1).AddDays(-1);
 
                                 // CodePostal is set only when the company postal code is not null;
-                                // otherwise this call throws a NullReferenceException. The same
+                                // otherwise an empty postal code is passed. The same
                                 // holds for every slip built in LoadSousGroupeCotisationBordereau.
-                                C_SousGroupeCotisationBordereau sousGoupeCotisationBordereau = new C_SousGroupeCotisationBordereau(organistationURSSAF.ops_Identifiant, identifiantURSSAF, debutPeriode, finPeriode, C_DeclarationSocialeNominative.P_oeth_cont_reelle_due, CodePostal.F_ValeurToString(), P_DsnDataService);
+                                C_SousGroupeCotisationBordereau sousGoupeCotisationBordereau = new C_SousGroupeCotisationBordereau(organistationURSSAF.ops_Identifiant, identifiantURSSAF, debutPeriode, finPeriode, C_DeclarationSocialeNominative.P_oeth_cont_reelle_due, CodePostal?.F_ValeurToString() ?? "", P_DsnDataService);
                                 CotisationBordereau.Add(sousGoupeCotisationBordereau);
                                 P_ListSousGroupe.Add(sousGoupeCotisationBordereau);
 
@@ -524,7 +524,7 @@ namespace BraleZo.DSN.Classe {
 
 
 
-                C_SousGroupeCotisationBordereau sousGoupeCotisationBordereau = new C_SousGroupeCotisationBordereau(organismeUrssaf.ops_Identifiant, identifiantURSSAF, P_DsnDataService.P_DebutPeriode, P_DsnDataService.P_FinPeriode, montantTotalUrssafV2, CodePostal.F_ValeurToString(), P_DsnDataService);
+                C_SousGroupeCotisationBordereau sousGoupeCotisationBordereau = new C_SousGroupeCotisationBordereau(organismeUrssaf.ops_Identifiant, identifiantURSSAF, P_DsnDataService.P_DebutPeriode, P_DsnDataService.P_FinPeriode, montantTotalUrssafV2, CodePostal?.F_ValeurToString() ?? "", P_DsnDataService);
                 CotisationBordereau.Add(sousGoupeCotisationBordereau);
                 P_ListSousGroupe.Add(sousGoupeCotisationBordereau);
 
@@ -536,7 +536,7 @@ namespace BraleZo.DSN.Classe {
                 {
                     // Passing zero as the amount and the "Decembre" tag lets the slip compute its
                     // own content for the fixed period 01/12/2018 to 31/12/2018.
-                    var sousGoupeCotisationBordereau2 = new C_SousGroupeCotisationBordereau(organismeUrssaf.ops_Identifiant, identifiantURSSAF, new DateTime(2018, 12, 1), new DateTime(2018, 12, 31), 0, CodePostal.F_ValeurToString(), P_DsnDataService, "Decembre");
+                    var sousGoupeCotisationBordereau2 = new C_SousGroupeCotisationBordereau(organismeUrssaf.ops_Identifiant, identifiantURSSAF, new DateTime(2018, 12, 1), new DateTime(2018, 12, 31), 0, CodePostal?.F_ValeurToString() ?? "", P_DsnDataService, "Decembre");
                     // The December slip is kept only when it produced child groups, so an empty
                     // slip never reaches the output.
                     if (sousGoupeCotisationBordereau2.P_ListSousGroupe.Count > 0)
@@ -581,7 +581,7 @@ namespace BraleZo.DSN.Classe {
                                 // Each regularisation slip covers one whole calendar month: start
                                 // of the month to the day before the next month, e.g. 01/03 to
                                 // 31/03.
-                                C_DeclarationSocialeNominative.C_SousGroupeCotisationBordereau sousGoupeCotisationBordereau333 = new C_DeclarationSocialeNominative.C_SousGroupeCotisationBordereau(organismeUrssaf.ops_Identifiant, identifiantURSSAF, element, element.AddMonths(1).AddDays(-1), monatRegul, CodePostal.F_ValeurToString(), P_DsnDataService, C_DeclarationSocialeNominative.P_listCotAgregeeDiff_1, moisRegul);
+                                C_DeclarationSocialeNominative.C_SousGroupeCotisationBordereau sousGoupeCotisationBordereau333 = new C_DeclarationSocialeNominative.C_SousGroupeCotisationBordereau(organismeUrssaf.ops_Identifiant, identifiantURSSAF, element, element.AddMonths(1).AddDays(-1), monatRegul, CodePostal?.F_ValeurToString() ?? "", P_DsnDataService, C_DeclarationSocialeNominative.P_listCotAgregeeDiff_1, moisRegul);
                                 CotisationBordereau.Add(sousGoupeCotisationBordereau333);
                                 P_ListSousGroupe.Add(sousGoupeCotisationBordereau333);
                             }
