@@ -163,6 +163,7 @@ namespace BraleZo.DSN.Classe
                         ind2 += 1;
                     } while (ind2 < Nba);
 
+                    var ajoutP = ind2 >= Nba;
                     if (ind2 >= Nba)
                     {
                         Nba += 1;
@@ -173,10 +174,9 @@ namespace BraleZo.DSN.Classe
                     }
 
                     // Mcontrat can be A or N only when item.Contrat is, so this branch matches the
-                    // one above. It overwrites the base of the last TbCot row (Nba - 1) with this
-                    // item's hours-derived base. That row is not always the row that was just
-                    // updated.
-                    if (Mcontrat.Equals("A") || Mcontrat.Equals("N"))
+                    // one above. For contributions dated before 2014 it sets the base of the "P"
+                    // row just added (Nba - 1) to this item's hours-derived base.
+                    if (ajoutP && (Mcontrat.Equals("A") || Mcontrat.Equals("N")) && DateTime.Compare(item.DateCotisation, new DateTime(2014, 1, 1)) < 0)
                     {
                         if (item.Hn != 0)
                         {
@@ -681,12 +681,11 @@ namespace BraleZo.DSN.Classe
                         Tbx[Nbx - 1, 1] = item.ToCsg.ToString(CultureInfo.InvariantCulture);
                         Tbx[Nbx - 1, 2] = item.BasCsg.ToString(CultureInfo.InvariantCulture);
                         Tbx[Nbx - 1, 3] = item.MtCsg.ToString(CultureInfo.InvariantCulture);
-                        // When a new "A" row is created, these totals are assigned rather than
-                        // added to. This discards amounts gathered from earlier items whose CSG
-                        // rate differed.
-                        MtThSup = item.MtHSupExo;
-                        NbHSup = item.NbHSupExo;
-                        MtTCsgNDed = item.CsgNonDed;
+                        // When a new "A" row is created, these totals are added to, keeping
+                        // amounts gathered from earlier items whose CSG rate differed.
+                        MtThSup += item.MtHSupExo;
+                        NbHSup += item.NbHSupExo;
+                        MtTCsgNDed += item.CsgNonDed;
                     }
 
                     ind2 = 0;
