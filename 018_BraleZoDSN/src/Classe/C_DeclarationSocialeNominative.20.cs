@@ -447,16 +447,15 @@ namespace BraleZo.DSN.Classe
 
                             break;
                         case "D":
-                            // The uncapped branch also declares the capped base P_AssiettePlaf
-                            // even though it rounds P_AssietteAutre, and it sends the code "437"
-                            // without a letter suffix.
+                            // The uncapped branch declares the other base P_AssietteAutre that it
+                            // rounds, and it sends the code "437" without a letter suffix.
                             if (cle.P_Taux != 0.00M)
                             {
                                 cle.P_AssietteAutre = Math.Round(cle.P_AssietteAutre, MidpointRounding.AwayFromZero);
                                 cle.P_MontantCotisation = Math.Round(cle.P_MontantCotisation, MidpointRounding.AwayFromZero);
 
                                 AddNewCotisationAgregee("437 Déduction cotisation AF", "437",
-                                                      C_Enum.EQualifiantAssiette.AssiettePlafonnée, cle.P_Taux, cle.P_AssiettePlaf, Math.Abs(cle.P_MontantCotisation));
+                                                      C_Enum.EQualifiantAssiette.AutreAssiette, cle.P_Taux, cle.P_AssietteAutre, Math.Abs(cle.P_MontantCotisation));
                             }
                             break;
                     }
@@ -805,10 +804,9 @@ namespace BraleZo.DSN.Classe
                     string cod = "";
                     switch (this.InfosPaye.ip_renfort_lodeom)
                     {
-                        // This case compares against the digit "0" while the reduction switch
-                        // above uses the letter "O", so the two flags only match when the stored
-                        // value lines up with each case.
-                        case "0":
+                        // This case compares against the letter "O", as the reduction switch
+                        // above does.
+                        case "O":
                             cod = "538";
                             break;
                         case "S":
