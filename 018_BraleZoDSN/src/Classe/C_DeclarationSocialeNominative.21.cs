@@ -28,6 +28,7 @@ namespace BraleZo.DSN.Classe
                 // Reused as the dictionary key for every block below. Each block sets it before
                 // reading it, so no value leaks from one block into the next.
                 string keyValue = "";
+                bool primesExceptAjoutees = false;
 
                 // Every line goes through every block below, and one line can feed several codes
                 // at once.
@@ -435,13 +436,13 @@ namespace BraleZo.DSN.Classe
                         keyValue = AssChomage.ToString();
                         if (Ctp423.ContainsKey(keyValue) == true)
                         {
-                            ((C_Cot)Ctp423[keyValue]).P_AssietteAutre = Montant_base_Ctp423_apprenti;
-                            ((C_Cot)Ctp423[keyValue]).P_AssiettePlaf = Montant_base_Ctp423_apprenti;
+                            ((C_Cot)Ctp423[keyValue]).P_AssietteAutre += Convert.ToDecimal(cot.Salaire_Brut - cot.BaseApprenti);
+                            ((C_Cot)Ctp423[keyValue]).P_AssiettePlaf += Convert.ToDecimal(cot.Salaire_Brut - cot.BaseApprenti);
                             ((C_Cot)Ctp423[keyValue]).P_MontantCotisation += Convert.ToDecimal(cot.Salaire_Brut - cot.BaseApprenti) * AssChomage / 100;
                         }
                         else
                         {
-                            Ctp423.Add(keyValue, new C_Cot("D", Montant_base_Ctp423_apprenti, Montant_base_Ctp423_apprenti, AssChomage, Convert.ToDecimal(cot.Salaire_Brut - cot.BaseApprenti) * AssChomage / 100));
+                            Ctp423.Add(keyValue, new C_Cot("D", Convert.ToDecimal(cot.Salaire_Brut - cot.BaseApprenti), Convert.ToDecimal(cot.Salaire_Brut - cot.BaseApprenti), AssChomage, Convert.ToDecimal(cot.Salaire_Brut - cot.BaseApprenti) * AssChomage / 100));
                         }
                     }
 
@@ -661,7 +662,7 @@ namespace BraleZo.DSN.Classe
 
                         }
                         // The key is the capped rate for this extra entry. The amount added is
-                        // MtAt.
+                        // MtHLopomPlaf.
                         keyValue = cot.ToHLopomPlaf.ToString();
                         if (cot.MtHLopomPlaf != 0)
                         {
@@ -669,11 +670,11 @@ namespace BraleZo.DSN.Classe
                             {
                                 ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += (decimal)cot.AssHLopomDeplaf;
                                 ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += (decimal)cot.AssHLopomPlaf;
-                                ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.MtAt;
+                                ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.MtHLopomPlaf;
                             }
                             else
                             {
-                                Ctp100.Add(keyValue, new C_Cot("P", (decimal)cot.AssHLopomDeplaf, (decimal)cot.AssHLopomPlaf, (decimal)cot.ToAt, (decimal)cot.MtAt));
+                                Ctp100.Add(keyValue, new C_Cot("P", (decimal)cot.AssHLopomDeplaf, (decimal)cot.AssHLopomPlaf, (decimal)cot.ToHLopomPlaf, (decimal)cot.MtHLopomPlaf));
                             }
                         }
 
@@ -698,11 +699,11 @@ namespace BraleZo.DSN.Classe
                             {
                                 ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += (decimal)cot.AssHLopomDeplaf;
                                 ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += (decimal)cot.AssHLopomPlaf;
-                                ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.MtAt;
+                                ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.AssHLopomDeplaf * (decimal)(cot.ToHLopomDeplaf - cot.ToAt) / 100;
                             }
                             else
                             {
-                                Ctp100.Add(keyValue, new C_Cot("D", (decimal)cot.AssHLopomDeplaf, (decimal)cot.AssHLopomPlaf, (decimal)cot.ToAt, (decimal)cot.MtAt));
+                                Ctp100.Add(keyValue, new C_Cot("D", (decimal)cot.AssHLopomDeplaf, (decimal)cot.AssHLopomPlaf, (decimal)(cot.ToHLopomDeplaf - cot.ToAt), (decimal)cot.AssHLopomDeplaf * (decimal)(cot.ToHLopomDeplaf - cot.ToAt) / 100));
                             }
                         }
                     }
@@ -740,8 +741,8 @@ namespace BraleZo.DSN.Classe
                         }
                     }
 
-                    // The entry is created with unchecked casts. Later lines skip a null base or a
-                    // null amount separately.
+                    // The entry is created with Convert.ToDecimal, so a null counts as 0. Later
+                    // lines skip a null base or a null amount separately.
                     if (cot.ToCpltAf != 0)
                     {
                         keyValue = cot.ToCpltAf.ToString();
@@ -757,7 +758,7 @@ namespace BraleZo.DSN.Classe
                         }
                         else
                         {
-                            Ctp430.Add(keyValue, new C_Cot("D", (decimal)cot.BaseCpltAf, (decimal)cot.BaseCpltAf, (decimal)cot.ToCpltAf, (decimal)cot.MtCpltAf));
+                            Ctp430.Add(keyValue, new C_Cot("D", Convert.ToDecimal(cot.BaseCpltAf), Convert.ToDecimal(cot.BaseCpltAf), (decimal)cot.ToCpltAf, Convert.ToDecimal(cot.MtCpltAf)));
                         }
                     }
 
@@ -1015,9 +1016,10 @@ namespace BraleZo.DSN.Classe
                     }
 
 
-                    // The list does not depend on cot, so its total is added once for every
+                    // The list does not depend on cot, so its total is added only with the first
                     // contribution line.
-                    List<decimal?> ListPrimesExcept = P_DsnDataService.F_Get_Liste_Prime_Exceptionnelle();
+                    List<decimal?> ListPrimesExcept = primesExceptAjoutees ? new List<decimal?>() : P_DsnDataService.F_Get_Liste_Prime_Exceptionnelle();
+                    primesExceptAjoutees = true;
 
                     if (ListPrimesExcept.Count > 0)
                     {
