@@ -358,7 +358,7 @@ namespace BraleZo.DSN.Classe
                                                 +" select * from suspension_contrat "
                                                 +" join suspension_motif on sm_code=sp_motif_code "
                                                 +" where sp_num_sala=@sal and sp_num_emploi=@emploi "
-                                                +" and ( (@deb>=sp_debut and @deb<=sp_fin) or (@fin>=sp_debut and @fin<=sp_fin))"
+                                                +" and ( sp_debut<=@fin and sp_fin>=@deb )"
                                                 +" end ";
                     DataTable dt = new DataTable();
                     P_ClassBd.DataAdapter.SelectCommand = P_ClassBd.Cmd;
