@@ -97,7 +97,11 @@ namespace BraleZo.DSN.Classe
                                 DateFinPrevisionnelle = arret.Date_Fin_Prev.Value,
                                 DateReprise = arret.Date_Reprise == null ? null : arret.Date_Reprise,
                                 DernierJourTravaille = dernierJourTravaille,
-                                Iban = banque.db_code_iban,
+                                Iban = arret.Subbrogation == "01" ? banque.db_code_iban.Trim() +
+                                 banque.db_code_banque.Trim() +
+                                 banque.db_code_guichet.Trim() +
+                                 banque.db_compte.Trim() +
+                                 banque.db_cle_rib.Trim() : banque.db_code_iban,
                                 MotifArret = string.IsNullOrEmpty(arret.Motif_Arret) ? null : C_SousGroupeArretTravail.C_RubriqueMotif.GetEnumByCode(arret.Motif_Arret),
                                 MotifReprise = string.IsNullOrEmpty(arret.Motif_Reprise) ? null : C_SousGroupeArretTravail.C_RubriqueRepriseMotif.GetEnumByCode(arret.Motif_Reprise),
                                 Subrogation = arret.Subbrogation == "01" ? true : false,
@@ -742,16 +746,15 @@ namespace BraleZo.DSN.Classe
 
                             //2 - On construit la liste definitive des modifications (permet de voir si des modifications sont a faire) 
 
-                            var ListeDefinitiveModificationContrat = ListeNouvelleContrat.Where(x => !ListeActuelContrat.Any(f => f.Value == x.Value)).ToList();
+                            var ListeDefinitiveModificationContrat = ListeNouvelleContrat.Where(x => !ListeActuelContrat.Any(f => f.Name == x.Name && f.Value == x.Value)).ToList();
 
                             //3 - On verifie si il y a des differences entre la liste actuelle et la nouvelle liste de modification theorique
                             if (ListeDefinitiveModificationContrat.Count != 0)
                             {
                                 // The filter just above keeps an earlier value only when no
-                                // current entry of any name has the same text. The comparison is
-                                // by value alone, across all fields. A field therefore counts as
-                                // changed only if its earlier value matches none of the current
-                                // values.
+                                // current entry of the same name has the same text. The comparison
+                                // is by name and value. A field therefore counts as changed only
+                                // if its earlier value differs from its current value.
                                 foreach (C_Changement c in ListeDefinitiveModificationContrat)
                                 {
                                     // StatutBoeth is always rewritten before it is declared. It
