@@ -84,10 +84,9 @@ namespace BraleZo.DSN.Classe
                                     {
                                         montantPAS = Convert.ToDecimal(TableCotSal.Rows[0]["cotsal_retenue_pas"]);
                                     }
-                                    // Net pay before tax equals the net paid plus nothing withheld
-                                    // only when montantPAS is 0. For example, 1500 paid with 120
-                                    // withheld gives 1380.
-                                    decimal remunerationNetteFiscale = montantNetVerse - montantPAS;
+                                    // Net pay before tax equals the net paid plus the tax withheld.
+                                    // For example, 1500 paid with 120 withheld gives 1620.
+                                    decimal remunerationNetteFiscale = montantNetVerse + montantPAS;
                                     C_Enum.ETypeTauxPAS typeDeTaux = C_Enum.ETypeTauxPAS.InduRelatifAUnExerciceAntérieur;
                                     // When TryParse fails it sets the out value to 0. The zero
                                     // test below therefore covers both an unreadable type and an
