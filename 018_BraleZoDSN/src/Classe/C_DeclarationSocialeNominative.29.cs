@@ -3,6 +3,7 @@ using BraleZo.DSN.Forms;
 using BraleZo.DSN.Services;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using static BraleZo.DSN.Classe.C_DeclarationSocialeNominative;
@@ -29,6 +30,10 @@ namespace BraleZo.DSN.Classe
                 }
                 // Cleared so that calling this again for the same payment rebuilds the list
                 // instead of adding the same entries twice.
+                foreach (var ancienRevenuAutre in ListRevenuAutre)
+                {
+                    P_ListSousGroupe.Remove(ancienRevenuAutre);
+                }
                 ListRevenuAutre.Clear();
                 ListElementDePaye = contratTravail.ListeElementPaye;
                 if (ListElementDePaye != null)
@@ -94,9 +99,9 @@ namespace BraleZo.DSN.Classe
                         DateTime datateded2 = F_StringToDate(c_groupe.val004FinPeriode);
                         // The type text must match an enum name, ignoring case, or Enum.Parse
                         // throws. The amount has its dot turned into a comma before
-                        // Convert.ToDecimal, which parses with the current culture. For example,
-                        // "12.50" becomes "12,50", which reads as 12.5 under a French culture.
-                        var c_SousGroupeRevenuAutre3 = new C_SousGroupeRevenuAutre((C_Enum.ETypeAutreRevenu)Enum.Parse(typeof(C_Enum.ETypeAutreRevenu), c_groupe.val001Type, true), Convert.ToDecimal(c_groupe.val002Montant.Replace(".", ",")), datateded, datateded2, contratTravail.Numero.ToString("00000"), P_DsnDataService);
+                        // Convert.ToDecimal, which parses with the French culture. For example,
+                        // "12.50" becomes "12,50", which reads as 12.5.
+                        var c_SousGroupeRevenuAutre3 = new C_SousGroupeRevenuAutre((C_Enum.ETypeAutreRevenu)Enum.Parse(typeof(C_Enum.ETypeAutreRevenu), c_groupe.val001Type, true), Convert.ToDecimal(c_groupe.val002Montant.Replace(".", ","), new CultureInfo("fr-FR")), datateded, datateded2, contratTravail.Numero.ToString("00000"), P_DsnDataService);
                         ListRevenuAutre.Add(c_SousGroupeRevenuAutre3);
                         P_ListSousGroupe.Add(c_SousGroupeRevenuAutre3);
                     }
