@@ -504,10 +504,11 @@ namespace BraleZo.DSN.Classe
 
                 P_DelegateSendMessageSplashScreen($"Génération : {P_GroupeLibelle}");
 
-                // Convert.ToInt32 throws on a non-numeric contract number, and on a null one
-                // returns 0, which shows the message. The message does not stop construction, so
+                // A non-numeric or empty contract number is not checked here, and a null one
+                // shows the message. The message does not stop construction, so
                 // the group is still built.
-                if (Convert.ToInt32(contratNumero) <= 0)
+                int numeroContratValeur;
+                if (contratNumero == null || (int.TryParse(contratNumero, out numeroContratValeur) && numeroContratValeur <= 0))
                 {
                     MessageBox.Show("Numéro de contrat a 00000 impossible !");
                 }
