@@ -300,7 +300,8 @@ namespace BraleZo.DSN.Classe
                 {
                     base.F_ControlerCoherence(listErreur, dSn);
 
-                    if (!string.IsNullOrEmpty(dSn.P_Declaration.Entreprise.TravailLieu.CodePostal.P_Valeur) &&
+                    if (dSn.P_Declaration.Entreprise.TravailLieu.CodePostal != null &&
+                        !string.IsNullOrEmpty(dSn.P_Declaration.Entreprise.TravailLieu.CodePostal.P_Valeur) &&
                         string.IsNullOrEmpty(P_Valeur))
                         F_AddErreur(listErreur, "La localité est obligatoire si le code postal est renseigné");
                 }
@@ -460,9 +461,9 @@ namespace BraleZo.DSN.Classe
                 Voie = new C_RubriqueVoie(societe.soc_adresse1, P_ListRubrique);
 
                 // The postal code record exists only when soc_cpost has a value. It is written
-                // from the number's ToString, so leading zeros are not restored.
+                // from the number's ToString, left-padded with zeros to five digits.
                 if (societe.soc_cpost.HasValue)
-                    CodePostal = new C_RubriqueCodePostal(societe.soc_cpost.Value.ToString(), P_ListRubrique);
+                    CodePostal = new C_RubriqueCodePostal(societe.soc_cpost.Value.ToString().PadLeft(5, '0'), P_ListRubrique);
 
                 // The locality is taken from soc_bdis, not from a separate town field.
                 Localite = new C_RubriqueLocalite(societe.soc_bdis, P_ListRubrique);
@@ -490,7 +491,7 @@ namespace BraleZo.DSN.Classe
                         // A stored INSEE code takes precedence. Otherwise it is looked up from the
                         // postal code.
                         string codeInseeCommune = string.IsNullOrEmpty(infosDsn.dsn_code_insee_commune)? 
-                                                  P_DsnDataService.F_GetCodeInseeCommuneByCodePostal(societe.soc_cpost.Value.ToString()) : 
+                                                  P_DsnDataService.F_GetCodeInseeCommuneByCodePostal(societe.soc_cpost.Value.ToString().PadLeft(5, '0')) : 
                                                   infosDsn.dsn_code_insee_commune;
                         
                         CodeInseeCommune = new C_RubriqueCodeInseeCommune(codeInseeCommune, "S21.G00.85.011",  P_ListRubrique);
