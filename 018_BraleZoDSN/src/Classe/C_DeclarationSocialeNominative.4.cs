@@ -110,7 +110,12 @@ namespace BraleZo.DSN.Classe
                         c22.v003DebutRatt = drRatt["dl_valeur"].ToString();
                         //si seulement un mois de déclaration alors on supprime la ligne 22
                         if (F_StringToDate(drRatt["dl_valeur"].ToString()) != debutPeriode)
+                        {
+                            dateScindage = Convert.ToDateTime(drRatt["dl_valeur"].ToString().Substring(0, 2) + "/" + drRatt["dl_valeur"].ToString().Substring(2, 2) + "/" + drRatt["dl_valeur"].ToString().Substring(4, 4));
                             c22 = null;
+                        }
+                        else
+                            dateScindage = debutPeriode;
                     }
                     else if (c22 != null && drRatt["dl_rubrique"].ToString().ToUpper() == "S21.G00.22.004") { c22.v004FinRatt = drRatt["dl_valeur"].ToString(); }
                     else if (c22 != null && drRatt["dl_rubrique"].ToString().ToUpper() == "S21.G00.22.005") { c22.v005MontantCot = drRatt["dl_valeur"].ToString(); }
@@ -245,7 +250,10 @@ namespace BraleZo.DSN.Classe
                     if (c52 != null && drRatt["dl_rubrique"].ToString().ToUpper() == "S21.G00.52.002") { c52.val002Montant = drRatt["dl_valeur"].ToString(); }
                     if (c52 != null && drRatt["dl_rubrique"].ToString().ToUpper() == "S21.G00.52.003") 
                     { if (Convert.ToDateTime(drRatt["dl_valeur"].ToString().Substring(0, 2) + "/" + drRatt["dl_valeur"].ToString().Substring(2, 2) + "/" + drRatt["dl_valeur"].ToString().Substring(4, 4)) != debutPeriode)
+                        {
+                            P_list52Decl_1.Remove(c52);
                             c52 = null;
+                        }
                         else { c52.val003DebutPeriode = drRatt["dl_valeur"].ToString(); } }
                     if (c52 != null && drRatt["dl_rubrique"].ToString().ToUpper() == "S21.G00.52.004") { c52.val004FinPeriode = drRatt["dl_valeur"].ToString(); }
                     if (c52 != null && drRatt["dl_rubrique"].ToString().ToUpper() == "S21.G00.52.006") 
@@ -257,7 +265,7 @@ namespace BraleZo.DSN.Classe
                     if (drRatt["dl_rubrique"].ToString().ToUpper() == "S21.G00.54.001")
                     {
                         // As with block 52, an "other income" block is listed immediately, and a
-                        // later period mismatch does not remove it.
+                        // later period mismatch removes it again.
                         c54 = new C_groupe54();
                         c54.val001Type = drRatt["dl_valeur"].ToString();
                         c54.numSalarie = numSalarie;
@@ -269,7 +277,10 @@ namespace BraleZo.DSN.Classe
                     if (c54 != null && drRatt["dl_rubrique"].ToString().ToUpper() == "S21.G00.54.003")
                     {
                         if (Convert.ToDateTime(drRatt["dl_valeur"].ToString().Substring(0, 2) + "/" + drRatt["dl_valeur"].ToString().Substring(2, 2) + "/" + drRatt["dl_valeur"].ToString().Substring(4, 4)) != debutPeriode)
+                        {
+                            P_list54Decl_1.Remove(c54);
                             c54 = null;
+                        }
                         else { c54.val003DebutPeriode = drRatt["dl_valeur"].ToString(); }
                     }
                     if (c54 != null && drRatt["dl_rubrique"].ToString().ToUpper() == "S21.G00.54.004") { c54.val004FinPeriode = drRatt["dl_valeur"].ToString(); }
@@ -370,15 +381,15 @@ namespace BraleZo.DSN.Classe
                     P_list50Decl_1.Add(c50);
                 if (c51 != null)
                     P_list51Decl_1.Add(c51);
-                if (c52 != null)
+                if (c52 != null && !P_list52Decl_1.Contains(c52))
                     P_list52Decl_1.Add(c52);
-                if (c54 != null)
+                if (c54 != null && !P_list54Decl_1.Contains(c54))
                     P_list54Decl_1.Add(c54);
                 if (c20 != null)
                     P_list20Decl_1.Add(c20);
                 if (c55 != null)
                     P_list55Decl_1.Add(c55);
-                if (c58 != null)
+                if (c58 != null && !P_list58Decl_1.Contains(c58))
                     P_list58Decl_1.Add(c58);
             }
             catch (Exception ex)
