@@ -52,10 +52,8 @@ namespace BraleZo.DSN.Classe
 
                             if (lst20DSN.Count() > 0)
                             {
-                                // With several declared lines for the same v001id, g20 is changed
-                                // and added once per declared line, and each pass subtracts from
-                                // the amount already reduced by the previous pass. Because g20 is
-                                // the same object, the diff list holds repeated references to it.
+                                // With several declared lines for the same v001id, only the first
+                                // one is used for the difference; the others stay unmatched.
                                 foreach (C_DeclarationSocialeNominative.C_groupe20 g20dsn in P_list20Decl_1.Where(c => c.v001id == g20.v001id && c.traite != "OK").ToList())
                                 {
                                     decimal bou;
@@ -83,6 +81,7 @@ namespace BraleZo.DSN.Classe
                                     }
                                     g20.traite = "OK";
                                     P_list20Diff_1.Add(g20);
+                                    break;
                                 }
 
                             }
@@ -183,15 +182,14 @@ namespace BraleZo.DSN.Classe
                             {
                                 // Here the declared line is the object changed and added, holding
                                 // computed minus declared rounded to a whole unit. The computed
-                                // g22 is not flagged, and declared lines are never marked OK in
-                                // this branch, so a later g22 with the same key can reuse and
-                                // overwrite them.
+                                // g22 is not flagged; declared lines are marked OK once used.
                                 foreach (C_groupe22 g22dsn in lstG22)
                                 {
                                     decimal bou;
                                     bou = Convert.ToDecimal(g22.v005MontantCot.Replace(".", ",")) - Convert.ToDecimal(g22dsn.v005MontantCot.Replace(".", ","));
                                     bou = Decimal.Round(bou, MidpointRounding.AwayFromZero);
                                     g22dsn.v005MontantCot = bou.ToString().Replace(",",".");
+                                    g22dsn.traite = "OK";
                                     P_list22Diff_1.Add(g22dsn);
 
                                 }
@@ -422,10 +420,9 @@ namespace BraleZo.DSN.Classe
                     // paid, PAS amount and rate are also compared, all as strings.
                     if (P_list50Decl_1.Where(c => c.numSalarie == g50_Calc.numSalarie && c.val002RemunerationNetteFiscale == g50_Calc.val002RemunerationNetteFiscale && c.numEmploi == g50_Calc.numEmploi && c.val004MontantNetVersé == g50_Calc.val004MontantNetVersé && c.val002RemunerationNetteFiscale == g50_Calc.val002RemunerationNetteFiscale && c.val009MontantPAS == g50_Calc.val009MontantPAS && c.val006Taux == g50_Calc.val006Taux && c.traite != "OK").Count() > 0)
                     {
-                        // The line marked OK here is picked only by employee and net taxable pay.
-                        // This can be a different declared line from the one that satisfied the
-                        // full match above.
-                        P_list50Decl_1.Where(c => c.numSalarie == g50_Calc.numSalarie && c.val002RemunerationNetteFiscale == g50_Calc.val002RemunerationNetteFiscale && c.traite != "OK").First().traite = "OK";
+                        // The line marked OK here is the declared line that satisfied the full
+                        // match above.
+                        P_list50Decl_1.Where(c => c.numSalarie == g50_Calc.numSalarie && c.val002RemunerationNetteFiscale == g50_Calc.val002RemunerationNetteFiscale && c.numEmploi == g50_Calc.numEmploi && c.val004MontantNetVersé == g50_Calc.val004MontantNetVersé && c.val009MontantPAS == g50_Calc.val009MontantPAS && c.val006Taux == g50_Calc.val006Taux && c.traite != "OK").First().traite = "OK";
                         g50_Calc.traite = "OK";
                     }
                     else
@@ -435,11 +432,12 @@ namespace BraleZo.DSN.Classe
                         {
                             // Every unmatched declared line for the same employee and job is
                             // overwritten with computed minus declared and added. The declared
-                            // objects become the diff lines, and they are not marked OK.
+                            // objects become the diff lines, and they are marked OK.
                             foreach (C_groupe50 g50DecLigneProbleme in lst50Decl_1_897)
                             {
                                 C_groupe50 g50Decl_1 = g50DecLigneProbleme;
                                 g50_Calc.traite = "OK";
+                                g50Decl_1.traite = "OK";
 
                                 g50Decl_1.val002RemunerationNetteFiscale = (Convert.ToDecimal(g50_Calc.val002RemunerationNetteFiscale.Replace(".", ",")) - Convert.ToDecimal(g50DecLigneProbleme.val002RemunerationNetteFiscale.Replace(".", ","))).ToString().Replace(",", ".");
                                 g50Decl_1.val004MontantNetVersé = (Convert.ToDecimal(g50_Calc.val004MontantNetVersé.Replace(".", ",")) - Convert.ToDecimal(g50DecLigneProbleme.val004MontantNetVersé.Replace(".", ","))).ToString().Replace(",", ".");
@@ -498,7 +496,7 @@ namespace BraleZo.DSN.Classe
                                 // line.
                                 if (g51.val012NombresHeures.Trim().Length > 0)
                                 {
-                                    g51Decl_1.val012NombresHeures = (Convert.ToDecimal(g51.val012NombresHeures.Replace(".", ",")) - Convert.ToDecimal(g51Decl_1.val012NombresHeures.Replace(".", ","))).ToString();
+                                    g51Decl_1.val012NombresHeures = (Convert.ToDecimal(g51.val012NombresHeures.Replace(".", ",")) - (g51Decl_1.val012NombresHeures.Trim().Length == 0 ? 0 : Convert.ToDecimal(g51Decl_1.val012NombresHeures.Replace(".", ",")))).ToString();
                                 }
                                 // Group 51, 52, 54 and 58 differences are written with ToString
                                 // alone, so they keep the culture's separator instead of a dot.
@@ -739,11 +737,11 @@ namespace BraleZo.DSN.Classe
 
                     foreach (C_DeclarationSocialeNominative.C_groupe79 g79 in P_list79Calc_1)
                     {
-                        // The exact match includes codeBase, but the line marked OK is picked
-                        // without codeBase. It can therefore belong to another base.
+                        // The exact match includes codeBase, and the line marked OK is picked
+                        // with the same codeBase.
                         if (P_list79Decl_1.Where(c => c.numSalarie == g79.numSalarie && c.numEmploi == g79.numEmploi && c.v001Type == g79.v001Type && c.v004Montant == g79.v004Montant && c.codeBase==g79.codeBase).Count() > 0)
                         {
-                            P_list79Decl_1.Where(c => c.numSalarie == g79.numSalarie && c.numEmploi == g79.numEmploi && c.v001Type == g79.v001Type && c.v004Montant == g79.v004Montant ).First().traite = "OK";
+                            P_list79Decl_1.Where(c => c.numSalarie == g79.numSalarie && c.numEmploi == g79.numEmploi && c.v001Type == g79.v001Type && c.v004Montant == g79.v004Montant && c.codeBase == g79.codeBase).First().traite = "OK";
                         }
                         else
                         {
@@ -827,7 +825,7 @@ namespace BraleZo.DSN.Classe
                         // amount of "" give 12.
                         if (P_list81Decl_1.Where(c => c.numSalarie == g81.numSalarie && c.numEmploi == g81.numEmploi && c.v001codeCotisation == g81.v001codeCotisation && c.v002idOrgoSocial == g81.v002idOrgoSocial && c.v003assiette == g81.v003assiette && c.v004montant == g81.v004montant && c.codeBase==g81.codeBase).Count()>0)
                         {
-                          P_list81Decl_1.Where(c => c.numSalarie == g81.numSalarie && c.numEmploi == g81.numEmploi && c.v001codeCotisation == g81.v001codeCotisation && c.v002idOrgoSocial == g81.v002idOrgoSocial && c.v003assiette == g81.v003assiette && c.v004montant == g81.v004montant).First().traite = "OK";
+                          P_list81Decl_1.Where(c => c.numSalarie == g81.numSalarie && c.numEmploi == g81.numEmploi && c.v001codeCotisation == g81.v001codeCotisation && c.v002idOrgoSocial == g81.v002idOrgoSocial && c.v003assiette == g81.v003assiette && c.v004montant == g81.v004montant && c.codeBase == g81.codeBase).First().traite = "OK";
                         }
                         else
                         {
@@ -1014,7 +1012,7 @@ namespace BraleZo.DSN.Classe
                     {
                         if (P_list79Decl_1.Where(c => c.numSalarie == g79PbInverse.numSalarie && c.numEmploi == g79PbInverse.numEmploi && c.v001Type == g79PbInverse.v001Type && c.v004Montant == g79PbInverse.v004Montant && c.codeBase == g79PbInverse.codeBase).Count() > 0)
                         {
-                            P_list79Decl_1.Where(c => c.numSalarie == g79PbInverse.numSalarie && c.numEmploi == g79PbInverse.numEmploi && c.v001Type == g79PbInverse.v001Type && c.v004Montant == g79PbInverse.v004Montant).First().traite = "OK";
+                            P_list79Decl_1.Where(c => c.numSalarie == g79PbInverse.numSalarie && c.numEmploi == g79PbInverse.numEmploi && c.v001Type == g79PbInverse.v001Type && c.v004Montant == g79PbInverse.v004Montant && c.codeBase == g79PbInverse.codeBase).First().traite = "OK";
                         }
                         else
                         {
@@ -1095,7 +1093,7 @@ namespace BraleZo.DSN.Classe
                     {
                         if (P_list81Decl_1.Where(c => c.numSalarie == g81PbInverse.numSalarie && c.numEmploi == g81PbInverse.numEmploi && c.v001codeCotisation == g81PbInverse.v001codeCotisation && c.v002idOrgoSocial == g81PbInverse.v002idOrgoSocial && c.v003assiette == g81PbInverse.v003assiette && c.v004montant == g81PbInverse.v004montant && c.codeBase == g81PbInverse.codeBase).Count() > 0)
                         {
-                            P_list81Decl_1.Where(c => c.numSalarie == g81PbInverse.numSalarie && c.numEmploi == g81PbInverse.numEmploi && c.v001codeCotisation == g81PbInverse.v001codeCotisation && c.v002idOrgoSocial == g81PbInverse.v002idOrgoSocial && c.v003assiette == g81PbInverse.v003assiette && c.v004montant == g81PbInverse.v004montant).First().traite = "OK";
+                            P_list81Decl_1.Where(c => c.numSalarie == g81PbInverse.numSalarie && c.numEmploi == g81PbInverse.numEmploi && c.v001codeCotisation == g81PbInverse.v001codeCotisation && c.v002idOrgoSocial == g81PbInverse.v002idOrgoSocial && c.v003assiette == g81PbInverse.v003assiette && c.v004montant == g81PbInverse.v004montant && c.codeBase == g81PbInverse.codeBase).First().traite = "OK";
                         }
                         else
                         {
