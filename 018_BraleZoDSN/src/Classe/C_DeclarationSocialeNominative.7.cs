@@ -533,7 +533,7 @@ namespace BraleZo.DSN.Classe
                     // Unlike the amounts, the value passed in is formatted as it stands.
                     this.P_Valeur = C_DeclarationSocialeNominative.F_NormaliserDecimal(pTaux);
                     this.P_Usage = C_Enum.ERubriqueUsage.Obligatoire;
-                    this.P_RubriqueCode = "S89.G00.93. 005";
+                    this.P_RubriqueCode = "S89.G00.93.005";
                     this.P_RubriqueLibelle = "Régularisation du taux de prélèvement à la source";
 
                     list.Add(this);
@@ -562,7 +562,7 @@ namespace BraleZo.DSN.Classe
                     pMontant = C_DataService.InverserSigne_Declaration(pMontant);
                     this.P_Valeur = C_DeclarationSocialeNominative.F_NormaliserDecimal(pMontant);
                     this.P_Usage = C_Enum.ERubriqueUsage.Obligatoire;
-                    this.P_RubriqueCode = "S89.G00.93. 007";
+                    this.P_RubriqueCode = "S89.G00.93.007";
                     this.P_RubriqueLibelle = "Montant de la régularisation du prélèvement à la source";
 
                     list.Add(this);
@@ -723,7 +723,7 @@ namespace BraleZo.DSN.Classe
                     pMontant = C_DataService.InverserSigne_Declaration(pMontant);
                     this.P_Valeur = C_DeclarationSocialeNominative.F_NormaliserDecimal(pMontant);
                     this.P_Usage = C_Enum.ERubriqueUsage.Conditionnelle;
-                    this.P_RubriqueCode = "S89.G00.92. 006";
+                    this.P_RubriqueCode = "S89.G00.92.006";
                     this.P_RubriqueLibelle = "Montant net fiscal du revenu versé";
                     list.Add(this);
                 }
