@@ -71,7 +71,7 @@ namespace BraleZo.DSN.Classe
                     // value is written out.
                     Valeur = pType;
                     P_Usage = C_Enum.ERubriqueUsage.Obligatoire;
-                    P_RubriqueCode = @"S89.G00.92. 008";
+                    P_RubriqueCode = @"S89.G00.92.008";
                     P_RubriqueLibelle = @"Type du taux de prélèvement à la source";
                     list.Add(this);
                 }
@@ -98,7 +98,7 @@ namespace BraleZo.DSN.Classe
                     // gives "42" and 0 gives "0".
                     P_Valeur = pIdentifiant.ToString();
                     P_Usage = C_Enum.ERubriqueUsage.Conditionnelle;
-                    P_RubriqueCode = @"S89.G00.92. 009";
+                    P_RubriqueCode = @"S89.G00.92.009";
                     P_RubriqueLibelle = @"Identifiant du taux de prélèvement à la source";
                     list.Add(this);
                 }
@@ -128,7 +128,7 @@ namespace BraleZo.DSN.Classe
                     // formatted, sign-reversed amount.
                     P_Valeur = F_NormaliserDecimal(pMontant);
                     P_Usage = C_Enum.ERubriqueUsage.Obligatoire;
-                    P_RubriqueCode = @"S89.G00.92. 010";
+                    P_RubriqueCode = @"S89.G00.92.010";
                     P_RubriqueLibelle = @"Montant de prélèvement à la source";
                     list.Add(this);
                 }
