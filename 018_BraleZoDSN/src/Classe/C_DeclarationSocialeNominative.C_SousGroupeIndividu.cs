@@ -180,7 +180,7 @@ namespace BraleZo.DSN.Classe
                         }
 
                         // pour l'exercice PreAvis si le G50 n'a pas de G51
-                        if (ListG51.FirstOrDefault(x => x.val011Type == "002") == null)
+                        if (ListG51.FirstOrDefault(x => x.val011Type == "001") == null)
                         {
                             debutPeriodePaie = F_StringToDate(g50.periode);
                             // This is the last day of the month: 01/03/2024 gives 31/03/2024.
@@ -517,6 +517,8 @@ namespace BraleZo.DSN.Classe
                     BraleZo.BD.ClassBD BD = new BraleZo.BD.ClassBD(C_DataService.ClassBd.BDType, C_DataService.ClassBd.Catalog, C_DataService.ClassBd.AdresseServeur, C_DataService.ClassBd.Instance);
 
                     BD.ConnSql.Open();
+                    try
+                    {
                     // This selects pay periods that start within the regularisation window and
                     // before the current period, and that have a non-zero LODEOM amount. The
                     // employee is matched by number or by social security number, so earlier
@@ -547,6 +549,11 @@ namespace BraleZo.DSN.Classe
                         // payment in the list and its ListBases already created.
                         VersementIndividu.First().ListBases.Add(baseP);
                         VersementIndividu.First().P_ListSousGroupe.Add(baseP);
+                    }
+                    }
+                    finally
+                    {
+                        BD.ConnSql.Close();
                     }
                 }
             }
