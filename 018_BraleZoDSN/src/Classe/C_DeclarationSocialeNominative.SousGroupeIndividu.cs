@@ -151,9 +151,11 @@ namespace BraleZo.DSN.Classe
                         this.LieuNaissance = new C_RubriqueLieuNaissance(this.Salarie.CodePays, this.P_ListRubrique);
                     }
 
-                    // Voie is trimmed without a null check, so an employee with no street value
-                    // makes construction throw.
-                    this.Voie = new C_RubriqueVoie(this.Salarie.Voie.Trim(), this.P_ListRubrique);
+                    // Voie is written only when the employee has a street value.
+                    if (!string.IsNullOrEmpty(this.Salarie.Voie))
+                    {
+                        this.Voie = new C_RubriqueVoie(this.Salarie.Voie.Trim(), this.P_ListRubrique);
+                    }
 
                     if (this.Salarie.CodePostal != null)
                     {
