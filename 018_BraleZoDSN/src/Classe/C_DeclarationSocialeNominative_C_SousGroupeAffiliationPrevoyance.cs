@@ -348,14 +348,14 @@ namespace BraleZo.DSN.Classe
                 };
 
                 // One entry per recorded change; a change sub-group is added only when at least
-                // one former value differs from both current values.
+                // one former value differs from the current value of the same field.
                 foreach (DSN_Changement_Affiliation_Prevoyance_V2 dapSurContrat in this.ListcChangementAffiliationPrevoyanceV2)
                 {
                     List<C_Changement> changements = new List<C_Changement>
                     {
                         new C_Changement{Name="Organisme",Value=dapSurContrat.A_Organisme},
                         new C_Changement{Name="Delegataire",Value=dapSurContrat.A_Delegataire},
-                    }.Where(c => actuelIndividu.All(f => f.Value != c.Value)).ToList();
+                    }.Where(c => actuelIndividu.First(f => f.Name == c.Name).Value != (c.Value ?? "")).ToList();
 
                     if (changements.Count > 0)
                     {
