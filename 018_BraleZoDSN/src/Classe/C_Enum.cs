@@ -97,7 +97,7 @@ namespace BraleZo.DSN.Classe
             Ifc = 0x0C,
 
             [Description("017 - Cotisation ORGA (Organisations Syndicales du Travail Temporaire)")]
-            Orga = 0x0D,
+            Orga = 0x11,
 
             [Description("018 - Cotisation Promotion et recrutement")]
             PromotionRecrutement = 0x12,
