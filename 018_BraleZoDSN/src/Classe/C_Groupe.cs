@@ -65,8 +65,8 @@ namespace BraleZo.DSN.Classe
 
         public void F_Reset()
         {
-            // Resets to 0, not -1, so the next F_MoveNext starts at index 1.
-            _position = 0;
+            // Resets to -1, so the next F_MoveNext starts at index 0.
+            _position = -1;
         }
 
         public object P_Current => ListSousGroupe[_position];
