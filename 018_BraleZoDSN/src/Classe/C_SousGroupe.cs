@@ -88,9 +88,9 @@ namespace BraleZo.DSN.Classe
 
         public void F_Reset()
         {
-            // F_Reset sets the position to 0, not -1, so the next F_MoveNext skips the first
+            // F_Reset sets the position back to -1, so the next F_MoveNext moves to the first
             // field.
-            _position = 0;
+            _position = -1;
         }
 
         public object F_Current => P_ListRubrique[_position];
