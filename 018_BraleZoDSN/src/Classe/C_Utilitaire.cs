@@ -56,8 +56,11 @@ namespace BraleZo.DSN.Classe
 
        
     }
-     internal class structure_validateur
+     public class structure_validateur
     {
+        public structure_validateur()
+        {
+        }
         public string DsnPathOut { get; set; }
         public string DsnPathIn { get; set; }
         public string WorkingDirectory { get; set; }
