@@ -134,7 +134,7 @@ namespace BraleZo.DSN.Classe
             {
                 // The cast to int throws an OverflowException when x*denominator is too large. A
                 // numerator of zero makes % throw. Both cases are caught and return 0.
-                int i = (int)Math.Floor(x * denominator + Math.Sign(x) * numerator / 2.0m);
+                int i = (int)Math.Truncate(x * denominator + Math.Sign(x) * numerator / 2.0m);
                 return (i - (i % numerator)) / (decimal)denominator;
             }
             catch (Exception e)
