@@ -92,9 +92,10 @@ namespace BraleZo.DSN.Classe
                     RegistreCom = societeTab.Rows[0]["soc_registre_com"].ToString();
                     Gerant = societeTab.Rows[0]["soc_gerant"].ToString();
                     GerantMandataire = societeTab.Rows[0]["soc_gerant_mandataire"].ToString();
-                    // An empty creation date throws here, and the outer catch then stops the rest
-                    // of the load, including the branch.
-                    DateCreation = Convert.ToDateTime(societeTab.Rows[0]["soc_date_creation"].ToString());
+                    // A blank creation date is skipped and the earlier value kept, so the rest
+                    // of the load, including the branch, still runs.
+                    if (societeTab.Rows[0]["soc_date_creation"].ToString().Trim() != "")
+                        DateCreation = Convert.ToDateTime(societeTab.Rows[0]["soc_date_creation"].ToString());
                 }
                 else
                 {
