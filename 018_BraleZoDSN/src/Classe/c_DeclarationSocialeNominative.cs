@@ -160,7 +160,7 @@ namespace BraleZo.DSN.Classe
                 ClassBD.Cmd.Connection.Open();
                 ClassBD.AjouterParam("@an", pAnnee);
                 ClassBD.Cmd.CommandText = " Select SUM(CSB.cotsal_salaire_brut) as MONTANT " +
-                                          "FROM cotisation_sal CSB, emploi EMP WHERE EMP.emp_num_sala = CSB.cotsal_num_sala " +
+                                          "FROM cotisation_sal CSB, emploi EMP WHERE EMP.emp_num_sala = CSB.cotsal_num_sala AND EMP.emp_id = CSB.cotsal_num_emploi " +
                                           "AND EMP.emp_contrat like 'CD%' " +
                                          "AND CSB.cotsal_num_paye in (select PAY.paye_id from paye PAY WHERE (DATEPART(YEAR, paye_debut_periode) = @an))";
  
