@@ -32,12 +32,11 @@ namespace BraleZo.DSN.DAL
             decimal urssaf8 = listCotisationV2.Sum(Dro => Convert.ToDecimal(Dro.MtForfsoc));
             decimal urssaf9 = listCotisationV2.Sum(Dro => Convert.ToDecimal(Dro.MtForfsocbis));
             decimal urssaf10 = listCotisationV2.Sum(Dro => Convert.ToDecimal(Dro.MtCsgRds));
-            // .Value throws if any employee has a null amount here or in the next two sums, and
-            // the exception is not caught in this method; the earlier sums use Convert.ToDecimal
-            // without .Value.
-            decimal urssaf11 = listCotisationV2.Sum(Dro => Convert.ToDecimal(Dro.MtPenUniv.Value));
-            decimal urssaf12 = listCotisationV2.Sum(Dro => Convert.ToDecimal(Dro.MtPen1Fac.Value));
-            decimal urssaf13 = listCotisationV2.Sum(Dro => Convert.ToDecimal(Dro.MtPenPlusFac.Value));
+            // A null amount here or in the next two sums counts as zero instead of failing; the
+            // earlier sums use Convert.ToDecimal without .Value.
+            decimal urssaf11 = listCotisationV2.Sum(Dro => Convert.ToDecimal(Dro.MtPenUniv ?? 0));
+            decimal urssaf12 = listCotisationV2.Sum(Dro => Convert.ToDecimal(Dro.MtPen1Fac ?? 0));
+            decimal urssaf13 = listCotisationV2.Sum(Dro => Convert.ToDecimal(Dro.MtPenPlusFac ?? 0));
             decimal urssaf14 = listCotisationV2.Sum(Dro => Convert.ToDecimal(Dro.MtAgs));
             decimal urssaf15 = listCotisationV2.Sum(Dro => Convert.ToDecimal(Dro.MtRedHsupPat));
             decimal urssaf16 = listCotisationV2.Sum(Dro => Convert.ToDecimal(Dro.RedLodeom));
@@ -216,15 +215,15 @@ namespace BraleZo.DSN.DAL
         }
 
         /// <summary>
-        /// The connection object is taken from a context that is disposed when the using block
-        /// ends.
+        /// The connection object is taken from a context that is not disposed here, so the
+        /// connection stays usable by the caller.
         /// </summary>
         public static DbConnection Get_DbConnection()
         {
             DbConnection resultat = null;
             try
             {
-                using (DsnEntities context = new DsnEntities())
+                DsnEntities context = new DsnEntities();
                 {
                     resultat = context.Database.Connection;
 
@@ -449,10 +448,9 @@ namespace BraleZo.DSN.DAL
 
                         foreach (var emp in listEmploi)
                         {
-                            // The point is turned into a comma so the rate parses under a French
-                            // culture where the comma is the decimal separator; under another
-                            // culture the result would be wrong.
-                            emp.emp_pourc_prelev = Convert.ToDecimal(mTauxPAS.Replace('.', ','));
+                            // The rate is read with "." as the decimal separator whatever the
+                            // workstation culture.
+                            emp.emp_pourc_prelev = Convert.ToDecimal(mTauxPAS, System.Globalization.CultureInfo.InvariantCulture);
                             emp.emp_id_taux_pas = mIdentifiant;
                             emp.emp_type_taux_pas = "01";
                         }
