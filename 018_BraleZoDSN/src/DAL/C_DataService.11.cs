@@ -138,12 +138,12 @@ namespace BraleZo.DSN.DAL
             montant = 0;
 
             // These lookups run outside the try block; a missing cotisation_sal row makes
-            // cotis_sala null and the next line throws to the caller.
+            // cotis_sala null and both hour counts are then taken as 0.
             bool prime = Elem_Paye_Prime_ICCP_Exist(matricule, debut_periode);
             short numPaye = Paye_Get_Num_Paye(debut_periode);
             cotisation_sal cotis_sala = CotisationSal_Get_by_NumPaye_Matricule(numPaye, matricule);
-            decimal cotsal_total_heures = cotis_sala.cotsal_total_heures; // Nombre d'heures toutes réductions incluses
-            decimal cotsal_heures_base = cotis_sala.cotsal_heures_base; // Nombre d'heures rémunérées pour l'emploi
+            decimal cotsal_total_heures = cotis_sala != null ? cotis_sala.cotsal_total_heures : 0m; // Nombre d'heures toutes réductions incluses
+            decimal cotsal_heures_base = cotis_sala != null ? cotis_sala.cotsal_heures_base : 0m; // Nombre d'heures rémunérées pour l'emploi
 
 
             decimal smic_horaire;
@@ -155,9 +155,9 @@ namespace BraleZo.DSN.DAL
             {
                 using (DsnEntities db = new DsnEntities())
                 {
-                    // Only the most recent rate row by start date is used, whatever the pay period
-                    // asked for.
+                    // The most recent rate row starting on or before the pay period is used.
                     taux_cotisation tx_cotis = db.taux_cotisation
+                        .Where(tc => tc.tc_debut_periode <= debut_periode)
                         .OrderByDescending(tc => tc.tc_debut_periode)
                         .FirstOrDefault();
                     if (tx_cotis != null)
