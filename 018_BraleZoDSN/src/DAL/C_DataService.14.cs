@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
+using System.Globalization;
 using BraleZo.BD;
 using static BraleZo.DSN.Classe.C_Enum;
 using BraleZo.DSN.Classe;
@@ -75,7 +76,7 @@ namespace BraleZo.DSN.DAL
                         };
                         #region Nullable_Value
                         // Optional sub-group fields are copied only when present. The numbers are
-                        // parsed by Convert.ToDecimal with the current culture, and an unparsable
+                        // parsed by Convert.ToDecimal with the invariant culture, and an unparsable
                         // value throws into the catch below.
                         if (SgFinContrat.DateNotificationRupture != null)
                         {
@@ -99,19 +100,19 @@ namespace BraleZo.DSN.DAL
                         }
                         if (SgFinContrat.NbHeuresDif != null)
                         {
-                            InitFinContrat.Nombre_Heures_DIF = Convert.ToDecimal(SgFinContrat.NbHeuresDif.P_Valeur);
+                            InitFinContrat.Nombre_Heures_DIF = Convert.ToDecimal(SgFinContrat.NbHeuresDif.P_Valeur, CultureInfo.InvariantCulture);
                         }
                         if (SgFinContrat.DureePreavis != null)
                         {
-                            InitFinContrat.Nombre_Mois_Preavis_Utilise_Cadre_Calcul_CSP = Convert.ToDecimal(SgFinContrat.DureePreavis.P_Valeur);
+                            InitFinContrat.Nombre_Mois_Preavis_Utilise_Cadre_Calcul_CSP = Convert.ToDecimal(SgFinContrat.DureePreavis.P_Valeur, CultureInfo.InvariantCulture);
                         }
                         if (SgFinContrat.SalaireHoraireNet != null)
                         {
-                            InitFinContrat.Salaire_Net_Horaire_Salarie = Convert.ToDecimal(SgFinContrat.SalaireHoraireNet.P_Valeur);
+                            InitFinContrat.Salaire_Net_Horaire_Salarie = Convert.ToDecimal(SgFinContrat.SalaireHoraireNet.P_Valeur, CultureInfo.InvariantCulture);
                         }
                         if (SgFinContrat.MontantIndemnite != null)
                         {
-                            InitFinContrat.Montant_Indemnite_Preavis = Convert.ToDecimal(SgFinContrat.MontantIndemnite.P_Valeur);
+                            InitFinContrat.Montant_Indemnite_Preavis = Convert.ToDecimal(SgFinContrat.MontantIndemnite.P_Valeur, CultureInfo.InvariantCulture);
                         }
                         if (SgFinContrat.StatutParticulier != null)
                         {
@@ -439,19 +440,19 @@ namespace BraleZo.DSN.DAL
                         }
                         if (SgFinContrat.NbHeuresDif != null)
                         {
-                            InitFinContrat.Nombre_Heures_DIF = Convert.ToDecimal(SgFinContrat.NbHeuresDif.P_Valeur);
+                            InitFinContrat.Nombre_Heures_DIF = Convert.ToDecimal(SgFinContrat.NbHeuresDif.P_Valeur, CultureInfo.InvariantCulture);
                         }
                         if (SgFinContrat.DureePreavis != null)
                         {
-                            InitFinContrat.Nombre_Mois_Preavis_Utilise_Cadre_Calcul_CSP = Convert.ToDecimal(SgFinContrat.DureePreavis.P_Valeur);
+                            InitFinContrat.Nombre_Mois_Preavis_Utilise_Cadre_Calcul_CSP = Convert.ToDecimal(SgFinContrat.DureePreavis.P_Valeur, CultureInfo.InvariantCulture);
                         }
                         if (SgFinContrat.SalaireHoraireNet != null)
                         {
-                            InitFinContrat.Salaire_Net_Horaire_Salarie = Convert.ToDecimal(SgFinContrat.SalaireHoraireNet.P_Valeur);
+                            InitFinContrat.Salaire_Net_Horaire_Salarie = Convert.ToDecimal(SgFinContrat.SalaireHoraireNet.P_Valeur, CultureInfo.InvariantCulture);
                         }
                         if (SgFinContrat.MontantIndemnite != null)
                         {
-                            InitFinContrat.Montant_Indemnite_Preavis = Convert.ToDecimal(SgFinContrat.MontantIndemnite.P_Valeur);
+                            InitFinContrat.Montant_Indemnite_Preavis = Convert.ToDecimal(SgFinContrat.MontantIndemnite.P_Valeur, CultureInfo.InvariantCulture);
                         }
                         if (SgFinContrat.StatutParticulier != null)
                         {
