@@ -451,7 +451,7 @@ namespace BraleZo.DSN.DAL
                             EtatPriseEnCompte = Luhn.GetDescription((C_Enum.EEtatPriseEnCompteFichier)Enum.Parse(typeof(C_Enum.EEtatPriseEnCompteFichier),
                                                         item.CCO_Statut)),
                             TypeEnvoiDescription = Luhn.GetDescription((C_Enum.ECodeEnvoiFichier)Enum.Parse(typeof(C_Enum.ECodeEnvoiFichier),
-                                                        item.AAE_Statut)),
+                                                        item.Essai_Reel)),
                             Bilan = item.Bilan,
                             FluxId = item.Id_Flux,
                             NumeroOrdre = item.NumOrdre.ToString(),
