@@ -236,13 +236,13 @@ namespace BraleZo.DSN.DAL
         /// <returns></returns>
         public List<ContratTravail> GetInfosContrat(short numSala)
         {
-            // The only filter pairs an employment with contribution rows carrying the same
-            // employee number. A null salary base gives 0. QuotiteSalarie and ModaliteTemps both
+            // The filter pairs an employment of employee numSala with contribution rows carrying
+            // the same employee number. A null salary base gives 0. QuotiteSalarie and ModaliteTemps both
             // take the weekly hours.
             return bddPaie.cotisation_salarie.Join(bddPaie.emploi, s => s.cotsal_num_emploi, e => e.emp_id, (c, e) => new { c, e })
                                                .Join(bddPaie.categorie_emploi, x => x.e.categorie_emploi.ce_code, ce => ce.ce_code, (x, ce) => new { x, ce })
                                                 .Join(bddPaie.contrat, y => y.x.e.contrat.cont_code, co => co.cont_code, (y, co) => new { y, co })
-                                                .Where(t => t.y.x.e.emp_num_sala == t.y.x.c.cotsal_num_sala)
+                                                .Where(t => t.y.x.e.emp_num_sala == t.y.x.c.cotsal_num_sala && t.y.x.e.emp_num_sala == numSala)
                                                 .Select(c => new
                                                 ContratTravail
                                                 {
@@ -278,7 +278,7 @@ namespace BraleZo.DSN.DAL
             return bddPaie.cotisation_salarie.Join(bddPaie.emploi, s => s.cotsal_num_emploi, e => e.emp_id, (c, e) => new { c, e })
                                                .Join(bddPaie.categorie_emploi, x => x.e.categorie_emploi.ce_code, ce => ce.ce_code, (x, ce) => new { x, ce })
                                                 .Join(bddPaie.contrat, y => y.x.e.contrat.cont_code, co => co.cont_code, (y, co) => new { y, co })
-                                                .Where(t => t.y.x.e.emp_num_sala == t.y.x.c.cotsal_num_sala && t.y.x.e.emp_date_debut <= finPeriode && (t.y.x.e.emp_date_fin == null || t.y.x.e.emp_date_fin == DateTime.MinValue || t.y.x.e.emp_date_fin >= finPeriode))
+                                                .Where(t => t.y.x.e.emp_num_sala == t.y.x.c.cotsal_num_sala && t.y.x.e.emp_num_sala == numSala && t.y.x.e.emp_date_debut <= finPeriode && (t.y.x.e.emp_date_fin == null || t.y.x.e.emp_date_fin == DateTime.MinValue || t.y.x.e.emp_date_fin >= finPeriode))
                                                 .Select(c => new
                                                 ContratTravail
                                                 {
