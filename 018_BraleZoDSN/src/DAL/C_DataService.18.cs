@@ -273,12 +273,11 @@ namespace BraleZo.DSN.DAL
             /// <summary>
             /// An agent is excluded when the name contains '*' or entry is after the period start.
             /// Agents are kept when the exit date equals 30/12/1899, which the code treats as "no
-            /// exit", or when the exit year is at least the period-end year. Only the year is
-            /// compared, so an exit in January still counts for a December period of that year.
+            /// exit", or when the exit date is on or after the period start.
             /// </summary>
             internal bool IsPresentSurPeriode(ci<PAgent, SCodPost> a)
             {
-                return ((!a.s.Nom.Contains<char>('*') && (DateTime.Compare(a.s.ENTREE, this.debutPeriode) <= 0)) && ((a.s.SORTIE == new DateTime(1899, 12, 30)) || (a.s.SORTIE.Year >= this.finPeriode.Year)));
+                return ((!a.s.Nom.Contains<char>('*') && (DateTime.Compare(a.s.ENTREE, this.debutPeriode) <= 0)) && ((a.s.SORTIE == new DateTime(1899, 12, 30)) || (DateTime.Compare(a.s.SORTIE, this.debutPeriode) >= 0)));
             }
         }
     }
