@@ -83,13 +83,15 @@ namespace BraleZo.DSN.DAL
 
         /// <summary>
         /// Lists every employee's contribution lines for the period held in P_DebutPeriode and
-        /// P_FinPeriode. Unlike the per-employee list, a flagged base of 100 is not replaced here,
-        /// so it is exported as 100.
+        /// P_FinPeriode. As in the per-employee list, a flagged base of 100 is replaced by the
+        /// minimum wage.
         /// </summary>
         internal List<CotisationRetraiteV1> F_GetListCotisationRetraiteV1()
         {
             using (var ctx = new C_Gestatio(this.P_ConnectionString))
             {
+                var taux = F_GetTauxV1();
+
                 // Dates must match the period bounds exactly; a line whose start or end differs in
                 // any way, time of day included, is left out.
                 var lstPrev = (from c in ctx.PCotRetrs
@@ -135,7 +137,7 @@ namespace BraleZo.DSN.DAL
                     MtTb = c.MtTb,
                     MtTc = c.MtTc,
                     MtForfait = c.MtForfait,
-                    MtAssiette = c.MtAssiette
+                    MtAssiette = (c.MtAssiette.Equals(100) ? taux.SMIC : c.MtAssiette)
                 }).ToList();
 
             }
