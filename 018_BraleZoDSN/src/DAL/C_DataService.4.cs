@@ -111,10 +111,10 @@ namespace BraleZo.DSN.DAL
                         // Every other line needs 5 fields and an integer first field.
                         if (!ligne.CodeInsee.Contains("CodeInsee"))
                         {
-                            // The '.' is swapped for ',' before Convert.ToDecimal, which uses the
-                            // current culture. Example: "1.5" becomes "1,5", which parses as 1.5
-                            // under a comma-decimal culture.
-                            decimal v_taux = Convert.ToDecimal(ligne.Taux.Replace('.', ','));
+                            // Any ',' is swapped for '.' before Convert.ToDecimal, which uses the
+                            // invariant culture. Example: "1,5" becomes "1.5", which parses as 1.5
+                            // under any machine culture.
+                            decimal v_taux = Convert.ToDecimal(ligne.Taux.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
 
                             Code_Insee TableInfosCode_Insee = new Code_Insee
                             {
@@ -259,10 +259,10 @@ namespace BraleZo.DSN.DAL
             {
                 using (DsnEntities db = new DsnEntities())
                 {
-                    // Numero_Ordre is ordered as a string, so the "latest" valid monthly
-                    // declaration follows lexical order. Only nature "01" with Bilan "OK" counts.
+                    // Numero_Ordre is ranked by length, then by text, as in the order-number lookups
+                    // below, so "201710" is later than "20179". Only nature "01" with Bilan "OK" counts.
                     // An empty string is returned when nothing matches or the query fails.
-                    DSN_Declaration var_declar = db.DSN_Declaration.Where(d => d.Nature_Declaration == "01" && d.Numero_Ordre.StartsWith(numStart) && d.Bilan == "OK" ).OrderByDescending(d=>d.Numero_Ordre).FirstOrDefault();
+                    DSN_Declaration var_declar = db.DSN_Declaration.Where(d => d.Nature_Declaration == "01" && d.Numero_Ordre.StartsWith(numStart) && d.Bilan == "OK" ).AsEnumerable().OrderByDescending(d => d.Numero_Ordre.Length).ThenByDescending(d => d.Numero_Ordre, StringComparer.Ordinal).FirstOrDefault();
                     if (var_declar != null)
                     {
                         result = var_declar.Numero_Ordre;
@@ -289,9 +289,9 @@ namespace BraleZo.DSN.DAL
                     IEnumerable<string> ordre = (from e in db.DSN_Declaration.AsEnumerable() where e.Numero_Ordre.ToString().TrimStart(new char[0]).StartsWith(numStart) select e.Numero_Ordre);
                     if (ordre.ToList().Count != 0)
                     {
-                        // Max compares the order numbers as strings, so "20179" ranks above
-                        // "201710". Shorter suffixes can win over numerically larger ones.
-                        var_numOrdre = ordre.ToList().Max().ToString().Replace(numStart, "");
+                        // The order numbers are ranked by length, then by text, so "201710" ranks
+                        // above "20179". Longer suffixes win over shorter ones.
+                        var_numOrdre = ordre.ToList().OrderBy(o => o.Length).ThenBy(o => o, StringComparer.Ordinal).Last().ToString().Replace(numStart, "");
                     }
                 }
                 numOdre = Convert.ToInt32(string.Format("{0}{1}", numStart, var_numOrdre));
@@ -393,10 +393,10 @@ namespace BraleZo.DSN.DAL
                     IEnumerable<string> ordre = (from e in db.DSN_Declaration.AsEnumerable() where e.Numero_Ordre.ToString().TrimStart(new char[0]).StartsWith(numStart) select e.Numero_Ordre);
                     if (ordre.ToList().Count != 0)
                     {
-                        // Same string Max as the valid-declaration lookup. The suffix is then
+                        // Same ranking as the valid-declaration lookup. The suffix is then
                         // parsed and incremented, so "20173" becomes suffix "4" and the result is
                         // 20174. With no matching rows the result is numStart followed by "1".
-                        var_numOrdre = ordre.ToList().Max().ToString().Replace(numStart, "");
+                        var_numOrdre = ordre.ToList().OrderBy(o => o.Length).ThenBy(o => o, StringComparer.Ordinal).Last().ToString().Replace(numStart, "");
                         var_numOrdre = (Convert.ToInt32(var_numOrdre) + 1).ToString();
                     }
 
@@ -596,8 +596,8 @@ namespace BraleZo.DSN.DAL
                         using (DsnEntities BD = new DsnEntities())
                         {
                             // The row is deleted and recreated rather than edited, with two
-                            // separate SaveChanges. A failure between them leaves no infos_dsn
-                            // row.
+                            // SaveChanges in one transaction. A failure between them keeps the
+                            // original infos_dsn row.
                             infos_dsn var_infosDsn = BD.infos_dsn.First(e => e.dsn_id == v_infosDsn.dsn_id);
                             v_apenaf = BD.infos_paye.Select(e => e.ip_code_ape).FirstOrDefault();
 
@@ -653,10 +653,14 @@ namespace BraleZo.DSN.DAL
                                 dsn_ops_mode_paiement = var_infosDsn.dsn_ops_mode_paiement
                             };
 
-                            BD.infos_dsn.Remove(var_infosDsn);
-                            BD.SaveChanges();
-                            BD.infos_dsn.Add(var_newInfosDsn);
-                            BD.SaveChanges();
+                            using (var transaction = BD.Database.BeginTransaction())
+                            {
+                                BD.infos_dsn.Remove(var_infosDsn);
+                                BD.SaveChanges();
+                                BD.infos_dsn.Add(var_newInfosDsn);
+                                BD.SaveChanges();
+                                transaction.Commit();
+                            }
                             var_result = true;
                         }
                     }
@@ -679,11 +683,11 @@ namespace BraleZo.DSN.DAL
                     string v_siren_nic = var_info.dsn_siege_siren + var_info.dsn_etab_nic;
 
                     // Sélection des retours postérieur a la date de dépot
-                    foreach (DSN_EnvoiAAE retour in  db.DSN_EnvoiAAE.Where(env => env.Reception >= debutPeriode).ToList())
+                    foreach (DSN_EnvoiAAE retour in  db.DSN_EnvoiAAE.Where(env => env.Reception >= debutPeriode && env.Reception <= finPeriode).ToList())
                     {
                         DSN_Declaration var_declaration = db.DSN_Declaration.FirstOrDefault(decla => decla.Id_Flux == retour.Id_Flux);
 
-                        if(var_declaration != null)
+                        if(var_declaration != null && (nature == null || (ENatureDeclaration)Enum.Parse(typeof(ENatureDeclaration), var_declaration.Nature_Declaration) == nature))
                         {
                             HistoriqueEchange var_unEchange = new HistoriqueEchange
                             {
