@@ -225,9 +225,9 @@ namespace BraleZo.DSN.DAL
                 // for the employee.
                 if (periode.Count == 0)
                 {
-                    // Throws when the cotisation list is empty, since FirstOrDefault then yields
-                    // null.
-                    short payemax = cotisations.FirstOrDefault().cotsal_num_paye;
+                    // When the cotisation list is empty, FirstOrDefault yields null and the list
+                    // stays empty.
+                    short payemax = cotisations.FirstOrDefault()?.cotsal_num_paye ?? 0;
                     cotisations = cotisations.Where(c => c.cotsal_num_paye == payemax).ToList();
                 }
                 else
