@@ -22,10 +22,9 @@ namespace BraleZo.DSN.DAL
             DateTime finPeriode)
         {
             bool l_AbsenceIllimitee = contrat.ListeElementPaye.Select(n => n.Rubrique).Where(n => n.Equals(400) || n.Equals(402)).Count() != 0;
-            // C# parses this as (DateDebut > debutPeriode || DateFinPrevisionnelle.HasValue) ?
-            // (end < finPeriode) : false, so a contract starting inside the period is judged only
-            // by its planned end date, and a contract with no end date counts as false.
-            bool l_IsContratEnCours = contrat.DateDebut > debutPeriode || contrat.DateFinPrevisionnelle.HasValue ? Convert.ToDateTime(contrat.DateFinPrevisionnelle) < finPeriode : false;
+            // A contract starting inside the period counts as true; otherwise it counts as true only
+            // when its planned end falls before the period end, and with no end date it is false.
+            bool l_IsContratEnCours = contrat.DateDebut > debutPeriode || (contrat.DateFinPrevisionnelle.HasValue ? Convert.ToDateTime(contrat.DateFinPrevisionnelle) < finPeriode : false);
 
 
             // Without absences 400/402 and outside the condition above, the gross salary is taken
