@@ -40,7 +40,7 @@ namespace BraleZo.DSN.DAL
                 //mettre la fin de la période en lien avec la date du début période
                 //et trouver le premier taux pour cette fin de periode
                 if (P_FinPeriode < debutPeriode)
-                    P_FinPeriode = debutPeriode.AddDays(debutPeriode.Day - 1).AddMonths(1).AddDays(-1);
+                    P_FinPeriode = debutPeriode.AddDays(-(debutPeriode.Day - 1)).AddMonths(1).AddDays(-1);
 
                 // The latest rate set whose start falls in the year of debutPeriode and strictly
                 // before P_FinPeriode. It returns null when none matches.
