@@ -563,9 +563,10 @@ namespace BraleZo.DSN.Forms
                     dSNService_HistoriqueEchangeBindingSource.DataSource = C_DataService.Get_Historique_Echange_by_numOrdre(date_MoisDelcareComboBox_selected);
                 }
             }
-            catch (WebException)
+            catch (WebException ex)
             {
-                // Les erreurs réseau lors de l'envoi sont ignorées
+                // Les erreurs réseau lors de l'envoi sont signalées à l'utilisateur
+                ClassErreur.Erreur(ex.ToString(), Classe.Societe.NomCourant + " " + (int)BraleZo.RecupErreur.Fonction.CreationForm);
             }
         }
 
