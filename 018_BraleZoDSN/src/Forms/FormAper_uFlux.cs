@@ -163,9 +163,10 @@ namespace BraleZo.DSN.Forms
             }
             catch (Exception ex)
             {
-                // Any exception is swallowed, so the preview may show a partial tree and summary
-                // without telling the user.
+                // Any exception is reported to the user, since the preview may then show a
+                // partial tree and summary.
                 string s = ex.Message;
+                MessageBox.Show("Aperçu incomplet, erreur dans le bloc " + sg.P_GroupeCode + " : " + s, "Aperçu DSN", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
