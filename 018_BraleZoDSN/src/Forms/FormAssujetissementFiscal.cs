@@ -277,14 +277,16 @@ namespace BraleZo.DSN.Forms
                 {
                     string TxtErreur = string.Join("\n", dbEx.EntityValidationErrors.SelectMany(x => x.ValidationErrors).Select(x => "Propriété: " + x.PropertyName + ", Erreur: " + x.ErrorMessage));
                     RecupErreur.ClassErreur.Erreur("Erreur de validation :\n" + TxtErreur, Societe.NomCourant + " v." + 271);
+                    return;
                 }
                 catch (Exception ex)
                 {
                     RecupErreur.ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + 271);
+                    return;
                 }
 
-                // This runs after either catch too. The dialog therefore returns OK even when
-                // saving failed, and Liste then holds only the entries added before the exception.
+                // This runs only when saving succeeded. After an error the form stays open with
+                // the user's input.
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }
