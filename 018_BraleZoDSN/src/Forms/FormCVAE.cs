@@ -190,7 +190,8 @@ Pour plus d'infos : http://www.dsn-info.fr/documentation/dsn-phase3-declaration-
             {
                 // Any error, including a failed conversion of the year before BeginTransaction,
                 // lands here; in that case no transaction has been started yet.
-                bd.Trans.Rollback();
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 ClassErreur.Erreur(er.ToString(), Classe.Societe.NomCourant + " v." + Program.Version );
             }
             finally
