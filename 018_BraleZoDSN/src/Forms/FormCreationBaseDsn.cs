@@ -93,10 +93,13 @@ namespace BraleZo.DSN.Forms
             try
             {
 
-                if (Verifier_donnee_UI())
+                if (!Verifier_donnee_UI())
                 {
-                    UpdateXML();
+                    // The button's own DialogResult would close the dialog; it stays open for the correction.
+                    DialogResult = DialogResult.None;
+                    return;
                 }
+                UpdateXML();
                 ClassBd = new ClassBD("sql", Program.Bdd_name,Program.Bdd_serveur, Program.Bdd_instance);
                 using (InstallerDsn _installer = new InstallerDsn(ClassBd))
                 {
