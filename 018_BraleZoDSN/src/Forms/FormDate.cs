@@ -17,11 +17,13 @@ namespace BraleZo.DSN.Forms
 	
 
         /// <summary>
-        /// The title and employee arguments are accepted but both labels keep their designer text.
+        /// Shows the title and employee arguments in the two labels.
         /// </summary>
         public FormDate(string titre, string employe)
 		{
 			InitializeComponent();
+			titre_label1.Text = titre;
+			salarie_label1.Text = employe;
 		}
 
         private void Valider()
