@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -483,9 +484,28 @@ namespace BraleZo.DSN.Forms
                                         }
 
                                     var cotisatioIndividuelle = bases.ListCotisatioIndividuelles;
+                                    var nbCotisations = cotisatioIndividuelle != null ? cotisatioIndividuelle.Count() : 0;
+                                    var numCotisation = 0;
+                                    // The row of the current contribution, added for each one but the last, then for the last below.
+                                    Action ajouterLigne = () => BordereauVersementIndividus.Add(new C_BordereauVersementIndividu()
+                                    {
+                                        Identifiant = identifaint,
+                                        MontantAssiette = montantAssiette,
+                                        BaseComposantType = baseComposantType,
+                                        BaseComposantTypeDescription = baseComposantTypeDescription,
+                                        CodeCotisation = codeCotisation,
+                                        CodeCotisationDescription = codeCotisationDescription,
+                                        CodeDeBaseAssujettie = codeDeBaseAssujettie,
+                                        CodeDeBaseAssujettieDescription = codeDeBaseAssujettieDescription,
+                                        MontantDeBaseAssujettie = montantDeBaseAssujettie,
+                                        MontantDeComposantDeBaseAssujettie = montantDeComposantDeBaseAssujettie,
+                                        MontantReductionCotisation = montantReductionCotisation,
+                                        Taux = "",
+                                    });
                                     if (cotisatioIndividuelle != null)
                                         foreach (var cotisation in cotisatioIndividuelle.ToList())
                                         {
+                                            numCotisation++;
                                             foreach (var coti in cotisation.P_ListRubrique)
                                             {
                                                 switch (coti.GetType().Name)
@@ -520,26 +540,19 @@ namespace BraleZo.DSN.Forms
                                                         break;
                                                 }
                                             }
+                                            if (numCotisation < nbCotisations)
+                                            {
+                                                ajouterLigne();
+                                                codeCotisation = "";
+                                                codeCotisationDescription = "";
+                                                montantAssiette = "";
+                                                montantReductionCotisation = "";
+                                            }
                                         }
-                                    // One row is added per subject base and it holds only the last
-                                    // contribution and the last component read. When a base has
-                                    // several contributions, the earlier ones are overwritten and
-                                    // not shown.
-                                    BordereauVersementIndividus.Add(new C_BordereauVersementIndividu()
-                                    {
-                                        Identifiant = identifaint,
-                                        MontantAssiette = montantAssiette,
-                                        BaseComposantType = baseComposantType,
-                                        BaseComposantTypeDescription = baseComposantTypeDescription,
-                                        CodeCotisation = codeCotisation,
-                                        CodeCotisationDescription = codeCotisationDescription,
-                                        CodeDeBaseAssujettie = codeDeBaseAssujettie,
-                                        CodeDeBaseAssujettieDescription = codeDeBaseAssujettieDescription,
-                                        MontantDeBaseAssujettie = montantDeBaseAssujettie,
-                                        MontantDeComposantDeBaseAssujettie = montantDeComposantDeBaseAssujettie,
-                                        MontantReductionCotisation = montantReductionCotisation,
-                                        Taux = "",
-                                    });
+                                    // One row is added per contribution of the subject base (or one
+                                    // row when the base has none), each holding the last component
+                                    // read. The row below holds the last contribution.
+                                    ajouterLigne();
                                     // The per-base values are cleared after each row is added, but
                                     // the component type, its description, the base code and its
                                     // description, and the identifier are not cleared. Those can
@@ -711,11 +724,9 @@ namespace BraleZo.DSN.Forms
                         {
                             if (versementours.P_GroupeLibelle.Contains("URSSAF")) 
                             {
-                                // URSSAF payments are summed as decimals after swapping "." for
-                                // ",", so the parse relies on a culture whose decimal separator is
-                                // a comma. For example, "1234.56" becomes "1234,56" and is read as
-                                // 1234.56 only under such a culture.
-                                totalUrssaf += Convert.ToDecimal(versementours.Montant.F_ValeurToString().Replace(".", ","));
+                                // URSSAF payments are summed as decimals, read with "." as the
+                                // decimal separator whatever the workstation culture.
+                                totalUrssaf += Convert.ToDecimal(versementours.Montant.F_ValeurToString(), CultureInfo.InvariantCulture);
 
                             }
                             string s = "Versement Organisme de protection sociale : ";
@@ -723,7 +734,7 @@ namespace BraleZo.DSN.Forms
                             // because the prefix is cut off by its length. A label shorter than
                             // that prefix makes Substring throw, and the catch below then drops
                             // the whole URSSAF load.
-                            listBordereauVersementOPS.Add(new BordereauVersementOPS() { OPS_Libelle = versementours.P_GroupeLibelle.Substring(s.Length), Montant = Convert.ToDecimal(versementours.Montant.F_ValeurToString().Replace(".", ",")).ToString() });
+                            listBordereauVersementOPS.Add(new BordereauVersementOPS() { OPS_Libelle = versementours.P_GroupeLibelle.Substring(s.Length), Montant = Convert.ToDecimal(versementours.Montant.F_ValeurToString(), CultureInfo.InvariantCulture).ToString() });
                             if (versementours.P_GroupeLibelle.ToUpper().Contains("DGFIP"))
                             {
                                 // The static TotalPAS is rounded in place to whole units with
@@ -733,7 +744,7 @@ namespace BraleZo.DSN.Forms
                                 // form.
                                 C_DeclarationSocialeNominative.TotalPAS = Decimal.Round(C_DeclarationSocialeNominative.TotalPAS, MidpointRounding.AwayFromZero);
                                 decimal montantCalc = C_DeclarationSocialeNominative.TotalPAS;
-                                decimal montantDeclare = Convert.ToDecimal(versementours.Montant.F_ValeurToString().Replace(".", ","));
+                                decimal montantDeclare = Convert.ToDecimal(versementours.Montant.F_ValeurToString(), CultureInfo.InvariantCulture);
                                 if (montantDeclare != montantCalc)
                                     MessageBox.Show("Différence entre montant DGFIP déclaré : " + montantDeclare.ToString() + " et total calculé dans rubriques 50 : " + montantCalc.ToString() + ".\nVous devriez peut être modifier le montant pour envoi. ");
                             }
