@@ -68,9 +68,11 @@ namespace BraleZo.DSN.Forms
                                 if (IsValid(infos))
                                 {
                                     //Get the next id
-                                    infos.dsn_id = context.infos_dsn.Count() + 1;
+                                    infos.dsn_id = context.infos_dsn.Any() ? context.infos_dsn.Max(i => i.dsn_id) + 1 : 1;
 
                                     // Set the same administrative informations for all sociétés
+                                    if (CurrentInfoDsn != null)
+                                    {
                                     infos.dsn_contact_decl_nom = CurrentInfoDsn.dsn_contact_decl_nom;
                                     infos.dsn_contact_decl_tel = CurrentInfoDsn.dsn_contact_decl_tel;
                                     infos.dsn_contact_decl_mail = CurrentInfoDsn.dsn_contact_decl_mail;
@@ -84,6 +86,7 @@ namespace BraleZo.DSN.Forms
                                     infos.dsn_dest_cre_nic = CurrentInfoDsn.dsn_dest_cre_nic;
                                     infos.dsn_dest_cre_mail = CurrentInfoDsn.dsn_dest_cre_mail;
                                     infos.dsn_dest_cre_password = CurrentInfoDsn.dsn_dest_cre_password;
+                                    }
 
                                     // Add this new infoot in the DB
                                     context.infos_dsn.Add(infos);
