@@ -72,7 +72,9 @@ namespace BraleZo.DSN.Forms
 
                     using (DsnEntities dbDsn = new DsnEntities())
                     {
-                        dbDsn.infos_dsn.FirstOrDefault().dsn_dest_cre_password = C_Encryption.Func_Xor(txtPassword.Text, "XOR_KEY_PLACEHOLDER");
+                        infos_dsn infosDsn = dbDsn.infos_dsn.FirstOrDefault();
+                        if (infosDsn != null)
+                            infosDsn.dsn_dest_cre_password = C_Encryption.Func_Xor(txtPassword.Text, "XOR_KEY_PLACEHOLDER");
                         dbDsn.SaveChanges();
                     }
 
