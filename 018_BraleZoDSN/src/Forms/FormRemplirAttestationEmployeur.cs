@@ -200,13 +200,12 @@ ORDER BY p.paye_id DESC";
 
                     Font font = new Font(iTextSharp.text.Font.HELVETICA, 6.5f, iTextSharp.text.Font.NORMAL, BaseColor.Black);
 
-                    // Rows are newest first, and writing starts at row 2, so the two most recent
-                    // pays are not written. The first page uses i itself as the line index, which
-                    // leaves its lines 0 and 1 empty.
-                    int i = 2, row_tableau2_count = 0;
+                    // Rows are newest first, and writing starts at row 0. The first page uses i
+                    // itself as the line index.
+                    int i = 0, row_tableau2_count = 0;
                     for (; i < dt.Rows.Count; i++)
                     {
-                        // Rows 2 to 34 go on page 5. Rows 35 and over go on page 6, which keeps
+                        // Rows 0 to 34 go on page 5. Rows 35 and over go on page 6, which keeps
                         // its own line counter starting at 0. With at most 37 rows, only rows 35
                         // and 36 reach page 6.
                         bool in_first_page_area = i < ligne_tableau2_count ;
