@@ -581,6 +581,11 @@ namespace BraleZo.DSN.Forms
                     DateDebutSubrogation = dtpDebutSubrogation_ultraDateTimeEditor.DateTime.Date;
                     DateFinSubrogation = dtpFinSubrogation_ultraDateTimeEditor1.DateTime.Date;
                 }
+                else
+                {
+                    DateDebutSubrogation = null;
+                    DateFinSubrogation = null;
+                }
 
                 // si le motif de reprise a été sélectionné. 
                 if (cmbxMotifReprise.SelectedIndex > 0)
