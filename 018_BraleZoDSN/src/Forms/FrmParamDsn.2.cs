@@ -237,8 +237,12 @@ namespace BraleZo.DSN.Forms
                             dal.DSN_Assujettissement_Fiscal.Add(this.CurrentDaf);
                             dal.SaveChanges();
                         }
-                        catch (DbEntityValidationException)
+                        catch (DbEntityValidationException dbEx)
                         {
+                            dal.Entry(this.CurrentDaf).State = System.Data.Entity.EntityState.Detached;
+                            ClassErreur.Erreur(dbEx.ToString(),
+                                Societe.NomCourant + @" v." + MethodInfo.GetCurrentMethod().DeclaringType +
+                                MethodInfo.GetCurrentMethod());
                         }
                     }
                     #endregion
@@ -253,7 +257,7 @@ namespace BraleZo.DSN.Forms
                         {
                             Service = "Type Envoi",
                             Regime = "RG",
-                            URL = cmbModefonctionnementDSN.SelectedValue.ToString()
+                            URL = cmbModefonctionnementDSN.SelectedItem.ToString()
                         };
                         dal.DSN_Services.Add(dsn_fct);
                     }
@@ -310,7 +314,8 @@ namespace BraleZo.DSN.Forms
             }
             catch (DbException SqlEx)
             {
-                ClassBd.Trans.Rollback();
+                if (ClassBd.Trans != null && ClassBd.Trans.Connection != null)
+                    ClassBd.Trans.Rollback();
                 ClassErreur.Erreur(SqlEx.ToString(),
                     Societe.NomCourant + " " + MethodInfo.GetCurrentMethod().DeclaringType +
                     MethodInfo.GetCurrentMethod());
@@ -393,7 +398,7 @@ namespace BraleZo.DSN.Forms
             {
                 ModeDePaimenentParametreCode.Add(Item.ToString().Substring(0, 2));
             }
-            ops_mode_de_paiementComboBox.SelectedIndex = ModeDePaimenentParametreCode.IndexOf(ActiveOrganismeProtectionSocial.ops_mode_de_paiement.ToString());
+            ops_mode_de_paiementComboBox.SelectedIndex = ModeDePaimenentParametreCode.IndexOf(Convert.ToString(ActiveOrganismeProtectionSocial.ops_mode_de_paiement));
             ops_periodicite_comboBox1.SelectedItem = ActiveOrganismeProtectionSocial.ops_periodicite;
 
         }
