@@ -35,19 +35,19 @@ namespace BraleZo.DSN.Forms
             VerifMaj();
             Text = $@"BraleZo DSN Version {Application.ProductVersion}";
             Services.C_DsnService.NormeUtilisee = Classe.C_Enum.ENumeroVersionNormeUtilisee.Annee2021V1;
-            if (DateTime.Today > Convert.ToDateTime("01/02/2022"))
+            if (DateTime.Today > new DateTime(2022, 2, 1))
             {
                 Services.C_DsnService.NormeUtilisee = Classe.C_Enum.ENumeroVersionNormeUtilisee.Annee2022V1;
             }
-            if (DateTime.Today > Convert.ToDateTime("26/01/2023"))
+            if (DateTime.Today > new DateTime(2023, 1, 26))
             {
                 Services.C_DsnService.NormeUtilisee = Classe.C_Enum.ENumeroVersionNormeUtilisee.Annee2023V1;
             }
-            if (DateTime.Today > Convert.ToDateTime("26/01/2024"))
+            if (DateTime.Today > new DateTime(2024, 1, 26))
             {
                 Services.C_DsnService.NormeUtilisee = Classe.C_Enum.ENumeroVersionNormeUtilisee.Annee2024V1;
             }
-            if (DateTime.Today > Convert.ToDateTime("27/01/2025"))
+            if (DateTime.Today > new DateTime(2025, 1, 27))
             {
                 Services.C_DsnService.NormeUtilisee = Classe.C_Enum.ENumeroVersionNormeUtilisee.Annee2025V1;
             }
