@@ -52,9 +52,9 @@ namespace BraleZo.DSN
             {
                 if (File.Exists(refRepertoire + "\\" + file_conf) == true)
                 {
-                    // The file name is opened as given, which resolves against the current working
-                    // directory, while the existence check above looks in the executable's folder.
-                    textReader = new XmlTextReader(Program.file_conf);
+                    // The file is opened from the executable's folder, the same place the
+                    // existence check above looks in.
+                    textReader = new XmlTextReader(refRepertoire + "\\" + Program.file_conf);
                     // With no resolver, external DTDs and entities are not fetched while reading
                     // the file.
                     textReader.XmlResolver = null;
