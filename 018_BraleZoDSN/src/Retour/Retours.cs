@@ -36,6 +36,7 @@ namespace BraleZo.DSN.Retour
                      orderby a.production
                      select new {a, id = (string) a.retour.Element("id")}
                      into a
+                     where a.id != null
                      select a.id)
             {
                 Flux flux = new Flux { Id = id1 };
