@@ -134,7 +134,8 @@ namespace BraleZo.DSN.Services
                 }
                 else
                 {
-                    root.Add(new XElement("version", "1"));
+                    version = new XElement("version", "1");
+                    root.Add(version);
                 }
                 root.Save(nomFichier, SaveOptions.None);
                 return version.Value;
@@ -958,13 +959,13 @@ namespace BraleZo.DSN.Services
                         }
                         if (retour.DateProduction > dsn_retour_Exist.DateProduction)
                         {
-                            retour.DateProduction = dsn_retour_Exist.DateProduction;
+                            dsn_retour_Exist.DateProduction = retour.DateProduction;
                             bProduction = true;
                             bModif = true;
                         }
                         if (retour.DatePublication > dsn_retour_Exist.DatePublication)
                         {
-                            retour.DatePublication = dsn_retour_Exist.DatePublication;
+                            dsn_retour_Exist.DatePublication = retour.DatePublication;
                             bModif = true;
                         }
                         if (!string.IsNullOrEmpty(retour.Statut))
@@ -2801,7 +2802,7 @@ namespace BraleZo.DSN.Services
                         dsnRetour.XMLData = retourDoc.InnerXml;
                         dsnEntity.SaveChanges();
                     }
-                    else
+                    else if (dsnRetour != null)
                     {
                         retourDoc.InnerXml = dsnRetour.XMLData;
                     }
@@ -2891,9 +2892,10 @@ namespace BraleZo.DSN.Services
             }
             catch (Exception ex)
             {
-                // Failures are logged, not thrown, so DepotFichierDsn goes on to save the
+                // Failures are logged and then rethrown, so DepotFichierDsn does not save the
                 // declaration afterwards.
                 ClassErreur.Erreur(ex.ToString(), "Deposer Dsn");
+                throw;
             }
         }
 
@@ -3523,8 +3525,9 @@ namespace BraleZo.DSN.Services
             catch (Exception ex)
             {
                 // Rolling back also undoes the delete, so the rows from the previous save stay in
-                // place.
-                bd.Trans.Rollback();
+                // place. When the connection did not open, there is no transaction to roll back.
+                if (bd.Trans != null)
+                    bd.Trans.Rollback();
                 MessageBox.Show(sterr + "\n" + ex.ToString());
                 return false;
             }
@@ -3632,9 +3635,10 @@ namespace BraleZo.DSN.Services
                     Enregistrelignes(ref bd, s, sterr);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                MessageBox.Show(ex.ToString());
+                // EnregistrementSqlDsn rolls the lines back and shows the error once.
+                throw;
             }
         }
 
