@@ -849,6 +849,8 @@ namespace BraleZo.Magasin
                         if (ComptaPaye.Class_parametres._actif)
                         {
                             afficheMessage = true;
+                            AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent -=
+                                AutoUpdaterOnCheckForUpdateEvent;
                             AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent +=
                                 AutoUpdaterOnCheckForUpdateEvent;
                             AutoUpdaterDotNET.AutoUpdater.Start("http://updates.example/AutoUpdate/MagasinMeuble.xml");
