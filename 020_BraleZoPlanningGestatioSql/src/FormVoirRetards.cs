@@ -81,7 +81,7 @@ namespace BraleZo.PlanningGestatioSql
                             // The total is a count of minutes, turned into hours and minutes for
                             // display. For example, 135 gives "2H15min" and 45 gives "45min".
                             TimeSpan ts = new TimeSpan(0, tmp, 0);
-                            rowcumul.Cells["DUREE"].Value = ts.Hours > 0 ? ts.Hours.ToString() + "H" + ts.Minutes.ToString("00") + "min" : ts.Minutes.ToString("00") + "min";
+                            rowcumul.Cells["DUREE"].Value = (int)ts.TotalHours > 0 ? ((int)ts.TotalHours).ToString() + "H" + ts.Minutes.ToString("00") + "min" : ts.Minutes.ToString("00") + "min";
                         }
                         // Reset so the new employee's total starts from zero.
                         tmp = 0;
@@ -110,7 +110,7 @@ namespace BraleZo.PlanningGestatioSql
                     UltraGridRow rowcumul = ultraGrid.DisplayLayout.Bands[1].AddNew();
                     rowcumul.Cells["DATE"].Value = "CUMUL";
                     TimeSpan ts = new TimeSpan(0, tmp, 0);
-                    rowcumul.Cells["DUREE"].Value = ts.Hours > 0 ? ts.Hours.ToString() + "H" + ts.Minutes.ToString("00") + "min" : ts.Minutes.ToString("00") + "min";
+                    rowcumul.Cells["DUREE"].Value = (int)ts.TotalHours > 0 ? ((int)ts.TotalHours).ToString() + "H" + ts.Minutes.ToString("00") + "min" : ts.Minutes.ToString("00") + "min";
                 }
             }
             catch (Exception ex)
