@@ -17,6 +17,7 @@ namespace BraleZo.PlanningGestatioSql
         int nb_emp;
         int nb_sem;
         int nb_emp_reel = 0;
+        bool enregistre_ok = false;
 
 
         System.Collections.Hashtable tab_emp = new System.Collections.Hashtable();
@@ -139,6 +140,7 @@ namespace BraleZo.PlanningGestatioSql
         void enregistrer()
         {// effacer toutes les attribution de cette simulation
 
+            enregistre_ok = false;
             string st_efface = "delete from attribution_simu where id=" + id_sim.ToString() + ";";
 
             // The simulation id is put directly into the SQL text. Only the employee number and
@@ -182,6 +184,7 @@ namespace BraleZo.PlanningGestatioSql
                     }
                 }
                 transact.Commit();
+                enregistre_ok = true;
             }
             catch (Exception ex)
             {
@@ -258,9 +261,10 @@ namespace BraleZo.PlanningGestatioSql
 
         private void toolStripMenuItem_attirb_Click(object sender, EventArgs e)
         {
-            // Saves before moving on so the period step reads the current links. It still opens
-            // the next form even if saving reported an error.
+            // Saves before moving on so the period step reads the current links. It stays on
+            // this form if saving reported an error.
             enregistrer();
+            if (!enregistre_ok) return;
             new Form_attrib_periode(id_sim, this.Text,nb_emp,nb_sem) { MdiParent = this.MdiParent }.Show();
             Close();
         }
