@@ -673,14 +673,14 @@ namespace BraleZo.PlanningGestatioSql
                         int sem_aujourdhui = 0;
                         if (Main_form.lundi == "O")
                         {
-                            // For the current year, the typed week is compared with the week
-                            // number of semaine, the first day shown. Weeks at or before it need
+                            // For the current year, the typed week is compared with today's week
+                            // number. Weeks at or before it need
                             // an explicit Yes, and No is the default button.
-                            sem_aujourdhui = CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(semaine, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
+                            sem_aujourdhui = CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(DateTime.Today, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
                         }
                         else
                         {
-                            sem_aujourdhui = CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(semaine, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Sunday);
+                            sem_aujourdhui = CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(DateTime.Today, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Sunday);
                         }
                         if (semain <= sem_aujourdhui)
                         {
