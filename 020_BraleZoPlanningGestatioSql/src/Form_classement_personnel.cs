@@ -248,6 +248,7 @@ namespace BraleZo.PlanningGestatioSql
                 // clicks give RowIndex -1 and are ignored by CellMouseDown.
                 if (num_ligne_a_changer >= 0)
                 {                
+                    this.modifierLaFicheDeLemployéToolStripMenuItem.Visible = true;
                     this.changerDeCatégorieToolStripMenuItem.Visible = true;
                 }
                 else
