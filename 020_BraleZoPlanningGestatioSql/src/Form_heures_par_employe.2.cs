@@ -414,6 +414,8 @@ namespace BraleZo.PlanningGestatioSql
 												Main_form.Envoyer_erreur(Ex.ToString());
 											}
 
+											repo_dimanche = false;
+
 											// Sunday afternoon and Sunday morning surcharges put
 											// their rate from Main_form into both the label and
 											// Montant.
@@ -479,6 +481,7 @@ namespace BraleZo.PlanningGestatioSql
 												// 520. Otherwise they are recovered under 304 as a
 												// dated row covering the whole month.
 												nrub = Main_form.recup == "P" ? 520 : 304;
+												taux = 0;
 												if (Main_form.recup == "P") lib = "Paiement repos compens";
 												else
 												{
@@ -527,7 +530,7 @@ namespace BraleZo.PlanningGestatioSql
 												{
 													cmd.CommandText = @"insert into pelement.dbf (Dp,Fp,Nuag,Rub,Lib,nbh,Montant,fix) values(" + date.ToOADate() + "," + date.AddMonths(1).AddDays(-1).ToOADate() + "," // j'ajoute un mois puis j'enleve 1 jour pour avoir le bon dernier jour
 																														 + ligne.Cells[Column_nuag.Index].Value + "," + nrub + ",'"
-																														 + lib + "'," + nbh.ToString().Replace(",", ".") + "," + taux + ",' ')";
+																														 + lib + "'," + nbh.ToString().Replace(",", ".") + "," + taux.ToString().Replace(",", ".") + ",' ')";
 												}
 												else
 												{
