@@ -22,7 +22,7 @@ namespace BraleZo.PlanningGestatioSql
 				if (Main_form.laisse_3639 == "O")
 					bd.Cmd.CommandText = "delete from elem_paye where ep_num_paye in (select paye_id from paye " +
 						" where  paye_debut_periode=@date ) " +
-					   " and (( ep_rub < 500   and ep_rub<> 100 and ep_heures<>17.33 ) " +
+					   " and (( ep_rub < 500   and not (ep_rub = 100 and ep_heures = 17.33) ) " +
 					   " or ep_rub=520) and (ep_fix is null or ep_fix<>'O') ";
 				bd.Cmd.ExecuteNonQuery();
 				// Runs only after the delete succeeded; an FbException skips the insert and is
