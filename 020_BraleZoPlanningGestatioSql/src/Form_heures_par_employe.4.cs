@@ -700,6 +700,7 @@ namespace BraleZo.PlanningGestatioSql
                                     // "P" pays the compensating rest as rubric 520. Any other
                                     // value records recovered Sunday hours as rubric 304 with a
                                     // date range.
+                                    montant = 0;
                                     if (Main_form.recup == "P")
                                     {
                                         rub = 520;
@@ -760,6 +761,7 @@ namespace BraleZo.PlanningGestatioSql
                                 {
                                     bd.Cmd.Parameters["@ep_dat1"].Value = htdebut;
                                     bd.Cmd.Parameters["@ep_dat2"].Value = htfin;
+                                    cree_heure = false;
                                 
 
                                 }
