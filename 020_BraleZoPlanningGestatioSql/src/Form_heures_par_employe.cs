@@ -251,7 +251,7 @@ namespace BraleZo.PlanningGestatioSql
                 {
                     // With laisse_3639 set to "O", rubric 100 lines with 17.33 hours are kept;
                     // other rubrics below 500 and rubric 520 are still deleted.
-                    cmd.CommandText = "delete from pelement where dp=" + date.ToOADate() + " and (( rub < 500   and rub<> 100 and nbh<>17.33 ) or rub=520)";
+                    cmd.CommandText = "delete from pelement where dp=" + date.ToOADate() + " and (( rub < 500   and (rub<> 100 or nbh<>17.33) ) or rub=520)";
                 }
                 // Deletion runs before insertion so the replace path does not double the hours
                 // that insere_elements writes.
