@@ -106,22 +106,22 @@ namespace BraleZo.PlanningGestatioSql
 							double masse = 0;
 							if (h_25 > ts_wed)
 							{
-								treeView1.Nodes[prev].Nodes.Add(prev + "_h_25", "Heures sup 25% :  " + h_25.Hours.ToString() + " H " + h_25.Minutes.ToString() + " min : " + Math.Round(0.25 * smic * h_25.TotalHours, 2).ToString() + " €");
+								treeView1.Nodes[prev].Nodes.Add(prev + "_h_25", "Heures sup 25% :  " + Math.Floor(h_25.TotalHours).ToString() + " H " + h_25.Minutes.ToString() + " min : " + Math.Round(0.25 * smic * h_25.TotalHours, 2).ToString() + " €");
 								masse = masse + Math.Round(0.25 * smic * h_25.TotalHours, 2);
 							}
 							if (h_50 > ts_wed)
 							{
-								treeView1.Nodes[prev].Nodes.Add(prev + "_h_50", "Heures sup 50% :  " + h_50.Hours.ToString() + " H " + h_50.Minutes.ToString() + " min : " + Math.Round(0.5 * smic * h_50.TotalHours, 2).ToString() + " €");
+								treeView1.Nodes[prev].Nodes.Add(prev + "_h_50", "Heures sup 50% :  " + Math.Floor(h_50.TotalHours).ToString() + " H " + h_50.Minutes.ToString() + " min : " + Math.Round(0.5 * smic * h_50.TotalHours, 2).ToString() + " €");
 								masse = masse + Math.Round(0.5 * smic * h_50.TotalHours, 2);
 							}
 							if (h_100 > ts_wed)
 							{
-								treeView1.Nodes[prev].Nodes.Add(prev + "_h_100", "Heures sup 100% :  " + h_100.Hours.ToString() + " H " + h_100.Minutes.ToString() + " min : " + Math.Round(0.1 * smic * h_100.TotalHours, 2).ToString() + " €");
+								treeView1.Nodes[prev].Nodes.Add(prev + "_h_100", "Heures sup 100% :  " + Math.Floor(h_100.TotalHours).ToString() + " H " + h_100.Minutes.ToString() + " min : " + Math.Round(0.1 * smic * h_100.TotalHours, 2).ToString() + " €");
 								masse = masse + Math.Round(0.1 * smic * h_100.TotalHours, 2);
 							}
 							if (nuit > ts_wed)
 							{
-								treeView1.Nodes[prev].Nodes.Add(prev + "_h_nuit", "Majoration de nuit 10% :  " + nuit.Hours.ToString() + " H " + nuit.Minutes.ToString() + " min : " + Math.Round(0.1 * smic * nuit.TotalHours, 2).ToString() + " €");
+								treeView1.Nodes[prev].Nodes.Add(prev + "_h_nuit", "Majoration de nuit 10% :  " + Math.Floor(nuit.TotalHours).ToString() + " H " + nuit.Minutes.ToString() + " min : " + Math.Round(0.1 * smic * nuit.TotalHours, 2).ToString() + " €");
 								masse = masse + Math.Round(0.1 * smic * nuit.TotalHours, 2);
 							}
 							if (dimat > ts_wed)
@@ -138,7 +138,7 @@ namespace BraleZo.PlanningGestatioSql
 							}
 							if (Main_form.recup == "P" && recup > ts_wed)
 							{
-								treeView1.Nodes[prev].Nodes.Add(prev + "_recup", "Paiement des repos compensateur :  " + recup.Hours.ToString() + " H " + recup.Minutes.ToString() + " min : " + Math.Round(smic * recup.TotalHours, 2).ToString() + " €");
+								treeView1.Nodes[prev].Nodes.Add(prev + "_recup", "Paiement des repos compensateur :  " + Math.Floor(recup.TotalHours).ToString() + " H " + recup.Minutes.ToString() + " min : " + Math.Round(smic * recup.TotalHours, 2).ToString() + " €");
 								masse = masse + Math.Round(smic * recup.TotalHours, 2);
 							}
 							treeView1.Nodes[prev].Text = prev + " :  " + Math.Floor(TotalHours.TotalHours).ToString("00") + " H " + TotalHours.Minutes.ToString("00") + " min : " + (masse + Math.Round(TotalHours.TotalHours * smic, 2)).ToString() + " € (smic*nb d'heures = " + Math.Round(TotalHours.TotalHours * smic, 2).ToString() + " € ;  Autres = " + masse + " € )";
@@ -189,7 +189,7 @@ namespace BraleZo.PlanningGestatioSql
 					{
 						if (dt1 >= DateTime.Today.AddHours(22))
 						{
-							nuit += dt2 - dt1 + (dt4 - dt3_);
+							nuit += (dt2 < DateTime.Today.AddHours(30) ? dt2 : DateTime.Today.AddHours(30)) - dt1 + (dt4 - dt3_);
 						}
 						else if (dt2 > DateTime.Today.AddHours(22))
 						{
@@ -210,6 +210,10 @@ namespace BraleZo.PlanningGestatioSql
 							else if (dt1 <= DateTime.Today.AddHours(6))
 							{
 								nuit += DateTime.Today.AddHours(6) - dt1;
+							}
+							if (dt4 > DateTime.Today.AddHours(22))
+							{
+								nuit += dt4 - (dt3_ > DateTime.Today.AddHours(22) ? dt3_ : DateTime.Today.AddHours(22));
 							}
 						}
 					}
@@ -358,37 +362,37 @@ namespace BraleZo.PlanningGestatioSql
 
 			if (h_25 > ts_zero)
 			{
-				treeView1.Nodes[emp].Nodes[emp + "_h_25"].Text = "Heures sup 25% :  " + h_25.Hours.ToString("00") + " H " + h_25.Minutes.ToString("00") + " min : " + Math.Round(0.25 * smic * h_25.TotalHours, 2).ToString() + " €";
+				treeView1.Nodes[emp].Nodes[emp + "_h_25"].Text = "Heures sup 25% :  " + Math.Floor(h_25.TotalHours).ToString("00") + " H " + h_25.Minutes.ToString("00") + " min : " + Math.Round(0.25 * smic * h_25.TotalHours, 2).ToString() + " €";
 				masse = masse + Math.Round(0.25 * smic * h_25.TotalHours, 2);
 			}
 			if (h_50 > ts_zero)
 			{
-				treeView1.Nodes[emp].Nodes[emp + "_h_50"].Text = "Heures sup 50% :  " + h_50.Hours.ToString("00") + " H " + h_50.Minutes.ToString("00") + " min : " + Math.Round(0.5 * smic * h_50.TotalHours, 2).ToString() + " €";
+				treeView1.Nodes[emp].Nodes[emp + "_h_50"].Text = "Heures sup 50% :  " + Math.Floor(h_50.TotalHours).ToString("00") + " H " + h_50.Minutes.ToString("00") + " min : " + Math.Round(0.5 * smic * h_50.TotalHours, 2).ToString() + " €";
 				masse = masse + Math.Round(0.5 * smic * h_50.TotalHours, 2);
 			}
 			if (h_100 > ts_zero)
 			{
-				treeView1.Nodes[emp].Nodes[emp + "_h_100"].Text = "Heures sup 100% :  " + h_100.Hours.ToString("00") + " H " + h_100.Minutes.ToString("00") + " min : " + Math.Round(0.1 * smic * h_100.TotalHours, 2).ToString() + " €";
+				treeView1.Nodes[emp].Nodes[emp + "_h_100"].Text = "Heures sup 100% :  " + Math.Floor(h_100.TotalHours).ToString("00") + " H " + h_100.Minutes.ToString("00") + " min : " + Math.Round(0.1 * smic * h_100.TotalHours, 2).ToString() + " €";
 				masse = masse + Math.Round(0.1 * smic * h_100.TotalHours, 2);
 			}
 			if (nuit > ts_zero)
 			{
-				treeView1.Nodes[emp].Nodes[emp + "_h_nuit"].Text = "Majoration de nuit 10% :  " + nuit.Hours.ToString("00") + " H " + nuit.Minutes.ToString("00") + " min : " + Math.Round(0.1 * smic * nuit.TotalHours, 2).ToString() + " €";
+				treeView1.Nodes[emp].Nodes[emp + "_h_nuit"].Text = "Majoration de nuit 10% :  " + Math.Floor(nuit.TotalHours).ToString("00") + " H " + nuit.Minutes.ToString("00") + " min : " + Math.Round(0.1 * smic * nuit.TotalHours, 2).ToString() + " €";
 				masse = masse + Math.Round(0.1 * smic * nuit.TotalHours, 2);
 			}
 			if (dimat > ts_zero)
 			{
-				treeView1.Nodes[emp].Nodes[emp + "_h_dimat"].Text = "Majoration dimanche matin " + Main_form.dimat + " % :  " + dimat.Hours.ToString("00") + " H " + dimat.Minutes.ToString("00") + " min : " + Math.Round(Main_form.dimat / 100 * smic * dimat.TotalHours, 2).ToString() + " €";
+				treeView1.Nodes[emp].Nodes[emp + "_h_dimat"].Text = "Majoration dimanche matin " + Main_form.dimat + " % :  " + Math.Floor(dimat.TotalHours).ToString("00") + " H " + dimat.Minutes.ToString("00") + " min : " + Math.Round(Main_form.dimat / 100 * smic * dimat.TotalHours, 2).ToString() + " €";
 				masse = masse + Math.Round(Main_form.dimat / 100 * smic * dimat.TotalHours, 2);
 			}
 			if (dimaprem > ts_zero)
 			{
-				treeView1.Nodes[emp].Nodes[emp + "_h_dimaprem"].Text = "Majoration dimanche matin " + Main_form.dimaprem + " % :  " + dimaprem.Hours.ToString("00") + " H " + dimaprem.Minutes.ToString("00") + " min : " + Math.Round(Main_form.dimaprem / 100 * smic * dimaprem.TotalHours, 2).ToString() + " €";
+				treeView1.Nodes[emp].Nodes[emp + "_h_dimaprem"].Text = "Majoration dimanche matin " + Main_form.dimaprem + " % :  " + Math.Floor(dimaprem.TotalHours).ToString("00") + " H " + dimaprem.Minutes.ToString("00") + " min : " + Math.Round(Main_form.dimaprem / 100 * smic * dimaprem.TotalHours, 2).ToString() + " €";
 				masse = masse + Math.Round(Main_form.dimaprem / 100 * smic * dimaprem.TotalHours, 2);
 			}
 			if (Main_form.recup == "P" && recup > ts_zero)
 			{
-				treeView1.Nodes[emp].Nodes[emp + "_recup"].Text = "Paiement des repos compensateur :  " + recup.Hours.ToString("00") + " H " + recup.Minutes.ToString("00") + " min : " + Math.Round(smic * recup.TotalHours, 2).ToString() + " €";
+				treeView1.Nodes[emp].Nodes[emp + "_recup"].Text = "Paiement des repos compensateur :  " + Math.Floor(recup.TotalHours).ToString("00") + " H " + recup.Minutes.ToString("00") + " min : " + Math.Round(smic * recup.TotalHours, 2).ToString() + " €";
 				masse = masse + Math.Round(smic * recup.TotalHours, 2);
 			}
 			treeView1.Nodes[emp].Text = emp + " :  " + Math.Floor(h_nb.TotalHours).ToString("00") + " H " + h_nb.Minutes.ToString("00") + " min : " + (masse + Math.Round(h_nb.TotalHours * smic, 2)).ToString() + " € (smic*nb d'heures = " + Math.Round(h_nb.TotalHours * smic, 2).ToString() + " € ;  Autres = " + masse + " € )";
