@@ -396,11 +396,12 @@ namespace BraleZo.PlanningGestatioSql
 				// The line step is the height of "H" in font_plan plus 2 pixels of spacing,
 				// rounded up.
 				y=y+(int)Math.Ceiling(e.Graphics.MeasureString("H",font_plan).Height)+2;
-				// The row that crosses the bottom limit of 1120 has already been drawn. Breaking
-				// before kox++ prints it again at the top of the next page. HasMorePages keeps the
-				// value set for the previous row, which is true because that row was not the last.
+				// The row that crosses the bottom limit of 1120 has already been drawn, so it is
+				// consumed before breaking. HasMorePages is then true only while rows remain.
 				if (y>=1120)
                 {
+                    kox++;
+                    e.HasMorePages = kox < dt_plan_emp.Rows.Count;
                     break;
                 }
 				kox++;
