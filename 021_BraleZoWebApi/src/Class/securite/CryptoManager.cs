@@ -15,7 +15,7 @@ namespace BraleZo.WebApi.Class.securite
             try
             {
                 int nb = 10;
-                char[] nouv_chaine = new char[nb];
+                char[] nouv_chaine = new char[Math.Max(nb, mdp.Length)];
                 char[] tab_mdp = mdp.ToLower().ToCharArray();
                 string ret = "";
                 byte a = 0;
