@@ -49,7 +49,7 @@ namespace BraleZo.WebApi.Controllers
             }
             catch (Exception e)
             {
-                return null;
+                throw;
             }
         }
 
