@@ -19,6 +19,8 @@ namespace BraleZo.WebApi.Controllers
     /// </summary>
     public class BonCommandeController : ApiController
     {
+        private static readonly object verrouNumeroBon = new object();
+
         /// <summary>
         /// Recuperation de commandes
         /// </summary>
@@ -295,6 +297,8 @@ namespace BraleZo.WebApi.Controllers
                     }
 
 
+                    lock (verrouNumeroBon)
+                    {
                     if (bonC.Bc_id > 0)
                     {
                         var bc1 = db.bon_commande.Where(x => x.bc_id == bonC.Bc_id).First();
@@ -378,6 +382,7 @@ namespace BraleZo.WebApi.Controllers
                     }
 
                     db.SaveChanges();
+                    }
 
                     HttpResponseMessage reponse = new HttpResponseMessage(HttpStatusCode.OK);
                     reponse.ReasonPhrase = idbon.ToString();
