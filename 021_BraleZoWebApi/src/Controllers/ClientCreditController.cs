@@ -21,6 +21,7 @@ namespace BraleZo.WebApi.Controllers
 {
     public class ClientCreditController : ApiController
     {
+        private static readonly object CreationLock = new object();
         public IEnumerable<Client_Credit> Get()
         {
             Entities EntitiesClient = new Entities();
@@ -116,9 +117,11 @@ namespace BraleZo.WebApi.Controllers
                                 }
                                 else
                                 {
+                                    lock (CreationLock)
+                                    {
                                     //client.Cc_id devient négatif -> création puis d'un Nouveau Client
                                     int pers_max_id = 1;
-                                    pers_max_id = ((from c in Client_CreditEntities.personne select c.pers_id).Max());
+                                    pers_max_id = ((from c in Client_CreditEntities.personne select (int?)c.pers_id).Max() ?? 0);
                                     pers_max_id = pers_max_id + 1;
                                     personne PersonneAInserer = new personne
                                     {
@@ -135,7 +138,7 @@ namespace BraleZo.WebApi.Controllers
                                     };
                                     Client_CreditEntities.personne.Add(PersonneAInserer);
                                     Client_CreditEntities.Entry(PersonneAInserer).State = EntityState.Added;
-                                    Nvid = ((from c in Client_CreditEntities.client_credit select c.cc_id).Max());
+                                    Nvid = ((from c in Client_CreditEntities.client_credit select (long?)c.cc_id).Max() ?? 0);
                                     Nvid = Nvid + 1;
                                     client_credit MyCredit = new client_credit
                                     {
@@ -154,6 +157,8 @@ namespace BraleZo.WebApi.Controllers
                                     }
                                     Client_CreditEntities.client_credit.Add(MyCredit);
                                     Client_CreditEntities.Entry(MyCredit).State = EntityState.Added;
+                                    Client_CreditEntities.SaveChanges();
+                                    }
                                 }
                                 Client_CreditEntities.SaveChanges();
 
