@@ -128,7 +128,7 @@ namespace BraleZo.WebApi.Controllers
             }
             catch (Exception e)
             {
-                string cEx = e.ToString().Replace(Environment.NewLine, " _ ").Replace(@"\", " _ ");//on supprime les saut de ligne
+                string cEx = e.Message.Replace(Environment.NewLine, " _ ").Replace(@"\", " _ ");//on supprime les saut de ligne
                 cEx = cEx.Replace("\n", "").Replace("\r", "");
 
                 int maxLength = 400;
