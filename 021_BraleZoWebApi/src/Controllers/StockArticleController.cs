@@ -72,8 +72,8 @@ namespace BraleZo.WebApi.Controllers
                     //stock des articles dans la BD
                     int stockArt = 0;
                     int idStockArt = stockArt;
-                    stockArt = idStockArt + (int)context.stock_article.Where(s => s.sa_art == (int)art.Art.Art_Id).FirstOrDefault().sa_qte.Value;
-                    decimal? newQte = osa.sa_qte + rectiStock;
+                    stockArt = idStockArt + (int)(context.stock_article.Where(s => s.sa_art == (int)art.Art.Art_Id).Sum(s => s.sa_qte) ?? 0);
+                    decimal? newQte = stockArt + rectiStock;
                     //articles modifies dans position_stock dans la BD
                     List<position_stock> ops = context.position_stock.Where(p => p.ps_art == art.Art.Art_Id && p.ps_stock == stock.Stk_id && p.ps_date >= dateRectifStock).ToList();
 
