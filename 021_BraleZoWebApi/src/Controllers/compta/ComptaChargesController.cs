@@ -21,9 +21,9 @@ namespace BraleZo.WebApi.Controllers.compta
             Entities basecg = new Entities();
             List<Class.stats.Compta> charges = new List<Class.stats.Compta>();
 
-            // The start is set to day 01 of debut's month, written day first, so every period is a
+            // The start is set to day 01 of debut's month, so every period is a
             // whole calendar month.
-            System.DateTime m = Convert.ToDateTime("01/" + debut.Month + "/" + debut.Year);
+            System.DateTime m = new System.DateTime(debut.Year, debut.Month, 1);
             // A month is included while its first day is before fin, so a partial last month
             // counts. debut 15/03 and fin 10/05 give March, April and May. If fin falls on the
             // first of a month, that month is excluded. If fin is at or before the first month's
