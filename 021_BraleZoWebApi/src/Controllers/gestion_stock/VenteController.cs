@@ -19,8 +19,11 @@ namespace BraleZo.WebApi.Controllers.gestion_stock
 {
     public class VenteController : ApiController
     {
+        private static readonly object VenteLock = new object();
+
         public HttpResponseMessage POST(Devis dv)
         {
+            bool venteLockTaken = false;
             try
             {
                 BraleZo.Norme.ClassVente.AfficheMessageBox = false;
@@ -227,6 +230,7 @@ namespace BraleZo.WebApi.Controllers.gestion_stock
                     int NumCptReport_Charges = 41010000;
                     bool AvecReport_Prod = false;
                     int NumCptReport_Prod = 41800000;
+                    System.Threading.Monitor.Enter(VenteLock, ref venteLockTaken);
                     BraleZo.Norme.ClassVente.SetParams(db, AfficheMessageBox, Remise, NomBaseBD, mess_partie1, NumPosteMachine, NumAgence, DateOpenClosePeriode, VerrouBis, Periodicity, AvecReport, NumCptReport_Charges, AvecReport_Prod, NumCptReport_Prod);
 
                     Boolean Tik = true;
@@ -461,6 +465,10 @@ namespace BraleZo.WebApi.Controllers.gestion_stock
                 var message = new HttpResponseMessage(HttpStatusCode.BadRequest);
                 message.ReasonPhrase = aEntityValidationErrors;
                 return message;
+            }
+            finally
+            {
+                if (venteLockTaken) System.Threading.Monitor.Exit(VenteLock);
             }
         }
     }
