@@ -46,7 +46,7 @@ namespace BraleZo.WebApi.Controllers.habitat
                                 Mult_achat_mult = (from c in db.mult_achat_article where c.maa_art == p.art_id select c.maa_mult).FirstOrDefault(),
 
                                 Mult_achat_qte = (from c in db.mult_achat_article where c.maa_art == p.art_id select c.maa_qte).FirstOrDefault(),
-                                StockDispo = ((from c in db.stock_article where c.sa_art == p.art_id select c.sa_qte).Sum() == null ? 0 : (from c in db.stock_article where c.sa_art == p.art_id select c.sa_qte).Sum()) - (from c in db.vente where c.caisse.cais_date_cloture == null && c.v_art == p.art_id select c.v_qte).Sum(),
+                                StockDispo = ((from c in db.stock_article where c.sa_art == p.art_id select c.sa_qte).Sum() == null ? 0 : (from c in db.stock_article where c.sa_art == p.art_id select c.sa_qte).Sum()) - ((from c in db.vente where c.caisse.cais_date_cloture == null && c.v_art == p.art_id select c.v_qte).Sum() == null ? 0 : (from c in db.vente where c.caisse.cais_date_cloture == null && c.v_art == p.art_id select c.v_qte).Sum()),
                                 Art_Famille_libelle = (from f in db.famille where f.fam_id == p.art_famille select f).FirstOrDefault().fam_libelle,
                                 Art_Rayon_libelle = (from r in db.rayon where r.ray_id == p.art_rayon select r).FirstOrDefault().ray_libelle,
                                 Art_Sous_Rayon_libelle = (from s in db.sous_rayon where s.sray_id == p.sous_rayon.sray_id select s).FirstOrDefault().sray_libelle ?? null
@@ -103,7 +103,7 @@ namespace BraleZo.WebApi.Controllers.habitat
                                 Art_unite_commande = p.art_unite_commande,
                                 Mult_achat_mult = (from c in db.mult_achat_article where c.maa_art == p.art_id select c.maa_mult).FirstOrDefault(),
                                 Mult_achat_qte = (from c in db.mult_achat_article where c.maa_art == p.art_id select c.maa_qte).FirstOrDefault(),
-                                StockDispo = ((from c in db.stock_article where c.sa_art == p.art_id select c.sa_qte).Sum() == null ? 0 : (from c in db.stock_article where c.sa_art == p.art_id select c.sa_qte).Sum()) - (from c in db.vente where c.caisse.cais_date_cloture == null && c.v_art == p.art_id select c.v_qte).Sum(),
+                                StockDispo = ((from c in db.stock_article where c.sa_art == p.art_id select c.sa_qte).Sum() == null ? 0 : (from c in db.stock_article where c.sa_art == p.art_id select c.sa_qte).Sum()) - ((from c in db.vente where c.caisse.cais_date_cloture == null && c.v_art == p.art_id select c.v_qte).Sum() == null ? 0 : (from c in db.vente where c.caisse.cais_date_cloture == null && c.v_art == p.art_id select c.v_qte).Sum()),
                                 Art_Famille_libelle = (from f in db.famille where f.fam_id == p.art_famille select f).FirstOrDefault().fam_libelle,
                                 Art_Rayon_libelle = (from r in db.rayon where r.ray_id == p.art_rayon select r).FirstOrDefault().ray_libelle,
                                 Art_Sous_Rayon_libelle = (from s in db.sous_rayon where s.sray_id == p.sous_rayon.sray_id select s).FirstOrDefault().sray_libelle ?? null
