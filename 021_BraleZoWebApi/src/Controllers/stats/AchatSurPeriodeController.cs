@@ -43,7 +43,7 @@ namespace BraleZo.WebApi.Controllers.stats
                 Date = facture_achat.Where(f => f.fa_id == x.ea_fac).FirstOrDefault().fa_date_facture,
                 Qte = x.ea_qte,
                 Fournisseur = facture_achat.Where(y => y.fa_id == x.ea_fac).FirstOrDefault().fa_fournisseur,
-                Puaht = puaht.Value,
+                Puaht = puaht.GetValueOrDefault(),
                 Puvttc = pvttc
             }).OrderBy(y => y.Date).ToList();
             return aspList;
