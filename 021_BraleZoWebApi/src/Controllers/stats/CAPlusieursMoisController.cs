@@ -90,7 +90,8 @@ namespace BraleZo.WebApi.Controllers.stats
                 }
                 
             }
-            Liste2.Add(chiffre);
+            if (chiffre != null)
+                Liste2.Add(chiffre);
             return Liste2;
            
         }
