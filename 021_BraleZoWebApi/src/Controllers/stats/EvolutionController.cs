@@ -57,7 +57,7 @@ namespace BraleZo.WebApi.Controllers.stats
         {
             List<InfoMois> ListMois = new List<InfoMois>();
 
-            while (date1 < date2)
+            while (new DateTime(date1.Year, date1.Month, 1) < date2)
             {
                 // Obtenir le nombre de jours dans le mois en cours
                 int joursDansMois = DateTime.DaysInMonth(date1.Year, date1.Month);
