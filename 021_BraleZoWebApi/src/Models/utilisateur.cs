@@ -4,6 +4,7 @@ namespace BraleZo.WebApi.Models
 {
     using System;
     using System.Collections.Generic;
+    using System.Runtime.Serialization;
     
     public class utilisateur
     {
@@ -36,6 +37,7 @@ namespace BraleZo.WebApi.Models
     
         public short util_id { get; set; }
         public string util_login { get; set; }
+        [IgnoreDataMember]
         public string util_pass { get; set; }
         public short util_niveau { get; set; }
         public Nullable<int> util_pers { get; set; }
