@@ -239,9 +239,10 @@ namespace Mes_controls
                         decimal OutValue = 0;
                         if (e.KeyChar != Convert.ToChar(178))//^2
                         {
-                           // The candidate text is the current text plus the key at the end,
-                           // regardless of caret or selection position.
-                           if (!Decimal.TryParse(this.Text + e.KeyChar, out OutValue))
+                           // The candidate text is the current text with the key put at the caret,
+                           // replacing any selection.
+                           string candidate = this.Text.Remove(this.SelectionStart, this.SelectionLength).Insert(this.SelectionStart, e.KeyChar.ToString());
+                           if (!Decimal.TryParse(candidate, out OutValue) && (candidate != "-"))
                             {
                                 e.Handled = true;
                                 break;
@@ -268,9 +269,8 @@ namespace Mes_controls
 
                             Virgule_pos = ss.IndexOf(',');                               // Il existe une virgule
 
-                            // The decimal limit is skipped while text is selected because the key
-                            // will replace that selection.
-                            if ((Virgule_pos != -1) && (this.SelectedText.Length == 0))
+                            // The candidate already accounts for any selection the key replaces.
+                            if (Virgule_pos != -1)
                                 if ((ss.Length - (Virgule_pos + 1)) > (this._MaxNumerAfterComa)) e.Handled = true; else e.Handled = false;
                             else
                                 e.Handled = false;
