@@ -74,6 +74,7 @@ namespace Projet_Wacom.Formulaires
             bt_OK.Tag = string.Empty;
             tb_instance_distant.Text = _mac.instance;
             tb_ip_distant.Text = _mac.ip_adresse;
+            tb_port.Text = _mac.port;
         }
 
         private void bt_OK_Click(object sender, EventArgs e)
@@ -111,7 +112,7 @@ namespace Projet_Wacom.Formulaires
             {
                 if (ValidIP(tb_ip_distant.Text))
                 {
-                    if (Utilitaires.checkconnexion_donnimage(tb_ip_distant.Text + port, tb_instance_distant.Text, port))
+                    if (Utilitaires.checkconnexion_donnimage(tb_ip_distant.Text, tb_instance_distant.Text, port))
                     {
                         MessageBox.Show("Test OK!");
                         bt_OK.Enabled = true;
