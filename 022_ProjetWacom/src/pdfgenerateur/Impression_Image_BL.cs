@@ -46,6 +46,10 @@ namespace pdfgenerateur
         private bool _erreur = true;
         private bool _isTypeInitialized;
         private List<LienPdf> _lienpdf;
+        /// <summary>
+        /// The LienPdf entry of each client in _client, at the same index.
+        /// </summary>
+        private List<LienPdf> _lienpdf_client = new List<LienPdf>();
         private string _ip_distant, _instance, _port;
         readonly dbgestionDataContext w;
         /// <summary>
@@ -54,6 +58,11 @@ namespace pdfgenerateur
         /// </summary>
         public const int larg_page_A4_pdf = 595;
         public const int haut_page_A4_pdf = 842;
+        /// <summary>
+        /// The grid layout is in hundredths of an inch, as in PrintDocument. This converts it to
+        /// PDF points (1/72 inch).
+        /// </summary>
+        private const double centieme_vers_point = 72.0 / 100.0;
 
         [DllImport("Kernel32.dll", CharSet = CharSet.Unicode, EntryPoint = "IsWow64Process", SetLastError = true)]
         extern static bool IsWow64Process(IntPtr hProcess, out bool Wow64Process);
@@ -131,6 +140,7 @@ namespace pdfgenerateur
                             bl_temp.lien = lp.lienpdf;
                             bl_temp.insertbl(liste_tmp);
                             _client.Add(bl_temp);
+                            _lienpdf_client.Add(lp);
                         }
                         else lp.erreur = "Pas de BL pour ce client dans la période demandée (" + lp.periode1.ToShortDateString() + " au " + lp.periode2.ToShortDateString() + " )";
                     }
@@ -234,7 +244,7 @@ namespace pdfgenerateur
                             // The document name becomes the print job name. A later step reuses it
                             // as the output file name when the client has no link.
                             doc_print.DocumentName = Filedocument;
-                            _lienpdf[_compteur_client].montant = _client[_compteur_client].sommebl();
+                            _lienpdf_client[_compteur_client].montant = _client[_compteur_client].sommebl();
                             doc_print.Print();
                             if (_compteur_client < _client.Count)
                             {
@@ -274,16 +284,16 @@ namespace pdfgenerateur
                                     else
                                         lien = _client[j - 1].lien;
                                     newJob.ConvertTo(lien);
-                                    _lienpdf[j - 1].lienpdf = string.Empty;
+                                    _lienpdf_client[j - 1].lienpdf = string.Empty;
                                     if (!newJob.IsFinished || !newJob.IsSuccessful)
                                     {
                                         MessageBox.Show("Impossible de convertir en pdf!! ");
-                                        _lienpdf[j - 1].lienpdf = string.Empty;
+                                        _lienpdf_client[j - 1].lienpdf = string.Empty;
                                     }
                                     else
                                     {
                                         pdfforge.PDFCreator.UI.ComWrapper.OutputFiles outputFilesObject = newJob.GetOutputFiles;
-                                        _lienpdf[j - 1].lienpdf = outputFilesObject.GetFilename(0);
+                                        _lienpdf_client[j - 1].lienpdf = outputFilesObject.GetFilename(0);
                                     }
                                     j++;
                                 }
@@ -314,8 +324,7 @@ namespace pdfgenerateur
 
         /// <summary>
         /// Same PDFCreator path, using the printer named "pdfcgsoft" in any case. If imprimer is
-        /// true, the printing goes to nom_imprimante instead, and each resulting file is then sent
-        /// raw to that printer.
+        /// true, each resulting file is then sent raw to nom_imprimante.
         /// </summary>
         public List<LienPdf> StartToPrint(bool imprimer = false, string nom_imprimante = "")
         {
@@ -369,12 +378,6 @@ namespace pdfgenerateur
                     printDialog.Document = doc_print;
                     printDialog.UseEXDialog = true;
                     doc_print.PrinterSettings.PrinterName = nom_printer;
-                    if (imprimer)
-                    {
-                        // With direct printing, the documents go to the given printer rather than
-                        // the PDF printer found above.
-                        doc_print.PrinterSettings.PrinterName = nom_imprimante;
-                    }
                     PrinterSettings settings = doc_print.PrinterSettings;
                     pdfforge.PDFCreator.UI.ComWrapper.Queue q = CreateQueue();
                     try
@@ -401,7 +404,7 @@ namespace pdfgenerateur
                             t = "trace 6 : ";
                             doc_print.DocumentName = Filedocument;
                             t = "trace 7 : ";
-                            _lienpdf[_compteur_client].montant = _client[_compteur_client].sommebl();
+                            _lienpdf_client[_compteur_client].montant = _client[_compteur_client].sommebl();
                             t = "trace 8 : ";
                             doc_print.Print();
                             t = "trace 9 : ";
@@ -468,16 +471,16 @@ namespace pdfgenerateur
                                     t = "trace 25 : ";
                                     // Cleared first so a failed conversion leaves an empty link
                                     // for this entry.
-                                    _lienpdf[j - 1].lienpdf = string.Empty;
+                                    _lienpdf_client[j - 1].lienpdf = string.Empty;
                                     if (!newJob.IsFinished || !newJob.IsSuccessful)
                                     {
                                         MessageBox.Show("Impossible de convertir en pdf!! ");
-                                        _lienpdf[j - 1].lienpdf = string.Empty;
+                                        _lienpdf_client[j - 1].lienpdf = string.Empty;
                                     }
                                     else
                                     {
                                         pdfforge.PDFCreator.UI.ComWrapper.OutputFiles outputFilesObject = newJob.GetOutputFiles;
-                                        _lienpdf[j - 1].lienpdf = outputFilesObject.GetFilename(0);
+                                        _lienpdf_client[j - 1].lienpdf = outputFilesObject.GetFilename(0);
                                     }
                                     j++;
                                 }
@@ -558,12 +561,12 @@ namespace pdfgenerateur
                     else
                     {
                         t = "trace 5 : ";
-                        convertedFilePath = _client[_compteur_client].num_client + "- " + _client[_compteur_client].nom_client + "-" + DateTime.Now.ToString("yyyyMMddHHmmss");
+                        convertedFilePath = string.Concat((_client[_compteur_client].num_client + "- " + _client[_compteur_client].nom_client + "-" + DateTime.Now.ToString("yyyyMMddHHmmss")).Split(Path.GetInvalidFileNameChars())) + ".pdf";
                     }
 
                     t = "trace 6 : ";
                     t = "trace 7 : ";
-                    _lienpdf[_compteur_client].montant = _client[_compteur_client].sommebl();
+                    _lienpdf_client[_compteur_client].montant = _client[_compteur_client].sommebl();
 
                     t = "trace 8 : ";
                     // A new document and page list per client. AjouterPage adds the first page and
@@ -577,8 +580,14 @@ namespace pdfgenerateur
                     _compteur_detail = 0;
                     _page = 1;
 
-                    // GenererPdf calls PrintPagePdf once for this document.
+                    // GenererPdf calls PrintPagePdf once per page, and a page is added while notes
+                    // of this client remain.
                     GenererPdf();
+                    while (_compteur_detail > 0)
+                    {
+                        AjouterPage();
+                        GenererPdf();
+                    }
                     pdf.Save(convertedFilePath);
                     if (affichePdf) { System.Diagnostics.Process.Start(convertedFilePath); }
                 }
@@ -676,9 +685,9 @@ namespace pdfgenerateur
                     //ligne pour les titres (numero client, qqté de pages)
                     if (x == 50 && y == 50)
                     {
-                        // Same coordinates as the PrintDocument path.
-                        XPoint titre = new XPoint(50, 1130);
-                        XPoint page = new XPoint(413, 1130);
+                        // Same coordinates as the PrintDocument path, converted to points.
+                        XPoint titre = new XPoint(50 * centieme_vers_point, 1130 * centieme_vers_point);
+                        XPoint page = new XPoint(413 * centieme_vers_point, 1130 * centieme_vers_point);
                         // sommebl() is divided by 100 and shown in the current culture's currency
                         // format, for example 12345 shows as 123.45.
                         gfx.DrawString(_client[_compteur_client].num_client + "  " + _client[_compteur_client].nom_client + " ( " + (((float)_client[_compteur_client].sommebl()) / 100).ToString("c", CultureInfo.CurrentCulture) + " )", new XFont("Arial", 10), new XSolidBrush(Noir), titre);
@@ -699,6 +708,7 @@ namespace pdfgenerateur
                         {
                             //je le fais pour enlever le bi
                             string fichier = @"c:\gc\pdfs\temp.png";
+                            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(fichier)));
                             image.Save(fichier, System.Drawing.Imaging.ImageFormat.Png);
                         }
                         Bl_image = image;
@@ -718,10 +728,10 @@ namespace pdfgenerateur
                         g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
 
                         System.Drawing.Point point1 = new System.Drawing.Point(x, y);
-                        // Turns y into a position on the right page, adding a page or switching
-                        // gfx when needed.
-                        double posY = RetournePosY_SetPage(y);
-                        XRect xRect = new XRect(point1.X, posY, imageW, imageH);
+                        // Turns y, in points and offset by the pages before it, into a position
+                        // on the right page, adding a page or switching gfx when needed.
+                        double posY = RetournePosY_SetPage(y * centieme_vers_point + (_page - 1) * haut_page_A4_pdf);
+                        XRect xRect = new XRect(point1.X * centieme_vers_point, posY, imageW * centieme_vers_point, imageH * centieme_vers_point);
 
                         using (System.Drawing.Image imgTemp_ = image)
                         {
@@ -729,6 +739,7 @@ namespace pdfgenerateur
                             {
                                 //je le fais pour enlever le bi
                                 string fichier = @"c:\gc\pdfs\temp.png";
+                                Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(fichier)));
                                 imgTemp_.Save(fichier, System.Drawing.Imaging.ImageFormat.Png);
                                 // The image is re-encoded to PNG in memory so PDFsharp can load it
                                 // as an XImage.
@@ -744,7 +755,7 @@ namespace pdfgenerateur
                     // more than whitespace.
                     if (!string.IsNullOrEmpty(_client[_compteur_client].liste_bl[i].wac_remarque) && !string.IsNullOrWhiteSpace(_client[_compteur_client].liste_bl[i].wac_remarque))
                         gfx.DrawString("[" + _client[_compteur_client].liste_bl[i].wac_remarque + "]", new XFont("Calibri", 9, XFontStyleEx.Bold),
-                        new XSolidBrush(Noir), x, y + 110);
+                        new XSolidBrush(Noir), x * centieme_vers_point, (y + 110) * centieme_vers_point);
 
                     x = x + _size_image_to_print.Width + 15;
 
@@ -870,7 +881,8 @@ namespace pdfgenerateur
         private System.Drawing.Bitmap ByteToImage(byte[] blob)
         {
             System.Drawing.Bitmap Imagene = null;
-            using (MemoryStream mStream = new MemoryStream())
+            // The stream is left open, as the bitmap reads from it for its whole lifetime.
+            MemoryStream mStream = new MemoryStream();
             {
                 byte[] pData = blob;
                 mStream.Write(pData, 0, Convert.ToInt32(pData.Length));
