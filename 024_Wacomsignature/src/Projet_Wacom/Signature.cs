@@ -123,6 +123,7 @@ namespace Projet_Wacom
             largeur_support = s.Width;
             hauteur_support = s.Height;
             label1.Text = "Taille de " + largeur_support.ToString();
+            if (largeur_support <= 0 || hauteur_support <= 0) return source;
             // Resizes to the canvas computed by Taille_support, so the bitmap is exactly as large
             // as the stacked lines.
             source = new Bitmap(source, new Size(largeur_support, hauteur_support));
