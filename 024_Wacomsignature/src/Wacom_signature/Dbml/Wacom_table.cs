@@ -42,7 +42,7 @@ namespace Wacom_signature.Dbml
 		/// Identity column that the database fills in. AutoSync.Always reads the value back into
 		/// wac_id after each insert or update.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_wac_id", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_wac_id", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long wac_id
 		{
 			get
