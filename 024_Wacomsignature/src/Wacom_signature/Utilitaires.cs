@@ -63,8 +63,8 @@ namespace Wacom_signature
         internal static string connexion_string_Donneesim(string adresse_ip, string instance, string port)
         {
             string my_port = port;
-            // The port is joined to the host with a comma, as in "host,port". An empty port adds
-            // nothing.
+            // The port is joined to the server name with a comma, as in "host\instance,port". An
+            // empty port adds nothing.
             if (my_port != String.Empty)
             {
                 my_port = "," + my_port;
@@ -79,7 +79,7 @@ namespace Wacom_signature
             else
             {
                 // DBMSSOCN makes the client use TCP/IP for the remote server.
-                return "Data Source=" + adresse_ip + my_port + "\\" + instance + ";Network Library = DBMSSOCN;Initial Catalog=DONNEES_IMAGES;User id=clients;Password=<password>;";
+                return "Data Source=" + adresse_ip + "\\" + instance + my_port + ";Network Library = DBMSSOCN;Initial Catalog=DONNEES_IMAGES;User id=clients;Password=<password>;";
             }
         }
         internal static string connexion_string_v2(string adresse_ip, string instance)
