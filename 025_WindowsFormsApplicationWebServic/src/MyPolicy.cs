@@ -6,6 +6,6 @@ public class MyPolicy : ICertificatePolicy
     public bool CheckValidationResult(ServicePoint srvPoint, X509Certificate certificate,
     WebRequest request, int certificateProblem)
     {
-        return true;
+        return certificateProblem == 0;
     }
 }
