@@ -515,10 +515,12 @@ Un résultat OK pour ce dernier passage doit être un JSON avec la valeur "state
                 if (Jeton.Trim().Length > 0)
                 {
                     JObject retour = JObject.Parse(Jeton);
-                    JObject data = JObject.Parse((string)retour["data"]);
+                    JObject data = JObject.Parse(retour["data"].ToString());
                     string withError = (string)data["withError"];    //0 sans Erreur
-                    string state = data["operation"]["state"].ToString();   //E,C,K
-                    string total = (string)data["operation"]["total"];
+                    // The keys are read whatever their case (State or state, ...).
+                    JObject operation = (JObject)data["operation"];
+                    string state = operation.GetValue("State", StringComparison.OrdinalIgnoreCase).ToString();   //E,C,K
+                    string total = (string)operation.GetValue("Total", StringComparison.OrdinalIgnoreCase);
                     if (total != null)
                     {
                         if (total.Trim().Length > 0)
@@ -526,7 +528,7 @@ Un résultat OK pour ce dernier passage doit être un JSON avec la valeur "state
                             Total = Convert.ToDecimal(total) / 100;
                         }
                     }
-                    string totalIn = (string)data["operation"]["totalin"];
+                    string totalIn = (string)operation.GetValue("TotalIn", StringComparison.OrdinalIgnoreCase);
                     if (totalIn != null)
                     {
                         if (totalIn.Trim().Length > 0)
@@ -534,7 +536,7 @@ Un résultat OK pour ce dernier passage doit être un JSON avec la valeur "state
                             TotalIn = Convert.ToDecimal(totalIn) / 100;
                         }
                     }
-                    string totalOut = (string)data["operation"]["totalout"];
+                    string totalOut = (string)operation.GetValue("TotalOut", StringComparison.OrdinalIgnoreCase);
                     if (totalOut != null)
                     {
                         if (totalOut.Trim().Length > 0)
@@ -638,7 +640,7 @@ Un résultat OK pour ce dernier passage doit être un JSON avec la valeur "state
                 Jeton = jeton;
                 JObject retour = JObject.Parse(jeton);
                 string code = (string)retour["code"];
-                string data = (string)retour["data"];
+                string data = retour["data"].ToString();
 
                 if (code == "1")  //"code":"1")
                 {
@@ -648,19 +650,19 @@ Un résultat OK pour ce dernier passage doit être un JSON avec la valeur "state
                     {
                         ChecklevelAnswer OneLevelAnswer = new ChecklevelAnswer
                         {
-                            CurrencyId = (string)donnees[n][("CurrencyId")],
-                            Value = (string)donnees[n][("Value")],
-                            Type = (string)donnees[n][("Type")],
-                            Destination = (string)donnees[n][("Destination")],
-                            MinLevel = (string)donnees[n][("MinLevel")],
-                            MaxLevel = (string)donnees[n][("MaxLevel")],
-                            DepositLevel = (string)donnees[n][("DepositLevel")],
-                            MaxPiecesExchange = (string)donnees[n][("MaxPiecesExchange")],
-                            MaxPiecesChange = (string)donnees[n][("MaxPiecesChange")],
-                            State = (string)donnees[n][("State")],
-                            Image = (string)donnees[n][("Image")],
-                            LevelRecycler = (string)donnees[n][("LevelRecycler")],
-                            LevelCasete = (string)donnees[n][("LevelCasete")]
+                            CurrencyId = (string)donnees.PropertyValues().ElementAt(i)[("CurrencyId")],
+                            Value = (string)donnees.PropertyValues().ElementAt(i)[("Value")],
+                            Type = (string)donnees.PropertyValues().ElementAt(i)[("Type")],
+                            Destination = (string)donnees.PropertyValues().ElementAt(i)[("Destination")],
+                            MinLevel = (string)donnees.PropertyValues().ElementAt(i)[("MinLevel")],
+                            MaxLevel = (string)donnees.PropertyValues().ElementAt(i)[("MaxLevel")],
+                            DepositLevel = (string)donnees.PropertyValues().ElementAt(i)[("DepositLevel")],
+                            MaxPiecesExchange = (string)donnees.PropertyValues().ElementAt(i)[("MaxPiecesExchange")],
+                            MaxPiecesChange = (string)donnees.PropertyValues().ElementAt(i)[("MaxPiecesChange")],
+                            State = (string)donnees.PropertyValues().ElementAt(i)[("State")],
+                            Image = (string)donnees.PropertyValues().ElementAt(i)[("Image")],
+                            LevelRecycler = (string)donnees.PropertyValues().ElementAt(i)[("LevelRecycler")],
+                            LevelCasete = (string)donnees.PropertyValues().ElementAt(i)[("LevelCasete")]
                         };
                         ListCheckLevelAnswer.Add(OneLevelAnswer);
                     }
@@ -897,7 +899,7 @@ operationType= /{\"Id\":4}
                 {
                     JObject retour = JObject.Parse(jeton);
                     string code = (string)retour["code"];
-                    string data = (string)retour["data"];
+                    string data = retour["data"].ToString();
                     if (code == "1")  //"code":"1")
                     {
 
@@ -912,7 +914,7 @@ operationType= /{\"Id\":4}
                             {
                                 name = (string)ligne["Name"],
                                 Amount = Convert.ToDecimal((string)ligne["Amount"]) / 100,
-                                Type = (ETypeOpRequest)(int)ligne["Type"],
+                                Type = (ETypeOpRequest)(int)(decimal)ligne["Type"],
                                 PosId = (string)ligne["PosId"],
                                 PosUser = (string)ligne["PosUser"],
                                 AmoutIn = Convert.ToDecimal(ligne["AmountIn"]) / 100,
