@@ -34,7 +34,7 @@ namespace WindowsFormsApplicationWebServiceJson
         this.vente = true;
         this.montant = -montant;
       }
-      if (vente)
+      if (this.vente)
       {
         messageultraLabel2.Text = messInserer;
         // With forcemontant, the finish button is hidden, so the cashier can only wait for the
@@ -517,6 +517,7 @@ namespace WindowsFormsApplicationWebServiceJson
       catch (Exception ex)
       {
         BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), "JSON v." + 1.ToString());
+        throw;
       }
     }
     private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -540,7 +541,11 @@ namespace WindowsFormsApplicationWebServiceJson
       try
       {
         // Only ok 1 closes the dialog from here. The other values only show a message.
-        if (this.ok == 1)
+        if (e.Error != null)
+        {
+          MessageBox.Show("Erreur de communication avec la machine, l'état de l'opération est inconnu : " + e.Error.Message);
+        }
+        else if (this.ok == 1)
         {
           this.DialogResult = DialogResult.OK;
         }
