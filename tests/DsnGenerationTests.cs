@@ -83,5 +83,26 @@ namespace BraleZo.Tests
             C_Utilitaire.F_LoadComboFiltre(combo, typeof(C_Enum.ETypeTauxPAS), null);
             Assert.Contains("01 - Taux transmis par la DGFIP", combo.Items.Cast<string>());
         }
+
+        [Fact]
+        public void Une_declaration_mensuelle_neant_passe_le_controle_CCH_14()
+        {
+            C_DeclarationSocialeNominative dsn = (C_DeclarationSocialeNominative)FormatterServices.GetUninitializedObject(typeof(C_DeclarationSocialeNominative));
+            dsn.P_Declaration = (C_DeclarationSocialeNominative.C_SousGroupeDeclaration)FormatterServices.GetUninitializedObject(typeof(C_DeclarationSocialeNominative.C_SousGroupeDeclaration));
+            dsn.P_Declaration.NatureDeclaration = new C_DeclarationSocialeNominative.C_SousGroupeDeclaration.C_RubriqueNatureDeclaration(C_Enum.ENatureDeclaration.DsnMensuelle, new List<C_Rubrique>());
+            List<string> erreurs = new List<string>();
+            new C_DeclarationSocialeNominative.C_SousGroupeDeclaration.C_RubriqueDeclarationType(C_Enum.ETypeDeclaration.NormaleNeant, new List<C_Rubrique>()).F_ControlerCoherence(erreurs, dsn);
+            Assert.Empty(erreurs);
+        }
+
+        [Fact]
+        public void Le_code_postal_du_lieu_de_travail_garde_son_zero_initial()
+        {
+            C_DeclarationSocialeNominative.C_SousGroupeEtablissementLieuTravail lieu = new C_DeclarationSocialeNominative.C_SousGroupeEtablissementLieuTravail(
+                "12345678900011", new BraleZo.DSN.DAL.societe { soc_cpost = 1000, soc_adresse1 = "1 RUE", soc_bdis = "BOURG" },
+                new BraleZo.DSN.DAL.infos_paye(), new BraleZo.DSN.DAL.infos_dsn { dsn_code_insee_commune = "01053" },
+                C_Enum.ENatureJuridiqueLieuTravail.Etablissement, null);
+            Assert.Equal("01000", lieu.CodePostal.P_Valeur);
+        }
     }
 }
