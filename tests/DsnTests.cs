@@ -238,5 +238,15 @@ namespace BraleZo.Tests
         {
             return (T)typeof(FrmParamDsn).GetField(nom, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(fenetre);
         }
+
+        [Fact]
+        public void Le_numero_d_ordre_suivant_depasse_un_suffixe_a_deux_chiffres()
+        {
+            // Déclarations de décembre 2026 n° 9 et 10 : la suivante est la 11, pas une seconde 10.
+            BaseComptaPaye b = new BaseComptaPaye();
+            Installer(b);
+            b.Executer("insert into DSN_Declaration (Numero_Ordre) values ('2026129'), ('20261210')");
+            Assert.Equal(20261211, C_DataService.F_GetNewNumeroOrdre_Declaration("202612"));
+        }
     }
 }
