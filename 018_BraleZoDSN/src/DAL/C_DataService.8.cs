@@ -112,13 +112,13 @@ namespace BraleZo.DSN.DAL
                                         A_Motif_Recours = travail.MotifRecours == null ? null : travail.MotifRecours.F_ValeurToString(),
                                         A_Nature_Contrat = travail.Nature == null ? null : travail.Nature.F_ValeurToString(),
                                         A_Numero_Contrat = travail.Numero == null ? null : travail.Numero.F_ValeurToString(),
-                                        A_Quotite_Salarie = travail.QuotiteSalarie != null ? Convert.ToDecimal(travail.QuotiteSalarie.F_ValeurToString().Replace('.', ',')) : (decimal?)null,
-                                        A_Quotité_Categorie = travail.QuotiteCategorie != null ? Convert.ToDecimal(travail.QuotiteCategorie.F_ValeurToString().Replace('.', ',')) : (decimal?)null,
+                                        A_Quotite_Salarie = travail.QuotiteSalarie != null ? Convert.ToDecimal(travail.QuotiteSalarie.F_ValeurToString(), System.Globalization.CultureInfo.InvariantCulture) : (decimal?)null,
+                                        A_Quotité_Categorie = travail.QuotiteCategorie != null ? Convert.ToDecimal(travail.QuotiteCategorie.F_ValeurToString(), System.Globalization.CultureInfo.InvariantCulture) : (decimal?)null,
                                         A_Regime_Local = travail.RegimeLocal == null ? null : travail.RegimeLocal.F_ValeurToString(),
-                                        A_Salaire_Reference = travail.SalaireReference != null ? Convert.ToDecimal(travail.SalaireReference.F_ValeurToString().Replace('.', ',')) : (decimal?)null,
+                                        A_Salaire_Reference = travail.SalaireReference != null ? Convert.ToDecimal(travail.SalaireReference.F_ValeurToString(), System.Globalization.CultureInfo.InvariantCulture) : (decimal?)null,
                                         A_Statut_Conventionnel = travail.StatutConventionnel == null ? null : travail.StatutConventionnel.F_ValeurToString(),
                                         A_Statut_RC = travail.StatutCategorieAa == null ? null : travail.StatutCategorieAa.F_ValeurToString(),
-                                        A_Taux_Frais_Professionnels = travail.TauxFraisProfessionnels != null ? Convert.ToDecimal(travail.TauxFraisProfessionnels.F_ValeurToString().Replace('.', ',')) : (decimal?)null,
+                                        A_Taux_Frais_Professionnels = travail.TauxFraisProfessionnels != null ? Convert.ToDecimal(travail.TauxFraisProfessionnels.F_ValeurToString(), System.Globalization.CultureInfo.InvariantCulture) : (decimal?)null,
                                         A_Unite_Mesure_Quotité_Travail = travail.UniteQuotite == null ? null : travail.UniteQuotite.F_ValeurToString()
                                     };
                                     context.DSN_Changement_Contrat_V2.Add(changementcontrat);
@@ -139,13 +139,13 @@ namespace BraleZo.DSN.DAL
                                     changement.A_Motif_Recours = travail.MotifRecours == null ? null : travail.MotifRecours.F_ValeurToString();
                                     changement.A_Nature_Contrat = travail.Nature == null ? null : travail.Nature.F_ValeurToString();
 
-                                    changement.A_Quotite_Salarie = travail.QuotiteSalarie != null ? Convert.ToDecimal(travail.QuotiteSalarie.F_ValeurToString().Replace('.', ',')) : (decimal?)null;
-                                    changement.A_Quotité_Categorie = travail.QuotiteCategorie != null ? Convert.ToDecimal(travail.QuotiteCategorie.F_ValeurToString().Replace('.', ',')) : (decimal?)null;
+                                    changement.A_Quotite_Salarie = travail.QuotiteSalarie != null ? Convert.ToDecimal(travail.QuotiteSalarie.F_ValeurToString(), System.Globalization.CultureInfo.InvariantCulture) : (decimal?)null;
+                                    changement.A_Quotité_Categorie = travail.QuotiteCategorie != null ? Convert.ToDecimal(travail.QuotiteCategorie.F_ValeurToString(), System.Globalization.CultureInfo.InvariantCulture) : (decimal?)null;
                                     changement.A_Regime_Local = travail.RegimeLocal == null ? null : travail.RegimeLocal.F_ValeurToString();
-                                    changement.A_Salaire_Reference = travail.SalaireReference != null ? Convert.ToDecimal(travail.SalaireReference.F_ValeurToString().Replace('.', ',')) : (decimal?)null;
+                                    changement.A_Salaire_Reference = travail.SalaireReference != null ? Convert.ToDecimal(travail.SalaireReference.F_ValeurToString(), System.Globalization.CultureInfo.InvariantCulture) : (decimal?)null;
                                     changement.A_Statut_Conventionnel = travail.StatutConventionnel == null ? null : travail.StatutConventionnel.F_ValeurToString();
                                     changement.A_Statut_RC = travail.StatutCategorieAa == null ? null : travail.StatutCategorieAa.F_ValeurToString();
-                                    changement.A_Taux_Frais_Professionnels = travail.TauxFraisProfessionnels != null ? Convert.ToDecimal(travail.TauxFraisProfessionnels.F_ValeurToString().Replace('.', ',')) : (decimal?)null;
+                                    changement.A_Taux_Frais_Professionnels = travail.TauxFraisProfessionnels != null ? Convert.ToDecimal(travail.TauxFraisProfessionnels.F_ValeurToString(), System.Globalization.CultureInfo.InvariantCulture) : (decimal?)null;
                                     changement.A_Unite_Mesure_Quotité_Travail = travail.UniteQuotite == null ? null : travail.UniteQuotite.F_ValeurToString();
                                 }
                                 // The save comes before the ListAp loop. Without it, the loop's
