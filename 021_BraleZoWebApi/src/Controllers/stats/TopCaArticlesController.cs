@@ -25,7 +25,7 @@ namespace BraleZo.WebApi.Controllers.stats
                                                       Art_id = p.art_id,
                                                       Art_libelle = p.art_libelle + " " + p.art_capacite.ToString() + " " + p.art_unite,
                                                       Prix_vente_ttc = p.art_puvttc,
-                                                      Stock = p.stock_article.Sum(w => w.sa_qte) - db.vente.Where(x => x.caisse.cais_date_cloture == null && x.v_art == p.art_id && (x.v_imput == null || x.v_imput == 41010000 || x.v_imput == 41100000)).Sum(x => x.v_qte),
+                                                      Stock = p.stock_article.Sum(w => w.sa_qte) - (db.vente.Where(x => x.caisse.cais_date_cloture == null && x.v_art == p.art_id && (x.v_imput == null || x.v_imput == 41010000 || x.v_imput == 41100000)).Sum(x => (decimal?)x.v_qte) ?? 0),
                                                       CaTTC = vente.Where(x => x.v_art == p.art_id).Sum(x => x.v_ht + x.v_tva),
                                                       CaHT = vente.Where(x => x.v_art == p.art_id).Sum(x => x.v_ht),
                                                       Marge = vente.Where(x => x.v_art == p.art_id).Sum(x => x.v_ht - (decimal)x.v_pruht),
