@@ -21,7 +21,7 @@ namespace BraleZo.WebApi.Controllers.stats
             Entities db = new Entities();
             // Stock subtracts only sales in tills with no closing date, whose imputation is null
             // or one of the two listed. The query runs when the result is enumerated.
-            var retour = db.article.Where(p => p.art_type != "C").Select(p => new StatArticle() { Art_id = p.art_id, Art_libelle = p.art_libelle + " " + p.art_capacite.ToString() + " " + p.art_unite, Prix_vente_ttc=p.art_puvttc,  Stock=p.stock_article.Sum(w=>w.sa_qte) - db.vente.Where(x => x.caisse.cais_date_cloture==null && x.v_art == p.art_id && (x.v_imput == null || x.v_imput == 41010000 || x.v_imput == 41100000)).Sum(x => x.v_qte) }).OrderBy(x=>x.Art_libelle);
+            var retour = db.article.Where(p => p.art_type != "C").Select(p => new StatArticle() { Art_id = p.art_id, Art_libelle = p.art_libelle + " " + p.art_capacite.ToString() + " " + p.art_unite, Prix_vente_ttc=p.art_puvttc,  Stock=p.stock_article.Sum(w=>w.sa_qte) - (db.vente.Where(x => x.caisse.cais_date_cloture==null && x.v_art == p.art_id && (x.v_imput == null || x.v_imput == 41010000 || x.v_imput == 41100000)).Sum(x => (decimal?)x.v_qte) ?? 0) }).OrderBy(x=>x.Art_libelle);
             return retour;
         }
     }
