@@ -24,9 +24,8 @@ namespace BraleZo.WebApi.Controllers.stats
         {
             Entities context = new Entities();
             List<Compta> items = new List<Compta>();
-            // This string is parsed with the current culture, so it gives the 1st of debut's month
-            // only where that culture reads the day first. The time of day in debut is dropped.
-            DateTime mois = Convert.ToDateTime(string.Concat("01/", debut.Month, "/", debut.Year));
+            // The 1st of debut's month. The time of day in debut is dropped.
+            DateTime mois = new DateTime(debut.Year, debut.Month, 1);
             // A month is included when its 1st is before fin. For example, debut on 15 March and
             // fin on 10 May give March, April and May. If fin is on or before the 1st of debut's
             // month, the list comes back empty.
