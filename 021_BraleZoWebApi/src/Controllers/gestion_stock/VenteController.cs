@@ -210,7 +210,7 @@ namespace BraleZo.WebApi.Controllers.gestion_stock
                     int NumPosteMachine = (int)dv.Dev_poste;
                     int NumAgence = (int)dv.Dev_agence;
                     DateTime DateOpenClosePeriode;
-                    DateOpenClosePeriode = Convert.ToDateTime("31/12/" + DateTime.Today.Year);
+                    DateOpenClosePeriode = new DateTime(DateTime.Today.Year, 12, 31);
                     exercice_comptable excpt = dc.exercice_comptable.OrderByDescending(x => x.ec_fin).FirstOrDefault();
                     if (excpt != null)
                     {
