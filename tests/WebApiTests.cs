@@ -305,6 +305,21 @@ namespace BraleZo.Tests
             Assert.Contains("\"Pc_poste\":70710000", corps);
             Assert.DoesNotContain("\"Pc_poste\":70720000", corps);
         }
+        [Fact]
+        public void Rectification_de_stock_d_un_article_en_deux_stocks()
+        {
+            // art_valeur_stk is the value of the article in all its stocks: 20 at 6 is 120, and 3 broken in stock 1 leave 17 at 6.
+            ServeurWebApi s = Base();
+            s.Executer("delete from article where art_id = {0}", 9103);
+            s.Executer("delete from stock_article where sa_art = {0}", 9103);
+            s.Executer("insert into article (art_id, art_libelle, art_famille, art_puvttc, art_tva, art_date_creation, art_util, art_coeff_port, art_valeur_stk) values ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8})",
+                9103, "Vinaigre 50 cl", (short)901, 9.90m, (byte)1, new DateTime(2024, 1, 15), (short)1, 1m, 120m);
+            s.Executer("insert into stock_article (sa_stock, sa_art, sa_qte) values ({0}, {1}, {2})", (byte)1, 9103, 10m);
+            s.Executer("insert into stock_article (sa_stock, sa_art, sa_qte) values ({0}, {1}, {2})", (byte)2, 9103, 10m);
+            string json = "{\"stock\":{\"Stk_id\":1},\"rectiStock\":-3,\"raison\":\"Casse\",\"article\":{\"Art\":{\"Art_Id\":9103,\"Art_pruht\":6.0}},\"date\":\"2024-06-01T00:00:00\"}";
+            Ok(s.Appeler("POST", "api/StockArticle?utilId=1", json, ServeurWebApi.Cle));
+            Assert.Equal("102.0000", s.Valeur("select art_valeur_stk from article where art_id = {0}", 9103));
+        }
     }
 
     public class ServeurWebApi : MarshalByRefObject
