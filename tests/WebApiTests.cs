@@ -320,6 +320,56 @@ namespace BraleZo.Tests
             Ok(s.Appeler("POST", "api/StockArticle?utilId=1", json, ServeurWebApi.Cle));
             Assert.Equal("102.0000", s.Valeur("select art_valeur_stk from article where art_id = {0}", 9103));
         }
+
+        private static ServeurWebApi VentesDAout2024()
+        {
+            // Savon sells 1 and Miel 3 in August 2024, on a closed till; each has 10 in stock.
+            ServeurWebApi s = Base();
+            s.Executer("delete from societe");
+            s.Executer("insert into societe (soc_id, soc_nom_courant) values ({0}, {1})", (short)1, "SOCIETE DEMO");
+            s.Executer("delete from caisse where cais_id = {0}", 9602);
+            s.Executer("insert into caisse (cais_id, cais_fin, cais_date_cloture) values ({0}, {1}, {2})", 9602, new DateTime(2024, 8, 3), new DateTime(2024, 8, 4));
+            int[] articles = { 9601, 9602 };
+            string[] libelles = { "Savon", "Miel" };
+            for (int i = 0; i < 2; i++)
+            {
+                s.Executer("delete from article where art_id = {0}", articles[i]);
+                s.Executer("delete from stock_article where sa_art = {0}", articles[i]);
+                s.Executer("delete from vente where v_art = {0}", articles[i]);
+                s.Executer("insert into article (art_id, art_libelle, art_famille, art_puvttc, art_tva, art_date_creation, art_util, art_coeff_port, art_valeur_stk, art_type, art_actif) values ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10})",
+                    articles[i], libelles[i], (short)901, 6m, (byte)1, new DateTime(2024, 1, 15), (short)1, 1m, 30m, "A", "O");
+                s.Executer("insert into stock_article (sa_stock, sa_art, sa_qte) values ({0}, {1}, {2})", (byte)1, articles[i], 10m);
+                s.Executer("insert into vente (v_caisse, v_date, v_art, v_famille, v_qte, v_ht, v_tva, v_remise, v_ctva, v_util, v_id_seq, v_pruht) values ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10}, {11})",
+                    9602, new DateTime(2024, 8, 3, 9, 30, 0), articles[i], (short)901, 1m + 2 * i, 5m + 10 * i, 1m + 2 * i, 0m, (byte)1, (short)1, 960201L + i, 3m);
+            }
+            return s;
+        }
+
+        private static readonly string[] statistiquesArticles = { "api/TopArticles?debut=2024-08-01&fin=2024-08-31", "api/TopCaArticles?debut=2024-08-01&fin=2024-08-31&qte=50",
+            "api/TopQteArticles?debut=2024-08-01&fin=2024-08-31&qte=50", "api/TopMargeArticles?debut=2024-08-01&fin=2024-08-31&qte=50",
+            "api/BottomCaArticles?debut=2024-08-01&fin=2024-08-31&qte=50", "api/BottomMargeArticles?debut=2024-08-01&fin=2024-08-31&qte=50",
+            "api/BottomQteArticles?debut=2024-08-01&fin=2024-08-31&qte=50", "api/StatsArticles" };
+
+        [Fact]
+        public void Statistiques_articles_part_du_total_de_la_periode()
+        {
+            ServeurWebApi s = VentesDAout2024();
+            foreach (string url in statistiquesArticles)
+            {
+                if (!url.Contains("debut")) continue;
+                string corps = Ok(s.Appeler("GET", url, null, ServeurWebApi.Cle));
+                Assert.Matches("\"Art_id\":9601,[^}]*\"PourcCa\":25(\\.0*)?,", corps);
+                Assert.Matches("\"Art_id\":9601,[^}]*\"PourcQte\":25(\\.0*)?,", corps);
+            }
+        }
+
+        [Fact]
+        public void Statistiques_articles_stock_sans_vente_en_caisse_ouverte()
+        {
+            ServeurWebApi s = VentesDAout2024();
+            foreach (string url in statistiquesArticles)
+                Assert.Matches("\"Art_id\":9601,[^}]*\"Stock\":10(\\.0*)?,", Ok(s.Appeler("GET", url, null, ServeurWebApi.Cle)));
+        }
     }
 
     public class ServeurWebApi : MarshalByRefObject
