@@ -370,6 +370,18 @@ namespace BraleZo.Tests
             foreach (string url in statistiquesArticles)
                 Assert.Matches("\"Art_id\":9601,[^}]*\"Stock\":10(\\.0*)?,", Ok(s.Appeler("GET", url, null, ServeurWebApi.Cle)));
         }
+        [Fact]
+        public void Premier_client_en_compte_cree()
+        {
+            // The controller records clients only for the company numbers it names (115 among them).
+            ServeurWebApi s = Base();
+            s.Executer("delete from societe");
+            s.Executer("insert into societe (soc_id, soc_nom_courant) values ({0}, {1})", (short)115, "SOCIETE DEMO");
+            s.Executer("delete from client_credit");
+            s.Executer("delete from personne");
+            Assert.Equal("1", Ok(s.Appeler("POST", "api/ClientCredit", "{\"Cc_id\":-1,\"Nom\":\"BERNARD\",\"Prenom\":\"Luc\"}", ServeurWebApi.Cle)));
+            Assert.Equal("BERNARD", s.Valeur("select pers_nom from personne p join client_credit c on c.cc_pers = p.pers_id where c.cc_id = {0}", 1L));
+        }
     }
 
     public class ServeurWebApi : MarshalByRefObject
