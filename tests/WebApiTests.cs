@@ -382,6 +382,17 @@ namespace BraleZo.Tests
             Assert.Equal("1", Ok(s.Appeler("POST", "api/ClientCredit", "{\"Cc_id\":-1,\"Nom\":\"BERNARD\",\"Prenom\":\"Luc\"}", ServeurWebApi.Cle)));
             Assert.Equal("BERNARD", s.Valeur("select pers_nom from personne p join client_credit c on c.cc_pers = p.pers_id where c.cc_id = {0}", 1L));
         }
+
+        [Fact]
+        public void Evolution_jusqu_au_mois_de_la_fin()
+        {
+            ServeurWebApi s = Base();
+            s.Executer("delete from societe");
+            s.Executer("insert into societe (soc_id, soc_nom_courant) values ({0}, {1})", (short)1, "SOCIETE DEMO");
+            string corps = Ok(s.Appeler("GET", "api/Evolution?debut=2024-01-15&fin=2024-03-05", null, ServeurWebApi.Cle));
+            Assert.Contains("\"Date\":\"2024-03-15T00:00:00\"", corps);
+            Assert.DoesNotContain("\"Date\":\"2024-04-15T00:00:00\"", corps);
+        }
     }
 
     public class ServeurWebApi : MarshalByRefObject
