@@ -393,6 +393,13 @@ namespace BraleZo.Tests
             Assert.Contains("\"Date\":\"2024-03-15T00:00:00\"", corps);
             Assert.DoesNotContain("\"Date\":\"2024-04-15T00:00:00\"", corps);
         }
+
+        [Fact]
+        public void Stock_disponible_d_un_article_habitat_sans_vente_en_caisse_ouverte()
+        {
+            ServeurWebApi s = VentesDAout2024();
+            Assert.Contains("\"StockDispo\":10.0000", Ok(s.Appeler("GET", "api/ArticleHabitat/9601", null, ServeurWebApi.Cle)));
+        }
     }
 
     public class ServeurWebApi : MarshalByRefObject
