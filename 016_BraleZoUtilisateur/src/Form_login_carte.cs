@@ -23,7 +23,7 @@ namespace BraleZo.Utilisateur
 
             // The user list is read once, when the form is built. Users added later are not seen
             // until a new login form is created.
-            this.utilisateurTableAdapter1.Fill(this.utilisateur_DataSet1.utilisateur);
+            this.utilisateurTableAdapter1.FillByActif(this.utilisateur_DataSet1.utilisateur);
             // connecter checks logins against this copy, not the adapter's table.
             Class_user.liste_utils = utilisateur_DataSet1.utilisateur.Copy();
         }
@@ -36,7 +36,7 @@ namespace BraleZo.Utilisateur
             //focus            
             this.ActiveControl = mdp_ultraTextEditor;
 
-            this.utilisateurTableAdapter1.Fill(this.utilisateur_DataSet1.utilisateur);
+            this.utilisateurTableAdapter1.FillByActif(this.utilisateur_DataSet1.utilisateur);
             Class_user.liste_utils = utilisateur_DataSet1.utilisateur.Copy();
         }
 
