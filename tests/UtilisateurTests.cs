@@ -52,6 +52,19 @@ namespace BraleZo.Tests
             Assert.Equal(5, Class_user._niveau);
             Assert.Equal(DialogResult.OK, form.DialogResult);
         }
+
+        [Fact]
+        public void Login_tactile_ne_charge_pas_un_compte_desactive()
+        {
+            // Un compte désactivé a le niveau 999 : le login ouvert par la caisse tactile ne le propose pas.
+            BaseComptaPaye b = new BaseComptaPaye();
+            b.Poser();
+            b.Executer("delete from utilisateur where util_id in (55,56)");
+            b.Executer("insert into utilisateur (util_id,util_login,util_pass,util_niveau) values (55,'PARTI','x',999),(56,'RESTE','x',3)");
+            using (Form_login form = new Form_login(true, false)) { }
+            Assert.Empty(Class_user.liste_utils.Select("util_login='PARTI'"));
+            Assert.Single(Class_user.liste_utils.Select("util_login='RESTE'"));
+        }
     }
 
 }
