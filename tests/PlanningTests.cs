@@ -330,6 +330,41 @@ namespace BraleZo.Tests
             }
         }
 
+        [Fact]
+        public void Remplacement_des_elements_garde_seulement_la_rubrique_100_de_17_33_h()
+        {
+            b.Connecter();
+            BraleZo.BD.ClassBD bd = b.Bd();
+            BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
+            b.Executer("delete from elem_paye; delete from paye");
+            b.Executer("insert into paye (paye_id,paye_debut_periode,paye_fin_periode,paye_date_paye,paye_validee) values (1,'20261201','20261231','20261231','N')");
+            // Les 17,33 h de la rubrique 100 restent ; une autre rubrique de 17,33 h et la rubrique 100 d'autres heures sont remplacées.
+            b.Executer("insert into elem_paye (ep_sal,ep_emploi,ep_num_paye,ep_rub,ep_libelle,ep_heures,ep_montant) values (21,3,1,100,'HS',17.33,25),(21,3,1,125,'Heures sup 25%',17.33,0),(21,3,1,100,'HS',5,25)");
+            string laisse = Main_form.laisse_3639;
+            Main_form.laisse_3639 = "O";
+            try
+            {
+                using (Form_heures_par_employe heures = new Form_heures_par_employe(new DateTime(2026, 12, 10)))
+                {
+                    bd = b.Bd();
+                    bd.AjouterParam("@date", new DateTime(2026, 12, 1));
+                    bd.Cmd.Connection.Open();
+                    typeof(Form_heures_par_employe).GetMethod("remplace_elements", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(BraleZo.BD.ClassBD).MakeByRefType() }, null).Invoke(heures, new object[] { bd });
+                    bd.Cmd.Connection.Close();
+                }
+            }
+            finally
+            {
+                Main_form.laisse_3639 = laisse;
+            }
+            DataTable dt = new DataTable();
+            bd = b.Bd();
+            bd.Cmd.CommandText = "select ep_rub,ep_heures from elem_paye";
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.Fill(dt);
+            Assert.Equal("100|17.33", string.Join(";", dt.Rows.Cast<DataRow>().Select(r => r["ep_rub"] + "|" + Convert.ToDecimal(r["ep_heures"]).ToString("0.##", CultureInfo.InvariantCulture))));
+        }
+
     }
 }
 
