@@ -365,6 +365,50 @@ namespace BraleZo.Tests
             Assert.Equal("100|17.33", string.Join(";", dt.Rows.Cast<DataRow>().Select(r => r["ep_rub"] + "|" + Convert.ToDecimal(r["ep_heures"]).ToString("0.##", CultureInfo.InvariantCulture))));
         }
 
+        [Fact]
+        public void Repos_recupere_apres_un_ferie_sans_son_taux_et_heures_suivantes_sans_dates()
+        {
+            b.Connecter();
+            BraleZo.BD.ClassBD bd = b.Bd();
+            BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
+            b.Executer("delete from elem_paye");
+            string recup = Main_form.recup;
+            Main_form.recup = "R";
+            try
+            {
+                using (Form_heures_par_employe heures = new Form_heures_par_employe(new DateTime(2026, 12, 10)))
+                {
+                    // DURAND : 1 h de férié puis 2 h de repos récupéré ; MOREL : 3 h sup à 25 %.
+                    System.Windows.Forms.DataGridView grille = (System.Windows.Forms.DataGridView)heures.Controls.Find("dataGridView1", true)[0];
+                    foreach (object[] l in new[] { new object[] { 21, 3, "Column_j_feries", 1m, "Column_repos", 2m }, new object[] { 22, 4, "Column_hsup25", 3m, null, null } })
+                    {
+                        System.Windows.Forms.DataGridViewRow ligne = grille.Rows[grille.Rows.Add()];
+                        ligne.Cells["Column_nuag"].Value = l[0];
+                        ligne.Cells["emploi_id"].Value = l[1];
+                        for (int i = 2; i < l.Length && l[i] != null; i += 2)
+                        {
+                            ligne.Cells[(string)l[i]].Value = l[i + 1] + "H00";
+                            ligne.Cells[(string)l[i]].Tag = l[i + 1];
+                        }
+                    }
+                    bd = b.Bd();
+                    bd.Cmd.Connection.Open();
+                    typeof(Form_heures_par_employe).GetMethod("insere_elements", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(BraleZo.BD.ClassBD).MakeByRefType() }, null).Invoke(heures, new object[] { bd });
+                    bd.Cmd.Connection.Close();
+                }
+            }
+            finally
+            {
+                Main_form.recup = recup;
+            }
+            DataTable dt = new DataTable();
+            bd = b.Bd();
+            bd.Cmd.CommandText = "select ep_sal,ep_rub,ep_montant,ep_dat1 from elem_paye order by ep_sal,ep_rub";
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.Fill(dt);
+            Assert.Equal("21|116|100|;21|304|0|01/12/2026;22|125|0|", string.Join(";", dt.Rows.Cast<DataRow>().Select(r => r["ep_sal"] + "|" + r["ep_rub"] + "|" + Convert.ToDecimal(r["ep_montant"]).ToString("0.##") + "|" + (r["ep_dat1"] is DBNull ? "" : Convert.ToDateTime(r["ep_dat1"]).ToShortDateString()))));
+        }
+
     }
 }
 
