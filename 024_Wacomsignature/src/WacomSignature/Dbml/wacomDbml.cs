@@ -60,10 +60,6 @@ namespace WacomSignature.Dbml
         }
     }
     
-    /// <summary>
-    /// Wacom_table has no member marked IsPrimaryKey, so LINQ to SQL treats its rows as read-only
-    /// and rejects inserts, updates and deletes submitted through this context.
-    /// </summary>
     [TableAttribute(Name="dbo.Wacom_table")]
     public class Wacom_table
     {
@@ -94,7 +90,7 @@ namespace WacomSignature.Dbml
         /// Identity column filled by the database; AutoSync.Always reloads it after every insert
         /// and update, so values set in code are overwritten.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_wac_id", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_wac_id", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public long wac_id
         {
             get
