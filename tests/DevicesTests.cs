@@ -261,5 +261,19 @@ namespace BraleZo.Tests
                 File.Delete(ini);
             }
         }
+
+        [Fact]
+        public void Parametrage_reseau_garde_le_port_enregistre()
+        {
+            // Les réglages enregistrés avec un port, puis OK : le port reste.
+            XML_tools.Parametrage p = new XML_tools.Parametrage();
+            p.Port = "1433";
+            using (var f = new Projet_Wacom.Formulaires.Parametrage_reseau(p))
+            {
+                f.Show();
+                typeof(Projet_Wacom.Formulaires.Parametrage_reseau).GetMethod("bt_OK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                Assert.Equal("1433", f.Port);
+            }
+        }
     }
 }
