@@ -275,5 +275,17 @@ namespace BraleZo.Tests
                 Assert.Equal("1433", f.Port);
             }
         }
+
+        [Fact]
+        public void CashDro_vente_negative_demande_de_recuperer_la_monnaie()
+        {
+            // Une vente de -12,50 est un paiement : la machine rend la monnaie.
+            using (var f = new WindowsFormsApplicationWebServiceJson.FormCheckSatusAnnuleFinish(true, -12.50m, "1", "", false))
+            {
+                BindingFlags prive = BindingFlags.NonPublic | BindingFlags.Instance;
+                Type t = f.GetType();
+                Assert.Equal((string)t.GetField("messRecup", prive).GetValue(f), ((System.Windows.Forms.Control)t.GetField("messageultraLabel2", prive).GetValue(f)).Text);
+            }
+        }
     }
 }
