@@ -527,6 +527,7 @@ namespace BraleZo.Autogest
                 if (Class_parametres._actif)
                 {
                     afficheMessage = true;
+                    AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
                     AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
                     AutoUpdater.Start("http://updates.example/AutoUpdate/Autogest.xml");
                     return;
