@@ -189,9 +189,8 @@ namespace BraleZo.ComptaPaye.DIVERS
                         // This flag is set before starting the check so the update callback knows
                         // the check was started by the user and should report its result.
                         afficheMessage = true;
-                        // A handler is added on every click and never removed in this method.
-                        // Repeated clicks can therefore attach the same handler several times, and
-                        // each check would then raise it more than once.
+                        // The handler is taken off before it is added, so repeated clicks hold it once.
+                        AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
                         AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
                         // AutoUpdater.Start runs asynchronously against the update manifest. Its
                         // result arrives through CheckForUpdateEvent, not through a return value
