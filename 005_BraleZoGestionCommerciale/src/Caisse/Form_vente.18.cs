@@ -98,6 +98,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
                     afficheMessage = true;
 
+                    AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
                     AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
                     AutoUpdaterDotNET.AutoUpdater.Start("http://maj.editeur.example/GestionCommerciale.xml");
                 }
