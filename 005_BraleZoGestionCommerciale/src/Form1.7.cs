@@ -4082,13 +4082,15 @@ namespace BraleZo.GestionCommerciale
                 // its outcome.
                 afficheMessage=true ;
                 // "Yes" uses the release update feed, and "No" uses the test feed. Both branches
-                // add the same handler before calling Start, and each click adds it once more.
+                // add the same handler before calling Start, first taking it off, so it is held once.
                 if (MessageBox.Show("Version courante ? \n(si non version de test)","CONFIRMATION", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
+                    AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
                     AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
                     AutoUpdaterDotNET.AutoUpdater.Start("https://www.vendor.example/AutoUpdate/GestionCommerciale.xml");
                 }else
                 {
+					AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
 					AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
 					AutoUpdaterDotNET.AutoUpdater.Start("https://www.vendor.example/AutoUpdate/GestionCommercialeTest.xml");
 
