@@ -727,6 +727,8 @@ namespace BraleZo.GestionCommerciale.divers
             if (ComptaPaye.Class_parametres._actif)
             {
                 afficheMessage = true;
+                AutoUpdater.CheckForUpdateEvent -=
+                    AutoUpdaterOnCheckForUpdateEvent;
                 AutoUpdater.CheckForUpdateEvent +=
                     AutoUpdaterOnCheckForUpdateEvent;
                 AutoUpdater.Start(@"http://maj.editeur.example/GestionCommerciale.xml");
