@@ -978,6 +978,7 @@ namespace BraleZo.CaisseVetement
                         {
                             afficheMessage = true;
                             AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
+                            AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
                             AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
 
                             AutoUpdaterDotNET.AutoUpdater.Start("http://updates.example/AutoUpdate/CaisseVetement.xml");
