@@ -2025,6 +2025,7 @@ namespace BraleZo.PlanningGestatioSql {
 
         private void MiseÀJourToolStripMenuItem_Click(object sender, EventArgs e) {
             afficheMessage = true;
+            AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
             AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
             AutoUpdaterDotNET.AutoUpdater.Start("http://updates.example/AutoUpdate/Planning.xml");
 
