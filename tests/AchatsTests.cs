@@ -12,7 +12,7 @@ using static BraleZo.Tests.ComptaPayeTests;
 namespace BraleZo.Tests
 {
     /// <summary>
-    /// Achats, marges, vendeurs, bons de livraison et chauffeurs de la gestion commerciale (issue 54),
+    /// Achats, marges, vendeurs, bons de livraison et chauffeurs de la gestion commerciale,
     /// par leurs fenêtres, sur les lignes que le programme écrit : fournisseurs FOURNITECH et
     /// DISTRIBOIS, articles MARTEAU 500G (stock 10, minimum 20) et TOURNEVIS PLAT (stock 0, minimum 5)
     /// de la famille OUTILLAGE, ventes faites en données comme ClassVente les écrit.

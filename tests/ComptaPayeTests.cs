@@ -132,7 +132,7 @@ namespace BraleZo.Tests
             Assert.True((bool)Class_user.tab_droits["ua_divers"]);
         }
 
-        #region Société et agence chargées (issue 94, sans la comptabilité et la paye)
+        #region Société et agence chargées (sans la comptabilité et la paye)
         [Fact]
         public void Societe_sans_date_de_creation_charge_son_prorata_de_tva()
         {

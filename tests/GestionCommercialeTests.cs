@@ -2556,7 +2556,7 @@ namespace BraleZo.Tests
     /// <summary>
     /// Réglages que les fenêtres de paramètres enregistrent et que le démarrage charge
     /// (Class_params.Charger_params, Form_config_poste.Charger_infos_config), puis ce qu'en font
-    /// leurs lecteurs (issue 72).
+    /// leurs lecteurs.
     /// </summary>
     public class ParametresEnregistresTests : IClassFixture<BaseComptaPaye>, IDisposable
     {

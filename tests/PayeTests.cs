@@ -318,7 +318,7 @@ namespace BraleZo.Tests
         /// Les taux de 2026 saisis dans la fenêtre des taux (Form_cotisations) en nouvelle période :
         /// les cases de la saisie prennent leur valeur, toutes les autres 0. Sans taux en vigueur, la fenêtre
         /// montre ceux de son concepteur (2008), dont maladie 0,75 et chômage 2,40 salariés (supprimés en 2018)
-        /// et AGFF TA 0,80 (CEG T1 0,86) : laissés, ils ajoutent 3,09 % du brut (les chiffres de l'issue 43).
+        /// et AGFF TA 0,80 (CEG T1 0,86) : laissés, ils ajoutent 3,09 % du brut.
         /// </summary>
         internal static void Saisir_taux_2026(BaseComptaPaye b)
         {

@@ -13,7 +13,7 @@ using static BraleZo.Tests.ComptaPayeTests;
 namespace BraleZo.Tests
 {
     /// <summary>
-    /// Colonnes que le script de structure pose avec le type que leur code écrit (issue 55), par
+    /// Colonnes que le script de structure pose avec le type que leur code écrit, par
     /// les fenêtres qui les écrivent ou les lisent, sur une base que Form_maj.Maj a créée.
     /// </summary>
     public class SchemaTests : IClassFixture<BaseComptaPaye>

@@ -15,7 +15,7 @@ namespace BraleZo.Tests
     /// <summary>
     /// Comptages de stock aux terminaux d'inventaire (Scanpal, Cipherlab) par leurs fenêtres, dans
     /// bin/ où tourne le lanceur des tests ; le terminal est le dossier que nomme
-    /// BRALEZO_TERMINAL_DOSSIER (issue 77). Au magasin : CAFE (3012345678901, 10), SUCRE
+    /// BRALEZO_TERMINAL_DOSSIER. Au magasin : CAFE (3012345678901, 10), SUCRE
     /// (3012345678902, 20) et un PULL en S et M (PULL-S, PULL-M, 8 chacun).
     /// </summary>
     public class TerminauxTests : IClassFixture<BaseComptaPaye>, IDisposable
