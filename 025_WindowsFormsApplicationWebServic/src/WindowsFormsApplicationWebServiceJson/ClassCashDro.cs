@@ -34,8 +34,7 @@ namespace WindowsFormsApplicationWebServiceJson
             try
             {
                 //Exemple : //https://192.168.1.3/Cashdro3WS/index.php?operation=doTest
-                string strequete = "https://" + Ip + "/Cashdro3WS/index.php?operation=doTest&name=" + Name + "&password=" + Password;
-                return strequete;
+                return "https://" + Ip + "/Cashdro3WS/index.php?operation=doTest&name=" + Name + "&password=" + Password;
             }
             catch (Exception Ex)
             {
@@ -69,8 +68,7 @@ namespace WindowsFormsApplicationWebServiceJson
             try
             {
                 //Exemple : //https://192.168.1.3/Cashdro3WS/index.php?operation=startOperation&name=clavier1&password=123&type=3&posid=pos1&parameters={"amount":"200"}&startnow=true&posuser=usuario1
-                string strequete = "https://" + Ip + "/Cashdro3WS/index.php?operation=startOperation&name=" + Name + "&password=" + Password + "&type=" + TypeOpRequest + "&posid=" + PosId + "&parameters={\"amount\":\"" + Amount + "\"}&startnow=true&posuser=" + PosUser;
-                return strequete;
+                return "https://" + Ip + "/Cashdro3WS/index.php?operation=startOperation&name=" + Name + "&password=" + Password + "&type=" + TypeOpRequest + "&posid=" + PosId + "&parameters={\"amount\":\"" + Amount + "\"}&startnow=true&posuser=" + PosUser;
             }
             catch (Exception Ex)
             {
@@ -85,8 +83,7 @@ namespace WindowsFormsApplicationWebServiceJson
             try
             {
                 //Exemple  //https://192.168.1.3/Cashdro3WS/index.php?operation=acknowledgeOperationId&name=clavier1&password=123&operationId=operation_1
-                string strequete = "https://" + Ip + "/Cashdro3WS/index.php?operation=acknowledgeOperationId&name=" + Name + "&password=" + Password + "&operationId=" + OpId;
-                return strequete;
+                return "https://" + Ip + "/Cashdro3WS/index.php?operation=acknowledgeOperationId&name=" + Name + "&password=" + Password + "&operationId=" + OpId;
             }
             catch (Exception Ex)
             {
@@ -99,8 +96,7 @@ namespace WindowsFormsApplicationWebServiceJson
         {
             try
             {//Exemple : https://192.168.1.5/Cashdro3WS/index.php?operation=askOperation&operationId=operation_1&name=clavier1&password=123
-                string strequete = "https://" + Ip + "/Cashdro3WS/index.php?operation=askOperation&operationId=" + OpId + "&name=" + Name + "&password=" + Password;
-                return strequete;
+                return "https://" + Ip + "/Cashdro3WS/index.php?operation=askOperation&operationId=" + OpId + "&name=" + Name + "&password=" + Password;
             }
             catch (Exception Ex)
             {
@@ -119,8 +115,7 @@ namespace WindowsFormsApplicationWebServiceJson
             try
             {
                 //Exemple : https://192.168.1.3/Cashdro3WS/index.php?operation=finishOperation&name=clavier1&password=123&operationId=operation_1&type=1
-                string strequete = "https://" + Ip + "/Cashdro3WS/index.php?operation=finishOperation&name=" + Name + "&password=" + Password + "&operationId=" + OpId + "&type=" + TypeCancelFinish;
-                return strequete;
+                return "https://" + Ip + "/Cashdro3WS/index.php?operation=finishOperation&name=" + Name + "&password=" + Password + "&operationId=" + OpId + "&type=" + TypeCancelFinish;
             }
             catch (Exception Ex)
             {
@@ -135,8 +130,7 @@ namespace WindowsFormsApplicationWebServiceJson
             try
             {
                 //Exemple : https://192.168.1.3/Cashdro3WS/index.php?operation=setOperationImported&operationId=operation_1&name=clavier1&password=123
-                string strequete = "https://" + Ip + "/Cashdro3WS/index.php?operation=setOperationImported&name=" + Name + "&password=" + Password + "&operationId=" + OpId;
-                return strequete;
+                return "https://" + Ip + "/Cashdro3WS/index.php?operation=setOperationImported&name=" + Name + "&password=" + Password + "&operationId=" + OpId;
 
             }
             catch (Exception Ex)
@@ -151,8 +145,7 @@ namespace WindowsFormsApplicationWebServiceJson
             try
             {//Exemple : https://192.168.1.3/Cashdro3WS/index.php?operation=askPendingOperations&name=clavier1&password=123&terminal=pos1&importManualOperations=true
                 PosId = "pos1";//////Pour ne plus avoir d'erreur pour savoir s'il n'y a pas de transactions en attente a importer
-                string strequete = "https://" + Ip + "/Cashdro3WS/index.php?operation=askPendingOperations&name=" + Name + "&password=" + Password + "&terminal=" + PosId + "&importManualOperations=true";
-                return strequete;
+                return "https://" + Ip + "/Cashdro3WS/index.php?operation=askPendingOperations&name=" + Name + "&password=" + Password + "&terminal=" + PosId + "&importManualOperations=true";
             }
             catch (Exception Ex)
             {
@@ -165,8 +158,7 @@ namespace WindowsFormsApplicationWebServiceJson
         {
             try
             {//Exemple : https://192.168.1.3/Cashdro3WS/index.php?operation=getPiecesCurrency&currencyId=EUR&includeImages=0&includeLevels=1&name=clavier1&password=123
-                string strequete = "https://" + Ip + "/Cashdro3WS/index.php?operation=getPiecesCurrency&currencyId=" + CurrencyId + "&includeImages=0&includeLevels=" + IncludeLevels + "&name=" + Name + "&password=" + Password;
-                return strequete;
+                return "https://" + Ip + "/Cashdro3WS/index.php?operation=getPiecesCurrency&currencyId=" + CurrencyId + "&includeImages=0&includeLevels=" + IncludeLevels + "&name=" + Name + "&password=" + Password;
             }
             catch (Exception Ex)
             {
@@ -179,8 +171,7 @@ namespace WindowsFormsApplicationWebServiceJson
         {
             try
             {//Exemple : https://192.168.1.5/Cashdro3WS/index.php?operation=getAlerts
-                string strequete = "https://" + Ip + "/Cashdro3WS/index.php?operation=getAlerts";
-                return strequete;
+                return "https://" + Ip + "/Cashdro3WS/index.php?operation=getAlerts";
             }
             catch (Exception Ex)
             {
@@ -193,8 +184,7 @@ namespace WindowsFormsApplicationWebServiceJson
         {
             try
             { //https://192.168.1.5/Cashdro3WS/index.php?operation=getDiagnosis
-                string strequete = "https://" + Ip + "/Cashdro3WS/index.php?operation=getDiagnosis";
-                return strequete;
+                return "https://" + Ip + "/Cashdro3WS/index.php?operation=getDiagnosis";
             }
             catch (Exception Ex)
             {
@@ -207,8 +197,7 @@ namespace WindowsFormsApplicationWebServiceJson
         {
             try
             {//Exemple : https://192.168.1.5/Cashdro3WS/index.php?operation=getPendingPrintReports&name=clavier1&password=123&posid=pos1
-                string strequete = "https://" + Ip + "/Cashdro3WS/index.php?operation=getPendingPrintReports&name=" + Name + "&password=" + Password + "&posid=" + PosId;
-                return strequete;
+                return "https://" + Ip + "/Cashdro3WS/index.php?operation=getPendingPrintReports&name=" + Name + "&password=" + Password + "&posid=" + PosId;
             }
             catch (Exception Ex)
             {
@@ -221,8 +210,7 @@ namespace WindowsFormsApplicationWebServiceJson
         {
             try
             {//Exemple : https://192.168.1.5/Cashdro3WS/index.php?operation=markReportAsPrinted&reportid=2019-12-06-13-18-42-100&name=clavier1&password=123
-                string strequete = "https://" + Ip + "/Cashdro3WS/index.php?operation=markReportAsPrinted&name=" + Name + "&password=" + Password + "&reportid=" + ReportId;
-                return strequete;
+                return "https://" + Ip + "/Cashdro3WS/index.php?operation=markReportAsPrinted&name=" + Name + "&password=" + Password + "&reportid=" + ReportId;
             }
             catch (Exception Ex)
             {
@@ -236,8 +224,7 @@ namespace WindowsFormsApplicationWebServiceJson
 
             try
             {  //OUvrir la page du menu
-                string strequete = "https://" + Ip + "/Cashdro3WS/index.html#/menu?";
-                return strequete;
+                return "https://" + Ip + "/Cashdro3WS/index.html#/menu?";
             }
             catch (Exception Ex)
             {
@@ -252,8 +239,7 @@ namespace WindowsFormsApplicationWebServiceJson
 
             try
             {
-                string strequete = "https://" + Ip + "/Cashdro3WS/index.html#/splash/true";
-                return strequete;
+                return "https://" + Ip + "/Cashdro3WS/index.html#/splash/true";
             }
             catch (Exception Ex)
             {
