@@ -4598,8 +4598,7 @@ namespace BraleZo.GestionFacture.Class
         private string EnleverLettres(string str)
         {
             // The character class also removes '|', so "2 x|6" gives "26".
-            string strOutput = Regex.Replace(str, "\\s+|[a-z|A-Z]", "");
-            return strOutput;
+            return Regex.Replace(str, "\\s+|[a-z|A-Z]", "");
         }
 
         /// <summary>
