@@ -686,7 +686,7 @@ string legende = "légende :";
 
             {
                 if (!list_ve.ContainsKey(row["vl_immat"].ToString()))
-                    list_ve.Add(row["vl_immat"].ToString(), (int)i - 1);
+                    list_ve.Add(row["vl_immat"].ToString(), i - 1);
 
                 // Any vl_dispo other than "O" (in any case) or "1" shades the row grey as
                 // unavailable.
