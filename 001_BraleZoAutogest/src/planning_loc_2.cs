@@ -698,7 +698,7 @@ string legende = "légende :";
 
                 }
                 g.DrawLine(P, x_deb, ligne_cour(i, false), x_fin, ligne_cour(i, false));
-                g.DrawString(row["vl_immat"].ToString() + " (" + row["vl_cat"] +")".ToString(),font, Brushes.Black, new PointF(x_deb, ligne_cour(i - 1, true)+7));
+                g.DrawString(row["vl_immat"].ToString() + " (" + row["vl_cat"] +")",font, Brushes.Black, new PointF(x_deb, ligne_cour(i - 1, true)+7));
                 
                 i++;
 
