@@ -853,7 +853,7 @@ namespace BraleZo.GestionFacture.Class
                                     d = 0;
                                     if (decimal.TryParse(elteto_qte, out d))
                                     {
-                                        article.quantite = Convert.ToDecimal(d);
+                                        article.quantite = d;
                                     }
 
                                     decimal mht;
@@ -2638,7 +2638,7 @@ namespace BraleZo.GestionFacture.Class
                                                 d = 0;
                                                 if (decimal.TryParse(elteto_qte, out d))
                                                 {
-                                                    article.quantite = Convert.ToDecimal(d);
+                                                    article.quantite = d;
                                                 }
 
                                                 decimal mht;
