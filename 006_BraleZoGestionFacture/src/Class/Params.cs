@@ -78,7 +78,7 @@ namespace BraleZo.GestionFacture.Class
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), "Gestion Facture v." + Params.version.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), "Gestion Facture v." + Params.version);
             }
         }
 
@@ -187,7 +187,7 @@ namespace BraleZo.GestionFacture.Class
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), "Gestion Facture v." + Params.version.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), "Gestion Facture v." + Params.version);
                 return false;
             }
         }
