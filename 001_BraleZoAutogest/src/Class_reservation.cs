@@ -158,7 +158,7 @@ namespace BraleZo.Autogest
             {
                 // The error is logged with the company name and the code 113. The caller cannot
                 // tell from the object that the load failed.
-                RecupErreur.ClassErreur.Erreur(err.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(err.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
         /// <summary>
@@ -459,7 +459,7 @@ namespace BraleZo.Autogest
                 // On failure only contrat is reset to 0. Any other fields already assigned from
                 // the row keep their values.
                 contrat = 0;
-                RecupErreur.ClassErreur.Erreur(txt + "\n" + err.ToString(), (113).ToString());
+                RecupErreur.ClassErreur.Erreur(txt + "\n" + err.ToString(), Class_var.Nversion_programme.ToString());
             }
         }
 
@@ -506,7 +506,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                RecupErreur.ClassErreur.Erreur(err.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(err.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return 0;
             }
             finally
@@ -622,7 +622,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                RecupErreur.ClassErreur.Erreur(pour_erreur + "\n" + err.ToString(), (113).ToString());
+                RecupErreur.ClassErreur.Erreur(pour_erreur + "\n" + err.ToString(), Class_var.Nversion_programme.ToString());
                 return 0;
             }
             finally
@@ -682,7 +682,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                RecupErreur.ClassErreur.Erreur(err.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(err.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return 0;
             }
             finally
@@ -887,7 +887,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                RecupErreur.ClassErreur.Erreur(err.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(err.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return 0;
             }
         }
@@ -912,7 +912,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                RecupErreur.ClassErreur.Erreur(err.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(err.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
             finally

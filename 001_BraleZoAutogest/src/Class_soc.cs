@@ -178,7 +178,7 @@ namespace BraleZo.Autogest
             }
             catch(Exception err)
             {
-                RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant+" "+113);
+                RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Class_var.Nversion_programme);
                 return false;
             }
         }
@@ -308,7 +308,7 @@ namespace BraleZo.Autogest
             }
             catch(Exception err)
             {
-                RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
             finally{

@@ -11,7 +11,7 @@ namespace BraleZo.Autogest
         public static Decimal taux_tva = 0.085M;
         public static bool _renseigner_km = true;
         /// <summary>
-        /// Version tag appended to error reports (the number the other files write as 113).
+        /// Version tag appended to error reports and shown in the main window's title.
         /// </summary>
         public static int Nversion_programme = 113;
 

@@ -130,7 +130,7 @@ namespace BraleZo.Autogest
             }
             catch(Exception err)
             {
-                RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
             finally
@@ -167,7 +167,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
             finally
@@ -201,7 +201,7 @@ namespace BraleZo.Autogest
                 }
                 else
                 {
-                    RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                    RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 }
                 return false;
             }

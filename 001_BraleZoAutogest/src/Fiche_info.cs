@@ -149,7 +149,7 @@ namespace BraleZo.Autogest
 			catch (Exception e)
 			{
 				 // The error is logged and the card is still shown, without vehicle details.
-				 ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " +113 );
+				 ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " +Class_var.Nversion_programme );
 
 			}
 		}

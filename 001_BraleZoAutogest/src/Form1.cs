@@ -89,10 +89,10 @@ namespace BraleZo.Autogest
 
                 this.BackgroundImageLayout = ImageLayout.Stretch;
             }
-            this.Text = "AUTOGEST : " + Class_societe._nom_courant + " -  Utilisateur : " + BraleZo.Utilisateur.Class_user._login + " - Version : " + 113;
+            this.Text = "AUTOGEST : " + Class_societe._nom_courant + " -  Utilisateur : " + BraleZo.Utilisateur.Class_user._login + " - Version : " + Class_var.Nversion_programme;
             if (BraleZo.ComptaPaye.Class_agence.ag_nom_courant != null && BraleZo.ComptaPaye.Class_agence.ag_nom_courant.Trim().Length > 0)
             {
-                this.Text = "AUTOGEST : " + Class_societe._nom_courant + " " + BraleZo.ComptaPaye.Class_agence.ag_nom_courant + " -  Utilisateur : " + BraleZo.Utilisateur.Class_user._login + " - Version : " + 113; 
+                this.Text = "AUTOGEST : " + Class_societe._nom_courant + " " + BraleZo.ComptaPaye.Class_agence.ag_nom_courant + " -  Utilisateur : " + BraleZo.Utilisateur.Class_user._login + " - Version : " + Class_var.Nversion_programme; 
             }
            
             if (Class_params.AutoUpdate && Class_parametres._actif)
@@ -116,7 +116,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -144,7 +144,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -166,7 +166,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(sql + "\n" + exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(sql + "\n" + exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
 
         }
@@ -266,7 +266,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return;
             }
             finally
@@ -295,7 +295,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return;
             }
             finally
@@ -584,7 +584,7 @@ namespace BraleZo.Autogest
                     }
                     catch (Exception exc)
                     {
-                        ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                        ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                     }
                 }
                 else if (e.Tool.Key == "modif_cont")
@@ -609,7 +609,7 @@ namespace BraleZo.Autogest
                     }
                     catch (Exception exc)
                     {
-                        ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                        ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                     }
                 }
                 else if (e.Tool.Key == "voir_CONTRAT_loc")
@@ -631,7 +631,7 @@ namespace BraleZo.Autogest
                     }
                     catch (Exception exc)
                     {
-                        ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                        ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                     }
                 }
                 else if (e.Tool.Key == "Ajouter_reglement")
@@ -654,7 +654,7 @@ namespace BraleZo.Autogest
                     }
                     catch (Exception exc)
                     {
-                        ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                        ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                     }
                 }
                 else if (e.Tool.Key == "imprim_fac")
@@ -676,7 +676,7 @@ namespace BraleZo.Autogest
                     }
                     catch (Exception exc)
                     {
-                        ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                        ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                     }
                 }
             }

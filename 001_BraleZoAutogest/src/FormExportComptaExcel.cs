@@ -73,7 +73,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 113.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
         //-------------------------------------------------------------------------
@@ -597,7 +597,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 113.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
         //-------------------Modifier date de compta-----------
@@ -661,12 +661,12 @@ namespace BraleZo.Autogest
             catch (System.Data.Common.DbException err)
             {
                 cBDcentrale.Trans.Rollback();
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 113.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 113.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
             finally
@@ -706,7 +706,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 113.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
         //-------------enregistrer excel----------
@@ -733,7 +733,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 113.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
         //-------------CHOIX COLONNES-----------
@@ -746,7 +746,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 113.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
         //--------------------Form_KeyDown---------------------------------------
@@ -770,7 +770,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 113.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -795,7 +795,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 113.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
         //------------------------Deb_ultraDateTimeEditor2_Enter------------------
@@ -807,7 +807,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 113.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 

@@ -285,7 +285,7 @@ namespace BraleZo.Autogest
             {
                 // Any exception stops the filling at that point. Rows and labels already written
                 // stay on screen.
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113.ToString());
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -360,7 +360,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -446,7 +446,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -492,7 +492,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -512,7 +512,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 113);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Class_var.Nversion_programme);
             }
         }
 
@@ -527,7 +527,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113.ToString());
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 

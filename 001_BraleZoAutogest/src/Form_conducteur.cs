@@ -267,7 +267,7 @@ namespace BraleZo.Autogest
                                     {
                                         // Logged with the same code 113 used by the other handlers
                                         // of this form.
-                                        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113); //gestion des erreurs
+                                        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme); //gestion des erreurs
                                     }
                                     finally
                                     {
@@ -304,7 +304,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ee)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ee.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113); //gestion des erreurs
+                BraleZo.RecupErreur.ClassErreur.Erreur(ee.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme); //gestion des erreurs
             }
         }
 
@@ -438,7 +438,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ee)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ee.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113); //gestion des erreurs
+                BraleZo.RecupErreur.ClassErreur.Erreur(ee.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme); //gestion des erreurs
             }
         }
 
@@ -591,7 +591,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ee)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ee.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113); //gestion des erreurs
+                BraleZo.RecupErreur.ClassErreur.Erreur(ee.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme); //gestion des erreurs
             }
         }
 
@@ -644,7 +644,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ee)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ee.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113); //gestion des erreurs
+                BraleZo.RecupErreur.ClassErreur.Erreur(ee.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme); //gestion des erreurs
             }
         }
 

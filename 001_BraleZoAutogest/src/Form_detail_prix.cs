@@ -46,7 +46,7 @@ namespace BraleZo.Autogest {
                 } 
 
             }catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         
         }
@@ -125,7 +125,7 @@ namespace BraleZo.Autogest {
                 }
                 Calculer_montant();
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
                  
         }
@@ -144,7 +144,7 @@ namespace BraleZo.Autogest {
                     Convert.ToDecimal(remise_ultraTextEditor1.Text.Replace(".", ","))).ToString("0.00");
                 Calcul_reste();
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         
         }
@@ -160,7 +160,7 @@ namespace BraleZo.Autogest {
                 decimal reste = Convert.ToDecimal(totalttc_ultraTextEditor.Text) - deja_regle;
                 reste_a_payer_ultraTextEditor.Text = reste.ToString("0.00");
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         
         }
@@ -224,7 +224,7 @@ namespace BraleZo.Autogest {
                 reserv.Modifier_reservation();
                 return true;
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
         
@@ -265,7 +265,7 @@ namespace BraleZo.Autogest {
                 ajouter_reglt_ultraTextEditor.Text = "";
                 mode_reglt_ultraComboEditor.SelectedItem = null;
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         
         }
@@ -324,10 +324,10 @@ namespace BraleZo.Autogest {
                     this.cond_parent.Dispose();
                     this.Dispose();
                 } catch(System.Data.Common.DbException ex){
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                     bd.Trans.Rollback();
                 } catch (Exception ex) {
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                     
                 } finally {
                     bd.Cmd.Connection.Close();
@@ -352,7 +352,7 @@ namespace BraleZo.Autogest {
                 divers_ultraTextEditor1.Text = somme.ToString("0.00");
                 Calculer_montant();
             } catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 
             }
         }
@@ -392,7 +392,7 @@ namespace BraleZo.Autogest {
                 ((UltraTextEditor)sender).Focus();
             } else {
                 try { ((UltraTextEditor)sender).Text = (Convert.ToDecimal(((UltraTextEditor)sender).Text)).ToString("0.00"); Calculer_montant(); } catch(Exception ex){
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                     
                 } 
             }
@@ -437,7 +437,7 @@ namespace BraleZo.Autogest {
             try {
                 ajouter_reglt_ultraTextEditor.SelectAll();
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         
         }
@@ -454,7 +454,7 @@ namespace BraleZo.Autogest {
 
                 }
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         
         }
@@ -475,7 +475,7 @@ namespace BraleZo.Autogest {
 
                 }
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         
         }
@@ -495,7 +495,7 @@ namespace BraleZo.Autogest {
                 }
                 Calculer_montant();
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         
         }
@@ -508,7 +508,7 @@ namespace BraleZo.Autogest {
             try {
                 ((UltraTextEditor)sender).Text = ((UltraTextEditor)sender).Text.Replace(".", ",");
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -516,7 +516,7 @@ namespace BraleZo.Autogest {
             try {
                 caution_ultraTextEditor.SelectAll();
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -524,7 +524,7 @@ namespace BraleZo.Autogest {
             try {
                 locttc_ultraTextEditor.SelectAll();
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -532,7 +532,7 @@ namespace BraleZo.Autogest {
             try {
                 livttc_ultraTextEditor.SelectAll();
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -540,7 +540,7 @@ namespace BraleZo.Autogest {
             try {
                 ass2ttc_ultraTextEditor.SelectAll();
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -548,7 +548,7 @@ namespace BraleZo.Autogest {
             try {
                 rachat_f_ultraTextEditor.SelectAll();
             } catch(Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 

@@ -106,7 +106,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
 
         }
@@ -134,7 +134,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
 
         }
@@ -195,7 +195,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
         private bool Enregistrer()
@@ -243,14 +243,14 @@ namespace BraleZo.Autogest
             }
             catch (System.Data.Common.DbException ex1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 // A database error undoes every insert made by this save.
                 bd.Trans.Rollback();
                 return false;
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
             finally
@@ -306,7 +306,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -321,7 +321,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -336,7 +336,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -348,7 +348,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
     }

@@ -39,7 +39,7 @@ namespace BraleZo.Autogest
             {
                 // The error is logged and false is returned; the filter may already have changed
                 // when the sort fails.
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
 
@@ -66,7 +66,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
 
@@ -380,7 +380,7 @@ namespace BraleZo.Autogest
             catch (Exception ex)
             {
 
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " "  + 113 );
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " "  + Class_var.Nversion_programme );
                 // Any conversion failure, or a missing active row, lands here: the dialog ends
                 // with Cancel and resa keeps whatever it held before.
                 DialogResult = DialogResult.Cancel;

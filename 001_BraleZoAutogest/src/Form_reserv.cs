@@ -116,7 +116,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 			finally
 			{
@@ -194,7 +194,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 				return false;
 			}
 
@@ -230,7 +230,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -253,7 +253,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -273,7 +273,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -296,7 +296,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -319,7 +319,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -349,7 +349,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -381,7 +381,7 @@ namespace BraleZo.Autogest
 				}
 				catch (Exception e)
 				{
-					ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+					ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 				}
 				return 0;
 			}
@@ -434,7 +434,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 			finally
 			{
@@ -460,7 +460,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 		void Fiche_resa(Class_reservation res)
@@ -473,7 +473,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -499,7 +499,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -532,7 +532,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -559,7 +559,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -630,7 +630,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 			finally
 			{
@@ -757,7 +757,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 				throw;
 			}
 		}
@@ -785,12 +785,12 @@ namespace BraleZo.Autogest
 			{
                 bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113.ToString());
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
 			}
 			finally
@@ -850,7 +850,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 				return 0;
 			}
 		}
@@ -873,7 +873,7 @@ namespace BraleZo.Autogest
 				}
 				catch (Exception e)
 				{
-					ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+					ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 					return;
 				}
 			}
@@ -977,7 +977,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1012,7 +1012,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1132,7 +1132,7 @@ namespace BraleZo.Autogest
 				}
 				catch (Exception e)
 				{
-					ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+					ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 				}
 				finally
 				{
@@ -1198,7 +1198,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e1)
 			{
-				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1213,7 +1213,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e1)
 			{
-				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1231,7 +1231,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e1)
 			{
-				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1291,7 +1291,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e1)
 			{
-				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1306,7 +1306,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e1)
 			{
-				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1321,7 +1321,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e1)
 			{
-				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1336,7 +1336,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e1)
 			{
-				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1351,7 +1351,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e1)
 			{
-				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1367,7 +1367,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e1)
 			{
-				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1382,7 +1382,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e1)
 			{
-				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1397,7 +1397,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e1)
 			{
-				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1412,7 +1412,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception e1)
             {
-                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -1432,7 +1432,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception e1)
             {
-                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -1499,7 +1499,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e1)
 			{
-				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1532,7 +1532,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e1)
 			{
-				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1622,7 +1622,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e1)
 			{
-				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -1639,7 +1639,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception e1)
             {
-                ClassErreur.Erreur("Probleme calcul kilométrage vehicule . Le kilometrage d ecelui ci ne semble pas etre renseigné dans la fiche vehicule\n" +e1.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur("Probleme calcul kilométrage vehicule . Le kilometrage d ecelui ci ne semble pas etre renseigné dans la fiche vehicule\n" +e1.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
 
 		}

@@ -88,7 +88,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -261,7 +261,7 @@ namespace BraleZo.Autogest
                                 {
                                     // A failed odometer update is logged, but the flow still goes
                                     // on to the pricing form.
-                                    RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 113);
+                                    RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                                 }
                                 finally
                                 {
@@ -308,7 +308,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -370,7 +370,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -399,7 +399,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
         /// <summary>
@@ -414,7 +414,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 113);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
     }

@@ -100,7 +100,7 @@ namespace BraleZo.Autogest
                    }
                    catch (Exception e)
                    {
-                       ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "113");
+                       ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                    }
                }       
 
@@ -130,7 +130,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "113");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -187,7 +187,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "113");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -236,7 +236,7 @@ namespace BraleZo.Autogest
                 }
                 catch (Exception e)
                 {
-                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "113");
+                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 }
             }
         }
@@ -302,7 +302,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "113");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
         }
@@ -362,7 +362,7 @@ namespace BraleZo.Autogest
              }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "113");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -451,12 +451,12 @@ namespace BraleZo.Autogest
                 }
                 catch (DbException e)
                 {
-                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "113");
+                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                     bd.Trans.Rollback();
                 }
                 catch (Exception e)
                 {
-                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "113");
+                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 }
                 finally
                 {
@@ -519,7 +519,7 @@ namespace BraleZo.Autogest
             catch (Exception er)
             {
 
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + "113");
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
 
         }
@@ -574,7 +574,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "113");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -588,7 +588,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "113");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -603,7 +603,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "113");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -620,7 +620,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "113");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
     }

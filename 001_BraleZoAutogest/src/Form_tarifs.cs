@@ -123,7 +123,7 @@ namespace BraleZo.Autogest
 			catch (Exception Exc)
 			{
 				// Any failure stops the loading, but labels already added stay on the panel.
-				ClassErreur.Erreur(Exc.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(Exc.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 

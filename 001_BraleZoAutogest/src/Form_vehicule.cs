@@ -179,7 +179,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -224,7 +224,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 init = false;
             }
         }
@@ -353,7 +353,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur("\nPROBLEME DANS LA VERIFICATION DES CHAMPS !\n" + ex.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur("\nPROBLEME DANS LA VERIFICATION DES CHAMPS !\n" + ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
         }
@@ -430,7 +430,7 @@ namespace BraleZo.Autogest
             {
                 if (flag)
                     veh = null;
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
         }
@@ -616,7 +616,7 @@ namespace BraleZo.Autogest
                 }
                 catch (Exception ex)
                 {
-                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 }
             }
         }
@@ -681,7 +681,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 

@@ -100,7 +100,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception err)
             {
-                RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 113.ToString());
+                RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 
             }
         }

@@ -121,7 +121,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur("immat : " + immat + "\n" + e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur("immat : " + immat + "\n" + e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 
@@ -155,7 +155,7 @@ namespace BraleZo.Autogest
 			}
 			catch (Exception e)
 			{
-				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+				ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 			}
 		}
 

@@ -125,7 +125,7 @@ namespace BraleZo.Autogest
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
 
         }
@@ -251,7 +251,7 @@ string legende = "légende :";
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 
             }
             finally
@@ -532,7 +532,7 @@ string legende = "légende :";
             catch (Exception ex)
 
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 
 
             }
@@ -643,7 +643,7 @@ string legende = "légende :";
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
             finally
             {
@@ -878,7 +878,7 @@ string legende = "légende :";
                     
                 catch (Exception ex)
                 {
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                     
 
                 }
@@ -929,7 +929,7 @@ string legende = "légende :";
 
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
 
 
             }

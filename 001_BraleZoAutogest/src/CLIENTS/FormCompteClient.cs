@@ -83,7 +83,7 @@ namespace BraleZo.Autogest.CLIENTS
 
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Class_var.Nversion_programme);
             }
 
         }
@@ -106,7 +106,7 @@ namespace BraleZo.Autogest.CLIENTS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Class_var.Nversion_programme);
             }
         }
         private void Charger()
@@ -311,7 +311,7 @@ namespace BraleZo.Autogest.CLIENTS
 
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 113);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Class_var.Nversion_programme);
             }
         }
 
@@ -335,7 +335,7 @@ namespace BraleZo.Autogest.CLIENTS
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + 113);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + Class_var.Nversion_programme);
             }
         }
         private void Imprimer()

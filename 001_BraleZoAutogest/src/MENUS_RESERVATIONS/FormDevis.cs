@@ -66,7 +66,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant+" "+113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant+" "+Class_var.Nversion_programme);
             }
         }
         void Raz()
@@ -97,7 +97,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -114,7 +114,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -131,7 +131,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -194,7 +194,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
         }
@@ -266,13 +266,13 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
                     bd.Trans.Rollback();
                 }
                 bd.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
             catch (Exception e)
             {
                 devis_id = devis_id_avant;
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
                 return false;
             }
             finally
@@ -291,7 +291,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             catch (Exception e)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
 
         }
@@ -314,7 +314,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             catch (Exception e)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -364,7 +364,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -419,7 +419,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -437,7 +437,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             catch (Exception e)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -487,7 +487,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             catch (Exception e)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -513,7 +513,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             catch (Exception e)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
         #region Event
@@ -551,7 +551,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -576,7 +576,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -600,7 +600,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -642,7 +642,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -657,7 +657,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
@@ -672,7 +672,7 @@ namespace BraleZo.Autogest.MENUS_RESERVATIONS
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 113);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Class_var.Nversion_programme);
             }
         }
 
