@@ -75,7 +75,7 @@ namespace Wacom_signature.Dbml {
         }
     }
 
-    #region Types DonnÃ©es
+    #region Types Données
     [global::System.Data.Linq.Mapping.TableAttribute(Name="")]
     public partial class Version_bd : INotifyPropertyChanging, INotifyPropertyChanged {
         
