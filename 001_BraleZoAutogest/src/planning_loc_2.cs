@@ -283,7 +283,7 @@ string legende = "légende :";
 
 
             // c'est la première page
-            if (y_deb + (2.0f + nb * 2.0f) * 14.0f < 753)
+            if (y_deb + (2.0f + nb * 2.0f) * 14.0f < y_fin)
             {
                 // A row that lands exactly on the first page bottom (752, nb = 23) is pushed down
                 // by marge (120) when fill is true, so the cell starts below the next page's date
@@ -291,7 +291,7 @@ string legende = "légende :";
                 if (fill && (y_deb + (2.0f + nb * 2.0f) * 14.0f == 752))
                 {
                    
-                    return y_deb + (2.0f + nb * 2.0f) * 14.0f + 120 - offset;
+                    return y_deb + (2.0f + nb * 2.0f) * 14.0f + marge - offset;
                 }
 
                 else return y_deb + (2.0f + nb * 2.0f) * 14.0f - offset;
