@@ -113,9 +113,9 @@ namespace BraleZo.Autogest
 				}
 				// Each day column is 20 pixels wide and the bar starts 84 pixels right of
 				// planning_loc_2.x_deb. For example, xdeb = 3 gives Left = x_deb + 144.
-				this.Left = planning_loc_2.x_deb + 84 + xdeb * 20;
+				this.Left = planning_loc_2.x_deb + planning_loc_2.lv + xdeb * planning_loc_2.l;
 				// Both end days are included, so days 3 to 5 give (5 - 3 + 1) * 20 = 60 pixels.
-				this.Width = (xfin - xdeb + 1) * 20;
+				this.Width = (xfin - xdeb + 1) * planning_loc_2.l;
 				this.Height = 28;
 				this.Dessiner(plan.g, true);
 			}
@@ -166,7 +166,7 @@ namespace BraleZo.Autogest
 		private Brush couleur(string log, bool contrat, int xdeb, int xfin)
 		{
 			Color c = Color.FromArgb(255, 255, 255);
-			PointF p = new PointF(coef * this.Left + ((xfin - xdeb + 1) * 20) * 1.3f, 0);
+			PointF p = new PointF(coef * this.Left + ((xfin - xdeb + 1) * planning_loc_2.l) * 1.3f, 0);
 			PointF p2 = new PointF(coef * this.Left + 2, 0);
 			if (contrat)
 			{
@@ -227,7 +227,7 @@ namespace BraleZo.Autogest
 			s = lieuret;
 			if (s != "société" && s != "")
 			{
-				if ((xfin - xdeb + 1) * 20 / 2 < g.MeasureString(s, plan.font).Width)
+				if ((xfin - xdeb + 1) * planning_loc_2.l / 2 < g.MeasureString(s, plan.font).Width)
 				{
 					s = s.Substring(0, xfin - xdeb + 1);
 				}
