@@ -8,7 +8,6 @@ namespace BraleZo.DSN.Classe
 {
     public partial class C_DeclarationSocialeNominative : C_Groupe
     {
-        //IE6823 deb
         #region S21.G00.55
 
         public partial class C_SousGroupeComposantVersement : C_SousGroupe
@@ -17,7 +16,7 @@ namespace BraleZo.DSN.Classe
             /// Builds the payment component block S21.G00.55. Each rubrique constructor appends
             /// itself to P_ListRubrique, so the call order here sets the output order 001 to 004.
             /// </summary>
-            public C_SousGroupeComposantVersement(C_ComposantVersement cv, C_DataService dsnDataService, string mLibelleRegul) : base(dsnDataService) //IE7126
+            public C_SousGroupeComposantVersement(C_ComposantVersement cv, C_DataService dsnDataService, string mLibelleRegul) : base(dsnDataService)
             {
                 P_Usage = C_Enum.ERubriqueUsage.Conditionnelle;
                 P_GroupeCode = "S21.G00.55";
@@ -30,7 +29,7 @@ namespace BraleZo.DSN.Classe
                 // The population type is conditional and is added only when non-empty. A null or
                 // empty value leaves the TypePopulation property null, and S21.G00.55.002 is
                 // absent from the list.
-                if (!string.IsNullOrEmpty(cv.TypePopulation))   //IE7440
+                if (!string.IsNullOrEmpty(cv.TypePopulation))
                 {
                     TypePopulation = new C_RubriqueTypePopulation(cv.TypePopulation, this.P_ListRubrique);
                 }
@@ -46,8 +45,8 @@ namespace BraleZo.DSN.Classe
                     // The amount's sign is inverted before it is normalised, so a positive payment
                     // component is written as a negative value and the reverse. Removing this line
                     // flips the sign of every S21.G00.55.001 value.
-                    montant = C_DataService.InverserSigne_Declaration(montant);                     //IE7079
-                    P_Valeur = F_NormaliserDecimal(montant);                                        //IE7079
+                    montant = C_DataService.InverserSigne_Declaration(montant);
+                    P_Valeur = F_NormaliserDecimal(montant);
                     P_Usage = C_Enum.ERubriqueUsage.Obligatoire;
                     P_RubriqueCode = "S21.G00.55.001";
                     P_RubriqueLibelle = "Montant versé";
@@ -113,7 +112,6 @@ namespace BraleZo.DSN.Classe
         }
 
         #endregion S21.G00.55
-        //IE6823 fin
 
         public class C_SousGroupeCotisationEtablissement : C_SousGroupe
         {
@@ -128,7 +126,7 @@ namespace BraleZo.DSN.Classe
             /// rubrique against P_ListRubrique. The order of those calls is the order the rubriques
             /// are written.
             /// </summary>
-            public C_SousGroupeCotisationEtablissement( C_DataService dsnDataService) : base(dsnDataService) //IE7126
+            public C_SousGroupeCotisationEtablissement( C_DataService dsnDataService) : base(dsnDataService)
             {
                 P_Usage = C_Enum.ERubriqueUsage.Conditionnelle;
                 P_GroupeCode = "S21.G00.82";
@@ -150,7 +148,7 @@ namespace BraleZo.DSN.Classe
                     list.Add(this);
                 }
             }
-            #region IE6253
+            #region Rubrique code cotisation
             // ReSharper disable once ClassNeverInstantiated.Global
             public sealed class C_RubriqueCodeCotisation : C_Rubrique
             {
@@ -300,7 +298,7 @@ namespace BraleZo.DSN.Classe
                     list.Add(this);
                 }
             }
-            #endregion IE6253
+            #endregion
             // ReSharper disable once ClassNeverInstantiated.Global
             public sealed class C_RubriqueRattachementDebut : C_Rubrique
             {
@@ -328,7 +326,7 @@ namespace BraleZo.DSN.Classe
                     list.Add(this);
                 }
             }
-             #region IE6253
+             #region Rubrique référence réglementaire
             // ReSharper disable once ClassNeverInstantiated.Global
             public sealed class C_RubriqueReferenceReglementaireContractuelle : C_Rubrique
             {
@@ -341,7 +339,7 @@ namespace BraleZo.DSN.Classe
                     list.Add(this);
                 }
             }
-            #endregion IE6253
+            #endregion
         }
 
         public class C_SousGroupeChangementDestinataireAdhesionPrevoyance : C_SousGroupe
@@ -355,7 +353,7 @@ namespace BraleZo.DSN.Classe
             /// always emitted, while the former organism and delegate come only from matching
             /// entries.
             /// </summary>
-            public C_SousGroupeChangementDestinataireAdhesionPrevoyance(DateTime dateModification, List<C_Changement> listChangements, C_DataService dsnDataService) : base(dsnDataService) //IE7126
+            public C_SousGroupeChangementDestinataireAdhesionPrevoyance(DateTime dateModification, List<C_Changement> listChangements, C_DataService dsnDataService) : base(dsnDataService)
             {
                 P_GroupeCode = "S21.G00.16";
                 P_GroupeLibelle = "Changements destinataire Adhésion Prévoyance";
@@ -462,7 +460,7 @@ namespace BraleZo.DSN.Classe
             /// in. Only the type, fraction, order, month, replaced-declaration id and business id
             /// come from the caller.
             /// </summary>
-            public C_SousGroupeDsnNeant(C_Enum.ETypeDeclaration typeDeclaration, string fraction, int ordre, DateTime mois, string idAnnuleeOuRemplacee, //IE7017
+            public C_SousGroupeDsnNeant(C_Enum.ETypeDeclaration typeDeclaration, string fraction, int ordre, DateTime mois, string idAnnuleeOuRemplacee,
                 string idMetier,
                 C_SousGroupeContactDeclare contactDeclare,
                 C_SousGroupeEntreprise entreprise, C_DataService dsnDataService) : base(dsnDataService)
@@ -474,7 +472,7 @@ namespace BraleZo.DSN.Classe
                 Fraction = new C_RubriqueDeclarationFraction(fraction, this.P_ListRubrique);
                 Ordre = new C_RubriqueDeclarationOrdre(ordre, this.P_ListRubrique);
                 Mois = new C_RubriqueDeclarationMois(mois, this.P_ListRubrique);
-                IdDeclarationAnnuleeOuRemplacee = new C_RubriqueIdDeclarationAnnuleeOuRemplacee(idAnnuleeOuRemplacee, this.P_ListRubrique); //IE7017
+                IdDeclarationAnnuleeOuRemplacee = new C_RubriqueIdDeclarationAnnuleeOuRemplacee(idAnnuleeOuRemplacee, this.P_ListRubrique);
                 // The file date is taken from the clock when the object is built, not when the
                 // file is written.
                 DateFichier = new C_RubriqueDeclarationDateFichier(DateTime.Now, this.P_ListRubrique);
@@ -507,7 +505,7 @@ namespace BraleZo.DSN.Classe
             }
         }
 
-        public class C_SousGroupeDsnRepriseHistorique : C_SousGroupeDeclaration    //IE7126
+        public class C_SousGroupeDsnRepriseHistorique : C_SousGroupeDeclaration
         {
             public C_SousGroupeContactDeclare ContactDeclare { set; get; }
 
@@ -515,7 +513,7 @@ namespace BraleZo.DSN.Classe
             /// Built exactly like the "nil" declaration: monthly nature, total scope, and the
             /// header, then contact, then company order.
             /// </summary>
-            public C_SousGroupeDsnRepriseHistorique(C_Enum.ETypeDeclaration typeDeclaration, string fraction, int ordre, DateTime mois, string idAnnuleeOuRemplacee, //IE7017
+            public C_SousGroupeDsnRepriseHistorique(C_Enum.ETypeDeclaration typeDeclaration, string fraction, int ordre, DateTime mois, string idAnnuleeOuRemplacee,
                 string idMetier,
                 C_SousGroupeContactDeclare contactDeclare,
                 C_SousGroupeEntreprise entreprise, C_DataService dsnDataService) : base(dsnDataService)
@@ -525,7 +523,7 @@ namespace BraleZo.DSN.Classe
                 Fraction = new C_RubriqueDeclarationFraction(fraction, this.P_ListRubrique);
                 Ordre = new C_RubriqueDeclarationOrdre(ordre, this.P_ListRubrique);
                 Mois = new C_RubriqueDeclarationMois(mois, this.P_ListRubrique);
-                IdDeclarationAnnuleeOuRemplacee = new C_RubriqueIdDeclarationAnnuleeOuRemplacee(idAnnuleeOuRemplacee, this.P_ListRubrique); //IE7017
+                IdDeclarationAnnuleeOuRemplacee = new C_RubriqueIdDeclarationAnnuleeOuRemplacee(idAnnuleeOuRemplacee, this.P_ListRubrique);
                 // The file date comes from the clock at construction time.
                 DateFichier = new C_RubriqueDeclarationDateFichier(DateTime.Now, this.P_ListRubrique);
                 Champ = new C_RubriqueDeclarationChamp(C_Enum.EChampDeclaration.Totale, this.P_ListRubrique);
@@ -555,7 +553,7 @@ namespace BraleZo.DSN.Classe
             }
         }
 
-        #region IE7126
+        #region Salarié en régularisation
         public class Salarie_Regul
         {
             public string Matricule { set; get; }
@@ -575,7 +573,6 @@ namespace BraleZo.DSN.Classe
         }
         #endregion
 
-        //IE7201 debut
         public class C_groupe22
         {
             /// <summary>
@@ -742,8 +739,7 @@ namespace BraleZo.DSN.Classe
             public string numEmploi = "";
             public string traite = "";
         };
-        //IE7201 Fin
-        public sealed class C_RubriqueCodeInseeCommune : C_Rubrique        //IE7201
+        public sealed class C_RubriqueCodeInseeCommune : C_Rubrique
         {
             /// <summary>
             /// The rubrique code is supplied by the caller, so the same class can stand for the
