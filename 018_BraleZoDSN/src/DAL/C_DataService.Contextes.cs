@@ -4,7 +4,7 @@ namespace BraleZo.DSN.DAL
 {
     public partial class C_DataService
     {
-        // Champs que lisent les contextes de requête de C_DataService.16 et .18.
+        // Champs que lisent les contextes de requête de C_DataService.ContextesPrevoyance.cs et C_DataService.Selections.cs.
 
         private sealed partial class SalarieContext
         {
