@@ -4,12 +4,12 @@ namespace BraleZo.DSN
     // les noms de champs que ses appelants lisent.
 
     /// <summary>Paire (arrêt, salarié).</summary>
-    public sealed class ax<TA, TL>
+    public sealed class PaireArretSalarie<TA, TL>
     {
         public TA a;
         public TL l;
 
-        public ax(TA a, TL l)
+        public PaireArretSalarie(TA a, TL l)
         {
             this.a = a;
             this.l = l;
@@ -17,12 +17,12 @@ namespace BraleZo.DSN
     }
 
     /// <summary>Paire (ligne jointe, envoi).</summary>
-    public sealed class ay<TA, TEn>
+    public sealed class PaireLigneEnvoi<TA, TEn>
     {
         public TA a;
         public TEn en;
 
-        public ay(TA a, TEn en)
+        public PaireLigneEnvoi(TA a, TEn en)
         {
             this.a = a;
             this.en = en;
@@ -30,12 +30,12 @@ namespace BraleZo.DSN
     }
 
     /// <summary>Paire (valeur, libellé) d'une énumération.</summary>
-    public sealed class cp<TId, TNom>
+    public sealed class ValeurLibelle<TId, TNom>
     {
         public TId Id;
         public TNom Nom;
 
-        public cp(TId id, TNom nom)
+        public ValeurLibelle(TId id, TNom nom)
         {
             Id = id;
             Nom = nom;
@@ -43,7 +43,7 @@ namespace BraleZo.DSN
     }
 
     /// <summary>Ligne de cotisation salarié réduite aux numéros, heures et salaire de base.</summary>
-    public sealed class bc<TSala, TPaye, TEmploi, THeures, TSalaire>
+    public sealed class LigneCotisationSalarie<TSala, TPaye, TEmploi, THeures, TSalaire>
     {
         public TSala cotsal_num_sala;
         public TPaye cotsal_num_paye;
@@ -53,38 +53,38 @@ namespace BraleZo.DSN
     }
 
     /// <summary>Paire (cotisation, emploi).</summary>
-    public sealed class be<TC, TE>
+    public sealed class PaireCotisationEmploi<TC, TE>
     {
         public TC c;
         public TE e;
     }
 
     /// <summary>Paire ((cotisation, emploi), catégorie d'emploi).</summary>
-    public sealed class bf<TRi, TCe>
+    public sealed class PaireEmploiCategorie<TRi, TCe>
     {
         public TRi cotisationEmploi;
         public TCe ce;
 
-        public TRi ri()
+        public TRi CotisationEmploi()
         {
             return cotisationEmploi;
         }
     }
 
     /// <summary>Paire (emploi et catégorie, contrat).</summary>
-    public sealed class ai<TPh, TCo>
+    public sealed class PaireEmploiContrat<TPh, TCo>
     {
         public TPh emploiCategorie;
         public TCo co;
 
-        public TPh ph()
+        public TPh EmploiCategorie()
         {
             return emploiCategorie;
         }
     }
 
     /// <summary>Élément de paye lu pour une prime.</summary>
-    public sealed class bs<TRub, TMontant, TDebut, TFin, TSala, TEmploi, TNbh, TLibelle, TDebutContrat>
+    public sealed class ElementPayePrime<TRub, TMontant, TDebut, TFin, TSala, TEmploi, TNbh, TLibelle, TDebutContrat>
     {
         public TRub rub;
         public TMontant Montant;
@@ -98,7 +98,7 @@ namespace BraleZo.DSN
     }
 
     /// <summary>Ligne de retraite complémentaire : taux et forfaits, puis libellés et codes.</summary>
-    public sealed class cf<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14>
+    public sealed class LigneRetraiteComplementaire<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14>
     {
         public T1 rc_pourc_A;
         public T2 rc_pourc_B;
@@ -117,7 +117,7 @@ namespace BraleZo.DSN
     }
 
     /// <summary>Paire (agent, code postal).</summary>
-    public sealed class ci<TS, TCp>
+    public sealed class PaireAgentCodePostal<TS, TCp>
     {
         public TS s;
         public TCp cp;

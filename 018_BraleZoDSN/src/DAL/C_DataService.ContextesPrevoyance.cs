@@ -246,12 +246,12 @@ namespace BraleZo.DSN.DAL
                 return l.NumeroSalarie.ToString();
             }
 
-            internal ax<DSN_Arret_Reprise_Travail, SalarieArretReprise> JoindreArretSalarie(DSN_Arret_Reprise_Travail a, SalarieArretReprise l)
+            internal PaireArretSalarie<DSN_Arret_Reprise_Travail, SalarieArretReprise> JoindreArretSalarie(DSN_Arret_Reprise_Travail a, SalarieArretReprise l)
             {
-                return new ax<DSN_Arret_Reprise_Travail, SalarieArretReprise>(a, l);
+                return new PaireArretSalarie<DSN_Arret_Reprise_Travail, SalarieArretReprise>(a, l);
             }
 
-            internal string NumeroOrdreArret(ax<DSN_Arret_Reprise_Travail, SalarieArretReprise> a)
+            internal string NumeroOrdreArret(PaireArretSalarie<DSN_Arret_Reprise_Travail, SalarieArretReprise> a)
             {
                 // The absence order number is kept as text and matched against the send order
                 // number converted with ToString, so both must use the same plain digit form.
@@ -263,9 +263,9 @@ namespace BraleZo.DSN.DAL
                 return en.NumOrdre.ToString();
             }
 
-            internal ay<ax<DSN_Arret_Reprise_Travail, SalarieArretReprise>, DSN_EnvoiAAE> JoindreEnvoi(ax<DSN_Arret_Reprise_Travail, SalarieArretReprise> a, DSN_EnvoiAAE en)
+            internal PaireLigneEnvoi<PaireArretSalarie<DSN_Arret_Reprise_Travail, SalarieArretReprise>, DSN_EnvoiAAE> JoindreEnvoi(PaireArretSalarie<DSN_Arret_Reprise_Travail, SalarieArretReprise> a, DSN_EnvoiAAE en)
             {
-                return new ay<ax<DSN_Arret_Reprise_Travail, SalarieArretReprise>, DSN_EnvoiAAE>(a, en);
+                return new PaireLigneEnvoi<PaireArretSalarie<DSN_Arret_Reprise_Travail, SalarieArretReprise>, DSN_EnvoiAAE>(a, en);
             }
         }
     }

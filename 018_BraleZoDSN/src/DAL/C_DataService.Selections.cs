@@ -34,7 +34,7 @@ namespace BraleZo.DSN.DAL
             /// Maps one pay-item row to a bonus record. The prime type is derived from the rubric
             /// number converted to text, for this employee.
             /// </summary>
-            internal C_PrimeGratificationIndemnite ToPrimeGratificationIndemnite(bs<short, decimal?, DateTime?, DateTime?, short, short, decimal?, string, DateTime> e)
+            internal C_PrimeGratificationIndemnite ToPrimeGratificationIndemnite(ElementPayePrime<short, decimal?, DateTime?, DateTime?, short, short, decimal?, string, DateTime> e)
             {
                 // The contract number is zero-padded to five digits, so 42 becomes "00042".
                 C_PrimeGratificationIndemnite g = new C_PrimeGratificationIndemnite
@@ -62,31 +62,31 @@ namespace BraleZo.DSN.DAL
             /// Builds a contract from a joined row of job, job category, contract type and
             /// contribution data. Both the contract number and the job number come from emp_id.
             /// </summary>
-            internal ContratTravail ToContratTravail(ai<bf<be<bc<short, short, short, decimal, decimal?>, emploi>, categorie_emploi>, contrat> a)
+            internal ContratTravail ToContratTravail(PaireEmploiContrat<PaireEmploiCategorie<PaireCotisationEmploi<LigneCotisationSalarie<short, short, short, decimal, decimal?>, emploi>, categorie_emploi>, contrat> a)
             {
                 // A null base salary becomes 0. Both SalaireReference and SalaireDeBase take the
                 // same value.
                 ContratTravail travail = new ContratTravail
                 {
-                    DateDebut = a.ph().ri().e.emp_date_debut,
-                    StatutConventionnel = a.ph().ri().e.emp_statut != null ? DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeContratTravail.C_RubriqueStatutConventionnel.StringToStatutConventionnel(a.ph().ri().e.emp_statut) : null,
-                    StatutCategorieAa = a.ph().ce.ce_code,
-                    PcsEse = a.ph().ri().e.emp_code_pcs_ese,
-                    LibelleEmploi = a.ph().ri().e.emp_libelle,
-                    Nature = a.ph().ri().e.contrat.cont_code,
+                    DateDebut = a.EmploiCategorie().CotisationEmploi().e.emp_date_debut,
+                    StatutConventionnel = a.EmploiCategorie().CotisationEmploi().e.emp_statut != null ? DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeContratTravail.C_RubriqueStatutConventionnel.StringToStatutConventionnel(a.EmploiCategorie().CotisationEmploi().e.emp_statut) : null,
+                    StatutCategorieAa = a.EmploiCategorie().ce.ce_code,
+                    PcsEse = a.EmploiCategorie().CotisationEmploi().e.emp_code_pcs_ese,
+                    LibelleEmploi = a.EmploiCategorie().CotisationEmploi().e.emp_libelle,
+                    Nature = a.EmploiCategorie().CotisationEmploi().e.contrat.cont_code,
                     Intitule = a.co.cont_libelle,
-                    DateFinPrevisionnelle = a.ph().ri().e.emp_date_fin,
-                    QuotiteSalarie = a.ph().ri().e.emp_heures_semaine,
-                    ModaliteTemps = a.ph().ri().e.emp_heures_semaine,
-                    SalaireReference = a.ph().ri().c.cotsal_salaire_base != null ? Convert.ToDecimal(a.ph().ri().c.cotsal_salaire_base) : 0M,
-                    NombreHeureDebase = Convert.ToDecimal(a.ph().ri().c.cotsal_heures_base),
+                    DateFinPrevisionnelle = a.EmploiCategorie().CotisationEmploi().e.emp_date_fin,
+                    QuotiteSalarie = a.EmploiCategorie().CotisationEmploi().e.emp_heures_semaine,
+                    ModaliteTemps = a.EmploiCategorie().CotisationEmploi().e.emp_heures_semaine,
+                    SalaireReference = a.EmploiCategorie().CotisationEmploi().c.cotsal_salaire_base != null ? Convert.ToDecimal(a.EmploiCategorie().CotisationEmploi().c.cotsal_salaire_base) : 0M,
+                    NombreHeureDebase = Convert.ToDecimal(a.EmploiCategorie().CotisationEmploi().c.cotsal_heures_base),
                     NumeroSalarie = this.azk.azj.salarie.NumeroSalarie,
                     NumeroEmploi = this.emp_id,
                     Numero = this.emp_id,
                     CodeRegimeRisqueAccidentTravail = "200",
-                    SalaireDeBase = a.ph().ri().c.cotsal_salaire_base != null ? Convert.ToDecimal(a.ph().ri().c.cotsal_salaire_base) : 0M,
-                    StatutBoeth = a.ph().ri().e.emp_boeth,
-                    Diplome_apprenti = a.ph().ri().e.emp_diplome_apprenti
+                    SalaireDeBase = a.EmploiCategorie().CotisationEmploi().c.cotsal_salaire_base != null ? Convert.ToDecimal(a.EmploiCategorie().CotisationEmploi().c.cotsal_salaire_base) : 0M,
+                    StatutBoeth = a.EmploiCategorie().CotisationEmploi().e.emp_boeth,
+                    Diplome_apprenti = a.EmploiCategorie().CotisationEmploi().e.emp_diplome_apprenti
                 };
                 return travail;
             }
@@ -123,31 +123,31 @@ namespace BraleZo.DSN.DAL
             /// Unlike the hq variant, the job number comes from the employee, and the motif code
             /// and accident rate are also filled.
             /// </summary>
-            internal ContratTravail ToContratTravail(ai<bf<be<bc<short, short, short, decimal, decimal?>, emploi>, categorie_emploi>, contrat> a)
+            internal ContratTravail ToContratTravail(PaireEmploiContrat<PaireEmploiCategorie<PaireCotisationEmploi<LigneCotisationSalarie<short, short, short, decimal, decimal?>, emploi>, categorie_emploi>, contrat> a)
             {
                 // pTaux and periode must be set before this is called, or the initializer throws.
                 ContratTravail travail = new ContratTravail
                 {
-                    DateDebut = a.ph().ri().e.emp_date_debut,
-                    StatutConventionnel = a.ph().ri().e.emp_statut != null ? DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeContratTravail.C_RubriqueStatutConventionnel.StringToStatutConventionnel(a.ph().ri().e.emp_statut) : null,
-                    StatutCategorieAa = a.ph().ce.ce_code,
-                    PcsEse = a.ph().ri().e.emp_code_pcs_ese,
-                    LibelleEmploi = a.ph().ri().e.emp_libelle,
-                    Nature = a.ph().ri().e.contrat.cont_code,
+                    DateDebut = a.EmploiCategorie().CotisationEmploi().e.emp_date_debut,
+                    StatutConventionnel = a.EmploiCategorie().CotisationEmploi().e.emp_statut != null ? DSN.Classe.C_DeclarationSocialeNominative.C_SousGroupeContratTravail.C_RubriqueStatutConventionnel.StringToStatutConventionnel(a.EmploiCategorie().CotisationEmploi().e.emp_statut) : null,
+                    StatutCategorieAa = a.EmploiCategorie().ce.ce_code,
+                    PcsEse = a.EmploiCategorie().CotisationEmploi().e.emp_code_pcs_ese,
+                    LibelleEmploi = a.EmploiCategorie().CotisationEmploi().e.emp_libelle,
+                    Nature = a.EmploiCategorie().CotisationEmploi().e.contrat.cont_code,
                     Intitule = a.co.cont_libelle,
-                    Numero = a.ph().ri().e.emp_id,
-                    DateFinPrevisionnelle = a.ph().ri().e.emp_date_fin,
-                    QuotiteSalarie = a.ph().ri().e.emp_heures_semaine,
-                    ModaliteTemps = a.ph().ri().e.emp_heures_semaine,
-                    SalaireReference = a.ph().ri().c.cotsal_salaire_base != null ? Convert.ToDecimal(a.ph().ri().c.cotsal_salaire_base) : 0M,
-                    NombreHeureDebase = Convert.ToDecimal(a.ph().ri().c.cotsal_heures_base),
+                    Numero = a.EmploiCategorie().CotisationEmploi().e.emp_id,
+                    DateFinPrevisionnelle = a.EmploiCategorie().CotisationEmploi().e.emp_date_fin,
+                    QuotiteSalarie = a.EmploiCategorie().CotisationEmploi().e.emp_heures_semaine,
+                    ModaliteTemps = a.EmploiCategorie().CotisationEmploi().e.emp_heures_semaine,
+                    SalaireReference = a.EmploiCategorie().CotisationEmploi().c.cotsal_salaire_base != null ? Convert.ToDecimal(a.EmploiCategorie().CotisationEmploi().c.cotsal_salaire_base) : 0M,
+                    NombreHeureDebase = Convert.ToDecimal(a.EmploiCategorie().CotisationEmploi().c.cotsal_heures_base),
                     NumeroSalarie = this.periode.salarie.NumeroSalarie,
                     NumeroEmploi = this.periode.salarie.NumeroEmploi,
                     CodeRegimeRisqueAccidentTravail = "200",
                     TauxAccidentTravail = this.pTaux.tc_AT_pp,
-                    SalaireDeBase = a.ph().ri().c.cotsal_salaire_base != null ? Convert.ToDecimal(a.ph().ri().c.cotsal_salaire_base) : 0M,
-                    CodeMotif = a.ph().ri().e.emp_code_motif,
-                    StatutBoeth = a.ph().ri().e.emp_boeth
+                    SalaireDeBase = a.EmploiCategorie().CotisationEmploi().c.cotsal_salaire_base != null ? Convert.ToDecimal(a.EmploiCategorie().CotisationEmploi().c.cotsal_salaire_base) : 0M,
+                    CodeMotif = a.EmploiCategorie().CotisationEmploi().e.emp_code_motif,
+                    StatutBoeth = a.EmploiCategorie().CotisationEmploi().e.emp_boeth
                 };
                 return travail;
             }
@@ -164,7 +164,7 @@ namespace BraleZo.DSN.DAL
             {
             }
 
-            internal bool IsNumeroPaye(bc<short, short, short, decimal, decimal?> c)
+            internal bool IsNumeroPaye(LigneCotisationSalarie<short, short, short, decimal, decimal?> c)
             {
                 return (c.cotsal_num_paye == this.num_paye_periode);
             }
@@ -181,7 +181,7 @@ namespace BraleZo.DSN.DAL
             {
             }
 
-            internal bool IsPayeMax(bc<short, short, short, decimal, decimal?> c)
+            internal bool IsPayeMax(LigneCotisationSalarie<short, short, short, decimal, decimal?> c)
             {
                 return (c.cotsal_num_paye == this.payemax);
             }
@@ -247,12 +247,12 @@ namespace BraleZo.DSN.DAL
             {
             }
 
-            internal bool IsVersementLibelle(cf<decimal, decimal, decimal, decimal, decimal, decimal, decimal, decimal, string, string, string, string, string, string> cr)
+            internal bool IsVersementLibelle(LigneRetraiteComplementaire<decimal, decimal, decimal, decimal, decimal, decimal, decimal, decimal, string, string, string, string, string, string> cr)
             {
                 return (cr.rc_libelle == this.versPrev.LibelleOps);
             }
 
-            internal bool IsRecapLibelle(cf<decimal, decimal, decimal, decimal, decimal, decimal, decimal, decimal, string, string, string, string, string, string> cr)
+            internal bool IsRecapLibelle(LigneRetraiteComplementaire<decimal, decimal, decimal, decimal, decimal, decimal, decimal, decimal, string, string, string, string, string, string> cr)
             {
                 return (cr.rc_libelle == this.versPrev.LibelleOps);
             }
@@ -275,7 +275,7 @@ namespace BraleZo.DSN.DAL
             /// Agents are kept when the exit date equals 30/12/1899, which the code treats as "no
             /// exit", or when the exit date is on or after the period start.
             /// </summary>
-            internal bool IsPresentSurPeriode(ci<PAgent, SCodPost> a)
+            internal bool IsPresentSurPeriode(PaireAgentCodePostal<PAgent, SCodPost> a)
             {
                 return ((!a.s.Nom.Contains<char>('*') && (DateTime.Compare(a.s.ENTREE, this.debutPeriode) <= 0)) && ((a.s.SORTIE == new DateTime(1899, 12, 30)) || (DateTime.Compare(a.s.SORTIE, this.debutPeriode) >= 0)));
             }

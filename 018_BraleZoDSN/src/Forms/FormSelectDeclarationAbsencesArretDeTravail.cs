@@ -208,7 +208,7 @@ namespace BraleZo.DSN.Forms
             cmbxMotifArret.Items.Clear ();
 
             // Recuperant la liste des noms des énumérations avec les valeurs ID
-            var str = TList.Cast<Enum>().Select (en => new cp<Enum, string>(en, en.ToString()));
+            var str = TList.Cast<Enum>().Select (en => new ValeurLibelle<Enum, string>(en, en.ToString()));
 
             // Index 0 is a blank "nothing chosen" entry. ValiderArretTravail refuses to validate
             // while it is still selected, and the keyword search offsets every index by one to
@@ -244,7 +244,7 @@ namespace BraleZo.DSN.Forms
             cmbxMotifReprise.Items.Clear ();
 
             // Recuperant la liste des noms des énumérations avec les valeurs ID
-            var str2 = TList2.Cast<Enum>().Select (en => new cp<Enum, string>(en, en.ToString()));
+            var str2 = TList2.Cast<Enum>().Select (en => new ValeurLibelle<Enum, string>(en, en.ToString()));
 
             // The blank entry at index 0 means "no return to work". Any index above 0 enables the
             // return date and makes ValiderArretTravail read a motif and a date.

@@ -71,7 +71,7 @@ namespace BraleZo.DSN.Forms
             var eEnums = Enum.GetValues(typeof(EMotifTempsPartielTherapeutique)).Cast<EMotifTempsPartielTherapeutique>().ToList();
             cmbxMotifArret.Items.Clear();
 
-            foreach (var element in eEnums.Cast<Enum>().Select(en => new cp<Enum, string>(en, en.ToString())))
+            foreach (var element in eEnums.Cast<Enum>().Select(en => new ValeurLibelle<Enum, string>(en, en.ToString())))
             {
                 var value = Luhn.GetDescription(element.Id);
                 cmbxMotifArret.Items.Add(value);
