@@ -12,15 +12,15 @@ namespace BraleZo.DSN.DAL
             public DateTime debutPeriode;
         }
 
-        private sealed partial class hq
+        private sealed partial class EmploiSelection
         {
             public short emp_id;
-            public hqContexte azk;
+            public EmploiSelectionContexte contexte;
         }
 
-        private sealed class hqContexte
+        private sealed class EmploiSelectionContexte
         {
-            public PeriodePaye azj;
+            public PeriodePaye periode;
         }
     }
 }

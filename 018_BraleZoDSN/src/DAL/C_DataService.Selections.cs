@@ -56,7 +56,7 @@ namespace BraleZo.DSN.DAL
             }
         }
 
-        private sealed partial class hq
+        private sealed partial class EmploiSelection
         {
             /// <summary>
             /// Builds a contract from a joined row of job, job category, contract type and
@@ -80,7 +80,7 @@ namespace BraleZo.DSN.DAL
                     ModaliteTemps = a.EmploiCategorie().CotisationEmploi().e.emp_heures_semaine,
                     SalaireReference = a.EmploiCategorie().CotisationEmploi().c.cotsal_salaire_base != null ? Convert.ToDecimal(a.EmploiCategorie().CotisationEmploi().c.cotsal_salaire_base) : 0M,
                     NombreHeureDebase = Convert.ToDecimal(a.EmploiCategorie().CotisationEmploi().c.cotsal_heures_base),
-                    NumeroSalarie = this.azk.azj.salarie.NumeroSalarie,
+                    NumeroSalarie = this.contexte.periode.salarie.NumeroSalarie,
                     NumeroEmploi = this.emp_id,
                     Numero = this.emp_id,
                     CodeRegimeRisqueAccidentTravail = "200",
@@ -120,7 +120,7 @@ namespace BraleZo.DSN.DAL
             }
 
             /// <summary>
-            /// Unlike the hq variant, the job number comes from the employee, and the motif code
+            /// Unlike the EmploiSelection variant, the job number comes from the employee, and the motif code
             /// and accident rate are also filled.
             /// </summary>
             internal ContratTravail ToContratTravail(PaireEmploiContrat<PaireEmploiCategorie<PaireCotisationEmploi<LigneCotisationSalarie<short, short, short, decimal, decimal?>, emploi>, categorie_emploi>, contrat> a)
