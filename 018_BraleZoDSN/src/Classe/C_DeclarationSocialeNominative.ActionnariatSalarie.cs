@@ -39,8 +39,7 @@ namespace BraleZo.DSN.Classe
                     // For example, 1 gives "01" and 12 gives "12". PadLeft never truncates, so a
                     // value of 100 or more comes out with three or more digits. A negative value
                     // such as -1 is already two characters long, so it stays "-1".
-                    string valeur = Convert.ToString((Int32)Valeur).PadLeft(2, '0');
-                    return valeur;
+                    return Convert.ToString((Int32)Valeur).PadLeft(2, '0');
                 }
 
                 public override string F_ValeurToDescription()

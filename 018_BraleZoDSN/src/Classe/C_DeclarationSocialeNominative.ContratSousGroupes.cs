@@ -47,8 +47,7 @@ namespace BraleZo.DSN.Classe
                     int jj = Convert.ToInt32(P_Valeur.Substring(0, 2));
                     int mm = Convert.ToInt32(P_Valeur.Substring(2, 2));
                     int aaaa = Convert.ToInt32(P_Valeur.Substring(4));
-                    DateTime date = new DateTime(aaaa, mm, jj);
-                    return date;
+                    return new DateTime(aaaa, mm, jj);
 
                 }
             }
