@@ -131,8 +131,7 @@ namespace BraleZo.DSN.DAL
         {
             using (var dataContext = new DsnEntities(dsnDataService.P_ConnectionString))
             {
-                var agence = dataContext.agence.FirstOrDefault();
-                return agence;
+                return dataContext.agence.FirstOrDefault();
             }
         }
 
@@ -146,8 +145,7 @@ namespace BraleZo.DSN.DAL
                 {
                     // The SIRET is built by joining the head-office SIREN with the establishment
                     // NIC, in that order.
-                    var siret = dsnInfo.dsn_siege_siren + dsnInfo.dsn_etab_nic;
-                    return siret;
+                    return dsnInfo.dsn_siege_siren + dsnInfo.dsn_etab_nic;
                 }
             }
             // Null when no infos_dsn row exists.
@@ -214,8 +212,7 @@ namespace BraleZo.DSN.DAL
                       .ToList();
 
                 // Null when the employee has no job with this number.
-                var salarie = listSalarie.FirstOrDefault();
-                return salarie;
+                return listSalarie.FirstOrDefault();
             }
         }
 
@@ -321,8 +318,7 @@ namespace BraleZo.DSN.DAL
         {
             using (DsnEntities dataContext = new DsnEntities())
             {
-            var result = dataContext.DSN_EnvoiAAE.Any(e => e.NumOrdre.Equals(numeroOrdre));
-            return result;
+            return dataContext.DSN_EnvoiAAE.Any(e => e.NumOrdre.Equals(numeroOrdre));
             }
 
             }

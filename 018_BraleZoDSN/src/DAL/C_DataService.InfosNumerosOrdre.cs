@@ -246,8 +246,7 @@ namespace BraleZo.DSN.DAL
                 // Appending the leftover suffix to numStart gives the highest existing number, not
                 // the next one. Example: numStart "2017", max NumOrdre 20173, suffix "3", result
                 // 20173. With no match the suffix stays "1", giving 20171.
-                int num = Convert.ToInt32(string.Format("{0}{1}", numStart, var_numOrdre));
-                return num;
+                return Convert.ToInt32(string.Format("{0}{1}", numStart, var_numOrdre));
             }
         }
 
