@@ -144,11 +144,11 @@ namespace BraleZo.DSN.Classe
                                     {
                                         ((C_Cot)Ctp772[keyValue]).P_AssietteAutre += baseAbattement7;
                                         ((C_Cot)Ctp772[keyValue]).P_AssiettePlaf += baseAbattement7;
-                                        ((C_Cot)Ctp772[keyValue]).P_MontantCotisation += (decimal)cot.MtAssChomage;
+                                        ((C_Cot)Ctp772[keyValue]).P_MontantCotisation += cot.MtAssChomage;
                                     }
                                     else
                                     {
-                                        Ctp772.Add(keyValue, new C_Cot("D", baseAbattement7, baseAbattement7, AssChomage, (decimal)cot.MtAssChomage));
+                                        Ctp772.Add(keyValue, new C_Cot("D", baseAbattement7, baseAbattement7, AssChomage, cot.MtAssChomage));
                                     }
                                 }
                                 else
@@ -161,11 +161,11 @@ namespace BraleZo.DSN.Classe
                                     {
                                         ((C_Cot)Ctp725[keyValue]).P_AssietteAutre += baseAbattement7;
                                         ((C_Cot)Ctp725[keyValue]).P_AssiettePlaf += baseAbattement7;
-                                        ((C_Cot)Ctp725[keyValue]).P_MontantCotisation += (decimal)cot.MtAssChomage;
+                                        ((C_Cot)Ctp725[keyValue]).P_MontantCotisation += cot.MtAssChomage;
                                     }
                                     else
                                     {
-                                        Ctp725.Add(keyValue, new C_Cot("D", baseAbattement7, baseAbattement7, AssChomage, (decimal)cot.MtAssChomage));
+                                        Ctp725.Add(keyValue, new C_Cot("D", baseAbattement7, baseAbattement7, AssChomage, cot.MtAssChomage));
                                     }
                                 }
                             }
@@ -186,11 +186,11 @@ namespace BraleZo.DSN.Classe
                                         {
                                             ((C_Cot)Ctp772[keyValue]).P_AssietteAutre += baseAbattement7;
                                             ((C_Cot)Ctp772[keyValue]).P_AssiettePlaf += baseAbattement7;
-                                            ((C_Cot)Ctp772[keyValue]).P_MontantCotisation += (decimal)cot.MtAssChomage;
+                                            ((C_Cot)Ctp772[keyValue]).P_MontantCotisation += cot.MtAssChomage;
                                         }
                                         else
                                         {
-                                            Ctp772.Add(keyValue, new C_Cot("D", baseAbattement7, baseAbattement7, AssChomage, (decimal)cot.MtAssChomage));
+                                            Ctp772.Add(keyValue, new C_Cot("D", baseAbattement7, baseAbattement7, AssChomage, cot.MtAssChomage));
                                         }
                                     }
                                     else if (AssChomage == tauxAbattement7 + 3)
@@ -205,7 +205,7 @@ namespace BraleZo.DSN.Classe
                                         // The remainder is taken from the stored amount and not
                                         // recomputed, so the two parts always add up to
                                         // MtAssChomage. For example, 176.25 − 101.25 = 75.00.
-                                        decimal montantmoins7 = (decimal)cot.MtAssChomage - montant7;
+                                        decimal montantmoins7 = cot.MtAssChomage - montant7;
                                         if (Ctp772.ContainsKey(keyValue) == true)
                                         {
                                             ((C_Cot)Ctp772[keyValue]).P_AssietteAutre += baseAbattement7;
@@ -235,7 +235,7 @@ namespace BraleZo.DSN.Classe
                                     {
                                         keyValue = tauxAbattement7.ToString();
                                         decimal montant7 = Math.Round(((Convert.ToDecimal(cot.TrancheA) + Convert.ToDecimal(cot.TrancheB)) * tauxAbattement7) / 100, 2, MidpointRounding.AwayFromZero);
-                                        decimal montantmoins7 = (decimal)cot.MtAssChomage - montant7;
+                                        decimal montantmoins7 = cot.MtAssChomage - montant7;
                                         if (Ctp772.ContainsKey(keyValue) == true)
                                         {
                                             ((C_Cot)Ctp772[keyValue]).P_AssietteAutre += baseAbattement7;
@@ -265,7 +265,7 @@ namespace BraleZo.DSN.Classe
                                     {
                                         keyValue = tauxAbattement7.ToString();
                                         decimal montant7 = Math.Round(((Convert.ToDecimal(cot.TrancheA) + Convert.ToDecimal(cot.TrancheB)) * tauxAbattement7) / 100, 2, MidpointRounding.AwayFromZero);
-                                        decimal montantmoins7 = (decimal)cot.MtAssChomage - montant7;
+                                        decimal montantmoins7 = cot.MtAssChomage - montant7;
                                         if (Ctp772.ContainsKey(keyValue) == true)
                                         {
                                             ((C_Cot)Ctp772[keyValue]).P_AssietteAutre += baseAbattement7;
@@ -311,11 +311,11 @@ namespace BraleZo.DSN.Classe
                                         {
                                             ((C_Cot)Ctp343[keyValue]).P_AssietteAutre += baseAbattement7;
                                             ((C_Cot)Ctp343[keyValue]).P_AssiettePlaf += baseAbattement7;
-                                            ((C_Cot)Ctp343[keyValue]).P_MontantCotisation += (decimal)cot.MtAssChomage;
+                                            ((C_Cot)Ctp343[keyValue]).P_MontantCotisation += cot.MtAssChomage;
                                         }
                                         else
                                         {
-                                            Ctp343.Add(keyValue, new C_Cot("D", baseAbattement7, baseAbattement7, AssChomage, (decimal)cot.MtAssChomage));
+                                            Ctp343.Add(keyValue, new C_Cot("D", baseAbattement7, baseAbattement7, AssChomage, cot.MtAssChomage));
                                         }
                                     }
                                     else if (AssChomage == 4 || AssChomage == 4.05m)
@@ -325,11 +325,11 @@ namespace BraleZo.DSN.Classe
                                         {
                                             ((C_Cot)Ctp423[keyValue]).P_AssietteAutre += baseAbattement7;
                                             ((C_Cot)Ctp423[keyValue]).P_AssiettePlaf += baseAbattement7;
-                                            ((C_Cot)Ctp423[keyValue]).P_MontantCotisation += (decimal)cot.MtAssChomage;
+                                            ((C_Cot)Ctp423[keyValue]).P_MontantCotisation += cot.MtAssChomage;
                                         }
                                         else
                                         {
-                                            Ctp423.Add(keyValue, new C_Cot("D", baseAbattement7, baseAbattement7, AssChomage, (decimal)cot.MtAssChomage));
+                                            Ctp423.Add(keyValue, new C_Cot("D", baseAbattement7, baseAbattement7, AssChomage, cot.MtAssChomage));
                                         }
                                     }
                                     else
@@ -375,13 +375,13 @@ namespace BraleZo.DSN.Classe
                                         keyValue = tauxAbattement7.ToString();
                                         if (Ctp772.ContainsKey(keyValue) == true)
                                         {
-                                            ((C_Cot)Ctp772[keyValue]).P_AssietteAutre += (decimal)baseAbattement7;
-                                            ((C_Cot)Ctp772[keyValue]).P_AssiettePlaf += (decimal)baseAbattement7;
-                                            ((C_Cot)Ctp772[keyValue]).P_MontantCotisation += (decimal)baseAbattement7 * AssChomage / 100;
+                                            ((C_Cot)Ctp772[keyValue]).P_AssietteAutre += baseAbattement7;
+                                            ((C_Cot)Ctp772[keyValue]).P_AssiettePlaf += baseAbattement7;
+                                            ((C_Cot)Ctp772[keyValue]).P_MontantCotisation += baseAbattement7 * AssChomage / 100;
                                         }
                                         else
                                         {
-                                            Ctp772.Add(keyValue, new C_Cot("D", (decimal)baseAbattement7, (decimal)baseAbattement7, AssChomage, (decimal)cot.MtAssChomage));
+                                            Ctp772.Add(keyValue, new C_Cot("D", baseAbattement7, baseAbattement7, AssChomage, cot.MtAssChomage));
                                         }
                                     }
                                     else
@@ -389,13 +389,13 @@ namespace BraleZo.DSN.Classe
                                         keyValue = tauxAbattement7.ToString();
                                         if (Ctp725.ContainsKey(keyValue) == true)
                                         {
-                                            ((C_Cot)Ctp725[keyValue]).P_AssietteAutre += (decimal)baseAbattement7;
-                                            ((C_Cot)Ctp725[keyValue]).P_AssiettePlaf += (decimal)baseAbattement7;
-                                            ((C_Cot)Ctp725[keyValue]).P_MontantCotisation += (decimal)baseAbattement7 * AssChomage / 100;
+                                            ((C_Cot)Ctp725[keyValue]).P_AssietteAutre += baseAbattement7;
+                                            ((C_Cot)Ctp725[keyValue]).P_AssiettePlaf += baseAbattement7;
+                                            ((C_Cot)Ctp725[keyValue]).P_MontantCotisation += baseAbattement7 * AssChomage / 100;
                                         }
                                         else
                                         {
-                                            Ctp725.Add(keyValue, new C_Cot("D", (decimal)baseAbattement7, (decimal)baseAbattement7, AssChomage, (decimal)cot.MtAssChomage));
+                                            Ctp725.Add(keyValue, new C_Cot("D", baseAbattement7, baseAbattement7, AssChomage, cot.MtAssChomage));
                                         }
                                     }
                                 }
@@ -411,13 +411,13 @@ namespace BraleZo.DSN.Classe
                                             keyValue = tauxAbattement7.ToString();
                                             if (Ctp772.ContainsKey(keyValue) == true)
                                             {
-                                                ((C_Cot)Ctp772[keyValue]).P_AssietteAutre += (decimal)baseAbattement7;
-                                                ((C_Cot)Ctp772[keyValue]).P_AssiettePlaf += (decimal)baseAbattement7;
-                                                ((C_Cot)Ctp772[keyValue]).P_MontantCotisation += (decimal)baseAbattement7 * AssChomage / 100;
+                                                ((C_Cot)Ctp772[keyValue]).P_AssietteAutre += baseAbattement7;
+                                                ((C_Cot)Ctp772[keyValue]).P_AssiettePlaf += baseAbattement7;
+                                                ((C_Cot)Ctp772[keyValue]).P_MontantCotisation += baseAbattement7 * AssChomage / 100;
                                             }
                                             else
                                             {
-                                                Ctp772.Add(keyValue, new C_Cot("D", (decimal)baseAbattement7, (decimal)baseAbattement7, AssChomage, (decimal)cot.MtAssChomage));
+                                                Ctp772.Add(keyValue, new C_Cot("D", baseAbattement7, baseAbattement7, AssChomage, cot.MtAssChomage));
                                             }
                                         }
 
@@ -461,76 +461,76 @@ namespace BraleZo.DSN.Classe
                             {
                                 if (Ctp863.ContainsKey(keyValue) == true)
                                 {
-                                    ((C_Cot)Ctp863[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                                    ((C_Cot)Ctp863[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                                    ((C_Cot)Ctp863[keyValue]).P_MontantCotisation += (decimal)cot.MtAt;
+                                    ((C_Cot)Ctp863[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                                    ((C_Cot)Ctp863[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                                    ((C_Cot)Ctp863[keyValue]).P_MontantCotisation += cot.MtAt;
                                 }
                                 else
                                 {
                                     // The cast works only if AssDeplaf and the other values hold
                                     // decimals. A null here would throw.
-                                    Ctp863.Add(keyValue, new C_Cot("T", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.ToAt, (decimal)cot.MtAt));
+                                    Ctp863.Add(keyValue, new C_Cot("T", cot.AssDeplaf, cot.AssPlaf, cot.ToAt, cot.MtAt));
                                 }
 
                                 keyValue = cot.ToPlaf.ToString();
                                 if (Ctp863.ContainsKey(keyValue) == true)
                                 {
-                                    ((C_Cot)Ctp863[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                                    ((C_Cot)Ctp863[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                                    ((C_Cot)Ctp863[keyValue]).P_MontantCotisation += (decimal)cot.MtPlaf;
+                                    ((C_Cot)Ctp863[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                                    ((C_Cot)Ctp863[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                                    ((C_Cot)Ctp863[keyValue]).P_MontantCotisation += cot.MtPlaf;
                                 }
                                 else
                                 {
-                                    Ctp863.Add(keyValue, new C_Cot("P", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.ToPlaf, (decimal)cot.MtPlaf));
+                                    Ctp863.Add(keyValue, new C_Cot("P", cot.AssDeplaf, cot.AssPlaf, cot.ToPlaf, cot.MtPlaf));
                                 }
 
                                 keyValue = cot.ToDeplaf.ToString();
                                 if (Ctp863.ContainsKey(keyValue) == true)
                                 {
-                                    ((C_Cot)Ctp863[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                                    ((C_Cot)Ctp863[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                                    ((C_Cot)Ctp863[keyValue]).P_MontantCotisation += (decimal)cot.MtDeplaf;
+                                    ((C_Cot)Ctp863[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                                    ((C_Cot)Ctp863[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                                    ((C_Cot)Ctp863[keyValue]).P_MontantCotisation += cot.MtDeplaf;
                                 }
                                 else
                                 {
-                                    Ctp863.Add(keyValue, new C_Cot("D", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.ToDeplaf, (decimal)cot.MtDeplaf));
+                                    Ctp863.Add(keyValue, new C_Cot("D", cot.AssDeplaf, cot.AssPlaf, cot.ToDeplaf, cot.MtDeplaf));
                                 }
                             }
                             else
                             {
                                 if (Ctp100.ContainsKey(keyValue) == true)
                                 {
-                                    ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                                    ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                                    ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.MtAt;
+                                    ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                                    ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                                    ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += cot.MtAt;
                                 }
                                 else
                                 {
-                                    Ctp100.Add(keyValue, new C_Cot("T", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.ToAt, (decimal)cot.MtAt));
+                                    Ctp100.Add(keyValue, new C_Cot("T", cot.AssDeplaf, cot.AssPlaf, cot.ToAt, cot.MtAt));
                                 }
 
                                 keyValue = cot.ToPlaf.ToString();
                                 if (Ctp100.ContainsKey(keyValue) == true)
                                 {
-                                    ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                                    ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                                    ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.MtPlaf;
+                                    ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                                    ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                                    ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += cot.MtPlaf;
                                 }
                                 else
                                 {
-                                    Ctp100.Add(keyValue, new C_Cot("P", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.ToPlaf, (decimal)cot.MtPlaf));
+                                    Ctp100.Add(keyValue, new C_Cot("P", cot.AssDeplaf, cot.AssPlaf, cot.ToPlaf, cot.MtPlaf));
                                 }
 
                                 keyValue = cot.ToDeplaf.ToString();
                                 if (Ctp100.ContainsKey(keyValue) == true)
                                 {
-                                    ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                                    ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                                    ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.MtDeplaf;
+                                    ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                                    ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                                    ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += cot.MtDeplaf;
                                 }
                                 else
                                 {
-                                    Ctp100.Add(keyValue, new C_Cot("D", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.ToDeplaf, (decimal)cot.MtDeplaf));
+                                    Ctp100.Add(keyValue, new C_Cot("D", cot.AssDeplaf, cot.AssPlaf, cot.ToDeplaf, cot.MtDeplaf));
                                 }
                             }
                         }
@@ -545,11 +545,11 @@ namespace BraleZo.DSN.Classe
                                 {
                                     ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += (decimal)cot.BaseApprenti;
                                     ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += (decimal)cot.BaseApprenti;
-                                    ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.BaseApprenti * (decimal)cot.ToAt / 100;
+                                    ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.BaseApprenti * cot.ToAt / 100;
                                 }
                                 else
                                 {
-                                    Ctp100.Add(keyValue, new C_Cot("T", (decimal)cot.BaseApprenti, (decimal)cot.BaseApprenti, (decimal)cot.ToAt, (decimal)cot.BaseApprenti * (decimal)cot.ToAt / 100));
+                                    Ctp100.Add(keyValue, new C_Cot("T", (decimal)cot.BaseApprenti, (decimal)cot.BaseApprenti, cot.ToAt, (decimal)cot.BaseApprenti * cot.ToAt / 100));
                                 }
 
                                 keyValue = cot.ToPlaf.ToString();
@@ -557,11 +557,11 @@ namespace BraleZo.DSN.Classe
                                 {
                                     ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += (decimal)cot.BaseApprenti;
                                     ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += (decimal)cot.BaseApprenti;
-                                    ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.BaseApprenti * (decimal)cot.ToPlaf / 100;
+                                    ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.BaseApprenti * cot.ToPlaf / 100;
                                 }
                                 else
                                 {
-                                    Ctp100.Add(keyValue, new C_Cot("P", (decimal)cot.BaseApprenti, (decimal)cot.BaseApprenti, (decimal)cot.ToPlaf, (decimal)cot.BaseApprenti * (decimal)cot.ToPlaf / 100));
+                                    Ctp100.Add(keyValue, new C_Cot("P", (decimal)cot.BaseApprenti, (decimal)cot.BaseApprenti, cot.ToPlaf, (decimal)cot.BaseApprenti * cot.ToPlaf / 100));
                                 }
 
                                 keyValue = cot.ToDeplaf.ToString();
@@ -569,11 +569,11 @@ namespace BraleZo.DSN.Classe
                                 {
                                     ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += (decimal)cot.BaseApprenti;
                                     ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += (decimal)cot.BaseApprenti;
-                                    ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.BaseApprenti * (decimal)cot.ToDeplaf / 100;
+                                    ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.BaseApprenti * cot.ToDeplaf / 100;
                                 }
                                 else
                                 {
-                                    Ctp100.Add(keyValue, new C_Cot("D", (decimal)cot.BaseApprenti, (decimal)cot.BaseApprenti, (decimal)cot.ToDeplaf, (decimal)cot.BaseApprenti * (decimal)cot.ToDeplaf / 100));
+                                    Ctp100.Add(keyValue, new C_Cot("D", (decimal)cot.BaseApprenti, (decimal)cot.BaseApprenti, cot.ToDeplaf, (decimal)cot.BaseApprenti * cot.ToDeplaf / 100));
                                 }
                             }
                         }
@@ -585,37 +585,37 @@ namespace BraleZo.DSN.Classe
                         keyValue = cot.ToAt.ToString();
                         if (Ctp296.ContainsKey(keyValue) == true)
                         {
-                            ((C_Cot)Ctp296[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                            ((C_Cot)Ctp296[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                            ((C_Cot)Ctp296[keyValue]).P_MontantCotisation += (decimal)cot.MtAt;
+                            ((C_Cot)Ctp296[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                            ((C_Cot)Ctp296[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                            ((C_Cot)Ctp296[keyValue]).P_MontantCotisation += cot.MtAt;
                         }
                         else
                         {
-                            Ctp296.Add(keyValue, new C_Cot("T", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.ToAt, (decimal)cot.MtAt));
+                            Ctp296.Add(keyValue, new C_Cot("T", cot.AssDeplaf, cot.AssPlaf, cot.ToAt, cot.MtAt));
                         }
 
                         keyValue = cot.ToPlaf.ToString();
                         if (Ctp296.ContainsKey(keyValue) == true)
                         {
-                            ((C_Cot)Ctp296[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                            ((C_Cot)Ctp296[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                            ((C_Cot)Ctp296[keyValue]).P_MontantCotisation += (decimal)cot.MtPlaf;
+                            ((C_Cot)Ctp296[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                            ((C_Cot)Ctp296[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                            ((C_Cot)Ctp296[keyValue]).P_MontantCotisation += cot.MtPlaf;
                         }
                         else
                         {
-                            Ctp296.Add(keyValue, new C_Cot("P", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.ToPlaf, (decimal)cot.MtPlaf));
+                            Ctp296.Add(keyValue, new C_Cot("P", cot.AssDeplaf, cot.AssPlaf, cot.ToPlaf, cot.MtPlaf));
                         }
 
                         keyValue = cot.ToDeplaf.ToString();
                         if (Ctp296.ContainsKey(keyValue) == true)
                         {
-                            ((C_Cot)Ctp296[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                            ((C_Cot)Ctp296[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                            ((C_Cot)Ctp296[keyValue]).P_MontantCotisation += (decimal)cot.MtDeplaf;
+                            ((C_Cot)Ctp296[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                            ((C_Cot)Ctp296[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                            ((C_Cot)Ctp296[keyValue]).P_MontantCotisation += cot.MtDeplaf;
                         }
                         else
                         {
-                            Ctp296.Add(keyValue, new C_Cot("D", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.ToDeplaf, (decimal)cot.MtDeplaf));
+                            Ctp296.Add(keyValue, new C_Cot("D", cot.AssDeplaf, cot.AssPlaf, cot.ToDeplaf, cot.MtDeplaf));
                         }
                     }
 
@@ -626,39 +626,39 @@ namespace BraleZo.DSN.Classe
                         keyValue = cot.ToAt.ToString();
                         if (Ctp963.ContainsKey(keyValue) == true)
                         {
-                            ((C_Cot)Ctp963[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                            ((C_Cot)Ctp963[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                            ((C_Cot)Ctp963[keyValue]).P_MontantCotisation += (decimal)cot.MtAt;
+                            ((C_Cot)Ctp963[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                            ((C_Cot)Ctp963[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                            ((C_Cot)Ctp963[keyValue]).P_MontantCotisation += cot.MtAt;
                         }
                         else
                         {
-                            Ctp963.Add(keyValue, new C_Cot("T", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.ToAt, (decimal)cot.MtAt));
+                            Ctp963.Add(keyValue, new C_Cot("T", cot.AssDeplaf, cot.AssPlaf, cot.ToAt, cot.MtAt));
                         }
                         // This still uses the accident-rate key set just before.
                         if (cot.MtHLopomPlaf != 0)
                         {
                             if (Ctp100.ContainsKey(keyValue) == true)
                             {
-                                ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += (decimal)cot.AssHLopomDeplaf;
-                                ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += (decimal)cot.AssHLopomPlaf;
-                                ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.MtAt;
+                                ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += cot.AssHLopomDeplaf;
+                                ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += cot.AssHLopomPlaf;
+                                ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += cot.MtAt;
                             }
                             else
                             {
-                                Ctp100.Add(keyValue, new C_Cot("T", (decimal)cot.AssHLopomDeplaf, (decimal)cot.AssHLopomPlaf, (decimal)cot.ToAt, (decimal)cot.MtAt));
+                                Ctp100.Add(keyValue, new C_Cot("T", cot.AssHLopomDeplaf, cot.AssHLopomPlaf, cot.ToAt, cot.MtAt));
                             }
                         }
 
                         keyValue = cot.ToPlaf.ToString();
                         if (Ctp963.ContainsKey(keyValue) == true)
                         {
-                            ((C_Cot)Ctp963[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                            ((C_Cot)Ctp963[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                            ((C_Cot)Ctp963[keyValue]).P_MontantCotisation += (decimal)cot.MtPlaf;
+                            ((C_Cot)Ctp963[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                            ((C_Cot)Ctp963[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                            ((C_Cot)Ctp963[keyValue]).P_MontantCotisation += cot.MtPlaf;
                         }
                         else
                         {
-                            Ctp963.Add(keyValue, new C_Cot("P", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.ToPlaf, (decimal)cot.MtPlaf));
+                            Ctp963.Add(keyValue, new C_Cot("P", cot.AssDeplaf, cot.AssPlaf, cot.ToPlaf, cot.MtPlaf));
 
                         }
                         // The key is the capped rate for this extra entry. The amount added is
@@ -668,26 +668,26 @@ namespace BraleZo.DSN.Classe
                         {
                             if (Ctp100.ContainsKey(keyValue) == true)
                             {
-                                ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += (decimal)cot.AssHLopomDeplaf;
-                                ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += (decimal)cot.AssHLopomPlaf;
-                                ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.MtHLopomPlaf;
+                                ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += cot.AssHLopomDeplaf;
+                                ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += cot.AssHLopomPlaf;
+                                ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += cot.MtHLopomPlaf;
                             }
                             else
                             {
-                                Ctp100.Add(keyValue, new C_Cot("P", (decimal)cot.AssHLopomDeplaf, (decimal)cot.AssHLopomPlaf, (decimal)cot.ToHLopomPlaf, (decimal)cot.MtHLopomPlaf));
+                                Ctp100.Add(keyValue, new C_Cot("P", cot.AssHLopomDeplaf, cot.AssHLopomPlaf, cot.ToHLopomPlaf, cot.MtHLopomPlaf));
                             }
                         }
 
                         keyValue = cot.ToDeplaf.ToString();
                         if (Ctp963.ContainsKey(keyValue) == true)
                         {
-                            ((C_Cot)Ctp963[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                            ((C_Cot)Ctp963[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                            ((C_Cot)Ctp963[keyValue]).P_MontantCotisation += (decimal)cot.MtDeplaf;
+                            ((C_Cot)Ctp963[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                            ((C_Cot)Ctp963[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                            ((C_Cot)Ctp963[keyValue]).P_MontantCotisation += cot.MtDeplaf;
                         }
                         else
                         {
-                            Ctp963.Add(keyValue, new C_Cot("D", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.ToDeplaf, (decimal)cot.MtDeplaf));
+                            Ctp963.Add(keyValue, new C_Cot("D", cot.AssDeplaf, cot.AssPlaf, cot.ToDeplaf, cot.MtDeplaf));
                         }
 
                         // The key is the difference between the two rates. For example, 3.5 − 1.5
@@ -697,13 +697,13 @@ namespace BraleZo.DSN.Classe
                         {
                             if (Ctp100.ContainsKey(keyValue) == true)
                             {
-                                ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += (decimal)cot.AssHLopomDeplaf;
-                                ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += (decimal)cot.AssHLopomPlaf;
-                                ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += (decimal)cot.AssHLopomDeplaf * (decimal)(cot.ToHLopomDeplaf - cot.ToAt) / 100;
+                                ((C_Cot)Ctp100[keyValue]).P_AssietteAutre += cot.AssHLopomDeplaf;
+                                ((C_Cot)Ctp100[keyValue]).P_AssiettePlaf += cot.AssHLopomPlaf;
+                                ((C_Cot)Ctp100[keyValue]).P_MontantCotisation += cot.AssHLopomDeplaf * (decimal)(cot.ToHLopomDeplaf - cot.ToAt) / 100;
                             }
                             else
                             {
-                                Ctp100.Add(keyValue, new C_Cot("D", (decimal)cot.AssHLopomDeplaf, (decimal)cot.AssHLopomPlaf, (decimal)(cot.ToHLopomDeplaf - cot.ToAt), (decimal)cot.AssHLopomDeplaf * (decimal)(cot.ToHLopomDeplaf - cot.ToAt) / 100));
+                                Ctp100.Add(keyValue, new C_Cot("D", cot.AssHLopomDeplaf, cot.AssHLopomPlaf, (decimal)(cot.ToHLopomDeplaf - cot.ToAt), cot.AssHLopomDeplaf * (decimal)(cot.ToHLopomDeplaf - cot.ToAt) / 100));
                             }
                         }
                     }
@@ -715,13 +715,13 @@ namespace BraleZo.DSN.Classe
                     {
                         if (Ctp236.ContainsKey(keyValue) == true)
                         {
-                            ((C_Cot)Ctp236[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                            ((C_Cot)Ctp236[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                            ((C_Cot)Ctp236[keyValue]).P_MontantCotisation += (decimal)cot.MtFnalPpDeplaf;
+                            ((C_Cot)Ctp236[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                            ((C_Cot)Ctp236[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                            ((C_Cot)Ctp236[keyValue]).P_MontantCotisation += cot.MtFnalPpDeplaf;
                         }
                         else
                         {
-                            Ctp236.Add(keyValue, new C_Cot("D", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.FnalPpDeplaf, (decimal)cot.MtFnalPpDeplaf));
+                            Ctp236.Add(keyValue, new C_Cot("D", cot.AssDeplaf, cot.AssPlaf, cot.FnalPpDeplaf, cot.MtFnalPpDeplaf));
                         }
                     }
 
@@ -731,13 +731,13 @@ namespace BraleZo.DSN.Classe
                     {
                         if (Ctp332.ContainsKey(keyValue) == true)
                         {
-                            ((C_Cot)Ctp332[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                            ((C_Cot)Ctp332[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                            ((C_Cot)Ctp332[keyValue]).P_MontantCotisation += (decimal)cot.MtFnalPpPlaf;
+                            ((C_Cot)Ctp332[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                            ((C_Cot)Ctp332[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                            ((C_Cot)Ctp332[keyValue]).P_MontantCotisation += cot.MtFnalPpPlaf;
                         }
                         else
                         {
-                            Ctp332.Add(keyValue, new C_Cot("P", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.FnalPpPlaf, (decimal)cot.MtFnalPpPlaf));
+                            Ctp332.Add(keyValue, new C_Cot("P", cot.AssDeplaf, cot.AssPlaf, cot.FnalPpPlaf, cot.MtFnalPpPlaf));
                         }
                     }
 
@@ -790,13 +790,13 @@ namespace BraleZo.DSN.Classe
                         keyValue = cot.TransportPp.ToString();
                         if (Ctp900.ContainsKey(keyValue) == true)
                         {
-                            ((C_Cot)Ctp900[keyValue]).P_AssietteAutre += (decimal)cot.AssDeplaf;
-                            ((C_Cot)Ctp900[keyValue]).P_AssiettePlaf += (decimal)cot.AssPlaf;
-                            ((C_Cot)Ctp900[keyValue]).P_MontantCotisation += (decimal)cot.MtTransportPp;
+                            ((C_Cot)Ctp900[keyValue]).P_AssietteAutre += cot.AssDeplaf;
+                            ((C_Cot)Ctp900[keyValue]).P_AssiettePlaf += cot.AssPlaf;
+                            ((C_Cot)Ctp900[keyValue]).P_MontantCotisation += cot.MtTransportPp;
                         }
                         else
                         {
-                            Ctp900.Add(keyValue, new C_Cot("D", (decimal)cot.AssDeplaf, (decimal)cot.AssPlaf, (decimal)cot.TransportPp, (decimal)cot.MtTransportPp));
+                            Ctp900.Add(keyValue, new C_Cot("D", cot.AssDeplaf, cot.AssPlaf, cot.TransportPp, cot.MtTransportPp));
                         }
                     }
 
@@ -806,13 +806,13 @@ namespace BraleZo.DSN.Classe
                         keyValue = cot.ToCsgRds.ToString();
                         if (Ctp260.ContainsKey(keyValue) == true)
                         {
-                            ((C_Cot)Ctp260[keyValue]).P_AssietteAutre += (decimal)cot.AssCsgRds;
-                            ((C_Cot)Ctp260[keyValue]).P_AssiettePlaf += (decimal)cot.AssCsgRds;
-                            ((C_Cot)Ctp260[keyValue]).P_MontantCotisation += (decimal)cot.MtCsgRds;
+                            ((C_Cot)Ctp260[keyValue]).P_AssietteAutre += cot.AssCsgRds;
+                            ((C_Cot)Ctp260[keyValue]).P_AssiettePlaf += cot.AssCsgRds;
+                            ((C_Cot)Ctp260[keyValue]).P_MontantCotisation += cot.MtCsgRds;
                         }
                         else
                         {
-                            Ctp260.Add(keyValue, new C_Cot("D", (decimal)cot.AssCsgRds, (decimal)cot.AssCsgRds, (decimal)cot.ToCsgRds, (decimal)cot.MtCsgRds));
+                            Ctp260.Add(keyValue, new C_Cot("D", cot.AssCsgRds, cot.AssCsgRds, cot.ToCsgRds, cot.MtCsgRds));
                         }
                     }
 
@@ -828,11 +828,11 @@ namespace BraleZo.DSN.Classe
                             {
                                 ((C_Cot)Ctp161[keyValue]).P_AssietteAutre += cot.TrancheA + cot.TrancheB + cot.TrancheC;
                                 ((C_Cot)Ctp161[keyValue]).P_AssiettePlaf += cot.TrancheA;
-                                ((C_Cot)Ctp161[keyValue]).P_MontantCotisation += (decimal)cot.MtAt;
+                                ((C_Cot)Ctp161[keyValue]).P_MontantCotisation += cot.MtAt;
                             }
                             else
                             {
-                                Ctp161.Add(keyValue, new C_Cot("T", cot.TrancheA + cot.TrancheB + cot.TrancheC, cot.TrancheA, (decimal)cot.ToAt, (decimal)cot.MtAt));
+                                Ctp161.Add(keyValue, new C_Cot("T", cot.TrancheA + cot.TrancheB + cot.TrancheC, cot.TrancheA, cot.ToAt, cot.MtAt));
                             }
                         }
 
@@ -843,11 +843,11 @@ namespace BraleZo.DSN.Classe
                             {
                                 ((C_Cot)Ctp701[keyValue]).P_AssietteAutre += (decimal)cot.BaseApprenti;
                                 ((C_Cot)Ctp701[keyValue]).P_AssiettePlaf += (decimal)cot.BaseApprenti;
-                                ((C_Cot)Ctp701[keyValue]).P_MontantCotisation += (decimal)cot.MtAt;
+                                ((C_Cot)Ctp701[keyValue]).P_MontantCotisation += cot.MtAt;
                             }
                             else
                             {
-                                Ctp701.Add(keyValue, new C_Cot("T", (decimal)cot.BaseApprenti, (decimal)cot.BaseApprenti, (decimal)cot.ToAt, (decimal)cot.MtAt));
+                                Ctp701.Add(keyValue, new C_Cot("T", (decimal)cot.BaseApprenti, (decimal)cot.BaseApprenti, cot.ToAt, cot.MtAt));
                             }
 
                             keyValue = cot.ToPlaf.ToString();
@@ -855,11 +855,11 @@ namespace BraleZo.DSN.Classe
                             {
                                 ((C_Cot)Ctp701[keyValue]).P_AssietteAutre += (decimal)cot.BaseApprenti;
                                 ((C_Cot)Ctp701[keyValue]).P_AssiettePlaf += (decimal)cot.BaseApprenti;
-                                ((C_Cot)Ctp701[keyValue]).P_MontantCotisation += (decimal)cot.MtPlaf;
+                                ((C_Cot)Ctp701[keyValue]).P_MontantCotisation += cot.MtPlaf;
                             }
                             else
                             {
-                                Ctp701.Add(keyValue, new C_Cot("P", (decimal)cot.BaseApprenti, (decimal)cot.BaseApprenti, (decimal)cot.ToPlaf, (decimal)cot.MtPlaf));
+                                Ctp701.Add(keyValue, new C_Cot("P", (decimal)cot.BaseApprenti, (decimal)cot.BaseApprenti, cot.ToPlaf, cot.MtPlaf));
                             }
 
                             keyValue = cot.ToDeplaf.ToString();
@@ -867,11 +867,11 @@ namespace BraleZo.DSN.Classe
                             {
                                 ((C_Cot)Ctp701[keyValue]).P_AssietteAutre += (decimal)cot.BaseApprenti;
                                 ((C_Cot)Ctp701[keyValue]).P_AssiettePlaf += (decimal)cot.BaseApprenti;
-                                ((C_Cot)Ctp701[keyValue]).P_MontantCotisation += (decimal)cot.MtDeplaf;
+                                ((C_Cot)Ctp701[keyValue]).P_MontantCotisation += cot.MtDeplaf;
                             }
                             else
                             {
-                                Ctp701.Add(keyValue, new C_Cot("D", (decimal)cot.BaseApprenti, (decimal)cot.BaseApprenti, (decimal)cot.ToDeplaf, (decimal)cot.MtDeplaf));
+                                Ctp701.Add(keyValue, new C_Cot("D", (decimal)cot.BaseApprenti, (decimal)cot.BaseApprenti, cot.ToDeplaf, cot.MtDeplaf));
                             }
                         }
 
