@@ -160,7 +160,7 @@ namespace BraleZo.DSN.DAL
 
                         where (DateTime.Compare(p.paye_debut_periode, P_DebutPeriode) >= 0
                                 && DateTime.Compare(p.paye_fin_periode, P_FinPeriode) <= 0
-                                && ep.ep_rub == 730)//Indemnité d'inflation
+                                && ep.ep_rub == Classe.C_constantes.rub_indemnite_inflation)//Indemnité d'inflation
                         select ep.ep_montant).ToList();
 
                 decimal mt = 0;
