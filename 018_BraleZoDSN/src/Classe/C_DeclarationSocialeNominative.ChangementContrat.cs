@@ -578,7 +578,7 @@ namespace BraleZo.DSN.Classe
                     // This uses the same monthly conversion as the quotité. A weekly figure of 35
                     // gives 151.67, which counts as full time, while 34.99 gives 151.62, which
                     // counts as part time.
-                    Valeur = calcul < 151.67m ? C_Enum.EModaliteTemps.TempsPartiel : C_Enum.EModaliteTemps.TempsPlein;
+                    Valeur = calcul < C_constantes.NbHBase ? C_Enum.EModaliteTemps.TempsPartiel : C_Enum.EModaliteTemps.TempsPlein;
                     P_Usage = C_Enum.ERubriqueUsage.Conditionnelle;
                     P_RubriqueCode = "S21.G00.41.008";
                     P_RubriqueLibelle = "Ancienne Modalité d'exercice du temps de travail";

@@ -86,14 +86,14 @@ namespace BraleZo.DSN.Classe
                     if (!string.IsNullOrEmpty(salarie.Forfait_Jour) && salarie.Forfait_Jour.ToUpper() == "O") // dans le cas où le salarié est forfait jour
                     {
                         UniteQuotite = new C_RubriqueUniteQuotite(C_Enum.EUniteQuotite.ForfaitJour, P_ListRubrique);
-                        QuotiteCategorie = new C_RubriqueQuotiteCategorie(F_NormaliserDecimal(21.67m), P_ListRubrique);
+                        QuotiteCategorie = new C_RubriqueQuotiteCategorie(F_NormaliserDecimal(C_constantes.NbJBase), P_ListRubrique);
                         QuotiteSalarie = new C_RubriqueQuotiteSalarie(ContratTravail.QuotiteSalarie, P_ListRubrique, C_Enum.EUniteQuotite.ForfaitJour);
                         ModaliteTemps = new C_RubriqueModaliteTemps(ContratTravail.QuotiteSalarie, P_ListRubrique, C_Enum.EUniteQuotite.ForfaitJour);
                     }
                     else
                     {
                         UniteQuotite = new C_RubriqueUniteQuotite(C_Enum.EUniteQuotite.Heure, P_ListRubrique);
-                        QuotiteCategorie = new C_RubriqueQuotiteCategorie(F_NormaliserDecimal(151.67m), P_ListRubrique);
+                        QuotiteCategorie = new C_RubriqueQuotiteCategorie(F_NormaliserDecimal(C_constantes.NbHBase), P_ListRubrique);
                         QuotiteSalarie = new C_RubriqueQuotiteSalarie(ContratTravail.QuotiteSalarie, P_ListRubrique, C_Enum.EUniteQuotite.Heure);
                         ModaliteTemps = new C_RubriqueModaliteTemps(ContratTravail.QuotiteSalarie, P_ListRubrique, C_Enum.EUniteQuotite.Heure);
                     }

@@ -58,7 +58,7 @@ namespace BraleZo.DSN.Classe
                     {
                         // Under a daily flat rate, anything below 21.67 counts as part time. For
                         // example, 21.67 is full time and 21.66 is part time.
-                        Valeur = modaliteTemps < 21.67M ? 
+                        Valeur = modaliteTemps < C_constantes.NbJBase ? 
                             C_Enum.EModaliteTemps.TempsPartiel : 
                             C_Enum.EModaliteTemps.TempsPlein;
                     }
@@ -70,7 +70,7 @@ namespace BraleZo.DSN.Classe
                         decimal quotiteHebdo =
                             Math.Round(Convert.ToDecimal(modaliteTemps) * 52 / 12, 2, MidpointRounding.AwayFromZero);
 
-                        Valeur = quotiteHebdo < 151.67M ? 
+                        Valeur = quotiteHebdo < C_constantes.NbHBase ? 
                             C_Enum.EModaliteTemps.TempsPartiel : 
                             C_Enum.EModaliteTemps.TempsPlein;
                     }

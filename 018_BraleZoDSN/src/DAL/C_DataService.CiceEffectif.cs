@@ -99,9 +99,9 @@ namespace BraleZo.DSN.DAL
                             // Weekly hours are converted to monthly hours. Example: 35 h * 52 / 12
                             // = 151.67, so a full-time employee counts as exactly 1.
                             tEff = decimal.Round(item2.NBH * 52M / 12, 2);
-                            if (tEff > 151.67M)
+                            if (tEff > C_constantes.NbHBase)
                             {
-                                tEff = 151.67M;
+                                tEff = C_constantes.NbHBase;
                             }
                             contrat = item2.CONTRAT;
                             entree = item2.ENTREE;
@@ -134,9 +134,9 @@ namespace BraleZo.DSN.DAL
                     tEff = 0;
                 }
                 // decimal.Round uses banker's rounding, so 2.5 heads becomes 2.
-                eff = (int)decimal.Round(totalEff / 151.67M, 0);
-                eff3112 = (int)decimal.Round(totalEff3112 / 151.67M, 0);
-                effFinPeriode = (int)decimal.Round(totalFinPeriode / 151.67M, 0);
+                eff = (int)decimal.Round(totalEff / C_constantes.NbHBase, 0);
+                eff3112 = (int)decimal.Round(totalEff3112 / C_constantes.NbHBase, 0);
+                effFinPeriode = (int)decimal.Round(totalFinPeriode / C_constantes.NbHBase, 0);
             }
         }
 

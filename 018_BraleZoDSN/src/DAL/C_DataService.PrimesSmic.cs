@@ -245,7 +245,7 @@ namespace BraleZo.DSN.DAL
             {
                 // 151.67 is the monthly hour count used as the full-time reference; schedules
                 // below it get a pro-rated percentage amount.
-                decimal jours_travail = 151.67m;
+                decimal jours_travail = Classe.C_constantes.NbHBase;
                 // Weekly hours converted to monthly hours over 52 weeks / 12 months, e.g. 35 h
                 // gives 35 * 52 / 12 = 151.67.
                 decimal jours_salarie_semaine = Math.Round((salarie_emp_heure * 52m) / 12m, 2,
