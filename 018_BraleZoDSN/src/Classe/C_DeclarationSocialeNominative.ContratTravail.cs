@@ -406,7 +406,7 @@ namespace BraleZo.DSN.Classe
                     // Any failure while loading suspensions is logged and swallowed; sub-groups
                     // added before the failure stay in the list and the contract block is still
                     // built.
-                    ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + 271);
+                    ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
 
                 }
 

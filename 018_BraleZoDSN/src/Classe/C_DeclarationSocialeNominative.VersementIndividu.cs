@@ -133,7 +133,7 @@ namespace BraleZo.DSN.Classe
                         {
                             // Errors from opening the connection or reading the row are logged
                             // under the company name, and the loop moves on to the next contract.
-                            ClassErreur.Erreur(e.ToString(), Societe.NomCourant + " v." + 271);
+                            ClassErreur.Erreur(e.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
                         }
                         finally
                         {
@@ -431,7 +431,7 @@ namespace BraleZo.DSN.Classe
                 {
                     // A failure stops at the line that failed. Lines already added stay in both
                     // lists.
-                    ClassErreur.Erreur(err.ToString(), Societe.NomCourant + " v." + 271);
+                    ClassErreur.Erreur(err.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
                 }
             }
 
@@ -557,7 +557,7 @@ namespace BraleZo.DSN.Classe
                 catch (Exception err)
                 {
                     // An error is logged. Lines already added before it stay in the lists.
-                    ClassErreur.Erreur(err.ToString(), Societe.NomCourant + " v." + 271);
+                    ClassErreur.Erreur(err.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
                 }
             }
 

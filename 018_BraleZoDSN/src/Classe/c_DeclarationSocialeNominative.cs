@@ -105,7 +105,7 @@ namespace BraleZo.DSN.Classe
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             finally
             {
@@ -140,7 +140,7 @@ namespace BraleZo.DSN.Classe
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             finally
             {
@@ -182,7 +182,7 @@ namespace BraleZo.DSN.Classe
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             finally
             {
@@ -220,7 +220,7 @@ namespace BraleZo.DSN.Classe
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             finally
             {
@@ -257,7 +257,7 @@ namespace BraleZo.DSN.Classe
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             finally
             {
@@ -300,7 +300,7 @@ namespace BraleZo.DSN.Classe
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             finally
             {
@@ -338,7 +338,7 @@ namespace BraleZo.DSN.Classe
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             finally
             {
@@ -382,7 +382,7 @@ namespace BraleZo.DSN.Classe
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             finally
             {
@@ -420,7 +420,7 @@ namespace BraleZo.DSN.Classe
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             finally
             {
@@ -456,7 +456,7 @@ namespace BraleZo.DSN.Classe
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(Ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             finally
             {

@@ -134,7 +134,7 @@ namespace BraleZo.DSN.DAL
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             return liste;
         }
@@ -153,7 +153,7 @@ namespace BraleZo.DSN.DAL
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
                 return new List<Salarie>();
             }
         }
@@ -172,7 +172,7 @@ namespace BraleZo.DSN.DAL
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
                 return new List<SalarieArretReprise>();
             }
         }
@@ -227,7 +227,7 @@ namespace BraleZo.DSN.DAL
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             return liste;
         }
@@ -298,7 +298,7 @@ namespace BraleZo.DSN.DAL
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             return liste;
         }
@@ -448,7 +448,7 @@ namespace BraleZo.DSN.DAL
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
                 return new List<cotisation_retraite>();
             }
         }
@@ -490,7 +490,7 @@ namespace BraleZo.DSN.DAL
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             return liste;
         }
@@ -539,7 +539,7 @@ namespace BraleZo.DSN.DAL
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             return liste;
         }
@@ -570,7 +570,7 @@ namespace BraleZo.DSN.DAL
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             return liste;
         }
@@ -631,7 +631,7 @@ namespace BraleZo.DSN.DAL
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
             return liste;
         }

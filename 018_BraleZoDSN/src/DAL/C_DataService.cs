@@ -42,7 +42,7 @@ namespace BraleZo.DSN.DAL
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Classe.Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(ex.ToString(), Classe.Societe.NomCourant + " v." + C_Var.Maj);
                 return "";
             }
         }

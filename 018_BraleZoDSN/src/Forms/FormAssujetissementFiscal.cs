@@ -276,12 +276,12 @@ namespace BraleZo.DSN.Forms
                 catch (DbEntityValidationException dbEx)
                 {
                     string TxtErreur = string.Join("\n", dbEx.EntityValidationErrors.SelectMany(x => x.ValidationErrors).Select(x => "Propriété: " + x.PropertyName + ", Erreur: " + x.ErrorMessage));
-                    RecupErreur.ClassErreur.Erreur("Erreur de validation :\n" + TxtErreur, Societe.NomCourant + " v." + 271);
+                    RecupErreur.ClassErreur.Erreur("Erreur de validation :\n" + TxtErreur, Societe.NomCourant + " v." + C_Var.Maj);
                     return;
                 }
                 catch (Exception ex)
                 {
-                    RecupErreur.ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + 271);
+                    RecupErreur.ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
                     return;
                 }
 

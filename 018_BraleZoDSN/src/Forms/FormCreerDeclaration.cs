@@ -83,7 +83,7 @@ namespace BraleZo.DSN.Forms
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(ex.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
         }
 

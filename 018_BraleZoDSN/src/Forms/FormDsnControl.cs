@@ -269,7 +269,7 @@ namespace BraleZo.DSN.Forms
             }
             catch (Exception excep)
             {
-                ClassErreur.Erreur(excep.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(excep.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
         }
         #endregion EVENEMENT

@@ -90,7 +90,7 @@ namespace BraleZo.DSN.Forms
             }
             catch (Exception gErreur)
             {
-                ClassErreur.Erreur(gErreur.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(gErreur.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             }
         } // Form_Load
 
@@ -146,7 +146,7 @@ namespace BraleZo.DSN.Forms
             }
             catch (Exception gErreur)
             {
-                ClassErreur.Erreur(gErreur.ToString(), Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(gErreur.ToString(), Societe.NomCourant + " v." + C_Var.Maj);
             } // try
         } // btnValider_Click
 

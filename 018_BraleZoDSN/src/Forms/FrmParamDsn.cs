@@ -500,7 +500,7 @@ namespace BraleZo.DSN.Forms
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                                   Societe.NomCourant + " v." + 271);
+                                   Societe.NomCourant + " v." + C_Var.Maj);
             }
         }
         /// <summary>

@@ -4129,7 +4129,7 @@ namespace BraleZo.DSN.Services
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Classe.Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(err.ToString(), Classe.Societe.NomCourant + " v." + C_Var.Maj);
                 return false;
             }
         }
@@ -4180,7 +4180,7 @@ namespace BraleZo.DSN.Services
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Classe.Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(err.ToString(), Classe.Societe.NomCourant + " v." + C_Var.Maj);
             }
             return statut;
         }
@@ -4333,7 +4333,7 @@ namespace BraleZo.DSN.Services
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Classe.Societe.NomCourant + " v." + 271);
+                ClassErreur.Erreur(err.ToString(), Classe.Societe.NomCourant + " v." + C_Var.Maj);
             }
             return statut;
         }
