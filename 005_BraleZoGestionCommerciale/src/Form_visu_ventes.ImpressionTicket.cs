@@ -1361,17 +1361,17 @@ namespace BraleZo.GestionCommerciale {
                             // branch.
                             int nombre_car_tiket = 40;
                             msg = msg + "\n";
-                            string tmp1em__ = Class_params._mess_tiket.Trim();
-                            if(tmp1em__.Length > nombre_car_tiket) {
-                                string tmp2de__ = tmp1em__.Substring(nombre_car_tiket, tmp1em__.Length - nombre_car_tiket);
-                                msg = msg + tmp1em__.Substring(0, nombre_car_tiket) + "\n";
-                                reste = (int)Math.Floor((decimal)(nombre_car_tiket - tmp2de__.Length) / 2);
+                            string message_tiket = Class_params._mess_tiket.Trim();
+                            if(message_tiket.Length > nombre_car_tiket) {
+                                string seconde_partie = message_tiket.Substring(nombre_car_tiket, message_tiket.Length - nombre_car_tiket);
+                                msg = msg + message_tiket.Substring(0, nombre_car_tiket) + "\n";
+                                reste = (int)Math.Floor((decimal)(nombre_car_tiket - seconde_partie.Length) / 2);
                                 partie2 = "";
                                 for(; partie2.Length < reste; partie2 += " ") { }
-                                tmp2de__ = partie2 + tmp2de__;
-                                msg = msg + tmp2de__ + "\n";
+                                seconde_partie = partie2 + seconde_partie;
+                                msg = msg + seconde_partie + "\n";
                             } else {
-                                msg = msg + tmp1em__ + "\n";
+                                msg = msg + message_tiket + "\n";
                             }
 
                         }

@@ -50,14 +50,14 @@ namespace BraleZo.GestionCommerciale
                     // The sale date comes from the active grid row, not from the rows selected by
                     // ble. The grid must have an active row and it must be the same sale,
                     // otherwise the date and the mileage lookup belong to another sale.
-                    DateTime fpaiechoi = Convert.ToDateTime(((UltraGridRow)ultraGrid1.ActiveRow).Cells["v_date"].Value);
+                    DateTime date_vente = Convert.ToDateTime(((UltraGridRow)ultraGrid1.ActiveRow).Cells["v_date"].Value);
                     if (km.Trim().Length == 0)
                     {
                         // The consumption row is matched by time, not by key. The window is
                         // ±200000 ticks, which is ±20 ms (1 tick = 100 ns), around the sale date.
                         // A sale at 10:15:30.500 matches ic_date from 10:15:30.480 to
                         // 10:15:30.520.
-                        string strtarget = " ic_date>='" + fpaiechoi.AddTicks(-200000).ToString("dd/MM/yyyy HH:mm:ss.fff") + "' and ic_date<='" + fpaiechoi.AddTicks(200000).ToString("dd/MM/yyyy HH:mm:ss.fff") + "'";
+                        string strtarget = " ic_date>='" + date_vente.AddTicks(-200000).ToString("dd/MM/yyyy HH:mm:ss.fff") + "' and ic_date<='" + date_vente.AddTicks(200000).ToString("dd/MM/yyyy HH:mm:ss.fff") + "'";
                         if (dtInfosConsos.Rows.Count > 0)
                         {
                             if (dtInfosConsos.Select(strtarget).Length > 0)
@@ -378,7 +378,7 @@ namespace BraleZo.GestionCommerciale
                         bw.Write(commandVDouble, 0, 3);
                         // The date and time use the short formats of the current Windows culture,
                         // so the layout follows the machine settings.
-                        c = "le " + fpaiechoi.ToShortDateString() + " " + fpaiechoi.ToShortTimeString();
+                        c = "le " + date_vente.ToShortDateString() + " " + date_vente.ToShortTimeString();
                         bw.Write(c.ToCharArray(), 0, (c.ToCharArray()).Length);
                         bw.Write(command2, 0, 2);
                         bw.Write(commandTab, 0, 3);
@@ -953,7 +953,7 @@ namespace BraleZo.GestionCommerciale
                         // column header and separators.
                         ImpMonnaie += "\n";
                         ImpMonnaie += Class_ticket.dbl;
-                        c = "le " + fpaiechoi.ToShortDateString() + " " + fpaiechoi.ToShortTimeString();
+                        c = "le " + date_vente.ToShortDateString() + " " + date_vente.ToShortTimeString();
                         ImpMonnaie = ImpMonnaie + c + "\n";
                         ImpMonnaie += Class_ticket.mode_simple;
                         ImpMonnaie += "----------------------------------------\n";
