@@ -305,7 +305,7 @@ namespace BraleZo.GestionCommerciale
                                 int nbre_enfant = 0;
                                 int num_ticket_ecolo = Class_params.stock_vente_id;
                                 List<Norme.Class_cheq_encaiss> cheq_encaiss = null;
-                                int feces = 0;
+                                int num_cli = 0;
                                 string[] champs_perso = null;
                                 int restit_facid = 0;
                                 List<Norme.Class_menu> liste_menu = null;
@@ -329,7 +329,7 @@ namespace BraleZo.GestionCommerciale
                                 // method leaves before Commit, and the finally block closes the
                                 // connection without an explicit rollback.
                                 if (!Norme.ClassVente.CreerVente(false, Class_user._id, caisse, compt_css_art_tempo, out date_bl,
-                                    num_bl, feces, oui_non_rembourse, sous_caisse_temp, date_entree, remarque,
+                                    num_bl, num_cli, oui_non_rembourse, sous_caisse_temp, date_entree, remarque,
                                     valeur_cheque_cadeau, nbre_adulte, nbre_enfant, num_ticket_ecolo, tab_lignes_vente,
                                     tab_reglements, cheq_encaiss,
                                     champs_perso, restit_facid, liste_menu, commande_menu,

@@ -803,9 +803,9 @@ namespace BraleZo.GestionCommerciale
                             writer.Write(separateur, 0, 2);
 
                             decimal sum_tva = 0;
-                            foreach (Mt_tva œtva in tab_mt_tva.Values)
+                            foreach (Mt_tva mtva in tab_mt_tva.Values)
                             {
-                                sum_tva += œtva.tva;
+                                sum_tva += mtva.tva;
                             }
                             // The VAT table is left out only for a single-line sale with no VAT.
                             if (dr.Length > 1 || sum_tva > 0)
@@ -816,39 +816,39 @@ namespace BraleZo.GestionCommerciale
                                 writer.Write("----------------------------------------".ToCharArray(), 0, "----------------------------------------".ToCharArray().Length);
                                 writer.Write(separateur, 0, 2);
                                 decimal tot_tva = 0;
-                                decimal tot_bash_tva = 0;
+                                decimal tot_base_tva = 0;
                                 // Each row shows the code, the rate label looked up from the TVA
                                 // table, the HT base ending at column 24 and the VAT in a
                                 // 10-column field. The TOTAUX row uses the same layout.
-                                foreach (Mt_tva œtva in tab_mt_tva.Values)
+                                foreach (Mt_tva mtva in tab_mt_tva.Values)
                                 {
-                                    tot_tva += œtva.tva;
-                                    tot_bash_tva += œtva.base_ht;
-                                    mess = " " + œtva.code + "   " + gestion_comm.TVA.Select("tva_id=" + œtva.code)[0]["tva_libelle"].ToString();
+                                    tot_tva += mtva.tva;
+                                    tot_base_tva += mtva.base_ht;
+                                    mess = " " + mtva.code + "   " + gestion_comm.TVA.Select("tva_id=" + mtva.code)[0]["tva_libelle"].ToString();
                                     art_filler = " ";
                                     writer.Write(mess.ToCharArray(), 0, mess.ToCharArray().Length);
-                                    while (mess.Length + art_filler.Length + œtva.base_ht.ToString("0.00").Length < 24)
+                                    while (mess.Length + art_filler.Length + mtva.base_ht.ToString("0.00").Length < 24)
                                     {
                                         art_filler += " ";
                                     }
-                                    mess = art_filler + œtva.base_ht.ToString("0.00");
+                                    mess = art_filler + mtva.base_ht.ToString("0.00");
                                     writer.Write(mess.ToCharArray(), 0, mess.ToCharArray().Length);
                                     art_filler = " ";
-                                    while (art_filler.Length + œtva.tva.ToString("0.00").Length < 10)
+                                    while (art_filler.Length + mtva.tva.ToString("0.00").Length < 10)
                                     {
                                         art_filler += " ";
                                     }
-                                    mess = art_filler + œtva.tva.ToString("0.00");
+                                    mess = art_filler + mtva.tva.ToString("0.00");
                                     writer.Write(mess.ToCharArray(), 0, mess.ToCharArray().Length);
                                     writer.Write(separateur, 0, 2);
                                 }
                                 mess = "     TOTAUX : ";
                                 art_filler = " ";
-                                while (mess.Length + art_filler.Length + tot_bash_tva.ToString("0.00").Length < 24)
+                                while (mess.Length + art_filler.Length + tot_base_tva.ToString("0.00").Length < 24)
                                 {
                                     art_filler += " ";
                                 }
-                                mess = mess + art_filler + tot_bash_tva.ToString("0.00");
+                                mess = mess + art_filler + tot_base_tva.ToString("0.00");
                                 art_filler = " ";
                                 while (art_filler.Length + tot_tva.ToString("0.00").Length < 10)
                                 {
@@ -1635,42 +1635,42 @@ namespace BraleZo.GestionCommerciale
                             d = d + '\x000A' + "----------------------------------------";
 
                             decimal sum_tva = 0;
-                            foreach (Mt_tva œtva in tab_mt_tva.Values)
+                            foreach (Mt_tva mtva in tab_mt_tva.Values)
                             {
-                                sum_tva += œtva.tva;
+                                sum_tva += mtva.tva;
                             }
 
                             if (dr.Length > 1 || sum_tva > 0)
                             {
                                 d = d + '\x000A' + "TVA  Taux        Base HT   Mt. TVA";
                                 decimal tot_tva = 0;
-                                decimal tot_bash_tva = 0;
-                                foreach (Mt_tva œtva in tab_mt_tva.Values)
+                                decimal tot_base_tva = 0;
+                                foreach (Mt_tva mtva in tab_mt_tva.Values)
                                 {
-                                    tot_tva += œtva.tva;
-                                    tot_bash_tva += œtva.base_ht;
-                                    mess = " " + œtva.code + "   " + gestion_comm.TVA.Select("tva_id=" + œtva.code)[0]["tva_libelle"].ToString();
+                                    tot_tva += mtva.tva;
+                                    tot_base_tva += mtva.base_ht;
+                                    mess = " " + mtva.code + "   " + gestion_comm.TVA.Select("tva_id=" + mtva.code)[0]["tva_libelle"].ToString();
                                     art_filler = " ";
-                                    while (mess.Length + art_filler.Length + œtva.base_ht.ToString("0.00").Length < 24)
+                                    while (mess.Length + art_filler.Length + mtva.base_ht.ToString("0.00").Length < 24)
                                     {
                                         art_filler += " ";
                                     }
-                                    mess = mess + art_filler + œtva.base_ht.ToString("0.00");
+                                    mess = mess + art_filler + mtva.base_ht.ToString("0.00");
                                     art_filler = " ";
-                                    while (art_filler.Length + œtva.tva.ToString("0.00").Length < 10)
+                                    while (art_filler.Length + mtva.tva.ToString("0.00").Length < 10)
                                     {
                                         art_filler += " ";
                                     }
-                                    mess = mess + art_filler + œtva.tva.ToString("0.00");
+                                    mess = mess + art_filler + mtva.tva.ToString("0.00");
                                     d = d + '\x000A' + mess;
                                 }
                                 mess = "     TOTAUX : ";
                                 art_filler = " ";
-                                while (mess.Length + art_filler.Length + tot_bash_tva.ToString("0.00").Length < 24)
+                                while (mess.Length + art_filler.Length + tot_base_tva.ToString("0.00").Length < 24)
                                 {
                                     art_filler += " ";
                                 }
-                                mess = mess + art_filler + tot_bash_tva.ToString("0.00");
+                                mess = mess + art_filler + tot_base_tva.ToString("0.00");
                                 art_filler = " ";
                                 while (art_filler.Length + tot_tva.ToString("0.00").Length < 10)
                                 {
