@@ -136,16 +136,16 @@ namespace BraleZo.GestionCommerciale
                                 && row.Cells["Règlement"].Value != null && row.Cells["Règlement"].Value.ToString().Trim() != "")
                             {
 
-                                DateTime seaarchDate = Convert.ToDateTime(row.Cells["date_valid"].Value);
+                                DateTime searchDate = Convert.ToDateTime(row.Cells["date_valid"].Value);
                                 ligne_reglement = "Réglé par " + row.Cells["Règlement"].Value.ToString();
                                 // The same one-minute window is used as in Mails. ligne_reglement
                                 // is computed here but not passed to any form.
-                                if (gestion_comm.cheque_encaiss.Select("ch_client=" + row.Cells["cli"].Value.ToString() + " and ch_date>='" + seaarchDate.ToString() +
-                                     "' and ch_date<'" + seaarchDate.AddMinutes(1).ToString() + "'").Length != 0)
+                                if (gestion_comm.cheque_encaiss.Select("ch_client=" + row.Cells["cli"].Value.ToString() + " and ch_date>='" + searchDate.ToString() +
+                                     "' and ch_date<'" + searchDate.AddMinutes(1).ToString() + "'").Length != 0)
                                 {
 
-                                    DataRow r = gestion_comm.cheque_encaiss.Select("ch_client=" + row.Cells["cli"].Value.ToString() + " and ch_date>='" + seaarchDate.ToString() +
-                                     "' and ch_date<'" + seaarchDate.AddMinutes(1).ToString() + "'")[0];
+                                    DataRow r = gestion_comm.cheque_encaiss.Select("ch_client=" + row.Cells["cli"].Value.ToString() + " and ch_date>='" + searchDate.ToString() +
+                                     "' and ch_date<'" + searchDate.AddMinutes(1).ToString() + "'")[0];
 
                                     ligne_reglement += " n° " + r["ch_num_cheq"].ToString() + "  Banque : " + r["ch_banque"].ToString();
 
