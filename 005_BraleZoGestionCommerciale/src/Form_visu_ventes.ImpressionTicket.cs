@@ -102,7 +102,7 @@ namespace BraleZo.GestionCommerciale {
                         char[] tableau_retour_ligne = new char[] { (char)13, (char)10 };
                         char[] tableau_tiroir_caisse = new char[] { (char)27, (char)74, (char)250 };
                         char[] tableau_largeur24 = new char[] { (char)27, (char)114, (char)0 };
-                        bw.Write(tableau_largeur24, 0, (int)tableau_largeur24.Length);
+                        bw.Write(tableau_largeur24, 0, tableau_largeur24.Length);
                         char[] tableau_double_hauteur = new char[] { (char)27, (char)33, (char)(1 + 16 + 32) };
                         char[] tableau_double_largeur = new char[] { (char)27, (char)33, (char)16 };
                         int reste = 0;
@@ -113,21 +113,21 @@ namespace BraleZo.GestionCommerciale {
                         // = 3 leading spaces. When the text is wider than the width, reste is
                         // negative and the loop adds no space.
                         if(partie1.Length <= 20) {
-                            bw.Write(tableau_double_hauteur, 0, (int)tableau_double_hauteur.Length);
+                            bw.Write(tableau_double_hauteur, 0, tableau_double_hauteur.Length);
                             reste = (int)Math.Floor(((decimal)20 - partie1.Length) / 2);
                             partie2 = "";
                             for(; partie2.Length < reste; partie2 += " ") { }
                             partie1 = partie2 + partie1;
                         } else {
-                            bw.Write(tableau_double_largeur, 0, (int)tableau_double_largeur.Length);
+                            bw.Write(tableau_double_largeur, 0, tableau_double_largeur.Length);
                             reste = (int)Math.Floor(((decimal)30 - partie1.Length) / 2);
                             partie2 = "";
                             for(; partie2.Length < reste; partie2 += " ") { }
                             partie1 = partie2 + partie1;
                         }
-                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                         char[] tableau_play_mode_double_largeur = new char[] { (char)27, (char)33, (char)1 };
-                        bw.Write(tableau_play_mode_double_largeur, 0, (int)tableau_play_mode_double_largeur.Length);
+                        bw.Write(tableau_play_mode_double_largeur, 0, tableau_play_mode_double_largeur.Length);
                         bw.Write(tableau_retour_ligne, 0, 2);
                         partie1 = Class_societe._raison_sociale + " " + Class_societe._forme_juridique;
                         // The normal print mode is treated as 40 columns. Every centred header
@@ -137,7 +137,7 @@ namespace BraleZo.GestionCommerciale {
                         partie2 = "";
                         for(; partie2.Length < reste; partie2 += " ") { }
                         partie1 = partie2 + partie1;
-                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                         bw.Write(tableau_retour_ligne, 0, 2);
                         if(Class_societe._siret.Trim() != "") {
                             partie1 = "Siret : " + Class_societe._siret;
@@ -145,7 +145,7 @@ namespace BraleZo.GestionCommerciale {
                             partie2 = "";
                             for(; partie2.Length < reste; partie2 += " ") { }
                             partie1 = partie2 + partie1;
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                         }
                         // With an agency set, the agency address and phone block replaces the
@@ -157,14 +157,14 @@ namespace BraleZo.GestionCommerciale {
                             partie2 = "";
                             for (; partie2.Length < reste; partie2 += " ") { }
                             partie1 = partie2 + partie1;
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             partie1 = Class_agence.ag_adresse1;
                             reste = (int)Math.Floor(((decimal)largeur_ticket - partie1.Length) / 2);
                             partie2 = "";
                             for (; partie2.Length < reste; partie2 += " ") { }
                             partie1 = partie2 + partie1;
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             if (Class_agence.ag_adresse2.Trim() != "")
                             {
@@ -173,7 +173,7 @@ namespace BraleZo.GestionCommerciale {
                                 partie2 = "";
                                 for (; partie2.Length < reste; partie2 += " ") { }
                                 partie1 = partie2 + partie1;
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             }
                             // ag_cpost is converted with ToString, so a value that is neither null
@@ -185,7 +185,7 @@ namespace BraleZo.GestionCommerciale {
                                 partie2 = "";
                                 for (; partie2.Length < reste; partie2 += " ") { }
                                 partie1 = partie2 + partie1;
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             }
                             if (Class_agence.ag_tel.Trim() != "")
@@ -195,7 +195,7 @@ namespace BraleZo.GestionCommerciale {
                                 partie2 = "";
                                 for (; partie2.Length < reste; partie2 += " ") { }
                                 partie1 = partie2 + partie1;
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             }
                             if (Class_agence.ag_fax.Trim() != "")
@@ -205,7 +205,7 @@ namespace BraleZo.GestionCommerciale {
                                 partie2 = "";
                                 for (; partie2.Length < reste; partie2 += " ") { }
                                 partie1 = partie2 + partie1;
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             }
                         }
@@ -216,7 +216,7 @@ namespace BraleZo.GestionCommerciale {
                             partie2 = "";
                             for (; partie2.Length < reste; partie2 += " ") { }
                             partie1 = partie2 + partie1;
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             if (Class_societe._adresse2.Trim() != "")
                             {
@@ -225,7 +225,7 @@ namespace BraleZo.GestionCommerciale {
                                 partie2 = "";
                                 for (; partie2.Length < reste; partie2 += " ") { }
                                 partie1 = partie2 + partie1;
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             }
                             partie1 = Class_societe._cpost + " " + Class_societe._bdis;
@@ -233,7 +233,7 @@ namespace BraleZo.GestionCommerciale {
                             partie2 = "";
                             for (; partie2.Length < reste; partie2 += " ") { }
                             partie1 = partie2 + partie1;
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             // Phone and fax share one centred line. Even when both are blank, an
                             // empty line is still written.
@@ -254,11 +254,11 @@ namespace BraleZo.GestionCommerciale {
                             partie2 = "";
                             for (; partie2.Length < reste; partie2 += " ") { }
                             partie1 = partie2 + partie1;
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                         }
-                        bw.Write(tableau_retour_ligne, 0, (int)tableau_retour_ligne.Length);
-                        bw.Write(tableau_double_largeur, 0, (int)tableau_double_largeur.Length);
+                        bw.Write(tableau_retour_ligne, 0, tableau_retour_ligne.Length);
+                        bw.Write(tableau_double_largeur, 0, tableau_double_largeur.Length);
                         bool trouve_liv_fac = false;
                         // With neither a delivery note nor an invoice number, the title is either
                         // the payment label block (for "FRAIS GENERAUX") or "NOTE DE PRIX /
@@ -272,17 +272,17 @@ namespace BraleZo.GestionCommerciale {
                                 partie2 = "";
                                 for(; partie2.Length < reste; partie2 += " ") { }
                                 partie1 = partie2 + partie1;
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                                 partie1 = vente_ticket[0]["fam_libelle"].ToString().Trim();
                                 reste = (int)Math.Floor(((decimal)30 - partie1.Length) / 2);
                                 partie2 = "";
                                 for(; partie2.Length < reste; partie2 += " ") { }
                                 partie1 = partie2 + partie1;
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                                 partie1 = vente_ticket[0]["v_divers"].ToString().Trim();
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             } else {
                                 partie1 = "NOTE DE PRIX / FACTURE";
@@ -290,7 +290,7 @@ namespace BraleZo.GestionCommerciale {
                                 partie2 = "";
                                 for(; partie2.Length < reste; partie2 += " ") { }
                                 partie1 = partie2 + partie1;
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
 
                                 // Example: till 3 at 14:05:09 on 2 March 2024 gives
@@ -301,7 +301,7 @@ namespace BraleZo.GestionCommerciale {
                                 partie2 = "";
                                 for(; partie2.Length < reste; partie2 += " ") { }
                                 partie1 = partie2 + partie1;
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             }
                         } else if(vente_ticket[0]["v_bl"].ToString().Trim() != "") {
                             trouve_liv_fac = true;
@@ -310,47 +310,47 @@ namespace BraleZo.GestionCommerciale {
                             partie2 = "";
                             for(; partie2.Length < reste; partie2 += " ") { }
                             partie1 = partie2 + partie1;
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                         } else if(vente_ticket[0]["v_fac"].ToString().Trim() != "") {
                             partie1 = "FACTURE " + vente_ticket[0]["v_fac"].ToString().Trim();
                             reste = (int)Math.Floor(((decimal)30 - partie1.Length) / 2);
                             partie2 = "";
                             for(; partie2.Length < reste; partie2 += " ") { }
                             partie1 = partie2 + partie1;
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                         }
                         bw.Write(tableau_retour_ligne, 0, 2);
                         char[] tableau_play_mode_double_hauteur = new char[] { (char)27, (char)33, (char)(1 + 32) };
                         bw.Write(tableau_play_mode_double_hauteur, 0, 3);
                         partie1 = "le " + heure.ToShortDateString() + " " + heure.ToShortTimeString();
-                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                         bw.Write(tableau_retour_ligne, 0, 2);
-                        bw.Write(tableau_play_mode_double_largeur, 0, (int)tableau_play_mode_double_largeur.Length);
+                        bw.Write(tableau_play_mode_double_largeur, 0, tableau_play_mode_double_largeur.Length);
                         if(demandeNom && nom.Trim().Length > 0) {
                             bw.Write(tableau_retour_ligne, 0, 2);
                             partie1 = nom;
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             if(adr1.Trim().Length > 0) {
                                 partie1 = adr1;
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             }
                             if(adr2.Trim().Length > 0) {
                                 partie1 = adr2;
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             }
                             bw.Write(tableau_retour_ligne, 0, 2);
                         }
                         partie1 = "----------------------------------------";
-                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                         bw.Write(tableau_retour_ligne, 0, 2);
                         partie1 = "ARTICLE                   QTE TVA   MTTC";
-                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                         bw.Write(tableau_retour_ligne, 0, 2);
                         partie1 = "----------------------------------------";
-                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                         bw.Write(tableau_retour_ligne, 0, 2);
                         Hashtable tva_litted = new Hashtable();
                         decimal total_ttc = 0;
@@ -363,17 +363,17 @@ namespace BraleZo.GestionCommerciale {
                             DataRow com = coms[0];
                             id_commande = Convert.ToInt32(com["com_id"]);
                             partie1 = "CLIENT : " + com["com_nom"].ToString();
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             if(com["com_table"].ToString().Trim() != "" && com["com_table"].ToString().Trim() != "0") {
                                 partie1 = "TABLE : " + com["com_table"].ToString();
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
 
                             }
                             if(com["com_num"].ToString().Trim() != "" && com["com_num"].ToString().Trim() != "0") {
                                 partie1 = "NUM : " + com["com_num"].ToString();
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
 
                             }
@@ -429,7 +429,7 @@ namespace BraleZo.GestionCommerciale {
 
                                 if(BraleZo.ComptaPaye.Class_societe._type_societe == "pieces detachees") {
                                     partie1 = gestion_comm.ref_article.Select("ra_art=" + item["v_art"].ToString())[0]["ra_ref"].ToString();
-                                    bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                    bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                     bw.Write(tableau_retour_ligne, 0, 2);
                                 }
                                 // Lines with v_imput = -1 print a leading "-" and no amount. Their
@@ -456,11 +456,11 @@ namespace BraleZo.GestionCommerciale {
                                     partie2 = partie2 + " ";
                                 }
                                 partie1 = partie1 + partie2 + Convert.ToDecimal(item["v_qte"]).ToString("0.00");
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
 
                                 if(item["v_imput"].ToString().Trim() == "-1") {
                                     partie1 = "  " + item["v_ctva"].ToString();
-                                    bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                    bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                     bw.Write(tableau_retour_ligne, 0, 2);
                                     total_bl1 += total_item;
                                 } else {
@@ -468,7 +468,7 @@ namespace BraleZo.GestionCommerciale {
                                         total_item = total_bl1;
                                         total_bl1 = 0;
                                         partie1 = "   ";
-                                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                         partie2 = " ";
                                         // The amount is right-aligned in 8 columns after the tax
                                         // code.
@@ -476,21 +476,21 @@ namespace BraleZo.GestionCommerciale {
                                             partie2 = partie2 + " ";
                                         }
                                         partie1 = partie2 + total_item.ToString("0.00");
-                                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                         bw.Write(tableau_retour_ligne, 0, 2);
                                     } else {
                                         partie1 = "  " + item["v_ctva"].ToString();
-                                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                         partie2 = " ";
                                         while(partie2.Length + total_item.ToString("0.00").Length < 8) {
                                             partie2 = partie2 + " ";
                                         }
                                         partie1 = partie2 + total_item.ToString("0.00");
-                                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                         bw.Write(tableau_retour_ligne, 0, 2);
                                         if(Class_params._affiche_remise && item["v_remise"].ToString().Trim() != "" && Convert.ToDecimal(item["v_remise"]) != 0) {
                                             partie1 = "remise : " + item["v_remise"].ToString();
-                                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                             bw.Write(tableau_retour_ligne, 0, 2);
                                         }
                                     }
@@ -535,7 +535,7 @@ namespace BraleZo.GestionCommerciale {
 
                                 if(BraleZo.ComptaPaye.Class_societe._type_societe == "pieces detachees") {
                                     partie1 = gestion_comm.ref_article.Select("ra_art=" + item["v_art"].ToString())[0]["ra_ref"].ToString();
-                                    bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                    bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                     bw.Write(tableau_retour_ligne, 0, 2);
                                 }
                                 partie1 = item["v_libelle"].ToString().Trim() + " " + item["Couleur"].ToString().Trim() + " " + item["Taille"].ToString().Trim();
@@ -552,7 +552,7 @@ namespace BraleZo.GestionCommerciale {
                                     partie1 = partie1 + partie2 + Convert.ToDecimal(item["v_qte"]).ToString("0.00");
                                     partie1 = partie1 + "  " + item["v_ctva"].ToString();
                                 }
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 // A zero amount is not printed.
                                 if(total_item != 0) {
                                     partie2 = " ";
@@ -560,12 +560,12 @@ namespace BraleZo.GestionCommerciale {
                                         partie2 = partie2 + " ";
                                     }
                                     partie1 = partie2 + total_item.ToString("0.00");
-                                    bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                    bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 }
                                 bw.Write(tableau_retour_ligne, 0, 2);
                                 if(Class_params._affiche_remise && item["v_remise"].ToString().Trim() != "" && Convert.ToDecimal(item["v_remise"]) != 0) {
                                     partie1 = "remise : " + item["v_remise"].ToString();
-                                    bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                    bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                     bw.Write(tableau_retour_ligne, 0, 2);
                                 }
                                 // A warranty line is printed when the article has a warranty of
@@ -573,7 +573,7 @@ namespace BraleZo.GestionCommerciale {
                                 BraleZo.GestionCommerciale.ClassArticle _clstest = new BraleZo.GestionCommerciale.ClassArticle(Convert.ToInt32(item["v_art"]));
                                 if(_clstest.garantie > 0) {
                                     partie1 = "garantie : " + _clstest.garantie.ToString() + " mois ";
-                                    bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                    bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                     bw.Write(tableau_retour_ligne, 0, 2);
                                 }
                             }
@@ -586,7 +586,7 @@ namespace BraleZo.GestionCommerciale {
                         Class_params.port_tik.Close();
                         Class_params.port_tik.Open();
                         partie1 = "                                --------";
-                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                         bw.Write(tableau_retour_ligne, 0, 2);
                         partie1 = "        TOTAL TTC EN EUROS : ";
                         partie2 = " ";
@@ -596,10 +596,10 @@ namespace BraleZo.GestionCommerciale {
                             partie2 = partie2 + " ";
                         }
                         partie1 = partie1 + partie2 + total_ttc.ToString();
-                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                         bw.Write(tableau_retour_ligne, 0, 2);
                         partie1 = "----------------------------------------";
-                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                         bw.Write(tableau_retour_ligne, 0, 2);
                         decimal verif_mt_tva = 0;
                         foreach(Mt_tva item in tva_litted.Values) {
@@ -609,10 +609,10 @@ namespace BraleZo.GestionCommerciale {
                         // any tax was collected. A single line with no tax skips it.
                         if(vente_ticket.Length > 1 || verif_mt_tva > 0) {
                             partie1 = "TVA  Taux        Base HT   Mt. TVA";
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             partie1 = "----------------------------------------";
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             decimal total_tva = 0;
                             decimal total_ht = 0;
@@ -624,18 +624,18 @@ namespace BraleZo.GestionCommerciale {
                                 // the tax amount is right-aligned in 10 columns.
                                 partie1 = " " + item.code + "   " + gestion_comm.TVA.Select("tva_id=" + item.code)[0]["tva_libelle"].ToString();
                                 partie2 = " ";
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 while(partie1.Length + partie2.Length + item.base_ht.ToString("0.00").Length < 24) {
                                     partie2 = partie2 + " ";
                                 }
                                 partie1 = partie2 + item.base_ht.ToString("0.00");
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 partie2 = " ";
                                 while(partie2.Length + item.tva.ToString("0.00").Length < 10) {
                                     partie2 = partie2 + " ";
                                 }
                                 partie1 = partie2 + item.tva.ToString("0.00");
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             }
                             partie1 = "     TOTAUX : ";
@@ -644,29 +644,29 @@ namespace BraleZo.GestionCommerciale {
                                 partie2 = partie2 + " ";
                             }
                             partie1 = partie1 + partie2 + total_ht.ToString("0.00");
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             partie1 = total_tva.ToString("0.00");
                             partie2 = " ";
                             while(partie2.Length + partie1.Length < 10) {
                                 partie2 = partie2 + " ";
                             }
                             partie1 = partie2 + total_tva.ToString("0.00");
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             partie1 = "----------------------------------------";
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                         }
                         if(vente_ticket[0]["mr_libelle"].ToString().Trim() != "") {
                             partie1 = "Regle par " + vente_ticket[0]["mr_libelle"].ToString().Trim();
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             if(reglt_ticket.Length > 0) {
                                 // The amount shown as paid is the amount settled plus the change
                                 // given back, which is what the customer handed over.
                                 decimal trereglemonetique = Convert.ToDecimal(reglt_ticket[0]["regl_montant"]) + Convert.ToDecimal(reglt_ticket[0]["regl_rendu"]);
                                 partie1 = "Regle : " + trereglemonetique.ToString().Trim() + " - Rendu : " + reglt_ticket[0]["regl_rendu"].ToString().Trim();
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             }
                         }
@@ -686,7 +686,7 @@ namespace BraleZo.GestionCommerciale {
                             bw.Write(tableau_retour_ligne, 0, 2);
                             bw.Write(tableau_play_mode_double_hauteur, 0, 3);
                             partie1 = nom_fod;
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_play_mode_double_largeur, 0, 3);
                             bw.Write(tableau_tiroir_caisse, 0, 3);
 
@@ -696,7 +696,7 @@ namespace BraleZo.GestionCommerciale {
                             if(vente_ticket[0]["v_divers"].ToString().Trim() != "") {
                                 partie1 = vente_ticket[0]["cc_id"].ToString() + " " + vente_ticket[0]["v_divers"].ToString();
                             }
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_play_mode_double_largeur, 0, 3);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             if(presence_gnr || presence_gnr_separe) {
@@ -704,16 +704,16 @@ namespace BraleZo.GestionCommerciale {
                                 // exists, indexing [0] throws and the catch logs it.
                                 DataRow clie = Class_params.data.gestion_comm1.client_credit_solde.Select("cc_id=" + vente_ticket[0]["cc_id"].ToString())[0];
                                 partie1 = clie["pers_adr1"].ToString();
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                                 partie1 = clie["pers_adr2"].ToString();
                                 if(partie1.Trim().Length > 0) {
-                                    bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                    bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                     bw.Write(tableau_retour_ligne, 0, 2);
                                 }
                                 partie1 = clie["pers_cpost"].ToString().Trim() + " " + clie["pers_bdis"].ToString().Trim();
                                 if(partie1.Trim().Length > 0) {
-                                    bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                    bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                     bw.Write(tableau_retour_ligne, 0, 2);
                                 }
                                 bw.Write(tableau_tiroir_caisse, 0, 3);
@@ -744,25 +744,25 @@ namespace BraleZo.GestionCommerciale {
                             }
                             if(min_att > 0) {
                                 partie1 = "A REGULARISER : " + min_att.ToString();
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                                 partie1 = "CREDIT EN COURS : " + max_att.ToString();
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             } else {
                                 partie1 = "CREDIT EN COURS : " + max_att.ToString();
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                                 // A negative min_att means the customer paid more than was unpaid,
                                 // and that overpayment is printed as a positive amount.
                                 if(min_att < 0) {
                                     partie1 = "DEJA REGLE : " + (-min_att).ToString();
-                                    bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                    bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                     bw.Write(tableau_retour_ligne, 0, 2);
                                 }
                             }
                             partie1 = "SOLDE : " + min_attente;
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             bw.Write(tableau_largeur24);
                         }
@@ -771,14 +771,14 @@ namespace BraleZo.GestionCommerciale {
                         bw.Write(tableau_retour_ligne, 0, 2);
                         bw.Write(tableau_play_mode_double_hauteur, 0, 3);
                         partie1 = nom_fod;
-                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                         bw.Write(tableau_play_mode_double_largeur, 0, 3);
                         bw.Write(tableau_tiroir_caisse, 0, 3);
                     } else if(presence_gnr && vente_ticket[0]["v_divers"].ToString().Trim() != "") {
                         bw.Write(tableau_retour_ligne, 0, 2);
                         bw.Write(tableau_play_mode_double_hauteur, 0, 3);
                         partie1 = vente_ticket[0]["v_divers"].ToString().Trim();
-                        bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                        bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                         bw.Write(tableau_play_mode_double_largeur, 0, 3);
                         bw.Write(tableau_tiroir_caisse, 0, 3);
                     }
@@ -788,20 +788,20 @@ namespace BraleZo.GestionCommerciale {
                             bw.Write(tableau_retour_ligne, 0, 2);
                             bw.Write(tableau_play_mode_double_hauteur, 0, 3);
                             partie1 = immat.Trim();
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_play_mode_double_largeur, 0, 3);
                             if(km > 0) {
                                 bw.Write(tableau_retour_ligne, 0, 2);
                                 bw.Write(tableau_play_mode_double_hauteur, 0, 3);
                                 partie1 = "Km = " + km.ToString().Trim();
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_play_mode_double_largeur, 0, 3);
                             }
                             bw.Write(tableau_tiroir_caisse, 0, 3);
                         }
                         if(conteneur_fod.Trim() != "") {
                             partie1 = "livre dans " + conteneur_fod;
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                         }
                         // The regulated-use notices print only at a fuel station, and only when a
                         // matching fuel line set the flag.
@@ -810,16 +810,16 @@ namespace BraleZo.GestionCommerciale {
                             if(presence_gnr) {
                                 bw.Write(tableau_retour_ligne, 0, 2);
                                 partie1 = "PRODUIT A FISCALITE SPECIFIQUE";
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                                 partie1 = "ET AUX USAGES REGLEMENTES,";
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                                 partie1 = "INTERDIT A TOUS AUTRES USAGES";
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                                 partie1 = "NON SPECIALEMENT AUTORISES";
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             }
@@ -850,22 +850,22 @@ namespace BraleZo.GestionCommerciale {
                             var dtrot = gestion_comm.transaction_tag_melverio.Select(partTransactionTag)[0];
                             bw.Write(tableau_tiroir_caisse, 0, 3);
                             partie1 = "    TRANSACTION TAG : PAIEMENT";
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             partie1 = "CLIENT : " + dtrot["ttt_nom_cli"].ToString().Trim();
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             partie1 = "Tag N : " + dtrot["ttt_tag_id"].ToString().Trim();
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             partie1 = "N Transaction : " + dtrot["ttt_trx_id"].ToString().Trim();
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             partie1 = "N Ticket : " + dtrot["ttt_ticket_id"].ToString().Trim();
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                             partie1 = "Solde restant : " + dtrot["ttt_solde_restant"].ToString().Trim() + " Euros";
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                         }
                         // Extra lines print only when the array is present, non-empty, and its
@@ -875,14 +875,14 @@ namespace BraleZo.GestionCommerciale {
                             bw.Write(tableau_tiroir_caisse, 0, 3);
                             foreach(var item in zotSpotString) {
                                 partie1 = item;
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             }
                         }
                         bw.Write(tableau_retour_ligne, 0, 2);
                         bw.Write(("Vous avez ete servi par : " + BraleZo.Utilisateur.Class_user._login).ToCharArray());
                         bw.Write(tableau_tiroir_caisse, 0, 3);
-                        bw.Write(tableau_double_largeur, 0, (int)tableau_double_largeur.Length);
+                        bw.Write(tableau_double_largeur, 0, tableau_double_largeur.Length);
                         if(Class_params._mess_tiket.Trim() != "") {
                             partie1 = Class_params._mess_tiket.Trim();
                             // A message longer than 30 characters is split once: the first 30 are
@@ -891,16 +891,16 @@ namespace BraleZo.GestionCommerciale {
                             if(partie1.Length > 30) {
                                 string seconde_partie = partie1.Substring(30, partie1.Length - 30);
                                 partie1 = partie1.Substring(0, 30);
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                                 reste = (int)Math.Floor(((decimal)30 - seconde_partie.Length) / 2);
                                 partie2 = "";
                                 for(; partie2.Length < reste; partie2 += " ") { }
                                 seconde_partie = partie2 + seconde_partie;
-                                bw.Write(seconde_partie.ToCharArray(), 0, ((char[])seconde_partie.ToCharArray()).Length);
+                                bw.Write(seconde_partie.ToCharArray(), 0, seconde_partie.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             } else {
-                                bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                                bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                                 bw.Write(tableau_retour_ligne, 0, 2);
                             }
 
@@ -909,7 +909,7 @@ namespace BraleZo.GestionCommerciale {
                         if(Class_vente.kdoAleatoire) {
                             bw.Write(tableau_tiroir_caisse, 0, 3);
                             partie1 = "VOUS AVEZ GAGNE UN CADEAU ";
-                            bw.Write(partie1.ToCharArray(), 0, ((char[])partie1.ToCharArray()).Length);
+                            bw.Write(partie1.ToCharArray(), 0, partie1.ToCharArray().Length);
                             bw.Write(tableau_retour_ligne, 0, 2);
                         }
                         bw.Write(tableau_tiroir_caisse, 0, 3);
