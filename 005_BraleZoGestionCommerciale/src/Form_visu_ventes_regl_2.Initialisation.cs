@@ -28,7 +28,6 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
-                var now = DateTime.Now;
                 Class_params.ChargerFamilles();
                 Class_params.ChargerUtils();
 
