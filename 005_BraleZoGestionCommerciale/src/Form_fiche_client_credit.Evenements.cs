@@ -22,7 +22,7 @@ namespace BraleZo.GestionCommerciale
 	public partial class Form_fiche_client_credit : System.Windows.Forms.Form
 	{
 
-        private void ListeCAdeaux()
+        private void ListeCadeaux()
         {
             try
             {
@@ -70,7 +70,7 @@ namespace BraleZo.GestionCommerciale
         }
         #endregion suivi
 
-        private void ClientCautionVeroruDebiteurs()
+        private void ClientCautionVerrouDebiteurs()
         {
             try
             {
@@ -943,7 +943,7 @@ namespace BraleZo.GestionCommerciale
 
         private void Cli_caut_verrou_toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            ClientCautionVeroruDebiteurs();
+            ClientCautionVerrouDebiteurs();
         }
 
         private void Majo_prix_vente_toolStripMenuItem1_Click(object sender, EventArgs e)
@@ -977,7 +977,7 @@ namespace BraleZo.GestionCommerciale
 
         private void Liste_cadeaux_periode_toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            ListeCAdeaux();
+            ListeCadeaux();
         }
         #endregion eventsMenuToolStrip
 
