@@ -15,7 +15,7 @@ namespace BraleZo.Tests
     /// <summary>
     /// Historique, règlements, brouillard et statistiques des ventes de la gestion commerciale, par
     /// leurs fenêtres, sur une journée de trois ventes faites en données : les lignes que
-    /// ClassVente.Enregistrer écrit (007 ClassVente.2.cs) pour des ventes comptant sans client.
+    /// ClassVente.Enregistrer écrit (007 ClassVente.CreationVente.cs) pour des ventes comptant sans client.
     /// 2 STYLO + 1 CAHIER = 9,20 payés 20,00 en espèces (rendu 10,80) ; 10,90 par chèque ; 12,60 par
     /// carte : 32,70 TTC, 27,25 HT, revient 15,00.
     /// </summary>
