@@ -311,14 +311,14 @@ namespace BraleZo.GestionCommerciale.habitat
                 // text, so empty cells are skipped before the conversion.
                 foreach (UltraGridRow r in ultraGrid.Rows)
                 {
-                    if (r.Cells["A COMMANDER"].Text.ToString().Trim().Length > 0)
+                    if (r.Cells["A COMMANDER"].Text.Trim().Length > 0)
                     {
                         // Only a positive need is shown in red. Zero or a surplus keeps the
                         // default colour.
                         if (Convert.ToDecimal(r.Cells["A COMMANDER"].Text) > 0)
                         { r.Cells["A COMMANDER"].Appearance.BackColor = Color.Red; }
                     }                    
-                    if (r.Cells["A COMMANDER"].Text.ToString().Trim().Length > 0)
+                    if (r.Cells["A COMMANDER"].Text.Trim().Length > 0)
                     {
                         if (Convert.ToDecimal(r.Cells["A COMMANDER SANS MIN"].Text)> 0) { r.Cells["A COMMANDER SANS MIN"].Appearance.BackColor = Color.Red; }
                     }
@@ -590,13 +590,13 @@ namespace BraleZo.GestionCommerciale.habitat
                     }
                     foreach (UltraGridRow r in ultraGrid.Rows)
                     {
-                        if (r.Cells["A COMMANDER"].Text.ToString().Trim().Length > 0)
+                        if (r.Cells["A COMMANDER"].Text.Trim().Length > 0)
                         {
                             if (Convert.ToDecimal(r.Cells["A COMMANDER"].Text) > 0)
                             { r.Cells["A COMMANDER"].Appearance.BackColor = Color.Red; }
                         }
                         // Unlike Charger, this check tests the same column that it then converts.
-                        if (r.Cells["A COMMANDER SANS MIN"].Text.ToString().Trim().Length > 0)
+                        if (r.Cells["A COMMANDER SANS MIN"].Text.Trim().Length > 0)
                         {
                             if (Convert.ToDecimal(r.Cells["A COMMANDER SANS MIN"].Text) > 0)
                             { r.Cells["A COMMANDER SANS MIN"].Appearance.BackColor = Color.Red; }
@@ -747,27 +747,27 @@ namespace BraleZo.GestionCommerciale.habitat
                     }
                     foreach (UltraGridRow r in ultraGrid.Rows)
                     {
-                        if (r.Cells["A COMMANDER"].Text.ToString().Trim().Length > 0)
+                        if (r.Cells["A COMMANDER"].Text.Trim().Length > 0)
                         {
                             if (Convert.ToDecimal(r.Cells["A COMMANDER"].Text) > 0)
                             { r.Cells["A COMMANDER"].Appearance.BackColor = Color.Red; }
                         }
-                        if (r.Cells["A COMMANDER SANS MIN"].Text.ToString().Trim().Length > 0)
+                        if (r.Cells["A COMMANDER SANS MIN"].Text.Trim().Length > 0)
                         {
                             if (Convert.ToDecimal(r.Cells["A COMMANDER SANS MIN"].Text) > 0)
                             { r.Cells["A COMMANDER SANS MIN"].Appearance.BackColor = Color.Red; }
                         }
-                        if (r.Cells["com_reunion"].Text.ToString().Trim().Length > 0)
+                        if (r.Cells["com_reunion"].Text.Trim().Length > 0)
                         {
                             if (Convert.ToDecimal(r.Cells["com_reunion"].Text) > 0)
                             { r.Cells["com_reunion"].Appearance.BackColor = Color.Red; }
                         }
-                        if (r.Cells["com_maurice"].Text.ToString().Trim().Length > 0)
+                        if (r.Cells["com_maurice"].Text.Trim().Length > 0)
                         {
                             if (Convert.ToDecimal(r.Cells["com_maurice"].Text) > 0)
                             { r.Cells["com_maurice"].Appearance.BackColor = Color.Red; }
                         }
-                        if (r.Cells["com_mayotte"].Text.ToString().Trim().Length > 0)
+                        if (r.Cells["com_mayotte"].Text.Trim().Length > 0)
                         {
                             if (Convert.ToDecimal(r.Cells["com_mayotte"].Text) > 0)
                             { r.Cells["com_mayotte"].Appearance.BackColor = Color.Red; }
