@@ -88,7 +88,7 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
 
                     if (row.Cells["CLIENT"].Text.Trim().Length > 0)
                     {
-                        string client = row.Cells["CLIENT"].Text.ToString().Trim();
+                        string client = row.Cells["CLIENT"].Text.Trim();
                         // Only the last 8 characters of a longer customer code are kept. For
                         // example, "0000012345678" becomes "12345678". EnregistrerVentes applies
                         // the same cut, so the check and the save look up the same customer.
@@ -599,7 +599,7 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
                     lignes.Add(lig);
                     if (row.Cells["CLIENT"].Text.Trim().Length > 0)
                     {
-                        string code_client = row.Cells["CLIENT"].Text.ToString().Trim();
+                        string code_client = row.Cells["CLIENT"].Text.Trim();
                         if (code_client.Trim().Length > 8)
                         {
                             code_client = code_client.Substring(code_client.Length - 8, 8);
