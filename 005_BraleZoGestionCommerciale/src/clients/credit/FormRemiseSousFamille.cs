@@ -146,7 +146,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 foreach (UltraGridRow ultraGridRow in this.ultraGrid.Rows)
                 {
                     // Rows with no discount type are skipped entirely, whatever amounts they hold.
-                    if (ultraGridRow.Cells["rcsf_sur_prix"].Text.ToString().Trim().Length > 0)
+                    if (ultraGridRow.Cells["rcsf_sur_prix"].Text.Trim().Length > 0)
                     {
                         var text = ultraGridRow.Cells["rcsf_sur_prix"].Value.ToString().Trim().ToUpper();
                         // A row may carry a percentage or a unit amount, never both. A single such

@@ -189,7 +189,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 // data row with no date but a product would also be coloured.
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ultraGrid.Rows)
                 {
-                    if(row.Cells["Date"].Text.ToString().Trim().Length==0 && row.Cells["Produit"].Text.ToString().Trim().Length>0)
+                    if(row.Cells["Date"].Text.Trim().Length==0 && row.Cells["Produit"].Text.Trim().Length>0)
                     row.Appearance.BackColor = coul_immat;
                 }
 
