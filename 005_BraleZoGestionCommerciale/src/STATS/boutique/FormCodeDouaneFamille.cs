@@ -106,7 +106,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                     // Both tests are needed: a cell can hold a value while showing no text, and a
                     // blank cell can still report a value, so a link is written only when a code
                     // is both visible and set.
-                    if (ugr.Cells["nd_id"].Text.ToString().Trim().Length > 0 && ugr.Cells["nd_id"].Value != null)
+                    if (ugr.Cells["nd_id"].Text.Trim().Length > 0 && ugr.Cells["nd_id"].Value != null)
                     {
                         // The same two parameter names are added again on each pass; the insert
                         // only runs correctly if AjouterParam replaces the earlier value rather
