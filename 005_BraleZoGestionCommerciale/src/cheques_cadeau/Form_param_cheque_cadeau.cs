@@ -148,7 +148,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
 
                 // The pre-printed flag is a single character and is stored upper-cased, so "o" and
                 // "O" are saved the same.
-                cnn.AjouterParam("@pcca_cheque_preimp", preimp_textBox1.Text.ToString().ToUpper());
+                cnn.AjouterParam("@pcca_cheque_preimp", preimp_textBox1.Text.ToUpper());
 
                 cnn.Cmd.ExecuteNonQuery();
                 cnn.Cmd.Connection.Close();
