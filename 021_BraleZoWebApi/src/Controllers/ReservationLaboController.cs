@@ -171,10 +171,10 @@ namespace BraleZo.WebApi.Controllers
                         // null; a null list falls through to the general catch and a 400.
                         foreach (Remarque_reservation_client_labo re in resa.Liste_Remarques)
                         {
-                            var trucRem = new remarque_reservation_client_labo() { rrc_libelle = re.Rrc_libelle, rrc_ligne = re.Rrc_ligne,
+                            var remarque = new remarque_reservation_client_labo() { rrc_libelle = re.Rrc_libelle, rrc_ligne = re.Rrc_ligne,
                                 rrc_res = resa.Res_id };
-                            db.remarque_reservation_client_labo.Add(trucRem);
-                            db.Entry(trucRem).State = System.Data.Entity.EntityState.Added;
+                            db.remarque_reservation_client_labo.Add(remarque);
+                            db.Entry(remarque).State = System.Data.Entity.EntityState.Added;
                         }
 
                         // This single SaveChanges commits the finished flag, the deletions and the
