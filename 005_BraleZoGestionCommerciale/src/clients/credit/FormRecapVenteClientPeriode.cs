@@ -168,7 +168,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     decimal marge_u_ht = qte == 0 ? ht - ht_revient : Math.Round(ht - (ht_revient / qte),2, MidpointRounding.AwayFromZero);
                     rw.Cells["marge_u_ht"].Value = marge_u_ht;
                     int code_tva = Convert.ToInt32(rw.Cells["v_ctva"].Value);
-                    decimal tttttt_pr_ht = Convert.ToDecimal(rw.Cells["ttc"].Value) - Convert.ToDecimal(rw.Cells["ht"].Value);
+                    decimal montant_tva = Convert.ToDecimal(rw.Cells["ttc"].Value) - Convert.ToDecimal(rw.Cells["ht"].Value);
                     decimal pvttc = qte == 0 ? Convert.ToDecimal(rw.Cells["ttc"].Value) : Math.Round(Convert.ToDecimal(rw.Cells["ttc"].Value) / qte, 2, MidpointRounding.AwayFromZero);
                     rw.Cells["puvttc"].Value = pvttc;
                     // These start as the HT figures, so a rate whose label contains "NP" leaves
