@@ -87,11 +87,11 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
         {
             try
             {
-                DateTime deprdvpp = deb_ultraDateTimeEditor2.DateTime.Date;
+                DateTime debut = deb_ultraDateTimeEditor2.DateTime.Date;
                 // The end date is pushed one day later and used as an exclusive bound, so sales
                 // closed at any time on the last chosen day are included. For example, a range of
                 // 10 to 12 queries cais_fin >= day 10 00:00 and < day 13 00:00.
-                DateTime finrdvpp = fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1);
+                DateTime fin = fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1);
                 this.Text = "Statistiques Ventes en fonction PUAHT fiche article du " + deb_ultraDateTimeEditor2.DateTime.ToShortDateString() + " au " + fin_ultraDateTimeEditor1.DateTime.ToShortDateString();
                 // The sort is set on the binding source before it is filled, so the typed dataset
                 // rows appear by family, then by label.
@@ -142,8 +142,8 @@ GROUP BY cae_code,article.art_id, vente.v_famille,art_puaht,art_type, CASE WHEN 
                           + ' ' + art_unite + ' ' + cond_libelle END,art_puvttc,tva_id,tva_libelle,tva_taux ORDER BY cae_code, v_famille, art_libelle, article.art_id";
 
                     BD.ClassBD DB = new BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-                    DB.AjouterParam("@deb", deprdvpp);
-                    DB.AjouterParam("@fin", finrdvpp);
+                    DB.AjouterParam("@deb", debut);
+                    DB.AjouterParam("@fin", fin);
                     DB.Cmd.CommandText = cmd;
                     DB.DataAdapter.SelectCommand = DB.Cmd;
                     DataTable dt = new DataTable();
@@ -152,7 +152,7 @@ GROUP BY cae_code,article.art_id, vente.v_famille,art_puaht,art_type, CASE WHEN 
                     // fill gestion_comm while the grid may still show this table.
                     ultraGrid.DataSource = dt;
                 }
-                else { this.vente_articleTableAdapter.FillByPuaht(gestion_comm.vente_article, deprdvpp, finrdvpp); }
+                else { this.vente_articleTableAdapter.FillByPuaht(gestion_comm.vente_article, debut, fin); }
 
                 CalculerTotal();
             }
