@@ -299,7 +299,7 @@ namespace BraleZo.GestionCommerciale.datasets.gestion_commTableAdapters
         private const string groupe = " group by art_id, v_famille, art_libelle, art_puvttc order by art_libelle";
         public vente_articleTableAdapter() : base(requete + groupe) { }
         public int Fill(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete + " where v_date>=@debut and v_date<@fin" + groupe, "@debut", debut, "@fin", fin); }
-        public int FillByPuaht(DataTable dataTable, object deprdvpp, object fin) { return Remplir(dataTable, requete + " where v_date>=@deprdvpp and v_date<=@fin" + groupe, "@deprdvpp", deprdvpp, "@fin", fin); }
+        public int FillByPuaht(DataTable dataTable, object debut, object fin) { return Remplir(dataTable, requete + " where v_date>=@deprdvpp and v_date<=@fin" + groupe, "@deprdvpp", debut, "@fin", fin); }
         public int FillBy_caisse(DataTable dataTable, object caisse) { return Remplir(dataTable, requete + " where v_caisse=@caisse" + groupe, "@caisse", caisse); }
         public int FillBy_caisse_agence(DataTable dataTable, object d, object f, object caisse) { return Remplir(dataTable, requete + " where v_caisse=@caisse and v_sous_caisse>=@d and v_sous_caisse<@f" + groupe, "@d", d, "@f", f, "@caisse", caisse); }
         public int FillBy_caisse_sous_caisse(DataTable dataTable, object sous_caisse, object caisse) { return Remplir(dataTable, requete + " where v_sous_caisse=@sous_caisse and v_caisse=@caisse" + groupe, "@sous_caisse", sous_caisse, "@caisse", caisse); }
