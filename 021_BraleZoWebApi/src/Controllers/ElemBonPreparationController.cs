@@ -43,8 +43,7 @@ namespace BraleZo.WebApi.Controllers
                               };
             if (listelement != null && listelement.Count() > 0)
             {
-                var sgn = listelement.ToList().OrderBy(c => c.Ebp_bon).ThenBy(c => c.Ebp_ordre).ToList();
-                return sgn;
+                return listelement.ToList().OrderBy(c => c.Ebp_bon).ThenBy(c => c.Ebp_ordre).ToList();
             }
             return null;
         }
@@ -77,8 +76,7 @@ namespace BraleZo.WebApi.Controllers
 
             if (listelement != null && listelement.Count > 0)
             {
-                var listToReturn = listelement.OrderBy(c => c.Ebp_bon).ThenBy(c => c.Ebp_ordre).ToList();
-                return listToReturn;
+                return listelement.OrderBy(c => c.Ebp_bon).ThenBy(c => c.Ebp_ordre).ToList();
             }
             return null;
         }

@@ -95,8 +95,7 @@ namespace BraleZo.WebApi.Controllers
             }
             catch (Exception ex)
             {
-                string err = ex.ToString();
-                return err;
+                return ex.ToString();
             }
         }
         public void Delete(int id)

@@ -49,8 +49,7 @@ namespace BraleZo.WebApi.Controllers
                 //On verif si le droit est ok
                 if (!ClassVerif.VerifDroitBonsSign())
                 {
-                    var response = new HttpResponseMessage(HttpStatusCode.Forbidden);
-                    return response;
+                    return new HttpResponseMessage(HttpStatusCode.Forbidden);
                 }
                 if (remarque != null)
                 {

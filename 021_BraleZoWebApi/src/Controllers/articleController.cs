@@ -183,8 +183,7 @@ namespace BraleZo.WebApi.Controllers
                     }
                 }
 
-                var resp = new System.Net.Http.HttpResponseMessage(System.Net.HttpStatusCode.OK);
-                return resp;
+                return new System.Net.Http.HttpResponseMessage(System.Net.HttpStatusCode.OK);
             }
             catch (DbUpdateException exept)
             {
@@ -588,8 +587,7 @@ namespace BraleZo.WebApi.Controllers
                     db.SaveChanges();
                 }
 
-                var resp = new System.Net.Http.HttpResponseMessage(System.Net.HttpStatusCode.OK);
-                return resp;
+                return new System.Net.Http.HttpResponseMessage(System.Net.HttpStatusCode.OK);
             }
             catch (DbUpdateException exept)
             {
