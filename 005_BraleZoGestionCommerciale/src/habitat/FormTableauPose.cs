@@ -284,9 +284,9 @@ namespace BraleZo.GestionCommerciale.habitat
                     if (dtRow["icbc_etat_pose"].ToString().Trim().Length > 0)
                     {
                         int etat = Convert.ToInt32(dtRow["icbc_etat_pose"]);
-                        if (etat>2 )
+                        if (etat>num_termine )
                         {
-                            etat = 2;
+                            etat = num_termine;
                         }
                         dsRow["ETAT"] = liste_etat_pose[etat];
                     }
@@ -471,7 +471,7 @@ namespace BraleZo.GestionCommerciale.habitat
 
 
                                 // si pas termin par cree un  sav pose
-                                if (etat == 1)
+                                if (etat == num_en_cours)
                                 {
                                     bd.Cmd.CommandText = " select * from sav_pose where sp_bon_commande=@bc ";
                                     bd.DataAdapter.SelectCommand = bd.Cmd;
@@ -543,7 +543,7 @@ namespace BraleZo.GestionCommerciale.habitat
                                     }
 
                                 }
-                                else if (etat == 2)
+                                else if (etat == num_termine)
                                 {// creation facture
 
 
