@@ -368,7 +368,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         // When a job is set to TERMINE (2), icbc_cloture on its order is cleared.
                         // BON COMMANDE must then parse as an integer, or the save fails and the
                         // whole transaction is undone.
-                        if(num == 2)
+                        if(num == num_termine)
                         {
                          
                             var_contexte.Cmd.CommandText = " update info_compl_bon_commande_habitat set icbc_cloture=null where icbc_bon=@icbc_bon ";
