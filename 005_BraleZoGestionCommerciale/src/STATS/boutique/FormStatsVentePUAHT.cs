@@ -79,7 +79,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             catch (Exception ex)
             {
                 // 603 is the error code this form reports with the current company name.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603".ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
             }
         }
 
@@ -158,7 +158,7 @@ GROUP BY cae_code,article.art_id, vente.v_famille,art_puaht,art_type, CASE WHEN 
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603".ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
             }
         }
 
@@ -201,7 +201,7 @@ GROUP BY cae_code,article.art_id, vente.v_famille,art_puaht,art_type, CASE WHEN 
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603".ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
             }
         }
 
@@ -233,7 +233,7 @@ GROUP BY cae_code,article.art_id, vente.v_famille,art_puaht,art_type, CASE WHEN 
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603".ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
             }
         }
 
@@ -255,7 +255,7 @@ GROUP BY cae_code,article.art_id, vente.v_famille,art_puaht,art_type, CASE WHEN 
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603".ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
             }
         }
 
@@ -292,7 +292,7 @@ GROUP BY cae_code,article.art_id, vente.v_famille,art_puaht,art_type, CASE WHEN 
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603".ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
             }
         }
 
@@ -319,7 +319,7 @@ GROUP BY cae_code,article.art_id, vente.v_famille,art_puaht,art_type, CASE WHEN 
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603".ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
             }
         }
 
