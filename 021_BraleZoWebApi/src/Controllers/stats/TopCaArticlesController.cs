@@ -35,8 +35,7 @@ namespace BraleZo.WebApi.Controllers.stats
                                                       PourcQte = 100m * vente.Where(x => x.v_art == p.art_id).Sum(x => x.v_qte) / vente.Where(x => x.article.art_type != "C").Sum(x => x.v_qte),
                                                   };
             // Nothing runs in SQL until the result is enumerated, which needs db still open.
-            var statarticle1 = statarticle.OrderByDescending(x => x.CaTTC).Take(qte);
-            return statarticle1;
+            return statarticle.OrderByDescending(x => x.CaTTC).Take(qte);
         }
     }
 }
