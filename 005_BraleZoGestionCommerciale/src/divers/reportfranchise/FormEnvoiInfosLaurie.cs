@@ -68,9 +68,7 @@ namespace BraleZo.GestionCommerciale.divers.reportfranchise
         {
             try
             {
-                var res = mt.ToString("0.0000").Replace(",", ".");
-
-                return res;
+                return mt.ToString("0.0000").Replace(",", ".");
             }
             catch (Exception Ex)
             {
