@@ -5,27 +5,27 @@ namespace BraleZo.GestionCommerciale {
     public partial class FormFicheArticleMibenix : System.Windows.Forms.Form {
         
         void InitializeComponentPart6() {
-            Infragistics.Win.UltraWinTabControl.UltraTab bbh = new Infragistics.Win.UltraWinTabControl.UltraTab(true);
-            Infragistics.Win.UltraWinTabControl.UltraTab bbi = new Infragistics.Win.UltraWinTabControl.UltraTab();
-            Infragistics.Win.Appearance bbj = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance bbk = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance bbl = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance bbm = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance bbn = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance bbo = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance bbp = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance bbq = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance bbr = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinTabControl.UltraTab ultraTab1 = new Infragistics.Win.UltraWinTabControl.UltraTab(true);
+            Infragistics.Win.UltraWinTabControl.UltraTab ultraTab2 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
             // 
             // ultraTabControl1
             // 
-            bbh.TabPage = this.ultraTabPageControl1;
-            bbh.Text = "Général";
-            bbi.TabPage = this.ultraTabPageControl2;
-            bbi.Text = "Options";
+            ultraTab1.TabPage = this.ultraTabPageControl1;
+            ultraTab1.Text = "Général";
+            ultraTab2.TabPage = this.ultraTabPageControl2;
+            ultraTab2.Text = "Options";
             this.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
-            bbh,
-            bbi});
+            ultraTab1,
+            ultraTab2});
             this.ultraTabControl1.TextOrientation = Infragistics.Win.UltraWinTabs.TextOrientation.Horizontal;
             this.ultraTabControl1.ViewStyle = Infragistics.Win.UltraWinTabControl.ViewStyle.Office2007;
             // 
@@ -126,11 +126,11 @@ namespace BraleZo.GestionCommerciale {
             // 
             // ultraGroupBox4
             // 
-            bbj.BackColor = System.Drawing.Color.DodgerBlue;
-            bbj.BackColor2 = System.Drawing.Color.Transparent;
-            bbj.BackGradientStyle = Infragistics.Win.GradientStyle.ForwardDiagonal;
-            bbj.BorderColor = System.Drawing.Color.White;
-            this.ultraGroupBox4.ContentAreaAppearance = bbj;
+            appearance1.BackColor = System.Drawing.Color.DodgerBlue;
+            appearance1.BackColor2 = System.Drawing.Color.Transparent;
+            appearance1.BackGradientStyle = Infragistics.Win.GradientStyle.ForwardDiagonal;
+            appearance1.BorderColor = System.Drawing.Color.White;
+            this.ultraGroupBox4.ContentAreaAppearance = appearance1;
             this.ultraGroupBox4.ContentPadding.Bottom = 6;
             this.ultraGroupBox4.ContentPadding.Left = 6;
             this.ultraGroupBox4.ContentPadding.Right = 6;
@@ -143,12 +143,12 @@ namespace BraleZo.GestionCommerciale {
             this.ultraGroupBox4.Controls.Add(this.ultraLabel31);
             this.ultraGroupBox4.Controls.Add(this.ultraLabel41);
             this.ultraGroupBox4.Controls.Add(this.volume_ultraMaskedEdit1);
-            bbk.BackColor = System.Drawing.Color.Black;
-            bbk.BackColor2 = System.Drawing.Color.DodgerBlue;
-            bbk.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
-            bbk.FontData.BoldAsString = "True";
-            bbk.ForeColor = System.Drawing.Color.White;
-            this.ultraGroupBox4.HeaderAppearance = bbk;
+            appearance2.BackColor = System.Drawing.Color.Black;
+            appearance2.BackColor2 = System.Drawing.Color.DodgerBlue;
+            appearance2.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance2.FontData.BoldAsString = "True";
+            appearance2.ForeColor = System.Drawing.Color.White;
+            this.ultraGroupBox4.HeaderAppearance = appearance2;
             this.ultraGroupBox4.HeaderBorderStyle = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraGroupBox4.Location = new System.Drawing.Point(3, 170);
             this.ultraGroupBox4.Name = "ultraGroupBox4";
@@ -158,9 +158,9 @@ namespace BraleZo.GestionCommerciale {
             // 
             // ultraLabel41
             // 
-            bbl.BackColor = System.Drawing.Color.Transparent;
-            bbl.TextHAlignAsString = "Right";
-            this.ultraLabel41.Appearance = bbl;
+            appearance3.BackColor = System.Drawing.Color.Transparent;
+            appearance3.TextHAlignAsString = "Right";
+            this.ultraLabel41.Appearance = appearance3;
             this.ultraLabel41.Location = new System.Drawing.Point(21, 73);
             this.ultraLabel41.Name = "ultraLabel41";
             this.ultraLabel41.Size = new System.Drawing.Size(104, 23);
@@ -169,9 +169,9 @@ namespace BraleZo.GestionCommerciale {
             // 
             // volume_ultraMaskedEdit1
             // 
-            bbm.ForeColorDisabled = System.Drawing.Color.Black;
-            bbm.TextHAlignAsString = "Right";
-            this.volume_ultraMaskedEdit1.Appearance = bbm;
+            appearance4.ForeColorDisabled = System.Drawing.Color.Black;
+            appearance4.TextHAlignAsString = "Right";
+            this.volume_ultraMaskedEdit1.Appearance = appearance4;
             this.volume_ultraMaskedEdit1.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
             this.volume_ultraMaskedEdit1.InputMask = "{double:1.6}";
             this.volume_ultraMaskedEdit1.Location = new System.Drawing.Point(131, 69);
@@ -194,9 +194,9 @@ namespace BraleZo.GestionCommerciale {
             // 
             // ultraLabel31
             // 
-            bbn.BackColor = System.Drawing.Color.Transparent;
-            bbn.TextHAlignAsString = "Right";
-            this.ultraLabel31.Appearance = bbn;
+            appearance5.BackColor = System.Drawing.Color.Transparent;
+            appearance5.TextHAlignAsString = "Right";
+            this.ultraLabel31.Appearance = appearance5;
             this.ultraLabel31.Location = new System.Drawing.Point(35, 40);
             this.ultraLabel31.Name = "ultraLabel31";
             this.ultraLabel31.Size = new System.Drawing.Size(90, 23);
@@ -205,9 +205,9 @@ namespace BraleZo.GestionCommerciale {
             // 
             // ultraLabel47
             // 
-            bbo.BackColor = System.Drawing.Color.Transparent;
-            bbo.TextHAlignAsString = "Right";
-            this.ultraLabel47.Appearance = bbo;
+            appearance6.BackColor = System.Drawing.Color.Transparent;
+            appearance6.TextHAlignAsString = "Right";
+            this.ultraLabel47.Appearance = appearance6;
             this.ultraLabel47.Location = new System.Drawing.Point(21, 103);
             this.ultraLabel47.Name = "ultraLabel47";
             this.ultraLabel47.Size = new System.Drawing.Size(104, 23);
@@ -216,9 +216,9 @@ namespace BraleZo.GestionCommerciale {
             // 
             // qty_colis_ultraMaskedEdit1
             // 
-            bbp.ForeColorDisabled = System.Drawing.Color.Black;
-            bbp.TextHAlignAsString = "Right";
-            this.qty_colis_ultraMaskedEdit1.Appearance = bbp;
+            appearance7.ForeColorDisabled = System.Drawing.Color.Black;
+            appearance7.TextHAlignAsString = "Right";
+            this.qty_colis_ultraMaskedEdit1.Appearance = appearance7;
             this.qty_colis_ultraMaskedEdit1.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
             this.qty_colis_ultraMaskedEdit1.InputMask = "nnn";
             this.qty_colis_ultraMaskedEdit1.Location = new System.Drawing.Point(131, 99);
@@ -229,9 +229,9 @@ namespace BraleZo.GestionCommerciale {
             // 
             // ultraLabel36
             // 
-            bbq.BackColor = System.Drawing.Color.Transparent;
-            bbq.TextHAlignAsString = "Right";
-            this.ultraLabel36.Appearance = bbq;
+            appearance8.BackColor = System.Drawing.Color.Transparent;
+            appearance8.TextHAlignAsString = "Right";
+            this.ultraLabel36.Appearance = appearance8;
             this.ultraLabel36.Location = new System.Drawing.Point(21, 133);
             this.ultraLabel36.Name = "ultraLabel36";
             this.ultraLabel36.Size = new System.Drawing.Size(104, 23);
@@ -240,9 +240,9 @@ namespace BraleZo.GestionCommerciale {
             // 
             // qte_colis_ultraMaskedEdit1
             // 
-            bbr.ForeColorDisabled = System.Drawing.Color.Black;
-            bbr.TextHAlignAsString = "Right";
-            this.qte_colis_ultraMaskedEdit1.Appearance = bbr;
+            appearance9.ForeColorDisabled = System.Drawing.Color.Black;
+            appearance9.TextHAlignAsString = "Right";
+            this.qte_colis_ultraMaskedEdit1.Appearance = appearance9;
             this.qte_colis_ultraMaskedEdit1.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
             this.qte_colis_ultraMaskedEdit1.InputMask = "{double:3.1}";
             this.qte_colis_ultraMaskedEdit1.Location = new System.Drawing.Point(131, 129);
