@@ -176,9 +176,9 @@ namespace BraleZo.GestionCommerciale
                     DataRow[] lignes_ref = gestion_commercialeDataSet1.ref_article.Select("ra_ref='" + ref_ultraTextEditor.Text.Trim().Replace("'", "''") + "'");
                     int idArt = lignes_ref.Length > 0 ? Convert.ToInt32(lignes_ref[0]["ra_art"]) : 0;
                     DataRow[] lignes_art = gestion_commercialeDataSet1.article.Select("art_id=" + idArt);
-                    string bnomacrt = lignes_art.Length > 0 ? lignes_art[0]["art_libelle"].ToString().Trim() : "";
+                    string art_lib = lignes_art.Length > 0 ? lignes_art[0]["art_libelle"].ToString().Trim() : "";
 
-                    DialogResult dl = MessageBox.Show("Cette référence est déjà attribuée à un autre article : " + bnomacrt + "\n"
+                    DialogResult dl = MessageBox.Show("Cette référence est déjà attribuée à un autre article : " + art_lib + "\n"
                         + "Cliquez sur :\n"
                         + "[OUI]     pour supprimer l'autre référence et l'enregistrer dans cette fiche article.\n"
                         + "[NON]     pour visualiser l'autre fiche article.\n"

@@ -647,19 +647,19 @@ namespace BraleZo.GestionCommerciale
                         }
                         else
                         {
-                            string aartigres = "";
+                            string filtre = "";
                             foreach (DataRow dr in dra)
                             {
-                                if (aartigres.Trim() != "")
+                                if (filtre.Trim() != "")
                                 {
-                                    aartigres += " or ";
+                                    filtre += " or ";
                                 }
                                 // Each matching reference adds one art_id term, so an article that
                                 // has several matching references appears more than once in the OR
                                 // chain; the filter still selects it only once.
-                                aartigres += "art_id=" + dr["ra_art"].ToString();
+                                filtre += "art_id=" + dr["ra_art"].ToString();
                             }
-                            articleBindingSource.Filter = aartigres;
+                            articleBindingSource.Filter = filtre;
                             if (rech_ultraGrid.Rows.Count > 0)
                             {
                                 rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows[0];
@@ -688,16 +688,16 @@ namespace BraleZo.GestionCommerciale
                             }
                             else
                             {
-                                string aartigres = "";
+                                string filtre = "";
                                 foreach (DataRow dr in dra)
                                 {
-                                    if (aartigres.Trim() != "")
+                                    if (filtre.Trim() != "")
                                     {
-                                        aartigres += " or ";
+                                        filtre += " or ";
                                     }
-                                    aartigres += "art_id=" + dr["ra_art"].ToString();
+                                    filtre += "art_id=" + dr["ra_art"].ToString();
                                 }
-                                articleBindingSource.Filter = aartigres;
+                                articleBindingSource.Filter = filtre;
                                 if (rech_ultraGrid.Rows.Count > 0)
                                 {
                                     rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows[0];
