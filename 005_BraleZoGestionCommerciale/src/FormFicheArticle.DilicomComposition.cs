@@ -37,10 +37,10 @@ namespace BraleZo.GestionCommerciale
                 //verif bon tableau
                 bd.Cmd.CommandText = " SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = 'dilicom_livres' AND TABLE_SCHEMA = 'dbo' ";
                 
-                DataTable dtrum = new DataTable();
+                DataTable dt_table = new DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dtrum);
-                if (dtrum.Rows.Count == 0)
+                bd.DataAdapter.Fill(dt_table);
+                if (dt_table.Rows.Count == 0)
                 {
                     return false;
                 }
