@@ -590,13 +590,13 @@ namespace BraleZo.GestionCommerciale
                     return false;
                 }
                 DataRow row = tab.Rows[0];
-                string lxb_titre = row["libelle_standard"].ToString().Trim();
+                string titre = row["libelle_standard"].ToString().Trim();
                 string ean = row["ean13"].ToString().Trim();
                 string editeur = row["editeur"].ToString().Trim();
                 string auteur = row["auteur"].ToString().Trim();
                 decimal prix = Convert.ToDecimal(row["prix_ttc"]);
-                string num_price = row["scolaire"].ToString().Trim();
-                if (MessageBox.Show("Le livre : " + lxb_titre + "\nAuteur : " + auteur + "\nEditeur : " + editeur + "\n a été trouvé dans la table Dilicom, Voulez vous l'importer en fiche article ? \nVous devrez ensuite compléter/corriger et enregistrer la fiche article ", "LIVRE TROUVE", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                string scolaire = row["scolaire"].ToString().Trim();
+                if (MessageBox.Show("Le livre : " + titre + "\nAuteur : " + auteur + "\nEditeur : " + editeur + "\n a été trouvé dans la table Dilicom, Voulez vous l'importer en fiche article ? \nVous devrez ensuite compléter/corriger et enregistrer la fiche article ", "LIVRE TROUVE", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     // Importing a book starts a new article first, unless one is already being
                     // entered, so the catalogue data never overwrites an existing record.
@@ -604,7 +604,7 @@ namespace BraleZo.GestionCommerciale
                     {
                         NvoArt();
                     }
-                    libelle_ultraTextEditor.Text = lxb_titre;
+                    libelle_ultraTextEditor.Text = titre;
                     type_comboBox.SelectedItem = livre;
                     if (dataSet_4.auteur.Select("aut_nom='" + auteur.Replace("'", "''") + "'").Length != 0)
                     {
@@ -668,7 +668,7 @@ namespace BraleZo.GestionCommerciale
                     code_tva_comboBox.SelectedValue = 2;
                     // When the "scolaire" column holds "1", the catalogue price is used unchanged
                     // as the selling price, with a coefficient of 1.
-                    if (num_price == "1")
+                    if (scolaire == "1")
                     {
                         coeff_ultraMaskedEdit.Value = 1;
                         puvttc_ultraMaskedEdit.Value = prix;
