@@ -113,7 +113,7 @@ namespace BraleZo.GestionCommerciale
 
             // Nothing follows the switch, so "return" and "break" end the handler the same way in
             // every case.
-            switch (((string)e.Tool.Key))
+            switch (e.Tool.Key)
             {
                 case "FICHIER CLIENTS":
                     {
