@@ -206,7 +206,7 @@ namespace BraleZo.GestionCommerciale
 							}
 							catch (System.Exception ex)
 							{
-								BraleZo.RecupErreur.ClassErreur.Erreur("Problème ! Création nouvelle caisse annulée !\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+								BraleZo.RecupErreur.ClassErreur.Erreur("Problème ! Création nouvelle caisse annulée !\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 							}
 							finally
 							{
@@ -280,7 +280,7 @@ namespace BraleZo.GestionCommerciale
 									}
 									catch (System.Exception ex)
 									{
-										BraleZo.RecupErreur.ClassErreur.Erreur("ERREUR ! Changement de date de fin de caisse annulé.\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+										BraleZo.RecupErreur.ClassErreur.Erreur("ERREUR ! Changement de date de fin de caisse annulé.\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 									}
 									finally
 									{
@@ -307,7 +307,7 @@ namespace BraleZo.GestionCommerciale
 									}
 									catch (System.Exception ex)
 									{
-										BraleZo.RecupErreur.ClassErreur.Erreur("ERREUR ! Changement de date de fin de caisse annulé.\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+										BraleZo.RecupErreur.ClassErreur.Erreur("ERREUR ! Changement de date de fin de caisse annulé.\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 									}
 									finally
 									{
@@ -325,7 +325,7 @@ namespace BraleZo.GestionCommerciale
 							}
 							catch (System.Exception)
 							{
-								BraleZo.RecupErreur.ClassErreur.Erreur("Veuillez prévenir BRALEZO : droits d'acces noeud : Caisse non clot introuvable", Class_societe._nom_courant + " " + 603.ToString());
+								BraleZo.RecupErreur.ClassErreur.Erreur("Veuillez prévenir BRALEZO : droits d'acces noeud : Caisse non clot introuvable", Class_societe._nom_courant + " " + Program.maj.ToString());
 							}
 						}
 					}
@@ -375,7 +375,7 @@ namespace BraleZo.GestionCommerciale
 						}
 						catch (System.Exception ex)
 						{
-							BraleZo.RecupErreur.ClassErreur.Erreur("Problème ! Création nouvelle caisse annulée !\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+							BraleZo.RecupErreur.ClassErreur.Erreur("Problème ! Création nouvelle caisse annulée !\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 						}
 						finally
 						{
@@ -434,7 +434,7 @@ namespace BraleZo.GestionCommerciale
 								}
 								catch (System.Exception ex)
 								{
-									BraleZo.RecupErreur.ClassErreur.Erreur("ERREUR ! Changement de date de fin de caisse annulé.\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+									BraleZo.RecupErreur.ClassErreur.Erreur("ERREUR ! Changement de date de fin de caisse annulé.\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 								}
 								finally
 								{
@@ -452,14 +452,14 @@ namespace BraleZo.GestionCommerciale
 						}
 						catch (System.Exception)
 						{
-							BraleZo.RecupErreur.ClassErreur.Erreur("Veuillez prévenir BRALEZO : droits d'acces noeud : Caisse non clot introuvable", Class_societe._nom_courant + " " + 603.ToString());
+							BraleZo.RecupErreur.ClassErreur.Erreur("Veuillez prévenir BRALEZO : droits d'acces noeud : Caisse non clot introuvable", Class_societe._nom_courant + " " + Program.maj.ToString());
 						}
 					}
 				}
 			}
 			catch (System.Exception ex4)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex4.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex4.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -479,7 +479,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (System.Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -493,7 +493,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (System.Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 	}

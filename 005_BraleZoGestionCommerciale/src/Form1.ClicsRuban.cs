@@ -4000,7 +4000,7 @@ namespace BraleZo.GestionCommerciale
                         {
                             // Logged with the same code as the outer handler, so the caller never
                             // sees this failure.
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                         }
                         break;
@@ -6227,7 +6227,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Every exception from the handler is logged with the current company name and
                 // code "603" and then swallowed.
-                ClassErreur.Erreur(es.ToString(),Class_societe._nom_courant + " "+ "603");
+                ClassErreur.Erreur(es.ToString(),Class_societe._nom_courant + " "+ Program.maj);
             }
 
         }

@@ -117,7 +117,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Errors are logged with code 603 after the company name, as elsewhere in this
                 // form.
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -191,7 +191,7 @@ namespace BraleZo.GestionCommerciale
             {
                 bd_pv.Trans.Rollback();
                 bd_pv.Cmd.Connection.Close();
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -297,7 +297,7 @@ namespace BraleZo.GestionCommerciale
             {
                 bd_cc.Trans.Rollback();
                 bd_cc.Cmd.Connection.Close();
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -352,7 +352,7 @@ namespace BraleZo.GestionCommerciale
         }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -510,7 +510,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -230,7 +230,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Errors here are logged and swallowed so a failed price check never stops the
                 // startup sequence; code 603 is shared with Raz.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -469,7 +469,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Any failure while loading or hiding menus is logged under code 603 and the rest
                 // of Raz is skipped, leaving later menus unchanged.
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }
