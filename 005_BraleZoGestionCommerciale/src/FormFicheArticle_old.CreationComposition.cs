@@ -52,7 +52,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -77,7 +77,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -95,7 +95,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -113,7 +113,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -141,7 +141,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -159,7 +159,7 @@ namespace BraleZo.GestionCommerciale
 
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Grilart_Disposed(object sender, System.EventArgs e)
@@ -184,7 +184,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -206,7 +206,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -247,7 +247,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -311,12 +311,12 @@ namespace BraleZo.GestionCommerciale
                     catch (Exception) { }
                 }
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             //-- Erreur non DALC
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -360,12 +360,12 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             //-- Erreur non DALC
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -409,12 +409,12 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             //-- Erreur non DALC
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -458,12 +458,12 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             //-- Erreur non DALC
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -507,12 +507,12 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             //-- Erreur non DALC
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -556,12 +556,12 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             //-- Erreur non DALC
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -605,12 +605,12 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             //-- Erreur non DALC
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -655,12 +655,12 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             //-- Erreur non DALC
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -704,12 +704,12 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             //-- Erreur non DALC
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -738,7 +738,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -760,7 +760,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -795,7 +795,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // The filter text is logged with the error, so a malformed LIKE expression can be
                 // seen in the report.
-                ClassErreur.Erreur(cmd + "\n" + Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(cmd + "\n" + Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -815,7 +815,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -841,7 +841,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Auteur_comboBox2_TextChanged(object sender, EventArgs e)
@@ -863,7 +863,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Pnmarque_comboBox2_TextChanged(object sender, EventArgs e)
@@ -879,7 +879,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Pntaille_comboBox1_TextChanged(object sender, EventArgs e)
@@ -894,7 +894,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Pnvitesse_comboBox4_TextChanged(object sender, EventArgs e)
@@ -910,7 +910,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Pndessin_comboBox3_TextChanged(object sender, EventArgs e)
@@ -926,7 +926,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Nvo_toolStripButton_Click(object sender, EventArgs e)
@@ -938,7 +938,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -951,7 +951,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }

@@ -58,13 +58,13 @@ namespace BraleZo.GestionCommerciale
                 // Gérer l'exception.
                 if (blc.Trans != null && blc.Trans.Connection != null) blc.Trans.Rollback();
                 blc.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
             catch (Exception ex)
             {
                 // Gérer l'exception.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
             finally
@@ -88,7 +88,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 // Gérer l'exception.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -131,7 +131,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 // Gérer l'exception.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -156,7 +156,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 // Gérer l'exception.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -180,7 +180,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 // Gérer l'exception.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -223,13 +223,13 @@ namespace BraleZo.GestionCommerciale
                             // Gérer l'exception.
                             if (blc.Trans != null && blc.Trans.Connection != null) blc.Trans.Rollback();
                             blc.Cmd.Connection.Close();
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                         }
                         catch (Exception ex)
                         {
                             // Gérer l'exception.
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                         }
                         finally
@@ -242,7 +242,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 // Gérer l'exception.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -279,13 +279,13 @@ namespace BraleZo.GestionCommerciale
                             // Gérer l'exception.
                             if (blc.Trans != null && blc.Trans.Connection != null) blc.Trans.Rollback();
                             blc.Cmd.Connection.Close();
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                         }
                         catch (Exception ex)
                         {
                             // Gérer l'exception.
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                         }
                         finally
@@ -298,7 +298,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 // Gérer l'exception.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -315,7 +315,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 // Gérer l'exception.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -372,13 +372,13 @@ namespace BraleZo.GestionCommerciale
                 // Gérer l'exception.
                 if (blc.Trans != null && blc.Trans.Connection != null) blc.Trans.Rollback();
                 blc.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
                 // Gérer l'exception.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -443,7 +443,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 // Gérer l'exception.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -460,7 +460,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 // Gérer l'exception.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -484,7 +484,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -499,7 +499,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -524,7 +524,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 // Gérer l'exception.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Image(string text)
@@ -543,7 +543,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 // Gérer l'exception.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -643,7 +643,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -818,7 +818,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

@@ -51,7 +51,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		#endregion
@@ -86,7 +86,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
 
@@ -199,12 +199,12 @@ namespace BraleZo.GestionCommerciale
 					bd.Trans.Rollback();
 				}
 				bd.Cmd.Connection.Close();
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 				return false;
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 				return false;
 			}
 			finally
@@ -234,7 +234,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		#endregion
@@ -287,7 +287,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		#endregion
@@ -314,7 +314,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		#endregion
@@ -350,7 +350,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		#endregion
@@ -397,7 +397,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		#endregion
@@ -448,7 +448,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		#endregion
@@ -488,7 +488,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -512,7 +512,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		#endregion
@@ -530,7 +530,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		#endregion
@@ -604,7 +604,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		#endregion REGION MENU VETEMENT
@@ -645,7 +645,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		#endregion
@@ -669,7 +669,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -693,7 +693,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		#endregion
@@ -720,7 +720,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		#endregion
@@ -749,7 +749,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 			finally
 			{
@@ -891,7 +891,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -913,7 +913,7 @@ namespace BraleZo.GestionCommerciale
             }
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 	}

@@ -163,7 +163,7 @@ namespace BraleZo.GestionCommerciale
                 achatQtéultraMaskedEdit1.Value = null;
 
             }
-            catch (Exception erreur) { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception erreur) { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj); }
 
         }
 
@@ -194,7 +194,7 @@ namespace BraleZo.GestionCommerciale
 
                 }
             }
-            catch (Exception erreur) { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception erreur) { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 
@@ -269,7 +269,7 @@ namespace BraleZo.GestionCommerciale
                 }
 
             }
-            catch (Exception erreur) { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception erreur) { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj); }
 
         }
 
@@ -338,7 +338,7 @@ namespace BraleZo.GestionCommerciale
 
 
             }
-            catch (Exception erreur) { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception erreur) { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj); }
 
 
         }
@@ -355,7 +355,7 @@ namespace BraleZo.GestionCommerciale
                 annul_toolStripButton1.Enabled = true;
 
             }
-            catch (Exception erreur) { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception erreur) { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private bool VerifierRef(string refer)
@@ -383,7 +383,7 @@ namespace BraleZo.GestionCommerciale
                 return etat;
 
             }
-            catch (Exception erreur) { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603); return false; }
+            catch (Exception erreur) { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj); return false; }
 
         }
 
@@ -552,7 +552,7 @@ namespace BraleZo.GestionCommerciale
                 ref_ultraTextEditor.Text = "";
 
             }
-            catch (Exception erreur) { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception erreur) { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 
