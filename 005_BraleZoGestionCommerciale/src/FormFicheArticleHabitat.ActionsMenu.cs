@@ -73,7 +73,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Errors are reported with the current company name and the code 603, which every
                 // handler in this form uses.
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -142,7 +142,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         #region commande mise à jour informations supplémentaitres
@@ -161,7 +161,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -181,7 +181,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -198,7 +198,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -221,7 +221,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -248,7 +248,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
             }
         }
 
@@ -278,7 +278,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -305,7 +305,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -327,7 +327,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         #region Evénements relatifs aux ListEditorEdit
@@ -350,7 +350,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -368,7 +368,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -406,7 +406,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // The filter text is logged with the error so that a malformed LIKE expression can
                 // be seen in the report.
-                ClassErreur.Erreur(libtva + "\n" + erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(libtva + "\n" + erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -425,7 +425,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -447,7 +447,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -475,7 +475,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -492,7 +492,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -507,7 +507,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -522,7 +522,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -537,7 +537,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         #endregion
@@ -556,7 +556,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -568,7 +568,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -580,7 +580,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -623,7 +623,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -660,7 +660,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -674,7 +674,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -711,7 +711,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -812,7 +812,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -842,7 +842,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -862,7 +862,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         #endregion
@@ -900,7 +900,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -917,7 +917,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

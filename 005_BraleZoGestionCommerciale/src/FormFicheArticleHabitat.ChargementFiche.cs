@@ -620,7 +620,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 // The error text uses the same label here and in the other handlers of this file.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -745,12 +745,12 @@ namespace BraleZo.GestionCommerciale
                         }
                         else
                         {
-                            ClassErreur.Erreur(bd.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(bd.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                     }
                     catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                     }
                     finally
                     {
@@ -762,7 +762,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -799,7 +799,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -815,7 +815,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -896,7 +896,7 @@ namespace BraleZo.GestionCommerciale
                     cgbd1.Trans.Rollback();
                 }
                 cgbd1.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -923,7 +923,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion

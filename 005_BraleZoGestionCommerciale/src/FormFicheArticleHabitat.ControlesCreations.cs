@@ -51,7 +51,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exce)
             {
-                ClassErreur.Erreur(exce.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exce.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -119,7 +119,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur("Probleme dans le controle du coefficient de transport :\n" + e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("Probleme dans le controle du coefficient de transport :\n" + e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -257,7 +257,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur("Probleme dans le controle du coefficient de vente :\n" + e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("Probleme dans le controle du coefficient de vente :\n" + e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -386,7 +386,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur("Probleme dans le controle du prix de vente :\n" + e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("Probleme dans le controle du prix de vente :\n" + e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -412,7 +412,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Dupliquer()
@@ -477,7 +477,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch(Exception exce)
             {
-                ClassErreur.Erreur(exce.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exce.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             
         }
@@ -497,7 +497,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         public void PreRemplirFiche(string lib, string refer, decimal puaht)
@@ -515,7 +515,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void CreationFamille()
@@ -537,7 +537,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void CreationConditionnement()
@@ -562,7 +562,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void CreationUnite()
@@ -588,7 +588,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void CreationFournisseur()
@@ -623,7 +623,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void CreationAuteur()
@@ -651,7 +651,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -700,7 +700,7 @@ namespace BraleZo.GestionCommerciale
                     }
                     catch (Exception e)
                     {
-                        ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                     finally
                     {
@@ -728,7 +728,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void CreationEditeur()
@@ -750,7 +750,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void CreerEditeur()
@@ -796,7 +796,7 @@ namespace BraleZo.GestionCommerciale
                     }
                     catch (Exception e)
                     {
-                        ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                     finally
                     {
@@ -816,7 +816,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void CreationPnMarque()
@@ -843,7 +843,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void CreationPnTaille()
@@ -870,7 +870,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -16,7 +16,7 @@ namespace BraleZo.GestionCommerciale {
             }
             catch (System.Exception err) {
                 RecupErreur.ClassErreur.Erreur(err.ToString(), 
-                    ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void NvoArt() {
@@ -61,7 +61,7 @@ namespace BraleZo.GestionCommerciale {
             }
             catch (System.Exception err) {
                 RecupErreur.ClassErreur.Erreur(err.ToString(), 
-                    ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Modifier() {
@@ -116,7 +116,7 @@ namespace BraleZo.GestionCommerciale {
             }
             catch (System.Exception err) {
                 RecupErreur.ClassErreur.Erreur(err.ToString(), 
-                    ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Activer() {
@@ -131,7 +131,7 @@ namespace BraleZo.GestionCommerciale {
             }
             catch (System.Exception err) {
                 RecupErreur.ClassErreur.Erreur(err.ToString(), 
-                    ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private bool VerifierRef(string refer) {
@@ -147,7 +147,7 @@ namespace BraleZo.GestionCommerciale {
             }
             catch (System.Exception err) {
                 RecupErreur.ClassErreur.Erreur(err.ToString(), 
-                    ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -258,7 +258,7 @@ namespace BraleZo.GestionCommerciale {
             }
             catch (System.Exception err) {
                 RecupErreur.ClassErreur.Erreur(err.ToString(), 
-                    ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

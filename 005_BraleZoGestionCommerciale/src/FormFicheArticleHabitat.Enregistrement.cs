@@ -252,7 +252,7 @@ namespace BraleZo.GestionCommerciale
                 // Any failure is logged with the current company name and the code 603, the same
                 // code used across this form.
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -621,7 +621,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -643,7 +643,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -757,7 +757,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -778,7 +778,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                   ComptaPaye.Class_societe._nom_courant + " " + 603);
+                   ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -30,7 +30,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -125,7 +125,7 @@ namespace BraleZo.GestionCommerciale
                 // item, for example after a paste. Any other error is only logged.
                 if (ex.ToString().ToUpper().Contains("UNIQ") || ex.ToString().ToUpper().Contains("PRIMARY"))//règle le pb avec le coller
                 {
-                    RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                    RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
                     // The rejected row is deleted without asking the user before the owning item
                     // is looked up.
                     e.Row.Delete(false);
@@ -170,7 +170,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 else
                 {
-                    RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                    RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }
@@ -244,7 +244,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -272,7 +272,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -338,7 +338,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -367,7 +367,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -424,7 +424,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -439,7 +439,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -475,7 +475,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -512,7 +512,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -554,7 +554,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -570,7 +570,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -586,7 +586,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -653,7 +653,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur("Problème sur le prix d'achat :\n" + ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur("Problème sur le prix d'achat :\n" + ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -675,7 +675,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -707,7 +707,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -754,7 +754,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -773,7 +773,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(this.coeff_ultraMaskedEdit.Text + "\n" + ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(this.coeff_ultraMaskedEdit.Text + "\n" + ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -794,7 +794,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -841,7 +841,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -862,7 +862,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -877,7 +877,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -893,7 +893,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -930,7 +930,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -958,7 +958,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -984,7 +984,7 @@ namespace BraleZo.GestionCommerciale
             #region TRAITEMENT DES EXCEPTIONS
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString() , Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }

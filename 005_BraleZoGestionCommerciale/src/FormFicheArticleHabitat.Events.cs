@@ -148,7 +148,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Every handler in this file logs under the same code 603, so the log alone does
                 // not tell which menu failed.
-                ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + Program.maj);
             }
         }
 
@@ -227,7 +227,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + Program.maj);
             }
         }
 
@@ -278,7 +278,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + Program.maj);
             }
         }
 
@@ -297,7 +297,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + Program.maj);
             }
         }
 
@@ -316,7 +316,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + Program.maj);
             }
         }
 
@@ -340,7 +340,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), _nom_courant + " " + Program.maj);
             }
         }
 

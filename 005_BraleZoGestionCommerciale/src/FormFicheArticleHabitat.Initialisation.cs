@@ -142,7 +142,7 @@ namespace BraleZo.GestionCommerciale
       {
         // Errors are logged with the current company name and code 603, the same code used
         // throughout this form.
-        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
       }
 
     }
@@ -180,7 +180,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception f)
       {
-        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
       }
     }
 
@@ -323,7 +323,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception f)
       {
-        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
       }
     }
 
@@ -346,7 +346,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception f)
       {
-       ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+       ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
       }
     }
 
@@ -377,7 +377,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception f)
       {
-        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
       }
     }
 
@@ -556,7 +556,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception f)
       {
-        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
       }
     }
 
@@ -577,7 +577,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception f)
       {
-        ClassErreur.Erreur(f.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+        ClassErreur.Erreur(f.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
       }
     }
 
@@ -597,7 +597,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception f)
       {
-        ClassErreur.Erreur(f.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+        ClassErreur.Erreur(f.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
       }
     }
 
@@ -624,7 +624,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception f)
       {
-        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
       }
     }
 
@@ -650,7 +650,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception f)
       {
-        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
       }
     }
 
@@ -780,7 +780,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception f)
       {
-        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+        ClassErreur.Erreur(f.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
       }
     }
 
