@@ -97,7 +97,7 @@ namespace BraleZo.GestionCommerciale
                 // Any failure is passed to the shared error logger with the current company name
                 // and code 603 instead of being shown as an exception.
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -164,7 +164,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -223,7 +223,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -294,7 +294,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -313,7 +313,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -336,7 +336,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -356,7 +356,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -380,7 +380,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -407,7 +407,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -439,7 +439,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -469,7 +469,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -491,7 +491,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -517,7 +517,7 @@ namespace BraleZo.GestionCommerciale
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
                     BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -550,7 +550,7 @@ namespace BraleZo.GestionCommerciale
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(requete + "\n" + ex.ToString(),
                      BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -581,7 +581,7 @@ namespace BraleZo.GestionCommerciale
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
                     BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -597,7 +597,7 @@ namespace BraleZo.GestionCommerciale
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
                     BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -611,7 +611,7 @@ namespace BraleZo.GestionCommerciale
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
                     BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -625,7 +625,7 @@ namespace BraleZo.GestionCommerciale
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
                     BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -670,7 +670,7 @@ namespace BraleZo.GestionCommerciale
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
                     BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -695,7 +695,7 @@ namespace BraleZo.GestionCommerciale
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
                     BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -710,7 +710,7 @@ namespace BraleZo.GestionCommerciale
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
                     BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -739,7 +739,7 @@ namespace BraleZo.GestionCommerciale
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
                     BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -815,7 +815,7 @@ namespace BraleZo.GestionCommerciale
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
                     BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                    603);
+                    Program.maj);
             }
         }
 
@@ -845,7 +845,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -863,7 +863,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

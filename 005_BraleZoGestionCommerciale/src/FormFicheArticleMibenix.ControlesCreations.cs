@@ -126,7 +126,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Any unexpected conversion error, such as text in a number field, is logged, and
                 // the check returns false.
-                ClassErreur.Erreur("Probleme dans le controle du coefficient de vente :\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("Probleme dans le controle du coefficient de vente :\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -256,7 +256,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur("Probleme dans le controle du prix de vente :\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("Probleme dans le controle du prix de vente :\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -344,7 +344,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur("Probleme dans le controle du coefficient de vente :\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("Probleme dans le controle du coefficient de vente :\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -450,7 +450,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur("Probleme dans le controle du prix de vente :\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("Probleme dans le controle du prix de vente :\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -477,7 +477,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur("Probleme dans le calcul prix vente ttc maurice :\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("Probleme dans le calcul prix vente ttc maurice :\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -512,7 +512,7 @@ namespace BraleZo.GestionCommerciale
                     }
                     catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                     finally
                     {
@@ -538,7 +538,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -566,7 +566,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -621,7 +621,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -646,7 +646,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -670,7 +670,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -698,7 +698,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -735,7 +735,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -766,7 +766,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -800,7 +800,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -833,7 +833,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

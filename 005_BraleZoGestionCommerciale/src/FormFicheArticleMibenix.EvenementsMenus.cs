@@ -74,7 +74,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -87,7 +87,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -110,7 +110,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -141,7 +141,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -203,7 +203,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -230,7 +230,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -292,7 +292,7 @@ namespace BraleZo.GestionCommerciale
 
             catch (Exception eSavAbandonGestClient)
             {
-                ClassErreur.Erreur(eSavAbandonGestClient.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(eSavAbandonGestClient.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -318,7 +318,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -353,7 +353,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -397,7 +397,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -412,7 +412,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -434,7 +434,7 @@ namespace BraleZo.GestionCommerciale
 
             catch (Exception eSavAbandonGestClient)
             {
-                ClassErreur.Erreur(eSavAbandonGestClient.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(eSavAbandonGestClient.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -480,7 +480,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
             }
         }
 
@@ -507,7 +507,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
             }
         }
 
@@ -637,7 +637,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception eOuvrirFormVentAssArticle)
             {
-                ClassErreur.Erreur(eOuvrirFormVentAssArticle.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(eOuvrirFormVentAssArticle.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -712,7 +712,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception eOuvrirFormEditionArticlesDesactives)
             {
-                ClassErreur.Erreur(eOuvrirFormEditionArticlesDesactives.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(eOuvrirFormEditionArticlesDesactives.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -760,7 +760,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception eOuvrirFormEditionArticlesDesactives)
             {
-                ClassErreur.Erreur(eOuvrirFormEditionArticlesDesactives.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(eOuvrirFormEditionArticlesDesactives.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -778,7 +778,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception eOuvrirFormModifsRefs)
             {
-                ClassErreur.Erreur(eOuvrirFormModifsRefs.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(eOuvrirFormModifsRefs.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -796,7 +796,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception eOuvrirFormImportMajPv)
             {
-                ClassErreur.Erreur(eOuvrirFormImportMajPv.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(eOuvrirFormImportMajPv.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -830,7 +830,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -851,7 +851,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(coeff_ultraMaskedEdit.Text + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(coeff_ultraMaskedEdit.Text + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -875,7 +875,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -902,7 +902,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

@@ -92,7 +92,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace BraleZo.GestionCommerciale
             }
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
 			}
 		}
 
@@ -291,11 +291,11 @@ namespace BraleZo.GestionCommerciale
                     {
                         if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
-                        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
                     catch (Exception ex)
                     {
-                        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
                     finally
                     {
@@ -343,7 +343,7 @@ namespace BraleZo.GestionCommerciale
             }
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
 			}
 		}
 
@@ -362,7 +362,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
 			}
 		}
 
@@ -391,7 +391,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
 			}
 		}
 
@@ -419,7 +419,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
 			}
 		}
 
@@ -519,7 +519,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
 			}
 		}
 
@@ -550,7 +550,7 @@ namespace BraleZo.GestionCommerciale
             }
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
 			}
 		}
 
@@ -603,7 +603,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
 			}
 		}
 
@@ -686,7 +686,7 @@ namespace BraleZo.GestionCommerciale
             }
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
 			}
 		}
 
@@ -709,7 +709,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
 			}
 		}
 
@@ -738,7 +738,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
 				// Any error counts as a non-free reference, so nothing is added.
 				return false;
 			}
@@ -770,7 +770,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
 			}
         }
 
