@@ -65,12 +65,12 @@ namespace BraleZo.GestionCommerciale
             {
                 if (oBD.Trans != null && oBD.Trans.Connection != null) oBD.Trans.Rollback();
                 oBD.Cmd.Connection.Close();
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
             finally
@@ -115,12 +115,12 @@ namespace BraleZo.GestionCommerciale
             {
                 if (oBD.Trans != null && oBD.Trans.Connection != null) oBD.Trans.Rollback();
                 oBD.Cmd.Connection.Close();
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
             finally
@@ -188,7 +188,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -245,7 +245,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -295,7 +295,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -358,7 +358,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
         }
@@ -400,7 +400,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -425,7 +425,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -448,7 +448,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -476,7 +476,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception r)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -508,7 +508,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " v." + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
 
 
@@ -545,7 +545,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //------------------------------------------
@@ -634,12 +634,12 @@ namespace BraleZo.GestionCommerciale
             {
                 if (oBD.Trans != null && oBD.Trans.Connection != null) oBD.Trans.Rollback();
                 oBD.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception r)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -708,12 +708,12 @@ namespace BraleZo.GestionCommerciale
             {
                 if (oBD.Trans != null && oBD.Trans.Connection != null) oBD.Trans.Rollback();
                 oBD.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception r)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -738,7 +738,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -758,7 +758,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -794,7 +794,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // The filter text is logged along with the error, so a malformed filter can be
                 // seen in the log.
-                BraleZo.RecupErreur.ClassErreur.Erreur(sql + "\n" + r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(sql + "\n" + r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -814,7 +814,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
       

@@ -474,7 +474,7 @@ using Class_societe = BraleZo.ComptaPaye.Class_societe;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -596,11 +596,11 @@ using Class_societe = BraleZo.ComptaPaye.Class_societe;
                             MessageBox.Show("Une référence existe déjà par rapport à cet article. Vous ne pouvez pas le supprimer !");
                         }
                         else
-                            ClassErreur.Erreur(bdex.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(bdex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                     catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                     }
                     finally
                     {
@@ -612,7 +612,7 @@ using Class_societe = BraleZo.ComptaPaye.Class_societe;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -638,7 +638,7 @@ using Class_societe = BraleZo.ComptaPaye.Class_societe;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -656,7 +656,7 @@ using Class_societe = BraleZo.ComptaPaye.Class_societe;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -251,7 +251,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Any failure is logged and reported as "not imported" (false). The finally block
                 // below still closes the connection.
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -305,7 +305,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -331,7 +331,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Proforma(bool today)
@@ -348,7 +348,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -365,7 +365,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void ListeArticles()
@@ -394,7 +394,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void ListeValidRecu()
@@ -414,7 +414,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -446,7 +446,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -466,7 +466,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void CalculPUVHT()
@@ -529,7 +529,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -579,11 +579,11 @@ namespace BraleZo.GestionCommerciale
                 // block closes the connection, which ends the open transaction.
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -628,11 +628,11 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -674,11 +674,11 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -721,11 +721,11 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -768,11 +768,11 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -816,11 +816,11 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -864,11 +864,11 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(bf.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {

@@ -114,7 +114,7 @@ namespace BraleZo.GestionCommerciale
                 if (cmd_curseur.Trans != null)
                     cmd_curseur.Trans.Rollback();
                 cmd_curseur.Cmd.Connection.Close();
-                ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -155,7 +155,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -551,7 +551,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception erreur)
 
             {
-                ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -42,7 +42,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -160,7 +160,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " "  + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " "  + Program.maj);
 
             }
         }
@@ -176,7 +176,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void ValiderArt()
@@ -209,11 +209,11 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(exbd.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(exbd.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -232,7 +232,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -270,7 +270,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -295,7 +295,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void ChercherOrig(int art_id, ref System.Collections.Hashtable tab)
@@ -317,7 +317,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -366,11 +366,11 @@ namespace BraleZo.GestionCommerciale
                         {
                             if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                             bd.Cmd.Connection.Close();
-                            ClassErreur.Erreur(exbd.ToString(), Class_societe._nom_courant + " " + "603");
+                            ClassErreur.Erreur(exbd.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         catch (Exception ex)
                         {
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         finally
                         {
@@ -381,7 +381,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -418,11 +418,11 @@ namespace BraleZo.GestionCommerciale
                     {
                         if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
-                        ClassErreur.Erreur(exbd.ToString(), Class_societe._nom_courant + " " + "603");
+                        ClassErreur.Erreur(exbd.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                     catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                     finally
                     {
@@ -432,7 +432,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -445,7 +445,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }       
 
@@ -505,12 +505,12 @@ namespace BraleZo.GestionCommerciale
             {
                 if (bd.Trans != null && bd.Trans.Connection != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(exbd.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(exbd.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -571,7 +571,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Promos()
@@ -584,7 +584,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -607,7 +607,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -623,7 +623,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -642,7 +642,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -661,7 +661,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -782,7 +782,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -44,7 +44,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -64,7 +64,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -81,7 +81,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -97,7 +97,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -113,7 +113,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -129,7 +129,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -147,7 +147,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception _ex)
             {
-            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -159,7 +159,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception _ex)
             {
-            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -171,7 +171,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception _ex)
             {
-            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -211,7 +211,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception _ex)
             {
-            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -253,7 +253,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception _ex)
             {
-            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -266,7 +266,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception _ex)
             {
-            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -306,7 +306,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception _ex)
             {
-            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -397,7 +397,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -429,7 +429,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception _ex)
             {
-            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -456,7 +456,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -477,7 +477,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -508,7 +508,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -525,7 +525,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -549,7 +549,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception _ex)
             {
-            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -639,7 +639,7 @@ namespace BraleZo.GestionCommerciale
                 // PRIMARY in the exception text, in any case. Any other error is just logged.
                 if (ex.ToString().ToUpper().Contains("UNIQ") || ex.ToString().ToUpper().Contains("PRIMARY"))
                 {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                     // The rejected row is deleted without a prompt, so the grid no longer shows a
                     // reference the store refused.
                     e.Row.Delete(false);
@@ -694,7 +694,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 else
                 {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 };
             }
         }
@@ -750,7 +750,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -781,7 +781,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -850,7 +850,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception _ex)
             {
-            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -876,7 +876,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception _ex)
             {
-            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -931,7 +931,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception _ex)
             {
-            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+            RecupErreur.ClassErreur.Erreur(_ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

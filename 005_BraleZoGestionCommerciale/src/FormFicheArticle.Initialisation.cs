@@ -274,7 +274,7 @@ namespace BraleZo.GestionCommerciale
                     ultraLabel57.Text = "Millésime";
                 }
             }
-            catch (System.Exception ef) { ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + "603"); }
+            catch (System.Exception ef) { ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + Program.maj); }
 
 
         }
@@ -305,7 +305,7 @@ namespace BraleZo.GestionCommerciale
                     return;
                 }
             }
-            catch (System.Exception ef) { ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + "603"); }
+            catch (System.Exception ef) { ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + Program.maj); }
 
         }
 
@@ -419,7 +419,7 @@ namespace BraleZo.GestionCommerciale
                     CacherPrix();
                 }
             }
-            catch (System.Exception ef) { ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + "603"); }
+            catch (System.Exception ef) { ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         /// <summary>
         /// This hides the purchase price, transport coefficient, weighted average cost, coefficient
@@ -438,7 +438,7 @@ namespace BraleZo.GestionCommerciale
                 coeff_ultraMaskedEdit.Visible = false;
                 taux_marge_ultraLabel27.Visible = false;
             }
-            catch (System.Exception ef) { ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + "603"); }
+            catch (System.Exception ef) { ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         public static void ListeLotsSansElem()
         {
@@ -456,7 +456,7 @@ namespace BraleZo.GestionCommerciale
                     MessageBox.Show("Il y a des articles de type pack, lot , menu , recette sans élément.\nVoulez vous éditer la liste ?","EDITION",MessageBoxButtons.YesNo);
                 }
             }
-            catch (System.Exception ef) { ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + "603"); }
+            catch (System.Exception ef) { ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + Program.maj); }
 
         }
         #endregion
@@ -702,7 +702,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Exception ef)
             {
-                ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -722,7 +722,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Exception ef)
             {
-                ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
     }
@@ -743,7 +743,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Exception ef)
             {
-                ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -773,7 +773,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Exception ef)
             {
-                ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         string filtreGroupe = "";
@@ -799,7 +799,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Exception ef)
             {
-                ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ef.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         bool chargerFiche = true;

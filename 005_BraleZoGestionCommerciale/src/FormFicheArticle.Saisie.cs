@@ -134,7 +134,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -228,7 +228,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 			finally
 			{
@@ -302,7 +302,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -348,7 +348,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 				result = false;
 			}
 			return result;
@@ -541,7 +541,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 	}

@@ -466,7 +466,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception exc)
             {
                 // Any conversion error on a field ends up here and the save is refused.
-                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }
@@ -490,7 +490,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         
@@ -638,7 +638,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         
@@ -658,7 +658,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         
@@ -720,7 +720,7 @@ namespace BraleZo.GestionCommerciale
                     }
                     catch (Exception exception)
                     {
-                        BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                        BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
                     finally
                     {
@@ -733,7 +733,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exception2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exception2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -763,7 +763,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         
@@ -818,7 +818,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exc)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur("Probleme dans le controle du coefficient de transport :\n" + exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur("Probleme dans le controle du coefficient de transport :\n" + exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }

@@ -45,7 +45,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void CreationPnDessin()
@@ -75,7 +75,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void CreationSousFamille()
@@ -106,7 +106,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void CreationCategorie()
@@ -148,7 +148,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -187,7 +187,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         /// <summary>
@@ -265,12 +265,12 @@ namespace BraleZo.GestionCommerciale
                     bd.Trans.Rollback();
                 }
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(exs.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exs.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 return false;
             }
             finally
@@ -299,7 +299,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void PropMenuVariable()
@@ -352,7 +352,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void PropMenu()
@@ -376,7 +376,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void PropArdp()
@@ -410,7 +410,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void PropLivre()
@@ -449,7 +449,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void PropPneu()
@@ -490,7 +490,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void PropPieceDetachee()
@@ -531,7 +531,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void ChoixTypePiece()
@@ -554,7 +554,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void PropPack()
@@ -571,7 +571,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -636,7 +636,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void PropMeuble()
@@ -674,7 +674,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -697,7 +697,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void PropSnack()
@@ -722,7 +722,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void PropRemboursement()
@@ -758,7 +758,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void PropFraisTransport()
@@ -787,7 +787,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void PropCarburants()
@@ -811,7 +811,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
