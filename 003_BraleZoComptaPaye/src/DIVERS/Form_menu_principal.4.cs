@@ -1,8 +1,0 @@
-using System.Windows.Forms;
-
-namespace BraleZo.ComptaPaye.DIVERS
-{
-    public partial class Form_menu_principal : Form
-    {
-    }
-}
