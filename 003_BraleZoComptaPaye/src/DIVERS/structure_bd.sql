@@ -10012,7 +10012,7 @@ alter table cout_dommage alter column cd_toit_leger decimal(18,4)
 alter table cout_dommage alter column cd_toit_profond decimal(18,4)
 end
 GO
--- issue 45: les droits des utilisateurs (util_acces, colonnes ua_* sauf ua_util) sont des oui/non : bit, comme Form_acces_util les écrit et
+-- les droits des utilisateurs (util_acces, colonnes ua_* sauf ua_util) sont des oui/non : bit, comme Form_acces_util les écrit et
 -- Class_user.Charger_droits les passe à Form1, qui les lit en (bool) ; une base déjà créée les reçoit (texte 'True', '1' ou 'O' et nombre non nul : accordé)
 declare @col nvarchar(128), @type nvarchar(128)
 declare droits_util cursor for select column_name, data_type from information_schema.columns where table_name='util_acces' and column_name<>'ua_util' and data_type<>'bit'
@@ -10033,7 +10033,7 @@ end
 close droits_util
 deallocate droits_util
 GO
--- issue 50: déclencheurs de journal que le code désactive et réactive par leur nom (disable/enable trigger trig_<table>_updated|_inserted|_deleted on <table>) :
+-- déclencheurs de journal que le code désactive et réactive par leur nom (disable/enable trigger trig_<table>_updated|_inserted|_deleted on <table>) :
 -- chacun écrit la ligne qu'il touche (la nouvelle à l'ajout et à la modification, l'ancienne à la suppression) dans j_<table>, colonnes de la table préfixées
 -- par j, plus j_date, j_type (I, U, D, ce que la synchronisation des agences rejoue) et j_util (l'utilisateur que le programme écrit dans util_cour avant ses modifications, ClassBD.ChargerUtilCour).
 -- Les tables j_ qui manquaient, dans la même forme.
@@ -10181,12 +10181,12 @@ end
 close declencheurs
 deallocate declencheurs
 GO
--- issue 43, paye : depuis 2019 la tranche 1 est le plafond de la sécurité sociale et ses taux sont ceux de la tranche A (Form_maj.MajAgircArcco2019) ; les taux enregistrés avant que la fenêtre des taux ne les écrive (tc_tranche_1 et tc_arcco_non_cadre_1_* vides, que la DSN et les bulletins lisent) les reçoivent
+-- paye : depuis 2019 la tranche 1 est le plafond de la sécurité sociale et ses taux sont ceux de la tranche A (Form_maj.MajAgircArcco2019) ; les taux enregistrés avant que la fenêtre des taux ne les écrive (tc_tranche_1 et tc_arcco_non_cadre_1_* vides, que la DSN et les bulletins lisent) les reçoivent
 update taux_cotisation set tc_tranche_1=tc_tranche_A where tc_tranche_1 is null and tc_debut_periode>='20190101'
 GO
 update taux_cotisation set tc_arcco_non_cadre_1_po=tc_arcco_cadre_A_po,tc_arcco_non_cadre_1_pp=tc_arcco_cadre_A_pp where tc_arcco_non_cadre_1_po is null and tc_arcco_non_cadre_1_pp is null and tc_debut_periode>='20190101'
 GO
--- issue 40: ventes par famille et taux de TVA (Form_vente_periode_famille_fiche_article, que le TableAdapter cumule sur la période) : une ligne par ligne de vente, avec sa famille, son groupe et son taux ; le revient est v_pruht, que la vente écrit déjà multiplié par la quantité
+-- ventes par famille et taux de TVA (Form_vente_periode_famille_fiche_article, que le TableAdapter cumule sur la période) : une ligne par ligne de vente, avec sa famille, son groupe et son taux ; le revient est v_pruht, que la vente écrit déjà multiplié par la quantité
 if object_id('dbo.stat_fam_tva_periode') is not null drop view stat_fam_tva_periode
 GO
 create view stat_fam_tva_periode as
@@ -10196,7 +10196,7 @@ left join famille on fam_id=v_famille
 left join tva on tva_id=v_ctva
 left join groupe on groupe_id=fam_groupe
 GO
--- issue 40: les points d'un article du challenge vendeurs sont un petit entier (Form_param_vente_vendeur les écrit en Int16, Form_ventes_vendeur les multiplie par les quantités) ; n° d'un chèque encaissé en bigint, dans son journal aussi (la caisse le bâtit : poste × 10^14 + date et heure × 10 + rang)
+-- les points d'un article du challenge vendeurs sont un petit entier (Form_param_vente_vendeur les écrit en Int16, Form_ventes_vendeur les multiplie par les quantités) ; n° d'un chèque encaissé en bigint, dans son journal aussi (la caisse le bâtit : poste × 10^14 + date et heure × 10 + rang)
 if exists (select 1 from information_schema.columns where table_name='article_challenge' and column_name='art_points' and data_type='nvarchar')
 alter table article_challenge alter column art_points smallint
 GO
@@ -10206,7 +10206,7 @@ GO
 if exists (select 1 from information_schema.columns where table_name='j_cheque_encaiss' and column_name='jch_id' and data_type='int')
 alter table j_cheque_encaiss alter column jch_id bigint
 GO
--- issue 47 (caisse) : totaux perpétuels des grands totaux en nombres (GrandTotalPeriode les écrit en décimal et relit le dernier par Convert.ToDecimal pour le suivant : en texte, le 2e grand total échouait en culture française)
+-- (caisse) : totaux perpétuels des grands totaux en nombres (GrandTotalPeriode les écrit en décimal et relit le dernier par Convert.ToDecimal pour le suivant : en texte, le 2e grand total échouait en culture française)
 if exists (select 1 from information_schema.columns where table_name='grand_total_journalier' and column_name='gtj_perpetuel' and data_type='nvarchar')
 begin
 alter table grand_total_journalier alter column gtj_perpetuel decimal(18,4)
@@ -10225,7 +10225,7 @@ alter table grand_total_exercice alter column gte_perpetuel decimal(18,4)
 alter table grand_total_exercice alter column gte_perpetuel_reel decimal(18,4)
 end
 GO
--- issue 55: colonnes posées avec le type que leur code écrit : bla_fac ('O' quand le relevé ARDP a facturé le bon, comme bla_valid), client_fac_periodique
+-- colonnes posées avec le type que leur code écrit : bla_fac ('O' quand le relevé ARDP a facturé le bon, comme bla_valid), client_fac_periodique
 -- sans les colonnes de fac_cli_period (fcp_cli ambigu dans la recherche des lignes de factures), il_client_id en texte (l'identifiant LegalySpace tapé),
 -- les poseurs des jours de pose supplémentaires et du 4e poseur SAV comme icbc_poseur_* (l'agenda des poses les unit), immo_taux_tva : le code TVA (tva_id)
 -- que la saisie des factures d'immobilisations écrit et que la cession relit ; une base déjà créée les reçoit
@@ -10261,7 +10261,7 @@ GO
 if exists (select 1 from information_schema.columns where table_name='j_immobilisation' and column_name='jimmo_taux_tva' and data_type='decimal')
 alter table j_immobilisation alter column jimmo_taux_tva tinyint
 GO
--- issue 55: journal des prix des articles fidèles, que l'envoi des informations aux caisses (Form_transfert_serveur_caisse) exporte et que la caisse rejoue
+-- journal des prix des articles fidèles, que l'envoi des informations aux caisses (Form_transfert_serveur_caisse) exporte et que la caisse rejoue
 if object_id('dbo.j_prix_article_fidele') is null
 create table j_prix_article_fidele (
  jpaf_art int,
@@ -10271,7 +10271,7 @@ create table j_prix_article_fidele (
  j_util smallint
 )
 GO
--- issue 54, achats : coefficients d'un dossier d'importation à 5 décimales (Form_dossier_import les calcule arrondis à 5 décimales, le recalcul des prix de revient les relit : en entier, 1,1 devenait 1) ; référence fournisseur d'une proforma en texte (Class_facture_achat l'enregistre depuis la référence saisie, la liste des proformas la cherche par like)
+-- achats : coefficients d'un dossier d'importation à 5 décimales (Form_dossier_import les calcule arrondis à 5 décimales, le recalcul des prix de revient les relit : en entier, 1,1 devenait 1) ; référence fournisseur d'une proforma en texte (Class_facture_achat l'enregistre depuis la référence saisie, la liste des proformas la cherche par like)
 if exists (select 1 from information_schema.columns where table_name='dossier_import' and column_name='di_coeff1' and data_type='int')
 begin
 alter table dossier_import alter column di_coeff1 decimal(18,6)
@@ -10295,12 +10295,12 @@ GO
 if exists (select 1 from information_schema.columns where table_name='elem_fac_cli_period' and column_name='efcp_tva' and data_type='nvarchar')
 alter table elem_fac_cli_period alter column efcp_tva decimal(18,4)
 GO
--- issue 65 : bl_ardp.bla_perte, la quantité perdue que le bon ARDP écrit (Convert.ToInt16) et que la justification des stocks retranche
+-- bl_ardp.bla_perte, la quantité perdue que le bon ARDP écrit (Convert.ToInt16) et que la justification des stocks retranche
 -- (bla_qte_liv-bla_qte_ret-bla_perte) ; une base déjà créée la reçoit en nombre
 if exists (select 1 from information_schema.columns where table_name='bl_ardp' and column_name='bla_perte' and data_type='nvarchar')
 alter table bl_ardp alter column bla_perte smallint
 GO
--- issue 70 : familles des cartes pétrolières, que le récapitulatif TVA de la caisse (Form_recap_tva) lit et que Form_param_famille_carte enregistre :
+-- familles des cartes pétrolières, que le récapitulatif TVA de la caisse (Form_recap_tva) lit et que Form_param_famille_carte enregistre :
 -- la famille (vide : les autres familles, par code TVA), son libellé, son code carte et le code TVA (tva_id) des articles
 if object_id('dbo.famille_carte_petrolier') is null
 create table famille_carte_petrolier (
@@ -10310,7 +10310,7 @@ create table famille_carte_petrolier (
  fcp_code_tva tinyint
 )
 GO
--- issue 70 : majo_prix_vente_client comme remise_client : mpvc_sur_prix le prix majoré (« R » revient, « V » vente) et mpvc_unit le montant unitaire,
+-- majo_prix_vente_client comme remise_client : mpvc_sur_prix le prix majoré (« R » revient, « V » vente) et mpvc_unit le montant unitaire,
 -- que Form_majo_prix_vente_client écrit ; une base déjà créée les reçoit
 if exists (select 1 from information_schema.columns where table_name='majo_prix_vente_client' and column_name='mpvc_sur_prix' and data_type='decimal')
 alter table majo_prix_vente_client alter column mpvc_sur_prix nvarchar(255)
@@ -10318,12 +10318,12 @@ GO
 if exists (select 1 from information_schema.columns where table_name='majo_prix_vente_client' and column_name='mpvc_unit' and data_type='nvarchar')
 alter table majo_prix_vente_client alter column mpvc_unit decimal(18,4)
 GO
--- issue 71 : prix_article_fidele.paf_puvttc, le prix fidèle que la fenêtre des prix fidèles écrit (Convert.ToDecimal) et que le règlement relit
+-- prix_article_fidele.paf_puvttc, le prix fidèle que la fenêtre des prix fidèles écrit (Convert.ToDecimal) et que le règlement relit
 -- en montant (Form_grille_mode_reglement) ; une base déjà créée le reçoit en nombre
 if exists (select 1 from information_schema.columns where table_name='prix_article_fidele' and column_name='paf_puvttc' and data_type='nvarchar')
 alter table prix_article_fidele alter column paf_puvttc decimal(18,4)
 GO
--- issue 72 : param_points_fidele comme la fenêtre des points fidélité l'écrit (Form_param_points_cli_fideles) : le délai d'alerte de fin des points en jours,
+-- param_points_fidele comme la fenêtre des points fidélité l'écrit (Form_param_points_cli_fideles) : le délai d'alerte de fin des points en jours,
 -- « O »/« N » pour les points au-delà d'un montant et la remise à zéro à la date de la 1re vente ; une base déjà créée les reçoit ainsi (vides : la fenêtre n'y pouvait rien écrire ; une date ne passe en nombre que par le texte)
 if exists (select 1 from information_schema.columns where table_name='param_points_fidele' and column_name='ppf_raz_date_1ere_vente' and data_type='datetime')
 begin
