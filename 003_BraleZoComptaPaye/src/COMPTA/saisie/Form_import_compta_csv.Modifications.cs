@@ -52,27 +52,27 @@ private void ChargerOldOldavant092024()
 		tabCli=new Hashtable();
 		tabFourn=new Hashtable();
 
-ClassBD lik=new ClassBD(Class_var.Get_bd_type(),Class_var.Get_catalog(),Class_var.Get_serveur(),Class_var.Get_instance());		
+ClassBD bd=new ClassBD(Class_var.Get_bd_type(),Class_var.Get_catalog(),Class_var.Get_serveur(),Class_var.Get_instance());		
 
-DataTable botbdfk=new DataTable();
-
-
+DataTable dt_mappage=new DataTable();
 
 
-lik.Cmd.CommandText="select mc_poste_local,mc_poste_serveur,mc_libelle_serveur from mappage_compta ";
-lik.DataAdapter.SelectCommand=lik.Cmd;
-lik.DataAdapter.Fill(botbdfk);
+
+
+bd.Cmd.CommandText="select mc_poste_local,mc_poste_serveur,mc_libelle_serveur from mappage_compta ";
+bd.DataAdapter.SelectCommand=bd.Cmd;
+bd.DataAdapter.Fill(dt_mappage);
 
 		
 // When remapping is on but the mapping table is empty, the mapping form opens and the import stops
 // before any file is chosen.
-if(transform_mappage_ultraCheckEditor1.Checked&&botbdfk.Rows.Count==0){
+if(transform_mappage_ultraCheckEditor1.Checked&&dt_mappage.Rows.Count==0){
 MessageBox.Show("Vous devez d'abord effectuer le mmappage des comptes !","MAPPAGE MANQUANT",MessageBoxButtons.OK);	
 FormMappagePlanComptable f=new FormMappagePlanComptable();
 f.ShowDialog();
 return;}
 
-String lmk="";
+String lignelueencours="";
 
 StreamReader sr=null;
 try
@@ -100,7 +100,7 @@ openFileDialog1.FileName = "";
             if (i>1){
 				
 				
-				lmk=ligne;
+				lignelueencours=ligne;
 				string[] ss=ligne.Split(';');
 				row=ultraGrid.DisplayLayout.Bands[0].AddNew();
 		
@@ -133,13 +133,13 @@ openFileDialog1.FileName = "";
 			
 			row.Cells["COMPTE"].Value=Convert.ToInt32(ss[xcpt]);
 			if(transform_mappage_ultraCheckEditor1.Checked){
-			// lmk holds either the current line or the account being remapped, so the logged error
+			// lignelueencours holds either the current line or the account being remapped, so the logged error
 			// points at the failing input.
-			lmk=" map inverse compte "+ss[xcpt];	
+			lignelueencours=" map inverse compte "+ss[xcpt];	
 			// Remapping looks up the file account as mc_poste_serveur and stores mc_poste_local.
 			// With no matching row, [0] throws and the rest of the file is abandoned, while rows
 			// already added stay in the grid.
-			row.Cells["COMPTE"].Value=botbdfk.Select("mc_poste_serveur="+ss[xcpt])[0]["mc_poste_local"];
+			row.Cells["COMPTE"].Value=dt_mappage.Select("mc_poste_serveur="+ss[xcpt])[0]["mc_poste_local"];
 			}
 			
 			if(xauxi>=0)		
@@ -181,17 +181,17 @@ openFileDialog1.FileName = "";
 	try
 	{
 	
-		lik.Cmd.Parameters.Clear();	
-		lik.Cmd.Connection.Open();
-		lik.Trans=lik.Cmd.Connection.BeginTransaction();
-		lik.Cmd.Transaction=lik.Trans;
+		bd.Cmd.Parameters.Clear();	
+		bd.Cmd.Connection.Open();
+		bd.Trans=bd.Cmd.Connection.BeginTransaction();
+		bd.Cmd.Transaction=bd.Trans;
 
 		
 		// The next id is max+1, and 0 is used for an empty table, so the first id is 1.
-		lik.Cmd.CommandText="select case when max(pers_id) is null then 0 else  max(pers_id) end from personne ";
-		int i2=Convert.ToInt32(lik.Cmd.ExecuteScalar())+1;
+		bd.Cmd.CommandText="select case when max(pers_id) is null then 0 else  max(pers_id) end from personne ";
+		int i2=Convert.ToInt32(bd.Cmd.ExecuteScalar())+1;
 	
-		lik.Cmd.CommandText=" insert into personne  ( pers_id,pers_nom,pers_prenom,pers_civ)  values("
+		bd.Cmd.CommandText=" insert into personne  ( pers_id,pers_nom,pers_prenom,pers_civ)  values("
 		+"@pers_id"
 		+",@pers_nom"
 		+",@pers_prenom"
@@ -200,19 +200,19 @@ openFileDialog1.FileName = "";
 		if(libt.Length>30)
 			libt=libt.Substring(0,30);
 		
-		lik.AjouterParam("@pers_id",i2);
-		lik.AjouterParam("@pers_nom",libt);
-		lik.AjouterParam("@pers_prenom","");
-		lik.AjouterParam("@pers_civ",4);
+		bd.AjouterParam("@pers_id",i2);
+		bd.AjouterParam("@pers_nom",libt);
+		bd.AjouterParam("@pers_prenom","");
+		bd.AjouterParam("@pers_civ",4);
 		try{
-			lik.Cmd.ExecuteNonQuery();
+			bd.Cmd.ExecuteNonQuery();
 		}
 		catch(Exception ex){
 			// If the insert fails with an error containing "uniq", it is retried with pers_prenom
 			// set to the new id so the values differ from the existing person.
 			if(ex.ToString().ToLower().Contains("uniq")){
-				lik.Cmd.Parameters["@pers_prenom"].Value=i2.ToString();
-				lik.Cmd.ExecuteNonQuery();
+				bd.Cmd.Parameters["@pers_prenom"].Value=i2.ToString();
+				bd.Cmd.ExecuteNonQuery();
 			}
 			else{
 		throw;
@@ -222,21 +222,21 @@ openFileDialog1.FileName = "";
 
 		
 
-		lik.Cmd.CommandText="select case when max(cc_id) is null then 0 else  max(cc_id) end from client_credit ";
-		int i3=Convert.ToInt32(lik.Cmd.ExecuteScalar())+1;
+		bd.Cmd.CommandText="select case when max(cc_id) is null then 0 else  max(cc_id) end from client_credit ";
+		int i3=Convert.ToInt32(bd.Cmd.ExecuteScalar())+1;
 	
 		// Parameters are not cleared between commands, so @pers_id bound for the personne insert
 		// is reused here.
-		lik.Cmd.CommandText="insert into client_credit (cc_id,cc_poste,cc_pers,cc_detail)  values (@cc_id,@cc_poste,@pers_id,@cc_detail) ";
-		lik.AjouterParam("@cc_id",i3);
-		lik.AjouterParam("@cc_poste",Class_parametres.poste_client_centralisateur);
-		lik.AjouterParam("@cc_detail","O");
-		lik.Cmd.ExecuteNonQuery();;
+		bd.Cmd.CommandText="insert into client_credit (cc_id,cc_poste,cc_pers,cc_detail)  values (@cc_id,@cc_poste,@pers_id,@cc_detail) ";
+		bd.AjouterParam("@cc_id",i3);
+		bd.AjouterParam("@cc_poste",Class_parametres.poste_client_centralisateur);
+		bd.AjouterParam("@cc_detail","O");
+		bd.Cmd.ExecuteNonQuery();;
 		
 		// Both inserts commit together. The grid row and cache are updated only after the commit
 		// succeeds.
-		lik.Trans.Commit();
-		lik.Cmd.Connection.Close();
+		bd.Trans.Commit();
+		bd.Cmd.Connection.Close();
 		
 		
 		
@@ -250,14 +250,14 @@ openFileDialog1.FileName = "";
 
 catch(Exception ex){
 		
-		ClassErreur.Erreur(lmk+"\n"+ex.ToString(),Class_societe._nom_courant+" "+602);
-		lik.Trans.Rollback();
-		lik.Cmd.Connection.Close();
+		ClassErreur.Erreur(lignelueencours+"\n"+ex.ToString(),Class_societe._nom_courant+" "+602);
+		bd.Trans.Rollback();
+		bd.Cmd.Connection.Close();
 		
 	}
 		
 		finally {
-            lik.Cmd.Connection.Close();
+            bd.Cmd.Connection.Close();
         }
 
 			}
@@ -275,34 +275,34 @@ catch(Exception ex){
 	try
 	{
 	
-		lik.Cmd.Parameters.Clear();	
-		lik.Cmd.Connection.Open();
-		lik.Trans=lik.Cmd.Connection.BeginTransaction();
-		lik.Cmd.Transaction=lik.Trans;
+		bd.Cmd.Parameters.Clear();	
+		bd.Cmd.Connection.Open();
+		bd.Trans=bd.Cmd.Connection.BeginTransaction();
+		bd.Cmd.Transaction=bd.Trans;
 
 		
-		lik.Cmd.CommandText="select case when max(pers_id) is null then 0 else  max(pers_id) end from personne ";
-		int i2=Convert.ToInt32(lik.Cmd.ExecuteScalar())+1;
+		bd.Cmd.CommandText="select case when max(pers_id) is null then 0 else  max(pers_id) end from personne ";
+		int i2=Convert.ToInt32(bd.Cmd.ExecuteScalar())+1;
 	
-		lik.Cmd.CommandText=" insert into personne  ( pers_id,pers_nom,pers_prenom,pers_civ)  values("
+		bd.Cmd.CommandText=" insert into personne  ( pers_id,pers_nom,pers_prenom,pers_civ)  values("
 		+"@pers_id"
 		+",@pers_nom"
 		+",@pers_prenom"
 		+",@pers_civ"
 		+")";
 		
-		lik.AjouterParam("@pers_id",i2);
-		lik.AjouterParam("@pers_nom",libt);
-		lik.AjouterParam("@pers_prenom","");
-		lik.AjouterParam("@pers_civ",4);
+		bd.AjouterParam("@pers_id",i2);
+		bd.AjouterParam("@pers_nom",libt);
+		bd.AjouterParam("@pers_prenom","");
+		bd.AjouterParam("@pers_civ",4);
 		
 		try{
-		lik.Cmd.ExecuteNonQuery();
+		bd.Cmd.ExecuteNonQuery();
 		}
 		catch(Exception ex){
 		if(ex.ToString().ToLower().Contains("uniq")){
-				lik.Cmd.Parameters["@pers_prenom"].Value=i2.ToString();
-		lik.Cmd.ExecuteNonQuery();
+				bd.Cmd.Parameters["@pers_prenom"].Value=i2.ToString();
+		bd.Cmd.ExecuteNonQuery();
 		}
 		else{
 		throw;
@@ -310,23 +310,23 @@ catch(Exception ex){
 		}
 		
 
-		lik.Cmd.CommandText="select case when max(fourn_id) is null then 0 else  max(fourn_id) end from fournisseur ";
-		int i3=Convert.ToInt32(lik.Cmd.ExecuteScalar())+1;
+		bd.Cmd.CommandText="select case when max(fourn_id) is null then 0 else  max(fourn_id) end from fournisseur ";
+		int i3=Convert.ToInt32(bd.Cmd.ExecuteScalar())+1;
 		// The supplier account is 40100000 plus the new fourn_id. For example, id 12 gives
 		// 40100012, which is used for plan_comptable, fournisseur and the row's COMPTE.
 		int i4=40100000+i3;
 	
 		// @pers_nom, still bound from the personne insert, becomes the account title.
-		lik.Cmd.CommandText="insert into plan_comptable (pc_poste,pc_intitule)  values (@pc_poste,@pers_nom) ";
-		lik.AjouterParam("@pc_poste",i4);
-		lik.Cmd.ExecuteNonQuery();
+		bd.Cmd.CommandText="insert into plan_comptable (pc_poste,pc_intitule)  values (@pc_poste,@pers_nom) ";
+		bd.AjouterParam("@pc_poste",i4);
+		bd.Cmd.ExecuteNonQuery();
 	
-		lik.Cmd.CommandText="insert into fournisseur (fourn_pers,fourn_id,fourn_poste)  values (@pers_id,@fourn_id,@pc_poste) ";
-		lik.AjouterParam("@fourn_id",i3);
-		lik.Cmd.ExecuteNonQuery();
+		bd.Cmd.CommandText="insert into fournisseur (fourn_pers,fourn_id,fourn_poste)  values (@pers_id,@fourn_id,@pc_poste) ";
+		bd.AjouterParam("@fourn_id",i3);
+		bd.Cmd.ExecuteNonQuery();
 		
-		lik.Trans.Commit();
-		lik.Cmd.Connection.Close();
+		bd.Trans.Commit();
+		bd.Cmd.Connection.Close();
 		
 		
 		
@@ -339,14 +339,14 @@ catch(Exception ex){
 
 catch(Exception ex){
 		
-		ClassErreur.Erreur(lmk+"\n"+ex.ToString(),Class_societe._nom_courant+" "+602);
-		lik.Trans.Rollback();
-		lik.Cmd.Connection.Close();
+		ClassErreur.Erreur(lignelueencours+"\n"+ex.ToString(),Class_societe._nom_courant+" "+602);
+		bd.Trans.Rollback();
+		bd.Cmd.Connection.Close();
 		
 	}
 		
 		finally {
-            lik.Cmd.Connection.Close();
+            bd.Cmd.Connection.Close();
         }
 
 			}
@@ -365,8 +365,8 @@ catch(Exception ex){
 				row.Cells["CONTREPARTIE"].Value=Convert.ToInt32(ss[xcontrepartie]);
 				
 				if(transform_mappage_ultraCheckEditor1.Checked){
-			lmk=" map inverse compte contrepartie "+ss[xcontrepartie];	
-			row.Cells["CONTREPARTIE"].Value=botbdfk.Select("mc_poste_serveur="+ss[xcontrepartie])[0]["mc_poste_local"];
+			lignelueencours=" map inverse compte contrepartie "+ss[xcontrepartie];	
+			row.Cells["CONTREPARTIE"].Value=dt_mappage.Select("mc_poste_serveur="+ss[xcontrepartie])[0]["mc_poste_local"];
 			}
 			
 			// The test uses the raw file value, before remapping. A match with blocking enabled
@@ -404,30 +404,30 @@ catch(Exception ex){
 			}
 		   //controler si compte int?gr? se trouve dans le plan comptable
 		   
-	  lik.Cmd.CommandText="select * from plan_comptable where pc_poste=@pc_poste ";
-      // lks makes each distinct account or contra-account value hit the database once. Only the
+	  bd.Cmd.CommandText="select * from plan_comptable where pc_poste=@pc_poste ";
+      // comptes_vus makes each distinct account or contra-account value hit the database once. Only the
       // first row carrying a missing value is tagged "C" and coloured.
-      Hashtable lks=new Hashtable();
+      Hashtable comptes_vus=new Hashtable();
 	  
 
-DataTable botmn=new DataTable();
-      lik.DataAdapter.SelectCommand=lik.Cmd;
+DataTable dtplancpt=new DataTable();
+      bd.DataAdapter.SelectCommand=bd.Cmd;
 		
-	  lik.AjouterParam("@pc_poste",DBNull.Value);
-	  String ma="";
+	  bd.AjouterParam("@pc_poste",DBNull.Value);
+	  String cpt_local="";
 	  foreach(UltraGridRow ligne in ultraGrid.Rows){
-		   // botmn is emptied before each fill so Rows.Count reflects only the current lookup.
-		   botmn.Clear();  
+		   // dtplancpt is emptied before each fill so Rows.Count reflects only the current lookup.
+		   dtplancpt.Clear();  
 		  if(ligne.Cells["COMPTE"].Text.Trim().Length>0){
 		  
-		 ma=ligne.Cells["COMPTE"].Value.ToString();
-		 if(!lks.ContainsKey(ma)){
+		 cpt_local=ligne.Cells["COMPTE"].Value.ToString();
+		 if(!comptes_vus.ContainsKey(cpt_local)){
 	
-			  lks.Add(ma,ma);
-			  lik.Cmd.Parameters["@pc_poste"].Value=ligne.Cells["COMPTE"].Value;
+			  comptes_vus.Add(cpt_local,cpt_local);
+			  bd.Cmd.Parameters["@pc_poste"].Value=ligne.Cells["COMPTE"].Value;
 			  
-			  lik.DataAdapter.Fill(botmn);
-			  if(botmn.Rows.Count==0){
+			  bd.DataAdapter.Fill(dtplancpt);
+			  if(dtplancpt.Rows.Count==0){
 				  ligne.Tag="C";
 				  ligne.Appearance.BackColor=coulCreat;
 			  }
@@ -435,18 +435,18 @@ DataTable botmn=new DataTable();
 		  }
 		  }
 		  
-		  botmn.Clear();  
+		  dtplancpt.Clear();  
 		  
 		  if(ligne.Cells["CONTREPARTIE"].Text.Trim().Length>0){
 		  
 		  
-		  ma=ligne.Cells["CONTREPARTIE"].Value.ToString();
-		  if(!lks.ContainsKey(ma)){
+		  cpt_local=ligne.Cells["CONTREPARTIE"].Value.ToString();
+		  if(!comptes_vus.ContainsKey(cpt_local)){
 
-			  lks.Add(ma,ma);
-			  lik.Cmd.Parameters["@pc_poste"].Value=ligne.Cells["CONTREPARTIE"].Value;
-			  lik.DataAdapter.Fill(botmn);
-			  if(botmn.Rows.Count==0)
+			  comptes_vus.Add(cpt_local,cpt_local);
+			  bd.Cmd.Parameters["@pc_poste"].Value=ligne.Cells["CONTREPARTIE"].Value;
+			  bd.DataAdapter.Fill(dtplancpt);
+			  if(dtplancpt.Rows.Count==0)
 			  {
 				  ligne.Tag="C";
 				  ligne.Appearance.BackColor=coulCreat;
@@ -464,7 +464,7 @@ DataTable botmn=new DataTable();
 	}
 	catch(Exception ex){
 		
-		ClassErreur.Erreur(lmk+"\n"+ex.ToString(),Class_societe._nom_courant+" "+602);
+		ClassErreur.Erreur(lignelueencours+"\n"+ex.ToString(),Class_societe._nom_courant+" "+602);
 		
 	}
 	finally {
@@ -746,26 +746,26 @@ private void AffecterNumCli()
 			// Pending cell edits are pushed into the grid so the values read below are current.
 			ultraGrid.UpdateData();
 		
-		ClassBD lik=new ClassBD(Class_var.Get_bd_type(),Class_var.Get_catalog(),Class_var.Get_serveur(),Class_var.Get_instance());
+		ClassBD bd=new ClassBD(Class_var.Get_bd_type(),Class_var.Get_catalog(),Class_var.Get_serveur(),Class_var.Get_instance());
 		
 		// A row is a duplicate when date, account, amount, side and label match and the stored
 		// reference is null or equal. Only entries with ec_exo_cpt null are considered.
-		lik.Cmd.CommandText=" select count(1) as nb  from ecriture_comptable where  ec_date_ecr=@date and ec_poste=@poste and ec_montant=@montant and ec_deb_cred=@deb and (ec_ref is null or  ec_ref=@ref)  and ec_libelle=@libelle and ec_exo_cpt is null ";
-	DataTable botbd=new DataTable();
+		bd.Cmd.CommandText=" select count(1) as nb  from ecriture_comptable where  ec_date_ecr=@date and ec_poste=@poste and ec_montant=@montant and ec_deb_cred=@deb and (ec_ref is null or  ec_ref=@ref)  and ec_libelle=@libelle and ec_exo_cpt is null ";
+	DataTable dt_doublons=new DataTable();
 		bool doub=false;int iend=0;string lib="";
 		foreach(UltraGridRow row in ultraGrid.Rows){
-			lik.AjouterParam("date",Convert.ToDateTime(row.Cells["DATE"].Value));
-			lik.AjouterParam("@poste",row.Cells["COMPTE"].Value);
+			bd.AjouterParam("date",Convert.ToDateTime(row.Cells["DATE"].Value));
+			bd.AjouterParam("@poste",row.Cells["COMPTE"].Value);
 			if(row.Cells["DEBIT"].Text.ToString().Trim().Length>0){
-			lik.AjouterParam("@montant",Convert.ToDecimal(row.Cells["DEBIT"].Value));
-			lik.AjouterParam("@deb","D");
+			bd.AjouterParam("@montant",Convert.ToDecimal(row.Cells["DEBIT"].Value));
+			bd.AjouterParam("@deb","D");
 			}
 			else
 			{
-			lik.AjouterParam("@montant",Convert.ToDecimal(row.Cells["CREDIT"].Value));
-			lik.AjouterParam("@deb","C");
+			bd.AjouterParam("@montant",Convert.ToDecimal(row.Cells["CREDIT"].Value));
+			bd.AjouterParam("@deb","C");
 			}
-			lik.AjouterParam("@ref",row.Cells["REFERENCE"].Text);
+			bd.AjouterParam("@ref",row.Cells["REFERENCE"].Text);
 			lib=row.Cells["LIBELLE"].Text.Trim();
 			
 			// Only the first 30 characters of the label are compared, so labels differing after
@@ -773,17 +773,17 @@ private void AffecterNumCli()
 			if(lib.Length>30) 
 		  lib=lib.Substring(0,30);
 			
-			lik.AjouterParam("@libelle",lib);
-			botbd.Clear();
-			  lik.DataAdapter.SelectCommand=lik.Cmd;
-			lik.DataAdapter.Fill(botbd);
+			bd.AjouterParam("@libelle",lib);
+			dt_doublons.Clear();
+			  bd.DataAdapter.SelectCommand=bd.Cmd;
+			bd.DataAdapter.Fill(dt_doublons);
 			// The match count is stored in Doublon and the row is coloured. iend sums the counts,
 			// so one row matching two entries adds 2.
-			if(Convert.ToInt32(botbd.Rows[0]["nb"])>0)
-			{iend+=Convert.ToInt32(botbd.Rows[0]["nb"]);
+			if(Convert.ToInt32(dt_doublons.Rows[0]["nb"])>0)
+			{iend+=Convert.ToInt32(dt_doublons.Rows[0]["nb"]);
 			row.Appearance.BackColor=coul_doublon;
 			doub=true;
-			row.Cells["Doublon"].Value=Convert.ToInt32(botbd.Rows[0]["nb"]);
+			row.Cells["Doublon"].Value=Convert.ToInt32(dt_doublons.Rows[0]["nb"]);
 		}
 		}
 		if(doub){MessageBox.Show(iend.ToString()+" doublons ont été trouvés ( même poste, libellé,date,référence,montant...), ils apparaissent en orangé dans le tableau");
