@@ -573,8 +573,8 @@ namespace BraleZo.ComptaPaye.COMPTA.affacturage
                     nomfic = "F" + dr["aff_emetteur"].ToString() + remise.ToString() + ".csv";
                 }
                 saveFileDialog1.FileName = nomfic;
-                string azma = dr["aff_emetteur"].ToString().Trim();
-                string azan = dr["pa_num_cli"].ToString().Trim();
+                string emetteur = dr["aff_emetteur"].ToString().Trim();
+                string num_cli = dr["pa_num_cli"].ToString().Trim();
                 string typeaff = dr["pa_code_afc"].ToString().Trim();
                 DateTime dtu = Convert.ToDateTime(dr["aff_date"]);
                 string datetra = dtu.ToString("yyyyMMdd");
@@ -629,7 +629,7 @@ namespace BraleZo.ComptaPaye.COMPTA.affacturage
                         // Fixed layout separated by ';'. The blank literals reserve the widths
                         // noted next to them. dr["aff_type"] is the remittance type, which is
                         // empty for remittances saved in the single-remittance mode.
-                        string lignefichier = azma + ";" + azan + ";" +
+                        string lignefichier = emetteur + ";" + num_cli + ";" +
                         datetra + ";D;" +
                         typeaff + ";" + dr["aff_type"].ToString() + ";EUR;0000000;" + code + ";" +
                         dev + ";" + num + ";" +
