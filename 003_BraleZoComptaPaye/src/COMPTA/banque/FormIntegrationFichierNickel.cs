@@ -205,12 +205,12 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             // that uses a comma as its decimal separator.
             decimal num7 = Convert.ToDecimal((this.feuille.Cells[(object) index3, (object) num4] as Microsoft.Office.Interop.Excel.Range).Text.ToString().Replace("€", "").Replace(".", ",").Trim());
             Infragistics.Win.UltraWinDataSource.UltraDataRow ultraDataRow = this.ultraDataSource1.Rows.Add();
-            ultraDataRow["DATE"] = (object) dateTime;
-            ultraDataRow["TYPE"] = (object) str2;
-            ultraDataRow["OBJET"] = (object) str3;
-            ultraDataRow["MONTANT"] = (object) num7;
+            ultraDataRow["DATE"] = dateTime;
+            ultraDataRow["TYPE"] = str2;
+            ultraDataRow["OBJET"] = str3;
+            ultraDataRow["MONTANT"] = num7;
             // LIGNE is the sheet row minus one, and it is used only in messages.
-            ultraDataRow["LIGNE"] = (object) (index3 - 1);
+            ultraDataRow["LIGNE"] = index3 - 1;
           }
           // This runs once per sheet, so account assignment and the "Chargement terminé" message
           // repeat for each sheet.
@@ -257,28 +257,28 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           // prefixes of this text.
           if (row.Cells["TYPE"].Text.ToUpper().StartsWith("COMMISSION VENTE PACK") || row.Cells["OBJET"].Text.ToUpper().StartsWith("COMMISSION VENTE PACK"))
           {
-            row.Cells["DEBIT"].Value = (object) this._cpt512nickel;
-            row.Cells["CREDIT"].Value = (object) this._cpt401fpe;
+            row.Cells["DEBIT"].Value = this._cpt512nickel;
+            row.Cells["CREDIT"].Value = this._cpt401fpe;
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("VENTE PACK") || row.Cells["OBJET"].Text.ToUpper().StartsWith("VENTE PACK"))
           {
-            row.Cells["CREDIT"].Value = (object) this._cpt512nickel;
-            row.Cells["DEBIT"].Value = (object) this._cpt401fpe;
+            row.Cells["CREDIT"].Value = this._cpt512nickel;
+            row.Cells["DEBIT"].Value = this._cpt401fpe;
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("RETRAIT AGENCE") || row.Cells["OBJET"].Text.ToUpper().StartsWith("RETRAIT AGENCE") || row.Cells["TYPE"].Text.ToUpper().StartsWith("RETRAIT CASH") || row.Cells["OBJET"].Text.ToUpper().StartsWith("RETRAIT CASH"))
           {
-            row.Cells["DEBIT"].Value = (object) this._cpt512nickel;
-            row.Cells["CREDIT"].Value = (object) this._cpt467nickel;
+            row.Cells["DEBIT"].Value = this._cpt512nickel;
+            row.Cells["CREDIT"].Value = this._cpt467nickel;
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("COMMISSION") || row.Cells["OBJET"].Text.ToUpper().StartsWith("COMMISSION") || row.Cells["TYPE"].Text.ToUpper().StartsWith("BONUS") || row.Cells["OBJET"].Text.ToUpper().StartsWith("BONUS") || row.Cells["TYPE"].Text.ToUpper().StartsWith("OPERATIONS DIV") || row.Cells["OBJET"].Text.ToUpper().StartsWith("OPERATIONS DIV") || row.Cells["TYPE"].Text.ToLower().StartsWith("opérations div") || row.Cells["OBJET"].Text.ToLower().StartsWith("opérations div") || row.Cells["TYPE"].Text.ToLower().StartsWith("frais nickel") || row.Cells["OBJET"].Text.ToLower().StartsWith("frais nickel") || row.Cells["TYPE"].Text.ToUpper().StartsWith("BOOST") || row.Cells["OBJET"].Text.ToUpper().StartsWith("BOOST"))
           {
-            row.Cells["DEBIT"].Value = (object) this._cpt512nickel;
-            row.Cells["CREDIT"].Value = (object) this._cpt706comm;
+            row.Cells["DEBIT"].Value = this._cpt512nickel;
+            row.Cells["CREDIT"].Value = this._cpt706comm;
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("DEPOT AGENCE") || row.Cells["OBJET"].Text.ToUpper().StartsWith("DEPOT AGENCE") || row.Cells["TYPE"].Text.ToUpper().StartsWith("DEPOT CASH") || row.Cells["OBJET"].Text.ToUpper().StartsWith("DEPOT CASH"))
           {
-            row.Cells["CREDIT"].Value = (object) this._cpt512nickel;
-            row.Cells["DEBIT"].Value = (object) this._cpt467nickel;
+            row.Cells["CREDIT"].Value = this._cpt512nickel;
+            row.Cells["DEBIT"].Value = this._cpt467nickel;
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("ANNULATION DEPOT") || row.Cells["OBJET"].Text.ToUpper().StartsWith("ANNULATION") || row.Cells["TYPE"].Text.ToLower().StartsWith("annulation dépot") || row.Cells["OBJET"].Text.ToLower().StartsWith("annulation dépot"))
           {
@@ -286,29 +286,29 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             // commission account.
             if (num > new Decimal())
             {
-              row.Cells["DEBIT"].Value = (object) this._cpt512nickel;
-              row.Cells["CREDIT"].Value = (object) this._cpt467nickel;
+              row.Cells["DEBIT"].Value = this._cpt512nickel;
+              row.Cells["CREDIT"].Value = this._cpt467nickel;
             }
             else
             {
-              row.Cells["CREDIT"].Value = (object) this._cpt512nickel;
-              row.Cells["DEBIT"].Value = (object) this._cpt706comm;
+              row.Cells["CREDIT"].Value = this._cpt512nickel;
+              row.Cells["DEBIT"].Value = this._cpt706comm;
             }
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("ACHAT POINT NICKEL") || row.Cells["OBJET"].Text.ToUpper().StartsWith("ACHAT POINT NICKEL") || row.Cells["TYPE"].Text.ToUpper().StartsWith("ACHAT"))
           {
-            row.Cells["CREDIT"].Value = (object) this._cpt511nickel;
-            row.Cells["DEBIT"].Value = (object) this._cpt512nickel;
+            row.Cells["CREDIT"].Value = this._cpt511nickel;
+            row.Cells["DEBIT"].Value = this._cpt512nickel;
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("VIREMENT") || row.Cells["OBJET"].Text.ToUpper().StartsWith("VIREMENT"))
           {
-            row.Cells["CREDIT"].Value = (object) this._cpt512versement;
-            row.Cells["DEBIT"].Value = (object) this._cpt512nickel;
+            row.Cells["CREDIT"].Value = this._cpt512versement;
+            row.Cells["DEBIT"].Value = this._cpt512nickel;
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("FRAIS COTISATION ANNUELLE") || row.Cells["OBJET"].Text.ToUpper().StartsWith("FRAIS COTISATION ANNUELLE"))
           {
-            row.Cells["DEBIT"].Value = (object) this._cpt512nickel;
-            row.Cells["CREDIT"].Value = (object) this._cpt706comm;
+            row.Cells["DEBIT"].Value = this._cpt512nickel;
+            row.Cells["CREDIT"].Value = this._cpt706comm;
           }
           else
           {
@@ -336,7 +336,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
         if (this._cpt512versement.ToString().StartsWith("512"))
         {
           classBd.Cmd.CommandText = "select bs_journal from banque_societe where bs_poste=@bs_poste ";
-          classBd.AjouterParam("@bs_poste", (object) this._cpt512versement);
+          classBd.AjouterParam("@bs_poste", this._cpt512versement);
           DataTable dataTable = new DataTable();
           classBd.DataAdapter.SelectCommand = classBd.Cmd;
           int num = (int) classBd.DataAdapter.Fill(dataTable);
@@ -359,32 +359,32 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
         classBd.Cmd.CommandText = "insert into ecriture_comptable  (ec_poste,ec_date_ecr,ec_journal,ec_code_ana,ec_libelle, ec_ref,ec_montant,ec_deb_cred,ec_lettrage,ec_date_let,ec_util, ec_date_util,ec_exo_cpt,ec_ag,ec_lt,ec_date_valid ) values (@ec_poste,@ec_date_ecr,@ec_journal,@ec_code_ana,@ec_libelle, @ec_ref,@ec_montant,@ec_deb_cred,@ec_lettrage,@ec_date_let,@ec_util, @ec_date_util,@ec_exo_cpt,@ec_ag,@ec_lt,@ec_date_valid )";
         // These are declared once, before the loop. Each row then supplies the date, amount,
         // label, account and side before every ExecuteNonQuery.
-        classBd.AjouterParam("@ec_poste", (object) DBNull.Value);
-        classBd.AjouterParam("@date_ecr", (object) DBNull.Value);
-        classBd.AjouterParam("@ec_journal", (object) this._jo);
-        classBd.AjouterParam("@ec_code_ana", (object) DBNull.Value);
-        classBd.AjouterParam("@ec_libelle", (object) DBNull.Value);
-        classBd.AjouterParam("@ec_ref", (object) DBNull.Value);
-        classBd.AjouterParam("@ec_montant", (object) DBNull.Value);
-        classBd.AjouterParam("@ec_deb_cred", (object) DBNull.Value);
-        classBd.AjouterParam("@ec_lettrage", (object) DBNull.Value);
-        classBd.AjouterParam("@ec_date_let", (object) DBNull.Value);
-        classBd.AjouterParam("@ec_util", (object) BraleZo.Utilisateur.Class_user._id);
-        classBd.AjouterParam("@ec_date_util", (object) DateTime.Now);
-        classBd.AjouterParam("@ec_exo_cpt", (object) DBNull.Value);
-        classBd.AjouterParam("@ec_lt", (object) DBNull.Value);
-        classBd.AjouterParam("@ec_date_valid", (object) DBNull.Value);
+        classBd.AjouterParam("@ec_poste", DBNull.Value);
+        classBd.AjouterParam("@date_ecr", DBNull.Value);
+        classBd.AjouterParam("@ec_journal", this._jo);
+        classBd.AjouterParam("@ec_code_ana", DBNull.Value);
+        classBd.AjouterParam("@ec_libelle", DBNull.Value);
+        classBd.AjouterParam("@ec_ref", DBNull.Value);
+        classBd.AjouterParam("@ec_montant", DBNull.Value);
+        classBd.AjouterParam("@ec_deb_cred", DBNull.Value);
+        classBd.AjouterParam("@ec_lettrage", DBNull.Value);
+        classBd.AjouterParam("@ec_date_let", DBNull.Value);
+        classBd.AjouterParam("@ec_util", BraleZo.Utilisateur.Class_user._id);
+        classBd.AjouterParam("@ec_date_util", DateTime.Now);
+        classBd.AjouterParam("@ec_exo_cpt", DBNull.Value);
+        classBd.AjouterParam("@ec_lt", DBNull.Value);
+        classBd.AjouterParam("@ec_date_valid", DBNull.Value);
         // This is computed once, before the loop, so every line of every row posted in this call
         // carries the same @ec_ag value.
-        classBd.AjouterParam("@ec_ag", (object) Class_var.Calculer_num_ecriture(classBd));
+        classBd.AjouterParam("@ec_ag", Class_var.Calculer_num_ecriture(classBd));
         foreach (UltraGridRow row in this.ultraGrid.Rows)
         {
           decimal num1 = Convert.ToDecimal(row.Cells["MONTANT"].Value);
-          classBd.AjouterParam("@ec_date_ecr", (object) Convert.ToDateTime(row.Cells["DATE"].Value).Date);
+          classBd.AjouterParam("@ec_date_ecr", Convert.ToDateTime(row.Cells["DATE"].Value).Date);
           // The amount is always stored without its sign. The direction is carried only by
           // ec_deb_cred ("D" or "C"), so each row posts two or more lines of equal total, one on
           // each side.
-          classBd.AjouterParam("@ec_montant", (object) Math.Abs(Convert.ToDecimal(row.Cells["MONTANT"].Value)));
+          classBd.AjouterParam("@ec_montant", Math.Abs(Convert.ToDecimal(row.Cells["MONTANT"].Value)));
           string str1 = row.Cells["OBJET"].Text.ToString();
           // The OBJET column is used as the label, falling back to TYPE when OBJET is blank. The
           // label is then cut to 30 characters.
@@ -392,20 +392,20 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             str1 = row.Cells["TYPE"].Text.ToString();
           if (str1.Length > 30)
             str1 = str1.Substring(0, 30);
-          classBd.AjouterParam("@ec_libelle", (object) str1);
+          classBd.AjouterParam("@ec_libelle", str1);
           // A positive amount debits the account account and anything else credits it. A zero
           // amount therefore takes the credit branch, and the checks for each type below then
           // treat it as non-positive.
           if (num1 > new Decimal())
           {
-            classBd.AjouterParam("@ec_poste", (object) this._cpt512nickel);
-            classBd.AjouterParam("@ec_deb_cred", (object) "D");
+            classBd.AjouterParam("@ec_poste", this._cpt512nickel);
+            classBd.AjouterParam("@ec_deb_cred", "D");
             int num2 = classBd.Cmd.ExecuteNonQuery();
           }
           else
           {
-            classBd.AjouterParam("@ec_poste", (object) this._cpt512nickel);
-            classBd.AjouterParam("@ec_deb_cred", (object) "C");
+            classBd.AjouterParam("@ec_poste", this._cpt512nickel);
+            classBd.AjouterParam("@ec_deb_cred", "C");
             int num2 = classBd.Cmd.ExecuteNonQuery();
           }
           // The order of these tests must match IndiquerComptes. "COMMISSION VENTE PACK" has to be
@@ -415,8 +415,8 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           {
             if (num1 > new Decimal())
             {
-              classBd.AjouterParam("@ec_poste", (object) this._cpt401fpe);
-              classBd.AjouterParam("@ec_deb_cred", (object) "C");
+              classBd.AjouterParam("@ec_poste", this._cpt401fpe);
+              classBd.AjouterParam("@ec_deb_cred", "C");
               int num2 = classBd.Cmd.ExecuteNonQuery();
             }
             else
@@ -431,8 +431,8 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           {
             if (num1 < new Decimal())
             {
-              classBd.AjouterParam("@ec_poste", (object) this._cpt401fpe);
-              classBd.AjouterParam("@ec_deb_cred", (object) "D");
+              classBd.AjouterParam("@ec_poste", this._cpt401fpe);
+              classBd.AjouterParam("@ec_deb_cred", "D");
               int num2 = classBd.Cmd.ExecuteNonQuery();
             }
             else
@@ -447,8 +447,8 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           {
             if (num1 > new Decimal())
             {
-              classBd.AjouterParam("@ec_poste", (object) this._cpt467nickel);
-              classBd.AjouterParam("@ec_deb_cred", (object) "C");
+              classBd.AjouterParam("@ec_poste", this._cpt467nickel);
+              classBd.AjouterParam("@ec_deb_cred", "C");
               int num2 = classBd.Cmd.ExecuteNonQuery();
             }
             else
@@ -472,19 +472,19 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                 // rounding.
                 decimal num2 = Math.Round(d / 1.085M, 2, MidpointRounding.AwayFromZero);
                 decimal num3 = d - num2;
-                classBd.AjouterParam("@ec_montant", (object) num2);
-                classBd.AjouterParam("@ec_poste", (object) this._cpt706comm);
-                classBd.AjouterParam("@ec_deb_cred", (object) "C");
+                classBd.AjouterParam("@ec_montant", num2);
+                classBd.AjouterParam("@ec_poste", this._cpt706comm);
+                classBd.AjouterParam("@ec_deb_cred", "C");
                 int num4 = classBd.Cmd.ExecuteNonQuery();
-                classBd.AjouterParam("@ec_montant", (object) num3);
-                classBd.AjouterParam("@ec_poste", (object) 44571000);
-                classBd.AjouterParam("@ec_deb_cred", (object) "C");
+                classBd.AjouterParam("@ec_montant", num3);
+                classBd.AjouterParam("@ec_poste", 44571000);
+                classBd.AjouterParam("@ec_deb_cred", "C");
                 int num5 = classBd.Cmd.ExecuteNonQuery();
               }
               else
               {
-                classBd.AjouterParam("@ec_poste", (object) this._cpt706comm);
-                classBd.AjouterParam("@ec_deb_cred", (object) "C");
+                classBd.AjouterParam("@ec_poste", this._cpt706comm);
+                classBd.AjouterParam("@ec_deb_cred", "C");
                 int num2 = classBd.Cmd.ExecuteNonQuery();
               }
             }
@@ -500,8 +500,8 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           {
             if (num1 < new Decimal())
             {
-              classBd.AjouterParam("@ec_poste", (object) this._cpt467nickel);
-              classBd.AjouterParam("@ec_deb_cred", (object) "D");
+              classBd.AjouterParam("@ec_poste", this._cpt467nickel);
+              classBd.AjouterParam("@ec_deb_cred", "D");
               int num2 = classBd.Cmd.ExecuteNonQuery();
             }
             else
@@ -518,13 +518,13 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             // the matching line is chosen by the sign.
             if (num1 < new Decimal())
             {
-              classBd.AjouterParam("@ec_poste", (object) this._cpt706comm);
-              classBd.AjouterParam("@ec_deb_cred", (object) "D");
+              classBd.AjouterParam("@ec_poste", this._cpt706comm);
+              classBd.AjouterParam("@ec_deb_cred", "D");
             }
             else
             {
-              classBd.AjouterParam("@ec_poste", (object) this._cpt467nickel);
-              classBd.AjouterParam("@ec_deb_cred", (object) "C");
+              classBd.AjouterParam("@ec_poste", this._cpt467nickel);
+              classBd.AjouterParam("@ec_deb_cred", "C");
             }
             int num2 = classBd.Cmd.ExecuteNonQuery();
           }
@@ -532,8 +532,8 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           {
             if (num1 > new Decimal())
             {
-              classBd.AjouterParam("@ec_poste", (object) this._cpt511nickel);
-              classBd.AjouterParam("@ec_deb_cred", (object) "C");
+              classBd.AjouterParam("@ec_poste", this._cpt511nickel);
+              classBd.AjouterParam("@ec_deb_cred", "C");
               int num2 = classBd.Cmd.ExecuteNonQuery();
             }
             else
@@ -553,25 +553,25 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
               // credit of the account in the bank's own journal, which was looked up above.
               if (this._cpt512versement.ToString().StartsWith("58"))
               {
-                classBd.AjouterParam("@ec_poste", (object) this._cpt512versement);
-                classBd.AjouterParam("@ec_deb_cred", (object) "C");
+                classBd.AjouterParam("@ec_poste", this._cpt512versement);
+                classBd.AjouterParam("@ec_deb_cred", "C");
                 int num2 = classBd.Cmd.ExecuteNonQuery();
               }
               else
               {
-                classBd.AjouterParam("@ec_poste", (object) 58000000);
-                classBd.AjouterParam("@ec_deb_cred", (object) "C");
+                classBd.AjouterParam("@ec_poste", 58000000);
+                classBd.AjouterParam("@ec_deb_cred", "C");
                 int num2 = classBd.Cmd.ExecuteNonQuery();
-                classBd.AjouterParam("@ec_journal", (object) str);
-                classBd.AjouterParam("@ec_poste", (object) 58000000);
-                classBd.AjouterParam("@ec_deb_cred", (object) "D");
+                classBd.AjouterParam("@ec_journal", str);
+                classBd.AjouterParam("@ec_poste", 58000000);
+                classBd.AjouterParam("@ec_deb_cred", "D");
                 int num3 = classBd.Cmd.ExecuteNonQuery();
-                classBd.AjouterParam("@ec_poste", (object) this._cpt512versement);
-                classBd.AjouterParam("@ec_deb_cred", (object) "C");
+                classBd.AjouterParam("@ec_poste", this._cpt512versement);
+                classBd.AjouterParam("@ec_deb_cred", "C");
                 int num4 = classBd.Cmd.ExecuteNonQuery();
                 // This restores the import journal so the rows that follow are not posted under
                 // the bank journal.
-                classBd.AjouterParam("@ec_journal", (object) this._jo);
+                classBd.AjouterParam("@ec_journal", this._jo);
               }
             }
             else
