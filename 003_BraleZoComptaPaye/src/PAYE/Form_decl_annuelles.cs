@@ -41,7 +41,7 @@ namespace BraleZo.ComptaPaye.PAYE
             // Row 0 of infos_paye must exist once the adapter has filled it. The same company
             // block is copied into all three report headers and, through CopierLabel, into every
             // extra page.
-            string str = Class_societe._nom_courant.Trim() + "\n" + Class_societe._raison_sociale.Trim() + " " + Class_societe._forme_juridique + "\n" + Class_societe._adresse1.Trim() + " " + (object)Class_societe._cpost + " " + Class_societe._bdis + "\nSiret : " + Class_societe._siret + "\nAPE : " + this.compta_paye_DataSet1.infos_paye.Rows[0]["ip_code_ape"];
+            string str = Class_societe._nom_courant.Trim() + "\n" + Class_societe._raison_sociale.Trim() + " " + Class_societe._forme_juridique + "\n" + Class_societe._adresse1.Trim() + " " + Class_societe._cpost + " " + Class_societe._bdis + "\nSiret : " + Class_societe._siret + "\nAPE : " + this.compta_paye_DataSet1.infos_paye.Rows[0]["ip_code_ape"];
             this.soc_dass_label1.Text = str;
             this.soc_jo_label3.Text = str;
             this.soc_label1.Text = str;
@@ -56,17 +56,17 @@ namespace BraleZo.ComptaPaye.PAYE
                 this.crr_dataGridView1.Rows.Clear();
                 this.dass1_dataGridView1.Rows.Clear();
                 this.jo_dataGridView1.Rows.Clear();
-                this.titre_crr_label.Text = "CRR : ETAT NOMINATIF DES SALAIRES " + (object)this._date.Year;
-                this.titre_dass_label2.Text = "D.D.A.S.1 " + (object)this._date.Year;
-                this.titre_jo_label4.Text = "JOURNAL DE PAYE " + (object)this._date.Year;
+                this.titre_crr_label.Text = "CRR : ETAT NOMINATIF DES SALAIRES " + this._date.Year;
+                this.titre_dass_label2.Text = "D.D.A.S.1 " + this._date.Year;
+                this.titre_jo_label4.Text = "JOURNAL DE PAYE " + this._date.Year;
                 // The query returns one row per person and employment, with contribution sums over
                 // pay periods lying fully inside [@deb, @fin]. Employments that ended before @deb
                 // are excluded. An employment still open has a null emp_date_fin.
                 classBd.Cmd.CommandText = "select pers_id,pers_nom,pers_prenom,pers_date_naiss,pers_civ,  pers_adr1,pers_adr2,pers_cpost,pers_BDIS,  sal_id,sal_situation,sal_nom_jf,sal_num_secu,sal_date_anciennete,  emp_libelle,emp_date_fin,emp_contrat,emp_code_motif,  sum(cotsal_tranche_B) as tranche_B ,sum(cotsal_tranche_A) as tranche_A,sum(cotsal_tranche_C) as tranche_C,  sum(cotsal_salaire_brut) as brut, sum(cotsal_total_heures) as total_heures ,emp_date_debut,  sum(cotsal_base_csg) as base_csg ,  sum(cotsal_salaire_imposable) as net_fisc,  sum(cotsal_salaire_net) as net_payer  from personne join salarie on pers_id=sal_pers  join emploi on emp_num_sala=sal_id and  ( emp_date_fin>=@deb or emp_date_fin is null)  join paye on paye_debut_periode>=@deb and paye_fin_periode<=@fin  join cotisation_sal on cotsal_num_paye=paye_id and cotsal_num_sala=sal_id and cotsal_num_emploi=emp_id   group by  pers_id,pers_nom,pers_prenom,pers_date_naiss,pers_civ,  pers_adr1,pers_adr2,pers_cpost,pers_BDIS,  sal_id,sal_situation,sal_nom_jf,sal_num_secu,sal_date_anciennete,  emp_libelle,emp_date_fin,emp_contrat,emp_code_motif,emp_date_debut  order by pers_nom,pers_prenom ";
-                classBd.AjouterParam("@deb", (object)this._date);
+                classBd.AjouterParam("@deb", this._date);
                 // @fin is the last day of the declared year. Example: _date 01/01/2023 gives
                 // 31/12/2023.
-                classBd.AjouterParam("@fin", (object)this._date.AddYears(1).AddDays(-1.0));
+                classBd.AjouterParam("@fin", this._date.AddYears(1).AddDays(-1.0));
                 classBd.DataAdapter.SelectCommand = classBd.Cmd;
                 // The table is cleared before Fill so that a second run with another year does not
                 // append to the previous rows.
@@ -105,21 +105,21 @@ namespace BraleZo.ComptaPaye.PAYE
                     int pageCrr = Math.DivRem(numLigne - 1, this.nbMaxCrr, out int _);
                     gridCrr = this.dataCrr[pageCrr];
                     gridCrr.Rows.Add();
-                    gridCrr.Rows[gridCrr.Rows.Count - 1].Tag = (object)row["sal_id"].ToString();
-                    gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_nir_Column1.Index].Value = (object)(row["sal_num_secu"].ToString() + "\n" + Convert.ToDateTime(row["pers_date_naiss"]).ToShortDateString());
+                    gridCrr.Rows[gridCrr.Rows.Count - 1].Tag = row["sal_id"].ToString();
+                    gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_nir_Column1.Index].Value = row["sal_num_secu"].ToString() + "\n" + Convert.ToDateTime(row["pers_date_naiss"]).ToShortDateString();
                     string nom = row["pers_nom"].ToString() + " " + row["pers_prenom"];
                     // For civility code 3, the CRR name shows the maiden name first and the
                     // current name on a second line, matching the "NOM MARITAL" header.
                     if (row["pers_civ"].ToString() == "3")
                         nom = row["sal_nom_jf"].ToString() + " " + row["pers_prenom"] + "\n" + row["pers_nom"];
-                    gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_NOM_Column1.Index].Value = (object)nom;
-                    gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_code_entree_sortie_column.Index].Value = (object)"EM";
-                    gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_date_entree_sortie_column.Index].Value = (object)Convert.ToDateTime(row["emp_date_debut"]).ToShortDateString();
+                    gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_NOM_Column1.Index].Value = nom;
+                    gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_code_entree_sortie_column.Index].Value = "EM";
+                    gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_date_entree_sortie_column.Index].Value = Convert.ToDateTime(row["emp_date_debut"]).ToShortDateString();
                     // A blank end date means the employment is still open. Only a closed one gets
                     // an exit date and an exit code under "EM".
                     if (row["emp_date_fin"].ToString().Trim() != "")
                     {
-                        gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_date_entree_sortie_column.Index].Value = (object)(Convert.ToDateTime(row["emp_date_debut"]).ToShortDateString() + "\n" + Convert.ToDateTime(row["emp_date_fin"]).ToShortDateString());
+                        gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_date_entree_sortie_column.Index].Value = Convert.ToDateTime(row["emp_date_debut"]).ToShortDateString() + "\n" + Convert.ToDateTime(row["emp_date_fin"]).ToShortDateString();
                         string codeSortie = "";
                         // An end reason code outside this list leaves the exit code blank, and the
                         // cell then reads only "EM".
@@ -147,7 +147,7 @@ namespace BraleZo.ComptaPaye.PAYE
                                 codeSortie = "";
                                 break;
                         }
-                        gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_code_entree_sortie_column.Index].Value = (object)("EM\n" + codeSortie);
+                        gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_code_entree_sortie_column.Index].Value = "EM\n" + codeSortie;
                     }
                     // Amounts are rounded to whole units half away from zero before being
                     // displayed and summed. The int totals are therefore sums of rounded values,
@@ -157,9 +157,9 @@ namespace BraleZo.ComptaPaye.PAYE
                     int trancheB = (int)Math.Round(Convert.ToDecimal(row["tranche_B"]), 0, MidpointRounding.AwayFromZero);
                     int trancheC = (int)Math.Round(Convert.ToDecimal(row["tranche_C"]), 0, MidpointRounding.AwayFromZero);
                     int brut = (int)Math.Round(Convert.ToDecimal(row["brut"]), 0, MidpointRounding.AwayFromZero);
-                    gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_sit_column.Index].Value = (object)10;
-                    gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_salaire_total_column.Index].Value = (object)brut;
-                    gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_trancheA_column.Index].Value = (object)trancheA;
+                    gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_sit_column.Index].Value = 10;
+                    gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_salaire_total_column.Index].Value = brut;
+                    gridCrr.Rows[gridCrr.Rows.Count - 1].Cells[this.crr_trancheA_column.Index].Value = trancheA;
                     totalTrancheA += trancheA;
                     totalBrut += Convert.ToDecimal(row["brut"]);
                     totalBrutFisc += Convert.ToDecimal(row["brut"]);
@@ -168,22 +168,22 @@ namespace BraleZo.ComptaPaye.PAYE
                     // overwritten here so that an out-of-range page shows the row number and the
                     // array length in the error message.
                     int pageDass = Math.DivRem(numLigne - 1, this.nbMaxDass, out int _);
-                    contexte = "calcul page nb= " + (object)numLigne + " dataDass count=" + (object)this.dataDass.Length + " pagedass=" + (object)pageDass;
+                    contexte = "calcul page nb= " + numLigne + " dataDass count=" + this.dataDass.Length + " pagedass=" + pageDass;
                     gridDass = this.dataDass[pageDass];
                     gridDass.Rows.Add();
-                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_mat_Column1.Index].Value = (object)row["sal_id"].ToString();
-                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_secu_column.Index].Value = (object)row["sal_num_secu"].ToString();
-                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_identite.Index].Value = (object)(row["pers_nom"].ToString().Trim() + " " + row["pers_prenom"].ToString().Trim() + "\n" + row["pers_adr1"].ToString().Replace("  ", " ").Trim() + " " + row["pers_cpost"].ToString().Trim() + " " + row["pers_bdis"].ToString().Trim());
-                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_heures_column.Index].Value = (object)Math.Round(Convert.ToDecimal(row["total_heures"]), 0, MidpointRounding.AwayFromZero);
+                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_mat_Column1.Index].Value = row["sal_id"].ToString();
+                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_secu_column.Index].Value = row["sal_num_secu"].ToString();
+                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_identite.Index].Value = row["pers_nom"].ToString().Trim() + " " + row["pers_prenom"].ToString().Trim() + "\n" + row["pers_adr1"].ToString().Replace("  ", " ").Trim() + " " + row["pers_cpost"].ToString().Trim() + " " + row["pers_bdis"].ToString().Trim();
+                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_heures_column.Index].Value = Math.Round(Convert.ToDecimal(row["total_heures"]), 0, MidpointRounding.AwayFromZero);
                     // An employment begun before 1 January of the declared year shows "X" instead
                     // of a date.
                     string entree = Convert.ToDateTime(row["emp_date_debut"]) < this._date ? "X" : Convert.ToDateTime(row["emp_date_debut"]).ToShortDateString();
-                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_entree_column.Index].Value = (object)(entree + "\n" + row["emp_libelle"].ToString().Trim());
+                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_entree_column.Index].Value = entree + "\n" + row["emp_libelle"].ToString().Trim();
                     string cipdz = "C";
                     // Contract type "T" maps to "P". Every other type, including APE, stays "C".
                     if (row["emp_contrat"].ToString().ToUpper() == "T")
                         cipdz = "P";
-                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_cipdz_column.Index].Value = (object)cipdz;
+                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_cipdz_column.Index].Value = cipdz;
                     // This zeroing runs after the CRR cell and totalBrut/totalBrutFisc were
                     // already filled from the raw amount. So only the DASS and journal cells and
                     // the per-row deductions see 0 for an APE contract.
@@ -191,36 +191,36 @@ namespace BraleZo.ComptaPaye.PAYE
                         brut = 0;
                     int baseCsg = (int)Math.Round(Convert.ToDecimal(row["base_csg"]), 0, MidpointRounding.AwayFromZero);
                     totalBaseCsg += baseCsg;
-                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_brut_csg_column.Index].Value = (object)(brut.ToString() + "\n" + baseCsg.ToString());
-                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_secu_plafond_column.Index].Value = (object)trancheA;
+                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_brut_csg_column.Index].Value = brut.ToString() + "\n" + baseCsg.ToString();
+                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_secu_plafond_column.Index].Value = trancheA;
                     int netFisc = (int)Math.Round(Convert.ToDecimal(row["net_fisc"]), 0, MidpointRounding.AwayFromZero);
                     totalNetFisc += netFisc;
-                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_brut_fisc_column.Index].Value = (object)(brut.ToString() + "\n" + netFisc.ToString());
+                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_brut_fisc_column.Index].Value = brut.ToString() + "\n" + netFisc.ToString();
                     // The taxable base is the share of gross pay not covered by the prorata
                     // percentage, rounded half away from zero. Example: prorata 40 and brut 10000
                     // give (100 - 40) / 100 * 10000 = 6000. This uses brut after the APE zeroing
                     // above, so an APE contract adds 0 here.
                     int baseTax = (int)Math.Round((new Decimal(100) - prorata) / new Decimal(100) * (Decimal)brut, 0, MidpointRounding.AwayFromZero);
                     totalBaseTax += baseTax;
-                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_base_taxsal_column.Index].Value = (object)baseTax;
+                    gridDass.Rows[gridDass.Rows.Count - 1].Cells[this.dass1_base_taxsal_column.Index].Value = baseTax;
                     // This uses the same page-index rule again, with 23 per page. Each report
                     // pages on its own, so one employee can sit on different page numbers in the
                     // three reports.
                     int pageJournal = Math.DivRem(numLigne - 1, this.nbMaxJournal, out int _);
                     gridJournal = this.dataJournal[pageJournal];
                     gridJournal.Rows.Add();
-                    gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_mat_column.Index].Value = (object)row["sal_id"].ToString();
-                    gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_secu_column.Index].Value = (object)row["sal_num_secu"].ToString();
-                    gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_identite_column.Index].Value = (object)(row["pers_nom"].ToString().Trim() + " " + row["pers_prenom"].ToString().Trim() + "\n" + row["pers_adr1"].ToString().Replace("  ", " ").Trim() + " " + row["pers_cpost"].ToString().Trim() + " " + row["pers_bdis"].ToString().Trim());
-                    gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_heures_column.Index].Value = (object)Math.Round(Convert.ToDecimal(row["total_heures"]), 0, MidpointRounding.AwayFromZero);
+                    gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_mat_column.Index].Value = row["sal_id"].ToString();
+                    gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_secu_column.Index].Value = row["sal_num_secu"].ToString();
+                    gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_identite_column.Index].Value = row["pers_nom"].ToString().Trim() + " " + row["pers_prenom"].ToString().Trim() + "\n" + row["pers_adr1"].ToString().Replace("  ", " ").Trim() + " " + row["pers_cpost"].ToString().Trim() + " " + row["pers_bdis"].ToString().Trim();
+                    gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_heures_column.Index].Value = Math.Round(Convert.ToDecimal(row["total_heures"]), 0, MidpointRounding.AwayFromZero);
                     // Deductions are brut minus the rounded taxable net. The per-row cell and
                     // totalRetenues use the same formula, so the column sums to the total.
-                    gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_retenues_ded_column.Index].Value = (object)(brut - (int)Math.Round(Convert.ToDecimal(row["net_fisc"]), 0, MidpointRounding.AwayFromZero)).ToString();
-                    gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_brut_net_fisc_column.Index].Value = (object)(brut.ToString() + "\n" + netFisc.ToString());
+                    gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_retenues_ded_column.Index].Value = (brut - (int)Math.Round(Convert.ToDecimal(row["net_fisc"]), 0, MidpointRounding.AwayFromZero)).ToString();
+                    gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_brut_net_fisc_column.Index].Value = brut.ToString() + "\n" + netFisc.ToString();
                     // The second line is net to pay minus taxable net, summed into totalDivers. It
                     // is negative when the net paid is below the taxable net.
                     string netPayer = ((int)Math.Round(Convert.ToDecimal(row["net_payer"]), 0, MidpointRounding.AwayFromZero)).ToString() + "\n" + ((int)Math.Round(Convert.ToDecimal(row["net_payer"]), 0, MidpointRounding.AwayFromZero) - Convert.ToInt32(netFisc)).ToString();
-                    gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_net_apayer_column.Index].Value = (object)netPayer;
+                    gridJournal.Rows[gridJournal.Rows.Count - 1].Cells[this.jo_net_apayer_column.Index].Value = netPayer;
                     totalNetPayer += (int)Math.Round(Convert.ToDecimal(row["net_payer"]), 0, MidpointRounding.AwayFromZero);
                     totalDivers += (int)Math.Round(Convert.ToDecimal(row["net_payer"]), 0, MidpointRounding.AwayFromZero) - Convert.ToInt32(netFisc);
                     totalRetenues += brut - (int)Math.Round(Convert.ToDecimal(row["net_fisc"]), 0, MidpointRounding.AwayFromZero);
@@ -253,7 +253,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Any failure is reported with the last contexte value, which names the employee
                 // or the page computation in progress.
-                ClassErreur.Erreur(contexte + "\n" + ex.ToString(), Class_societe._nom_courant + " " + (object)602);
+                ClassErreur.Erreur(contexte + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
             }
         }
 
@@ -289,7 +289,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         Panel panel = new Panel();
                         // The tag "O" marks panels created at run time, as opposed to the designer
                         // panels.
-                        panel.Tag = (object)"O";
+                        panel.Tag = "O";
                         this.Controls.Add((Control)panel);
                         panel.Left = this.panel_crr.Left;
                         panel.Size = this.panel_crr.Size;
@@ -331,7 +331,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     for (int index = 1; index < num1; ++index)
                     {
                         Panel panel = new Panel();
-                        panel.Tag = (object)"O";
+                        panel.Tag = "O";
                         this.Controls.Add((Control)panel);
                         panel.Left = this.panel_dass.Left;
                         panel.Size = this.panel_dass.Size;
@@ -376,7 +376,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 for (int index = 1; index < num3; ++index)
                 {
                     Panel panel = new Panel();
-                    panel.Tag = (object)"O";
+                    panel.Tag = "O";
                     this.Controls.Add((Control)panel);
                     panel.Left = this.panel_journal_paye.Left;
                     panel.Size = this.panel_journal_paye.Size;
@@ -406,7 +406,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (object)602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
             }
         }
 
@@ -424,7 +424,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (object)602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
             }
         }
 
@@ -478,7 +478,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (object)602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
             }
         }
 
@@ -491,12 +491,12 @@ namespace BraleZo.ComptaPaye.PAYE
             try
             {
                 Form printForm = (Form)new PrintForm((Form)this, true);
-                printForm.Name = "DECLARATIONS ANNUELLES " + (object)this._date.Year;
+                printForm.Name = "DECLARATIONS ANNUELLES " + this._date.Year;
                 printForm.ShowDialog();
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (object)602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
             }
         }
 
@@ -519,12 +519,12 @@ namespace BraleZo.ComptaPaye.PAYE
                     year += 1900;
                 // _date must be set before Charger_infos_crr, which derives the query bounds and
                 // titles from it.
-                this._date = Convert.ToDateTime("01/01/" + (object)year);
+                this._date = Convert.ToDateTime("01/01/" + year);
                 this.Charger_infos_crr();
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (object)602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
             }
         }
     }
