@@ -33,7 +33,7 @@ namespace BraleZo.ComptaPaye.PAYE
         classBd.Cmd.CommandText = "select * from taux_cotisation where tc_debut_periode in " + "(select max(tc_debut_periode) from taux_cotisation where tc_debut_periode" + "<@date)";
         // The current start date is passed as a parameter rather than concatenated. date_debut_cot
         // is the cursor that each step moves from.
-        classBd.AjouterParam("@date", (object) this.date_debut_cot);
+        classBd.AjouterParam("@date", this.date_debut_cot);
         classBd.DataAdapter.SelectCommand = classBd.Cmd;
         DataTable dataTable = new DataTable();
         try
@@ -122,9 +122,9 @@ namespace BraleZo.ComptaPaye.PAYE
             this.plaf_ss_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_tranche_A"]);
             // The tranche ceilings go through Value as strings, and DBNull becomes an empty
             // string. The numeric boxes above and below take Text.
-            this.tranche_2_ultraMaskedEdit1.Value = (object) Convert.ToString(dataTable.Rows[0]["tc_tranche_2"]);
-            this.tranche_B_ultraMaskedEdit1.Value = (object) Convert.ToString(dataTable.Rows[0]["tc_tranche_B"]);
-            this.tranche_C_ultraMaskedEdit2.Value = (object) Convert.ToString(dataTable.Rows[0]["tc_tranche_C"]);
+            this.tranche_2_ultraMaskedEdit1.Value = Convert.ToString(dataTable.Rows[0]["tc_tranche_2"]);
+            this.tranche_B_ultraMaskedEdit1.Value = Convert.ToString(dataTable.Rows[0]["tc_tranche_B"]);
+            this.tranche_C_ultraMaskedEdit2.Value = Convert.ToString(dataTable.Rows[0]["tc_tranche_C"]);
             this.mal_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_maladie_po"]);
             this.mal_pp_numericbox.Text = Convert.ToString(dataTable.Rows[0]["tc_maladie_pp"]);
             this.vieil_plaf_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_vieillesse_po_plaf"]);
@@ -140,7 +140,7 @@ namespace BraleZo.ComptaPaye.PAYE
             // This goes through a string, so a DBNull rate becomes an empty string and
             // Convert.ToDecimal throws. The catch below then logs it, and the fields filled before
             // this line keep their new values.
-            this.base_csg_ultraMaskedEdit1.Value = (object) Convert.ToDecimal(Convert.ToString(dataTable.Rows[0]["tc_taux_base_csg"]));
+            this.base_csg_ultraMaskedEdit1.Value = Convert.ToDecimal(Convert.ToString(dataTable.Rows[0]["tc_taux_base_csg"]));
             this.csg_ded_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_csg_ded_impo_po"]);
             this.csg_non_ded_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_csg_non_ded_impo_po"]);
             this.crds_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_crds_po"]);
@@ -211,7 +211,7 @@ namespace BraleZo.ComptaPaye.PAYE
         {
           // Every failure in the fill or the field conversions is passed to ClassErreur with the
           // current company name and code 602. Both loaders use the same code.
-          ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (object) 602);
+          ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
         }
       }
     }
@@ -235,7 +235,7 @@ namespace BraleZo.ComptaPaye.PAYE
         // query returns rows with that date. If there is none, the subquery yields NULL, "in
         // (NULL)" matches nothing, and the empty-table message is shown.
         classBd.Cmd.CommandText = "select * from taux_cotisation where tc_debut_periode in " + "(select min(tc_debut_periode) from taux_cotisation where tc_debut_periode>@date)";
-        classBd.AjouterParam("@date", (object) this.date_debut_cot);
+        classBd.AjouterParam("@date", this.date_debut_cot);
         classBd.DataAdapter.SelectCommand = classBd.Cmd;
         DataTable dataTable = new DataTable();
         try
@@ -287,9 +287,9 @@ namespace BraleZo.ComptaPaye.PAYE
             this.smic_mens_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_smic_mensuel"]);
             this.smic_horaire_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_smic_horaire"]);
             this.plaf_ss_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_tranche_A"]);
-            this.tranche_2_ultraMaskedEdit1.Value = (object) Convert.ToString(dataTable.Rows[0]["tc_tranche_2"]);
-            this.tranche_B_ultraMaskedEdit1.Value = (object) Convert.ToString(dataTable.Rows[0]["tc_tranche_B"]);
-            this.tranche_C_ultraMaskedEdit2.Value = (object) Convert.ToString(dataTable.Rows[0]["tc_tranche_C"]);
+            this.tranche_2_ultraMaskedEdit1.Value = Convert.ToString(dataTable.Rows[0]["tc_tranche_2"]);
+            this.tranche_B_ultraMaskedEdit1.Value = Convert.ToString(dataTable.Rows[0]["tc_tranche_B"]);
+            this.tranche_C_ultraMaskedEdit2.Value = Convert.ToString(dataTable.Rows[0]["tc_tranche_C"]);
             this.mal_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_maladie_po"]);
             this.mal_pp_numericbox.Text = Convert.ToString(dataTable.Rows[0]["tc_maladie_pp"]);
             this.vieil_plaf_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_vieillesse_po_plaf"]);
@@ -304,7 +304,7 @@ namespace BraleZo.ComptaPaye.PAYE
             this.transport_pp_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_transport_pp"]);
             // A null tc_taux_base_csg makes this conversion throw a FormatException. The catch
             // reports it after the earlier boxes have already been updated.
-            this.base_csg_ultraMaskedEdit1.Value = (object) Convert.ToDecimal(Convert.ToString(dataTable.Rows[0]["tc_taux_base_csg"]));
+            this.base_csg_ultraMaskedEdit1.Value = Convert.ToDecimal(Convert.ToString(dataTable.Rows[0]["tc_taux_base_csg"]));
             this.csg_ded_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_csg_ded_impo_po"]);
             this.csg_non_ded_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_csg_non_ded_impo_po"]);
             this.crds_po_numericBox.Text = Convert.ToString(dataTable.Rows[0]["tc_crds_po"]);
@@ -377,7 +377,7 @@ namespace BraleZo.ComptaPaye.PAYE
         {
           // Errors from this loader are reported with the same 602 code as the previous-period
           // loader, so the log does not tell the two directions apart.
-          ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (object) 602);
+          ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
         }
       }
     }
