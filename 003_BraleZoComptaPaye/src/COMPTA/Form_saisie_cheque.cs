@@ -436,11 +436,11 @@ namespace BraleZo.ComptaPaye.COMPTA
                 // Calculer_num_ecriture running inside this transaction.
                 if (cBD.Cmd.Parameters.Contains("@ec_ag"))
                 {
-                    cBD.Cmd.Parameters["@ec_ag"].Value = (object)Class_var.Calculer_num_ecriture(cBD);
+                    cBD.Cmd.Parameters["@ec_ag"].Value = Class_var.Calculer_num_ecriture(cBD);
                 }
                 else
                 {
-                    cBD.AjouterParam("@ec_ag", (object)Class_var.Calculer_num_ecriture(cBD));
+                    cBD.AjouterParam("@ec_ag", Class_var.Calculer_num_ecriture(cBD));
                 }
 
                 string libelle = lib_ultraTextEditor.Text.Trim();
