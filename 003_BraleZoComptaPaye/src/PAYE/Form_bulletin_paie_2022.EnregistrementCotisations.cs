@@ -314,7 +314,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 cmd.AjouterParam("@mt_heures_sup", this.mt_h_sup_exo);
                 cmd.AjouterParam("@base_csg", Convert.ToDecimal(this.csg_non_ded_base_label.Text));
                 cmd.AjouterParam("@base_csg_hsup", Convert.ToDecimal(this.lab_csg_hsup_base.Text));
-                cmd.AjouterParam("@base_taxe_salaire", (object)this.base_taxe_sal);
+                cmd.AjouterParam("@base_taxe_salaire", this.base_taxe_sal);
                 // With lodeom, the Fillon column is 0 and the reduction goes to
                 // cotsal_montant_lodeom (see the lodeom block below). Without it, the Fillon
                 // column holds red_fillon minus the capped reduction_retraite. Example: 300.00 −
