@@ -61,9 +61,9 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                     }
 
 
-                    var nb_trouv = (int)0;
+                    var nb_trouv = 0;
                     var flag_debut = false;
-                    var num_ligne = (int)0;
+                    var num_ligne = 0;
                     UltraWinGrid.UltraGridRow row_grille = null;
 
 
@@ -536,7 +536,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                 nvo_solde = solde_dernier_pointage;
 
 
-                var num_ligne = (int)0;
+                var num_ligne = 0;
                 UltraWinGrid.UltraGridRow row_grille = null;
 
 
