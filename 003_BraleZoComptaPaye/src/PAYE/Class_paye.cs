@@ -980,7 +980,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 // With no data for the previous year, only the current year's average decides.
                 if (eff_1<=decimal.Zero)
                 {
-                    if (eff_courant >=(decimal)nb)
+                    if (eff_courant >=nb)
                     {
                         return true;
                     }
@@ -997,7 +997,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 // ignored from here on.
                 if (eff_2<=decimal.Zero)
                 {
-                    if (eff_1>=(decimal)nb)
+                    if (eff_1>=nb)
                     {
                         return true;
                     }
@@ -1009,7 +1009,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
                 if (eff_3<=decimal.Zero)
                 {
-                    if (eff_2>=(decimal)nb&&eff_1>=(decimal)nb)
+                    if (eff_2>=nb&&eff_1>=nb)
                     {
                         return true;
                     }
@@ -1019,7 +1019,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 // Before 2020 the result rests on the three previous years.
                 if (annee<2020)
                 {
-                    if (eff_3>=(decimal)nb&&eff_2>=(decimal)nb&&eff_1>=(decimal)nb)
+                    if (eff_3>=nb&&eff_2>=nb&&eff_1>=nb)
                     {
                         return true;
                     }
@@ -1033,7 +1033,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
                 if (eff_4<=decimal.Zero)
                 {
-                    if (eff_3>=(decimal)nb&&eff_2>=(decimal)nb&&eff_1>=(decimal)nb)
+                    if (eff_3>=nb&&eff_2>=nb&&eff_1>=nb)
                     {
                         return true;
                     }
@@ -1045,8 +1045,8 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
                 if (eff_5<=decimal.Zero)
                 {
-                    if (eff_4>=(decimal)nb&&eff_3>=(decimal)nb
-                        &&eff_2>=(decimal)nb&&eff_1>=(decimal)nb)
+                    if (eff_4>=nb&&eff_3>=nb
+                        &&eff_2>=nb&&eff_1>=nb)
                     {
                         return true;
                     }
@@ -1055,8 +1055,8 @@ namespace BraleZo.ComptaPaye.PAYE
 
                 // Example with nb=50: averages of 52, 55, 60, 51 and 50 for years -1 to -5 give
                 // true, and one year at 49.5 gives false.
-                if (eff_5>=(decimal)nb&&eff_4>=(decimal)nb&&eff_3>=(decimal)nb
-                    &&eff_2>=(decimal)nb&&eff_1>=(decimal)nb)
+                if (eff_5>=nb&&eff_4>=nb&&eff_3>=nb
+                    &&eff_2>=nb&&eff_1>=nb)
                 {
                     return true;
                 }
