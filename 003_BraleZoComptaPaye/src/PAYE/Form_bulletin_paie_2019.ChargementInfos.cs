@@ -358,20 +358,20 @@ namespace BraleZo.ComptaPaye.PAYE
 
             try
             {
-                DataTable lotus123 = new DataTable();
-                lotus123.Clear();
+                DataTable dt = new DataTable();
+                dt.Clear();
                 con.DataAdapter.SelectCommand = con.Cmd;
-                con.DataAdapter.Fill(lotus123);
+                con.DataAdapter.Fill(dt);
 
-                if (lotus123.Rows.Count == 0)
+                if (dt.Rows.Count == 0)
                 {
                     MessageBox.Show("PAS DE TAUX DE COTISATIONS DEFINIS POUR LE 1er JANIVER ! VEUILLEZ ENTRER LES TAUX DE COTISATION D'ABORD.");
                     form.Dispose();
                 }
                 else
                 {
-                    smic_horaire0101 = Convert.ToDecimal(lotus123.Rows[0]["tc_smic_horaire"]);
-                    smic_mensuel0101 = Convert.ToDecimal(lotus123.Rows[0]["tc_smic_mensuel"]);
+                    smic_horaire0101 = Convert.ToDecimal(dt.Rows[0]["tc_smic_horaire"]);
+                    smic_mensuel0101 = Convert.ToDecimal(dt.Rows[0]["tc_smic_mensuel"]);
                 }
             }
             catch (Exception ex)

@@ -433,9 +433,9 @@ namespace BraleZo.ComptaPaye.PAYE
 
                 decimal acquis;
                 acquis = 0;
-                bool int_chemise;
-                int_chemise = false;
-                bd.AjouterParam("@conges_acquis", Calcul_droits_conges(out acquis, out int_chemise));
+                bool indemnise;
+                indemnise = false;
+                bd.AjouterParam("@conges_acquis", Calcul_droits_conges(out acquis, out indemnise));
 
                 bd.AjouterParam("@forf_apec_an_cadre_po",0);
                 bd.AjouterParam("@forf_apec_an_cadre_pp", 0);
