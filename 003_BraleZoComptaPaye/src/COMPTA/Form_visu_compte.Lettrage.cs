@@ -273,29 +273,29 @@ namespace BraleZo.ComptaPaye.COMPTA
             let = "AA"; //AA
             try
             {
-                int yah = 0;
+                int nb_tours = 0;
                 // Option "C" searches the client view by ec_client. Every other option searches
                 // the account view by ec_poste.
                 if (_option != "C")
-                    while (gestion_comm.visu_compte.Select("ec_poste=" + poste + " and let='" + let + "'").Length > yah)
+                    while (gestion_comm.visu_compte.Select("ec_poste=" + poste + " and let='" + let + "'").Length > nb_tours)
                     {
                         // Let_suiv returns "ZZ" unchanged, so without this wrap the loop would
-                        // never end once every letter is used. After a wrap, yah goes up by one
-                        // and a letter used up to yah times is accepted. The letter chosen is then
+                        // never end once every letter is used. After a wrap, nb_tours goes up by one
+                        // and a letter used up to nb_tours times is accepted. The letter chosen is then
                         // one of the least used.
                         if (let == "ZZ")
                         {
-                            yah++; let = "AA";
+                            nb_tours++; let = "AA";
                         }
                         else
                             let = Let_suiv(let);
                     }
                 else
-                    while (gestion_comm.visu_compte_cli.Select("ec_client=" + poste + " and let='" + let + "'").Length > yah)
+                    while (gestion_comm.visu_compte_cli.Select("ec_client=" + poste + " and let='" + let + "'").Length > nb_tours)
                     {
                         if (let == "ZZ")
                         {
-                            yah++; let = "AA";
+                            nb_tours++; let = "AA";
                         }
                         else
                             let = Let_suiv(let);
@@ -362,7 +362,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             let = "AA"; //AA
             try
             {
-                int yah = 0;
+                int nb_tours = 0;
                 BraleZo.BD.ClassBD bd = new BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                 System.Data.DataTable dataTable = new System.Data.DataTable();
 
@@ -376,11 +376,11 @@ namespace BraleZo.ComptaPaye.COMPTA
                 bd.DataAdapter.Fill(dataTable);
                 // The letter is concatenated into the filter string. Here it only ever comes from
                 // "AA" or Let_suiv.
-                while (dataTable.Select("  let='" + let + "'").Length > yah)
+                while (dataTable.Select("  let='" + let + "'").Length > nb_tours)
                 {
                     if (let == "ZZ")
                     {
-                        yah++; let = "AA";
+                        nb_tours++; let = "AA";
                     }
                     else
                         let = Let_suiv(let);
