@@ -78,15 +78,15 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                     else
                     {
 
-                        string vax = row.Cells["VERIF_ID"].Text.Trim();
-                        if (ht_ids_attribues.ContainsKey(vax))
+                        string id = row.Cells["VERIF_ID"].Text.Trim();
+                        if (ht_ids_attribues.ContainsKey(id))
                         {
                             test = false;
-                            msg += "\nProblème écriture  a marquer en double id=" + vax + " ligne " + (row.Index + 1) + " " + row.Cells["DATE"].Text + " " + row.Cells["LIBELLE"].Text;
+                            msg += "\nProblème écriture  a marquer en double id=" + id + " ligne " + (row.Index + 1) + " " + row.Cells["DATE"].Text + " " + row.Cells["LIBELLE"].Text;
                         }
                         else
                         {
-                            ht_ids_attribues.Add(vax, vax);
+                            ht_ids_attribues.Add(id, id);
                         }
                     }
 
