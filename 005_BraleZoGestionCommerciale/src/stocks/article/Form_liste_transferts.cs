@@ -53,18 +53,18 @@ namespace BraleZo.GestionCommerciale.stocks.article
         {
             try
             {
-                var xsds = new Form_transfert_articles(_art_id);
+                var transfert = new Form_transfert_articles(_art_id);
 
                 // s'abonner à l'événement Disposed de l'enfant
-                xsds.Disposed += Transfo_Disposed;
+                transfert.Disposed += Transfo_Disposed;
 
                 // lier comme MDI child si l'on est sur mdiParent de type MDI container, sinon ouvrir normalement
                 if (this.MdiParent != null)
                 {
-                    xsds.MdiParent = this.MdiParent;
+                    transfert.MdiParent = this.MdiParent;
                 }
-                xsds.Show();
-                xsds.Activate();
+                transfert.Show();
+                transfert.Activate();
             }
             catch (Exception ee)
             {
