@@ -71,10 +71,10 @@ namespace BraleZo.GestionCommerciale.stocks
             }
 
 
-            catch (Exception ghj)
+            catch (Exception ex)
             {
 
-                RecupErreur.ClassErreur.Erreur(ghj.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
 
             }
         }
