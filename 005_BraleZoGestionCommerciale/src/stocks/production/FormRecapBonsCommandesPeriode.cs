@@ -248,7 +248,7 @@ namespace BraleZo.GestionCommerciale.stocks.production
                          if (unite_article == "ML")
                             {
                                 if (unite_recette == "L")
-                                    coef_u = (decimal)  (decimal)1 / 1000;
+                                    coef_u = (decimal)1 / 1000;
                                 else
                                 if (unite_recette == "CL")
                                     coef_u = (decimal)1 / 10;
@@ -320,7 +320,7 @@ namespace BraleZo.GestionCommerciale.stocks.production
                                if (u1 == "L")
                                 {
                                     if (u2 == "CL")
-                                        coef_u2 = (decimal) (decimal)1 / 100;
+                                        coef_u2 = (decimal)1 / 100;
                                     else
                                     if (u2 == "ML")
                                         coef_u2 = (decimal)1 / 1000;
