@@ -122,7 +122,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.retouche
                     DataRow row = table.Rows[0];
                     
                     _pers_id = Convert.ToInt32(row["pers_id"]);
-                    cli_ultraTextEditor2.Text = row["pers_nom"].ToString().ToString() + " " + row["pers_prenom"].ToString();
+                    cli_ultraTextEditor2.Text = row["pers_nom"].ToString() + " " + row["pers_prenom"].ToString();
 
 
                     agent_ultraTextEditor1.Text = row["util_login"].ToString();
