@@ -217,7 +217,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                         // Example: ec = 4800 and opening 4797 gives a gap of 3, which is flagged;
                         // 4798 gives 2, which is not. ec = 0 is treated as "nothing to compare",
                         // so a true expected stock of zero is never checked.
-                        if (ec != 0 && Math.Abs(Math.Round((decimal) randella, 0, MidpointRounding.AwayFromZero) - ec) > 2)
+                        if (ec != 0 && Math.Abs(Math.Round(randella, 0, MidpointRounding.AwayFromZero) - ec) > 2)
                         {
                             erreur = true;
                             ou = ou + " Pb : " + ec.ToString();
@@ -327,7 +327,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                     // rounded half away from zero before the sum. Returns to tank (q2) are not
                     // included. Example: 1500.4 + 2000.5 + 0 − 3100.6 gives 1500 + 2001 + 0 − 3101
                     // = 400.
-                    ec = (int)Math.Round((decimal)randella, 0, MidpointRounding.AwayFromZero) +(int)Math.Round((decimal)q1, 0, MidpointRounding.AwayFromZero) +(int)Math.Round((decimal)q3, 0, MidpointRounding.AwayFromZero) - (int)Math.Round((decimal)c, 0, MidpointRounding.AwayFromZero);
+                    ec = (int)Math.Round(randella, 0, MidpointRounding.AwayFromZero) +(int)Math.Round(q1, 0, MidpointRounding.AwayFromZero) +(int)Math.Round(q3, 0, MidpointRounding.AwayFromZero) - (int)Math.Round(c, 0, MidpointRounding.AwayFromZero);
 
                     d1p = d1p.AddDays(1);
                     d1s = d1p.AddDays(1);
