@@ -141,7 +141,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                             {
                                 mt_tva=Convert.ToDecimal(row.Cells["mt_tva"].Text);
                             }
-                            Class_ligne_fac ligne = new Class_ligne_fac(Convert.ToInt32(row.Cells["art_id"].Value), refart, (int)Convert.ToInt16(row.Cells["ligne"].Value), qte,Math.Round(Convert.ToDecimal(row.Cells["Mt. HT"].Value),5,MidpointRounding.AwayFromZero),mt_tva, Math.Round(Convert.ToDecimal(row.Cells["Mt. HT"].Value),5,MidpointRounding.AwayFromZero)+ mt_tva, (decimal)mt_ecotaxe,num_colis,tva,dl);
+                            Class_ligne_fac ligne = new Class_ligne_fac(Convert.ToInt32(row.Cells["art_id"].Value), refart, Convert.ToInt16(row.Cells["ligne"].Value), qte,Math.Round(Convert.ToDecimal(row.Cells["Mt. HT"].Value),5,MidpointRounding.AwayFromZero),mt_tva, Math.Round(Convert.ToDecimal(row.Cells["Mt. HT"].Value),5,MidpointRounding.AwayFromZero)+ mt_tva, mt_ecotaxe,num_colis,tva,dl);
                             ligne.ldate = date_limite;
                             // The array was sized to the full row count, so a row skipped for an
                             // empty art_id leaves a null slot at its own index; entries stay
