@@ -145,7 +145,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                 int ec = 0;
                 bool erreur = false;
                 decimal c=0;
-                decimal randella = 0;
+                decimal stock_ouverture = 0;
 
                 // One pass per calendar day from the start date up to, but not including, @fin.
                 // Rows for each day are added in a fixed order: the previous day's sales total,
@@ -159,17 +159,17 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                     bool premjour = false;
 
                     // When the previous day has at least one position, the running opening stock
-                    // is reset and rebuilt from those positions. When it has none, randella keeps
+                    // is reset and rebuilt from those positions. When it has none, stock_ouverture keeps
                     // its earlier value and premjour stays false, so no opening line is written
                     // for that day.
                     if (dtstock.Select("ps_date>='" + d1p.AddDays(-1).ToShortDateString() + "' and ps_date<'" + d1p.ToShortDateString() + "'").Length!=0)
-                        randella = 0;
+                        stock_ouverture = 0;
 
                     // Several positions on the same previous day are summed. Example: 1200 and 300
                     // give an opening stock of 1500.
                     foreach (DataRow dr in dtstock.Select("ps_date>='" + d1p.AddDays(-1).ToShortDateString() + "' and ps_date<'" + d1p.ToShortDateString() + "'"))
                     {
-                        randella += Convert.ToDecimal(dr["ps_qte"]);
+                        stock_ouverture += Convert.ToDecimal(dr["ps_qte"]);
                         premjour = true;
                     }
 
@@ -199,7 +199,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
 
                     if (premjour)
                     {
-                        string ou = "Ouverture : " + randella.ToString("0");
+                        string ou = "Ouverture : " + stock_ouverture.ToString("0");
 
                         if (q1 != 0)
                             ou = ou + "   Achats : " + q1.ToString("0");
@@ -217,7 +217,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                         // Example: ec = 4800 and opening 4797 gives a gap of 3, which is flagged;
                         // 4798 gives 2, which is not. ec = 0 is treated as "nothing to compare",
                         // so a true expected stock of zero is never checked.
-                        if (ec != 0 && Math.Abs(Math.Round(randella, 0, MidpointRounding.AwayFromZero) - ec) > 2)
+                        if (ec != 0 && Math.Abs(Math.Round(stock_ouverture, 0, MidpointRounding.AwayFromZero) - ec) > 2)
                         {
                             erreur = true;
                             ou = ou + " Pb : " + ec.ToString();
@@ -327,7 +327,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                     // rounded half away from zero before the sum. Returns to tank (q2) are not
                     // included. Example: 1500.4 + 2000.5 + 0 − 3100.6 gives 1500 + 2001 + 0 − 3101
                     // = 400.
-                    ec = (int)Math.Round(randella, 0, MidpointRounding.AwayFromZero) +(int)Math.Round(q1, 0, MidpointRounding.AwayFromZero) +(int)Math.Round(q3, 0, MidpointRounding.AwayFromZero) - (int)Math.Round(c, 0, MidpointRounding.AwayFromZero);
+                    ec = (int)Math.Round(stock_ouverture, 0, MidpointRounding.AwayFromZero) +(int)Math.Round(q1, 0, MidpointRounding.AwayFromZero) +(int)Math.Round(q3, 0, MidpointRounding.AwayFromZero) - (int)Math.Round(c, 0, MidpointRounding.AwayFromZero);
 
                     d1p = d1p.AddDays(1);
                     d1s = d1p.AddDays(1);
