@@ -248,7 +248,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
 
                 // An empty path means no file was passed to the constructor, so the user is asked
                 // to fetch one.
-                if (_fichier.ToString().Trim() == "")
+                if (_fichier.Trim() == "")
                 {
                     Form_echange_cipher frmEchange = new Form_echange_cipher();
                     if (frmEchange.ShowDialog() == DialogResult.OK)
