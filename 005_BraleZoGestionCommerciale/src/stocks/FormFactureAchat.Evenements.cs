@@ -56,7 +56,7 @@ private void Vente_ultraGrid_AfterCellUpdate(object sender, Infragistics.Win.Ult
                         // edited, that is on a line that has not been saved yet. Focus goes back
                         // to the quantity cell and the amounts are left as they were.
                         if (e.Cell.Value != null && e.Cell.Value != System.DBNull.Value &&
-                        System.Convert.ToDecimal(e.Cell.Value) == System.Convert.ToDecimal(0) && e.Cell.Row.Cells["Référence"].CanEnterEditMode )
+                        System.Convert.ToDecimal(e.Cell.Value) == 0m && e.Cell.Row.Cells["Référence"].CanEnterEditMode )
                         {
                             System.Windows.Forms.MessageBox.Show("Vous ne pouvez pas enregistrer une quantité nulle !");
                             e.Cell.Activated = true;
