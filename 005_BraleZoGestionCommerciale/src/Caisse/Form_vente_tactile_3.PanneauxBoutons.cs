@@ -474,7 +474,6 @@ namespace BraleZo.GestionCommerciale.caisse
                                     }
                                     if (File.Exists(path))
                                     {
-                                        //probleme n°341 
                                         but.Appearance.FontData.Bold = DefaultableBoolean.True;
                                         but.Appearance.FontData.SizeInPoints = 9;
                                         Image im = Image.FromFile(path);
