@@ -232,17 +232,17 @@ namespace BraleZo.GestionCommerciale.caisse
 
                             decimal poids = 0;
                             decimal montant = 0;
-                            decimal pnaK = 0;
+                            decimal montant_lot = 0;
                             string ref_loto = "";
 
                             // A lottery code sets the weight to 1 and the amount to the ticket
                             // value. Further down, the quantity is forced to 1 and the price is
                             // set to this amount instead of being computed.
-                            if (Form_vente.ChercherLoto(ref_ultraTextEditor1.Text, out pnaK, out ref_loto))
+                            if (Form_vente.ChercherLoto(ref_ultraTextEditor1.Text, out montant_lot, out ref_loto))
                             {
                                 ref_ultraTextEditor1.Text = ref_loto;
                                 poids = 1;
-                                montant = pnaK;
+                                montant = montant_lot;
                             }
 
                             // A 12-digit code starting with "2" gets a leading "0". It then has 13
