@@ -22,11 +22,11 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             System.Data.DataTable dataTable = Class_params.TableRemiseClient(num);
             // For "meuble" shops, a line that already has an amount keeps it unless the call is
             // forced or the client has discount rows.
-            if (!force && ComptaPaye.Class_societe._type_societe == "meuble" && ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value != System.DBNull.Value && dataTable.Rows.Count == 0)
+            if (!force && ComptaPaye.Class_societe._type_societe == "meuble" && vente_ultraGrid.Rows[ligne].Cells["Montant"].Value != System.DBNull.Value && dataTable.Rows.Count == 0)
                 return;
             // Pricing runs only for an editable row, a "station" shop, a row with no amount yet,
             // or a client with discount rows.
-            if (((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Activation == Infragistics.Win.UltraWinGrid.Activation.AllowEdit || ComptaPaye.Class_societe._type_societe == "station" || (((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || dataTable.Rows.Count > 0))
+            if (vente_ultraGrid.Rows[ligne].Activation == Infragistics.Win.UltraWinGrid.Activation.AllowEdit || ComptaPaye.Class_societe._type_societe == "station" || (vente_ultraGrid.Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || dataTable.Rows.Count > 0))
             {
                 try
                 {
@@ -49,13 +49,13 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 decimal num2 = new decimal();
                                 // A VAT rate whose text contains "NP" leaves the rate at zero, so
                                 // no VAT is added.
-                                if (!Class_params.dt_tva.Select("tva_id=" + ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"].ToString().ToUpper().Contains("NP"))
-                                    num2 = System.Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"]);
+                                if (!Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"].ToString().ToUpper().Contains("NP"))
+                                    num2 = System.Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"]);
                                 if (dataRow["rcsf_pourc"].ToString().Trim() != "")
                                 {
                                     // For example, a unit price of 10, VAT of 20, a markup of 30%
                                     // and a quantity of 2 give 10 × 1.2 × 1.3 × 2 = 31.20.
-                                    decimal num3 = Class_params.Arrondir(classArticle.art_puaht * (decimal.One + num2 / new decimal(100)) * (decimal.One + System.Convert.ToDecimal(dataRow["rcsf_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value));
+                                    decimal num3 = Class_params.Arrondir(classArticle.art_puaht * (decimal.One + num2 / new decimal(100)) * (decimal.One + System.Convert.ToDecimal(dataRow["rcsf_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
                                     if (num3 < d)
                                     {
                                         d = System.Math.Round(num3, 2, System.MidpointRounding.AwayFromZero);
@@ -66,7 +66,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 {
                                     // A fixed amount is added per unit before quantity and VAT.
                                     // For example, (10 + 5) × 2 × 1.2 = 36.00.
-                                    decimal num3 = Class_params.Arrondir((classArticle.art_puaht + System.Convert.ToDecimal(dataRow["rcsf_unit"]))) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value) * (decimal.One + num2 / new decimal(100));
+                                    decimal num3 = Class_params.Arrondir((classArticle.art_puaht + System.Convert.ToDecimal(dataRow["rcsf_unit"]))) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * (decimal.One + num2 / new decimal(100));
                                     if (num3 < d)
                                     {
                                         d = System.Math.Round(num3, 2, System.MidpointRounding.AwayFromZero);
@@ -80,7 +80,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 {
                                     // For example, a taxed price of 100 with 10% off and a
                                     // quantity of 2 gives 180.00.
-                                    decimal num2 = Class_params.Arrondir(classArticle.art_puvttc * (decimal.One - System.Convert.ToDecimal(dataRow["rcsf_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value));
+                                    decimal num2 = Class_params.Arrondir(classArticle.art_puvttc * (decimal.One - System.Convert.ToDecimal(dataRow["rcsf_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
                                     if (num2 < d)
                                     {
                                         d = System.Math.Round(num2, 2, System.MidpointRounding.AwayFromZero);
@@ -91,7 +91,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 {
                                     // The unit amount is subtracted from the taxed price, and
                                     // the result is multiplied by the quantity.
-                                    decimal num2 = Class_params.Arrondir((classArticle.art_puvttc - System.Convert.ToDecimal(dataRow["rcsf_unit"])) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value));
+                                    decimal num2 = Class_params.Arrondir((classArticle.art_puvttc - System.Convert.ToDecimal(dataRow["rcsf_unit"])) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
                                     if (num2 < d)
                                     {
                                         d = System.Math.Round(num2, 2, System.MidpointRounding.AwayFromZero);
@@ -113,11 +113,11 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 if (dataRow["rc_sur_prix"].ToString().ToUpper() == "R")
                                 {
                                     decimal num2 = new decimal();
-                                    if (!Class_params.dt_tva.Select("tva_id=" + ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"].ToString().ToUpper().Contains("NP"))
-                                        num2 = System.Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"]);
+                                    if (!Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"].ToString().ToUpper().Contains("NP"))
+                                        num2 = System.Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"]);
                                     if (dataRow["rc_pourc"].ToString().Trim() != "")
                                     {
-                                        decimal num3 = Class_params.Arrondir(classArticle.art_puaht * (decimal.One + num2 / new decimal(100)) * (decimal.One + System.Convert.ToDecimal(dataRow["rc_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value));
+                                        decimal num3 = Class_params.Arrondir(classArticle.art_puaht * (decimal.One + num2 / new decimal(100)) * (decimal.One + System.Convert.ToDecimal(dataRow["rc_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
                                         if (num3 < d)
                                         {
                                             d = System.Math.Round(num3, 2, System.MidpointRounding.AwayFromZero);
@@ -126,7 +126,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                     }
                                     else
                                     {
-                                        decimal num3 = Class_params.Arrondir((classArticle.art_puaht + System.Convert.ToDecimal(dataRow["rc_unit"]))) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value) * (decimal.One + num2 / new decimal(100));
+                                        decimal num3 = Class_params.Arrondir((classArticle.art_puaht + System.Convert.ToDecimal(dataRow["rc_unit"]))) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * (decimal.One + num2 / new decimal(100));
                                         if (num3 < d)
                                         {
                                             d = System.Math.Round(num3, 2, System.MidpointRounding.AwayFromZero);
@@ -139,7 +139,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                     // The taxed price here comes from the search dataset row for
                                     // the line's art_id, not from classArticle. A missing row
                                     // there throws, and the catch below logs it.
-                                    decimal num2 = Class_params.Arrondir(System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + ((object)((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["art_id"].Value).ToString())[0]["art_puvttc"]) * (decimal.One - System.Convert.ToDecimal(dataRow["rc_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value));
+                                    decimal num2 = Class_params.Arrondir(System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]) * (decimal.One - System.Convert.ToDecimal(dataRow["rc_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
                                     if (num2 < d)
                                     {
                                         d = System.Math.Round(num2, 2, System.MidpointRounding.AwayFromZero);
@@ -148,7 +148,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 }
                                 else
                                 {
-                                    decimal num2 = Class_params.Arrondir((System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + ((object)((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["art_id"].Value).ToString())[0]["art_puvttc"]) - System.Convert.ToDecimal(dataRow["rc_unit"])) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value));
+                                    decimal num2 = Class_params.Arrondir((System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]) - System.Convert.ToDecimal(dataRow["rc_unit"])) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
                                     if (num2 < d)
                                     {
                                         d = System.Math.Round(num2, 2, System.MidpointRounding.AwayFromZero);
@@ -161,42 +161,42 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         // found.
                         if (d != new decimal(1000000000))
                         {
-                            if (((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value) != d)
-                                ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value = (object)d;
-                            ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Remise"].Value = (object)str1;
-                            ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["mt_remise"].Value = (object)(System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + ((object)((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["art_id"].Value).ToString())[0]["art_puvttc"]) - d);
+                            if (vente_ultraGrid.Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) != d)
+                                vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = d;
+                            vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = str1;
+                            vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]) - d;
                             // When a quantity is present, the discount amount is recomputed as the
                             // full price for that quantity minus the chosen amount. This replaces
                             // the single-unit value written just above.
-                            if (((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value != null && ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value != System.DBNull.Value)
-                                ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["mt_remise"].Value = (object)(System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + ((object)((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["art_id"].Value).ToString())[0]["art_puvttc"]) - d);
+                            if (vente_ultraGrid.Rows[ligne].Cells["Qté"].Value != null && vente_ultraGrid.Rows[ligne].Cells["Qté"].Value != System.DBNull.Value)
+                                vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]) - d;
                             // Markup labels that end in "Revient" are replaced by the discount
                             // amount itself, which is negative for a markup.
-                            if (((object)((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Remise"].Value).ToString().Contains("Revient"))
-                                ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Remise"].Value = (object)((object)((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["mt_remise"].Value).ToString();
+                            if (vente_ultraGrid.Rows[ligne].Cells["Remise"].Value.ToString().Contains("Revient"))
+                                vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value.ToString();
                         }
                         else
                         {
                             // Rules existed but none matched, so the line is charged at full taxed
                             // price times quantity, with no discount shown.
-                            d = System.Math.Round(System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + ((object)((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["art_id"].Value).ToString())[0]["art_puvttc"]), 2, System.MidpointRounding.AwayFromZero);
-                            if (((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value) != d)
-                                ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value = (object)d;
-                            ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Remise"].Value = (object)"";
-                            ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["mt_remise"].Value = (object)0;
+                            d = System.Math.Round(System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]), 2, System.MidpointRounding.AwayFromZero);
+                            if (vente_ultraGrid.Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) != d)
+                                vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = d;
+                            vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = "";
+                            vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = 0;
                         }
                     }
                     else
                     {
                         // When there are no discount tables at all, the unit price is read from
                         // the grid cell rather than from the article tables.
-                        decimal d1 = System.Math.Round(System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["art_puvttc"].Value), 2, System.MidpointRounding.AwayFromZero);
-                        if (((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value) != d1)
-                            ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value = (object)d1;
-                        ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Remise"].Value = (object)"";
-                        ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["mt_remise"].Value = (object)0;
+                        decimal d1 = System.Math.Round(System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["art_puvttc"].Value), 2, System.MidpointRounding.AwayFromZero);
+                        if (vente_ultraGrid.Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) != d1)
+                            vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = d1;
+                        vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = "";
+                        vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = 0;
                     }
-                    int art_famille = new ClassArticle(System.Convert.ToInt32(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["art_id"].Value), false, (BraleZo.BD.ClassBD)null).art_famille;
+                    int art_famille = new ClassArticle(System.Convert.ToInt32(vente_ultraGrid.Rows[ligne].Cells["art_id"].Value), false, (BraleZo.BD.ClassBD)null).art_famille;
                     string str2 = "erf_famille=" + art_famille.ToString();
                     // Family discounts are sorted by highest percentage first. Only the Remise
                     // label is set here; Montant is left unchanged.
@@ -204,20 +204,20 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     {
                         System.Data.DataRow dataRow = dt_remise_famille.Select(str2, "erf_pourc_remise desc")[0];
                         if (dataRow["erf_pourc_remise"].ToString().Trim() != "")
-                            ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Remise"].Value = (object)(dataRow["erf_pourc_remise"].ToString().Trim() + "%");
+                            vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = dataRow["erf_pourc_remise"].ToString().Trim() + "%";
                         else if (dataRow["erf_mt_remise"].ToString().Trim() != "")
-                            ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Remise"].Value = (object)(System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(dataRow["erf_mt_remise"].ToString().Trim()));
+                            vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(dataRow["erf_mt_remise"].ToString().Trim());
                     }
-                    string str3 = "ep_art=" + ((object)((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["art_id"].Value).ToString();
+                    string str3 = "ep_art=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString();
                     // A promotion replaces the amount only when quantity times the promo price is
                     // lower. The label and the price are taken from the first row of an unsorted
                     // select.
                     if (dt_promos.Rows.Count > 0 && dt_promos.Select(str3, "ep_prix asc").Length != 0)
                     {
                         _promo = dt_promos.Select(str3)[0]["promo_libelle"].ToString();
-                        decimal d2 = System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(dt_promos.Select(str3)[0]["ep_prix"]);
-                        if (d2 < System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value))
-                            ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value = (object)d2;
+                        decimal d2 = System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(dt_promos.Select(str3)[0]["ep_prix"]);
+                        if (d2 < System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value))
+                            vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = d2;
                     }
                     // The first majoration row holds the surcharge settings. _prix_majores forces
                     // the surcharge whatever the day or time.
@@ -244,35 +244,35 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                     System.Data.DataRow dataRow1 = Class_params.dt_familles.Select("fam_id=" + classArticle.art_famille.ToString())[0];
                                     if (dataRow1["fam_majoration_pourc"].ToString().Trim() != "" && System.Convert.ToDecimal(dataRow1["fam_majoration_pourc"]) != decimal.Zero)
                                     {
-                                        decimal num4 = System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value);
+                                        decimal num4 = System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value);
                                         // The surcharge is rounded to the configured number of
                                         // digits. Montant is stored as a formatted string, and the
                                         // surcharge is recorded as a negative discount. For
                                         // example, 50 with a 10% surcharge becomes 55, and Remise
                                         // becomes -5.
                                         decimal num5 = Class_params.Arrondir(num4 * (decimal.One + System.Convert.ToDecimal(dataRow1["fam_majoration_pourc"]) / new decimal(100)), digits);
-                                        ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value = (object)num5.ToString("N", (System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture);
-                                        ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Remise"].Value = (object)(-(num5 - num4));
-                                        ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["mt_remise"].Value = (object)(-(num5 - num4));
+                                        vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = num5.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
+                                        vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -(num5 - num4);
+                                        vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -(num5 - num4);
                                     }
                                     else if (dataRow1["fam_majoration_unitaire"].ToString().Trim() != "" && System.Convert.ToDecimal(dataRow1["fam_majoration_unitaire"]) != decimal.Zero)
                                     {
                                         // A fixed surcharge per unit, multiplied by the quantity,
                                         // is added to the current amount.
-                                        decimal num4 = System.Convert.ToDecimal(dataRow1["fam_majoration_unitaire"]) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value);
-                                        ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value = (object)(System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value) + num4).ToString("N", (System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture);
-                                        ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Remise"].Value = (object)-num4;
-                                        ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["mt_remise"].Value = (object)-num4;
+                                        decimal num4 = System.Convert.ToDecimal(dataRow1["fam_majoration_unitaire"]) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
+                                        vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + num4).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
+                                        vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -num4;
+                                        vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -num4;
                                     }
                                     // The article surcharge is added on top of any family
                                     // surcharge. Remise and mt_remise then hold only the article
                                     // part.
                                     if (classArticle.art_majoration != decimal.Zero)
                                     {
-                                        decimal num4 = classArticle.art_majoration * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Qté"].Value);
-                                        ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value = (object)(System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Montant"].Value) + num4).ToString("N", (System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture);
-                                        ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["Remise"].Value = (object)-num4;
-                                        ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["mt_remise"].Value = (object)-num4;
+                                        decimal num4 = classArticle.art_majoration * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
+                                        vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + num4).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
+                                        vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -num4;
+                                        vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -num4;
                                     }
                                 }
                             }
@@ -284,7 +284,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 {
                     // Errors are logged and not rethrown, so the line keeps whatever cells were
                     // already written.
-                    BraleZo.RecupErreur.ClassErreur.Erreur(((object)ex).ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
                 }
             }
         }
@@ -298,9 +298,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
         {
             try
             {
-                Infragistics.Win.UltraWinGrid.UltraGridRow row = ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne];
+                Infragistics.Win.UltraWinGrid.UltraGridRow row = vente_ultraGrid.Rows[ligne];
                 // Comment rows carry no price and always pass.
-                if (((Infragistics.Shared.SubObjectBase)row).Tag != null && ((Infragistics.Shared.SubObjectBase)row).Tag == (object)st_commentaire_tag)
+                if (row.Tag != null && row.Tag == (object)st_commentaire_tag)
                     return true;
                 if (row.Cells["art_id"].Value != null && row.Cells["art_id"].Value != System.DBNull.Value)
                 {
@@ -316,13 +316,13 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     if (classArticle.coeff_mini > decimal.One)
                     {
                         decimal num2 = new decimal();
-                        if (!Class_params.dt_tva.Select("tva_id=" + ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"].ToString().ToUpper().Contains("NP"))
-                            num2 = System.Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"]);
+                        if (!Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"].ToString().ToUpper().Contains("NP"))
+                            num2 = System.Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"]);
                         decimal num3 = System.Math.Round(classArticle.art_pruht * classArticle.coeff_mini * (decimal.One + num2 / new decimal(100)), 2, System.MidpointRounding.AwayFromZero);
                         if (x < num3)
                         {
                             System.Windows.Forms.MessageBox.Show("Le prix de vente minimum de cet article est : " + num3.ToString() + "\nVous ne pouvez pas vendre en dessous de ce prix !");
-                            row.Cells["Montant"].Value = (object)(num3 * num);
+                            row.Cells["Montant"].Value = num3 * num;
                             return false;
                         }
                     }
@@ -333,7 +333,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         // at or above the minimum.
                         row.Cells["Montant"].Activation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
                         row.Cells["Montant"].Activate();
-                        row.Cells["Montant"].Value = (object)(classArticle.prix_mini * num);
+                        row.Cells["Montant"].Value = classArticle.prix_mini * num;
                         return false;
                     }
                 }
@@ -341,7 +341,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(((object)ex).ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
                 return false;
             }
         }
@@ -359,43 +359,43 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 // In "habitat" shops, families that forbid discounts are skipped and _calc_rem
                 // stays false. force_remise_interdit lifts this for one call only and is then
                 // cleared.
-                if (ComptaPaye.Class_societe._type_societe == "habitat" && Class_params.dt_familles.Select("fam_id=" + ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[index].Cells["art_famille"].Text)[0]["fam_remise_possible"].ToString().ToUpper() == "N" && !force_remise_interdit)
+                if (ComptaPaye.Class_societe._type_societe == "habitat" && Class_params.dt_familles.Select("fam_id=" + vente_ultraGrid.Rows[index].Cells["art_famille"].Text)[0]["fam_remise_possible"].ToString().ToUpper() == "N" && !force_remise_interdit)
                     return;
                 force_remise_interdit = false;
-                decimal d = System.Math.Round(System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[index].Cells["Qté"].Value) * System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[index].Cells["PU"].Value), 2, System.MidpointRounding.AwayFromZero);
+                decimal d = System.Math.Round(System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Qté"].Value) * System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["PU"].Value), 2, System.MidpointRounding.AwayFromZero);
                 // A zero gross amount is excluded so the percentage below never divides by zero.
-                if (d != System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[index].Cells["Montant"].Value) && d != decimal.Zero)
+                if (d != System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value) && d != decimal.Zero)
                 {
                     // For example, a quantity of 2 at a unit price of 50 gives a gross of 100. A
                     // Montant of 85 then gives 15.0000%.
-                    decimal num = System.Math.Round(new decimal(100) - System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[index].Cells["Montant"].Value) * new decimal(100) / d, 4, System.MidpointRounding.AwayFromZero);
-                    ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[index].Cells["Remise"].Value = (object)(num.ToString("0.00") + "%");
-                    ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[index].Cells["mt_remise"].Value = (object)(d - System.Convert.ToDecimal(((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[index].Cells["Montant"].Value));
-                    if (dt_remise_max_famille.Select("rmf_famille=" + ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[index].Cells["art_famille"].Text).Length != 0)
+                    decimal num = System.Math.Round(new decimal(100) - System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value) * new decimal(100) / d, 4, System.MidpointRounding.AwayFromZero);
+                    vente_ultraGrid.Rows[index].Cells["Remise"].Value = num.ToString("0.00") + "%";
+                    vente_ultraGrid.Rows[index].Cells["mt_remise"].Value = d - System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value);
+                    if (dt_remise_max_famille.Select("rmf_famille=" + vente_ultraGrid.Rows[index].Cells["art_famille"].Text).Length != 0)
                     {
-                        int num2 = System.Convert.ToInt32(dt_remise_max_famille.Select("rmf_famille=" + ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[index].Cells["art_famille"].Text)[0]["rmf_pourc"]);
+                        int num2 = System.Convert.ToInt32(dt_remise_max_famille.Select("rmf_famille=" + vente_ultraGrid.Rows[index].Cells["art_famille"].Text)[0]["rmf_pourc"]);
                         // Above the family cap, only the Remise label is lowered. Montant and
                         // mt_remise keep the uncapped values.
-                        if (num > (decimal)num2)
+                        if (num > num2)
                         {
-                            num = (decimal)num2;
+                            num = num2;
                             _calc_rem = true;
-                            ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[index].Cells["Remise"].Value = (object)(num.ToString("0.00") + "%");
+                            vente_ultraGrid.Rows[index].Cells["Remise"].Value = num.ToString("0.00") + "%";
                             return;
                         }
                     }
                 }
                 else
                 {
-                    ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[index].Cells["Remise"].Value = (object)"";
-                    ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows[index].Cells["mt_remise"].Value = (object)0;
+                    vente_ultraGrid.Rows[index].Cells["Remise"].Value = "";
+                    vente_ultraGrid.Rows[index].Cells["mt_remise"].Value = 0;
                 }
                 // Reached for both the discount branch and the no-discount branch.
                 _calc_rem = true;
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(((object)ex).ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
@@ -404,10 +404,10 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             try
             {
                 decimal num = new decimal();
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ultraGridRow in ((Infragistics.Win.UltraWinGrid.UltraGridBase)vente_ultraGrid).Rows)
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ultraGridRow in vente_ultraGrid.Rows)
                 {
                     // Rows are renumbered from 1 in grid order on every recalculation.
-                    ultraGridRow.Cells["ligne"].Value = (object)(ultraGridRow.Index + 1);
+                    ultraGridRow.Cells["ligne"].Value = ultraGridRow.Index + 1;
                     // Rows with a blank or null amount are left out of the total.
                     if (ultraGridRow.Cells["Montant"].Value != null && ultraGridRow.Cells["Montant"].Value.ToString().Trim() != "")
                     {
@@ -419,13 +419,13 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                             num += System.Convert.ToDecimal(ultraGridRow.Cells["Montant"].Value.ToString());
                     }
                 }
-                ((System.Windows.Forms.Control)total_ultraLabel).Text = num.ToString("N", (System.IFormatProvider)System.Globalization.CultureInfo.CurrentCulture);
+                total_ultraLabel.Text = num.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
                 // Payments are reinitialised after the total label changes.
                 Init_reglts();
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(((object)ex).ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
             }
         }
     }
