@@ -35,21 +35,21 @@ namespace BraleZo.GestionCommerciale.caisse
         this._offre_deja = true;
         // The "offre" tag and disabled activation mark the gift line so it cannot be edited; it
         // keeps its reference price but sells at zero.
-        this.vente_ultraGrid.ActiveRow.Tag = (object) "offre";
-        this.vente_ultraGrid.ActiveRow.Cells["art_id"].Value = (object) offre_id;
-        this.vente_ultraGrid.ActiveRow.Cells["Référence"].Value = (object) classArticle.ref0;
-        this.vente_ultraGrid.ActiveRow.Cells["Libelle"].Value = (object) classArticle.art_libelle;
-        this.vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = (object) 0;
-        this.vente_ultraGrid.ActiveRow.Cells["art_coeff_port"].Value = (object) classArticle.art_coeff_port;
-        this.vente_ultraGrid.ActiveRow.Cells["art_code_gestion"].Value = (object) classArticle.art_code_gestion;
-        this.vente_ultraGrid.ActiveRow.Cells["art_famille"].Value = (object) classArticle.art_famille;
-        this.vente_ultraGrid.ActiveRow.Cells["art_pruht"].Value = (object) classArticle.art_pruht;
-        this.vente_ultraGrid.ActiveRow.Cells["tva_id"].Value = (object) classArticle.art_tva;
-        this.vente_ultraGrid.ActiveRow.Cells["type"].Value = (object) classArticle.art_type;
-        this.vente_ultraGrid.ActiveRow.Cells["art_puvttc"].Value = (object) classArticle.art_puvttc;
-        this.vente_ultraGrid.ActiveRow.Cells["PU"].Value = (object) 0;
-        this.vente_ultraGrid.ActiveRow.Cells["Qté"].Value = (object) 1;
-        this.vente_ultraGrid.ActiveRow.Cells["Montant"].Value = (object) 0;
+        this.vente_ultraGrid.ActiveRow.Tag = "offre";
+        this.vente_ultraGrid.ActiveRow.Cells["art_id"].Value = offre_id;
+        this.vente_ultraGrid.ActiveRow.Cells["Référence"].Value = classArticle.ref0;
+        this.vente_ultraGrid.ActiveRow.Cells["Libelle"].Value = classArticle.art_libelle;
+        this.vente_ultraGrid.ActiveRow.Cells["ref_id"].Value = 0;
+        this.vente_ultraGrid.ActiveRow.Cells["art_coeff_port"].Value = classArticle.art_coeff_port;
+        this.vente_ultraGrid.ActiveRow.Cells["art_code_gestion"].Value = classArticle.art_code_gestion;
+        this.vente_ultraGrid.ActiveRow.Cells["art_famille"].Value = classArticle.art_famille;
+        this.vente_ultraGrid.ActiveRow.Cells["art_pruht"].Value = classArticle.art_pruht;
+        this.vente_ultraGrid.ActiveRow.Cells["tva_id"].Value = classArticle.art_tva;
+        this.vente_ultraGrid.ActiveRow.Cells["type"].Value = classArticle.art_type;
+        this.vente_ultraGrid.ActiveRow.Cells["art_puvttc"].Value = classArticle.art_puvttc;
+        this.vente_ultraGrid.ActiveRow.Cells["PU"].Value = 0;
+        this.vente_ultraGrid.ActiveRow.Cells["Qté"].Value = 1;
+        this.vente_ultraGrid.ActiveRow.Cells["Montant"].Value = 0;
         this.vente_ultraGrid.ActiveRow.Activation = Activation.Disabled;
         // The flag is set around AddNew so the new entry row is treated as automatic.
         this.ajout_ligne_auto = true;
@@ -58,7 +58,7 @@ namespace BraleZo.GestionCommerciale.caisse
       }
       catch (Exception ex)
       {
-        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (object) 603);
+        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
       }
     }
 
@@ -110,7 +110,7 @@ namespace BraleZo.GestionCommerciale.caisse
       }
       catch (Exception ex)
       {
-        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (object) 603);
+        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
         return 0;
       }
     }
@@ -160,14 +160,14 @@ namespace BraleZo.GestionCommerciale.caisse
         ultraGridRow.Cells["PU"].Value = activeRow.Cells["PU"].Value;
         // The copy has negated quantity and amount so the pair cancels out in the totals, while
         // the original line stays.
-        ultraGridRow.Cells["Qté"].Value = (object) -Convert.ToDecimal(activeRow.Cells["Qté"].Value);
-        ultraGridRow.Cells["Montant"].Value = (object) -Convert.ToDecimal(activeRow.Cells["Montant"].Value);
+        ultraGridRow.Cells["Qté"].Value = -Convert.ToDecimal(activeRow.Cells["Qté"].Value);
+        ultraGridRow.Cells["Montant"].Value = -Convert.ToDecimal(activeRow.Cells["Montant"].Value);
         this.ajout_ligne_auto = false;
         this.Nouvelle_ligne();
       }
       catch (Exception ex)
       {
-        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (object) 603);
+        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
       }
     }
 
