@@ -49,7 +49,7 @@ namespace BraleZo.GestionCommerciale.Caisse
         {
             try
             {
-                ((Infragistics.Win.UltraWinGrid.UltraGridBase)this.ultraGrid).DisplayLayout.UseFixedHeaders = true;
+                this.ultraGrid.DisplayLayout.UseFixedHeaders = true;
             }
             catch (Exception ex)
             {
@@ -85,7 +85,7 @@ namespace BraleZo.GestionCommerciale.Caisse
                 // A fresh table is bound on each search, so the grid shows only the last range and
                 // column choices made before may be reset.
                 classBd.DataAdapter.Fill(dataTable);
-                ((Infragistics.Win.UltraWinGrid.UltraGridBase)this.ultraGrid).DataSource = (object)dataTable;
+                this.ultraGrid.DataSource = dataTable;
             }
             catch (Exception ex)
             {
@@ -387,7 +387,7 @@ namespace BraleZo.GestionCommerciale.Caisse
             this.ultraGroupBox2.TabIndex = 63;
             this.ultraGrid.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.ultraGrid.CalcManager = (Infragistics.Win.CalcEngine.IUltraCalcManager)this.ultraCalcManager1;
-            this.ultraGrid.DataSource = (object)this.ultraDataSource1;
+            this.ultraGrid.DataSource = this.ultraDataSource1;
             appearance4.BackColor = Color.Transparent;
             appearance4.BackColor2 = Color.Transparent;
             appearance4.BackGradientStyle = Infragistics.Win.GradientStyle.VerticalBump;
