@@ -321,11 +321,11 @@ namespace BraleZo.GestionCommerciale.caisse
 					}
 					if (!(bool)Class_user.tab_droits["ua_caisse_jour_saisie_vente_remise"])
 					{
-						((UltraGridBase)this.vente_ultraGrid).DisplayLayout.Bands[0].Columns["Remise"].CellActivation = Activation.NoEdit;
+						this.vente_ultraGrid.DisplayLayout.Bands[0].Columns["Remise"].CellActivation = Activation.NoEdit;
 					}
 					else
 					{
-						((UltraGridBase)this.vente_ultraGrid).DisplayLayout.Bands[0].Columns["Remise"].CellActivation = Activation.AllowEdit;
+						this.vente_ultraGrid.DisplayLayout.Bands[0].Columns["Remise"].CellActivation = Activation.AllowEdit;
 					}
 					if (!(bool)Class_user.tab_droits["ua_caisse_jour_saisie_mvt_caisse"])
 					{
@@ -387,11 +387,11 @@ namespace BraleZo.GestionCommerciale.caisse
 					// made read-only.
 					if (!(bool)Class_user.tab_droits["ua_caisse_jour_saisie_vente_affiche_stock_menu_vente"])
 					{
-						((UltraGridBase)this.vente_ultraGrid).DisplayLayout.Bands[0].Columns["Stock"].Hidden = true;
+						this.vente_ultraGrid.DisplayLayout.Bands[0].Columns["Stock"].Hidden = true;
 					}
 					else
 					{
-						((UltraGridBase)this.vente_ultraGrid).DisplayLayout.Bands[0].Columns["Stock"].Hidden = false;
+						this.vente_ultraGrid.DisplayLayout.Bands[0].Columns["Stock"].Hidden = false;
 					}
 					if (!(bool)Class_user.tab_droits["ua_caisse_jour_saisie_vente_fiche_article"])
 					{
