@@ -103,17 +103,17 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 					text = text.ToUpper().Replace("VIREMENT", "V.");
 					text = text.ToUpper().Replace("TICKET", "T.");
 					text = text.ToUpper().Replace("TIKET", "T.");
-					UltraGridColumn ultraGridColumn = ((UltraGridBase)ultraGrid).DisplayLayout.Bands[0].Columns.Add(row["mr_id"].ToString(), text);
+					UltraGridColumn ultraGridColumn = ultraGrid.DisplayLayout.Bands[0].Columns.Add(row["mr_id"].ToString(), text);
 					ultraGridColumn.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
 					ultraGridColumn.Width = col_width;
 				}
-				UltraGridColumn ultraGridColumn2 = ((UltraGridBase)ultraGrid).DisplayLayout.Bands[0].Columns.Add("porte", "Ch.Portefeuille");
+				UltraGridColumn ultraGridColumn2 = ultraGrid.DisplayLayout.Bands[0].Columns.Add("porte", "Ch.Portefeuille");
 				ultraGridColumn2.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
 				ultraGridColumn2.Width = col_width;
-				ultraGridColumn2 = ((UltraGridBase)ultraGrid).DisplayLayout.Bands[0].Columns.Add("traite", "Traite");
+				ultraGridColumn2 = ultraGrid.DisplayLayout.Bands[0].Columns.Add("traite", "Traite");
 				ultraGridColumn2.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
 				ultraGridColumn2.Width = col_width;
-				ultraGridColumn2 = ((UltraGridBase)ultraGrid).DisplayLayout.Bands[0].Columns.Add("reste", "Reste");
+				ultraGridColumn2 = ultraGrid.DisplayLayout.Bands[0].Columns.Add("reste", "Reste");
 				ultraGridColumn2.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
 				ultraGridColumn2.Width = col_width;
 				charger_facs();
@@ -152,7 +152,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 				decimal num = 0m;
 				foreach (DataRow row in dataTable.Rows)
 				{
-					UltraGridRow ultraGridRow = ((UltraGridBase)ultraGrid).DisplayLayout.Bands[0].AddNew();
+					UltraGridRow ultraGridRow = ultraGrid.DisplayLayout.Bands[0].AddNew();
 					ultraGridRow.Cells["Facture"].Value = row["v_fac"];
 					// The invoice amount is the sum of excluding-tax amount plus VAT over all sale
 					// lines of the invoice in this register session.
@@ -311,7 +311,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 				}
 				// The TOTAUX and NOMBRE rows are added as ordinary grid rows, so they are printed
 				// and exported with the invoices and must be added after the loop.
-				UltraGridRow ultraGridRow2 = ((UltraGridBase)ultraGrid).DisplayLayout.Bands[0].AddNew();
+				UltraGridRow ultraGridRow2 = ultraGrid.DisplayLayout.Bands[0].AddNew();
 				ultraGridRow2.Cells["Facture"].Value = "TOTAUX";
 				ultraGridRow2.Cells["Montant"].Value = d;
 				// The totals row only fills columns that received at least one amount. Other
@@ -320,7 +320,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 				{
 					ultraGridRow2.Cells[key3].Value = ((regl)tab_nb_regl[key3]).montant;
 				}
-				UltraGridRow ultraGridRow3 = ((UltraGridBase)ultraGrid).DisplayLayout.Bands[0].AddNew();
+				UltraGridRow ultraGridRow3 = ultraGrid.DisplayLayout.Bands[0].AddNew();
 				ultraGridRow3.Cells["Facture"].Value = "NOMBRE";
 				ultraGridRow3.Cells["Montant"].Value = num;
 				foreach (string key4 in tab_nb_regl.Keys)
@@ -339,7 +339,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 			try
 			{
 				// Nothing is printed while the grid has no rows.
-				if (((UltraGridBase)ultraGrid).Rows.Count != 0)
+				if (ultraGrid.Rows.Count != 0)
 				{
 					int num = 40;
 					((PrintDocument)ultraGridPrintDocument1).DefaultPageSettings.Margins.Top = num;
