@@ -15,30 +15,30 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 return;
             if (chargeBon)
                 return;
-            int num = 0;
+            int cli_id = 0;
             if (clientC != null)
-                num = (int)clientC.cc_id;
+                cli_id = (int)clientC.cc_id;
             ClassArticle classArticle = new ClassArticle(art, false, (BraleZo.BD.ClassBD)null);
-            System.Data.DataTable dataTable = Class_params.TableRemiseClient(num);
+            System.Data.DataTable remises_client = Class_params.TableRemiseClient(cli_id);
             // For "meuble" shops, a line that already has an amount keeps it unless the call is
             // forced or the client has discount rows.
-            if (!force && ComptaPaye.Class_societe._type_societe == "meuble" && vente_ultraGrid.Rows[ligne].Cells["Montant"].Value != System.DBNull.Value && dataTable.Rows.Count == 0)
+            if (!force && ComptaPaye.Class_societe._type_societe == "meuble" && vente_ultraGrid.Rows[ligne].Cells["Montant"].Value != System.DBNull.Value && remises_client.Rows.Count == 0)
                 return;
             // Pricing runs only for an editable row, a "station" shop, a row with no amount yet,
             // or a client with discount rows.
-            if (vente_ultraGrid.Rows[ligne].Activation == Infragistics.Win.UltraWinGrid.Activation.AllowEdit || ComptaPaye.Class_societe._type_societe == "station" || (vente_ultraGrid.Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || dataTable.Rows.Count > 0))
+            if (vente_ultraGrid.Rows[ligne].Activation == Infragistics.Win.UltraWinGrid.Activation.AllowEdit || ComptaPaye.Class_societe._type_societe == "station" || (vente_ultraGrid.Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || remises_client.Rows.Count > 0))
             {
                 try
                 {
-                    bool flag = false;
-                    if (Class_params.TableRemiseClient(num).Rows.Count > 0 || dt_remise_sous_famille.Rows.Count > 0)
+                    bool remise_article = false;
+                    if (Class_params.TableRemiseClient(cli_id).Rows.Count > 0 || dt_remise_sous_famille.Rows.Count > 0)
                     {
                         // This is a sentinel meaning "no candidate yet". Each rule below replaces
                         // it only with a lower price, so the cheapest rule wins. It is compared
                         // again after the rules to tell whether any of them matched.
-                        decimal d = new decimal(1000000000);
-                        string str1 = "";
-                        if (!flag && dt_remise_sous_famille.Select("rcsf_soufam=" + classArticle._sous_famille.ToString()).Length != 0)
+                        decimal prix_remise = new decimal(1000000000);
+                        string lib_remise = "";
+                        if (!remise_article && dt_remise_sous_famille.Select("rcsf_soufam=" + classArticle._sous_famille.ToString()).Length != 0)
                         {
                             System.Data.DataRow dataRow = dt_remise_sous_famille.Select("rcsf_soufam=" + classArticle._sous_famille.ToString())[0];
                             dataRow["rcsf_sur_prix"].ToString().ToUpper();
@@ -46,31 +46,31 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                             // added. Other rules are reductions on the taxed price art_puvttc.
                             if (dataRow["rcsf_sur_prix"].ToString().ToUpper() == "R")
                             {
-                                decimal num2 = new decimal();
+                                decimal taux_tva = new decimal();
                                 // A VAT rate whose text contains "NP" leaves the rate at zero, so
                                 // no VAT is added.
                                 if (!Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"].ToString().ToUpper().Contains("NP"))
-                                    num2 = System.Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"]);
+                                    taux_tva = System.Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"]);
                                 if (dataRow["rcsf_pourc"].ToString().Trim() != "")
                                 {
                                     // For example, a unit price of 10, VAT of 20, a markup of 30%
                                     // and a quantity of 2 give 10 × 1.2 × 1.3 × 2 = 31.20.
-                                    decimal num3 = Class_params.Arrondir(classArticle.art_puaht * (decimal.One + num2 / new decimal(100)) * (decimal.One + System.Convert.ToDecimal(dataRow["rcsf_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
-                                    if (num3 < d)
+                                    decimal prix = Class_params.Arrondir(classArticle.art_puaht * (decimal.One + taux_tva / new decimal(100)) * (decimal.One + System.Convert.ToDecimal(dataRow["rcsf_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
+                                    if (prix < prix_remise)
                                     {
-                                        d = System.Math.Round(num3, 2, System.MidpointRounding.AwayFromZero);
-                                        str1 = "Maj. " + dataRow["rcsf_pourc"].ToString() + "% Revient";
+                                        prix_remise = System.Math.Round(prix, 2, System.MidpointRounding.AwayFromZero);
+                                        lib_remise = "Maj. " + dataRow["rcsf_pourc"].ToString() + "% Revient";
                                     }
                                 }
                                 else
                                 {
                                     // A fixed amount is added per unit before quantity and VAT.
                                     // For example, (10 + 5) × 2 × 1.2 = 36.00.
-                                    decimal num3 = Class_params.Arrondir((classArticle.art_puaht + System.Convert.ToDecimal(dataRow["rcsf_unit"]))) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * (decimal.One + num2 / new decimal(100));
-                                    if (num3 < d)
+                                    decimal prix = Class_params.Arrondir((classArticle.art_puaht + System.Convert.ToDecimal(dataRow["rcsf_unit"]))) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * (decimal.One + taux_tva / new decimal(100));
+                                    if (prix < prix_remise)
                                     {
-                                        d = System.Math.Round(num3, 2, System.MidpointRounding.AwayFromZero);
-                                        str1 = "Maj. " + dataRow["rcsf_unit"].ToString() + "€ Revient";
+                                        prix_remise = System.Math.Round(prix, 2, System.MidpointRounding.AwayFromZero);
+                                        lib_remise = "Maj. " + dataRow["rcsf_unit"].ToString() + "€ Revient";
                                     }
                                 }
                             }
@@ -80,22 +80,22 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 {
                                     // For example, a taxed price of 100 with 10% off and a
                                     // quantity of 2 gives 180.00.
-                                    decimal num2 = Class_params.Arrondir(classArticle.art_puvttc * (decimal.One - System.Convert.ToDecimal(dataRow["rcsf_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
-                                    if (num2 < d)
+                                    decimal prix = Class_params.Arrondir(classArticle.art_puvttc * (decimal.One - System.Convert.ToDecimal(dataRow["rcsf_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
+                                    if (prix < prix_remise)
                                     {
-                                        d = System.Math.Round(num2, 2, System.MidpointRounding.AwayFromZero);
-                                        str1 = dataRow["rcsf_pourc"].ToString() + " %";
+                                        prix_remise = System.Math.Round(prix, 2, System.MidpointRounding.AwayFromZero);
+                                        lib_remise = dataRow["rcsf_pourc"].ToString() + " %";
                                     }
                                 }
                                 else
                                 {
                                     // The unit amount is subtracted from the taxed price, and
                                     // the result is multiplied by the quantity.
-                                    decimal num2 = Class_params.Arrondir((classArticle.art_puvttc - System.Convert.ToDecimal(dataRow["rcsf_unit"])) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
-                                    if (num2 < d)
+                                    decimal prix = Class_params.Arrondir((classArticle.art_puvttc - System.Convert.ToDecimal(dataRow["rcsf_unit"])) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
+                                    if (prix < prix_remise)
                                     {
-                                        d = System.Math.Round(num2, 2, System.MidpointRounding.AwayFromZero);
-                                        str1 = dataRow["rcsf_unit"].ToString();
+                                        prix_remise = System.Math.Round(prix, 2, System.MidpointRounding.AwayFromZero);
+                                        lib_remise = dataRow["rcsf_unit"].ToString();
                                     }
                                 }
                             }
@@ -104,33 +104,33 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         // end is open. A row with neither family nor article applies only when the
                         // article's family allows discounts. A row for a matching family or
                         // article always applies.
-                        foreach (System.Data.DataRow dataRow in dataTable.Rows)
+                        foreach (System.Data.DataRow dataRow in remises_client.Rows)
                         {
                             if ((dataRow["rc_debut"].ToString().Trim() == "" || System.Convert.ToDateTime(dataRow["rc_debut"]) <= System.DateTime.Today) && (dataRow["rc_fin"].ToString().Trim() == "" || System.Convert.ToDateTime(dataRow["rc_fin"]) >= System.DateTime.Today) && (dataRow["rc_fam"].ToString().Trim() == "" && dataRow["rc_art"].ToString().Trim() == "" && Class_params.dt_familles.Select("fam_id=" + classArticle.art_famille.ToString())[0]["fam_remise_possible"].ToString().ToUpper() != "N" || (dataRow["rc_fam"].ToString().Trim() != "" && System.Convert.ToInt16(dataRow["rc_fam"]) == classArticle.art_famille || dataRow["rc_art"].ToString().Trim() != "" && System.Convert.ToInt32(dataRow["rc_art"]) == art)))
                             {
                                 if (dataRow["rc_art"].ToString().Trim() != "" && System.Convert.ToInt32(dataRow["rc_art"]) == art)
-                                    flag = true;
+                                    remise_article = true;
                                 if (dataRow["rc_sur_prix"].ToString().ToUpper() == "R")
                                 {
-                                    decimal num2 = new decimal();
+                                    decimal taux_tva = new decimal();
                                     if (!Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"].ToString().ToUpper().Contains("NP"))
-                                        num2 = System.Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"]);
+                                        taux_tva = System.Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"]);
                                     if (dataRow["rc_pourc"].ToString().Trim() != "")
                                     {
-                                        decimal num3 = Class_params.Arrondir(classArticle.art_puaht * (decimal.One + num2 / new decimal(100)) * (decimal.One + System.Convert.ToDecimal(dataRow["rc_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
-                                        if (num3 < d)
+                                        decimal prix = Class_params.Arrondir(classArticle.art_puaht * (decimal.One + taux_tva / new decimal(100)) * (decimal.One + System.Convert.ToDecimal(dataRow["rc_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
+                                        if (prix < prix_remise)
                                         {
-                                            d = System.Math.Round(num3, 2, System.MidpointRounding.AwayFromZero);
-                                            str1 = "Maj. " + dataRow["rc_pourc"].ToString() + "% Revient";
+                                            prix_remise = System.Math.Round(prix, 2, System.MidpointRounding.AwayFromZero);
+                                            lib_remise = "Maj. " + dataRow["rc_pourc"].ToString() + "% Revient";
                                         }
                                     }
                                     else
                                     {
-                                        decimal num3 = Class_params.Arrondir((classArticle.art_puaht + System.Convert.ToDecimal(dataRow["rc_unit"]))) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * (decimal.One + num2 / new decimal(100));
-                                        if (num3 < d)
+                                        decimal prix = Class_params.Arrondir((classArticle.art_puaht + System.Convert.ToDecimal(dataRow["rc_unit"]))) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * (decimal.One + taux_tva / new decimal(100));
+                                        if (prix < prix_remise)
                                         {
-                                            d = System.Math.Round(num3, 2, System.MidpointRounding.AwayFromZero);
-                                            str1 = "Maj. " + dataRow["rc_unit"].ToString() + "€ Revient";
+                                            prix_remise = System.Math.Round(prix, 2, System.MidpointRounding.AwayFromZero);
+                                            lib_remise = "Maj. " + dataRow["rc_unit"].ToString() + "€ Revient";
                                         }
                                     }
                                 }
@@ -139,37 +139,37 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                     // The taxed price here comes from the search dataset row for
                                     // the line's art_id, not from classArticle. A missing row
                                     // there throws, and the catch below logs it.
-                                    decimal num2 = Class_params.Arrondir(System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]) * (decimal.One - System.Convert.ToDecimal(dataRow["rc_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
-                                    if (num2 < d)
+                                    decimal prix = Class_params.Arrondir(System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]) * (decimal.One - System.Convert.ToDecimal(dataRow["rc_pourc"]) / new decimal(100)) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
+                                    if (prix < prix_remise)
                                     {
-                                        d = System.Math.Round(num2, 2, System.MidpointRounding.AwayFromZero);
-                                        str1 = dataRow["rc_pourc"].ToString() + " %";
+                                        prix_remise = System.Math.Round(prix, 2, System.MidpointRounding.AwayFromZero);
+                                        lib_remise = dataRow["rc_pourc"].ToString() + " %";
                                     }
                                 }
                                 else
                                 {
-                                    decimal num2 = Class_params.Arrondir((System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]) - System.Convert.ToDecimal(dataRow["rc_unit"])) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
-                                    if (num2 < d)
+                                    decimal prix = Class_params.Arrondir((System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]) - System.Convert.ToDecimal(dataRow["rc_unit"])) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value));
+                                    if (prix < prix_remise)
                                     {
-                                        d = System.Math.Round(num2, 2, System.MidpointRounding.AwayFromZero);
-                                        str1 = dataRow["rc_unit"].ToString();
+                                        prix_remise = System.Math.Round(prix, 2, System.MidpointRounding.AwayFromZero);
+                                        lib_remise = dataRow["rc_unit"].ToString();
                                     }
                                 }
                             }
                         }
                         // At least one rule produced a price, so the line takes the cheapest one
                         // found.
-                        if (d != new decimal(1000000000))
+                        if (prix_remise != new decimal(1000000000))
                         {
-                            if (vente_ultraGrid.Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) != d)
-                                vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = d;
-                            vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = str1;
-                            vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]) - d;
+                            if (vente_ultraGrid.Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) != prix_remise)
+                                vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = prix_remise;
+                            vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = lib_remise;
+                            vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]) - prix_remise;
                             // When a quantity is present, the discount amount is recomputed as the
                             // full price for that quantity minus the chosen amount. This replaces
                             // the single-unit value written just above.
                             if (vente_ultraGrid.Rows[ligne].Cells["Qté"].Value != null && vente_ultraGrid.Rows[ligne].Cells["Qté"].Value != System.DBNull.Value)
-                                vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]) - d;
+                                vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]) - prix_remise;
                             // Markup labels that end in "Revient" are replaced by the discount
                             // amount itself, which is negative for a markup.
                             if (vente_ultraGrid.Rows[ligne].Cells["Remise"].Value.ToString().Contains("Revient"))
@@ -179,9 +179,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         {
                             // Rules existed but none matched, so the line is charged at full taxed
                             // price times quantity, with no discount shown.
-                            d = System.Math.Round(System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]), 2, System.MidpointRounding.AwayFromZero);
-                            if (vente_ultraGrid.Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) != d)
-                                vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = d;
+                            prix_remise = System.Math.Round(System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString())[0]["art_puvttc"]), 2, System.MidpointRounding.AwayFromZero);
+                            if (vente_ultraGrid.Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) != prix_remise)
+                                vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = prix_remise;
                             vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = "";
                             vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = 0;
                         }
@@ -190,34 +190,34 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     {
                         // When there are no discount tables at all, the unit price is read from
                         // the grid cell rather than from the article tables.
-                        decimal d1 = System.Math.Round(System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["art_puvttc"].Value), 2, System.MidpointRounding.AwayFromZero);
-                        if (vente_ultraGrid.Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) != d1)
-                            vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = d1;
+                        decimal montant_ligne = System.Math.Round(System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["art_puvttc"].Value), 2, System.MidpointRounding.AwayFromZero);
+                        if (vente_ultraGrid.Rows[ligne].Cells["Montant"].Value == System.DBNull.Value || System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) != montant_ligne)
+                            vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = montant_ligne;
                         vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = "";
                         vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = 0;
                     }
                     int art_famille = new ClassArticle(System.Convert.ToInt32(vente_ultraGrid.Rows[ligne].Cells["art_id"].Value), false, (BraleZo.BD.ClassBD)null).art_famille;
-                    string str2 = "erf_famille=" + art_famille.ToString();
+                    string filtre_famille = "erf_famille=" + art_famille.ToString();
                     // Family discounts are sorted by highest percentage first. Only the Remise
                     // label is set here; Montant is left unchanged.
-                    if (dt_remise_famille.Rows.Count > 0 && dt_remise_famille.Select(str2, "erf_pourc_remise desc").Length != 0)
+                    if (dt_remise_famille.Rows.Count > 0 && dt_remise_famille.Select(filtre_famille, "erf_pourc_remise desc").Length != 0)
                     {
-                        System.Data.DataRow dataRow = dt_remise_famille.Select(str2, "erf_pourc_remise desc")[0];
+                        System.Data.DataRow dataRow = dt_remise_famille.Select(filtre_famille, "erf_pourc_remise desc")[0];
                         if (dataRow["erf_pourc_remise"].ToString().Trim() != "")
                             vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = dataRow["erf_pourc_remise"].ToString().Trim() + "%";
                         else if (dataRow["erf_mt_remise"].ToString().Trim() != "")
                             vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(dataRow["erf_mt_remise"].ToString().Trim());
                     }
-                    string str3 = "ep_art=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString();
+                    string filtre_promo = "ep_art=" + vente_ultraGrid.Rows[ligne].Cells["art_id"].Value.ToString();
                     // A promotion replaces the amount only when quantity times the promo price is
                     // lower. The label and the price are taken from the first row of an unsorted
                     // select.
-                    if (dt_promos.Rows.Count > 0 && dt_promos.Select(str3, "ep_prix asc").Length != 0)
+                    if (dt_promos.Rows.Count > 0 && dt_promos.Select(filtre_promo, "ep_prix asc").Length != 0)
                     {
-                        _promo = dt_promos.Select(str3)[0]["promo_libelle"].ToString();
-                        decimal d2 = System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(dt_promos.Select(str3)[0]["ep_prix"]);
-                        if (d2 < System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value))
-                            vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = d2;
+                        _promo = dt_promos.Select(filtre_promo)[0]["promo_libelle"].ToString();
+                        decimal montant_promo = System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value) * System.Convert.ToDecimal(dt_promos.Select(filtre_promo)[0]["ep_prix"]);
+                        if (montant_promo < System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value))
+                            vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = montant_promo;
                     }
                     // The first majoration row holds the surcharge settings. _prix_majores forces
                     // the surcharge whatever the day or time.
@@ -234,45 +234,45 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                             if (clientC == null || dataRow["majo_credit"].ToString().ToUpper() == "O")
                             {
                                 // Times are encoded as hhmm integers, so 8:30 becomes 830.
-                                int num2 = System.Convert.ToInt16(dataRow["majo_hdeb"]) * 100 + System.Convert.ToInt16(dataRow["majo_mdeb"]);
-                                int num3 = System.Convert.ToInt16(dataRow["majo_hfin"]) * 100 + System.Convert.ToInt16(dataRow["majo_mfin"]);
+                                int h_debut = System.Convert.ToInt16(dataRow["majo_hdeb"]) * 100 + System.Convert.ToInt16(dataRow["majo_mdeb"]);
+                                int h_fin = System.Convert.ToInt16(dataRow["majo_hfin"]) * 100 + System.Convert.ToInt16(dataRow["majo_mfin"]);
                                 // When the start is after the end, the window crosses midnight.
                                 // For example, 2200–0600 matches 2315 and 0500. Equal start and
                                 // end never match unless the surcharge is forced.
-                                if (num2 < num3 && (System.DateTime.Now.Hour * 100 + System.DateTime.Now.Minute >= num2 && System.DateTime.Now.Hour * 100 + System.DateTime.Now.Minute <= num3) || (num2 > num3 && (System.DateTime.Now.Hour * 100 + System.DateTime.Now.Minute >= num2 || System.DateTime.Now.Hour * 100 + System.DateTime.Now.Minute <= num3) || _prix_majores))
+                                if (h_debut < h_fin && (System.DateTime.Now.Hour * 100 + System.DateTime.Now.Minute >= h_debut && System.DateTime.Now.Hour * 100 + System.DateTime.Now.Minute <= h_fin) || (h_debut > h_fin && (System.DateTime.Now.Hour * 100 + System.DateTime.Now.Minute >= h_debut || System.DateTime.Now.Hour * 100 + System.DateTime.Now.Minute <= h_fin) || _prix_majores))
                                 {
-                                    System.Data.DataRow dataRow1 = Class_params.dt_familles.Select("fam_id=" + classArticle.art_famille.ToString())[0];
-                                    if (dataRow1["fam_majoration_pourc"].ToString().Trim() != "" && System.Convert.ToDecimal(dataRow1["fam_majoration_pourc"]) != decimal.Zero)
+                                    System.Data.DataRow dr_famille = Class_params.dt_familles.Select("fam_id=" + classArticle.art_famille.ToString())[0];
+                                    if (dr_famille["fam_majoration_pourc"].ToString().Trim() != "" && System.Convert.ToDecimal(dr_famille["fam_majoration_pourc"]) != decimal.Zero)
                                     {
-                                        decimal num4 = System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value);
+                                        decimal montant_avant = System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value);
                                         // The surcharge is rounded to the configured number of
                                         // digits. Montant is stored as a formatted string, and the
                                         // surcharge is recorded as a negative discount. For
                                         // example, 50 with a 10% surcharge becomes 55, and Remise
                                         // becomes -5.
-                                        decimal num5 = Class_params.Arrondir(num4 * (decimal.One + System.Convert.ToDecimal(dataRow1["fam_majoration_pourc"]) / new decimal(100)), digits);
-                                        vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = num5.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
-                                        vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -(num5 - num4);
-                                        vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -(num5 - num4);
+                                        decimal montant_majore = Class_params.Arrondir(montant_avant * (decimal.One + System.Convert.ToDecimal(dr_famille["fam_majoration_pourc"]) / new decimal(100)), digits);
+                                        vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = montant_majore.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
+                                        vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -(montant_majore - montant_avant);
+                                        vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -(montant_majore - montant_avant);
                                     }
-                                    else if (dataRow1["fam_majoration_unitaire"].ToString().Trim() != "" && System.Convert.ToDecimal(dataRow1["fam_majoration_unitaire"]) != decimal.Zero)
+                                    else if (dr_famille["fam_majoration_unitaire"].ToString().Trim() != "" && System.Convert.ToDecimal(dr_famille["fam_majoration_unitaire"]) != decimal.Zero)
                                     {
                                         // A fixed surcharge per unit, multiplied by the quantity,
                                         // is added to the current amount.
-                                        decimal num4 = System.Convert.ToDecimal(dataRow1["fam_majoration_unitaire"]) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
-                                        vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + num4).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
-                                        vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -num4;
-                                        vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -num4;
+                                        decimal mt_majoration = System.Convert.ToDecimal(dr_famille["fam_majoration_unitaire"]) * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
+                                        vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + mt_majoration).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
+                                        vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -mt_majoration;
+                                        vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -mt_majoration;
                                     }
                                     // The article surcharge is added on top of any family
                                     // surcharge. Remise and mt_remise then hold only the article
                                     // part.
                                     if (classArticle.art_majoration != decimal.Zero)
                                     {
-                                        decimal num4 = classArticle.art_majoration * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
-                                        vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + num4).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
-                                        vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -num4;
-                                        vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -num4;
+                                        decimal mt_majoration = classArticle.art_majoration * System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Qté"].Value);
+                                        vente_ultraGrid.Rows[ligne].Cells["Montant"].Value = (System.Convert.ToDecimal(vente_ultraGrid.Rows[ligne].Cells["Montant"].Value) + mt_majoration).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
+                                        vente_ultraGrid.Rows[ligne].Cells["Remise"].Value = -mt_majoration;
+                                        vente_ultraGrid.Rows[ligne].Cells["mt_remise"].Value = -mt_majoration;
                                     }
                                 }
                             }
@@ -305,35 +305,35 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 if (row.Cells["art_id"].Value != null && row.Cells["art_id"].Value != System.DBNull.Value)
                 {
                     // A missing quantity is treated as 1.
-                    decimal num = decimal.One;
+                    decimal qte = decimal.One;
                     if (row.Cells["Qté"].Value != null && row.Cells["Qté"].Value != System.DBNull.Value)
-                        num = System.Convert.ToDecimal(row.Cells["Qté"].Value);
-                    decimal x = System.Convert.ToDecimal(row.Cells["Montant"].Value) / num;
+                        qte = System.Convert.ToDecimal(row.Cells["Qté"].Value);
+                    decimal pu = System.Convert.ToDecimal(row.Cells["Montant"].Value) / qte;
                     ClassArticle classArticle = new ClassArticle(System.Convert.ToInt32(row.Cells["art_id"].Value), true, (BraleZo.BD.ClassBD)null);
                     // When coeff_mini is above 1 it takes precedence, and prix_mini is then
                     // ignored. For example, a cost of 20 with a coefficient of 1.5 and 20% VAT
                     // gives a minimum of 36.00.
                     if (classArticle.coeff_mini > decimal.One)
                     {
-                        decimal num2 = new decimal();
+                        decimal taux_tva = new decimal();
                         if (!Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"].ToString().ToUpper().Contains("NP"))
-                            num2 = System.Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"]);
-                        decimal num3 = System.Math.Round(classArticle.art_pruht * classArticle.coeff_mini * (decimal.One + num2 / new decimal(100)), 2, System.MidpointRounding.AwayFromZero);
-                        if (x < num3)
+                            taux_tva = System.Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + vente_ultraGrid.Rows[ligne].Cells["tva_id"].Text)[0]["tva_taux"]);
+                        decimal prix_minimum = System.Math.Round(classArticle.art_pruht * classArticle.coeff_mini * (decimal.One + taux_tva / new decimal(100)), 2, System.MidpointRounding.AwayFromZero);
+                        if (pu < prix_minimum)
                         {
-                            System.Windows.Forms.MessageBox.Show("Le prix de vente minimum de cet article est : " + num3.ToString() + "\nVous ne pouvez pas vendre en dessous de ce prix !");
-                            row.Cells["Montant"].Value = num3 * num;
+                            System.Windows.Forms.MessageBox.Show("Le prix de vente minimum de cet article est : " + prix_minimum.ToString() + "\nVous ne pouvez pas vendre en dessous de ce prix !");
+                            row.Cells["Montant"].Value = prix_minimum * qte;
                             return false;
                         }
                     }
-                    else if (classArticle.prix_mini > decimal.Zero && x < classArticle.prix_mini)
+                    else if (classArticle.prix_mini > decimal.Zero && pu < classArticle.prix_mini)
                     {
                         System.Windows.Forms.MessageBox.Show("Le prix de vente minimum de cet article est : " + classArticle.prix_mini.ToString() + "\nVous ne pouvez pas vendre en dessous de ce prix !");
                         // Montant is made editable and focused so the seller can enter a new price
                         // at or above the minimum.
                         row.Cells["Montant"].Activation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
                         row.Cells["Montant"].Activate();
-                        row.Cells["Montant"].Value = classArticle.prix_mini * num;
+                        row.Cells["Montant"].Value = classArticle.prix_mini * qte;
                         return false;
                     }
                 }
@@ -362,25 +362,25 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 if (ComptaPaye.Class_societe._type_societe == "habitat" && Class_params.dt_familles.Select("fam_id=" + vente_ultraGrid.Rows[index].Cells["art_famille"].Text)[0]["fam_remise_possible"].ToString().ToUpper() == "N" && !force_remise_interdit)
                     return;
                 force_remise_interdit = false;
-                decimal d = System.Math.Round(System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Qté"].Value) * System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["PU"].Value), 2, System.MidpointRounding.AwayFromZero);
+                decimal montant_brut = System.Math.Round(System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Qté"].Value) * System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["PU"].Value), 2, System.MidpointRounding.AwayFromZero);
                 // A zero gross amount is excluded so the percentage below never divides by zero.
-                if (d != System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value) && d != decimal.Zero)
+                if (montant_brut != System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value) && montant_brut != decimal.Zero)
                 {
                     // For example, a quantity of 2 at a unit price of 50 gives a gross of 100. A
                     // Montant of 85 then gives 15.0000%.
-                    decimal num = System.Math.Round(new decimal(100) - System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value) * new decimal(100) / d, 4, System.MidpointRounding.AwayFromZero);
-                    vente_ultraGrid.Rows[index].Cells["Remise"].Value = num.ToString("0.00") + "%";
-                    vente_ultraGrid.Rows[index].Cells["mt_remise"].Value = d - System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value);
+                    decimal pourc_remise = System.Math.Round(new decimal(100) - System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value) * new decimal(100) / montant_brut, 4, System.MidpointRounding.AwayFromZero);
+                    vente_ultraGrid.Rows[index].Cells["Remise"].Value = pourc_remise.ToString("0.00") + "%";
+                    vente_ultraGrid.Rows[index].Cells["mt_remise"].Value = montant_brut - System.Convert.ToDecimal(vente_ultraGrid.Rows[index].Cells["Montant"].Value);
                     if (dt_remise_max_famille.Select("rmf_famille=" + vente_ultraGrid.Rows[index].Cells["art_famille"].Text).Length != 0)
                     {
-                        int num2 = System.Convert.ToInt32(dt_remise_max_famille.Select("rmf_famille=" + vente_ultraGrid.Rows[index].Cells["art_famille"].Text)[0]["rmf_pourc"]);
+                        int pourc_max = System.Convert.ToInt32(dt_remise_max_famille.Select("rmf_famille=" + vente_ultraGrid.Rows[index].Cells["art_famille"].Text)[0]["rmf_pourc"]);
                         // Above the family cap, only the Remise label is lowered. Montant and
                         // mt_remise keep the uncapped values.
-                        if (num > num2)
+                        if (pourc_remise > pourc_max)
                         {
-                            num = num2;
+                            pourc_remise = pourc_max;
                             _calc_rem = true;
-                            vente_ultraGrid.Rows[index].Cells["Remise"].Value = num.ToString("0.00") + "%";
+                            vente_ultraGrid.Rows[index].Cells["Remise"].Value = pourc_remise.ToString("0.00") + "%";
                             return;
                         }
                     }
@@ -403,7 +403,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
         {
             try
             {
-                decimal num = new decimal();
+                decimal total = new decimal();
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ultraGridRow in vente_ultraGrid.Rows)
                 {
                     // Rows are renumbered from 1 in grid order on every recalculation.
@@ -414,12 +414,12 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         // In pre-tax mode, each line is grossed up with its VAT and rounded before
                         // summing, so the total is a sum of rounded lines.
                         if (BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.vente_prix_ht)
-                            num += System.Math.Round(System.Convert.ToDecimal(ultraGridRow.Cells["Montant"].Value) * (decimal.One + System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.TVA.Select("tva_id=" + ultraGridRow.Cells["tva_id"].Value.ToString())[0]["tva_taux"]) / new decimal(100)), 2, System.MidpointRounding.AwayFromZero);
+                            total += System.Math.Round(System.Convert.ToDecimal(ultraGridRow.Cells["Montant"].Value) * (decimal.One + System.Convert.ToDecimal(rech.gestion_commercialeDataSet1.TVA.Select("tva_id=" + ultraGridRow.Cells["tva_id"].Value.ToString())[0]["tva_taux"]) / new decimal(100)), 2, System.MidpointRounding.AwayFromZero);
                         else
-                            num += System.Convert.ToDecimal(ultraGridRow.Cells["Montant"].Value.ToString());
+                            total += System.Convert.ToDecimal(ultraGridRow.Cells["Montant"].Value.ToString());
                     }
                 }
-                total_ultraLabel.Text = num.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
+                total_ultraLabel.Text = total.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
                 // Payments are reinitialised after the total label changes.
                 Init_reglts();
             }
