@@ -137,107 +137,107 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 				classBD.Cmd.CommandText = " select sum(v_ht+v_tva) as montant,v_fac from vente join facture_vente on fv_fac_num=v_fac  where v_caisse=@caisse and v_sous_caisse=@sous_caisse  group by v_fac  order by v_fac asc";
 				classBD.AjouterParam("@caisse", _caisse);
 				classBD.AjouterParam("@sous_caisse", _sous_caisse);
-				DataTable dataTable = new DataTable();
+				DataTable dt_factures = new DataTable();
 				classBD.DataAdapter.SelectCommand = classBD.Cmd;
-				classBD.DataAdapter.Fill(dataTable);
+				classBD.DataAdapter.Fill(dt_factures);
 				classBD.Cmd.CommandText = " select * from reglement where regl_caisse=@caisse and regl_sous_caisse=@sous_caisse ";
-				DataTable dataTable2 = new DataTable();
+				DataTable dt_reglements = new DataTable();
 				classBD.DataAdapter.SelectCommand = classBD.Cmd;
-				classBD.DataAdapter.Fill(dataTable2);
+				classBD.DataAdapter.Fill(dt_reglements);
 				classBD.Cmd.CommandText = " select * from cheque_encaiss where ch_caisse=@caisse and ch_sous_caisse=@sous_caisse ";
-				DataTable dataTable3 = new DataTable();
+				DataTable dt_cheques = new DataTable();
 				classBD.DataAdapter.SelectCommand = classBD.Cmd;
-				classBD.DataAdapter.Fill(dataTable3);
-				decimal d = 0m;
-				decimal num = 0m;
-				foreach (DataRow row in dataTable.Rows)
+				classBD.DataAdapter.Fill(dt_cheques);
+				decimal total_factures = 0m;
+				decimal nb_factures = 0m;
+				foreach (DataRow row in dt_factures.Rows)
 				{
 					UltraGridRow ultraGridRow = ultraGrid.DisplayLayout.Bands[0].AddNew();
 					ultraGridRow.Cells["Facture"].Value = row["v_fac"];
 					// The invoice amount is the sum of excluding-tax amount plus VAT over all sale
 					// lines of the invoice in this register session.
-					decimal num2 = Convert.ToDecimal(row["montant"]);
-					d += num2;
+					decimal montant_fac = Convert.ToDecimal(row["montant"]);
+					total_factures += montant_fac;
 					// Kept as a decimal because it is written into the decimal Montant column of
 					// the NOMBRE row.
-					num += 1m;
-					ultraGridRow.Cells["Montant"].Value = num2;
-					decimal num3 = 0m;
+					nb_factures += 1m;
+					ultraGridRow.Cells["Montant"].Value = montant_fac;
+					decimal total_regle = 0m;
 					// Non-cheque-mode settlements (regl_mode 2 is handled below) fill the grid
 					// column named by the mode id, so every regl_mode value must match an mr_id
 					// column added in raz(), or the cell lookup throws and the load stops in the
 					// catch.
-					DataRow[] array = dataTable2.Select("regl_fac=" + row["v_fac"].ToString() + " and regl_mode<>2");
-					foreach (DataRow dataRow in array)
+					DataRow[] array = dt_reglements.Select("regl_fac=" + row["v_fac"].ToString() + " and regl_mode<>2");
+					foreach (DataRow dr_regl in array)
 					{
-						decimal num4 = Convert.ToDecimal(dataRow["regl_montant"]);
-						int num5 = Convert.ToInt32(dataRow["regl_mode"]);
-						num3 += num4;
-						if (num5 != 2)
+						decimal montant_regl = Convert.ToDecimal(dr_regl["regl_montant"]);
+						int mode_regl = Convert.ToInt32(dr_regl["regl_mode"]);
+						total_regle += montant_regl;
+						if (mode_regl != 2)
 						{
-							if (tab_nb_regl.ContainsKey(num5.ToString()))
+							if (tab_nb_regl.ContainsKey(mode_regl.ToString()))
 							{
-								((regl)tab_nb_regl[num5.ToString()]).nb++;
-								((regl)tab_nb_regl[num5.ToString()]).montant += num4;
+								((regl)tab_nb_regl[mode_regl.ToString()]).nb++;
+								((regl)tab_nb_regl[mode_regl.ToString()]).montant += montant_regl;
 							}
 							else
 							{
-								tab_nb_regl.Add(num5.ToString(), new regl(1, num4));
+								tab_nb_regl.Add(mode_regl.ToString(), new regl(1, montant_regl));
 							}
-							if (ultraGridRow.Cells[num5.ToString()].Value != null && ultraGridRow.Cells[num5.ToString()].Value != DBNull.Value)
+							if (ultraGridRow.Cells[mode_regl.ToString()].Value != null && ultraGridRow.Cells[mode_regl.ToString()].Value != DBNull.Value)
 							{
-								ultraGridRow.Cells[num5.ToString()].Value = Convert.ToDecimal(ultraGridRow.Cells[num5.ToString()].Value) + num4;
+								ultraGridRow.Cells[mode_regl.ToString()].Value = Convert.ToDecimal(ultraGridRow.Cells[mode_regl.ToString()].Value) + montant_regl;
 							}
 							else
 							{
-								ultraGridRow.Cells[num5.ToString()].Value = num4;
+								ultraGridRow.Cells[mode_regl.ToString()].Value = montant_regl;
 							}
 						}
 					}
-					decimal num8 = default(decimal);
-					decimal num6 = 0m;
-					decimal num7 = 0m;
-					int num9 = 0;
-					int num10 = 0;
-					int num11 = 0;
+					decimal mt_portefeuille = default(decimal);
+					decimal mt_cheques = 0m;
+					decimal mt_traites = 0m;
+					int nb_cheques = 0;
+					int nb_portefeuille = 0;
+					int nb_traites = 0;
 					// Mode 2 settlements are only summed here. The split into immediate, portfolio
 					// and bill amounts is made after the cheques are read.
-					array = dataTable2.Select("regl_fac=" + row["v_fac"].ToString() + " and regl_mode=2");
-					foreach (DataRow dataRow2 in array)
+					array = dt_reglements.Select("regl_fac=" + row["v_fac"].ToString() + " and regl_mode=2");
+					foreach (DataRow dr_regl in array)
 					{
-						decimal num12 = Convert.ToDecimal(dataRow2["regl_montant"]);
-						Convert.ToInt32(dataRow2["regl_mode"]);
-						num3 += num12;
-						num6 += num12;
-						num9++;
-						Convert.ToDateTime(dataRow2["regl_date"]);
-						Convert.ToInt32(dataRow2["regl_cli"]);
+						decimal montant_cheque = Convert.ToDecimal(dr_regl["regl_montant"]);
+						Convert.ToInt32(dr_regl["regl_mode"]);
+						total_regle += montant_cheque;
+						mt_cheques += montant_cheque;
+						nb_cheques++;
+						Convert.ToDateTime(dr_regl["regl_date"]);
+						Convert.ToInt32(dr_regl["regl_cli"]);
 					}
 					string filterExpression = "ch_facture=" + row["v_fac"].ToString();
-					foreach (DataRow dataRow3 in dataTable3.Select(filterExpression))
+					foreach (DataRow dr_cheque in dt_cheques.Select(filterExpression))
 					{
 						// Cheques with no due date are never treated as deferred.
-						if (!(dataRow3["ch_date_echeance"].ToString().Trim() == ""))
+						if (!(dr_cheque["ch_date_echeance"].ToString().Trim() == ""))
 						{
-							DateTime d2 = Convert.ToDateTime(dataRow3["ch_date_echeance"]);
-							DateTime d3 = Convert.ToDateTime(dataRow3["ch_date"]);
+							DateTime date_echeance = Convert.ToDateTime(dr_cheque["ch_date_echeance"]);
+							DateTime date_cheque = Convert.ToDateTime(dr_cheque["ch_date"]);
 							// A cheque counts as deferred only when its due date is more than one
 							// day after the cheque date. For example, dated the 10th and due the
 							// 11th it stays a plain cheque, but due the 12th it is deferred.
-							if (d2 > d3.AddDays(1.0))
+							if (date_echeance > date_cheque.AddDays(1.0))
 							{
 								// Deferred cheques whose bank text starts with "TR" (any case) are
 								// booked as bills of exchange. All other deferred cheques are
 								// booked as portfolio cheques.
-								if (dataRow3["ch_banque"].ToString().ToUpper().StartsWith("TR"))
+								if (dr_cheque["ch_banque"].ToString().ToUpper().StartsWith("TR"))
 								{
-									num7 += Convert.ToDecimal(dataRow3["ch_montant"]);
-									num11++;
+									mt_traites += Convert.ToDecimal(dr_cheque["ch_montant"]);
+									nb_traites++;
 								}
 								else
 								{
-									num8 += Convert.ToDecimal(dataRow3["ch_montant"]);
-									num10++;
+									mt_portefeuille += Convert.ToDecimal(dr_cheque["ch_montant"]);
+									nb_portefeuille++;
 								}
 							}
 						}
@@ -246,66 +246,66 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 					// are subtracted to leave only immediate cheques in column "2". For example,
 					// 500 of mode 2 with 200 deferred and 100 bills gives 200 in "2", 200 in
 					// "porte" and 100 in "traite".
-					num6 = num6 - num8 - num7;
+					mt_cheques = mt_cheques - mt_portefeuille - mt_traites;
 					// The cheque count is reduced the same way, so the NOMBRE row does not count a
 					// deferred cheque twice.
-					num9 = num9 - num10 - num11;
+					nb_cheques = nb_cheques - nb_portefeuille - nb_traites;
 					// A zero amount leaves the cell empty and adds nothing to the totals, so
 					// invoices without immediate cheques do not raise the mode 2 count.
-					if (num6 != 0m)
+					if (mt_cheques != 0m)
 					{
-						ultraGridRow.Cells["2"].Value = num6;
+						ultraGridRow.Cells["2"].Value = mt_cheques;
 						if (tab_nb_regl.ContainsKey("2"))
 						{
-							((regl)tab_nb_regl["2"]).nb += num9;
-							((regl)tab_nb_regl["2"]).montant += num6;
+							((regl)tab_nb_regl["2"]).nb += nb_cheques;
+							((regl)tab_nb_regl["2"]).montant += mt_cheques;
 						}
 						else
 						{
-							tab_nb_regl.Add("2", new regl(num9, num6));
+							tab_nb_regl.Add("2", new regl(nb_cheques, mt_cheques));
 						}
 					}
-					if (num8 != 0m)
+					if (mt_portefeuille != 0m)
 					{
-						ultraGridRow.Cells["porte"].Value = num8;
+						ultraGridRow.Cells["porte"].Value = mt_portefeuille;
 						if (tab_nb_regl.ContainsKey("porte"))
 						{
-							((regl)tab_nb_regl["porte"]).nb += num10;
-							((regl)tab_nb_regl["porte"]).montant += num8;
+							((regl)tab_nb_regl["porte"]).nb += nb_portefeuille;
+							((regl)tab_nb_regl["porte"]).montant += mt_portefeuille;
 						}
 						else
 						{
-							tab_nb_regl.Add("porte", new regl(num10, num8));
+							tab_nb_regl.Add("porte", new regl(nb_portefeuille, mt_portefeuille));
 						}
 					}
-					if (num7 != 0m)
+					if (mt_traites != 0m)
 					{
-						ultraGridRow.Cells["traite"].Value = num7;
+						ultraGridRow.Cells["traite"].Value = mt_traites;
 						if (tab_nb_regl.ContainsKey("traite"))
 						{
-							((regl)tab_nb_regl["traite"]).nb += num11;
-							((regl)tab_nb_regl["traite"]).montant += num7;
+							((regl)tab_nb_regl["traite"]).nb += nb_traites;
+							((regl)tab_nb_regl["traite"]).montant += mt_traites;
 						}
 						else
 						{
-							tab_nb_regl.Add("traite", new regl(num11, num7));
+							tab_nb_regl.Add("traite", new regl(nb_traites, mt_traites));
 						}
 					}
 					// The remainder is invoice total minus every settlement, including all of mode
 					// 2 before the deferred split. It can be negative when payments exceed the
 					// invoice. Each invoice with a remainder adds one to its count.
-					if (num3 != num2)
+					if (total_regle != montant_fac)
 					{
-						ultraGridRow.Cells["reste"].Value = num2 - num3;
+						ultraGridRow.Cells["reste"].Value = montant_fac - total_regle;
 						string key = "reste";
 						if (tab_nb_regl.ContainsKey(key))
 						{
 							((regl)tab_nb_regl[key]).nb++;
-							((regl)tab_nb_regl[key]).montant += num2 - num3;
+							((regl)tab_nb_regl[key]).montant += montant_fac - total_regle;
 						}
 						else
 						{
-							tab_nb_regl.Add(key, new regl(1, num2 - num3));
+							tab_nb_regl.Add(key, new regl(1, montant_fac - total_regle));
 						}
 					}
 				}
@@ -313,7 +313,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 				// and exported with the invoices and must be added after the loop.
 				UltraGridRow ultraGridRow2 = ultraGrid.DisplayLayout.Bands[0].AddNew();
 				ultraGridRow2.Cells["Facture"].Value = "TOTAUX";
-				ultraGridRow2.Cells["Montant"].Value = d;
+				ultraGridRow2.Cells["Montant"].Value = total_factures;
 				// The totals row only fills columns that received at least one amount. Other
 				// payment-mode columns stay empty rather than showing zero.
 				foreach (string key3 in tab_nb_regl.Keys)
@@ -322,7 +322,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 				}
 				UltraGridRow ultraGridRow3 = ultraGrid.DisplayLayout.Bands[0].AddNew();
 				ultraGridRow3.Cells["Facture"].Value = "NOMBRE";
-				ultraGridRow3.Cells["Montant"].Value = num;
+				ultraGridRow3.Cells["Montant"].Value = nb_factures;
 				foreach (string key4 in tab_nb_regl.Keys)
 				{
 					ultraGridRow3.Cells[key4].Value = ((regl)tab_nb_regl[key4]).nb;
@@ -341,11 +341,11 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 				// Nothing is printed while the grid has no rows.
 				if (ultraGrid.Rows.Count != 0)
 				{
-					int num = 40;
-					((PrintDocument)ultraGridPrintDocument1).DefaultPageSettings.Margins.Top = num;
-					((PrintDocument)ultraGridPrintDocument1).DefaultPageSettings.Margins.Left = num;
-					((PrintDocument)ultraGridPrintDocument1).DefaultPageSettings.Margins.Right = num;
-					((PrintDocument)ultraGridPrintDocument1).DefaultPageSettings.Margins.Bottom = num;
+					int marge = 40;
+					((PrintDocument)ultraGridPrintDocument1).DefaultPageSettings.Margins.Top = marge;
+					((PrintDocument)ultraGridPrintDocument1).DefaultPageSettings.Margins.Left = marge;
+					((PrintDocument)ultraGridPrintDocument1).DefaultPageSettings.Margins.Right = marge;
+					((PrintDocument)ultraGridPrintDocument1).DefaultPageSettings.Margins.Bottom = marge;
 					((PrintDocument)ultraGridPrintDocument1).DocumentName = base.Text;
 					((UltraPrintDocument)ultraGridPrintDocument1).Header.TextCenter = ((PrintDocument)ultraGridPrintDocument1).DocumentName;
 					((UltraPrintDocument)ultraGridPrintDocument1).Header.TextRight = "\n\nédité le " + DateTime.Today.ToShortDateString();
