@@ -40,10 +40,10 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     List<Class_ligne_vente> lignes = new List<Class_ligne_vente>();
                     List<Registre_carburant> registres = new List<Registre_carburant>();
                     DateTime today = DateTime.Now;
-                    bool flag = false;
-                    string str4 = "";
-                    string str5 = "";
-                    string str6 = "";
+                    bool facturer = false;
+                    string cli_nom = "";
+                    string ticket_melverio = "";
+                    string remarque = "";
                     List<Class_menu> sm = new List<Class_menu>();
                     Class_commande_menu menu = null;
                     string[] strArray2 = null;
@@ -61,7 +61,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     // The total is read back from the label text, so it follows the current
                     // culture's number format; text that does not parse throws and lands in the
                     // catch below.
-                    decimal num2 = Convert.ToDecimal(this.total_ultraLabel.Text);
+                    decimal total_ttc = Convert.ToDecimal(this.total_ultraLabel.Text);
                     int rem = 0;
                     bool vt = false;
                     long fid = 0L;
@@ -104,20 +104,20 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 // The VAT rate is looked up by the row's tva_id and turned into a
                                 // fraction, for example 20 gives 0.20. An id missing from the TVA
                                 // table makes [0] throw.
-                                decimal num4 = Convert.ToDecimal(this.gestion_commercialeDataSet11.TVA.Select("tva_id=" + row.Cells["tva_id"].Text)[0]["tva_taux"]) / 100M;
+                                decimal taux_tva = Convert.ToDecimal(this.gestion_commercialeDataSet11.TVA.Select("tva_id=" + row.Cells["tva_id"].Text)[0]["tva_taux"]) / 100M;
                                 // Line price excluding tax is quantity times the cost price
                                 // ("art_pruht"), rounded to cents with halves away from zero. For
                                 // example 3 × 1.005 = 3.015 becomes 3.02.
                                 puht = Math.Round((decimal) (Convert.ToDecimal(row.Cells["Qté"].Value) * pu), 2, MidpointRounding.AwayFromZero);
                                 decimal mtTva = 0M;
-                                int num3 = 0;
+                                int poste_charge = 0;
                                 DataTable table2 = Class_params.TableFamille(Convert.ToInt32(row.Cells["art_famille"].Text));
                                 // Every article family must have a charge account. If one is
                                 // blank, the whole posting is abandoned, including lines already
                                 // gathered.
                                 if (table2.Rows[0]["fam_poste_charge"].ToString().Trim() != "")
                                 {
-                                    num3 = Convert.ToInt32(table2.Rows[0]["fam_poste_charge"]);
+                                    poste_charge = Convert.ToInt32(table2.Rows[0]["fam_poste_charge"]);
                                 }
                                 else
                                 {
@@ -161,19 +161,19 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 // example 100.00 at 0.20 gives mt = 20.00; every other account
                                 // gets 0. This lookup does not depend on the row but is repeated
                                 // for each one.
-                                int num6 = Convert.ToInt32(Class_params.TableFamille(this._compte_soc).Rows[0]["fam_poste_charge"]);
-                                if ((num6 >= 45500000) && (num6 < 45600000))
+                                int poste_charge_compte = Convert.ToInt32(Class_params.TableFamille(this._compte_soc).Rows[0]["fam_poste_charge"]);
+                                if ((poste_charge_compte >= 45500000) && (poste_charge_compte < 45600000))
                                 {
-                                    mt = Math.Round((decimal) (puht * num4), 2, MidpointRounding.AwayFromZero);
+                                    mt = Math.Round((decimal) (puht * taux_tva), 2, MidpointRounding.AwayFromZero);
                                 }
                                 // The cost price goes in as the unit price and the retail price
                                 // incl. tax is passed last. mtTva stays 0 for every line.
-                                Class_ligne_vente item = new Class_ligne_vente(Convert.ToInt32(row.Cells["art_id"].Value), (row.Cells["ref_id"].Text.Trim().Length == 0) ? 0 : Convert.ToInt32(row.Cells["ref_id"].Value), row.Cells["Libelle"].Value.ToString(), this._compte_soc, Convert.ToDecimal(row.Cells["Qté"].Value), Convert.ToDecimal(row.Cells["art_pruht"].Value), puht, mt, Convert.ToInt32(row.Cells["tva_id"].Value), mtTva, num3, aRDPNum, stockId, row.Index, classbd3, row.Cells["type"].Text, Convert.ToDecimal(row.Cells["art_puvttc"].Value));
+                                Class_ligne_vente item = new Class_ligne_vente(Convert.ToInt32(row.Cells["art_id"].Value), (row.Cells["ref_id"].Text.Trim().Length == 0) ? 0 : Convert.ToInt32(row.Cells["ref_id"].Value), row.Cells["Libelle"].Value.ToString(), this._compte_soc, Convert.ToDecimal(row.Cells["Qté"].Value), Convert.ToDecimal(row.Cells["art_pruht"].Value), puht, mt, Convert.ToInt32(row.Cells["tva_id"].Value), mtTva, poste_charge, aRDPNum, stockId, row.Index, classbd3, row.Cells["type"].Text, Convert.ToDecimal(row.Cells["art_puvttc"].Value));
                                 lignes.Add(item);
                             }
                         }
                         int errId = 0;
-                        long num = 0L;
+                        long ticket_num = 0L;
                         int reportMajFiche = 1;
                         // The shared sale stock is reset to the default before saving, whatever
                         // stock each line chose.
@@ -181,7 +181,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         // Saved as an invoice (first argument true) with no settlements, no
                         // cheques and no discount. The grid is cleared only when CreerVente
                         // reports success, so on failure the entries stay on screen.
-                        if (ClassVente.CreerVente(true, Class_user._id, this.caisse, this.sous_caisse, out today, this.bl_modif, this.num_cli, str4, 0, today, flag, 0M, this.pompe, this.pompiste, reportMajFiche, lignes, reglements, cheques, strArray2, this._devis_id, sm, menu, this.divers, this._compte_soc, num2, 0M, rem, str6, this.cli_fidele, 0, this._kdo_id, vt, 0, 0, str5, "", fid, lotName, out int _, out errId, out num, ref indexRetour, registres, null))
+                        if (ClassVente.CreerVente(true, Class_user._id, this.caisse, this.sous_caisse, out today, this.bl_modif, this.num_cli, cli_nom, 0, today, facturer, 0M, this.pompe, this.pompiste, reportMajFiche, lignes, reglements, cheques, strArray2, this._devis_id, sm, menu, this.divers, this._compte_soc, total_ttc, 0M, rem, remarque, this.cli_fidele, 0, this._kdo_id, vt, 0, 0, ticket_melverio, "", fid, lotName, out int _, out errId, out ticket_num, ref indexRetour, registres, null))
                         {
                             this.Reset_grille();
                         }
