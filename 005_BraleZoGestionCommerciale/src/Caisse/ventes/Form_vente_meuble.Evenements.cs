@@ -108,7 +108,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 // Line price excluding tax is quantity times the cost price
                                 // ("art_pruht"), rounded to cents with halves away from zero. For
                                 // example 3 × 1.005 = 3.015 becomes 3.02.
-                                puht = Math.Round((decimal) (Convert.ToDecimal(row.Cells["Qté"].Value) * pu), 2, MidpointRounding.AwayFromZero);
+                                puht = Math.Round(Convert.ToDecimal(row.Cells["Qté"].Value) * pu, 2, MidpointRounding.AwayFromZero);
                                 decimal mtTva = 0M;
                                 int poste_charge = 0;
                                 DataTable table2 = Class_params.TableFamille(Convert.ToInt32(row.Cells["art_famille"].Text));
@@ -164,7 +164,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 int poste_charge_compte = Convert.ToInt32(Class_params.TableFamille(this._compte_soc).Rows[0]["fam_poste_charge"]);
                                 if ((poste_charge_compte >= 45500000) && (poste_charge_compte < 45600000))
                                 {
-                                    mt = Math.Round((decimal) (puht * taux_tva), 2, MidpointRounding.AwayFromZero);
+                                    mt = Math.Round(puht * taux_tva, 2, MidpointRounding.AwayFromZero);
                                 }
                                 // The cost price goes in as the unit price and the retail price
                                 // incl. tax is passed last. mtTva stays 0 for every line.
