@@ -124,7 +124,7 @@ namespace BraleZo.GestionCommerciale.caisse
         /// </summary>
         bool VerifDetail()
         {
-            bool flag = true;
+            bool detail_ok = true;
             try
             {
                 BraleZo.BD.ClassBD bd = new BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
@@ -163,7 +163,7 @@ namespace BraleZo.GestionCommerciale.caisse
                             if (tot != det)
                             {
                                 MessageBox.Show("Erreur entre montant global telecollecte " + dr.Cells["mr_libelle"].Text + det.ToString() + " et détail : " + tot.ToString());
-                                flag = false;
+                                detail_ok = false;
                             }
                         }
                         else
@@ -182,7 +182,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                 if (tot != det)
                                 {
                                     MessageBox.Show("Erreur entre montant global telecollecte " + dr.Cells["mr_libelle"].Text + det.ToString() + " et détail : " + tot.ToString());
-                                    flag = false;
+                                    detail_ok = false;
                                 }
                             }
                             else
@@ -194,7 +194,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                 if (tot != det)
                                 {
                                     MessageBox.Show("Erreur entre montant global telecollecte " + dr.Cells["mr_libelle"].Text + det.ToString() + " et détail : " + tot.ToString());
-                                    flag = false;
+                                    detail_ok = false;
                                 }
 
                             }
@@ -208,7 +208,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
                 }
 
-                return flag;
+                return detail_ok;
 
             }
             catch (Exception ex)
