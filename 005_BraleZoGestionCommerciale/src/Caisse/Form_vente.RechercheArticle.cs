@@ -34,11 +34,11 @@ namespace BraleZo.GestionCommerciale.caisse
                 if (societe_parametres.FormParamsDivers.vente_client_snack > 0)
                 {
                     string ref_boncom = vente_ultraGrid.ActiveRow.Cells["Référence"].Text;
-                    int num1 = 0;
+                    int bon_id = 0;
 
-                    if ((ref_boncom.ToUpper().StartsWith("Z") || ref_boncom.ToUpper().StartsWith("W")) && (int.TryParse(ref_boncom.Substring(1),out num1)))
+                    if ((ref_boncom.ToUpper().StartsWith("Z") || ref_boncom.ToUpper().StartsWith("W")) && (int.TryParse(ref_boncom.Substring(1),out bon_id)))
                     {
-                        if (Charger_bon_commande_snack(num1)) { return; }
+                        if (Charger_bon_commande_snack(bon_id)) { return; }
                     }
                 }
 
