@@ -115,23 +115,23 @@ namespace BraleZo.GestionCommerciale.caisse
 				{
 					this.poste = form_plan_comptable.pc_poste;
 					this.intitule = form_plan_comptable.pc_intit;
-					decimal num = 0m;
+					decimal solde = 0m;
 					// A null balance (no entries for the account) is shown as zero, so the label
 					// reads debit of 0.
 					if (Class_params.data.ecriture_comptableTableAdapter1.solde_compte(this.poste) != null)
 					{
-						num = (decimal)Class_params.data.ecriture_comptableTableAdapter1.solde_compte(this.poste);
+						solde = (decimal)Class_params.data.ecriture_comptableTableAdapter1.solde_compte(this.poste);
 					}
 					// A positive balance is shown as credit and zero or negative as debit, with
 					// the sign flipped so the figure is always positive: -80 reads "Débiteur de :
 					// 80".
-					if (num > 0m)
+					if (solde > 0m)
 					{
-						this.solde_ultraLabel.Text = "Compte Créditeur de :  " + num + " €.";
+						this.solde_ultraLabel.Text = "Compte Créditeur de :  " + solde + " €.";
 					}
 					else
 					{
-						this.solde_ultraLabel.Text = "Compte Débiteur de :  " + -num + " €.";
+						this.solde_ultraLabel.Text = "Compte Débiteur de :  " + -solde + " €.";
 					}
 					this.titre_ultraLabel1.Text = this.intitule;
 					// Checking the withdrawal option triggers the handler that fills the title and
@@ -174,13 +174,13 @@ namespace BraleZo.GestionCommerciale.caisse
 				{
 					// Amount signed by direction: entry keeps it positive, withdrawal negates it.
 					// Entering 12.50 as a withdrawal records -12.50.
-					decimal num = (!this.entree_radioButton.Checked) ? (-Convert.ToDecimal(this.montant_ultraMaskedEdit1.Text)) : Convert.ToDecimal(this.montant_ultraMaskedEdit1.Text);
+					decimal montant = (!this.entree_radioButton.Checked) ? (-Convert.ToDecimal(this.montant_ultraMaskedEdit1.Text)) : Convert.ToDecimal(this.montant_ultraMaskedEdit1.Text);
 					if (Class_params.cashDro && Class_params.cashDroIp.Trim().Length > 0)
 					{
 						Class_params.SetParamCashDro();
 						// The cash machine receives the direction flag plus the absolute amount,
 						// never a negative one. If it does not return OK, nothing is saved.
-						using (WindowsFormsApplicationWebServiceJson.FormCheckSatusAnnuleFinish formCheckSatusAnnuleFinish = new WindowsFormsApplicationWebServiceJson.FormCheckSatusAnnuleFinish(this.entree_radioButton.Checked, (num >= 0m) ? num : (-num), Class_params.num_poste.ToString(), Class_vente.sousCaisseLib, true))
+						using (WindowsFormsApplicationWebServiceJson.FormCheckSatusAnnuleFinish formCheckSatusAnnuleFinish = new WindowsFormsApplicationWebServiceJson.FormCheckSatusAnnuleFinish(this.entree_radioButton.Checked, (montant >= 0m) ? montant : (-montant), Class_params.num_poste.ToString(), Class_vente.sousCaisseLib, true))
 						{
 							if (formCheckSatusAnnuleFinish.ShowDialog() != DialogResult.OK)
 							{
@@ -198,19 +198,19 @@ namespace BraleZo.GestionCommerciale.caisse
 					{
 						now = Convert.ToDateTime(Class_params.data.gestion_comm1.caisse.Select("cais_id=" + this.caisse)[0]["cais_fin"]);
 					}
-					int num2 = 0;
-					string text = this.poste.ToString();
+					int ref_mvt = 0;
+					string imput_cpt = this.poste.ToString();
 					// "P" marks owner/partner movements and "J" all others. The account number
 					// goes in as text.
-					string text2 = "J";
+					string code_mvt = "J";
 					if (this.associes)
 					{
-						text2 = "P";
+						code_mvt = "P";
 					}
-					Class_mvt_caisse @class = new Class_mvt_caisse(text2, 0, num, now, this.caisse, this.sous_caisse, Class_user._id, this.lib_ultraTextEditor1.Text, "E", num2, text, "", Class_params.num_poste, "ESPECES", "");
+					Class_mvt_caisse mvt = new Class_mvt_caisse(code_mvt, 0, montant, now, this.caisse, this.sous_caisse, Class_user._id, this.lib_ultraTextEditor1.Text, "E", ref_mvt, imput_cpt, "", Class_params.num_poste, "ESPECES", "");
 					// The form closes with OK only when the save succeeds. On failure it stays
 					// open with the entered values.
-					if (@class.Enregistrer())
+					if (mvt.Enregistrer())
 					{
 						base.DialogResult = DialogResult.OK;
 						base.Dispose();
