@@ -54,28 +54,28 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             try
             {
                 ClassBD bDConnection = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance(), 120);
-                DataTable register = new DataTable();
-                string str = "";
-                string str1 = "";
+                DataTable dt_modes = new DataTable();
+                string colonnes = "";
+                string liste_modes = "";
                 bDConnection.Cmd.CommandText = "select * from mode_reglement";
                 bDConnection.DataAdapter.SelectCommand = bDConnection.Cmd;
-                ((System.Data.Common.DbDataAdapter)bDConnection.DataAdapter).Fill(register);
+                ((System.Data.Common.DbDataAdapter)bDConnection.DataAdapter).Fill(dt_modes);
                 // Ordering by mr_id keeps the select list and the pivot IN list in the same column
                 // order.
-                foreach (DataRow dataRow in register.Select("1=1", "mr_id asc"))
+                foreach (DataRow dataRow in dt_modes.Select("1=1", "mr_id asc"))
                 {
                     // Select list fragment: each mode id column is aliased by its label. Single
                     // quotes are doubled so a label stays a valid SQL string literal.
-                    str = string.Concat(str, ", [", dataRow["mr_id"].ToString(), "] as '", dataRow["mr_libelle"].ToString().Replace("'", "''"), "' ");
+                    colonnes = string.Concat(colonnes, ", [", dataRow["mr_id"].ToString(), "] as '", dataRow["mr_libelle"].ToString().Replace("'", "''"), "' ");
                     // Pivot IN list: the first id gets no leading comma, later ones do. For
                     // example, ids 1 and 3 give "[1] , [3] ".
-                    if (str1.Trim() == "")
+                    if (liste_modes.Trim() == "")
                     {
-                        str1 = string.Concat(str1, "[", dataRow["mr_id"].ToString(), "] ");
+                        liste_modes = string.Concat(liste_modes, "[", dataRow["mr_id"].ToString(), "] ");
                     }
                     else
                     {
-                        str1 = string.Concat(str1, ", [", dataRow["mr_id"].ToString(), "] ");
+                        liste_modes = string.Concat(liste_modes, ", [", dataRow["mr_id"].ToString(), "] ");
                     }
                 }
                 ClassBD cmd = bDConnection;
@@ -93,19 +93,19 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                 // Default source is sales (v_ht+v_tva per payment mode). Cumul starts as the
                 // constant 0.10 so the column exists as a decimal, and it is always the last
                 // column. Each row's value is overwritten below.
-                string str2 = string.Concat(" select  Date ", str, ", 0.10 as Cumul  from  ( select v_ht+v_tva as Q1,v_modp,  (cais_fin) as Date  from vente  join caisse on cais_id=v_caisse and cais_fin>=@deb and cais_fin<@fin ) p  pivot ( sum(Q1)  for v_modp in ( ", str1, ") ) as pvt");
+                string requete = string.Concat(" select  Date ", colonnes, ", 0.10 as Cumul  from  ( select v_ht+v_tva as Q1,v_modp,  (cais_fin) as Date  from vente  join caisse on cais_id=v_caisse and cais_fin>=@deb and cais_fin<@fin ) p  pivot ( sum(Q1)  for v_modp in ( ", liste_modes, ") ) as pvt");
                 // With this setting, amounts come from the payments table instead of sales.
                 if (Class_params._reglement)
                 {
-                    str2 = string.Concat(" select  Date ", str, ", 0.10 as Cumul  from  ( select regl_montant as Q1,regl_mode,  (cais_fin) as Date  from reglement  join caisse on cais_id=regl_caisse and cais_fin>=@deb and cais_fin<@fin ) p  pivot ( sum(Q1)  for regl_mode in ( ", str1, ") ) as pvt");
+                    requete = string.Concat(" select  Date ", colonnes, ", 0.10 as Cumul  from  ( select regl_montant as Q1,regl_mode,  (cais_fin) as Date  from reglement  join caisse on cais_id=regl_caisse and cais_fin>=@deb and cais_fin<@fin ) p  pivot ( sum(Q1)  for regl_mode in ( ", liste_modes, ") ) as pvt");
                 }
                 // The sub-register breakdown always reads payments, whatever _reglement says. It
                 // adds two leading columns, Sous_caisse and Caisse, ahead of Date.
                 if (this.sous_caisse)
                 {
-                    str2 = string.Concat(" select   Sous_caisse, Caisse , Date ", str, ", 0.10 as Cumul  from  ( select regl_montant as Q1,regl_mode,  (cais_fin) as Date  ,(cais_id) as Caisse  ,(sc_id) as Sous_caisse  from reglement  join caisse on cais_id=regl_caisse and cais_fin>=@deb and cais_fin<@fin join sous_caisse on sc_caisse=cais_id and regl_caisse=sc_caisse and regl_sous_caisse=sc_id  ) p  pivot ( sum(Q1)  for regl_mode in ( ", str1, ") ) as pvt");
+                    requete = string.Concat(" select   Sous_caisse, Caisse , Date ", colonnes, ", 0.10 as Cumul  from  ( select regl_montant as Q1,regl_mode,  (cais_fin) as Date  ,(cais_id) as Caisse  ,(sc_id) as Sous_caisse  from reglement  join caisse on cais_id=regl_caisse and cais_fin>=@deb and cais_fin<@fin join sous_caisse on sc_caisse=cais_id and regl_caisse=sc_caisse and regl_sous_caisse=sc_id  ) p  pivot ( sum(Q1)  for regl_mode in ( ", liste_modes, ") ) as pvt");
                 }
-                bDConnection.Cmd.CommandText = str2;
+                bDConnection.Cmd.CommandText = requete;
                 bDConnection.DataAdapter.SelectCommand = bDConnection.Cmd;
                 DataTable dataTable = new DataTable();
                 ((System.Data.Common.DbDataAdapter)bDConnection.DataAdapter).Fill(dataTable);
@@ -138,7 +138,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                 {
                     // The total is reset for every row, so Cumul is a per-row sum across payment
                     // modes, not a total carried over from earlier rows.
-                    decimal num = new decimal();
+                    decimal cumul = new decimal();
                     if (!this.sous_caisse)
                     {
                         // The upper bound stops before the last column so Cumul is never added
@@ -149,12 +149,12 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             // It is skipped rather than converted.
                             if (row.Cells[k].Value != null && row.Cells[k].Value != DBNull.Value)
                             {
-                                num += Convert.ToDecimal(row.Cells[k].Value);
+                                cumul += Convert.ToDecimal(row.Cells[k].Value);
                             }
                             // This is written inside the loop, so the cell ends with the total
                             // after the last mode. If there are no mode columns, the loop never
                             // runs and the 0.10 placeholder remains.
-                            row.Cells["cumul"].Value = num;
+                            row.Cells["cumul"].Value = cumul;
                         }
                     }
                     else
@@ -164,9 +164,9 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                         {
                             if (row.Cells[l].Value != null && row.Cells[l].Value != DBNull.Value)
                             {
-                                num += Convert.ToDecimal(row.Cells[l].Value);
+                                cumul += Convert.ToDecimal(row.Cells[l].Value);
                             }
-                            row.Cells["cumul"].Value = num;
+                            row.Cells["cumul"].Value = cumul;
                         }
                     }
                 }
@@ -272,11 +272,11 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                 {
                     // Print margins are in hundredths of an inch, so 40 means 0.4 inch on every
                     // side.
-                    int num = 40;
-                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = num;
-                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = num;
-                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = num;
-                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = num;
+                    int marge = 40;
+                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = marge;
+                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = marge;
+                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = marge;
+                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = marge;
                     this.ultraGridPrintDocument1.DocumentName = this.Text;
                     this.ultraGridPrintDocument1.Header.TextCenter = this.ultraGridPrintDocument1.DocumentName;
                     DateTime today = DateTime.Today;
