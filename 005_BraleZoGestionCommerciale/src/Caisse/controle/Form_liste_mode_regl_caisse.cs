@@ -78,18 +78,11 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                         liste_modes = string.Concat(liste_modes, ", [", dataRow["mr_id"].ToString(), "] ");
                     }
                 }
-                ClassBD cmd = bDConnection;
-                string item = "@deb";
-                DateTime dateTime = this.deb_ultraDateTimeEditor1.DateTime;
-                cmd.AjouterParam(item, dateTime.Date);
-                cmd = bDConnection;
-                item = "@fin";
-                dateTime = this.fin_ultraDateTimeEditor2.DateTime;
-                dateTime = dateTime.Date;
+                bDConnection.AjouterParam("@deb", this.deb_ultraDateTimeEditor1.DateTime.Date);
                 // The end bound is the day after the chosen end date, used with "<". A range
                 // ending on 15 March therefore takes every session closed before 16 March 00:00,
                 // which includes the whole of the 15th.
-                cmd.AjouterParam(item, dateTime.AddDays(1));
+                bDConnection.AjouterParam("@fin", this.fin_ultraDateTimeEditor2.DateTime.Date.AddDays(1));
                 // Default source is sales (v_ht+v_tva per payment mode). Cumul starts as the
                 // constant 0.10 so the column exists as a decimal, and it is always the last
                 // column. Each row's value is overwritten below.
