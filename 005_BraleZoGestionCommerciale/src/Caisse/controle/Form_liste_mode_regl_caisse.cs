@@ -59,7 +59,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                 string liste_modes = "";
                 bDConnection.Cmd.CommandText = "select * from mode_reglement";
                 bDConnection.DataAdapter.SelectCommand = bDConnection.Cmd;
-                ((System.Data.Common.DbDataAdapter)bDConnection.DataAdapter).Fill(dt_modes);
+                bDConnection.DataAdapter.Fill(dt_modes);
                 // Ordering by mr_id keeps the select list and the pivot IN list in the same column
                 // order.
                 foreach (DataRow dataRow in dt_modes.Select("1=1", "mr_id asc"))
@@ -101,7 +101,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                 bDConnection.Cmd.CommandText = requete;
                 bDConnection.DataAdapter.SelectCommand = bDConnection.Cmd;
                 DataTable dataTable = new DataTable();
-                ((System.Data.Common.DbDataAdapter)bDConnection.DataAdapter).Fill(dataTable);
+                bDConnection.DataAdapter.Fill(dataTable);
                 this.ultraGrid.DataSource = dataTable;
                 // Formatting is skipped when the query produced no bound columns. Date exists in
                 // all three queries.
