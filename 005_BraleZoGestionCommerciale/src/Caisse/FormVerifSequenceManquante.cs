@@ -100,20 +100,20 @@ namespace BraleZo.GestionCommerciale.Caisse
                 this.ultraGridPrintDocument1.Grid = this.ultraGrid;
                 // Margins are in hundredths of an inch, so 40 gives about 0.4 inch on every side.
                 int num = 40;
-                ((System.Drawing.Printing.PrintDocument)this.ultraGridPrintDocument1).DefaultPageSettings.Margins.Top = num;
-                ((System.Drawing.Printing.PrintDocument)this.ultraGridPrintDocument1).DefaultPageSettings.Margins.Left = num;
-                ((System.Drawing.Printing.PrintDocument)this.ultraGridPrintDocument1).DefaultPageSettings.Margins.Right = num;
-                ((System.Drawing.Printing.PrintDocument)this.ultraGridPrintDocument1).DefaultPageSettings.Margins.Bottom = num;
-                ((System.Drawing.Printing.PrintDocument)this.ultraGridPrintDocument1).DocumentName = this.Text;
-                ((Infragistics.Win.Printing.UltraPrintDocument)this.ultraGridPrintDocument1).Header.TextCenter = ((System.Drawing.Printing.PrintDocument)this.ultraGridPrintDocument1).DocumentName;
-                ((Infragistics.Win.Printing.UltraPrintDocument)this.ultraGridPrintDocument1).Header.TextRight = "\n\nédité le " + DateTime.Today.ToShortDateString();
-                ((Infragistics.Win.Printing.UltraPrintDocument)this.ultraGridPrintDocument1).Header.TextLeft = "\n\n" + Class_societe._nom_courant + " ( " + Class_societe._raison_sociale + " )";
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = num;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = num;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = num;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = num;
+                this.ultraGridPrintDocument1.DocumentName = this.Text;
+                this.ultraGridPrintDocument1.Header.TextCenter = this.ultraGridPrintDocument1.DocumentName;
+                this.ultraGridPrintDocument1.Header.TextRight = "\n\nédité le " + DateTime.Today.ToShortDateString();
+                this.ultraGridPrintDocument1.Header.TextLeft = "\n\n" + Class_societe._nom_courant + " ( " + Class_societe._raison_sociale + " )";
                 // Nothing is printed when the dialog is cancelled; the header and margins set
                 // above are kept for the next print.
-                this.printDialog1.Document = (System.Drawing.Printing.PrintDocument)this.ultraGridPrintDocument1;
+                this.printDialog1.Document = this.ultraGridPrintDocument1;
                 if (this.printDialog1.ShowDialog() != DialogResult.OK)
                     return;
-                ((System.Drawing.Printing.PrintDocument)this.ultraGridPrintDocument1).Print();
+                this.ultraGridPrintDocument1.Print();
             }
             catch (Exception ex)
             {
