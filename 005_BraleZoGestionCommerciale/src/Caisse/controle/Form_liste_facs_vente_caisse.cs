@@ -342,18 +342,18 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 				if (ultraGrid.Rows.Count != 0)
 				{
 					int marge = 40;
-					((PrintDocument)ultraGridPrintDocument1).DefaultPageSettings.Margins.Top = marge;
-					((PrintDocument)ultraGridPrintDocument1).DefaultPageSettings.Margins.Left = marge;
-					((PrintDocument)ultraGridPrintDocument1).DefaultPageSettings.Margins.Right = marge;
-					((PrintDocument)ultraGridPrintDocument1).DefaultPageSettings.Margins.Bottom = marge;
-					((PrintDocument)ultraGridPrintDocument1).DocumentName = base.Text;
-					((UltraPrintDocument)ultraGridPrintDocument1).Header.TextCenter = ((PrintDocument)ultraGridPrintDocument1).DocumentName;
-					((UltraPrintDocument)ultraGridPrintDocument1).Header.TextRight = "\n\nédité le " + DateTime.Today.ToShortDateString();
-					((UltraPrintDocument)ultraGridPrintDocument1).Header.TextLeft = "\n\n" + Class_societe._nom_courant + " ( " + Class_societe._raison_sociale + " )";
+					ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = marge;
+					ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = marge;
+					ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = marge;
+					ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = marge;
+					ultraGridPrintDocument1.DocumentName = base.Text;
+					ultraGridPrintDocument1.Header.TextCenter = ultraGridPrintDocument1.DocumentName;
+					ultraGridPrintDocument1.Header.TextRight = "\n\nédité le " + DateTime.Today.ToShortDateString();
+					ultraGridPrintDocument1.Header.TextLeft = "\n\n" + Class_societe._nom_courant + " ( " + Class_societe._raison_sociale + " )";
 					printDialog1.Document = ultraGridPrintDocument1;
 					if (printDialog1.ShowDialog() == DialogResult.OK)
 					{
-						((PrintDocument)ultraGridPrintDocument1).Print();
+						ultraGridPrintDocument1.Print();
 					}
 				}
 			}
