@@ -68,7 +68,7 @@ namespace BraleZo.GestionCommerciale.caisse
     /// </summary>
     private int CalculPointsZotSpot(out int pointsPro)
     {
-      int num = 0;
+      int points = 0;
       pointsPro = 0;
       try
       {
@@ -78,7 +78,7 @@ namespace BraleZo.GestionCommerciale.caisse
           // Rows without an article or quantity, such as the empty entry row, are skipped.
           if (row.Cells["art_id"].Value != null && row.Cells["art_id"].Value != DBNull.Value && row.Cells["Qté"].Value != null && row.Cells["Qté"].Value != DBNull.Value)
           {
-            decimal num2 = Convert.ToDecimal(row.Cells["Qté"].Value);
+            decimal qte = Convert.ToDecimal(row.Cells["Qté"].Value);
             ClassArticle classArticle = new ClassArticle(Convert.ToInt32(row.Cells["art_id"].Value), false, (ClassBD) null);
             // Fuel lines earn separate private and business points; shop lines add the same margin
             // points to both totals.
@@ -86,27 +86,27 @@ namespace BraleZo.GestionCommerciale.caisse
             {
               // Fuel points count only whole blocks of litres; the casts truncate the quantity, so
               // 39.9 litres with a 10 litre block gives 3 blocks.
-              num += (int) Math.DivRem((long) num2, (long) Class_params.zotspot_part_litre_carbu, out remainder) * Class_params.zotspot_part_pts_carbu;
-              pointsPro += (int) Math.DivRem((long) num2, (long) Class_params.zotspot_pro_litre_carbu, out remainder) * Class_params.zotspot_pro_pts_carbu;
+              points += (int) Math.DivRem((long) qte, (long) Class_params.zotspot_part_litre_carbu, out remainder) * Class_params.zotspot_part_pts_carbu;
+              pointsPro += (int) Math.DivRem((long) qte, (long) Class_params.zotspot_pro_litre_carbu, out remainder) * Class_params.zotspot_pro_pts_carbu;
             }
             else
             {
-              Decimal d = new Decimal(0);
+              Decimal taux_tva = new Decimal(0);
               DataTable tableTva = Class_params.TableTVA(classArticle.art_tva);
               // A rate whose label contains "NP" is treated as zero, so the whole TTC price counts
               // as net.
               if (!tableTva.Rows[0]["tva_libelle"].ToString().ToUpper().Contains("NP"))
-                d = Convert.ToDecimal(tableTva.Rows[0]["tva_taux"]);
+                taux_tva = Convert.ToDecimal(tableTva.Rows[0]["tva_taux"]);
               // Margin in cents, per started block of zotspot_bout_marge, times zotspot_bout_pts,
               // times quantity rounded away from zero; e.g. net 12.00, cost 9.55 gives 245 cents,
               // block 100 gives 2 blocks.
-              int num3 = (int) Math.DivRem((long) (100M * Math.Round(classArticle.art_puvttc / (1M + d / 100M) - classArticle.art_puaht, 2, MidpointRounding.AwayFromZero)), (long) Class_params.zotspot_bout_marge, out remainder) * Class_params.zotspot_bout_pts * (int) Math.Round(num2, 0, MidpointRounding.AwayFromZero);
-              num += num3;
-              pointsPro += num3;
+              int pts_marge = (int) Math.DivRem((long) (100M * Math.Round(classArticle.art_puvttc / (1M + taux_tva / 100M) - classArticle.art_puaht, 2, MidpointRounding.AwayFromZero)), (long) Class_params.zotspot_bout_marge, out remainder) * Class_params.zotspot_bout_pts * (int) Math.Round(qte, 0, MidpointRounding.AwayFromZero);
+              points += pts_marge;
+              pointsPro += pts_marge;
             }
           }
         }
-        return num;
+        return points;
       }
       catch (Exception ex)
       {
@@ -122,7 +122,7 @@ namespace BraleZo.GestionCommerciale.caisse
         // Only a line with an article can be cancelled.
         if (this.vente_ultraGrid.ActiveRow == null || this.vente_ultraGrid.ActiveRow.Cells["art_id"].Text.Trim().Length <= 0)
           return;
-        bool flag = false;
+        bool autorise = false;
         UltraGridRow activeRow = this.vente_ultraGrid.ActiveRow;
         if (MessageBox.Show("Voulez vous annuler  la ligne " + activeRow.Cells["Libelle"].Text + " qté = " + activeRow.Cells["Qté"].Text + " montant = " + activeRow.Cells["Montant"].Text + " ?", "CONFIRMATION ANNULATION", MessageBoxButtons.YesNo) != DialogResult.Yes)
           return;
@@ -131,11 +131,11 @@ namespace BraleZo.GestionCommerciale.caisse
         if (!(bool) Class_user.tab_droits["ua_caisse_jour_saisie_vente_echap"] || Class_params._niveau_echap > 0 && Class_params._niveau_echap < Class_user._niveau)
         {
           if (new Form_code_compte_soc().ShowDialog() == DialogResult.OK)
-            flag = true;
+            autorise = true;
         }
         else
-          flag = true;
-        if (!flag)
+          autorise = true;
+        if (!autorise)
           return;
         // The cancelling copy reuses the trailing empty row when there is one, so no blank row is
         // left between lines.
