@@ -177,7 +177,7 @@ namespace BraleZo.GestionCommerciale.caisse
       if (!Class_params._reglement || this.visu_2.Visible)
         return;
       this.visu_2.sous_caisse = this.sous_caisse;
-      int num = (int) this.visu_2.ShowDialog();
+      this.visu_2.ShowDialog();
     }
   }
 }

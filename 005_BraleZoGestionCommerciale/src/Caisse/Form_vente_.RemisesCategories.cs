@@ -275,7 +275,7 @@ namespace BraleZo.GestionCommerciale.caisse
           return;
         using (FormAjoutPoints formAjoutPoints = new FormAjoutPoints(num, out_idcli))
         {
-          int num1 = (int) formAjoutPoints.ShowDialog();
+          formAjoutPoints.ShowDialog();
           int ptsAjoutes = formAjoutPoints.ptsAjoutes;
           int soldePoints = formAjoutPoints.soldePoints;
           string idcli = formAjoutPoints.idcli;
