@@ -34,7 +34,7 @@ namespace BraleZo.GestionCommerciale.caisse
         // unvalidated line.
         if (this.vente_ultraGrid.Rows.Count <= 1 || this.vente_ultraGrid.Rows[this.vente_ultraGrid.Rows.Count - 1].Cells["art_id"].Value != null && this.vente_ultraGrid.Rows[this.vente_ultraGrid.Rows.Count - 1].Cells["art_id"].Value != DBNull.Value)
         {
-          int num3 = (int) MessageBox.Show("Vous devez valider la derniere ligne de vente avant de pouvoir faire une remise !");
+          MessageBox.Show("Vous devez valider la derniere ligne de vente avant de pouvoir faire une remise !");
         }
         else
         {
@@ -51,7 +51,7 @@ namespace BraleZo.GestionCommerciale.caisse
               // discount and sends focus back to its quantity.
               if (Convert.ToDecimal(row.Cells["Qté"].Value) == 0M && row.Tag != "comm")
               {
-                int num3 = (int) MessageBox.Show("Vous ne pouvez pas enregistrer une quantité nulle");
+                MessageBox.Show("Vous ne pouvez pas enregistrer une quantité nulle");
                 row.Cells["Qté"].Activate();
                 this.vente_ultraGrid.Focus();
                 this.vente_ultraGrid.PerformAction(UltraGridAction.ExitEditMode);
@@ -98,7 +98,7 @@ namespace BraleZo.GestionCommerciale.caisse
             dataRow = ((IEnumerable<DataRow>) this.rech.gestion_commercialeDataSet1.rech_article.Select("art_id=" + cell.Row.Cells["art_id"].Value.ToString())).First<DataRow>();
           if (Convert.ToDecimal(cell.Row.Cells["Qté"].Value) == 0M && cell.Row.Tag != "comm")
           {
-            int num3 = (int) MessageBox.Show("Vous ne pouvez pas enregistrer une quantité nulle");
+            MessageBox.Show("Vous ne pouvez pas enregistrer une quantité nulle");
             cell.Row.Cells["Qté"].Activate();
             this.vente_ultraGrid.Focus();
             this.vente_ultraGrid.PerformAction(UltraGridAction.ExitEditMode);
@@ -139,7 +139,7 @@ namespace BraleZo.GestionCommerciale.caisse
               }
               else
               {
-                int num = (int) MessageBox.Show("L'article " + row.Cells["Libelle"].Value.ToString() + " a été saisi sur plusieurs lignes\nVous devez les regrouper en 1 seule pour que cela ne génère pas de problème à l'édition de la Facture !");
+                MessageBox.Show("L'article " + row.Cells["Libelle"].Value.ToString() + " a été saisi sur plusieurs lignes\nVous devez les regrouper en 1 seule pour que cela ne génère pas de problème à l'édition de la Facture !");
                 return false;
               }
             }
@@ -171,7 +171,7 @@ namespace BraleZo.GestionCommerciale.caisse
         bool flag = false;
         if (Class_vente._tam_solde_rest >= 0M && Convert.ToDecimal(this.total_ultraLabel.Text) > Class_vente._tam_solde_rest)
         {
-          int num = (int) MessageBox.Show("Le client n'a qu'un solde de : " + (object) Class_vente._tam_solde_rest + " sur son tag.\nVous devez supprimer des articles pour ne pas dépasser ce montant !", "SOLDE INSUFFISANT", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          MessageBox.Show("Le client n'a qu'un solde de : " + (object) Class_vente._tam_solde_rest + " sur son tag.\nVous devez supprimer des articles pour ne pas dépasser ce montant !", "SOLDE INSUFFISANT", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
           flag = true;
         }
         foreach (UltraGridRow row in (DisposableObjectCollectionBase) this.vente_ultraGrid.Rows)
@@ -188,7 +188,7 @@ namespace BraleZo.GestionCommerciale.caisse
             // whenever it appears anywhere inside that string.
             if (Class_vente._tam_cat_autorise.Trim() != "" && !Class_vente._tam_cat_autorise.Contains(str.Trim()))
             {
-              int num = (int) MessageBox.Show("Ce produit : " + row.Cells["Libelle"].Text + " doit être supprimé car il n'est pas autorisé sur le tag du client !");
+              MessageBox.Show("Ce produit : " + row.Cells["Libelle"].Text + " doit être supprimé car il n'est pas autorisé sur le tag du client !");
               row.Tag = (object) "suppr";
               row.Appearance.BackColor = Color.Red;
               flag = true;

@@ -42,7 +42,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 {
                     // On a wrong code the dialog stays open and focus goes back to the field for
                     // another try.
-                    int num = (int)MessageBox.Show("CODE FAUX !");
+                    MessageBox.Show("CODE FAUX !");
                     this.code_ultraTextEditor1.Focus();
                 }
             }

@@ -122,7 +122,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.ToString(), "Veuillez noter le message d'erreur et le signaler a BraleZo", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.ToString(), "Veuillez noter le message d'erreur et le signaler a BraleZo", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             finally
             {
