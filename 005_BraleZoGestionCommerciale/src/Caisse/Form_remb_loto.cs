@@ -55,7 +55,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 0x25b);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
         }
 
@@ -112,7 +112,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 0x25b);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
         }
 
@@ -140,7 +140,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 0x25b);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
         }
 
@@ -173,7 +173,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 0x25b);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
         }
 
@@ -208,7 +208,7 @@ namespace BraleZo.GestionCommerciale.caisse
             ((System.ComponentModel.ISupportInitialize) this.ultraGroupBox1).BeginInit();
             this.ultraGroupBox1.SuspendLayout();
             base.SuspendLayout();
-            appearance.BackColor = Color.FromArgb(0, 0x40, 0);
+            appearance.BackColor = Color.FromArgb(0, 64, 0);
             appearance.BackColor2 = Color.LimeGreen;
             appearance.BackGradientStyle = GradientStyle.GlassTop50;
             appearance.ForeColor = Color.White;
@@ -218,7 +218,7 @@ namespace BraleZo.GestionCommerciale.caisse
             this.titre_ultraLabel1.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.titre_ultraLabel1.Location = new Point(2, 2);
             this.titre_ultraLabel1.Name = "titre_ultraLabel1";
-            this.titre_ultraLabel1.Size = new Size(630, 0x31);
+            this.titre_ultraLabel1.Size = new Size(630, 49);
             this.titre_ultraLabel1.TabIndex = 3;
             this.titre_ultraLabel1.Text = "Remboursement en espèces  gagnant  LOTO";
             appearance2.BackColor = Color.White;
@@ -229,26 +229,26 @@ namespace BraleZo.GestionCommerciale.caisse
             this.conf_ultraGroupBox3.Controls.Add(this.annul_ultraButton2);
             this.conf_ultraGroupBox3.Controls.Add(this.valid_ultraButton1);
             this.conf_ultraGroupBox3.Dock = DockStyle.Bottom;
-            this.conf_ultraGroupBox3.Location = new Point(2, 0xa5);
+            this.conf_ultraGroupBox3.Location = new Point(2, 165);
             this.conf_ultraGroupBox3.Name = "conf_ultraGroupBox3";
-            this.conf_ultraGroupBox3.Size = new Size(630, 0x34);
-            this.conf_ultraGroupBox3.TabIndex = 0x2e;
+            this.conf_ultraGroupBox3.Size = new Size(630, 52);
+            this.conf_ultraGroupBox3.TabIndex = 46;
             this.conf_ultraGroupBox3.Visible = false;
             appearance3.Image = resources.GetObject("appearance3.Image");
             appearance3.ImageHAlign = HAlign.Center;
             this.annul_ultraButton2.Appearance = appearance3;
-            this.annul_ultraButton2.Location = new Point(0xa4, 12);
+            this.annul_ultraButton2.Location = new Point(164, 12);
             this.annul_ultraButton2.Name = "annul_ultraButton2";
-            this.annul_ultraButton2.Size = new Size(0x74, 0x1c);
+            this.annul_ultraButton2.Size = new Size(116, 28);
             this.annul_ultraButton2.TabIndex = 7;
             this.annul_ultraButton2.Text = "Annuler";
             this.annul_ultraButton2.Click += new EventHandler(this.Annul_ultraButton2_Click);
             appearance4.Image = resources.GetObject("appearance4.Image");
             appearance4.ImageHAlign = HAlign.Center;
             this.valid_ultraButton1.Appearance = appearance4;
-            this.valid_ultraButton1.Location = new Point(0x15d, 12);
+            this.valid_ultraButton1.Location = new Point(349, 12);
             this.valid_ultraButton1.Name = "valid_ultraButton1";
-            this.valid_ultraButton1.Size = new Size(0x74, 0x1c);
+            this.valid_ultraButton1.Size = new Size(116, 28);
             this.valid_ultraButton1.TabIndex = 6;
             this.valid_ultraButton1.Text = "Valider";
             this.valid_ultraButton1.Click += new EventHandler(this.Valid_ultraButton1_Click);
@@ -260,29 +260,29 @@ namespace BraleZo.GestionCommerciale.caisse
             this.ultraGroupBox1.Controls.Add(this.ultraLabel1);
             this.ultraGroupBox1.Controls.Add(this.montant_ultraMaskedEdit1);
             this.ultraGroupBox1.Dock = DockStyle.Fill;
-            this.ultraGroupBox1.Location = new Point(2, 0x33);
+            this.ultraGroupBox1.Location = new Point(2, 51);
             this.ultraGroupBox1.Name = "ultraGroupBox1";
-            this.ultraGroupBox1.Size = new Size(630, 0x72);
-            this.ultraGroupBox1.TabIndex = 0x30;
+            this.ultraGroupBox1.Size = new Size(630, 114);
+            this.ultraGroupBox1.TabIndex = 48;
             appearance6.BackColor = Color.Transparent;
             this.ultraLabel1.Appearance = appearance6;
-            this.ultraLabel1.Location = new Point(0x9c, 0x24);
+            this.ultraLabel1.Location = new Point(156, 36);
             this.ultraLabel1.Name = "ultraLabel1";
-            this.ultraLabel1.Size = new Size(0xcf, 0x21);
+            this.ultraLabel1.Size = new Size(207, 33);
             this.ultraLabel1.TabIndex = 10;
             this.ultraLabel1.Text = "Montant du règlement :";
             appearance7.TextHAlignAsString = "Right";
             this.montant_ultraMaskedEdit1.Appearance = appearance7;
             this.montant_ultraMaskedEdit1.EditAs = EditAsType.Double;
             this.montant_ultraMaskedEdit1.InputMask = "{double:-6.2}";
-            this.montant_ultraMaskedEdit1.Location = new Point(0x171, 0x20);
+            this.montant_ultraMaskedEdit1.Location = new Point(369, 32);
             this.montant_ultraMaskedEdit1.Name = "montant_ultraMaskedEdit1";
-            this.montant_ultraMaskedEdit1.Size = new Size(0x74, 0x1d);
+            this.montant_ultraMaskedEdit1.Size = new Size(116, 29);
             this.montant_ultraMaskedEdit1.TabIndex = 11;
             this.montant_ultraMaskedEdit1.KeyDown += new KeyEventHandler(this.Montant_ultraMaskedEdit1_KeyDown);
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.PaleGreen;
-            base.ClientSize = new Size(0x27a, 0xdb);
+            base.ClientSize = new Size(634, 219);
             base.Controls.Add(this.ultraGroupBox1);
             base.Controls.Add(this.conf_ultraGroupBox3);
             base.Controls.Add(this.titre_ultraLabel1);
