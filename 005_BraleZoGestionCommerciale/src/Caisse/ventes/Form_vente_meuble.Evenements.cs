@@ -143,7 +143,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                                 {
                                     if (Convert.ToBoolean(row.Cells["depot"].Value))
                                     {
-                                        stockId = 0xc8;
+                                        stockId = 200;
                                     }
                                     else if (Convert.ToBoolean(row.Cells["liv"].Value))
                                     {
@@ -195,8 +195,8 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             catch (Exception exception2)
             {
                 // Any failure, including a bad total or missing lookup rows, is only logged under
-                // the company name and code 0x25b; the screen stays as it is.
-                ClassErreur.Erreur(exception2.ToString(), Class_societe._nom_courant + " " + 0x25b.ToString());
+                // the company name and code 603; the screen stays as it is.
+                ClassErreur.Erreur(exception2.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
@@ -213,7 +213,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 0x25b.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
@@ -248,7 +248,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 0x25b.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
@@ -298,7 +298,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 0x25b.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
@@ -428,7 +428,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 0x25b.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
@@ -452,7 +452,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 0x25b.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
@@ -488,7 +488,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 0x25b.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
