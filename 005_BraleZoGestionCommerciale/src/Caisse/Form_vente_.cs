@@ -35,10 +35,8 @@ using Class_societe = BraleZo.ComptaPaye.Class_societe;
 
 namespace BraleZo.GestionCommerciale.caisse
 {
-	// Token: 0x0200001C RID: 28
 	public partial class Form_vente_ : Form
 	{
-		// Token: 0x0600028A RID: 650 RVA: 0x00005EC4 File Offset: 0x000040C4
 		public Form_vente_(int caisse)
 		{
 			this.InitializeComponent();
@@ -118,7 +116,6 @@ namespace BraleZo.GestionCommerciale.caisse
 			this.Masquer_menus();
 		}
 
-		// Token: 0x0600028B RID: 651 RVA: 0x000060F0 File Offset: 0x000042F0
 		public Form_vente_(int caisse, int sous_caisse, string nomTab)
 		{
 			this.InitializeComponent();
@@ -160,7 +157,6 @@ namespace BraleZo.GestionCommerciale.caisse
 			this.Masquer_menus();
 		}
 
-		// Token: 0x0600028C RID: 652 RVA: 0x00006350 File Offset: 0x00004550
 		private void TransfertVentes()
 		{
 			try
@@ -177,7 +173,6 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 		}
 
-		// Token: 0x0600028D RID: 653 RVA: 0x000063C4 File Offset: 0x000045C4
 		private bool Modif_util(bool remet_droits)
 		{
 			bool result;
@@ -209,7 +204,6 @@ namespace BraleZo.GestionCommerciale.caisse
 			return result;
 		}
 
-		// Token: 0x0600028F RID: 655 RVA: 0x000064DC File Offset: 0x000046DC
 		private void Client_fidele()
 		{
 			try
@@ -227,7 +221,6 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 		}
 
-		// Token: 0x06000292 RID: 658 RVA: 0x00006640 File Offset: 0x00004840
 		private void Masquer_menus()
 		{
 			try
@@ -417,7 +410,6 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 		}
 
-		// Token: 0x06000293 RID: 659 RVA: 0x00006A88 File Offset: 0x00004C88
 		private void Bloquer_col_montant_remise(UltraGridRow rw)
 		{
 			try
@@ -440,88 +432,60 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 		}
 
-		// Token: 0x040000BA RID: 186
 		private int _km;
 
-		// Token: 0x040000BB RID: 187
 		private int _vc_id;
 
-		// Token: 0x040000BE RID: 190
 		private decimal _vc_montant_max_mois;
 
-		// Token: 0x040000BF RID: 191
 		private decimal _cc_montant_max_mois;
 
-		// Token: 0x040000C8 RID: 200
 		private bool jour_ferie;
 
-		// Token: 0x040000CC RID: 204
 		private DataTable dt_fam_exclue_rech = new DataTable();
 
-		// Token: 0x040000CF RID: 207
 		private Form_rech_art_vente rech = new Form_rech_art_vente(false, true, true, 0);
 
-		// Token: 0x040000D0 RID: 208
 		private Form_fiche_client_credit clli = new Form_fiche_client_credit(true, 1);
 
-		// Token: 0x040000D3 RID: 211
 		private string fic_gm = Class_params.lecteur_gm_vending + ":\\gestatio\\gm.txt";
 
-		// Token: 0x040000D4 RID: 212
 		private string fic_gm_conf = Class_params.lecteur_gm_vending + ":\\gestatio\\gm.con";
 
-		// Token: 0x040000D5 RID: 213
 		private Form_recherche_mulitstock rech_muti;
 
-		// Token: 0x040000D6 RID: 214
 		private int _vendeur;
 
-		// Token: 0x040000D7 RID: 215
 		private bool _offre_deja;
 
-		// Token: 0x040000D8 RID: 216
 		private Form_recherche_ref_modele_vetement rech_vet;
 
-		// Token: 0x040000D9 RID: 217
 		private int _kdo_id;
 
-		// Token: 0x040000DB RID: 219
 		private bool est_modif_util;
 
-		// Token: 0x040000DC RID: 220
 		private Class_commande_menu commande_menu;
 
-		// Token: 0x040000DD RID: 221
 		private int pompe;
 
-		// Token: 0x040000DE RID: 222
 		private int pompiste;
 
-		// Token: 0x040000DF RID: 223
 		private bool _prix2;
 
-		// Token: 0x040000E0 RID: 224
 		private int fac_modif;
 
-		// Token: 0x040000E1 RID: 225
 		private int bl_modif;
 
-		// Token: 0x040000E2 RID: 226
 		private int poste_modif;
 
-		// Token: 0x040000E3 RID: 227
 		private int util_modif;
 
-		// Token: 0x040000E4 RID: 228
 		private DateTime dateRecherche;
 
-		// Token: 0x040000E5 RID: 229
 		private bool remiseExpres;
 
-		// Token: 0x040000E6 RID: 230
 		private decimal _accompte;
 
-		// Token: 0x040000E7 RID: 231
 		private int _res_id;
 
 		/// <summary>
@@ -530,7 +494,6 @@ namespace BraleZo.GestionCommerciale.caisse
 		/// </summary>
 		private bool _prix_majores;
 
-		// Token: 0x040000A7 RID: 167
 		public int caisse;
 
 		private bool _calc = true;
@@ -539,10 +502,8 @@ namespace BraleZo.GestionCommerciale.caisse
 
 		private bool _calc_rem = true;
 
-		// Token: 0x040000AA RID: 170
 		private DateTime date_fin_caisse;
 
-		// Token: 0x040000AD RID: 173
 		private int num_cli;
 
 		private bool comptant = true;
@@ -560,66 +521,46 @@ namespace BraleZo.GestionCommerciale.caisse
 
 		private Form_rech_art_vente_lib rechl = new Form_rech_art_vente_lib(false);
 
-		// Token: 0x040000AE RID: 174
 		private int cli_fidele;
 
-		// Token: 0x040000AF RID: 175
 		private int pts_fidel_avant;
 
-		// Token: 0x040000B0 RID: 176
 		private int pt_fidel_retires;
 
-		// Token: 0x040000B1 RID: 177
 		private int pt_fidel_acquis;
 
-		// Token: 0x040000B2 RID: 178
 		private Class_client_credit cli;
 
-		// Token: 0x040000B3 RID: 179
 		private Form_rech_ref_vente rech2;
 
-		// Token: 0x040000B4 RID: 180
 		private Form_grille_mode_reglement mode_regl;
 
-		// Token: 0x040000B5 RID: 181
 		private Form_visu_ventes visu;
 
-		// Token: 0x040000B6 RID: 182
 		private Form_visu_ventes_regl_2 visu_2;
 
-		// Token: 0x040000B7 RID: 183
 		private Form_liste_piece_type_vehicule rech_piece;
 
-		// Token: 0x040000B8 RID: 184
 		private bool _devis;
 
-		// Token: 0x040000B9 RID: 185
 		private int _devis_id;
 
-		// Token: 0x040000BC RID: 188
 		private bool ajout_ligne_auto;
 
-		// Token: 0x040000C1 RID: 193
 		private bool _tiket;
 
-		// Token: 0x040000C2 RID: 194
 		private bool _note_de_prix;
 
-		// Token: 0x040000C3 RID: 195
 		private bool _impr_1_seul;
 
-		// Token: 0x040000C4 RID: 196
 		private bool fod;
 
-		// Token: 0x040000C5 RID: 197
 		private bool carb_bleu;
 
-		// Token: 0x040000C6 RID: 198
 		public const string _solde = "SOLDES";
 
 		private string _promo = "PROMO";
 
-		// Token: 0x040000CD RID: 205
 		private DataTable dt_fam_exclu = new DataTable();
 
 		private DataSet_article DataSet_article = new DataSet_article();
@@ -648,10 +589,8 @@ namespace BraleZo.GestionCommerciale.caisse
 
 		private string fod_conteneur = "";
 
-		// Token: 0x040000C7 RID: 199
 		private string _vc_immat = "";
 
-		// Token: 0x040000C9 RID: 201
 		private string _vc_carb = "";
 
 		private datasets.DataSet_2 dataset = new datasets.DataSet_2();
@@ -710,187 +649,126 @@ namespace BraleZo.GestionCommerciale.caisse
 		private ToolStripMenuItem editionDesVentesACréditToolStripMenuItem;
 		private UltraCheckEditor ExoTVAultracheck;
 
-		// Token: 0x04000123 RID: 291
 		private IContainer components;
 
-		// Token: 0x04000124 RID: 292
 		private Panel vente_panel;
 
-		// Token: 0x04000125 RID: 293
 		private ToolStrip toolStrip1;
 
-		// Token: 0x04000126 RID: 294
 		private UltraGrid vente_ultraGrid;
 
-		// Token: 0x04000127 RID: 295
 		private UltraGroupBox ultraGroupBox2;
 
-		// Token: 0x04000128 RID: 296
 		private UltraLabel total_ultraLabel;
 
-		// Token: 0x04000129 RID: 297
 		private UltraLabel ultraLabel1;
 
-		// Token: 0x0400012A RID: 298
 		private UltraDataSource ultraDataSource1;
 
-		// Token: 0x0400012B RID: 299
 		private UltraGroupBox ultraGroupBox1;
 
-		// Token: 0x0400012C RID: 300
 		private UltraLabel ultraLabel3;
 
-		// Token: 0x0400012D RID: 301
 		private UltraGroupBox ultraGroupBox3;
 
-		// Token: 0x0400012E RID: 302
 		private Panel panel1;
 
-		// Token: 0x0400012F RID: 303
 		private Panel panel2;
 
-		// Token: 0x04000130 RID: 304
 		private UltraLabel ultraLabel2;
 
-		// Token: 0x04000131 RID: 305
 		private UltraLabel cli_solde_ultraLabel;
 
-		// Token: 0x04000132 RID: 306
 		private UltraLabel ultraLabel4;
 
-		// Token: 0x04000133 RID: 307
 		private ToolStripButton art_toolStripButton;
 
-		// Token: 0x04000134 RID: 308
 		private gestion_commercialeDataSet1 gestion_commercialeDataSet11;
 
-		// Token: 0x04000135 RID: 309
 		private caisseTableAdapter caisseTableAdapter1;
 
-		// Token: 0x04000136 RID: 310
 		private sous_caisseTableAdapter sous_caisseTableAdapter1;
 
-		// Token: 0x04000137 RID: 311
 		private PARAMETRAGETableAdapter parametrageTableAdapter1;
 
-		// Token: 0x04000138 RID: 312
 		private ToolStripButton voir_lignes_toolStripButton1;
 
-		// Token: 0x04000139 RID: 313
 		private UltraLabel cli_ultraLabel;
 
-		// Token: 0x0400013A RID: 314
 		private ToolStripButton cli_toolStripButton1;
 
-		// Token: 0x0400013B RID: 315
 		private TVATableAdapter tvaTableAdapter1;
 
-		// Token: 0x0400013C RID: 316
 		private UltraLabel qte_ultraLabel;
 
-		// Token: 0x0400013D RID: 317
 		private UltraLabel ultraLabel5;
 
-		// Token: 0x0400013E RID: 318
 		private ToolStripSeparator toolStripSeparator1;
 
-		// Token: 0x0400013F RID: 319
 		private ToolStripDropDownButton mvt_toolStripDropDownButton1;
 
-		// Token: 0x04000140 RID: 320
 		private ToolStripMenuItem encaiss_cli_toolStripMenuItem1;
 
-		// Token: 0x04000141 RID: 321
 		private ToolStripMenuItem cheques_toolStripMenuItem2;
 
-		// Token: 0x04000142 RID: 322
 		private ToolStripMenuItem remb_imp_toolStripMenuItem1;
 
-		// Token: 0x04000143 RID: 323
 		private ToolStripMenuItem avance_toolStripMenuItem1;
 
-		// Token: 0x04000144 RID: 324
 		private ToolStripMenuItem regl_fourn_toolStripMenuItem1;
 
-		// Token: 0x04000145 RID: 325
 		private ToolStripMenuItem loto_toolStripMenuItem1;
 
-		// Token: 0x04000146 RID: 326
 		private ToolStripMenuItem deb_cred_toolStripMenuItem1;
 
-		// Token: 0x04000147 RID: 327
 		private ToolStripMenuItem prél_assoc_ToolStripMenuItem;
 
-		// Token: 0x04000148 RID: 328
 		private UltraLabel titre_ultraLabel1;
 
-		// Token: 0x04000149 RID: 329
 		private ToolStripButton liste_noire_toolStripButton1;
 
-		// Token: 0x0400014A RID: 330
 		private ToolStripSeparator toolStripSeparator2;
 
-		// Token: 0x0400014B RID: 331
 		private ToolStripButton gar_toolStripButton1;
 
-		// Token: 0x0400014C RID: 332
 		private ToolStripButton devis_toolStripButton1;
 
-		// Token: 0x0400014D RID: 333
 		private ToolStripSeparator toolStripSeparator3;
 
-		// Token: 0x0400014E RID: 334
 		private ToolStripButton raz_toolStripButton1;
 
-		// Token: 0x0400014F RID: 335
 		private ToolStripButton liste_devis_toolStripButton1;
 
-		// Token: 0x04000150 RID: 336
 		private ToolStripMenuItem encaissementReservationToolStripMenuItem;
 
-		// Token: 0x04000151 RID: 337
 		private ToolStripButton compte_soc_toolStripButton1;
 
-		// Token: 0x04000152 RID: 338
 		private ToolStripMenuItem eMISSIONCHEQUECADEAUToolStripMenuItem;
 
-		// Token: 0x04000153 RID: 339
 		private ToolStripMenuItem réservationToolStripMenuItem;
 
-		// Token: 0x04000154 RID: 340
 		private ToolStripMenuItem vesermentsEnBanqueToolStripMenuItem;
 
-		// Token: 0x04000155 RID: 341
 		private ToolStripButton toolStripButton1;
 
-		// Token: 0x04000156 RID: 342
 		private ToolStripMenuItem encaissementCarteStationToolStripMenuItem;
 
-		// Token: 0x04000157 RID: 343
 		private ToolStripButton comptageToolStripButton2;
 
-		// Token: 0x04000158 RID: 344
 		private ToolStripMenuItem cadeauClientZotSpotToolStripMenuItem;
 
-		// Token: 0x04000159 RID: 345
 		private ToolStripButton supprRemisetoolStripButton2;
 
-		// Token: 0x0400015A RID: 346
 		private ContextMenuStrip contextMenuStrip1;
 
-		// Token: 0x0400015B RID: 347
 		private ComboBox stockComboBox1;
 
-		// Token: 0x0400015C RID: 348
 		private BindingSource stockBindingSource;
 
-		// Token: 0x0400015D RID: 349
 		private stockTableAdapter stockTableAdapter;
 
-		// Token: 0x0400015E RID: 350
 		private UltraLabel stkultraLabel6;
 
-		// Token: 0x0400015F RID: 351
 		private ToolStripMenuItem transfertDesVentesSurUSBVersServeurToolStripMenuItem;
 	}
 }
