@@ -151,7 +151,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
                 string ESC = Convert.ToString((char)27);
                 string GS = Convert.ToString((char)29);
-                string str = ESC + "a" + "\x01";
+                string st_centre = ESC + "a" + "\x01";
                 string st_left = ESC + "a" + "\x00";
                 string st_reset = ESC + "@";
                 string str2 = "";
@@ -168,7 +168,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 byte store_pH = (byte)(store_len / 256);
 
                 st_code = str2 + st_reset
-                    +str
+                    +st_centre
                     +encod.GetString(new byte[]{29, 40,107,4,0,49,65, 50,0})
                     + encod.GetString(new byte[] { 29, 40, 107, 3, 0, 49, 67, 3 })
                     + encod.GetString(new byte[] { 29, 40, 107, 3, 0, 49, 69, 48 })
