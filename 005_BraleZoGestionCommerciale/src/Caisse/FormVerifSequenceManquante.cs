@@ -72,14 +72,14 @@ namespace BraleZo.GestionCommerciale.Caisse
                 string fin = long.Parse(this.fin_textBox2.Text.Trim(), CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
                 // Both bounds are inclusive, so a range of 100 to 105 returns at most six rows,
                 // and any number missing from that run is a gap.
-                string str = " select * from vente where  v_id_seq>= " + debut + " and v_id_seq<=" + fin;
+                string requete = " select * from vente where  v_id_seq>= " + debut + " and v_id_seq<=" + fin;
                 // "V" and any unknown code fall through to sales; "R" selects payments and "M"
                 // cash-drawer movements.
                 if (type == "R")
-                    str = "select * from reglement  where regl_id_seq>= " + debut + " and regl_id_seq<=" + fin;
+                    requete = "select * from reglement  where regl_id_seq>= " + debut + " and regl_id_seq<=" + fin;
                 else if (type == "M")
-                    str = "select * from mvt_caisse  where mc_id_seq>=" + debut + " and mc_id_seq<=" + fin;
-                classBd.Cmd.CommandText = str;
+                    requete = "select * from mvt_caisse  where mc_id_seq>=" + debut + " and mc_id_seq<=" + fin;
+                classBd.Cmd.CommandText = requete;
                 DataTable dataTable = new DataTable();
                 classBd.DataAdapter.SelectCommand = classBd.Cmd;
                 // A fresh table is bound on each search, so the grid shows only the last range and
