@@ -44,7 +44,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -370,7 +370,7 @@ namespace BraleZo.GestionCommerciale
             {
                 try { bd.Trans?.Rollback(); } catch (Exception) { }
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -449,7 +449,7 @@ namespace BraleZo.GestionCommerciale
             {
                 try { bd.Trans?.Rollback(); } catch (Exception) { }
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -477,7 +477,7 @@ namespace BraleZo.GestionCommerciale
             {
                 try { bd.Trans?.Rollback(); } catch (Exception) { }
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -541,7 +541,7 @@ namespace BraleZo.GestionCommerciale
                     try { bd.Trans?.Rollback(); } catch (Exception) { }
                     bd.Cmd.Connection.Close();
                 }
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }

@@ -241,7 +241,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -366,7 +366,7 @@ namespace BraleZo.GestionCommerciale
             {
                 try { bd.Trans.Rollback(); } catch (Exception) { }
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return 0;
             }
         }

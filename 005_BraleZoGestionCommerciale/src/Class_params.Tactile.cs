@@ -53,7 +53,7 @@ namespace BraleZo.GestionCommerciale
                 bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
             }
             return BraleZo.Norme.ClassVente.Calcule_fac_vente_num(date, _num_agence, num_poste, _degrade,
-                Class_societe._date_fin_exo_courant, Class_societe._verrou, Class_societe._nom_courant + " " + 603, bd);
+                Class_societe._date_fin_exo_courant, Class_societe._verrou, Class_societe._nom_courant + " " + Program.maj, bd);
         }
     }
 }

@@ -222,7 +222,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -267,7 +267,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -292,7 +292,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1139,12 +1139,12 @@ namespace BraleZo.GestionCommerciale
             catch (IndexOutOfRangeException ERREUR)
             {
                 MessageBox.Show("numligne=" + nbRow.ToString() + " numpage=" + quot.ToString());
-                ClassErreur.Erreur(strInformationsSurLigne + "\n" + ERREUR.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(strInformationsSurLigne + "\n" + ERREUR.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1281,7 +1281,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1504,7 +1504,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1521,7 +1521,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1541,7 +1541,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1581,7 +1581,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1599,7 +1599,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1624,7 +1624,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -1646,7 +1646,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -1674,7 +1674,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -1694,7 +1694,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         private void CacherMontants()
@@ -1711,7 +1711,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -1732,7 +1732,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1801,7 +1801,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ERREUR)
             {
-                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ERREUR.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -179,7 +179,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 throw;
             }
         }
@@ -204,7 +204,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " v." + "603");
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
                 throw;
             }
         }
@@ -630,7 +630,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(infos + "\n" + ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(infos + "\n" + ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 throw;
             }
         }
@@ -737,7 +737,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 throw;
             }
         }
@@ -818,7 +818,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 throw;
             }
 
@@ -900,7 +900,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 date = DateTime.Now;
                 return false;
             }
@@ -1273,7 +1273,7 @@ left join article_sous_rayon on asr_art=art_id
                         bd.Trans.Rollback();
                     }
                     bd.Cmd.Connection.Close();
-                    ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                    ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 }
                 finally
                 {
@@ -1713,7 +1713,7 @@ left join article_sous_rayon on asr_art=art_id
                         bd.Trans.Rollback();
                     }
                     bd.Cmd.Connection.Close();
-                    ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                    ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 }
                 finally
                 {
@@ -1753,7 +1753,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(exc.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -1786,7 +1786,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(exc.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 throw;
             }
         }
@@ -1807,7 +1807,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(exc.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 throw;
             }
         }
@@ -1846,7 +1846,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 throw;
             }
         }
@@ -1932,7 +1932,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 throw;
             }
         }
@@ -1957,7 +1957,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 throw;
             }
         }
@@ -1983,7 +1983,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 throw;
             }
         }
@@ -1999,7 +1999,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 throw;
             }
         }
@@ -2019,7 +2019,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 throw;
             }
         }
@@ -2040,7 +2040,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2082,7 +2082,7 @@ left join article_sous_rayon on asr_art=art_id
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -185,7 +185,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception exc)
             {
                 // 603 is put after the company name in the error context.
-                RecupErreur.ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }

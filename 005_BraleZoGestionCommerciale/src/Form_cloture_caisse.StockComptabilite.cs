@@ -314,7 +314,7 @@ Convert.ToDecimal(dr["art_pruht"]);
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(st1+"\n"+ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(st1+"\n"+ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -377,7 +377,7 @@ Convert.ToDecimal(dr["art_pruht"]);
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant +" "+ 603);
+                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant +" "+ Program.maj);
                 return false;
             }
         }
@@ -443,7 +443,7 @@ Convert.ToDecimal(dr["art_pruht"]);
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }

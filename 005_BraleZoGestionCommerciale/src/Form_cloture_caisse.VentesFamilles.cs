@@ -453,7 +453,7 @@ namespace BraleZo.GestionCommerciale
                                 // The error is logged with the company name followed by code 603,
                                 // and the closing stops.
                                 BraleZo.RecupErreur.ClassErreur.Erreur(st + "\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +
-                                    603);
+                                    Program.maj);
                                 return false;
                             }
                         }
@@ -576,7 +576,7 @@ namespace BraleZo.GestionCommerciale
                             catch (Exception ex)
                             {
                                 BraleZo.RecupErreur.ClassErreur.Erreur(st + "\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant +
-                                    " " + 603);
+                                    " " + Program.maj);
                                 return false;
                             }
 
@@ -593,7 +593,7 @@ namespace BraleZo.GestionCommerciale
                 catch (Exception ex)
                 {
                     BraleZo.RecupErreur.ClassErreur.Erreur(st + "\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant +
-                                    " " + 603);
+                                    " " + Program.maj);
 
                     return false;
                 }
@@ -1511,7 +1511,7 @@ namespace BraleZo.GestionCommerciale
                 catch (Exception ex)
                 {
                     BraleZo.RecupErreur.ClassErreur.Erreur(st + "\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant +
-                                    " " + 603);
+                                    " " + Program.maj);
                     return false;
                 }
             }

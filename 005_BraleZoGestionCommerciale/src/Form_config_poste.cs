@@ -360,7 +360,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Every failure goes to the error log under the same code, "603", for the current
                 // company. The caller only sees false.
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -496,7 +496,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -522,7 +522,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -569,7 +569,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -890,7 +890,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

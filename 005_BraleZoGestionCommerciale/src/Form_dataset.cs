@@ -181,7 +181,7 @@ namespace BraleZo.GestionCommerciale
                 // The exception is logged and not rethrown, so the constructor still returns a
                 // usable form whose tables may be partly or wholly empty. The log entry carries
                 // the full exception text and the current company name followed by 603.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>

@@ -80,7 +80,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString() , Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString() , Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -129,7 +129,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString() , Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString() , Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -345,7 +345,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString() , Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString() , Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -468,7 +468,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString() , Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString() , Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -484,7 +484,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString() , Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString() , Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Form_detail_stock_Load(object sender, EventArgs e)
@@ -503,7 +503,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e1)
             {
-                ClassErreur.Erreur(e1.ToString() , Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e1.ToString() , Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

@@ -82,7 +82,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -160,7 +160,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -192,7 +192,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Charger_art(int art)
@@ -229,7 +229,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Charger_dispatch(int dispatch_id)
@@ -271,7 +271,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Imprimer()
@@ -295,7 +295,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Enregistrer(bool valid)
@@ -475,7 +475,7 @@ namespace BraleZo.GestionCommerciale
                 // the connection on every path.
                 con.Trans.Rollback();
                 con.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(d.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(d.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -521,7 +521,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -73,7 +73,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 
             }
         }
@@ -102,7 +102,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 
             }
         }
@@ -131,7 +131,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 
             }
         }
@@ -164,7 +164,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 
             }
         }
@@ -187,7 +187,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 
             }
         }
@@ -218,7 +218,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch(Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 
             }
         }
@@ -312,7 +312,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -958,7 +958,7 @@ namespace BraleZo.GestionCommerciale
                                     }catch (Exception err2)
                                     {
 
-                                        ClassErreur.Erreur(err2.ToString(), Class_societe._nom_courant + " " + 603);
+                                        ClassErreur.Erreur(err2.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                     }
                                 }
                             }
@@ -1293,7 +1293,7 @@ namespace BraleZo.GestionCommerciale
                                         catch (Exception err2)
                                         {
 
-                                            ClassErreur.Erreur(err2.ToString(), Class_societe._nom_courant + " " + 603);
+                                            ClassErreur.Erreur(err2.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                         }
                                     }
                                 }
@@ -1319,7 +1319,7 @@ namespace BraleZo.GestionCommerciale
                                     catch (Exception err2)
                                     {
 
-                                        ClassErreur.Erreur(err2.ToString(), Class_societe._nom_courant + " " + 603);
+                                        ClassErreur.Erreur(err2.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                     }
                                 }
                             }
@@ -1717,11 +1717,11 @@ namespace BraleZo.GestionCommerciale
             }
             catch(IndexOutOfRangeException err1)
             {
-                ClassErreur.Erreur(err1.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err1.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -1876,7 +1876,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2134,7 +2134,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         public void Imprimer(bool show)
@@ -2217,7 +2217,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " +603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " +Program.maj);
                 
 
             }
@@ -2284,7 +2284,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " +603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " +Program.maj);
                 
             }
         }
@@ -2309,7 +2309,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -2339,7 +2339,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 
             }
         }
@@ -2508,7 +2508,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 return false;
             }
             return true;
@@ -2583,7 +2583,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(_x+"\n"+err.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(_x+"\n"+err.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
             finally
             {
@@ -2658,7 +2658,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(_x + "\n" + err.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(_x + "\n" + err.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
             finally
             {
@@ -2688,7 +2688,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(_x + "\n" + err.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(_x + "\n" + err.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
             
         }
@@ -2760,7 +2760,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 
             }
             finally
@@ -2784,7 +2784,7 @@ namespace BraleZo.GestionCommerciale
                 f.Show();
             }catch(Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion

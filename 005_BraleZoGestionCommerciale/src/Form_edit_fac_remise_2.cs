@@ -91,7 +91,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -110,7 +110,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -130,7 +130,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -149,7 +149,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -169,7 +169,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -183,7 +183,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -200,7 +200,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -247,7 +247,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -866,7 +866,7 @@ namespace BraleZo.GestionCommerciale
                                             }
                                             catch (Exception e)
                                             {
-                                                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                                                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                             }
                                         }
                                     }
@@ -1348,7 +1348,7 @@ namespace BraleZo.GestionCommerciale
                                                 }
                                                 catch (Exception e)
                                                 {
-                                                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                                                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                                 }
                                             }
                                         }
@@ -1426,7 +1426,7 @@ namespace BraleZo.GestionCommerciale
                                                 }
                                                 catch (Exception e)
                                                 {
-                                                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                                                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                                 }
                                             }
                                         }
@@ -1765,12 +1765,12 @@ namespace BraleZo.GestionCommerciale
             }
             catch (IndexOutOfRangeException exception2)
             {
-                ClassErreur.Erreur(exception2.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception2.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
             catch (Exception exception3)
             {
-                ClassErreur.Erreur(exception3.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception3.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
         }
@@ -1817,7 +1817,7 @@ namespace BraleZo.GestionCommerciale
                         }
                         catch (Exception exception)
                         {
-                            ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                     }
                     string libelle_complet = article.libelle_complet;
@@ -1880,7 +1880,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2130,7 +2130,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2160,7 +2160,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2189,7 +2189,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2218,7 +2218,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2375,7 +2375,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception3)
             {
-                ClassErreur.Erreur(exception3.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(exception3.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 return false;
             }
         }
@@ -2415,7 +2415,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(liste + "\n" + exception.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(liste + "\n" + exception.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
             finally
             {

@@ -122,7 +122,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
 
     }
@@ -152,7 +152,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
 
     }
@@ -182,7 +182,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
 
     }
@@ -212,7 +212,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
 
     }
@@ -241,7 +241,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
 
     }
@@ -260,7 +260,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
     }
     void RazCol()
@@ -274,7 +274,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
     }
     /// <summary>
@@ -319,7 +319,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
     }
     /// <summary>
@@ -911,7 +911,7 @@ namespace BraleZo.GestionCommerciale
                     }
                     catch (Exception err)
                     {
-                      ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+                      ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                   }
                 }
@@ -1244,7 +1244,7 @@ namespace BraleZo.GestionCommerciale
                       }
                       catch (Exception err)
                       {
-                        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+                        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                       }
                     }
                   }
@@ -1278,7 +1278,7 @@ namespace BraleZo.GestionCommerciale
                     }
                     catch (Exception err)
                     {
-                      ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+                      ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                   }
                 }
@@ -1670,11 +1670,11 @@ namespace BraleZo.GestionCommerciale
       }
       catch (IndexOutOfRangeException err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
 
     }
@@ -1688,7 +1688,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
 
 
@@ -1835,7 +1835,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
 
     }
@@ -2111,7 +2111,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
     }
     /// <summary>
@@ -2153,7 +2153,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
     }
 
@@ -2173,7 +2173,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
         return;
       }
 
@@ -2209,7 +2209,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
     }
 
@@ -2358,7 +2358,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " v." + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " v." + Program.maj);
         return false;
       }
     }
@@ -2397,7 +2397,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(chaine + "\n" + err.ToString(), Class_societe._nom_courant + " v." + "603");
+        ClassErreur.Erreur(chaine + "\n" + err.ToString(), Class_societe._nom_courant + " v." + Program.maj);
       }
       finally
       {
@@ -2429,7 +2429,7 @@ namespace BraleZo.GestionCommerciale
       }
       catch (Exception err)
       {
-        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "603");
+        ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
     }
 

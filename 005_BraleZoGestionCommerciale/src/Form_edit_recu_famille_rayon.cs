@@ -41,7 +41,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -68,7 +68,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         public void Soc()
@@ -80,7 +80,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         public void raz_pages()
@@ -106,7 +106,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception exp)
             {
 
-                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -323,12 +323,12 @@ namespace BraleZo.GestionCommerciale
             }
             catch (IndexOutOfRangeException excp)
             {
-                ClassErreur.Erreur(excp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(excp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             catch (Exception exp)
             {
 
-                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -364,7 +364,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception exp)
             {
 
-                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -596,7 +596,7 @@ namespace BraleZo.GestionCommerciale
                     }
                     catch (Exception exp)
                     {
-                        ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                     }
                     finally
                     {
@@ -607,7 +607,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -646,7 +646,7 @@ namespace BraleZo.GestionCommerciale
 
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Form_fac_cli_Load(object sender, System.EventArgs e)

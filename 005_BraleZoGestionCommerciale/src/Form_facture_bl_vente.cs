@@ -114,7 +114,7 @@ namespace BraleZo.GestionCommerciale
                 vendeur_clientTableAdapter.Fill(DataSet_clients.vendeur_client);
                 Reset_grille();
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Reset_grille()
@@ -213,7 +213,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 vente_ultraGrid.Enabled = false;
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Nvo_fac()
@@ -262,7 +262,7 @@ namespace BraleZo.GestionCommerciale
                 cli_comboBox.SelectedItem = null;
                 cli_comboBox.Focus();
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Nvo_bon()
@@ -304,7 +304,7 @@ namespace BraleZo.GestionCommerciale
                 cli_comboBox.SelectedItem = null;
                 cli_comboBox.Focus();
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Saisie()
@@ -347,7 +347,7 @@ namespace BraleZo.GestionCommerciale
                 vente_ultraGrid.Focus();
                 vente_ultraGrid.ActiveCell = vente_ultraGrid.Rows[vente_ultraGrid.Rows.Count - 1].Cells["Référence"];
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
 
         }
 
@@ -366,7 +366,7 @@ namespace BraleZo.GestionCommerciale
                 }
 
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Charger_doc()
@@ -506,7 +506,7 @@ namespace BraleZo.GestionCommerciale
                 vente_ultraGrid.Focus();
                 vente_ultraGrid.ActiveCell = vente_ultraGrid.Rows[vente_ultraGrid.Rows.Count - 1].Cells["Référence"];
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Rechercher()
@@ -624,7 +624,7 @@ namespace BraleZo.GestionCommerciale
                     }
                 }
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private decimal Calcul_stock(int stock, int art, int refe)
@@ -634,7 +634,7 @@ namespace BraleZo.GestionCommerciale
                 return Convert.ToDecimal(((Form_rech_vetement_grille_taille_couleur)rech).gestion_comm.stock_article.Select("sa_stock=" + stock + " and sa_art=" + art + " and sa_ref=" + refe)[0]["sa_qte"]);
 
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); return 0M; }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); return 0M; }
         }
 
         private decimal Prix_de_vente_unitaire_ht(Decimal puvttc, Decimal pruht, string tva)
@@ -700,7 +700,7 @@ namespace BraleZo.GestionCommerciale
                     return 0M;
                 }
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); return 0M; }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); return 0M; }
         }
 
         private void Calculer_totaux()
@@ -725,7 +725,7 @@ namespace BraleZo.GestionCommerciale
                 // two totals shown.
                 tot_tva_calc_ultraLabel.Text = (ttc - ht).ToString("N", System.Globalization.CultureInfo.CurrentCulture);
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Ajouter_commentaire()
@@ -770,7 +770,7 @@ namespace BraleZo.GestionCommerciale
                     }
                 }
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void InsererLigne()
@@ -796,7 +796,7 @@ namespace BraleZo.GestionCommerciale
                     vente_ultraGrid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
                 }
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Valider()
@@ -824,7 +824,7 @@ namespace BraleZo.GestionCommerciale
                         break;
                 }
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private bool Enregistrer(bool valid, int mode_regl)
@@ -1366,7 +1366,7 @@ namespace BraleZo.GestionCommerciale
             {
                 bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); return false;
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); return false;
             }
             finally
             {
@@ -1408,7 +1408,7 @@ namespace BraleZo.GestionCommerciale
                             bd.Cmd.Connection.Open();
                             bd.Execute(BraleZo.Utilisateur.Class_user._id);
                         }
-                        catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+                        catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
                         finally
                         {
                             bd.Cmd.Connection.Close();
@@ -1417,7 +1417,7 @@ namespace BraleZo.GestionCommerciale
                     }
                 }
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Imprimer(bool visu, bool _enregistrer)
@@ -1444,7 +1444,7 @@ namespace BraleZo.GestionCommerciale
                     MessageBox.Show("imprimer : edition type : " + type + " non traité ...");
                 }
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
 
@@ -1502,7 +1502,7 @@ namespace BraleZo.GestionCommerciale
                     }
                 }
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Fac_onclick(object sender, EventArgs e)
@@ -1515,7 +1515,7 @@ namespace BraleZo.GestionCommerciale
                 num_doc = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
                 Charger_doc();
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Bon_onclick(object sender, EventArgs e)
@@ -1528,7 +1528,7 @@ namespace BraleZo.GestionCommerciale
                 num_doc = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
                 Charger_doc();
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void nvo_fac_toolStripMenuItem1_Click(object sender, EventArgs e)
@@ -1600,7 +1600,7 @@ namespace BraleZo.GestionCommerciale
                     System.Windows.Forms.SendKeys.Send("{TAB}");
                 }
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void vente_ultraGrid_AfterRowInsert(object sender, Infragistics.Win.UltraWinGrid.RowEventArgs e)
@@ -1617,7 +1617,7 @@ namespace BraleZo.GestionCommerciale
                 // insertion order.
                 vente_ultraGrid.Rows[vente_ultraGrid.Rows.Count - 1].Cells["ligne"].Value = vente_ultraGrid.Rows.Count;
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void vente_ultraGrid_KeyDown(object sender, KeyEventArgs e)
@@ -1726,7 +1726,7 @@ namespace BraleZo.GestionCommerciale
                 }
 
             }
-            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Comm_toolStripButton1_Click(object sender, EventArgs e)

@@ -232,7 +232,7 @@ namespace BraleZo.GestionCommerciale {
             } catch(Exception erreur) {
                 BraleZo.RecupErreur.ClassErreur.Erreur(
                 erreur.ToString(),
-                Class_societe._nom_courant + " " + 603);
+                Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -312,11 +312,11 @@ namespace BraleZo.GestionCommerciale {
                         bd.Cmd.Connection.Close();
                         BraleZo.RecupErreur.ClassErreur.Erreur(
                         e.ToString(),
-                        Class_societe._nom_courant + " " + 603);
+                        Class_societe._nom_courant + " " + Program.maj);
                     } catch(Exception e) {
                         BraleZo.RecupErreur.ClassErreur.Erreur(
                         e.ToString(),
-                        Class_societe._nom_courant + " v." + 603);
+                        Class_societe._nom_courant + " v." + Program.maj);
                     } finally {
                         bd.Cmd.Connection.Close();
                     }
@@ -324,7 +324,7 @@ namespace BraleZo.GestionCommerciale {
             } catch(Exception erreur) {
                 BraleZo.RecupErreur.ClassErreur.Erreur(
                 erreur.ToString(),
-                Class_societe._nom_courant + " " + 603);
+                Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -392,7 +392,7 @@ namespace BraleZo.GestionCommerciale {
                 bd.Cmd.Connection.Close();
                 BraleZo.RecupErreur.ClassErreur.Erreur(
                         e.ToString(),
-                        Class_societe._nom_courant + " " + 603);
+                        Class_societe._nom_courant + " " + Program.maj);
                 return;
             } finally {
                 bd.Cmd.Connection.Close();
@@ -465,7 +465,7 @@ namespace BraleZo.GestionCommerciale {
             } catch(Exception erreur) {
                 BraleZo.RecupErreur.ClassErreur.Erreur(
                 erreur.ToString(),
-                Class_societe._nom_courant + " " + 603);
+                Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -402,7 +402,7 @@ namespace BraleZo.GestionCommerciale
 
                 // Any failure is logged with the current company name plus 603, and the save is
                 // refused.
-                ClassErreur.Erreur(c.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(c.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 
@@ -425,7 +425,7 @@ namespace BraleZo.GestionCommerciale
                 rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows.GetRowWithListIndex(articleBindingSource.Find("art_id", art_id));
                 rech_ultraGrid.ActiveRow.Selected = true;
             }
-            catch (Exception c) { ClassErreur.Erreur(c.ToString(), (Class_societe._nom_courant + " " + 603)); }
+            catch (Exception c) { ClassErreur.Erreur(c.ToString(), (Class_societe._nom_courant + " " + Program.maj)); }
         }
 
 
@@ -516,7 +516,7 @@ namespace BraleZo.GestionCommerciale
                 if (voirtail.ShowDialog() == DialogResult.OK) { Raz(); }
                 
             }
-            catch (Exception c) { ClassErreur.Erreur(c.ToString(), (Class_societe._nom_courant + " " + 603)); }
+            catch (Exception c) { ClassErreur.Erreur(c.ToString(), (Class_societe._nom_courant + " " + Program.maj)); }
         }
         #endregion
 
@@ -545,7 +545,7 @@ namespace BraleZo.GestionCommerciale
                     }
                 }
             }
-            catch (Exception c) { ClassErreur.Erreur(c.ToString(), (Class_societe._nom_courant + " " + 603)); }
+            catch (Exception c) { ClassErreur.Erreur(c.ToString(), (Class_societe._nom_courant + " " + Program.maj)); }
         }
         #endregion
 
@@ -576,7 +576,7 @@ namespace BraleZo.GestionCommerciale
                 }
             }
             catch (Exception c)
-            { ClassErreur.Erreur(c.ToString(), (Class_societe._nom_courant + " " + 603)); }
+            { ClassErreur.Erreur(c.ToString(), (Class_societe._nom_courant + " " + Program.maj)); }
 
         }
 
@@ -643,7 +643,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur("Probleme dans le controle du coefficient de transport :\n" + ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                ClassErreur.Erreur("Probleme dans le controle du coefficient de transport :\n" + ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
                 return false;
             }
         }
@@ -741,7 +741,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur("Probleme dans le controle du coefficient de vente :\n" + ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                ClassErreur.Erreur("Probleme dans le controle du coefficient de vente :\n" + ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
                 return false;
             }
         }
@@ -840,7 +840,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur("Probleme dans le controle du prix de vente :\n" + ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                ClassErreur.Erreur("Probleme dans le controle du prix de vente :\n" + ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
                 return false;
             }
         }
@@ -869,7 +869,7 @@ namespace BraleZo.GestionCommerciale
                 }
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603)); }
+            { ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj)); }
         }
 
         #endregion
@@ -895,7 +895,7 @@ namespace BraleZo.GestionCommerciale
                     }
                 }
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603)); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj)); }
         }
         #endregion
 
@@ -921,7 +921,7 @@ namespace BraleZo.GestionCommerciale
                     }
                 }
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603)); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj)); }
         }
         #endregion
 
@@ -944,7 +944,7 @@ namespace BraleZo.GestionCommerciale
                 else { MessageBox.Show("Vous devez sélectionner un article !"); }
 
             }
-            catch (Exception c) { ClassErreur.Erreur(c.ToString(), (Class_societe._nom_courant + " " + 603)); }
+            catch (Exception c) { ClassErreur.Erreur(c.ToString(), (Class_societe._nom_courant + " " + Program.maj)); }
         }
         #endregion
     }

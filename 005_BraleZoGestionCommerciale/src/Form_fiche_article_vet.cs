@@ -421,7 +421,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // The number 603 is passed along with the company name to tag where the error came
                 // from; the same tag is used in every method of this form.
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -444,7 +444,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -482,7 +482,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // A database error is logged instead of being raised, so the caller cannot tell a
                 // failed check from a check that found nothing.
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 

@@ -39,7 +39,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(coeff_ultraMaskedEdit.Text + "\n" + er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(coeff_ultraMaskedEdit.Text + "\n" + er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -55,7 +55,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -101,7 +101,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -138,7 +138,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -168,7 +168,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -185,7 +185,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -241,7 +241,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -256,7 +256,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -282,7 +282,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -322,7 +322,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -441,7 +441,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -457,7 +457,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -505,7 +505,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -528,7 +528,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -553,7 +553,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

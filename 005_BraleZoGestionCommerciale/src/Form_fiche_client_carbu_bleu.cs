@@ -117,7 +117,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 
@@ -135,7 +135,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 
@@ -146,7 +146,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
 
 
@@ -179,7 +179,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 
@@ -210,7 +210,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 
@@ -240,7 +240,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 
@@ -279,7 +279,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 
@@ -333,11 +333,11 @@ namespace BraleZo.GestionCommerciale
                             // never left half removed.
                             bd.Trans.Rollback();
                             bd.Cmd.Connection.Close();
-                            ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                            ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
                         }
                         catch (Exception ex)
                         {
-                            ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                            ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
                         }
                         finally
                         {
@@ -353,7 +353,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " v." + Convert.ToString(603));
+                    ComptaPaye.Class_societe._nom_courant + " v." + Convert.ToString(Program.maj));
             }
         }
 
@@ -397,7 +397,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " v." + Convert.ToString(603));
+                    ComptaPaye.Class_societe._nom_courant + " v." + Convert.ToString(Program.maj));
             }
         }
 
@@ -421,7 +421,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " v." + Convert.ToString(603));
+                    ComptaPaye.Class_societe._nom_courant + " v." + Convert.ToString(Program.maj));
             }
         }
 
@@ -436,7 +436,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " v." + Convert.ToString(603));
+                    ComptaPaye.Class_societe._nom_courant + " v." + Convert.ToString(Program.maj));
             }
         }
 
@@ -450,7 +450,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " v." + Convert.ToString(603));
+                    ComptaPaye.Class_societe._nom_courant + " v." + Convert.ToString(Program.maj));
             }
         }
 
@@ -590,7 +590,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                    ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 
@@ -652,7 +652,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                    ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 
@@ -673,7 +673,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                    ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 

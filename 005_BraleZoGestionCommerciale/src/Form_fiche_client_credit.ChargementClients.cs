@@ -140,7 +140,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Errors are reported, not rethrown. The worker then completes normally, and the
                 // table may hold only part of the rows.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -470,7 +470,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         } 
         #endregion

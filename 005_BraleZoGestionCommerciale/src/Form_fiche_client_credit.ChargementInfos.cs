@@ -746,7 +746,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // The log entry holds the last step reached and the full exception, together with
                 // the current company name and the code 603.
-                BraleZo.RecupErreur.ClassErreur.Erreur(SE + "\n" + erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(SE + "\n" + erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

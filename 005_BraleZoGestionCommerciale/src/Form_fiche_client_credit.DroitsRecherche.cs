@@ -111,7 +111,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void CalculTotaux()
@@ -211,7 +211,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         public void SetNom(string nom)
@@ -243,7 +243,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Rechercher()
@@ -325,7 +325,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Modifier()
@@ -370,7 +370,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Nvo()
@@ -423,7 +423,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

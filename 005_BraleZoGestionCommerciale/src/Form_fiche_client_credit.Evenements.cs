@@ -39,7 +39,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // The context text is the company name followed by " v." and 603, for example
                 // "name v.603". Some handlers below join them with a plain space instead.
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -65,7 +65,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         #endregion suivi
@@ -87,7 +87,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -117,7 +117,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 		#region "CONSTRUCTEUR / Destructeur
@@ -166,7 +166,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -358,7 +358,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -421,7 +421,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ee)
             {
 
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -449,7 +449,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ee)
             {
 
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -475,7 +475,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -518,7 +518,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -576,7 +576,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -610,7 +610,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -628,7 +628,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ee)
             {
 
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
 
             }
@@ -642,7 +642,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -655,7 +655,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -697,7 +697,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -710,7 +710,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -728,7 +728,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -746,7 +746,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -764,7 +764,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -782,7 +782,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -842,7 +842,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ee)
             {
 
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -872,7 +872,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -929,7 +929,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ee)
             {
 
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -960,7 +960,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ee)
             {
 
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }

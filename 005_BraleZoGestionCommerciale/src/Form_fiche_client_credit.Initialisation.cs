@@ -42,7 +42,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Every handler in this form logs with the current company name and the code 603,
                 // so log entries can be traced back to this form.
-                RecupErreur.ClassErreur.Erreur(Ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(Ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -65,7 +65,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                RecupErreur.ClassErreur.Erreur(Ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(Ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -101,7 +101,7 @@ namespace BraleZo.GestionCommerciale
 
             catch (Exception Ex)
             {
-                RecupErreur.ClassErreur.Erreur(Ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(Ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 // A failure is reported as a refused login, so callers never proceed on an
                 // exception.
                 return false;
@@ -456,11 +456,11 @@ namespace BraleZo.GestionCommerciale
                           bd_clients.Trans.Rollback();
                           bd_clients.Cmd.Connection.Close();
 
-                          RecupErreur.ClassErreur.Erreur(myException.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                          RecupErreur.ClassErreur.Erreur(myException.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                       }
                       catch (Exception Ex)
                       {
-                          RecupErreur.ClassErreur.Erreur(Ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                          RecupErreur.ClassErreur.Erreur(Ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                       }
                       finally
                       {
@@ -578,7 +578,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                RecupErreur.ClassErreur.Erreur(Ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(Ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }/// <summary>
         /// fonction pour recharger les clients complets seulemnet quand on clique sur l'icone dans la barre a cote de la recherche dynamique
@@ -600,7 +600,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception Ex)
             {
-                RecupErreur.ClassErreur.Erreur(Ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(Ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -292,7 +292,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		public void Chercher_nom(string nom)
@@ -312,7 +312,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		/// <summary>
@@ -335,7 +335,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		private void FiltrerTel()
@@ -352,7 +352,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		private void FiltrerNaiss()
@@ -370,7 +370,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		private void Modifier()
@@ -404,7 +404,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		private void Nvo()
@@ -441,7 +441,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -507,7 +507,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		/// <summary>
@@ -628,7 +628,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		/// <summary>
@@ -671,7 +671,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		private void Retirer()
@@ -688,7 +688,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		/// <summary>
@@ -762,11 +762,11 @@ namespace BraleZo.GestionCommerciale
 				{
 					bd.Trans.Rollback();
 					bd.Cmd.Connection.Close();
-					ClassErreur.Erreur(bde.ToString(), Class_societe._nom_courant + " " + 603);
+					ClassErreur.Erreur(bde.ToString(), Class_societe._nom_courant + " " + Program.maj);
 				}
 				catch (Exception ex)
 				{
-					ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+					ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 				}
 				finally
 				{
@@ -776,7 +776,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -834,11 +834,11 @@ namespace BraleZo.GestionCommerciale
 						{
 							bd.Trans.Rollback();
 							bd.Cmd.Connection.Close();
-							ClassErreur.Erreur(bde.ToString(), Class_societe._nom_courant + " " + 603);
+							ClassErreur.Erreur(bde.ToString(), Class_societe._nom_courant + " " + Program.maj);
 						}
 						catch (Exception ex)
 						{
-							ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+							ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 						}
 						finally
 						{
@@ -854,7 +854,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
 		private void Liste_excel()
@@ -870,7 +870,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		private void Cartes_fidelite()
@@ -886,7 +886,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		private void Justif_points_cli()
@@ -907,7 +907,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		private void Justif_points()
@@ -928,7 +928,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		private void ListeDesRetraits()
@@ -945,7 +945,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
 		private void ListeCadeaux()
@@ -962,7 +962,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
 		private void Imprimer()
@@ -994,7 +994,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
 		private void Excel()
@@ -1015,7 +1015,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
 		private void Affiche_colonnes()
@@ -1028,7 +1028,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
 		private void Cacher_colonnes()
@@ -1041,7 +1041,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
 		/// <summary>
@@ -1076,7 +1076,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
 		/// <summary>
@@ -1110,7 +1110,7 @@ namespace BraleZo.GestionCommerciale
 					}
 					catch (Exception ex)
 					{
-						ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+						ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 					}
 					finally
 					{
@@ -1152,7 +1152,7 @@ namespace BraleZo.GestionCommerciale
 					}
 					catch (Exception ex)
 					{
-						ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+						ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 					}
 					finally
 					{
@@ -1163,7 +1163,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
 		private void Annifs()
@@ -1182,7 +1182,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
 		
@@ -1324,7 +1324,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 
 		}
@@ -1391,7 +1391,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -1415,7 +1415,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -1505,7 +1505,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -1536,7 +1536,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
         }
 

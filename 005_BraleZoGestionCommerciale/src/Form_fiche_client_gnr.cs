@@ -118,7 +118,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -139,7 +139,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -190,7 +190,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -220,7 +220,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -257,7 +257,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -348,7 +348,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -384,7 +384,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -440,11 +440,11 @@ namespace BraleZo.GestionCommerciale
                             // reloaded.
                             Bd.Trans.Rollback();
                             Bd.Cmd.Connection.Close();
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         catch (Exception x)
                         {
-                            ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         finally
                         {
@@ -461,7 +461,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -496,7 +496,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -520,7 +520,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -533,7 +533,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -546,7 +546,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -677,7 +677,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -740,7 +740,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -760,7 +760,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -802,7 +802,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception en)
             {
-                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(en.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -55,7 +55,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
 
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }

@@ -507,7 +507,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Any failure stops the remaining rows. The error is logged with the current
                 // company name and the code 603.
-                ClassErreur.Erreur(ee.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ee.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -464,7 +464,7 @@ namespace BraleZo.GestionCommerciale
 			catch (Exception ex)
 			{
 				// Any failure stops the remaining rows. The error is reported with code 603.
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -1056,7 +1056,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Any failure stops the remaining rows and mails. Workers already started keep
                 // running.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         

@@ -286,7 +286,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -356,7 +356,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -368,7 +368,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
        
@@ -431,7 +431,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         // donnée à transmettre chaine de car permettant d'affecter les données du grid
@@ -528,7 +528,7 @@ namespace BraleZo.GestionCommerciale
                 {
                     // An exception stops the loop. Deletes already executed for earlier rows are
                     // not undone by this method.
-                    ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + "603");
+                    ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 finally
                 {

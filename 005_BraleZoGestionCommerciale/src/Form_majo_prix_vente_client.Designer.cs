@@ -81,7 +81,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Exception erreur)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -95,7 +95,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Exception erreur)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -142,7 +142,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Exception erreur)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -219,7 +219,7 @@ namespace BraleZo.GestionCommerciale
                 {
                     con.Trans.Rollback();
                     con.Cmd.Connection.Close();
-                    BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                    BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 }
                 finally
                 {
@@ -240,7 +240,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Exception erreur)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -258,7 +258,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Exception erreur)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -291,7 +291,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Exception erreur)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -318,7 +318,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Exception erreur)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -345,7 +345,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (System.Exception erreur)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

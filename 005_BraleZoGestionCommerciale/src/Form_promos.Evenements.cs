@@ -86,7 +86,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -127,7 +127,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -142,7 +142,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -246,7 +246,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -263,7 +263,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 

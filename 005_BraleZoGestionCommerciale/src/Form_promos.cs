@@ -165,7 +165,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception r)
             {
 
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -215,7 +215,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception r)
             {
 
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -271,7 +271,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception r)
             {
 
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -390,7 +390,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception r)
             {
 
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
 
             }
@@ -437,7 +437,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception r)
             {
 
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -696,7 +696,7 @@ namespace BraleZo.GestionCommerciale
                 // The rollback undoes the header and every line written so far in this save.
                 bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
             finally
@@ -722,7 +722,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception r)
             {
 
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
 
             }
@@ -779,7 +779,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception r)
             {
 
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
             finally
@@ -808,7 +808,7 @@ namespace BraleZo.GestionCommerciale
 			catch (Exception r)
 			{
 
-				ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+				ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
 			}
 
@@ -869,7 +869,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception r)
             {
 
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -912,7 +912,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception r)
             {
 
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -989,7 +989,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception r)
             {
 
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }

@@ -308,7 +308,7 @@ namespace BraleZo.GestionCommerciale
                 // Errors are logged under the company name with code 603, the same code used
                 // throughout this form, and are not rethrown.
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -331,7 +331,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -372,7 +372,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
                 return 0;
             }
         }
@@ -506,7 +506,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -580,7 +580,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #region affichage stock et recherche d'un stock
@@ -630,7 +630,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -693,7 +693,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -720,7 +720,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

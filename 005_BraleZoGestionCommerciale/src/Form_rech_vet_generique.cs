@@ -127,7 +127,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
 
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -176,7 +176,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
 
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -214,7 +214,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
 
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // On any error the menu shows 0 for that stock rather than failing the whole list.
                 return 0;
             }
@@ -281,7 +281,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
 
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 		}
 
@@ -329,7 +329,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
 
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 		}
 		#endregion
@@ -451,7 +451,7 @@ namespace BraleZo.GestionCommerciale
 			catch (Exception ex)
 			{
 
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -508,7 +508,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
 
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void contextMenuStrip1_Opening(object sender, CancelEventArgs e)
@@ -550,7 +550,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception ex)
             {
 
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

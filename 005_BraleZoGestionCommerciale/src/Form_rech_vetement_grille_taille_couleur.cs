@@ -91,7 +91,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -117,7 +117,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -252,7 +252,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -283,7 +283,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -311,7 +311,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -378,7 +378,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -393,7 +393,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -485,7 +485,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -500,7 +500,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -539,7 +539,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -570,7 +570,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -213,7 +213,7 @@ namespace BraleZo.GestionCommerciale
                                     // On a flag-update failure the local copies are rolled back as
                                     // well. The branch rows then stay unflagged and are picked up
                                     // again by the next run.
-                                    BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                                    BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                                     local.Trans.Rollback();
                                     local.Cmd.Connection.Close();
                                     cSALAIRES.Trans.Rollback();
@@ -242,7 +242,7 @@ namespace BraleZo.GestionCommerciale
                             reussite_totale = false;
                             local.Trans.Rollback();
                             local.Cmd.Connection.Close();
-                            BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                            BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                         }
                         finally
                         {
@@ -1315,7 +1315,7 @@ jtd_agence_dest=@jtd_agence_dest
                                     reussite_totale = false;
                                     if (cserveur.Trans.Connection != null) cserveur.Trans.Rollback();
                                     cserveur.Cmd.Connection.Close();
-                                    BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                                    BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                                 }
                                 finally
                                 {
@@ -1329,11 +1329,11 @@ jtd_agence_dest=@jtd_agence_dest
                             catch (Exception exp)
                             {
 // This path covers exceptions raised by any of the reference-table replays above.
-BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                                 reussite_totale = false;
                                 cserveur.Trans.Rollback();
                                 cserveur.Cmd.Connection.Close();
-                                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                             }
                             finally
                             {
@@ -1650,7 +1650,7 @@ BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_
                         // Errors during transfer, the version check or file sending mark the run
                         // as not fully successful.
                         reussite_totale = false;
-                        BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                        BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                     }
                     finally
                     {
@@ -1674,7 +1674,7 @@ BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_
             {
                 // This catches failures outside the connected section, such as an exception from
                 // the connection attempt itself or from the grid updates.
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
 

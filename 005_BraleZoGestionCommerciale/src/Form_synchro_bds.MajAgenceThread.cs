@@ -224,7 +224,7 @@ namespace BraleZo.GestionCommerciale
                                 }
                                 catch (Exception ex)
                                 {
-                                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                     if (BD_siege.Trans.Connection != null) BD_siege.Trans.Rollback();
                                     BD_siege.Cmd.Connection.Close();
                                     BD_agence.Trans.Rollback();
@@ -246,7 +246,7 @@ namespace BraleZo.GestionCommerciale
                             reussite_totale = false;
                             BD_siege.Trans.Rollback();
                             BD_siege.Cmd.Connection.Close();
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         finally
                         {
@@ -1135,7 +1135,7 @@ namespace BraleZo.GestionCommerciale
                                     reussite_totale = false;
                                     if (BD_branche.Trans.Connection != null) BD_branche.Trans.Rollback();
                                     BD_branche.Cmd.Connection.Close();
-                                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                                 }
                                 finally
@@ -1145,11 +1145,11 @@ namespace BraleZo.GestionCommerciale
                             }
                             catch (Exception ex)
                             {
-                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                 reussite_totale = false;
                                 BD_branche.Trans.Rollback();
                                 BD_branche.Cmd.Connection.Close();
-                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             }
                             finally
                             {
@@ -1492,7 +1492,7 @@ namespace BraleZo.GestionCommerciale
                     catch (Exception ex)
                     {
                         reussite_totale = false;
-                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                     finally
                     {
@@ -1514,7 +1514,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // An exception from the outer block only goes to the error log. reussite_totale is
                 // not changed here.
-                ClassErreur.Erreur(exe.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exe.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

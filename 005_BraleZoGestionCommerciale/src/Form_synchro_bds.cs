@@ -138,7 +138,7 @@ namespace BraleZo.GestionCommerciale
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(
                     ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -255,7 +255,7 @@ namespace BraleZo.GestionCommerciale
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(
                     ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -110,7 +110,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception Ex)
 			{
-				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		} // Raz
 
@@ -136,7 +136,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception Ex)
 			{
-				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		} // Saisie
 
@@ -192,7 +192,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception Ex)
 			{
-				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -298,7 +298,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception Ex)
 			{
-				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		} // CalculStock
 
@@ -318,7 +318,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception Ex)
 			{
-				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		} // Fin_saisie
 
@@ -355,7 +355,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception Ex)
 			{
-				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 				return false;
 			}
 		} // Verif
@@ -412,7 +412,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception Ex)
 			{
-				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
 			}
 		} // Enregistrer
@@ -447,7 +447,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception Ex)
 			{
-				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		} // Imprimer
 
@@ -471,7 +471,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception Ex)
 			{
-				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		} // RetourDonnées
 
@@ -578,7 +578,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception Ex)
 			{
-				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		} // TraitementDonnees
 
@@ -711,7 +711,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception Ex)
 			{
-				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 
 		}
@@ -727,7 +727,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception Ex)
 			{
-				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		private void impr_toolStripButton1_Click(object sender, EventArgs e)
@@ -753,7 +753,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception Ex)
 			{
-				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -768,7 +768,7 @@ namespace BraleZo.GestionCommerciale
 			}
 			catch (Exception Ex)
 			{
-				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 

@@ -2228,7 +2228,7 @@ public partial class Form_visu : System.Windows.Forms.Form
                     catch (System.Exception ex)
                     {
                         BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                            BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                            BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                     }
 
                     break;
@@ -3602,7 +3602,7 @@ public partial class Form_visu : System.Windows.Forms.Form
             // Every failure is logged with the current company name followed by " 603", the same
             // code as the till-date branch.
             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
         }
     }
 }

@@ -36,7 +36,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Errors are logged with the current company name and code 603 instead of being
                 // thrown, so the form still opens.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -60,7 +60,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(req + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(req + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void charger_infos_paye()
@@ -103,7 +103,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Form1_Load(object sender, EventArgs e)
@@ -224,7 +224,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

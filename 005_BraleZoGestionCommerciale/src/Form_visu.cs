@@ -130,7 +130,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Startup errors are logged with the company name and code 603, and the form is
                 // disposed.
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 this.Dispose();
             }
         }
@@ -223,7 +223,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Any failure during reconnection is reported with the company name and code 603,
                 // then the form is disposed.
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 this.Dispose();
             }
         }     

@@ -209,11 +209,11 @@ namespace BraleZo.GestionCommerciale
                                     // connection is closed in finally.
                                     bd4.Trans.Rollback();
                                     bd4.Cmd.Connection.Close();
-                                    ClassErreur.Erreur("Erreur ! Opération annulée !\n" + d.ToString(), Class_societe._nom_courant + " " + 603);
+                                    ClassErreur.Erreur("Erreur ! Opération annulée !\n" + d.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                 }
                                 catch (Exception ex)
                                 {
-                                    ClassErreur.Erreur("Erreur ! Opération annulée !\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                                    ClassErreur.Erreur("Erreur ! Opération annulée !\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                 }
                                 finally
                                 {
@@ -226,7 +226,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 catch (Exception r)
                 {
-                    ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }
@@ -264,7 +264,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -287,7 +287,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -365,11 +365,11 @@ namespace BraleZo.GestionCommerciale
                         {
                             bd.Trans.Rollback();
                             bd.Cmd.Connection.Close();
-                            ClassErreur.Erreur("Erreur ! Opération annulée !\n" + d.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur("Erreur ! Opération annulée !\n" + d.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         catch (Exception r)
                         {
-                            ClassErreur.Erreur("Erreur ! Opération annulée !\n" + r.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur("Erreur ! Opération annulée !\n" + r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         finally
                         {
@@ -379,7 +379,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 catch (Exception r)
                 {
-                    ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }
@@ -491,7 +491,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -527,7 +527,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -591,7 +591,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -605,7 +605,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -646,7 +646,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -680,7 +680,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -707,7 +707,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -722,7 +722,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

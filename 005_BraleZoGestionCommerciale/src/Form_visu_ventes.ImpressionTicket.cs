@@ -1396,7 +1396,7 @@ namespace BraleZo.GestionCommerciale {
             } catch(Exception e) {
                 // Any failure while building or printing is logged with the company name and code
                 // 603. Nothing more is printed.
-                RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return;
             } finally {
                 // The port is closed on every exit path. The name prompt is reset so that it

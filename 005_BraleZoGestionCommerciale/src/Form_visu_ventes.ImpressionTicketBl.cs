@@ -1293,7 +1293,7 @@ namespace BraleZo.GestionCommerciale
             {
                 // Every exception is reported with the company name and 603, and no partial ticket
                 // is retried.
-                ClassErreur.Erreur(exce.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exce.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {

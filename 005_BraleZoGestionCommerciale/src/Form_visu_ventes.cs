@@ -389,7 +389,7 @@ namespace BraleZo.GestionCommerciale
                     ultraGrid1.DisplayLayout.Bands[0].Columns["v_date"].Format = "dd/MM/yy HH:mm";
                 }
             } catch (Exception erreur) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

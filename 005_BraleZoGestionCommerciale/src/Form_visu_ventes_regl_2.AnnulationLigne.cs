@@ -359,13 +359,13 @@ namespace BraleZo.GestionCommerciale
                             bd.Cmd.Connection.Close();
                             RecupErreur.ClassErreur.Erreur(
                                 "Erreur ! Opération annulée !\n" + X.ToString(),
-                                Class_societe._nom_courant + " " + 603);
+                                Class_societe._nom_courant + " " + Program.maj);
                         }
                         catch (Exception X)
                         {
                             RecupErreur.ClassErreur.Erreur(
                                 "Erreur ! Opération annulée !\n" + X.ToString(),
-                                Class_societe._nom_courant + " " + 603);
+                                Class_societe._nom_courant + " " + Program.maj);
                         }
                         finally
                         {
@@ -375,7 +375,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 catch (Exception X)
                 {
-                    RecupErreur.ClassErreur.Erreur(X.ToString(), Class_societe._nom_courant + " " + 603);
+                    RecupErreur.ClassErreur.Erreur(X.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -570,13 +570,13 @@ namespace BraleZo.GestionCommerciale
                                     bd.Cmd.Connection.Close();
                                     RecupErreur.ClassErreur.Erreur(
                                         "Erreur ! Opération annulée !\n" + X.ToString(),
-                                        Class_societe._nom_courant + " " + 603);
+                                        Class_societe._nom_courant + " " + Program.maj);
                                 }
                                 catch (Exception X)
                                 {
                                     RecupErreur.ClassErreur.Erreur(
                                         "Erreur ! Opération annulée !\n" + X.ToString(),
-                                        Class_societe._nom_courant + " " + 603);
+                                        Class_societe._nom_courant + " " + Program.maj);
                                 }
                                 finally
                                 {
@@ -591,7 +591,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 catch (Exception X)
                 {
-                    RecupErreur.ClassErreur.Erreur(X.ToString(), Class_societe._nom_courant + " " + 603);
+                    RecupErreur.ClassErreur.Erreur(X.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
 
             }
@@ -644,7 +644,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception X)
             {
-                RecupErreur.ClassErreur.Erreur(X.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(X.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -667,7 +667,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception X)
             {
-                RecupErreur.ClassErreur.Erreur(X.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(X.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -748,11 +748,11 @@ namespace BraleZo.GestionCommerciale
                                 {
                                     bd.Trans.Rollback();
                                     bd.Cmd.Connection.Close();
-                                    RecupErreur.ClassErreur.Erreur(X.ToString(), Class_societe._nom_courant + " " + 603);
+                                    RecupErreur.ClassErreur.Erreur(X.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                 }
                                 catch (Exception X)
                                 {
-                                    RecupErreur.ClassErreur.Erreur(X.ToString(), Class_societe._nom_courant + " " + 603);
+                                    RecupErreur.ClassErreur.Erreur(X.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                 }
                                 finally
                                 {
@@ -773,7 +773,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception X)
             {
                 RecupErreur.ClassErreur.
-                    Erreur("Opération changement de mode de reglement annulée!\n" + X.ToString(), Class_societe._nom_courant + " " + 603);
+                    Erreur("Opération changement de mode de reglement annulée!\n" + X.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -800,7 +800,7 @@ namespace BraleZo.GestionCommerciale
             catch (Exception X)
             {
                 RecupErreur.ClassErreur.
-                    Erreur("Opération changement de mode de reglement annulée!\n" + X.ToString(), Class_societe._nom_courant + " " + 603);
+                    Erreur("Opération changement de mode de reglement annulée!\n" + X.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -390,7 +390,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             // This runs after the try, so the total box is set even when the load returned early
             // or failed.

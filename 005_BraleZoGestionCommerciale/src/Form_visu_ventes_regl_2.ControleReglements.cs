@@ -39,7 +39,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception eErreur)
             {
-                ClassErreur.Erreur(eErreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(eErreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -63,7 +63,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception eErreur)
             {
-                ClassErreur.Erreur(eErreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(eErreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -123,7 +123,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception eErreur)
             {
-                ClassErreur.Erreur(eErreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(eErreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -186,7 +186,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     if (cli_reg==null)
                     {
                      
-                        if (ClassFonctions.EnregistrerEncaissement(mc_date_mvt, bd, poste_bd, false, mc_caisse, mc_sous_caisse, Class_params.num_poste, Class_user._id, mc_client, mc_libelle, mc_code, mc_ref, mc_mode_p, mc_montant, mc_imput_cpt, mc_trans, Class_agence.ag_id, Class_societe._nom_courant+" "+603, out _) == false)
+                        if (ClassFonctions.EnregistrerEncaissement(mc_date_mvt, bd, poste_bd, false, mc_caisse, mc_sous_caisse, Class_params.num_poste, Class_user._id, mc_client, mc_libelle, mc_code, mc_ref, mc_mode_p, mc_montant, mc_imput_cpt, mc_trans, Class_agence.ag_id, Class_societe._nom_courant+" "+Program.maj, out _) == false)
                            return false;
                     }else{
                     // A third-party payment is written as two movements: a credit of the amount to
@@ -200,7 +200,7 @@ namespace BraleZo.GestionCommerciale.caisse
                       
                         // The mode is forced to "1" for both legs of a third-party payment,
                         // regardless of mc_mode_p.
-                        if (ClassFonctions.EnregistrerEncaissement(mc_date_mvt, bd,poste_bd, false, mc_caisse, mc_sous_caisse, Class_params.num_poste, Class_user._id, mc_client, mc_libelle,mc_code,mc_ref, "1", mc_montant, mc_imput_cpt, mc_trans, Class_agence.ag_id,Class_societe._nom_courant + " " + 603, out _) == false)
+                        if (ClassFonctions.EnregistrerEncaissement(mc_date_mvt, bd,poste_bd, false, mc_caisse, mc_sous_caisse, Class_params.num_poste, Class_user._id, mc_client, mc_libelle,mc_code,mc_ref, "1", mc_montant, mc_imput_cpt, mc_trans, Class_agence.ag_id,Class_societe._nom_courant + " " + Program.maj, out _) == false)
                           return false;
                     string cli_nom = new Class_client_credit(mc_client, bd).nom.Trim();
                       
@@ -213,7 +213,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
                       // This is the payer's leg. The amount is negated, so the two legs cancel out
                       // in the till.
-                      if (ClassFonctions.EnregistrerEncaissement(mc_date_mvt, bd, poste_bd, false, mc_caisse, mc_sous_caisse, Class_params.num_poste, Class_user._id, cli_reg.cli_id, mc_libelle, mc_code, mc_ref, "1", -mc_montant, mc_imput_cpt, mc_trans, Class_agence.ag_id, Class_societe._nom_courant + " " + 603, out _) == false)
+                      if (ClassFonctions.EnregistrerEncaissement(mc_date_mvt, bd, poste_bd, false, mc_caisse, mc_sous_caisse, Class_params.num_poste, Class_user._id, cli_reg.cli_id, mc_libelle, mc_code, mc_ref, "1", -mc_montant, mc_imput_cpt, mc_trans, Class_agence.ag_id, Class_societe._nom_courant + " " + Program.maj, out _) == false)
 
                           return false;
                     }    
@@ -1610,7 +1610,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     bd.Trans.Rollback();
                 }
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -1708,7 +1708,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     if (cli_reg==null)
                     {
                      
-                        if (ClassFonctions.EnregistrerEncaissement(mc_date_mvt, bd, poste_bd, false, mc_caisse, mc_sous_caisse, Class_params.num_poste, Class_user._id, mc_client, mc_libelle, mc_code, mc_ref, mc_mode_p, mc_montant, mc_imput_cpt, mc_trans, Class_agence.ag_id, Class_societe._nom_courant + " " + 603, out _) == false)
+                        if (ClassFonctions.EnregistrerEncaissement(mc_date_mvt, bd, poste_bd, false, mc_caisse, mc_sous_caisse, Class_params.num_poste, Class_user._id, mc_client, mc_libelle, mc_code, mc_ref, mc_mode_p, mc_montant, mc_imput_cpt, mc_trans, Class_agence.ag_id, Class_societe._nom_courant + " " + Program.maj, out _) == false)
                            return false;
                     }else{
                     mc_libelle = " REGLT PAR " + cli_reg.cli_id.ToString() + " " + cli_reg.nom.Trim();
@@ -1717,7 +1717,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         mc_libelle = mc_libelle.Substring(0, long_max_libelle);
                     }            
                       
-                        if (ClassFonctions.EnregistrerEncaissement(mc_date_mvt, bd,poste_bd, false, mc_caisse, mc_sous_caisse, Class_params.num_poste, Class_user._id, mc_client, mc_libelle, mc_code, mc_ref, "1", mc_montant, mc_imput_cpt, mc_trans, Class_agence.ag_id, Class_societe._nom_courant + " " + 603, out _) == false)
+                        if (ClassFonctions.EnregistrerEncaissement(mc_date_mvt, bd,poste_bd, false, mc_caisse, mc_sous_caisse, Class_params.num_poste, Class_user._id, mc_client, mc_libelle, mc_code, mc_ref, "1", mc_montant, mc_imput_cpt, mc_trans, Class_agence.ag_id, Class_societe._nom_courant + " " + Program.maj, out _) == false)
                            return false;
                     string cli_nom = new Class_client_credit(mc_client, bd).nom.Trim();
                       
@@ -1728,7 +1728,7 @@ namespace BraleZo.GestionCommerciale.caisse
                           mc_libelle = mc_libelle.Substring(0, long_max_libelle);
                       }
 
-                      if (ClassFonctions.EnregistrerEncaissement(mc_date_mvt, bd,poste_bd, false, mc_caisse, mc_sous_caisse, Class_params.num_poste, Class_user._id, cli_reg.cli_id, mc_libelle, mc_code, mc_ref, "1", -mc_montant, mc_imput_cpt, mc_trans,Class_agence.ag_id,Class_societe._nom_courant+" "+603, out _) == false)
+                      if (ClassFonctions.EnregistrerEncaissement(mc_date_mvt, bd,poste_bd, false, mc_caisse, mc_sous_caisse, Class_params.num_poste, Class_user._id, cli_reg.cli_id, mc_libelle, mc_code, mc_ref, "1", -mc_montant, mc_imput_cpt, mc_trans,Class_agence.ag_id,Class_societe._nom_courant+" "+Program.maj, out _) == false)
                     
                           return false;
                     }    
@@ -3004,7 +3004,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
            
@@ -3630,11 +3630,11 @@ namespace BraleZo.GestionCommerciale.caisse
                     {
                         bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
-                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                     catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
                     finally
                     {
@@ -3644,7 +3644,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -126,7 +126,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
 
                 BraleZo.RecupErreur.ClassErreur.Erreur
-                     (ex.ToString(), Class_societe._nom_courant + " " + 603);
+                     (ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return st_code;
             }
 
@@ -183,7 +183,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
 
                 BraleZo.RecupErreur.ClassErreur.Erreur
-                     (ex.ToString(), Class_societe._nom_courant + " " + 603);
+                     (ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return st_code;
             }
            

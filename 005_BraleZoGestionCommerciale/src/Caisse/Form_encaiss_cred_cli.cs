@@ -138,7 +138,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -150,7 +150,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -353,7 +353,7 @@ namespace BraleZo.GestionCommerciale.caisse
                             else bd.AjouterParam("@fv_1ere_sign", false);
                             // The signature covers the rate breakdown, total, date, number,
                             // agency, post and company identity, plus the previous signature.
-                            string s1 = ClassFonctions.SignFacture(tx, mtt_detaille, DateTime.Today, num_fac, Class_agence.ag_id, Class_params.num_poste, Class_societe._raison_sociale, Class_societe._cpost, Class_societe._numeroTVA, last_sign, Class_societe._nom_courant + " " + 603);
+                            string s1 = ClassFonctions.SignFacture(tx, mtt_detaille, DateTime.Today, num_fac, Class_agence.ag_id, Class_params.num_poste, Class_societe._raison_sociale, Class_societe._cpost, Class_societe._numeroTVA, last_sign, Class_societe._nom_courant + " " + Program.maj);
                             bd.AjouterParam("@fv_signature", s1);
                             bd.Cmd.CommandText = "insert into facture_vente  " +
                                 " (fv_id,fv_date,fv_cli,fv_fac_num,fv_util,fv_date_valid,  " +
@@ -419,7 +419,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         }
                         catch (Exception et)
                         {
-                            RecupErreur.ClassErreur.Erreur("Problème pour facturation.Opération de facturation annulée\n" + et.ToString(), Class_societe._nom_courant + " " + 603);
+                            RecupErreur.ClassErreur.Erreur("Problème pour facturation.Opération de facturation annulée\n" + et.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         finally { if (bd.Cmd.Connection.State == ConnectionState.Open) { bd.Cmd.Connection.Close(); } }
                     }
@@ -557,7 +557,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                 bd.AjouterParam("@fv_escompte", System.DBNull.Value);
                                 if (last_sign.Trim().Length == 0) bd.AjouterParam("@fv_1ere_sign", true);
                                 else bd.AjouterParam("@fv_1ere_sign", false);
-                                string s1 = ClassFonctions.SignFacture(tx, mtt_detaille, DateTime.Today, num_fac, Class_agence.ag_id, Class_params.num_poste, Class_societe._raison_sociale, Class_societe._cpost, Class_societe._numeroTVA, last_sign, Class_societe._nom_courant + " " + 603);
+                                string s1 = ClassFonctions.SignFacture(tx, mtt_detaille, DateTime.Today, num_fac, Class_agence.ag_id, Class_params.num_poste, Class_societe._raison_sociale, Class_societe._cpost, Class_societe._numeroTVA, last_sign, Class_societe._nom_courant + " " + Program.maj);
                                 bd.AjouterParam("@fv_signature", s1);
                                 bd.Cmd.CommandText = "insert into facture_vente  " +
                                     " (fv_id,fv_date,fv_cli,fv_fac_num,fv_util,fv_date_valid,  " +
@@ -601,7 +601,7 @@ namespace BraleZo.GestionCommerciale.caisse
                             }
                             catch (Exception et)
                             {
-                                RecupErreur.ClassErreur.Erreur("Problème pour facturation.Opération de facturation annulée\n" + et.ToString(), Class_societe._nom_courant + " " + 603);
+                                RecupErreur.ClassErreur.Erreur("Problème pour facturation.Opération de facturation annulée\n" + et.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             }
                             finally { if (bd.Cmd.Connection.State == ConnectionState.Open) { bd.Cmd.Connection.Close(); } }
                         }
@@ -628,7 +628,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -653,7 +653,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -739,7 +739,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -754,7 +754,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " v." + 603);
+                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -768,7 +768,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " v." + 603);
+                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

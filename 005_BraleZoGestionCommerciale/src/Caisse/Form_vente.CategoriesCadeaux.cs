@@ -96,7 +96,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // All errors are logged with the company name and code 603 and count as a failed
                 // check.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -195,7 +195,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // On any error the method returns false, so the caller treats the sale as not
                 // validated.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }//fin methode
@@ -250,7 +250,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception ex)
             {
                 // A failure here is only logged, and the sale continues.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }//fin methode
 
@@ -351,7 +351,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // An error counts as handled (true), so the sale is not carried on as a credit
                 // sale.
                 return true;
@@ -737,7 +737,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 {
                     BraleZo.Norme.FONCTIONS.ClassFonctions.ImprimanteNonDisponible(port, ex);
                 }
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
             finally

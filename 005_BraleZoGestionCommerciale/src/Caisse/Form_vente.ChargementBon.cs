@@ -84,7 +84,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // Every error on close is logged with the company name and code 603, and the
                 // window stays open.
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -339,7 +339,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception  erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -507,7 +507,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -554,7 +554,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion

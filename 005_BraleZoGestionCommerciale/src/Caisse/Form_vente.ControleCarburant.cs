@@ -47,7 +47,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -236,7 +236,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -282,7 +282,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -301,7 +301,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

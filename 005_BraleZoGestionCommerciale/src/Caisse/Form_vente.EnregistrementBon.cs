@@ -343,7 +343,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
             }
@@ -624,7 +624,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // Any failure rolls back the whole save: header, label, lines and dates. The grid
                 // is left untouched so the sale can be saved again.
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
             }
@@ -656,7 +656,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -680,7 +680,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -778,7 +778,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch(Exception exception)
             {
                 _res_id = 0;
-                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {

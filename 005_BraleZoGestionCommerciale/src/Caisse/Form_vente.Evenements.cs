@@ -31,7 +31,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -72,7 +72,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -103,7 +103,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -219,7 +219,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                 }
                             catch (Exception erreur)
                                 {
-                                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                 }
                             finally
                                 {
@@ -235,7 +235,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -249,7 +249,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -290,7 +290,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             
             }
@@ -307,7 +307,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             
             }
@@ -339,7 +339,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             
             }
@@ -357,7 +357,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -374,7 +374,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -389,7 +389,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             
             }
@@ -407,7 +407,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -426,7 +426,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -452,7 +452,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -471,7 +471,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -488,7 +488,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         
@@ -551,7 +551,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         
@@ -576,7 +576,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -693,7 +693,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -718,7 +718,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -737,7 +737,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -773,7 +773,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
@@ -807,7 +807,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
             catch (Exception erreur)
                 {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 

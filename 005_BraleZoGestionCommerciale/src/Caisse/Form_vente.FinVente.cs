@@ -1712,7 +1712,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // The trace holds the last line reached on the classic-payment path. It is empty
                 // on every other path.
-                ClassErreur.Erreur(trace + "\n" + er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(trace + "\n" + er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {

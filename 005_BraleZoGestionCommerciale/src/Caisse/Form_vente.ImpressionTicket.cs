@@ -958,7 +958,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // The error is logged with the current company name and the number 603. The port
                 // is not closed on this path.
-                ClassErreur.Erreur(exp.ToString(), (BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603));
+                ClassErreur.Erreur(exp.ToString(), (BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj));
             }
         }
     }

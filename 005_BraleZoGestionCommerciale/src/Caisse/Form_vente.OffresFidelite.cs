@@ -58,7 +58,7 @@ namespace BraleZo.GestionCommerciale.caisse
       }
       catch (Exception ex)
       {
-        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
     }
 
@@ -110,7 +110,7 @@ namespace BraleZo.GestionCommerciale.caisse
       }
       catch (Exception ex)
       {
-        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
         return 0;
       }
     }
@@ -167,7 +167,7 @@ namespace BraleZo.GestionCommerciale.caisse
       }
       catch (Exception ex)
       {
-        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
       }
     }
 

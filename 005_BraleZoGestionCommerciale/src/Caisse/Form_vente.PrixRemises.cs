@@ -169,7 +169,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
                 // Any error here rejects the line. ComparerPrixAchat, by contrast, accepts the
                 // line when an error occurs.
                 return false;
@@ -248,7 +248,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
                 // An error here lets the line through.
                 return true;
             }
@@ -272,7 +272,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
 
             }
 
@@ -386,7 +386,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                                 }
                                                 catch (Exception ex)
                                                 {
-                                                    ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                                                    ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
                                                 }
                                                 finally
                                                 {
@@ -410,7 +410,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
             finally
             {
@@ -448,7 +448,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
 
             }
         }
@@ -501,7 +501,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
 
             }
         }
@@ -560,7 +560,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 
@@ -608,7 +608,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 

@@ -735,7 +735,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 
             }
             

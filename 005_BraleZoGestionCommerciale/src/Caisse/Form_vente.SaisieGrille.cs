@@ -482,14 +482,14 @@ namespace BraleZo.GestionCommerciale.caisse
                 // 603 tags the error log entry for this screen; a FormatException also asks for a
                 // number and reopens the cell for editing.
                 BraleZo.RecupErreur.ClassErreur.Erreur(x.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
                 System.Windows.Forms.MessageBox.Show("Il faut entrer un nombre !");
                 vente_ultraGrid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
             }
             catch (Exception x)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(x.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -705,7 +705,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception x)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(x.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion

@@ -98,7 +98,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -123,7 +123,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         }
                         catch (Exception e)
                         {
-                            ClassErreur.Erreur("Problème de format dans la définition des plages horaires pour ventes à crédit !!\n" + e.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur("Problème de format dans la définition des plages horaires pour ventes à crédit !!\n" + e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                     }
                 }
@@ -143,7 +143,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -316,7 +316,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -332,7 +332,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -386,7 +386,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 
@@ -429,7 +429,7 @@ join info_conso on ic_date=v_date and ic_art=v_art
                     }
                     catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         return true;
                     }
                     finally
@@ -444,7 +444,7 @@ join info_conso on ic_date=v_date and ic_art=v_art
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return true;
             }
         }
@@ -483,7 +483,7 @@ join bon_liv_vente on blv_id=v_bl and v_fac is null and blv_cli=@cli ";
                     }
                     catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         return true;
                     }
                     finally
@@ -498,7 +498,7 @@ join bon_liv_vente on blv_id=v_bl and v_fac is null and blv_cli=@cli ";
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return true;
             }
         }
@@ -554,7 +554,7 @@ join bon_liv_vente on blv_id=v_bl and v_fac is null and blv_cli=@cli ";
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -603,7 +603,7 @@ join bon_liv_vente on blv_id=v_bl and v_fac is null and blv_cli=@cli ";
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -628,7 +628,7 @@ join bon_liv_vente on blv_id=v_bl and v_fac is null and blv_cli=@cli ";
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -657,7 +657,7 @@ join bon_liv_vente on blv_id=v_bl and v_fac is null and blv_cli=@cli ";
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -687,7 +687,7 @@ join bon_liv_vente on blv_id=v_bl and v_fac is null and blv_cli=@cli ";
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void SupprF12()
@@ -706,7 +706,7 @@ join bon_liv_vente on blv_id=v_bl and v_fac is null and blv_cli=@cli ";
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -765,7 +765,7 @@ join bon_liv_vente on blv_id=v_bl and v_fac is null and blv_cli=@cli ";
                 }
                 catch (Exception ex)
                 {
-                    ClassErreur.Erreur("pb ligne : " + vente_ultraGrid.ActiveRow.Index + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur("pb ligne : " + vente_ultraGrid.ActiveRow.Index + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 finally
                 {

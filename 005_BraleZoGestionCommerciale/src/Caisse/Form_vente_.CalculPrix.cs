@@ -501,7 +501,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     {
                         // 603 tags the log source. etape holds the step trail, including the
                         // per-row loop entries.
-                        ClassErreur.Erreur(e1.ToString() + "\n" + etape, Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(e1.ToString() + "\n" + etape, Class_societe._nom_courant + " " + Program.maj);
                     }
                 }
             }

@@ -30,7 +30,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void SupprRemisetoolStripButton2_Click(object sender, EventArgs e)
@@ -48,7 +48,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void AnnultoolStripMenuItem1_Click(object sender, EventArgs e)

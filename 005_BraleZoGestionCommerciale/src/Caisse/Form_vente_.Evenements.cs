@@ -197,7 +197,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex2)
 			{
-				RecupErreur.ClassErreur.Erreur(ex2.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex2.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -246,7 +246,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -277,7 +277,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -386,7 +386,7 @@ namespace BraleZo.GestionCommerciale.caisse
 							}
 							catch (Exception ex)
 							{
-								RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+								RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 							}
 							finally
 							{
@@ -402,7 +402,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex2)
 			{
-				RecupErreur.ClassErreur.Erreur(ex2.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex2.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -415,7 +415,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -451,7 +451,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -464,7 +464,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -480,7 +480,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -496,7 +496,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -512,7 +512,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -525,7 +525,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -543,7 +543,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -559,7 +559,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -577,7 +577,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -593,7 +593,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -609,7 +609,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -672,7 +672,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -694,7 +694,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -737,7 +737,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -757,7 +757,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 	}

@@ -979,7 +979,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // The error is logged with the current company name and the code 603 so it can be
                 // traced to this routine.
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

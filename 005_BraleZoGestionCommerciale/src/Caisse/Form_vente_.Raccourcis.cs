@@ -244,7 +244,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception ex)
             {
 
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -328,7 +328,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception ex)
             {
 
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -345,7 +345,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception ex)
             {
 
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -646,7 +646,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // A FormatException from a conversion not checked beforehand is logged, a message
                 // asks for a number, and the cell goes back into edit mode.
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 MessageBox.Show("Il faut entrer un nombre !");
                 vente_ultraGrid.PerformAction(UltraGridAction.EnterEditMode);
             }
@@ -654,7 +654,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
 
                 // Any other error is only logged, with code 603 after the company name.
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

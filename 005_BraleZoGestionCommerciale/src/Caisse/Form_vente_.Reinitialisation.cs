@@ -221,7 +221,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -252,7 +252,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -353,7 +353,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -425,7 +425,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -530,7 +530,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 
@@ -600,7 +600,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -686,7 +686,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }

@@ -60,7 +60,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -234,7 +234,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 result = false;
             }
             return result;
@@ -297,7 +297,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 result = false;
             }
             return result;
@@ -336,7 +336,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
                     catch (System.Exception ex)
                     {
-                        RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                        RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         // A database error here is logged and returns true, so a failing query
                         // never refuses credit. The outer catch does the same.
                         result = true;
@@ -350,7 +350,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex2)
             {
-                RecupErreur.ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 result = true;
                 return result;
             }
@@ -387,7 +387,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
                     catch (System.Exception ex)
                     {
-                        RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                        RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         // As for the vehicle limit, a query failure lets the credit sale go on.
                         result = true;
                         return result;
@@ -400,7 +400,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex2)
             {
-                RecupErreur.ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 result = true;
                 return result;
             }
@@ -460,7 +460,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -500,7 +500,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -527,7 +527,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 result = false;
             }
             return result;
@@ -564,7 +564,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 result = false;
             }
             return result;
@@ -636,7 +636,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
                 catch (System.Exception ex)
                 {
-                    RecupErreur.ClassErreur.Erreur("pb ligne : " + this.vente_ultraGrid.ActiveRow.Index.ToString() + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                    RecupErreur.ClassErreur.Erreur("pb ligne : " + this.vente_ultraGrid.ActiveRow.Index.ToString() + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 finally
                 {

@@ -169,7 +169,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 				result = false;
 			}
 			return result;
@@ -217,7 +217,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -406,7 +406,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -428,7 +428,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 

@@ -92,7 +92,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception ex)
             {
                 // 603 is appended to the company name as the error's location code.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -418,7 +418,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // Errors are logged with the company name and code 603 instead of being shown, so
                 // a failed lookup leaves the line partly filled.
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -473,7 +473,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // Uses the same error code as the search, so the log does not tell which of the
                 // two failed.
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

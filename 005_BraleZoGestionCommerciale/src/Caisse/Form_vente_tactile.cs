@@ -652,7 +652,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // Errors are reported with the company name and the code 603, the same code Raz2
                 // uses.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -695,7 +695,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // Any database error is reported rather than thrown, so the constructor goes on to
                 // the login.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -494,7 +494,7 @@ namespace BraleZo.GestionCommerciale.caisse
             {
                 // Any failure in the chain, such as a missing article, family or VAT row, ends the
                 // calculation with the amount as far as it had got, and is reported with code 603.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }

@@ -31,7 +31,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
                 }
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Nvocaisse()
@@ -48,7 +48,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     f.Activate();
                 }
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 
@@ -74,7 +74,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
 
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Enregistrer_devis()
@@ -233,7 +233,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
             }
@@ -251,7 +251,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 Form_edit_devis f = new Form_edit_devis(dev_id);
                 f.ShowDialog();
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
 
         }
 
@@ -305,7 +305,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -555,7 +555,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
             }
@@ -584,7 +584,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     f.ShowDialog();
                 }
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
     }
 }

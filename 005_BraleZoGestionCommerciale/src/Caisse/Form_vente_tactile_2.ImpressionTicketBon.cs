@@ -294,7 +294,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception ex)
             {
                 // Every error in this window is logged with the company name followed by 603.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -375,14 +375,14 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
                 catch (System.IO.IOException ex)
                 {
-                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                     // After an I/O error the port is set to null, so the customer display is
                     // skipped for the rest of the session; other errors keep the port.
                     Class_params.port_affich = null;
                 }
                 catch (Exception ex)
                 {
-                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }
@@ -432,7 +432,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         }
                         catch (Exception ex)
                         {
-                            BraleZo.RecupErreur.ClassErreur.Erreur("La quantité renseigné doit être un nombre entier ! \n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                            BraleZo.RecupErreur.ClassErreur.Erreur("La quantité renseigné doit être un nombre entier ! \n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                         }
                     }
                 }
@@ -440,7 +440,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return (val_ret);
             }
             finally
@@ -545,7 +545,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -597,7 +597,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -618,7 +618,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -645,7 +645,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -756,7 +756,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -772,7 +772,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -793,7 +793,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             // The second screen gets the new row even when numbering it failed, because this call
             // sits outside the try.

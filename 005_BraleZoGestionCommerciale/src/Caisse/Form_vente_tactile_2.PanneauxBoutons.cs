@@ -45,7 +45,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                 }
                             }
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
                 }
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 
@@ -246,7 +246,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 else
                     return true;
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); return false; }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); return false; }
         }
 
         #region ----------------------------------fcts menus---- -------------------
@@ -440,7 +440,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
                 }
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         #endregion
@@ -545,7 +545,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     qte_ultraTextEditor1.Focus();
                 }
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
     }
 }

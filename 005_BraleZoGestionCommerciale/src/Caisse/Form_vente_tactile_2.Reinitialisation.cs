@@ -59,7 +59,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception ex2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -255,7 +255,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -310,7 +310,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -328,7 +328,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //-----------------------------------------------------------------------------------------
@@ -401,7 +401,7 @@ namespace BraleZo.GestionCommerciale.caisse
                             {
                                 // Bad quantities are logged per row, and the remaining rows are
                                 // still processed.
-                                BraleZo.RecupErreur.ClassErreur.Erreur("La quantité renseigné doit être un nombre entier ! \n" + eee.ToString(), Class_societe._nom_courant + " " + 603);
+                                BraleZo.RecupErreur.ClassErreur.Erreur("La quantité renseigné doit être un nombre entier ! \n" + eee.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             }
                         }
 
@@ -481,7 +481,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
                     catch (System.Exception e1)
                     {
-                        BraleZo.RecupErreur.ClassErreur.Erreur("La quantité renseigné doit être un nombre entier ! \n" + e1.ToString(), Class_societe._nom_courant + " " + 603);
+                        BraleZo.RecupErreur.ClassErreur.Erreur("La quantité renseigné doit être un nombre entier ! \n" + e1.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                 }
 
@@ -491,7 +491,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -656,7 +656,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -686,7 +686,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //--------------------------------------------------------------
@@ -706,7 +706,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -783,7 +783,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //-------------------------------------------------------------
@@ -845,7 +845,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (System.Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
             // Any exception counts as a failed check, so the sale is blocked rather than allowed.

@@ -412,7 +412,7 @@ private void Calculer_prix(int ligne, int art)
             {
                 // The error is logged with the company name and the fixed code 603. No message is
                 // shown to the cashier here.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

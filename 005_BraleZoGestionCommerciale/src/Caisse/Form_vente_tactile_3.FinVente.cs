@@ -1468,7 +1468,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 // Any error in the sale is logged with the company name and code 603, and the
                 // method ends without rethrowing. Grid values changed before the error, such as
                 // loyalty discounts, stay as they are.
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {

@@ -100,7 +100,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
   
@@ -161,7 +161,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -207,7 +207,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -266,7 +266,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -321,7 +321,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Retour_grille()
@@ -332,7 +332,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Chercher_piece_datachee()
@@ -349,7 +349,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -372,7 +372,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -391,7 +391,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return nom;
             }
         }
@@ -411,7 +411,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -431,7 +431,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -452,7 +452,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -472,7 +472,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -513,7 +513,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -681,7 +681,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
             }

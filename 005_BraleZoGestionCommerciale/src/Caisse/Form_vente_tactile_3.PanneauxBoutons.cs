@@ -45,7 +45,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
                 }
             }
-            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         #region methode modif ligne panier
@@ -116,7 +116,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
                 }
             }
-            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         #endregion
@@ -249,7 +249,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 else
                     return true;
             }
-            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603); return false; }
+            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj); return false; }
         }
         #endregion
 
@@ -502,7 +502,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
                 }
             }
-            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         #endregion
 
@@ -553,7 +553,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     qte_ultraTextEditor1.Focus();
                 }
             }
-            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Valider_montant()
@@ -574,7 +574,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 MessageBox.Show("Le montant tapé n'est pas saisi correctement !");
                 mt_ultraTextEditor2.Focus();
             }
-            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         #endregion
 
@@ -602,7 +602,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         return false;
                 }
             }
-            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603); return false; }
+            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj); return false; }
         }
 
         #endregion

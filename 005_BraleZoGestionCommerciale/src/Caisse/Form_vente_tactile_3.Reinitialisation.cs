@@ -72,7 +72,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -236,7 +236,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -300,7 +300,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -316,7 +316,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -360,7 +360,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
                                 // A bad quantity on one row is logged, and the other rows are
                                 // still counted.
-                                ClassErreur.Erreur("La quantité renseigné doit être un nombre entier ! \n" + ex.ToString(), Class_societe._nom_courant + " " + "603");
+                                ClassErreur.Erreur("La quantité renseigné doit être un nombre entier ! \n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             }
                         }
                     }
@@ -409,7 +409,7 @@ namespace BraleZo.GestionCommerciale.caisse
                         catch (Exception ex)
                         {
 
-                            ClassErreur.Erreur("La quantité renseigné doit être un nombre entier ! \n" + ex.ToString(), Class_societe._nom_courant + " " + "603");
+                            ClassErreur.Erreur("La quantité renseigné doit être un nombre entier ! \n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                     }
 
@@ -417,7 +417,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -520,7 +520,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -549,7 +549,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -567,7 +567,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -664,7 +664,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -736,7 +736,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // An error during the check blocks the sale, because false is returned.
                 return false;
             }
@@ -837,7 +837,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // An exception counts as a failed check, so the caller does not go on with a
                 // partial table.
                 return false;
@@ -877,7 +877,7 @@ namespace BraleZo.GestionCommerciale.caisse
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -898,7 +898,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

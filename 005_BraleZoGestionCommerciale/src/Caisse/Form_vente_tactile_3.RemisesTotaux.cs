@@ -84,7 +84,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 }
                 catch (Exception ex)
                 {
-                    ClassErreur.Erreur("pb ligne : " + vente_ultraGrid.ActiveRow.Index + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur("pb ligne : " + vente_ultraGrid.ActiveRow.Index + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     return;
                 }
                 finally
@@ -124,7 +124,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
             finally
@@ -160,7 +160,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -199,7 +199,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -217,7 +217,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion

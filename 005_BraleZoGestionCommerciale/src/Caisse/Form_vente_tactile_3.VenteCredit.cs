@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 
                 return false;
             }
@@ -195,7 +195,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
                     catch (Exception error)
                     {
-                        ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         return true;
                     }
                     finally
@@ -207,7 +207,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return true;
             }
         }
@@ -243,7 +243,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     }
                     catch (Exception error)
                     {
-                        ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         return true;
                     }
                     finally
@@ -255,7 +255,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return true;
             }
         }
@@ -301,7 +301,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -331,7 +331,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Vcredit()
@@ -356,7 +356,7 @@ namespace BraleZo.GestionCommerciale.caisse
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -396,7 +396,7 @@ namespace BraleZo.GestionCommerciale.caisse {
 				}
 			}
 			catch(Exception ex) {
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		/// <summary>
@@ -432,7 +432,7 @@ namespace BraleZo.GestionCommerciale.caisse {
 				}
 			}
 			catch(Exception ex) {
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		/// <summary>
@@ -536,7 +536,7 @@ namespace BraleZo.GestionCommerciale.caisse {
 				}
 			}
 			catch(Exception ex) {
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		#endregion

@@ -390,7 +390,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -467,7 +467,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -500,7 +500,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		private void Excel()
@@ -516,7 +516,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -536,7 +536,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		private void Colonnes()
@@ -548,7 +548,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		private void Selectionner_tout()
@@ -564,7 +564,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -682,7 +682,7 @@ namespace BraleZo.GestionCommerciale.caisse
                                                     // rollback. The finally block still closes the
                                                     // connection, which drops the transaction, and no
                                                     // message or reload follows.
-                                                    if (!ClassFonctions.EnregistrerEncaissement(DateTime.Now, cnx, cnx_degrade, false, caisse, sous_caisse, Class_params.num_poste, Utilisateur.Class_user._id, cli_num, rw.Cells["mc_libelle"].Text.Trim(), "E", Convert.ToInt32(rw.Cells["mc_ref"].Value), rw.Cells["mc_mode_p"].Value.ToString(), -Convert.ToDecimal(rw.Cells["mc_montant"].Value), rw.Cells["mc_imput_cpt"].Text.Trim(), mode_crt, Class_agence.ag_id, Class_societe._nom_courant + " " + 603, out _))
+                                                    if (!ClassFonctions.EnregistrerEncaissement(DateTime.Now, cnx, cnx_degrade, false, caisse, sous_caisse, Class_params.num_poste, Utilisateur.Class_user._id, cli_num, rw.Cells["mc_libelle"].Text.Trim(), "E", Convert.ToInt32(rw.Cells["mc_ref"].Value), rw.Cells["mc_mode_p"].Value.ToString(), -Convert.ToDecimal(rw.Cells["mc_montant"].Value), rw.Cells["mc_imput_cpt"].Text.Trim(), mode_crt, Class_agence.ag_id, Class_societe._nom_courant + " " + Program.maj, out _))
                                                     {
                                                         return;
                                                     }
@@ -825,11 +825,11 @@ namespace BraleZo.GestionCommerciale.caisse
 						{
 							cnx.Trans.Rollback();
 							cnx.Cmd.Connection.Close();
-							ClassErreur.Erreur("Erreur ! Opération annulée !\n" + ecr.ToString() + "\n" + msg, Class_societe._nom_courant + " " + 603);
+							ClassErreur.Erreur("Erreur ! Opération annulée !\n" + ecr.ToString() + "\n" + msg, Class_societe._nom_courant + " " + Program.maj);
 						}
 						catch (Exception ex)
 						{
-							ClassErreur.Erreur("Erreur ! Opération annulée !\n" + ex.ToString() + "\n" + msg, Class_societe._nom_courant + " " + 603);
+							ClassErreur.Erreur("Erreur ! Opération annulée !\n" + ex.ToString() + "\n" + msg, Class_societe._nom_courant + " " + Program.maj);
 						}
 						finally
 						{
@@ -839,7 +839,7 @@ namespace BraleZo.GestionCommerciale.caisse
 				}
 				catch (Exception ex)
 				{
-					ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+					ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 				}
 			}
 		}
@@ -936,11 +936,11 @@ namespace BraleZo.GestionCommerciale.caisse
 								catch (DbException excepnn)
 								{
 									cnx.Trans.Rollback();
-									cnx.Cmd.Connection.Close(); ClassErreur.Erreur("Erreur ! Opération annulée !\n" + excepnn.ToString(), Class_societe._nom_courant + " " + 603);
+									cnx.Cmd.Connection.Close(); ClassErreur.Erreur("Erreur ! Opération annulée !\n" + excepnn.ToString(), Class_societe._nom_courant + " " + Program.maj);
 								}
 								catch (Exception ex)
 								{
-									ClassErreur.Erreur("Erreur ! Opération annulée !\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+									ClassErreur.Erreur("Erreur ! Opération annulée !\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 								}
 								finally
 								{
@@ -952,7 +952,7 @@ namespace BraleZo.GestionCommerciale.caisse
 				}
 				catch (Exception ex)
 				{
-					ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+					ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 				}
 			}
 		}
@@ -1092,11 +1092,11 @@ namespace BraleZo.GestionCommerciale.caisse
 						catch (DbException excepr)
 						{
 							cnx.Trans.Rollback();
-							cnx.Cmd.Connection.Close(); ClassErreur.Erreur("Erreur ! Opération annulée !\n" + excepr.ToString(), Class_societe._nom_courant + " " + 603);
+							cnx.Cmd.Connection.Close(); ClassErreur.Erreur("Erreur ! Opération annulée !\n" + excepr.ToString(), Class_societe._nom_courant + " " + Program.maj);
 						}
 						catch (Exception ex)
 						{
-							ClassErreur.Erreur("Erreur ! Opération annulée !\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+							ClassErreur.Erreur("Erreur ! Opération annulée !\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 						}
 						finally
 						{
@@ -1106,7 +1106,7 @@ namespace BraleZo.GestionCommerciale.caisse
 				}
 				catch (Exception ex)
 				{
-					ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+					ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 				}
 			}
 		}
@@ -1152,7 +1152,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			{
 				cnx.Trans.Rollback();
 				cnx.Cmd.Connection.Close();
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); return false;
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); return false;
 			}
 			catch (Exception ex)
 			{
@@ -1237,7 +1237,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -1334,7 +1334,7 @@ namespace BraleZo.GestionCommerciale.caisse
 							{
 								cnx.Trans.Rollback();
 								cnx.Cmd.Connection.Close();
-								ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+								ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 							}
 							catch (Exception ex)
 							{
@@ -1381,7 +1381,7 @@ namespace BraleZo.GestionCommerciale.caisse
 								{
 									cnx.Trans.Rollback();
 									cnx.Cmd.Connection.Close();
-									ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+									ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 								}
 								catch (Exception ex)
 								{
@@ -1416,7 +1416,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -1518,7 +1518,7 @@ namespace BraleZo.GestionCommerciale.caisse
 							{
 								cnx.Trans.Rollback();
 								cnx.Cmd.Connection.Close();
-								ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+								ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 							}
 							catch (Exception ex)
 							{
@@ -1548,7 +1548,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -1627,7 +1627,7 @@ namespace BraleZo.GestionCommerciale.caisse
 							{
 								cnx.Trans.Rollback();
 								cnx.Cmd.Connection.Close();
-								ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+								ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 							}
 							catch (Exception ex)
 							{
@@ -1657,7 +1657,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -1748,7 +1748,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -1825,7 +1825,7 @@ namespace BraleZo.GestionCommerciale.caisse
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 

@@ -742,7 +742,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     {
                         // The err marker records the last step reached, so the log shows where
                         // pricing failed.
-                        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString() + "\n" + err, BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString() + "\n" + err, BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                     }
                 }
             }

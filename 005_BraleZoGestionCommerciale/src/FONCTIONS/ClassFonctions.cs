@@ -73,7 +73,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant  + " " + "603");
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant  + " " + Program.maj);
                 return false;
             }
         }
@@ -110,13 +110,13 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
                 {
                     bde.Trans.Rollback();
                     bde.Cmd.Connection.Close();
-                    RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant  + " " + "603");
+                    RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant  + " " + Program.maj);
                     return false;
                 }
                 catch( Exception exc)
                 {
 
-                    RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant  + " " + "603");
+                    RecupErreur.ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant  + " " + Program.maj);
                     return false;
 
                 }
@@ -128,7 +128,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -146,7 +146,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant  + " " + "603");
+                RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant  + " " + Program.maj);
                 return false;
             }
         }
@@ -166,7 +166,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -182,7 +182,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -430,7 +430,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
                 // The signature covers the sorted VAT lines, the TTC total, the archive time, the
                 // agency, the workstation and the previous signature. Any change to these inputs
                 // or to their order changes the result.
-                string signature = BraleZo.Norme.FONCTIONS.ClassFonctions.SignArchive(listM,montTotReel,dateArch,pass_sign,ref_signature_courant,BraleZo.ComptaPaye.Class_agence.ag_id,Class_params.num_poste,info8,BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                string signature = BraleZo.Norme.FONCTIONS.ClassFonctions.SignArchive(listM,montTotReel,dateArch,pass_sign,ref_signature_courant,BraleZo.ComptaPaye.Class_agence.ag_id,Class_params.num_poste,info8,BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 info3 = signature;
                 string info6 = debut.ToShortDateString() + " au " + fin.ToShortDateString();
                 string info4 = "societe, caisse, sous_caisse, ticket, vente, total_encaissement, montant_total_encaissement, reglement, mouvement_caisse, grand_total";
@@ -746,7 +746,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
                     bde_.Cmd.Connection.Close();
                 }
                 // txt records the last step reached, so the log shows where the archive stopped.
-                RecupErreur.ClassErreur.Erreur(txt + "\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant  + " " + "603");
+                RecupErreur.ClassErreur.Erreur(txt + "\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant  + " " + Program.maj);
                 return false;
 
             }
@@ -966,7 +966,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
 
                 string pass_sign = "";
                 string ref_signature_courant = "";
-                string signature = BraleZo.Norme.FONCTIONS.ClassFonctions.SignArchive(listM,montTotReel,dateArch,pass_sign,ref_signature_courant,BraleZo.ComptaPaye.Class_agence.ag_id,Class_params.num_poste,info8,BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                string signature = BraleZo.Norme.FONCTIONS.ClassFonctions.SignArchive(listM,montTotReel,dateArch,pass_sign,ref_signature_courant,BraleZo.ComptaPaye.Class_agence.ag_id,Class_params.num_poste,info8,BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 info3 = signature;
                 string info6 = debut.ToShortDateString() + " au " + fin.ToShortDateString();
                 string info4 = "societe, caisse, sous_caisse, ticket, vente, total_encaissement, montant_total_encaissement, reglement, mouvement_caisse, grand_total";
@@ -1107,7 +1107,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
                     bde_.Trans.Rollback();
                     bde_.Cmd.Connection.Close();
                 }
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant  + " " + "603");
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant  + " " + Program.maj);
                 return false;
 
             }
@@ -1510,7 +1510,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
                     // the previous signature. The values stored below must be exactly these, or
                     // the row will no longer match its signature.
                     string signature = BraleZo.Norme.FONCTIONS.ClassFonctions.SignGrandTotal(listM, montTotal, heure,
-                        numPeriode, refSign, BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                        numPeriode, refSign, BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
 
                     bde_.AjouterParam("@heure", heure);
                     // For date-based closures, the row date is the period end bound instead of the
@@ -1639,7 +1639,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
                     DateTime heure = DateTime.Now;
 
                     string signature = BraleZo.Norme.FONCTIONS.ClassFonctions.SignGrandTotal(listM, montTotal, heure,
-                        numPeriode, refSign, BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                        numPeriode, refSign, BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
 
                     bde_.AjouterParam("@heure", heure);
                     bde_.AjouterParam("@gtm_montant", montTotal);
@@ -1726,7 +1726,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
                     DateTime heure = DateTime.Now;
 
                     string signature = BraleZo.Norme.FONCTIONS.ClassFonctions.SignGrandTotal(listM, montTotal, heure,
-                        numPeriode, refSign, BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                        numPeriode, refSign, BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
 
                     bde_.AjouterParam("@heure", heure);
                     bde_.AjouterParam("@gte_montant", montTotal);
@@ -1796,7 +1796,7 @@ namespace BraleZo.GestionCommerciale.FONCTIONS
                     bde_.Trans.Rollback();
                     bde_.Cmd.Connection.Close();
                 }
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
 
             }

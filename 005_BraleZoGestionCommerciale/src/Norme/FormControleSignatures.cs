@@ -37,7 +37,7 @@ namespace BraleZo.GestionCommerciale
         private void Controler()
         {
             bool ventes = type_comboBox.SelectedIndex == 0;
-            string nom = Class_societe._nom_courant + " " + 603;
+            string nom = Class_societe._nom_courant + " " + Program.maj;
             bool affiche = BraleZo.Norme.ClassVente.AfficheMessageBox;
             try
             {
@@ -99,7 +99,7 @@ namespace BraleZo.GestionCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {

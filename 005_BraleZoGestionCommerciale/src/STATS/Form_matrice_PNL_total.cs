@@ -897,7 +897,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (Exception Exp_MsgBox)
             {
-                RecupErreur.ClassErreur.Erreur(Exp_MsgBox.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(Exp_MsgBox.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -952,7 +952,7 @@ namespace BraleZo.GestionCommerciale.STATS
              }
             catch (Exception Exp_MsgBox)
             {
-                RecupErreur.ClassErreur.Erreur(Exp_MsgBox.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(Exp_MsgBox.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -979,7 +979,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (Exception Exp_MsgBox)
             {
-                RecupErreur.ClassErreur.Erreur(Exp_MsgBox.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(Exp_MsgBox.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -995,7 +995,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (Exception Exp_MsgBox)
             {
-                RecupErreur.ClassErreur.Erreur(Exp_MsgBox.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(Exp_MsgBox.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

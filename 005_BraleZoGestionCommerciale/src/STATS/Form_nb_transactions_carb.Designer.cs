@@ -38,7 +38,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + "603"));
+                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 
@@ -51,7 +51,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + "603"));
+                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
 
             }
 
@@ -110,11 +110,11 @@ namespace BraleZo.GestionCommerciale.STATS
                         if (cls.Trans != null)
                             cls.Trans.Rollback();
                         cls.Cmd.Connection.Close();
-                        ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + "603"));
+                        ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
                     }
                     catch (System.Exception ex)
                     {
-                        ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + "603"));
+                        ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
                     }
                     finally
                     {
@@ -125,7 +125,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + "603"));
+                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
         void Imprimer()
@@ -153,7 +153,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + "603"));
+                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 
@@ -171,7 +171,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + "603"));
+                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
         private void Form_nb_transactions_carb_Load(object sender, System.EventArgs e)
@@ -215,7 +215,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + "603"));
+                ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 

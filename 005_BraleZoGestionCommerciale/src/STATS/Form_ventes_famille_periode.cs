@@ -106,7 +106,7 @@ namespace BraleZo.GestionCommerciale.STATS
             catch (Exception a)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(a.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(a.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
            
 
@@ -206,7 +206,7 @@ namespace BraleZo.GestionCommerciale.STATS
 
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -223,7 +223,7 @@ namespace BraleZo.GestionCommerciale.STATS
             catch (Exception ec)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(ec.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(ec.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -261,7 +261,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (Exception EC)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(EC.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(EC.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -308,7 +308,7 @@ namespace BraleZo.GestionCommerciale.STATS
 
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -564,7 +564,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (Exception EP)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(EP.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(EP.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -581,7 +581,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (Exception EC)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(EC.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(EC.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -644,7 +644,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (Exception EV)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(EV.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(EV.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -706,7 +706,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -722,7 +722,7 @@ namespace BraleZo.GestionCommerciale.STATS
             catch (Exception ex)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -737,7 +737,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -764,7 +764,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (Exception EC)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(EC.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(EC.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -788,7 +788,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (Exception EQ)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(EQ.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(EQ.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -807,7 +807,7 @@ namespace BraleZo.GestionCommerciale.STATS
             catch (Exception EG)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(EG.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(EG.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -823,7 +823,7 @@ namespace BraleZo.GestionCommerciale.STATS
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

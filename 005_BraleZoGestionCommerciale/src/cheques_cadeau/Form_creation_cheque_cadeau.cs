@@ -78,7 +78,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally { }
         }
@@ -334,7 +334,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
                 }
                 catch (Exception ex)
                 {
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     // Rollback cancels both the voucher rows and the cash movement written so far
                     // in this transaction.
                     if (bd.Trans != null)
@@ -346,7 +346,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally { }
         }
@@ -543,7 +543,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
                         }
                         catch (Exception ex)
                         {
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         finally
                         {
@@ -640,7 +640,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
                             }
                             catch (Exception ex)
                             {
-                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             }
 
                         }
@@ -653,7 +653,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -668,7 +668,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally { }
         }
@@ -711,7 +711,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally { }
 
@@ -735,7 +735,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally { }
         }
@@ -767,7 +767,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally { }
         }

@@ -81,7 +81,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -105,7 +105,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -175,7 +175,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -218,7 +218,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -249,7 +249,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -268,7 +268,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -318,7 +318,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -342,7 +342,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -357,7 +357,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -375,7 +375,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -389,7 +389,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -76,7 +76,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -179,7 +179,7 @@ namespace BraleZo.GestionCommerciale.cheques_cadeau
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Form_param_cheque_cadeau_Load(object sender, EventArgs e)

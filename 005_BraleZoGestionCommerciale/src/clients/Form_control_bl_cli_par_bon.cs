@@ -116,7 +116,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -171,7 +171,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -246,7 +246,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -284,7 +284,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -490,7 +490,7 @@ namespace BraleZo.GestionCommerciale.clients
                                     // details and the previous signature. Changing any of these
                                     // changes every signature that follows in the chain.
                                     signature = ClassFonctions.SignFacture(fac_mont, mtt_fac, this._date.Date, num_fac, Class_agence.ag_id, Class_params.num_poste,
-                                        Class_societe._raison_sociale, Class_societe._cpost, Class_societe._numeroTVA, facture, Class_societe._nom_courant + " " + 603);
+                                        Class_societe._raison_sociale, Class_societe._cpost, Class_societe._numeroTVA, facture, Class_societe._nom_courant + " " + Program.maj);
                                     bd.AjouterParam("@fv_signature", signature);
                                     if (facture.Trim().Length > 0)
                                     {
@@ -593,7 +593,7 @@ namespace BraleZo.GestionCommerciale.clients
                                 // the run, not only the current customer's.
                                 bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
-                                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                 return false;
                             }
 
@@ -615,13 +615,13 @@ namespace BraleZo.GestionCommerciale.clients
                         if (bd.Trans != null)
                             bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
-                        ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         return false;
                     }
                     catch (Exception erreur)
                     {
 
-                        ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         return false;
                     }
                     finally
@@ -640,7 +640,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 
@@ -718,7 +718,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private string nom = "";
@@ -757,7 +757,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -930,7 +930,7 @@ namespace BraleZo.GestionCommerciale.clients
                                             string signature = "";
                                             {
                                                 signature = ClassFonctions.SignFacture(fac_mont, mtt_fac, this._date.Date, num_fac, Class_agence.ag_id, Class_params.num_poste,
-                                                    Class_societe._raison_sociale, Class_societe._cpost, Class_societe._numeroTVA, facture, Class_societe._nom_courant + " " + 603);
+                                                    Class_societe._raison_sociale, Class_societe._cpost, Class_societe._numeroTVA, facture, Class_societe._nom_courant + " " + Program.maj);
                                                 bd.AjouterParam("@fv_signature", signature);
                                                 bd.Cmd.CommandText = "update facture_vente set fv_signature=@fv_signature,fv_1ere_sign=@fv_1ere_sign where fv_id=@fv_id";
                                                 if (facture.Trim().Length > 0)
@@ -1027,13 +1027,13 @@ namespace BraleZo.GestionCommerciale.clients
                         if (bd.Trans != null)
                             bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
-                        ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         return false;
                     }
                     catch (Exception erreur)
                     {
 
-                        ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         return false;
                     }
                     finally
@@ -1052,7 +1052,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 
@@ -1124,7 +1124,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1232,7 +1232,7 @@ namespace BraleZo.GestionCommerciale.clients
                         string signature = "";
                         {
                             signature = ClassFonctions.SignFacture(fac_mont, mtt_fac, this._date.Date, num_fac, Class_agence.ag_id, Class_params.num_poste,
-                                        Class_societe._raison_sociale, Class_societe._cpost, Class_societe._numeroTVA, facture, Class_societe._nom_courant + " " + 603);
+                                        Class_societe._raison_sociale, Class_societe._cpost, Class_societe._numeroTVA, facture, Class_societe._nom_courant + " " + Program.maj);
                             bd.AjouterParam("@fv_signature", signature);
                             bd.Cmd.CommandText = "update facture_vente set fv_signature=@fv_signature,fv_1ere_sign=@fv_1ere_sign where fv_id=@fv_id";
                             if (facture.Trim().Length > 0)
@@ -1324,7 +1324,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 
@@ -1356,7 +1356,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -1393,7 +1393,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -1414,7 +1414,7 @@ namespace BraleZo.GestionCommerciale.clients
 
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -1489,7 +1489,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -1544,7 +1544,7 @@ namespace BraleZo.GestionCommerciale.clients
             catch (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }

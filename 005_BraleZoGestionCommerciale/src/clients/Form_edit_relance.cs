@@ -124,7 +124,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); 
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); 
             }
         }
 
@@ -259,7 +259,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); 
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); 
             }
         }
 
@@ -275,7 +275,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); 
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); 
             }
         }
 
@@ -409,7 +409,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); 
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); 
             }
         }
 
@@ -443,7 +443,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); 
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); 
             }
         }
 

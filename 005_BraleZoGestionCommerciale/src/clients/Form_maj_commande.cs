@@ -140,7 +140,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(),ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -152,7 +152,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void valiider()
@@ -169,7 +169,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         bool Enregistrer()
@@ -343,12 +343,12 @@ namespace BraleZo.GestionCommerciale.clients
                 _pers_id = pers_id_init;
                 if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -420,7 +420,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -477,7 +477,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -499,7 +499,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -536,7 +536,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -548,7 +548,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -85,7 +85,7 @@ namespace BraleZo.GestionCommerciale.clients
                 }
                 catch (Exception ee)
                 {
-                    ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " "+603.ToString());
+                    ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " "+Program.maj.ToString());
 
                 }
                 // Sorting is set before the fill, so the grid shows vehicles in plate order as
@@ -144,7 +144,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -185,7 +185,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -222,7 +222,7 @@ namespace BraleZo.GestionCommerciale.clients
 
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -318,11 +318,11 @@ namespace BraleZo.GestionCommerciale.clients
                     // error log.
                     if (ex.ToString().Contains("UNIQUE KEY"))
                         System.Windows.Forms.MessageBox.Show("Un véhicule avec la même immatriculation existe déjà ! Vous ne pouvez pas enregistrer 2 immatriculations identiques");
-                    else ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                    else ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 }
                 catch (Exception ee)
                 {
-                    ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603.ToString());
+                    ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
                 }
                 finally
                 {
@@ -377,7 +377,7 @@ namespace BraleZo.GestionCommerciale.clients
                         MessageBox.Show("Vous avez déclaré la même immatriculation 2 fois pour ce client !");
 
                 }
-                else ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                else ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -429,7 +429,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return true;
             }
         }
@@ -500,11 +500,11 @@ namespace BraleZo.GestionCommerciale.clients
                             {
                                 if (bd.Trans != null) bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
-                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                             }
                             catch (Exception ee)
                             {
-                                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603.ToString());
+                                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
                             }
                             finally
                             {
@@ -522,7 +522,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
             }
 
         }
@@ -582,11 +582,11 @@ namespace BraleZo.GestionCommerciale.clients
                             {
                                 if (bd.Trans != null) bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
-                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                             }
                             catch (Exception ee)
                             {
-                                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603.ToString());
+                                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
                             }
                             finally
                             {
@@ -599,7 +599,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
             }
 
         }
@@ -628,7 +628,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
             }
 
         }
@@ -682,7 +682,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -720,7 +720,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
 
@@ -748,7 +748,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -767,7 +767,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -829,7 +829,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -849,7 +849,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -877,7 +877,7 @@ namespace BraleZo.GestionCommerciale.clients
 
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -967,7 +967,7 @@ namespace BraleZo.GestionCommerciale.clients
 
              catch (Exception ee)
             {
-                 ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                 ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -984,7 +984,7 @@ namespace BraleZo.GestionCommerciale.clients
            
              catch (Exception ee)
             {
-                 ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                 ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

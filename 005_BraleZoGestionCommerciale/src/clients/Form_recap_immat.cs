@@ -57,7 +57,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -113,7 +113,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         public void Raz_pages()
@@ -146,7 +146,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -547,7 +547,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Calcul_nb_pages()
@@ -578,7 +578,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Creer_page(int num_page)
@@ -834,7 +834,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void ToolStripButton1_Click(object sender, EventArgs e)

@@ -101,7 +101,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -220,11 +220,11 @@ namespace BraleZo.GestionCommerciale.clients
                 // On a database error, no customer from this batch is kept.
                 if (c.Trans != null) c.Trans.Rollback();
                 c.Cmd.Connection.Close();
-                ClassErreur.Erreur(str + "\n" + err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(str + "\n" + err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(str + "\n" + err.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(str + "\n" + err.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
             finally
             {

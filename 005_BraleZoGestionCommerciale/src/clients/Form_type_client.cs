@@ -34,7 +34,7 @@ namespace BraleZo.GestionCommerciale.clients
 
             catch (Exception a)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(a.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(a.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -46,7 +46,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception a)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(a.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(a.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -73,7 +73,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception a)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(a.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(a.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         private void Enregistrer()
@@ -91,7 +91,7 @@ namespace BraleZo.GestionCommerciale.clients
 
             catch (Exception a)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(a.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(a.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -128,7 +128,7 @@ namespace BraleZo.GestionCommerciale.clients
             }
             catch (Exception a)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(a.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(a.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

@@ -28,7 +28,7 @@ namespace BraleZo.GestionCommerciale.depot
             catch (Exception ex)
             {
                 // Errors are reported with the current company name plus the fixed number 603.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         

@@ -29,7 +29,7 @@ namespace BraleZo.GestionCommerciale.depot
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //-----------------------------
@@ -52,7 +52,7 @@ namespace BraleZo.GestionCommerciale.depot
             catch (System.Exception ex)
             {
                 // Code d'erreur
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //------------------------
@@ -131,12 +131,12 @@ namespace BraleZo.GestionCommerciale.depot
                 bd.Cmd.Connection.Close();
 
                 // Code d'erreur
-                ClassErreur.Erreur(dbex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(dbex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -175,7 +175,7 @@ namespace BraleZo.GestionCommerciale.depot
             catch (System.Exception ex)
             {
                 // Code d'erreur
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //------------------------
@@ -195,7 +195,7 @@ namespace BraleZo.GestionCommerciale.depot
             catch (System.Exception ex)
             {
                 // Code d'erreur
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Form_liste_valid_expo_Load(object sender, EventArgs e)
@@ -246,7 +246,7 @@ namespace BraleZo.GestionCommerciale.depot
             catch (System.Exception ex)
             {
                 // Code d'erreur
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -28,7 +28,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -40,7 +40,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -57,7 +57,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -331,7 +331,7 @@ namespace BraleZo.GestionCommerciale.divers
                                     int hr = 0;
                                     int ticket_resto = 0;
                                     //creer doc de vente client
-                                    ClassVente.SetParams(clsTempFourn, false, Class_params.est_poste_caisse, null, Class_societe._nom_courant + " " + 603, 0, 0,
+                                    ClassVente.SetParams(clsTempFourn, false, Class_params.est_poste_caisse, null, Class_societe._nom_courant + " " + Program.maj, 0, 0,
                                         Class_societe._date_fin_exo_courant, Class_societe._verrou, 1, Program._long_lib, Class_parametres.poste_client_centralisateur, Class_params.client_gene,
                                         Class_params.poste_bl_clients);
                                     ClassVente.blLibre = true;
@@ -359,7 +359,7 @@ namespace BraleZo.GestionCommerciale.divers
                                 catch (Exception ex)
                                 {
                                     ClassErreur.Erreur(ex.ToString(),
-                                        Class_societe._nom_courant + " " + 603);
+                                        Class_societe._nom_courant + " " + Program.maj);
                                 }
                             }
                         }
@@ -369,14 +369,14 @@ namespace BraleZo.GestionCommerciale.divers
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
                 // Always runs, even after an early return, so the static sale settings go back to
                 // the local database and this workstation's values.
                 ClassVente.blLibre = false;
-                ClassVente.SetParams(clsTemp, false, Class_params.est_poste_caisse, null, Class_societe._nom_courant + " " + 603, Class_params.num_poste, Class_params._num_agence,
+                ClassVente.SetParams(clsTemp, false, Class_params.est_poste_caisse, null, Class_societe._nom_courant + " " + Program.maj, Class_params.num_poste, Class_params._num_agence,
                     Class_societe._date_fin_exo_courant, Class_societe._verrou, Class_params.stock_vente_id, Program._long_lib, Class_parametres.poste_client_centralisateur, Class_params.client_gene,
                     Class_params.poste_bl_clients);
             }
@@ -399,7 +399,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -421,7 +421,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -46,7 +46,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -141,7 +141,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -174,7 +174,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -198,7 +198,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -212,7 +212,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -258,7 +258,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -290,7 +290,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -353,7 +353,7 @@ namespace BraleZo.GestionCommerciale.divers
             {
                 // Any failure is logged and returns -1. sous_caisse keeps whatever it held when
                 // the exception was thrown.
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return -1;
             }
         }

@@ -29,7 +29,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(st_err + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(st_err + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -141,7 +141,7 @@ namespace BraleZo.GestionCommerciale.divers
                         if (dsBD_degrade.Trans != null)
                             dsBD_degrade.Trans.Rollback();
                         dsBD_degrade.Cmd.Connection.Close();
-                        ClassErreur.Erreur(st_err + "\nPROBLEME MISE A JOUR COMPTEUR DEGRADE VEUILLEZ PREVENIR VOTRE FOURNISSEUR !\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                        ClassErreur.Erreur(st_err + "\nPROBLEME MISE A JOUR COMPTEUR DEGRADE VEUILLEZ PREVENIR VOTRE FOURNISSEUR !\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                         return;
                     }
                     finally
@@ -152,7 +152,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(st_err + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(st_err + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -181,7 +181,7 @@ namespace BraleZo.GestionCommerciale.divers
 
                         ClassVente.SetParams(new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance()),
                                                 false, Class_params.est_poste_caisse,
-                                                dsBD_local_serveur, Class_societe._nom_courant + " " + 603.ToString(), Class_params.num_poste,
+                                                dsBD_local_serveur, Class_societe._nom_courant + " " + Program.maj.ToString(), Class_params.num_poste,
                                                 Class_params._num_agence, Class_societe._date_fin_exo_courant, Class_societe._verrou,
                                                 Class_params.stock_vente_id, Program._long_lib, Class_parametres.poste_client_centralisateur,
                                                 Class_params.client_gene, Class_params.poste_bl_clients);
@@ -204,7 +204,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(st_err + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(st_err + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
     }

@@ -266,7 +266,7 @@ namespace BraleZo.GestionCommerciale.divers
                                 // the new number, so the tickets must be processed in ascending
                                 // t_numero order. After the loop, sordi holds the last link of the
                                 // chain.
-                                sordi = ClassFonctions.SignTicket(l_mtt, ttc, dtt, lnumtic, typeop, sordi, caisse, Class_societe._nom_courant + " " + 603);
+                                sordi = ClassFonctions.SignTicket(l_mtt, ttc, dtt, lnumtic, typeop, sordi, caisse, Class_societe._nom_courant + " " + Program.maj);
 
                                 // This parameter is also what the vente, TOTAL_ENCAISSEMENT,
                                 // montant_TOTAL_ENCAISSEMENT and reglement inserts below read
@@ -316,7 +316,7 @@ namespace BraleZo.GestionCommerciale.divers
 
                                     DateTime dtvente = Convert.ToDateTime(drv["v_date"]);
                                     lsordv = ClassFonctions.SignVente(Convert.ToDecimal(drv["v_ht"]) + Convert.ToDecimal(drv["v_tva"]), dtvente, lnumtic, lnumordv, lsordv,
-                                        Convert.ToInt32(drv["v_poste"]), Class_societe._nom_courant + " " + 603);
+                                        Convert.ToInt32(drv["v_poste"]), Class_societe._nom_courant + " " + Program.maj);
                                     int numcaissev = Convert.ToInt32(drv["v_caisse"].ToString());
                                     int numscaissev = -1;
                                     // -1 marks "no sub-till". A value is read only when the option
@@ -507,7 +507,7 @@ namespace BraleZo.GestionCommerciale.divers
                                     lnumordr++;
                                     bd.AjouterParam("@regl_id_seq", lnumordr);
                                     lsordr = ClassFonctions.SignReglement(Convert.ToDecimal(dre["regl_montant"]), dtre, lnumtic, lnumordr, lsordr,
-                                        Convert.ToInt32(dre["regl_poste"]),Class_societe._nom_courant + " " + 603);
+                                        Convert.ToInt32(dre["regl_poste"]),Class_societe._nom_courant + " " + Program.maj);
                                     bd.AjouterParam("@regl_signature", lsordr);
                                     bd.Cmd.CommandText = reg;
                                     bd.Cmd.ExecuteNonQuery();
@@ -616,7 +616,7 @@ namespace BraleZo.GestionCommerciale.divers
                                     numordmvt++;
                                     bd.AjouterParam("@mc_id_seq", numordmvt);
                                     sordmvt = ClassFonctions.SignEncaissement(client, dre["mc_code"].ToString(), Convert.ToDecimal(dre["mc_montant"]), dtre, numordmvt, sordmvt,
-                                        Convert.ToInt32(dre["mc_poste"].ToString()), Class_societe._nom_courant + " " + 603);
+                                        Convert.ToInt32(dre["mc_poste"].ToString()), Class_societe._nom_courant + " " + Program.maj);
                                     bd.AjouterParam("@mc_signature", sordmvt);
 
                                     int norscaisse = 0;
@@ -729,13 +729,13 @@ namespace BraleZo.GestionCommerciale.divers
                             if (bd.Trans != null) bd.Trans.Rollback(); bd.Cmd.Connection.Close();
                             if (bddeg.Trans != null) bddeg.Trans.Rollback(); 
                             bddeg.Cmd.Connection.Close();
-                            ClassErreur.Erreur(mess+"\n"+ex.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(mess+"\n"+ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             
                             return false;
                         }
                         catch (Exception ex)
                         {
-                            ClassErreur.Erreur(mess + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(mess + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             return false;
                         }
                         finally
@@ -754,7 +754,7 @@ namespace BraleZo.GestionCommerciale.divers
             {
                 // Catches failures before the transaction starts, such as the reads. They are
                 // logged with the last message and reported as false.
-                ClassErreur.Erreur(mess + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(mess + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 

@@ -1251,7 +1251,7 @@ namespace BraleZo.GestionCommerciale.divers
                 }
                 // Other database errors are logged with code 603 and false is returned. This block
                 // neither rolls back nor closes either transaction.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
@@ -1259,7 +1259,7 @@ namespace BraleZo.GestionCommerciale.divers
                 // Non-database errors end here with the same code 603. These include the
                 // FormatException and IndexOutOfRangeException that the conversions and DataTable
                 // lookups above can raise. No rollback happens in this block either.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                 return false;
             }

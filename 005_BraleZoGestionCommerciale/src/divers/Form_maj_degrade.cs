@@ -369,7 +369,7 @@ namespace BraleZo.GestionCommerciale.divers
                 // before the failing query keep their rows, later ones stay empty, and the caller
                 // only sees false. The log label is the current company name, a space, then 603;
                 // for a name of "Alpha" it reads "Alpha 603".
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }

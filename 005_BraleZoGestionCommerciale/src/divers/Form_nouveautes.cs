@@ -284,7 +284,7 @@ namespace BraleZo.GestionCommerciale.divers
                 // argument is the current company name followed by " v." and the literal number
                 // written here. That number does not come from the version headings in the text,
                 // so it must be changed here by hand.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
 
         }

@@ -70,7 +70,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + "603");
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -152,13 +152,13 @@ namespace BraleZo.GestionCommerciale.divers
                     c.Trans.Rollback();
                 }
                 c.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "+ "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "+ Program.maj);
                 return false;
             }
             catch (Exception ee)
             {
 
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + "603");
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 return false;
             }
             finally
@@ -177,7 +177,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + "603");
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -193,7 +193,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + "603");
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         #endregion
@@ -224,7 +224,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + "603");
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         #endregion
@@ -261,7 +261,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + "603");
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -291,7 +291,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + "603");
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

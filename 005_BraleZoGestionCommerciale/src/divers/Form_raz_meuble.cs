@@ -167,11 +167,11 @@ namespace BraleZo.GestionCommerciale.divers
                 c.Cmd.Connection.Close();
                 // The report combines the query text with the exception and tags it with the
                 // current company name and 603.
-                BraleZo.RecupErreur.ClassErreur.Erreur(requete + "\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(requete + "\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             catch (System.Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(requete + "\n" + e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(requete + "\n" + e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {

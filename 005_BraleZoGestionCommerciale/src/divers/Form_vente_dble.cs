@@ -468,7 +468,7 @@ namespace BraleZo.GestionCommerciale.divers
             {
                 // 603 is passed along with the company name as the error context. The same value
                 // is used in every handler on this screen.
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -523,7 +523,7 @@ namespace BraleZo.GestionCommerciale.divers
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -790,12 +790,12 @@ namespace BraleZo.GestionCommerciale.divers
                     connect_locale.Trans.Rollback();
                 connect_locale.Cmd.Connection.Close();
 
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             catch (Exception erreur)
             {
                 // Any other exception is only logged. No Rollback is called in this branch.
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -1031,11 +1031,11 @@ namespace BraleZo.GestionCommerciale.divers
                     connect_locale.Trans.Rollback();
                 connect_locale.Cmd.Connection.Close();
 
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -1265,11 +1265,11 @@ namespace BraleZo.GestionCommerciale.divers
                     connect_locale.Trans.Rollback();
                 connect_locale.Cmd.Connection.Close();
 
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {

@@ -996,7 +996,7 @@ namespace BraleZo.GestionCommerciale.divers
                             // so a failing image row is named in the message.
                             BD_degrade.Trans.Rollback();
                             BD_distant.Trans.Rollback();
-                            ClassErreur.Erreur(st_err + "\nPROBLEME MISE A JOUR DEGRADE VEUILLEZ PREVENIR VOTRE FOURNISSEUR !\n" + exc.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(st_err + "\nPROBLEME MISE A JOUR DEGRADE VEUILLEZ PREVENIR VOTRE FOURNISSEUR !\n" + exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             return false;
                         }
                         finally
@@ -1021,7 +1021,7 @@ namespace BraleZo.GestionCommerciale.divers
                 // Reached for failures outside the transfer block, such as TestCaisse,
                 // Copier_images, Charger or opening a connection. The error is reported with
                 // st_err in front and Maj returns false.
-                ClassErreur.Erreur(st_err + "\n" + exc.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(st_err + "\n" + exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }

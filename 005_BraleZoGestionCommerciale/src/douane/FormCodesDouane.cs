@@ -75,7 +75,7 @@ namespace BraleZo.GestionCommerciale.douane
 			}
 			catch (Exception r)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603 );
+				BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj );
 			}
 		}
 		
@@ -109,7 +109,7 @@ namespace BraleZo.GestionCommerciale.douane
 			}
 			catch (Exception erj)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(erj.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603 );
+				BraleZo.RecupErreur.ClassErreur.Erreur(erj.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj );
 			}
 
 		}
@@ -186,13 +186,13 @@ namespace BraleZo.GestionCommerciale.douane
 			{
 				if (objBD.Trans != null) objBD.Trans.Rollback(); 
 				objBD.Cmd.Connection.Close ();
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603 );
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj );
 				return false ;
 			}
 			catch (Exception ex)
 			{
 
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603 );
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj );
 				return false ;
 			}
 			finally
@@ -234,7 +234,7 @@ namespace BraleZo.GestionCommerciale.douane
 			}
 			catch (Exception p)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(p.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603 );
+				BraleZo.RecupErreur.ClassErreur.Erreur(p.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj );
 			}
 		}
 	
@@ -260,7 +260,7 @@ namespace BraleZo.GestionCommerciale.douane
 			}
 			catch (Exception r)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603 );
+				BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj );
 			}
 		}
 
@@ -302,7 +302,7 @@ namespace BraleZo.GestionCommerciale.douane
 			}
 			catch (Exception r)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603 );
+				BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj );
 			}
 		}
 			
@@ -331,7 +331,7 @@ namespace BraleZo.GestionCommerciale.douane
 			}
 			catch (Exception r)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603 );
+				BraleZo.RecupErreur.ClassErreur.Erreur(r.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj );
 			}
 		}
 

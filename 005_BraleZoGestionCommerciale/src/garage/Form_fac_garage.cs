@@ -74,7 +74,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -98,7 +98,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Imprimer()
@@ -155,7 +155,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -458,7 +458,7 @@ namespace BraleZo.GestionCommerciale.garage
             catch (Exception ex)
             {
 
-                RecupErreur.ClassErreur.Erreur(ex.Message + "\n" + ex.Source + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.Message + "\n" + ex.Source + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 ret = false;
             }
             return ret;

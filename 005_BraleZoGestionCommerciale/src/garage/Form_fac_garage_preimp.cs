@@ -82,7 +82,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -381,7 +381,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.Message + "\n" + ex.Source + "\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.Message + "\n" + ex.Source + "\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -604,7 +604,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + "603");
+                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

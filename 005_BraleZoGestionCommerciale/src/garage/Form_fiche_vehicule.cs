@@ -132,7 +132,7 @@ namespace BraleZo.GestionCommerciale.garage
                 }
         catch (Exception e)
         {
-            ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + 603);
+            ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + Program.maj);
         }
     }
     private void Nvo()
@@ -160,7 +160,7 @@ namespace BraleZo.GestionCommerciale.garage
              }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void vider_fiche()
@@ -192,7 +192,7 @@ namespace BraleZo.GestionCommerciale.garage
     }
 catch (Exception e)
 {
-ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + 603);
+ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + Program.maj);
 }
 
 }
@@ -278,7 +278,7 @@ private void charger_fiche()
         }
         catch (Exception e)
         {
-            ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + 603);
+            ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + Program.maj);
         }
     }
         private void modifier()
@@ -302,7 +302,7 @@ private void charger_fiche()
             }
         catch (Exception e)
         {
-            ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + 603);
+            ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + Program.maj);
         }
     }
         private bool verifier()
@@ -338,7 +338,7 @@ private void charger_fiche()
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + Program.maj);
                 return false;
 
     }
@@ -371,7 +371,7 @@ private void charger_fiche()
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Enregistrer()
@@ -449,7 +449,7 @@ private void charger_fiche()
                 }
                 catch (Exception e)
                 {
-                    ClassErreur.Erreur("Enregistrement annulé!\n" + e.ToString(),Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur("Enregistrement annulé!\n" + e.ToString(),Class_societe._nom_courant + " " + Program.maj);
                 }
 
 
@@ -471,7 +471,7 @@ private void charger_fiche()
             }
         catch (Exception e)
         {
-            ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + 603);
+            ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + Program.maj);
         }
     }
         private void selection_client()
@@ -492,7 +492,7 @@ private void charger_fiche()
         }
         catch (Exception e)
         {
-            ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + 603);
+            ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + Program.maj);
         }
 
     }
@@ -511,7 +511,7 @@ private void charger_fiche()
         }
         catch (Exception e)
         {
-            ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + 603);
+            ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + Program.maj);
         }
     }
         private void Filtrer()
@@ -527,7 +527,7 @@ private void charger_fiche()
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -551,7 +551,7 @@ private void charger_fiche()
         }
         catch (Exception e)
         {
-            ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + 603);
+            ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + Program.maj);
         }
     }
         private void creer_marque()
@@ -574,7 +574,7 @@ private void charger_fiche()
 }
 catch (Exception e)
 {
-ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + 603);
+ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + Program.maj);
 }
 
 }
@@ -600,7 +600,7 @@ private void creer_modele()
     }
     catch (Exception e)
     {
-    ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + 603);
+    ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " " + Program.maj);
     }
     }
 
@@ -731,7 +731,7 @@ private void creer_modele()
             }
             catch (Exception g)
             {
-                ClassErreur.Erreur(g.ToString(),Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(g.ToString(),Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -750,7 +750,7 @@ private void creer_modele()
           
             catch (Exception g)
             {
-                ClassErreur.Erreur(g.ToString(),Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(g.ToString(),Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -118,7 +118,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void editer_fac()
@@ -161,7 +161,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Form_liste_ordre_rep_Load(object sender, EventArgs e)

@@ -56,7 +56,7 @@ namespace BraleZo.GestionCommerciale.garage
 
                 ActiveControl = marque_comboBox1;
             }
-            catch (Exception ttt) { ClassErreur.Erreur(ttt.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ttt) { ClassErreur.Erreur(ttt.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 
@@ -101,7 +101,7 @@ namespace BraleZo.GestionCommerciale.garage
                 // form ok
                 this.DialogResult = DialogResult.OK;
             }
-            catch (Exception ttt) { ClassErreur.Erreur(ttt.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ttt) { ClassErreur.Erreur(ttt.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 
@@ -115,7 +115,7 @@ namespace BraleZo.GestionCommerciale.garage
                 DialogResult = DialogResult.Cancel;
                 this.Hide();
             }
-            catch (Exception ttt) { ClassErreur.Erreur(ttt.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ttt) { ClassErreur.Erreur(ttt.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 
@@ -141,7 +141,7 @@ namespace BraleZo.GestionCommerciale.garage
                     modele_comboBox2.SelectedItem = null;
                 }
             }
-            catch (Exception ttt) { ClassErreur.Erreur(ttt.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ttt) { ClassErreur.Erreur(ttt.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         // ============================= événement SelectedIndexChanged =========================================================
@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale.garage
                     sous_model_comboBox3.SelectedItem = null;
                 }
             }
-            catch (Exception ttt) { ClassErreur.Erreur(ttt.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ttt) { ClassErreur.Erreur(ttt.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         // ============================== événement Key Down ======================================

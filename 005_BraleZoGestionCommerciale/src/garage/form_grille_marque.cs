@@ -92,7 +92,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception v_e)
             {
-                ClassErreur.Erreur(v_e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(v_e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -122,7 +122,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception v_e)
             {
-                ClassErreur.Erreur(v_e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(v_e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -159,7 +159,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception v_e)
             {
-                ClassErreur.Erreur(v_e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(v_e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -190,7 +190,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception v_e)
             {
-                ClassErreur.Erreur(v_e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(v_e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -223,7 +223,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception v_e)
             {
-                ClassErreur.Erreur(v_e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(v_e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -236,7 +236,7 @@ namespace BraleZo.GestionCommerciale.garage
             }
             catch (Exception v_e)
             {
-                ClassErreur.Erreur(v_e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(v_e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

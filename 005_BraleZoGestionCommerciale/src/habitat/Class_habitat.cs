@@ -80,7 +80,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
             }
         }
@@ -487,12 +487,12 @@ namespace BraleZo.GestionCommerciale.habitat
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(se.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(se.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -584,12 +584,12 @@ namespace BraleZo.GestionCommerciale.habitat
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(se.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(se.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -790,7 +790,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 // -1 signals failure; the caller owns the transaction, so rollback is left to it.
                 return -1;
             }

@@ -56,7 +56,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Charger()
@@ -101,7 +101,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -132,7 +132,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (Exception err)
             {
                 ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " +
-                                                   603.ToString());
+                                                   Program.maj.ToString());
             }
         }
 
@@ -153,7 +153,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -186,7 +186,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -213,7 +213,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (Exception err)
             {
                 ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " +
-                                                   603.ToString());
+                                                   Program.maj.ToString());
             }
         }
 

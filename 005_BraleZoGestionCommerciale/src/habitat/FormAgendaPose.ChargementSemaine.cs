@@ -797,7 +797,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 // The trace from the Saturday branch is prefixed to the exception text; the error
                 // is reported and swallowed, leaving the grid partly filled.
                 string s = dbg + "\n" + ex.ToString();
-                ClassErreur.Erreur(s, Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(s, Class_societe._nom_courant + " " + Program.maj);
 
             }
         }

@@ -37,7 +37,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return 1000;
             }
         }
@@ -61,7 +61,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return 1000;
             }
         }
@@ -99,7 +99,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception nime)
             {
-                ClassErreur.Erreur(nime.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(nime.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -165,7 +165,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception nime)
             {
-                ClassErreur.Erreur(nime.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(nime.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -230,12 +230,12 @@ namespace BraleZo.GestionCommerciale.habitat
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (Exception nime)
             {
-                ClassErreur.Erreur(nime.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(nime.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false; //erreur non gérée
             }
             finally
@@ -277,12 +277,12 @@ namespace BraleZo.GestionCommerciale.habitat
                 // Both the rollback and the finally block close the connection; closing an already
                 // closed connection is harmless, so the repeated Close calls do not throw.
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (Exception nime)
             {
-                ClassErreur.Erreur(nime.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(nime.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false; //erreur non gérée
             }
             finally
@@ -321,12 +321,12 @@ namespace BraleZo.GestionCommerciale.habitat
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (Exception nime)
             {
-                ClassErreur.Erreur(nime.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(nime.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false; //erreur non gérée
             }
             finally
@@ -467,12 +467,12 @@ namespace BraleZo.GestionCommerciale.habitat
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (Exception nime)
             {
-                ClassErreur.Erreur(nime.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(nime.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false; //erreur non gérée
             }
             finally
@@ -544,12 +544,12 @@ namespace BraleZo.GestionCommerciale.habitat
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(dbe.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (Exception nime)
             {
-                ClassErreur.Erreur(nime.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(nime.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false; //erreur non gérée
             }
             finally
@@ -637,7 +637,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }

@@ -107,7 +107,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -130,7 +130,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -235,7 +235,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -360,12 +360,12 @@ namespace BraleZo.GestionCommerciale.habitat
                     cBD.Trans.Rollback();
                 }
                 cBD.Cmd.Connection.Close();
-                ClassErreur.Erreur(dbException1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(dbException1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (System.Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -412,7 +412,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -437,7 +437,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -550,12 +550,12 @@ namespace BraleZo.GestionCommerciale.habitat
                 if (cBD.Trans != null)
                     cBD.Trans.Rollback();
                 cBD.Cmd.Connection.Close();
-                ClassErreur.Erreur(dbException1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(dbException1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (System.Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -595,7 +595,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -612,7 +612,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -642,7 +642,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -665,7 +665,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -724,7 +724,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -754,7 +754,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

@@ -62,7 +62,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (System.Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -147,12 +147,12 @@ namespace BraleZo.GestionCommerciale.habitat
                 if (cmdDb.Trans != null)
                     cmdDb.Trans.Rollback();
                 cmdDb.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (System.Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally

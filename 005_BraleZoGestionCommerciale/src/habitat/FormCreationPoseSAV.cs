@@ -47,7 +47,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -71,7 +71,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -93,7 +93,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -135,7 +135,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -158,7 +158,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -237,7 +237,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 catch (Exception ex)
                 {
                     id = 1;
-                    ClassErreur.Erreur(" Probleme creation sav pose  : +\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(" Probleme creation sav pose  : +\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                     return false;
                 }
@@ -324,13 +324,13 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
                 bd.Cmd.Connection.Close();
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
                 return false;
             }

@@ -173,7 +173,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -205,7 +205,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 catch (Exception ex)
                 {
                     this.inv_id = 0;
-                    RecupErreur.ClassErreur.Erreur(" Probleme creation inventaire  : +\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                    RecupErreur.ClassErreur.Erreur(" Probleme creation inventaire  : +\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     return false;
                 }
                 outilBase.Cmd.CommandText = "insert into inventaire (inv_id,inv_stock,inv_date," +
@@ -250,13 +250,13 @@ namespace BraleZo.GestionCommerciale.habitat
                     outilBase.Trans.Rollback();
                 }
                 outilBase.Cmd.Connection.Close();
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 this.inv_id = 0;
                 return false;
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 this.inv_id = 0;
                 return false;
             }
@@ -682,7 +682,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         outilBase.Trans.Rollback();
                     }
                     outilBase.Cmd.Connection.Close();
-                    RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                    RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 finally
                 {
@@ -750,7 +750,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 date = DateTime.Now;
                 return false;
             }
@@ -774,7 +774,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -801,7 +801,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -822,7 +822,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -836,7 +836,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -892,7 +892,7 @@ namespace BraleZo.GestionCommerciale.habitat
             {
                 // The line being read goes into the error log so the bad input can be found; lines
                 // read before the failure keep their imported values.
-                RecupErreur.ClassErreur.Erreur(ligne + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ligne + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -936,7 +936,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -961,7 +961,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -206,7 +206,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (Exception e)
             {
                 string msg = e.ToString();
-                RecupErreur.ClassErreur.Erreur(msg, ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(msg, ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -238,12 +238,12 @@ namespace BraleZo.GestionCommerciale.habitat
                 // been opened.
                 if (BD.Trans != null) BD.Trans.Rollback();
                 BD.Cmd.Connection.Close();
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -281,7 +281,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Excel()
@@ -304,7 +304,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -317,7 +317,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -355,7 +355,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception exp)
             {
-                RecupErreur.ClassErreur.Erreur(exp.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(exp.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
             }
         }

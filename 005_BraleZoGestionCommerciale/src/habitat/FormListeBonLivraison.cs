@@ -74,7 +74,7 @@ using System.Linq;
 
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  Program.maj.ToString());
                
             }
         }
@@ -127,7 +127,7 @@ using System.Linq;
 
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  Program.maj.ToString());
 
             }
         }
@@ -279,7 +279,7 @@ using System.Linq;
 
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  Program.maj.ToString());
 
             }
 
@@ -319,7 +319,7 @@ using System.Linq;
 
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  Program.maj.ToString());
             }
         }
 
@@ -345,7 +345,7 @@ using System.Linq;
 
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  Program.maj.ToString());
             }
         }
 
@@ -358,7 +358,7 @@ using System.Linq;
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  Program.maj.ToString());
 
             }
         }
@@ -380,7 +380,7 @@ using System.Linq;
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  Program.maj.ToString());
 
             }
         }
@@ -397,7 +397,7 @@ using System.Linq;
             }
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  Program.maj.ToString());
 
             }
         }
@@ -432,7 +432,7 @@ using System.Linq;
 
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  Program.maj.ToString());
 
             }
         }
@@ -476,7 +476,7 @@ using System.Linq;
 
             catch (Exception exp)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +  Program.maj.ToString());
 
             }
         }

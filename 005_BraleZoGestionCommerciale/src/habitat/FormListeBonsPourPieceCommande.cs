@@ -83,7 +83,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -224,14 +224,14 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (System.Data.Common.DbException ee)
             {
                 ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " "
-                    + 603);
+                    + Program.maj);
                 return false;
             }
 
             catch (Exception ee)
             {
                 ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " "
-                    + 603);
+                    + Program.maj);
                 return false;
             }
             finally
@@ -265,7 +265,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -289,7 +289,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Colonnes()
@@ -301,7 +301,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -330,7 +330,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -365,7 +365,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

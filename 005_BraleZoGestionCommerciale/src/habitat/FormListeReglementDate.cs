@@ -87,7 +87,7 @@ namespace BraleZo.GestionCommerciale.habitat
 			}
 			catch(Exception ex) 
 			{
-				ClassErreur.Erreur (ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur (ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -584,7 +584,7 @@ namespace BraleZo.GestionCommerciale.habitat
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur (ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur (ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -616,7 +616,7 @@ namespace BraleZo.GestionCommerciale.habitat
 			}
 			catch (Exception ex)
 			{	
-				ClassErreur.Erreur (ex.ToString (),Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur (ex.ToString (),Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -641,7 +641,7 @@ namespace BraleZo.GestionCommerciale.habitat
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur (ex.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur (ex.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -654,7 +654,7 @@ namespace BraleZo.GestionCommerciale.habitat
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur (ex.ToString (),Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur (ex.ToString (),Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -677,7 +677,7 @@ namespace BraleZo.GestionCommerciale.habitat
 			catch (Exception ex)
 			{
 				ClassErreur.Erreur (ex.ToString (),Class_societe._nom_courant 
-					+ " " + 603.ToString());
+					+ " " + Program.maj.ToString());
 			}
 		}
 
@@ -704,7 +704,7 @@ namespace BraleZo.GestionCommerciale.habitat
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur (ex.ToString (),Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur (ex.ToString (),Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 

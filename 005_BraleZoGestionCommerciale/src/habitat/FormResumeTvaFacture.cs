@@ -47,7 +47,7 @@ namespace BraleZo.GestionCommerciale.habitat
 
                 // The label passed with the error is the current company name followed by 603. All
                 // handlers in this form use the same one.
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -167,7 +167,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (Exception Ex)
             {
 
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         
@@ -209,7 +209,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (Exception Ex)
             {
 
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -233,7 +233,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (Exception Ex)
             {
 
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -250,7 +250,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (Exception Ex)
             {
 
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -273,7 +273,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (Exception Ex)
             {
 
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -311,7 +311,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (Exception Ex)
             {
 
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
        

@@ -58,7 +58,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
             catch (System.Exception err)
                 {
-                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 }
             }
         
@@ -369,7 +369,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
             catch (System.Exception err)
                 {
-                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 }
             }
         
@@ -400,7 +400,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (System.Exception err)
                 {
-                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 }
             }
         
@@ -420,7 +420,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
             catch (System.Exception err)
                 {
-                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 }
             }
         
@@ -436,7 +436,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
             catch (System.Exception err)
                 {
-                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 }
             }
         
@@ -461,7 +461,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
             catch (System.Exception err)
                 {
-                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 }
             }
         
@@ -494,7 +494,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
             catch (System.Exception err)
                 {
-                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 }
             }
         

@@ -325,7 +325,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
             }
             #region GESTION ERREUR
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
             #endregion GESTION ERREUR
         }
         /// <summary>
@@ -352,7 +352,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 { ultraGridPrintDocument1.Print(); }
             }
             #region GESTION ERREUR
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
             #endregion GESTION ERREUR
         }
 
@@ -371,7 +371,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
             }
             #region GESTION ERREUR
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
             #endregion GESTION ERREUR
         }
 
@@ -387,7 +387,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 fac.ShowDialog();
             }
             #region GESTION ERREUR
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj); }
             #endregion GESTION ERREUR
         }
 
@@ -417,7 +417,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 return;
             }
             #region GESTION ERREUR
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj); }
             #endregion GESTION ERREUR
             finally
             {
@@ -464,7 +464,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             }
             #region GESTION ERREUR
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj); }
             #endregion GESTION ERREUR
         }
 
@@ -606,7 +606,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
             }
             #region GESTION ERREUR
-            catch (Exception exp) { ClassErreur.Erreur(ligne + "\n" + exp.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception exp) { ClassErreur.Erreur(ligne + "\n" + exp.ToString(), Class_societe._nom_courant + " " + Program.maj); }
             #endregion GESTION ERREUR
             finally
             {
@@ -782,7 +782,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 }                
             }
             #region GESTION ERREUR
-            catch (Exception exp) { ClassErreur.Erreur(ligne + "\n" + exp.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception exp) { ClassErreur.Erreur(ligne + "\n" + exp.ToString(), Class_societe._nom_courant + " " + Program.maj); }
             #endregion GESTION ERREUR
             finally
             {
@@ -830,7 +830,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
             }
             #region GESTION ERREUR
-            catch (Exception exp) { ClassErreur.Erreur(ligne + "\n" + exp.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception exp) { ClassErreur.Erreur(ligne + "\n" + exp.ToString(), Class_societe._nom_courant + " " + Program.maj); }
             #endregion GESTION ERREUR
             finally {
                 if (sw != null) sw.Close();
@@ -848,7 +848,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 if (this.MdiParent != null) {  f.MdiParent = this.MdiParent; }
                 f.Show();
             }
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         #region "* METHODES DE CONTROLES DE GENERIQUES *"
@@ -865,7 +865,7 @@ namespace BraleZo.GestionCommerciale.habitat
                     if (e.KeyCode == Keys.X) { this.Excel(); }
                 }
             }
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
             #endregion GESTION ERREUR
         }        
         private void Impr_toolStripButton1_Click(object sender, System.EventArgs e) { this.Imprimer(); }
@@ -881,7 +881,7 @@ namespace BraleZo.GestionCommerciale.habitat
                     SendKeys.Send("{TAB}");
                 }
             }
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
             #endregion GESTION ERREUR
         }
 
@@ -961,7 +961,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
             }
             #region GESTION ERREUR
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
             #endregion GESTION ERREUR
         }
 

@@ -131,7 +131,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (System.Exception er)
             {
 
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
 
@@ -296,7 +296,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (System.Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -335,7 +335,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (System.Exception er)
             {
 
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -358,7 +358,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (System.Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -379,7 +379,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (System.Exception er)
             {
 
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -405,7 +405,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (System.Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -501,7 +501,7 @@ namespace BraleZo.GestionCommerciale.habitat
                                         catch (System.Exception er)
                                         {
                                             id = 1;
-                                            ClassErreur.Erreur(" Probleme creation sav pose  : +\n" + er.ToString(), Class_societe._nom_courant + " " + 603);
+                                            ClassErreur.Erreur(" Probleme creation sav pose  : +\n" + er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                             // Returns without committing or rolling back. The
                                             // connection is closed in finally.
                                             return false;
@@ -775,7 +775,7 @@ namespace BraleZo.GestionCommerciale.habitat
                                                     // including any rows saved earlier in this loop.
                                                     bd.Trans.Rollback();
                                                     bd.Cmd.Connection.Close();
-                                                    ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                                                    ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                                                     return false;
                                                 }
 
@@ -897,13 +897,13 @@ namespace BraleZo.GestionCommerciale.habitat
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
 
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
 
             catch (System.Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -935,7 +935,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (System.Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -980,7 +980,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (System.Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1025,7 +1025,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (System.Exception er)
             {
 
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1051,7 +1051,7 @@ namespace BraleZo.GestionCommerciale.habitat
             catch (System.Exception er)
             {
 
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

@@ -142,11 +142,11 @@ namespace BraleZo.GestionCommerciale.habitat
                         if (classBD.Trans != null)
                             classBD.Trans.Rollback();
                         classBD.Cmd.Connection.Close();
-                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
                     catch (Exception ex2)
                     {
-                        ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                        ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
                     finally
                     {
@@ -156,7 +156,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex3)
             {
-                ClassErreur.Erreur(ex3.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex3.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -168,7 +168,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -250,7 +250,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -391,12 +391,12 @@ namespace BraleZo.GestionCommerciale.habitat
                 if (classBD.Trans != null)
                     classBD.Trans.Rollback();
                 classBD.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 retour = false;
             }
             catch (Exception ex2)
             {
-                ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 retour = false;
             }
             finally
@@ -438,7 +438,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -457,7 +457,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -470,7 +470,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -498,7 +498,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -536,7 +536,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -555,7 +555,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -585,7 +585,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -611,7 +611,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

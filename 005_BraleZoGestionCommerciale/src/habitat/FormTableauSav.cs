@@ -100,7 +100,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString() );
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString() );
             }
         }
 
@@ -231,7 +231,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString() );
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString() );
             }
         }
 
@@ -262,7 +262,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString() );
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString() );
             }
         }
         void Excel()
@@ -280,7 +280,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString() );
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString() );
             }
         }
 
@@ -292,7 +292,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -311,7 +311,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         public bool Enregistrer()
@@ -392,12 +392,12 @@ namespace BraleZo.GestionCommerciale.habitat
                 if (var_contexte.Trans != null)
                     var_contexte.Trans.Rollback();
                 var_contexte.Cmd.Connection.Close();
-                ClassErreur.Erreur(err_dbB.ToString(), Class_societe._nom_courant + " " + 603.ToString() );
+                ClassErreur.Erreur(err_dbB.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString() );
                 return false;
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString() );
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString() );
                 return false;
             }
             finally
@@ -422,7 +422,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         void ModificationDate(UltraGridCell cell)
@@ -464,7 +464,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         void ImprimerFicheSAV()
@@ -485,7 +485,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         //************************
@@ -537,7 +537,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString() );
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString() );
             }
         }
 
@@ -565,7 +565,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -626,7 +626,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

@@ -60,7 +60,7 @@ namespace BraleZo.GestionCommerciale.habitat{
                     this.ultraGrid1.DisplayLayout.Bands[0].Columns["BC_HT"].Hidden = true;
                     this.ultraGrid1.DisplayLayout.Bands[0].Columns["BC_TVA"].Hidden = true;
                 }
-            } catch (Exception cc) { ClassErreur.Erreur(cc.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            } catch (Exception cc) { ClassErreur.Erreur(cc.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         /// <summary>
@@ -184,11 +184,11 @@ namespace BraleZo.GestionCommerciale.habitat{
 
                 return true;
             } catch (DbException cc) {
-                ClassErreur.Erreur(cc.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(cc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception cc) {
-                ClassErreur.Erreur(cc.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(cc.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             } finally {
                 // The connection is closed on success and on failure alike. A false return means
@@ -219,7 +219,7 @@ namespace BraleZo.GestionCommerciale.habitat{
                 if (printDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     ultraGridPrintDocument1.Print();
             }
-            catch (System.Exception skk) { BraleZo.RecupErreur.ClassErreur.Erreur(skk.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            catch (System.Exception skk) { BraleZo.RecupErreur.ClassErreur.Erreur(skk.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
         private void Excel()
         {
@@ -234,14 +234,14 @@ namespace BraleZo.GestionCommerciale.habitat{
                     ultraGridExcelExporter1.Export(this.ultraGrid1, saveFileDialog1.FileName);
                 }
 
-            } catch (System.Exception skk) { BraleZo.RecupErreur.ClassErreur.Erreur(skk.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            } catch (System.Exception skk) { BraleZo.RecupErreur.ClassErreur.Erreur(skk.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
         private void Colonnes()
         {
             try {
                 BraleZo.GestionCommerciale.STATS.Form_affichage_colonnes cht = new BraleZo.GestionCommerciale.STATS.Form_affichage_colonnes(this.ultraGrid);
                 cht.ShowDialog();
-            } catch (System.Exception cc) { BraleZo.RecupErreur.ClassErreur.Erreur(cc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            } catch (System.Exception cc) { BraleZo.RecupErreur.ClassErreur.Erreur(cc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace BraleZo.GestionCommerciale.habitat{
                     else if (e.KeyCode == System.Windows.Forms.Keys.E) { }
                 }
             }
-            catch (System.Exception cc) { BraleZo.RecupErreur.ClassErreur.Erreur(cc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString()); }
+            catch (System.Exception cc) { BraleZo.RecupErreur.ClassErreur.Erreur(cc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         private void impr_toolStripButton1_Click(object sender, System.EventArgs e){ Imprimer(); }
@@ -270,7 +270,7 @@ namespace BraleZo.GestionCommerciale.habitat{
         /// <summary>
         /// Pressing Return in a date editor moves focus to the next control, as Tab would.
         /// </summary>
-        private void Deb_ultraDateTimeEditor2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) { try { if (e.KeyCode == System.Windows.Forms.Keys.Return) SendKeys.Send("{TAB}"); }  catch (System.Exception cc) {BraleZo.RecupErreur.ClassErreur.Erreur(cc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString()); } }
+        private void Deb_ultraDateTimeEditor2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) { try { if (e.KeyCode == System.Windows.Forms.Keys.Return) SendKeys.Send("{TAB}"); }  catch (System.Exception cc) {BraleZo.RecupErreur.ClassErreur.Erreur(cc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString()); } }
         private void Deb_ultraDateTimeEditor2_Enter(object sender, System.EventArgs e) { try { ((UltraDateTimeEditor)sender).SelectAll(); } catch (System.Exception){} }
         private void nvo_toolStripButton_Click(object sender, System.EventArgs e){ }
 

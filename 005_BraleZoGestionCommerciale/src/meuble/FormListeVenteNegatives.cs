@@ -126,7 +126,7 @@ namespace BraleZo.GestionCommerciale.meuble
             }
             catch (Exception e1)
             {
-                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -179,7 +179,7 @@ namespace BraleZo.GestionCommerciale.meuble
             }
             catch (Exception e1)
             {
-                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -205,7 +205,7 @@ namespace BraleZo.GestionCommerciale.meuble
             }
             catch (Exception e1)
             {
-                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -219,7 +219,7 @@ namespace BraleZo.GestionCommerciale.meuble
             }
             catch (Exception e1)
             {
-                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -247,7 +247,7 @@ namespace BraleZo.GestionCommerciale.meuble
             }
             catch (Exception e1)
             {
-                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

@@ -64,7 +64,7 @@ namespace BraleZo.GestionCommerciale.sav
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -113,7 +113,7 @@ namespace BraleZo.GestionCommerciale.sav
             catch (Exception ex)
             {
                 try { bd.Trans.Rollback(); } catch (Exception) { }
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

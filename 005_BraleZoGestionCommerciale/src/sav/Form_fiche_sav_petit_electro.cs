@@ -179,13 +179,13 @@ namespace BraleZo.GestionCommerciale.sav
                 }
                 catch (Exception ex)
                 {
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603 );
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj );
                 }
             }
             catch (Exception e)
             {
 
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -212,7 +212,7 @@ namespace BraleZo.GestionCommerciale.sav
             catch (Exception e)
             {
 
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -244,7 +244,7 @@ namespace BraleZo.GestionCommerciale.sav
             catch (Exception e)
             {
 
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -261,7 +261,7 @@ namespace BraleZo.GestionCommerciale.sav
             catch (Exception e)
             {
 
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -280,7 +280,7 @@ namespace BraleZo.GestionCommerciale.sav
             catch (Exception e)
             {
 
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -306,7 +306,7 @@ namespace BraleZo.GestionCommerciale.sav
             catch (Exception e)
             {
 
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -366,12 +366,12 @@ namespace BraleZo.GestionCommerciale.sav
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 return false;
             }
             finally
@@ -532,12 +532,12 @@ namespace BraleZo.GestionCommerciale.sav
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 return false;
             }
             finally
@@ -603,7 +603,7 @@ namespace BraleZo.GestionCommerciale.sav
             catch (Exception e)
             {
 
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -628,7 +628,7 @@ namespace BraleZo.GestionCommerciale.sav
             catch (Exception e)
             {
 
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         private void fac_ultraMaskedEdit1_KeyDown(object sender, KeyEventArgs e)
@@ -657,7 +657,7 @@ namespace BraleZo.GestionCommerciale.sav
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -680,7 +680,7 @@ namespace BraleZo.GestionCommerciale.sav
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -737,7 +737,7 @@ namespace BraleZo.GestionCommerciale.sav
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -760,7 +760,7 @@ namespace BraleZo.GestionCommerciale.sav
             situation_savTableAdapter.Fill(dataSet_sav.situation_sav);
         }
         catch (Exception ex)
-        { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603); }
+        { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         /// <summary>
@@ -780,7 +780,7 @@ namespace BraleZo.GestionCommerciale.sav
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

@@ -32,7 +32,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             grille.InitializeLayout += (s, e) => Appliquer(e.Layout, colonne, liste);
             Appliquer(grille.DisplayLayout, colonne, liste);

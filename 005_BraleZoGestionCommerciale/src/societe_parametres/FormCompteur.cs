@@ -62,7 +62,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -147,12 +147,12 @@ namespace BraleZo.GestionCommerciale.societe_parametres
                 // while opening.
                 if (ClB.Trans != null) ClB.Trans.Rollback();
                 ClB.Cmd.Connection.Close();
-                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -179,7 +179,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception q)
             {
-                ClassErreur.Erreur(q.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(q.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -212,7 +212,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception q)
             {
-                ClassErreur.Erreur(q.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(q.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

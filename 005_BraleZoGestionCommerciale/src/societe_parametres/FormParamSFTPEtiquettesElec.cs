@@ -37,7 +37,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
   
         }
@@ -107,11 +107,11 @@ namespace BraleZo.GestionCommerciale.societe_parametres
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }catch(Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " "+603.ToString());
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " "+Program.maj.ToString());
                 return false;
             }finally
             {

@@ -233,7 +233,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             {
                 // The log entry carries the current company name and the code 603, so an error can
                 // be traced back to this loading step.
-                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
     }

@@ -1182,7 +1182,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
                 // Any failure is only logged, with the current company name and the code 603, and
                 // then the method returns normally. Callers therefore cannot tell whether the
                 // settings were fully loaded.
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         #endregion #

@@ -719,13 +719,13 @@ namespace BraleZo.GestionCommerciale.societe_parametres
                 bd.Cmd.Connection.Close();
                 // The label sent with the error report is the current company name followed by
                 // 603.
-                ClassErreur.Erreur(bbe.ToString(), Class_societe._nom_courant + " " + 603.ToString()); return false;
+                ClassErreur.Erreur(bbe.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); return false;
             }
             catch (Exception bbe)
             {
                 // Non-database exceptions land here. These include the FormatException thrown by
                 // the numeric conversions above.
-                ClassErreur.Erreur(bbe.ToString(), Class_societe._nom_courant + " " + 603.ToString()); return false;
+                ClassErreur.Erreur(bbe.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); return false;
             }
             finally
             {

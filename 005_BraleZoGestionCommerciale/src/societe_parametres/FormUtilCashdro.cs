@@ -65,7 +65,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception ex)
             {
-                string NomDeLaResource = Class_societe._nom_courant + " " + 603;
+                string NomDeLaResource = Class_societe._nom_courant + " " + Program.maj;
                 ClassErreur.Erreur(ex.ToString(), NomDeLaResource);
                
             }
@@ -114,7 +114,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception ex)
             {
-                string NomDeLaResource = Class_societe._nom_courant + " " + 603;
+                string NomDeLaResource = Class_societe._nom_courant + " " + Program.maj;
                 ClassErreur.Erreur(ex.ToString(), NomDeLaResource);
              
             }
@@ -167,14 +167,14 @@ namespace BraleZo.GestionCommerciale.societe_parametres
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
 
-                string NomDeLaResource = Class_societe._nom_courant + " " + 603;
+                string NomDeLaResource = Class_societe._nom_courant + " " + Program.maj;
                 ClassErreur.Erreur(dbEx.ToString(), NomDeLaResource);
               
                 return false;
             }
             catch (Exception ex)
             {
-                string NomDeLaResource = Class_societe._nom_courant + " " + 603;
+                string NomDeLaResource = Class_societe._nom_courant + " " + Program.maj;
                 ClassErreur.Erreur(ex.ToString(), NomDeLaResource);
                 return false;
             }
@@ -196,7 +196,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception ex)
             {
-                string NomDeLaResource = Class_societe._nom_courant + " " + 603;
+                string NomDeLaResource = Class_societe._nom_courant + " " + Program.maj;
                 ClassErreur.Erreur(ex.ToString(), NomDeLaResource);
             }
         }
@@ -213,7 +213,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception ex)
             {
-                string NomDeLaResource = Class_societe._nom_courant + " " + 603;
+                string NomDeLaResource = Class_societe._nom_courant + " " + Program.maj;
                 ClassErreur.Erreur(ex.ToString(), NomDeLaResource);
 
             }

@@ -39,7 +39,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),( _nom_courant + " " + 603));
+                ClassErreur.Erreur(ex.ToString(),( _nom_courant + " " + Program.maj));
             }
         }
 
@@ -59,7 +59,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),( _nom_courant + " " + 603));
+                ClassErreur.Erreur(ex.ToString(),( _nom_courant + " " + Program.maj));
             }
         }
         private void Form_choix_agence_Load(object sender, EventArgs e)
@@ -80,7 +80,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),( _nom_courant + " " + 603));
+                ClassErreur.Erreur(ex.ToString(),( _nom_courant + " " + Program.maj));
             }
         }
 
@@ -95,7 +95,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),( _nom_courant + " " + 603));
+                ClassErreur.Erreur(ex.ToString(),( _nom_courant + " " + Program.maj));
             }
         }
 
@@ -107,7 +107,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),( _nom_courant + " " + 603));
+                ClassErreur.Erreur(ex.ToString(),( _nom_courant + " " + Program.maj));
             }
         }
     }

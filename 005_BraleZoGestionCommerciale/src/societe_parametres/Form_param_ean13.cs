@@ -57,7 +57,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -88,7 +88,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             catch (Exception ex)
             {
                 try { bd.Trans.Rollback(); } catch (Exception) { }
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

@@ -728,7 +728,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
             { 
                 // The log context is the current company name followed by a fixed code. The full
                 // exception text goes to ClassErreur.Erreur.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); 
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); 
 
             }
         }

@@ -1120,7 +1120,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
                         // logged with the company name and 603. The form then stays open because
                         // Dispose is skipped.
                         ClassErreur.Erreur(exp.ToString(),
-                            @Class_societe._nom_courant + " " + 603);
+                            @Class_societe._nom_courant + " " + Program.maj);
                     }
                     finally
                     {
@@ -1135,7 +1135,7 @@ namespace BraleZo.GestionCommerciale.societe_parametres
                     // Catches failures raised before the inner block, such as building ClassBD.
                     // Both handlers log under the same 603 tag.
                     ClassErreur.Erreur(exp.ToString(), 
-                        @Class_societe._nom_courant + " " + 603);
+                        @Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }

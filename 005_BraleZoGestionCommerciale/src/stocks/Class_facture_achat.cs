@@ -240,7 +240,7 @@ namespace BraleZo.GestionCommerciale.stocks
             catch (Exception er)
             {
                 _id = -1;
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -430,13 +430,13 @@ namespace BraleZo.GestionCommerciale.stocks
             {
                 bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(s + "\n" + erre.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(s + "\n" + erre.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception er)
             {
             
-                BraleZo.RecupErreur.ClassErreur.Erreur(s + "\n" + er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(s + "\n" + er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 
                 return false;
 
@@ -1353,14 +1353,14 @@ namespace BraleZo.GestionCommerciale.stocks
                     }
                     catch (DbException erre)
                     {
-                        BraleZo.RecupErreur.ClassErreur.Erreur(s + "\n" + erre.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                        BraleZo.RecupErreur.ClassErreur.Erreur(s + "\n" + erre.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                         return false;
                     }
                     catch (Exception er)
                     {
            
                       
-                            BraleZo.RecupErreur.ClassErreur.Erreur(s + "\n" + er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                            BraleZo.RecupErreur.ClassErreur.Erreur(s + "\n" + er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                         
                         return false;
                     }
@@ -1371,7 +1371,7 @@ namespace BraleZo.GestionCommerciale.stocks
             catch (Exception er)
             {
        
-                BraleZo.RecupErreur.ClassErreur.Erreur(s + "\n" + er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(s + "\n" + er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
         
                 return false;
             }
@@ -1473,7 +1473,7 @@ namespace BraleZo.GestionCommerciale.stocks
             catch (Exception er)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
                 return -1;
             }
@@ -1496,7 +1496,7 @@ namespace BraleZo.GestionCommerciale.stocks
             catch (Exception er)
             {
        
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
         
             }
         }
@@ -1578,7 +1578,7 @@ namespace BraleZo.GestionCommerciale.stocks
             catch (Exception erre)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(erre.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(erre.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
             }
             finally { bd.Cmd.Connection.Close(); }
@@ -1644,7 +1644,7 @@ namespace BraleZo.GestionCommerciale.stocks
                 catch (Exception erre)
                 {
 
-                    BraleZo.RecupErreur.ClassErreur.Erreur(erre.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(erre.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
                     return ok;
                 }
@@ -1654,7 +1654,7 @@ namespace BraleZo.GestionCommerciale.stocks
             catch (Exception erre)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(erre.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(erre.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
                 return ok;
             }
@@ -1799,13 +1799,13 @@ namespace BraleZo.GestionCommerciale.stocks
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(erre.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(erre.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return -1;
             }
             catch (Exception er)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return -1;
             }
             finally { bd.Cmd.Connection.Close(); }

@@ -44,7 +44,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ExcCRAZ)
             {
-                ClassErreur.Erreur(ExcCRAZ.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ExcCRAZ.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Valider()
@@ -66,7 +66,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ExcCVal)
             {
-                ClassErreur.Erreur(ExcCVal.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ExcCVal.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Ok_date_ultraButton1_Click(object sender, EventArgs e)

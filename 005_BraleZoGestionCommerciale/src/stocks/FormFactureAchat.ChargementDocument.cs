@@ -460,7 +460,7 @@ namespace BraleZo.GestionCommerciale.stocks
                 CalculTotaux(true);
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 

@@ -418,7 +418,7 @@ namespace BraleZo.GestionCommerciale.stocks
             {
                 // The company name and the code 603 are passed with the full exception text to the
                 // error logger.
-                RecupErreur.ClassErreur.Erreur( ex.ToString(), Class_societe._nom_courant + " " + 603 );
+                RecupErreur.ClassErreur.Erreur( ex.ToString(), Class_societe._nom_courant + " " + Program.maj );
             }
 
         }

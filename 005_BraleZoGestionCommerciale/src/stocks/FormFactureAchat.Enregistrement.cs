@@ -291,7 +291,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 
@@ -341,7 +341,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -390,7 +390,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur("Problème de sauvegarde...\n" + e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("Problème de sauvegarde...\n" + e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -510,7 +510,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }

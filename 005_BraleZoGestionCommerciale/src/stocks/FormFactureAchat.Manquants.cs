@@ -87,11 +87,11 @@ namespace BraleZo.GestionCommerciale.stocks
                             if (bd.Trans != null)
                                 bd.Trans.Rollback();
                             bd.Cmd.Connection.Close();
-                            ClassErreur.Erreur(err.ToString(),Class_societe._nom_courant+ " " + 603);
+                            ClassErreur.Erreur(err.ToString(),Class_societe._nom_courant+ " " + Program.maj);
                         }
                         catch (Exception err)
                         {
-                            ClassErreur.Erreur(err.ToString(),Class_societe._nom_courant+ " v." + 603);
+                            ClassErreur.Erreur(err.ToString(),Class_societe._nom_courant+ " v." + Program.maj);
                         }
                         finally
                         {
@@ -102,7 +102,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant+ " v." + 603);
+                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant+ " v." + Program.maj);
             }
             
         }
@@ -121,7 +121,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant+ " " + 603);
+                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant+ " " + Program.maj);
             }
         }
 
@@ -408,11 +408,11 @@ namespace BraleZo.GestionCommerciale.stocks
                         if (bd.Trans != null)
                             bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
-                        ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant+ " " + 603);
+                        ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant+ " " + Program.maj);
                     }
                     catch (Exception e)
                     {
-                        ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant+ " " + 603);
+                        ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant+ " " + Program.maj);
                     }
                     finally
                     {
@@ -423,7 +423,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant+ " " + 603);
+                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant+ " " + Program.maj);
             }
         }
             /// <summary>
@@ -448,7 +448,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -488,7 +488,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -540,7 +540,7 @@ namespace BraleZo.GestionCommerciale.stocks
                 {
                     if (bd.Trans != null)
                         bd.Trans.Rollback();
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     return;
                 }
                 finally
@@ -556,7 +556,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -53,7 +53,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -215,7 +215,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -243,7 +243,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -272,7 +272,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -314,7 +314,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return (ok);
             }
         }
@@ -511,7 +511,7 @@ namespace BraleZo.GestionCommerciale.stocks
 
                 // Any error while checking blocks the save: the method logs the error and returns
                 // false.
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return (false);
             }
 
@@ -628,11 +628,11 @@ namespace BraleZo.GestionCommerciale.stocks
                                 if (bd.Trans != null)
                                     bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
-                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             }
                             catch (Exception ex)
                             {
-                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                             }
                             finally
                             {
@@ -645,7 +645,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -193,7 +193,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + @" " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + @" " + Program.maj);
             }
             finally
             {
@@ -435,12 +435,12 @@ namespace BraleZo.GestionCommerciale.stocks
                                     if (bd.Trans != null)
                                         bd.Trans.Rollback();
                                     bd.Cmd.Connection.Close();
-                                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + 603);
+                                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + Program.maj);
                                 }
                                 catch (Exception ex)
                                 {
                                     ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " +
-                                                                      603.ToString());
+                                                                      Program.maj.ToString());
                                 }
                                 finally
                                 {
@@ -453,7 +453,7 @@ namespace BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + Program.maj);
             }
         }
 
@@ -496,7 +496,7 @@ namespace BraleZo.GestionCommerciale.stocks
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant +
                                                   @" v." +
-                                                  603);
+                                                  Program.maj);
             }
         }
 
@@ -634,7 +634,7 @@ namespace BraleZo.GestionCommerciale.stocks
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant +
                                                   @" v." +
-                                                  603);
+                                                  Program.maj);
             }
             finally
             {
@@ -665,7 +665,7 @@ namespace BraleZo.GestionCommerciale.stocks
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant
                                                   + @" v." +
-                                                  603);
+                                                  Program.maj);
             }
         }
 
@@ -706,7 +706,7 @@ namespace BraleZo.GestionCommerciale.stocks
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant
                                                   + @" v." +
-                                                  603);
+                                                  Program.maj);
             }
         }
 

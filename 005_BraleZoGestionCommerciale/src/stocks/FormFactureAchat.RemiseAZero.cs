@@ -377,7 +377,7 @@ namespace  BraleZo.GestionCommerciale.stocks
                 {
                     // Code 603 tags errors from this screen. The bug context is empty unless the
                     // failure happened while building the invoice list.
-                    BraleZo.RecupErreur.ClassErreur.Erreur(bug + "\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(bug + "\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 }
                 finally
                 {
@@ -434,7 +434,7 @@ namespace  BraleZo.GestionCommerciale.stocks
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -257,7 +257,7 @@ namespace BraleZo.GestionCommerciale.stocks
             {
                 // Load failures are reported, not rethrown, so the form stays open with whichever
                 // tables were already filled before the failing call.
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -285,7 +285,7 @@ namespace BraleZo.GestionCommerciale.stocks
             {
                 // Errors are reported with the same code as the loading method, so the report
                 // alone does not tell which of the two failed.
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -87,7 +87,7 @@ namespace BraleZo.GestionCommerciale.stocks
                     fac_num_label.Text = "Bon de commande n°" + _bon_id;
                 }
 			} catch (Exception e) {
-				RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
         }
 
@@ -130,7 +130,7 @@ namespace BraleZo.GestionCommerciale.stocks
                     }
                 }
 			} catch (Exception e) {
-				RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
         }
 
@@ -267,9 +267,9 @@ namespace BraleZo.GestionCommerciale.stocks
 					a_payer_label.Text = t.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
 				}
 			} catch (IndexOutOfRangeException ex) {
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			} catch (Exception e) {
-				RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
         }
 
@@ -418,9 +418,9 @@ namespace BraleZo.GestionCommerciale.stocks
 					a_payer_label.Text = t.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
 				}
 			} catch (IndexOutOfRangeException ex) {
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			} catch (Exception e) {
-				RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -438,7 +438,7 @@ namespace BraleZo.GestionCommerciale.stocks
                 // from it has no slot 0.
                 nb_pages = (int)Math.Ceiling((decimal)nb / (decimal)nb_ligne_max);
 			} catch (Exception e) {
-				RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
         }
 
@@ -454,7 +454,7 @@ namespace BraleZo.GestionCommerciale.stocks
 				// counted.
 				nb_pages = (int)Math.Ceiling((decimal)nb / (decimal)nb_ligne_max);
 			} catch (Exception e) {
-				RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -658,7 +658,7 @@ namespace BraleZo.GestionCommerciale.stocks
 				Activate();
 				ActiveControl = toolStrip1;
 			} catch (Exception e) {
-				RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 

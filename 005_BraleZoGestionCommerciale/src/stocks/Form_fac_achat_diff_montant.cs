@@ -90,7 +90,7 @@ namespace BraleZo.GestionCommerciale.stocks {
                     if (dataGridView1.Rows.Count > 0) { dataGridView1[0, 0].Selected = false; }
                 }
              }catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -146,7 +146,7 @@ namespace BraleZo.GestionCommerciale.stocks {
                 // Setting DialogResult on a modal form closes it and returns from ShowDialog.
                 DialogResult = DialogResult.OK;
              } catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -159,7 +159,7 @@ namespace BraleZo.GestionCommerciale.stocks {
        
                     tva_sais_ultraMaskedEdit2.Focus();
                  } catch (Exception ex) {
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }
@@ -171,7 +171,7 @@ namespace BraleZo.GestionCommerciale.stocks {
                 try {
                     tva_sais_ultraMaskedEdit2.Value = Convert.ToDecimal(tva_sais_ultraMaskedEdit2.Text.Replace(".", ","));
                 } catch (Exception ex) {
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     tva_sais_ultraMaskedEdit2.Focus();
                     return;
                 }

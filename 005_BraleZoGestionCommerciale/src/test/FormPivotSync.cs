@@ -105,7 +105,7 @@ namespace BraleZo.GestionCommerciale.test
             {
                 // Every failure in this form is reported the same way, with the full exception
                 // text and the company short name followed by 603.
-                Message.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                Message.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         void ChargerTest()
@@ -205,7 +205,7 @@ left join agence on ag_id=fv_agence
 
             catch (Exception ex)
             {
-                Message.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                Message.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         void Excel()
@@ -238,7 +238,7 @@ left join agence on ag_id=fv_agence
             }
             catch (Exception ex)
             {
-                Message.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                Message.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>

@@ -38,7 +38,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle {
                     date_fin = Convert.ToDateTime(dt0.Rows[0]["cais_fin"]);
                 }
             } catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             
         }
@@ -50,7 +50,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle {
             try {
                 ((UltraButton)sender).Appearance.BackColor = System.Drawing.Color.Yellow;
             } catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -63,7 +63,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle {
                 ((UltraButton)sender).Appearance.BackColor = System.Drawing.Color.Transparent;
             }
             catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -77,7 +77,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle {
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -96,7 +96,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle {
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -113,7 +113,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle {
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

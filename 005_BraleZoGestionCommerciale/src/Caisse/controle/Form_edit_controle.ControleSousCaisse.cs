@@ -144,7 +144,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             {
                 // The error is reported with the company name and code 603. The form keeps
                 // whatever sections were laid out before the failure.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +Program.maj);
             }
         }
 
@@ -186,7 +186,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +Program.maj);
             }
         }
     }

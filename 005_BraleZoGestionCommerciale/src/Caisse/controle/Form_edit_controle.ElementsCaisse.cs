@@ -821,7 +821,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             catch (Exception ex)
             {
                 // The second argument is the current company name followed by the fixed code 603.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }            
         }
     }

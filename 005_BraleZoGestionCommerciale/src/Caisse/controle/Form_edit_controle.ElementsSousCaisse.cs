@@ -463,7 +463,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             {
                 // Any failure is logged with the company name and code 603 and then swallowed. The
                 // grid keeps whatever rows were already added, so it may show a partial summary.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 

@@ -1082,7 +1082,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             {
                 // Every failure in the report is logged with the company name and code 603;
                 // nothing is rethrown and the user gets no message here.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 
             }
 
@@ -1114,7 +1114,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             {
                 // The same error code 603 as printing, so the log does not say which action
                 // failed.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 
             }
         }

@@ -545,7 +545,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             {
                 // Any failure stops the rest of the summary and is reported with code 603. Rows
                 // and labels already filled stay on screen.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

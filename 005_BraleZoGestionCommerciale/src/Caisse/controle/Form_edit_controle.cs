@@ -240,7 +240,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle {
             {
                 // Every construction error is reported under code 603 and swallowed. The form can
                 // still be shown with whatever was filled before the failure.
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -290,7 +290,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle {
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -340,7 +340,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle {
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -466,7 +466,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle {
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -127,7 +127,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception ex)
             {
-               ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(603));
+               ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
             finally
             {
@@ -270,7 +270,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception ex)
             {
-               ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(603));
+               ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 
@@ -310,7 +310,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception ex)
             {
-               ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(603));
+               ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 
@@ -681,7 +681,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception ex)
             {
-               ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(603));
+               ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 
@@ -1055,7 +1055,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(603));
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 
@@ -1118,7 +1118,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception ex)
             {
-              ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(603));
+              ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 
@@ -1252,7 +1252,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(603));
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
             
         }
@@ -1276,7 +1276,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(603));
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
 
         }

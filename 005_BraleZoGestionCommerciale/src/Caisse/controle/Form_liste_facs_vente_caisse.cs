@@ -120,7 +120,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -330,7 +330,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -359,7 +359,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -378,7 +378,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -398,7 +398,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 			}
 			catch (Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 

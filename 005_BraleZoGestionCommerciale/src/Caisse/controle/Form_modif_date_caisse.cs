@@ -39,7 +39,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             catch (Exception e)
             {
                 // Load errors are reported but the dialog still opens with whatever was set.
-                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         bool valider()
@@ -106,12 +106,12 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                     cl_sql.Trans.Rollback();
                 }
                 cl_sql.Cmd.Connection.Close();
-                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (System.Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

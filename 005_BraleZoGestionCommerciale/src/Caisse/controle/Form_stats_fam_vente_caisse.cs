@@ -302,7 +302,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                 // Every handler in this form reports errors through ClassErreur with the company
                 // name and the code 603, then swallows them. In the constructor the form still
                 // opens, partly filled.
-                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -343,7 +343,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception exp)
             {
-                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -365,7 +365,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception exp)
             {
-                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -399,7 +399,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception exp)
             {
-                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -54,7 +54,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -126,7 +126,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             catch (Exception exp)
             {
                 // Any error counts as "do not close", so Raz disposes the form.
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -184,7 +184,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -228,7 +228,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // An error counts as a refusal, so Valider stops.
                 return false;
             }
@@ -249,7 +249,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -398,7 +398,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                 if (cnx.Trans != null)
                     cnx.Trans.Rollback();
                 cnx.Cmd.Connection.Close();
-                ClassErreur.Erreur("ERREUR , ARRETE DE CAISSE ANNULE !\n" + exp.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("ERREUR , ARRETE DE CAISSE ANNULE !\n" + exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
             finally

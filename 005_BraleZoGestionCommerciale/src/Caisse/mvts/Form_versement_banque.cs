@@ -131,7 +131,7 @@ namespace BraleZo.GestionCommerciale.caisse.mvts
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -161,7 +161,7 @@ namespace BraleZo.GestionCommerciale.caisse.mvts
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -184,7 +184,7 @@ namespace BraleZo.GestionCommerciale.caisse.mvts
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -307,7 +307,7 @@ namespace BraleZo.GestionCommerciale.caisse.mvts
             {
                 try { if (bd.Trans != null) bd.Trans.Rollback(); } catch (Exception) { }
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -343,7 +343,7 @@ namespace BraleZo.GestionCommerciale.caisse.mvts
             {
                 try { if (bd.Trans != null) bd.Trans.Rollback(); } catch (Exception) { }
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

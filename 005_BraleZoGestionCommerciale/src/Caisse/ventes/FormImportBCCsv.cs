@@ -81,7 +81,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
 
 			}
 
@@ -118,7 +118,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
 
 			}
 			finally
@@ -182,7 +182,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
 				return false;
 			}
 			finally
@@ -208,7 +208,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 
 			// The columns are entered 1-based, so -1 gives -1 - 1 = -2, which marks the column as
@@ -349,7 +349,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(cLigneError +"\n"+ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(cLigneError +"\n"+ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
 
 			}
 			finally
@@ -409,7 +409,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(cLigne + "\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(cLigne + "\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -466,7 +466,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(cLigne + "\n"+ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(cLigne + "\n"+ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 			finally
 			{

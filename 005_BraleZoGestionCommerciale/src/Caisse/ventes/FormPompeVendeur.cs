@@ -27,7 +27,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                 vendeurTableAdapter.Fill(dataSet1.vendeur);
                 ActiveControl = pompeUltraMaskedEdit1;
             } catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -46,7 +46,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                     vendUltraMaskedEdit1.Focus();
                 }
             } catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -61,7 +61,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                 if (pompe > 0) valider();
                 else pompeUltraMaskedEdit1.Focus();
             } catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -75,7 +75,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                     else vendUltraMaskedEdit1.Focus();
                 }
             } catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -95,7 +95,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                     if (vendeur > 0) valider();
                 }
             } catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -107,7 +107,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                     else pompeUltraMaskedEdit1.Focus();
                 }
             } catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
     }

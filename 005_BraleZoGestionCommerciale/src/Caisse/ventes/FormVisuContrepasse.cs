@@ -41,7 +41,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception g)
             {
-                ClassErreur.Erreur(g.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(g.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -75,7 +75,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception g)
             {
-                ClassErreur.Erreur(g.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(g.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -109,7 +109,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception m)
             {
-                ClassErreur.Erreur(m.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(m.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -134,7 +134,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception z)
             {
-                ClassErreur.Erreur(z.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(z.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -171,7 +171,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception w)
             {
-                ClassErreur.Erreur(w.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(w.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

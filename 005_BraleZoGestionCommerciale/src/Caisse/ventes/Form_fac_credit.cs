@@ -48,7 +48,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Raz()
@@ -125,7 +125,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -153,7 +153,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }        
         private void Annuler()
@@ -164,7 +164,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Client_fidele()
@@ -253,7 +253,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -287,7 +287,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -332,7 +332,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -347,7 +347,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -68,12 +68,12 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             {
                 // Database errors are reported with the company name and code 603. Other errors
                 // use the same code with " v." before it.
-                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Program.maj);
                
             }
             catch (Exception e2)
             {
-                ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                
             }
             finally
@@ -138,12 +138,12 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (DbException e1)
             {
-                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 
             }
             catch (Exception e2)
             {
-                ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 
             }
             finally
@@ -178,7 +178,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception e1)
             {
-                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " v." + 603);               
+                ClassErreur.Erreur(e1.ToString(), Class_societe._nom_courant + " v." + Program.maj);               
             }
 
         }

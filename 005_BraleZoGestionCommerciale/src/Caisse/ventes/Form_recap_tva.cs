@@ -291,7 +291,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             {
                 // Errors are logged with the current company name and the number 603 and are not
                 // shown to the user. The rows added so far stay on screen.
-                RecupErreur.ClassErreur.Erreur(ex.ToString(),ComptaPaye.Class_societe._nom_courant+" "+ 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(),ComptaPaye.Class_societe._nom_courant+" "+ Program.maj);
             }
         }
 
@@ -313,7 +313,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant+" "+ 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant+" "+ Program.maj);
             }
         }
     }

@@ -787,7 +787,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			{
 				var msg = ex.ToString();
 				// Errors are logged and reported rather than thrown to the caller.
-				ClassErreur.Erreur(msg, Class_societe._nom_courant + " " + 603);
+				ClassErreur.Erreur(msg, Class_societe._nom_courant + " " + Program.maj);
 			}
 			finally
 			{

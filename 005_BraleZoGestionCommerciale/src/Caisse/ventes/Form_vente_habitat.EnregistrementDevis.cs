@@ -43,7 +43,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return 0;
             }
         }
@@ -56,7 +56,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         
@@ -88,7 +88,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -108,7 +108,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -127,7 +127,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return nom;
             }
         }
@@ -159,7 +159,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -701,7 +701,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // Rollback undoes every insert, update and delete of this save as a single unit.
                 // The finally block closes the connection again, which is harmless once it is
                 // already closed.
@@ -738,7 +738,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -774,7 +774,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception cr)
             {
-                ClassErreur.Erreur(cr.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(cr.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

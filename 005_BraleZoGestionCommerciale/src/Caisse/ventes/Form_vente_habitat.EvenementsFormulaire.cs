@@ -115,7 +115,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ee)
 			{
-				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 			finally
 			{
@@ -134,7 +134,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ee)
 			{
-				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 		/// <summary>
@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ee)
 			{
-				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 		/// <summary>
@@ -198,11 +198,11 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 							// logged, with the connection closed in finally.
 							_bdd.Trans.Rollback();
 							_bdd.Cmd.Connection.Close();
-							BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+							BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 						}
 						catch (Exception ex)
 						{
-							ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+							ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 						}
 						finally
 						{
@@ -213,7 +213,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ee)
 			{
-				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 		/// <summary>
@@ -258,7 +258,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ee)
 			{
-				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 				// On any error the check returns true, so the save is not blocked by a failed
 				// count.
 				return true;
@@ -290,7 +290,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ee)
 			{
-				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}		
 		/// <summary>
@@ -336,7 +336,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ee)
 			{
-				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 		private void Form_vente_vetement_KeyDown(object sender, KeyEventArgs e)
@@ -457,7 +457,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ee)
 			{
-				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 		private void UltraTabControl1_SelectedTabChanging(object sender, SelectedTabChangingEventArgs e)
@@ -473,7 +473,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ee)
 			{
-				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 		private void vente_ultraGrid_DoubleClickCell(object sender, Infragistics.Win.UltraWinGrid.DoubleClickCellEventArgs e)
@@ -487,7 +487,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ee)
 			{
-				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 		private void Compte_soc_toolStripButton1_Click_1(object sender, EventArgs e)
@@ -521,7 +521,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch (Exception ee)
 			{
-				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+				ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 		private void Bl_button1_Click(object sender, EventArgs e)

@@ -70,7 +70,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                     }
                 }
             } catch(Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Lancer_offre(string lib, int offre_id, int charge) {
@@ -106,7 +106,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                     }
                 }
             } catch(Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void AccompteRèglementClient() {
@@ -116,7 +116,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                     frm.MdiParent = MdiParent;
                 frm.Show();
             } catch(Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void ChercherArt() {
@@ -235,7 +235,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                 vente_ultraGrid.Focus();
                 vente_ultraGrid.PerformAction(UltraGridAction.EnterEditMode);
             } catch(Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void RemplirCellules(ClassArticle artu) {
@@ -297,7 +297,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                     }
                 }
             } catch(Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         decimal Calcul_prix_art(int art) {
@@ -360,7 +360,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                 #endregion
                 return prix;
             } catch(Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 // On any failure the price falls back to 0, so the line would be priced at zero
                 // rather than the sale stopping.
                 return 0;
@@ -376,7 +376,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes {
                 // multiplying by 1.021/1.085 once.
                 return Math.Round(Math.Round(ttc85 / 1.085m, 2, MidpointRounding.AwayFromZero) * 1.021m, 2, MidpointRounding.AwayFromZero);
             } catch(Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return 0;
             }
         }

@@ -68,7 +68,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception s)
             {
-                ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }

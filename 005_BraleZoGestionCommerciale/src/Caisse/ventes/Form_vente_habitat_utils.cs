@@ -42,7 +42,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -57,7 +57,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -140,7 +140,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     }
                     catch (Exception e)
                     {
-                        ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                        ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
 
                     foreach (UltraGridRow row in vente_ultraGrid.Rows)
@@ -153,7 +153,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -255,7 +255,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -306,7 +306,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -380,7 +380,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -444,7 +444,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -516,7 +516,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }
@@ -578,7 +578,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -598,7 +598,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -663,7 +663,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur("pb ligne : " + vente_ultraGrid.ActiveRow.Index.ToString() + "\n" + error.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur("pb ligne : " + vente_ultraGrid.ActiveRow.Index.ToString() + "\n" + error.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {

@@ -318,7 +318,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 }
             catch (Exception e)
                 {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             finally { chargeBon = false; }
             }
@@ -351,7 +351,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 }
             catch (Exception e)
                 {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                 }
             }
@@ -689,7 +689,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 {
                 // Any failure before commit rolls back everything written in this call, header,
                 // label and lines together.
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 if (cn.Cmd.Connection.State == ConnectionState.Open)
                     {
                     cn.Trans.Rollback();

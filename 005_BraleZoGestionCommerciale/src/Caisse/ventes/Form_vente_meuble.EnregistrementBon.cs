@@ -262,7 +262,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception es)
             {
-                ClassErreur.Erreur(es.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(es.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // On any failure the whole voucher is rolled back, including the header, label and
                 // lines.
                 bd.Trans.Rollback();
@@ -288,7 +288,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception es)
             {
-                ClassErreur.Erreur(es.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(es.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -308,7 +308,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -396,7 +396,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -460,14 +460,14 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 }
                 catch (IOException es)
                 {
-                    ClassErreur.Erreur(es.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(es.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     // After an I/O error the display port is dropped, so later calls skip the
                     // display until it is set again.
                     Class_params.port_affich = null;
                 }
                 catch (Exception e)
                 {
-                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }
@@ -503,7 +503,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     }
                     catch (Exception es)
                     {
-                        ClassErreur.Erreur("La quantité renseigné doit être un nombre entier ! \n"+es.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur("La quantité renseigné doit être un nombre entier ! \n"+es.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
 
 
@@ -513,7 +513,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return n_retour;
             }
             finally
@@ -556,7 +556,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -572,7 +572,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -750,13 +750,13 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (FormatException es)
             {
-                ClassErreur.Erreur(es.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(es.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 MessageBox.Show("Il faut entrer un nombre !");
                 vente_ultraGrid.PerformAction(UltraGridAction.EnterEditMode);
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion

@@ -29,7 +29,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Date_liv_ultraDateTimeEditor1_KeyDown(object sender, KeyEventArgs e)
@@ -47,7 +47,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Rem_ultraTextEditor1_KeyDown(object sender, KeyEventArgs e)
@@ -61,7 +61,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Regl_ultraButton1_Click(object sender, EventArgs e)
@@ -72,7 +72,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -84,7 +84,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -114,7 +114,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -151,7 +151,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -208,7 +208,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Ajouter_regl()
@@ -349,7 +349,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -389,7 +389,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -410,7 +410,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Passer_valid()
@@ -423,7 +423,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Mode_comboBox1_KeyDown(object sender, KeyEventArgs e)
@@ -437,7 +437,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Mt_ultraMaskedEdit1_KeyDown(object sender, KeyEventArgs e)
@@ -451,7 +451,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Ajout_ultraButton1_Click(object sender, EventArgs e)
@@ -485,7 +485,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Regl_valid_ultraButton1_Click(object sender, EventArgs e)
@@ -543,7 +543,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -572,7 +572,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + 603);
+                Erreur.ClassErreur.Erreur(ex.ToString(), Soc.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -305,7 +305,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     {
                       bd.Trans.Rollback();
                       bd.Cmd.Connection.Close();
-                      ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                      ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
                   }
                   // The invoice lines reuse the one command. @efv_ref and @efv_fac are added once
@@ -364,7 +364,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
           }
           catch (Exception ex)
           {
-            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
           }
           finally
           {
@@ -390,7 +390,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
       }
       catch (Exception ex)
       {
-        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
       }
     }
 
@@ -432,7 +432,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
       }
       catch (Exception ex)
       {
-        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
       }
       finally
       {
@@ -462,7 +462,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
       }
       catch (Exception ex)
       {
-        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
       }
     }
   }

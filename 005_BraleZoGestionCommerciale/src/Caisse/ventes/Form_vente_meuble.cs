@@ -436,7 +436,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 // Errors are logged with the company name and code 603 and then swallowed, so a
                 // missing grid column here leaves visibility partly applied.
                 BraleZo.RecupErreur.ClassErreur.Erreur(ee.ToString(),
-                    BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -550,7 +550,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             catch (Exception ee)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ee.ToString(),
-                    BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -579,7 +579,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             catch (Exception ee)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ee.ToString(),
-                    BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -149,7 +149,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception excpt)
             {
-                ClassErreur.Erreur(excpt.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(excpt.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -211,7 +211,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception excpt)
             {
-                ClassErreur.Erreur(excpt.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(excpt.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -231,7 +231,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception excpt)
             {
-                ClassErreur.Erreur(excpt.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(excpt.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -336,7 +336,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception excpt)
             {
-                ClassErreur.Erreur(excpt.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(excpt.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -34,7 +34,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603);
+                ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj);
             }
         }
 
@@ -99,12 +99,12 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 								{
 									ClassBD1.Trans.Rollback();
 									ClassBD1.Cmd.Connection.Close();
-                                    ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                                    ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
 								}
 								catch(Exception ex1)
 								{
-                                    ClassErreur.Erreur(ex1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                                    ClassErreur.Erreur(ex1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 								}
 								finally
 								{
@@ -121,7 +121,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch(Exception ex2)
 			{
-                ClassErreur.Erreur("Opération changement de mode de reglement annulée!\n" + ex2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("Opération changement de mode de reglement annulée!\n" + ex2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 		private void ImprimReçu()
@@ -150,7 +150,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch(Exception ex)
 			{
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603.ToString());
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 		private void Imprimer()
@@ -178,7 +178,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch(Exception ex)
 			{
-				 ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603.ToString());
+				 ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 
 		}
@@ -198,7 +198,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch(Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603.ToString());
+				ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 		private void Form_visu_regl_Load(object sender, EventArgs e)
@@ -232,7 +232,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			catch(Exception ex)
 			{
-				ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603.ToString());
+				ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 

@@ -101,7 +101,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -145,7 +145,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             ActiveControl = toolStrip1;
             }
              catch (Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
              }
         }
 
@@ -180,7 +180,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             ActiveControl = toolStrip1;
             }
              catch (Exception ex){
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
              }
         }
 

@@ -60,7 +60,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ee)
             {
-                RecupErreur.ClassErreur.Erreur(ee.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ee.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void valider()
@@ -82,7 +82,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ee)
             {
-                RecupErreur.ClassErreur.Erreur(ee.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ee.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -137,7 +137,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ee)
             {
-                RecupErreur.ClassErreur.Erreur(ee.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ee.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -391,7 +391,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ee)
             {
-                RecupErreur.ClassErreur.Erreur(ee.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ee.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -427,7 +427,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ee)
             {
-                RecupErreur.ClassErreur.Erreur(ee.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ee.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -441,7 +441,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ee)
             {
-                RecupErreur.ClassErreur.Erreur(ee.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ee.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void valid_ultraButton1_Click(object sender, EventArgs e)

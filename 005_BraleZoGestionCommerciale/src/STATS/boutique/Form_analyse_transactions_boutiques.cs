@@ -35,7 +35,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
 
             catch (Exception e)
-            { RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603); }
+            { RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj); }
 
         }
 
@@ -274,7 +274,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 
                 }
     catch (Exception e)
-    { RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603); }
+    { RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj); }
             finally
             {
                 // The connection is closed even when a query fails.
@@ -296,7 +296,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 
             }
             catch (Exception e)
-            { RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603); }
+            { RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         private void valid_ultraButton1_Click(object sender, EventArgs e)
@@ -327,7 +327,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 
             }
             catch (Exception ed)
-            { RecupErreur.ClassErreur.Erreur(ed.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603); }
+            { RecupErreur.ClassErreur.Erreur(ed.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         private void deb_ultraDateTimeEditor1_KeyDown(object sender, KeyEventArgs e)
@@ -341,7 +341,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 }
             }
             catch (Exception er)
-            { RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603); }
+            { RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         private void Form_analyse_transactions_boutiques_Load(object sender, EventArgs e)

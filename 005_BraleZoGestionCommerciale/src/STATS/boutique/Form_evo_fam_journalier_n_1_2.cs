@@ -54,7 +54,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" v."+603);
+                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" v."+Program.maj);
             }
         }
 
@@ -121,7 +121,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" v."+603);
+                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" v."+Program.maj);
             }
         }
 
@@ -484,7 +484,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" v."+603);
+                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" v."+Program.maj);
             }
         }
 
@@ -514,7 +514,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" v."+603);
+                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" v."+Program.maj);
             }
 
         }
@@ -534,7 +534,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" v."+603);
+                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" v."+Program.maj);
             }
         }
 
@@ -561,7 +561,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" v."+603);
+                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" v."+Program.maj);
             }
         }
 
@@ -588,7 +588,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" v."+603);
+                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" v."+Program.maj);
             }
         }
 

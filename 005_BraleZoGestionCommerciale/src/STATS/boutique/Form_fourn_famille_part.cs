@@ -33,7 +33,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -59,7 +59,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -93,7 +93,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         
@@ -116,7 +116,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -135,7 +135,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -156,7 +156,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -170,7 +170,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -186,7 +186,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             {charger_donnees();}
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -247,7 +247,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }

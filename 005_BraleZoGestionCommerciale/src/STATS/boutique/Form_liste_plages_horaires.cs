@@ -54,7 +54,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -122,12 +122,12 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 if (classBd.Trans != null)
                     classBd.Trans.Rollback();
                 classBd.Cmd.Connection.Close();
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 return false;
             }
             finally

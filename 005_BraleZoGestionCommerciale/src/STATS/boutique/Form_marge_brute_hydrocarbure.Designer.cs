@@ -28,7 +28,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -46,7 +46,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -112,7 +112,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -147,7 +147,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -165,7 +165,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -191,7 +191,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception g)
             {
-                ClassErreur.Erreur(g.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(g.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -211,7 +211,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception g)
             {
-                ClassErreur.Erreur(g.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(g.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -233,7 +233,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception g)
             {
-                ClassErreur.Erreur(g.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(g.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -249,7 +249,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception g)
             {
-                ClassErreur.Erreur(g.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(g.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
     }

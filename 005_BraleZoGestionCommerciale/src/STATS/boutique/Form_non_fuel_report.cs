@@ -38,7 +38,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception by)
             {
-                ClassErreur.Erreur(by.ToString(), Class_societe._nom_courant + " " + "" + 603);
+                ClassErreur.Erreur(by.ToString(), Class_societe._nom_courant + " " + "" + Program.maj);
             }
         }
         private void charger_tableau()
@@ -153,7 +153,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
            }
             catch (Exception by)
             {
-                ClassErreur.Erreur(by.ToString(), Class_societe._nom_courant + " " + "" + 603);
+                ClassErreur.Erreur(by.ToString(), Class_societe._nom_courant + " " + "" + Program.maj);
             }
         }
         private void Imprimer()
@@ -177,7 +177,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception by)
             {
-                ClassErreur.Erreur(by.ToString(), Class_societe._nom_courant + " " + "" + 603);
+                ClassErreur.Erreur(by.ToString(), Class_societe._nom_courant + " " + "" + Program.maj);
             }
         }
         private void Excel()
@@ -196,7 +196,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception by)
             {
-                ClassErreur.Erreur(by.ToString(), Class_societe._nom_courant + " " + "" + 603);
+                ClassErreur.Erreur(by.ToString(), Class_societe._nom_courant + " " + "" + Program.maj);
             }
         }
 

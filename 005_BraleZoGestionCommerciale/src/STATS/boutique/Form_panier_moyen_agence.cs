@@ -89,7 +89,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch(Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(),ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(),ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -351,7 +351,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch(Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(),ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(),ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -394,7 +394,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch(Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(),ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(),ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -416,7 +416,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch(Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(),ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(),ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -451,7 +451,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch(Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(),ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(),ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

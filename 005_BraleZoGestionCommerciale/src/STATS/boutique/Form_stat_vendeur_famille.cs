@@ -63,7 +63,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Imprimer()
@@ -187,7 +187,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Excel()
@@ -204,7 +204,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void valid_ultraButton1_Click(object sender, EventArgs e)
@@ -241,7 +241,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Deb_ultraDateTimeEditor2_KeyDown(object sender, KeyEventArgs e)
@@ -257,7 +257,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Deb_ultraDateTimeEditor2_Enter(object sender, EventArgs e)

@@ -43,7 +43,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
 
@@ -205,7 +205,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -257,7 +257,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
 
@@ -279,7 +279,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 			catch (Exception ex)
 			{
 
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
         #endregion
@@ -309,7 +309,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 			}
 			catch (Exception ex)
 			{
-				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+				RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 			}
 		}
 
@@ -350,7 +350,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
 
         }
@@ -378,7 +378,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         #endregion

@@ -63,7 +63,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             catch (Exception ex)
             {
                 // 603 is sent together with the company name as context for the error log.
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -101,7 +101,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -186,7 +186,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -879,7 +879,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             catch (Exception ex)
             {
                 // The message starts with the last column key that was written.
-                RecupErreur.ClassErreur.Erreur(str + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(str + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1509,7 +1509,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -1551,7 +1551,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1583,7 +1583,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Excel()
@@ -1604,7 +1604,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void impr_toolStripButton1_Click(object sender, EventArgs e)
@@ -1640,7 +1640,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1684,7 +1684,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             catch (Exception ex)
             {
 
-               RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+               RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

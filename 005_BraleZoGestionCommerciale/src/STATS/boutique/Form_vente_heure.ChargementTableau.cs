@@ -976,7 +976,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 // Any failure in loading, querying or filling the grid is reported through
                 // ClassErreur with the current company name and the code 603, and the grid is left
                 // as far as it got.
-                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+603);
+                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj);
             }
         }
 

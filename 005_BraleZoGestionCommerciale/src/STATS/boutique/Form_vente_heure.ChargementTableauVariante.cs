@@ -1351,7 +1351,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             {
                 // Any failure while querying or building the grid is passed to the error handler,
                 // together with the current company name and the code 603.
-                BraleZo.RecupErreur.ClassErreur.Erreur(error.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(error.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
 

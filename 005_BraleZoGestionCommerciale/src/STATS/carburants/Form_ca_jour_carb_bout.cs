@@ -197,7 +197,7 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void ImprimerGrille()
@@ -231,7 +231,7 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Excel()
@@ -251,7 +251,7 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -30,7 +30,7 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         /// <summary>
@@ -943,7 +943,7 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         private void Imprimer()
@@ -978,7 +978,7 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -998,7 +998,7 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -1023,7 +1023,7 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
 
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -1050,7 +1050,7 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

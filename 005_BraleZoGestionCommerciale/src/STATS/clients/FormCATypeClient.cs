@@ -49,7 +49,7 @@ namespace BraleZo.GestionCommerciale.STATS.clients
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -276,7 +276,7 @@ namespace BraleZo.GestionCommerciale.STATS.clients
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -312,7 +312,7 @@ namespace BraleZo.GestionCommerciale.STATS.clients
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -337,7 +337,7 @@ namespace BraleZo.GestionCommerciale.STATS.clients
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -357,7 +357,7 @@ namespace BraleZo.GestionCommerciale.STATS.clients
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -392,7 +392,7 @@ namespace BraleZo.GestionCommerciale.STATS.clients
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -436,7 +436,7 @@ namespace BraleZo.GestionCommerciale.STATS.clients
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

@@ -41,7 +41,7 @@ namespace BraleZo.GestionCommerciale.STATS.vetements
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -78,7 +78,7 @@ namespace BraleZo.GestionCommerciale.STATS.vetements
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -101,7 +101,7 @@ namespace BraleZo.GestionCommerciale.STATS.vetements
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -149,7 +149,7 @@ namespace BraleZo.GestionCommerciale.STATS.vetements
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
     }

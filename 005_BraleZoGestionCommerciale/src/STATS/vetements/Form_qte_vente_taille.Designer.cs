@@ -90,7 +90,7 @@ public class Form_qte_vente_taille : Form
 		}
 		catch (Exception ex)
 		{
-			ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+			ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 		}
 	}
 
@@ -109,7 +109,7 @@ public class Form_qte_vente_taille : Form
 		}
 		catch (Exception ex)
 		{
-			ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+			ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 		}
 	}
 
@@ -138,7 +138,7 @@ public class Form_qte_vente_taille : Form
 		}
 		catch (Exception ex)
 		{
-			ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+			ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 		}
 	}
 
@@ -156,7 +156,7 @@ public class Form_qte_vente_taille : Form
 		}
 		catch (Exception ex)
 		{
-			ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+			ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 		}
 	}
 
@@ -198,7 +198,7 @@ public class Form_qte_vente_taille : Form
 		}
 		catch (Exception ex)
 		{
-			ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+			ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 		}
 	}
 

@@ -128,7 +128,7 @@ namespace BraleZo.GestionCommerciale.clients.boncommande
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(SQLChaine + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(SQLChaine + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -149,7 +149,7 @@ namespace BraleZo.GestionCommerciale.clients.boncommande
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(texte + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(texte + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 // On any failure the input is returned unchanged, so a load never stops on one bad
                 // name.
                 return texte;
@@ -409,12 +409,12 @@ namespace BraleZo.GestionCommerciale.clients.boncommande
 
                 Bd.Cmd.Connection.Close();
                 // pour les erreurs de base de données
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -450,7 +450,7 @@ namespace BraleZo.GestionCommerciale.clients.boncommande
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -472,7 +472,7 @@ namespace BraleZo.GestionCommerciale.clients.boncommande
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -488,7 +488,7 @@ namespace BraleZo.GestionCommerciale.clients.boncommande
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -515,7 +515,7 @@ namespace BraleZo.GestionCommerciale.clients.boncommande
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

@@ -68,7 +68,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             catch (Exception ex)
             {
                 this.Cursor = Cursors.Default;
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -77,7 +77,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -144,7 +144,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             List<MontantTtcTaux> montants = new List<MontantTtcTaux>(parTaux.Values);
             montants.Sort(MontantTtcTaux.CompareTaux);
             string signature = BraleZo.Norme.FONCTIONS.ClassFonctions.SignFacture(montants, ttc, date.Date, num, BraleZo.ComptaPaye.Class_agence.ag_id, Class_params.num_poste,
-                Class_societe._raison_sociale, Class_societe._cpost, Class_societe._numeroTVA, signPrec, Class_societe._nom_courant + " " + 603);
+                Class_societe._raison_sociale, Class_societe._cpost, Class_societe._numeroTVA, signPrec, Class_societe._nom_courant + " " + Program.maj);
 
             bd.AjouterParam("@fcp_id", id);
             bd.AjouterParam("@fcp_date", date.Date);

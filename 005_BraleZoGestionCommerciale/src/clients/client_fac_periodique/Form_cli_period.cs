@@ -48,7 +48,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             catch (Exception ex)
             {
                 try { bd.Trans.Rollback(); } catch (Exception) { }
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

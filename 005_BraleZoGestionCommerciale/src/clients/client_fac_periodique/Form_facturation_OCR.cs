@@ -39,7 +39,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             Charger();
         }
@@ -73,7 +73,7 @@ namespace BraleZo.GestionCommerciale.clients.client_fac_periodique
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

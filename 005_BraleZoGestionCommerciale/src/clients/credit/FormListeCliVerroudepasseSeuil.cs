@@ -85,7 +85,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Imprimer()
@@ -124,7 +124,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Excel()
@@ -145,7 +145,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -176,7 +176,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

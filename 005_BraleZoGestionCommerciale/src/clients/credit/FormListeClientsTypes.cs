@@ -33,7 +33,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), soc._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), soc._nom_courant + " " + Program.maj.ToString());
             }
            
         }
@@ -51,7 +51,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), soc._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), soc._nom_courant + " " + Program.maj.ToString());
             }
           
         }
@@ -63,7 +63,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), soc._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), soc._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -149,12 +149,12 @@ namespace BraleZo.GestionCommerciale.clients.credit
             {
                 if (cls.Trans != null) cls.Trans.Rollback();
                 cls.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -191,7 +191,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception e)
             {
-                s.Erreur(e.ToString(), soc._nom_courant + " " + 603.ToString());
+                s.Erreur(e.ToString(), soc._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Excel()
@@ -210,7 +210,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception e)
             {
-                s.Erreur(e.ToString(), soc._nom_courant + " " + 603.ToString());
+                s.Erreur(e.ToString(), soc._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -249,7 +249,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         //----------------------
@@ -279,7 +279,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception ex)
             {
-               BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+               BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -293,7 +293,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -338,7 +338,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

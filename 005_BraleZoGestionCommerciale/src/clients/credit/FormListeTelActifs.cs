@@ -49,7 +49,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -69,7 +69,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -84,7 +84,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -109,7 +109,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

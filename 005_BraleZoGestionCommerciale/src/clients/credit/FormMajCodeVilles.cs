@@ -26,7 +26,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
 			}
 			catch (System.Exception excep)
 			{
-				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
 			}
 		}
 		
@@ -93,12 +93,12 @@ namespace BraleZo.GestionCommerciale.clients.credit
 					bd_maj.Trans.Rollback();
 				}
 				bd_maj.Cmd.Connection.Close();
-				ClassErreur.Erreur(exSQL.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+				ClassErreur.Erreur(exSQL.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
 				return false;
 			}
 			catch (System.Exception excep)
 			{
-				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
 				return false;
 			}
 			finally
@@ -132,7 +132,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
 			}
 			catch (System.Exception excep)
 			{
-				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
 			}		
 		}
 		
@@ -151,7 +151,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
 			}
 			catch (System.Exception excep)
 			{
-				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
 			}
 		}
 		
@@ -164,7 +164,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
 			}
 			catch (System.Exception excep)
 			{
-				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
 			}		
 		}
 
@@ -190,7 +190,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
 			}
 			catch (System.Exception excep)
 			{
-				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
 			}
 		}
 
@@ -218,7 +218,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
 			}
 			catch (System.Exception excep)
 			{
-				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
 			}
 		}
 		void ultraGrid_AfterCellActivate(object sender, EventArgs e)
@@ -238,7 +238,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
 			}
 			catch (System.Exception excep)
 			{
-				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+				ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
 			}
 		}
 

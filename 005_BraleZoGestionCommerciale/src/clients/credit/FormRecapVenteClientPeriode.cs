@@ -103,7 +103,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 }
             }
             catch (Exception erreur)
-            { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Charger()
@@ -216,7 +216,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 }
             }
             catch (Exception erreur)
-            { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>
@@ -397,7 +397,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -420,7 +420,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 }
             }
             catch (Exception erreur)
-            { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>
@@ -452,7 +452,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -473,7 +473,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -486,7 +486,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -518,7 +518,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -568,7 +568,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

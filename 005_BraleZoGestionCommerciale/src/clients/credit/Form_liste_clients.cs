@@ -33,7 +33,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
 
                 init = false;
             }
-            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>
@@ -174,9 +174,9 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 // A database error rolls back every update made so far in this save.
                 if (BD.Trans != null) BD.Trans.Rollback();
                 BD.Cmd.Connection.Close();
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
-            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603); }
+            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
             finally { BD.Cmd.Connection.Close(); }
         }
 
@@ -209,7 +209,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     }
                 }
             }
-            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603); }
+            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         private void Excel()
@@ -226,7 +226,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     this.ultraGridExcelExporter1.Export(this.ultraGrid, this.saveFileDialog1.FileName);
                 }
             }
-            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603); }
+            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
 
 
@@ -240,7 +240,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 STATS.Form_affichage_colonnes f = new STATS.Form_affichage_colonnes(this.ultraGrid);
                 f.ShowDialog();
             }
-            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 
@@ -277,7 +277,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
 
                 }
             }
-            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603); }
+            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
 
 
@@ -311,7 +311,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     e.Cell.Row.Cells["modif"].Value = "O";
                 }
             }
-            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603); }
+            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         private void ultraGrid_AfterRowUpdate(object sender, RowEventArgs e)
@@ -343,7 +343,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
 
                 }
             }
-            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603); }
+            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         private void ultraGrid_KeyDown(object sender, KeyEventArgs e)
@@ -356,7 +356,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     SendKeys.Send("{TAB}");
                 }
             }
-            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603); }
+            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         private void ultraGrid_BeforeExitEditMode(object sender, BeforeExitEditModeEventArgs e)
@@ -375,7 +375,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
 
     
             }
-            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603); }
+            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
 
         }
 

@@ -58,7 +58,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -187,7 +187,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -206,7 +206,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -232,7 +232,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -249,7 +249,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -262,7 +262,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -284,7 +284,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -309,7 +309,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -382,7 +382,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception exception1)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

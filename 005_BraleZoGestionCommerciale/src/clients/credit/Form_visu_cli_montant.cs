@@ -39,7 +39,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), _nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), _nom_courant + " v." + Program.maj);
             }
         }
         private void Charger()
@@ -107,7 +107,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), _nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), _nom_courant + " v." + Program.maj);
             }
         }
         private void Imprimer()
@@ -137,7 +137,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), _nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), _nom_courant + " v." + Program.maj);
             }
 
         }
@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), _nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), _nom_courant + " v." + Program.maj);
             }
         }
 
@@ -182,7 +182,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), _nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), _nom_courant + " v." + Program.maj);
             }
         }
 
@@ -210,7 +210,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), _nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), _nom_courant + " v." + Program.maj);
             }
         }
 

@@ -44,7 +44,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -105,7 +105,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -135,7 +135,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -154,7 +154,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -169,7 +169,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -197,7 +197,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -220,7 +220,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -253,7 +253,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -266,7 +266,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

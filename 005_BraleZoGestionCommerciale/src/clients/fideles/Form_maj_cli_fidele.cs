@@ -81,7 +81,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception i)
             {
-                ClassErreur.Erreur(i.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(i.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     
@@ -247,13 +247,13 @@ namespace BraleZo.GestionCommerciale.clients.fideles
                     bd.Trans.Rollback();
                 }
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception r)
             {
                 _pers = pers_initial;
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -282,7 +282,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
             }
             catch (Exception r)
             {
-                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(r.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -100,7 +100,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             return sb.ToString();
         }
@@ -135,7 +135,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -258,13 +258,13 @@ MessageBoxButtons.YesNo) == DialogResult.Yes)
                         bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                        
-                        ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                     }
                     catch (Exception ex)
                     {
                         if (new1) _res_id = 0;
 
-                        ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
                     }
                     finally
@@ -279,7 +279,7 @@ MessageBoxButtons.YesNo) == DialogResult.Yes)
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -675,11 +675,11 @@ MessageBoxButtons.YesNo) == DialogResult.Yes)
                     if (bd.Trans != null)
                         bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
-                    ClassErreur.Erreur("Validation échouée ! Il faut recommencer\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur("Validation échouée ! Il faut recommencer\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 }
                 catch (Exception ex)
                 {
-                    ClassErreur.Erreur("Validation échouée ! Il faut recommencer\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                    ClassErreur.Erreur("Validation échouée ! Il faut recommencer\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
                 }
                 finally
                 {
@@ -688,7 +688,7 @@ MessageBoxButtons.YesNo) == DialogResult.Yes)
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur("Validation échouée ! Il faut recommencer\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("Validation échouée ! Il faut recommencer\n" + ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }

@@ -68,7 +68,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
                 }
                 catch (Exception ff)
                 {
-                    BraleZo.RecupErreur.ClassErreur.Erreur("pb ligne : " + vente_ultraGrid.ActiveRow.Index.ToString() + "\n" + ff.ToString(), (Class_societe._nom_courant + " " + 603));
+                    BraleZo.RecupErreur.ClassErreur.Erreur("pb ligne : " + vente_ultraGrid.ActiveRow.Index.ToString() + "\n" + ff.ToString(), (Class_societe._nom_courant + " " + Program.maj));
                 }
                 finally { _calc_rem = true; }
             }
@@ -108,7 +108,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
         private void Form_fiche_reservation_Load(object sender, System.EventArgs e)
@@ -138,7 +138,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 
@@ -174,7 +174,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 
@@ -188,7 +188,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 
@@ -317,13 +317,13 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (FormatException ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
                 MessageBox.Show("Il faut entrer un nombre !");
                 this.vente_ultraGrid.PerformAction(UltraGridAction.EnterEditMode);
             }
             catch (Exception ff)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ff.ToString(), (Class_societe._nom_courant + " " + 603));
+                BraleZo.RecupErreur.ClassErreur.Erreur(ff.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 
@@ -401,7 +401,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ff)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ff.ToString(), (Class_societe._nom_courant + " " + 603));
+                BraleZo.RecupErreur.ClassErreur.Erreur(ff.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 
@@ -413,7 +413,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 
@@ -435,7 +435,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 
@@ -450,7 +450,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 
@@ -485,7 +485,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 
@@ -523,7 +523,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 
@@ -540,7 +540,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + 603));
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), (Class_societe._nom_courant + " " + Program.maj));
             }
         }
 

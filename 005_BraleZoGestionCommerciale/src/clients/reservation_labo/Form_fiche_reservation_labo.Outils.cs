@@ -68,7 +68,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch ( Exception ex )
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+603);
+                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+Program.maj);
             }
         }
         /// <summary>
@@ -86,7 +86,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch ( Exception ex )
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+603);
+                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+Program.maj);
             }
         }
         /// <summary>
@@ -113,7 +113,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch ( Exception ex )
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+603);
+                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+Program.maj);
             }
 
         }
@@ -165,7 +165,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch ( Exception ex )
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+603);
+                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+Program.maj);
                 return false;
             }
         }
@@ -226,11 +226,11 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
                         // left uncommitted, and the connection is closed in finally.
                         bd.Trans.Rollback( ) ;
                         bd.Cmd.Connection.Close( ) ;
-                        BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+603);
+                        BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+Program.maj);
                     }
                     catch ( Exception ex )
                     {
-                        BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+603);
+                        BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+Program.maj);
                     }
                     finally
                     {
@@ -242,7 +242,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch ( Exception ex )
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+603);
+                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+Program.maj);
             }
         }
         /// <summary>
@@ -275,7 +275,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch ( Exception ex )
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+603);
+                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+Program.maj);
             }
         }
         /// <summary>
@@ -308,7 +308,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch ( Exception ex )
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+603);
+                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+Program.maj);
             }
         }
         private void Descr_Disposed( object sender , EventArgs e )
@@ -337,7 +337,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch ( Exception ex )
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+603); ;
+                BraleZo.RecupErreur.ClassErreur.Erreur( ex.ToString() , Class_societe._nom_courant+" "+Program.maj); ;
             }
         }
         #endregion

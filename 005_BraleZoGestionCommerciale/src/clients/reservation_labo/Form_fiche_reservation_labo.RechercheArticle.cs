@@ -279,7 +279,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
                 {
                     // Any failure during the lookup is reported with code 603 and the form's name.
                     // The row may be left partly filled.
-                    ClassErreur.Erreur(ex3.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(ex3.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }
@@ -296,7 +296,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -175,7 +175,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception ex_Raz)
             {
-                ClassErreur.Erreur(ex_Raz.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex_Raz.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -257,7 +257,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
 
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -273,7 +273,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -558,7 +558,7 @@ namespace BraleZo.GestionCommerciale.clients.reservation_labo
                 {
                     ClassFonctions.ImprimanteNonDisponible(msg, err);
                 }
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {

@@ -64,7 +64,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                 BDReq.DataAdapter.SelectCommand = BDReq.Cmd;
                 BDReq.DataAdapter.Fill(dtJournal);
             }
-            catch (System.Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            catch (System.Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
 
         }
 
@@ -313,7 +313,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                 }
 
             }
-            catch (System.Exception ex) { ClassErreur.Erreur(trace+"\n"+ex.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            catch (System.Exception ex) { ClassErreur.Erreur(trace+"\n"+ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
             finally
             {
                 if (MonStreamReader != null) MonStreamReader.Close();
@@ -541,11 +541,11 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                 // logged, and the connection is then closed in finally.
                 if (BDReq.Trans != null) BDReq.Trans.Rollback();
                 BDReq.Cmd.Connection.Close();
-                ClassErreur.Erreur(trace + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(trace + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (System.Exception ex) { 
-                ClassErreur.Erreur(trace + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(trace + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             return false;
             }
             finally
@@ -569,7 +569,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                     this.ultraGridExcelExporter1.Export(this.ultraGrid, saveFileDialog1.FileName);
                 }
             }
-            catch (System.Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            catch (System.Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         private void RemplacerJournal()
@@ -589,7 +589,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
             }
 
                   catch (System.Exception ex)
-                    { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+                    { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         #endregion
@@ -610,7 +610,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                 }
             }
             catch (System.Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         private void Excel_toolStripButton1_Click(object sender, EventArgs e)
@@ -650,7 +650,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                 }
             }
             catch (System.Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         private void UltraGrid_AfterCellUpdate(object sender, CellEventArgs e)
@@ -697,7 +697,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
 
             }
             catch (System.Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         private void Lib2_textBox1_KeyDown(object sender, KeyEventArgs e)
@@ -720,7 +720,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
             }
 
             catch (System.Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         private void Ref2_textBox1_KeyDown(object sender, KeyEventArgs e)
@@ -740,7 +740,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
             }
 
             catch (System.Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -108,13 +108,13 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 // boite holds the label of the row that was being saved when the error occurred.
-                RecupErreur.ClassErreur.Erreur(boite + "\n" + erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(boite + "\n" + erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                 return false;
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(boite + "\n" + erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(boite + "\n" + erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                 return false;
             }
@@ -142,7 +142,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //'----- procedure de récup des fichiers clients --------------------------------
@@ -294,7 +294,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(boite + "\n" + erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(boite + "\n" + erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -347,7 +347,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -395,7 +395,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -422,7 +422,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

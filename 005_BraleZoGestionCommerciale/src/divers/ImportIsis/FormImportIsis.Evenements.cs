@@ -40,7 +40,7 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
             {
                 // Errors are reported with the current company name and 603 rather than thrown, so
                 // a failed edit leaves the grid usable.
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -87,7 +87,7 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -135,7 +135,7 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -167,7 +167,7 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -194,7 +194,7 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

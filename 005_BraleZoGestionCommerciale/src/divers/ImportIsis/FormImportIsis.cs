@@ -254,7 +254,7 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
             {
                 // Any conversion error on a cell, such as a bad date, a non-numeric amount or a
                 // bad filter, lands here and counts as a failed check.
-                ClassErreur.Erreur("\n" + Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("\n" + Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                 return false;
             }
@@ -323,13 +323,13 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(Ex2.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex2.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                 return false;
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                 return false;
 
@@ -821,14 +821,14 @@ namespace BraleZo.GestionCommerciale.divers.ImportIsis
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(Ex2.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex2.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
 
 
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

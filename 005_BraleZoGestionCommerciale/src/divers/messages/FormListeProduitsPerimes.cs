@@ -40,7 +40,7 @@ namespace BraleZo.GestionCommerciale.divers.messages
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                    + 603);
+                    + Program.maj);
             }
             
           
@@ -99,13 +99,13 @@ namespace BraleZo.GestionCommerciale.divers.messages
             catch (System.Data.Common.DbException exb)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(exb.ToString(), Class_societe._nom_courant+" "
-                    + 603);
+                    + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                    + 603);
+                    + Program.maj);
                 return false;
             }
         }
@@ -137,7 +137,7 @@ namespace BraleZo.GestionCommerciale.divers.messages
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                    + 603);
+                    + Program.maj);
             }
         }
 
@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale.divers.messages
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                    + 603);
+                    + Program.maj);
             }
         }
 
@@ -171,7 +171,7 @@ namespace BraleZo.GestionCommerciale.divers.messages
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                    + 603);
+                    + Program.maj);
             }
         }
 
@@ -191,7 +191,7 @@ namespace BraleZo.GestionCommerciale.divers.messages
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                    + 603);
+                    + Program.maj);
             }
         }
 
@@ -218,7 +218,7 @@ namespace BraleZo.GestionCommerciale.divers.messages
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                    + 603);
+                    + Program.maj);
             }
         }
 

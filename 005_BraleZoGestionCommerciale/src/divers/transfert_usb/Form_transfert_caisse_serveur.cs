@@ -2674,7 +2674,7 @@ namespace BraleZo.GestionCommerciale.divers.transfert_usb
                     bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
                 }
-  ClassErreur.Erreur(er.ToString(),Class_societe._nom_courant+" v."+603);
+  ClassErreur.Erreur(er.ToString(),Class_societe._nom_courant+" v."+Program.maj);
             }
             finally
             {

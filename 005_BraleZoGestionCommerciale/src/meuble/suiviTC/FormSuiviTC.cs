@@ -31,7 +31,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             catch (Exception e)
             {
                 ClassErreur.Erreur(e.ToString(),
-                    Class_societe._nom_courant + " " + 603.ToString());
+                    Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -58,7 +58,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -103,12 +103,12 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return;
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return;
             }
             finally
@@ -144,7 +144,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -170,7 +170,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void nvo_toolStripButton_Click(object sender, EventArgs e)
@@ -203,7 +203,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void ultraGrid_AfterCellUpdate(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
@@ -354,7 +354,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void ultraGrid_BeforeExitEditMode(object sender, BeforeExitEditModeEventArgs e)
@@ -372,7 +372,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void archivestoolStripButton1_Click(object sender, EventArgs e)
@@ -386,7 +386,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void EncourstoolStripButton1_Click(object sender, EventArgs e)
@@ -398,7 +398,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void ultraGrid_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
@@ -439,7 +439,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void FormSuiviTC_VisibleChanged(object sender, EventArgs e)
@@ -452,7 +452,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -480,7 +480,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void typetoolStripMenuItem1_Click(object sender, EventArgs e)
@@ -493,7 +493,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void timer1_Tick(object sender, EventArgs e)
@@ -542,7 +542,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603.ToString());
+                    Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -610,7 +610,7 @@ namespace BraleZo.GestionCommerciale.meuble.suiviTC
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603.ToString());
+                    Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Raz_toolStripButton1_Click(object sender, EventArgs e)

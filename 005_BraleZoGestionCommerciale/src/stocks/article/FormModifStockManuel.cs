@@ -70,7 +70,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -106,7 +106,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             {
                 try { bd.Trans?.Rollback(); } catch (Exception) { }
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }

@@ -138,7 +138,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception Sex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(Sex.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(Sex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion

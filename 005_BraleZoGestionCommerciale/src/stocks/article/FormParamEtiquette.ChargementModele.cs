@@ -561,7 +561,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 // Every failure in the load ends up here, including a missing row, a bad number
                 // and a blank column that has no guard. It is reported with the current company
                 // name and the code 603, and the form stays open with whatever was loaded so far.
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -759,7 +759,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 bd.Cmd.Connection.Close();
                 // The error is reported with the current company name and the code 603 to identify
                 // this place.
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {

@@ -38,7 +38,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -71,7 +71,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -130,7 +130,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 if (_bd.Trans != null)
                     _bd.Trans.Rollback();
                 _bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -245,7 +245,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -353,7 +353,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -415,7 +415,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -546,7 +546,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -595,7 +595,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -607,7 +607,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -625,7 +625,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -639,7 +639,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -651,7 +651,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -663,7 +663,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -675,7 +675,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -97,7 +97,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
 
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " "+ 603);
+                ClassErreur.Erreur(e.ToString(),Class_societe._nom_courant + " "+ Program.maj);
             }
         }
 
@@ -144,7 +144,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -171,7 +171,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -221,7 +221,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -333,7 +333,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -370,11 +370,11 @@ namespace BraleZo.GestionCommerciale.stocks.article
                         if (bd.Trans != null)
                             bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
-                        ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                     catch (Exception e)
                     {
-                        ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                     finally
                     {
@@ -384,7 +384,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion

@@ -62,7 +62,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             {
                 // Errors are reported with code 603 after the current company name instead of
                 // being thrown to the caller.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);                
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);                
             }
         }
 
@@ -113,7 +113,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);                
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);                
             }
 
         }

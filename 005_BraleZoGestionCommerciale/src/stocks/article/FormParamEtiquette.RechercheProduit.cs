@@ -176,7 +176,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             {
                 // Any failure in the lookup is reported through ClassErreur with code 603 after
                 // the current company name. That code is shared with AppliquerPrix.
-                ClassErreur.Erreur(exc.ToString(),Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(),Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -240,7 +240,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

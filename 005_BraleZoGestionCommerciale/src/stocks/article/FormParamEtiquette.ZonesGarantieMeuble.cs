@@ -30,7 +30,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 // Every handler in this form reports under the same code 603. Only the stack trace
                 // inside ex.ToString() shows which field or control failed.
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -43,7 +43,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -56,7 +56,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -73,7 +73,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -97,7 +97,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -111,7 +111,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -125,7 +125,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -139,7 +139,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -153,7 +153,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -177,7 +177,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -191,7 +191,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -209,7 +209,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -222,7 +222,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -236,7 +236,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -250,7 +250,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -264,7 +264,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -278,7 +278,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -292,7 +292,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -306,7 +306,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -320,7 +320,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -340,7 +340,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -354,7 +354,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -368,7 +368,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -382,7 +382,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -396,7 +396,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -410,7 +410,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -424,7 +424,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -449,7 +449,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -463,7 +463,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -477,7 +477,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -506,7 +506,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -520,7 +520,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -540,7 +540,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -554,7 +554,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -582,7 +582,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -615,7 +615,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -629,7 +629,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -656,7 +656,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -670,7 +670,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -690,7 +690,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -704,7 +704,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -732,7 +732,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -767,7 +767,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -782,7 +782,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -796,7 +796,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -820,7 +820,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -834,7 +834,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -854,7 +854,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -868,7 +868,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -896,7 +896,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -930,7 +930,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -945,7 +945,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -959,7 +959,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -984,7 +984,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -997,7 +997,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1017,7 +1017,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1031,7 +1031,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1058,7 +1058,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1098,7 +1098,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1127,7 +1127,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -28,7 +28,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 // Every handler on this form logs with the current company name followed by the
                 // fixed code 603, so a logged error names the company but not the control that
                 // raised it.
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -45,7 +45,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -71,7 +71,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -99,7 +99,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -129,7 +129,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -143,7 +143,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -171,7 +171,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -194,7 +194,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -210,7 +210,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -222,7 +222,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -234,7 +234,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -247,7 +247,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -272,7 +272,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -290,7 +290,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -302,7 +302,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -314,7 +314,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -326,7 +326,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -351,7 +351,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -363,7 +363,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -379,7 +379,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -391,7 +391,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -403,7 +403,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -415,7 +415,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -427,7 +427,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -443,7 +443,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -458,7 +458,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -470,7 +470,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -482,7 +482,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -496,7 +496,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -518,7 +518,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -530,7 +530,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -546,7 +546,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -558,7 +558,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -574,7 +574,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -586,7 +586,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -598,7 +598,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -613,7 +613,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -625,7 +625,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -637,7 +637,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -649,7 +649,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -671,7 +671,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -683,7 +683,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -699,7 +699,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -711,7 +711,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -723,7 +723,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -735,7 +735,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -747,7 +747,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -762,7 +762,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -774,7 +774,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -786,7 +786,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -798,7 +798,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -820,7 +820,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -832,7 +832,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -848,7 +848,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -860,7 +860,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -872,7 +872,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -884,7 +884,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -897,7 +897,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Promo_texte_ultraTextEditor1_ValueChanged(object sender, EventArgs e)
@@ -921,7 +921,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -942,7 +942,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -965,7 +965,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -977,7 +977,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -992,7 +992,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }        
         }
 
@@ -1004,7 +1004,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1016,7 +1016,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1028,7 +1028,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -30,7 +30,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 // Every handler in this file logs under the same code 603, prefixed with the
                 // current company name. A log entry therefore shows the exception text but not
                 // which control raised it.
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -78,7 +78,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -97,7 +97,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -116,7 +116,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -138,7 +138,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -175,7 +175,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -193,7 +193,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -211,7 +211,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -227,7 +227,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -241,7 +241,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -255,7 +255,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -269,7 +269,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -286,7 +286,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -299,7 +299,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -313,7 +313,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -325,7 +325,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -337,7 +337,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -349,7 +349,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -361,7 +361,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -378,7 +378,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -396,7 +396,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -416,7 +416,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -435,7 +435,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -448,7 +448,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -462,7 +462,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -475,7 +475,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -491,7 +491,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -503,7 +503,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -531,7 +531,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -545,7 +545,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -557,7 +557,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -569,7 +569,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -581,7 +581,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -593,7 +593,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -610,7 +610,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -623,7 +623,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -636,7 +636,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -649,7 +649,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -662,7 +662,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -678,7 +678,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -690,7 +690,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -714,7 +714,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -727,7 +727,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -739,7 +739,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -751,7 +751,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -763,7 +763,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -775,7 +775,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -788,7 +788,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -801,7 +801,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -814,7 +814,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(Convert.ToString(ex), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -84,7 +84,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
 
         }
@@ -133,7 +133,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 return "";
             }
         }
@@ -192,7 +192,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 return "";
             }
         }
@@ -268,7 +268,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 return "";
             }
         }
@@ -297,7 +297,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
 
         }
@@ -335,7 +335,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
 
         }
@@ -357,7 +357,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
 
         }
@@ -398,7 +398,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + 603);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
 
         }

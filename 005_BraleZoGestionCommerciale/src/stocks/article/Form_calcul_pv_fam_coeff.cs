@@ -34,7 +34,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
         /// <summary>
@@ -148,7 +148,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                         }
                         catch (Exception eq)
                         {
-                            ClassErreur.Erreur("ERREUR Enregistrement annulé !\n" + eq.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                            ClassErreur.Erreur("ERREUR Enregistrement annulé !\n" + eq.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
                             // Rollback is reached only once Trans has been assigned; the finally
                             // block closes the connection again whatever happened.
                             if (ocon.Trans != null)
@@ -224,7 +224,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                         }
                         catch (Exception eq)
                         {
-                            ClassErreur.Erreur("ERREUR Enregistrement annulé !\n" + eq.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                            ClassErreur.Erreur("ERREUR Enregistrement annulé !\n" + eq.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
                             if (ocon.Trans != null)
                                 ocon.Trans.Rollback();
                             ocon.Cmd.Connection.Close();
@@ -240,7 +240,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
         private void annuler()
@@ -251,7 +251,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(603));
+                ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
 
         }

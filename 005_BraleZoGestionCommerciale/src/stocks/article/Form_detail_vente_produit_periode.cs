@@ -67,7 +67,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -89,7 +89,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Imprimer()
@@ -117,7 +117,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Excel()
@@ -137,7 +137,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -164,7 +164,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -193,7 +193,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -219,7 +219,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -235,7 +235,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -75,7 +75,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 index_max = ((int)Math.Ceiling((decimal)dt_fam.Rows.Count / (decimal)Math.Max(nbBoutonsParPage, 1))) - 1;
 
             }
-            catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
         void Charger_index(int index)
         {
@@ -136,7 +136,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                     _index = index_max;
                 Charger_index(_index);
             }
-            catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
         void Suivant()
         {
@@ -149,7 +149,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                     _index = 0;
                 Charger_index(_index);
             }
-            catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         void Charger_articles(int fam, string lib)
@@ -195,7 +195,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                     }
                 }
             }
-            catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Prec_ultraButton1_Click(object sender, EventArgs e)
@@ -214,7 +214,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             {
                 Charger_articles(Convert.ToInt32(((UltraButton)sender).Tag), ((UltraButton)sender).Text);
             }
-            catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Annul_ultraButton2_Click(object sender, EventArgs e)

@@ -83,7 +83,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -123,7 +123,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -152,7 +152,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -171,7 +171,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -197,7 +197,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -266,7 +266,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -310,7 +310,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
             }
             catch (System.Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }

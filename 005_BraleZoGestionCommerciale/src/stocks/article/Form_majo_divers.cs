@@ -199,7 +199,7 @@ public class Form_majo_divers : System.Windows.Forms.Form
         }
         catch (System.Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj.ToString());
         }
     }
 
@@ -215,7 +215,7 @@ public class Form_majo_divers : System.Windows.Forms.Form
         }
         catch (System.Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj.ToString());
         }
     }
 
@@ -271,7 +271,7 @@ public class Form_majo_divers : System.Windows.Forms.Form
         }
         catch (System.Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj.ToString());
         }
     }
 
@@ -497,7 +497,7 @@ public class Form_majo_divers : System.Windows.Forms.Form
             if (bd.Trans != null)
                 bd.Trans.Rollback();
             bd.Cmd.Connection.Close();
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
         }
         finally
         {
@@ -541,7 +541,7 @@ public class Form_majo_divers : System.Windows.Forms.Form
         }
         catch (System.Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
         }
     }
 
@@ -567,7 +567,7 @@ public class Form_majo_divers : System.Windows.Forms.Form
         }
         catch (System.Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
         }
     }
 
@@ -598,7 +598,7 @@ public class Form_majo_divers : System.Windows.Forms.Form
         }
         catch (System.Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
         }
     }
 
@@ -625,7 +625,7 @@ public class Form_majo_divers : System.Windows.Forms.Form
         }
         catch (System.Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
         }
     }
 
@@ -646,7 +646,7 @@ public class Form_majo_divers : System.Windows.Forms.Form
         }
         catch (System.Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
         }
     }
 
@@ -667,7 +667,7 @@ public class Form_majo_divers : System.Windows.Forms.Form
         }
         catch (System.Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
         }
     }
 
@@ -688,7 +688,7 @@ public class Form_majo_divers : System.Windows.Forms.Form
         }
         catch (System.Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
         }
     }
 
@@ -709,7 +709,7 @@ public class Form_majo_divers : System.Windows.Forms.Form
         }
         catch (System.Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
         }
     }
 
@@ -730,7 +730,7 @@ public class Form_majo_divers : System.Windows.Forms.Form
         }
         catch (System.Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
         }
     }
 
@@ -751,7 +751,7 @@ public class Form_majo_divers : System.Windows.Forms.Form
         }
         catch (System.Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
         }
     }
 

@@ -22,7 +22,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 // source section does not move the destination selection.
                 this.rayonTableAdapter.Fill(this.dataSet2.rayon);
             }
-            catch (Exception er)  { RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " v." + 603); }
+            catch (Exception er)  { RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         private void valider()
@@ -69,9 +69,9 @@ namespace BraleZo.GestionCommerciale.stocks.article
                         if (_Bd.Trans != null)
                             _Bd.Trans.Rollback();
                         _Bd.Cmd.Connection.Close();
-                        RecupErreur.ClassErreur.Erreur(serr.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                        RecupErreur.ClassErreur.Erreur(serr.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                     }
-                    catch (Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " v." + 603); }
+                    catch (Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " v." + Program.maj); }
                     finally
                     {
                         // Runs on every path. Closing a connection that is already closed is
@@ -80,7 +80,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                     }
                 }
             }
-            catch (Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " v." + 603); }
+            catch (Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), ComptaPaye.Class_societe._nom_courant + " v." + Program.maj); }
         }
 
 

@@ -58,7 +58,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                     flowLayoutPanel1.Controls.Add(butt);
                 }
             }
-            catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Butt_Click(object sender, EventArgs e)
@@ -74,7 +74,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                     DialogResult = DialogResult.OK;
                 }
             }
-            catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ae) { BraleZo.RecupErreur.ClassErreur.Erreur(ae.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Annul_ultraButton2_Click(object sender, EventArgs e)

@@ -29,7 +29,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -146,12 +146,12 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                 }
                 ctbd.Cmd.Connection.Close();
 
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -177,7 +177,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -193,7 +193,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

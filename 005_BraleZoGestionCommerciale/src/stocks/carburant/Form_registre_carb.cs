@@ -45,7 +45,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -371,7 +371,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -400,7 +400,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -419,7 +419,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -520,11 +520,11 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                             if (cmd.Trans != null)
                                 cmd.Trans.Rollback();
                             cmd.Cmd.Connection.Close();
-                            ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         catch (Exception ex)
                         {
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         finally
                         {
@@ -539,7 +539,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -646,11 +646,11 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
                                 if (cmd.Trans != null)
                                     cmd.Trans.Rollback();
                                 cmd.Cmd.Connection.Close();
-                                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 603);
+                                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             }
                             catch (Exception ex)
                             {
-                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             }
                             finally
                             {
@@ -666,7 +666,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -683,7 +683,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -731,7 +731,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

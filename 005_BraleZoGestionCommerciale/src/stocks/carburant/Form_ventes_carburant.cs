@@ -193,7 +193,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant {
                 cum_label2.Text = cumul.ToString("N", CultureInfo.CurrentCulture);
             }
             catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -210,7 +210,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant {
                 ultraGridPrintDocument1.Print();
             }
             catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -220,7 +220,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant {
                 fac.ShowDialog();
             }
             catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -232,7 +232,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant {
                     ultraGridExcelExporter1.Export(ultraGrid, folderBrowserDialog1.SelectedPath + @"\" + Text + " DU " + deb_ultraDateTimeEditor1.DateTime.ToShortDateString().Replace(@"/", @"_") + " AU " + fin_ultraDateTimeEditor2.DateTime.ToShortDateString().Replace(@"/", @"_") + ".xlsx");
             }
             catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

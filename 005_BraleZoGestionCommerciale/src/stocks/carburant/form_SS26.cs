@@ -36,7 +36,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -223,7 +223,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -251,7 +251,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -271,7 +271,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -358,7 +358,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
 
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" " + 603);
+                ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" " + Program.maj);
                 return;
             }
                        
@@ -413,7 +413,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -438,7 +438,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -461,7 +461,7 @@ namespace BraleZo.GestionCommerciale.stocks.carburant
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }

@@ -122,7 +122,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             {
                 // Any failure, including a database error, leaves numfac at -1 and the dialog
                 // open.
-                ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 

@@ -106,12 +106,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 if (bdd.Trans != null)
                     bdd.Trans.Rollback();
                 bdd.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception e2)
             {
-                ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -152,7 +152,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e2)
             {
-                ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

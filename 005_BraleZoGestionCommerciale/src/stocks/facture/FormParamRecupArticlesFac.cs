@@ -91,7 +91,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             catch (Exception ex)
             {
                 // The message carries the current company name followed by the code 603.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(603));
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Convert.ToString(Program.maj));
             }
         }
 

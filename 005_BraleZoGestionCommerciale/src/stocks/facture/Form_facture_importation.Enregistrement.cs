@@ -251,7 +251,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -273,7 +273,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -314,7 +314,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -350,7 +350,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -380,7 +380,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -413,7 +413,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -458,7 +458,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 }
                 catch (Exception ex)
                 {
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }
@@ -491,7 +491,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -513,7 +513,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -539,7 +539,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -560,7 +560,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -594,7 +594,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

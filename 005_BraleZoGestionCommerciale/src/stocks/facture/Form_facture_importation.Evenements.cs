@@ -235,7 +235,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
 
                 // All handlers in this form report errors under the same code 603 with the current
                 // company name.
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
             }
         }
 
@@ -252,7 +252,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             catch (Exception err)
                 {
 
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
             }
         }
 
@@ -470,7 +470,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 catch (Exception err)
                     {
 
-                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
                 }
             }
         }
@@ -517,7 +517,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             catch (Exception err)
                 {
 
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
             }
         }
 
@@ -547,7 +547,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             catch (Exception err)
                 {
 
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
             }
         }
 
@@ -560,7 +560,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             catch (Exception err)
                 {
 
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
             }
         }
 
@@ -639,7 +639,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             catch (Exception err)
                 {
 
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant+" "+Convert.ToString(603));
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant+" "+Convert.ToString(Program.maj));
             }
         }
 

@@ -38,7 +38,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             {
                 // The exception is logged with the company name and code 603, then swallowed, so
                 // the insert goes ahead without a sub-line.
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion catch
             
@@ -65,7 +65,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             #region catch
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion catch
             
@@ -95,7 +95,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             #region catch
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion catch
         }
@@ -117,7 +117,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             #region catch
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion catch
         }

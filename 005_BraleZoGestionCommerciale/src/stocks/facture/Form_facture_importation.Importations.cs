@@ -156,11 +156,11 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                                 if (bd.Trans != null)
                                     bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
-                                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                             }
                             catch (Exception ex)//erreur non SQL
                             {
-                                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
                             }
                             finally
                             {
@@ -172,7 +172,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -195,7 +195,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -210,7 +210,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -413,7 +413,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -436,7 +436,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -467,7 +467,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }

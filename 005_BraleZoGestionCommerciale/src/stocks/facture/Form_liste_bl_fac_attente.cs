@@ -174,7 +174,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Excel()
@@ -192,7 +192,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Colonnes()
@@ -205,7 +205,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         
@@ -256,7 +256,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Supprimer()
@@ -305,12 +305,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 if (BD_util.Trans != null)
                     BD_util.Trans.Rollback();
                 BD_util.Cmd.Connection.Close();
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return;
             }
             finally
@@ -338,7 +338,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Impr_toolStripButton1_Click(object sender, EventArgs e)
@@ -361,7 +361,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Deb_ultraDateTimeEditor2_Enter(object sender, EventArgs e)

@@ -69,7 +69,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " " + Program.maj);
              
             }
         }
@@ -101,7 +101,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " " + Program.maj);
              
             }
         }
@@ -121,7 +121,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " " + Program.maj);
              
             }
 
@@ -222,11 +222,11 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                             if (cmd.Trans != null)
                                 cmd.Trans.Rollback();
                             cmd.Cmd.Connection.Close();
-                            ClassErreur.Erreur(dberreur.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(dberreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         catch (Exception alerreur)
                         {
-                            ClassErreur.Erreur(alerreur.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(alerreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         finally
                         {
@@ -245,7 +245,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -348,11 +348,11 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                             if (cmd.Trans != null)
                                 cmd.Trans.Rollback();
                             cmd.Cmd.Connection.Close();
-                            ClassErreur.Erreur(dberreur.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(dberreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         catch (Exception alerreur)
                         {
-                            ClassErreur.Erreur(alerreur.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(alerreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         finally
                         {
@@ -371,7 +371,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -432,12 +432,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                             if (cmd.Trans != null)
                                 cmd.Trans.Rollback();
                             cmd.Cmd.Connection.Close();
-                            ClassErreur.Erreur("Opération annulée !\n" + dberreur.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur("Opération annulée !\n" + dberreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             return;
                         }
                         catch (Exception alerreur)
                         {
-                            ClassErreur.Erreur(alerreur.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(alerreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             return;
                         }
                         finally
@@ -453,7 +453,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur("Opération  annulée !\n" + erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("Opération  annulée !\n" + erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -508,7 +508,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                     }
                     catch (Exception erreur)
                     {
-                        ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                     finally
                     {
@@ -529,7 +529,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur("Opération  annulée !\n" + erreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur("Opération  annulée !\n" + erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -580,7 +580,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception alerreur)
             {
-                ClassErreur.Erreur(alerreur.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(alerreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }

@@ -37,7 +37,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
 			}
 			catch (Exception exception)
 			{
-				RecupErreur.ClassErreur.Erreur(exception.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+				RecupErreur.ClassErreur.Erreur(exception.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
 			}
 			catch (Exception exception)
 			{
-				RecupErreur.ClassErreur.Erreur(exception.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+				RecupErreur.ClassErreur.Erreur(exception.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -95,7 +95,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
 			}
 			catch (Exception exception)
 			{
-				RecupErreur.ClassErreur.Erreur(exception.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+				RecupErreur.ClassErreur.Erreur(exception.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -116,7 +116,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
 			}
 			catch (Exception exception)
 			{
-				RecupErreur.ClassErreur.Erreur(exception.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+				RecupErreur.ClassErreur.Erreur(exception.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
 			}
 			catch (Exception exception)
 			{
-				RecupErreur.ClassErreur.Erreur(exception.ToString(), ComptaPaye.Class_societe._nom_courant + " " + "603");
+				RecupErreur.ClassErreur.Erreur(exception.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -186,7 +186,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
 			}
 			catch (Exception exception)
 			{
-				RecupErreur.ClassErreur.Erreur(exception.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+				RecupErreur.ClassErreur.Erreur(exception.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 
@@ -248,7 +248,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
 			}
 			catch (Exception exception)
 			{
-				RecupErreur.ClassErreur.Erreur(exception.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+				RecupErreur.ClassErreur.Erreur(exception.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 		}
 

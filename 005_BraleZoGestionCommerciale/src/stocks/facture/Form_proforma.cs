@@ -181,7 +181,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -218,7 +218,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -257,7 +257,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -297,7 +297,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -580,7 +580,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -637,7 +637,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
 
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }
@@ -658,7 +658,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -843,7 +843,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -884,7 +884,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -927,7 +927,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }
@@ -1086,7 +1086,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }
@@ -1113,7 +1113,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1166,7 +1166,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }
@@ -1339,12 +1339,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 // partial tracking row. Other exceptions are only logged.
                 bd_base.Trans.Rollback();
                 bd_base.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
 
@@ -1380,7 +1380,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -1417,7 +1417,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1467,7 +1467,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
 
                 catch (Exception ex)
                 {
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 }
             }
         }
@@ -1507,7 +1507,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
 
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1527,7 +1527,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1555,7 +1555,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -1692,7 +1692,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -1716,7 +1716,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1810,7 +1810,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1868,7 +1868,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1881,7 +1881,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1934,7 +1934,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1979,7 +1979,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -2040,7 +2040,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 if (bd_base. Trans != null)
                 {
                     bd_base.Trans.Rollback();
@@ -2077,7 +2077,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -2093,7 +2093,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
     }

@@ -81,7 +81,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -112,7 +112,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -183,7 +183,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -214,7 +214,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -239,7 +239,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -281,7 +281,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -300,7 +300,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -337,7 +337,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -389,7 +389,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -431,7 +431,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -450,7 +450,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -471,7 +471,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -497,7 +497,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -547,7 +547,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 {
                     bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
-                    BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                     return;
                 }
                 finally
@@ -562,7 +562,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -620,7 +620,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -673,12 +673,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
                 return false;
             }
             finally
@@ -713,7 +713,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -776,7 +776,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -835,7 +835,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -873,7 +873,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -888,7 +888,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -903,7 +903,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -918,7 +918,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -933,7 +933,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -949,7 +949,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -967,7 +967,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception e1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1015,7 +1015,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception E)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1040,7 +1040,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception E)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1058,7 +1058,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception E)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1100,7 +1100,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception E)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void ultraGrid1_AfterCellActivate(object sender, EventArgs e)
@@ -1116,7 +1116,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception E)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1154,7 +1154,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception E)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -202,7 +202,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -246,7 +246,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -288,7 +288,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 }
                 catch (Exception err)
                 {
-                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }
@@ -346,7 +346,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 }
                 catch (Exception err)
                 {
-                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }
@@ -421,7 +421,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 }
                 catch (Exception err)
                 {
-                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }
@@ -495,7 +495,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 {
                     calc_prix = true;
                     calc_marge = true;
-                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }
@@ -566,7 +566,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 {
                     calc_prix = true;
                     calc_marge = true;
-                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }
@@ -598,7 +598,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -625,7 +625,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -652,7 +652,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -697,7 +697,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -755,7 +755,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             
         }
@@ -816,7 +816,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -906,7 +906,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -945,7 +945,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -980,7 +980,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -319,7 +319,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
             }
         }
@@ -389,7 +389,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
             }
             finally
@@ -416,7 +416,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
             }
         }
@@ -437,7 +437,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
             }
         }
@@ -459,7 +459,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
             }
         }
@@ -515,7 +515,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
             }
         }
@@ -538,7 +538,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -916,7 +916,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
             }
         }
@@ -949,7 +949,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch(Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
             }
         }
@@ -982,7 +982,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
             }
         }
@@ -1041,7 +1041,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 }
                 catch (Exception er)
                 {
-                    ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                    ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
                 }
 
@@ -1056,7 +1056,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
             }
         }

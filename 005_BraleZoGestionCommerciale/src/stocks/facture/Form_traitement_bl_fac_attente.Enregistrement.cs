@@ -134,12 +134,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 if (ctecom3.Trans != null)
                     ctecom3.Trans.Rollback();
                 ctecom3.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -230,12 +230,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 if (ctecom3.Trans != null)
                     ctecom3.Trans.Rollback();
                 ctecom3.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -433,14 +433,14 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                     ctecom3.Trans.Rollback();
                 ctecom3.Cmd.Connection.Close();
                 ClassErreur.Erreur(lib_erreur + "\n" + ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
                 id = id_avant;
                 ClassErreur.Erreur(lib_erreur + "\n" + ex.ToString(),
-                    Class_societe._nom_courant + " " + 603.ToString());
+                    Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally

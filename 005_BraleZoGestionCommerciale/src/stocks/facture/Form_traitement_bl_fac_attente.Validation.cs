@@ -138,7 +138,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (System.Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }
@@ -421,12 +421,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                         if (bd.Trans != null)
                             bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
-                        ClassErreur.Erreur(key_ligne+"\n"+e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                        ClassErreur.Erreur(key_ligne+"\n"+e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                         return false;
                     }
                     catch (System.Exception e)
                     {
-                        ClassErreur.Erreur(key_ligne + "\n" + e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                        ClassErreur.Erreur(key_ligne + "\n" + e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                         return false;
                     }
                     finally
@@ -514,7 +514,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                                         }
                                         catch (System.Exception e)
                                         {
-                                            ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                                            ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                                         }
 
                                         // Archiving needs both an image and a configured documents
@@ -555,7 +555,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                                             }
                                             catch (System.Exception e)
                                             {
-                                                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                                                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                                                 return false;
                                             }
                                             finally
@@ -576,7 +576,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 }
                 catch (System.Exception e)
                 {
-                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                     return false;
                 }
                 return false;
@@ -671,7 +671,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (System.Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }
@@ -729,7 +729,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (System.Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -787,12 +787,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (System.Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -810,7 +810,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (System.Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -830,7 +830,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (System.Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         void Imprimer()
@@ -861,7 +861,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (System.Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         #endregion

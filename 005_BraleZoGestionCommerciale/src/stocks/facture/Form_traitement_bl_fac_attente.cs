@@ -246,7 +246,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -307,7 +307,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -332,7 +332,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -357,7 +357,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -379,7 +379,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -402,7 +402,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -433,7 +433,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -647,7 +647,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -738,7 +738,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -791,7 +791,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {

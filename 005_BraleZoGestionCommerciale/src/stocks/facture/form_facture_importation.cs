@@ -401,7 +401,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             catch (Exception ex)
             {
                 Exception e = ex;
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -439,7 +439,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             catch (Exception ex)
             {
                 Exception e = ex;
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -468,7 +468,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             catch (Exception ex)
             {
                 Exception e = ex;
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -509,7 +509,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             catch (Exception ex)
             {
                 Exception e = ex;
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -536,7 +536,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             catch (Exception ex)
             {
                 Exception e = ex;
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -565,7 +565,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture
             catch (Exception ex)
             {
                 Exception e = ex;
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

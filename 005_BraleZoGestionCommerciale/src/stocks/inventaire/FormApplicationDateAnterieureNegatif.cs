@@ -64,7 +64,7 @@ Charger();
 			}
 			catch(Exception err)
 			{
-				ClassErreur.Erreur(err.ToString(),Class_societe._nom_courant+ " "+603);
+				ClassErreur.Erreur(err.ToString(),Class_societe._nom_courant+ " "+Program.maj);
 			}
 		}
         /// <summary>
@@ -228,7 +228,7 @@ Charger();
 			}
 			catch(Exception err)
 			{
-				ClassErreur.Erreur(err.ToString(),Class_societe._nom_courant+ " "+603);
+				ClassErreur.Erreur(err.ToString(),Class_societe._nom_courant+ " "+Program.maj);
 				
 				return false;
 			}	
@@ -261,7 +261,7 @@ Charger();
 			}
 			catch(Exception err)
 			{
-				ClassErreur.Erreur(err.ToString(),Class_societe._nom_courant+ " "+603);
+				ClassErreur.Erreur(err.ToString(),Class_societe._nom_courant+ " "+Program.maj);
 				return false;
 			}	
 		}
@@ -553,14 +553,14 @@ Charger();
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
 
 
             }
             catch (System.Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -595,7 +595,7 @@ Charger();
             }
             catch (System.Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -615,7 +615,7 @@ Charger();
             }
             catch (System.Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Colonnes()
@@ -628,7 +628,7 @@ Charger();
             }
             catch (System.Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -662,7 +662,7 @@ Charger();
             }
             catch (System.Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -687,7 +687,7 @@ Charger();
             }
             catch (System.Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -772,7 +772,7 @@ Charger();
             }
             catch (System.Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -798,7 +798,7 @@ Charger();
             }
             catch (System.Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -821,7 +821,7 @@ Charger();
             }
             catch (System.Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

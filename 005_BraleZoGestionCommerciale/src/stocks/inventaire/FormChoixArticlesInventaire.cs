@@ -34,7 +34,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 return;
             }
         }
@@ -65,7 +65,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 return;
             }
         }
@@ -88,7 +88,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 return;
             }
         }

@@ -58,7 +58,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             {
                 // Every handler in this form logs with the same code 603 after the current company
                 // name.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -72,7 +72,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -129,7 +129,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant +" " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant +" " + Program.maj);
                 return;
             }
             finally
@@ -165,7 +165,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
            
         }
@@ -190,7 +190,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -203,7 +203,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -63,7 +63,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur (ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur (ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -88,7 +88,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Recherche()
@@ -99,7 +99,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void chercher_code_vet()
@@ -134,7 +134,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
 
             }
@@ -149,7 +149,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -199,7 +199,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -273,7 +273,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
 
             }
@@ -289,7 +289,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void retour_grille()
@@ -300,7 +300,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -412,7 +412,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return -1000;
             }
         }
@@ -458,7 +458,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 date = DateTime.Now;
                 return false;
             }
@@ -475,7 +475,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -498,7 +498,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -529,7 +529,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void inv_non_valid_toolStripMenuItem1_Click(object sender, EventArgs e)
@@ -540,7 +540,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -596,7 +596,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Enregistrer(bool valid)
@@ -815,14 +815,14 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
                 if (usine_tmp.Trans != null)
                     usine_tmp.Trans.Rollback();
                 usine_tmp.Cmd.Connection.Close();
-                ClassErreur.Erreur(texte + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(texte + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                
 
 
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(texte + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(texte + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
             finally
@@ -865,7 +865,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -895,7 +895,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Excel()
@@ -914,7 +914,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -949,7 +949,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
 
             }
@@ -985,7 +985,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -1004,7 +1004,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -1064,7 +1064,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1078,7 +1078,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1092,7 +1092,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1106,7 +1106,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1119,7 +1119,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1150,7 +1150,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

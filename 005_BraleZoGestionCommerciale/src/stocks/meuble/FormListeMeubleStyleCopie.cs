@@ -29,7 +29,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble {
                     idmax = Convert.ToInt32(dataSet_meuble.meuble_style_copie.Select("msc_id>=max(msc_id)")[0]["msc_id"]);
                 }
             } catch (Exception an) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Nvo() {
@@ -47,7 +47,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble {
                     ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells[1].Value = nvolib;
                 }
             } catch (Exception an) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         public bool Enregistrer() {
@@ -59,10 +59,10 @@ namespace BraleZo.GestionCommerciale.stocks.meuble {
                 MessageBox.Show("Enregistrement effectué avec succès!");
                 return true;
             } catch (System.Data.Common.DbException Db) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(Db.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(Db.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             } catch (Exception an) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 
@@ -89,7 +89,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble {
                     }
                 }
             } catch (Exception an) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Excel() {
@@ -102,7 +102,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble {
                     ultraGridExcelExporter1.Export(ultraGrid, saveFileDialog1.FileName);
                 }
             } catch (Exception an) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void colonnes() {
@@ -110,7 +110,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble {
                 Form_affichage_colonnes frm = new Form_affichage_colonnes(ultraGrid);
                 frm.ShowDialog();
             } catch (Exception an) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -130,7 +130,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble {
                     }
                 }
             } catch (Exception an) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -160,7 +160,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble {
                     ultraGrid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
                 }
             } catch (Exception an) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

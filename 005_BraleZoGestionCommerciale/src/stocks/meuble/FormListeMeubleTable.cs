@@ -74,7 +74,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception an)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -89,7 +89,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception an)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -104,7 +104,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception an)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -126,7 +126,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception an)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -140,7 +140,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception an)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -162,7 +162,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception an)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(an.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -30,7 +30,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             {
                 // Every handler on this screen logs its errors under the same code 603, prefixed
                 // with the current company name.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void impr_toolStripButton1_Click(object sender, EventArgs e)
@@ -64,7 +64,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void ultraGrid_InitializeLayout(object sender, InitializeLayoutEventArgs e)
@@ -165,7 +165,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -214,11 +214,11 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
                 if (cBD.Trans != null)
                     cBD.Trans.Rollback();
                 cBD.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -271,11 +271,11 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
                 if (cBD.Trans != null)
                     cBD.Trans.Rollback();
                 cBD.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -304,7 +304,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void ultraGrid_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e)
@@ -325,7 +325,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void ultraGrid_AfterCellActivate(object sender, EventArgs e)
@@ -345,7 +345,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void spécifiquesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -364,7 +364,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void procédéDeMiseEnOeuvreToolStripMenuItem_Click(object sender, EventArgs e)
@@ -383,7 +383,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void natureFinitionToolStripMenuItem_Click(object sender, EventArgs e)
@@ -402,7 +402,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void textileToolStripMenuItem_Click(object sender, EventArgs e)
@@ -420,7 +420,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void cuirAnimalToolStripMenuItem_Click(object sender, EventArgs e)
@@ -439,7 +439,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void cuirEtatSurfaceToolStripMenuItem_Click(object sender, EventArgs e)
@@ -458,7 +458,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void cuirTypeFinitionToolStripMenuItem_Click(object sender, EventArgs e)
@@ -477,7 +477,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void styleCopieToolStripMenuItem_Click(object sender, EventArgs e)
@@ -495,7 +495,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void imitationToolStripMenuItem_Click(object sender, EventArgs e)
@@ -514,7 +514,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         protected override void Dispose(bool disposing)

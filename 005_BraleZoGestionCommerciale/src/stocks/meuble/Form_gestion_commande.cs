@@ -552,7 +552,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
 			}
 			catch(Exception ex)
 			{  
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj);
 			}
 		}
 		private void charger_elems()
@@ -591,7 +591,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
              }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
 
             }
@@ -663,7 +663,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
 			}
 			catch(Exception ex)
 			{  
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj);
 
 
 			}
@@ -765,12 +765,12 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
                     if (bd_query.Trans != null)
                         bd_query.Trans.Rollback();
                     bd_query.Cmd.Connection.Close();
-                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
                 }
                 catch (Exception ex2)
                 {
-                    BraleZo.RecupErreur.ClassErreur.Erreur(ex2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(ex2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 }
                 finally
                 {
@@ -780,7 +780,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
 			catch(Exception ex)
 			{  
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj);
 
 			
 		}}
@@ -811,7 +811,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
 			}
 			catch(Exception ex)
 			{  
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj);
 
 			} 
 		
@@ -832,7 +832,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
 			}
 			catch(Exception ex)
 			{  
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj);
 
 			}
 			
@@ -869,7 +869,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
 			}
 			catch(Exception ex)
 			{  
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant+" "+Program.maj);
 
 			
 		}}
@@ -911,7 +911,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -930,7 +930,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             catch (Exception ex)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
                 
 
@@ -959,7 +959,7 @@ namespace BraleZo.GestionCommerciale.stocks.meuble
             catch (Exception ex)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 
 
 

@@ -143,7 +143,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -448,7 +448,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(mess + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(mess + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -675,7 +675,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
                     }
                     catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         // The connection is closed again in finally. Closing an already closed
                         // connection is harmless.
                         if (BD.Trans != null)
@@ -743,7 +743,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
                 date = System.DateTime.Now;
                 return false;
             }
@@ -773,7 +773,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Excel()
@@ -793,7 +793,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -834,7 +834,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -856,7 +856,7 @@ namespace BraleZo.GestionCommerciale.stocks.scanpal
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -44,7 +44,7 @@ namespace BraleZo.GestionCommerciale.stocks.stk_min
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 Dispose();
             }
         }

@@ -80,7 +80,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             catch (Exception e)
             {
 
-                ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -102,7 +102,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -143,7 +143,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Imprimer()
@@ -179,7 +179,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Excel()
@@ -198,7 +198,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -303,12 +303,12 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(texte_err+"\n"+e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(texte_err+"\n"+e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(texte_err + "\n" + e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(texte_err + "\n" + e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -332,7 +332,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void NvoSousRayon()
@@ -345,7 +345,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         
@@ -391,7 +391,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -209,7 +209,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
          {
             // Every handler in this form reports errors under the same code 603, prefixed with the
             // current company name.
-            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
          }
       }
 
@@ -238,7 +238,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
          }
          catch( Exception ex )
          {
-            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
          }
 
       }
@@ -260,7 +260,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
          }
          catch( Exception ex )
          {
-            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
          }
       }
 
@@ -273,7 +273,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
          }
          catch( Exception ex )
          {
-             ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+             ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
          }
       }
 
@@ -303,7 +303,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
          }
          catch( Exception ex )
          {
-             ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+             ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
          }
       }
       private void Impr_toolStripButton1_Click(object sender, EventArgs e)

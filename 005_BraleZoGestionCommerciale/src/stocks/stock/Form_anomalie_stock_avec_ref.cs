@@ -45,7 +45,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception exp_err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp_err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp_err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
         }
@@ -69,7 +69,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             catch (Exception exp_err)
             {
                 //comportement en cas d'erreur
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp_err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp_err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
         }
@@ -150,7 +150,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 //comportement en cas d'erreur
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp_err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp_err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
 
@@ -178,7 +178,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             catch (Exception exp_err)
             {          
                 //comportement en cas d'erreur
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp_err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp_err.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
 

@@ -451,7 +451,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             {
                 // Errors are logged and not rethrown. A file that was partly written is closed in
                 // finally and is never sent.
-                BraleZo.RecupErreur.ClassErreur.Erreur("Mise à jour ETIQUETTE ELECTRONIQUE IMPOSSIBLE !\n" + E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur("Mise à jour ETIQUETTE ELECTRONIQUE IMPOSSIBLE !\n" + E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
             }
             finally
             {
@@ -842,7 +842,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception E)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur("Mise à jour ETIQUETTE ELECTRONIQUE IMPOSSIBLE !\n" + E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur("Mise à jour ETIQUETTE ELECTRONIQUE IMPOSSIBLE !\n" + E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
             }
             finally
             {
@@ -1214,7 +1214,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception E)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur("Mise à jour ETIQUETTE ELECTRONIQUE IMPOSSIBLE !\nVeuillez vérifier que le serveur d'etiquettes est bien allumé et connecté au réseau.+\n" + E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur("Mise à jour ETIQUETTE ELECTRONIQUE IMPOSSIBLE !\nVeuillez vérifier que le serveur d'etiquettes est bien allumé et connecté au réseau.+\n" + E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " +Program.maj.ToString());
             }
             finally
             {
@@ -1579,7 +1579,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception E)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur("Mise à jour ETIQUETTE ELECTRONIQUE IMPOSSIBLE !\n" + E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur("Mise à jour ETIQUETTE ELECTRONIQUE IMPOSSIBLE !\n" + E.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {

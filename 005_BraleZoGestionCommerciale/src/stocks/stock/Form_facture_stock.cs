@@ -141,7 +141,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
 
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -378,11 +378,11 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (System.IndexOutOfRangeException er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -414,7 +414,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -770,7 +770,7 @@ Imprimer();
 
                 catch (Exception er)
                 {
-                    ClassErreur.Erreur(st+"\n"+er.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(st+"\n"+er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     return false;
                 }
 

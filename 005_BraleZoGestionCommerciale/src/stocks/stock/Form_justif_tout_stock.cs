@@ -34,7 +34,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Charger()
@@ -100,7 +100,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
 
                     catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
                     }
                     finally
                     { bd.Cmd.Connection.Close(); }
@@ -410,7 +410,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -424,7 +424,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -451,7 +451,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -507,11 +507,11 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                         // Only database errors roll back. Any other exception is logged without an
                         // explicit rollback.
                         if (bd.Trans != null) bd.Trans.Rollback(); bd.Cmd.Connection.Close();
-                        ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
                     }
                     catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
                     }
 
                     finally
@@ -524,7 +524,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -590,11 +590,11 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     catch (DbException ex)
                     {
                         if (bd.Trans != null) bd.Trans.Rollback(); bd.Cmd.Connection.Close();
-                        ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
                     }
                     catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
                     }
 
                     finally
@@ -607,7 +607,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -662,11 +662,11 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     catch (DbException ex)
                     {
                         if (bd.Trans != null) bd.Trans.Rollback(); bd.Cmd.Connection.Close();
-                        ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
                     }
                     catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
                     }
 
                     finally
@@ -679,7 +679,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -712,7 +712,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Excel()
@@ -734,7 +734,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void valid_period_ultraButton1_Click(object sender, System.EventArgs e)
@@ -789,7 +789,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex + "", Class_societe._nom_courant + " " + Program.maj);
 
             }
         }

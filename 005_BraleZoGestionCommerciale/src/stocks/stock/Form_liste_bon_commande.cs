@@ -110,7 +110,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         /// <summary>
@@ -162,7 +162,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -220,12 +220,12 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ecp)
             {
-                ClassErreur.Erreur(ecp.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ecp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -262,7 +262,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         private void Excel()
@@ -283,7 +283,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -318,7 +318,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         private void impr_toolStripButton1_Click(object sender, EventArgs e)

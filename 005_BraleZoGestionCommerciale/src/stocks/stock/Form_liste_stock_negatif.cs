@@ -90,7 +90,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             {
                 // Every handler on this form reports errors through ClassErreur with the same
                 // company-and-version tag.
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         /// <summary>
@@ -104,7 +104,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         void Imprimer()
@@ -135,7 +135,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         void Excel()
@@ -154,7 +154,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -191,7 +191,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

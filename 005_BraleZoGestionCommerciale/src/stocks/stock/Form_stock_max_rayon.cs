@@ -43,7 +43,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         void charger_famille()
@@ -60,7 +60,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         void charger_rayon()
@@ -75,7 +75,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
        
@@ -106,7 +106,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         void Excel()
@@ -123,7 +123,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         public bool Enregistrer()
@@ -197,13 +197,13 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 if (x.Trans != null)
                     x.Trans.Rollback();
                 x.Cmd.Connection.Close();
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
 
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 return false;
             }
             finally
@@ -232,7 +232,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
        
@@ -286,7 +286,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -304,7 +304,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

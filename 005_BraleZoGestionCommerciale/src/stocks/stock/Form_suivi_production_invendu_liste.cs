@@ -53,7 +53,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -180,7 +180,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             catch (Exception ex)
             {
                 string message = ex.ToString();
-                string title = ComptaPaye.Class_societe._nom_courant + " " + 603;
+                string title = ComptaPaye.Class_societe._nom_courant + " " + Program.maj;
                 RecupErreur.ClassErreur.Erreur(message, title);
             }
         }
@@ -210,7 +210,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -230,7 +230,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -241,7 +241,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                 BraleZo.GestionCommerciale.STATS.Form_affichage_colonnes f = new BraleZo.GestionCommerciale.STATS.Form_affichage_colonnes(ultraGrid);
                 f.ShowDialog();
             }
-            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Form_KeyDown(object sender, KeyEventArgs e)
@@ -261,7 +261,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                         Excel();
                 }
             }
-            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
 
@@ -286,7 +286,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     SendKeys.Send("{TAB}");
                 }
             }
-            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603); }
+            catch (Exception ex) { RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>

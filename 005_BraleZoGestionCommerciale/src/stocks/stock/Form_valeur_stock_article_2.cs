@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + Program.maj);
             }
         }
 
@@ -199,7 +199,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" v." + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" v." + Program.maj);
             }
         }
 
@@ -246,7 +246,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + Program.maj);
             }
         }
 
@@ -280,7 +280,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + Program.maj);
             }
         }
 
@@ -308,7 +308,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + Program.maj);
             }
         }
 
@@ -329,7 +329,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + Program.maj);
             }
         }
 
@@ -362,7 +362,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + Program.maj);
             }
         }
 
@@ -378,7 +378,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + Program.maj);
             }
         }
 
@@ -436,7 +436,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex0 + "\n" + ex.ToString(), Class_societe._nom_courant + @" v." + 603);
+                ClassErreur.Erreur(ex0 + "\n" + ex.ToString(), Class_societe._nom_courant + @" v." + Program.maj);
             }
             finally
             {
@@ -496,7 +496,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + Program.maj);
             }
         }
 
@@ -512,7 +512,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + Program.maj);
             }
         }
         //---------------------------------------------------------
@@ -584,7 +584,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + Program.maj);
             }
         }
 
@@ -601,7 +601,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + @" " + Program.maj);
             }
         }
 

@@ -320,7 +320,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Imprimer()
@@ -342,7 +342,7 @@ namespace BraleZo.GestionCommerciale.stocks.stock
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion

@@ -140,7 +140,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -168,7 +168,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -221,7 +221,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -244,7 +244,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -388,7 +388,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -432,7 +432,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -540,7 +540,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -600,7 +600,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -626,7 +626,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -647,7 +647,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -928,7 +928,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1160,7 +1160,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1179,7 +1179,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
      
@@ -1385,7 +1385,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                 }
                 catch (System.Data.Common.DbException er)
                 {
-                    ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     if (bd.Trans != null)
                         bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
@@ -1393,7 +1393,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                 catch (Exception er)
                 {
                     ClassErreur.Erreur(cmd + "\n" + er.ToString(), Class_societe._nom_courant + " " +
-                        603);
+                        Program.maj);
                 }
                 finally
                 {
@@ -1403,7 +1403,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(cmd + "\n" + er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(cmd + "\n" + er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1428,7 +1428,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1494,7 +1494,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -1517,7 +1517,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1606,11 +1606,11 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                     if (bd.Trans != null)
                         bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
-                    ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                    ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 catch (Exception er)
                 {
-                    ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + 603);
+                    ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 }
                 finally
                 {
@@ -1621,7 +1621,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -1744,7 +1744,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -1779,7 +1779,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -1799,7 +1799,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -1824,7 +1824,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -1853,7 +1853,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1930,7 +1930,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1956,7 +1956,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1970,7 +1970,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1994,7 +1994,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2030,7 +2030,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2057,7 +2057,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2074,7 +2074,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2107,7 +2107,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2120,7 +2120,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2147,7 +2147,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2166,7 +2166,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }

@@ -264,7 +264,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -307,7 +307,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -330,7 +330,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -455,11 +455,11 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                             if (bd.Trans != null)
                                 bd.Trans.Rollback();
                             bd.Cmd.Connection.Close();
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         catch (Exception ex)
                         {
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         finally
                         {
@@ -470,7 +470,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -491,7 +491,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -504,7 +504,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -574,7 +574,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -618,7 +618,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -651,7 +651,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -669,7 +669,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -692,7 +692,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

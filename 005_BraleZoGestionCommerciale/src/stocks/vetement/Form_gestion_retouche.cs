@@ -46,7 +46,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             {
                 // Every handler on this screen reports with the same code, 603, after the current
                 // company name.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -62,7 +62,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -85,7 +85,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -122,7 +122,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -142,7 +142,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -181,7 +181,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -37,7 +37,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -159,7 +159,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -442,11 +442,11 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                     if (bd.Trans != null)
                         bd.Trans.Rollback();
                     bd.Cmd.Connection.Close();
-                    BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 catch (Exception e)
                 {
-                    BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 finally
                 {
@@ -455,7 +455,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -46,7 +46,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                     ultraGrid.Rows[0].Delete(false);
             }
             catch (Exception er)
-            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                 }
             }
             catch (Exception er)
-            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
       
@@ -127,7 +127,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                     MessageBox.Show("Vous devez d'abord sélectionner au moins une couleur !");
             }
             catch (Exception er)
-            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>
@@ -234,7 +234,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                 }
             }
             catch (Exception er)
-            { ClassErreur.Erreur(r + "\n" + er.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(r + "\n" + er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                 rech_ultraTextEditor.Focus();
             }
             catch (Exception er)
-            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>
@@ -332,7 +332,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                     ultraGrid.Focus();
             }
             catch (Exception er)
-            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>
@@ -394,7 +394,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -504,7 +504,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -610,7 +610,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                     rws.Delete(false);
             }
             catch (Exception er)
-            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>
@@ -676,7 +676,7 @@ PRINT " + nb_.ToString() + @",1
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -745,7 +745,7 @@ PRINT " + nb_.ToString() + @",1
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -826,7 +826,7 @@ PRINT " + nb_.ToString() + @",1
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -889,7 +889,7 @@ PRINT " + nb_.ToString() + @",1
                 }
             }
             catch (Exception er)
-            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 
@@ -907,7 +907,7 @@ PRINT " + nb_.ToString() + @",1
                 SendKeys.Send("{TAB}");
             }
             catch (Exception er)
-            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void ultraGrid_KeyDown(object sender, KeyEventArgs e)
@@ -928,7 +928,7 @@ PRINT " + nb_.ToString() + @",1
                
             }
             catch (Exception er)
-            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void stock_dep_comboBox_KeyDown(object sender, KeyEventArgs e)
@@ -939,7 +939,7 @@ PRINT " + nb_.ToString() + @",1
                     SendKeys.Send("{TAB}");
             }
             catch (Exception er)
-            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
        
@@ -972,7 +972,7 @@ PRINT " + nb_.ToString() + @",1
 
             }
             catch (Exception er)
-            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void enr_toolStripButton1_Click(object sender, EventArgs e)
@@ -988,7 +988,7 @@ PRINT " + nb_.ToString() + @",1
                     chercher_ref();
             }
             catch (Exception er)
-            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void coul_ultraButton1_Click(object sender, EventArgs e)

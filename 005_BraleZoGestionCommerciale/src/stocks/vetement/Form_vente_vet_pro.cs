@@ -109,7 +109,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -196,7 +196,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -228,7 +228,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Vider_elems()
@@ -245,7 +245,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -266,7 +266,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Nvo_fac()
@@ -287,7 +287,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Nvo_avoir()
@@ -309,7 +309,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Nvo_bl()
@@ -328,7 +328,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -429,7 +429,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -497,7 +497,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -523,7 +523,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Activer_boutons()
@@ -540,7 +540,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void ChercherArt()
@@ -560,7 +560,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -653,7 +653,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -680,7 +680,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 result = null;
             }
             return result;
@@ -715,7 +715,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -753,7 +753,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -773,7 +773,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Enregistrer(bool valid)
@@ -1335,11 +1335,11 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
                 if (classBD.Trans != null)
                     classBD.Trans.Rollback();
                 classBD.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -1367,7 +1367,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -1417,7 +1417,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 if (classBD.Trans != null)
                     classBD.Trans.Rollback();
                 classBD.Cmd.Connection.Close();
@@ -1473,7 +1473,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Form_vente_vet_pro_Load(object sender, EventArgs e)
@@ -1495,7 +1495,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Art_Disposed(object sender, EventArgs e)
@@ -1518,7 +1518,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Bon_non_valid_toolStripMenuItem1_Click(object sender, EventArgs e)
@@ -1530,7 +1530,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Nvo_fac_toolStripMenuItem1_Click(object sender, EventArgs e)
@@ -1568,7 +1568,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Stock_comboBox_KeyDown(object sender, KeyEventArgs e)
@@ -1590,7 +1590,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void UltraDateTimeEditor1_KeyDown(object sender, KeyEventArgs e)
@@ -1604,7 +1604,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Ok_ultraButton_Click(object sender, EventArgs e)
@@ -1615,7 +1615,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Impr_toolStripButton1_Click(object sender, EventArgs e)
@@ -1647,7 +1647,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception e2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(e2.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Suppr_toolStripButton1_Click(object sender, EventArgs e)

@@ -70,7 +70,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -97,7 +97,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(),Class_societe._nom_courant+" v."+603);
+                ClassErreur.Erreur(ee.ToString(),Class_societe._nom_courant+" v."+Program.maj);
             }
         }
 
@@ -126,7 +126,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant+" v."+603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant+" v."+Program.maj);
             }
         }
 
@@ -147,7 +147,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch(Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -180,7 +180,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -198,7 +198,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -225,7 +225,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -263,7 +263,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

@@ -203,7 +203,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -239,7 +239,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 				_calcul_auto = false;
 			}
 		}
@@ -276,7 +276,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 				_calcul_auto = false;
 			}
 		}
@@ -316,7 +316,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 				_calcul_auto = false;
 			}
 		}
@@ -352,7 +352,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 				_calcul_auto = false;
 			}
 		}
@@ -404,7 +404,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -471,7 +471,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -488,7 +488,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 
@@ -515,7 +515,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement
 			}
 			catch (Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + 603);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 

@@ -63,7 +63,7 @@ namespace BraleZo.GestionCommerciale.stocks.zotspot
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -87,7 +87,7 @@ namespace BraleZo.GestionCommerciale.stocks.zotspot
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
     }

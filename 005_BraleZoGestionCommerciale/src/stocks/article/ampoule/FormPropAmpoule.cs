@@ -47,7 +47,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.ampoule
                     }
                 }
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString()); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         private void enr_toolStripButton_Click(object sender, EventArgs e)

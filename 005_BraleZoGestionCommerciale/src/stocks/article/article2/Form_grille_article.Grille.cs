@@ -38,7 +38,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
             }
             catch (Exception excep)
             {
-                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -103,7 +103,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
             }
             catch (Exception excep)
             {
-                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -161,7 +161,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
                 {
                     bd.Trans.Rollback();
                 }
-                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
             finally
             {
@@ -258,7 +258,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
             }
             catch (Exception excep)
             {
-                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -281,7 +281,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
             }
             catch (Exception excep)
             {
-                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -297,7 +297,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
             }
             catch (Exception excep)
             {
-                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -342,7 +342,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
             }
             catch (Exception excep)
             {
-                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

@@ -57,7 +57,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
                 
                 // Any error is passed to the error handler with the company name and the number
                 // 603 rather than thrown to the user.
-                BraleZo.RecupErreur.ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -81,7 +81,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
             }
             catch (Exception excep)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -106,7 +106,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
             }
             catch (Exception excep)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         
@@ -155,7 +155,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
             }
             catch (Exception excep)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -175,7 +175,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
             }
             catch (Exception excep)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -214,7 +214,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.article2
             }
             catch (Exception excep)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

@@ -99,7 +99,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.tactile
                 }
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         /// <summary>
         /// Saves panel edits, then inserts a config row for each unassigned group given a panel
@@ -203,7 +203,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.tactile
                 {
                     bd.Trans.Rollback(); bd.Cmd.Connection.Close();
                 }
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {              
@@ -223,7 +223,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.tactile
                 Raz();
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
 
         }
         void Ajout_droit()
@@ -233,7 +233,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.tactile
                 ChercherArt("D");
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         void Ajout_bas()
         {
@@ -242,7 +242,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.tactile
                 ChercherArt("B");
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         /// <summary>
         /// Adds the chosen article to panel "D" or "B" at the next position.
@@ -306,7 +306,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.tactile
                 }
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         /// <summary>
         /// Sets the colour both on the row's appearance, for display, and in cpv_couleur, which is
@@ -324,7 +324,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.tactile
                 }
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         #region evenement
         private void Enr_toolStripButton1_Click(object sender, EventArgs e)
@@ -348,7 +348,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.tactile
                 }
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void ToolStripButton1_Click(object sender, EventArgs e)
@@ -386,7 +386,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.tactile
                 }
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Modif_coul_toolStripMenuItem1_Click(object sender, EventArgs e)
@@ -406,7 +406,7 @@ namespace BraleZo.GestionCommerciale.stocks.article.tactile
                     MessageBox.Show("Vous devez sélectionner une ligne !");
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void ContextMenuStrip1_Opening(object sender, CancelEventArgs e)

@@ -136,7 +136,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             
         }
@@ -156,7 +156,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -168,7 +168,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -236,7 +236,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -271,7 +271,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -316,7 +316,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -337,7 +337,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -352,7 +352,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         
         }
@@ -428,7 +428,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -546,7 +546,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -659,7 +659,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -794,12 +794,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
                 if (cn.Trans != null)
                     cn.Trans.Rollback();
                 cn.Cmd.Connection.Close();
-                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
                 return 0;
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
                 return 0;
             }
             finally
@@ -833,7 +833,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -889,11 +889,11 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
                             if (cn.Trans != null)
                                 cn.Trans.Rollback();
                             cn.Cmd.Connection.Close();
-                            ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                            ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
                         }
                         catch (Exception error)
                         {
-                            ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                            ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
                         }
                         finally
                         {
@@ -906,7 +906,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1010,11 +1010,11 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
                             if (cn.Trans != null)
                                 cn.Trans.Rollback();
                             cn.Cmd.Connection.Close();
-                            ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                            ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
                         }
                         catch (Exception error)
                         {
-                            ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                            ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
                         }
                         finally
                         {
@@ -1030,7 +1030,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(),Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1067,7 +1067,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -1112,7 +1112,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1139,7 +1139,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1162,7 +1162,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1192,7 +1192,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1207,7 +1207,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1219,7 +1219,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1279,7 +1279,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -1303,7 +1303,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import{
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

@@ -103,7 +103,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -137,7 +137,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
                 }
 
@@ -156,7 +156,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -180,7 +180,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -223,7 +223,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -479,12 +479,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                                 if (BviteCalcul.Trans != null)
                                     BviteCalcul.Trans.Rollback();
                                 BviteCalcul.Cmd.Connection.Close();
-                                RecupErreur.ClassErreur.Erreur(DBArt.ToString(), Class_societe._nom_courant + " " + 603);
+                                RecupErreur.ClassErreur.Erreur(DBArt.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                             }
                             catch (Exception dd)
                             {
-                                RecupErreur.ClassErreur.Erreur(dd.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                                RecupErreur.ClassErreur.Erreur(dd.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
                             }
                             finally
@@ -500,7 +500,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -544,7 +544,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception a)
             {
-                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + 603);
+                RecupErreur.ClassErreur.Erreur(a.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

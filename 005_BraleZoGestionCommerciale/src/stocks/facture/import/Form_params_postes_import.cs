@@ -47,7 +47,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Enregistrer()
@@ -84,7 +84,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void ChercherFourntransit()
@@ -112,7 +112,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void ChercherFourntransport()
@@ -138,7 +138,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         #region evenements
@@ -156,7 +156,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -177,7 +177,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -217,7 +217,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -232,7 +232,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         #endregion

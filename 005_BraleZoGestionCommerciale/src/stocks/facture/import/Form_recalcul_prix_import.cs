@@ -778,7 +778,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -830,7 +830,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -861,7 +861,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -895,7 +895,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -1688,11 +1688,11 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                         if (bd.Trans != null)
                             bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
-                        ClassErreur.Erreur(df.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                        ClassErreur.Erreur(df.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
                     catch (Exception er)
                     {
-                        ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                        ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
                     finally
                     {
@@ -1704,7 +1704,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -1741,7 +1741,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Excel()
@@ -1757,7 +1757,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -1789,7 +1789,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -1829,7 +1829,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -1858,7 +1858,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void UltraGrid_KeyDown(object sender, KeyEventArgs e)
@@ -1878,7 +1878,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void UltraGrid_AfterCellUpdate(object sender, CellEventArgs e)
@@ -2054,7 +2054,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -2076,7 +2076,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Form_recalcul_prix_import_Load(object sender, EventArgs e)
@@ -2113,7 +2113,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Frais_toolStripComboBox1_SelectedIndexChanged(object sender, EventArgs e)
@@ -2142,7 +2142,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void UltraGrid_BeforeCellUpdate(object sender, BeforeCellUpdateEventArgs e)

@@ -182,7 +182,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -201,7 +201,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -218,7 +218,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -233,7 +233,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -333,7 +333,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -403,7 +403,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -433,7 +433,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -470,7 +470,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -500,7 +500,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -548,7 +548,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -595,7 +595,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -624,7 +624,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -640,7 +640,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -745,7 +745,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -894,7 +894,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1042,13 +1042,13 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
                 return 0;
             }
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
                 return 0;
             }
             finally
@@ -1105,12 +1105,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                             bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
                         RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                            Class_societe._nom_courant + " " + 603);
+                            Class_societe._nom_courant + " " + Program.maj);
                     }
                     catch (Exception ex)
                     {
                         RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                            Class_societe._nom_courant + " " + 603);
+                            Class_societe._nom_courant + " " + Program.maj);
                     }
                     finally
                     {
@@ -1122,7 +1122,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1222,12 +1222,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                                 bd.Trans.Rollback();
                             bd.Cmd.Connection.Close();
                             RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                                Class_societe._nom_courant + " " + 603);
+                                Class_societe._nom_courant + " " + Program.maj);
                         }
                         catch (Exception ex)
                         {
                             RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                                Class_societe._nom_courant + " " + 603);
+                                Class_societe._nom_courant + " " + Program.maj);
                         }
                         finally
                         {
@@ -1244,7 +1244,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1270,7 +1270,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1347,7 +1347,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void ListeBonsReceptions()
@@ -1370,7 +1370,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1389,7 +1389,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1432,7 +1432,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1460,7 +1460,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1506,7 +1506,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1526,7 +1526,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1539,7 +1539,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1588,7 +1588,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1627,7 +1627,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -1644,7 +1644,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1684,7 +1684,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1707,7 +1707,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1725,7 +1725,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1741,7 +1741,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1758,7 +1758,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             catch (Exception ex)
             {
                 RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 603);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

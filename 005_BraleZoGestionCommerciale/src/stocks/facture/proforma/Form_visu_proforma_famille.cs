@@ -107,7 +107,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.proforma
             {
                 // Every error in this form is reported with the current company name and the same
                 // fixed tag, so the logs do not tell apart which action failed.
-                BraleZo.RecupErreur.ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -138,7 +138,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.proforma
             }
             catch (Exception exception1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -167,7 +167,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.proforma
             }
             catch (Exception exception1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -213,7 +213,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.proforma
             }
             catch (Exception exception1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

@@ -42,7 +42,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.cipher
                 }
                 catch (Exception exception)
                 {
-                    BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
                 }
                 finally
                 {
@@ -53,7 +53,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.cipher
             }
             catch (Exception exception1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -86,7 +86,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.cipher
             }
             catch (Exception exception)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -112,7 +112,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.cipher
             }
             catch (Exception exception)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

@@ -28,7 +28,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.cipher
             }
             catch (Exception exception)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         
@@ -60,7 +60,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.cipher
             }
             catch (Exception exception)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         
@@ -77,7 +77,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.cipher
             }
             catch (Exception exception)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -92,7 +92,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.cipher
             }
             catch (Exception exception)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -108,7 +108,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.cipher
             }
             catch (Exception exception)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exception.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

@@ -217,7 +217,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
                 }
             }
             catch (Exception ex)
-            { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+603.ToString()); }
+            { BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString()); }
         }
 
         /// <summary>
@@ -465,7 +465,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(tag + "\n" + ex.ToString(),Class_societe._nom_courant+" "+603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(tag + "\n" + ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
             }
         }
 
@@ -483,7 +483,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
             }
         }
 
@@ -541,7 +541,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+ 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+ Program.maj.ToString());
                 date = DateTime.Now;
                 return false;
             }
@@ -763,11 +763,11 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
                         if (bd0.Trans != null)
                             bd0.Trans.Rollback();
                         bd0.Cmd.Connection.Close();
-                        BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                        BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
                     catch (Exception ex)
                     {
-                        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
                     finally
                     {
@@ -782,7 +782,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -817,7 +817,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
 
             catch (Exception ex5)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex5.ToString(),Class_societe._nom_courant+" "+ 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex5.ToString(),Class_societe._nom_courant+" "+ Program.maj.ToString());
             }
 
             
@@ -844,7 +844,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+ 603.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+ Program.maj.ToString());
             }
         }
 

@@ -94,7 +94,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             #region catch
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -110,7 +110,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             #region catch
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -141,7 +141,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             #region catch
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -194,7 +194,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             #region catch
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -259,7 +259,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             #region catch
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -278,7 +278,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             #region catch
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -413,12 +413,12 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
                 // block closes the connection.
                 cnx.Trans.Rollback();
                 cnx.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -468,12 +468,12 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
                     {
                         cnx.Trans.Rollback();
                         cnx.Cmd.Connection.Close();
-                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                     }
                     catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                     finally
                     {
@@ -485,7 +485,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             #region catch
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -516,7 +516,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             #region catch
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -536,7 +536,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             #region catch
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -559,7 +559,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             #region catch
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -587,7 +587,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             #region catch
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }
@@ -608,7 +608,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             #region catch
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         #endregion
     }
@@ -653,7 +653,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -673,7 +673,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.vetement
             #region catch
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             #endregion
         }

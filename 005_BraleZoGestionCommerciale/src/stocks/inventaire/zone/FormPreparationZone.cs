@@ -89,7 +89,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -189,7 +189,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
             }
 
 
@@ -217,7 +217,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -309,7 +309,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                     catch (Exception ex)
                     {
                         ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                             + 603.ToString());
+                             + Program.maj.ToString());
 
                     }
                     finally
@@ -326,7 +326,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -478,13 +478,13 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                     + 603);
+                                     + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
                 return false;
             }
             finally
@@ -577,13 +577,13 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                     + 603);
+                                     + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
                 return false;
             }
             finally
@@ -630,7 +630,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
                 return false;
             }
             finally
@@ -677,7 +677,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
             }
         }
 
@@ -698,7 +698,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -746,7 +746,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
             }
         }
 
@@ -786,7 +786,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
             }
         }
 
@@ -815,7 +815,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
 
 
                 BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " "
-                       + 603.ToString());
+                       + Program.maj.ToString());
 
             }
 
@@ -832,7 +832,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -921,13 +921,13 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
                 ClassErreur.Erreur(erreur + "\n" + ex.ToString(), Class_societe._nom_courant + " "
-                                     + 603);
+                                     + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
                 ClassErreur.Erreur(erreur + "\n" + ex.ToString(), Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
                 return false;
             }
             finally
@@ -1171,13 +1171,13 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
                                 if (bd3.Trans != null)
                                     bd3.Trans.Rollback();
                                 bd3.Cmd.Connection.Close();
-                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                 return;
                                 }
                             catch (Exception ex)
                             {
                                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                                      + 603);
+                                                      + Program.maj);
                                 return;
                             }
                             finally
@@ -1196,7 +1196,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                      + 603);
+                                      + Program.maj);
             }
         }
         #region Modif toolstrip
@@ -1249,7 +1249,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
             }
         }
 
@@ -1274,7 +1274,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
             }
         }
 
@@ -1317,7 +1317,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
             }
         }
 
@@ -1355,7 +1355,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
             }
         }
 
@@ -1390,7 +1390,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                                      + 603.ToString());
+                                      + Program.maj.ToString());
             }
         }
 
@@ -1406,7 +1406,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                + 603);
+                + Program.maj);
             }
         }
 
@@ -1424,7 +1424,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                + 603);
+                + Program.maj);
             }
         }
 
@@ -1455,7 +1455,7 @@ namespace BraleZo.GestionCommerciale.stocks.inventaire.zone
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " "
-                           + 603);
+                           + Program.maj);
             }
         }
 

@@ -138,7 +138,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
         }
@@ -319,7 +319,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -358,7 +358,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
         }
@@ -382,7 +382,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
         }
@@ -407,7 +407,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
         }
@@ -441,7 +441,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
         }

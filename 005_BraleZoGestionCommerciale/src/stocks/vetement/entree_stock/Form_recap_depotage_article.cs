@@ -38,7 +38,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
                 // Errors are passed to the shared error handler with the current company name and
                 // the tag "v.603". They are not rethrown.
                 RecupErreur.ClassErreur.Erreur(EX_result.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                    ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -65,7 +65,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
             catch (System.Exception EX_result)
             {
                 RecupErreur.ClassErreur.Erreur(EX_result.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                    ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -105,7 +105,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
             {
                 // modif 28/11/2017 : gestion erreur
                 RecupErreur.ClassErreur.Erreur(EX_result.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                    ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -127,7 +127,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
             {
                 // modif 28/11/2017 : gestion erreur
                 RecupErreur.ClassErreur.Erreur(EX_result.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                    ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -173,7 +173,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.entree_stock
             {
                 // modif 28/11/2017 : gestion erreur
                 RecupErreur.ClassErreur.Erreur(EX_result.ToString(),
-                    ComptaPaye.Class_societe._nom_courant + " v." + 603);
+                    ComptaPaye.Class_societe._nom_courant + " v." + Program.maj);
             }
         }
     }

@@ -228,7 +228,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.recherche {
 
 
 
-            } catch (Exception e) { BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603); }
+            } catch (Exception e) { BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj); }
 
         }
         // fonction de gestion des sélections
@@ -254,7 +254,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.recherche {
                 } else {
                     MessageBox.Show("Vous devez sélectionner une taille !");
                 }
-            } catch (Exception e) { BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 603); }
+            } catch (Exception e) { BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Imprimer() {
@@ -275,7 +275,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.recherche {
                     if (printDialog1.ShowDialog() == DialogResult.OK)
                         ultraGridPrintDocument1.Print();
                 }
-            } catch (Exception e) { BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603); }
+            } catch (Exception e) { BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         private void Excel() {
@@ -286,7 +286,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.recherche {
                     ultraGridExcelExporter1.ExportFormulas = false;
                     ultraGridExcelExporter1.Export(ultraGrid, saveFileDialog1.FileName);
                 }
-            } catch (Exception e) { BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 603); }
+            } catch (Exception e) { BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         private void ultraGrid_ClickCell(object sender, ClickCellEventArgs e) {
@@ -300,14 +300,14 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.recherche {
                 Form_choix_grille_taille_couleur f = new Form_choix_grille_taille_couleur(_art_id,Convert.ToInt32(((ToolStripItem)sender).Tag));
                 f.Show();
 
-            } catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603); }
+            } catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void stk_ext_menutitem_Click(Object sender, System.EventArgs e) {
             try {
                 Form_choix_grille_taille_couleur f = new Form_choix_grille_taille_couleur(_art_id, Convert.ToInt32(((ToolStripItem)sender).Tag), true);
                 f.Show();
-            } catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603); }
+            } catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void Form_choix_grille_taille_couleur_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
@@ -328,7 +328,7 @@ namespace BraleZo.GestionCommerciale.stocks.vetement.recherche {
                     }
                 }
 
-            } catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 603); }
+            } catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj); }
 
         }
 
