@@ -255,7 +255,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (System.Exception E)
             {
-                ClassErreur.Erreur(j+"\n"+E.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(j+"\n"+E.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -502,12 +502,12 @@ namespace BraleZo.ComptaPaye
                     AccesBd.Trans.Rollback();
                 }
                 AccesBd.Cmd.Connection.Close();
-                ClassErreur.Erreur(E.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(E.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (System.Exception E)
             {
-                ClassErreur.Erreur(E.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(E.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

@@ -177,7 +177,7 @@ namespace BraleZo.ComptaPaye
             {
                 // Any failure stops loading at that point. Settings not yet read keep their
                 // previous or default values.
-                ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -625,12 +625,12 @@ namespace BraleZo.ComptaPaye
                                     if (BD.Trans != null)
                                         BD.Trans.Rollback();
                                     BD.Cmd.Connection.Close();
-                                    ClassErreur.Erreur(e3.ToString(), Class_societe._nom_courant + " " + 602);
+                                    ClassErreur.Erreur(e3.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                     return;
                                 }
                                 catch (Exception e2)
                                 {
-                                    ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 602);
+                                    ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                     return;
                                 }
                                 finally
@@ -651,7 +651,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (Exception e2)
             {
-                ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }//fin diag auto
     }

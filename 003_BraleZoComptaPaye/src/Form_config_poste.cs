@@ -129,7 +129,7 @@ namespace BraleZo.ComptaPaye
             {
                 // The code 602 is appended to the current company name to tag where the error was
                 // logged.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -183,7 +183,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (System.Exception ex)
             {
-               ClassErreur.Erreur(ex.ToString(),  Class_societe._nom_courant + " " + 602);
+               ClassErreur.Erreur(ex.ToString(),  Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -204,7 +204,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (System.Exception ex)
             {
-              ClassErreur.Erreur(ex.ToString(),  Class_societe._nom_courant + " " + 602);
+              ClassErreur.Erreur(ex.ToString(),  Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -246,7 +246,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (System.Exception ex)
             {
-              ClassErreur.Erreur(ex.ToString(),  Class_societe._nom_courant + " " + 602);
+              ClassErreur.Erreur(ex.ToString(),  Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -316,7 +316,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (System.Exception ex)
             {
-              ClassErreur.Erreur(ex.ToString(),  Class_societe._nom_courant + " " + 602);
+              ClassErreur.Erreur(ex.ToString(),  Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

@@ -43,7 +43,7 @@ namespace BraleZo.ComptaPaye
 
                 // The report carries the current company name and the code 602 so this load
                 // failure can be told apart from others.
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
           
 

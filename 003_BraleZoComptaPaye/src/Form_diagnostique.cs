@@ -87,7 +87,7 @@ namespace BraleZo.ComptaPaye
 
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -229,7 +229,7 @@ namespace BraleZo.ComptaPaye
                     appBD.Trans.Rollback();
                     appBD.Cmd.Connection.Close();
                 }
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -312,7 +312,7 @@ namespace BraleZo.ComptaPaye
 
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -382,7 +382,7 @@ namespace BraleZo.ComptaPaye
 
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -430,7 +430,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
            
@@ -479,7 +479,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             
 
@@ -531,7 +531,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             
            
@@ -577,7 +577,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
            
             
@@ -799,13 +799,13 @@ namespace BraleZo.ComptaPaye
 
                 catch (Exception ex)
                 {
-                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -929,7 +929,7 @@ namespace BraleZo.ComptaPaye
 
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -986,7 +986,7 @@ namespace BraleZo.ComptaPaye
 
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1113,7 +1113,7 @@ namespace BraleZo.ComptaPaye
 
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1221,7 +1221,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         
            
@@ -1321,7 +1321,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -1340,7 +1340,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1354,7 +1354,7 @@ namespace BraleZo.ComptaPaye
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1389,7 +1389,7 @@ namespace BraleZo.ComptaPaye
 			}
 			catch(Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant +" v."+ 602);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant +" v."+ Program.maj);
 			}
 		}
 
@@ -1410,7 +1410,7 @@ namespace BraleZo.ComptaPaye
 			}
 			catch(Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant +" v."+ 602);
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant +" v."+ Program.maj);
 			}
 		}
 
@@ -1430,7 +1430,7 @@ namespace BraleZo.ComptaPaye
             }
             catch(Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant +" "+602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant +" "+Program.maj);
             }
         }
 

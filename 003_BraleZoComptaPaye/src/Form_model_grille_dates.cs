@@ -47,7 +47,7 @@ namespace BraleZo.ComptaPaye
                 this.ActiveControl = deb_ultraDateTimeEditor2;
                               
             }
-            catch (Exception Ex) { ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception Ex) { ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         private void Charger()
@@ -75,7 +75,7 @@ namespace BraleZo.ComptaPaye
                     this.ultraDataSource1.Rows.Add()[""] = dr[""];
                 }
             }
-            catch (Exception Ex) { ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception Ex) { ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         private void Imprimer()
@@ -112,7 +112,7 @@ namespace BraleZo.ComptaPaye
                 }
 
             }
-            catch (Exception Ex) { ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception Ex) { ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         private void Excel()
@@ -133,7 +133,7 @@ namespace BraleZo.ComptaPaye
                     exporter.Export(this.ultraGrid, Sav.FileName);
                 } 
             }
-             catch (Exception Ex) { ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+             catch (Exception Ex) { ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         private void Colonnes()
@@ -173,7 +173,7 @@ namespace BraleZo.ComptaPaye
                 }
 
             }
-            catch (Exception Ex) { ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception Ex) { ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
      
         private void Impr_toolStripButton1_Click(object sender, EventArgs e)
@@ -197,7 +197,7 @@ namespace BraleZo.ComptaPaye
                     SendKeys.Send("{TAB}");
                 }
             }
-                catch (Exception Ex) { ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+                catch (Exception Ex) { ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
             }
 
         /// <summary>

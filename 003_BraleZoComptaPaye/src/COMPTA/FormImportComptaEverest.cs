@@ -208,7 +208,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception excp)
             {
-                ClassErreur.Erreur("ligne " + nnL.ToString() + "\n"+ sLig +"\n" + excp.ToString(), Class_societe._nom_courant + " " + (602).ToString());
+                ClassErreur.Erreur("ligne " + nnL.ToString() + "\n"+ sLig +"\n" + excp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -245,7 +245,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (602).ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -268,7 +268,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (602).ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -394,7 +394,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception excp)
             {
-                ClassErreur.Erreur(excp.ToString(), Class_societe._nom_courant + " " + (602).ToString());
+                ClassErreur.Erreur(excp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -662,7 +662,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception excp)
             {
-                ClassErreur.Erreur(sLigne + "\n" + excp.ToString(), Class_societe._nom_courant + " " + (602).ToString());
+                ClassErreur.Erreur(sLigne + "\n" + excp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -908,7 +908,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                             {
                                 bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
-                                ClassErreur.Erreur(sLi + "\n" + ex.ToString(), Class_societe._nom_courant + " " + (602).ToString());
+                                ClassErreur.Erreur(sLi + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                                 return false;
                             }
                         }
@@ -965,7 +965,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                             {
                                 bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
-                                ClassErreur.Erreur(sLi + "\n" + ex.ToString(), Class_societe._nom_courant + " " + (602).ToString());
+                                ClassErreur.Erreur(sLi + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                                 return false;
                             }
                         }
@@ -1004,14 +1004,14 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
                 else
                 {
-                    ClassErreur.Erreur(sLi + "\n" + ex.ToString(), Class_societe._nom_courant + " " + (602).ToString());
+                    ClassErreur.Erreur(sLi + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 }
                 return false;
 
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(sLi + "\n" + ex.ToString(), Class_societe._nom_courant + " v." + (602).ToString());
+                ClassErreur.Erreur(sLi + "\n" + ex.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
                 return false;
             }
             finally
@@ -1041,7 +1041,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur( "\n" + ex.ToString(), Class_societe._nom_courant + " v." + (602).ToString());
+                ClassErreur.Erreur( "\n" + ex.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
             }
         }
         // boutons

@@ -51,7 +51,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -238,7 +238,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
                 string st = "Maj num compta : " + infos + "\n" + ex.ToString();
-                ClassErreur.Erreur(st, Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(st, Class_societe._nom_courant + " " + Program.maj.ToString());
                 if (_base.Trans != null)
                 {
                     _base.Trans.Rollback();
@@ -271,7 +271,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex2)
             {
-                ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -452,7 +452,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur("Maj num compta : " + infos + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur("Maj num compta : " + infos + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 if (_base.Trans != null)
                 {
                     _base.Trans.Rollback();
@@ -538,7 +538,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             else if (e.Error != null)
             {
-                ClassErreur.Erreur("Maj num compta, Erreur numérotation des écritures : \n" + e.Error.Message, Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur("Maj num compta, Erreur numérotation des écritures : \n" + e.Error.Message, Class_societe._nom_courant + " " + Program.maj.ToString());
                 return;
             }
             else

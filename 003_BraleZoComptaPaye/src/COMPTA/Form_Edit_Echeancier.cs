@@ -330,7 +330,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception mess)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(mess.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(mess.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -483,7 +483,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception mess)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(mess.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(mess.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -710,7 +710,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception mess)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(mess.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(mess.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -113,7 +113,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -335,7 +335,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -526,7 +526,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -666,7 +666,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -684,7 +684,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Impr_toolStripButton1_Click(object sender, System.EventArgs e)
@@ -727,7 +727,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -745,7 +745,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -160,7 +160,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -174,7 +174,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -196,7 +196,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Charger_gene()
@@ -1788,7 +1788,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             {
                 // req holds the last pc_poste read, so the error log shows which account was being
                 // processed.
-                RecupErreur.ClassErreur.Erreur(req + "\n" + erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(req + "\n" + erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2237,7 +2237,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2579,7 +2579,7 @@ namespace BraleZo.ComptaPaye.COMPTA
         }
         catch (Exception erreur)
         {
-            RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+            RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
         } 
         
         }
@@ -2714,7 +2714,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -2736,7 +2736,7 @@ namespace BraleZo.ComptaPaye.COMPTA
            }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2787,7 +2787,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                                 // Rollback undoes the update. Class_societe fields set before a
                                 // failed Commit keep their new values.
                                 fct.Trans.Rollback();
-                                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             }
                             finally
                             {
@@ -2801,7 +2801,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -2842,7 +2842,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -2891,7 +2891,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -2909,7 +2909,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -2929,7 +2929,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -2970,7 +2970,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur)
             {
-                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

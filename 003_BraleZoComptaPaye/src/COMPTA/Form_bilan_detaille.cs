@@ -48,7 +48,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
              // 602 is the code this form passes with every error report.
-             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Charger_infos()
@@ -555,7 +555,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -568,7 +568,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -717,7 +717,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -848,7 +848,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -893,7 +893,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Imprimer()
@@ -925,7 +925,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Excel()
@@ -944,7 +944,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+             BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -48,7 +48,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
                 else Dispose();
             }
-            catch (Exception t) { ClassErreur.Erreur(t.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception t) { ClassErreur.Erreur(t.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         private void Charger()
         {
@@ -426,7 +426,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 
 
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         private void Imprimer()
         {
@@ -441,7 +441,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 PrintForm1.Name = titre_label1.Text;
                 PrintForm1.ShowDialog();
             }
-            catch (Exception t) { ClassErreur.Erreur(t.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception t) { ClassErreur.Erreur(t.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         private void ultraButton1_Click(object sender, EventArgs e)
         {
@@ -475,7 +475,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 COMPTA.tva.Form_param_comptes_tva f = new COMPTA.tva.Form_param_comptes_tva();
                 f.ShowDialog();
             }
-            catch (Exception t) { ClassErreur.Erreur(t.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception t) { ClassErreur.Erreur(t.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 

@@ -86,7 +86,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +Program.maj.ToString());
                 if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
             }
@@ -195,7 +195,7 @@ Pour les annuler veuillez contacter votre fournisseur ou votre expert comptable.
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +Program.maj.ToString());
             }
 
 
@@ -253,7 +253,7 @@ Pour les annuler veuillez contacter votre fournisseur ou votre expert comptable.
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +Program.maj.ToString());
                 return false;
             }
         }
@@ -284,7 +284,7 @@ Pour les annuler veuillez contacter votre fournisseur ou votre expert comptable.
             }
             catch(Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +Program.maj.ToString());
                 bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
             }
@@ -431,7 +431,7 @@ Pour les annuler veuillez contacter votre fournisseur ou votre expert comptable.
                     {
                         bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
-                        ClassErreur.Erreur("Calcul amortissements" + "\n" + ex.ToString(), Class_societe._nom_courant + " " +602.ToString());
+                        ClassErreur.Erreur("Calcul amortissements" + "\n" + ex.ToString(), Class_societe._nom_courant + " " +Program.maj.ToString());
 
                     }
                     finally
@@ -442,7 +442,7 @@ Pour les annuler veuillez contacter votre fournisseur ou votre expert comptable.
                 }
                 catch (Exception ex)
                 {
-                    ClassErreur.Erreur("Calcul amortissements" + "\n" + ex.ToString(), Class_societe._nom_courant + " " +602.ToString());
+                    ClassErreur.Erreur("Calcul amortissements" + "\n" + ex.ToString(), Class_societe._nom_courant + " " +Program.maj.ToString());
                 }
 
 
@@ -500,7 +500,7 @@ Pour les annuler veuillez contacter votre fournisseur ou votre expert comptable.
             catch (Exception ex)
             {
                 ClassErreur.Erreur("Probleme calcul valeur stock" + "\n" + ex.ToString(), 
-                    Class_societe._nom_courant + " " +602.ToString());
+                    Class_societe._nom_courant + " " +Program.maj.ToString());
                 return false;
             }
         
@@ -945,7 +945,7 @@ Pour les annuler veuillez contacter votre fournisseur ou votre expert comptable.
             catch (Exception ex)
             {
                 ClassErreur.Erreur("Probleme calcul provisions CP : " + em + "\n" + ex.ToString(), 
-                    Class_societe._nom_courant + " " +602.ToString());
+                    Class_societe._nom_courant + " " +Program.maj.ToString());
                 return false;
             }
 
@@ -980,7 +980,7 @@ Pour les annuler veuillez contacter votre fournisseur ou votre expert comptable.
             catch(Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(), 
-                   Class_societe._nom_courant + " " +602.ToString());
+                   Class_societe._nom_courant + " " +Program.maj.ToString());
                return false;
             }
 
@@ -1133,14 +1133,14 @@ Pour les annuler veuillez contacter votre fournisseur ou votre expert comptable.
                 }
                 catch (Exception ex)
                 {
-                    ClassErreur.Erreur(em + em2 + "\n" + ex.ToString(), Class_societe._nom_courant + " " +602.ToString());
+                    ClassErreur.Erreur(em + em2 + "\n" + ex.ToString(), Class_societe._nom_courant + " " +Program.maj.ToString());
                     return false;
                 }
  
                }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +Program.maj.ToString());
                 return false;
             }
 
@@ -1479,7 +1479,7 @@ FROM         Bon_livraison INNER JOIN                           elem_bon ON Bon_
             catch (Exception ex)
             {
                 ClassErreur.Erreur("Probleme dans factures a recevoir\n " + mes + "\n" + ex.ToString(), 
-                    Class_societe._nom_courant + " " +602.ToString());
+                    Class_societe._nom_courant + " " +Program.maj.ToString());
                 return false;
             }
 
@@ -1496,7 +1496,7 @@ FROM         Bon_livraison INNER JOIN                           elem_bon ON Bon_
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " +Program.maj.ToString());
             }
         
         }

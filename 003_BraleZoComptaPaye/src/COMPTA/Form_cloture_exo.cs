@@ -122,7 +122,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                 return false;
             }
@@ -496,7 +496,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 
@@ -602,7 +602,7 @@ namespace BraleZo.ComptaPaye.COMPTA
           }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -696,7 +696,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(test + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(test + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -759,7 +759,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(debug + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(debug + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 
                 // Any failure here blocks the closing.
                 res = false;
@@ -809,7 +809,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -1285,7 +1285,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                                 }
                                 else
                                 {
-                                    ClassErreur.Erreur(debug_info + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                                    ClassErreur.Erreur(debug_info + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                     cbd.Trans.Rollback();
                                     cbd.Cmd.Connection.Close();
                                     return false;
@@ -1895,7 +1895,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(debug_info + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(debug_info + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 cbd.Trans.Rollback();
                 cbd.Cmd.Connection.Close();
                 return false;

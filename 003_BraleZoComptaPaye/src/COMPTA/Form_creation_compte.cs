@@ -52,7 +52,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); ;
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); ;
             }
         }
 
@@ -68,7 +68,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); ;
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); ;
             }
         }
 
@@ -99,7 +99,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); ;
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); ;
             }
         }
 
@@ -112,7 +112,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); ;
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); ;
             }
         }
 
@@ -137,7 +137,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); ;
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); ;
             }
         }
 
@@ -182,7 +182,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); ;
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); ;
                 return false;
             }
             finally
@@ -232,7 +232,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); ;
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); ;
                 return false;
             }
         }
@@ -253,7 +253,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); ;
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); ;
                 return false;
             }
         }
@@ -277,7 +277,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); ;
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); ;
             }
         }
 

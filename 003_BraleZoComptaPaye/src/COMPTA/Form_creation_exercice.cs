@@ -40,7 +40,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch(Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant+" "+602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant+" "+Program.maj);
                 return false;
             }
         }
@@ -68,7 +68,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
                 catch (Exception ez)
                 {
-                    ClassErreur.Erreur(ez.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(ez.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     DialogResult = DialogResult.Cancel;
                 }
                 finally

@@ -181,7 +181,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
                catch (Exception er)
                 {
-                    ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     return false;
                 }
                 finally
@@ -192,7 +192,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 
@@ -233,7 +233,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             
         }//CHOIX PERIODE
@@ -268,7 +268,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602 );
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj );
                 return false;
             }
         }//VERIF PERIODE
@@ -319,7 +319,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -761,7 +761,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // The transaction is set only while the opening declaration rows are being
                 // written, so a failure there undoes them.
                 if (data.Trans != null) { data.Trans.Rollback(); data.Cmd.Connection.Close(); }
@@ -818,7 +818,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 // This is reached only after BeginTransaction has succeeded or failed. If opening
                 // the connection fails, Trans may still be unset.
                 bd.Trans.Rollback(); bd.Cmd.Connection.Close();
-                ClassErreur.Erreur("Probleme ajout compte 665 Opération annulée\n" + er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur("Probleme ajout compte 665 Opération annulée\n" + er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -1047,7 +1047,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             {
                 if (data.Trans != null) data.Trans.Rollback();
                 data.Cmd.Connection.Close();
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -1070,7 +1070,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }//IMPRIMER
 

@@ -58,7 +58,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             {
                 // Every method reports its errors with the same code 602, prefixed by the current
                 // company name.
-                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -82,7 +82,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur_variable)
             {
-                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -107,7 +107,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur_variable)
             {
-                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -133,7 +133,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur_variable)
             {
-                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -160,7 +160,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur_variable)
             {
-                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -177,7 +177,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur_variable)
             {
-                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -241,7 +241,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur_variable)
             {
-                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -266,7 +266,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur_variable)
             {
-                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -288,7 +288,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur_variable)
             {
-                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -310,7 +310,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur_variable)
             {
-                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -384,7 +384,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception erreur_variable)
             {
-                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(erreur_variable.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

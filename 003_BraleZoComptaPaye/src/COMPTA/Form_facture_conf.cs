@@ -81,7 +81,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception exception1)
             {
                 Exception ex = exception1;
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -115,7 +115,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception exception1)
             {
                 Exception ex = exception1;
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -133,7 +133,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception exception1)
             {
                 Exception ex = exception1;
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -150,7 +150,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception exception1)
             {
                 Exception ex = exception1;
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -72,7 +72,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
                 if (o_Bd.Trans != null) o_Bd.Trans.Rollback();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

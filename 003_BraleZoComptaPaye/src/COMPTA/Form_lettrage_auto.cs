@@ -132,7 +132,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
                 try { if (bd.Trans != null) bd.Trans.Rollback(); } catch (Exception) { }
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return 0;
             }
             finally

@@ -61,7 +61,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -119,7 +119,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -209,7 +209,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // Rollback runs before the connection is closed; closing first would leave nothing
                 // to roll back through this transaction.
                 bd_local.Trans.Rollback();
@@ -277,7 +277,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -289,7 +289,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -340,7 +340,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion

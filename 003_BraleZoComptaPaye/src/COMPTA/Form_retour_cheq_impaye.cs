@@ -37,7 +37,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 infostoolStripMenuItem1.Text = st_info;
                 liste_noireTableAdapter.Fill(compta_paye_DataSet.liste_noire);
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     listenoireBindingSource.Filter = " ln_cli is null and ln_nom like '%" + EchapperFiltre(nom_ultraTextEditor1.Text.Trim()) + "%'";
                 }
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         void Selectionner()
@@ -105,7 +105,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 else
                     MessageBox.Show("Vous devez sélectionner une ligne !");
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     cheq_ultraMaskedEdit1.Focus();
                 }
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         void Annuler()
@@ -156,7 +156,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 DialogResult = DialogResult.Cancel;
                 base.Dispose();
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         void Valider()
@@ -409,7 +409,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 if (cBd.Trans != null) cBd.Trans.Rollback();
                 cBd.Cmd.Connection.Close();
                 ClassErreur.Erreur("ENREGISTREMENT ANNULE !\n" + ex1.ToString(),
-                    Class_societe._nom_courant + " " + 602.ToString());
+                    Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally { cBd.Cmd.Connection.Close(); }
         }
@@ -453,7 +453,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     cheq_ultraMaskedEdit1.Text, banq_ultraTextEditor1.Text, Convert.ToDecimal(montant_ultraMaskedEdit1.Value), frais, appel);
                 rel.Show();
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         void ChequesImpayes()
@@ -471,7 +471,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     form.Show();
                 }
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         void AfficherSuivi(int id)
@@ -481,7 +481,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 FormSuiviChequesImpayes form = new FormSuiviChequesImpayes(id);
                 form.ShowDialog();
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         private void Quest_ultraTextEditor1_TextChanged(object sender, EventArgs e)
@@ -567,7 +567,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     Convert.ToDateTime(date_ultraMaskedEdit1.Text);
                     compteultraTextEditor1.Focus();
                 }
-                catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+                catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
             }
         }
 
@@ -583,7 +583,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     compteultraTextEditor1.Focus();
                     frais_ht_ultraMaskedEdit1.Focus();
                 }
-                catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+                catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
             }
         }
 
@@ -616,7 +616,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                         tva_ultraMaskedEdit1.Focus();
                     }
                 }
-                catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+                catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
             }
         }
 
@@ -639,7 +639,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     this.conf_panel1.Show();
                     valid_ultraButton1.Focus();
                 }
-                catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+                catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
             }
         }
 
@@ -741,7 +741,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     }
                 }
             }
-            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception ex) { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
     }
 }

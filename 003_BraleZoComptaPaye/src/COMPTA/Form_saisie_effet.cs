@@ -81,7 +81,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 montant_ultraMaskedEdit3.Text = "";
                 lib_ultraTextEditor1.Text = "";
             }
-            catch (System.Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (System.Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         private void Choix_banque()
         {
@@ -103,7 +103,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
                 else Dispose();
             }
-            catch (System.Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (System.Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         private void Choix_tiers()
         {
@@ -118,7 +118,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
                 else Dispose();
             }
-            catch (System.Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (System.Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         private void Valider()
         {
@@ -147,7 +147,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
 
             }
-            catch (System.Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (System.Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         private void Annuler()
         {
@@ -157,7 +157,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                   DialogResult.Yes)
                 { DialogResult = DialogResult.Cancel; base.Dispose(); }
             }
-            catch (System.Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (System.Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
 
         }
         /// <summary>
@@ -280,7 +280,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (System.Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // Everything since BeginTransaction is undone, including the journal and account
                 // creations. Either all four entries are posted or none are.
                 clbdd.Trans.Rollback();
@@ -303,7 +303,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (System.Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                 date_emiss_ultraMaskedEdit1.Focus();
                 return false;
@@ -322,7 +322,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (System.Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 montant_ultraMaskedEdit3.Focus();
                 return false;
             }
@@ -343,7 +343,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (System.Exception er)
             {
-                RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 montant_ultraMaskedEdit3.Focus();
                 return false;
             }
@@ -442,7 +442,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     }
                 }
             }
-            catch (System.Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (System.Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void date_echeance_ultraMaskedEdit2_Validating(object sender, CancelEventArgs e)
@@ -483,7 +483,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     }
                 }
             }
-            catch (System.Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (System.Exception er) { RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         protected override void Dispose(bool disposing)

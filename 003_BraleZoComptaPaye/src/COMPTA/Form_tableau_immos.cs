@@ -41,7 +41,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 			}
 			catch(System.Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 		private void Raz()
@@ -101,7 +101,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 			}
 			catch(System.Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 		private void Supprimer()
@@ -144,11 +144,11 @@ namespace BraleZo.ComptaPaye.COMPTA
 						{
 							bd.Trans.Rollback();
 							bd.Cmd.Connection.Close();
-							BraleZo.RecupErreur.ClassErreur.Erreur(dbex.ToString(),Class_societe._nom_courant+" "+602.ToString());
+							BraleZo.RecupErreur.ClassErreur.Erreur(dbex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
 						}
 						catch(System.Exception ex)
 						{
-							BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602.ToString());
+							BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
 						}
 					}
 					finally
@@ -159,7 +159,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 			}
 			catch(System.Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 		private void Ceder()
@@ -189,7 +189,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 			}
 			catch(System.Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 		private void Modifier()
@@ -211,7 +211,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 			}
 			catch(System.Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 		private void Enregistrer()
@@ -264,7 +264,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 			}
 			catch(System.Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 		private void Annuler()
@@ -306,7 +306,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 			}
 			catch(System.Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 		private void Imprimer()
@@ -326,7 +326,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 			}
 			catch(System.Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 		private void Excel()
@@ -346,7 +346,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 			}
 			catch(Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 		#region Gestion du clavier et de la souris
@@ -395,7 +395,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 			}
 			catch(System.Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 		private void ultraGrid1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -411,7 +411,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 			}
 			catch(System.Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 		private void excel_toolStripButton1_Click(object sender, EventArgs e)
@@ -450,7 +450,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 			}
 			catch(System.Exception ex)
 			{
-				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602.ToString());
+				BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj.ToString());
 			}
 		}
 		private void suppr_toolStripButton1_Click(object sender, EventArgs e)

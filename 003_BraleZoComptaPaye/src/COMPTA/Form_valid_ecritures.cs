@@ -59,7 +59,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception s)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " v." + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -143,7 +143,7 @@ ORDER BY cpt.ec_date_ecr, cpt.ec_ref, cpt.ec_libelle ";
             }
             catch (Exception s)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " v." + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -199,7 +199,7 @@ ORDER BY cpt.ec_date_ecr, cpt.ec_ref, cpt.ec_libelle ";
             }
             catch (Exception s)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -292,13 +292,13 @@ ORDER BY cpt.ec_date_ecr, cpt.ec_ref, cpt.ec_libelle ";
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                 return false;
             }
             catch (Exception s)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " v." + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
                 return false;
             }
@@ -339,7 +339,7 @@ ORDER BY cpt.ec_date_ecr, cpt.ec_ref, cpt.ec_libelle ";
             }
             catch (Exception s)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " v." + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -358,7 +358,7 @@ ORDER BY cpt.ec_date_ecr, cpt.ec_ref, cpt.ec_libelle ";
             }
             catch (Exception s)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " v." + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -389,7 +389,7 @@ ORDER BY cpt.ec_date_ecr, cpt.ec_ref, cpt.ec_libelle ";
             }
             catch (Exception s)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " v." + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

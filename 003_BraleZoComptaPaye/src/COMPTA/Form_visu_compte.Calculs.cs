@@ -423,7 +423,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             {
                 // Any failure is reported and the call returns. Labels already set keep their new
                 // text and the rest keep their old text.
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -501,7 +501,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur("Vous devez taper un montant ! " + "\n" + err.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur("Vous devez taper un montant ! " + "\n" + err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -523,7 +523,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -576,7 +576,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -627,7 +627,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -721,7 +721,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

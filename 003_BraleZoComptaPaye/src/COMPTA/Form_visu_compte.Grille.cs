@@ -122,12 +122,12 @@ namespace BraleZo.ComptaPaye.COMPTA
                 {
                     CnxBase.Trans.Rollback();
                     CnxBase.Cmd.Connection.Close();
-                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     return false;
                 }
                 catch (Exception e)
                 {
-                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     return false;
                 }
                 finally
@@ -135,7 +135,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     CnxBase.Cmd.Connection.Close();
                 }
             }
-            catch (Exception e) { ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602); return false; }
+            catch (Exception e) { ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj); return false; }
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                         Charge_grille();
                 }
             }
-            catch (Exception e) { ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602); ; }
+            catch (Exception e) { ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj); ; }
         }
 
         /// <summary>
@@ -287,7 +287,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     }
                 }
             }
-            catch (Exception e) { ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception e) { ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
     }
 }

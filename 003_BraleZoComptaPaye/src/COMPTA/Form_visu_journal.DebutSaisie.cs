@@ -73,7 +73,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                                 this.gestion_comm.visu_compte.Clear();
                                 this.visu_compteTableAdapter.FillByJournalParamJoDebFinPlusUnClientNull(this.gestion_comm.visu_compte, this.code_jo, this.deb_ultraDateTimeEditor1.DateTime.Date, this.fin_ultraDateTimeEditor1.DateTime.Date);
                             }
-                            else BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + 602);
+                            else BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         // Single quotes are doubled so that a reference holding a quote does not
                         // break the filter expression.
@@ -144,7 +144,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 
             }
             catch (Exception ex2) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -452,7 +452,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     catch (Exception ex2) {
                         bd.Trans.Rollback();
                         bd.Cmd.Connection.Close();
-                        BraleZo.RecupErreur.ClassErreur.Erreur("Une erreur s'est produite lors de l'enregistrement. Enregistrement annulé !\n" + ex2.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                        BraleZo.RecupErreur.ClassErreur.Erreur("Une erreur s'est produite lors de l'enregistrement. Enregistrement annulé !\n" + ex2.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
                     finally { bd.Cmd.Connection.Close(); }
 
@@ -466,7 +466,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 if (ex.ToString().ToLower().Contains("ecr_compt_unique")) {
                     MessageBox.Show(" Une ecriture exactement identique existe déjà ! si vous voulez enregistrer vous devez légérement modifier le libellé ou la référence ");
                 }
-                else BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                else BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -205,7 +205,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex2)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -263,7 +263,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -341,7 +341,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex1)
             {
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(cas + "\n" + ex1.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(cas + "\n" + ex1.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -403,7 +403,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -424,7 +424,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -497,7 +497,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -509,7 +509,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -559,7 +559,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception ex1)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " v." + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

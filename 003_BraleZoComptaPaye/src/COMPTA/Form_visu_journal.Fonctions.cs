@@ -202,7 +202,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 
@@ -259,7 +259,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -306,7 +306,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -539,7 +539,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return cal_tmp;
             }
 
@@ -555,7 +555,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -629,7 +629,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur("Vous devez taper un montant ! \n" + x.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur("Vous devez taper un montant ! \n" + x.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -700,7 +700,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -768,7 +768,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -908,7 +908,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             }
             catch (Exception x)
             {
-                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
             

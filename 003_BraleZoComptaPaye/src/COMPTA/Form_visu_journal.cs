@@ -312,7 +312,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
                 // LOG
-                Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
 
             }
@@ -370,7 +370,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
                 // LOG
-                Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
 
             }
@@ -532,7 +532,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
                 // LOG
-                Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -585,7 +585,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
                 // LOG
-                Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -617,7 +617,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
                 // LOG
-                Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
 
             }
@@ -685,7 +685,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
                 // LOG
-                Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
 
             }
@@ -709,7 +709,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
                 // LOG
-                Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
 
             }
@@ -737,7 +737,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
                 // LOG
-                Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
 
             }
@@ -822,13 +822,13 @@ namespace BraleZo.ComptaPaye.COMPTA
                                 odd.Cmd.Connection.Close();
 
                                 // LOG
-                                Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                                Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
 
                             }
                             catch (Exception ex)
                             {
-                                Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                                Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                             }
                             finally
                             {
@@ -849,7 +849,7 @@ namespace BraleZo.ComptaPaye.COMPTA
             catch (Exception ex)
             {
                 // LOG
-                Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
 
             }

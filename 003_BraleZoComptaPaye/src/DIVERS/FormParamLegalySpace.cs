@@ -45,7 +45,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
             }
         }
@@ -104,12 +104,12 @@ namespace BraleZo.ComptaPaye.DIVERS
                 if (Cnx.Trans != null)
                     Cnx.Trans.Rollback();
                 Cnx.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally

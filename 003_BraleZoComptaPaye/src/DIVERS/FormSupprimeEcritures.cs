@@ -215,14 +215,14 @@ namespace BraleZo.ComptaPaye.DIVERS
                 if (Cnx.Trans != null)
                     Cnx.Trans.Rollback();
                 Cnx.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (Exception ex)
             {
                 // Other exceptions, such as a bad year format, are logged and the method returns
                 // false.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally

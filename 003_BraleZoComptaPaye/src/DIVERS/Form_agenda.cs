@@ -53,7 +53,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -82,7 +82,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -97,7 +97,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void ChercherIdMax()
@@ -123,7 +123,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #region LOAD
@@ -149,7 +149,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion LES EVENTS
@@ -200,7 +200,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -231,7 +231,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -250,7 +250,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -267,7 +267,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -283,7 +283,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion EVENTS CONCERNANT LE SCHEDULER
@@ -303,7 +303,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception f)
             {
-                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -258,7 +258,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }          
         }
         void charger_nombre()
@@ -273,7 +273,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -289,7 +289,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
     }    

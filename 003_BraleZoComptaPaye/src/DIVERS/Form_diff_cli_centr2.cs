@@ -96,7 +96,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             {
 
                 // 602 is the error code reported for every failure on this form.
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -376,7 +376,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                 }
                 catch (Exception err7)
                 {
-                    ClassErreur.Erreur(err7.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(err7.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 #endregion
 
@@ -451,7 +451,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                 }
                 catch (Exception err)
                 {
-                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                 }
                 #endregion
@@ -513,7 +513,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                 }
                 catch (Exception err5)
                 {
-                    ClassErreur.Erreur(err5.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(err5.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 #endregion
                 #region comparer (vente par centralisateur (credit car OD vente en credit au lieu de débit) avec débit client
@@ -544,7 +544,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                 }
                 catch (Exception err6)
                 {
-                    ClassErreur.Erreur(err6.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(err6.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 #endregion
         
@@ -556,7 +556,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(s +"\n" +er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(s +"\n" +er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -622,14 +622,14 @@ namespace BraleZo.ComptaPaye.DIVERS
                 }
                 catch (Exception err5)
                 {
-                    ClassErreur.Erreur(err5.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(err5.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 #endregion
 
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(s + "\n" + er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(s + "\n" + er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -706,7 +706,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur( er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur( er.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
             finally
@@ -772,7 +772,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                 if (bd.Trans != null)
                     bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(s +"\n"+er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(s +"\n"+er.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
             finally
@@ -797,7 +797,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur( er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur( er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -291,7 +291,7 @@ public partial class Form_maj : Form
             string err = "Maj montants bulletins : " + s + "\n" + ex.ToString();
 
             // The 602 code is appended to the current company name to tag this log entry.
-            ClassErreur.Erreur(err, Class_societe._nom_courant + " " + (602).ToString());
+            ClassErreur.Erreur(err, Class_societe._nom_courant + " " + Program.maj.ToString());
 
             throw;
         }

@@ -530,7 +530,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                    bd.Cmd.ExecuteNonQuery();
                }
                catch { }
-               ClassErreur.Erreur("Maj Modif type client : " + ww + "\n" + ex.ToString(),Class_societe._nom_courant + " "+ 602.ToString());
+               ClassErreur.Erreur("Maj Modif type client : " + ww + "\n" + ex.ToString(),Class_societe._nom_courant + " "+ Program.maj.ToString());
                 return false;
             }
         }

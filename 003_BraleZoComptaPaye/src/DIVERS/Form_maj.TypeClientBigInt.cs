@@ -357,7 +357,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             catch (Exception ex)
             {
                 // Logs the failure, rolls back the steps already run and returns false.
-                BraleZo.RecupErreur.ClassErreur.Erreur("Maj Modif type client : " + requete + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur("Maj Modif type client : " + requete + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 try
                 {
                     bd.Cmd.CommandText = "if @@trancount>0 rollback transaction";
@@ -485,7 +485,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                             }
                             catch (Exception ex)
                             {
-                                BraleZo.RecupErreur.ClassErreur.Erreur("ajouterthumbnail :  l'article avec id " + affiche + " a une image qui pose probleme \n" + ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                                BraleZo.RecupErreur.ClassErreur.Erreur("ajouterthumbnail :  l'article avec id " + affiche + " a une image qui pose probleme \n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                             }
                         }
 
@@ -496,7 +496,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             {
                 // The outer catch covers the selection query and anything outside the per-image
                 // block. It logs the error and the method returns normally.
-                BraleZo.RecupErreur.ClassErreur.Erreur("ajoutethumbnail : \n" + ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur("ajoutethumbnail : \n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
 

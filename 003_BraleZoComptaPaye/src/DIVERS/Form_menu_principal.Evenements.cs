@@ -43,7 +43,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -76,7 +76,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                     }
                     catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     }
                 });
                 _thBP.SetApartmentState(System.Threading.ApartmentState.STA);
@@ -85,7 +85,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -104,7 +104,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -127,7 +127,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -146,7 +146,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -177,7 +177,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -259,7 +259,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -277,7 +277,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }

@@ -1011,7 +1011,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             {
                 // The full exception text is logged together with the current company name and
                 // 602, which identifies this handler in the log.
-                RecupErreur.ClassErreur.Erreur(eRREUR.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(eRREUR.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }// fin  UltraToolbarsManager1_ToolClick
         #endregion

@@ -93,7 +93,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             {
                 // Any failure is logged under the current company name and error code 602; the
                 // form is left as it stands.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
         }
@@ -168,7 +168,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
         }
@@ -280,7 +280,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                 }
                 catch (Exception ex)
                 {
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     return;
                 }
 
@@ -288,7 +288,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
             finally
@@ -343,7 +343,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                         }
                         catch (Exception ex)
                         {
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                     }
                 }
@@ -351,7 +351,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
             finally
@@ -422,7 +422,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return;
             }
         }
@@ -495,7 +495,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                 }
                 else
                 {
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
 

@@ -169,13 +169,13 @@ namespace BraleZo.ComptaPaye.DIVERS
                 // then there is nothing to roll back.
                 if (bdd.Trans != null)
                     bdd.Trans.Rollback();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
 
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -225,7 +225,7 @@ namespace BraleZo.ComptaPaye.DIVERS
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur("erreur table : " + table + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur("erreur table : " + table + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
 
             }

@@ -82,13 +82,13 @@ namespace BraleZo.ComptaPaye.DIVERS
                     bd.Cmd.Connection.Close();
 
                     
-                    RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                    RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     return false;
                 }
 
                 catch (Exception e2)
                 {
-                    RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 602);
+                    RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     return false;
                 }
 
@@ -140,7 +140,7 @@ namespace BraleZo.ComptaPaye.DIVERS
 
             catch (Exception e2)
             {
-                RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }

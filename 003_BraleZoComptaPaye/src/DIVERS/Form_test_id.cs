@@ -52,13 +52,13 @@ namespace BraleZo.ComptaPaye.DIVERS
             catch (DbException e)
             {
               
-                RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 
             catch (Exception e2)
             {
-                RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(e2.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 

@@ -1290,14 +1290,14 @@ namespace BraleZo.ComptaPaye.DIVERS {
 
                 return true;
             } catch (System.Data.Common.DbException ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 if (bd.Trans != null) {
                     bd.Trans.Rollback();
                 }
                 bd.Cmd.Connection.Close();
                 return false;
             } catch (System.Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             } finally {
                 bd.Cmd.Connection.Close();
@@ -1314,7 +1314,7 @@ namespace BraleZo.ComptaPaye.DIVERS {
                     suppr_employes = false;
                 }
             } catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -1328,7 +1328,7 @@ namespace BraleZo.ComptaPaye.DIVERS {
                     suppr_client = false;
                 }
             } catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -1342,7 +1342,7 @@ namespace BraleZo.ComptaPaye.DIVERS {
                     suppr_fournisseurs = false;
                 }
             } catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion

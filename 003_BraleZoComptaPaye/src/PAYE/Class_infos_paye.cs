@@ -271,7 +271,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 // Every error in the loading is reported with the current firm name and code 602
                 // instead of being thrown, so the caller cannot tell that the load stopped part
                 // way.
-                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -292,7 +292,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception excep)
             {
-                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -346,7 +346,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception excep)
             {
-                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // On any error the input is returned as is, so callers get an unconverted value
                 // rather than an exception.
                 return nbre;
@@ -394,7 +394,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception excep)
             {
-                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(excep.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return heur;
             }
 

@@ -42,7 +42,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception ex)
             {
                 string mess_err=ex.ToString();
-                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -60,7 +60,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception ex)
             {
                 string mess_err=ex.ToString();
-                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -244,7 +244,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception ex)
             {
                 string mess_err=ex.ToString();
-                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + Program.maj.ToString());
                 return "Erreur";
             }
         }
@@ -448,7 +448,7 @@ namespace BraleZo.ComptaPaye.PAYE
                             catch (Exception ex)
                             {
                                 string mess_err=ex.ToString();
-                                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + 602.ToString());
+                                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + Program.maj.ToString());
 
                             }
                             finally
@@ -464,7 +464,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 catch (Exception ex)
                 {
                     string mess_err=ex.ToString();
-                    ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + 602.ToString());
+                    ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + Program.maj.ToString());
                     return 0;
                 }
             }
@@ -746,7 +746,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception ex)
             {
                 string mess_err=ex.ToString();
-                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + Program.maj.ToString());
                 return decimal.MinusOne;
             }
         }
@@ -856,7 +856,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception ex)
             {
                 string mess_err=ex.ToString();
-                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -948,7 +948,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception ex)
             {
                 string mess_err=ex.ToString();
-                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + Program.maj.ToString());
                 return decimal.MinusOne;
             }
 
@@ -1065,7 +1065,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception ex)
             {
                 string mess_err=ex.ToString();
-                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }
@@ -1113,7 +1113,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception ex)
             {
                 string mess_err=ex.ToString();
-                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -1236,7 +1236,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception ex)
             {
                 string mess_err=ex.ToString();
-                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(mess_err, Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }

@@ -76,7 +76,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch(Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             
         }
@@ -176,12 +176,12 @@ namespace BraleZo.ComptaPaye.PAYE
                 // connection to be closed by the finally block.
                 if (c_bd.Trans != null) c_bd.Trans.Rollback();
                 c_bd.Cmd.Connection.Close();
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -208,7 +208,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -225,7 +225,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -89,7 +89,7 @@ namespace BraleZo.ComptaPaye.PAYE
 
             catch (System.Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -114,7 +114,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -155,12 +155,12 @@ namespace BraleZo.ComptaPaye.PAYE
                 // transaction exists.
                 SQL.Trans?.Rollback();
                 SQL.Cmd.Connection.Close();
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (System.Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
 
@@ -216,7 +216,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -241,7 +241,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -261,7 +261,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -304,7 +304,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -339,7 +339,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

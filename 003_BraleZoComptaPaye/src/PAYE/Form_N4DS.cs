@@ -1279,7 +1279,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         {
                             // A database error is logged first and then rolled back, so the log
                             // records the failing statement even if the rollback itself throws.
-                            ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                            ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                             // Rolling back restores the tables exactly as they were before the
                             // deletes.
                             Bd.Trans.Rollback();
@@ -1290,7 +1290,7 @@ namespace BraleZo.ComptaPaye.PAYE
                             // Errors that are not DbException, such as a missing table or column
                             // in the DataSet, are only logged here. No rollback is issued in this
                             // branch.
-                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602.ToString());
+                            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
                         }
                         finally
                         {
@@ -1310,7 +1310,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
             }
         }
 
@@ -1389,7 +1389,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 throw;
             }
         }
@@ -1425,7 +1425,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 // On any error the headcount reported in S80 becomes 0, and the file is still
                 // written.
                 return 0;
@@ -1452,7 +1452,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 // On failure, for example a null input, the value is returned unchanged and the
                 // error is logged.
                 return nom;
@@ -1475,7 +1475,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return "";
             }
         }
@@ -1519,7 +1519,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return "";
             }
         }
@@ -2449,7 +2449,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(log + "\n" + Ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(log + "\n" + Ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {

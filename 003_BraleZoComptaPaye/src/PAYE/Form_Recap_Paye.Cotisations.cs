@@ -1918,7 +1918,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 // Any failure, including a NULL conversion, a missing column or a database error,
                 // is reported with the trace and the company name suffixed "602". The grid then
                 // keeps only the rows added up to that point.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString() + "\n" + trace, Class_societe._nom_courant + " " + "602");
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString() + "\n" + trace, Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -79,7 +79,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception ex)
             {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -169,7 +169,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
                 BD.Cmd.Connection.Close();
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {

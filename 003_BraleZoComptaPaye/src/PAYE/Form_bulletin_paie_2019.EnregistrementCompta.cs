@@ -991,7 +991,7 @@ namespace BraleZo.ComptaPaye.PAYE
 				// Undoes every line, the accounts created and the leave update together.
 				classBD.Trans.Rollback();
 				classBD.Cmd.Connection.Close();
-				ClassErreur.Erreur(text + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+				ClassErreur.Erreur(text + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 				result = false;
 			}
 			finally

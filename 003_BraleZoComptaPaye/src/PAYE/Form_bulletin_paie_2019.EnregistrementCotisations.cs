@@ -871,7 +871,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     // code 602. The parameter snapshot is then shown to the user, and false tells
                     // the caller the save did not complete.
                     string variables = txt_test;
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     System.Windows.Forms.MessageBox.Show(variables);
                     return false;
                 }

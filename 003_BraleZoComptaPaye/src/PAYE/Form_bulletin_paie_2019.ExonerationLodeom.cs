@@ -567,7 +567,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Any failure is logged under code 602 together with the current company name, and
                 // the reduction falls back to 0.
-                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + "602");
+                BraleZo.RecupErreur.ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 Calcul_Lodeom_2019 = 0;
             }
             return Calcul_Lodeom_2019;

@@ -116,7 +116,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Failures are logged with the current company name and code 602. The caller still
                 // gets text back rather than an exception.
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return result;
             }
         }
@@ -365,7 +365,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // On failure the result is -1. Since a real base is never negative, callers can
                 // tell this apart from a computed base.
                 return -1;

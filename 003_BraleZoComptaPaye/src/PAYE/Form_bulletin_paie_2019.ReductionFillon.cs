@@ -655,7 +655,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Any exception is logged with the company name and code 602, and the payslip gets
                 // no reduction.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return 0.0M;
             }
         }

@@ -1046,7 +1046,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Any failure is logged with the company name and a screen code, and the slip
                 // stays partly built.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -240,7 +240,7 @@ namespace BraleZo.ComptaPaye.PAYE
 
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         #endregion CHARGEMENT INFORMATIONS PAIE
 
@@ -269,7 +269,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 
@@ -299,7 +299,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 
@@ -499,7 +499,7 @@ namespace BraleZo.ComptaPaye.PAYE
 
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         private void CalculerRetenuePAS()
         {
@@ -538,7 +538,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
 
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 
@@ -554,7 +554,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 evoRemuLabel33.Text = vartotpatro > 0 ? "+" + vartotpatro.ToString() : vartotpatro.ToString();
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         public bool Mail(bool envoiAuto)
@@ -614,7 +614,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 return true;
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602); return false; }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); return false; }
         }
         #endregion methodes private
 

@@ -509,7 +509,7 @@ namespace BraleZo.ComptaPaye.PAYE {
             } catch (Exception ex) {
                 // Every error is caught and reported with the current company name. A failure in
                 // one extra form stops the forms that follow it.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -543,7 +543,7 @@ namespace BraleZo.ComptaPaye.PAYE {
                     }
                 }
             } catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -573,7 +573,7 @@ namespace BraleZo.ComptaPaye.PAYE {
                     cat_label.Visible = false;
                 }
             } catch (Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
     }

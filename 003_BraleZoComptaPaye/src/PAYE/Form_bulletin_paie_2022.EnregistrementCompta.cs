@@ -1387,7 +1387,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 cBD.Trans.Rollback();
                 cBD.Cmd.Connection.Close();
                 // The message carries the remuneration context and the full exception.
-                BraleZo.RecupErreur.ClassErreur.Erreur(error + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(error + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

@@ -775,7 +775,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     // displays the parameter list gathered before the first statement, and returns
                     // false.
                     string sql_test_f = sql_test;
-                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     MessageBox.Show(sql_test_f);
                     return false;
                 }

@@ -545,7 +545,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Any failure, such as a null value, a zero divisor or a database error, is logged
                 // with code 602. No relief is granted in that case.
-                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 result = 0;
             }
             return result;

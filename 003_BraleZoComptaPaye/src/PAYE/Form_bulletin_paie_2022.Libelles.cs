@@ -120,7 +120,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 // Error code 602 is logged together with the current company name. Display then
                 // falls back to the raw hours text, so a formatting failure never blocks the
                 // payslip.
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return _St;
 
             }
@@ -347,7 +347,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // A value of -1 signals a failure that has already been logged. Callers must test
                 // for it before using the result as a base, because no real gross salary is
                 // negative.

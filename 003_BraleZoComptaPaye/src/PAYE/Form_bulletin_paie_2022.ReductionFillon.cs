@@ -699,7 +699,7 @@ namespace BraleZo.ComptaPaye.PAYE
         {
             // Any error is logged with the company name and code 602, and the reduction falls back
             // to zero. Reduction fields assigned before the error keep those values.
-            ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "602");
+            ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             return (0);
         }
 

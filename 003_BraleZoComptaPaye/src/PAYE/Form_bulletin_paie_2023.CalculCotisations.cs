@@ -2404,7 +2404,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (System.Exception h) { 
                 // Any exception ends the calculation. It is logged with code 602 and the totals
                 // are left as they were when it happened.
-                BraleZo.RecupErreur.ClassErreur.Erreur( h.ToString() , Class_societe._nom_courant + " " + "602" );
+                BraleZo.RecupErreur.ClassErreur.Erreur( h.ToString() , Class_societe._nom_courant + " " + Program.maj );
             }
         }
         #endregion

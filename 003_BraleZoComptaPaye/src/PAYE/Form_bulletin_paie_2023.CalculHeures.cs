@@ -108,7 +108,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception Err)
             {
-                RecupErreur.ClassErreur.Erreur(Err.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(Err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // On any error the caller still gets the default "<H> Heures" text rather than an
                 // exception.
                 return Heures;
@@ -123,7 +123,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception Err)
             {
-                RecupErreur.ClassErreur.Erreur(Err.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(Err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // -1 marks a failure to the caller, as a real base is never negative.
                 return -1;
             }

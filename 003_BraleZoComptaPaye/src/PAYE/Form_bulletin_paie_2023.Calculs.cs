@@ -31,7 +31,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -318,7 +318,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // -1 marks a failed calculation, because 0 is a valid result.
                 base_complement16 = -1;
                 base_deduction16 = -1;
@@ -522,7 +522,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 base_complement_mal = -1;
                montant_complement_mal = -1;
             }
@@ -742,7 +742,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                 return 0;
             }
@@ -768,7 +768,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                 return -1000;
             }

@@ -1674,7 +1674,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception e)
             {
                 // 602 identifies this spot in error reports.
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

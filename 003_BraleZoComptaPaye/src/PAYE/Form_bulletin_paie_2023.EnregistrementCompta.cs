@@ -1021,7 +1021,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 classBD.Cmd.Connection.Close();
                 // The error is logged together with the context text set when the net due was
                 // computed.
-                ClassErreur.Erreur(text + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(text + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

@@ -858,7 +858,7 @@ end ";
                     string requete = simulateur;
                     // The error is logged with the current company name followed by 602. The user
                     // then sees the parameter dump built above.
-                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                     MessageBox.Show(requete);
                     // Any failure in the statements above returns false. Rows already written by

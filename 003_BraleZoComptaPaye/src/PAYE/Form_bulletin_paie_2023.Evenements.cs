@@ -83,7 +83,7 @@ namespace BraleZo.ComptaPaye.PAYE
 				// Errors are reported with the current company name and code 602 instead of being
 				// thrown.
 				ClassErreur.Erreur(
-					exception.ToString(), Class_societe._nom_courant + " " + 602);
+					exception.ToString(), Class_societe._nom_courant + " " + Program.maj);
 			}
 		}
 

@@ -652,7 +652,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Any exception is logged, and the method then returns 0. Fields assigned before
                 // the failure keep their new values.
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             return 0;
         }

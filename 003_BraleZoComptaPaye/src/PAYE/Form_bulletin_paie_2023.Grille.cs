@@ -675,7 +675,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception ex)
             {
                 // The version number shown in the error message is fixed at 602.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
     }

@@ -56,11 +56,11 @@ namespace BraleZo.ComptaPaye.PAYE
                 if (objBD.Trans != null)
                     objBD.Trans.Rollback();
                 objBD.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {

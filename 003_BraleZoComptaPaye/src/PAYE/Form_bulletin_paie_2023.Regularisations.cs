@@ -98,7 +98,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception EEE)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(EEE.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(EEE.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }

@@ -849,7 +849,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Errors are reported with the company name and code 602 instead of being
                 // rethrown.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion Remplissage des éléments dipos du bulletin

@@ -3647,7 +3647,7 @@ private void calculer_charges()
             {
                 // Every failure in the calculation lands here, tagged with the company name and
                 // code 602.
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -75,7 +75,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return 0;
             }
         }
@@ -199,7 +199,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return 0;
             }
         }
@@ -230,7 +230,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return -1000;
             }
             finally
@@ -361,7 +361,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -577,7 +577,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return 0;
             }
         }

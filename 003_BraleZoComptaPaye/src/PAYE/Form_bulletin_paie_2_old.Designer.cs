@@ -486,7 +486,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception elem)
             {
-                RecupErreur.ClassErreur.Erreur(elem.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(elem.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -700,7 +700,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception elem)
             {
-                RecupErreur.ClassErreur.Erreur(elem.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(elem.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return -1;
             }
         }

@@ -930,7 +930,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 // created above. The error is logged with the current company name and code 602.
                 BD.Trans.Rollback();
                 BD.Cmd.Connection.Close();
-                ClassErreur.Erreur(mess_err + "\n" + err.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(mess_err + "\n" + err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

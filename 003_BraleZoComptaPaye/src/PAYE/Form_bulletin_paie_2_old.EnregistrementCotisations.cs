@@ -584,7 +584,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     // The full exception text is logged with the current company name and the code
                     // 602 appended, so this save's failures can be told apart in the log. The
                     // finally block still closes the connection.
-                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     return false;
                 }
                 finally

@@ -4047,7 +4047,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception e)
             {
                 // 602 is the number attached to this error report, together with the company name.
-                RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

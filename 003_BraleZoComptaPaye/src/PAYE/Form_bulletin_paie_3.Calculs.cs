@@ -175,7 +175,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // -1 on every output lets callers tell a failure apart from a legitimately zero
                 // base.
                 base_complement16 = -1;
@@ -266,7 +266,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return 0;
             }
         }
@@ -470,7 +470,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // On error the entitlement is 0, but pris and soldé keep any values already set.
                 return 0;
             }
@@ -501,7 +501,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return -1000;
             }
             finally
@@ -611,7 +611,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

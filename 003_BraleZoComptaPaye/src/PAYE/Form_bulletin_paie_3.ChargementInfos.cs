@@ -73,7 +73,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -107,7 +107,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -142,7 +142,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " v." + 602.ToString());
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
             }
         }
 
@@ -317,7 +317,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -346,7 +346,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -376,7 +376,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -472,7 +472,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -544,7 +544,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -576,7 +576,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -596,7 +596,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception exception)
             {
-                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
     }

@@ -227,7 +227,7 @@ namespace BraleZo.ComptaPaye.PAYE {
             } catch (Exception ee) {
                 // Any failure while printing or mailing is logged with the current company name
                 // and code 602, and reported as false rather than rethrown.
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 602); return false;
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj); return false;
             }
         }
     }

@@ -296,7 +296,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur((ex.ToString()), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur((ex.ToString()), Class_societe._nom_courant + " " + Program.maj);
 
                 return -1;
             }

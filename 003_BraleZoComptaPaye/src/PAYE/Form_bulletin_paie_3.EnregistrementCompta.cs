@@ -860,7 +860,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 bd_comptable.Cmd.Connection.Close();
                 // info_erreur is set only once, near the start, so every error message carries the
                 // employee number and the amount due, whichever step failed.
-                ClassErreur.Erreur(info_erreur + "\n" + e.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(info_erreur + "\n" + e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

@@ -910,7 +910,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     /*S'il y a une erreur... Message
                      *  d'erreur et retour en automatique... */
 
-                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     // The exception is passed to the error handler with the company name and 602,
                     // and the method reports failure.
                     return false;
@@ -965,7 +965,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 /*S'il y a une erreur... Message
                  *  d'erreur et retour en automatique... */
 
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
 

@@ -330,7 +330,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Any failure is logged with the company name and code 602 and yields no
                 // adjustment.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return 0;
             }
         }

@@ -669,7 +669,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch(Exception exce)
             {
-            BraleZo.RecupErreur.ClassErreur.Erreur(exce.ToString(), Class_societe._nom_courant + " " + 602);
+            BraleZo.RecupErreur.ClassErreur.Erreur(exce.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -731,7 +731,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch(Exception whatsup)
             {
-                    BraleZo.RecupErreur.ClassErreur.Erreur(whatsup.ToString(), Class_societe._nom_courant + " " + 602);
+                    BraleZo.RecupErreur.ClassErreur.Erreur(whatsup.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     return heure;
             }
         }

@@ -474,7 +474,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion
@@ -513,7 +513,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
 
         }

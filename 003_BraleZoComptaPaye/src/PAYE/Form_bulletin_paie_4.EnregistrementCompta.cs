@@ -977,7 +977,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 bd.Cmd.Connection.Close();
                 // msg is only filled at the remuneration step, so the log says which employee and
                 // amount were involved, not which entry failed.
-                BraleZo.RecupErreur.ClassErreur.Erreur(msg + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(msg + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

@@ -738,7 +738,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     // The error is logged under the current company name with code 602, and false
                     // is returned. Statements that already ran stay written, because nothing here
                     // wraps them in a transaction.
-                    ClassErreur.Erreur(et.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(et.ToString(), Class_societe._nom_courant + " " + Program.maj);
                     return false;
                 }
                 finally
@@ -792,7 +792,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception et)
             {
-                ClassErreur.Erreur(et.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(et.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

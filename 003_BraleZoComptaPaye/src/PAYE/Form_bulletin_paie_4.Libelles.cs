@@ -492,7 +492,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // The logged context joins the current company name with a fixed code. The code is
                 // passed as text to the error logger, which gets the full exception text.
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // -1 is the failure result. Callers that need to tell a real base apart from an
                 // error must test for it before using the value.
                 return -1;

@@ -359,7 +359,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception e)
             {
                 // Any failure is logged with code 602 and gives no adjustment at all.
-                RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return 0;
             }
 

@@ -688,7 +688,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Any error is logged with the current company name, and the rest of the layout
                 // and totals are skipped.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -179,7 +179,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Any failure in the loop lands here, and the rollback discards every update
                 // already made.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // on annule tout
                 if ((bd.Trans != null))
                 {

@@ -196,7 +196,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception ex)
             {
                 if (bd.Cmd.Connection.State == ConnectionState.Open) { bd.Cmd.Connection.Close(); }
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -211,7 +211,7 @@ namespace BraleZo.ComptaPaye.PAYE
         {
           // Every failure in the fill or the field conversions is passed to ClassErreur with the
           // current company name and code 602. Both loaders use the same code.
-          ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+          ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
         }
       }
     }
@@ -377,7 +377,7 @@ namespace BraleZo.ComptaPaye.PAYE
         {
           // Errors from this loader are reported with the same 602 code as the previous-period
           // loader, so the log does not tell the two directions apart.
-          ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+          ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
         }
       }
     }

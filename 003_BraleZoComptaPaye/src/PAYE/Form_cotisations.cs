@@ -414,7 +414,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // Any failure while loading is reported with the current company name and code
                 // 602. The form stays open with whatever had been filled before the error.
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -525,7 +525,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // This uses the same error code as the rate loader, so the report alone does not
                 // show which of the two loads failed.
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

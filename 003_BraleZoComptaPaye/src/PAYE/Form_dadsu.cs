@@ -73,7 +73,7 @@ namespace BraleZo.ComptaPaye.PAYE
 
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); ;
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); ;
                 throw;
             }
             finally
@@ -104,7 +104,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); ;
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); ;
                 return 0;
             }
             finally
@@ -662,7 +662,7 @@ namespace BraleZo.ComptaPaye.PAYE
 
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); ;
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); ;
             }
             finally
             {
@@ -688,7 +688,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); ;
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); ;
                 return nom;
             }
             finally
@@ -710,7 +710,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); ;
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); ;
                 return "";
             }
             finally
@@ -731,7 +731,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); ;
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); ;
                 return "";
             }
             finally

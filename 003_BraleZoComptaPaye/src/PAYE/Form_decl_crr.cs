@@ -139,7 +139,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -834,7 +834,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -882,7 +882,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {

@@ -155,7 +155,7 @@ namespace BraleZo.ComptaPaye.PAYE {
             catch(Exception ex) {
                 // 602 tags errors from this statement in the error log, together with the company
                 // name.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -293,7 +293,7 @@ namespace BraleZo.ComptaPaye.PAYE {
                 dataGridView1[montant_Column1.Index, dataGridView1.Rows.Count - 1].Value = total_general.ToString();
             }
             catch(Exception ex) {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -213,7 +213,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant+ " " +"602");
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant+ " " +Program.maj);
             }
             finally
             {
@@ -1542,7 +1542,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -1792,7 +1792,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -1937,7 +1937,7 @@ namespace BraleZo.ComptaPaye.PAYE
 
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -2021,7 +2021,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return -1;
             }
         }

@@ -116,7 +116,7 @@ public class Form_decl_urssaf_edi : Form
         }
         catch (Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
         }
     }
 
@@ -187,7 +187,7 @@ public class Form_decl_urssaf_edi : Form
         }
         catch (Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
         }
         finally
         {
@@ -720,7 +720,7 @@ public class Form_decl_urssaf_edi : Form
         }
         catch (Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
         }
     }
 
@@ -750,7 +750,7 @@ public class Form_decl_urssaf_edi : Form
         }
         catch (Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
         }
         finally
         {
@@ -805,7 +805,7 @@ public class Form_decl_urssaf_edi : Form
         }
         catch (Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
         }
     }
 
@@ -1173,7 +1173,7 @@ public class Form_decl_urssaf_edi : Form
         }
         catch (Exception ex)
         {
-            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602.ToString());
+            BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj.ToString());
         }
         finally
         {

@@ -73,7 +73,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception er)
             {
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -120,7 +120,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 if (_BD.Trans != null)
                     _BD.Trans.Rollback();
                 _BD.Cmd.Connection.Close();
-                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally { _BD.Cmd.Connection.Close(); }
         }

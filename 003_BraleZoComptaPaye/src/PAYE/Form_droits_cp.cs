@@ -113,7 +113,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception erreur)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);//pour disposer le logiciel à chaque erreur sans le modifier
+                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);//pour disposer le logiciel à chaque erreur sans le modifier
             }
         }
         /// <summary>
@@ -137,7 +137,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception erreur)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);//pour disposer le logiciel à chaque erreur sans le modifier
+                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);//pour disposer le logiciel à chaque erreur sans le modifier
             }
         }
         private void Imprimer()
@@ -167,7 +167,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception erreur)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);//pour disposer le logiciel à chaque erreur sans le modifier
+                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);//pour disposer le logiciel à chaque erreur sans le modifier
             }
         }
         private void Excel()
@@ -182,7 +182,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception erreur)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);//pour disposer le logiciel à chaque erreur sans le modifier
+                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);//pour disposer le logiciel à chaque erreur sans le modifier
             }
         }
         private void Form_droits_cp_Load(object sender, EventArgs e)
@@ -213,7 +213,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception erreur)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);//pour disposer le logiciel à chaque erreur sans le modifier
+                BraleZo.RecupErreur.ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);//pour disposer le logiciel à chaque erreur sans le modifier
             }
         }
         private void Etendre_toolStripButton1_Click(object sender, EventArgs e)

@@ -37,7 +37,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     // A failure while summing is logged, and the helper still opens with whatever
                     // total was reached, possibly 0.
-                    RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
+                    RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 Form_aide_calcul_indeminte_cp h = new Form_aide_calcul_indeminte_cp(num_sala, salarie_label.Text, debut_periode, nbHeuresMois);
                 // The grid is updated from the Disposed handler, so the result arrives after the
@@ -47,7 +47,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Cps_Disposed(object sender, EventArgs e)
@@ -100,7 +100,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -119,7 +119,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -137,7 +137,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -151,7 +151,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -173,7 +173,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -195,7 +195,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -229,7 +229,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -258,7 +258,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -285,7 +285,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -308,7 +308,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -336,7 +336,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -370,7 +370,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -416,7 +416,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -429,7 +429,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception error)
             {
-                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(error.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

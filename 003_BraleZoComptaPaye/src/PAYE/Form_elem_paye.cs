@@ -269,7 +269,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -489,7 +489,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
                 catch (Exception err)
                 {
-                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "602");
+                    ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 finally
                 {
@@ -690,7 +690,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -279,7 +279,7 @@ public class Form_etat_cotisations : System.Windows.Forms.Form
                 {
                     // The error is logged but not rethrown. Totals are still computed below over
                     // whatever rows were filled.
-                    ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + 602);
+                    ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 }
             finally
             {
@@ -348,7 +348,7 @@ public class Form_etat_cotisations : System.Windows.Forms.Form
 
     catch (Exception erreur)
     {
-        ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + 602);
+        ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + Program.maj);
     }
 }
 
@@ -387,7 +387,7 @@ public class Form_etat_cotisations : System.Windows.Forms.Form
             }
             catch  (Exception erreur)
             {
-                ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(erreur.ToString(),Class_societe._nom_courant + " v." + Program.maj);
             
             }
         }
@@ -412,7 +412,7 @@ public class Form_etat_cotisations : System.Windows.Forms.Form
             catch  (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }
@@ -453,7 +453,7 @@ public class Form_etat_cotisations : System.Windows.Forms.Form
             catch  (Exception erreur)
             {
 
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " v." + Program.maj);
 
             }
         }

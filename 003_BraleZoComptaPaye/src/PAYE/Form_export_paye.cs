@@ -86,7 +86,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -117,7 +117,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 602);
+                RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 

@@ -32,7 +32,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception Msg)
             {
-                ClassErreur.Erreur(Msg.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(Msg.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -46,7 +46,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception Msg)
             {
-                ClassErreur.Erreur(Msg.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(Msg.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -75,7 +75,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception Msg)
             {
-                ClassErreur.Erreur(Msg.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(Msg.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -117,7 +117,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception Msg)
             {
-                ClassErreur.Erreur(Msg.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(Msg.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -141,7 +141,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception Msg)
             {
-                ClassErreur.Erreur(Msg.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(Msg.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -159,7 +159,7 @@ namespace BraleZo.ComptaPaye.PAYE
             }
             catch (System.Exception Msg)
             {
-                ClassErreur.Erreur(Msg.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(Msg.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
     }

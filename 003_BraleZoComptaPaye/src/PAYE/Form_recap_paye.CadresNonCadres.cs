@@ -105,7 +105,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     // The same code 602 is logged from both branches, so the log entry does not
                     // tell which mode failed.
-                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
             else
@@ -163,7 +163,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
                 catch (Exception e)
                 {
-                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }

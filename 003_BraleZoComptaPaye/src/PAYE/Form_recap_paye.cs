@@ -344,7 +344,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     // Any exception ends the run. It is logged with the last row index and
                     // employee id recorded, plus the company name and code 602. Grid rows added
                     // before the exception stay on screen.
-                    ClassErreur.Erreur(donnees + "\n" + er.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(donnees + "\n" + er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
               
             }
@@ -618,7 +618,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 catch (Exception er)
                 {
                     // The error is logged with the last row index and employee id recorded here.
-                    ClassErreur.Erreur(donnees2 + "\n" + er.ToString(), Class_societe._nom_courant + " " + 602);
+                    ClassErreur.Erreur(donnees2 + "\n" + er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
             }
         }

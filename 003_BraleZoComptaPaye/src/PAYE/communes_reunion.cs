@@ -245,7 +245,7 @@ namespace BraleZo.ComptaPaye.PAYE
             catch (Exception x)
             {
                 // 602 identifies this handler in the error report.
-                BraleZo.RecupErreur.ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(x.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

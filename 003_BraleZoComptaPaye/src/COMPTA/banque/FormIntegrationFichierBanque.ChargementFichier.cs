@@ -498,7 +498,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception var_err)
             {
-                ClassErreur.Erreur(etape + "\n" + var_err, Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(etape + "\n" + var_err, Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -792,7 +792,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception var_err)
             {
-                ClassErreur.Erreur(etape + "\n" + var_err, Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(etape + "\n" + var_err, Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -830,7 +830,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(etape + "\n" + err, Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(etape + "\n" + err, Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

@@ -244,12 +244,12 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             {
                 if (cmd.Trans != null) cmd.Trans.Rollback();
                 cmd.Cmd.Connection.Close();
-                ClassErreur.Erreur(cle + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(cle + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(cle + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(cle + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -417,12 +417,12 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             {
                 if (cmd.Trans != null) cmd.Trans.Rollback();
                 cmd.Cmd.Connection.Close();
-                ClassErreur.Erreur(cle + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(cle + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(cle + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(cle + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -465,7 +465,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -485,7 +485,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -510,7 +510,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -544,7 +544,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -574,7 +574,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
  
@@ -614,7 +614,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Impr_toolStripButton1_Click(object sender, EventArgs e)
@@ -638,7 +638,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -718,7 +718,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

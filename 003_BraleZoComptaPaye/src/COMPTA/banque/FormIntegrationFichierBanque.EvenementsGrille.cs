@@ -106,7 +106,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             {
                 // Error code 602 is also used by the cell-button handler, so the report carries
                 // the current company name to tell the context.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (602).ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -148,7 +148,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (602).ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

@@ -450,7 +450,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
 			{
                 // The text of the current line is put first in the error, so the faulty bank line
                 // can be found.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ligne_texte + "\n" + e.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ligne_texte + "\n" + e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 			}
 			finally
 			{
@@ -783,7 +783,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ligne + "\n" + e.ToString(), Class_societe._nom_courant + " " + 602.ToString()); 
+                BraleZo.RecupErreur.ClassErreur.Erreur(ligne + "\n" + e.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); 
             }
             finally
             {

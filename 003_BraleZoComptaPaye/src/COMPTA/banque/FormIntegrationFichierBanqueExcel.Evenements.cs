@@ -36,7 +36,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -59,7 +59,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -126,7 +126,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -233,7 +233,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -270,7 +270,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -300,7 +300,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -316,7 +316,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -505,14 +505,14 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                 if (tablebd.Trans != null)
                     tablebd.Trans.Rollback();
                 tablebd.Cmd.Connection.Close();
-                ClassErreur.Erreur(res + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(res + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
                 // Errors of any other type are logged without calling Rollback. The finally block
                 // still closes the connection.
-                ClassErreur.Erreur(res + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(res + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -547,7 +547,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); return;
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); return;
             }
         }
 
@@ -566,7 +566,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); return;
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); return;
             }
         }
 
@@ -586,7 +586,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString()); return;
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); return;
             }
         }
 
@@ -615,7 +615,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -643,7 +643,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         #endregion

@@ -191,14 +191,14 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                 mabd.Cmd.Connection.Close();
                 // EnrLigne holds the date and label of the row being written when the error
                 // occurred.
-                ClassErreur.Erreur(EnrLigne + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(EnrLigne + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (Exception ex)
             {
                 // Other exceptions are logged with the same row context. The connection is closed
                 // in finally.
-                ClassErreur.Erreur(EnrLigne + "\n" +ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(EnrLigne + "\n" +ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -246,7 +246,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -270,7 +270,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -299,7 +299,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Impr_toolStripButton1_Click(object sender, EventArgs e)
@@ -326,7 +326,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
 
         }
@@ -404,7 +404,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -518,7 +518,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -559,7 +559,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

@@ -120,7 +120,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -160,7 +160,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -183,7 +183,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         /// <summary>
@@ -209,7 +209,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -258,7 +258,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }
@@ -481,7 +481,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             catch (Exception err)
             {
                 // The current file line is added to the error text to help locate a bad record.
-                BraleZo.RecupErreur.ClassErreur.Erreur(ligne + "\n" + err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ligne + "\n" + err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {
@@ -685,7 +685,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception err)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ligne + "\n" + err.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ligne + "\n" + err.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
             finally
             {

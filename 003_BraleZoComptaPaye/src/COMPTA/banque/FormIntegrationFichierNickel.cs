@@ -72,7 +72,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       }
       catch (Exception ex)
       {
-        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
       }
     }
 
@@ -108,7 +108,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       }
       catch (Exception ex)
       {
-        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
       }
     }
 
@@ -126,7 +126,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       }
       catch (Exception ex)
       {
-        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
       }
     }
 
@@ -221,7 +221,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       }
       catch (Exception ex)
       {
-        BraleZo.RecupErreur.ClassErreur.Erreur(fileName + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+        BraleZo.RecupErreur.ClassErreur.Erreur(fileName + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
       }
       finally
       {
@@ -321,7 +321,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       }
       catch (Exception ex)
       {
-        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
       }
     }
 
@@ -603,12 +603,12 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       {
         if (classBd.Trans != null) classBd.Trans.Rollback();
         classBd.Cmd.Connection.Close();
-        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
         return false;
       }
       catch (Exception ex)
       {
-        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
         return false;
       }
       finally
@@ -639,7 +639,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       }
       catch (Exception ex)
       {
-        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
       }
     }
 
@@ -657,7 +657,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       }
       catch (Exception ex)
       {
-        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
       }
     }
 
@@ -680,7 +680,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       }
       catch (Exception ex)
       {
-        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
       }
     }
 
@@ -705,7 +705,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       }
       catch (Exception ex)
       {
-        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+        BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
       }
     }
 

@@ -53,7 +53,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
              }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(),Variables.Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(),Variables.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void ChargerTout()
@@ -70,7 +70,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void ChargerNonClos()
@@ -85,7 +85,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void ChargerId()
@@ -102,7 +102,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -164,7 +164,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + Program.maj);
             }
          }
 
@@ -214,11 +214,11 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             {
                 if (bd.Trans != null) bd.Trans.Rollback();
                 bd.Cmd.Connection.Close();
-                RecupErreur.ClassErreur.Erreur(e1.ToString(), Variables.Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(e1.ToString(), Variables.Class_societe._nom_courant + " " + Program.maj);
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -262,7 +262,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + Program.maj);
             }
         }
     
@@ -290,7 +290,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -309,7 +309,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Colonnes()
@@ -342,7 +342,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Variables.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

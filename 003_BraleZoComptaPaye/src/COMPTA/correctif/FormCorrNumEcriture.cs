@@ -179,7 +179,7 @@ namespace BraleZo.ComptaPaye.COMPTA.correctif
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -234,12 +234,12 @@ namespace BraleZo.ComptaPaye.COMPTA.correctif
                     clDb.Trans.Rollback();
                 clDb.Cmd.Connection.Close();
 
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -274,7 +274,7 @@ namespace BraleZo.ComptaPaye.COMPTA.correctif
             }
             catch (System.Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -294,7 +294,7 @@ namespace BraleZo.ComptaPaye.COMPTA.correctif
             }
             catch (System.Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         
@@ -321,7 +321,7 @@ namespace BraleZo.ComptaPaye.COMPTA.correctif
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
             }
         }
@@ -347,7 +347,7 @@ namespace BraleZo.ComptaPaye.COMPTA.correctif
             }
             catch (Exception ee)
             {
-                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ee.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Enr_toolStripButton_Click(object sender, EventArgs e)

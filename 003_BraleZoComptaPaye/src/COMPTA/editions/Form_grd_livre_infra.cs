@@ -102,7 +102,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception em)
             {
-                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Choix_periode()
@@ -136,7 +136,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception em)
             {
-                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -152,7 +152,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception em)
             {
-                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -590,7 +590,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (System.Exception em)
             {
-                ClassErreur.Erreur(_colu.ToString() + em.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(_colu.ToString() + em.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Imprimer()
@@ -617,7 +617,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception em)
             {
-                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         void Excel()
@@ -641,7 +641,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             catch (Exception em)
             {
 
-                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -673,7 +673,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception em)
             {
-                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -687,7 +687,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception em)
             {
-                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -713,7 +713,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             catch (Exception em)
             {
 
-                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(em.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -128,7 +128,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602");
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -172,7 +172,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602");
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Bg_DoWork(object sender, DoWorkEventArgs e)
@@ -188,7 +188,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602");
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -824,7 +824,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
 
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(buht.ToString() + ex.ToString(),Class_societe._nom_courant + " " + "602");
+                BraleZo.RecupErreur.ClassErreur.Erreur(buht.ToString() + ex.ToString(),Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -1312,7 +1312,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
 
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(buht.ToString() + ex.ToString(), Class_societe._nom_courant + " " + "602");
+                BraleZo.RecupErreur.ClassErreur.Erreur(buht.ToString() + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -1354,7 +1354,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
 
             catch (Exception er)
             {
-               BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + "602");
+               BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -1388,7 +1388,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             catch (Exception er)
             {
 
-               BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + "602");
+               BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -1427,7 +1427,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             catch (Exception ex)
             {
 
-               BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602");
+               BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1444,7 +1444,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             catch (System.Exception er)
             {
 
-               BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + "602" );
+               BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj );
             }
         }
 
@@ -1473,7 +1473,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             catch (Exception ex)
             {
 
-               BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602");
+               BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -115,7 +115,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -153,7 +153,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //----------------------------------
@@ -165,7 +165,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //-----------
@@ -624,7 +624,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(cpt.ToString() + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(cpt.ToString() + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //-----
@@ -1196,7 +1196,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (System.Exception ex)
             {
-                ClassErreur.Erreur(cpt.ToString() + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(cpt.ToString() + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Imprimer()
@@ -1230,7 +1230,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         private void Excel()
@@ -1249,7 +1249,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
 
         }
@@ -1285,7 +1285,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1298,7 +1298,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -1320,7 +1320,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

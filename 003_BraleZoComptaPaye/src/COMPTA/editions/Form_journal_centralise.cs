@@ -78,7 +78,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //
@@ -91,7 +91,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //
@@ -276,7 +276,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //
@@ -319,7 +319,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //
@@ -340,7 +340,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //
@@ -359,7 +359,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //raccourcis clavier
@@ -383,7 +383,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
             }
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         //---------------------
@@ -414,7 +414,7 @@ namespace BraleZo.ComptaPaye.COMPTA.editions
 
             catch (Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //

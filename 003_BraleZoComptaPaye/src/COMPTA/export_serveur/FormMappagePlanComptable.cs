@@ -41,7 +41,7 @@ namespace BraleZo.ComptaPaye.COMPTA.export_serveur
                 ultraGrid.DataSource = DT;
                 VerifierTout();
             }
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
         /// <summary>
         /// Colours each filled server cell. Gold means it equals its own local number or any local
@@ -85,7 +85,7 @@ namespace BraleZo.ComptaPaye.COMPTA.export_serveur
                     }
                 }
             }
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
         /// <summary>
         /// Fills only the empty server cells of visible rows with the local number and its label
@@ -122,7 +122,7 @@ namespace BraleZo.ComptaPaye.COMPTA.export_serveur
                 init = false;
                 VerifierTout();
             }
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
         /// <summary>
         /// Proposes server numbers and labels for every visible, non-filtered row, overwriting
@@ -421,7 +421,7 @@ namespace BraleZo.ComptaPaye.COMPTA.export_serveur
                 init = false;
                 VerifierTout();
             }
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
         bool init = false;
         /// <summary>
@@ -483,12 +483,12 @@ namespace BraleZo.ComptaPaye.COMPTA.export_serveur
             {
                 if (CBD.Trans != null) CBD.Trans.Rollback();
                 CBD.Cmd.Connection.Close();
-                ClassErreur.Erreur(a_affich + "\n" + exp.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(a_affich + "\n" + exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(a_affich + "\n" + exp.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(a_affich + "\n" + exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -523,7 +523,7 @@ namespace BraleZo.ComptaPaye.COMPTA.export_serveur
                     ultraGridPrintDocument1.Print();
                 }
             }
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
         private void Excel()
         {
@@ -538,7 +538,7 @@ namespace BraleZo.ComptaPaye.COMPTA.export_serveur
 
                 }
             }
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         private void FormMappagePlanComptable_Load(object sender, EventArgs e)
@@ -566,7 +566,7 @@ namespace BraleZo.ComptaPaye.COMPTA.export_serveur
                         Enregistrer();
                 }
             }
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
 
         private void Impr_toolStripButton1_Click(object sender, EventArgs e)
@@ -651,7 +651,7 @@ namespace BraleZo.ComptaPaye.COMPTA.export_serveur
                     }
                 }
             }
-            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 602.ToString()); }
+            catch (Exception exp) { ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString()); }
         }
     }
 }

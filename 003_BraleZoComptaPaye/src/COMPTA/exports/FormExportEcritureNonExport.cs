@@ -30,7 +30,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Charger()
@@ -45,7 +45,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         public bool Enregistrer()
@@ -96,12 +96,12 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             {
                 if (BD.Trans != null) BD.Trans.Rollback();
                 BD.Cmd.Connection.Close();
-                ClassErreur.Erreur(obEx.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(obEx.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -142,7 +142,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Excel()
@@ -163,7 +163,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void colonnes()
@@ -210,7 +210,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 
             }
             finally
@@ -239,7 +239,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return "";
             }
         }
@@ -263,7 +263,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void impr_toolStripButton1_Click(object sender, EventArgs e)
@@ -284,7 +284,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void deb_ultraDateTimeEditor2_Enter(object sender, EventArgs e)

@@ -76,7 +76,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                     this.Dispose();
                 }
             }
-            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         void Choix_periode()
         {
@@ -106,7 +106,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                     Choix_exo();
                 }
             }
-            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         void Charger_gene()
@@ -274,7 +274,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                 this.ultraGroupBox2.Show();
                 #endregion
             }
-            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         void Charger_cli()
@@ -341,7 +341,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                 this.ultraGroupBox2.Show();
                 this.ultraGroupBox1.Hide();
             }
-            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         void Imprimer()
@@ -369,7 +369,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                     }
                 }
             }
-            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         void Excel()
         {
@@ -387,7 +387,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                     this.ultraGridExcelExporter1.Export(this.ultraGrid1, this.saveFileDialog1.FileName);
                 }
             }
-            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + Program.maj); }
 
         }
         void Texte()
@@ -439,7 +439,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             }
             catch (Exception exec)
             {
-                ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + Program.maj);
                
             }
             finally
@@ -467,7 +467,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                     SendKeys.Send("{TAB}");
                 }
             }
-            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void ultraButton1_Click(object sender, EventArgs e)
@@ -475,7 +475,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
             // The OK button always reloads through Charger_gene, which rejects option "C".
             try
             { Charger_gene(); }
-            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void impr_toolStripButton1_Click(object sender, EventArgs e)
@@ -512,7 +512,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                     }
                 }
             }
-            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void ultraDataSource4_CellDataRequested(object sender, Infragistics.Win.UltraWinDataSource.CellDataRequestedEventArgs e)
@@ -533,7 +533,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                 // ledgers.
                 this.visucompteBindingSource.Sort = " ec_journal asc , ec_date_ecr asc, ec_ref asc, ec_poste asc";
             }
-            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception exec) { ClassErreur.Erreur(exec.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
     }
 }

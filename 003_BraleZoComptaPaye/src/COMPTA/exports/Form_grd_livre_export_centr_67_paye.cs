@@ -104,7 +104,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
             }
 
             catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -134,7 +134,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
                 }
             }
             catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -548,7 +548,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
 
             }
             catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(filter + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(filter + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -655,7 +655,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
 
             }
             catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -690,7 +690,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
                 }
             }
             catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -705,7 +705,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
                 }
             }
             catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -754,7 +754,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
                 }
             }
             catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally {
                 if (myFile != null) {
@@ -775,7 +775,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
                 SendKeys.Send("{TAB}");
             }
             catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -796,7 +796,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
                 this.Charger_gene();
             }
             catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
 
@@ -835,7 +835,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports {
                 }
             }
             catch (Exception ex) {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -42,7 +42,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                 ActiveControl = fourn_trans_comboBox1;
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602"); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void vider_grille()
@@ -62,7 +62,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                 }
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602"); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         private void calcul_tot_frais_trans()
         {
@@ -83,7 +83,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                 calcul_ratio_fret();
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602"); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void calcul_valeur_euro()
@@ -99,7 +99,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                     val_trans_euro_ultraMaskedEdit4.Value = Math.Round(Convert.ToDecimal(val_trans_origine_ultraMaskedEdit2.Text) / lTaux, 2,MidpointRounding.AwayFromZero);
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602"); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         private void calcul_tot_frais_agent()
         {
@@ -128,7 +128,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                 calcul_ratio_agent();
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602"); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void calcul_ratio_fret()
@@ -153,7 +153,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                     }
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602"); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         /// <summary>
         /// This reads tot_agent, so calcul_tot_frais_agent must set that field before calling here.
@@ -177,7 +177,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                 }
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602"); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 // Any failure here, such as an empty total box, is reported as not confirmed, so
                 // nothing is saved.
                 return false;
@@ -246,7 +246,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                 douane_ultraGroupBox3.Text = "TAXES DOUANIERES : " + tot_douane.ToString("0.00") + " €";
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602"); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private Boolean Enregistrer()
@@ -279,12 +279,12 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                      if (dCondition.Trans != null)
                          dCondition.Trans.Rollback();
                      dCondition.Cmd.Connection.Close();
-                     ClassErreur.Erreur(dbex.ToString(), Class_societe._nom_courant + " " + "602");
+                     ClassErreur.Erreur(dbex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                      return false;
                  }
                  catch (Exception ex)
                  {
-                     ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602");
+                     ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                      return false;
                  }
                  finally
@@ -307,7 +307,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                 raz();
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602"); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         private void fournisseur()
         {
@@ -321,7 +321,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                     }
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602"); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         #region "EVENEMENTS"
@@ -354,7 +354,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                 }
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602"); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         //menu actions
@@ -422,7 +422,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                 }
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602"); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         private void ultraGrid_AfterCellActivate(object sender, EventArgs e)
         {
@@ -437,7 +437,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
                     ultraGrid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
             }
             catch (Exception ex)
-            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602"); }
+            { ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         private void ultraGrid_Enter(object sender, EventArgs e)
@@ -450,7 +450,7 @@ namespace BraleZo.ComptaPaye.COMPTA.facture
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion

@@ -69,7 +69,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         public bool Enregistrer()
@@ -174,12 +174,12 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                     _bd.Trans.Rollback();
                 }
                 _bd.Cmd.Connection.Close();
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -214,7 +214,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Excel()
@@ -234,7 +234,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -269,7 +269,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

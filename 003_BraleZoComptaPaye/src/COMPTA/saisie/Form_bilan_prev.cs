@@ -345,7 +345,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             {
                 // Any failure while building rows is reported and the form still opens, possibly
                 // with only part of the layout.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -382,14 +382,14 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                 // Closing here and again in finally does no harm, because closing an already
                 // closed DbConnection has no effect.
                 f.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
                 // Non-database errors take this path without a rollback. The finally block still
                 // closes the connection.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -432,7 +432,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -456,7 +456,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -484,7 +484,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         
@@ -515,7 +515,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

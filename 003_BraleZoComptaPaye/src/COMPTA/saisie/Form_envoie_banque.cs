@@ -44,7 +44,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -59,7 +59,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         #endregion
@@ -272,11 +272,11 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                 // connection is only closed in finally.
                 if (db.Trans != null) db.Trans.Rollback();
                 db.Cmd.Connection.Close();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             catch (Exception ex1)
             {
-                ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex1.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }finally
             {
                 db.Cmd.Connection.Close();
@@ -284,7 +284,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         #endregion
@@ -311,7 +311,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         #endregion

@@ -40,7 +40,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception e)
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
             // Verifmontants shows its own message, so a failed amount check just stops here.
@@ -322,7 +322,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                             {
                                 bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
-                                ClassErreur.Erreur(msg + "\n" + exc.ToString(), Class_societe._nom_courant + " " + "602");
+                                ClassErreur.Erreur(msg + "\n" + exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                 return false;
                             }
                         }
@@ -366,7 +366,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                                 {
                                     bd.Trans.Rollback();
                                     bd.Cmd.Connection.Close();
-                                    ClassErreur.Erreur(msg + "\n" + exc.ToString(), Class_societe._nom_courant + " " + "602");
+                                    ClassErreur.Erreur(msg + "\n" + exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                     return false;
                                 }
                             }
@@ -400,7 +400,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                             {
                                 bd.Trans.Rollback();
                                 bd.Cmd.Connection.Close();
-                                ClassErreur.Erreur(detail + "\n" + msg + "\n" + exc.ToString(), Class_societe._nom_courant + " " + "602");
+                                ClassErreur.Erreur(detail + "\n" + msg + "\n" + exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                 return false;
                             }
                         }
@@ -446,7 +446,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                                 {
                                     bd.Trans.Rollback();
                                     bd.Cmd.Connection.Close();
-                                    ClassErreur.Erreur(detail + "\n" + msg + "\n" + exc.ToString(), Class_societe._nom_courant + " " + "602");
+                                    ClassErreur.Erreur(detail + "\n" + msg + "\n" + exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                     return false;
                                 }
                             }
@@ -486,13 +486,13 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                 }
                 else
                 {
-                    ClassErreur.Erreur(detail + "\n" + msg + "\n" + exc.ToString(), Class_societe._nom_courant + " " + "602");
+                    ClassErreur.Erreur(detail + "\n" + msg + "\n" + exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 return false;
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(detail + "\n" + msg + "\n" + exc.ToString(), Class_societe._nom_courant + " v." + "602");
+                ClassErreur.Erreur(detail + "\n" + msg + "\n" + exc.ToString(), Class_societe._nom_courant + " v." + Program.maj);
                 return false;
             }
             finally
@@ -533,7 +533,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " v." + "602");
+                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -553,7 +553,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " v." + "602");
+                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -590,7 +590,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + "602");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -622,7 +622,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + "602");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -708,7 +708,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + "602");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
@@ -764,7 +764,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

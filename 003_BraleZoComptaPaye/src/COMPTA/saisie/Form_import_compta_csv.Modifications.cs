@@ -28,7 +28,7 @@ private void ChargerOldOldavant092024()
 		CreateXml();
 		}
 		catch(Exception ex){
-			ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602);
+			ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj);
 		}
 
 		// Column positions come from the form. Optional columns are skipped when their index is
@@ -250,7 +250,7 @@ openFileDialog1.FileName = "";
 
 catch(Exception ex){
 		
-		ClassErreur.Erreur(lignelueencours+"\n"+ex.ToString(),Class_societe._nom_courant+" "+602);
+		ClassErreur.Erreur(lignelueencours+"\n"+ex.ToString(),Class_societe._nom_courant+" "+Program.maj);
 		bd.Trans.Rollback();
 		bd.Cmd.Connection.Close();
 		
@@ -339,7 +339,7 @@ catch(Exception ex){
 
 catch(Exception ex){
 		
-		ClassErreur.Erreur(lignelueencours+"\n"+ex.ToString(),Class_societe._nom_courant+" "+602);
+		ClassErreur.Erreur(lignelueencours+"\n"+ex.ToString(),Class_societe._nom_courant+" "+Program.maj);
 		bd.Trans.Rollback();
 		bd.Cmd.Connection.Close();
 		
@@ -464,7 +464,7 @@ DataTable dtplancpt=new DataTable();
 	}
 	catch(Exception ex){
 		
-		ClassErreur.Erreur(lignelueencours+"\n"+ex.ToString(),Class_societe._nom_courant+" "+602);
+		ClassErreur.Erreur(lignelueencours+"\n"+ex.ToString(),Class_societe._nom_courant+" "+Program.maj);
 		
 	}
 	finally {
@@ -490,7 +490,7 @@ private void ChangerCodeJournal()
 	
 	}
 	catch(Exception ex){
-		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602);
+		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj);
 	}
 }
 
@@ -510,7 +510,7 @@ private void ModifRef()
 	
 	}
 	catch(Exception ex){
-		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602);
+		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj);
 	}
 }
 
@@ -527,7 +527,7 @@ private void ModifLib()
 	
 	}
 	catch(Exception ex){
-		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602);
+		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj);
 	}
 }
 
@@ -550,7 +550,7 @@ private void ModifCompte()
 	
 	}
 	catch(Exception ex){
-		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602);
+		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj);
 	}
 }
 
@@ -574,7 +574,7 @@ private void RaccourcirLib()
 	
 	}
 	catch(Exception ex){
-		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602);
+		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj);
 	}
 }
 
@@ -594,7 +594,7 @@ private void RaccourcirIntit()
 	
 	}
 	catch(Exception ex){
-		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602);
+		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj);
 	}
 }
 
@@ -613,7 +613,7 @@ private void RaccourcirRef()
 	
 	}
 	catch(Exception ex){
-		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602);
+		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj);
 	}
 }
 
@@ -634,7 +634,7 @@ private void AffecterNumCli()
 	
 	}
 	catch(Exception ex){
-		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602);
+		ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj);
 	}
 }
 
@@ -726,7 +726,7 @@ private void AffecterNumCli()
         }
         catch (Exception exp)
         {
-           ClassErreur.Erreur(exp.ToString(),Class_societe._nom_courant+" "+602);
+           ClassErreur.Erreur(exp.ToString(),Class_societe._nom_courant+" "+Program.maj);
             return false;
         }
 		 finally {
@@ -793,7 +793,7 @@ private void AffecterNumCli()
 		
 		
 		return ress;
-	}catch(Exception ex){ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+602);
+	}catch(Exception ex){ClassErreur.Erreur(ex.ToString(),Class_societe._nom_courant+" "+Program.maj);
 		return false;}
     }
 

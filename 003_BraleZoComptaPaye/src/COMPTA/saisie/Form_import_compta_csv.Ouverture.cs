@@ -28,7 +28,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             catch (Exception erreur)
             {
                 // Recuperation de l'erreur	
-                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
             // A negative index means the column is not mapped, and the >= 0 tests below skip that
@@ -352,7 +352,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                                     }
                                     catch (Exception ex)
                                     {
-                                        ClassErreur.Erreur(param + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                                        ClassErreur.Erreur(param + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                         o_Bd.Trans.Rollback();
                                         o_Bd.Cmd.Connection.Close();
                                     }
@@ -431,7 +431,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                                     }
                                     catch (Exception ex)
                                     {
-                                        ClassErreur.Erreur(param + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                                        ClassErreur.Erreur(param + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                         o_Bd.Trans.Rollback();
                                         o_Bd.Cmd.Connection.Close();
                                     }
@@ -603,7 +603,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                 // Any failure in the loop ends the import, and the rows added so far stay in the
                 // grid. param holds the last mapping attempted, which may belong to an earlier
                 // row.
-                ClassErreur.Erreur(param + "\n" + ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(param + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {

@@ -23,7 +23,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception te)
             {
-                RecupErreur.ClassErreur.Erreur(te.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(te.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
             // Column letters become zero-based indexes. Optional columns are only read when their
@@ -350,7 +350,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                                                 { bd.Cmd.Parameters["@pers_prenom"].Value = newpersid.ToString(); bd.Cmd.ExecuteNonQuery(); }
                                                 else
                                                 {
-                                                    RecupErreur.ClassErreur.Erreur(lignelueencours + "\n" + qs.ToString(), Class_societe._nom_courant + " " + 602);
+                                                    RecupErreur.ClassErreur.Erreur(lignelueencours + "\n" + qs.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                                     throw;
                                                 }
                                             }
@@ -384,7 +384,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                                         }
                                         catch (Exception e)
                                         {
-                                            RecupErreur.ClassErreur.Erreur( lignelueencours + "\n" + e.ToString(), Class_societe._nom_courant + " " + 602);
+                                            RecupErreur.ClassErreur.Erreur( lignelueencours + "\n" + e.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                                             bd.Trans.Rollback();
                                             bd.Cmd.Connection.Close();
@@ -433,7 +433,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                                                 { bd.Cmd.Parameters["@pers_prenom"].Value = newpersid.ToString(); bd.Cmd.ExecuteNonQuery(); }
                                                 else
                                                 {
-                                                    RecupErreur.ClassErreur.Erreur(lignelueencours + "\n" + qs.ToString(), Class_societe._nom_courant + " " + 602);
+                                                    RecupErreur.ClassErreur.Erreur(lignelueencours + "\n" + qs.ToString(), Class_societe._nom_courant + " " + Program.maj);
                                                     bd.Trans.Rollback();
                                                     bd.Cmd.Connection.Close();
                                                 }
@@ -470,7 +470,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                                         }
                                         catch (Exception e)
                                         {
-                                            RecupErreur.ClassErreur.Erreur(lignelueencours + "\n" + e.ToString(), Class_societe._nom_courant + " " + 602);
+                                            RecupErreur.ClassErreur.Erreur(lignelueencours + "\n" + e.ToString(), Class_societe._nom_courant + " " + Program.maj);
 
                                             bd.Trans.Rollback();
                                             bd.Cmd.Connection.Close();
@@ -667,7 +667,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(lignelueencours + "\n" + e.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(lignelueencours + "\n" + e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -732,7 +732,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             }
             catch (Exception e)
             {
-                RecupErreur.ClassErreur.Erreur(lignelueencours + "\n" + e.ToString(), Class_societe._nom_courant + " " + 602);
+                RecupErreur.ClassErreur.Erreur(lignelueencours + "\n" + e.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }

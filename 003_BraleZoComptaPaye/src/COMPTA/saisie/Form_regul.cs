@@ -112,7 +112,7 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
             catch (Exception ex)
             {
                 if (cBD.Trans != null) cBD.Trans.Rollback();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally

@@ -32,7 +32,7 @@ public partial class FormTableauEcrituresJournaux : Form {
 
             this.Charger();
         } catch(Exception ex) {
-            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
         }
     }
 
@@ -231,7 +231,7 @@ public partial class FormTableauEcrituresJournaux : Form {
 
             return true;
         } catch(Exception ex) {
-            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             return false;
         }
     }
@@ -260,7 +260,7 @@ public partial class FormTableauEcrituresJournaux : Form {
                 }
             }
         } catch(Exception ex) {
-            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
         }
     }
 
@@ -274,7 +274,7 @@ public partial class FormTableauEcrituresJournaux : Form {
                 this.ultraGridExcelExporter1.Export(this.ultraGrid, this.saveFileDialog1.FileName);
             }
         } catch(Exception ex) {
-            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
         }
     }
 
@@ -300,7 +300,7 @@ public partial class FormTableauEcrituresJournaux : Form {
                 }
             }
         } catch(Exception ex) {
-            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+            ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
         }
     }
 
@@ -318,7 +318,7 @@ public partial class FormTableauEcrituresJournaux : Form {
                 System.Windows.Forms.SendKeys.Send("{TAB}");
             }
         } catch(Exception er) {
-            ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + 602);
+            ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " v." + Program.maj);
         }
     }
 

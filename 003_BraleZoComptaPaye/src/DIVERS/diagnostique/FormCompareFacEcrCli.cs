@@ -111,7 +111,7 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -216,13 +216,13 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
                     }
                     bd.Cmd.Connection.Close();
                     ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " "
-                        + 602);
+                        + Program.maj);
                     return (false);
                 }
                 catch (Exception exc)
                 {
                     ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " "
-                                + 602);
+                                + Program.maj);
                     return (false);
                 }
                 finally
@@ -264,7 +264,7 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(exc.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -287,7 +287,7 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(exc.ToString(),BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -321,7 +321,7 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -347,7 +347,7 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
             }
             catch (Exception exc)
             {
-                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(exc.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

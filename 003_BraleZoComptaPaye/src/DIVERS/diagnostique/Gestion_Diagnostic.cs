@@ -135,7 +135,7 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
                     {
                         // The log entry names the company and version 602 so the failing report
                         // can be identified.
-                        BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), "Envoi du diagnostic: " + Class_societe._nom_courant + " " + 602);
+                        BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), "Envoi du diagnostic: " + Class_societe._nom_courant + " " + Program.maj);
                         return false;
                     }
 
@@ -146,7 +146,7 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
             }
             catch (Exception e)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), "Envoi du diagnostic: " + Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(e.ToString(), "Envoi du diagnostic: " + Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }

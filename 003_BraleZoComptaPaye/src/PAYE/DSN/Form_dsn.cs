@@ -2532,7 +2532,7 @@ namespace BraleZo.ComptaPaye.PAYE.DSN
             {
                 // Any exception ends the fill here. Rows already added stay in the grid, and the
                 // error is logged with the company name and "602".
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "602");
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
     }

@@ -42,7 +42,7 @@ namespace BraleZo.ComptaPaye.PAYE.chomagePartiel
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Charger()
@@ -155,7 +155,7 @@ namespace BraleZo.ComptaPaye.PAYE.chomagePartiel
                 etendu = true;
             }catch(Exception ex)
             {
-                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -179,12 +179,12 @@ namespace BraleZo.ComptaPaye.PAYE.chomagePartiel
             }
             catch (DbException er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }
@@ -277,7 +277,7 @@ namespace BraleZo.ComptaPaye.PAYE.chomagePartiel
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -307,12 +307,12 @@ namespace BraleZo.ComptaPaye.PAYE.chomagePartiel
             }
             catch (DbException er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
         }
@@ -377,7 +377,7 @@ namespace BraleZo.ComptaPaye.PAYE.chomagePartiel
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602);
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
@@ -417,7 +417,7 @@ namespace BraleZo.ComptaPaye.PAYE.chomagePartiel
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Excel()
@@ -436,7 +436,7 @@ namespace BraleZo.ComptaPaye.PAYE.chomagePartiel
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
         private void Form_KeyDown(object sender, KeyEventArgs e)
@@ -455,7 +455,7 @@ namespace BraleZo.ComptaPaye.PAYE.chomagePartiel
                 }
             }catch(Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -481,7 +481,7 @@ namespace BraleZo.ComptaPaye.PAYE.chomagePartiel
             }
             catch (Exception er)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602.ToString());
+                BraleZo.RecupErreur.ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 

@@ -40,7 +40,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -176,7 +176,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -205,7 +205,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -225,7 +225,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         } //fin excel()
 
@@ -263,7 +263,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
             catch (Exception ex)
             {
                 ClassErreur.Erreur(ex.ToString(),
-                    Class_societe._nom_courant + " " + 602);
+                    Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -291,7 +291,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -52,7 +52,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -100,7 +100,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -298,7 +298,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>

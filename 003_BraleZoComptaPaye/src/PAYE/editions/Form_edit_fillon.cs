@@ -81,7 +81,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
             catch (Exception exp)
             {
                 
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         /// <summary>
@@ -167,7 +167,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -205,7 +205,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
             }
             catch (Exception exp)
             {
-                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(exp.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

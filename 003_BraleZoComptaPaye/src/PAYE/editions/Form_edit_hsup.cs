@@ -93,7 +93,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
                 soc_label.Text = Class_societe._nom_courant + " (" + Class_societe._raison_sociale + ")";
 
             }
-            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "602"); }
+            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
 
 
             }
-            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "602"); }
+            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj); }
 
 
 
@@ -222,7 +222,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
 
             
             }
-            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + "602"); }
+            catch (Exception err) { ClassErreur.Erreur(err.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
 
 

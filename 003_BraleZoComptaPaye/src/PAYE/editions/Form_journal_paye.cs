@@ -226,7 +226,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
 
             }
 
-            catch (Exception f) { ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " v." + 602); }
+            catch (Exception f) { ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
         private void Imprimer()
         { 
@@ -256,7 +256,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
                     }
                 }
             }
-            catch (Exception f) { ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " v." + 602); }
+            catch (Exception f) { ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
         private void Excel()
         { 
@@ -272,7 +272,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
                     ultraGridExcelExporter1.Export(ultraGrid, saveFileDialog1.FileName);
                 }
             }
-            catch (Exception f) { ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " v." + 602); }
+            catch (Exception f) { ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         /// <summary>
@@ -296,7 +296,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
                     }
                 }
             }
-            catch (Exception f) { ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " v." + 602); }
+            catch (Exception f) { ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         private void impr_toolStripButton1_Click(object sender, EventArgs e)
@@ -323,7 +323,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
                 }
             }
             catch (Exception f)
-            { ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " v." + 602); }
+            { ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         private void fin_ultraDateTimeEditor2_KeyDown(object sender, KeyEventArgs e)
@@ -336,7 +336,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
                 }
             }
             catch (Exception f)
-            { ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " v." + 602); }
+            { ClassErreur.Erreur(f.ToString(), Class_societe._nom_courant + " v." + Program.maj); }
         }
 
         /// <summary>

@@ -57,7 +57,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
             {
                 // Errors are reported rather than rethrown, so the letter still opens with
                 // whatever labels were filled.
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + 602);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         //-----------------------
@@ -136,7 +136,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
             }
             catch (Exception e) 
             {
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
             
         }
@@ -152,7 +152,7 @@ namespace BraleZo.ComptaPaye.PAYE.editions
                 if (show) fo.Print(this, true); else fo.Print(this, false, 0, 1);
                 this.Activate();
             }
-            catch (Exception er) { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + 602); }
+            catch (Exception er) { ClassErreur.Erreur(er.ToString(), Class_societe._nom_courant + " " + Program.maj); }
         }
         //----
         #endregion

@@ -42,7 +42,7 @@ namespace BraleZo.ComptaPaye.PAYE.retraite_complementaire
             {
                 // Errors are reported with the current company name and the number 602 as context,
                 // as in every handler of this form.
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         void Nvo()
@@ -55,7 +55,7 @@ namespace BraleZo.ComptaPaye.PAYE.retraite_complementaire
             }
             catch (Exception ex) {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         void Enregistrer() {
@@ -81,7 +81,7 @@ namespace BraleZo.ComptaPaye.PAYE.retraite_complementaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         void Imprimer()
@@ -117,7 +117,7 @@ namespace BraleZo.ComptaPaye.PAYE.retraite_complementaire
             }
             catch (Exception ex) {
 
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         void Excel()
@@ -136,7 +136,7 @@ namespace BraleZo.ComptaPaye.PAYE.retraite_complementaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
         private void Form_retraite_complementaire_Load(object sender, EventArgs e)
@@ -174,7 +174,7 @@ namespace BraleZo.ComptaPaye.PAYE.retraite_complementaire
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + 602);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
         }
 
