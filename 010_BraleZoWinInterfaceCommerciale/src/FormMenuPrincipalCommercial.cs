@@ -78,7 +78,7 @@ namespace BraleZo.Win.InterfaceCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 360);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -139,7 +139,7 @@ namespace BraleZo.Win.InterfaceCommerciale
             catch (Exception ex)
             {
                 bd.Trans.Rollback();
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 360);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -158,7 +158,7 @@ namespace BraleZo.Win.InterfaceCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 360);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Articles()
@@ -172,7 +172,7 @@ namespace BraleZo.Win.InterfaceCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 360);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Factures()
@@ -187,7 +187,7 @@ namespace BraleZo.Win.InterfaceCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 360);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void ConfigPoste()
@@ -199,7 +199,7 @@ namespace BraleZo.Win.InterfaceCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 360);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Stats()
@@ -213,7 +213,7 @@ namespace BraleZo.Win.InterfaceCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 360);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
         void Sauvergarde()
@@ -225,7 +225,7 @@ namespace BraleZo.Win.InterfaceCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 360);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
 
         }
@@ -336,7 +336,7 @@ namespace BraleZo.Win.InterfaceCommerciale
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur("Probleme avec autoupdate\n" + ex.ToString(), Class_societe._nom_courant + " " + 360);
+                ClassErreur.Erreur("Probleme avec autoupdate\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -48,7 +48,7 @@ namespace BraleZo.Win.InterfaceCommerciale
             {
 
                 ClassErreur.Erreur(e1.ToString(),
-Class_societe._nom_courant + " " + "360");
+Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -328,7 +328,7 @@ Class_societe._nom_courant + " " + "360");
             catch (Exception e1)
             {
                 ClassErreur.Erreur(e1.ToString(),
-                Class_societe._nom_courant + " " + "360");
+                Class_societe._nom_courant + " " + Program.maj);
             }
             finally
             {
@@ -378,7 +378,7 @@ Class_societe._nom_courant + " " + "360");
             catch (Exception e1)
             {
                 ClassErreur.Erreur(e1.ToString(),
-                Class_societe._nom_courant + " " + "360");
+                Class_societe._nom_courant + " " + Program.maj);
 
             }
 
@@ -403,7 +403,7 @@ Class_societe._nom_courant + " " + "360");
             catch (Exception e1)
             {
                 ClassErreur.Erreur(e1.ToString(),
-                Class_societe._nom_courant + " " + "360");
+                Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -426,7 +426,7 @@ Class_societe._nom_courant + " " + "360");
             catch (Exception e1)
             {
                 ClassErreur.Erreur(e1.ToString(),
-                Class_societe._nom_courant + " " + "360");
+                Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -447,7 +447,7 @@ Class_societe._nom_courant + " " + "360");
             catch (Exception e1)
             {
                 ClassErreur.Erreur(e1.ToString(),
-                Class_societe._nom_courant + " " + "360");
+                Class_societe._nom_courant + " " + Program.maj);
 
             }
         }
@@ -505,7 +505,7 @@ Class_societe._nom_courant + " " + "360");
             catch (Exception e1)
             {
                 ClassErreur.Erreur(e1.ToString(),
-                Class_societe._nom_courant + " " + "360");
+                Class_societe._nom_courant + " " + Program.maj);
             }
         }
         private void Remise_globale()
@@ -574,7 +574,7 @@ Class_societe._nom_courant + " " + "360");
             catch (Exception e1)
             {
                 ClassErreur.Erreur(e1.ToString(),
-                Class_societe._nom_courant + " " + "360");
+                Class_societe._nom_courant + " " + Program.maj);
             }
         }
         #endregion

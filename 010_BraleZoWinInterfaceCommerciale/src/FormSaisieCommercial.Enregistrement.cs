@@ -922,7 +922,7 @@ namespace BraleZo.Win.InterfaceCommerciale
                 // The full exception text, stack included, is logged before the rollback.
                 string error_text = excep.ToString();
                 BraleZo.RecupErreur.ClassErreur.Erreur(error_text,BraleZo.ComptaPaye.Class_societe._nom_courant + " "
-                    + 360);
+                    + Program.maj);
                 if (bd.Trans != null && bd.Trans.Connection != null)
                     bd.Trans.Rollback();
             }
