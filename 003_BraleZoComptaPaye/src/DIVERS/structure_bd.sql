@@ -9270,7 +9270,7 @@ create table famille_douane (
  fd_libelle nvarchar(255)
 )
 GO
--- gc2: après-vente (situations et techniciens des fiches SAV, libellé des articles de prêt)
+-- après-vente (situations et techniciens des fiches SAV, libellé des articles de prêt)
 if object_id('dbo.situation_sav') is null
 create table situation_sav (
  ss_id smallint not null,
@@ -9295,7 +9295,7 @@ GO
 if col_length('article_pret_sav','aps_date_debut') is null
 alter table article_pret_sav add aps_date_debut datetime
 GO
--- gc2: suivi des containers (types de TC, dates de franchise, de dépotage et de restitution)
+-- suivi des containers (types de TC, dates de franchise, de dépotage et de restitution)
 if object_id('dbo.type_tc') is null
 create table type_tc (
  ttc_id int not null,
@@ -9319,7 +9319,7 @@ GO
 if exists (select * from societe where soc_id=1 and soc_nom_courant='SOCIETE DEMO' and soc_capital is null)
 update societe set soc_capital=0 where soc_id=1 and soc_nom_courant='SOCIETE DEMO' and soc_capital is null
 GO
--- gc2: fichier des clients en facturation périodique (n° du client et sa personne)
+-- fichier des clients en facturation périodique (n° du client et sa personne)
 if col_length('client_fac_periodique','cfp_id') is null
 alter table client_fac_periodique add cfp_id int
 GO
