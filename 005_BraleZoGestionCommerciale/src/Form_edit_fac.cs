@@ -313,26 +313,26 @@ namespace BraleZo.GestionCommerciale
                 //verif si un bl existe
                 bd.Cmd.CommandText = "select blv_id from bon_liv_vente where blv_fac=@fac";
                 bd.AjouterParam("@fac", _num_fac);
-                DataTable dataTable = new DataTable();
+                DataTable dt_bl = new DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dataTable);
+                bd.DataAdapter.Fill(dt_bl);
                 // A linked delivery note forces the grouped-by-delivery-note layout, even when the
                 // constructor did not ask for it.
-                if (dataTable.Rows.Count > 0)
+                if (dt_bl.Rows.Count > 0)
                 {
                     _recap_bl = true;
                 }
                 //charger res_bl
                 bd.Cmd.CommandText = "select fv_ref_bl,fv_escompte from facture_vente where fv_fac_num=@fac";
-                DataTable dt2 = new DataTable();
+                DataTable dt_fac = new DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt2);
-                if (dt2.Rows.Count > 0)
+                bd.DataAdapter.Fill(dt_fac);
+                if (dt_fac.Rows.Count > 0)
                 {
-                    ref_bl = dt2.Rows[0]["fv_ref_bl"].ToString().Trim();
-                    if (dt2.Rows[0]["fv_escompte"].ToString().Trim().Length > 0)
+                    ref_bl = dt_fac.Rows[0]["fv_ref_bl"].ToString().Trim();
+                    if (dt_fac.Rows[0]["fv_escompte"].ToString().Trim().Length > 0)
                     {
-                        tauxEscompte = Convert.ToDecimal(dt2.Rows[0]["fv_escompte"]);
+                        tauxEscompte = Convert.ToDecimal(dt_fac.Rows[0]["fv_escompte"]);
                     }
                 }
                 //coordonnées bancaires de la société
@@ -454,12 +454,12 @@ namespace BraleZo.GestionCommerciale
                     int cli_bon = Convert.ToInt32(this.gestion_comm1.elem_fac_vente_edit.Rows[0]["cc_id"]);
                     recup_bd.Cmd.CommandText = "select reg_libelle from region join region_client on reg_id=regcli_region and regcli_client=@cli";
                     recup_bd.AjouterParam("@cli", cli_bon);
-                    DataTable dt2 = new DataTable();
+                    DataTable dt_region = new DataTable();
                     recup_bd.DataAdapter.SelectCommand = recup_bd.Cmd;
-                    recup_bd.DataAdapter.Fill(dt2);
-                    if (dt2.Rows.Count > 0)
+                    recup_bd.DataAdapter.Fill(dt_region);
+                    if (dt_region.Rows.Count > 0)
                     {
-                        vendeur_label.Text = " Secteur : " + dt2.Rows[0]["reg_libelle"].ToString();
+                        vendeur_label.Text = " Secteur : " + dt_region.Rows[0]["reg_libelle"].ToString();
                         vendeur_label.Top = num_cli_label.Bottom;
                         vendeur_label.Left = num_cli_label.Left;
                         vendeur_label.Font = num_cli_label.Font;
@@ -505,12 +505,12 @@ namespace BraleZo.GestionCommerciale
                         int cli_bl = Convert.ToInt32(this.gestion_comm1.elem_fac_vente_edit.Rows[0]["cc_id"]);
                         recup_bd.Cmd.CommandText = "select reg_libelle from region join region_client on reg_id=regcli_region and regcli_client=@cli";
                         recup_bd.AjouterParam("@cli", cli_bl);
-                        DataTable dt2 = new DataTable();
+                        DataTable dt_region = new DataTable();
                         recup_bd.DataAdapter.SelectCommand = recup_bd.Cmd;
-                        recup_bd.DataAdapter.Fill(dt2);
-                        if (dt2.Rows.Count > 0)
+                        recup_bd.DataAdapter.Fill(dt_region);
+                        if (dt_region.Rows.Count > 0)
                         {
-                            vendeur_label.Text = " Secteur : " + dt2.Rows[0]["reg_libelle"].ToString();
+                            vendeur_label.Text = " Secteur : " + dt_region.Rows[0]["reg_libelle"].ToString();
                             vendeur_label.Top = num_cli_label.Bottom;
                             vendeur_label.Left = num_cli_label.Left;
                             vendeur_label.Font = num_cli_label.Font;
@@ -1452,13 +1452,13 @@ namespace BraleZo.GestionCommerciale
                                     recup_bd.Cmd.CommandText = "select nbccbl_numero from numero_bon_commande_client_bl where"
                                         + " nbccbl_bl=@bl";
                                     recup_bd.DataAdapter.SelectCommand = recup_bd.Cmd;
-                                    DataTable dt2 = new DataTable();
-                                    recup_bd.DataAdapter.Fill(dt2);
-                                    if (dt2.Rows.Count > 0)
+                                    DataTable dt_bon_commande = new DataTable();
+                                    recup_bd.DataAdapter.Fill(dt_bon_commande);
+                                    if (dt_bon_commande.Rows.Count > 0)
                                     {
                                         dt_page_cour[this.ref_Column1.Index, dt_page_cour.RowCount - 1].Value = "BL " + i.ToString()
                                             + " " + dt_date_bl.ToShortDateString();
-                                        dt_page_cour[this.design_Column1.Index, dt_page_cour.RowCount - 1].Value = "  - Bon de commande client n° " + dt2.Rows[0]["nbccbl_numero"].ToString().Trim();
+                                        dt_page_cour[this.design_Column1.Index, dt_page_cour.RowCount - 1].Value = "  - Bon de commande client n° " + dt_bon_commande.Rows[0]["nbccbl_numero"].ToString().Trim();
                                     }
 
                                     if (ref_bon.Trim().Length > 0)
@@ -2799,7 +2799,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 if (BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.mail_par_defaut)
                 {
-                    string obj = "Votre " + fac_num_label.Text + " " + fac_date_label.Text;
+                    string objet = "Votre " + fac_num_label.Text + " " + fac_date_label.Text;
                     string attach = lptmp + formImp.Name + ".pdf" + fac_annex + pb;
                     if (envoiAuto)
                     {
@@ -2809,7 +2809,7 @@ namespace BraleZo.GestionCommerciale
                         System.Threading.Thread.Sleep(2000 + this.nb_pages * 200);
                     }
                  
-                    BraleZo.DefautMail.DefaultMailer.EnvoyerMail(mail_cli, obj, alt, attach, envoiAuto, BraleZo.ComptaPaye.DIVERS.Form_param_mail._cc.Trim());
+                    BraleZo.DefautMail.DefaultMailer.EnvoyerMail(mail_cli, objet, alt, attach, envoiAuto, BraleZo.ComptaPaye.DIVERS.Form_param_mail._cc.Trim());
                     if (envoiAuto)
                     {
                         this.Dispose();
