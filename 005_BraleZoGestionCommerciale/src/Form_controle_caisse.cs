@@ -967,9 +967,9 @@ namespace BraleZo.GestionCommerciale
                         // Cheques due after the register end day cannot be deposited yet. They are
                         // kept as portfolio movements instead of counting as cash.
                         bd.Cmd.CommandText = "select * from cheque_encaiss where ch_caisse=@caisse and ch_date_echeance is not null and ch_date_echeance>@fin";
-                        DataTable dt1 = new DataTable();
+                        DataTable dt_cheques = new DataTable();
                         bd.DataAdapter.SelectCommand = bd.Cmd;
-                        bd.DataAdapter.Fill(dt1);
+                        bd.DataAdapter.Fill(dt_cheques);
 
                         // 29/10/2019
                         bd.Cmd.Connection.Open();
@@ -987,7 +987,7 @@ namespace BraleZo.GestionCommerciale
                         bd.AjouterParam("@ch_client", DBNull.Value);
                         bd.AjouterParam("@ch_montant", DBNull.Value);
                         Hashtable avoir_cheque = new Hashtable();
-                        foreach (DataRow ligne in dt1.Rows)
+                        foreach (DataRow ligne in dt_cheques.Rows)
                         {
                             string ch_nom = ligne["ch_nom"].ToString().Trim();
                             // les champ ch_nom peuvent etre trop longs et ne pas inserer on limite à 20
@@ -2249,11 +2249,11 @@ namespace BraleZo.GestionCommerciale
                     //liste des mise en impayé 
                     ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(),Class_var.Get_instance());
                     bd.Cmd.CommandText = "select * from sous_caisse where sc_caisse=" + caisse + "and sc_id=" + sous_caisse + "";
-                    DataTable dt1 = new DataTable();
+                    DataTable dt_sous_caisse = new DataTable();
                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                    bd.DataAdapter.Fill(dt1);
+                    bd.DataAdapter.Fill(dt_sous_caisse);
                     DateTime hdeb = Convert.ToDateTime("01/01/2000");
-                    foreach (DataRow lig in dt1.Rows)
+                    foreach (DataRow lig in dt_sous_caisse.Rows)
                     {
                         hdeb = Convert.ToDateTime(lig["sc_hdeb"]);
                     }
@@ -2415,10 +2415,10 @@ namespace BraleZo.GestionCommerciale
                             {
                                 bd2.Cmd.CommandText = "select * from parametrage where param_id in (select max(param_id) from parametrage) ";
                                 bd2.DataAdapter.SelectCommand = bd2.Cmd;
-                                DataTable dt1 = new DataTable();
-                                bd2.DataAdapter.Fill(dt1);
+                                DataTable dt_param = new DataTable();
+                                bd2.DataAdapter.Fill(dt_param);
                                 int nb = 100;
-                                foreach (DataRow lig in dt1.Rows)
+                                foreach (DataRow lig in dt_param.Rows)
                                 {
                                     if (lig["param_rappel_jaugeage"].ToString().Trim() != "")
                                         nb = Convert.ToInt32(lig["param_rappel_jaugeage"]);
