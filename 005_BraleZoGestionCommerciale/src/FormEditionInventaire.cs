@@ -1162,13 +1162,13 @@ left join article_sous_rayon on asr_art=art_id
                                         // is used instead.
                                         decimal pruht = 0;
                                         bd.Cmd.CommandText = @"select ps_qte,ps_valeur from position_stock where ps_art=@art and ps_date=@date";
-                                        DataTable retu2 = new DataTable();
+                                        DataTable dt_positions = new DataTable();
                                         bd.DataAdapter.SelectCommand = bd.Cmd;
-                                        bd.DataAdapter.Fill(retu2);
-                                        if (retu2.Rows.Count > 0)
+                                        bd.DataAdapter.Fill(dt_positions);
+                                        if (dt_positions.Rows.Count > 0)
                                         {
                                             decimal qt = 0, val = 0;
-                                            foreach (DataRow drvg in retu2.Rows)
+                                            foreach (DataRow drvg in dt_positions.Rows)
                                             {
                                                 qt += Convert.ToDecimal(drvg["ps_qte"]);
                                                 val += Convert.ToDecimal(drvg["ps_valeur"]);
