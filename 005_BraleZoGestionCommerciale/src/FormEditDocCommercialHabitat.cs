@@ -1048,7 +1048,7 @@ namespace BraleZo.GestionCommerciale
                             grd[Column_reference.Index, grd.RowCount - 1].Style.Font = fontAffac;
 
                         }
-                        Decimal mt_a_payer = (Decimal)0;
+                        Decimal mt_a_payer = 0;
                         {
                             foreach (Montant_tva mtTva in tabTva.Values)
                             {
