@@ -190,7 +190,7 @@ namespace BraleZo.GestionCommerciale
                    // The pack size line is shown only for a non-null, non-zero capacity. It sits
                    // directly under the name label and uses the fixed smaller font, not the
                    // template's.
-                   if ((ligne.Cells["capa"].Value != null) && ((ligne.Cells["capa"].Value != DBNull.Value) && Convert.ToDecimal(ligne.Cells["capa"].Value) != (decimal)0))
+                   if ((ligne.Cells["capa"].Value != null) && ((ligne.Cells["capa"].Value != DBNull.Value) && Convert.ToDecimal(ligne.Cells["capa"].Value) != 0))
                    {
                        string lib_cond = Convert.ToDecimal(ligne.Cells["capa"].Value).ToString() + " " + ligne.Cells["unite"].Value.ToString();
 
