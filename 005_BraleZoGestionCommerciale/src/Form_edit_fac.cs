@@ -1112,7 +1112,7 @@ namespace BraleZo.GestionCommerciale
                     // The page for the next row is the row counter divided by the lines per page,
                     // and the counter is bumped after the division. With 34 lines per page, rows 0
                     // to 33 land on page index 0 and row 34 starts page index 1.
-                    vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                    vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                     nb_page_trt++;
                     dt_page_cour = this.tab_data[vrai_page];
                     dt_page_cour.Rows.Add();
@@ -1122,7 +1122,7 @@ namespace BraleZo.GestionCommerciale
                     {
                         if (j != 0)
                         {
-                            vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                            vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                             nb_page_trt++;
                             dt_page_cour = this.tab_data[vrai_page];
                             dt_page_cour.Rows.Add();
@@ -1131,7 +1131,7 @@ namespace BraleZo.GestionCommerciale
                         dt_page_cour[this.design_Column1.Index, dt_page_cour.RowCount - 1].Value = r["combc_comm"].ToString();
                         j++;
                     }
-                    vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                    vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                     nb_page_trt++;
                     dt_page_cour = this.tab_data[vrai_page];
                     dt_page_cour.Rows.Add();
@@ -1141,7 +1141,7 @@ namespace BraleZo.GestionCommerciale
                 {
                     foreach (string des in tab_recap_prod.Keys)
                     {
-                        vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                        vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
 
                         nb_page_trt++;
                         dt_page_cour = this.tab_data[vrai_page];
@@ -1186,7 +1186,7 @@ namespace BraleZo.GestionCommerciale
                     foreach (DataRow r in gestion_comm1.elem_fac_vente_edit.Select("1=1", tri))
                     {
                         //on change de page dans la boucle des articles uniquement pour la facture normale non regroupée par références
-                        vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                        vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                         nb_page_trt++;
                         dt_page_cour = this.tab_data[vrai_page];
 
@@ -1322,7 +1322,7 @@ namespace BraleZo.GestionCommerciale
                         if (ca.garantie > 0)
                         {
 
-                            vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                            vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                             nb_page_trt++;
                             dt_page_cour = this.tab_data[vrai_page];
                             dt_page_cour.Rows.Add();
@@ -1333,7 +1333,7 @@ namespace BraleZo.GestionCommerciale
                         if (societe_parametres.FormParamsDivers.vente_ecotaxe && ca.art_ecotaxe > 0)
                         {
 
-                            vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                            vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                             nb_page_trt++;
                             dt_page_cour = this.tab_data[vrai_page];
                             dt_page_cour.Rows.Add();
@@ -1409,7 +1409,7 @@ namespace BraleZo.GestionCommerciale
                                     {
                                         foreach (string des_bl in tab_recap_prod_BL.Keys)
                                         {
-                                            vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                                            vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                                             nb_page_trt++;
                                             dt_page_cour = this.tab_data[vrai_page];
                                             dt_page_cour.Rows.Add();
@@ -1431,7 +1431,7 @@ namespace BraleZo.GestionCommerciale
                                         }
                                         tab_recap_prod_BL.Clear();
                                     }
-                                    vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                                    vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                                     nb_page_trt++;
                                     dt_page_cour = this.tab_data[vrai_page];
                                     dt_page_cour.Rows.Add();
@@ -1464,7 +1464,7 @@ namespace BraleZo.GestionCommerciale
                                     if (ref_bon.Trim().Length > 0)
                                     {
                                         nb_page_trt++;
-                                        vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                                        vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                                         dt_page_cour = this.tab_data[vrai_page];
                                         dt_page_cour.Rows.Add();
                                         dt_page_cour[this.design_Column1.Index, dt_page_cour.RowCount - 1].Value = "REF BON : " + ref_bon;
@@ -1490,7 +1490,7 @@ namespace BraleZo.GestionCommerciale
                                     }
                                     if (_presentation != "T")
                                     {                                     
-                                        vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                                        vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                                         nb_page_trt++;
                                         dt_page_cour = this.tab_data[vrai_page];
                                         dt_page_cour.Rows.Add();
@@ -1522,7 +1522,7 @@ namespace BraleZo.GestionCommerciale
 
                         if (this._presentation == "")
                         {
-                            vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                            vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                             nb_page_trt++;
                             dt_page_cour = this.tab_data[vrai_page];
                             dt_page_cour.Rows.Add();
@@ -1640,7 +1640,7 @@ namespace BraleZo.GestionCommerciale
                             }
                             if (ca.garantie > 0)
                             {
-                                vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                                vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                                 nb_page_trt++;
                                 dt_page_cour = this.tab_data[vrai_page];
                                 dt_page_cour.Rows.Add();
@@ -1703,7 +1703,7 @@ namespace BraleZo.GestionCommerciale
                     {
                         foreach (string des in tab_recap_prod_BL.Keys)
                         {
-                            vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                            vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                             nb_page_trt++;
                             dt_page_cour = this.tab_data[vrai_page];
                             dt_page_cour.Rows.Add();
@@ -1729,7 +1729,7 @@ namespace BraleZo.GestionCommerciale
                     // note's total row is written here.
                     if (!Class_params._param_fac_non_recap_bl)
                     {
-                        vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                        vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                         nb_page_trt++;
                         dt_page_cour = this.tab_data[vrai_page];
                         dt_page_cour.Rows.Add();
@@ -1761,7 +1761,7 @@ namespace BraleZo.GestionCommerciale
                     if (ref_bon.Trim().Length > 0)
                     {
                         nb_page_trt++;
-                        vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                        vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                         dt_page_cour = this.tab_data[vrai_page];
                         dt_page_cour.Rows.Add();
                         dt_page_cour[this.design_Column1.Index, dt_page_cour.RowCount - 1].Value = "REF BON : " + ref_bon;
@@ -1787,18 +1787,18 @@ namespace BraleZo.GestionCommerciale
                     }
                     if (Class_params.cadencier)
                     {
-                        vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                        vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                         nb_page_trt++;
                         dt_page_cour = this.tab_data[vrai_page];
                         dt_page_cour.Rows.Add();
-                        vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                        vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                         nb_page_trt++;
                         dt_page_cour = this.tab_data[vrai_page];
                         dt_page_cour.Rows.Add();
                         dt_page_cour[this.design_Column1.Index, dt_page_cour.RowCount - 1].Value = "RECAPITULATIF ...";
                         foreach (string des in tab_recap_prod.Keys)
                         {
-                            vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                            vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                             nb_page_trt++;
                             dt_page_cour = this.tab_data[vrai_page];
                             dt_page_cour.Rows.Add();
@@ -1842,7 +1842,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 if (fod && carbu_bleu)
                 {
-                    vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                    vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                     // The combined notice uses two blocks, moving the page index twice by 3 rows
                     // each. This matches the 3 + 5 rows reserved in the page count.
                     nb_page_trt += 3;
@@ -1854,7 +1854,7 @@ namespace BraleZo.GestionCommerciale
                     dt_page_cour[this.design_Column1.Index, dt_page_cour.RowCount - 1].Style.ForeColor = Color.Maroon;
                     dt_page_cour.Rows.Add();
                     dt_page_cour.Rows.Add();
-                    vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                    vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                     nb_page_trt += 3;
                     dt_page_cour = this.tab_data[vrai_page];
                     dt_page_cour.Rows.Add();
@@ -1868,7 +1868,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 else if (fod)
                 {
-                    vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                    vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                     nb_page_trt += 3;
                     dt_page_cour = this.tab_data[vrai_page];
                     dt_page_cour.Rows.Add();
@@ -1879,7 +1879,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 else if (carbu_bleu)
                 {
-                    vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                    vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                     nb_page_trt += 3;
                     dt_page_cour = this.tab_data[vrai_page];
                     dt_page_cour.Rows.Add();
@@ -1898,7 +1898,7 @@ namespace BraleZo.GestionCommerciale
                 if (Class_societe._type_societe == "station" && dt_date >= Convert.ToDateTime("16/11/2022")
                     && dt_date < Convert.ToDateTime("01/01/2023") && qte_carburant > 0)
                 {
-                    vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                    vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                     nb_page_trt += 3;
                     dt_page_cour = this.tab_data[vrai_page];
                     dt_page_cour.Rows.Add();
@@ -1920,7 +1920,7 @@ namespace BraleZo.GestionCommerciale
                     // Two rows are reserved, the page is that of the second one, and the GPO text
                     // goes in that second row.
                     nb_page_trt += 2;
-                    vrai_page = (int)Math.DivRem(nb_page_trt - 1, this.nb_ligne_max, out reste);
+                    vrai_page = Math.DivRem(nb_page_trt - 1, this.nb_ligne_max, out reste);
                     dt_page_cour = this.tab_data[vrai_page];
                     dt_page_cour.Rows.Add(2);
                     dt_page_cour.Rows[dt_page_cour.RowCount - 1].DefaultCellStyle.ForeColor = Color.DarkRed;
@@ -1928,7 +1928,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 if (this._afacturage && Class_params.cadencier && !_bon && !_bl)
                 {
-                    vrai_page = (int)Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
+                    vrai_page = Math.DivRem(nb_page_trt, this.nb_ligne_max, out reste);
                     nb_page_trt += 3;
                     dt_page_cour = this.tab_data[vrai_page];
                     dt_page_cour.Rows.Add();
