@@ -2564,7 +2564,7 @@ namespace BraleZo.GestionCommerciale
                 if (nb_pages >= 27)
                 {
 
-                    BraleZo.Printings.PrintForm2 cls = new BraleZo.Printings.PrintForm2((Form)this, true, this.nb_pages);
+                    BraleZo.Printings.PrintForm2 cls = new BraleZo.Printings.PrintForm2(this, true, this.nb_pages);
                     cls.Name = this.Text;
                     if (show)
                     {
@@ -2577,7 +2577,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 else
                 {
-                    BraleZo.Printings.PrintForm cls = new BraleZo.Printings.PrintForm((Form)this, show);
+                    BraleZo.Printings.PrintForm cls = new BraleZo.Printings.PrintForm(this, show);
                     cls.Name = this.Text;
                     if (show)
                     {
@@ -2634,13 +2634,13 @@ namespace BraleZo.GestionCommerciale
                 }             
                 if (nb_pages >= 27)
                 {
-                    BraleZo.Printings.PrintForm2 cls = new BraleZo.Printings.PrintForm2((Form)this, false);
+                    BraleZo.Printings.PrintForm2 cls = new BraleZo.Printings.PrintForm2(this, false);
                     cls.Name = this.Text;
                     cls.Print(this, false, 0, Convert.ToInt16(nb_pages_cli),printername);
                 }
                 else
                 {
-                    BraleZo.Printings.PrintForm cls = new BraleZo.Printings.PrintForm((Form)this, false);
+                    BraleZo.Printings.PrintForm cls = new BraleZo.Printings.PrintForm(this, false);
                     cls.Name = this.Text;
                     cls.Print(this, false, 0, Convert.ToInt16(nb_pages_cli), printername);
                 }
@@ -2760,7 +2760,7 @@ namespace BraleZo.GestionCommerciale
                         pb = ";" + lptmp + nom_fic;
                     }
                 }
-                BraleZo.Printings.PrintForm formImp = new BraleZo.Printings.PrintForm((Form)this, false) { Name = this.Text.Trim().Replace("/", "_").Replace("\\", "_"), };
+                BraleZo.Printings.PrintForm formImp = new BraleZo.Printings.PrintForm(this, false) { Name = this.Text.Trim().Replace("/", "_").Replace("\\", "_"), };
                 formImp.Printpdf(this, lptmp, Class_params.formPdf, false);
                 string fac_annex = "";
                 if (_info_conso && recap_immat)
