@@ -1733,7 +1733,7 @@ namespace BraleZo.GestionCommerciale
                         nb_page_trt++;
                         dt_page_cour = this.tab_data[vrai_page];
                         dt_page_cour.Rows.Add();
-                        if (nume.ToString().Trim() != "")
+                        if (nume.Trim() != "")
                         {
                             dt_page_cour[this.ref_Column1.Index, dt_page_cour.RowCount - 1].Value = "BL " + nume.Trim();
                         }
