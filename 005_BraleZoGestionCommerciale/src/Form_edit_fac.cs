@@ -1380,7 +1380,7 @@ namespace BraleZo.GestionCommerciale
                     decimal ht_bl = 0;
                     decimal ttc_bl = 0;
                     tab_recap_prod_BL.Clear();
-                    string nume = "";
+                    string num_bl_cour = "";
                     foreach (DataRow r in gestion_comm1.elem_fac_vente_edit.Select("1=1", tri))
                     {
                         decimal ht = Convert.ToDecimal(r["v_ht"]);
@@ -1435,9 +1435,9 @@ namespace BraleZo.GestionCommerciale
                                     nb_page_trt++;
                                     dt_page_cour = this.tab_data[vrai_page];
                                     dt_page_cour.Rows.Add();
-                                    if (nume.Trim() != "")
+                                    if (num_bl_cour.Trim() != "")
                                     {
-                                        dt_page_cour[this.ref_Column1.Index, dt_page_cour.RowCount - 1].Value = "BL " + nume.Trim();
+                                        dt_page_cour[this.ref_Column1.Index, dt_page_cour.RowCount - 1].Value = "BL " + num_bl_cour.Trim();
                                     }
                                     else
                                     {
@@ -1498,7 +1498,7 @@ namespace BraleZo.GestionCommerciale
                                 }
                                 ref_bon = r["blv_ref_bon"].ToString().Trim();
                                 i = Convert.ToInt32(r["blv_id"]);
-                                nume = r["blv_num_bl"].ToString();
+                                num_bl_cour = r["blv_num_bl"].ToString();
                                 dt_date_bl = Convert.ToDateTime(r["v_date"]);
                                 dt_date_bl2 = Convert.ToDateTime(r["blv_date"]);
                                 ht_bl = Convert.ToDecimal(r["v_ht"]);
@@ -1733,9 +1733,9 @@ namespace BraleZo.GestionCommerciale
                         nb_page_trt++;
                         dt_page_cour = this.tab_data[vrai_page];
                         dt_page_cour.Rows.Add();
-                        if (nume.Trim() != "")
+                        if (num_bl_cour.Trim() != "")
                         {
-                            dt_page_cour[this.ref_Column1.Index, dt_page_cour.RowCount - 1].Value = "BL " + nume.Trim();
+                            dt_page_cour[this.ref_Column1.Index, dt_page_cour.RowCount - 1].Value = "BL " + num_bl_cour.Trim();
                         }
                         else
                         {
