@@ -2715,24 +2715,24 @@ namespace BraleZo.GestionCommerciale
             {
                 // The title is normalised first because it becomes the PDF file name.
                 Text = BraleZo.ComptaPaye.Class_var.NormaliserNomFichier(Text); 
-                bool j = false;
+                bool joindre_bls = false;
                 if (Class_params.wacom && MessageBox.Show("Voulez vous joindre les bls numériques également ?",
                                "BLS NUMERIQUES", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    j = true;
+                    joindre_bls = true;
                 }
                 // PDFs are written to this local folder, and the attachment list uses the same
                 // path plus the form name.
-                string lptmp = @"c:\GC\pdfs\";
+                string dossier_pdf = @"c:\GC\pdfs\";
                 string pb = "";
-                if (Class_params.wacom & j)
+                if (Class_params.wacom & joindre_bls)
                 {
                     DateTime dtm = _date_fac;
-                    int clii = _num_cli;
+                    int num_cli = _num_cli;
                     string st = "";
                     List<pdfgenerateur.LienPdf> liste_pdf = new List<pdfgenerateur.LienPdf>();
                     pdfgenerateur.LienPdf ldebut = new pdfgenerateur.LienPdf();
-                    ldebut.num_client = clii;
+                    ldebut.num_client = num_cli;
                     // The default delivery-note period runs from the first day of the invoice
                     // month to the invoice date.
                     ldebut.periode1 = Convert.ToDateTime("01/" + dtm.Month.ToString() + "/" + dtm.Year.ToString());
@@ -2748,20 +2748,20 @@ namespace BraleZo.GestionCommerciale
                             }
                         }
                     }
-                    string nom_fic = "LISTE BLS " + st + " " + clii.ToString() + ".pdf";
+                    string nom_fic = "LISTE BLS " + st + " " + num_cli.ToString() + ".pdf";
                     nom_fic = nom_fic.Replace("/", "_");
-                    ldebut.lienpdf = lptmp + nom_fic;
+                    ldebut.lienpdf = dossier_pdf + nom_fic;
                     liste_pdf.Add(ldebut);
                     pdfgenerateur.Impression_Image_BL ldebutimg = new pdfgenerateur.Impression_Image_BL(liste_pdf);
                     ldebutimg.StartToPrint(false, "");
-                    if (System.IO.File.Exists(lptmp + nom_fic))
+                    if (System.IO.File.Exists(dossier_pdf + nom_fic))
                     {
                         // Attachments are joined with ';' after the invoice PDF path.
-                        pb = ";" + lptmp + nom_fic;
+                        pb = ";" + dossier_pdf + nom_fic;
                     }
                 }
                 BraleZo.Printings.PrintForm formImp = new BraleZo.Printings.PrintForm(this, false) { Name = this.Text.Trim().Replace("/", "_").Replace("\\", "_"), };
-                formImp.Printpdf(this, lptmp, Class_params.formPdf, false);
+                formImp.Printpdf(this, dossier_pdf, Class_params.formPdf, false);
                 string fac_annex = "";
                 if (_info_conso && recap_immat)
                 {
@@ -2770,8 +2770,8 @@ namespace BraleZo.GestionCommerciale
                     {
                         fc.Show();
                         BraleZo.Printings.PrintForm cls = new BraleZo.Printings.PrintForm((Form)fc, false) { Name = fc.Text.Replace("/", "_").Replace("\\", "_"), };
-                        cls.Printpdf(fc, lptmp, Class_params.formPdf, false);
-                        fac_annex = ";" + lptmp + cls.Name + ".pdf";
+                        cls.Printpdf(fc, dossier_pdf, Class_params.formPdf, false);
+                        fac_annex = ";" + dossier_pdf + cls.Name + ".pdf";
                         fc.Dispose();
                     }
                 }
@@ -2800,7 +2800,7 @@ namespace BraleZo.GestionCommerciale
                 if (BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.mail_par_defaut)
                 {
                     string objet = "Votre " + fac_num_label.Text + " " + fac_date_label.Text;
-                    string attach = lptmp + formImp.Name + ".pdf" + fac_annex + pb;
+                    string attach = dossier_pdf + formImp.Name + ".pdf" + fac_annex + pb;
                     if (envoiAuto)
                     {
                         this.Hide();
@@ -2825,7 +2825,7 @@ namespace BraleZo.GestionCommerciale
                         mail_cli += "," + r["pers_email"].ToString().Trim();
                     }
                     BraleZo.ComptaPaye.DIVERS.mail.Form_mail fmail = new BraleZo.ComptaPaye.DIVERS.mail.Form_mail(mail_cli,
-                    "Votre " + fac_num_label.Text + " " + fac_date_label.Text, lptmp + formImp.Name.Trim() + ".pdf" + fac_annex + pb, alt);
+                    "Votre " + fac_num_label.Text + " " + fac_date_label.Text, dossier_pdf + formImp.Name.Trim() + ".pdf" + fac_annex + pb, alt);
                     if (envoiAuto)
                     {
                         this.Hide();
