@@ -2769,7 +2769,7 @@ namespace BraleZo.GestionCommerciale
                     if (fc.IsDisposed == false)
                     {
                         fc.Show();
-                        BraleZo.Printings.PrintForm cls = new BraleZo.Printings.PrintForm((Form)fc, false) { Name = fc.Text.Replace("/", "_").Replace("\\", "_"), };
+                        BraleZo.Printings.PrintForm cls = new BraleZo.Printings.PrintForm(fc, false) { Name = fc.Text.Replace("/", "_").Replace("\\", "_"), };
                         cls.Printpdf(fc, dossier_pdf, Class_params.formPdf, false);
                         fac_annex = ";" + dossier_pdf + cls.Name + ".pdf";
                         fc.Dispose();
