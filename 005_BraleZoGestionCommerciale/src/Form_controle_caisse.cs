@@ -720,9 +720,9 @@ namespace BraleZo.GestionCommerciale
                     decimal regl = Convert.ToDecimal(tt.Rows[0]["mt"]);
                     bd.Cmd.CommandText = "select case when sum(kdo_montant) is null then 0 else sum(kdo_montant) end  as mt from cheque_cadeau  where kdo_caisse_retour=@caisse";
                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                    DataTable t2 = new DataTable();
-                    bd.DataAdapter.Fill(t2);
-                    decimal kado_enr = Convert.ToDecimal(t2.Rows[0]["mt"]);
+                    DataTable dt_cheques_cadeau = new DataTable();
+                    bd.DataAdapter.Fill(dt_cheques_cadeau);
+                    decimal kado_enr = Convert.ToDecimal(dt_cheques_cadeau.Rows[0]["mt"]);
                     if (kado_enr != regl)
                     {
                         MessageBox.Show("Probleme difference entre somme des montants cheque cadeau enregistrés : " + kado_enr + " et montant des reglements de ce type : " + regl + " !\n Cloture annulée ! Veuillez prévenir votre fournisseur !");
@@ -1085,8 +1085,8 @@ namespace BraleZo.GestionCommerciale
                 // This local shadows the field. It holds only the day operations until it is
                 // copied into this.tot_caisse.
                 decimal tot_caisse = 0;
-                DataTable t2 = new DataTable();
-                DataTable t3 = new DataTable();
+                DataTable dt_ventes_modes = new DataTable();
+                DataTable dt_reglements_modes = new DataTable();
                 // With payment records the totals come from reglement. Otherwise they come from
                 // sales grouped by payment mode. Mode "1" is cash and "2" is cheque. Every other
                 // mode goes to the telecollect grid further down.
@@ -1096,8 +1096,8 @@ namespace BraleZo.GestionCommerciale
                         " where regl_caisse=@caisse " +
                         " group by regl_mode ";
                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                    bd.DataAdapter.Fill(t3);
-                    foreach (DataRow lig in t3.Rows)
+                    bd.DataAdapter.Fill(dt_reglements_modes);
+                    foreach (DataRow lig in dt_reglements_modes.Rows)
                     {
                         if (lig["regl_mode"].ToString().Trim() == "1")
                         {
@@ -1120,8 +1120,8 @@ namespace BraleZo.GestionCommerciale
                 {
                     bd.Cmd.CommandText = "select sum(v_ht+v_tva) as 'montant',v_modp from vente where v_caisse=@caisse group by v_modp";
                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                    bd.DataAdapter.Fill(t2);
-                    foreach (DataRow lig in t2.Rows)
+                    bd.DataAdapter.Fill(dt_ventes_modes);
+                    foreach (DataRow lig in dt_ventes_modes.Rows)
                     {
                         if (lig["v_modp"].ToString().Trim() == "1")
                         {
@@ -1433,17 +1433,17 @@ namespace BraleZo.GestionCommerciale
                 // This is the credit sales total: no payment mode, with an invoice or delivery
                 // note. SUM returns one row even when no sale matches, hence the empty test.
                 bd.Cmd.CommandText = "select sum(v_ht+v_tva) as 'montant' from vente where v_caisse=@caisse and v_modp is null and (v_fac is not null or v_bl is not null)  ";
-                DataTable t4 = new DataTable();
+                DataTable dt_ventes_credit = new DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(t4);
+                bd.DataAdapter.Fill(dt_ventes_credit);
                 dataGridView2.Rows.Clear();
                 int j2 = 0;
                 // ventes à crédit
-                if (t4.Rows.Count > 0 && t4.Rows[0]["montant"].ToString().Trim() != "")
+                if (dt_ventes_credit.Rows.Count > 0 && dt_ventes_credit.Rows[0]["montant"].ToString().Trim() != "")
                 {
                     dataGridView2.Rows.Add();
                     dataGridView2.Rows[dataGridView2.RowCount - 1].Cells["lib1"].Value = "Ventes à crédit : ";
-                    dataGridView2.Rows[dataGridView2.RowCount - 1].Cells["mont1"].Value = Convert.ToDecimal(t4.Rows[0]["montant"]);
+                    dataGridView2.Rows[dataGridView2.RowCount - 1].Cells["mont1"].Value = Convert.ToDecimal(dt_ventes_credit.Rows[0]["montant"]);
                     j2 = 1;
                 }
                 tab.Clear();
@@ -1482,10 +1482,10 @@ namespace BraleZo.GestionCommerciale
                 {
                     // This is the same filter for sales modes: cheques join the telecollect list
                     // only with the option on.
-                    string rq2 = "regl_mode<>1 and regl_mode<>2 and regl_mode is not null";
+                    string filtre_modes = "regl_mode<>1 and regl_mode<>2 and regl_mode is not null";
                     if (societe_parametres.FormParamsDivers.vente_telcol_cheque == true)
-                        rq2 = "regl_mode<>1  and regl_mode is not null";
-                    foreach (DataRow lig in t3.Select(rq2))
+                        filtre_modes = "regl_mode<>1  and regl_mode is not null";
+                    foreach (DataRow lig in dt_reglements_modes.Select(filtre_modes))
                     {
                         if (!tab.ContainsKey(lig["regl_mode"].ToString().Trim()))
                             tab.Add(lig["regl_mode"].ToString().Trim(), Convert.ToDecimal(lig["montant"]));
@@ -1494,7 +1494,7 @@ namespace BraleZo.GestionCommerciale
                     }
                 }
                 else
-                    foreach (DataRow lig in t2.Select("v_modp<>1 and v_modp<>2 and v_modp is not null"))
+                    foreach (DataRow lig in dt_ventes_modes.Select("v_modp<>1 and v_modp<>2 and v_modp is not null"))
                     {
                         if (!tab.ContainsKey(lig["v_modp"].ToString().Trim()))
                             tab.Add(lig["v_modp"].ToString().Trim(), Convert.ToDecimal(lig["montant"]));
@@ -1561,8 +1561,8 @@ namespace BraleZo.GestionCommerciale
                 bd.DataAdapter.SelectCommand = bd.Cmd;
                 bd.DataAdapter.Fill(dt);
                 decimal tot_caisse = 0;
-                DataTable t2 = new DataTable();
-                DataTable t3 = new DataTable();
+                DataTable dt_ventes_modes = new DataTable();
+                DataTable dt_reglements_modes = new DataTable();
                 if (Class_params._reglement)
                 {
                     bd.Cmd.CommandText = "select sum(regl_montant) as 'montant',regl_mode,regl_immediat from reglement "+
@@ -1570,7 +1570,7 @@ namespace BraleZo.GestionCommerciale
                        + "and regl_sous_caisse=@sous_caisse " +
                         " group by regl_mode,regl_immediat ";  // 26/08/2019 pas de v_modp<>3 (AVOIR)
                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                    bd.DataAdapter.Fill(t3);
+                    bd.DataAdapter.Fill(dt_reglements_modes);
                     //affichage a additionner des ventes  en cours 18/01/2017
                     if (Class_params.option_telecollecte == "S" || Class_params.option_telecollecte == "C")
                     {   //ajout de la prise de cheques du soir
@@ -1585,7 +1585,7 @@ namespace BraleZo.GestionCommerciale
                         bd.DataAdapter.SelectCommand = bd.Cmd;
                         bd.DataAdapter.Fill(tabmvt_modp_sous_cais_prec);
                     }
-                    foreach (DataRow lig in t3.Rows)
+                    foreach (DataRow lig in dt_reglements_modes.Rows)
                     {
                         if (lig["regl_mode"].ToString().Trim() == "1")
                         {
@@ -1616,7 +1616,7 @@ namespace BraleZo.GestionCommerciale
                     // 26/08/2019 V_MODP est toujours à null là
                     bd.Cmd.CommandText = "select sum(v_ht+v_tva) as 'montant',v_modp from vente where v_caisse=@caisse and v_sous_caisse=@sous_caisse group by v_modp";
                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                    bd.DataAdapter.Fill(t2);
+                    bd.DataAdapter.Fill(dt_ventes_modes);
                     if (Class_params.option_telecollecte == "S" || Class_params.option_telecollecte == "C")
                     {   
                         tabv_modp_sous_cais_prec.Clear();
@@ -1630,7 +1630,7 @@ namespace BraleZo.GestionCommerciale
                         bd.DataAdapter.SelectCommand = bd.Cmd;
                         bd.DataAdapter.Fill(tabmvt_modp_sous_cais_prec);
                     }
-                    foreach (DataRow lig in t2.Rows)
+                    foreach (DataRow lig in dt_ventes_modes.Rows)
                     {
                         if (lig["v_modp"].ToString().Trim() == "1")
                         {
@@ -1893,18 +1893,18 @@ namespace BraleZo.GestionCommerciale
                 }
 
                 bd.Cmd.CommandText = "select sum(v_ht+v_tva) as 'montant' from vente where v_caisse=@caisse  and v_sous_caisse=@sous_caisse and v_modp is null and (v_fac is not null or v_bl is not null)  ";
-                DataTable t4 = new DataTable();
+                DataTable dt_ventes_credit = new DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(t4);
+                bd.DataAdapter.Fill(dt_ventes_credit);
                 dataGridView2.Rows.Clear();
                 int j2 = 0;
                 // ventes à crédit
-                if (t4.Rows.Count > 0)
+                if (dt_ventes_credit.Rows.Count > 0)
                 {
                     dataGridView2.Rows.Add();
                     dataGridView2.Rows[dataGridView2.RowCount - 1].Cells["lib1"].Value = "Ventes à crédit : ";
-                    if (t4.Rows[0]["montant"].ToString().Trim() != "")
-                        dataGridView2.Rows[dataGridView2.RowCount - 1].Cells["mont1"].Value = Convert.ToDecimal(t4.Rows[0]["montant"]);
+                    if (dt_ventes_credit.Rows[0]["montant"].ToString().Trim() != "")
+                        dataGridView2.Rows[dataGridView2.RowCount - 1].Cells["mont1"].Value = Convert.ToDecimal(dt_ventes_credit.Rows[0]["montant"]);
                     else
                         dataGridView2.Rows[dataGridView2.RowCount - 1].Cells["mont1"].Value = 0;
                         j2 = 1;
@@ -1939,10 +1939,10 @@ namespace BraleZo.GestionCommerciale
                 }
                 if (Class_params._reglement)
                 {
-                    string rq2 = "regl_mode<>1 and regl_mode<>2 and regl_mode is not null";
+                    string filtre_modes = "regl_mode<>1 and regl_mode<>2 and regl_mode is not null";
                     if (societe_parametres.FormParamsDivers.vente_telcol_cheque == true)
-                        rq2 = "regl_mode<>1  and regl_mode is not null";
-                    foreach (DataRow lig in t3.Select(rq2))
+                        filtre_modes = "regl_mode<>1  and regl_mode is not null";
+                    foreach (DataRow lig in dt_reglements_modes.Select(filtre_modes))
                     {
                         if (!tab.ContainsKey(lig["regl_mode"].ToString().Trim()))
                             tab.Add(lig["regl_mode"].ToString().Trim(), Convert.ToDecimal(lig["montant"]));
@@ -1951,7 +1951,7 @@ namespace BraleZo.GestionCommerciale
                     }
                 }
                 else
-                    foreach (DataRow lig in t2.Select("v_modp<>1 and v_modp<>2 and v_modp is not null"))
+                    foreach (DataRow lig in dt_ventes_modes.Select("v_modp<>1 and v_modp<>2 and v_modp is not null"))
                     {
                         if (!tab.ContainsKey(lig["v_modp"].ToString().Trim()))
                             tab.Add(lig["v_modp"].ToString().Trim(), Convert.ToDecimal(lig["montant"]));
@@ -1989,10 +1989,10 @@ namespace BraleZo.GestionCommerciale
                             }
                         }
                     }
-                    string rq2 = "v_modp<>1 and v_modp<>2 and v_modp is not null";
+                    string filtre_modes = "v_modp<>1 and v_modp<>2 and v_modp is not null";
                     if (societe_parametres.FormParamsDivers.vente_telcol_cheque == true)
-                        rq2 = "v_modp<>1  and v_modp is not null";
-                    foreach (DataRow lig in tabv_modp_sous_cais_prec.Select(rq2))
+                        filtre_modes = "v_modp<>1  and v_modp is not null";
+                    foreach (DataRow lig in tabv_modp_sous_cais_prec.Select(filtre_modes))
                     {
                         if (!tab.ContainsKey(lig["v_modp"].ToString().Trim()))
                             tab.Add(lig["v_modp"].ToString().Trim(), Convert.ToDecimal(lig["montant"]));
