@@ -441,12 +441,12 @@ namespace BraleZo.GestionCommerciale
                         bd.Cmd.CommandText =
                             "select * from vente where v_modp is not null and ( v_bl is not null or v_fac is not null) and v_caisse=@caisse";
                         bd.DataAdapter.SelectCommand = bd.Cmd;
-                        DataTable vt1 = new DataTable();
-                        bd.DataAdapter.Fill(vt1);
-                        if (vt1.Rows.Count > 0)
+                        DataTable dt_ventes_bl_fac = new DataTable();
+                        bd.DataAdapter.Fill(dt_ventes_bl_fac);
+                        if (dt_ventes_bl_fac.Rows.Count > 0)
                         {
                             string texte = "";
-                            foreach (DataRow dr in vt1.Rows)
+                            foreach (DataRow dr in dt_ventes_bl_fac.Rows)
                             {
                                 texte = texte + "\n" + dr["v_date"] + " : " + dr["v_libelle"];
                             }
@@ -461,12 +461,12 @@ namespace BraleZo.GestionCommerciale
                         bd.Cmd.CommandText =
                             "select * from vente where v_modp is not null and ( v_bl is not null ) and v_caisse=@caisse";
                         bd.DataAdapter.SelectCommand = bd.Cmd;
-                        DataTable vt1 = new DataTable();
-                        bd.DataAdapter.Fill(vt1);
-                        if (vt1.Rows.Count > 0)
+                        DataTable dt_ventes_bl = new DataTable();
+                        bd.DataAdapter.Fill(dt_ventes_bl);
+                        if (dt_ventes_bl.Rows.Count > 0)
                         {
                             string texte = "";
-                            foreach (DataRow dr in vt1.Rows)
+                            foreach (DataRow dr in dt_ventes_bl.Rows)
                             {
                                 texte = texte + "\n" + dr["v_date"] + " : " + dr["v_libelle"];
                             }
