@@ -249,15 +249,15 @@ namespace BraleZo.GestionCommerciale
                                 // chercher les ventes de la référence pour le stock
                                 bd.Cmd.CommandText = "select ag_id from agence where ag_stock_vente=@stock";
                                 bd.Cmd.Parameters["@stock"].Value = stock_ref["sa_stock"];
-                                DataTable ag2 = new DataTable();
+                                DataTable ag_stock = new DataTable();
                                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                                bd.DataAdapter.Fill(ag2);
+                                bd.DataAdapter.Fill(ag_stock);
                                 // ag holds every agency. If it is empty, no sub-number ranges
                                 // exist, and all unclosed sales for the reference, or for no
                                 // reference, are taken only from stock 1.
                                 if (ag.Rows.Count > 0)
                                 {
-                                    foreach (DataRow r in ag2.Rows)
+                                    foreach (DataRow r in ag_stock.Rows)
                                     {
                                         // Sales with a null v_ref count against undifferentiated
                                         // stock together with sales of the current reference.
@@ -310,10 +310,10 @@ namespace BraleZo.GestionCommerciale
                                 {
                                     bd.Cmd.CommandText = "select ag_id from agence where ag_stock_vente=@stock";
                                     bd.Cmd.Parameters["@stock"].Value = stock_ref["sa_stock"];
-                                    DataTable ag2 = new DataTable();
+                                    DataTable ag_stock = new DataTable();
                                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                                    bd.DataAdapter.Fill(ag2);
-                                    foreach (DataRow r in ag2.Rows)
+                                    bd.DataAdapter.Fill(ag_stock);
+                                    foreach (DataRow r in ag_stock.Rows)
                                     {
                                         foreach (DataRow v in ventes.Select(" v_sous_caisse>=" + (System.Convert.ToInt16(r["ag_id"]) * 100).ToString() + " and v_sous_caisse<" + ((System.Convert.ToInt16(r["ag_id"]) + 1) * 100).ToString() + " and v_art=" + ref_art["ra_art"].ToString() + " and v_ref=" + ref_art["ra_id"].ToString()))
                                         {
@@ -380,16 +380,16 @@ namespace BraleZo.GestionCommerciale
 
                     bd.Cmd.CommandText = "select ag_id from agence where ag_stock_vente=@stock";
                     bd.Cmd.Parameters["@stock"].Value = stock["stk_id"];
-                    DataTable ag2 = new DataTable();
+                    DataTable ag_stock = new DataTable();
                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                    bd.DataAdapter.Fill(ag2);
+                    bd.DataAdapter.Fill(ag_stock);
 
                     // total_v collects the sales of the whole article from this stock's agencies,
                     // as a negative amount. With no agencies at all, every unclosed sale is
                     // charged to stock 1.
                     if (ag.Rows.Count > 0)
                     {
-                        foreach (DataRow r in ag2.Rows)
+                        foreach (DataRow r in ag_stock.Rows)
                         {
                             foreach (DataRow v in ventes.Select(" v_sous_caisse>=" + (System.Convert.ToInt16(r["ag_id"]) * 100).ToString() + " and v_sous_caisse<" + ((System.Convert.ToInt16(r["ag_id"]) + 1) * 100).ToString() + " and v_art=" + produit["art_id"].ToString()))
                             {
@@ -432,7 +432,7 @@ namespace BraleZo.GestionCommerciale
                         else
                         {
                             // chercher les ventes pour la référence et déduire du stock de la référence.
-                            foreach (DataRow r in ag2.Rows)
+                            foreach (DataRow r in ag_stock.Rows)
                             {
                                 foreach (DataRow v in ventes.Select("v_sous_caisse>=" + (System.Convert.ToInt16(r["ag_id"]) * 100).ToString() + " and v_sous_caisse<" + ((System.Convert.ToInt16(r["ag_id"]) + 1) * 100).ToString() + " and v_art=" + stock_refs["sa_art"].ToString() + " and v_ref=" + stock_refs["sa_ref"].ToString()))
                                 {
