@@ -13,7 +13,6 @@ namespace BraleZo.GestionCommerciale
 {
     /// <summary>
     /// le 25/02/2020
-    /// ticket 151.61
     /// </summary>
     public partial class Form_etiq_valtelio : Form
     {
