@@ -674,9 +674,9 @@ namespace BraleZo.GestionCommerciale
                     this.recap_tva_dataGridView1.Rows.Clear();
                     this.recap_tva_dataGridView1.Height = 20;
                     DataGridView view = this.tab_data[0];
-                    int num9 = 0;
-                    int num10 = 0;
-                    int num11;
+                    int num_ligne = 0;
+                    int index_page = 0;
+                    int reste;
 
 
 
@@ -687,18 +687,18 @@ namespace BraleZo.GestionCommerciale
                     {
                         // DivRem turns the running row counter into a page index. With 38 rows per
                         // page, row 40 lands on tab_data[1]. The remainder is not used.
-                        num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                        num9++;
-                        view = this.tab_data[num10];
+                        index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                        num_ligne++;
+                        view = this.tab_data[index_page];
                         view.Rows.Add();
                         view[this.design_Column1.Index, view.RowCount - 1].Value = dr["com_comm"];
                     }
                     // One blank row separates the comments from the lines.
                     if (this.Dataset1.commentaire_fac.Rows.Count > 0)
                     {
-                        num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                        num9++;
-                        view = this.tab_data[num10];
+                        index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                        num_ligne++;
+                        view = this.tab_data[index_page];
                         view.Rows.Add();
                     }
                     
@@ -707,9 +707,9 @@ namespace BraleZo.GestionCommerciale
                     {
                         foreach (string str3 in this.tab_recap_prod.Keys)
                         {
-                            num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                            num9++;
-                            view = this.tab_data[num10];
+                            index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                            num_ligne++;
+                            view = this.tab_data[index_page];
                             view.Rows.Add();
                             view[this.design_Column1.Index, view.RowCount - 1].Value = str3;
                             view[this.ht_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._ht;
@@ -720,9 +720,9 @@ namespace BraleZo.GestionCommerciale
                     {
                         foreach (string str3 in this.tab_recap_prod.Keys)
                         {
-                            num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                            num9++;
-                            view = this.tab_data[num10];
+                            index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                            num_ligne++;
+                            view = this.tab_data[index_page];
                             view.Rows.Add();
                             view[this.design_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._lib;
                             view[this.ht_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._ht;
@@ -756,21 +756,21 @@ namespace BraleZo.GestionCommerciale
                                 // Every line after the first is preceded by a blank row. Each line
                                 // therefore uses two rows, which matches the "+= 2" in
                                 // Calcul_nb_pages.
-                                if (num9 > 0)
+                                if (num_ligne > 0)
                                 {
-                                    num9++;
-                                    num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                    view = this.tab_data[num10];
+                                    num_ligne++;
+                                    index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                    view = this.tab_data[index_page];
                                     view.Rows.Add();
                                 }
                                 // Only lines with a non-zero amount and quantity are priced.
                                 // Others are comment lines that show only their text.
                                 if ((dr["v_ht"].ToString().Trim() != "") && (Convert.ToDecimal(dr["v_ht"]) != 0) && (Convert.ToDecimal(dr["v_qte"]) != 0))
                                 {
-                                    num9++;
-                                    num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
+                                    num_ligne++;
+                                    index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
 
-                                    view = this.tab_data[num10];
+                                    view = this.tab_data[index_page];
                                     view.Rows.Add();
                                     view[this.code_tva_Column1.Index, view.RowCount - 1].Value = dr["v_ctva"].ToString();
                                     decimal ht = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
@@ -915,9 +915,9 @@ namespace BraleZo.GestionCommerciale
                                         {
                                             view[this.ref_Column1.Index, view.RowCount - 1].Tag = article.url_image.Trim();
                                         }
-                                        num9++;
-                                        num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                        view = this.tab_data[num10];
+                                        num_ligne++;
+                                        index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                        view = this.tab_data[index_page];
                                         view.Rows.Add();
                                         view[this.design_Column1.Index, view.RowCount - 1].Value = str9;
                                         view[this.ref_Column1.Index, view.RowCount - 1].Value = str7;
@@ -930,18 +930,18 @@ namespace BraleZo.GestionCommerciale
                                     if (article.garantie > 0)
                                     {
                                         string str5 = "garantie : " + article.garantie.ToString() + " mois ";
-                                        num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                        num9++;
-                                        view = this.tab_data[num10];
+                                        index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                        num_ligne++;
+                                        view = this.tab_data[index_page];
                                         view.Rows.Add();
                                         view[this.design_Column1.Index, view.RowCount - 1].Value = str5;
                                     }
                                     if (FormParamsDivers.vente_ecotaxe && article.art_ecotaxe > 0)
                                     {
                                         string str5 = "dont ecotaxe : " + article.art_ecotaxe.ToString();
-                                        num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                        num9++;
-                                        view = this.tab_data[num10];
+                                        index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                        num_ligne++;
+                                        view = this.tab_data[index_page];
                                         view.Rows.Add();
                                         view[this.design_Column1.Index, view.RowCount - 1].Value = str5;
                                     }
@@ -956,11 +956,11 @@ namespace BraleZo.GestionCommerciale
                                 {
                                     // The first line has no separator row yet, so one is created
                                     // for the text.
-                                    if (num9 == 0)
+                                    if (num_ligne == 0)
                                     {
-                                        num9++;
-                                        num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                        view = this.tab_data[num10];
+                                        num_ligne++;
+                                        index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                        view = this.tab_data[index_page];
                                         view.Rows.Add();
                                     }
                                     view[this.design_Column1.Index, view.RowCount - 1].Value = dr["v_libelle"];
@@ -994,11 +994,11 @@ namespace BraleZo.GestionCommerciale
 
 
 
-                                if (num9 > 0)
+                                if (num_ligne > 0)
                                 {
-                                    num9++;
-                                    num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                    view = this.tab_data[num10];
+                                    num_ligne++;
+                                    index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                    view = this.tab_data[index_page];
                                     view.Rows.Add();
                                 }
                                 decimal num15 = new decimal();
@@ -1022,9 +1022,9 @@ namespace BraleZo.GestionCommerciale
                                             {
                                                 foreach (string str11 in this.tab_recap_prod_BL.Keys)
                                                 {
-                                                    num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                                    num9++;
-                                                    view = this.tab_data[num10];
+                                                    index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                                    num_ligne++;
+                                                    view = this.tab_data[index_page];
                                                     view.Rows.Add();
                                                     view[this.ref_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[str11])._ref;
                                                     view[this.design_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[str11])._lib;
@@ -1036,9 +1036,9 @@ namespace BraleZo.GestionCommerciale
                                                 }
                                                 this.tab_recap_prod_BL.Clear();
                                             }
-                                            num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                            num9++;
-                                            view = this.tab_data[num10];
+                                            index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                            num_ligne++;
+                                            view = this.tab_data[index_page];
                                             view.Rows.Add();
                                             view[this.ref_Column1.Index, view.RowCount - 1].Value = "BL " + num12.ToString();
                                             view[this.design_Column1.Index, view.RowCount - 1].Value = "Total BL du " + date3.ToShortDateString();
@@ -1057,9 +1057,9 @@ namespace BraleZo.GestionCommerciale
                                             }
                                             if (str10.Trim().Length > 0)
                                             {
-                                                num9++;
-                                                num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                                view = this.tab_data[num10];
+                                                num_ligne++;
+                                                index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                                view = this.tab_data[index_page];
                                                 view.Rows.Add();
                                                 view[this.design_Column1.Index, view.RowCount - 1].Value = "REF BON : " + str10;
                                             }
@@ -1090,9 +1090,9 @@ namespace BraleZo.GestionCommerciale
                                             if (this._presentation != "T")
                                             {
                                                 ////////////////////////// ajout ligne vide apres chaque prod
-                                                num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                                num9++;
-                                                view = this.tab_data[num10];
+                                                index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                                num_ligne++;
+                                                view = this.tab_data[index_page];
                                                 view.Rows.Add();
                                             }
                                         }
@@ -1120,9 +1120,9 @@ namespace BraleZo.GestionCommerciale
                                     // them before the BL total.
                                     if (this._presentation == "")
                                     {
-                                        num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                        num9++;
-                                        view = this.tab_data[num10];
+                                        index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                        num_ligne++;
+                                        view = this.tab_data[index_page];
                                         view.Rows.Add();
                                         view[this.code_tva_Column1.Index, view.RowCount - 1].Value = dr["v_ctva"].ToString();
 
@@ -1199,9 +1199,9 @@ namespace BraleZo.GestionCommerciale
                                                 {
                                                     view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
                                                 }
-                                                num9++;
-                                                num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                                view = this.tab_data[num10];
+                                                num_ligne++;
+                                                index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                                view = this.tab_data[index_page];
                                                 view.Rows.Add();
                                                 view[this.design_Column1.Index, view.RowCount - 1].Value = str22;
                                                 view[this.ref_Column1.Index, view.RowCount - 1].Value = str20;
@@ -1262,9 +1262,9 @@ namespace BraleZo.GestionCommerciale
                                                     {
                                                         view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
                                                     }
-                                                    num9++;
-                                                    num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                                    view = this.tab_data[num10];
+                                                    num_ligne++;
+                                                    index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                                    view = this.tab_data[index_page];
                                                     view.Rows.Add();
                                                     view[this.design_Column1.Index, view.RowCount - 1].Value = str22;
                                                     view[this.ref_Column1.Index, view.RowCount - 1].Value = str20;
@@ -1319,9 +1319,9 @@ namespace BraleZo.GestionCommerciale
                                                     {
                                                         view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
                                                     }
-                                                    num9++;
-                                                    num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                                    view = this.tab_data[num10];
+                                                    num_ligne++;
+                                                    index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                                    view = this.tab_data[index_page];
                                                     view.Rows.Add();
                                                     view[this.design_Column1.Index, view.RowCount - 1].Value = str22;
                                                     view[this.ref_Column1.Index, view.RowCount - 1].Value = str20;
@@ -1398,9 +1398,9 @@ namespace BraleZo.GestionCommerciale
                                                 {
                                                     view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
                                                 }
-                                                num9++;
-                                                num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                                view = this.tab_data[num10];
+                                                num_ligne++;
+                                                index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                                view = this.tab_data[index_page];
                                                 view.Rows.Add();
                                                 view[this.design_Column1.Index, view.RowCount - 1].Value = str22;
                                                 view[this.ref_Column1.Index, view.RowCount - 1].Value = str20;
@@ -1444,9 +1444,9 @@ namespace BraleZo.GestionCommerciale
                                         if (bd3.garantie > 0)
                                         {
                                             string str23 = "garantie : " + bd3.garantie.ToString() + " mois ";
-                                            num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                            num9++;
-                                            view = this.tab_data[num10];
+                                            index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                            num_ligne++;
+                                            view = this.tab_data[index_page];
                                             view.Rows.Add();
                                             view[this.design_Column1.Index, view.RowCount - 1].Value = str23;
                                         }
@@ -1455,9 +1455,9 @@ namespace BraleZo.GestionCommerciale
                                             // Ecotax shown here is per unit × quantity. For
                                             // example, 2 × 0.50 gives "1.00 €".
                                             string str23 = "dont ecotaxe : " + (num21 * bd3.art_ecotaxe).ToString("0.00") + " €";
-                                            num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                            num9++;
-                                            view = this.tab_data[num10];
+                                            index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                            num_ligne++;
+                                            view = this.tab_data[index_page];
                                             view.Rows.Add();
                                             view[this.design_Column1.Index, view.RowCount - 1].Value = str23;
                                         }
@@ -1487,9 +1487,9 @@ namespace BraleZo.GestionCommerciale
                                 }
                                 else
                                 {
-                                    num9++;
-                                    num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                    view = this.tab_data[num10];
+                                    num_ligne++;
+                                    index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                    view = this.tab_data[index_page];
                                     view.Rows.Add();
                                     if (_devis)
                                     {
@@ -1508,9 +1508,9 @@ namespace BraleZo.GestionCommerciale
                                 // BL's grouped lines and total are written here.
                                 foreach (string str11 in this.tab_recap_prod_BL.Keys)
                                 {
-                                    num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                    num9++;
-                                    view = this.tab_data[num10];
+                                    index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                    num_ligne++;
+                                    view = this.tab_data[index_page];
                                     view.Rows.Add();
                                     view[this.ref_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[str11])._ref;
                                     view[this.design_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[str11])._lib;
@@ -1522,13 +1522,13 @@ namespace BraleZo.GestionCommerciale
                                 }
                                 this.tab_recap_prod_BL.Clear();
                             }
-                            num9++;
-                            num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                            view = this.tab_data[num10];
+                            num_ligne++;
+                            index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                            view = this.tab_data[index_page];
                             view.Rows.Add();
-                            num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                            num9++;
-                            view = this.tab_data[num10];
+                            index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                            num_ligne++;
+                            view = this.tab_data[index_page];
                             view.Rows.Add();
                             view[this.ref_Column1.Index, view.RowCount - 1].Value = "BL " + num12.ToString();
                             view[this.design_Column1.Index, view.RowCount - 1].Value = "Total BL du " + date3.ToShortDateString();
@@ -1548,9 +1548,9 @@ namespace BraleZo.GestionCommerciale
                             }
                             if (str10.Trim().Length > 0)
                             {
-                                num9++;
-                                num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                view = this.tab_data[num10];
+                                num_ligne++;
+                                index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                view = this.tab_data[index_page];
                                 view.Rows.Add();
                                 view[this.design_Column1.Index, view.RowCount - 1].Value = "REF BON : " + str10.ToString();
                             }
@@ -1577,21 +1577,21 @@ namespace BraleZo.GestionCommerciale
                             ////////////////////// affiche le récap des produits
                             if (Class_params.cadencier)
                             {
-                                num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                num9++;
-                                view = this.tab_data[num10];
+                                index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                num_ligne++;
+                                view = this.tab_data[index_page];
                                 view.Rows.Add();
-                                num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                num9++;
-                                view = this.tab_data[num10];
+                                index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                num_ligne++;
+                                view = this.tab_data[index_page];
                                 view.Rows.Add();
                                 view[this.design_Column1.Index, view.RowCount - 1].Value = "RECAPITULATIF ...";
 
                                 foreach (string str3 in this.tab_recap_prod.Keys)
                                 {
-                                    num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                                    num9++;
-                                    view = this.tab_data[num10];
+                                    index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                                    num_ligne++;
+                                    view = this.tab_data[index_page];
                                     view.Rows.Add();
                                     view[this.ref_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._ref;
                                     view[this.design_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._lib;
@@ -1611,18 +1611,18 @@ namespace BraleZo.GestionCommerciale
                     // rows carry several lines joined with "\n".
                     if (fod && carbu_bleu)
                     {
-                        num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                        num9 += 3;
-                        view = this.tab_data[num10];
+                        index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                        num_ligne += 3;
+                        view = this.tab_data[index_page];
                         view.Rows.Add();
                         view.Rows.Add();
                         view[this.design_Column1.Index, view.RowCount - 1].Value = "PRODUIT A FISCALITE SPECIFIQUE ET AUX USAGES REGLEMENTES,\n" +
                                            "INTERDIT A TOUS AUTRES USAGES NON SPECIALEMENT AUTORISES";
                         view[this.design_Column1.Index, view.RowCount - 1].Style.ForeColor = Color.Maroon;
                         view.Rows.Add(); view.Rows.Add();
-                        num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                        num9 += 3;
-                        view = this.tab_data[num10];
+                        index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                        num_ligne += 3;
+                        view = this.tab_data[index_page];
                         view.Rows.Add();
 
                         view[this.design_Column1.Index, view.RowCount - 1].Value = "PRODUIT DETAXE AUX USAGES REGLEMENTES\nINTERDIT COMME CARBURANT DANS LES MOTEURS DE VEHICULES ROUTIERS !\n" +
@@ -1631,9 +1631,9 @@ namespace BraleZo.GestionCommerciale
                     }
                     else if (fod)
                     {
-                        num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                        num9 += 3;
-                        view = this.tab_data[num10];
+                        index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                        num_ligne += 3;
+                        view = this.tab_data[index_page];
                         view.Rows.Add();
                         view.Rows.Add();
                         view[this.design_Column1.Index, view.RowCount - 1].Value = "PRODUIT A FISCALITE SPECIFIQUE ET AUX USAGES REGLEMENTES,\n" +
@@ -1643,9 +1643,9 @@ namespace BraleZo.GestionCommerciale
 
                     else if (carbu_bleu)
                     {
-                        num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                        num9 += 3;
-                        view = this.tab_data[num10];
+                        index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                        num_ligne += 3;
+                        view = this.tab_data[index_page];
                         view.Rows.Add();
                         view.Rows.Add();
                         view.Rows.Add();
@@ -1658,9 +1658,9 @@ namespace BraleZo.GestionCommerciale
                     // text.
                     if (Class_societe._type_societe == "station" && Date_fac >= Convert.ToDateTime("01/04/2022") && Date_fac < Convert.ToDateTime("01/01/2023") && num > 0)
                     {
-                        num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                        num9 += 3;
-                        view = this.tab_data[num10];
+                        index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                        num_ligne += 3;
+                        view = this.tab_data[index_page];
                         view.Rows.Add();
                         view.Rows.Add();
                         view[this.ref_Column1.Index, view.RowCount - 1].Value = string.Format(Class_ticket.st_remise_etat_fac_avril, "15");
@@ -1677,9 +1677,9 @@ namespace BraleZo.GestionCommerciale
 
                     if (Class_societe._raison_sociale.ToUpper().Contains("FENNETRO"))
                     {
-                        num9 += 2;
-                        num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                        view = this.tab_data[num10];
+                        num_ligne += 2;
+                        index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                        view = this.tab_data[index_page];
                         // Two rows are added, and the text goes in the second.
                         view.Rows.Add(2);
                         view.Rows[view.RowCount - 1].DefaultCellStyle.ForeColor = Color.DarkRed;
@@ -1687,9 +1687,9 @@ namespace BraleZo.GestionCommerciale
                     }
                     if (_afacturage && Class_params.cadencier && !_bon && !_bl)
                     {
-                        num10 = Math.DivRem(num9, this.nb_ligne_max, out num11);
-                        num9 += 3;
-                        view = this.tab_data[num10];
+                        index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
+                        num_ligne += 3;
+                        view = this.tab_data[index_page];
                         view.Rows.Add();
                         view.Rows.Add();
                         view.Rows.Add();
