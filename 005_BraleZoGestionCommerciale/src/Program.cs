@@ -34,9 +34,9 @@ namespace BraleZo.GestionCommerciale
 				return;
 			}
 
-			BraleZo.ComptaPaye.DIVERS.Form_splash f_1 = new BraleZo.ComptaPaye.DIVERS.Form_splash();
-			f_1.Show();
-			f_1.Refresh();
+			BraleZo.ComptaPaye.DIVERS.Form_splash splash = new BraleZo.ComptaPaye.DIVERS.Form_splash();
+			splash.Show();
+			splash.Refresh();
 
             Application.EnableVisualStyles();
             BraleZo.Data.Modele.ModeleRessources.Enregistrer();
@@ -62,13 +62,13 @@ namespace BraleZo.GestionCommerciale
 			// unchanged.
 			if(! Class_params.est_poste_caisse && Class_var.Get_serveur() != "." && Class_var.GetCatalogDegrade().Trim().Length > 0 && Class_var.GetInstanceDegrade().Length > 0)
 			{
-				BraleZo.BD.ClassBD b7 = new BraleZo.BD.ClassBD(Class_var.Get_bd_type(), Class_var.GetCatalogDegrade(), ".", Class_var.GetInstanceDegrade() , 5);
+				BraleZo.BD.ClassBD bd_degrade = new BraleZo.BD.ClassBD(Class_var.Get_bd_type(), Class_var.GetCatalogDegrade(), ".", Class_var.GetInstanceDegrade() , 5);
 
 				try
 				{
-					b7.Cmd.Connection.Open();
+					bd_degrade.Cmd.Connection.Open();
 					Class_params.est_poste_caisse = true;
-					b7.Cmd.Connection.Close();
+					bd_degrade.Cmd.Connection.Close();
 				}
 				catch
 				{
@@ -102,7 +102,7 @@ namespace BraleZo.GestionCommerciale
 
 			if (Connexion_serveur())
             {
-			BraleZo.BD.ClassBD b3 = new BraleZo.BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance()) ;
+			BraleZo.BD.ClassBD bd = new BraleZo.BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance()) ;
 			
 			BraleZo.ComptaPaye.Class_var.data.charges_tables();
 			Class_params.Charger_params();
@@ -110,18 +110,18 @@ namespace BraleZo.GestionCommerciale
 			// Company info is loaded both before and after the schema update, because the update
 			// can change what gets read.
 			BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
-			BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref b3);
+			BraleZo.ComptaPaye.DIVERS.Form_maj.Maj(ref bd);
 			BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
 			
 			try
 			{
-				b3.Cmd.Connection.Open();           
+				bd.Cmd.Connection.Open();           
 				// Records this station's last connection time. A failure is reported but does not
 				// stop startup.
-				b3.Cmd.CommandText = "update compteur set c_date_connexion=getdate() where c_poste=@c_poste";
-				b3.AjouterParam("@c_poste", Class_params.num_poste);
-				b3.Cmd.ExecuteNonQuery();
-				b3.Cmd.Connection.Close();
+				bd.Cmd.CommandText = "update compteur set c_date_connexion=getdate() where c_poste=@c_poste";
+				bd.AjouterParam("@c_poste", Class_params.num_poste);
+				bd.Cmd.ExecuteNonQuery();
+				bd.Cmd.Connection.Close();
 			}
 			catch(Exception e1)
 			{
@@ -132,7 +132,7 @@ namespace BraleZo.GestionCommerciale
 			// company yet, startup carries on.
 			if (ComptaPaye.DIVERS.Form_code_periode.Calcul_code_periode() == false && BraleZo.ComptaPaye.Class_societe._id > 0)
 			{
-				f_1.Dispose();
+				splash.Dispose();
 				Application.Exit();
 				return ;
 			}
@@ -216,7 +216,7 @@ namespace BraleZo.GestionCommerciale
 
 			// Must run after _long_lib and client settings are final. It receives both the main
 			// connection and the fallback connection.
-			BraleZo.Norme.ClassVente.SetParams(b3 , false, Class_params.est_poste_caisse, b_degrade, BraleZo.ComptaPaye.Class_societe._nom_courant + " " + maj, Class_params.num_poste , Class_params._num_agence, BraleZo.ComptaPaye.Class_societe._date_fin_exo_courant,
+			BraleZo.Norme.ClassVente.SetParams(bd , false, Class_params.est_poste_caisse, b_degrade, BraleZo.ComptaPaye.Class_societe._nom_courant + " " + maj, Class_params.num_poste , Class_params._num_agence, BraleZo.ComptaPaye.Class_societe._date_fin_exo_courant,
 				BraleZo.ComptaPaye.Class_societe._verrou, Class_params.stock_vente_id, Program._long_lib,
 				BraleZo.ComptaPaye.Class_parametres.poste_client_centralisateur, Class_params.client_gene , Class_params.poste_bl_clients);
 
@@ -245,12 +245,12 @@ namespace BraleZo.GestionCommerciale
 
 				if(BraleZo.ComptaPaye.Class_societe._nom_courant.ToUpper().Contains("LED'S RUN") || BraleZo.ComptaPaye.Class_societe._nom_courant.ToUpper().StartsWith("ARTD") )
 				{
-					b3.Cmd.Connection.Open();
+					bd.Cmd.Connection.Open();
 					// For these companies, invoices of clients created by user 8 are reassigned to
 					// seller 8. The filter makes a rerun change nothing.
-					b3.Cmd.CommandText = "update facture_vente set fv_vendeur=8 where (fv_vendeur is null or fv_vendeur<>8) and fv_cli in (select cc_client from createur_client where cc_util=8 )";
-					b3.Cmd.ExecuteNonQuery();
-					b3.Cmd.Connection.Close();
+					bd.Cmd.CommandText = "update facture_vente set fv_vendeur=8 where (fv_vendeur is null or fv_vendeur<>8) and fv_cli in (select cc_client from createur_client where cc_util=8 )";
+					bd.Cmd.ExecuteNonQuery();
+					bd.Cmd.Connection.Close();
 				}
 				
 			}
@@ -261,7 +261,7 @@ namespace BraleZo.GestionCommerciale
 			}
 
             // The splash is closed before the checks that may open their own windows.
-            f_1.Dispose();
+            splash.Dispose();
 
 			if(BraleZo.ComptaPaye.Class_parametres._actif)
 				Class_var.Verifier_caisse_arrete();
@@ -278,14 +278,14 @@ namespace BraleZo.GestionCommerciale
 
             if (BraleZo.ComptaPaye.Class_societe._type_societe == "habitat")
 			{
-				b3.Cmd.Connection.Open();
+				bd.Cmd.Connection.Open();
 				// Sets bc_date_valid to bc_date_liv on order forms still missing it whose order
 				// has a linked invoice record.
-				b3.Cmd.CommandText = " update  bon_commande set bc_date_valid=bc_date_liv where bc_date_valid is null " +
+				bd.Cmd.CommandText = " update  bon_commande set bc_date_valid=bc_date_liv where bc_date_valid is null " +
 					" and(bc_id in (select icf_bon from info_compl_facture) or bc_id in (select icbc_bon from " +
 					" info_compl_bon_commande_habitat where icbc_facture is not null)) ";
-				b3.Cmd.ExecuteNonQuery();
-				b3.Cmd.Connection.Close();
+				bd.Cmd.ExecuteNonQuery();
+				bd.Cmd.Connection.Close();
 
 				BraleZo.GestionCommerciale.habitat.Class_habitat.EtreHabitatCenter();
 				
@@ -293,14 +293,14 @@ namespace BraleZo.GestionCommerciale
 				{
 					// Creates a preparation form for every order with validated measurements that
 					// does not have one yet. The NOT IN keeps a restart from creating duplicates.
-					b3.Cmd.CommandText = "select icbc_bon from info_compl_bon_commande_habitat where " +
+					bd.Cmd.CommandText = "select icbc_bon from info_compl_bon_commande_habitat where " +
 					" icbc_date_valid_cotes is not null and icbc_bon not in (select bp_bon_commande " +
 					"from bon_preparation) ";
 					DataTable table_bp = new DataTable();
-					// b3's connection is not opened here. The data adapter opens and closes it
+					// bd's connection is not opened here. The data adapter opens and closes it
 					// itself during Fill.
-					b3.DataAdapter.SelectCommand = b3.Cmd;
-					b3.DataAdapter.Fill(table_bp);
+					bd.DataAdapter.SelectCommand = bd.Cmd;
+					bd.DataAdapter.Fill(table_bp);
 					foreach (DataRow row in table_bp.Rows)
 					{
 						BraleZo.GestionCommerciale.habitat.FormBonPreparation.CreerBonPreparation(Convert.ToInt32(row["icbc_bon"]), false) ;
