@@ -372,18 +372,18 @@ namespace BraleZo.GestionCommerciale
                         DataTable td3 = new DataTable();
                         bd2.DataAdapter.SelectCommand = bd2.Cmd;
                         bd2.DataAdapter.Fill(td3);
-                        decimal num4 = new decimal();
+                        decimal solde = new decimal();
                         foreach (DataRow rw in td3.Rows)
                         {
                             // Debits raise the amount owed and credits lower it. A negative total
                             // means the client is in credit.
                             if (rw["ec_deb_cred"].ToString().ToUpper() == "D")
                             {
-                                num4 += Convert.ToDecimal(rw["ec_montant"]);
+                                solde += Convert.ToDecimal(rw["ec_montant"]);
                             }
                             else
                             {
-                                num4 -= Convert.ToDecimal(rw["ec_montant"]);
+                                solde -= Convert.ToDecimal(rw["ec_montant"]);
                             }
                         }
                         if (Class_params.caisse && !Class_params.comptaFacEtReglImmediat)
@@ -398,20 +398,20 @@ namespace BraleZo.GestionCommerciale
                             bd2.DataAdapter.Fill(tdce);
                             foreach (DataRow rw in tdce.Rows)
                             {
-                                num4 -= Convert.ToDecimal(rw["mt"]);
+                                solde -= Convert.ToDecimal(rw["mt"]);
                             }
                         }
                         solde_label.Text = "Votre compte est ";
-                        if (num4 < 0)
+                        if (solde < 0)
                         {
-                            solde_label.Text +="Créditeur de " + (-num4).ToString() + " € au " + Date_fac.ToShortDateString();
+                            solde_label.Text +="Créditeur de " + (-solde).ToString() + " € au " + Date_fac.ToShortDateString();
                         }
-                        else if (num4 > 0)
+                        else if (solde > 0)
                         {
                             solde_label.ForeColor = Color.Maroon;
-                            solde_label.Text += "Débiteur de " + (num4).ToString() + " € au " + Date_fac.ToShortDateString();
+                            solde_label.Text += "Débiteur de " + (solde).ToString() + " € au " + Date_fac.ToShortDateString();
                         }
-                        else if (num4 == 0)
+                        else if (solde == 0)
                         {
                             solde_label.Text += "soldé au "+ Date_fac.ToShortDateString();
 
@@ -475,11 +475,11 @@ namespace BraleZo.GestionCommerciale
                         {
                             // The due date falls one day after the agreed delay. A 30-day delay on
                             // the 10th gives the 41st day, i.e. invoice date + 31.
-                            int num5 = bd.delai_reglement + 1;
+                            int jours_echeance = bd.delai_reglement + 1;
                             if (bd.type_delai == "I")
                             {
-                                message_retard = message_retard + " Ces intérêts seront dus à partir du " + Date_fac.AddDays(num5).ToShortDateString() + ".";
-                                echeance_label2.Text = "Date échéance  : " + Date_fac.AddDays(num5).ToShortDateString();
+                                message_retard = message_retard + " Ces intérêts seront dus à partir du " + Date_fac.AddDays(jours_echeance).ToShortDateString() + ".";
+                                echeance_label2.Text = "Date échéance  : " + Date_fac.AddDays(jours_echeance).ToShortDateString();
 
                             }
                             else if (bd.type_delai == "F")
@@ -493,8 +493,8 @@ namespace BraleZo.GestionCommerciale
                                     date = date.AddDays(1);
                                 }
                                 date = date.AddDays(-1);
-                                message_retard = message_retard + " Ces intérêts seront dus à partir du " + date.AddDays(num5).ToShortDateString() + ".";
-                                echeance_label2.Text = "Date échéance  : " + date.AddDays(num5).ToShortDateString();
+                                message_retard = message_retard + " Ces intérêts seront dus à partir du " + date.AddDays(jours_echeance).ToShortDateString() + ".";
+                                echeance_label2.Text = "Date échéance  : " + date.AddDays(jours_echeance).ToShortDateString();
                             }
                         }
                         else
@@ -584,22 +584,22 @@ namespace BraleZo.GestionCommerciale
                     // number of groups plus the notice rows.
                     if (_detail.ToUpper() == "N" || _detail.ToUpper() == "G")
                     {
-                        int num6 = 0;
+                        int nb_lignes = 0;
                         tab_recap_prod.Clear();
                         foreach (DataRow dr in this.gestion_comm1.elem_fac_vente_edit.Rows)
                         {
 
                             ClassArticle bd3 = new ClassArticle(Convert.ToInt32(dr["v_art"]), false, td);
-                            decimal num7 = 1;
+                            decimal qte = 1;
                             // A zero quantity is treated as 1 so the unit price division cannot
                             // fail. The line then shows its whole amount as the unit price.
                             if (Convert.ToDecimal(dr["v_qte"]) != 0)
                             {
-                                num7 = Convert.ToDecimal(dr["v_qte"]);
+                                qte = Convert.ToDecimal(dr["v_qte"]);
                             }
 
 
-                            decimal num8 = Math.Round((decimal)(Convert.ToDecimal(dr["v_ht"]) / num7), 2, MidpointRounding.AwayFromZero);
+                            decimal pu = Math.Round((decimal)(Convert.ToDecimal(dr["v_ht"]) / qte), 2, MidpointRounding.AwayFromZero);
 
                             if (!tab_tva.ContainsKey(dr["v_ctva"].ToString()))
                             {
@@ -627,12 +627,12 @@ namespace BraleZo.GestionCommerciale
                             }
                             if (!tab_recap_prod.Contains(str_num))
                             {
-                                num6++;
-                                tab_recap_prod.Add(str_num, new recap_prod(str_ref, str_lib, num7, num8, Convert.ToDecimal(dr["v_ht"]), Convert.ToDecimal(dr["v_tva"])));
+                                nb_lignes++;
+                                tab_recap_prod.Add(str_num, new recap_prod(str_ref, str_lib, qte, pu, Convert.ToDecimal(dr["v_ht"]), Convert.ToDecimal(dr["v_tva"])));
                             }
                             else
                             {
-                                ((recap_prod)tab_recap_prod[str_num])._qte += num7;
+                                ((recap_prod)tab_recap_prod[str_num])._qte += qte;
                                 ((recap_prod)tab_recap_prod[str_num])._ht += Convert.ToDecimal(dr["v_ht"]);
                                 ((recap_prod)tab_recap_prod[str_num])._tva += Convert.ToDecimal(dr["v_tva"]);
                             }
@@ -641,15 +641,15 @@ namespace BraleZo.GestionCommerciale
                         {
                             // Reserve grid rows for the fuel tax notices added at the end: 3 for
                             // the FOD notice and 5 for the tinted fuel notice.
-                            num6 += 3;
+                            nb_lignes += 3;
                         }
                         if (carbu_bleu)
                         {
-                            num6 += 5;
+                            nb_lignes += 5;
                         }
                         // Pages = ceiling(rows / rows per page). For example, 39 rows with 38 per
                         // page gives 2 pages.
-                        this.nb_pages = (int)Math.Ceiling((double)(((decimal)num6 / this.nb_ligne_max)));
+                        this.nb_pages = (int)Math.Ceiling((double)(((decimal)nb_lignes / this.nb_ligne_max)));
                     }
                     else
                     {
@@ -705,42 +705,42 @@ namespace BraleZo.GestionCommerciale
                     string sort = "blv_date asc , blv_id asc";
                     if (_detail.ToUpper() == "N")
                     {
-                        foreach (string str3 in this.tab_recap_prod.Keys)
+                        foreach (string cle in this.tab_recap_prod.Keys)
                         {
                             index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                             num_ligne++;
                             view = this.tab_data[index_page];
                             view.Rows.Add();
-                            view[this.design_Column1.Index, view.RowCount - 1].Value = str3;
-                            view[this.ht_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._ht;
-                            view[this.ttc_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._ht + ((recap_prod)this.tab_recap_prod[str3])._tva;
+                            view[this.design_Column1.Index, view.RowCount - 1].Value = cle;
+                            view[this.ht_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[cle])._ht;
+                            view[this.ttc_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[cle])._ht + ((recap_prod)this.tab_recap_prod[cle])._tva;
                         }
                     }
                     else if (_detail.ToUpper() == "G")
                     {
-                        foreach (string str3 in this.tab_recap_prod.Keys)
+                        foreach (string cle in this.tab_recap_prod.Keys)
                         {
                             index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                             num_ligne++;
                             view = this.tab_data[index_page];
                             view.Rows.Add();
-                            view[this.design_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._lib;
-                            view[this.ht_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._ht;
-                            view[this.ttc_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._ht + ((recap_prod)this.tab_recap_prod[str3])._tva;
+                            view[this.design_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[cle])._lib;
+                            view[this.ht_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[cle])._ht;
+                            view[this.ttc_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[cle])._ht + ((recap_prod)this.tab_recap_prod[cle])._tva;
                             // The VAT code is read from the article table using the group key,
                             // which is the reference in "G" mode.
-                            view[this.code_tva_Column1.Index, view.RowCount - 1].Value = Class_params.TableArticle(((recap_prod)this.tab_recap_prod[str3])._ref).Rows[0]["art_tva"].ToString(); 
-                            if (((recap_prod)tab_recap_prod[str3])._qte !=0)
+                            view[this.code_tva_Column1.Index, view.RowCount - 1].Value = Class_params.TableArticle(((recap_prod)this.tab_recap_prod[cle])._ref).Rows[0]["art_tva"].ToString(); 
+                            if (((recap_prod)tab_recap_prod[cle])._qte !=0)
                             {
-                                view[this.pu_Column1.Index, view.RowCount - 1].Value = Math.Round((decimal)(((recap_prod)tab_recap_prod[str3])._ht / ((recap_prod)tab_recap_prod[str3])._qte), 2, MidpointRounding.AwayFromZero);
-                                view[this.qte_Column1.Index, view.RowCount - 1].Value = ((recap_prod)tab_recap_prod[str3])._qte.ToString("N", CultureInfo.CurrentCulture);
+                                view[this.pu_Column1.Index, view.RowCount - 1].Value = Math.Round((decimal)(((recap_prod)tab_recap_prod[cle])._ht / ((recap_prod)tab_recap_prod[cle])._qte), 2, MidpointRounding.AwayFromZero);
+                                view[this.qte_Column1.Index, view.RowCount - 1].Value = ((recap_prod)tab_recap_prod[cle])._qte.ToString("N", CultureInfo.CurrentCulture);
                             }
                             else
                             {
-                                view[this.pu_Column1.Index, view.RowCount - 1].Value = Math.Round((decimal)(((recap_prod)tab_recap_prod[str3])._ht), 2, MidpointRounding.AwayFromZero);
+                                view[this.pu_Column1.Index, view.RowCount - 1].Value = Math.Round((decimal)(((recap_prod)tab_recap_prod[cle])._ht), 2, MidpointRounding.AwayFromZero);
                                 view[this.qte_Column1.Index, view.RowCount - 1].Value = 1;
                             }
-                            view[this.ref_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._ref;
+                            view[this.ref_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[cle])._ref;
                         }
                     }
                     else
@@ -773,25 +773,25 @@ namespace BraleZo.GestionCommerciale
                                     view = this.tab_data[index_page];
                                     view.Rows.Add();
                                     view[this.code_tva_Column1.Index, view.RowCount - 1].Value = dr["v_ctva"].ToString();
-                                    decimal ht = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
-                                    // num3 is the line total before discount: the discounted TTC
+                                    decimal ttc = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
+                                    // ttc_avant_remise is the line total before discount: the discounted TTC
                                     // plus the stored discount amount.
-                                    decimal num3 = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]) + Convert.ToDecimal(dr["v_remise"]);
+                                    decimal ttc_avant_remise = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]) + Convert.ToDecimal(dr["v_remise"]);
                                     // Discount percentage = 100 − discounted/undiscounted × 100.
                                     // For example, TTC 90 with a discount of 10 gives 100 − 90.00
                                     // = 10.00 %.
-                                    decimal num4 = (decimal)(100M - Math.Round((decimal)((100 * ht) / num3), 2, MidpointRounding.AwayFromZero));
-                                    decimal num7 = 1;
+                                    decimal taux_remise = (decimal)(100M - Math.Round((decimal)((100 * ttc) / ttc_avant_remise), 2, MidpointRounding.AwayFromZero));
+                                    decimal qte = 1;
                                     if (Convert.ToDecimal(dr["v_qte"]) != 0)
                                     {
-                                        num7 = Convert.ToDecimal(dr["v_qte"]);
+                                        qte = Convert.ToDecimal(dr["v_qte"]);
                                     }
-                                    decimal num6 = (decimal)(num3 / num7);
+                                    decimal pu_ttc = (decimal)(ttc_avant_remise / qte);
                                     // The unit price excluding VAT is taken back out of the
                                     // undiscounted TTC. For 120 TTC over 2 units at 20 %: 60 /
                                     // 1.20 = 50.00.
-                                    decimal num8 = (decimal)(num6 / ((decimal)1M + (Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + dr["v_ctva"].ToString())[0]["tva_taux"]) / 100M)));
-                                    num8 = Math.Round(num8, 2, MidpointRounding.AwayFromZero);
+                                    decimal pu_ht = (decimal)(pu_ttc / ((decimal)1M + (Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + dr["v_ctva"].ToString())[0]["tva_taux"]) / 100M)));
+                                    pu_ht = Math.Round(pu_ht, 2, MidpointRounding.AwayFromZero);
 
 
                                     if (!tab_tva.ContainsKey(dr["v_ctva"].ToString()))
@@ -802,16 +802,16 @@ namespace BraleZo.GestionCommerciale
                                     ((montant_tva)tab_tva[dr["v_ctva"].ToString()]).tva_base += Convert.ToDecimal(dr["v_ht"]);
                                     ((montant_tva)tab_tva[dr["v_ctva"].ToString()]).tva_montant += Convert.ToDecimal(dr["v_tva"]);
 
-                                    view[this.qte_Column1.Index, view.RowCount - 1].Value = num7.ToString("N", CultureInfo.CurrentCulture);
-                                    view[this.pu_Column1.Index, view.RowCount - 1].Value = num8.ToString("N", CultureInfo.CurrentCulture);
+                                    view[this.qte_Column1.Index, view.RowCount - 1].Value = qte.ToString("N", CultureInfo.CurrentCulture);
+                                    view[this.pu_Column1.Index, view.RowCount - 1].Value = pu_ht.ToString("N", CultureInfo.CurrentCulture);
                                     view[this.ht_Column1.Index, view.RowCount - 1].Value = dr["v_ht"];
                                     view[this.ttc_Column1.Index, view.RowCount - 1].Value = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
 
 
 
-                                    if (num4 != 0)
+                                    if (taux_remise != 0)
                                     {
-                                        view[this.Column_remise.Index, view.RowCount - 1].Value = num4.ToString("N", CultureInfo.CurrentCulture);
+                                        view[this.Column_remise.Index, view.RowCount - 1].Value = taux_remise.ToString("N", CultureInfo.CurrentCulture);
                                     }
                                     ClassArticle article = new ClassArticle(Convert.ToInt32(dr["v_art"]), false, td);
                                     string ref0 = "";
@@ -879,38 +879,38 @@ namespace BraleZo.GestionCommerciale
                                     ///////////////// coupe les lignes trop longues en mettant le surplus sur la ligne suivante
                                     if (ref0.Length > this.max_ref || libelle_complet.Length > this.max_lib)
                                     {
-                                        string str6 = "";
-                                        string str7 = "";
-                                        string str8 = "";
-                                        string str9 = "";
+                                        string ref_debut = "";
+                                        string ref_suite = "";
+                                        string lib_debut = "";
+                                        string lib_suite = "";
 
 
                                         if (ref0.Length > this.max_ref)
                                         {
 
-                                            str6 = ref0.Substring(0, this.max_ref);
-                                            str7 = ref0.Substring(this.max_ref, ref0.Length - this.max_ref);
+                                            ref_debut = ref0.Substring(0, this.max_ref);
+                                            ref_suite = ref0.Substring(this.max_ref, ref0.Length - this.max_ref);
 
                                         }
                                         else
                                         {
-                                            str6 = ref0; ;
+                                            ref_debut = ref0; ;
                                         }
                                         if (libelle_complet.Length > this.max_lib)
                                         {
-                                            str8 = libelle_complet.Substring(0, this.max_lib);
-                                            str9 = libelle_complet.Substring(this.max_lib, libelle_complet.Length - this.max_lib);
+                                            lib_debut = libelle_complet.Substring(0, this.max_lib);
+                                            lib_suite = libelle_complet.Substring(this.max_lib, libelle_complet.Length - this.max_lib);
 
                                         }
                                         else
                                         {
-                                            str8 = Convert.ToString(view[this.design_Column1.Index, view.RowCount - 1].Value);
+                                            lib_debut = Convert.ToString(view[this.design_Column1.Index, view.RowCount - 1].Value);
                                         }
 
 
 
-                                        view[this.design_Column1.Index, view.RowCount - 1].Value = str8;
-                                        view[this.ref_Column1.Index, view.RowCount - 1].Value = str6;
+                                        view[this.design_Column1.Index, view.RowCount - 1].Value = lib_debut;
+                                        view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_debut;
                                         if (article.url_image.Trim().Length > 0)
                                         {
                                             view[this.ref_Column1.Index, view.RowCount - 1].Tag = article.url_image.Trim();
@@ -919,8 +919,8 @@ namespace BraleZo.GestionCommerciale
                                         index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                         view = this.tab_data[index_page];
                                         view.Rows.Add();
-                                        view[this.design_Column1.Index, view.RowCount - 1].Value = str9;
-                                        view[this.ref_Column1.Index, view.RowCount - 1].Value = str7;
+                                        view[this.design_Column1.Index, view.RowCount - 1].Value = lib_suite;
+                                        view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_suite;
                                         if (article.url_image.Trim().Length > 0)
                                         {
                                             view[this.ref_Column1.Index, view.RowCount - 1].Tag = article.url_image.Trim();
@@ -929,21 +929,21 @@ namespace BraleZo.GestionCommerciale
                                     }
                                     if (article.garantie > 0)
                                     {
-                                        string str5 = "garantie : " + article.garantie.ToString() + " mois ";
+                                        string mention = "garantie : " + article.garantie.ToString() + " mois ";
                                         index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                         num_ligne++;
                                         view = this.tab_data[index_page];
                                         view.Rows.Add();
-                                        view[this.design_Column1.Index, view.RowCount - 1].Value = str5;
+                                        view[this.design_Column1.Index, view.RowCount - 1].Value = mention;
                                     }
                                     if (FormParamsDivers.vente_ecotaxe && article.art_ecotaxe > 0)
                                     {
-                                        string str5 = "dont ecotaxe : " + article.art_ecotaxe.ToString();
+                                        string mention = "dont ecotaxe : " + article.art_ecotaxe.ToString();
                                         index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                         num_ligne++;
                                         view = this.tab_data[index_page];
                                         view.Rows.Add();
-                                        view[this.design_Column1.Index, view.RowCount - 1].Value = str5;
+                                        view[this.design_Column1.Index, view.RowCount - 1].Value = mention;
                                     }
                                 }
                                 else if (_devis)
@@ -977,13 +977,13 @@ namespace BraleZo.GestionCommerciale
                         else
                         {
                             // Lines are sorted by BL date and id, so all lines of one delivery
-                            // note are consecutive. num12 holds the current BL id, and d / num14
+                            // note are consecutive. id_bl holds the current BL id, and total_ht_bl / total_ttc_bl
                             // hold its HT / TTC subtotals.
-                            int num12 = 0;
-                            string str10 = "";
-                            DateTime date3 = Class_params.date_null;
-                            decimal d = new decimal();
-                            decimal num14 = new decimal();
+                            int id_bl = 0;
+                            string ref_bon = "";
+                            DateTime date_bl = Class_params.date_null;
+                            decimal total_ht_bl = new decimal();
+                            decimal total_ttc_bl = new decimal();
                             DataRow[] rowArray2 = this.gestion_comm1.elem_fac_vente_edit.Select("1=1",sort);
                             for (int i = 0; i < rowArray2.Length; i++)
                             {
@@ -1001,37 +1001,37 @@ namespace BraleZo.GestionCommerciale
                                     view = this.tab_data[index_page];
                                     view.Rows.Add();
                                 }
-                                decimal num15 = new decimal();
-                                decimal num16 = new decimal();
+                                decimal pu_ht_net = new decimal();
+                                decimal pu_ttc_net = new decimal();
                                 if ((dr["v_ht"].ToString().Trim() != "") && (Convert.ToDecimal(dr["v_ht"]) != 0) && (Convert.ToDecimal(dr["v_qte"]) != 0))
                                 {
                                     if (Convert.ToDecimal(dr["v_ht"]) != 0)
                                     {
-                                        num15 = Math.Round((decimal)(Convert.ToDecimal(dr["v_ht"]) / Convert.ToDecimal(dr["v_qte"])), 2, MidpointRounding.AwayFromZero);
-                                        num16 = Math.Round((decimal)((Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"])) / Convert.ToDecimal(dr["v_qte"])), 2, MidpointRounding.AwayFromZero);
+                                        pu_ht_net = Math.Round((decimal)(Convert.ToDecimal(dr["v_ht"]) / Convert.ToDecimal(dr["v_qte"])), 2, MidpointRounding.AwayFromZero);
+                                        pu_ttc_net = Math.Round((decimal)((Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"])) / Convert.ToDecimal(dr["v_qte"])), 2, MidpointRounding.AwayFromZero);
                                     }
                                     // A change of BL id closes the previous BL. Its grouped lines,
                                     // total row, order number, reference and vehicle are written
                                     // before the new BL starts its totals.
-                                    if (num12 != Convert.ToInt32(dr["blv_id"]))
+                                    if (id_bl != Convert.ToInt32(dr["blv_id"]))
                                     {
                                         //////////////////////////ajout des lignes recap des prod du bl sur la fac
-                                        if (num12 > 0)
+                                        if (id_bl > 0)
                                         {
                                             if (this._presentation == "P")
                                             {
-                                                foreach (string str11 in this.tab_recap_prod_BL.Keys)
+                                                foreach (string cle_bl in this.tab_recap_prod_BL.Keys)
                                                 {
                                                     index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                                     num_ligne++;
                                                     view = this.tab_data[index_page];
                                                     view.Rows.Add();
-                                                    view[this.ref_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[str11])._ref;
-                                                    view[this.design_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[str11])._lib;
-                                                    view[this.pu_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[str11])._pu.ToString("N", CultureInfo.CurrentCulture);
-                                                    view[this.qte_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[str11])._qte.ToString("N", CultureInfo.CurrentCulture);
-                                                    view[this.ht_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[str11])._ht.ToString("N", CultureInfo.CurrentCulture);
-                                                    view[this.ttc_Column1.Index, view.RowCount - 1].Value = (((recap_prod)this.tab_recap_prod_BL[str11])._tva + ((recap_prod)this.tab_recap_prod_BL[str11])._ht).ToString("N", CultureInfo.CurrentCulture);
+                                                    view[this.ref_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[cle_bl])._ref;
+                                                    view[this.design_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[cle_bl])._lib;
+                                                    view[this.pu_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[cle_bl])._pu.ToString("N", CultureInfo.CurrentCulture);
+                                                    view[this.qte_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[cle_bl])._qte.ToString("N", CultureInfo.CurrentCulture);
+                                                    view[this.ht_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[cle_bl])._ht.ToString("N", CultureInfo.CurrentCulture);
+                                                    view[this.ttc_Column1.Index, view.RowCount - 1].Value = (((recap_prod)this.tab_recap_prod_BL[cle_bl])._tva + ((recap_prod)this.tab_recap_prod_BL[cle_bl])._ht).ToString("N", CultureInfo.CurrentCulture);
                                                     view[this.code_tva_Column1.Index, view.RowCount - 1].Value = 2;
                                                 }
                                                 this.tab_recap_prod_BL.Clear();
@@ -1040,49 +1040,49 @@ namespace BraleZo.GestionCommerciale
                                             num_ligne++;
                                             view = this.tab_data[index_page];
                                             view.Rows.Add();
-                                            view[this.ref_Column1.Index, view.RowCount - 1].Value = "BL " + num12.ToString();
-                                            view[this.design_Column1.Index, view.RowCount - 1].Value = "Total BL du " + date3.ToShortDateString();
-                                            view[this.ht_Column1.Index, view.RowCount - 1].Value = d.ToString("N", CultureInfo.CurrentCulture);
-                                            view[this.ttc_Column1.Index, view.RowCount - 1].Value = num14.ToString("N", CultureInfo.CurrentCulture);
+                                            view[this.ref_Column1.Index, view.RowCount - 1].Value = "BL " + id_bl.ToString();
+                                            view[this.design_Column1.Index, view.RowCount - 1].Value = "Total BL du " + date_bl.ToShortDateString();
+                                            view[this.ht_Column1.Index, view.RowCount - 1].Value = total_ht_bl.ToString("N", CultureInfo.CurrentCulture);
+                                            view[this.ttc_Column1.Index, view.RowCount - 1].Value = total_ttc_bl.ToString("N", CultureInfo.CurrentCulture);
                                             view.Rows[view.RowCount - 1].DefaultCellStyle.Font = this.font_typ;
-                                            td.AjouterParam("@bl", num12);
+                                            td.AjouterParam("@bl", id_bl);
                                             td.Cmd.CommandText = "select nbccbl_numero from numero_bon_commande_client_bl where nbccbl_bl=@bl";
                                             td.DataAdapter.SelectCommand = td.Cmd;
                                             DataTable td2 = new DataTable();
                                             td.DataAdapter.Fill(td2);
                                             if (td2.Rows.Count > 0)
                                             {
-                                                view[this.ref_Column1.Index, view.RowCount - 1].Value = "BL " + num12.ToString() +" "+ date3.ToShortDateString();
+                                                view[this.ref_Column1.Index, view.RowCount - 1].Value = "BL " + id_bl.ToString() +" "+ date_bl.ToShortDateString();
                                                 view[this.design_Column1.Index, view.RowCount - 1].Value = "  - Bon de commande client n° " + td2.Rows[0]["nbccbl_numero"].ToString().Trim();
                                             }
-                                            if (str10.Trim().Length > 0)
+                                            if (ref_bon.Trim().Length > 0)
                                             {
                                                 num_ligne++;
                                                 index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                                 view = this.tab_data[index_page];
                                                 view.Rows.Add();
-                                                view[this.design_Column1.Index, view.RowCount - 1].Value = "REF BON : " + str10;
+                                                view[this.design_Column1.Index, view.RowCount - 1].Value = "REF BON : " + ref_bon;
                                             }
                                             if (this._conso != null)
                                             {
                                                 // Milliseconds are padded to three digits so the
                                                 // text matches the stored ic_date. For example, 5 ms
                                                 // becomes ".005".
-                                                string str12 = date3.Millisecond.ToString();
-                                                while (str12.Length < 3)
+                                                string millisecondes = date_bl.Millisecond.ToString();
+                                                while (millisecondes.Length < 3)
                                                 {
-                                                    str12 = "0" + str12;
+                                                    millisecondes = "0" + millisecondes;
                                                 }
-                                                DataRow[] rowArray3 = this._conso.Select("ic_date='" + date3.ToString() + "." + str12 + "'");
+                                                DataRow[] rowArray3 = this._conso.Select("ic_date='" + date_bl.ToString() + "." + millisecondes + "'");
                                                 if (rowArray3.Length > 0)
                                                 {
                                                     _info_conso = true;
-                                                    string str13 = rowArray3[0]["vc_immat"].ToString();
+                                                    string immat = rowArray3[0]["vc_immat"].ToString();
                                                     if ((rowArray3[0]["ic_km"].ToString().Trim() != "") && (Convert.ToInt32(rowArray3[0]["ic_km"]) != 0))
                                                     {
-                                                        str13 = str13 + " (" + rowArray3[0]["ic_km"].ToString().Trim() + " km)";
+                                                        immat = immat + " (" + rowArray3[0]["ic_km"].ToString().Trim() + " km)";
                                                     }
-                                                    view[this.design_Column1.Index, view.RowCount - 1].Value = view[this.design_Column1.Index, view.RowCount - 1].Value + " " + str13;
+                                                    view[this.design_Column1.Index, view.RowCount - 1].Value = view[this.design_Column1.Index, view.RowCount - 1].Value + " " + immat;
                                                 }
                                             }
                                             // Presentation "T" prints only the BL totals, so no
@@ -1097,16 +1097,16 @@ namespace BraleZo.GestionCommerciale
                                             }
                                         }
                                         /////////////// init données des nouveaux blv_id
-                                        num12 = Convert.ToInt32(dr["blv_id"]);
-                                        str10 = dr["blv_ref_bon"].ToString().Trim();
-                                        date3 = Convert.ToDateTime(dr["v_date"]);
-                                        d = Convert.ToDecimal(dr["v_ht"]);
-                                        num14 = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
+                                        id_bl = Convert.ToInt32(dr["blv_id"]);
+                                        ref_bon = dr["blv_ref_bon"].ToString().Trim();
+                                        date_bl = Convert.ToDateTime(dr["v_date"]);
+                                        total_ht_bl = Convert.ToDecimal(dr["v_ht"]);
+                                        total_ttc_bl = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
                                     }
                                     else
                                     {
-                                        d += Convert.ToDecimal(dr["v_ht"]);
-                                        num14 += Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
+                                        total_ht_bl += Convert.ToDecimal(dr["v_ht"]);
+                                        total_ttc_bl += Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
                                     }
                                     if (!tab_tva.ContainsKey(dr["v_ctva"].ToString()))
                                     {
@@ -1126,30 +1126,30 @@ namespace BraleZo.GestionCommerciale
                                         view.Rows.Add();
                                         view[this.code_tva_Column1.Index, view.RowCount - 1].Value = dr["v_ctva"].ToString();
 
-                                        decimal num18 = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
-                                        decimal num19 = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]) + Convert.ToDecimal(dr["v_remise"]);
-                                        decimal num20 = 0;
+                                        decimal ttc = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
+                                        decimal ttc_avant_remise = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]) + Convert.ToDecimal(dr["v_remise"]);
+                                        decimal taux_remise = 0;
                                         // A zero undiscounted total leaves the discount at 0
                                         // instead of dividing.
-                                        if (num19 != 0)
+                                        if (ttc_avant_remise != 0)
                                         {
-                                            num20 = (decimal)(100M - Math.Round((decimal)((100 * num18) / num19), 2, MidpointRounding.AwayFromZero));
+                                            taux_remise = (decimal)(100M - Math.Round((decimal)((100 * ttc) / ttc_avant_remise), 2, MidpointRounding.AwayFromZero));
                                         }
-                                        decimal num21 = 1;
+                                        decimal qte = 1;
                                         if (Convert.ToDecimal(dr["v_qte"]) != 0)
                                         {
-                                            num21 = Convert.ToDecimal(dr["v_qte"]);
+                                            qte = Convert.ToDecimal(dr["v_qte"]);
                                         }
-                                        decimal num22 = (decimal)(num19 / num21);
-                                        decimal num23 = (decimal)(num22 / ((decimal)1M + (Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + dr["v_ctva"].ToString())[0]["tva_taux"]) / 100M)));
-                                        num23 = Math.Round(num23, 2, MidpointRounding.AwayFromZero);
+                                        decimal pu_ttc = (decimal)(ttc_avant_remise / qte);
+                                        decimal pu_ht = (decimal)(pu_ttc / ((decimal)1M + (Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + dr["v_ctva"].ToString())[0]["tva_taux"]) / 100M)));
+                                        pu_ht = Math.Round(pu_ht, 2, MidpointRounding.AwayFromZero);
 
-                                        view[this.pu_Column1.Index, view.RowCount - 1].Value = num23.ToString("N", CultureInfo.CurrentCulture);
-                                        if (num20 != 0)
+                                        view[this.pu_Column1.Index, view.RowCount - 1].Value = pu_ht.ToString("N", CultureInfo.CurrentCulture);
+                                        if (taux_remise != 0)
                                         {
-                                            view[this.Column_remise.Index, view.RowCount - 1].Value = num20.ToString("N", CultureInfo.CurrentCulture);
+                                            view[this.Column_remise.Index, view.RowCount - 1].Value = taux_remise.ToString("N", CultureInfo.CurrentCulture);
                                         }
-                                        view[this.qte_Column1.Index, view.RowCount - 1].Value = num21.ToString("N", CultureInfo.CurrentCulture);
+                                        view[this.qte_Column1.Index, view.RowCount - 1].Value = qte.ToString("N", CultureInfo.CurrentCulture);
                                         view[this.ht_Column1.Index, view.RowCount - 1].Value = dr["v_ht"];
                                         view[this.ttc_Column1.Index, view.RowCount - 1].Value = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
                                         string ref0 = "";
@@ -1157,44 +1157,44 @@ namespace BraleZo.GestionCommerciale
                                         {
                                             bd3 = new ClassArticle(bd3.art_id, Convert.ToInt32(dr["v_ref"]), false, td);
                                             ref0 = bd3.tab_ref.Where(x => x.ra_id == Convert.ToInt32(dr["v_ref"])).First().ra_ref;
-                                            string str18 = bd3.libelle_complet;
-                                            view[this.design_Column1.Index, view.RowCount - 1].Value = str18;
+                                            string libelle_complet = bd3.libelle_complet;
+                                            view[this.design_Column1.Index, view.RowCount - 1].Value = libelle_complet;
                                             ///////////////// coupe les lignes trop longues en mettant le surplus sur la ligne suivante
-                                            if (ref0.Length > this.max_ref || str18.Length > this.max_lib)
+                                            if (ref0.Length > this.max_ref || libelle_complet.Length > this.max_lib)
                                             {
-                                                string str19 = "";
-                                                string str20 = "";
-                                                string str21 = "";
-                                                string str22 = "";
+                                                string ref_debut = "";
+                                                string ref_suite = "";
+                                                string lib_debut = "";
+                                                string lib_suite = "";
 
 
                                                 if (ref0.Length > this.max_ref)
                                                 {
 
-                                                    str19 = ref0.Substring(0, this.max_ref);
-                                                    str20 = ref0.Substring(this.max_ref, ref0.Length - this.max_ref);
+                                                    ref_debut = ref0.Substring(0, this.max_ref);
+                                                    ref_suite = ref0.Substring(this.max_ref, ref0.Length - this.max_ref);
 
                                                 }
                                                 else
                                                 {
-                                                    str19 = ref0; ;
+                                                    ref_debut = ref0; ;
                                                 }
-                                                if (str18.Length > this.max_lib)
+                                                if (libelle_complet.Length > this.max_lib)
                                                 {
-                                                    str21 = str18.Substring(0, this.max_lib);
-                                                    str22 = str18.Substring(this.max_lib, str18.Length - this.max_lib);
+                                                    lib_debut = libelle_complet.Substring(0, this.max_lib);
+                                                    lib_suite = libelle_complet.Substring(this.max_lib, libelle_complet.Length - this.max_lib);
 
                                                 }
                                                 else
                                                 {
-                                                    str21 = str18;
+                                                    lib_debut = libelle_complet;
                                                 }
 
 
 
 
-                                                view[this.design_Column1.Index, view.RowCount - 1].Value = str21;
-                                                view[this.ref_Column1.Index, view.RowCount - 1].Value = str19;
+                                                view[this.design_Column1.Index, view.RowCount - 1].Value = lib_debut;
+                                                view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_debut;
                                                 if (bd3.url_image.Trim().Length > 0)
                                                 {
                                                     view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
@@ -1203,8 +1203,8 @@ namespace BraleZo.GestionCommerciale
                                                 index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                                 view = this.tab_data[index_page];
                                                 view.Rows.Add();
-                                                view[this.design_Column1.Index, view.RowCount - 1].Value = str22;
-                                                view[this.ref_Column1.Index, view.RowCount - 1].Value = str20;
+                                                view[this.design_Column1.Index, view.RowCount - 1].Value = lib_suite;
+                                                view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_suite;
                                                 if (bd3.url_image.Trim().Length > 0)
                                                 {
                                                     view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
@@ -1220,44 +1220,44 @@ namespace BraleZo.GestionCommerciale
                                         {
                                             if (bd3.art_libelle.Trim().Length < dr["v_libelle"].ToString().Trim().Length && bd3.art_libelle.Trim() != dr["v_libelle"].ToString().Substring(0, bd3.art_libelle.Trim().Length))
                                             {
-                                                string str18 =  bd3.libelle_complet;
-                                                view[this.design_Column1.Index, view.RowCount - 1].Value = str18;
+                                                string libelle_complet =  bd3.libelle_complet;
+                                                view[this.design_Column1.Index, view.RowCount - 1].Value = libelle_complet;
                                                 ///////////////// coupe les lignes trop longues en mettant le surplus sur la ligne suivante
-                                                if (ref0.Length > this.max_ref || str18.Length > this.max_lib)
+                                                if (ref0.Length > this.max_ref || libelle_complet.Length > this.max_lib)
                                                 {
-                                                    string str19 = "";
-                                                    string str20 = "";
-                                                    string str21 = "";
-                                                    string str22 = "";
+                                                    string ref_debut = "";
+                                                    string ref_suite = "";
+                                                    string lib_debut = "";
+                                                    string lib_suite = "";
 
 
                                                     if (ref0.Length > this.max_ref)
                                                     {
 
-                                                        str19 = ref0.Substring(0, this.max_ref);
-                                                        str20 = ref0.Substring(this.max_ref, ref0.Length - this.max_ref);
+                                                        ref_debut = ref0.Substring(0, this.max_ref);
+                                                        ref_suite = ref0.Substring(this.max_ref, ref0.Length - this.max_ref);
 
                                                     }
                                                     else
                                                     {
-                                                        str19 = ref0; ;
+                                                        ref_debut = ref0; ;
                                                     }
-                                                    if (str18.Length > this.max_lib)
+                                                    if (libelle_complet.Length > this.max_lib)
                                                     {
-                                                        str21 = str18.Substring(0, this.max_lib);
-                                                        str22 = str18.Substring(this.max_lib, str18.Length - this.max_lib);
+                                                        lib_debut = libelle_complet.Substring(0, this.max_lib);
+                                                        lib_suite = libelle_complet.Substring(this.max_lib, libelle_complet.Length - this.max_lib);
 
                                                     }
                                                     else
                                                     {
-                                                        str21 = str18;
+                                                        lib_debut = libelle_complet;
                                                     }
 
 
 
 
-                                                    view[this.design_Column1.Index, view.RowCount - 1].Value = str21;
-                                                    view[this.ref_Column1.Index, view.RowCount - 1].Value = str19;
+                                                    view[this.design_Column1.Index, view.RowCount - 1].Value = lib_debut;
+                                                    view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_debut;
                                                     if (bd3.url_image.Trim().Length > 0)
                                                     {
                                                         view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
@@ -1266,8 +1266,8 @@ namespace BraleZo.GestionCommerciale
                                                     index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                                     view = this.tab_data[index_page];
                                                     view.Rows.Add();
-                                                    view[this.design_Column1.Index, view.RowCount - 1].Value = str22;
-                                                    view[this.ref_Column1.Index, view.RowCount - 1].Value = str20;
+                                                    view[this.design_Column1.Index, view.RowCount - 1].Value = lib_suite;
+                                                    view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_suite;
                                                     if (bd3.url_image.Trim().Length > 0)
                                                     {
                                                         view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
@@ -1277,44 +1277,44 @@ namespace BraleZo.GestionCommerciale
                                             }
                                             else
                                             {
-                                                string str18 = bd3.libelle_complet;
-                                                view[this.design_Column1.Index, view.RowCount - 1].Value = str18;
+                                                string libelle_complet = bd3.libelle_complet;
+                                                view[this.design_Column1.Index, view.RowCount - 1].Value = libelle_complet;
                                                 ///////////////// coupe les lignes trop longues en mettant le surplus sur la ligne suivante
-                                                if (ref0.Length > this.max_ref || str18.Length > this.max_lib)
+                                                if (ref0.Length > this.max_ref || libelle_complet.Length > this.max_lib)
                                                 {
-                                                    string str19 = "";
-                                                    string str20 = "";
-                                                    string str21 = "";
-                                                    string str22 = "";
+                                                    string ref_debut = "";
+                                                    string ref_suite = "";
+                                                    string lib_debut = "";
+                                                    string lib_suite = "";
 
 
                                                     if (ref0.Length > this.max_ref)
                                                     {
 
-                                                        str19 = ref0.Substring(0, this.max_ref);
-                                                        str20 = ref0.Substring(this.max_ref, ref0.Length - this.max_ref);
+                                                        ref_debut = ref0.Substring(0, this.max_ref);
+                                                        ref_suite = ref0.Substring(this.max_ref, ref0.Length - this.max_ref);
 
                                                     }
                                                     else
                                                     {
-                                                        str19 = ref0; ;
+                                                        ref_debut = ref0; ;
                                                     }
-                                                    if (str18.Length > this.max_lib)
+                                                    if (libelle_complet.Length > this.max_lib)
                                                     {
-                                                        str21 = str18.Substring(0, this.max_lib);
-                                                        str22 = str18.Substring(this.max_lib, str18.Length - this.max_lib);
+                                                        lib_debut = libelle_complet.Substring(0, this.max_lib);
+                                                        lib_suite = libelle_complet.Substring(this.max_lib, libelle_complet.Length - this.max_lib);
 
                                                     }
                                                     else
                                                     {
-                                                        str21 = str18;
+                                                        lib_debut = libelle_complet;
                                                     }
 
 
 
 
-                                                    view[this.design_Column1.Index, view.RowCount - 1].Value = str21;
-                                                    view[this.ref_Column1.Index, view.RowCount - 1].Value = str19;
+                                                    view[this.design_Column1.Index, view.RowCount - 1].Value = lib_debut;
+                                                    view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_debut;
                                                     if (bd3.url_image.Trim().Length > 0)
                                                     {
                                                         view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
@@ -1323,8 +1323,8 @@ namespace BraleZo.GestionCommerciale
                                                     index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                                     view = this.tab_data[index_page];
                                                     view.Rows.Add();
-                                                    view[this.design_Column1.Index, view.RowCount - 1].Value = str22;
-                                                    view[this.ref_Column1.Index, view.RowCount - 1].Value = str20;
+                                                    view[this.design_Column1.Index, view.RowCount - 1].Value = lib_suite;
+                                                    view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_suite;
                                                     if (bd3.url_image.Trim().Length > 0)
                                                     {
                                                         view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
@@ -1356,44 +1356,44 @@ namespace BraleZo.GestionCommerciale
                                         {
                                             view[this.design_Column1.Index, view.RowCount - 1].Value = dr["v_libelle"];
 
-                                            string str18 = dr["v_libelle"].ToString().Trim();
-                                            view[this.design_Column1.Index, view.RowCount - 1].Value = str18;
+                                            string libelle_complet = dr["v_libelle"].ToString().Trim();
+                                            view[this.design_Column1.Index, view.RowCount - 1].Value = libelle_complet;
                                             ///////////////// coupe les lignes trop longues en mettant le surplus sur la ligne suivante
-                                            if (ref0.Length > this.max_ref || str18.Length > this.max_lib)
+                                            if (ref0.Length > this.max_ref || libelle_complet.Length > this.max_lib)
                                             {
-                                                string str19 = "";
-                                                string str20 = "";
-                                                string str21 = "";
-                                                string str22 = "";
+                                                string ref_debut = "";
+                                                string ref_suite = "";
+                                                string lib_debut = "";
+                                                string lib_suite = "";
 
 
                                                 if (ref0.Length > this.max_ref)
                                                 {
 
-                                                    str19 = ref0.Substring(0, this.max_ref);
-                                                    str20 = ref0.Substring(this.max_ref, ref0.Length - this.max_ref);
+                                                    ref_debut = ref0.Substring(0, this.max_ref);
+                                                    ref_suite = ref0.Substring(this.max_ref, ref0.Length - this.max_ref);
 
                                                 }
                                                 else
                                                 {
-                                                    str19 = ref0; ;
+                                                    ref_debut = ref0; ;
                                                 }
-                                                if (str18.Length > this.max_lib)
+                                                if (libelle_complet.Length > this.max_lib)
                                                 {
-                                                    str21 = str18.Substring(0, this.max_lib);
-                                                    str22 = str18.Substring(this.max_lib, str18.Length - this.max_lib);
+                                                    lib_debut = libelle_complet.Substring(0, this.max_lib);
+                                                    lib_suite = libelle_complet.Substring(this.max_lib, libelle_complet.Length - this.max_lib);
 
                                                 }
                                                 else
                                                 {
-                                                    str21 = str18;
+                                                    lib_debut = libelle_complet;
                                                 }
 
 
 
 
-                                                view[this.design_Column1.Index, view.RowCount - 1].Value = str21;
-                                                view[this.ref_Column1.Index, view.RowCount - 1].Value = str19;
+                                                view[this.design_Column1.Index, view.RowCount - 1].Value = lib_debut;
+                                                view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_debut;
                                                 if (bd3.url_image.Trim().Length > 0)
                                                 {
                                                     view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
@@ -1402,8 +1402,8 @@ namespace BraleZo.GestionCommerciale
                                                 index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                                 view = this.tab_data[index_page];
                                                 view.Rows.Add();
-                                                view[this.design_Column1.Index, view.RowCount - 1].Value = str22;
-                                                view[this.ref_Column1.Index, view.RowCount - 1].Value = str20;
+                                                view[this.design_Column1.Index, view.RowCount - 1].Value = lib_suite;
+                                                view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_suite;
                                                 if (bd3.url_image.Trim().Length > 0)
                                                 {
                                                     view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
@@ -1443,45 +1443,45 @@ namespace BraleZo.GestionCommerciale
                                         }
                                         if (bd3.garantie > 0)
                                         {
-                                            string str23 = "garantie : " + bd3.garantie.ToString() + " mois ";
+                                            string mention = "garantie : " + bd3.garantie.ToString() + " mois ";
                                             index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                             num_ligne++;
                                             view = this.tab_data[index_page];
                                             view.Rows.Add();
-                                            view[this.design_Column1.Index, view.RowCount - 1].Value = str23;
+                                            view[this.design_Column1.Index, view.RowCount - 1].Value = mention;
                                         }
                                         if (FormParamsDivers.vente_ecotaxe && bd3.art_ecotaxe > 0)
                                         {
                                             // Ecotax shown here is per unit × quantity. For
                                             // example, 2 × 0.50 gives "1.00 €".
-                                            string str23 = "dont ecotaxe : " + (num21 * bd3.art_ecotaxe).ToString("0.00") + " €";
+                                            string mention = "dont ecotaxe : " + (qte * bd3.art_ecotaxe).ToString("0.00") + " €";
                                             index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                             num_ligne++;
                                             view = this.tab_data[index_page];
                                             view.Rows.Add();
-                                            view[this.design_Column1.Index, view.RowCount - 1].Value = str23;
+                                            view[this.design_Column1.Index, view.RowCount - 1].Value = mention;
                                         }
                                     }
                                     else if (this._presentation == "P")
                                     {
 
-                                        string str14 = "";
-                                        string str15 = "";
-                                        string str16 = "";
-                                        str14 = Class_params.dt_familles.Select("fam_id=" + bd3.art_famille.ToString())[0]["fam_libelle"].ToString()
-                                            + " " + num16.ToString("N", CultureInfo.CurrentCulture);
-                                        str15 = "";
-                                        str16 = str14;
+                                        string str_num = "";
+                                        string str_ref = "";
+                                        string str_lib = "";
+                                        str_num = Class_params.dt_familles.Select("fam_id=" + bd3.art_famille.ToString())[0]["fam_libelle"].ToString()
+                                            + " " + pu_ttc_net.ToString("N", CultureInfo.CurrentCulture);
+                                        str_ref = "";
+                                        str_lib = str_num;
 
-                                        if (!this.tab_recap_prod_BL.Contains(str14))
+                                        if (!this.tab_recap_prod_BL.Contains(str_num))
                                         {
-                                            this.tab_recap_prod_BL.Add(str14, new recap_prod(str15, str16, Convert.ToDecimal(dr["v_qte"]), num15, Convert.ToDecimal(dr["v_ht"]), Convert.ToDecimal(dr["v_tva"])));
+                                            this.tab_recap_prod_BL.Add(str_num, new recap_prod(str_ref, str_lib, Convert.ToDecimal(dr["v_qte"]), pu_ht_net, Convert.ToDecimal(dr["v_ht"]), Convert.ToDecimal(dr["v_tva"])));
                                         }
                                         else
                                         {
-                                            ((recap_prod)this.tab_recap_prod_BL[str14])._qte += Convert.ToDecimal(dr["v_qte"]);
-                                            ((recap_prod)this.tab_recap_prod_BL[str14])._ht += Convert.ToDecimal(dr["v_ht"]);
-                                            ((recap_prod)this.tab_recap_prod_BL[str14])._tva += Convert.ToDecimal(dr["v_tva"]);
+                                            ((recap_prod)this.tab_recap_prod_BL[str_num])._qte += Convert.ToDecimal(dr["v_qte"]);
+                                            ((recap_prod)this.tab_recap_prod_BL[str_num])._ht += Convert.ToDecimal(dr["v_ht"]);
+                                            ((recap_prod)this.tab_recap_prod_BL[str_num])._tva += Convert.ToDecimal(dr["v_tva"]);
                                         }
                                     }
                                 }
@@ -1506,18 +1506,18 @@ namespace BraleZo.GestionCommerciale
                             {
                                 // The loop only closes a BL when the next one starts, so the last
                                 // BL's grouped lines and total are written here.
-                                foreach (string str11 in this.tab_recap_prod_BL.Keys)
+                                foreach (string cle_bl in this.tab_recap_prod_BL.Keys)
                                 {
                                     index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                     num_ligne++;
                                     view = this.tab_data[index_page];
                                     view.Rows.Add();
-                                    view[this.ref_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[str11])._ref;
-                                    view[this.design_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[str11])._lib;
-                                    view[this.pu_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[str11])._pu.ToString("N", CultureInfo.CurrentCulture);
-                                    view[this.qte_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[str11])._qte.ToString("N", CultureInfo.CurrentCulture);
-                                    view[this.ht_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[str11])._ht.ToString("N", CultureInfo.CurrentCulture);
-                                    view[this.ttc_Column1.Index, view.RowCount - 1].Value = (((recap_prod)this.tab_recap_prod_BL[str11])._tva + ((recap_prod)this.tab_recap_prod_BL[str11])._ht).ToString("N", CultureInfo.CurrentCulture);
+                                    view[this.ref_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[cle_bl])._ref;
+                                    view[this.design_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[cle_bl])._lib;
+                                    view[this.pu_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[cle_bl])._pu.ToString("N", CultureInfo.CurrentCulture);
+                                    view[this.qte_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[cle_bl])._qte.ToString("N", CultureInfo.CurrentCulture);
+                                    view[this.ht_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod_BL[cle_bl])._ht.ToString("N", CultureInfo.CurrentCulture);
+                                    view[this.ttc_Column1.Index, view.RowCount - 1].Value = (((recap_prod)this.tab_recap_prod_BL[cle_bl])._tva + ((recap_prod)this.tab_recap_prod_BL[cle_bl])._ht).ToString("N", CultureInfo.CurrentCulture);
                                     view[this.code_tva_Column1.Index, view.RowCount - 1].Value = 2;
                                 }
                                 this.tab_recap_prod_BL.Clear();
@@ -1530,47 +1530,47 @@ namespace BraleZo.GestionCommerciale
                             num_ligne++;
                             view = this.tab_data[index_page];
                             view.Rows.Add();
-                            view[this.ref_Column1.Index, view.RowCount - 1].Value = "BL " + num12.ToString();
-                            view[this.design_Column1.Index, view.RowCount - 1].Value = "Total BL du " + date3.ToShortDateString();
-                            view[this.ht_Column1.Index, view.RowCount - 1].Value = d.ToString("N", CultureInfo.CurrentCulture);
-                            view[this.ttc_Column1.Index, view.RowCount - 1].Value = num14.ToString("N", CultureInfo.CurrentCulture);
+                            view[this.ref_Column1.Index, view.RowCount - 1].Value = "BL " + id_bl.ToString();
+                            view[this.design_Column1.Index, view.RowCount - 1].Value = "Total BL du " + date_bl.ToShortDateString();
+                            view[this.ht_Column1.Index, view.RowCount - 1].Value = total_ht_bl.ToString("N", CultureInfo.CurrentCulture);
+                            view[this.ttc_Column1.Index, view.RowCount - 1].Value = total_ttc_bl.ToString("N", CultureInfo.CurrentCulture);
 
                             view.Rows[view.RowCount - 1].DefaultCellStyle.Font = this.font_typ;
-                            td.AjouterParam("@bl", num12);
+                            td.AjouterParam("@bl", id_bl);
                             td.Cmd.CommandText = "select nbccbl_numero from numero_bon_commande_client_bl where nbccbl_bl=@bl";
                             td.DataAdapter.SelectCommand = td.Cmd;
                             DataTable td3 = new DataTable();
                             td.DataAdapter.Fill(td3);
                             if (td3.Rows.Count > 0)
                             {
-                                view[this.ref_Column1.Index, view.RowCount - 1].Value = "BL " + num12.ToString() + " " + date3.ToShortDateString();
+                                view[this.ref_Column1.Index, view.RowCount - 1].Value = "BL " + id_bl.ToString() + " " + date_bl.ToShortDateString();
                                 view[this.design_Column1.Index, view.RowCount - 1].Value = "  - Bon de commande client n° " + td3.Rows[0]["nbccbl_numero"].ToString().Trim();
                             }
-                            if (str10.Trim().Length > 0)
+                            if (ref_bon.Trim().Length > 0)
                             {
                                 num_ligne++;
                                 index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                 view = this.tab_data[index_page];
                                 view.Rows.Add();
-                                view[this.design_Column1.Index, view.RowCount - 1].Value = "REF BON : " + str10.ToString();
+                                view[this.design_Column1.Index, view.RowCount - 1].Value = "REF BON : " + ref_bon.ToString();
                             }
                             if (this._conso != null)
                             {
-                                string str12 = date3.Millisecond.ToString();
-                                while (str12.Length < 3)
+                                string millisecondes = date_bl.Millisecond.ToString();
+                                while (millisecondes.Length < 3)
                                 {
-                                    str12 = "0" + str12;
+                                    millisecondes = "0" + millisecondes;
                                 }
-                                DataRow[] rowArray3 = this._conso.Select("ic_date='" + date3.ToString() + "." + str12 + "'");
+                                DataRow[] rowArray3 = this._conso.Select("ic_date='" + date_bl.ToString() + "." + millisecondes + "'");
                                 if (rowArray3.Length > 0)
                                 {
                                     _info_conso = true;
-                                    string str13 = rowArray3[0]["vc_immat"].ToString();
+                                    string immat = rowArray3[0]["vc_immat"].ToString();
                                     if ((rowArray3[0]["ic_km"].ToString().Trim() != "") && (Convert.ToInt32(rowArray3[0]["ic_km"]) != 0))
                                     {
-                                        str13 = str13 + " (" + rowArray3[0]["ic_km"].ToString().Trim() + " km)";
+                                        immat = immat + " (" + rowArray3[0]["ic_km"].ToString().Trim() + " km)";
                                     }
-                                    view[this.design_Column1.Index, view.RowCount - 1].Value = view[this.design_Column1.Index, view.RowCount - 1].Value + " " + str13;
+                                    view[this.design_Column1.Index, view.RowCount - 1].Value = view[this.design_Column1.Index, view.RowCount - 1].Value + " " + immat;
                                 }
                             }
 
@@ -1587,18 +1587,18 @@ namespace BraleZo.GestionCommerciale
                                 view.Rows.Add();
                                 view[this.design_Column1.Index, view.RowCount - 1].Value = "RECAPITULATIF ...";
 
-                                foreach (string str3 in this.tab_recap_prod.Keys)
+                                foreach (string cle in this.tab_recap_prod.Keys)
                                 {
                                     index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                     num_ligne++;
                                     view = this.tab_data[index_page];
                                     view.Rows.Add();
-                                    view[this.ref_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._ref;
-                                    view[this.design_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._lib;
-                                    view[this.pu_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._pu.ToString("N", CultureInfo.CurrentCulture);
-                                    view[this.qte_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._qte.ToString("N", CultureInfo.CurrentCulture);
-                                    view[this.ht_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[str3])._ht.ToString("N", CultureInfo.CurrentCulture);
-                                    view[this.ttc_Column1.Index, view.RowCount - 1].Value = (((recap_prod)this.tab_recap_prod[str3])._tva + ((recap_prod)this.tab_recap_prod[str3])._ht).ToString("N", CultureInfo.CurrentCulture);
+                                    view[this.ref_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[cle])._ref;
+                                    view[this.design_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[cle])._lib;
+                                    view[this.pu_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[cle])._pu.ToString("N", CultureInfo.CurrentCulture);
+                                    view[this.qte_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[cle])._qte.ToString("N", CultureInfo.CurrentCulture);
+                                    view[this.ht_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[cle])._ht.ToString("N", CultureInfo.CurrentCulture);
+                                    view[this.ttc_Column1.Index, view.RowCount - 1].Value = (((recap_prod)this.tab_recap_prod[cle])._tva + ((recap_prod)this.tab_recap_prod[cle])._ht).ToString("N", CultureInfo.CurrentCulture);
                                     view[this.code_tva_Column1.Index, view.RowCount - 1].Value = 2;
 
                                 }
@@ -1696,7 +1696,7 @@ namespace BraleZo.GestionCommerciale
                         view[this.design_Column1.Index, view.RowCount - 1].Value = Form_edit_fac.st_affacturage;
                         view[this.design_Column1.Index, view.RowCount - 1].Style.ForeColor = Color.Maroon;
                     }
-                    decimal num24 = new decimal();
+                    decimal total_ttc = new decimal();
                     foreach (montant_tva tva in this.tab_tva.Values)
                     {
                         this.recap_tva_dataGridView1.Rows.Add();
@@ -1715,11 +1715,11 @@ namespace BraleZo.GestionCommerciale
                         }
 
                         // Net to pay is the sum of bases plus stored VAT over all rates.
-                        num24 += tva.tva_montant + tva.tva_base;
+                        total_ttc += tva.tva_montant + tva.tva_base;
                     }
                     recap_tva_dataGridView1.Height = 20 + (recap_tva_dataGridView1.RowCount * recap_tva_dataGridView1.RowTemplate.Height); ;
-                    this.a_payer_label.Text = num24.ToString("N", CultureInfo.CurrentCulture);
-                    if (!_bl && num24 < 0)
+                    this.a_payer_label.Text = total_ttc.ToString("N", CultureInfo.CurrentCulture);
+                    if (!_bl && total_ttc < 0)
                     {
                         this.fac_num_label.Text = "AVOIR N° " + this._num_fac.ToString();
                         this.fac_date_label.Text = "établi le " + Date_fac.ToShortDateString();
@@ -1754,10 +1754,10 @@ namespace BraleZo.GestionCommerciale
 
                     // The remaining amount is shown only when payments fall short of the total.
                     // Overpayment shows nothing.
-                    if (mt_reg < num24)
+                    if (mt_reg < total_ttc)
                     {
                         reste_label2.Visible = true;
-                        reste_label2.Text = "Reste à regler : " + (num24 - mt_reg).ToString("N", CultureInfo.CurrentCulture);
+                        reste_label2.Text = "Reste à regler : " + (total_ttc - mt_reg).ToString("N", CultureInfo.CurrentCulture);
                     }
                     return;
                 }
@@ -1786,19 +1786,19 @@ namespace BraleZo.GestionCommerciale
             {
                 this.tab_recap_prod.Clear();
                 this.tab_recap_prod_BL.Clear();
-                int num = 0;
+                int nb_lignes = 0;
                 foreach (DataRow dr in this.Dataset1.commentaire_fac.Rows)
                 {
-                    num++;
+                    nb_lignes++;
                 }
                 if (this.Dataset1.commentaire_fac.Rows.Count > 0)
                 {
-                    num++;
+                    nb_lignes++;
                 }
                
                 foreach (DataRow dr in dt)
                 {
-                    num += 2;
+                    nb_lignes += 2;
 
                     ClassArticle article = new ClassArticle(Convert.ToInt32(dr["v_art"]), false, null);
                     string ref0 = article.ref0;
@@ -1823,40 +1823,40 @@ namespace BraleZo.GestionCommerciale
                     string libelle_complet = article.libelle_complet;
                     if (ref0.Length > this.max_ref || libelle_complet.Length > this.max_lib)
                     {
-                        num++;
+                        nb_lignes++;
                     }
                     if (article.garantie> 0)
                     {
-                        num++;
+                        nb_lignes++;
                     }
                     if (FormParamsDivers.vente_ecotaxe && article.art_ecotaxe > 0)
                     {
-                        num++;
+                        nb_lignes++;
                     }
                 }
                 // For "T" and "P" presentations the line rows are discarded, and only the BL
                 // header rows below are counted.
                 if (this._presentation == "T" || this._presentation == "P")
                 {
-                    num = 0;
+                    nb_lignes = 0;
                 }
 
                 if (recap_bl)
                 {
-                    int num3 = 0;
+                    int id_bl = 0;
                     foreach (DataRow dr in dt)
                     {
 
-                        if (num3 != Convert.ToInt32(dr["v_bl"]))
+                        if (id_bl != Convert.ToInt32(dr["v_bl"]))
                         {
-                            num3 = Convert.ToInt32(dr["v_bl"]);
+                            id_bl = Convert.ToInt32(dr["v_bl"]);
 
                             // Each BL adds a total row and a blank row, plus one row when it has a
                             // reference.
-                            num += 2;
+                            nb_lignes += 2;
                             if (dr["blv_ref_bon"].ToString().Trim().Length > 0)
                             {
-                                num++;
+                                nb_lignes++;
                             }
 
 
@@ -1866,17 +1866,17 @@ namespace BraleZo.GestionCommerciale
                 }
                 if (fod)
                 {
-                    num += 3;
+                    nb_lignes += 3;
                 }
                 if (carbu_bleu)
                 {
-                    num += 5;
+                    nb_lignes += 5;
                 }
                 if (_afacturage && Class_params.cadencier && !_bon && !_bl)
                 {
-                    num += 3;
+                    nb_lignes += 3;
                 }
-                this.nb_pages = (int)Math.Ceiling((double)(((decimal)num / this.nb_ligne_max)));
+                this.nb_pages = (int)Math.Ceiling((double)(((decimal)nb_lignes / this.nb_ligne_max)));
             }
             catch (Exception exception)
             {
