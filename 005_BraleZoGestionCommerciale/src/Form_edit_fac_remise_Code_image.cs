@@ -1954,63 +1954,63 @@ namespace BraleZo.GestionCommerciale
         ColumnHeadersDefaultCellStyle = dataGridView1.ColumnHeadersDefaultCellStyle,
         Font = dataGridView1.Font
       };
-      DataGridViewImageColumn col1 = new DataGridViewImageColumn();
-      DataGridViewTextBoxColumn col2 = new DataGridViewTextBoxColumn();
-      DataGridViewTextBoxColumn col3 = new DataGridViewTextBoxColumn();
-      DataGridViewTextBoxColumn col4 = new DataGridViewTextBoxColumn();
-      DataGridViewTextBoxColumn col5 = new DataGridViewTextBoxColumn();
-      DataGridViewTextBoxColumn col6 = new DataGridViewTextBoxColumn();
-      DataGridViewTextBoxColumn col7 = new DataGridViewTextBoxColumn();
-      DataGridViewTextBoxColumn col8 = new DataGridViewTextBoxColumn();
-      DataGridViewTextBoxColumn col9 = new DataGridViewTextBoxColumn();
-      DataGridViewImageColumn col10 = new DataGridViewImageColumn();
-      col1.Width = ref_Column1.Width;
-      col1.HeaderText = ref_Column1.HeaderText;
-      col1.DefaultCellStyle = ref_Column1.DefaultCellStyle;
-      col4.Width = qte_Column1.Width;
-      col4.HeaderText = qte_Column1.HeaderText;
-      col4.DefaultCellStyle = qte_Column1.DefaultCellStyle;
-      col6.Width = ht_Column1.Width;
-      col6.HeaderText = ht_Column1.HeaderText;
-      col6.DefaultCellStyle = ht_Column1.DefaultCellStyle;
-      col3.Width = pu_Column1.Width;
-      col3.HeaderText = pu_Column1.HeaderText;
-      col3.DefaultCellStyle = pu_Column1.DefaultCellStyle;
-      col7.Width = code_tva_Column1.Width;
-      col7.HeaderText = code_tva_Column1.HeaderText;
-      col7.DefaultCellStyle = code_tva_Column1.DefaultCellStyle;
-      col9.Width = ttc_Column1.Width;
-      col9.HeaderText = ttc_Column1.HeaderText;
-      col9.DefaultCellStyle = ttc_Column1.DefaultCellStyle;
-      col2.Width = design_Column1.Width;
-      col2.HeaderText = design_Column1.HeaderText;
-      col2.DefaultCellStyle = design_Column1.DefaultCellStyle;
-      col5.Width = Column_remise.Width;
-      col5.HeaderText = Column_remise.HeaderText;
-      col5.DefaultCellStyle = Column_remise.DefaultCellStyle;
-      col8.Visible = colis_Column1.Visible;
-      col8.Width = colis_Column1.Width;
-      col8.HeaderText = colis_Column1.HeaderText;
-      col8.DefaultCellStyle = colis_Column1.DefaultCellStyle;
-      col10.Visible = Column_image.Visible;
-      col10.Width = Column_image.Width;
-      col10.HeaderText = Column_image.HeaderText;
-      col10.DefaultCellStyle = Column_image.DefaultCellStyle;
-      col10.ImageLayout = Column_image.ImageLayout;
+      DataGridViewImageColumn col_ref = new DataGridViewImageColumn();
+      DataGridViewTextBoxColumn col_design = new DataGridViewTextBoxColumn();
+      DataGridViewTextBoxColumn col_pu = new DataGridViewTextBoxColumn();
+      DataGridViewTextBoxColumn col_qte = new DataGridViewTextBoxColumn();
+      DataGridViewTextBoxColumn col_remise = new DataGridViewTextBoxColumn();
+      DataGridViewTextBoxColumn col_ht = new DataGridViewTextBoxColumn();
+      DataGridViewTextBoxColumn col_tva = new DataGridViewTextBoxColumn();
+      DataGridViewTextBoxColumn col_colis = new DataGridViewTextBoxColumn();
+      DataGridViewTextBoxColumn col_ttc = new DataGridViewTextBoxColumn();
+      DataGridViewImageColumn col_image = new DataGridViewImageColumn();
+      col_ref.Width = ref_Column1.Width;
+      col_ref.HeaderText = ref_Column1.HeaderText;
+      col_ref.DefaultCellStyle = ref_Column1.DefaultCellStyle;
+      col_qte.Width = qte_Column1.Width;
+      col_qte.HeaderText = qte_Column1.HeaderText;
+      col_qte.DefaultCellStyle = qte_Column1.DefaultCellStyle;
+      col_ht.Width = ht_Column1.Width;
+      col_ht.HeaderText = ht_Column1.HeaderText;
+      col_ht.DefaultCellStyle = ht_Column1.DefaultCellStyle;
+      col_pu.Width = pu_Column1.Width;
+      col_pu.HeaderText = pu_Column1.HeaderText;
+      col_pu.DefaultCellStyle = pu_Column1.DefaultCellStyle;
+      col_tva.Width = code_tva_Column1.Width;
+      col_tva.HeaderText = code_tva_Column1.HeaderText;
+      col_tva.DefaultCellStyle = code_tva_Column1.DefaultCellStyle;
+      col_ttc.Width = ttc_Column1.Width;
+      col_ttc.HeaderText = ttc_Column1.HeaderText;
+      col_ttc.DefaultCellStyle = ttc_Column1.DefaultCellStyle;
+      col_design.Width = design_Column1.Width;
+      col_design.HeaderText = design_Column1.HeaderText;
+      col_design.DefaultCellStyle = design_Column1.DefaultCellStyle;
+      col_remise.Width = Column_remise.Width;
+      col_remise.HeaderText = Column_remise.HeaderText;
+      col_remise.DefaultCellStyle = Column_remise.DefaultCellStyle;
+      col_colis.Visible = colis_Column1.Visible;
+      col_colis.Width = colis_Column1.Width;
+      col_colis.HeaderText = colis_Column1.HeaderText;
+      col_colis.DefaultCellStyle = colis_Column1.DefaultCellStyle;
+      col_image.Visible = Column_image.Visible;
+      col_image.Width = Column_image.Width;
+      col_image.HeaderText = Column_image.HeaderText;
+      col_image.DefaultCellStyle = Column_image.DefaultCellStyle;
+      col_image.ImageLayout = Column_image.ImageLayout;
 
       // The columns are added in the designer grid's order, because rows on every page are
       // addressed with dataGridView1's column indexes.
       dataGridView2.Columns.AddRange(new DataGridViewColumn[] {
-            col1,
-            col2,
-            col3,
-            col4,
-            col8,
-            col5,
-            col6,
-            col7,
-            col9,
-            col10
+            col_ref,
+            col_design,
+            col_pu,
+            col_qte,
+            col_colis,
+            col_remise,
+            col_ht,
+            col_tva,
+            col_ttc,
+            col_image
             });
 
       dataGridView2.AllowUserToAddRows = false;
