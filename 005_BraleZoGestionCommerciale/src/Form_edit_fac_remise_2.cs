@@ -599,7 +599,7 @@ namespace BraleZo.GestionCommerciale
                             }
 
 
-                            decimal pu = Math.Round((decimal)(Convert.ToDecimal(dr["v_ht"]) / qte), 2, MidpointRounding.AwayFromZero);
+                            decimal pu = Math.Round(Convert.ToDecimal(dr["v_ht"]) / qte, 2, MidpointRounding.AwayFromZero);
 
                             if (!tab_tva.ContainsKey(dr["v_ctva"].ToString()))
                             {
@@ -732,12 +732,12 @@ namespace BraleZo.GestionCommerciale
                             view[this.code_tva_Column1.Index, view.RowCount - 1].Value = Class_params.TableArticle(((recap_prod)this.tab_recap_prod[cle])._ref).Rows[0]["art_tva"].ToString(); 
                             if (((recap_prod)tab_recap_prod[cle])._qte !=0)
                             {
-                                view[this.pu_Column1.Index, view.RowCount - 1].Value = Math.Round((decimal)(((recap_prod)tab_recap_prod[cle])._ht / ((recap_prod)tab_recap_prod[cle])._qte), 2, MidpointRounding.AwayFromZero);
+                                view[this.pu_Column1.Index, view.RowCount - 1].Value = Math.Round(((recap_prod)tab_recap_prod[cle])._ht / ((recap_prod)tab_recap_prod[cle])._qte, 2, MidpointRounding.AwayFromZero);
                                 view[this.qte_Column1.Index, view.RowCount - 1].Value = ((recap_prod)tab_recap_prod[cle])._qte.ToString("N", CultureInfo.CurrentCulture);
                             }
                             else
                             {
-                                view[this.pu_Column1.Index, view.RowCount - 1].Value = Math.Round((decimal)(((recap_prod)tab_recap_prod[cle])._ht), 2, MidpointRounding.AwayFromZero);
+                                view[this.pu_Column1.Index, view.RowCount - 1].Value = Math.Round(((recap_prod)tab_recap_prod[cle])._ht, 2, MidpointRounding.AwayFromZero);
                                 view[this.qte_Column1.Index, view.RowCount - 1].Value = 1;
                             }
                             view[this.ref_Column1.Index, view.RowCount - 1].Value = ((recap_prod)this.tab_recap_prod[cle])._ref;
@@ -780,17 +780,17 @@ namespace BraleZo.GestionCommerciale
                                     // Discount percentage = 100 − discounted/undiscounted × 100.
                                     // For example, TTC 90 with a discount of 10 gives 100 − 90.00
                                     // = 10.00 %.
-                                    decimal taux_remise = (decimal)(100M - Math.Round((decimal)((100 * ttc) / ttc_avant_remise), 2, MidpointRounding.AwayFromZero));
+                                    decimal taux_remise = 100M - Math.Round((100 * ttc) / ttc_avant_remise, 2, MidpointRounding.AwayFromZero);
                                     decimal qte = 1;
                                     if (Convert.ToDecimal(dr["v_qte"]) != 0)
                                     {
                                         qte = Convert.ToDecimal(dr["v_qte"]);
                                     }
-                                    decimal pu_ttc = (decimal)(ttc_avant_remise / qte);
+                                    decimal pu_ttc = ttc_avant_remise / qte;
                                     // The unit price excluding VAT is taken back out of the
                                     // undiscounted TTC. For 120 TTC over 2 units at 20 %: 60 /
                                     // 1.20 = 50.00.
-                                    decimal pu_ht = (decimal)(pu_ttc / ((decimal)1M + (Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + dr["v_ctva"].ToString())[0]["tva_taux"]) / 100M)));
+                                    decimal pu_ht = pu_ttc / (1M + (Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + dr["v_ctva"].ToString())[0]["tva_taux"]) / 100M));
                                     pu_ht = Math.Round(pu_ht, 2, MidpointRounding.AwayFromZero);
 
 
@@ -1007,8 +1007,8 @@ namespace BraleZo.GestionCommerciale
                                 {
                                     if (Convert.ToDecimal(dr["v_ht"]) != 0)
                                     {
-                                        pu_ht_net = Math.Round((decimal)(Convert.ToDecimal(dr["v_ht"]) / Convert.ToDecimal(dr["v_qte"])), 2, MidpointRounding.AwayFromZero);
-                                        pu_ttc_net = Math.Round((decimal)((Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"])) / Convert.ToDecimal(dr["v_qte"])), 2, MidpointRounding.AwayFromZero);
+                                        pu_ht_net = Math.Round(Convert.ToDecimal(dr["v_ht"]) / Convert.ToDecimal(dr["v_qte"]), 2, MidpointRounding.AwayFromZero);
+                                        pu_ttc_net = Math.Round((Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"])) / Convert.ToDecimal(dr["v_qte"]), 2, MidpointRounding.AwayFromZero);
                                     }
                                     // A change of BL id closes the previous BL. Its grouped lines,
                                     // total row, order number, reference and vehicle are written
@@ -1133,15 +1133,15 @@ namespace BraleZo.GestionCommerciale
                                         // instead of dividing.
                                         if (ttc_avant_remise != 0)
                                         {
-                                            taux_remise = (decimal)(100M - Math.Round((decimal)((100 * ttc) / ttc_avant_remise), 2, MidpointRounding.AwayFromZero));
+                                            taux_remise = 100M - Math.Round((100 * ttc) / ttc_avant_remise, 2, MidpointRounding.AwayFromZero);
                                         }
                                         decimal qte = 1;
                                         if (Convert.ToDecimal(dr["v_qte"]) != 0)
                                         {
                                             qte = Convert.ToDecimal(dr["v_qte"]);
                                         }
-                                        decimal pu_ttc = (decimal)(ttc_avant_remise / qte);
-                                        decimal pu_ht = (decimal)(pu_ttc / ((decimal)1M + (Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + dr["v_ctva"].ToString())[0]["tva_taux"]) / 100M)));
+                                        decimal pu_ttc = ttc_avant_remise / qte;
+                                        decimal pu_ht = pu_ttc / (1M + (Convert.ToDecimal(Class_params.dt_tva.Select("tva_id=" + dr["v_ctva"].ToString())[0]["tva_taux"]) / 100M));
                                         pu_ht = Math.Round(pu_ht, 2, MidpointRounding.AwayFromZero);
 
                                         view[this.pu_Column1.Index, view.RowCount - 1].Value = pu_ht.ToString("N", CultureInfo.CurrentCulture);
