@@ -240,7 +240,7 @@ namespace BraleZo.GestionCommerciale
                         // j counts grid lines across all pages, and a page holds lines 0 to
                         // nb_ligne_max. With nb_ligne_max = 33, line 34 gives 34 / 34 = 1, so it
                         // goes to the second grid.
-                        x = (int)Math.DivRem(j, nb_ligne_max + 1, out rem);
+                        x = Math.DivRem(j, nb_ligne_max + 1, out rem);
                         tdt = tab_data[x];
                         tdt.Rows.Add();
                     }
@@ -250,7 +250,7 @@ namespace BraleZo.GestionCommerciale
                     // blank line above, or into a new line for the first row.
                     if (Convert.ToDecimal(dr["v_qte"]) != 0 && dr["v_ht"].ToString().Trim() != "" && Convert.ToDecimal(dr["v_ht"]) != 0)
                     {
-                        x = (int)Math.DivRem(j, nb_ligne_max + 1, out rem);
+                        x = Math.DivRem(j, nb_ligne_max + 1, out rem);
 
                         j++;
                         tdt = tab_data[x];
@@ -299,7 +299,7 @@ namespace BraleZo.GestionCommerciale
                             // wrapped rows. The two must stay in step, or x can point past the end
                             // of tab_data.
                             j++;
-                            x = (int)Math.DivRem(j, nb_ligne_max + 1, out rem);
+                            x = Math.DivRem(j, nb_ligne_max + 1, out rem);
                             tdt = tab_data[x];
                             tdt.Rows.Add();
                             tdt[design_Column1.Index, tdt.RowCount - 1].Value = lib2;
