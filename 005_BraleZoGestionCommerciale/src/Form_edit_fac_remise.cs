@@ -1140,7 +1140,7 @@ namespace BraleZo.GestionCommerciale
                                     indexpage = Math.DivRem(ligne, nb_ligne_max, out pos);
                                     dgv = tab_data[indexpage];
                                     dgv.Rows.Add();
-                                    dgv[design_Column1.Index, dgv.RowCount - 1].Value = "REF BON : "+ref_bon.ToString().Trim();
+                                    dgv[design_Column1.Index, dgv.RowCount - 1].Value = "REF BON : "+ref_bon.Trim();
                                 }
 
                                 if (_conso!=null)
