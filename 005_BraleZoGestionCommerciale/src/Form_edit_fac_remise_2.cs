@@ -1552,7 +1552,7 @@ namespace BraleZo.GestionCommerciale
                                 index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                 view = this.tab_data[index_page];
                                 view.Rows.Add();
-                                view[this.design_Column1.Index, view.RowCount - 1].Value = "REF BON : " + ref_bon.ToString();
+                                view[this.design_Column1.Index, view.RowCount - 1].Value = "REF BON : " + ref_bon;
                             }
                             if (this._conso != null)
                             {
