@@ -194,9 +194,9 @@ namespace BraleZo.GestionCommerciale
                 // The reference column grows by whatever largColRef exceeds 120, and the
                 // designation column shrinks by the same amount, so their total stays 418. For
                 // example, largColRef 150 gives widths 180 and 238.
-                int num = Class_params.largColRef - 120;
-                ref_Column1.Width = 150 + num;
-                design_Column1.Width = 268 - num;
+                int ecart = Class_params.largColRef - 120;
+                ref_Column1.Width = 150 + ecart;
+                design_Column1.Width = 268 - ecart;
             }
             catch (Exception exception)
             {
@@ -263,7 +263,7 @@ namespace BraleZo.GestionCommerciale
             {
                 Raz_pages();
                 ClassBD td = new ClassBD(BraleZo.ComptaPaye.Class_var.Get_bd_type(), BraleZo.ComptaPaye.Class_var.Get_catalog(), BraleZo.ComptaPaye.Class_var.Get_serveur(), BraleZo.ComptaPaye.Class_var.Get_instance());
-                decimal num = new decimal();
+                decimal volume_carbu = new decimal();
                 /////////// sociétés qui utilisent des Ids pour le libellé des articles
                 if (((Program._long_lib)))
                 {
@@ -553,7 +553,7 @@ namespace BraleZo.GestionCommerciale
                             {
                                 if (!dr["v_libelle"].ToString().Trim().ToUpper().Contains("BLEU") && !dr["v_libelle"].ToString().Trim().ToUpper().Contains("NON ROUTIER"))
                                 {
-                                    num += Convert.ToDecimal(dr["v_qte"].ToString().Replace(".", ","));
+                                    volume_carbu += Convert.ToDecimal(dr["v_qte"].ToString().Replace(".", ","));
                                 }
 
                             }
@@ -1656,7 +1656,7 @@ namespace BraleZo.GestionCommerciale
                     // Station fuel discount notice, shown only within the fixed date window and
                     // only when road fuel volume was sold. Later thresholds overwrite the earlier
                     // text.
-                    if (Class_societe._type_societe == "station" && Date_fac >= Convert.ToDateTime("01/04/2022") && Date_fac < Convert.ToDateTime("01/01/2023") && num > 0)
+                    if (Class_societe._type_societe == "station" && Date_fac >= Convert.ToDateTime("01/04/2022") && Date_fac < Convert.ToDateTime("01/01/2023") && volume_carbu > 0)
                     {
                         index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                         num_ligne += 3;
