@@ -1909,29 +1909,29 @@ namespace BraleZo.GestionCommerciale
                 Location = this.page_label.Location
             };
             panel.Controls.Add(label);
-            Panel panel2 = new Panel
+            Panel page_soc_panel = new Panel
             {
                 Size = this.soc_panel.Size,
                 Location = this.soc_panel.Location,
                 BorderStyle = this.soc_panel.BorderStyle
             };
-            panel.Controls.Add(panel2);
-            Label label2 = new Label
+            panel.Controls.Add(page_soc_panel);
+            Label page_soc_label = new Label
             {
                 Font = this.soc_label.Font,
                 Size = this.soc_label.Size,
                 Text = this.soc_label.Text,
                 Location = this.soc_label.Location
             };
-            panel2.Controls.Add(label2);
-            Label label3 = new Label
+            page_soc_panel.Controls.Add(page_soc_label);
+            Label page_soc_adr_label = new Label
             {
                 Font = this.soc_adr_label.Font,
                 Size = this.soc_adr_label.Size,
                 Text = this.soc_adr_label.Text,
                 Location = this.soc_adr_label.Location
             };
-            panel2.Controls.Add(label3);
+            page_soc_panel.Controls.Add(page_soc_adr_label);
             PictureBox picture = new PictureBox();
             if (this.pictureBox1.Image != null)
             {
@@ -1941,52 +1941,52 @@ namespace BraleZo.GestionCommerciale
             picture.Location = this.pictureBox1.Location;
             panel.Controls.Add(picture);
             picture.SizeMode = this.pictureBox1.SizeMode;
-            Panel panel4 = new Panel
+            Panel page_cli_panel = new Panel
             {
                 Location = this.cli_panel.Location,
                 BorderStyle = this.cli_panel.BorderStyle,
                 Size = this.cli_panel.Size
             };
-            panel.Controls.Add(panel4);
-            Label label4 = new Label
+            panel.Controls.Add(page_cli_panel);
+            Label page_cli_nom_label = new Label
             {
                 Font = this.cli_nom_label.Font,
                 Size = this.cli_nom_label.Size,
                 Location = this.cli_nom_label.Location,
                 Text = this.cli_nom_label.Text
             };
-            panel4.Controls.Add(label4);
-            Label label5 = new Label
+            page_cli_panel.Controls.Add(page_cli_nom_label);
+            Label page_cli_adr_label = new Label
             {
                 Font = this.cli_adr_label.Font,
                 Size = this.cli_adr_label.Size,
                 Location = this.cli_adr_label.Location,
                 Text = this.cli_adr_label.Text
             };
-            panel4.Controls.Add(label5);
-            Panel panel5 = new Panel
+            page_cli_panel.Controls.Add(page_cli_adr_label);
+            Panel page_fac_panel = new Panel
             {
                 Location = this.fac_panel.Location,
                 Size = this.fac_panel.Size,
                 BorderStyle = this.fac_panel.BorderStyle
             };
-            panel.Controls.Add(panel5);
-            Label label6 = new Label
+            panel.Controls.Add(page_fac_panel);
+            Label page_fac_num_label = new Label
             {
                 Font = this.fac_num_label.Font,
                 Text = this.fac_num_label.Text,
                 Size = this.fac_num_label.Size,
                 Location = this.fac_num_label.Location
             };
-            panel5.Controls.Add(label6);
-            Label label7 = new Label
+            page_fac_panel.Controls.Add(page_fac_num_label);
+            Label page_fac_date_label = new Label
             {
                 Font = this.fac_date_label.Font,
                 Text = this.fac_date_label.Text,
                 Size = this.fac_date_label.Size,
                 Location = this.fac_date_label.Location
             };
-            panel5.Controls.Add(label7);
+            page_fac_panel.Controls.Add(page_fac_date_label);
             DataGridView view = new DataGridView
             {
                 BorderStyle = this.dataGridView1.BorderStyle,
