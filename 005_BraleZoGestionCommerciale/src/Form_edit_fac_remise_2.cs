@@ -2240,7 +2240,7 @@ namespace BraleZo.GestionCommerciale
                     impr_bonsArticles = true;
                 }
 
-                string file = "";
+                string pj_bls = "";
 
                 ////////////////// ajout du pdf des bls numériques à la facture
                 if ((Class_params.wacom & impr_bonsArticles))
@@ -2277,25 +2277,25 @@ namespace BraleZo.GestionCommerciale
                     if (File.Exists(path2 + lienpdf))
                     {
 
-                        file = ";" + path2 + lienpdf;
+                        pj_bls = ";" + path2 + lienpdf;
                     }
                 }
 
 
 
 
-                PrintForm form2 = new PrintForm(this, false) { Name = this.Text.Replace("/", "_").Replace("\\", "_") };
-                form2.Printpdf(this, path2, BraleZo.GestionCommerciale.Class_params.formPdf, false);
-                string file2 = "";
+                PrintForm pdf_fac = new PrintForm(this, false) { Name = this.Text.Replace("/", "_").Replace("\\", "_") };
+                pdf_fac.Printpdf(this, path2, BraleZo.GestionCommerciale.Class_params.formPdf, false);
+                string pj_recap_immat = "";
                 if (this._info_conso && recap_immat)
                 {
                     Form_recap_immat form = new Form_recap_immat(this._num_fac, this._date_fac, _num_cli);
                     if (!form.IsDisposed)
                     {
                      form.Show();
-                        PrintForm form4 = new PrintForm(form, false) { Name = form.Text.Replace("/", "_").Replace("\\", "_") };
-                        form4.Printpdf(form, path2, BraleZo.GestionCommerciale.Class_params.formPdf, false);
-                        file2 = ";" + path2 + form4.Name + ".pdf";
+                        PrintForm pdf_recap = new PrintForm(form, false) { Name = form.Text.Replace("/", "_").Replace("\\", "_") };
+                        pdf_recap.Printpdf(form, path2, BraleZo.GestionCommerciale.Class_params.formPdf, false);
+                        pj_recap_immat = ";" + path2 + pdf_recap.Name + ".pdf";
                         form.Dispose();
                     }
                 }
@@ -2303,7 +2303,7 @@ namespace BraleZo.GestionCommerciale
 
                 // Stored message lines replace the default text and are joined by newlines in
                 // mmf_id order.
-                string mess = "Cher(e) client,\nVous trouverez en pièce jointe votre facture.\n\n    Cordialement.\n";
+                string message = "Cher(e) client,\nVous trouverez en pièce jointe votre facture.\n\n    Cordialement.\n";
                 ClassBD td = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                 td.Cmd.CommandText = "select * from message_mail_facture order by mmf_id ";
                 td.DataAdapter.SelectCommand = td.Cmd;
@@ -2311,30 +2311,30 @@ namespace BraleZo.GestionCommerciale
                 td.DataAdapter.Fill(td2);
                 if (td2.Rows.Count > 0)
                 {
-                    mess = "";
+                    message = "";
                     int i = 0;
                     foreach (DataRow rw in td2.Rows)
                     {
                         if (i > 0)
                         {
-                            mess += "\n";
+                            message += "\n";
                         }
-                        mess += rw["mmf_message"].ToString();
+                        message += rw["mmf_message"].ToString();
                         i++;
                     }
                 }
                 if (FormParamsDivers.mail_par_defaut)
                 {
-                    string tit = "Votre " + this.fac_num_label.Text + " " + this.fac_date_label.Text;
+                    string objet = "Votre " + this.fac_num_label.Text + " " + this.fac_date_label.Text;
                     // Attachments are one string of paths separated by ";".
-                    string file3 = path2 + form2.Name + ".pdf" + file2 + file;
+                    string pieces_jointes = path2 + pdf_fac.Name + ".pdf" + pj_recap_immat + pj_bls;
                     if (envoiAuto)
                     {
                         Hide();
                         // Wait 2 s plus 200 ms per page before sending. For 3 pages that is 2.6 s.
                         Thread.Sleep(2000 + (nb_pages * 200));
                     }
-                    DefaultMailer.EnvoyerMail(mail_cli, tit, mess, file3, envoiAuto, BraleZo.ComptaPaye.DIVERS.Form_param_mail._cc);
+                    DefaultMailer.EnvoyerMail(mail_cli, objet, message, pieces_jointes, envoiAuto, BraleZo.ComptaPaye.DIVERS.Form_param_mail._cc);
                     if (envoiAuto)
                     {
                         this.Dispose();
@@ -2349,7 +2349,7 @@ namespace BraleZo.GestionCommerciale
                     {
                         mail_cli = mail_cli + "," + rw["pers_email"].ToString().Trim();
                     }
-                    Form_mail form3 = new Form_mail(mail_cli, "Votre " + this.fac_num_label.Text + " " + this.fac_date_label.Text, path2 + form2.Name + ".pdf" + file2 + file, mess);
+                    Form_mail form3 = new Form_mail(mail_cli, "Votre " + this.fac_num_label.Text + " " + this.fac_date_label.Text, path2 + pdf_fac.Name + ".pdf" + pj_recap_immat + pj_bls, message);
                     if (envoiAuto)
                     {
                         this.Hide();
