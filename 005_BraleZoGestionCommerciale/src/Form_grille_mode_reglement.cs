@@ -604,14 +604,14 @@ namespace BraleZo.GestionCommerciale
                 }
 
                 bool existe = false;
-                decimal mt1 = 0;
+                decimal total_regle = 0;
                 // tab_regl is rebuilt from the grid on every validation, so rows edited between
                 // two attempts are never counted twice.
                 tab_regl.Clear();
                 int n = 0;
                 bool espece = false;
                
-                bool bof = false;
+                bool montant_saisi = false;
                 foreach (UltraGridRow row in ultraGrid1.Rows)
                 {
                     // Amounts are stored with a comma because Convert.ToDecimal parses with the
@@ -619,21 +619,21 @@ namespace BraleZo.GestionCommerciale
                     if (row.Cells["Montant Réglé"].Text.Trim() != "")
                     {
                       
-                        bof = true;
+                        montant_saisi = true;
                         row.Cells["Montant Réglé"].Value = row.Cells["Montant Réglé"].Text.Replace(".", ",");
-                        mt1 = mt1 + Convert.ToDecimal(row.Cells["Montant Réglé"].Value);
+                        total_regle = total_regle + Convert.ToDecimal(row.Cells["Montant Réglé"].Value);
 
                     }
                 }
                 // With no amount typed anywhere, the active mode is taken to pay exactly a_regler,
                 // so a_rendre comes out as 0.
-                if (!bof)
+                if (!montant_saisi)
                 {
-                    mt1 = a_regler;
+                    total_regle = a_regler;
                 }
                 // Change is total paid minus amount due. Example: 37.50 due and 50 typed in the
                 // cash row give a_rendre = 12.50.
-                a_rendre = mt1 - a_regler;
+                a_rendre = total_regle - a_regler;
                 foreach (UltraGridRow row in ultraGrid1.Rows)
                 {
                     if (row.Cells["Montant Réglé"].Text.Trim() != "")
@@ -678,15 +678,15 @@ namespace BraleZo.GestionCommerciale
                 if (existe)
                 {
 
-                    this.deja_regl_ultraLabel1.Text = "Déjà réglé : " + mt1.ToString() + " Reste : " + (a_regler - mt1).ToString();
+                    this.deja_regl_ultraLabel1.Text = "Déjà réglé : " + total_regle.ToString() + " Reste : " + (a_regler - total_regle).ToString();
                     // Underpayment is refused here. The caller only receives OK once the total
                     // reaches a_regler.
-                    if (mt1 < a_regler)
+                    if (total_regle < a_regler)
                     {
                         MessageBox.Show("Le montant réglé ne peut être inférieur au montant de la vente !");
                         return;
                     }
-                    a_rendre = mt1 - a_regler;
+                    a_rendre = total_regle - a_regler;
                     if (a_rendre > 0)
                     {
                         // A positive change shows the change screen and leaves the dialog open.
@@ -2186,8 +2186,8 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
-                decimal mt1;
-                mt1 = 0;
+                decimal total_regle;
+                total_regle = 0;
                 bool existe = false;
                 foreach (UltraGridRow row in ultraGrid1.Rows)
                 {
@@ -2195,13 +2195,13 @@ namespace BraleZo.GestionCommerciale
                     {
                         existe = true;
                         row.Cells["Montant Réglé"].Value = row.Cells["Montant Réglé"].Text.Replace(".", ",");
-                        mt1 = mt1 + Convert.ToDecimal(row.Cells["Montant Réglé"].Value);
+                        total_regle = total_regle + Convert.ToDecimal(row.Cells["Montant Réglé"].Value);
                         tab_regl.Add(new Reglement(Convert.ToInt16(row.Cells["mr_id"].Value), Convert.ToDecimal(row.Cells["Montant Réglé"].Value), row.Cells["mr_libelle"].Value.ToString(), false, 0,0));
                     }
                 }
                 if (existe)
                 {
-                    this.deja_regl_ultraLabel1.Text = "Déjà réglé : " + mt1.ToString() + " Reste : " + (a_regler - mt1).ToString();
+                    this.deja_regl_ultraLabel1.Text = "Déjà réglé : " + total_regle.ToString() + " Reste : " + (a_regler - total_regle).ToString();
                 }
             }
             catch (Exception ex)
