@@ -36,7 +36,7 @@ namespace BraleZo.GestionCommerciale
         byte[] reponse = new byte[50];
 
         string req = "";
-        int te1 = 300;
+        int intervalle_timer = 300;
         string montant = "";
         string modp = "";
 
@@ -90,7 +90,7 @@ namespace BraleZo.GestionCommerciale
 
             this.ActiveControl = textBox1;
 
-            timer1.Interval = te1;
+            timer1.Interval = intervalle_timer;
 
             // Close on a port that is not open does nothing; ports are opened lazily by each send
             // method.
@@ -133,7 +133,7 @@ namespace BraleZo.GestionCommerciale
                 message[26] = 0x30;
                 message[27] = etx[0];//etx
 
-                timer1.Interval = te1;
+                timer1.Interval = intervalle_timer;
             }
             catch (Exception e)
             {
@@ -374,7 +374,7 @@ namespace BraleZo.GestionCommerciale
             try
             {
                 envoyer_trace("raz");
-                timer1.Interval = te1;
+                timer1.Interval = intervalle_timer;
                 timer1.Enabled = false;
                 serialPort1.Close();
             }
@@ -449,7 +449,7 @@ namespace BraleZo.GestionCommerciale
                 }
                 else if (req == "fin3")
                 {
-                    timer1.Interval = te1;
+                    timer1.Interval = intervalle_timer;
                     connexion();
                 }
             }
@@ -487,7 +487,7 @@ namespace BraleZo.GestionCommerciale
                     timer1.Interval += 50;
                     if (timer1.Interval > 800)
                     {
-                        timer1.Interval = te1;
+                        timer1.Interval = intervalle_timer;
                         raz();
                     }
                     else
@@ -536,7 +536,7 @@ namespace BraleZo.GestionCommerciale
             }
             else if (req == "fin3")
             {
-                timer1.Interval = te1;
+                timer1.Interval = intervalle_timer;
                 connexion();
             }
         }
