@@ -17,24 +17,24 @@ namespace BraleZo.GestionCommerciale {
                 int debut = Class_params.num_poste * 10000000 + 1;
                 bd.AjouterParam("@mat", debut);
                 bd.AjouterParam("@mat1", debut + 10000000);
-                int f = 0;
-                int base1 = 100000000;
+                int nouvel_id = 0;
+                int taille_bloc = 100000000;
                 // Each agency owns a block of 100000000 identifiers; agency 3 searches 300000001
                 // up to 400000000 exclusive.
-                debut = Class_params._num_agence * base1 + 1;
+                debut = Class_params._num_agence * taille_bloc + 1;
                 bd.AjouterParam("@mat", debut);
-                bd.AjouterParam("@mat1", debut + base1);
+                bd.AjouterParam("@mat1", debut + taille_bloc);
                 bd.Cmd.CommandText = "select max(fv_id) from facture_vente where fv_id>=@mat and fv_id<@mat1";
                 try {
                     // With no invoice yet in the range, max returns NULL and Convert.ToInt32
                     // throws on DBNull, so the first identifier becomes the range start.
-                    f = Convert.ToInt32(bd.Cmd.ExecuteScalar()) + 1;
+                    nouvel_id = Convert.ToInt32(bd.Cmd.ExecuteScalar()) + 1;
                 }
                 catch (InvalidCastException) {
-                    f = debut;
+                    nouvel_id = debut;
                 }
-                id = f;
-                id_max = f;
+                id = nouvel_id;
+                id_max = nouvel_id;
                 fac_num = Class_params.Calcule_fac_vente_num(date_fac.Date,bd);
                 fac_num_max = fac_num;
             }
