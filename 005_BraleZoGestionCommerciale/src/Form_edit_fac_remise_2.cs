@@ -589,7 +589,7 @@ namespace BraleZo.GestionCommerciale
                         foreach (DataRow dr in this.gestion_comm1.elem_fac_vente_edit.Rows)
                         {
 
-                            ClassArticle bd3 = new ClassArticle(Convert.ToInt32(dr["v_art"]), false, td);
+                            ClassArticle article = new ClassArticle(Convert.ToInt32(dr["v_art"]), false, td);
                             decimal qte = 1;
                             // A zero quantity is treated as 1 so the unit price division cannot
                             // fail. The line then shows its whole amount as the unit price.
@@ -614,16 +614,16 @@ namespace BraleZo.GestionCommerciale
                             string str_lib = "";
                             if (_detail.ToUpper() == "N")
                             {
-                                str_num = Class_params.dt_familles.Select("fam_id=" + bd3.art_famille)[0]["fam_libelle"].ToString()
+                                str_num = Class_params.dt_familles.Select("fam_id=" + article.art_famille)[0]["fam_libelle"].ToString()
                                     + " ";
                                 str_ref = "";
                                 str_lib = str_num;
                             }
                             else
                             {
-                                str_num = bd3.ref0;
+                                str_num = article.ref0;
                                 str_ref = str_num;
-                                str_lib = bd3.libelle_complet;
+                                str_lib = article.libelle_complet;
                             }
                             if (!tab_recap_prod.Contains(str_num))
                             {
@@ -988,7 +988,7 @@ namespace BraleZo.GestionCommerciale
                             for (int i = 0; i < rowArray2.Length; i++)
                             {
                                 DataRow dr = rowArray2[i];
-                                ClassArticle bd3 = new ClassArticle(Convert.ToInt32(dr["v_art"]), false, td);
+                                ClassArticle article = new ClassArticle(Convert.ToInt32(dr["v_art"]), false, td);
 
 
 
@@ -1073,14 +1073,14 @@ namespace BraleZo.GestionCommerciale
                                                 {
                                                     millisecondes = "0" + millisecondes;
                                                 }
-                                                DataRow[] rowArray3 = this._conso.Select("ic_date='" + date_bl.ToString() + "." + millisecondes + "'");
-                                                if (rowArray3.Length > 0)
+                                                DataRow[] conso = this._conso.Select("ic_date='" + date_bl.ToString() + "." + millisecondes + "'");
+                                                if (conso.Length > 0)
                                                 {
                                                     _info_conso = true;
-                                                    string immat = rowArray3[0]["vc_immat"].ToString();
-                                                    if ((rowArray3[0]["ic_km"].ToString().Trim() != "") && (Convert.ToInt32(rowArray3[0]["ic_km"]) != 0))
+                                                    string immat = conso[0]["vc_immat"].ToString();
+                                                    if ((conso[0]["ic_km"].ToString().Trim() != "") && (Convert.ToInt32(conso[0]["ic_km"]) != 0))
                                                     {
-                                                        immat = immat + " (" + rowArray3[0]["ic_km"].ToString().Trim() + " km)";
+                                                        immat = immat + " (" + conso[0]["ic_km"].ToString().Trim() + " km)";
                                                     }
                                                     view[this.design_Column1.Index, view.RowCount - 1].Value = view[this.design_Column1.Index, view.RowCount - 1].Value + " " + immat;
                                                 }
@@ -1153,11 +1153,11 @@ namespace BraleZo.GestionCommerciale
                                         view[this.ht_Column1.Index, view.RowCount - 1].Value = dr["v_ht"];
                                         view[this.ttc_Column1.Index, view.RowCount - 1].Value = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
                                         string ref0 = "";
-                                        if (bd3.art_type.ToUpper() == "V")
+                                        if (article.art_type.ToUpper() == "V")
                                         {
-                                            bd3 = new ClassArticle(bd3.art_id, Convert.ToInt32(dr["v_ref"]), false, td);
-                                            ref0 = bd3.tab_ref.Where(x => x.ra_id == Convert.ToInt32(dr["v_ref"])).First().ra_ref;
-                                            string libelle_complet = bd3.libelle_complet;
+                                            article = new ClassArticle(article.art_id, Convert.ToInt32(dr["v_ref"]), false, td);
+                                            ref0 = article.tab_ref.Where(x => x.ra_id == Convert.ToInt32(dr["v_ref"])).First().ra_ref;
+                                            string libelle_complet = article.libelle_complet;
                                             view[this.design_Column1.Index, view.RowCount - 1].Value = libelle_complet;
                                             ///////////////// coupe les lignes trop longues en mettant le surplus sur la ligne suivante
                                             if (ref0.Length > this.max_ref || libelle_complet.Length > this.max_lib)
@@ -1195,9 +1195,9 @@ namespace BraleZo.GestionCommerciale
 
                                                 view[this.design_Column1.Index, view.RowCount - 1].Value = lib_debut;
                                                 view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_debut;
-                                                if (bd3.url_image.Trim().Length > 0)
+                                                if (article.url_image.Trim().Length > 0)
                                                 {
-                                                    view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
+                                                    view[this.ref_Column1.Index, view.RowCount - 1].Tag = article.url_image.Trim();
                                                 }
                                                 num_ligne++;
                                                 index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
@@ -1205,9 +1205,9 @@ namespace BraleZo.GestionCommerciale
                                                 view.Rows.Add();
                                                 view[this.design_Column1.Index, view.RowCount - 1].Value = lib_suite;
                                                 view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_suite;
-                                                if (bd3.url_image.Trim().Length > 0)
+                                                if (article.url_image.Trim().Length > 0)
                                                 {
-                                                    view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
+                                                    view[this.ref_Column1.Index, view.RowCount - 1].Tag = article.url_image.Trim();
                                                 }
 
                                             }
@@ -1216,11 +1216,11 @@ namespace BraleZo.GestionCommerciale
                                                 ref0 = dr["v_art"].ToString();
                                             }
                                         }
-                                        else if (bd3.art_type.Trim() == "")
+                                        else if (article.art_type.Trim() == "")
                                         {
-                                            if (bd3.art_libelle.Trim().Length < dr["v_libelle"].ToString().Trim().Length && bd3.art_libelle.Trim() != dr["v_libelle"].ToString().Substring(0, bd3.art_libelle.Trim().Length))
+                                            if (article.art_libelle.Trim().Length < dr["v_libelle"].ToString().Trim().Length && article.art_libelle.Trim() != dr["v_libelle"].ToString().Substring(0, article.art_libelle.Trim().Length))
                                             {
-                                                string libelle_complet =  bd3.libelle_complet;
+                                                string libelle_complet =  article.libelle_complet;
                                                 view[this.design_Column1.Index, view.RowCount - 1].Value = libelle_complet;
                                                 ///////////////// coupe les lignes trop longues en mettant le surplus sur la ligne suivante
                                                 if (ref0.Length > this.max_ref || libelle_complet.Length > this.max_lib)
@@ -1258,9 +1258,9 @@ namespace BraleZo.GestionCommerciale
 
                                                     view[this.design_Column1.Index, view.RowCount - 1].Value = lib_debut;
                                                     view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_debut;
-                                                    if (bd3.url_image.Trim().Length > 0)
+                                                    if (article.url_image.Trim().Length > 0)
                                                     {
-                                                        view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
+                                                        view[this.ref_Column1.Index, view.RowCount - 1].Tag = article.url_image.Trim();
                                                     }
                                                     num_ligne++;
                                                     index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
@@ -1268,16 +1268,16 @@ namespace BraleZo.GestionCommerciale
                                                     view.Rows.Add();
                                                     view[this.design_Column1.Index, view.RowCount - 1].Value = lib_suite;
                                                     view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_suite;
-                                                    if (bd3.url_image.Trim().Length > 0)
+                                                    if (article.url_image.Trim().Length > 0)
                                                     {
-                                                        view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
+                                                        view[this.ref_Column1.Index, view.RowCount - 1].Tag = article.url_image.Trim();
                                                     }
 
                                                 }
                                             }
                                             else
                                             {
-                                                string libelle_complet = bd3.libelle_complet;
+                                                string libelle_complet = article.libelle_complet;
                                                 view[this.design_Column1.Index, view.RowCount - 1].Value = libelle_complet;
                                                 ///////////////// coupe les lignes trop longues en mettant le surplus sur la ligne suivante
                                                 if (ref0.Length > this.max_ref || libelle_complet.Length > this.max_lib)
@@ -1315,9 +1315,9 @@ namespace BraleZo.GestionCommerciale
 
                                                     view[this.design_Column1.Index, view.RowCount - 1].Value = lib_debut;
                                                     view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_debut;
-                                                    if (bd3.url_image.Trim().Length > 0)
+                                                    if (article.url_image.Trim().Length > 0)
                                                     {
-                                                        view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
+                                                        view[this.ref_Column1.Index, view.RowCount - 1].Tag = article.url_image.Trim();
                                                     }
                                                     num_ligne++;
                                                     index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
@@ -1325,14 +1325,14 @@ namespace BraleZo.GestionCommerciale
                                                     view.Rows.Add();
                                                     view[this.design_Column1.Index, view.RowCount - 1].Value = lib_suite;
                                                     view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_suite;
-                                                    if (bd3.url_image.Trim().Length > 0)
+                                                    if (article.url_image.Trim().Length > 0)
                                                     {
-                                                        view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
+                                                        view[this.ref_Column1.Index, view.RowCount - 1].Tag = article.url_image.Trim();
                                                     }
 
                                                 }
                                             }
-                                            ref0 = bd3.ref0;
+                                            ref0 = article.ref0;
                                             if (Program._long_lib)
                                             {
                                                 ref0 = dr["v_art"].ToString();
@@ -1394,9 +1394,9 @@ namespace BraleZo.GestionCommerciale
 
                                                 view[this.design_Column1.Index, view.RowCount - 1].Value = lib_debut;
                                                 view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_debut;
-                                                if (bd3.url_image.Trim().Length > 0)
+                                                if (article.url_image.Trim().Length > 0)
                                                 {
-                                                    view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
+                                                    view[this.ref_Column1.Index, view.RowCount - 1].Tag = article.url_image.Trim();
                                                 }
                                                 num_ligne++;
                                                 index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
@@ -1404,13 +1404,13 @@ namespace BraleZo.GestionCommerciale
                                                 view.Rows.Add();
                                                 view[this.design_Column1.Index, view.RowCount - 1].Value = lib_suite;
                                                 view[this.ref_Column1.Index, view.RowCount - 1].Value = ref_suite;
-                                                if (bd3.url_image.Trim().Length > 0)
+                                                if (article.url_image.Trim().Length > 0)
                                                 {
-                                                    view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
+                                                    view[this.ref_Column1.Index, view.RowCount - 1].Tag = article.url_image.Trim();
                                                 }
 
                                             }
-                                            ref0 = bd3.ref0;
+                                            ref0 = article.ref0;
                                             if (Program._long_lib)
                                             {
                                                 ref0 = dr["v_art"].ToString();
@@ -1431,9 +1431,9 @@ namespace BraleZo.GestionCommerciale
                                             }
                                         }
                                         view[this.ref_Column1.Index, view.RowCount - 1].Value = ref0;
-                                        if (bd3.url_image.Trim().Length > 0)
+                                        if (article.url_image.Trim().Length > 0)
                                         {
-                                            view[this.ref_Column1.Index, view.RowCount - 1].Tag = bd3.url_image.Trim();
+                                            view[this.ref_Column1.Index, view.RowCount - 1].Tag = article.url_image.Trim();
                                         }
                                         // Designations are cut to taille_max_lib characters (100)
                                         // after any split.
@@ -1441,20 +1441,20 @@ namespace BraleZo.GestionCommerciale
                                         {
                                             view[this.design_Column1.Index, view.RowCount - 1].Value = view[this.design_Column1.Index, view.RowCount - 1].Value.ToString().Trim().Substring(0, taille_max_lib);
                                         }
-                                        if (bd3.garantie > 0)
+                                        if (article.garantie > 0)
                                         {
-                                            string mention = "garantie : " + bd3.garantie.ToString() + " mois ";
+                                            string mention = "garantie : " + article.garantie.ToString() + " mois ";
                                             index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                             num_ligne++;
                                             view = this.tab_data[index_page];
                                             view.Rows.Add();
                                             view[this.design_Column1.Index, view.RowCount - 1].Value = mention;
                                         }
-                                        if (FormParamsDivers.vente_ecotaxe && bd3.art_ecotaxe > 0)
+                                        if (FormParamsDivers.vente_ecotaxe && article.art_ecotaxe > 0)
                                         {
                                             // Ecotax shown here is per unit × quantity. For
                                             // example, 2 × 0.50 gives "1.00 €".
-                                            string mention = "dont ecotaxe : " + (qte * bd3.art_ecotaxe).ToString("0.00") + " €";
+                                            string mention = "dont ecotaxe : " + (qte * article.art_ecotaxe).ToString("0.00") + " €";
                                             index_page = Math.DivRem(num_ligne, this.nb_ligne_max, out reste);
                                             num_ligne++;
                                             view = this.tab_data[index_page];
@@ -1468,7 +1468,7 @@ namespace BraleZo.GestionCommerciale
                                         string str_num = "";
                                         string str_ref = "";
                                         string str_lib = "";
-                                        str_num = Class_params.dt_familles.Select("fam_id=" + bd3.art_famille.ToString())[0]["fam_libelle"].ToString()
+                                        str_num = Class_params.dt_familles.Select("fam_id=" + article.art_famille.ToString())[0]["fam_libelle"].ToString()
                                             + " " + pu_ttc_net.ToString("N", CultureInfo.CurrentCulture);
                                         str_ref = "";
                                         str_lib = str_num;
@@ -1561,14 +1561,14 @@ namespace BraleZo.GestionCommerciale
                                 {
                                     millisecondes = "0" + millisecondes;
                                 }
-                                DataRow[] rowArray3 = this._conso.Select("ic_date='" + date_bl.ToString() + "." + millisecondes + "'");
-                                if (rowArray3.Length > 0)
+                                DataRow[] conso = this._conso.Select("ic_date='" + date_bl.ToString() + "." + millisecondes + "'");
+                                if (conso.Length > 0)
                                 {
                                     _info_conso = true;
-                                    string immat = rowArray3[0]["vc_immat"].ToString();
-                                    if ((rowArray3[0]["ic_km"].ToString().Trim() != "") && (Convert.ToInt32(rowArray3[0]["ic_km"]) != 0))
+                                    string immat = conso[0]["vc_immat"].ToString();
+                                    if ((conso[0]["ic_km"].ToString().Trim() != "") && (Convert.ToInt32(conso[0]["ic_km"]) != 0))
                                     {
-                                        immat = immat + " (" + rowArray3[0]["ic_km"].ToString().Trim() + " km)";
+                                        immat = immat + " (" + conso[0]["ic_km"].ToString().Trim() + " km)";
                                     }
                                     view[this.design_Column1.Index, view.RowCount - 1].Value = view[this.design_Column1.Index, view.RowCount - 1].Value + " " + immat;
                                 }
