@@ -1130,13 +1130,13 @@ namespace BraleZo.GestionCommerciale
 					{
 						cbd.Cmd.Connection.Open();
 						cbd.AjouterParam("@client", num_cli);
-						DateTime dpouie = DateTime.Today;
-						dpouie = dpouie.AddMonths(-Class_params._delai_peremption_pts_mois);
+						DateTime date_peremption = DateTime.Today;
+						date_peremption = date_peremption.AddMonths(-Class_params._delai_peremption_pts_mois);
 						// dati is the cut-off for points that will expire within the alert window.
-						// With a 12-month delay, 15 alert days and today on 10 June, dpouie is 10
+						// With a 12-month delay, 15 alert days and today on 10 June, date_peremption is 10
 						// June of the previous year and dati is 25 June of the previous year.
 						// Points earned before dati will expire within the next 15 days.
-						DateTime dati = dpouie.AddDays(Class_params._alerte_fin_points_jours);
+						DateTime dati = date_peremption.AddDays(Class_params._alerte_fin_points_jours);
 						cbd.AjouterParam("@dati", dati);
 						// Same shape as the spendable-points query: non-expired positive points
 						// older than @dati, plus every non-expired withdrawal. Withdrawals are not
