@@ -826,18 +826,18 @@ namespace BraleZo.GestionCommerciale
         {
             try
             {
-                string piedt = "";
+                string code_ean = "";
 
                 // ra_id*10 keeps the last digit free for the check digit. Example: matrice
                 // 300000250000, ra_id 1 gives 300000250010.
                 long FirstNum = matrice + (ra_id * 10);
-                piedt = FirstNum.ToString();
+                code_ean = FirstNum.ToString();
                 // Numbers shorter than 13 digits are padded on the left with '9'. Example:
                 // 300000250010 (12 digits) becomes 9300000250010. Longer numbers are not trimmed,
                 // and only their first 13 characters enter the sum.
-                while (piedt.Length < 13)
+                while (code_ean.Length < 13)
                 {
-                    piedt = "9" + piedt;
+                    code_ean = "9" + code_ean;
                 }
                 int SumPairs = 0;
                 int SumImpairs = 0;
@@ -848,11 +848,11 @@ namespace BraleZo.GestionCommerciale
                     // the odd digits 9,0,0,0,5,0,0 sum to 14, so the total is 3*6+14 = 32.
                     if (Math.IEEERemainder(i + 1, 2) == 0)
                     {
-                        SumPairs += Convert.ToInt32(piedt.Substring(i, 1));
+                        SumPairs += Convert.ToInt32(code_ean.Substring(i, 1));
                     }
                     else
                     {
-                        SumImpairs += Convert.ToInt32(piedt.Substring(i, 1));
+                        SumImpairs += Convert.ToInt32(code_ean.Substring(i, 1));
                     }
 
                 }
@@ -867,9 +867,9 @@ namespace BraleZo.GestionCommerciale
                 }
                 // The 13th character is overwritten, not appended. It counted in the sum above
                 // with weight 1, and it is 0 whenever matrice ends in 0.
-                piedt = piedt.Remove(piedt.Length - 1) + CheckCode.ToString();
+                code_ean = code_ean.Remove(code_ean.Length - 1) + CheckCode.ToString();
 
-                return piedt;
+                return code_ean;
             }
 
             catch (Exception ex)
@@ -1030,12 +1030,12 @@ namespace BraleZo.GestionCommerciale
 
                                     bd.Cmd.CommandText = "select * from prop_vetement where pv_art=@art and pv_taille=@n_taille";
                                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                                    DataTable rescnout = new DataTable();
-                                    bd.DataAdapter.Fill(rescnout);
+                                    DataTable props_cible = new DataTable();
+                                    bd.DataAdapter.Fill(props_cible);
                                     // If the article does not use the replacement size yet, a
                                     // simple rename is enough. No references change, so stock and
                                     // documents need no update.
-                                    if (rescnout.Rows.Count == 0)
+                                    if (props_cible.Rows.Count == 0)
                                     {
                                         bd.Cmd.CommandText = "update prop_vetement set pv_taille=@n_taille  where pv_art=@art and pv_taille=@o_taille ";
                                         bd.Cmd.ExecuteNonQuery();
@@ -1074,7 +1074,7 @@ namespace BraleZo.GestionCommerciale
                                             // Assumes the article has the same colour under the
                                             // replacement size. Select(...)[0] throws when it does
                                             // not, and the method then returns false.
-                                            DataRow po_vet = rescnout.Select(filtre)[0];
+                                            DataRow po_vet = props_cible.Select(filtre)[0];
                                             bd.Cmd.Parameters["@n_ref"].Value = po_vet["pv_ref"];
                                             // on les remplace par les n_ref dans toutes les autres tables
                                             bd.Cmd.CommandText = "update vente set v_ref=@n_ref where v_art=@art and v_ref=@o_ref";
@@ -1269,10 +1269,10 @@ namespace BraleZo.GestionCommerciale
                 bd.AjouterParam("@stk", DBNull.Value);
                 bd.AjouterParam("@ps_date", DBNull.Value);
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                DataTable rescnout = new DataTable();
-                bd.DataAdapter.Fill(rescnout);
+                DataTable props_cible = new DataTable();
+                bd.DataAdapter.Fill(props_cible);
                 // Rename: the references keep their ids, so stock and documents stay valid.
-                if (rescnout.Rows.Count == 0)
+                if (props_cible.Rows.Count == 0)
                 {
                     bd.Cmd.CommandText = "update prop_vetement set pv_couleur=@n_coul  where pv_art=@art and pv_couleur=@o_coul ";
                     bd.Cmd.ExecuteNonQuery();
@@ -1308,7 +1308,7 @@ namespace BraleZo.GestionCommerciale
                         // colour. It throws when that size is missing, and the method then returns
                         // false.
                         string filtre = " pv_taille=" + ref_prop["pv_taille"].ToString();
-                        DataRow po_vet = rescnout.Select(filtre)[0];
+                        DataRow po_vet = props_cible.Select(filtre)[0];
                         bd.Cmd.Parameters["@n_ref"].Value = po_vet["pv_ref"];
                         // on les remplace par les n_ref dans toutes les autres tables
                         bd.Cmd.CommandText = "update vente set v_ref=@n_ref where v_art=@art and v_ref=@o_ref";
@@ -1462,9 +1462,9 @@ namespace BraleZo.GestionCommerciale
                 bd.AjouterParam("@stk", DBNull.Value);
                 bd.AjouterParam("@ps_date", DBNull.Value);
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                DataTable rescnout = new DataTable();
-                bd.DataAdapter.Fill(rescnout);
-                if (rescnout.Rows.Count == 0)
+                DataTable props_cible = new DataTable();
+                bd.DataAdapter.Fill(props_cible);
+                if (props_cible.Rows.Count == 0)
                 {
                     bd.Cmd.CommandText = "update prop_vetement set pv_taille=@n_taille  where pv_art=@art and pv_taille=@o_taille ";
                     bd.Cmd.ExecuteNonQuery();
@@ -1500,7 +1500,7 @@ namespace BraleZo.GestionCommerciale
                         // colour. Select(...)[0] throws when that colour is missing, and the
                         // method then returns false.
                         string filtre = "pv_couleur=" + ref_prop["pv_couleur"].ToString();
-                        DataRow po_vet = rescnout.Select(filtre)[0];
+                        DataRow po_vet = props_cible.Select(filtre)[0];
                         bd.Cmd.Parameters["@n_ref"].Value = po_vet["pv_ref"];
                         // on les remplace par les n_ref dans toutes les autres tables
                         bd.Cmd.CommandText = "update vente set v_ref=@n_ref where v_art=@art and v_ref=@o_ref";
