@@ -774,8 +774,8 @@ namespace BraleZo.GestionCommerciale
                                     view.Rows.Add();
                                     view[this.code_tva_Column1.Index, view.RowCount - 1].Value = dr["v_ctva"].ToString();
                                     decimal ttc = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]);
-                                    // ttc_avant_remise is the line total before discount: the discounted TTC
-                                    // plus the stored discount amount.
+                                    // ttc_avant_remise is the line total before discount: the
+                                    // discounted TTC plus the stored discount amount.
                                     decimal ttc_avant_remise = Convert.ToDecimal(dr["v_ht"]) + Convert.ToDecimal(dr["v_tva"]) + Convert.ToDecimal(dr["v_remise"]);
                                     // Discount percentage = 100 − discounted/undiscounted × 100.
                                     // For example, TTC 90 with a discount of 10 gives 100 − 90.00
@@ -977,8 +977,8 @@ namespace BraleZo.GestionCommerciale
                         else
                         {
                             // Lines are sorted by BL date and id, so all lines of one delivery
-                            // note are consecutive. id_bl holds the current BL id, and total_ht_bl / total_ttc_bl
-                            // hold its HT / TTC subtotals.
+                            // note are consecutive. id_bl holds the current BL id, and total_ht_bl /
+                            // total_ttc_bl hold its HT / TTC subtotals.
                             int id_bl = 0;
                             string ref_bon = "";
                             DateTime date_bl = Class_params.date_null;
