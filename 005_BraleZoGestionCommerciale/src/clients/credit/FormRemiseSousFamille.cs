@@ -88,18 +88,18 @@ namespace BraleZo.GestionCommerciale.clients.credit
         {
             try
             {
-                var obj = "V";
+                var typeRemise = "V";
                 if (this.majo_revient_radioButton1.Checked)
                 {
-                    obj = "R";
+                    typeRemise = "R";
                 }
                 // The mask "{double:3.2}" allows at most three integer digits and two decimals,
                 // for example 999.99.
-                var d = Convert.ToDecimal(this.remise_ultraMaskedEdit1.Value);
+                var pourcentage = Convert.ToDecimal(this.remise_ultraMaskedEdit1.Value);
                 foreach (UltraGridRow ultraGridRow in this.ultraGrid.Selected.Rows)
                 {
-                    ultraGridRow.Cells["rcsf_sur_prix"].Value = obj;
-                    ultraGridRow.Cells["rcsf_pourc"].Value = d;
+                    ultraGridRow.Cells["rcsf_sur_prix"].Value = typeRemise;
+                    ultraGridRow.Cells["rcsf_pourc"].Value = pourcentage;
                 }
             }
             catch (Exception ex)
@@ -137,7 +137,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 // max of 12, the first inserted row gets 13 and the next gets 14. An empty table
                 // yields 0, so the first id is 1.
                 classBD.Cmd.CommandText = " select case when max(rcsf_id) is null then 0 else  max(rcsf_id) end as idmax from remise_client_sous_famille ";
-                var num = Convert.ToInt32(classBD.Cmd.ExecuteScalar());
+                var idRemise = Convert.ToInt32(classBD.Cmd.ExecuteScalar());
                 classBD.Cmd.CommandText = "insert into remise_client_sous_famille (rcsf_id,rcsf_cli,rcsf_sur_prix,rcsf_pourc,rcsf_unit,rcsf_debut,rcsf_fin,rcsf_soufam)  values (@rcsf_id,@cli,@rcsf_sur_prix,@rcsf_pourc,@rcsf_unit,@rcsf_debut,@rcsf_fin,@rcsf_soufam) ";
                 // Start and end dates are always written as null, even when the loaded row had
                 // dates.
@@ -148,7 +148,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     // Rows with no discount type are skipped entirely, whatever amounts they hold.
                     if (ultraGridRow.Cells["rcsf_sur_prix"].Text.Trim().Length > 0)
                     {
-                        var text = ultraGridRow.Cells["rcsf_sur_prix"].Value.ToString().Trim().ToUpper();
+                        var typeRemise = ultraGridRow.Cells["rcsf_sur_prix"].Value.ToString().Trim().ToUpper();
                         // A row may carry a percentage or a unit amount, never both. A single such
                         // row rejects the whole save, including the delete already run.
                         if (ultraGridRow.Cells["rcsf_pourc"].Text.Trim().Length > 0 && ultraGridRow.Cells["rcsf_unit"].Text.Trim().Length > 0)
@@ -160,11 +160,11 @@ namespace BraleZo.GestionCommerciale.clients.credit
                         }
                         // A type with neither amount is not stored, so this sub-family ends up
                         // with no discount for the client.
-                        if (text.Length > 0 && (ultraGridRow.Cells["rcsf_pourc"].Text.Trim().Length > 0 || ultraGridRow.Cells["rcsf_unit"].Text.Trim().Length > 0))
+                        if (typeRemise.Length > 0 && (ultraGridRow.Cells["rcsf_pourc"].Text.Trim().Length > 0 || ultraGridRow.Cells["rcsf_unit"].Text.Trim().Length > 0))
                         {
-                            num++;
-                            classBD.AjouterParam("@rcsf_id", num);
-                            classBD.AjouterParam("@rcsf_sur_prix", text);
+                            idRemise++;
+                            classBD.AjouterParam("@rcsf_id", idRemise);
+                            classBD.AjouterParam("@rcsf_sur_prix", typeRemise);
                             if (ultraGridRow.Cells["rcsf_pourc"].Text.Trim().Length > 0)
                             {
                                 // Amounts are parsed from the displayed text with the current
@@ -221,11 +221,11 @@ namespace BraleZo.GestionCommerciale.clients.credit
             {
                 this.ultraGridPrintDocument1.Grid = this.ultraGrid;
                 // Page margins are in hundredths of an inch, so 40 gives 0.4 inch on every side.
-                var num = 40;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = num;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = num;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = num;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = num;
+                var marge = 40;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = marge;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = marge;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = marge;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = marge;
                 this.ultraGridPrintDocument1.DocumentName = Text;
                 this.ultraGridPrintDocument1.Header.TextCenter = this.ultraGridPrintDocument1.DocumentName;
                 // The leading line breaks push the date and company lines below the centred title.
