@@ -75,18 +75,18 @@ namespace BraleZo.GestionCommerciale.clients
                 // the handler below.
                 DateTime dt = Convert.ToDateTime(this.gestion_comm.caisse.Rows[0]["cais_fin"]);
                 this.ultraDateTimeEditor1.MaxDate = dt;
-                System.Data.DataRow[] dec = this.gestion_comm.caisse.Select("cais_date_cloture is not null", "cais_id desc");
+                System.Data.DataRow[] caissesCloturees = this.gestion_comm.caisse.Select("cais_date_cloture is not null", "cais_id desc");
 
-                DateTime flo = Convert.ToDateTime(dec[0]["cais_fin"]);
+                DateTime finCaisseCloturee = Convert.ToDateTime(caissesCloturees[0]["cais_fin"]);
                 // The day after the last day of a month is the 1st. For a session closed on the
                 // 15th, subtracting 15 days gives the last day of the previous month.
-                if (flo.AddDays(1).Day == 1)
+                if (finCaisseCloturee.AddDays(1).Day == 1)
                 {
-                    this.ultraDateTimeEditor1.DateTime = flo.Date;
+                    this.ultraDateTimeEditor1.DateTime = finCaisseCloturee.Date;
                 }
                 else
                 {
-                    this.ultraDateTimeEditor1.DateTime = flo.Date.AddDays(-flo.Day);
+                    this.ultraDateTimeEditor1.DateTime = finCaisseCloturee.Date.AddDays(-finCaisseCloturee.Day);
                 }
                 if (this.cli > 0)
                 {
@@ -231,15 +231,15 @@ namespace BraleZo.GestionCommerciale.clients
                 }
                 else
                 {
-                    decimal decTemp = 0;
+                    decimal total = 0;
                     foreach (UltraGridRow ultraGridRow in this.ultraGrid1.Rows)
                     {
 
-                        decTemp += Convert.ToDecimal(ultraGridRow.Cells["TOTAL"].Value);
+                        total += Convert.ToDecimal(ultraGridRow.Cells["TOTAL"].Value);
 
 
                     }
-                    this.tot_ultraLabel3.Text = decTemp.ToString("N", CultureInfo.CurrentCulture);
+                    this.tot_ultraLabel3.Text = total.ToString("N", CultureInfo.CurrentCulture);
                 }
             }
 
@@ -324,9 +324,9 @@ namespace BraleZo.GestionCommerciale.clients
                     ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                     DataTable ensemble = new DataTable();
 
-                    foreach (DataRow ultraGridRow in this.gestion_comm.bon_liv_non_fac.Rows)
+                    foreach (DataRow ligneBl in this.gestion_comm.bon_liv_non_fac.Rows)
                     {
-                        bd.AjouterParam("@blv_id", Convert.ToInt32(ultraGridRow["blv_id"]));
+                        bd.AjouterParam("@blv_id", Convert.ToInt32(ligneBl["blv_id"]));
                         bd.Cmd.CommandText = "select blv_fac from bon_liv_vente where blv_id=@blv_id";
                         ensemble.Clear();
                         bd.DataAdapter.SelectCommand = bd.Cmd;
@@ -409,15 +409,15 @@ namespace BraleZo.GestionCommerciale.clients
                             bd.AjouterParam("@fv_1ere_sign", true);
                         }
                         // "1=1" selects every row and only applies the chosen sort.
-                        foreach (DataRow ultraGridRow in this.gestion_comm.client_bl.Select("1=1", tri))
+                        foreach (DataRow ligneClient in this.gestion_comm.client_bl.Select("1=1", tri))
                         {
                             // Customers whose cc_detail is "D" get one invoice per delivery note
                             // from Facture_client_divers. That call advances fv_id and num_fac
                             // itself, which is why the increments at the end of this loop are
                             // skipped.
-                            if (ultraGridRow["cc_detail"].ToString().ToUpper() == "D")
+                            if (ligneClient["cc_detail"].ToString().ToUpper() == "D")
                             {
-                                if (!this.Facture_client_divers(Convert.ToInt32(ultraGridRow["cc_id"]), ref fv_id, ref num_fac, ref bd))
+                                if (!this.Facture_client_divers(Convert.ToInt32(ligneClient["cc_id"]), ref fv_id, ref num_fac, ref bd))
                                 {
                                     MessageBox.Show("Probleme dans la facturation des clients divers , facturation annulée.");
                                     bd.Trans.Rollback();
@@ -426,7 +426,7 @@ namespace BraleZo.GestionCommerciale.clients
                                 }
                                 continue;
                             }
-                            string libelle = "FAC " + ultraGridRow["pers_nom"].ToString().Trim();
+                            string libelle = "FAC " + ligneClient["pers_nom"].ToString().Trim();
                             // The label is cut to 30 characters before it is used as the
                             // accounting entry label.
                             if (libelle.Length > 30)
@@ -435,7 +435,7 @@ namespace BraleZo.GestionCommerciale.clients
                             }
                             bd.AjouterParam("@fv_id", fv_id);
                             bd.AjouterParam("@fv_date", this._date.Date);
-                            bd.AjouterParam("@fv_cli", Convert.ToInt32(ultraGridRow["cc_id"]));
+                            bd.AjouterParam("@fv_cli", Convert.ToInt32(ligneClient["cc_id"]));
                             bd.AjouterParam("@fv_fac_num", num_fac);
                             bd.AjouterParam("@fv_util", Class_user._id);
                             bd.AjouterParam("@fv_date_valid", DateTime.Now);
@@ -449,9 +449,9 @@ namespace BraleZo.GestionCommerciale.clients
                             bd.Cmd.CommandText = sql;
                             bd.Cmd.ExecuteNonQuery();
                             // màj vente et bon_liv_vente
-                            foreach (DataRow ultraGridRowdataRow in this.gestion_comm.bon_liv_non_fac.Select("blv_cli=" + Convert.ToInt32(ultraGridRow["cc_id"]).ToString()))
+                            foreach (DataRow ligneBl in this.gestion_comm.bon_liv_non_fac.Select("blv_cli=" + Convert.ToInt32(ligneClient["cc_id"]).ToString()))
                             {
-                                bd.Cmd.Parameters["@blv_id"].Value = Convert.ToInt32(ultraGridRowdataRow["blv_id"]);
+                                bd.Cmd.Parameters["@blv_id"].Value = Convert.ToInt32(ligneBl["blv_id"]);
                                 // màj v_fac de vente
                                 bd.Cmd.CommandText = sql_maj_vent;
                                 bd.Cmd.ExecuteNonQuery();
@@ -550,7 +550,7 @@ namespace BraleZo.GestionCommerciale.clients
                                     if (mtt != 0)
                                     {
 
-                                        Class_client_credit client_credit = new Class_client_credit(Convert.ToInt32(ultraGridRow["cc_id"]), bd, false);
+                                        Class_client_credit client_credit = new Class_client_credit(Convert.ToInt32(ligneClient["cc_id"]), bd, false);
                                         if (Class_params.client_gene)
                                         {
                                             bd.AjouterParam("@ec_poste", client_credit.cli_poste);
@@ -563,12 +563,12 @@ namespace BraleZo.GestionCommerciale.clients
                                             // poste returned by CalculerPoste418. A value of zero
                                             // or less cancels the whole run, including invoices
                                             // already written in this loop.
-                                            int poste = Class_client_credit.CalculerPoste418(Convert.ToInt32(ultraGridRow["cc_id"]), client_credit.cli_poste);
+                                            int poste = Class_client_credit.CalculerPoste418(Convert.ToInt32(ligneClient["cc_id"]), client_credit.cli_poste);
                                             if (poste <= 0)
                                             {
                                                 bd.Trans.Rollback();
                                                 bd.Cmd.Connection.Close();
-                                                MessageBox.Show("Problème dans la détermination du poste bl cli=" + ultraGridRow["cc_id"].ToString() + ", facturation annulée");
+                                                MessageBox.Show("Problème dans la détermination du poste bl cli=" + ligneClient["cc_id"].ToString() + ", facturation annulée");
                                                 return false;
                                             }
                                             bd.AjouterParam("@ec_poste", poste);
@@ -659,14 +659,14 @@ namespace BraleZo.GestionCommerciale.clients
                 {
 
                     int fac = _prem_fac;
-                    foreach (DataRow ul in this.gestion_comm.client_bl.Select("1=1", tri))
+                    foreach (DataRow ligneClient in this.gestion_comm.client_bl.Select("1=1", tri))
                     {
 
                         if (Class_params._prix_client_credit || Class_params._affiche_remise)
                         {
                             // cc_nb_fac is the number of copies. Convert.ToByte throws on values
                             // above 255.
-                            if (Convert.ToByte(ul["cc_nb_fac"]) > 0)
+                            if (Convert.ToByte(ligneClient["cc_nb_fac"]) > 0)
                             {
                                 if (Class_params._facturation_immediate && Program._long_lib)
                                 {
@@ -679,7 +679,7 @@ namespace BraleZo.GestionCommerciale.clients
                                 else
                                 {
                                     Form_edit_fac_remise f = new Form_edit_fac_remise(fac, true, this.dataset2.info_conso);
-                                    f._nb_pages_cli = Convert.ToByte(ul["cc_nb_fac"]);
+                                    f._nb_pages_cli = Convert.ToByte(ligneClient["cc_nb_fac"]);
                                     f.Show();
                                     f.Imprimer(false);
                                     f.Dispose();
@@ -688,7 +688,7 @@ namespace BraleZo.GestionCommerciale.clients
                         }
                         else
                         {
-                            if (Convert.ToByte(ul["cc_nb_fac"]) > 0)
+                            if (Convert.ToByte(ligneClient["cc_nb_fac"]) > 0)
                             {
                                 if (Class_params._facturation_immediate && Program._long_lib)
                                 {
@@ -701,14 +701,14 @@ namespace BraleZo.GestionCommerciale.clients
                                 else
                                 {
                                     Form_edit_fac f = new Form_edit_fac(fac, true, dataset2.info_conso);
-                                    f._nb_pages_cli = Convert.ToByte(ul["cc_nb_fac"]);
+                                    f._nb_pages_cli = Convert.ToByte(ligneClient["cc_nb_fac"]);
                                     f.Show();
                                     f.Imprimer(false);
                                     f.Dispose();
                                 }
                             }
                         }
-                        fac += ul["cc_detail"].ToString().ToUpper() == "D" ? this.gestion_comm.bon_liv_non_fac.Select("blv_cli=" + Convert.ToInt32(ul["cc_id"]).ToString()).Length : 1;
+                        fac += ligneClient["cc_detail"].ToString().ToUpper() == "D" ? this.gestion_comm.bon_liv_non_fac.Select("blv_cli=" + Convert.ToInt32(ligneClient["cc_id"]).ToString()).Length : 1;
                     }
                 }
                 credit.Form_liste_fac_date flf = new BraleZo.GestionCommerciale.clients.credit.Form_liste_fac_date(_date);
@@ -791,9 +791,9 @@ namespace BraleZo.GestionCommerciale.clients
                     ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                     DataTable ensemble = new DataTable();
 
-                    foreach (DataRow ultraGridRow in this.gestion_comm.bon_liv_non_fac.Rows)
+                    foreach (DataRow ligneBl in this.gestion_comm.bon_liv_non_fac.Rows)
                     {
-                        bd.AjouterParam("@blv_id", Convert.ToInt32(ultraGridRow["blv_id"]));
+                        bd.AjouterParam("@blv_id", Convert.ToInt32(ligneBl["blv_id"]));
                         bd.Cmd.CommandText = "select blv_fac from bon_liv_vente where blv_id=@blv_id";
                         ensemble.Clear();
                         bd.DataAdapter.SelectCommand = bd.Cmd;
@@ -880,17 +880,17 @@ namespace BraleZo.GestionCommerciale.clients
                                 }
                                 // Only the first-level grid rows, one per customer, are considered
                                 // here. A selected delivery-note row does not bill its customer.
-                                foreach (DataRow ultraGridRowdataRow in this.gestion_comm.client_bl.Select("cc_id=" + id_cli.ToString(), "cc_id asc"))
+                                foreach (DataRow ligneClient in this.gestion_comm.client_bl.Select("cc_id=" + id_cli.ToString(), "cc_id asc"))
                                 {
                                     {
-                                        string libelle = "FAC " + ultraGridRowdataRow["pers_nom"].ToString().Trim();
+                                        string libelle = "FAC " + ligneClient["pers_nom"].ToString().Trim();
                                         if (libelle.Length > 30)
                                         {
                                             libelle = libelle.Substring(0, 30);
                                         }
                                         bd.AjouterParam("@fv_id", fv_id);
                                         bd.AjouterParam("@fv_date", this._date.Date);
-                                        bd.AjouterParam("@fv_cli", Convert.ToInt32(ultraGridRowdataRow["cc_id"]));
+                                        bd.AjouterParam("@fv_cli", Convert.ToInt32(ligneClient["cc_id"]));
                                         bd.AjouterParam("@fv_fac_num", num_fac);
                                         bd.AjouterParam("@fv_util", Class_user._id);
                                         bd.AjouterParam("@fv_date_valid", DateTime.Now);
@@ -903,9 +903,9 @@ namespace BraleZo.GestionCommerciale.clients
                                         bd.Cmd.CommandText = sql;
                                         bd.Cmd.ExecuteNonQuery();
                                         // màj vente et bon_liv_vente
-                                        foreach (DataRow ultraGridRowdataRow1 in this.gestion_comm.bon_liv_non_fac.Select("blv_cli=" + Convert.ToInt32(ultraGridRowdataRow["cc_id"])))
+                                        foreach (DataRow ligneBl in this.gestion_comm.bon_liv_non_fac.Select("blv_cli=" + Convert.ToInt32(ligneClient["cc_id"])))
                                         {
-                                            bd.Cmd.Parameters["@blv_id"].Value = Convert.ToInt32(ultraGridRowdataRow1["blv_id"]);
+                                            bd.Cmd.Parameters["@blv_id"].Value = Convert.ToInt32(ligneBl["blv_id"]);
                                             bd.Cmd.CommandText = sql_maj_vent;
                                             bd.Cmd.ExecuteNonQuery();
                                             bd.Cmd.CommandText = sql_maj_av;
@@ -975,7 +975,7 @@ namespace BraleZo.GestionCommerciale.clients
                                                         bd.Cmd.Parameters["@ec_montant"].Value = -mtt;
                                                         bd.AjouterParam("@ec_deb_cred", 'C');
                                                     }
-                                                    Class_client_credit client_credit = new Class_client_credit(Convert.ToInt32(ultraGridRowdataRow["cc_id"]), bd, false);
+                                                    Class_client_credit client_credit = new Class_client_credit(Convert.ToInt32(ligneClient["cc_id"]), bd, false);
                                                     if (Class_params.client_gene)
                                                     {
                                                         bd.AjouterParam("@ec_poste", client_credit.cli_poste);
@@ -983,12 +983,12 @@ namespace BraleZo.GestionCommerciale.clients
                                                     bd.Cmd.ExecuteNonQuery();
                                                     if (Class_params.client_gene)
                                                     {
-                                                        int poste = Class_client_credit.CalculerPoste418(Convert.ToInt32(ultraGridRowdataRow["cc_id"]), client_credit.cli_poste);
+                                                        int poste = Class_client_credit.CalculerPoste418(Convert.ToInt32(ligneClient["cc_id"]), client_credit.cli_poste);
                                                         if (poste <= 0)
                                                         {
                                                             bd.Trans.Rollback();
                                                             bd.Cmd.Connection.Close();
-                                                            MessageBox.Show("Problème dans la détermination du poste bl cli=" + ultraGridRowdataRow["cc_id"].ToString() + ", facturation annulée");
+                                                            MessageBox.Show("Problème dans la détermination du poste bl cli=" + ligneClient["cc_id"].ToString() + ", facturation annulée");
                                                             return false;
                                                         }
                                                         bd.AjouterParam("@ec_poste", poste);
@@ -1076,7 +1076,7 @@ namespace BraleZo.GestionCommerciale.clients
                         if (ultraGridRow.Selected)
                         {
                             int id_cli = Convert.ToInt32(ultraGridRow.Cells["cc_id"].Value);
-                            foreach (DataRow ul in this.gestion_comm.client_bl.Select("cc_id=" + id_cli.ToString(), "cc_id asc"))
+                            foreach (DataRow ligneClient in this.gestion_comm.client_bl.Select("cc_id=" + id_cli.ToString(), "cc_id asc"))
                             {
 
                                 if (Program._long_lib)
@@ -1092,7 +1092,7 @@ namespace BraleZo.GestionCommerciale.clients
                                     if (Class_params._prix_client_credit || Class_params._affiche_remise)
                                     {
                                         Form_edit_fac_remise f = new Form_edit_fac_remise(fac, true, this.dataset2.info_conso);
-                                        f._nb_pages_cli = Convert.ToByte(ul["cc_nb_fac"]);
+                                        f._nb_pages_cli = Convert.ToByte(ligneClient["cc_nb_fac"]);
                                         f.Show();
                                         f.Imprimer(false);
                                         f.Dispose();
@@ -1101,9 +1101,9 @@ namespace BraleZo.GestionCommerciale.clients
                                     {
                                         Form_edit_fac f = new Form_edit_fac(fac, true, this.dataset2.info_conso);
                                         // An empty cc_nb_fac prints one copy.
-                                        if (ul["cc_nb_fac"].ToString().Trim().Length > 0)
+                                        if (ligneClient["cc_nb_fac"].ToString().Trim().Length > 0)
                                         {
-                                            f._nb_pages_cli = Convert.ToByte(ul["cc_nb_fac"]);
+                                            f._nb_pages_cli = Convert.ToByte(ligneClient["cc_nb_fac"]);
                                         }
                                         else
                                         {
@@ -1114,7 +1114,7 @@ namespace BraleZo.GestionCommerciale.clients
                                         f.Dispose();
                                     }
                                 }
-                                fac += ul["cc_detail"].ToString().ToUpper() == "D" ? this.gestion_comm.bon_liv_non_fac.Select("blv_cli=" + id_cli.ToString()).Length : 1;
+                                fac += ligneClient["cc_detail"].ToString().ToUpper() == "D" ? this.gestion_comm.bon_liv_non_fac.Select("blv_cli=" + id_cli.ToString()).Length : 1;
                             }
                         }
                     }
