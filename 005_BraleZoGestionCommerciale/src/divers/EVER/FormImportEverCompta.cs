@@ -98,8 +98,8 @@ namespace BraleZo.GestionCommerciale.divers.EVER
 
                     // The file is read once here only to count lines for the progress bar maximum;
                     // the lines themselves are read again through the UTF-7 reader below.
-                    string[] s2 = System.IO.File.ReadAllLines(file_path);
-                    progressBar1.Maximum = s2.Length;
+                    string[] lignesFichier = System.IO.File.ReadAllLines(file_path);
+                    progressBar1.Maximum = lignesFichier.Length;
 
                     MonStreamReader = new System.IO.StreamReader(file_path, System.Text.Encoding.UTF7);
                   
@@ -152,7 +152,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                             str = str.Trim();
                             if (str.StartsWith(";")) str = str.Substring(1, str.Length - 1);
 
-                            string[] @__Results = str.Split(';'); //separés par des points-virgules
+                            string[] champs = str.Split(';'); //separés par des points-virgules
 
                             UltraDataRow rw = null;
                             if (auxi == true)
@@ -162,11 +162,11 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                                 // and is skipped by the block below. The mode tested here is the
                                 // field, which the checkbox handler keeps in step with the
                                 // checkbox read at the top of this method.
-                                if (__Results[champ_poste].StartsWith("4100") || __Results[champ_poste].StartsWith("411"))
+                                if (champs[champ_poste].StartsWith("4100") || champs[champ_poste].StartsWith("411"))
                                 {
                                     rw = this.ultraDataSource1.Rows.Add();
-                                    rw["date"] = __Results[champ_date]; ;  // date :
-                                    string poste = __Results[champ_poste];
+                                    rw["date"] = champs[champ_date]; ;  // date :
+                                    string poste = champs[champ_poste];
                                     while (poste.Trim().Length < 8) poste = poste + "0";
 
                                     if (poste.StartsWith("411"))
@@ -194,8 +194,8 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                             else
                             {
                                 rw = this.ultraDataSource1.Rows.Add();
-                                rw["date"] = __Results[champ_date]; ;  // date :
-                                string poste = __Results[champ_poste];
+                                rw["date"] = champs[champ_date]; ;  // date :
+                                string poste = champs[champ_poste];
 
                                 // In general-ledger mode every 410 account and every "411FC" code
                                 // is replaced by the central customer account from the parameters.
@@ -244,7 +244,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
 
                             if (rw != null)
                             {
-                                String journal = __Results[champ_journal].ToUpper().Replace("'", " ");
+                                String journal = champs[champ_journal].ToUpper().Replace("'", " ");
                                 rw["journal"] = journal;
                             
                                 // The journal text is matched as a prefix of jc_intitule and the
@@ -259,7 +259,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                                 // "FAC"/"REG" so more labels fit within max_long_lib. longlib
                                 // records the length so labels that are too long can be spotted in
                                 // the grid.
-                                string libelle = __Results[champ_lib].Replace("\"", "").Replace("'", " ").Replace("Š", "e").Replace("Facture", "FAC").Replace("Reglement", "REG").Trim();  // libelle
+                                string libelle = champs[champ_lib].Replace("\"", "").Replace("'", " ").Replace("Š", "e").Replace("Facture", "FAC").Replace("Reglement", "REG").Trim();  // libelle
                                 rw["libelle"] = libelle.Trim();
                                 rw["longlib"] = libelle.Trim().Length;
 
@@ -268,7 +268,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                                 // code expects to use a comma. Amounts that are empty or zero
                                 // leave the cell blank, so each row normally carries only one
                                 // side.
-                                string cred = __Results[champ_cred].Trim().Replace(".",",") ;  // credit TTC
+                                string cred = champs[champ_cred].Trim().Replace(".",",") ;  // credit TTC
                                
                                 if (cred.Length > 0)
                                 {
@@ -277,7 +277,7 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                                         rw["credit"] = cred;
                                     }
                                 }
-                                string deb = __Results[champ_deb].Trim().Replace(".", ",");  // debit TTC
+                                string deb = champs[champ_deb].Trim().Replace(".", ",");  // debit TTC
                                 if (deb.Length > 0)
                                 {
                                     if (System.Convert.ToDecimal(deb) != 0) rw["debit"] = deb;
@@ -285,10 +285,10 @@ namespace BraleZo.GestionCommerciale.divers.EVER
 
                                 if (champ_code_ana >= 0)
                                 {
-                                    rw["pointe"] = __Results[champ_code_ana]; ;  // code analytique
+                                    rw["pointe"] = champs[champ_code_ana]; ;  // code analytique
                                 }
 
-                                string lettrage = __Results[champ_lettre].Trim();  // lettrage
+                                string lettrage = champs[champ_lettre].Trim();  // lettrage
 
                                 // A lettering code longer than two characters keeps characters 1
                                 // and 2, e.g. "*AB" becomes "AB"; codes of two characters or fewer
@@ -296,8 +296,8 @@ namespace BraleZo.GestionCommerciale.divers.EVER
                                 if (lettrage.Length > 2) lettrage = lettrage.Substring(1, 2);
                                 rw["lettrage"] = lettrage;
 
-                                rw["ref"] = __Results[champ_ref];
-                                rw["longref"] = __Results[champ_ref].Trim().Length;
+                                rw["ref"] = champs[champ_ref];
+                                rw["longref"] = champs[champ_ref].Trim().Length;
 
                             }
 
