@@ -60,7 +60,7 @@ namespace BraleZo.GestionCommerciale.clients.boncommande
                     int colPaiement = 13;
                     int colProduit = 14;
                     int colQte = 15;
-                    int colPYuTTC = 16;
+                    int colPuTTC = 16;
 
 
                     // This reader is opened beside the parser and closed in finally, so the file
@@ -109,15 +109,15 @@ namespace BraleZo.GestionCommerciale.clients.boncommande
                                 nouvRow["paiement"] = fields[colPaiement - 1];
                                 nouvRow["produit"] = fields[colProduit - 1];
                                 nouvRow["qte"] = fields[colQte - 1];
-                                nouvRow["pu"] = fields[colPYuTTC - 1];
+                                nouvRow["pu"] = fields[colPuTTC - 1];
                                 // A comma inside the address field moves the rest into adresse2.
                                 // "12 RUE X, BAT B" gives "12 RUE X" and "BAT B". Only the first
                                 // two parts are kept; anything after a second comma is dropped.
                                 if (nouvRow["adresse1"].ToString().Contains(","))
                                 {
-                                    string[] ByIccessionArray = nouvRow["adresse1"].ToString().Split(',');
-                                    nouvRow["adresse1"] = NormaliserNomAdr(ByIccessionArray[0]);
-                                    nouvRow["adresse2"] = NormaliserNomAdr(ByIccessionArray[1]);
+                                    string[] partiesAdresse = nouvRow["adresse1"].ToString().Split(',');
+                                    nouvRow["adresse1"] = NormaliserNomAdr(partiesAdresse[0]);
+                                    nouvRow["adresse2"] = NormaliserNomAdr(partiesAdresse[1]);
                                 }
                             }
                         }
