@@ -162,22 +162,22 @@ namespace BraleZo.GestionCommerciale.divers
                     // The same command is reused for every item, so @deb and @fin from the first
                     // query still apply here; @poste is added again on each pass.
                     clsbd.AjouterParam("@poste", poste);
-                    DataTable dtdesZ = new DataTable();
-                    clsbd.DataAdapter.Fill(dtdesZ);
+                    DataTable dtMtc = new DataTable();
+                    clsbd.DataAdapter.Fill(dtMtc);
                     decimal mtc = 0;
                     // An account with no entries in the range yields a single row with an empty
                     // sum, which is shown as 0.
-                    if (dtdesZ.Rows.Count > 0 && dtdesZ.Rows[0]["mtc"].ToString().Trim().Length > 0)
+                    if (dtMtc.Rows.Count > 0 && dtMtc.Rows[0]["mtc"].ToString().Trim().Length > 0)
                     {
                         // Accounts above 70000000 keep the credit-minus-debit sign; others are
                         // negated so the booked total reads as a positive amount.
                         if (poste > 70000000)
                         {
-                            mtc = Convert.ToDecimal(dtdesZ.Rows[0]["mtc"]);
+                            mtc = Convert.ToDecimal(dtMtc.Rows[0]["mtc"]);
                         }
                         else
                         {
-                            mtc = -Convert.ToDecimal(dtdesZ.Rows[0]["mtc"]);
+                            mtc = -Convert.ToDecimal(dtMtc.Rows[0]["mtc"]);
                         }
 
                         
