@@ -229,11 +229,11 @@ namespace BraleZo.GestionCommerciale.clients.credit
                             // for the "no address" prompt.
                             if (ultraGridRow.Cells["pers_email"].Text.Trim().Length > 0)
                             {
-                                int num = Convert.ToInt32(ultraGridRow.Cells["cc_id"].Value);
+                                int idClient = Convert.ToInt32(ultraGridRow.Cells["cc_id"].Value);
                                 // imprime_bon decides whether this customer gets a delivery-note
                                 // list PDF in this first pass.
-                                bool isEntreprisePersonelle = new Class_client_credit(num, BDD).imprime_bon;
-                                if (isEntreprisePersonelle)
+                                bool imprimeBon = new Class_client_credit(idClient, BDD).imprime_bon;
+                                if (imprimeBon)
                                 {
                                     string nom = ultraGridRow.Cells["pers_nom"].Text + " " + ultraGridRow.Cells["pers_prenom"].Text;
                                     nom = nom.Trim();
@@ -241,12 +241,12 @@ namespace BraleZo.GestionCommerciale.clients.credit
                                     // This file name must match the one rebuilt in the second
                                     // pass, which waits for or attaches the same file; "/" is
                                     // replaced because it is not allowed in a file name.
-                                    string m_ndocnumms = "LISTE BLS " + nom + " " + num + "_" + ultraGridRow.Cells["fv_fac_num"].Value + ".pdf";
+                                    string m_ndocnumms = "LISTE BLS " + nom + " " + idClient + "_" + ultraGridRow.Cells["fv_fac_num"].Value + ".pdf";
                                     m_ndocnumms = m_ndocnumms.Replace("/", "_");
 
                                     liste.Add(new pdfgenerateur.LienPdf
                                     {
-                                        num_client = num,
+                                        num_client = idClient,
                                         periode1 = Convert.ToDateTime("01/" + my_date.Month + "/" + my_date.Year),
                                         periode2 = my_date,
                                         lienpdf = m_dossier_destination_gc + m_ndocnumms
@@ -401,14 +401,14 @@ namespace BraleZo.GestionCommerciale.clients.credit
 
                                 if (Class_params.wacom)
                                 {
-                                    int num = Convert.ToInt32(ultraGridRow.Cells["cc_id"].Value);
-                                    bool isEntreprisePersonelle = new Class_client_credit(num, BDD).imprime_bon;
-                                    if (isEntreprisePersonelle)
+                                    int idClient = Convert.ToInt32(ultraGridRow.Cells["cc_id"].Value);
+                                    bool imprimeBon = new Class_client_credit(idClient, BDD).imprime_bon;
+                                    if (imprimeBon)
                                     {
                                         string nom = ultraGridRow.Cells["pers_nom"].Text + " " + ultraGridRow.Cells["pers_prenom"].Text;
                                         nom = nom.Trim();
 
-                                        string m_ndocnumms = "LISTE BLS " + nom + " " + num + "_" + ultraGridRow.Cells["fv_fac_num"].Value + ".pdf";
+                                        string m_ndocnumms = "LISTE BLS " + nom + " " + idClient + "_" + ultraGridRow.Cells["fv_fac_num"].Value + ".pdf";
                                         m_ndocnumms = m_ndocnumms.Replace("/", "_");
                                         // Same blocking wait as for the invoice, here for the
                                         // delivery-note list PDF produced by the first pass; it
@@ -483,14 +483,14 @@ namespace BraleZo.GestionCommerciale.clients.credit
 
                                 if (Class_params.wacom)
                                 {
-                                    int num = Convert.ToInt32(ultraGridRow.Cells["cc_id"].Value);
-                                    bool isEntreprisePersonelle = new Class_client_credit(num, BDD).imprime_bon;
-                                    if (isEntreprisePersonelle)
+                                    int idClient = Convert.ToInt32(ultraGridRow.Cells["cc_id"].Value);
+                                    bool imprimeBon = new Class_client_credit(idClient, BDD).imprime_bon;
+                                    if (imprimeBon)
                                     {
                                         string nom = ultraGridRow.Cells["pers_nom"].Text + " " + ultraGridRow.Cells["pers_prenom"].Text;
                                         nom = nom.Trim();
 
-                                        string m_ndocnumms = "LISTE BLS " + nom + " " + num + "_" + ultraGridRow.Cells["fv_fac_num"].Value + ".pdf";
+                                        string m_ndocnumms = "LISTE BLS " + nom + " " + idClient + "_" + ultraGridRow.Cells["fv_fac_num"].Value + ".pdf";
                                         m_ndocnumms = m_ndocnumms.Replace("/", "_");
 
                                         // In this branch the delivery-note list is attached
@@ -783,15 +783,15 @@ namespace BraleZo.GestionCommerciale.clients.credit
 
                             debut = deb_ultraDateTimeEditor2.DateTime;
 
-                            int num = Convert.ToInt32(ultraGridRow.Cells["cc_id"].Value);
-                            new Class_client_credit(num, null);
+                            int idClient = Convert.ToInt32(ultraGridRow.Cells["cc_id"].Value);
+                            new Class_client_credit(idClient, null);
 
                             string nom = ultraGridRow.Cells["pers_nom"].Text;
 
 
                             pdfgenerateur.LienPdf c = new pdfgenerateur.LienPdf
                             {
-                                num_client = num,
+                                num_client = idClient,
                                 periode1 = Convert.ToDateTime("01/" + debut.Month + "/" + debut.Year),
                                 periode2 = debut,
                             };
@@ -812,7 +812,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                                 fw.Dispose();
                             }
 
-                            string t_pdf = "LISTE BLS " + nom + " " + num + "_" + ultraGridRow.Cells["fv_fac_num"].Value + ".pdf";
+                            string t_pdf = "LISTE BLS " + nom + " " + idClient + "_" + ultraGridRow.Cells["fv_fac_num"].Value + ".pdf";
                             t_pdf = t_pdf.Replace("/", "_");
                             // MiseEnForme is applied here and when opening below, so both build
                             // the same file name.
@@ -835,11 +835,11 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     {
 
 
-                        int num = Convert.ToInt32(ultraGridRow.Cells["cc_id"].Value);
+                        int idClient = Convert.ToInt32(ultraGridRow.Cells["cc_id"].Value);
                         string nom = ultraGridRow.Cells["pers_nom"].Text;
 
 
-                        string m_ndocnum = "LISTE BLS " + nom + " " + num + "_" + ultraGridRow.Cells["fv_fac_num"].Value + ".pdf";
+                        string m_ndocnum = "LISTE BLS " + nom + " " + idClient + "_" + ultraGridRow.Cells["fv_fac_num"].Value + ".pdf";
                         string m_ndocnumm = m_ndocnum.Replace("/", "_");
                         m_ndocnumm = MiseEnForme(m_ndocnumm);
                         if (File.Exists(m_dossier_destination_gc + m_ndocnumm))
