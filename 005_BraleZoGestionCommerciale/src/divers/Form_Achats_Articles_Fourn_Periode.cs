@@ -116,23 +116,23 @@ namespace BraleZo.GestionCommerciale.divers
                                     " group by art_id,pers_nom,pers_prenom, art_libelle,art_pruht,tva_taux,fam_libelle,art_puaht,art_puvttc,fourn_id " +
                                      " order by pers_nom,pers_prenom, art_libelle asc";
 
-                DataTable R = new DataTable();
+                DataTable achats = new DataTable();
                 ClassBD.DataAdapter.SelectCommand = ClassBD.Cmd;
-                ClassBD.DataAdapter.Fill(R);
+                ClassBD.DataAdapter.Fill(achats);
 
                 // Only the columns named here are copied. Tva, Marge and Coeff exist in the grid
                 // but stay empty, even though the query returns Tva.
-                foreach (DataRow item in R.Rows)
+                foreach (DataRow item in achats.Rows)
                 {
-                    var x = ultraDataSource1.Rows.Add();
-                    x["Fournisseur"] = item["Fournisseur"];
-                    x["Famille"] = item["Famille"];
-                    x["Id"] = item["Id"];
-                    x["Désignation"] = item["Désignation"];
-                    x["Puaht"] = item["Puaht"];
-                    x["Pump"] = item["Pump"];
-                    x["Puvttc"] = item["Puvttc"];
-                    x["Date"] = item["Date"];
+                    var ligne = ultraDataSource1.Rows.Add();
+                    ligne["Fournisseur"] = item["Fournisseur"];
+                    ligne["Famille"] = item["Famille"];
+                    ligne["Id"] = item["Id"];
+                    ligne["Désignation"] = item["Désignation"];
+                    ligne["Puaht"] = item["Puaht"];
+                    ligne["Pump"] = item["Pump"];
+                    ligne["Puvttc"] = item["Puvttc"];
+                    ligne["Date"] = item["Date"];
 
 
                 }
