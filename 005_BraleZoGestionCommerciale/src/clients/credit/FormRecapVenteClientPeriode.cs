@@ -296,10 +296,10 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     // h is filled with component article id to total quantity for x units of the
                     // product. Every key is read as an int by the loop below.
                     FormStockArticleHabitat.ChercherComposantUnitaire(id_produit, h, appel_donnees, x);
-                    decimal somme_revient_pr_ht = (decimal)0;
-                    decimal somme_revient_pr_ttc = (decimal)0;
-                    decimal somme_revient_ht = (decimal)0;
-                    decimal somme_revient_ttc = (decimal)0;
+                    decimal somme_revient_pr_ht = 0;
+                    decimal somme_revient_pr_ttc = 0;
+                    decimal somme_revient_ht = 0;
+                    decimal somme_revient_ttc = 0;
                     foreach (int i in h.Keys)
                     {
                         UltraDataRow rw_fils = ultraDataSource1.Rows.Add();
