@@ -244,24 +244,24 @@ namespace BraleZo.GestionCommerciale.clients.fideles
                 }
           
 
-                if (objZBRGraphics.DrawText(35, 57, enc.GetBytes("NOM :"), enc.GetBytes("Arial"), 10, FontWeight_normal, (int)0, out ret) == 0)
+                if (objZBRGraphics.DrawText(35, 57, enc.GetBytes("NOM :"), enc.GetBytes("Arial"), 10, FontWeight_normal, 0, out ret) == 0)
                 {
                     msg = "Printing DrawText Error: " + ret.ToString();
                     return;
                 }
-                if (objZBRGraphics.DrawText(280, 50, enc.GetBytes(NOM), enc.GetBytes("CASTELLAR"), 12, FONT_BOLD, (int)0, out ret) == 0)
-                {
-                    msg = "Printing DrawText Error: " + ret.ToString();
-                    return;
-                }
-
-                if (objZBRGraphics.DrawText(35, 137, enc.GetBytes("PRENOM :"), enc.GetBytes("Arial"), 10, FontWeight_normal, (int)0, out ret) == 0)
+                if (objZBRGraphics.DrawText(280, 50, enc.GetBytes(NOM), enc.GetBytes("CASTELLAR"), 12, FONT_BOLD, 0, out ret) == 0)
                 {
                     msg = "Printing DrawText Error: " + ret.ToString();
                     return;
                 }
 
-                if (objZBRGraphics.DrawText(280, 130, enc.GetBytes(PRENOM), enc.GetBytes("CASTELLAR"), 12, FONT_BOLD, (int)0, out ret) == 0)
+                if (objZBRGraphics.DrawText(35, 137, enc.GetBytes("PRENOM :"), enc.GetBytes("Arial"), 10, FontWeight_normal, 0, out ret) == 0)
+                {
+                    msg = "Printing DrawText Error: " + ret.ToString();
+                    return;
+                }
+
+                if (objZBRGraphics.DrawText(280, 130, enc.GetBytes(PRENOM), enc.GetBytes("CASTELLAR"), 12, FONT_BOLD, 0, out ret) == 0)
                 {
                     msg = "Printing DrawText Error: " + ret.ToString();
                     return;
@@ -274,7 +274,7 @@ namespace BraleZo.GestionCommerciale.clients.fideles
                 }
 
                 // code barre
-                if (objZBRGraphics.DrawBarcode(740, 550, (int)4, (int)0, 1, 3, 100, (int)1, enc.GetBytes(CODE), out ret) == 0)
+                if (objZBRGraphics.DrawBarcode(740, 550, 4, 0, 1, 3, 100, 1, enc.GetBytes(CODE), out ret) == 0)
                 {
                     msg = "Printing DrawBarcode Error: " + ret.ToString();
                     return;
