@@ -50,9 +50,9 @@ namespace BraleZo.GestionCommerciale.clients {
                 this.DialogResult = DialogResult.Cancel;
                 this.Dispose();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
             }
         }
 
@@ -63,14 +63,14 @@ namespace BraleZo.GestionCommerciale.clients {
                 ClassBD cD = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                 cD.Cmd.CommandText = "select * from bon_liv_vente where blv_id=@blv_id";
                 cD.AjouterParam("@blv_id", this._bl_id);
-                DataTable table2 = new DataTable();
+                DataTable tableBl = new DataTable();
                 cD.DataAdapter.SelectCommand = cD.Cmd;
-                cD.DataAdapter.Fill(table2);
+                cD.DataAdapter.Fill(tableBl);
                 // If no delivery note matches the id, the title keeps its default "BL" and the
                 // editor stays empty, yet saving would still run an update that touches no rows.
-                if (table2.Rows.Count > 0)
+                if (tableBl.Rows.Count > 0)
                 {
-                    DataRow row = table2.Rows[0];
+                    DataRow row = tableBl.Rows[0];
                     this.titre_ultraLabel2.Text = " BL DU " + row["blv_date"].ToString();
                     // A blank stored number leaves the editor empty instead of filling it with
                     // spaces; the editor's MaxLength of 7 limits what can be typed later.
@@ -80,9 +80,9 @@ namespace BraleZo.GestionCommerciale.clients {
                     }
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
             }
         }
 
@@ -242,9 +242,9 @@ namespace BraleZo.GestionCommerciale.clients {
                 // and the dialog stays open so the user can retry or cancel.
                 this.DialogResult = DialogResult.OK;
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + "603");
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + "603");
             }
             finally
             {
