@@ -56,9 +56,9 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 this.deb_ultraDateTimeEditor2.DateTime = (this.fin_ultraDateTimeEditor1.DateTime = DateTime.Today);
                 this.ActiveControl = this.deb_ultraDateTimeEditor2;
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -185,9 +185,9 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 }
                 this.Calculs();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -204,9 +204,9 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     }
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -230,9 +230,9 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     this.ultraGridPrintDocument1.Print();
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -247,9 +247,9 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     this.ultraGridExcelExporter1.Export(this.ultraGrid, this.saveFileDialog1.FileName);
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -260,9 +260,9 @@ namespace BraleZo.GestionCommerciale.clients.credit
                 BraleZo.GestionCommerciale.STATS.Form_affichage_colonnes form = new BraleZo.GestionCommerciale.STATS.Form_affichage_colonnes(ultraGrid);
                 form.ShowDialog();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -282,9 +282,9 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     }
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -307,9 +307,9 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     SendKeys.Send("{TAB}");
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -380,9 +380,9 @@ namespace BraleZo.GestionCommerciale.clients.credit
                     manuel = true;
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
