@@ -123,7 +123,6 @@ namespace BraleZo.GestionCommerciale.clients
         {
             // Connection settings come from the current application configuration.
             ClassBD c = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
-            string str = "";
             try
             {
                 // Requête INSERT pour personne
@@ -220,11 +219,11 @@ namespace BraleZo.GestionCommerciale.clients
                 // On a database error, no customer from this batch is kept.
                 if (c.Trans != null) c.Trans.Rollback();
                 c.Cmd.Connection.Close();
-                ClassErreur.Erreur(str + "\n" + err.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                ClassErreur.Erreur("\n" + err.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
             catch (Exception err)
             {
-                ClassErreur.Erreur(str + "\n" + err.ToString(), Class_societe._nom_courant + " v." + Program.maj);
+                ClassErreur.Erreur("\n" + err.ToString(), Class_societe._nom_courant + " v." + Program.maj);
             }
             finally
             {
