@@ -123,12 +123,12 @@ namespace BraleZo.GestionCommerciale.habitat
                     DateTime monthToDisplay = dt.AddDays((double)-(dt.Day - 1)).AddMonths(1);
                     if (monthToDisplay > this.fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1.0))
                         monthToDisplay = this.fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1.0);
-                    Decimal num1 = 0.0M;
-                    Decimal num2 = 0.0M;
-                    Decimal num3 = 0.0M;
-                    int num4 = 0;
-                    int num5 = 0;
-                    Decimal num6 = 0.0M;
+                    Decimal totalTtc = 0.0M;
+                    Decimal totalHt = 0.0M;
+                    Decimal totalAcomptes = 0.0M;
+                    int nbBons = 0;
+                    int nbSansAcompte = 0;
+                    Decimal totalHtSansAcompte = 0.0M;
                     // The month rows are added straight after the salesperson's summary row, so
                     // each salesperson is followed by its months in date order. If the start date
                     // is after the end date, the loop never runs and the summary row keeps empty
@@ -230,33 +230,33 @@ namespace BraleZo.GestionCommerciale.habitat
                                     + " and icbc_commercial=@comm  and  bc_date >=@deb and bc_date<@fin ) ";
                         }
                         bd.DataAdapter.SelectCommand = bd.Cmd;
-                        DataTable dataTable1 = new DataTable();
+                        DataTable dtMois = new DataTable();
                         // These aggregates always return exactly one row, and each sum is turned
                         // into 0 when empty, so Rows[0] and the Convert calls below do not meet
                         // DBNull for a month with no data.
-                        bd.DataAdapter.Fill(dataTable1);
+                        bd.DataAdapter.Fill(dtMois);
                         UltraDataRow ultraDataRow1 = this.ultraDataSource1.Rows.Add();
                         // A month row stores the month as text in the Commercial column and leaves
                         // Id_commercial empty. That emptiness is what keeps month rows uncoloured
                         // further down.
                         ultraDataRow1["Commercial"] = (object)dt.ToString("MM/yy");
-                        ultraDataRow1["BC_HT"] = dataTable1.Rows[0]["BC_HT"];
-                        ultraDataRow1["BC_TTC"] = dataTable1.Rows[0]["BC_TTC"];
-                        ultraDataRow1["Acomptes"] = dataTable1.Rows[0]["MT"];
-                        ultraDataRow1["NB_BC"] = dataTable1.Rows[0]["NB"];
-                        ultraDataRow1["NB_SANS_Acompte"] = dataTable1.Rows[0]["NB_SANS_AC"];
-                        ultraDataRow1["Mt_sans_acompte"] = dataTable1.Rows[0]["HT_SANS_AC"];
+                        ultraDataRow1["BC_HT"] = dtMois.Rows[0]["BC_HT"];
+                        ultraDataRow1["BC_TTC"] = dtMois.Rows[0]["BC_TTC"];
+                        ultraDataRow1["Acomptes"] = dtMois.Rows[0]["MT"];
+                        ultraDataRow1["NB_BC"] = dtMois.Rows[0]["NB"];
+                        ultraDataRow1["NB_SANS_Acompte"] = dtMois.Rows[0]["NB_SANS_AC"];
+                        ultraDataRow1["Mt_sans_acompte"] = dtMois.Rows[0]["HT_SANS_AC"];
                         // deb, fin and idcomm are hidden columns. AfficherDetail reads them to
                         // reopen the same slice, and fin is stored as the excluded bound.
                         ultraDataRow1["deb"] = (object)dt;
                         ultraDataRow1["fin"] = (object)monthToDisplay;
                         ultraDataRow1["idcomm"] = row["cm_id"];
-                        num1 += Convert.ToDecimal(dataTable1.Rows[0]["BC_TTC"]);
-                        num2 += Convert.ToDecimal(dataTable1.Rows[0]["BC_HT"]);
-                        num3 += Convert.ToDecimal(dataTable1.Rows[0]["MT"]);
-                        num4 += Convert.ToInt32(dataTable1.Rows[0]["NB"]);
-                        num5 += Convert.ToInt32(dataTable1.Rows[0]["NB_SANS_AC"]);
-                        num6 += Convert.ToDecimal(dataTable1.Rows[0]["HT_SANS_AC"]);
+                        totalTtc += Convert.ToDecimal(dtMois.Rows[0]["BC_TTC"]);
+                        totalHt += Convert.ToDecimal(dtMois.Rows[0]["BC_HT"]);
+                        totalAcomptes += Convert.ToDecimal(dtMois.Rows[0]["MT"]);
+                        nbBons += Convert.ToInt32(dtMois.Rows[0]["NB"]);
+                        nbSansAcompte += Convert.ToInt32(dtMois.Rows[0]["NB_SANS_AC"]);
+                        totalHtSansAcompte += Convert.ToDecimal(dtMois.Rows[0]["HT_SANS_AC"]);
                         // The next slice starts where this one ended. Once a slice has been capped
                         // at end+1, dt passes the end date and the loop stops.
                         dt = monthToDisplay;
@@ -266,12 +266,12 @@ namespace BraleZo.GestionCommerciale.habitat
                     }
                     // The summary row is filled only after all its months are summed, so it holds
                     // the totals over the whole range.
-                    ultraDataRow["BC_HT"] = (object)num2;
-                    ultraDataRow["BC_TTC"] = (object)num1;
-                    ultraDataRow["Acomptes"] = (object)num3;
-                    ultraDataRow["NB_BC"] = (object)num4;
-                    ultraDataRow["NB_SANS_Acompte"] = (object)num5;
-                    ultraDataRow["Mt_sans_acompte"] = (object)num6;
+                    ultraDataRow["BC_HT"] = (object)totalHt;
+                    ultraDataRow["BC_TTC"] = (object)totalTtc;
+                    ultraDataRow["Acomptes"] = (object)totalAcomptes;
+                    ultraDataRow["NB_BC"] = (object)nbBons;
+                    ultraDataRow["NB_SANS_Acompte"] = (object)nbSansAcompte;
+                    ultraDataRow["Mt_sans_acompte"] = (object)totalHtSansAcompte;
                 }
                 // Only summary rows carry an Id_commercial, so only they get the salesperson
                 // colour.
@@ -364,7 +364,7 @@ namespace BraleZo.GestionCommerciale.habitat
             {
                 if (rw.Cells["idcomm"].Text.Trim().Length <= 0)
                     return;
-                int int32 = Convert.ToInt32(rw.Cells["idcomm"].Text);
+                int idCommercial = Convert.ToInt32(rw.Cells["idcomm"].Text);
                 DateTime dtdeb = Convert.ToDateTime(rw.Cells["deb"].Value);
                 // fin is stored as the excluded upper bound, so one day is taken off to give the
                 // detail screens an inclusive last date.
@@ -380,7 +380,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         if (this._fac_seul)
                             type = "F";
 
-                        FormDetailMargeFamilleCommercial margeFamilleCommercial = new FormDetailMargeFamilleCommercial(int32, type, dtdeb, dtfin);
+                        FormDetailMargeFamilleCommercial margeFamilleCommercial = new FormDetailMargeFamilleCommercial(idCommercial, type, dtdeb, dtfin);
                         // Detail screens open in the same MDI parent when there is one, otherwise
                         // as separate windows.
                         if (this.MdiParent != null)
@@ -389,7 +389,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         return;
                     }
                 }
-                FormSuiviRecupReglementsClients recupReglementsClients = new FormSuiviRecupReglementsClients(true, this._fac_seul, dtdeb, dtfin, "", int32);
+                FormSuiviRecupReglementsClients recupReglementsClients = new FormSuiviRecupReglementsClients(true, this._fac_seul, dtdeb, dtfin, "", idCommercial);
                 if (this.MdiParent != null)
                     recupReglementsClients.MdiParent = this.MdiParent;
                 recupReglementsClients.Show();
