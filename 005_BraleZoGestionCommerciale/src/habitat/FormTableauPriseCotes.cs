@@ -54,34 +54,34 @@ namespace BraleZo.GestionCommerciale.habitat
                 classBD.DataAdapter.Fill(dataTable);
                 foreach (DataRow dataRow in dataTable.Rows)
                 {
-                    int num = Convert.ToInt32(dataRow["icbc_bon"]);
+                    int idBon = Convert.ToInt32(dataRow["icbc_bon"]);
                     // The same "@bc" parameter is reused by every query and the final update, so
                     // each lookup for this order must run after this call and before the next row
                     // sets it again.
-                    classBD.AjouterParam("@bc", num);
+                    classBD.AjouterParam("@bc", idBon);
                     classBD.Cmd.CommandText = " select cci_mt_ttc from client_client_info where cci_bc=@bc ";
                     classBD.DataAdapter.SelectCommand = classBD.Cmd;
-                    DataTable dataTable2 = new DataTable();
-                    classBD.DataAdapter.Fill(dataTable2);
-                    if (dataTable2.Rows.Count > 0)
+                    DataTable dtInfoClient = new DataTable();
+                    classBD.DataAdapter.Fill(dtInfoClient);
+                    if (dtInfoClient.Rows.Count > 0)
                     {
                         // When a client_client_info row exists, its cci_mt_ttc total and the
                         // client_client_reglement payments decide the flag; elem_bon_commande and
                         // accompte_client are only read when there is no such row.
-                        decimal num2 = Convert.ToDecimal(dataTable2.Rows[0]["cci_mt_ttc"]);
+                        decimal totalTtc = Convert.ToDecimal(dtInfoClient.Rows[0]["cci_mt_ttc"]);
                         // A zero or negative total never sets the flag, which also keeps the
                         // division below from running with a divisor of zero.
-                        if (num2 > 0m)
+                        if (totalTtc > 0m)
                         {
                             // The sum is null when the order has no payments, so the CASE turns it
                             // into 0 and the ratio then comes out as 0.
                             classBD.Cmd.CommandText = " select case when sum(ccr_montant) is null then 0 else sum(ccr_montant) end as regl from client_client_reglement where ccr_bc=@bc ";
                             classBD.DataAdapter.SelectCommand = classBD.Cmd;
-                            DataTable dataTable3 = new DataTable();
-                            classBD.DataAdapter.Fill(dataTable3);
+                            DataTable dtReglements = new DataTable();
+                            classBD.DataAdapter.Fill(dtReglements);
                             // Example: a total of 1000 with 400 paid gives 0.4 and sets the flag,
                             // while 399.99 paid gives 0.39999 and leaves it unset.
-                            if (Convert.ToDecimal(dataTable3.Rows[0]["regl"]) / num2 >= 0.4m)
+                            if (Convert.ToDecimal(dtReglements.Rows[0]["regl"]) / totalTtc >= 0.4m)
                             {
                                 dataRow["ok"] = 1;
                             }
@@ -93,16 +93,16 @@ namespace BraleZo.GestionCommerciale.habitat
                         // reads as 0 when the order has no lines.
                         classBD.Cmd.CommandText = " select case when sum(ebc_ht+ebc_tva) is null then 0 else sum(ebc_ht+ebc_tva) end as ttc from elem_bon_commande where ebc_bc=@bc ";
                         classBD.DataAdapter.SelectCommand = classBD.Cmd;
-                        DataTable dataTable4 = new DataTable();
-                        classBD.DataAdapter.Fill(dataTable4);
-                        decimal num3 = Convert.ToDecimal(dataTable4.Rows[0]["ttc"]);
-                        if (num3 > 0m)
+                        DataTable dtTotalLignes = new DataTable();
+                        classBD.DataAdapter.Fill(dtTotalLignes);
+                        decimal totalLignesTtc = Convert.ToDecimal(dtTotalLignes.Rows[0]["ttc"]);
+                        if (totalLignesTtc > 0m)
                         {
                             classBD.Cmd.CommandText = " select case when sum(ac_montant) is null then 0 else sum(ac_montant) end as regl from accompte_client where ac_bc=@bc ";
                             classBD.DataAdapter.SelectCommand = classBD.Cmd;
-                            DataTable dataTable5 = new DataTable();
-                            classBD.DataAdapter.Fill(dataTable5);
-                            if (Convert.ToDecimal(dataTable5.Rows[0]["regl"]) / num3 >= 0.4m)
+                            DataTable dtAcomptes = new DataTable();
+                            classBD.DataAdapter.Fill(dtAcomptes);
+                            if (Convert.ToDecimal(dtAcomptes.Rows[0]["regl"]) / totalLignesTtc >= 0.4m)
                             {
                                 dataRow["ok"] = 1;
                             }
@@ -128,10 +128,10 @@ namespace BraleZo.GestionCommerciale.habitat
                         // changes on each pass.
                         classBD.Cmd.CommandText = "update info_compl_bon_commande_habitat set icbc_prise_cote_ok='O' where icbc_bon=@bc ";
                         DataRow[] array = dataTable.Select(filterExpression);
-                        foreach (DataRow dataRow2 in array)
+                        foreach (DataRow rowValidee in array)
                         {
-                            int num4 = Convert.ToInt32(dataRow2["icbc_bon"]);
-                            classBD.AjouterParam("@bc", num4);
+                            int idBon = Convert.ToInt32(rowValidee["icbc_bon"]);
+                            classBD.AjouterParam("@bc", idBon);
                             classBD.Cmd.ExecuteNonQuery();
                         }
                         classBD.Trans.Commit();
@@ -144,9 +144,9 @@ namespace BraleZo.GestionCommerciale.habitat
                         classBD.Cmd.Connection.Close();
                         ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
-                    catch (Exception ex2)
+                    catch (Exception ex)
                     {
-                        ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+                        ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                     }
                     finally
                     {
@@ -154,9 +154,9 @@ namespace BraleZo.GestionCommerciale.habitat
                     }
                 }
             }
-            catch (Exception ex3)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(ex3.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -377,9 +377,9 @@ namespace BraleZo.GestionCommerciale.habitat
                 MessageBox.Show("Enregistrement effectué avec succès!");
                 if (BraleZo.GestionCommerciale.habitat.Class_habitat.habitat_center)
                 {
-                    foreach (int num in list)
+                    foreach (int idBon in list)
                     {
-                        BraleZo.GestionCommerciale.habitat.FormBonPreparation.CreerBonPreparation(num, false);
+                        BraleZo.GestionCommerciale.habitat.FormBonPreparation.CreerBonPreparation(idBon, false);
                     }
                 }
                 retour = true;
@@ -394,9 +394,9 @@ namespace BraleZo.GestionCommerciale.habitat
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 retour = false;
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(ex2.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 retour = false;
             }
             finally
@@ -412,11 +412,11 @@ namespace BraleZo.GestionCommerciale.habitat
             {
                 this.ultraGridPrintDocument1.Grid = this.ultraGrid;
                 // The margins are in hundredths of an inch, so 40 gives 0.4 inch on each side.
-                int num = 40;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = num;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = num;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = num;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = num;
+                int marge = 40;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = marge;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = marge;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = marge;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = marge;
                 this.ultraGridPrintDocument1.DocumentName = this.Text;
                 this.ultraGridPrintDocument1.Header.TextCenter = this.ultraGridPrintDocument1.DocumentName;
                 // The leading line breaks push the date and company name down below the centred
