@@ -105,9 +105,9 @@ namespace BraleZo.GestionCommerciale.habitat
                     date_sortie_ultraDateTimeEditor2.Enabled = false;
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -128,9 +128,9 @@ namespace BraleZo.GestionCommerciale.habitat
                 etat_comboBox1.ValueMember = "ebl_id";
                 etat_comboBox1.DisplayMember = "ebl_libelle";
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -233,9 +233,9 @@ namespace BraleZo.GestionCommerciale.habitat
                 }
             
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -363,9 +363,9 @@ namespace BraleZo.GestionCommerciale.habitat
                 ClassErreur.Erreur(dbException1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
-            catch (System.Exception exception1)
+            catch (System.Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -410,9 +410,9 @@ namespace BraleZo.GestionCommerciale.habitat
                     System.Windows.Forms.MessageBox.Show("Vous devez d'abord sélectionner un client !");
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -435,9 +435,9 @@ namespace BraleZo.GestionCommerciale.habitat
                     cli_livr_ultraLabel7.Text = cli_livr_ultraLabel7.Text + " " + adrlivr.pers_BDIS.Trim();
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -553,9 +553,9 @@ namespace BraleZo.GestionCommerciale.habitat
                 ClassErreur.Erreur(dbException1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
-            catch (System.Exception exception1)
+            catch (System.Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -593,9 +593,9 @@ namespace BraleZo.GestionCommerciale.habitat
                     ultraGridPrintDocument1.Print();
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -610,9 +610,9 @@ namespace BraleZo.GestionCommerciale.habitat
                 frm.ShowDialog();
                 ChargerEtats();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -722,9 +722,9 @@ namespace BraleZo.GestionCommerciale.habitat
                     }
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
@@ -752,9 +752,9 @@ namespace BraleZo.GestionCommerciale.habitat
                     AjouterLigne();
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
             }
         }
 
