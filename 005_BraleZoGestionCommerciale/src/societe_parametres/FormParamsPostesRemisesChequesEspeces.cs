@@ -107,9 +107,9 @@ namespace BraleZo.GestionCommerciale.societe_parametres
                 ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 0x25b.ToString());
                 return false;
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                ClassErreur.Erreur(exception2.ToString(), Class_societe._nom_courant + " " + 0x25b.ToString());
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 0x25b.ToString());
                 return false;
             }
             finally

@@ -273,9 +273,9 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
                 return false;
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                ClassErreur.Erreur(exception2.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " v." + 603);
                 return false;
             }
             finally
@@ -336,9 +336,9 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 cbd.Cmd.Connection.Close();
                 ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " " + 603);
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                ClassErreur.Erreur(exception2.ToString(), Class_societe._nom_courant + " v." + 603);
+                ClassErreur.Erreur(exception.ToString(), Class_societe._nom_courant + " v." + 603);
             }
             finally
             {
