@@ -28,21 +28,21 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 // button already does.
                 if (this.tranches_ultraGrid1.ActiveRow.Index < (this.tranches_ultraGrid1.Rows.Count - 1))
                 {
-                    int num = this.tranches_ultraGrid1.ActiveRow.Index;
+                    int indexActif = this.tranches_ultraGrid1.ActiveRow.Index;
                     this.tranches_ultraGrid1.DisplayLayout.Bands[0].AddNew();
                     // Walks from the second-to-last row down to just after the active row, moving
                     // each one place down, so the blank row just added at the end ends up directly
                     // below the active row. With rows 0..4, row 1 active and a new row 5, rows 4,
                     // 3 and 2 move to 5, 4 and 3, which leaves position 2 free for the blank row.
-                    for (int i = this.tranches_ultraGrid1.Rows.Count - 2; i > num; i--)
+                    for (int i = this.tranches_ultraGrid1.Rows.Count - 2; i > indexActif; i--)
                     {
                         this.tranches_ultraGrid1.Rows.Move(this.tranches_ultraGrid1.Rows[i], i + 1);
                     }
-                    this.tranches_ultraGrid1.Rows[num].Selected = false;
-                    // The cursor lands on the "heure" cell of the row now sitting at num + 1 and
+                    this.tranches_ultraGrid1.Rows[indexActif].Selected = false;
+                    // The cursor lands on the "heure" cell of the row now sitting at indexActif + 1 and
                     // goes straight into edit mode, so the user can type the new slot's hour at
                     // once.
-                    this.tranches_ultraGrid1.Rows[num + 1].Cells["heure"].Activate();
+                    this.tranches_ultraGrid1.Rows[indexActif + 1].Cells["heure"].Activate();
                     this.tranches_ultraGrid1.PerformAction(UltraGridAction.EnterEditMode);
                 }
             }
@@ -300,9 +300,9 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 // refreshed.
                 foreach (DataRow row in this.dataSet_stats.plages_stat_horaires_detail.Select("pshd_id=" + model.ToString()))
                 {
-                    UltraGridRow row2 = this.tranches_ultraGrid1.DisplayLayout.Bands[0].AddNew();
-                    row2.Cells["heure"].Value = row["psh_heure"];
-                    row2.Cells["min"].Value = row["psh_min"];
+                    UltraGridRow ligneTranche = this.tranches_ultraGrid1.DisplayLayout.Bands[0].AddNew();
+                    ligneTranche.Cells["heure"].Value = row["psh_heure"];
+                    ligneTranche.Cells["min"].Value = row["psh_min"];
                 }
             }
             catch (Exception exception)

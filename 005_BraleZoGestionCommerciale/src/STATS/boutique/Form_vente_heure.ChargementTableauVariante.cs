@@ -1090,15 +1090,15 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                             min_fin = 0;
                             if (row.Cells["min"].Value != null && row.Cells["min"].Value != DBNull.Value)
                                 min_fin = Convert.ToInt16(row.Cells["min"].Value);
-                            Infragistics.Win.UltraWinGrid.UltraGridRow row2 = ultraGrid.DisplayLayout.Bands[0].AddNew();
-                            row2.Cells["nb"].Value = row2.Index + 1;
+                            Infragistics.Win.UltraWinGrid.UltraGridRow ligneTranche = ultraGrid.DisplayLayout.Bands[0].AddNew();
+                            ligneTranche.Cells["nb"].Value = ligneTranche.Index + 1;
                             // The first row starts at 00:00. Every other row starts at the
                             // previous slot row's limit. Hours and minutes are padded to two
                             // digits, because the labels are parsed back by position below.
-                            if (row2.Index == 0)
-                                row2.Cells["HEURES"].Value = "00:00 - " + heur_fin.ToString("00") + ":" + min_fin.ToString("00");
+                            if (ligneTranche.Index == 0)
+                                ligneTranche.Cells["HEURES"].Value = "00:00 - " + heur_fin.ToString("00") + ":" + min_fin.ToString("00");
                             else
-                                row2.Cells["HEURES"].Value = heur_prec.ToString("00") + ":" + min_prec.ToString("00") + " - " + heur_fin.ToString("00") + ":" + min_fin.ToString("00");
+                                ligneTranche.Cells["HEURES"].Value = heur_prec.ToString("00") + ":" + min_prec.ToString("00") + " - " + heur_fin.ToString("00") + ":" + min_fin.ToString("00");
                             heur_prec = heur_fin;
                             min_prec = min_fin;
                         }
@@ -1106,11 +1106,11 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 
 
                     // This last row covers from the last limit to the end of the day.
-                    Infragistics.Win.UltraWinGrid.UltraGridRow row3 = ultraGrid.DisplayLayout.Bands[0].AddNew();
-                    row3.Cells["nb"].Value = row3.Index + 1;
+                    Infragistics.Win.UltraWinGrid.UltraGridRow ligneDerniereTranche = ultraGrid.DisplayLayout.Bands[0].AddNew();
+                    ligneDerniereTranche.Cells["nb"].Value = ligneDerniereTranche.Index + 1;
 
                     
-                    row3.Cells["HEURES"].Value = heur_fin.ToString("00") + ":" + min_fin.ToString("00") + " - 00:00";
+                    ligneDerniereTranche.Cells["HEURES"].Value = heur_fin.ToString("00") + ":" + min_fin.ToString("00") + " - 00:00";
 
                     foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ultraGrid.Rows)
                     {
