@@ -89,8 +89,8 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 classBd.Cmd.CommandText = "select case when max(psh_id) is null then 0 else max(psh_id) end  from plages_stat_horaires";
                 // The new id is the current maximum plus one, or 1 on an empty table; e.g. ids
                 // 1..7 give 8. Two windows saving at once can read the same maximum.
-                int num = Convert.ToInt32(classBd.Cmd.ExecuteScalar()) + 1;
-                classBd.Cmd.Parameters["@id"].Value = num;
+                int idPlage = Convert.ToInt32(classBd.Cmd.ExecuteScalar()) + 1;
+                classBd.Cmd.Parameters["@id"].Value = idPlage;
 
                 classBd.Cmd.CommandText = " insert into plages_stat_horaires(psh_id,psh_libelle) values (@id,@lib)";
                 classBd.Cmd.ExecuteNonQuery();

@@ -62,11 +62,11 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 // header.
                 this.ultraGridPrintDocument1.Header.TextRight = "\n\nédité le " + DateTime.Now.ToShortDateString();
                 // One margin value is used for all four sides of the page.
-                int num = 30;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = num;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = num;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = num;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = num;
+                int marge = 30;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = marge;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = marge;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = marge;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = marge;
                 this.ultraGridPrintDocument1.Print();
             }
             catch (Exception exception)
@@ -102,12 +102,12 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 object selectedItem = this.stats_comboBox1.SelectedItem;
                 if (selectedItem != null)
                 {
-                    string str = selectedItem.ToString();
+                    string typeStat = selectedItem.ToString();
 
                     // The titles and visible panels follow the selected statistic type. Every type
                     // except FAMILLE hides the family panel, and only FAMILLE shows the quantity
                     // checkbox, which is why it is hidden first above.
-                    switch (str)
+                    switch (typeStat)
                     {
                         case "CARBURANTS":
                             this.fam_panel1.Visible = false;
@@ -241,8 +241,8 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 // The set id is the current maximum plus one, or 1 when the table is empty. The
                 // header row and every detail row share this one id.
                 cbd.Cmd.CommandText = "select case when max(psh_id) is null then 0 else max(psh_id) end  from plages_stat_horaires";
-                int num = Convert.ToInt32(cbd.Cmd.ExecuteScalar()) + 1;
-                cbd.Cmd.Parameters["@id"].Value = num;
+                int idPlage = Convert.ToInt32(cbd.Cmd.ExecuteScalar()) + 1;
+                cbd.Cmd.Parameters["@id"].Value = idPlage;
                 cbd.Cmd.CommandText = " insert into plages_stat_horaires(psh_id,psh_libelle) values (@id,@lib)";
                 cbd.Cmd.ExecuteNonQuery();
                 // A set whose grid has no rows still gets its header row, with no detail rows
@@ -483,7 +483,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
         {
             try
             {
-                bool flag = false;
+                bool supprime = false;
                 // The grid's own deletion is always cancelled. Sets are removed through Suppr, and
                 // the grid is rebuilt afterwards by Raz_plages.
                 e.Cancel = true;
@@ -497,7 +497,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                         if (MessageBox.Show("Êtes vous sûr(e) de vouloir supprimer les plages horaires : " + row.Cells["psh_libelle"].Value.ToString() + " ?", "SUPPRESSION", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
                             this.Suppr(Convert.ToInt32(row.Cells["psh_id"].Value));
-                            flag = true;
+                            supprime = true;
                         }
                     }
                     else
@@ -507,7 +507,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 }
                 // The sets are reloaded once, after all the selected rows have been handled, and
                 // only if at least one deletion was confirmed.
-                if (flag)
+                if (supprime)
                 {
                     this.Raz_plages();
                 }
