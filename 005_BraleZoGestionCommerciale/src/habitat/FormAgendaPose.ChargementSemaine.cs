@@ -303,8 +303,8 @@ namespace BraleZo.GestionCommerciale.habitat
                     {
                         if (!Class_habitat.habitat_center)
                         {
-                            int num = Convert.ToInt32(dr["bc_cli"]);
-                            if (ClassAdresseServeurPrincipal.Num_client == num)
+                            int idClient = Convert.ToInt32(dr["bc_cli"]);
+                            if (ClassAdresseServeurPrincipal.Num_client == idClient)
                             {
                                 int numero = Convert.ToInt32(dr["cci_bc_origine"]);
                                 st = numero + "\n" + s;

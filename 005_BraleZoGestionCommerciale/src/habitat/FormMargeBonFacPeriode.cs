@@ -748,11 +748,11 @@ namespace BraleZo.GestionCommerciale.habitat
 
                 // The document number is read back from the grid text. This relies on the BC
                 // column holding an integer.
-                int num = Convert.ToInt32(rw.Cells["BC"].Text);
+                int numDocument = Convert.ToInt32(rw.Cells["BC"].Text);
                 typed += " " + rw.Cells["BC"].Text + " " + rw.Cells["CLIENT"].Text;
                 // The detail view gets the same option letter as this window, so it knows the
                 // document kind.
-                FormDetailMargeFamilleDocs frm = new FormDetailMargeFamilleDocs(num, option, typed);
+                FormDetailMargeFamilleDocs frm = new FormDetailMargeFamilleDocs(numDocument, option, typed);
                 frm.Show();
                 }
            

@@ -953,19 +953,19 @@ namespace BraleZo.GestionCommerciale.habitat
                     foreach (UltraGridRow row in this.ultraGrid.Selected.Rows)
                     {
                         bool isSav = false;
-                        int num = 0;
+                        int numDocument = 0;
 
                         if (row.Cells["Type"].Text.Trim() == "SAV")
                         {
                             isSav = true;
-                            num = Convert.ToInt32(row.Cells["sp_id"].Text);
+                            numDocument = Convert.ToInt32(row.Cells["sp_id"].Text);
                         }
                         else
                         {
-                            num = Convert.ToInt32(row.Cells["BON COMMANDE"].Text);
+                            numDocument = Convert.ToInt32(row.Cells["BON COMMANDE"].Text);
                         }
 
-                        FormEditCertificatPose f = new FormEditCertificatPose(num, isSav);
+                        FormEditCertificatPose f = new FormEditCertificatPose(numDocument, isSav);
                         f.Show();
 
 

@@ -219,8 +219,8 @@ namespace BraleZo.GestionCommerciale.habitat
                     // because it indexes liste_etat_pose directly.
                     if (row["sp_etat_dossier"].ToString().Trim().Length > 0)
                     {
-                        var num = Convert.ToInt32(row["sp_etat_dossier"]);
-                        dc_row["ETAT"] = liste_etat_pose[num];
+                        var indexEtat = Convert.ToInt32(row["sp_etat_dossier"]);
+                        dc_row["ETAT"] = liste_etat_pose[indexEtat];
                     }
                     
                     dc_row["POSEUR 1"] = row["poseur_1"];
@@ -346,15 +346,15 @@ namespace BraleZo.GestionCommerciale.habitat
                     if (row.Tag != null && row.Tag.ToString().Trim().ToUpper() == "M")
                     {
                         var_contexte.Cmd.CommandText = " update sav_pose set sp_etat_dossier=@etat where sp_id=@sp_id";
-                        var num = 0 ;
+                        var indexEtat = 0 ;
                         // The displayed text is mapped back to its index. Text matching no entry
-                        // leaves num at 0, which stores the blank state.
+                        // leaves indexEtat at 0, which stores the blank state.
                         for(int i=0;i< liste_etat_pose.Length;i++)
                         {
                             if (row.Cells["ETAT"].Text.Trim() == liste_etat_pose[i])
-                                num = i;
+                                indexEtat = i;
                         }
-                        var_contexte.AjouterParam("@etat", num);
+                        var_contexte.AjouterParam("@etat", indexEtat);
                         var_contexte.Cmd.ExecuteNonQuery();
 
                         // The date is written only when ModificationDate tagged that cell, not for
@@ -368,7 +368,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         // When a job is set to TERMINE (2), icbc_cloture on its order is cleared.
                         // BON COMMANDE must then parse as an integer, or the save fails and the
                         // whole transaction is undone.
-                        if(num == num_termine)
+                        if(indexEtat == num_termine)
                         {
                          
                             var_contexte.Cmd.CommandText = " update info_compl_bon_commande_habitat set icbc_cloture=null where icbc_bon=@icbc_bon ";

@@ -305,11 +305,11 @@ namespace BraleZo.GestionCommerciale.habitat
             try
             {
                 this.ultraGridPrintDocument1.Grid = this.ultraGrid;
-                int num = 40;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = num;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = num;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = num;
-                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = num;
+                int marge = 40;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = marge;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = marge;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = marge;
+                this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = marge;
                 this.ultraGridPrintDocument1.DocumentName = this.Text;
                 this.ultraGridPrintDocument1.Header.TextCenter = this.ultraGridPrintDocument1.DocumentName;
                 this.ultraGridPrintDocument1.Header.TextRight = "\n\nédité le " + DateTime.Today.ToShortDateString();
