@@ -151,11 +151,11 @@ namespace BraleZo.GestionCommerciale.depot
                 if (this.ultraGrid.Rows.Count != 0)
                 {
                     // Margins are in hundredths of an inch, so 40 gives 0.4 inch on every side.
-                    int num = 40;
-                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = num;
-                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = num;
-                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = num;
-                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = num;
+                    int marge = 40;
+                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = marge;
+                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = marge;
+                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = marge;
+                    this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = marge;
                     this.ultraGridPrintDocument1.DocumentName = this.Text;
                     this.ultraGridPrintDocument1.Header.TextCenter = this.ultraGridPrintDocument1.DocumentName;
                     // The two leading line breaks move the right and left header text below the
