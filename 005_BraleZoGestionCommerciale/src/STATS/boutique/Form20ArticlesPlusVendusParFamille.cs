@@ -119,7 +119,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 // field would make this conversion throw and end in the error handler.
                 int max = Convert.ToInt32(nbre_ultraMaskedEdit1.Value);
                 string chaine = "-1";
-                int num = 0;
+                int rang = 0;
                 foreach (DataRow dr in dt.Rows)
                 {
                     // Which label defines a group must match the ORDER BY above, otherwise groups
@@ -142,16 +142,16 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                     // consecutively and sorted by the chosen measure descending, so the first max
                     // rows seen for a label are its top articles. A new label always starts a row,
                     // even when max is 0.
-                    if ((etq == chaine && num < max) || etq != chaine)
+                    if ((etq == chaine && rang < max) || etq != chaine)
                     {
                         if (etq != chaine)
                         {
-                            num = 0;
+                            rang = 0;
                         }
 
-                        num++;
+                        rang++;
                         var row = ultraDataSource1.Rows.Add();
-                        row["nb"] = num;
+                        row["nb"] = rang;
                         row["Univers"] = dr["univers"];
                         row["Groupe"] = dr["groupe_libelle"];
                         row["Famille interne"] = dr["fam_libelle"];
