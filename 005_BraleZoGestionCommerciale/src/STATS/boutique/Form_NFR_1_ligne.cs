@@ -146,11 +146,11 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
             Microsoft.Office.Interop.Excel.Application excel = null;
             Microsoft.Office.Interop.Excel.Workbook workbook = null;
             Microsoft.Office.Interop.Excel.Worksheet feuille = null;
-            object obj = System.Reflection.Missing.Value;
+            object oMissing = System.Reflection.Missing.Value;
             try
             {
                 excel = new Microsoft.Office.Interop.Excel.Application();
-                workbook = excel.Workbooks.Open(file_doc_vierge, obj, obj, obj, obj, obj, obj, obj, obj, obj, obj, obj, obj, obj, obj);
+                workbook = excel.Workbooks.Open(file_doc_vierge, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing);
 
                 feuille = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets[1];
                 // The whole report is this one template row; all columns below are fixed positions
@@ -385,8 +385,8 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                 {
                     file_doc_sav = saveFileDialog1.FileName;
                     // The copy is saved in shared access mode.
-                    workbook.SaveAs(file_doc_sav, obj, obj, obj, obj, obj,
-                                            Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlShared, obj, obj, obj, obj, obj);
+                    workbook.SaveAs(file_doc_sav, oMissing, oMissing, oMissing, oMissing, oMissing,
+                                            Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlShared, oMissing, oMissing, oMissing, oMissing, oMissing);
                 }
             }
             catch (Exception ee)
