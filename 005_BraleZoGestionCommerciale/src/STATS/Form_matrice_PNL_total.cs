@@ -932,11 +932,11 @@ namespace BraleZo.GestionCommerciale.STATS
             {
                 if (ultraGrid.Rows.Count != 0)
                 {
-                    int maarge = 40;
-                    ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = maarge;
-                    ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = maarge;
-                    ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = maarge;
-                    ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = maarge;
+                    int marge = 40;
+                    ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = marge;
+                    ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = marge;
+                    ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = marge;
+                    ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = marge;
 
                     ultraGridPrintDocument1.DocumentName = this.Text;
                     ultraGridPrintDocument1.Header.TextCenter = ultraGridPrintDocument1.DocumentName;

@@ -55,19 +55,19 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                     col3.Key = "cumul";
                     if(ComptaPaye.Class_societe._type_societe == "station")
                     {
-                        var cola = ultraGrid.DisplayLayout.Bands[0].Columns.Add();
-                        cola.Width = 120;
-                        cola.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Center;
-                        cola.Key = "carb";
-                        cola.Header.Caption = "Carburants";
-                        cola.DataType = typeof(decimal);
+                        var colCarburants = ultraGrid.DisplayLayout.Bands[0].Columns.Add();
+                        colCarburants.Width = 120;
+                        colCarburants.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Center;
+                        colCarburants.Key = "carb";
+                        colCarburants.Header.Caption = "Carburants";
+                        colCarburants.DataType = typeof(decimal);
 
-                        var colola = ultraGrid.DisplayLayout.Bands[0].Columns.Add();
-                        colola.Width = 120;
-                        colola.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Center;
-                        colola.Key = "bout";
-                        colola.Header.Caption = "Boutique/Mixte";
-                        colola.DataType = typeof(decimal);
+                        var colBoutique = ultraGrid.DisplayLayout.Bands[0].Columns.Add();
+                        colBoutique.Width = 120;
+                        colBoutique.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Center;
+                        colBoutique.Key = "bout";
+                        colBoutique.Header.Caption = "Boutique/Mixte";
+                        colBoutique.DataType = typeof(decimal);
 
                     }
                 }
