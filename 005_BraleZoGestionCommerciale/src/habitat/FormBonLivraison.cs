@@ -275,15 +275,15 @@ namespace BraleZo.GestionCommerciale.habitat
                 bd.DataAdapter.Fill(dt);
                 // Keys are article ids and values are quantities, both filled by
                 // ChercherComposantUnitaire from each grouped line.
-                var hasho = new Hashtable();
+                var tab_elems = new Hashtable();
                 foreach (DataRow row in dt.Rows)
                 {
                     int art = Convert.ToInt32(row["ebl_art"]);
                     decimal qte = Convert.ToDecimal(row["ebl_qte"]);
-                    BraleZo.GestionCommerciale.stocks.stock.FormStockArticleHabitat.ChercherComposantUnitaire(art, hasho, bd, qte);
+                    BraleZo.GestionCommerciale.stocks.stock.FormStockArticleHabitat.ChercherComposantUnitaire(art, tab_elems, bd, qte);
                 }
 
-                foreach (int artid in hasho.Keys)
+                foreach (int artid in tab_elems.Keys)
                 {
                     var article = new ClassArticle(artid, true, bd);
 
@@ -314,7 +314,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         Art_id = artid,
                         Ref = article.ref0,
                         Designation = article.libelle_complet,
-                        Qte = Convert.ToDecimal(hasho[artid]),
+                        Qte = Convert.ToDecimal(tab_elems[artid]),
                         Stock = article._art_stk_tot,
                         Famille = row1["fam_libelle"].ToString().Trim(),
                         Rayon = rayon.Trim()
