@@ -105,8 +105,8 @@ namespace BraleZo.GestionCommerciale.habitat
                 bd.Cmd.CommandText = "select cm_id,vend_libelle from commercial join vendeur on cm_vendeur=vend_id where cm_id in "
                     + " ( select  icbc_commercial from info_compl_bon_commande_habitat join bon_commande on icbc_bon=bc_id and bc_date>=@deb and bc_date<=@fin) "
                     + " order by vend_libelle asc ";
-                bd.AjouterParam("@deb", (object)this.deb_ultraDateTimeEditor2.DateTime.Date);
-                bd.AjouterParam("@fin", (object)this.fin_ultraDateTimeEditor1.DateTime.Date);
+                bd.AjouterParam("@deb", this.deb_ultraDateTimeEditor2.DateTime.Date);
+                bd.AjouterParam("@fin", this.fin_ultraDateTimeEditor1.DateTime.Date);
                 DataTable dataTable = new DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
                 bd.DataAdapter.Fill(dataTable);
@@ -115,7 +115,7 @@ namespace BraleZo.GestionCommerciale.habitat
                     UltraDataRow ultraDataRow = this.ultraDataSource1.Rows.Add();
                     ultraDataRow["Commercial"] = row["vend_libelle"];
                     ultraDataRow["Id_commercial"] = row["cm_id"];
-                    DateTime dt = Convert.ToDateTime((object)this.deb_ultraDateTimeEditor2.DateTime);
+                    DateTime dt = this.deb_ultraDateTimeEditor2.DateTime;
                     // Each month slice runs from dt up to monthToDisplay, which is excluded: the
                     // first of the month after dt, capped at the day after the end date so the end
                     // date itself still counts. Example: start 15/03 and end 10/05 give the slices
@@ -139,8 +139,8 @@ namespace BraleZo.GestionCommerciale.habitat
                         // AjouterParam replaces a parameter of the same name; the same command
                         // object is reused for the salesperson list and every month query.
                         bd.AjouterParam("@comm", row["cm_id"]);
-                        bd.AjouterParam("@deb", (object)dt);
-                        bd.AjouterParam("@fin", (object)monthToDisplay);
+                        bd.AjouterParam("@deb", dt);
+                        bd.AjouterParam("@fin", monthToDisplay);
                         if (this._fac_seul)
                         {
                             bd.Cmd.CommandText = " select  case when sum(v_ht+v_tva) is null then 0 else sum(v_ht+v_tva)  end  as BC_TTC  "
@@ -239,7 +239,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         // A month row stores the month as text in the Commercial column and leaves
                         // Id_commercial empty. That emptiness is what keeps month rows uncoloured
                         // further down.
-                        ultraDataRow1["Commercial"] = (object)dt.ToString("MM/yy");
+                        ultraDataRow1["Commercial"] = dt.ToString("MM/yy");
                         ultraDataRow1["BC_HT"] = dtMois.Rows[0]["BC_HT"];
                         ultraDataRow1["BC_TTC"] = dtMois.Rows[0]["BC_TTC"];
                         ultraDataRow1["Acomptes"] = dtMois.Rows[0]["MT"];
@@ -248,8 +248,8 @@ namespace BraleZo.GestionCommerciale.habitat
                         ultraDataRow1["Mt_sans_acompte"] = dtMois.Rows[0]["HT_SANS_AC"];
                         // deb, fin and idcomm are hidden columns. AfficherDetail reads them to
                         // reopen the same slice, and fin is stored as the excluded bound.
-                        ultraDataRow1["deb"] = (object)dt;
-                        ultraDataRow1["fin"] = (object)monthToDisplay;
+                        ultraDataRow1["deb"] = dt;
+                        ultraDataRow1["fin"] = monthToDisplay;
                         ultraDataRow1["idcomm"] = row["cm_id"];
                         totalTtc += Convert.ToDecimal(dtMois.Rows[0]["BC_TTC"]);
                         totalHt += Convert.ToDecimal(dtMois.Rows[0]["BC_HT"]);
@@ -266,12 +266,12 @@ namespace BraleZo.GestionCommerciale.habitat
                     }
                     // The summary row is filled only after all its months are summed, so it holds
                     // the totals over the whole range.
-                    ultraDataRow["BC_HT"] = (object)totalHt;
-                    ultraDataRow["BC_TTC"] = (object)totalTtc;
-                    ultraDataRow["Acomptes"] = (object)totalAcomptes;
-                    ultraDataRow["NB_BC"] = (object)nbBons;
-                    ultraDataRow["NB_SANS_Acompte"] = (object)nbSansAcompte;
-                    ultraDataRow["Mt_sans_acompte"] = (object)totalHtSansAcompte;
+                    ultraDataRow["BC_HT"] = totalHt;
+                    ultraDataRow["BC_TTC"] = totalTtc;
+                    ultraDataRow["Acomptes"] = totalAcomptes;
+                    ultraDataRow["NB_BC"] = nbBons;
+                    ultraDataRow["NB_SANS_Acompte"] = nbSansAcompte;
+                    ultraDataRow["Mt_sans_acompte"] = totalHtSansAcompte;
                 }
                 // Only summary rows carry an Id_commercial, so only they get the salesperson
                 // colour.
@@ -284,12 +284,12 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (DbException ex)
             {
-                ClassErreur.Erreur(((object)ex).ToString(), Class_societe._nom_courant + " " + (object)603);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (object)603);
                 return false;
             }
             catch (Exception ex)
             {
-                ClassErreur.Erreur(((object)ex).ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
+                ClassErreur.Erreur(ex.ToString(), BraleZo.ComptaPaye.Class_societe._nom_courant + " " + Program.maj.ToString());
                 return false;
             }
             finally
@@ -351,7 +351,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(((object)ex).ToString(), Class_societe._nom_courant + " " + (object)603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (object)603);
             }
         }
 
@@ -396,7 +396,7 @@ namespace BraleZo.GestionCommerciale.habitat
             }
             catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(((object)ex).ToString(), Class_societe._nom_courant + " " + (object)603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + (object)603);
             }
         }
 
