@@ -59,7 +59,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
 
                 // The period is kept in fields so the print and export titles show the period that
                 // was actually loaded, not what the editors show now.
-                this.debut = (DateTime)this.deb_ultraDateTimeEditor1.DateTime.Date;
+                this.debut = this.deb_ultraDateTimeEditor1.DateTime.Date;
                 this.fin = this.fin_ultraDateTimeEditor1.DateTime.Date;
                 
                 
