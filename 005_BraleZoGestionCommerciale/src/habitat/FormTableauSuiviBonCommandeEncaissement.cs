@@ -83,7 +83,7 @@ namespace BraleZo.GestionCommerciale.habitat{
                 // day keeps the whole end day inside the last period. For example, an end of 10/05
                 // gives a last period of 01/05 to 11/05.
                 DateTime fin = (fdeb).AddMonths(1);
-                if (fin > ((DateTime)fin_ultraDateTimeEditor1.DateTime).Date.AddDays(1)) fin = ((DateTime)fin_ultraDateTimeEditor1.DateTime).Date.AddDays(1);
+                if (fin > fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1)) fin = fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1);
                 decimal TotalBC = 0;
                 decimal TotalFAC = 0;
                 decimal TotMT = 0;
@@ -160,7 +160,7 @@ namespace BraleZo.GestionCommerciale.habitat{
                     // is counted twice or skipped.
                     deb = fin;
                     fin = fin.AddMonths(1);
-                    if (fin > ((DateTime)fin_ultraDateTimeEditor1.DateTime).Date.AddDays(1)) fin = ((DateTime)fin_ultraDateTimeEditor1.DateTime).Date.AddDays(1); ;
+                    if (fin > fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1)) fin = fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1); ;
                 }
 
                 // The cumulative row is built from the running totals rather than by re-querying
