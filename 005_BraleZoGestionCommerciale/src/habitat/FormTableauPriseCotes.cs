@@ -19,16 +19,16 @@ namespace BraleZo.GestionCommerciale.habitat
             this.InitializeComponent();
             Utilisateur.Class_var.Appliquer_couleur(this);
             this.termine = termine;
-            string text = "TABLEAU DE PRISES DE COTES ";
+            string titre = "TABLEAU DE PRISES DE COTES ";
             if (termine)
             {
-                text += "TERMINES";
+                titre += "TERMINES";
             }
             else
             {
-                text += "NON TERMINES";
+                titre += "NON TERMINES";
             }
-            this.Text = text;
+            this.Text = titre;
         }
 
         /// <summary>
@@ -293,75 +293,75 @@ namespace BraleZo.GestionCommerciale.habitat
                                 classBD.Cmd.ExecuteNonQuery();
                             }
                         }
-                        string text = "DATE PC";
-                        if (ultraGridRow.Cells[text].Tag != null && (string)ultraGridRow.Cells[text].Tag == "M")
+                        string colonne = "DATE PC";
+                        if (ultraGridRow.Cells[colonne].Tag != null && (string)ultraGridRow.Cells[colonne].Tag == "M")
                         {
                             classBD.Cmd.CommandText = " update info_compl_bon_commande_habitat set icbc_date_cotes=@date_pc where icbc_bon=@bc";
                             // A blank cell clears the date in the database instead of failing to
                             // convert.
-                            if (ultraGridRow.Cells[text].Text.Trim().Length == 0)
+                            if (ultraGridRow.Cells[colonne].Text.Trim().Length == 0)
                             {
                                 classBD.AjouterParam("@date_pc", DBNull.Value);
                             }
                             else
                             {
-                                classBD.AjouterParam("@date_pc", Convert.ToDateTime(ultraGridRow.Cells[text].Value));
+                                classBD.AjouterParam("@date_pc", Convert.ToDateTime(ultraGridRow.Cells[colonne].Value));
                             }
                             classBD.Cmd.ExecuteNonQuery();
                         }
-                        text = "DATE RETOUR PC";
-                        if (ultraGridRow.Cells[text].Tag != null && (string)ultraGridRow.Cells[text].Tag == "M")
+                        colonne = "DATE RETOUR PC";
+                        if (ultraGridRow.Cells[colonne].Tag != null && (string)ultraGridRow.Cells[colonne].Tag == "M")
                         {
                             classBD.Cmd.CommandText = " update info_compl_bon_commande_habitat set icbc_date_retour_pc=@icbc_date_retour_pc where icbc_bon=@bc";
-                            if (ultraGridRow.Cells[text].Text.Trim().Length == 0)
+                            if (ultraGridRow.Cells[colonne].Text.Trim().Length == 0)
                             {
                                 classBD.AjouterParam("@icbc_date_retour_pc", DBNull.Value);
                             }
                             else
                             {
-                                classBD.AjouterParam("@icbc_date_retour_pc", Convert.ToDateTime(ultraGridRow.Cells[text].Value));
+                                classBD.AjouterParam("@icbc_date_retour_pc", Convert.ToDateTime(ultraGridRow.Cells[colonne].Value));
                             }
                             classBD.Cmd.ExecuteNonQuery();
                         }
-                        text = "DATE LIVR";
-                        if (ultraGridRow.Cells[text].Tag != null && (string)ultraGridRow.Cells[text].Tag == "M")
+                        colonne = "DATE LIVR";
+                        if (ultraGridRow.Cells[colonne].Tag != null && (string)ultraGridRow.Cells[colonne].Tag == "M")
                         {
                             // This reuses the "@date_pc" parameter name with icbc_date_livr; the
                             // value is replaced by the AjouterParam call below before the update
                             // runs.
                             classBD.Cmd.CommandText = " update info_compl_bon_commande_habitat set icbc_date_livr=@date_pc where icbc_bon=@bc";
-                            if (ultraGridRow.Cells[text].Text.Trim().Length == 0)
+                            if (ultraGridRow.Cells[colonne].Text.Trim().Length == 0)
                             {
                                 classBD.AjouterParam("@date_pc", DBNull.Value);
                             }
                             else
                             {
-                                classBD.AjouterParam("@date_pc", Convert.ToDateTime(ultraGridRow.Cells[text].Value));
+                                classBD.AjouterParam("@date_pc", Convert.ToDateTime(ultraGridRow.Cells[colonne].Value));
                             }
                             classBD.Cmd.ExecuteNonQuery();
                         }
-                        text = "DATE POSE";
-                        if (ultraGridRow.Cells[text].Tag != null && (string)ultraGridRow.Cells[text].Tag == "M")
+                        colonne = "DATE POSE";
+                        if (ultraGridRow.Cells[colonne].Tag != null && (string)ultraGridRow.Cells[colonne].Tag == "M")
                         {
                             // The pose date and both fitters are only changed when the new date
                             // differs from the stored one. A stored null pose date is updated
                             // as well.
                             classBD.Cmd.CommandText = " update info_compl_bon_commande_habitat set icbc_date_pose=@date_pc,icbc_poseur_1=null,icbc_poseur_2=null where icbc_bon=@bc and (icbc_date_pose is null or icbc_date_pose<>@date_pc)";
-                            classBD.AjouterParam("@date_pc", Convert.ToDateTime(ultraGridRow.Cells[text].Value));
+                            classBD.AjouterParam("@date_pc", Convert.ToDateTime(ultraGridRow.Cells[colonne].Value));
                             classBD.Cmd.ExecuteNonQuery();
                         }
-                        text = "DATE VALID COTES";
-                        if (ultraGridRow.Cells[text].Tag != null && (string)ultraGridRow.Cells[text].Tag == "M")
+                        colonne = "DATE VALID COTES";
+                        if (ultraGridRow.Cells[colonne].Tag != null && (string)ultraGridRow.Cells[colonne].Tag == "M")
                         {
                             // As with the pose date, a stored null date is updated as well.
                             classBD.Cmd.CommandText = " update info_compl_bon_commande_habitat set icbc_date_valid_cotes=@date_pc where icbc_bon=@bc and (icbc_date_valid_cotes is null or icbc_date_valid_cotes<>@date_pc)";
-                            if (ultraGridRow.Cells[text].Text.Trim().Length == 0)
+                            if (ultraGridRow.Cells[colonne].Text.Trim().Length == 0)
                             {
                                 classBD.AjouterParam("@date_pc", DBNull.Value);
                             }
                             else
                             {
-                                classBD.AjouterParam("@date_pc", Convert.ToDateTime(ultraGridRow.Cells[text].Value));
+                                classBD.AjouterParam("@date_pc", Convert.ToDateTime(ultraGridRow.Cells[colonne].Value));
                             }
                             classBD.Cmd.ExecuteNonQuery();
                             // Orders whose validation date was edited are collected here and
