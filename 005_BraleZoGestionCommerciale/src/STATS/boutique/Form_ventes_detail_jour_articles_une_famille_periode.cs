@@ -211,8 +211,7 @@ namespace BraleZo.GestionCommerciale.STATS.boutique
                             // reach this lookup.
                             DateTime date_caisse = Convert.ToDateTime(ldt.Select("cais_id=" + ugco.Key.Replace("c_", ""))[0]["cais_fin"]);
                             // Two-line caption: weekday, then day and month of the closing.
-                            string text = Class_var.JourSemaine(date_caisse) + "\n" + date_caisse.ToString("dd/MM");
-                            ugco.Header.Caption = text;
+                            ugco.Header.Caption = Class_var.JourSemaine(date_caisse) + "\n" + date_caisse.ToString("dd/MM");
                             ugco.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Center;
                             ugco.Format = "0";
                             ugco.Width = 100;
