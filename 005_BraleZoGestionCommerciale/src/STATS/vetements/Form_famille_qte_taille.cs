@@ -53,7 +53,7 @@ namespace BraleZo.GestionCommerciale.STATS.vetements
                 // once a period has been loaded.
                 if (ultraGrid1.Rows.Count != 0)
                 {
-                    string text = "VENTES PAR TAILLE  PAR FAMILLE Période du " + deb_ultraDateTimeEditor1.DateTime.ToShortDateString() + " au " + fin_ultraDateTimeEditor2.DateTime.ToShortDateString();
+                    string titre = "VENTES PAR TAILLE  PAR FAMILLE Période du " + deb_ultraDateTimeEditor1.DateTime.ToShortDateString() + " au " + fin_ultraDateTimeEditor2.DateTime.ToShortDateString();
                     int Marge = 40;
 
                     // Ajuste les marges
@@ -62,7 +62,7 @@ namespace BraleZo.GestionCommerciale.STATS.vetements
                     ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = Marge;
                     ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = Marge;
 
-                    ultraGridPrintDocument1.DocumentName = text;
+                    ultraGridPrintDocument1.DocumentName = titre;
                     // The header centre repeats the document name so the printed page shows the
                     // title and period.
                     ultraGridPrintDocument1.Header.TextCenter = ultraGridPrintDocument1.DocumentName;
