@@ -85,9 +85,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                        "where cais_fin>=@deb2 " +
                                           "and cais_fin<@fin2 " +
                                        "order by cais_id asc";
-                System.Data.DataTable dt2 = new System.Data.DataTable();
+                System.Data.DataTable dtCaissesN1 = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt2);
+                bd.DataAdapter.Fill(dtCaissesN1);
 
 
 
@@ -100,9 +100,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                            "and cais_fin<@fin " +
                                            " and (v_imput is null or v_imput<60000000) " +
                                         " group by art_id,art_libelle,v_caisse";
-                System.Data.DataTable dt3 = new System.Data.DataTable();
+                System.Data.DataTable dtQteCarbN = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt3);
+                bd.DataAdapter.Fill(dtQteCarbN);
 
 
                 bd.Cmd.CommandText = "select art_id,art_libelle,v_caisse, case when sum(v_qte) is null then 0 else sum(v_qte) end as qte " +
@@ -112,9 +112,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                            "and cais_fin<@fin2 " +
                                            " and (v_imput is null or v_imput<60000000) " +
                                         " group by art_id,art_libelle,v_caisse";
-                System.Data.DataTable dt4 = new System.Data.DataTable();
+                System.Data.DataTable dtQteCarbN1 = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt4);
+                bd.DataAdapter.Fill(dtQteCarbN1);
 
                 bd.Cmd.CommandText = "select case when art_type='C' then 'C' else '1' end as type , v_caisse, " +
                                             " case when sum(v_ht) is null then 0 else sum(v_ht) end as ht " +
@@ -124,9 +124,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                             "and cais_fin<@fin " +
                                             " and (v_imput is null or v_imput<60000000) " +
                                         " group by  art_type, v_caisse";
-                System.Data.DataTable dt5 = new System.Data.DataTable();
+                System.Data.DataTable dtHtTypeN = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt5);
+                bd.DataAdapter.Fill(dtHtTypeN);
 
 
 
@@ -138,9 +138,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                             "and cais_fin<@fin2 " +
                                             " and (v_imput is null or v_imput<60000000) " +
                                         " group by  art_type,v_caisse";
-                System.Data.DataTable dt6 = new System.Data.DataTable();
+                System.Data.DataTable dtHtTypeN1 = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt6);
+                bd.DataAdapter.Fill(dtHtTypeN1);
 
 
                 bd.Cmd.CommandText = "select  v_caisse, " +
@@ -150,9 +150,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                             "and cais_fin<@fin " +
                                             " and (v_imput is null or v_imput<60000000) " +
                                         " group by  v_caisse";
-                System.Data.DataTable dt7 = new System.Data.DataTable();
+                System.Data.DataTable dtNbTicketsN = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt7);
+                bd.DataAdapter.Fill(dtNbTicketsN);
 
                 bd.Cmd.CommandText = "select  v_caisse, " +
                                             " count (distinct v_date) as qte   " +
@@ -163,9 +163,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                         " and art_id=v_art " +
                                          " and (v_imput is null or v_imput<60000000) " +
                                         " group by  v_caisse";
-                System.Data.DataTable dt8 = new System.Data.DataTable();
+                System.Data.DataTable dtNbTicketsCarbN = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt8);
+                bd.DataAdapter.Fill(dtNbTicketsCarbN);
 
                 bd.Cmd.CommandText = "select  v_caisse, " +
                                           " count (distinct v_date) as qte   " +
@@ -176,9 +176,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                       " and art_id=v_art " +
                                       " and (v_imput is null or v_imput<60000000) " +
                                      " group by  v_caisse";
-                System.Data.DataTable dt9 = new System.Data.DataTable();
+                System.Data.DataTable dtNbTicketsBoutN = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt9);
+                bd.DataAdapter.Fill(dtNbTicketsBoutN);
 
 
                 bd.Cmd.CommandText = "select  v_caisse, " +
@@ -188,9 +188,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                            "and cais_fin<@fin2 " +
                                        " and (v_imput is null or v_imput<60000000) " +
                                       " group by  v_caisse";
-                System.Data.DataTable dt10 = new System.Data.DataTable();
+                System.Data.DataTable dtNbTicketsN1 = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt10);
+                bd.DataAdapter.Fill(dtNbTicketsN1);
 
                 bd.Cmd.CommandText = "select  v_caisse, " +
                                             " count (distinct v_date) as qte   " +
@@ -201,9 +201,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                         " and art_id=v_art " +
                                         " and (v_imput is null or v_imput<60000000) " +
                                         " group by  v_caisse";
-                System.Data.DataTable dt11 = new System.Data.DataTable();
+                System.Data.DataTable dtNbTicketsCarbN1 = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt11);
+                bd.DataAdapter.Fill(dtNbTicketsCarbN1);
 
                 bd.Cmd.CommandText = "select  v_caisse, " +
                                           " count (distinct v_date) as qte   " +
@@ -214,9 +214,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                       " and art_id=v_art " +
                                       " and (v_imput is null or v_imput<60000000) " +
                                      " group by  v_caisse";
-                System.Data.DataTable dt12 = new System.Data.DataTable();
+                System.Data.DataTable dtNbTicketsBoutN1 = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt12);
+                bd.DataAdapter.Fill(dtNbTicketsBoutN1);
 
 
                 bd.Cmd.CommandText = "select  v_caisse," +
@@ -231,9 +231,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                                       "join article as a2 on  v2.v_caisse=v1.v_caisse and a2.art_id=v_art and a2.art_type<>'C'  " +
                                                       ")" +
                                               " group by  v_caisse";
-                System.Data.DataTable dt13 = new System.Data.DataTable();
+                System.Data.DataTable dtMtCarbSeulN = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt13);
+                bd.DataAdapter.Fill(dtMtCarbSeulN);
 
 
                 bd.Cmd.CommandText = "select  v_caisse, " +
@@ -249,9 +249,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                                 ")" +
                                         " group by  v_caisse";
 
-                System.Data.DataTable dt14 = new System.Data.DataTable();
+                System.Data.DataTable dtMtBoutSeulN = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt14);
+                bd.DataAdapter.Fill(dtMtBoutSeulN);
 
 
                 bd.Cmd.CommandText = "select  v_caisse," +
@@ -262,9 +262,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                 " and (v_imput is null or v_imput<60000000) " +
                                               " group by  v_caisse";                                                
 
-                System.Data.DataTable dt15 = new System.Data.DataTable();
+                System.Data.DataTable dtMtTotalN = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt15);
+                bd.DataAdapter.Fill(dtMtTotalN);
 
 
                 bd.Cmd.CommandText = "select  v_caisse," +
@@ -279,9 +279,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                                       "join article as a2 on  v2.v_caisse=v1.v_caisse and a2.art_id=v_art and a2.art_type<>'C'  " +
                                                       ")" +
                                               " group by  v_caisse";
-                System.Data.DataTable dt16 = new System.Data.DataTable();
+                System.Data.DataTable dtMtCarbSeulN1 = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt16);
+                bd.DataAdapter.Fill(dtMtCarbSeulN1);
 
 
                 bd.Cmd.CommandText = "select  v_caisse, " +
@@ -297,9 +297,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                                 ")" +
                                         " group by  v_caisse";
 
-                System.Data.DataTable dt17 = new System.Data.DataTable();
+                System.Data.DataTable dtMtBoutSeulN1 = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt17);
+                bd.DataAdapter.Fill(dtMtBoutSeulN1);
 
 
                 bd.Cmd.CommandText = "select  v_caisse," +
@@ -310,9 +310,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                                 " and (v_imput is null or v_imput<60000000) " +
                                               " group by  v_caisse";
 
-                System.Data.DataTable dt18 = new System.Data.DataTable();
+                System.Data.DataTable dtMtTotalN1 = new System.Data.DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt18);
+                bd.DataAdapter.Fill(dtMtTotalN1);
 
 
                 int dcgo = 0;
@@ -382,12 +382,12 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                     // The filter matches tills that closed between the N-1 day and the next day.
                     // The date literals are written in the current culture's short date format.
                     string filter = "cais_fin>='" + nd.ToShortDateString() + "' and cais_fin<'" + (nd.AddDays(1)).ToShortDateString() + "'";
-                    if (dt2.Select(filter).Length != 0)
+                    if (dtCaissesN1.Select(filter).Length != 0)
                     {
                         // Only the first till that closed on the aligned day is kept, so if two
                         // tills closed that day the other one is ignored. The row then takes its
                         // N-1 date from the aligned day.
-                        rnew.Cells["caisse_1"].Value = dt2.Select(filter)[0]["cais_id"];
+                        rnew.Cells["caisse_1"].Value = dtCaissesN1.Select(filter)[0]["cais_id"];
                         rnew.Cells["date_1"].Value = nd.ToShortDateString();
                     }
                     else
@@ -403,20 +403,20 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
 
                     int new_qte_go = 0;
                     string filterart = "art_libelle='GAZOLE' and v_caisse=" + r["cais_id"].ToString();
-                    if (dt3.Select(filterart).Length != 0)
+                    if (dtQteCarbN.Select(filterart).Length != 0)
                     {
                         // Only the first matching row is read, and the quantity is rounded to
                         // whole units away from zero, so 12.5 becomes 13. A fuel missing for the
                         // till stays at 0.
-                        new_qte_go = (int)Math.Round(Convert.ToDecimal(dt3.Select(filterart)[0]["qte"].ToString()), 0, MidpointRounding.AwayFromZero);
+                        new_qte_go = (int)Math.Round(Convert.ToDecimal(dtQteCarbN.Select(filterart)[0]["qte"].ToString()), 0, MidpointRounding.AwayFromZero);
                     }
                     rnew.Cells["qte_go"].Value = new_qte_go;
 
                     int new_qte_sp = 0;
                      filterart = "art_libelle='SANS PLOMB' and v_caisse=" + r["cais_id"].ToString();
-                    if (dt3.Select(filterart).Length != 0)
+                    if (dtQteCarbN.Select(filterart).Length != 0)
                     {
-                        new_qte_sp = (int)Math.Round(Convert.ToDecimal(dt3.Select(filterart)[0]["qte"].ToString()), 0, MidpointRounding.AwayFromZero);
+                        new_qte_sp = (int)Math.Round(Convert.ToDecimal(dtQteCarbN.Select(filterart)[0]["qte"].ToString()), 0, MidpointRounding.AwayFromZero);
                     }
                     rnew.Cells["qte_sp"].Value = new_qte_sp;
 
@@ -425,9 +425,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                     // Off-road diesel is matched under either label. If both labels have rows for
                     // the same till, only the first row returned is used.
                     filterart = "(art_libelle='GNR' or art_libelle='GAZOLE NON ROUTIER') and v_caisse=" + r["cais_id"].ToString();
-                    if (dt3.Select(filterart).Length != 0)
+                    if (dtQteCarbN.Select(filterart).Length != 0)
                     {
-                        new_qte_gnr = (int)Math.Round(Convert.ToDecimal(dt3.Select(filterart)[0]["qte"].ToString()), 0, MidpointRounding.AwayFromZero);
+                        new_qte_gnr = (int)Math.Round(Convert.ToDecimal(dtQteCarbN.Select(filterart)[0]["qte"].ToString()), 0, MidpointRounding.AwayFromZero);
                     }
                     rnew.Cells["qte_gnr"].Value = new_qte_gnr;
 
@@ -444,18 +444,18 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                     {
                         int old_qte_go = 0;
                          filterart = "art_libelle='GAZOLE' and v_caisse=" + rnew.Cells["caisse_1"].Text.Trim();
-                        if (dt4.Select(filterart).Length != 0)
+                        if (dtQteCarbN1.Select(filterart).Length != 0)
                         {
-                            old_qte_go = (int)Math.Round(Convert.ToDecimal(dt4.Select(filterart)[0]["qte"].ToString()), 0, MidpointRounding.AwayFromZero);
+                            old_qte_go = (int)Math.Round(Convert.ToDecimal(dtQteCarbN1.Select(filterart)[0]["qte"].ToString()), 0, MidpointRounding.AwayFromZero);
                         }
                         rnew.Cells["qte_n_1_go"].Value = old_qte_go;
 
 
                         int old_qte_sp = 0;
                          filterart = "art_libelle='SANS PLOMB' and v_caisse=" + rnew.Cells["caisse_1"].Text.Trim();
-                        if (dt4.Select(filterart).Length != 0)
+                        if (dtQteCarbN1.Select(filterart).Length != 0)
                         {
-                            old_qte_sp = (int)Math.Round(Convert.ToDecimal(dt4.Select(filterart)[0]["qte"].ToString()), 0, MidpointRounding.AwayFromZero);
+                            old_qte_sp = (int)Math.Round(Convert.ToDecimal(dtQteCarbN1.Select(filterart)[0]["qte"].ToString()), 0, MidpointRounding.AwayFromZero);
                         }
                         rnew.Cells["qte_n_1_sp"].Value = old_qte_sp;
 
@@ -463,9 +463,9 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                         int old_qte_gnr = 0;
                         filterart = "(art_libelle='GNR' or art_libelle='GAZOLE NON ROUTIER') and v_caisse=" + rnew.Cells["caisse_1"].Text.Trim();
 
-                        if (dt4.Select(filterart).Length != 0)
+                        if (dtQteCarbN1.Select(filterart).Length != 0)
                         {
-                            old_qte_gnr = (int)Math.Round(Convert.ToDecimal(dt4.Select(filterart)[0]["qte"].ToString()), 0, MidpointRounding.AwayFromZero);
+                            old_qte_gnr = (int)Math.Round(Convert.ToDecimal(dtQteCarbN1.Select(filterart)[0]["qte"].ToString()), 0, MidpointRounding.AwayFromZero);
                         }
                         rnew.Cells["qte_n_1_gnr"].Value = old_qte_gnr;
 
@@ -514,7 +514,7 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                     decimal ca_tot = 0;
                     // The till total adds every type row. Only type '1' (any article not typed
                     // 'C') counts as shop turnover, and the amounts are excluding tax (v_ht).
-                    foreach (System.Data.DataRow rc in dt5.Select("v_caisse=" + rnew.Cells["caisse"].Text))
+                    foreach (System.Data.DataRow rc in dtHtTypeN.Select("v_caisse=" + rnew.Cells["caisse"].Text))
                     {
                         ca_tot += Convert.ToDecimal(rc["ht"]);
                         if (rc["type"].ToString() == "1")
@@ -531,7 +531,7 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                     decimal old_ca_tot = 0;
                     if (rnew.Cells["caisse_1"].Text.Trim().Length > 0)
                     {
-                        foreach (System.Data.DataRow rco in dt6.Select("v_caisse=" + rnew.Cells["caisse_1"].Text))
+                        foreach (System.Data.DataRow rco in dtHtTypeN1.Select("v_caisse=" + rnew.Cells["caisse_1"].Text))
                         {
                             old_ca_tot += Convert.ToDecimal(rco["ht"]);
                             if (rco["type"].ToString() == "1")
@@ -571,25 +571,26 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                     // Tickets are counted as distinct v_date values per till, so each sale
                     // timestamp counts as one ticket. Every counter starts from the total and is
                     // reduced below.
-                    if (dt7.Select(filterc).Length != 0) // compte gc de TICKET
+                    if (dtNbTicketsN.Select(filterc).Length != 0) // compte gc de TICKET
                     {
-                        nbgcc = Convert.ToInt32(dt7.Select(filterc)[0]["qte"]);
+                        nbgcc = Convert.ToInt32(dtNbTicketsN.Select(filterc)[0]["qte"]);
                         nbgctot = nbgcc;
                         nbgcbout = nbgcc;
                         nbgcm = nbgcc;
                     }
-                    if (dt8.Select(filterc).Length != 0)  // compte gc de TICKET BOUTIQUE 
+                    if (dtNbTicketsCarbN.Select(filterc).Length != 0)  // compte gc de TICKET BOUTIQUE 
                     {
-                        // The count subtracted here comes from dt8, which counts tickets holding
-                        // at least one fuel line. What remains are the tickets with no fuel at
-                        // all, which are the shop-only tickets.
-                        nbgcbout -= Convert.ToInt32(dt8.Select(filterc)[0]["qte"]);
+                        // The count subtracted here comes from dtNbTicketsCarbN, which counts
+                        // tickets holding at least one fuel line. What remains are the tickets
+                        // with no fuel at all, which are the shop-only tickets.
+                        nbgcbout -= Convert.ToInt32(dtNbTicketsCarbN.Select(filterc)[0]["qte"]);
                     }
-                    if (dt9.Select(filterc).Length != 0)  // compte gc de TICKET CARBU
+                    if (dtNbTicketsBoutN.Select(filterc).Length != 0)  // compte gc de TICKET CARBU
                     {
-                        // The count subtracted here comes from dt9, which counts tickets holding
-                        // at least one non-fuel line. What remains are the fuel-only tickets.
-                        nbgcc -= Convert.ToInt32(dt9.Select(filterc)[0]["qte"]);
+                        // The count subtracted here comes from dtNbTicketsBoutN, which counts
+                        // tickets holding at least one non-fuel line. What remains are the
+                        // fuel-only tickets.
+                        nbgcc -= Convert.ToInt32(dtNbTicketsBoutN.Select(filterc)[0]["qte"]);
                     }
 
                     // Mixed tickets are whatever is neither fuel-only nor shop-only. For example,
@@ -616,33 +617,34 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                     decimal mtmix = 0;
 
 
-                    // The dt13 amount (v_ht+v_tva) covers fuel lines whose v_date has no non-fuel
-                    // line on the same till, which matches the fuel-only ticket count. The average
-                    // is left empty when that count is zero.
-                    if (dt13.Select(filterc).Length != 0)  // montant ht ttc des TICKET CARBU
+                    // The dtMtCarbSeulN amount (v_ht+v_tva) covers fuel lines whose v_date has no
+                    // non-fuel line on the same till, which matches the fuel-only ticket count.
+                    // The average is left empty when that count is zero.
+                    if (dtMtCarbSeulN.Select(filterc).Length != 0)  // montant ht ttc des TICKET CARBU
                     {
-                        mtcarb = Convert.ToDecimal(dt13.Select(filterc)[0]["mt"]);
+                        mtcarb = Convert.ToDecimal(dtMtCarbSeulN.Select(filterc)[0]["mt"]);
                         if (nbgcc != 0)
                             rnew.Cells["gc_tik_carbu"].Value = Math.Round(mtcarb / nbgcc, 2, MidpointRounding.AwayFromZero);
                     }
 
-                    // The dt14 amount covers non-fuel lines on tickets with no fuel line, which
-                    // matches the shop-only count.
-                    if (dt14.Select(filterc).Length != 0)  // montant ht ttc des TICKET BOUT
+                    // The dtMtBoutSeulN amount covers non-fuel lines on tickets with no fuel line,
+                    // which matches the shop-only count.
+                    if (dtMtBoutSeulN.Select(filterc).Length != 0)  // montant ht ttc des TICKET BOUT
                     {
-                        mtbout = Convert.ToDecimal(dt14.Select(filterc)[0]["mt"]);
+                        mtbout = Convert.ToDecimal(dtMtBoutSeulN.Select(filterc)[0]["mt"]);
                         if (nbgcbout != 0)
                         {
                             rnew.Cells["gc_tik_bout"].Value = Math.Round(mtbout / nbgcbout, 2, MidpointRounding.AwayFromZero);
                         }
                     }
 
-                    if (dt15.Select(filterc).Length != 0)  // montant ht ttc de TOUS LES TICKET 
+                    if (dtMtTotalN.Select(filterc).Length != 0)  // montant ht ttc de TOUS LES TICKET 
                     {
                         // The mixed amount is the till total minus the fuel-only and shop-only
                         // amounts. For example, 5000 - 1200 - 800 = 3000, and 3000 over 10 mixed
-                        // tickets gives 300.00. If dt15 has no row for the till, mtmix stays 0.
-                        mtmix = Convert.ToDecimal(dt15.Select(filterc)[0]["mt"]) - mtbout - mtcarb;
+                        // tickets gives 300.00. If dtMtTotalN has no row for the till, mtmix
+                        // stays 0.
+                        mtmix = Convert.ToDecimal(dtMtTotalN.Select(filterc)[0]["mt"]) - mtbout - mtcarb;
                         if (nbgcm != 0)
                         {
                             rnew.Cells["gc_tik_mix"].Value = Math.Round(mtmix / nbgcm, 2, MidpointRounding.AwayFromZero);
@@ -665,20 +667,20 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                      // uses it. Those tables are read only when an N-1 till was found.
                      filterc = "v_caisse=" + rnew.Cells["caisse_1"].Text.Trim();
 
-                            if (dt10.Select(filterc).Length != 0) // compte gc de TICKET
+                            if (dtNbTicketsN1.Select(filterc).Length != 0) // compte gc de TICKET
                             {
-                                oldnbgcc = Convert.ToInt32(dt10.Select(filterc)[0]["qte"]);
+                                oldnbgcc = Convert.ToInt32(dtNbTicketsN1.Select(filterc)[0]["qte"]);
                                 oldnbgctot = oldnbgcc;
                                 oldnbgcbout = oldnbgcc;
                                 oldnbgcm = oldnbgcc;
                             }
-                            if (dt11.Select(filterc).Length != 0)  // compte gc de TICKET BOUTIQUE 
+                            if (dtNbTicketsCarbN1.Select(filterc).Length != 0)  // compte gc de TICKET BOUTIQUE 
                             {
-                                oldnbgcbout -= Convert.ToInt32(dt11.Select(filterc)[0]["qte"]);
+                                oldnbgcbout -= Convert.ToInt32(dtNbTicketsCarbN1.Select(filterc)[0]["qte"]);
                             }
-                            if (dt12.Select(filterc).Length != 0)  // compte gc de TICKET CARBU
+                            if (dtNbTicketsBoutN1.Select(filterc).Length != 0)  // compte gc de TICKET CARBU
                             {
-                                oldnbgcc -= Convert.ToInt32(dt12.Select(filterc)[0]["qte"]);
+                                oldnbgcc -= Convert.ToInt32(dtNbTicketsBoutN1.Select(filterc)[0]["qte"]);
                             }
 
                             // This applies the same split as the current year. Mixed equals all
@@ -728,27 +730,27 @@ namespace BraleZo.GestionCommerciale.STATS.carburants
                         decimal oldmtbout = 0;
                         decimal oldmtmix = 0;
 
-                        if (dt16.Select(filterc).Length != 0)  // montant ht ttc des TICKET CARBU
+                        if (dtMtCarbSeulN1.Select(filterc).Length != 0)  // montant ht ttc des TICKET CARBU
                         {
-                            oldmt = Convert.ToDecimal(dt16.Select(filterc)[0]["mt"]);
+                            oldmt = Convert.ToDecimal(dtMtCarbSeulN1.Select(filterc)[0]["mt"]);
                             if (oldnbgcc != 0)
                                 rnew.Cells["gc_tik_carbu_n_1"].Value = Math.Round(oldmt / oldnbgcc, 2, MidpointRounding.AwayFromZero);
                         }
 
-                        if (dt17.Select(filterc).Length != 0)  // montant ht ttc des TICKET BOUT
+                        if (dtMtBoutSeulN1.Select(filterc).Length != 0)  // montant ht ttc des TICKET BOUT
                         {
-                            oldmtbout = Convert.ToDecimal(dt17.Select(filterc)[0]["mt"]);
+                            oldmtbout = Convert.ToDecimal(dtMtBoutSeulN1.Select(filterc)[0]["mt"]);
                             if (oldnbgcbout != 0)
                             {
                                 rnew.Cells["gc_tik_bout_n_1"].Value = Math.Round(oldmtbout / oldnbgcbout, 2, MidpointRounding.AwayFromZero);
                             }
                         }
 
-                        if (dt18.Select(filterc).Length != 0)  // montant ht ttc de TOUS LES TICKET 
+                        if (dtMtTotalN1.Select(filterc).Length != 0)  // montant ht ttc de TOUS LES TICKET 
                         {
                             // The old mixed amount is the old till total minus the old shop-only
                             // and old fuel-only amounts, computed the same way as mtmix.
-                            oldmtmix = Convert.ToDecimal(dt18.Select(filterc)[0]["mt"]) - oldmtbout - oldmt;
+                            oldmtmix = Convert.ToDecimal(dtMtTotalN1.Select(filterc)[0]["mt"]) - oldmtbout - oldmt;
                             if (oldnbgcm != 0)
                             {
                                 rnew.Cells["gc_tik_mix_n_1"].Value = Math.Round(oldmtmix / oldnbgcm, 2, MidpointRounding.AwayFromZero);
