@@ -52,23 +52,23 @@ namespace BraleZo.GestionCommerciale.douane
 				objBD.Cmd.CommandText="Select * from nomenclature_douaniere order by nd_code_retour_snl ";
 				
 				 
-				DataTable table1 = new DataTable();
+				DataTable dtNomenclature = new DataTable();
 				objBD.DataAdapter.SelectCommand=objBD.Cmd;
-				objBD.DataAdapter.Fill(table1);
+				objBD.DataAdapter.Fill(dtNomenclature);
 
 
 				ultraDataSource1.Rows.Clear();
-				foreach(DataRow row in table1.Rows)
+				foreach(DataRow row in dtNomenclature.Rows)
 				{
-					Infragistics.Win.UltraWinDataSource.UltraDataRow row1=ultraDataSource1.Rows .Add();
-					row1["nd_id"]=row["nd_id"];
-					row1["nd_code_retour_snl"]=row["nd_code_retour_snl"];
-					row1["nd_articles"]=row["nd_articles"];
-					row1["nd_descriptif"]=row["nd_descriptif"];
-					row1["nd_pourc_OM"]=row["nd_pourc_OM"];
-					row1["nd_pourc_OMR"]=row["nd_pourc_OMR"];
-					row1["nd_liste"]=row["nd_liste"];
-					row1["nd_date_appli"]=row["nd_date_appli"];
+					Infragistics.Win.UltraWinDataSource.UltraDataRow ligne=ultraDataSource1.Rows .Add();
+					ligne["nd_id"]=row["nd_id"];
+					ligne["nd_code_retour_snl"]=row["nd_code_retour_snl"];
+					ligne["nd_articles"]=row["nd_articles"];
+					ligne["nd_descriptif"]=row["nd_descriptif"];
+					ligne["nd_pourc_OM"]=row["nd_pourc_OM"];
+					ligne["nd_pourc_OMR"]=row["nd_pourc_OMR"];
+					ligne["nd_liste"]=row["nd_liste"];
+					ligne["nd_date_appli"]=row["nd_date_appli"];
 				
 				}
 			
