@@ -112,9 +112,9 @@ namespace BraleZo.GestionCommerciale.habitat
                 bd.DataAdapter.Fill(dataTable);
                 foreach (DataRow row in (InternalDataCollectionBase)dataTable.Rows)
                 {
-                    UltraDataRow ultraDataRow = this.ultraDataSource1.Rows.Add();
-                    ultraDataRow["Commercial"] = row["vend_libelle"];
-                    ultraDataRow["Id_commercial"] = row["cm_id"];
+                    UltraDataRow ligneCommercial = this.ultraDataSource1.Rows.Add();
+                    ligneCommercial["Commercial"] = row["vend_libelle"];
+                    ligneCommercial["Id_commercial"] = row["cm_id"];
                     DateTime dt = this.deb_ultraDateTimeEditor2.DateTime;
                     // Each month slice runs from dt up to monthToDisplay, which is excluded: the
                     // first of the month after dt, capped at the day after the end date so the end
@@ -235,22 +235,22 @@ namespace BraleZo.GestionCommerciale.habitat
                         // into 0 when empty, so Rows[0] and the Convert calls below do not meet
                         // DBNull for a month with no data.
                         bd.DataAdapter.Fill(dtMois);
-                        UltraDataRow ultraDataRow1 = this.ultraDataSource1.Rows.Add();
+                        UltraDataRow ligneMois = this.ultraDataSource1.Rows.Add();
                         // A month row stores the month as text in the Commercial column and leaves
                         // Id_commercial empty. That emptiness is what keeps month rows uncoloured
                         // further down.
-                        ultraDataRow1["Commercial"] = dt.ToString("MM/yy");
-                        ultraDataRow1["BC_HT"] = dtMois.Rows[0]["BC_HT"];
-                        ultraDataRow1["BC_TTC"] = dtMois.Rows[0]["BC_TTC"];
-                        ultraDataRow1["Acomptes"] = dtMois.Rows[0]["MT"];
-                        ultraDataRow1["NB_BC"] = dtMois.Rows[0]["NB"];
-                        ultraDataRow1["NB_SANS_Acompte"] = dtMois.Rows[0]["NB_SANS_AC"];
-                        ultraDataRow1["Mt_sans_acompte"] = dtMois.Rows[0]["HT_SANS_AC"];
+                        ligneMois["Commercial"] = dt.ToString("MM/yy");
+                        ligneMois["BC_HT"] = dtMois.Rows[0]["BC_HT"];
+                        ligneMois["BC_TTC"] = dtMois.Rows[0]["BC_TTC"];
+                        ligneMois["Acomptes"] = dtMois.Rows[0]["MT"];
+                        ligneMois["NB_BC"] = dtMois.Rows[0]["NB"];
+                        ligneMois["NB_SANS_Acompte"] = dtMois.Rows[0]["NB_SANS_AC"];
+                        ligneMois["Mt_sans_acompte"] = dtMois.Rows[0]["HT_SANS_AC"];
                         // deb, fin and idcomm are hidden columns. AfficherDetail reads them to
                         // reopen the same slice, and fin is stored as the excluded bound.
-                        ultraDataRow1["deb"] = dt;
-                        ultraDataRow1["fin"] = monthToDisplay;
-                        ultraDataRow1["idcomm"] = row["cm_id"];
+                        ligneMois["deb"] = dt;
+                        ligneMois["fin"] = monthToDisplay;
+                        ligneMois["idcomm"] = row["cm_id"];
                         totalTtc += Convert.ToDecimal(dtMois.Rows[0]["BC_TTC"]);
                         totalHt += Convert.ToDecimal(dtMois.Rows[0]["BC_HT"]);
                         totalAcomptes += Convert.ToDecimal(dtMois.Rows[0]["MT"]);
@@ -266,12 +266,12 @@ namespace BraleZo.GestionCommerciale.habitat
                     }
                     // The summary row is filled only after all its months are summed, so it holds
                     // the totals over the whole range.
-                    ultraDataRow["BC_HT"] = totalHt;
-                    ultraDataRow["BC_TTC"] = totalTtc;
-                    ultraDataRow["Acomptes"] = totalAcomptes;
-                    ultraDataRow["NB_BC"] = nbBons;
-                    ultraDataRow["NB_SANS_Acompte"] = nbSansAcompte;
-                    ultraDataRow["Mt_sans_acompte"] = totalHtSansAcompte;
+                    ligneCommercial["BC_HT"] = totalHt;
+                    ligneCommercial["BC_TTC"] = totalTtc;
+                    ligneCommercial["Acomptes"] = totalAcomptes;
+                    ligneCommercial["NB_BC"] = nbBons;
+                    ligneCommercial["NB_SANS_Acompte"] = nbSansAcompte;
+                    ligneCommercial["Mt_sans_acompte"] = totalHtSansAcompte;
                 }
                 // Only summary rows carry an Id_commercial, so only they get the salesperson
                 // colour.
