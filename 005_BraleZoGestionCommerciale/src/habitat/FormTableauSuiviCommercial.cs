@@ -116,13 +116,13 @@ namespace BraleZo.GestionCommerciale.habitat
                     ligneCommercial["Commercial"] = row["vend_libelle"];
                     ligneCommercial["Id_commercial"] = row["cm_id"];
                     DateTime dt = this.deb_ultraDateTimeEditor2.DateTime;
-                    // Each month slice runs from dt up to monthToDisplay, which is excluded: the
+                    // Each month slice runs from dt up to finTranche, which is excluded: the
                     // first of the month after dt, capped at the day after the end date so the end
                     // date itself still counts. Example: start 15/03 and end 10/05 give the slices
                     // [15/03, 01/04), [01/04, 01/05) and [01/05, 11/05).
-                    DateTime monthToDisplay = dt.AddDays((double)-(dt.Day - 1)).AddMonths(1);
-                    if (monthToDisplay > this.fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1.0))
-                        monthToDisplay = this.fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1.0);
+                    DateTime finTranche = dt.AddDays((double)-(dt.Day - 1)).AddMonths(1);
+                    if (finTranche > this.fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1.0))
+                        finTranche = this.fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1.0);
                     Decimal totalTtc = 0.0M;
                     Decimal totalHt = 0.0M;
                     Decimal totalAcomptes = 0.0M;
@@ -140,7 +140,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         // object is reused for the salesperson list and every month query.
                         bd.AjouterParam("@comm", row["cm_id"]);
                         bd.AjouterParam("@deb", dt);
-                        bd.AjouterParam("@fin", monthToDisplay);
+                        bd.AjouterParam("@fin", finTranche);
                         if (this._fac_seul)
                         {
                             bd.Cmd.CommandText = " select  case when sum(v_ht+v_tva) is null then 0 else sum(v_ht+v_tva)  end  as BC_TTC  "
@@ -249,7 +249,7 @@ namespace BraleZo.GestionCommerciale.habitat
                         // deb, fin and idcomm are hidden columns. AfficherDetail reads them to
                         // reopen the same slice, and fin is stored as the excluded bound.
                         ligneMois["deb"] = dt;
-                        ligneMois["fin"] = monthToDisplay;
+                        ligneMois["fin"] = finTranche;
                         ligneMois["idcomm"] = row["cm_id"];
                         totalTtc += Convert.ToDecimal(dtMois.Rows[0]["BC_TTC"]);
                         totalHt += Convert.ToDecimal(dtMois.Rows[0]["BC_HT"]);
@@ -259,10 +259,10 @@ namespace BraleZo.GestionCommerciale.habitat
                         totalHtSansAcompte += Convert.ToDecimal(dtMois.Rows[0]["HT_SANS_AC"]);
                         // The next slice starts where this one ended. Once a slice has been capped
                         // at end+1, dt passes the end date and the loop stops.
-                        dt = monthToDisplay;
-                        monthToDisplay = monthToDisplay.AddMonths(1);
-                        if (monthToDisplay > this.fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1.0))
-                            monthToDisplay = this.fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1.0);
+                        dt = finTranche;
+                        finTranche = finTranche.AddMonths(1);
+                        if (finTranche > this.fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1.0))
+                            finTranche = this.fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1.0);
                     }
                     // The summary row is filled only after all its months are summed, so it holds
                     // the totals over the whole range.
