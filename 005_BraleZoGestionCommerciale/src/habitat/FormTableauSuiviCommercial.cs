@@ -120,7 +120,7 @@ namespace BraleZo.GestionCommerciale.habitat
                     // first of the month after dt, capped at the day after the end date so the end
                     // date itself still counts. Example: start 15/03 and end 10/05 give the slices
                     // [15/03, 01/04), [01/04, 01/05) and [01/05, 11/05).
-                    DateTime finTranche = dt.AddDays((double)-(dt.Day - 1)).AddMonths(1);
+                    DateTime finTranche = dt.AddDays(-(dt.Day - 1)).AddMonths(1);
                     if (finTranche > this.fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1.0))
                         finTranche = this.fin_ultraDateTimeEditor1.DateTime.Date.AddDays(1.0);
                     Decimal totalTtc = 0.0M;
