@@ -72,11 +72,11 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             // Every row follows the same pattern: Rows.Add, then write to the last
                             // row through RowCount - 1. Any code that inserts rows elsewhere in
                             // between would write into the wrong row.
-                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr_3["montant"]);
+                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr_3["montant"]);
                             tot = tot + Convert.ToDecimal(dr_3["montant"]);
                             ventes_esp = ventes_esp + Convert.ToDecimal(dr_3["montant"]);
                         }
-                        else if ((string)dr_3["regl_mode"].ToString().Trim().ToUpper() == "2")
+                        else if (dr_3["regl_mode"].ToString().Trim().ToUpper() == "2")
                         {
                             entrees_sorties_dataGridView1.Rows.Add();
                             if (dr_3["regl_immediat"].ToString().ToUpper() == "N")
@@ -87,7 +87,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             {
                                 entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Ventes en chèques : ";
                             }
-                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr_3["montant"]);
+                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr_3["montant"]);
                             tot = tot + Convert.ToDecimal(dr_3["montant"]);
                             ventes_cheq = ventes_cheq + Convert.ToDecimal(dr_3["montant"]);
                         }
@@ -106,15 +106,15 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                         {
                             entrees_sorties_dataGridView1.Rows.Add();
                             entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Ventes en espèces : ";
-                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr_2["montant"]);
+                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr_2["montant"]);
                             tot = tot + Convert.ToDecimal(dr_2["montant"]);
                             ventes_esp = ventes_esp + Convert.ToDecimal(dr_2["montant"]);
                         }
-                        else if ((string)dr_2["v_modp"].ToString().Trim().ToUpper() == "2")
+                        else if (dr_2["v_modp"].ToString().Trim().ToUpper() == "2")
                         {
                             entrees_sorties_dataGridView1.Rows.Add();
                             entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Ventes en chèques : ";
-                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr_2["montant"]);
+                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr_2["montant"]);
                             tot = tot + Convert.ToDecimal(dr_2["montant"]);
                             ventes_cheq = ventes_cheq + Convert.ToDecimal(dr_2["montant"]);
                         }
@@ -127,7 +127,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                 // skipped here and never reaches tot.
                 foreach (DataRow dr1 in Dt.Rows)
                 {
-                    switch ((string)dr1["mc_code"].ToString().ToUpper().Trim())
+                    switch (dr1["mc_code"].ToString().ToUpper().Trim())
                     {
                         // Outgoing movements (codes F, A and L, and Z with mode X) show as
                         // negative and are subtracted. For example, cash sales of 500 and supplier
@@ -137,7 +137,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Règlements fournisseurs en espèces : ";
                             // The stored amount is positive, so the sign is flipped both for
                             // display and for the totals.
-                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)-Convert.ToDecimal(dr1["montant"]);
+                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = -Convert.ToDecimal(dr1["montant"]);
                             tot = tot - Convert.ToDecimal(dr1["montant"]);
                             mvt_esp = mvt_esp - Convert.ToDecimal(dr1["montant"]);
                             break;
@@ -147,7 +147,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             {
                                 entrees_sorties_dataGridView1.Rows.Add();
                                 entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Encaissements clients crédit en espèces : ";
-                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                                 tot = tot + Convert.ToDecimal(dr1["montant"]);
                                 mvt_esp = mvt_esp + Convert.ToDecimal(dr1["montant"]);
 
@@ -157,7 +157,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             {
                                 entrees_sorties_dataGridView1.Rows.Add();
                                 entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Encaissements clients crédit en chèques : ";
-                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                                 tot = tot + Convert.ToDecimal(dr1["montant"]);
                                 mvt_cheq = mvt_cheq + Convert.ToDecimal(dr1["montant"]);
                             }
@@ -168,7 +168,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             {
                                 entrees_sorties_dataGridView1.Rows.Add();
                                 entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Acomptes clients crédit en espèces : ";
-                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                                 tot = tot + Convert.ToDecimal(dr1["montant"]);
                                 mvt_esp = mvt_esp + Convert.ToDecimal(dr1["montant"]);
                             }
@@ -176,7 +176,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             {
                                 entrees_sorties_dataGridView1.Rows.Add();
                                 entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Acomptes clients crédit en chèques : ";
-                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                                 tot = tot + Convert.ToDecimal(dr1["montant"]);
                                 mvt_cheq = mvt_cheq + Convert.ToDecimal(dr1["montant"]);
                             }
@@ -194,7 +194,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                                 {
                                     entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Encaissements cartes cadeaux en espèces : ";
                                 }
-                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                                 tot = tot + Convert.ToDecimal(dr1["montant"]);
                                 mvt_esp = mvt_esp + Convert.ToDecimal(dr1["montant"]);
                             }
@@ -209,7 +209,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                                 {
                                     entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Encaissements cartes cadeaux en chèques : ";
                                 }
-                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                                 tot = tot + Convert.ToDecimal(dr1["montant"]);
                                 mvt_cheq = mvt_cheq + Convert.ToDecimal(dr1["montant"]);
                             }
@@ -221,7 +221,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                         case "J":
                             entrees_sorties_dataGridView1.Rows.Add();
                             entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Entrées/Sorties débiteurs/créditeurs divers : ";
-                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                             tot = tot + Convert.ToDecimal(dr1["montant"]);
                             mvt_esp = mvt_esp + Convert.ToDecimal(dr1["montant"]);
                             break;
@@ -233,7 +233,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             {
                                 entrees_sorties_dataGridView1.Rows.Add();
                                 entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Rembt chèque impayé en espèces : ";
-                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                                 tot = tot + Convert.ToDecimal(dr1["montant"]);
                                 mvt_esp = mvt_esp + Convert.ToDecimal(dr1["montant"]);
                             }
@@ -241,7 +241,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             {
                                 entrees_sorties_dataGridView1.Rows.Add();
                                 entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Rembt chèque impayé en chèque : ";
-                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                                 tot = tot + Convert.ToDecimal(dr1["montant"]);
                                 mvt_cheq = mvt_cheq + Convert.ToDecimal(dr1["montant"]);
                             }
@@ -249,7 +249,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                         case "A":
                             entrees_sorties_dataGridView1.Rows.Add();
                             entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Avance ou Paye salariés en espèces : ";
-                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)-Convert.ToDecimal(dr1["montant"]);
+                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = -Convert.ToDecimal(dr1["montant"]);
                             tot = tot - Convert.ToDecimal(dr1["montant"]);
                             mvt_esp = mvt_esp - Convert.ToDecimal(dr1["montant"]);
 
@@ -258,14 +258,14 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                         case "L":
                             entrees_sorties_dataGridView1.Rows.Add();
                             entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Rembt gagnant LOTO en espèces : ";
-                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)-Convert.ToDecimal(dr1["montant"]);
+                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = -Convert.ToDecimal(dr1["montant"]);
                             tot = tot - Convert.ToDecimal(dr1["montant"]);
                             mvt_esp = mvt_esp - Convert.ToDecimal(dr1["montant"]);
                             break;
                         case "P":
                             entrees_sorties_dataGridView1.Rows.Add();
                             entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Apport ou prélèvt. associé en espèces : ";
-                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                            entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                             tot = tot + Convert.ToDecimal(dr1["montant"]);
                             mvt_esp = mvt_esp + Convert.ToDecimal(dr1["montant"]);
                             break;
@@ -274,7 +274,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             {
                                 entrees_sorties_dataGridView1.Rows.Add();
                                 entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Echange chèque portefeuille/Espèces : ";
-                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                                 tot = tot + Convert.ToDecimal(dr1["montant"]);
                                 mvt_esp = mvt_esp + Convert.ToDecimal(dr1["montant"]);
                             }
@@ -282,7 +282,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             {
                                 entrees_sorties_dataGridView1.Rows.Add();
                                 entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Echange chèque portefeuille/Chèques : ";
-                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                                 tot = tot + Convert.ToDecimal(dr1["montant"]);
                                 mvt_cheq = mvt_cheq + Convert.ToDecimal(dr1["montant"]);
                             }
@@ -293,7 +293,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             {
                                 entrees_sorties_dataGridView1.Rows.Add();
                                 entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Encaisst chéque cadeau/Espèces : ";
-                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                                 tot = tot + Convert.ToDecimal(dr1["montant"]);
                                 mvt_esp = mvt_esp + Convert.ToDecimal(dr1["montant"]);
                             }
@@ -301,7 +301,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             {
                                 entrees_sorties_dataGridView1.Rows.Add();
                                 entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Encaisst chéque cadeau/Chèques : ";
-                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                                 tot = tot + Convert.ToDecimal(dr1["montant"]);
                                 mvt_cheq = mvt_cheq + Convert.ToDecimal(dr1["montant"]);
                             }
@@ -311,7 +311,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             {
                                 entrees_sorties_dataGridView1.Rows.Add();
                                 entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Acompte/Espèces : ";
-                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                                 tot = tot + Convert.ToDecimal(dr1["montant"]);
                                 mvt_esp = mvt_esp + Convert.ToDecimal(dr1["montant"]);
                             }
@@ -319,7 +319,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                             {
                                 entrees_sorties_dataGridView1.Rows.Add();
                                 entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Acompte/Chèques : ";
-                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)Convert.ToDecimal(dr1["montant"]);
+                                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = Convert.ToDecimal(dr1["montant"]);
                                 tot = tot + Convert.ToDecimal(dr1["montant"]);
                                 mvt_cheq = mvt_cheq + Convert.ToDecimal(dr1["montant"]);
                             }
@@ -335,7 +335,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                                 {
                                     entrees_sorties_dataGridView1.Rows.Add();
                                     entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "Chèques à échéances : ";
-                                    entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)-Convert.ToDecimal(dr1["montant"]);
+                                    entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = -Convert.ToDecimal(dr1["montant"]);
                                     tot = tot - Convert.ToDecimal(dr1["montant"]);
                                     mvt_cheq = mvt_cheq - Convert.ToDecimal(dr1["montant"]);
                                 }
@@ -361,7 +361,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 
                 entrees_sorties_dataGridView1.Rows.Add();
                 entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["lib"].Value = "TOTAL SOUS CAISSE : ";
-                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = (decimal)tot;
+                entrees_sorties_dataGridView1.Rows[entrees_sorties_dataGridView1.RowCount - 1].Cells["montant"].Value = tot;
 
                 // This adds an empty spacer row before the deposit section, whether or not
                 // deposits are listed.
