@@ -94,7 +94,6 @@ namespace BraleZo.GestionCommerciale.caisse
                 String GSw = Convert.ToString((char)72);
                 String GSH = Convert.ToString((char)107);
                 String GSk = Convert.ToString((char)104);
-                String GSh = Convert.ToString((char)0);
                 String GSL = Convert.ToString((char)76);
                 string st_esc = Convert.ToString((char)27);
 
@@ -102,7 +101,6 @@ namespace BraleZo.GestionCommerciale.caisse
                 // Every setting below ends with this same ESC sequence.
                 string st_rtn = st_esc + Convert.ToString((char)74) + Convert.ToString((char)0);
                 string st_jutty_c = st_esc + "a" + Convert.ToString((char)1);
-                String s2 =s;
 
                 st_code += mode_simple + st_rtn;
 
@@ -115,7 +113,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
                 // The length is sent as a single char, so input longer than 255 characters can't
                 // be stated in one byte.
-                st_code += GS + GSH + "H" + ((char)s2.Length).ToString() + s2.ToString() + st_rtn;
+                st_code += GS + GSH + "H" + ((char)s.Length).ToString() + s + st_rtn;
 
                 // Both parameter bytes here are zero.
                 st_code += GS + GSL + Convert.ToChar(0) + Convert.ToChar(0) + st_rtn;
@@ -154,7 +152,6 @@ namespace BraleZo.GestionCommerciale.caisse
                 string st_centre = ESC + "a" + "\x01";
                 string st_left = ESC + "a" + "\x00";
                 string st_reset = ESC + "@";
-                string str2 = "";
                 // ISO-8859-1 maps each byte 0–255 to the char with the same value, so the raw byte
                 // blocks pass through unchanged as chars.
                 System.Text.Encoding encod = System.Text.Encoding.GetEncoding("iso-8859-1");
@@ -167,7 +164,7 @@ namespace BraleZo.GestionCommerciale.caisse
                 byte store_pL = (byte)(store_len % 256);
                 byte store_pH = (byte)(store_len / 256);
 
-                st_code = str2 + st_reset
+                st_code = st_reset
                     +st_centre
                     +encod.GetString(new byte[]{29, 40,107,4,0,49,65, 50,0})
                     + encod.GetString(new byte[] { 29, 40, 107, 3, 0, 49, 67, 3 })
