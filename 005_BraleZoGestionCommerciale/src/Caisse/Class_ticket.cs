@@ -90,30 +90,30 @@ namespace BraleZo.GestionCommerciale.caisse
             try
             {
                 String GS = Convert.ToString((char)29);
-                String GSW = Convert.ToString((char)119);
-                String GSw = Convert.ToString((char)72);
-                String GSH = Convert.ToString((char)107);
-                String GSk = Convert.ToString((char)104);
+                String GSw = Convert.ToString((char)119);
+                String GSH = Convert.ToString((char)72);
+                String GSk = Convert.ToString((char)107);
+                String GSh = Convert.ToString((char)104);
                 String GSL = Convert.ToString((char)76);
                 string st_esc = Convert.ToString((char)27);
 
 
                 // Every setting below ends with this same ESC sequence.
                 string st_rtn = st_esc + Convert.ToString((char)74) + Convert.ToString((char)0);
-                string st_jutty_c = st_esc + "a" + Convert.ToString((char)1);
+                string st_centre = st_esc + "a" + Convert.ToString((char)1);
 
                 st_code += mode_simple + st_rtn;
 
-                st_code += st_jutty_c + st_rtn;
+                st_code += st_centre + st_rtn;
 
-                st_code += GS + GSW + "\x02" + st_rtn;
                 st_code += GS + GSw + "\x02" + st_rtn;
-                st_code += GS + GSk + "F" + st_rtn;
+                st_code += GS + GSH + "\x02" + st_rtn;
+                st_code += GS + GSh + "F" + st_rtn;
 
 
                 // The length is sent as a single char, so input longer than 255 characters can't
                 // be stated in one byte.
-                st_code += GS + GSH + "H" + ((char)s.Length).ToString() + s + st_rtn;
+                st_code += GS + GSk + "H" + ((char)s.Length).ToString() + s + st_rtn;
 
                 // Both parameter bytes here are zero.
                 st_code += GS + GSL + Convert.ToChar(0) + Convert.ToChar(0) + st_rtn;
