@@ -311,21 +311,21 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 				}
 				// The TOTAUX and NOMBRE rows are added as ordinary grid rows, so they are printed
 				// and exported with the invoices and must be added after the loop.
-				UltraGridRow ultraGridRow2 = ultraGrid.DisplayLayout.Bands[0].AddNew();
-				ultraGridRow2.Cells["Facture"].Value = "TOTAUX";
-				ultraGridRow2.Cells["Montant"].Value = total_factures;
+				UltraGridRow ligne_totaux = ultraGrid.DisplayLayout.Bands[0].AddNew();
+				ligne_totaux.Cells["Facture"].Value = "TOTAUX";
+				ligne_totaux.Cells["Montant"].Value = total_factures;
 				// The totals row only fills columns that received at least one amount. Other
 				// payment-mode columns stay empty rather than showing zero.
-				foreach (string key3 in tab_nb_regl.Keys)
+				foreach (string colonne in tab_nb_regl.Keys)
 				{
-					ultraGridRow2.Cells[key3].Value = ((regl)tab_nb_regl[key3]).montant;
+					ligne_totaux.Cells[colonne].Value = ((regl)tab_nb_regl[colonne]).montant;
 				}
-				UltraGridRow ultraGridRow3 = ultraGrid.DisplayLayout.Bands[0].AddNew();
-				ultraGridRow3.Cells["Facture"].Value = "NOMBRE";
-				ultraGridRow3.Cells["Montant"].Value = nb_factures;
-				foreach (string key4 in tab_nb_regl.Keys)
+				UltraGridRow ligne_nombre = ultraGrid.DisplayLayout.Bands[0].AddNew();
+				ligne_nombre.Cells["Facture"].Value = "NOMBRE";
+				ligne_nombre.Cells["Montant"].Value = nb_factures;
+				foreach (string colonne in tab_nb_regl.Keys)
 				{
-					ultraGridRow3.Cells[key4].Value = ((regl)tab_nb_regl[key4]).nb;
+					ligne_nombre.Cells[colonne].Value = ((regl)tab_nb_regl[colonne]).nb;
 				}
 			}
 			catch (Exception ex)
