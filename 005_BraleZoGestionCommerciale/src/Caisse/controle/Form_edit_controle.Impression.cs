@@ -992,12 +992,12 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                           // Convert.ToDateTime throws on a null date, which aborts the print
                           // through the catch.
                           DateTime d = Convert.ToDateTime(r["v_date"]);
-                          string ZCSLIGN1="";
+                          string libelle_vente="";
                           if (r["v_libelle"] != System.DBNull.Value)
                           {
-                            ZCSLIGN1 = r["v_libelle"].ToString().Trim() ;
+                            libelle_vente = r["v_libelle"].ToString().Trim() ;
                           }
-                          ligne=ligne + "\n- "+ZCSLIGN1; 
+                          ligne=ligne + "\n- "+libelle_vente; 
                           ligne=ligne + "\n"+d.ToString("dd/MM") +" "+ d.ToShortTimeString();
                           // Convert.ToDecimal on a null quantity throws in the same way.
                           ligne=ligne+"  qte: "+ Convert.ToDecimal(r["v_qte"]).ToString("0.00")+ " mt: "+r["ttc"].ToString().Trim().PadLeft(13, ' ');
