@@ -327,9 +327,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     }
                     else
                     {
-                        string sss = "[" + b[0].ToString() + "][" + b[1].ToString() + "][" + b[2].ToString() + "][" + b[3].ToString() + "][" + b[4].ToString() + "][" + b[5].ToString() + "][" + b[6].ToString() + "][" + b[7].ToString() + "]";
+                        string reponse = "[" + b[0].ToString() + "][" + b[1].ToString() + "][" + b[2].ToString() + "][" + b[3].ToString() + "][" + b[4].ToString() + "][" + b[5].ToString() + "][" + b[6].ToString() + "][" + b[7].ToString() + "]";
                         MessageBox.Show(" REPONSE INATTENDU DE LA MACHINE !");
-                        reponse_label.Text = sss;
+                        reponse_label.Text = reponse;
                     }
                 }
             }
