@@ -107,18 +107,18 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                             la["Référence"] = dt.Columns[intColonneRef-1].ColumnName;
                             vente_ultraGrid.ActiveRow = vente_ultraGrid.Rows[vente_ultraGrid.Rows.Count - 1];
                             ChercherArt();
-                            string strQte2 = dt.Columns[intColonneQte-1].ColumnName;
+                            string strQte = dt.Columns[intColonneQte-1].ColumnName;
                             // Values taken from column names are cut at the first "_", so "2_1"
                             // becomes "2". A quantity or amount that repeats an earlier header is
                             // made unique with such a suffix.
-                            if (strQte2.Contains("_"))
-                                strQte2 = strQte2.Substring(0, strQte2.IndexOf("_"));
-                            la["Qté"] = Convert.ToDecimal(strQte2);
+                            if (strQte.Contains("_"))
+                                strQte = strQte.Substring(0, strQte.IndexOf("_"));
+                            la["Qté"] = Convert.ToDecimal(strQte);
 
-                            string strMnt2 = dt.Columns[intColonneMont-1].ColumnName;
-                            if (strMnt2.Contains("_"))
-                                strMnt2 = strMnt2.Substring(0, strMnt2.IndexOf("_"));
-                            la["Montant"] = Convert.ToDecimal(strMnt2);
+                            string strMnt = dt.Columns[intColonneMont-1].ColumnName;
+                            if (strMnt.Contains("_"))
+                                strMnt = strMnt.Substring(0, strMnt.IndexOf("_"));
+                            la["Montant"] = Convert.ToDecimal(strMnt);
                         }
 
                         foreach (DataRow row in dt.Rows)
