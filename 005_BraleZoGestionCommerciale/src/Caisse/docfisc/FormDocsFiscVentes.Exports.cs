@@ -15,7 +15,6 @@ namespace BraleZo.GestionCommerciale.caisse.docfisc
     {
         void GenererCsv1(string option)
         {
-            string S2 = "";
 
             StreamWriter sw = null;
 
@@ -160,7 +159,7 @@ namespace BraleZo.GestionCommerciale.caisse.docfisc
             {
                 // The export's own text is empty here, so only the exception details and the
                 // company and version label reach the error handler.
-                ClassErreur.Erreur(S2 + "\n" + Ex.ToString(), Class_societe._nom_courant + " v." + SuperVar.appli_version);
+                ClassErreur.Erreur("\n" + Ex.ToString(), Class_societe._nom_courant + " v." + SuperVar.appli_version);
             }
             finally
             {
@@ -433,7 +432,6 @@ namespace BraleZo.GestionCommerciale.caisse.docfisc
 
         void GenererCsvGlobalArticle()
         {
-            string S2 = "";
 
             StreamWriter sw = null;
 
@@ -480,7 +478,7 @@ namespace BraleZo.GestionCommerciale.caisse.docfisc
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(S2 + "\n" + Ex.ToString(), Class_societe._nom_courant + " v." + SuperVar.appli_version);
+                ClassErreur.Erreur("\n" + Ex.ToString(), Class_societe._nom_courant + " v." + SuperVar.appli_version);
             }
             finally
             {
@@ -498,7 +496,6 @@ namespace BraleZo.GestionCommerciale.caisse.docfisc
         /// </summary>
         void GenererCsvGrid(Infragistics.Win.UltraWinGrid.UltraGrid grid, string titre)
         {
-            string S2 = "";
 
             StreamWriter sw = null;
 
@@ -538,7 +535,7 @@ namespace BraleZo.GestionCommerciale.caisse.docfisc
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(S2 + "\n" + Ex.ToString(), Class_societe._nom_courant + " v." + SuperVar.appli_version);
+                ClassErreur.Erreur("\n" + Ex.ToString(), Class_societe._nom_courant + " v." + SuperVar.appli_version);
             }
             finally
             {
@@ -572,7 +569,6 @@ namespace BraleZo.GestionCommerciale.caisse.docfisc
 
         private void GenererFicherTexteinfostickets()
         {
-            string S2 = "";
 
             StreamWriter sw = null;
 
@@ -597,7 +593,7 @@ namespace BraleZo.GestionCommerciale.caisse.docfisc
             }
             catch (Exception Ex)
             {
-                ClassErreur.Erreur(S2 + "\n" + Ex.ToString(), Class_societe._nom_courant + " v." + SuperVar.appli_version);
+                ClassErreur.Erreur("\n" + Ex.ToString(), Class_societe._nom_courant + " v." + SuperVar.appli_version);
             }
             finally
             {
