@@ -15,7 +15,6 @@ namespace BraleZo.GestionCommerciale.caisse.controle
         // affiche les différences de caisse si elles existent
         private void Calcul_diff_bil( decimal tot_sous_caisse)
         {
-            String text = "";
             ClassBD bd = new ClassBD(Class_var.Get_bd_type(),Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
 
             try
@@ -198,7 +197,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 
 
 
-                ClassErreur.Erreur(text + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Assembly.GetExecutingAssembly().GetName().Version.Revision);
+                ClassErreur.Erreur("\n" + ex.ToString(), Class_societe._nom_courant + " " + Assembly.GetExecutingAssembly().GetName().Version.Revision);
             }
             finally
             {
