@@ -28,10 +28,6 @@ namespace BraleZo.GestionCommerciale.caisse
                 // chosen for one sale never carries over to the next.
                 BraleZo.Norme.ClassVente._vente_vendeur = false;
 
-                String bb = Class_societe._nom_courant;
-                bb += " maj "
-                + BraleZo.Utilisateur.Class_user._versionCourante.ToString();
-
                 int id_vendeur = 0;
 
                 Boolean venteComptant = false;
