@@ -97,13 +97,13 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 				classBD.DataAdapter.Fill(dataTable);
 				foreach (DataRow row in dataTable.Rows)
 				{
-					string text = row["mr_libelle"].ToString();
+					string entete = row["mr_libelle"].ToString();
 					// Shortens labels so they fit the fixed column width. ToUpper means every
 					// header is upper case.
-					text = text.ToUpper().Replace("VIREMENT", "V.");
-					text = text.ToUpper().Replace("TICKET", "T.");
-					text = text.ToUpper().Replace("TIKET", "T.");
-					UltraGridColumn ultraGridColumn = ultraGrid.DisplayLayout.Bands[0].Columns.Add(row["mr_id"].ToString(), text);
+					entete = entete.ToUpper().Replace("VIREMENT", "V.");
+					entete = entete.ToUpper().Replace("TICKET", "T.");
+					entete = entete.ToUpper().Replace("TIKET", "T.");
+					UltraGridColumn ultraGridColumn = ultraGrid.DisplayLayout.Bands[0].Columns.Add(row["mr_id"].ToString(), entete);
 					ultraGridColumn.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
 					ultraGridColumn.Width = col_width;
 				}
@@ -167,8 +167,8 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 					// column named by the mode id, so every regl_mode value must match an mr_id
 					// column added in raz(), or the cell lookup throws and the load stops in the
 					// catch.
-					DataRow[] array = dt_reglements.Select("regl_fac=" + row["v_fac"].ToString() + " and regl_mode<>2");
-					foreach (DataRow dr_regl in array)
+					DataRow[] reglements_fac = dt_reglements.Select("regl_fac=" + row["v_fac"].ToString() + " and regl_mode<>2");
+					foreach (DataRow dr_regl in reglements_fac)
 					{
 						decimal montant_regl = Convert.ToDecimal(dr_regl["regl_montant"]);
 						int mode_regl = Convert.ToInt32(dr_regl["regl_mode"]);
@@ -202,8 +202,8 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 					int nb_traites = 0;
 					// Mode 2 settlements are only summed here. The split into immediate, portfolio
 					// and bill amounts is made after the cheques are read.
-					array = dt_reglements.Select("regl_fac=" + row["v_fac"].ToString() + " and regl_mode=2");
-					foreach (DataRow dr_regl in array)
+					reglements_fac = dt_reglements.Select("regl_fac=" + row["v_fac"].ToString() + " and regl_mode=2");
+					foreach (DataRow dr_regl in reglements_fac)
 					{
 						decimal montant_cheque = Convert.ToDecimal(dr_regl["regl_montant"]);
 						Convert.ToInt32(dr_regl["regl_mode"]);
