@@ -406,20 +406,20 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 			}
 			else if (e.KeyCode == Keys.F9)
 			{
-				Form_totalisateur ttoaaf = new Form_totalisateur(Class_user._id, caisse, sous_caisse);
-				if (!ttoaaf.IsDisposed)
+				Form_totalisateur form_totalisateur = new Form_totalisateur(Class_user._id, caisse, sous_caisse);
+				if (!form_totalisateur.IsDisposed)
 				{
-					AddOwnedForm(ttoaaf);
-					ttoaaf.Show();
+					AddOwnedForm(form_totalisateur);
+					form_totalisateur.Show();
 				}
 			}
 			else if (e.KeyCode == Keys.F8 && !e.Control)
 			{
-				Form_billetage_2 ttoaaf = new Form_billetage_2(Class_user._id, caisse, sous_caisse, "", "");
-				if (!ttoaaf.IsDisposed)
+				Form_billetage_2 form_billetage = new Form_billetage_2(Class_user._id, caisse, sous_caisse, "", "");
+				if (!form_billetage.IsDisposed)
 				{
-					AddOwnedForm(ttoaaf);
-					ttoaaf.Show();
+					AddOwnedForm(form_billetage);
+					form_billetage.Show();
 				}
 			}
 			else if (e.KeyCode == Keys.F12)
