@@ -375,11 +375,11 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 }
                 else if (((e.KeyCode == Keys.F8) && !e.Control))
                 {
-                    Form_billetage_2 packed = new Form_billetage_2(Class_user._id, this.caisse, this.sous_caisse, "", "");
-                    if (!(packed.IsDisposed))
+                    Form_billetage_2 form_billetage = new Form_billetage_2(Class_user._id, this.caisse, this.sous_caisse, "", "");
+                    if (!(form_billetage.IsDisposed))
                     {
-                        this.AddOwnedForm(packed);
-                        packed.Show();
+                        this.AddOwnedForm(form_billetage);
+                        form_billetage.Show();
                     }
                 }
                 else if ((e.KeyCode == Keys.F12))
