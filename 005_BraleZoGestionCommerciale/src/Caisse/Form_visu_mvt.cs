@@ -1089,10 +1089,10 @@ namespace BraleZo.GestionCommerciale.caisse
 							MessageBox.Show("Modifications effectuées avec succès ! ");
 							Raz();
 						}
-						catch (DbException excepr)
+						catch (DbException ex)
 						{
 							cnx.Trans.Rollback();
-							cnx.Cmd.Connection.Close(); ClassErreur.Erreur("Erreur ! Opération annulée !\n" + excepr.ToString(), Class_societe._nom_courant + " " + Program.maj);
+							cnx.Cmd.Connection.Close(); ClassErreur.Erreur("Erreur ! Opération annulée !\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 						}
 						catch (Exception ex)
 						{
