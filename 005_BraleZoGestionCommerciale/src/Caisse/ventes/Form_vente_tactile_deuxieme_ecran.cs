@@ -147,9 +147,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 }
                 return true;
             }
-            catch (Exception excpt)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(excpt.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
@@ -209,9 +209,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     axWindowsMediaPlayer_pub.settings.volume = 0;
                 }
             }
-            catch (Exception excpt)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(excpt.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -229,9 +229,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     myThread.Abort();
                 }
             }
-            catch (Exception excpt)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(excpt.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -334,9 +334,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     }
                 }
             }
-            catch (Exception excpt)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(excpt.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
