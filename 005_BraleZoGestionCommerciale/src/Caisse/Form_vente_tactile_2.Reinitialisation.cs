@@ -397,11 +397,11 @@ namespace BraleZo.GestionCommerciale.caisse
 
 
                             }
-                            catch (System.Exception eee)
+                            catch (System.Exception ex)
                             {
                                 // Bad quantities are logged per row, and the remaining rows are
                                 // still processed.
-                                BraleZo.RecupErreur.ClassErreur.Erreur("La quantité renseigné doit être un nombre entier ! \n" + eee.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                                BraleZo.RecupErreur.ClassErreur.Erreur("La quantité renseigné doit être un nombre entier ! \n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             }
                         }
 
