@@ -553,7 +553,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 
         Boolean Verifier_cli()
         {
-            Boolean debler = true;
+            Boolean vente_autorisee = true;
             try
             {
 
@@ -567,16 +567,16 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     if (cli.cc_verrou == "O")
                     {
                         MessageBox.Show("Le solde de ce client dépasse le montant de la caution et il est verouillé . Vente annulée !");
-                        debler = false;
+                        vente_autorisee = false;
                     }
                     else
                     {
                         if (MessageBox.Show("Le solde de ce client dépasse le montant de la caution !\nVoulez vous annuler la vente ?", "SOLDE > CAUTION", MessageBoxButtons.YesNo) == DialogResult.Yes)
-                            debler = false;
+                            vente_autorisee = false;
                     }
                 }
 
-                return debler;
+                return vente_autorisee;
             }
             catch (Exception ex)
             {
