@@ -39,9 +39,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     Charger();
                 }
             }
-            catch (Exception g)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(g.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -73,9 +73,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     ultraGrid.Rows.ExpandAll(true);
                 }
             }
-            catch (Exception g)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(g.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -107,9 +107,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     }
                 }
             }
-            catch (Exception m)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(m.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -132,9 +132,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     ultraGridExcelExporter1.Export(ultraGrid, saveFileDialog1.FileName);
                 }
             }
-            catch (Exception z)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(z.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
@@ -169,9 +169,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     this.Dispose();
                 }
             }
-            catch (Exception w)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(w.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
