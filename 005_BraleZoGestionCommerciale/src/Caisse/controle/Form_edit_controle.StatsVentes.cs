@@ -170,11 +170,11 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                     }
                 }
             }
-            catch (Exception fe)
+            catch (Exception ex)
             {
                 // Any failure, including one from a query, only reaches the error log under code
                 // 603. The labels may then be partly filled.
-                BraleZo.RecupErreur.ClassErreur.Erreur(fe.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
             finally
             {
@@ -258,9 +258,9 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                 vcarb_dataGridView.Rows[vcarb_dataGridView.RowCount - 1].Cells["vcarb_ttvente"].Value = totalht;
                 vcarb_dataGridView.Rows[vcarb_dataGridView.RowCount - 1].Cells["vcarb_credit"].Value = totalcred;
             }
-            catch (Exception gh)
+            catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(gh.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
             finally
             {
@@ -414,9 +414,9 @@ namespace BraleZo.GestionCommerciale.caisse.controle
                         dgvr.Cells["vent_ratio"].Value = Math.Round(Convert.ToDecimal(dgvr.Cells["vent_ttc"].Value) * 100 / totalttc, 2).ToString("0.00") + " %";
                 }
             }
-            catch (Exception df)
+            catch (Exception ex)
             {
-                BraleZo.RecupErreur.ClassErreur.Erreur(df.ToString(), Class_societe._nom_courant + " " + 603);
+                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603);
             }
 
         }
