@@ -821,11 +821,11 @@ namespace BraleZo.GestionCommerciale.caisse
 							MessageBox.Show("Modifications effectuées avec succès ! " + nblig.ToString() + " lignes modifiées.");
 							Raz();
 						}
-						catch (DbException ecr)
+						catch (DbException ex)
 						{
 							cnx.Trans.Rollback();
 							cnx.Cmd.Connection.Close();
-							ClassErreur.Erreur("Erreur ! Opération annulée !\n" + ecr.ToString() + "\n" + msg, Class_societe._nom_courant + " " + Program.maj);
+							ClassErreur.Erreur("Erreur ! Opération annulée !\n" + ex.ToString() + "\n" + msg, Class_societe._nom_courant + " " + Program.maj);
 						}
 						catch (Exception ex)
 						{
@@ -933,10 +933,10 @@ namespace BraleZo.GestionCommerciale.caisse
 									MessageBox.Show(this, "Modifications effectuées avec succès ! " + nb_modifs.ToString() + " lignes modifiées.");
 									Raz();
 								}
-								catch (DbException excepnn)
+								catch (DbException ex)
 								{
 									cnx.Trans.Rollback();
-									cnx.Cmd.Connection.Close(); ClassErreur.Erreur("Erreur ! Opération annulée !\n" + excepnn.ToString(), Class_societe._nom_courant + " " + Program.maj);
+									cnx.Cmd.Connection.Close(); ClassErreur.Erreur("Erreur ! Opération annulée !\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
 								}
 								catch (Exception ex)
 								{
