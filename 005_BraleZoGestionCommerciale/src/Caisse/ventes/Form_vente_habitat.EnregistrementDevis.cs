@@ -772,9 +772,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 this.Dispose();
 
             }
-            catch (Exception cr)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(cr.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 

@@ -66,9 +66,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 }
                 return false;
             }
-            catch (Exception s)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(s.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
         }
