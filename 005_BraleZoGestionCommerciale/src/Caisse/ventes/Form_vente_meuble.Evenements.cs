@@ -192,11 +192,11 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     MessageBox.Show("traitement annulé");
                 }
             }
-            catch (Exception exception2)
+            catch (Exception ex)
             {
                 // Any failure, including a bad total or missing lookup rows, is only logged under
                 // the company name and code 603; the screen stays as it is.
-                ClassErreur.Erreur(exception2.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
@@ -211,9 +211,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     this.Valider_transaction(false);
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
@@ -246,9 +246,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     this.valid_transaction_ultraButton1.Focus();
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
@@ -296,9 +296,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     }
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
@@ -426,9 +426,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     }
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
@@ -450,9 +450,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     this.Remise_ligne(e.Cell);
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
@@ -486,9 +486,9 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     }
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ClassErreur.Erreur(exception1.ToString(), Class_societe._nom_courant + " " + 603.ToString());
+                ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + 603.ToString());
             }
         }
 
