@@ -417,9 +417,9 @@ namespace BraleZo.GestionCommerciale.caisse
                                 f_fac.Imprimer(true);
                             }
                         }
-                        catch (Exception et)
+                        catch (Exception ex)
                         {
-                            RecupErreur.ClassErreur.Erreur("Problème pour facturation.Opération de facturation annulée\n" + et.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                            RecupErreur.ClassErreur.Erreur("Problème pour facturation.Opération de facturation annulée\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                         }
                         finally { if (bd.Cmd.Connection.State == ConnectionState.Open) { bd.Cmd.Connection.Close(); } }
                     }
@@ -599,9 +599,9 @@ namespace BraleZo.GestionCommerciale.caisse
                                     f_fac.Imprimer(true);
                                 }
                             }
-                            catch (Exception et)
+                            catch (Exception ex)
                             {
-                                RecupErreur.ClassErreur.Erreur("Problème pour facturation.Opération de facturation annulée\n" + et.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                                RecupErreur.ClassErreur.Erreur("Problème pour facturation.Opération de facturation annulée\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                             }
                             finally { if (bd.Cmd.Connection.State == ConnectionState.Open) { bd.Cmd.Connection.Close(); } }
                         }
