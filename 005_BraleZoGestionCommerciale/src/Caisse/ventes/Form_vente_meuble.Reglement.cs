@@ -300,7 +300,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         this.tab_cheq.Add(cheque);
                         // This cast assumes the dialog always returns an echeance when the result
                         // is OK; a null would throw and end up in the error handler.
-                        DateTime d = (DateTime)frm_cheq.echeance;
+                        DateTime d = frm_cheq.echeance;
                         row.Cells["echeance"].Value = d.ToShortDateString();
                         row.Cells["NOM"].Value = frm_cheq.nom;
                         row.Cells["BANQUE"].Value = frm_cheq.banq;
