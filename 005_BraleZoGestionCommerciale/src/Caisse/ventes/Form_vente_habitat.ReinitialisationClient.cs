@@ -275,7 +275,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 
                 if (Class_societe._type_societe == "VIN")
                 {
-                    FormEditDocCommercialVin form = new FormEditDocCommercialVin(idDoc, (string)this.typeDocComboBox.Text.Substring(0, 1).ToUpper(), false);
+                    FormEditDocCommercialVin form = new FormEditDocCommercialVin(idDoc, this.typeDocComboBox.Text.Substring(0, 1).ToUpper(), false);
                     form.Show();
                 }
                 else
@@ -284,7 +284,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 
                     // The habitat form is non-modal; focus is moved to its toolbar so that
                     // keyboard commands go to it.
-                    FormEditDocCommercialHabitat form = new FormEditDocCommercialHabitat(idDoc, (string)this.typeDocComboBox.Text.Substring(0, 1).ToUpper()) { };
+                    FormEditDocCommercialHabitat form = new FormEditDocCommercialHabitat(idDoc, this.typeDocComboBox.Text.Substring(0, 1).ToUpper()) { };
                     form.Show();
                     form.toolStrip1.Focus();
                     this.ActiveControl = form.toolStrip1;
