@@ -317,7 +317,7 @@ namespace BraleZo.GestionCommerciale.caisse
                             butt.Text = row["art_libelle"].ToString() + "\n" + row["art_puvttc"].ToString() + " €";
                             butt.Tag = row["cpv_art"];
                             // Only the first image row found for the article is used.
-                            DataRow[] r2 = gestion_comm2.image_article.Select("ia_art=" + row["cpv_art"].ToString().ToString());
+                            DataRow[] r2 = gestion_comm2.image_article.Select("ia_art=" + row["cpv_art"].ToString());
                             if (r2.Length > 0)
                             {
                                 butt.Appearance.FontData.Bold = DefaultableBoolean.False;
@@ -394,7 +394,7 @@ namespace BraleZo.GestionCommerciale.caisse
                             butt.Click += Butt_art_Click;
                             butt.Text = row["art_libelle"].ToString() + "\n" + row["art_puvttc"].ToString() + " €";
                             butt.Tag = row["cpv_art"];
-                            DataRow[] r2 = gestion_comm2.image_article.Select("ia_art=" + row["cpv_art"].ToString().ToString());
+                            DataRow[] r2 = gestion_comm2.image_article.Select("ia_art=" + row["cpv_art"].ToString());
                             if (r2.Length > 0)
                             {
                                 if (r2[0]["ia_image"].ToString().Trim().Length > 0)
