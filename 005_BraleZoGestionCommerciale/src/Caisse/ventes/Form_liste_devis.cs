@@ -156,7 +156,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 
                         // The second argument is false: the quote itself is loaded, not a copy.
                         // The third argument is false: no invoicing.
-                        mdIvente.Charger_devis(Convert.ToInt32(Convert.ToInt32(ultraGrid.ActiveRow.Cells["dev_id"].Value)), false, false);
+                        mdIvente.Charger_devis(Convert.ToInt32(ultraGrid.ActiveRow.Cells["dev_id"].Value), false, false);
                         // Disposes this list right after handing the quote to the sale form. Any
                         // code added after this line runs on a disposed form.
                         Dispose();
@@ -201,7 +201,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                     // the copy has to finish inside that call.
                     using (mdIvente)
                     {
-                        mdIvente.Charger_devis(Convert.ToInt32(Convert.ToInt32(ultraGrid.ActiveRow.Cells["dev_id"].Value)), true, false);
+                        mdIvente.Charger_devis(Convert.ToInt32(ultraGrid.ActiveRow.Cells["dev_id"].Value), true, false);
                     }
                     Dispose();
                 }
@@ -303,7 +303,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                             mdIvente.MdiParent = _mdi_Parent;
                         }
 
-                        mdIvente.Charger_devis(Convert.ToInt32(Convert.ToInt32(ultraGrid.ActiveRow.Cells["dev_id"].Value)), false, true);
+                        mdIvente.Charger_devis(Convert.ToInt32(ultraGrid.ActiveRow.Cells["dev_id"].Value), false, true);
                     }
                     else
                     {
@@ -325,7 +325,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                             mdIvente.MdiParent = _mdi_Parent;
                         }
 
-                        mdIvente.Charger_devis(Convert.ToInt32(Convert.ToInt32(ultraGrid.ActiveRow.Cells["dev_id"].Value)), false, true);
+                        mdIvente.Charger_devis(Convert.ToInt32(ultraGrid.ActiveRow.Cells["dev_id"].Value), false, true);
                     }
                     Dispose();
                 }
