@@ -1544,12 +1544,12 @@ namespace BraleZo.GestionCommerciale.caisse
                                     // Fill opens and closes the connection itself.
                                     bd.Cmd.CommandText = "select pers_nom+' '+pers_prenom as nom from personne join salarie on sal_pers=pers_id where sal_id=@salid";
                                     bd.AjouterParam("@salid", no);
-                                    DataTable idem = new DataTable();
+                                    DataTable dt_salarie = new DataTable();
                                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                                    bd.DataAdapter.Fill(idem);
-                                    if (idem.Rows.Count > 0)
+                                    bd.DataAdapter.Fill(dt_salarie);
+                                    if (dt_salarie.Rows.Count > 0)
                                     {
-                                        nom = idem.Rows[0]["nom"].ToString().ToUpper();
+                                        nom = dt_salarie.Rows[0]["nom"].ToString().ToUpper();
                                     }
                                 }
                             }
@@ -2947,12 +2947,12 @@ namespace BraleZo.GestionCommerciale.caisse
                                 {
                                     bd.Cmd.CommandText = "select pers_nom+' '+pers_prenom as nom from personne join salarie on sal_pers=pers_id where sal_id=@salid";
                                     bd.AjouterParam("@salid", no);
-                                    DataTable idem = new DataTable();
+                                    DataTable dt_salarie = new DataTable();
                                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                                    bd.DataAdapter.Fill(idem);
-                                    if (idem.Rows.Count > 0)
+                                    bd.DataAdapter.Fill(dt_salarie);
+                                    if (dt_salarie.Rows.Count > 0)
                                     {
-                                        nom = idem.Rows[0]["nom"].ToString().ToUpper();
+                                        nom = dt_salarie.Rows[0]["nom"].ToString().ToUpper();
                                     }
                                 }
                             }
