@@ -298,8 +298,6 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         // row. At this point the count already includes the row just added.
                         Norme.Class_cheq_encaiss cheque = new Norme.Class_cheq_encaiss(frm_cheq.nom, frm_cheq.banq, frm_cheq.num_cheq, frm_cheq.echeance, Convert.ToDecimal(mt_ultraMaskedEdit1.Text), this.reglt_ultraGrid.Rows.Count, 0, frm_cheq.echange);
                         this.tab_cheq.Add(cheque);
-                        // This cast assumes the dialog always returns an echeance when the result
-                        // is OK; a null would throw and end up in the error handler.
                         DateTime d = frm_cheq.echeance;
                         row.Cells["echeance"].Value = d.ToShortDateString();
                         row.Cells["NOM"].Value = frm_cheq.nom;
