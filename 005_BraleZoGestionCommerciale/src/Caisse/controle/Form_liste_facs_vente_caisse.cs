@@ -103,19 +103,19 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 					entete = entete.ToUpper().Replace("VIREMENT", "V.");
 					entete = entete.ToUpper().Replace("TICKET", "T.");
 					entete = entete.ToUpper().Replace("TIKET", "T.");
-					UltraGridColumn ultraGridColumn = ultraGrid.DisplayLayout.Bands[0].Columns.Add(row["mr_id"].ToString(), entete);
-					ultraGridColumn.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
-					ultraGridColumn.Width = col_width;
+					UltraGridColumn colonne_mode = ultraGrid.DisplayLayout.Bands[0].Columns.Add(row["mr_id"].ToString(), entete);
+					colonne_mode.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+					colonne_mode.Width = col_width;
 				}
-				UltraGridColumn ultraGridColumn2 = ultraGrid.DisplayLayout.Bands[0].Columns.Add("porte", "Ch.Portefeuille");
-				ultraGridColumn2.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
-				ultraGridColumn2.Width = col_width;
-				ultraGridColumn2 = ultraGrid.DisplayLayout.Bands[0].Columns.Add("traite", "Traite");
-				ultraGridColumn2.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
-				ultraGridColumn2.Width = col_width;
-				ultraGridColumn2 = ultraGrid.DisplayLayout.Bands[0].Columns.Add("reste", "Reste");
-				ultraGridColumn2.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
-				ultraGridColumn2.Width = col_width;
+				UltraGridColumn colonne_fixe = ultraGrid.DisplayLayout.Bands[0].Columns.Add("porte", "Ch.Portefeuille");
+				colonne_fixe.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+				colonne_fixe.Width = col_width;
+				colonne_fixe = ultraGrid.DisplayLayout.Bands[0].Columns.Add("traite", "Traite");
+				colonne_fixe.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+				colonne_fixe.Width = col_width;
+				colonne_fixe = ultraGrid.DisplayLayout.Bands[0].Columns.Add("reste", "Reste");
+				colonne_fixe.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+				colonne_fixe.Width = col_width;
 				charger_facs();
 			}
 			catch (Exception ex)
@@ -152,8 +152,8 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 				decimal nb_factures = 0m;
 				foreach (DataRow row in dt_factures.Rows)
 				{
-					UltraGridRow ultraGridRow = ultraGrid.DisplayLayout.Bands[0].AddNew();
-					ultraGridRow.Cells["Facture"].Value = row["v_fac"];
+					UltraGridRow ligne_fac = ultraGrid.DisplayLayout.Bands[0].AddNew();
+					ligne_fac.Cells["Facture"].Value = row["v_fac"];
 					// The invoice amount is the sum of excluding-tax amount plus VAT over all sale
 					// lines of the invoice in this register session.
 					decimal montant_fac = Convert.ToDecimal(row["montant"]);
@@ -161,7 +161,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 					// Kept as a decimal because it is written into the decimal Montant column of
 					// the NOMBRE row.
 					nb_factures += 1m;
-					ultraGridRow.Cells["Montant"].Value = montant_fac;
+					ligne_fac.Cells["Montant"].Value = montant_fac;
 					decimal total_regle = 0m;
 					// Non-cheque-mode settlements (regl_mode 2 is handled below) fill the grid
 					// column named by the mode id, so every regl_mode value must match an mr_id
@@ -184,13 +184,13 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 							{
 								tab_nb_regl.Add(mode_regl.ToString(), new regl(1, montant_regl));
 							}
-							if (ultraGridRow.Cells[mode_regl.ToString()].Value != null && ultraGridRow.Cells[mode_regl.ToString()].Value != DBNull.Value)
+							if (ligne_fac.Cells[mode_regl.ToString()].Value != null && ligne_fac.Cells[mode_regl.ToString()].Value != DBNull.Value)
 							{
-								ultraGridRow.Cells[mode_regl.ToString()].Value = Convert.ToDecimal(ultraGridRow.Cells[mode_regl.ToString()].Value) + montant_regl;
+								ligne_fac.Cells[mode_regl.ToString()].Value = Convert.ToDecimal(ligne_fac.Cells[mode_regl.ToString()].Value) + montant_regl;
 							}
 							else
 							{
-								ultraGridRow.Cells[mode_regl.ToString()].Value = montant_regl;
+								ligne_fac.Cells[mode_regl.ToString()].Value = montant_regl;
 							}
 						}
 					}
@@ -254,7 +254,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 					// invoices without immediate cheques do not raise the mode 2 count.
 					if (mt_cheques != 0m)
 					{
-						ultraGridRow.Cells["2"].Value = mt_cheques;
+						ligne_fac.Cells["2"].Value = mt_cheques;
 						if (tab_nb_regl.ContainsKey("2"))
 						{
 							((regl)tab_nb_regl["2"]).nb += nb_cheques;
@@ -267,7 +267,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 					}
 					if (mt_portefeuille != 0m)
 					{
-						ultraGridRow.Cells["porte"].Value = mt_portefeuille;
+						ligne_fac.Cells["porte"].Value = mt_portefeuille;
 						if (tab_nb_regl.ContainsKey("porte"))
 						{
 							((regl)tab_nb_regl["porte"]).nb += nb_portefeuille;
@@ -280,7 +280,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 					}
 					if (mt_traites != 0m)
 					{
-						ultraGridRow.Cells["traite"].Value = mt_traites;
+						ligne_fac.Cells["traite"].Value = mt_traites;
 						if (tab_nb_regl.ContainsKey("traite"))
 						{
 							((regl)tab_nb_regl["traite"]).nb += nb_traites;
@@ -296,7 +296,7 @@ namespace BraleZo.GestionCommerciale.caisse.controle
 					// invoice. Each invoice with a remainder adds one to its count.
 					if (total_regle != montant_fac)
 					{
-						ultraGridRow.Cells["reste"].Value = montant_fac - total_regle;
+						ligne_fac.Cells["reste"].Value = montant_fac - total_regle;
 						string key = "reste";
 						if (tab_nb_regl.ContainsKey(key))
 						{
