@@ -17,14 +17,14 @@ namespace BraleZo.ComptaPaye.PAYE
 			// Holds a context message that is added to the error log. It is only set once, for the
 			// first step, so later failures still report that message.
 			string text = "";
-			string text2 = "PA";
-			string cmdText = "if not exists (select jc_code from journal_comptable where jc_code=@journal) begin insert into journal_comptable (jc_code,jc_intitule) values(@journal,'PAYE') end ";
-			string cmdText2 = " if not exists (select pc_poste from plan_comptable where pc_poste=@num_cpt) begin insert into plan_comptable (pc_poste,pc_intitule) values (@num_cpt,@intitule) end ";
+			string code_jal_paye = "PA";
+			string req_jc = "if not exists (select jc_code from journal_comptable where jc_code=@journal) begin insert into journal_comptable (jc_code,jc_intitule) values(@journal,'PAYE') end ";
+			string req_pc = " if not exists (select pc_poste from plan_comptable where pc_poste=@num_cpt) begin insert into plan_comptable (pc_poste,pc_intitule) values (@num_cpt,@intitule) end ";
 			// Every ledger line goes through this guarded insert. A line identical in date,
 			// journal, account, label, reference, amount and side is skipped, so posting the same
 			// payslip again adds nothing. The same guard also drops a second identical line within
 			// one run. Paired lines must therefore differ in account, label or side.
-			string cmdText3 = " if not exists ( select ec_date_ecr from ecriture_comptable where  ec_date_ecr=@date_ecr and ec_journal=@journal and ec_poste=@num_cpt and ec_libelle = @libelle and ec_ref=@ref and ec_montant=@montant and ec_deb_cred=@deb_cred )  insert into ecriture_comptable(ec_date_ecr,ec_journal,ec_code_ana,ec_poste,ec_libelle, ec_ref,ec_montant,ec_deb_cred,ec_lettrage,ec_date_let,ec_util,ec_date_util,ec_ag) values(@date_ecr,@journal,@code_ana,@num_cpt,@libelle,@ref,@montant,@deb_cred, @lettrage,@date_let,@agent,@date_agent,@ec_ag)";
+			string req_ec = " if not exists ( select ec_date_ecr from ecriture_comptable where  ec_date_ecr=@date_ecr and ec_journal=@journal and ec_poste=@num_cpt and ec_libelle = @libelle and ec_ref=@ref and ec_montant=@montant and ec_deb_cred=@deb_cred )  insert into ecriture_comptable(ec_date_ecr,ec_journal,ec_code_ana,ec_poste,ec_libelle, ec_ref,ec_montant,ec_deb_cred,ec_lettrage,ec_date_let,ec_util,ec_date_util,ec_ag) values(@date_ecr,@journal,@code_ana,@num_cpt,@libelle,@ref,@montant,@deb_cred, @lettrage,@date_let,@agent,@date_agent,@ec_ag)";
 			ClassBD classBD = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
 			classBD.Cmd.Connection.Open();
 			classBD.Trans = classBD.Cmd.Connection.BeginTransaction();
@@ -32,14 +32,14 @@ namespace BraleZo.ComptaPaye.PAYE
 			bool result;
 			try
 			{
-				string text3 = "";
+				string libelle = "";
 				classBD.AjouterParam("@date_ecr", this.fin_mois);
-				classBD.AjouterParam("@journal", text2);
+				classBD.AjouterParam("@journal", code_jal_paye);
 				classBD.AjouterParam("@code_ana", DBNull.Value);
 				classBD.AjouterParam("@num_cpt", DBNull.Value);
 				classBD.AjouterParam("@libelle", DBNull.Value);
 				// The reference is the three numbers joined with no separator. For example, 3, 12
-				// and 1 give "3121". The guard in cmdText3 relies on it to recognise this
+				// and 1 give "3121". The guard in req_ec relies on it to recognise this
 				// payslip's lines.
 				classBD.AjouterParam("@ref", this.num_paye.ToString() + this.num_sala.ToString() + this.num_emploi.ToString());
 				classBD.AjouterParam("@montant", DBNull.Value);
@@ -61,7 +61,7 @@ namespace BraleZo.ComptaPaye.PAYE
 					classBD.AjouterParam("@ec_ag", Class_var.Calculer_num_ecriture(classBD));
 				}
 				// Creates the PA journal if it is missing, before any line refers to it.
-				classBD.Cmd.CommandText = cmdText;
+				classBD.Cmd.CommandText = req_jc;
 				classBD.Cmd.ExecuteNonQuery();
 				text = "remuneration due : " + this.num_sala.ToString() + " " + this.remuneration_due.ToString();
 				classBD.Cmd.Parameters["@libelle"].Value = "REMUNERATION DUE ";
@@ -73,23 +73,23 @@ namespace BraleZo.ComptaPaye.PAYE
 				// negative pay due of -150 is posted as a debit of 150.
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((this.remuneration_due > 0m) ? "C" : "D");
 				classBD.Cmd.Parameters["@montant"].Value = ((this.remuneration_due > 0m) ? this.remuneration_due : (-this.remuneration_due));
-				// The employee's name becomes the account title. It is only used if cmdText2
+				// The employee's name becomes the account title. It is only used if req_pc
 				// creates the account.
 				classBD.Cmd.Parameters["@intitule"].Value = this.nom;
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				// The account is created even when the amount is zero, but a zero line is never
 				// posted. The same pattern is used throughout.
 				if (this.remuneration_due != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				text3 = "SALAIRE " + this.nom;
+				libelle = "SALAIRE " + this.nom;
 				// Labels are cut to at most 30 characters. Min keeps Substring from throwing on
 				// shorter names.
-				text3 = text3.Substring(0, Math.Min(30, text3.Length));
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = 64110000;
 				// The salary expense excludes bonuses and benefits in kind, because those are
 				// posted to their own accounts below. For example, pay due 2000, bonus 300 and
@@ -97,29 +97,29 @@ namespace BraleZo.ComptaPaye.PAYE
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((this.remuneration_due - this.mt_bonus_csg - this.mt_av_nat > 0m) ? "D" : "C");
 				classBD.Cmd.Parameters["@montant"].Value = ((this.remuneration_due - this.mt_bonus_csg - this.mt_av_nat > 0m) ? (this.remuneration_due - this.mt_bonus_csg - this.mt_av_nat) : (-(this.remuneration_due - this.mt_bonus_csg - this.mt_av_nat)));
 				classBD.Cmd.Parameters["@intitule"].Value = "SALAIRES APPOINTEMENTS";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (this.remuneration_due - this.mt_bonus_csg - this.mt_av_nat != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// Bonuses are posted one line per key of table_bonus_csg, each as a debit of its
 				// own amount.
 				if (this.mt_bonus_csg != 0m)
 				{
-					foreach (string text4 in this.table_bonus_csg.Keys)
+					foreach (string elem in this.table_bonus_csg.Keys)
 					{
-						text3 = text4 + " " + this.nom;
-						text3 = text3.Substring(0, Math.Min(30, text3.Length));
-						classBD.Cmd.Parameters["@libelle"].Value = text3;
+						libelle = elem + " " + this.nom;
+						libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+						classBD.Cmd.Parameters["@libelle"].Value = libelle;
 						classBD.Cmd.Parameters["@num_cpt"].Value = 64130000;
 						classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-						classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(this.table_bonus_csg[text4]);
+						classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(this.table_bonus_csg[elem]);
 						classBD.Cmd.Parameters["@intitule"].Value = "PRIMES ET GRATIFICATIONS";
-						classBD.Cmd.CommandText = cmdText2;
+						classBD.Cmd.CommandText = req_pc;
 						classBD.Cmd.ExecuteNonQuery();
-						classBD.Cmd.CommandText = cmdText3;
+						classBD.Cmd.CommandText = req_ec;
 						classBD.Cmd.ExecuteNonQuery();
 					}
 				}
@@ -131,87 +131,87 @@ namespace BraleZo.ComptaPaye.PAYE
 					classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + this.num_sala;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
 					classBD.Cmd.Parameters["@montant"].Value = this.mut_po;
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
-					text3 = "Part. Sal. MUT. " + this.nom;
-					text3 = text3.Substring(0, Math.Min(30, text3.Length));
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					libelle = "Part. Sal. MUT. " + this.nom;
+					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = 43750000;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
 					classBD.Cmd.Parameters["@montant"].Value = this.mut_po;
 					classBD.Cmd.Parameters["@intitule"].Value = "MUTUELLE EMPLOYES";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// The employer's share is a charge against the insurer account. The employee
 				// account is not touched.
 				if (this.mut_pp > 0m)
 				{
-					text3 = "Part.Pat MUT. Salar." + this.nom;
-					text3 = text3.Substring(0, Math.Min(30, text3.Length));
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					libelle = "Part.Pat MUT. Salar." + this.nom;
+					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = 64520000;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
 					classBD.Cmd.Parameters["@montant"].Value = this.mut_pp;
 					classBD.Cmd.Parameters["@intitule"].Value = "COT.MUTUEL PERSONNEL";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
-					text3 = "Part. PAt. MUT. " + this.nom;
-					text3 = text3.Substring(0, Math.Min(30, text3.Length));
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					libelle = "Part. PAt. MUT. " + this.nom;
+					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = 43750000;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
 					classBD.Cmd.Parameters["@montant"].Value = this.mut_pp;
 					classBD.Cmd.Parameters["@intitule"].Value = "MUTUELLE EMPLOYES";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// Each benefit in kind makes three lines. The first is a debit on the employee
 				// account. The second is a credit on the deduction account, which offsets that
 				// debit. The third is a debit on the benefit expense account.
-				foreach (string text5 in this.table_av_nat.Keys)
+				foreach (string elem in this.table_av_nat.Keys)
 				{
-					text3 = text5 + " " + this.nom;
-					if (text3.Length > 30)
+					libelle = elem + " " + this.nom;
+					if (libelle.Length > 30)
 					{
-						text3 = text3.Substring(0, 30);
+						libelle = libelle.Substring(0, 30);
 					}
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + this.num_sala;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-					classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(this.table_av_nat[text5]);
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(this.table_av_nat[elem]);
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 					// The label here puts the employee number first, so it differs from the label
 					// on the employee line.
-					text3 = this.num_sala.ToString() + " " + text5;
-					if (text3.Length > 30)
+					libelle = this.num_sala.ToString() + " " + elem;
+					if (libelle.Length > 30)
 					{
-						text3 = text3.Substring(0, 30);
+						libelle = libelle.Substring(0, 30);
 					}
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = 64149000;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-					classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(this.table_av_nat[text5]);
+					classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(this.table_av_nat[elem]);
 					classBD.Cmd.Parameters["@intitule"].Value = "RETENUE AVANTAGES EN NATURE";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = 64148000;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-					classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(this.table_av_nat[text5]);
+					classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(this.table_av_nat[elem]);
 					classBD.Cmd.Parameters["@intitule"].Value = "AVANTAGES EN NATURE";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// d sums the employee-side contributions that are owed to the collecting bodies.
@@ -223,46 +223,46 @@ namespace BraleZo.ComptaPaye.PAYE
 				// example, base 500 and rates 6.8 + 2.4 give 46.00.
 				num = Convert.ToDecimal(this.csg_non_ded_mt_label.Text) + Convert.ToDecimal(this.lab_csg_ded_mt_sal.Text) + Math.Round(Convert.ToDecimal(this.lab_csg_hsup_base.Text) * (Convert.ToDecimal(this.lab_csg_ded_to_sal.Text) + Convert.ToDecimal(this.csg_non_ded_to_label.Text)) / 100m, 2, MidpointRounding.AwayFromZero);
 				d += num;
-				text3 = "C.S.G. " + this.nom;
-				text3 = text3.Substring(0, Math.Min(30, text3.Length));
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				libelle = "C.S.G. " + this.nom;
+				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// R.D.S. works the same way with its own rate. Base 500 at 0.5 gives 2.50. No
 				// account creation runs here, so @intitule still holds the previous value.
 				num = Convert.ToDecimal(this.rds_mt_label.Text) + Math.Round(Convert.ToDecimal(this.lab_csg_hsup_base.Text) * Convert.ToDecimal(this.rds_to_label.Text) / 100m, 2, MidpointRounding.AwayFromZero);
 				d += num;
-				text3 = "R.D.S. " + this.nom;
-				text3 = text3.Substring(0, Math.Min(30, text3.Length));
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				libelle = "R.D.S. " + this.nom;
+				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				num = this.tot_cgss_po;
 				d += num;
-				text3 = "CGSS PO " + this.nom;
-				text3 = text3.Substring(0, Math.Min(30, text3.Length));
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				libelle = "CGSS PO " + this.nom;
+				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// This line is posted to both the third-party account and the salary expense. It
@@ -270,24 +270,24 @@ namespace BraleZo.ComptaPaye.PAYE
 				if (this.mt_chom_part_csg_ded + this.mt_chom_part_csg_non_ded + this.mt_chom_part_rds - this.ecretement_csg != 0m)
 				{
 					num = this.mt_chom_part_csg_ded + this.mt_chom_part_csg_non_ded + this.mt_chom_part_rds - this.ecretement_csg;
-					text3 = "CSG RDS CHOM PART " + this.nom;
-					text3 = text3.Substring(0, Math.Min(30, text3.Length));
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					libelle = "CSG RDS CHOM PART " + this.nom;
+					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
 					classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
 					classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 					if (num != 0m)
 					{
-						classBD.Cmd.CommandText = cmdText3;
+						classBD.Cmd.CommandText = req_ec;
 						classBD.Cmd.ExecuteNonQuery();
 					}
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = 64110000;
 					classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
 					classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 					if (num != 0m)
 					{
-						classBD.Cmd.CommandText = cmdText3;
+						classBD.Cmd.CommandText = req_ec;
 						classBD.Cmd.ExecuteNonQuery();
 					}
 				}
@@ -297,36 +297,36 @@ namespace BraleZo.ComptaPaye.PAYE
 				{
 					num = this.red_h_sup_po;
 					d -= num;
-					text3 = "RED H.SUP PO " + this.nom;
-					text3 = text3.Substring(0, Math.Min(30, text3.Length));
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					libelle = "RED H.SUP PO " + this.nom;
+					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
 					classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
 					classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				num = this.tot_crr_po;
 				d += num;
-				text3 = "CRR PO " + this.nom;
-				text3 = text3.Substring(0, Math.Min(30, text3.Length));
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				libelle = "CRR PO " + this.nom;
+				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				classBD.Cmd.Parameters["@intitule"].Value = "CRR";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				num = this.tot_assedic_po;
 				d += num;
-				text3 = "ASSEDIC PO " + this.nom;
-				text3 = text3.Substring(0, Math.Min(30, text3.Length));
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				libelle = "ASSEDIC PO " + this.nom;
+				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				// Dates after the cutoff use the configured third-party account. Earlier dates use
 				// the fixed account.
 				if (this.fin_mois > Convert.ToDateTime("01/01/2011"))
@@ -340,28 +340,28 @@ namespace BraleZo.ComptaPaye.PAYE
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// The single expense line for everything summed in d, plus charge_sal_retr_sup.
 				// For example, d 400 and charge 20 give a debit of 420. If the total is negative,
 				// it is posted as a credit.
-				text3 = "TOTAL PO " + this.nom;
-				text3 = text3.Substring(0, Math.Min(30, text3.Length));
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				libelle = "TOTAL PO " + this.nom;
+				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = 64110000;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((d + this.charge_sal_retr_sup > 0m) ? "D" : "C");
 				classBD.Cmd.Parameters["@montant"].Value = ((d + this.charge_sal_retr_sup > 0m) ? (d + this.charge_sal_retr_sup) : (-(d + this.charge_sal_retr_sup)));
 				classBD.Cmd.Parameters["@intitule"].Value = "SALAIRES APPOINTEMENTS";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (d + this.charge_sal_retr_sup != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				decimal d2 = 0m;
@@ -380,18 +380,18 @@ namespace BraleZo.ComptaPaye.PAYE
 				// unemployment reductions are posted on their own as well.
 				num = this.tot_cgss_pp + this.reduction_chomage + this.reduction_cgss;
 				d2 += num;
-				text3 = "CGSS PP " + this.nom;
-				text3 = text3.Substring(0, Math.Min(30, text3.Length));
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				libelle = "CGSS PP " + this.nom;
+				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// The overtime employer reduction lowers d2 and is credited to the charges
@@ -400,138 +400,138 @@ namespace BraleZo.ComptaPaye.PAYE
 				{
 					num = this.red_h_sup_pp;
 					d2 -= num;
-					text3 = "RED CGSS HSUP PP  " + this.nom;
-					text3 = text3.Substring(0, Math.Min(30, text3.Length));
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					libelle = "RED CGSS HSUP PP  " + this.nom;
+					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
 					classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
 					classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 					classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
 					if (num != 0m)
 					{
-						classBD.Cmd.CommandText = cmdText3;
+						classBD.Cmd.CommandText = req_ec;
 						classBD.Cmd.ExecuteNonQuery();
 					}
 				}
 				// d2 is the net amount owed for the employer's CGSS. For example, 800 + 50 + 30 -
 				// 20 = 860 is credited to the third-party account.
-				text3 = "CGSS PP  " + this.nom;
-				text3 = text3.Substring(0, Math.Min(30, text3.Length));
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				libelle = "CGSS PP  " + this.nom;
+				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((d2 > 0m) ? "C" : "D");
 				classBD.Cmd.Parameters["@montant"].Value = ((d2 > 0m) ? d2 : (-d2));
 				classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (d2 != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// The value is negated so that the reduction comes out as a credit to charges and
 				// a debit to the third-party account.
 				num = -this.reduction_cgss;
-				text3 = "REDUCTION CGSS " + this.nom;
-				text3 = text3.Substring(0, Math.Min(30, text3.Length));
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				libelle = "REDUCTION CGSS " + this.nom;
+				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				num = this.tot_crr_pp;
-				text3 = "CRR PP  " + this.nom;
-				text3 = text3.Substring(0, Math.Min(30, text3.Length));
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				libelle = "CRR PP  " + this.nom;
+				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_charges;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS RETRAITE";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				classBD.Cmd.Parameters["@intitule"].Value = "CRR";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// The retirement reduction uses the same negation, against the retirement
 				// accounts.
 				num = -this.reduction_retraite;
-				text3 = "REDUCTION RETRAITE " + this.nom;
-				text3 = text3.Substring(0, Math.Min(30, text3.Length));
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				libelle = "REDUCTION RETRAITE " + this.nom;
+				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_charges;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS RETRAITE";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				classBD.Cmd.Parameters["@intitule"].Value = "CRR";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				num = this.tot_assedic_pp;
-				text3 = "ASSEDIC PP  " + this.nom;
-				text3 = text3.Substring(0, Math.Min(30, text3.Length));
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				libelle = "ASSEDIC PP  " + this.nom;
+				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_charges;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS ASSEDIC";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				if (this.fin_mois > Convert.ToDateTime("01/01/2011"))
 				{
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_tiers;
@@ -543,31 +543,31 @@ namespace BraleZo.ComptaPaye.PAYE
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// The unemployment reduction uses the same negation, against the unemployment
 				// accounts.
 				num = -this.reduction_chomage;
-				text3 = "REDUCTION CHOMAGE  " + this.nom;
-				text3 = text3.Substring(0, Math.Min(30, text3.Length));
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				libelle = "REDUCTION CHOMAGE  " + this.nom;
+				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_charges;
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS ASSEDIC";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				classBD.Cmd.Parameters["@libelle"].Value = text3;
+				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				if (this.fin_mois > Convert.ToDateTime("01/01/2011"))
 				{
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_tiers;
@@ -579,11 +579,11 @@ namespace BraleZo.ComptaPaye.PAYE
 				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
 				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 				classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
-				classBD.Cmd.CommandText = cmdText2;
+				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
 				if (num != 0m)
 				{
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// The transport amount is rounded to whole units, with halves rounded away from
@@ -596,55 +596,55 @@ namespace BraleZo.ComptaPaye.PAYE
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
 					classBD.Cmd.Parameters["@montant"].Value = num;
 					classBD.Cmd.Parameters["@intitule"].Value = "VERSEMENT DE TRANSPORT";
-					classBD.Cmd.CommandText = cmdText2;
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_pc;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.Parameters["@libelle"].Value = "TRANSPORT " + this.num_sala.ToString();
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_transport_tiers;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
 					classBD.Cmd.Parameters["@montant"].Value = num;
 					classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
-					classBD.Cmd.CommandText = cmdText2;
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_pc;
+					classBD.Cmd.CommandText = req_ec;
 				}
 				num = Convert.ToDecimal(this.lab_taxe_salaire_mt_emp.Text);
 				if (num > 0m)
 				{
-					text3 = "TAXE/SALAIRE " + this.nom;
-					text3 = text3.Substring(0, Math.Min(30, text3.Length));
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					libelle = "TAXE/SALAIRE " + this.nom;
+					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_salaire_charges;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
 					classBD.Cmd.Parameters["@montant"].Value = num;
 					classBD.Cmd.Parameters["@intitule"].Value = "TAXE SUR LES SALAIRES";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_salaire_tiers;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
 					classBD.Cmd.Parameters["@montant"].Value = num;
 					classBD.Cmd.Parameters["@intitule"].Value = "TAXES SUR LES SALAIRES";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				num = Convert.ToDecimal(this.lab_taxe_apprentissage_mt_emp.Text);
 				if (num > 0m)
 				{
-					text3 = "TAXE APPRENTISSAGE " + this.nom;
-					text3 = text3.Substring(0, Math.Min(30, text3.Length));
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					libelle = "TAXE APPRENTISSAGE " + this.nom;
+					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_charges;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
 					classBD.Cmd.Parameters["@montant"].Value = num;
 					classBD.Cmd.Parameters["@intitule"].Value = "TAXE D APPRENTISSAGE";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_tiers;
 					// From the later cutoff date, the third-party side of this tax goes to the
 					// social security account. It overrides the account set just above.
@@ -655,50 +655,50 @@ namespace BraleZo.ComptaPaye.PAYE
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
 					classBD.Cmd.Parameters["@montant"].Value = num;
 					classBD.Cmd.Parameters["@intitule"].Value = "TAXES D APPRENTISSAGE";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				num = Convert.ToDecimal(this.lab_contrib_apprent_mt_emp.Text);
 				if (num > 0m)
 				{
-					text3 = "DVLPT APPRENTISSAGE " + this.nom;
-					text3 = text3.Substring(0, Math.Min(30, text3.Length));
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					libelle = "DVLPT APPRENTISSAGE " + this.nom;
+					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_charges;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
 					classBD.Cmd.Parameters["@montant"].Value = num;
 					classBD.Cmd.Parameters["@intitule"].Value = "TAXE D APPRENTISSAGE";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_tiers;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
 					classBD.Cmd.Parameters["@montant"].Value = num;
 					classBD.Cmd.Parameters["@intitule"].Value = "TAXES D APPRENTISSAGE";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				num = Convert.ToDecimal(this.lab_formation_mt_emp.Text);
 				if (num > 0m)
 				{
-					text3 = "PROV. FORM. CONT " + this.nom;
-					text3 = text3.Substring(0, Math.Min(30, text3.Length));
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					libelle = "PROV. FORM. CONT " + this.nom;
+					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_charges;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
 					classBD.Cmd.Parameters["@montant"].Value = num;
 					classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_tiers;
 					if (this.debut_periode >= Convert.ToDateTime("01/01/2022"))
 					{
@@ -707,26 +707,26 @@ namespace BraleZo.ComptaPaye.PAYE
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
 					classBD.Cmd.Parameters["@montant"].Value = num;
 					classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				num = Convert.ToDecimal(this.lab_formation_cdd_mt_emp.Text);
 				if (num > 0m)
 				{
-					text3 = "PROV. FORM. CONT CDD " + this.nom;
-					text3 = text3.Substring(0, Math.Min(30, text3.Length));
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					libelle = "PROV. FORM. CONT CDD " + this.nom;
+					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_charges;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
 					classBD.Cmd.Parameters["@montant"].Value = num;
 					classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_tiers;
 					if (this.debut_periode >= Convert.ToDateTime("01/01/2022"))
 					{
@@ -735,33 +735,33 @@ namespace BraleZo.ComptaPaye.PAYE
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
 					classBD.Cmd.Parameters["@montant"].Value = num;
 					classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				num = Convert.ToDecimal(this.lab_construction_mt_emp.Text);
 				if (num > 0m)
 				{
-					text3 = "PART. CONSTRUCTION " + this.nom;
-					text3 = text3.Substring(0, Math.Min(30, text3.Length));
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					libelle = "PART. CONSTRUCTION " + this.nom;
+					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_construction_charges;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
 					classBD.Cmd.Parameters["@montant"].Value = num;
 					classBD.Cmd.Parameters["@intitule"].Value = "PARTICIPATION CONSTRUCTION";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.Parameters["@libelle"].Value = text3;
+					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_construction_tiers;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
 					classBD.Cmd.Parameters["@montant"].Value = num;
 					classBD.Cmd.Parameters["@intitule"].Value = "PARTICIPATION CONSTRUCTION";
-					classBD.Cmd.CommandText = cmdText2;
+					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					classBD.Cmd.CommandText = cmdText3;
+					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// Each supplementary pension scheme is looked up in dt_retraite_compl by rc_id. If
@@ -770,9 +770,9 @@ namespace BraleZo.ComptaPaye.PAYE
 				{
 					foreach (object obj in this.tab_cot_retr_sup.Keys)
 					{
-						text3 = this.nom + " " + this.dt_retraite_compl.Select("rc_id=" + obj)[0]["rc_libelle"].ToString();
-						text3 = text3.Substring(0, Math.Min(30, text3.Length));
-						classBD.Cmd.Parameters["@libelle"].Value = text3;
+						libelle = this.nom + " " + this.dt_retraite_compl.Select("rc_id=" + obj)[0]["rc_libelle"].ToString();
+						libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+						classBD.Cmd.Parameters["@libelle"].Value = libelle;
 						classBD.Cmd.Parameters["@intitule"].Value = this.dt_retraite_compl.Select("rc_id=" + obj)[0]["rc_organisme"].ToString();
 						classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(this.dt_retraite_compl.Select("rc_id=" + obj)[0]["rc_poste"]);
 						// The third-party account is credited with both the employer and employee
@@ -780,15 +780,15 @@ namespace BraleZo.ComptaPaye.PAYE
 						num = ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_A + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_B + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_C + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_A + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_B + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_C + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_forfait + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_forfait;
 						classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
 						classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
-						classBD.Cmd.CommandText = cmdText2;
+						classBD.Cmd.CommandText = req_pc;
 						classBD.Cmd.ExecuteNonQuery();
 						if (num != 0m)
 						{
-							classBD.Cmd.CommandText = cmdText3;
+							classBD.Cmd.CommandText = req_ec;
 							classBD.Cmd.ExecuteNonQuery();
 						}
 						classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(this.dt_retraite_compl.Select("rc_id=" + obj)[0]["rc_poste_charge"]);
-						classBD.Cmd.CommandText = cmdText2;
+						classBD.Cmd.CommandText = req_pc;
 						classBD.Cmd.ExecuteNonQuery();
 						// Only the employer shares are an expense. The employee share is not
 						// recorded on the charge line.
@@ -797,7 +797,7 @@ namespace BraleZo.ComptaPaye.PAYE
 						classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
 						if (num != 0m)
 						{
-							classBD.Cmd.CommandText = cmdText3;
+							classBD.Cmd.CommandText = req_ec;
 							classBD.Cmd.ExecuteNonQuery();
 						}
 					}
@@ -814,21 +814,21 @@ namespace BraleZo.ComptaPaye.PAYE
 					{
 						foreach (DataRow dataRow in this.dt_elem.Select("rub=610"))
 						{
-							decimal num2 = Convert.ToDecimal(dataRow["montant"]);
-							if (num2 != 0m)
+							decimal mt_tr = Convert.ToDecimal(dataRow["montant"]);
+							if (mt_tr != 0m)
 							{
-								text3 = "RBT TR " + this.nom;
-								text3 = text3.Substring(0, Math.Min(30, text3.Length));
-								classBD.Cmd.Parameters["@libelle"].Value = text3;
+								libelle = "RBT TR " + this.nom;
+								libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+								classBD.Cmd.Parameters["@libelle"].Value = libelle;
 								classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._cpt_tiket_resto;
 								classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-								classBD.Cmd.Parameters["@montant"].Value = num2;
+								classBD.Cmd.Parameters["@montant"].Value = mt_tr;
 								classBD.Cmd.Parameters["@intitule"].Value = "TICKETS RESTAURANT";
-								classBD.Cmd.CommandText = cmdText2;
+								classBD.Cmd.CommandText = req_pc;
 								classBD.Cmd.ExecuteNonQuery();
-								classBD.Cmd.CommandText = cmdText3;
+								classBD.Cmd.CommandText = req_ec;
 								classBD.Cmd.ExecuteNonQuery();
-								// The debit reuses the same amount and the cmdText3 already set.
+								// The debit reuses the same amount and the req_ec already set.
 								// Only the side, account and label change.
 								classBD.Cmd.Parameters["@deb_cred"].Value = "D";
 								classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + this.num_sala;
@@ -848,22 +848,22 @@ namespace BraleZo.ComptaPaye.PAYE
 						num = Convert.ToDecimal(dataRow2["montant"]);
 						classBD.Cmd.Parameters["@num_cpt"].Value = 64140000;
 						classBD.Cmd.Parameters["@intitule"].Value = "INDEMNITES ET AVANTAGES DIVERS";
-						classBD.Cmd.CommandText = cmdText2;
+						classBD.Cmd.CommandText = req_pc;
 						classBD.Cmd.ExecuteNonQuery();
 						// The amount is stored as positive, with the sign carried by the side as
 						// elsewhere.
 						classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
-						classBD.Cmd.CommandText = cmdText3;
-						text3 = dataRow2["lib"].ToString().Trim();
-						text3 = text3.Substring(0, Math.Min(30, text3.Length));
+						classBD.Cmd.CommandText = req_ec;
+						libelle = dataRow2["lib"].ToString().Trim();
+						libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 						classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
 						classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + this.num_sala;
-						classBD.Cmd.Parameters["@libelle"].Value = text3;
+						classBD.Cmd.Parameters["@libelle"].Value = libelle;
 						classBD.Cmd.ExecuteNonQuery();
 						classBD.Cmd.Parameters["@num_cpt"].Value = 64140000;
-						text3 = dataRow2["lib"].ToString().Trim() + " " + this.nom;
-						text3 = text3.Substring(0, Math.Min(30, text3.Length));
-						classBD.Cmd.Parameters["@libelle"].Value = text3;
+						libelle = dataRow2["lib"].ToString().Trim() + " " + this.nom;
+						libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+						classBD.Cmd.Parameters["@libelle"].Value = libelle;
 						classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
 						classBD.Cmd.ExecuteNonQuery();
 					}
@@ -896,21 +896,21 @@ namespace BraleZo.ComptaPaye.PAYE
 						// share of 20 based on their days of seniority. For example, from 1 July
 						// there are 183 days, 183/365 × 20 = 10.03, which rounds to 10. The result
 						// is capped at 120.
-						int num3 = 0;
+						int dif = 0;
 						if (this.date_anciennete > Convert.ToDateTime("01/01/" + this.fin_mois.Year.ToString()))
 						{
 							TimeSpan timeSpan = Convert.ToDateTime("31/12/" + this.fin_mois.Year.ToString()) - this.date_anciennete;
-							num3 += (int)Math.Round(timeSpan.TotalDays / 365.0 * 20.0, 0, MidpointRounding.AwayFromZero);
+							dif += (int)Math.Round(timeSpan.TotalDays / 365.0 * 20.0, 0, MidpointRounding.AwayFromZero);
 						}
 						else
 						{
-							num3 += 20;
+							dif += 20;
 						}
-						if (num3 > 120)
+						if (dif > 120)
 						{
-							num3 = 120;
+							dif = 120;
 						}
-						classBD.Cmd.Parameters["@dc_dif"].Value = num3;
+						classBD.Cmd.Parameters["@dc_dif"].Value = dif;
 					}
 					classBD.Cmd.ExecuteNonQuery();
 					// Reuses the @droit and @dc_dif values that were just written, so the employee
@@ -925,18 +925,18 @@ namespace BraleZo.ComptaPaye.PAYE
 				{
 					if (Class_infos_paye._compte_pas > 0)
 					{
-						text3 = "PAS " + this.nom;
-						text3 = text3.Substring(0, Math.Min(30, text3.Length));
-						classBD.Cmd.Parameters["@libelle"].Value = text3;
+						libelle = "PAS " + this.nom;
+						libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+						classBD.Cmd.Parameters["@libelle"].Value = libelle;
 						classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_pas;
 						classBD.Cmd.Parameters["@deb_cred"].Value = "C";
 						classBD.Cmd.Parameters["@montant"].Value = this.retenue_pas;
 						classBD.Cmd.Parameters["@intitule"].Value = "PRELEVEMENT A LA SOURCE";
-						classBD.Cmd.CommandText = cmdText2;
+						classBD.Cmd.CommandText = req_pc;
 						classBD.Cmd.ExecuteNonQuery();
-						classBD.Cmd.CommandText = cmdText3;
+						classBD.Cmd.CommandText = req_ec;
 						classBD.Cmd.ExecuteNonQuery();
-						// The command text is still cmdText3, so only the side, account and label
+						// The command text is still req_ec, so only the side, account and label
 						// change.
 						classBD.Cmd.Parameters["@deb_cred"].Value = "D";
 						classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + this.num_sala;
@@ -961,19 +961,19 @@ namespace BraleZo.ComptaPaye.PAYE
 					// zero or several flagged banks, no transfer line is written.
 					if (dataTable.Rows.Count == 1)
 					{
-						classBD.Cmd.CommandText = cmdText3;
+						classBD.Cmd.CommandText = req_ec;
 						// This switches the journal to the bank's own journal. It is the last
 						// posting step, so no line after it uses the PA journal.
 						classBD.Cmd.Parameters["@journal"].Value = dataTable.Rows[0]["bs_journal"].ToString();
 						classBD.Cmd.Parameters["@deb_cred"].Value = "C";
 						classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dataTable.Rows[0]["bs_poste"]);
 						classBD.Cmd.Parameters["@montant"].Value = num;
-						text3 = "VIRT SALAIRE " + this.nom;
-						if (text3.Length > 30)
+						libelle = "VIRT SALAIRE " + this.nom;
+						if (libelle.Length > 30)
 						{
-							text3 = text3.Substring(0, 30);
+							libelle = libelle.Substring(0, 30);
 						}
-						classBD.Cmd.Parameters["@libelle"].Value = text3;
+						classBD.Cmd.Parameters["@libelle"].Value = libelle;
 						classBD.Cmd.ExecuteNonQuery();
 						classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + this.num_sala;
 						classBD.Cmd.Parameters["@deb_cred"].Value = "D";
