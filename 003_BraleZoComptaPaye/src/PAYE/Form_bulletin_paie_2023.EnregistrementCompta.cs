@@ -24,19 +24,19 @@ namespace BraleZo.ComptaPaye.PAYE
         private bool Enregistrer_compta()
         {
             string text = "";
-            string text2 = "PA";
+            string code_jal_paye = "PA";
             // Makes sure the journal code exists before any line references it. New journals are
             // always titled 'PAYE'.
-            string text3 = "if not exists (select jc_code from journal_comptable where jc_code=@journal) begin insert into journal_comptable (jc_code,jc_intitule) values(@journal,'PAYE') end ";
+            string req_jc = "if not exists (select jc_code from journal_comptable where jc_code=@journal) begin insert into journal_comptable (jc_code,jc_intitule) values(@journal,'PAYE') end ";
             // Creates the ledger account on first use, titled with whatever @intitule holds at
             // that moment. An account that already exists keeps its title. So the @intitule value
             // only matters the first time an account number appears.
-            string cmd_text = " if not exists (select pc_poste from plan_comptable where pc_poste=@num_cpt) begin insert into plan_comptable (pc_poste,pc_intitule) values (@num_cpt,@intitule) end ";
+            string req_pc = " if not exists (select pc_poste from plan_comptable where pc_poste=@num_cpt) begin insert into plan_comptable (pc_poste,pc_intitule) values (@num_cpt,@intitule) end ";
             // Each line is inserted only if no row already matches every key field (date, journal,
             // account, label, reference, amount and side). Re-running the posting with identical
             // values therefore adds nothing, but two legitimate lines with identical values in the
             // same payslip collapse into one.
-            string cmd_text2 = " if not exists ( select ec_date_ecr from ecriture_comptable where  ec_date_ecr=@date_ecr and ec_journal=@journal and ec_poste=@num_cpt and ec_libelle = @libelle and ec_ref=@ref and ec_montant=@montant and ec_deb_cred=@deb_cred )  insert into ecriture_comptable(ec_date_ecr,ec_journal,ec_code_ana,ec_poste,ec_libelle, ec_ref,ec_montant,ec_deb_cred,ec_lettrage,ec_date_let,ec_util,ec_date_util,ec_ag) values(@date_ecr,@journal,@code_ana,@num_cpt,@libelle,@ref,@montant,@deb_cred, @lettrage,@date_let,@agent,@date_agent,@ec_ag)";
+            string req_ec = " if not exists ( select ec_date_ecr from ecriture_comptable where  ec_date_ecr=@date_ecr and ec_journal=@journal and ec_poste=@num_cpt and ec_libelle = @libelle and ec_ref=@ref and ec_montant=@montant and ec_deb_cred=@deb_cred )  insert into ecriture_comptable(ec_date_ecr,ec_journal,ec_code_ana,ec_poste,ec_libelle, ec_ref,ec_montant,ec_deb_cred,ec_lettrage,ec_date_let,ec_util,ec_date_util,ec_ag) values(@date_ecr,@journal,@code_ana,@num_cpt,@libelle,@ref,@montant,@deb_cred, @lettrage,@date_let,@agent,@date_agent,@ec_ag)";
             if (_recalc)
             {
                 // Refuses to re-post into a closed period. The month end must be strictly after
@@ -68,12 +68,12 @@ namespace BraleZo.ComptaPaye.PAYE
             classBD.Cmd.Transaction = classBD.Trans;
             try
             {
-                string text4 = "";
+                string libelle = "";
                 // Every parameter used by the SQL texts is declared once, up front. Each later
                 // step only overwrites values, so any value a step does not set is carried over
                 // from the previous step.
                 classBD.AjouterParam("@date_ecr", fin_mois);
-                classBD.AjouterParam("@journal", text2);
+                classBD.AjouterParam("@journal", code_jal_paye);
                 classBD.AjouterParam("@code_ana", DBNull.Value);
                 classBD.AjouterParam("@num_cpt", DBNull.Value);
                 classBD.AjouterParam("@libelle", DBNull.Value);
@@ -98,7 +98,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     classBD.AjouterParam("@ec_ag", Class_var.Calculer_num_ecriture(classBD));
                 }
-                classBD.Cmd.CommandText = text3;
+                classBD.Cmd.CommandText = req_jc;
                 classBD.Cmd.ExecuteNonQuery();
                 text = "remuneration due : " + num_sala + " " + remuneration_due;
                 classBD.Cmd.Parameters["@libelle"].Value = "REMUNERATION DUE ";
@@ -113,19 +113,19 @@ namespace BraleZo.ComptaPaye.PAYE
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((remuneration_due > 0m) ? "C" : "D");
                 classBD.Cmd.Parameters["@montant"].Value = ((remuneration_due > 0m) ? remuneration_due : (-remuneration_due));
                 classBD.Cmd.Parameters["@intitule"].Value = nom;
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 // A zero amount posts no line, but the account has still been created just above.
                 if (remuneration_due != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                text4 = "SALAIRE " + nom;
+                libelle = "SALAIRE " + nom;
                 // Labels are cut to 30 characters. Every label built below is truncated the same
                 // way.
-                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = 64110000;
                 // The salary charge excludes bonuses and benefits in kind, because those are
                 // debited to their own accounts further down. For example, 2000 due, minus 300
@@ -133,11 +133,11 @@ namespace BraleZo.ComptaPaye.PAYE
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((remuneration_due - mt_bonus_csg - mt_av_nat > 0m) ? "D" : "C");
                 classBD.Cmd.Parameters["@montant"].Value = ((remuneration_due - mt_bonus_csg - mt_av_nat > 0m) ? (remuneration_due - mt_bonus_csg - mt_av_nat) : (-(remuneration_due - mt_bonus_csg - mt_av_nat)));
                 classBD.Cmd.Parameters["@intitule"].Value = "SALAIRES APPOINTEMENTS";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (remuneration_due - mt_bonus_csg - mt_av_nat != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 decimal value = default(decimal);
@@ -150,16 +150,16 @@ namespace BraleZo.ComptaPaye.PAYE
                     // already inside the net due credited above.
                     foreach (string key in table_bonus_csg.Keys)
                     {
-                        text4 = key + " " + nom;
-                        text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                        classBD.Cmd.Parameters["@libelle"].Value = text4;
+                        libelle = key + " " + nom;
+                        libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                        classBD.Cmd.Parameters["@libelle"].Value = libelle;
                         classBD.Cmd.Parameters["@num_cpt"].Value = 64130000;
                         classBD.Cmd.Parameters["@deb_cred"].Value = "D";
                         classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_bonus_csg[key]);
                         classBD.Cmd.Parameters["@intitule"].Value = "PRIMES ET GRATIFICATIONS";
-                        classBD.Cmd.CommandText = cmd_text;
+                        classBD.Cmd.CommandText = req_pc;
                         classBD.Cmd.ExecuteNonQuery();
-                        classBD.Cmd.CommandText = cmd_text2;
+                        classBD.Cmd.CommandText = req_ec;
                         classBD.Cmd.ExecuteNonQuery();
                     }
                 }
@@ -172,43 +172,43 @@ namespace BraleZo.ComptaPaye.PAYE
                     classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
                     classBD.Cmd.Parameters["@montant"].Value = mut_po;
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
-                    text4 = "Part. Sal. MUT. " + nom;
-                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    libelle = "Part. Sal. MUT. " + nom;
+                    libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = 43750000;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
                     classBD.Cmd.Parameters["@montant"].Value = mut_po;
                     classBD.Cmd.Parameters["@intitule"].Value = "MUTUELLE EMPLOYES";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 if (mut_pp > 0m)
                 {
-                    text4 = "Part.Pat MUT. Salar." + nom;
-                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    libelle = "Part.Pat MUT. Salar." + nom;
+                    libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = 64520000;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
                     classBD.Cmd.Parameters["@montant"].Value = mut_pp;
                     classBD.Cmd.Parameters["@intitule"].Value = "COT.MUTUEL PERSONNEL";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
-                    text4 = "Part. PAt. MUT. " + nom;
-                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    libelle = "Part. PAt. MUT. " + nom;
+                    libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = 43750000;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
                     classBD.Cmd.Parameters["@montant"].Value = mut_pp;
                     classBD.Cmd.Parameters["@intitule"].Value = "MUTUELLE EMPLOYES";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 // Each benefit in kind gives three lines. The first is a debit on the employee
@@ -217,39 +217,39 @@ namespace BraleZo.ComptaPaye.PAYE
                 // number + item".
                 foreach (string key2 in table_av_nat.Keys)
                 {
-                    text4 = key2 + " " + nom;
-                    if (text4.Length > 30)
+                    libelle = key2 + " " + nom;
+                    if (libelle.Length > 30)
                     {
-                        text4 = text4.Substring(0, 30);
+                        libelle = libelle.Substring(0, 30);
                     }
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
                     classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_av_nat[key2]);
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
-                    text4 = num_sala + " " + key2;
-                    if (text4.Length > 30)
+                    libelle = num_sala + " " + key2;
+                    if (libelle.Length > 30)
                     {
-                        text4 = text4.Substring(0, 30);
+                        libelle = libelle.Substring(0, 30);
                     }
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = 64149000;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
                     classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_av_nat[key2]);
                     classBD.Cmd.Parameters["@intitule"].Value = "RETENUE AVANTAGES EN NATURE";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = 64148000;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
                     classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_av_nat[key2]);
                     classBD.Cmd.Parameters["@intitule"].Value = "AVANTAGES EN NATURE";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 // Total CSG is the stored amounts plus CSG on the overtime base at the combined
@@ -259,18 +259,18 @@ namespace BraleZo.ComptaPaye.PAYE
                 // value2 accumulates the employee-side contributions credited to social bodies.
                 // The total is debited back to salaries in a single line at "TOTAL PO".
                 value2 += value;
-                text4 = "C.S.G. " + nom;
-                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                libelle = "C.S.G. " + nom;
+                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 // R.D.S. posts to the same account as CSG, so no account-creation step is needed.
@@ -278,28 +278,28 @@ namespace BraleZo.ComptaPaye.PAYE
                 // which is reset here.
                 value = rds_mt + Math.Round(csg_hsup_base * rds_to / 100m, 2, MidpointRounding.AwayFromZero);
                 value2 += value;
-                text4 = "R.D.S. " + nom;
-                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                libelle = "R.D.S. " + nom;
+                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 value = tot_cgss_po;
                 value2 += value;
-                text4 = "CGSS PO " + nom;
-                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                libelle = "CGSS PO " + nom;
+                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 // The partial-unemployment CSG/RDS, net of the capping amount, is posted with both
@@ -308,24 +308,24 @@ namespace BraleZo.ComptaPaye.PAYE
                 if (mt_chom_part_csg_ded + mt_chom_part_csg_non_ded + mt_chom_part_rds - ecretement_csg != 0m)
                 {
                     value = mt_chom_part_csg_ded + mt_chom_part_csg_non_ded + mt_chom_part_rds - ecretement_csg;
-                    text4 = "CSG RDS CHOM PART " + nom;
-                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    libelle = "CSG RDS CHOM PART " + nom;
+                    libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
                     classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
                     classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                     if (value != 0m)
                     {
-                        classBD.Cmd.CommandText = cmd_text2;
+                        classBD.Cmd.CommandText = req_ec;
                         classBD.Cmd.ExecuteNonQuery();
                     }
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = 64110000;
                     classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
                     classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                     if (value != 0m)
                     {
-                        classBD.Cmd.CommandText = cmd_text2;
+                        classBD.Cmd.CommandText = req_ec;
                         classBD.Cmd.ExecuteNonQuery();
                     }
                 }
@@ -335,36 +335,36 @@ namespace BraleZo.ComptaPaye.PAYE
                     // The overtime reduction lowers what is owed to the social body. It is posted
                     // as a debit there and also lowers the total re-debited to salaries.
                     value2 -= value;
-                    text4 = "RED H.SUP PO " + nom;
-                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    libelle = "RED H.SUP PO " + nom;
+                    libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
                     classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
                     classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 value = tot_crr_po;
                 value2 += value;
-                text4 = "CRR PO " + nom;
-                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                libelle = "CRR PO " + nom;
+                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 classBD.Cmd.Parameters["@intitule"].Value = "CRR";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 value = tot_assedic_po;
                 value2 += value;
-                text4 = "ASSEDIC PO " + nom;
-                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                libelle = "ASSEDIC PO " + nom;
+                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 // The date text is parsed with the current culture. Day and month are both 01
                 // here, so the result is the same under either order.
                 if (fin_mois > Convert.ToDateTime("01/01/2011"))
@@ -378,16 +378,16 @@ namespace BraleZo.ComptaPaye.PAYE
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                text4 = "TOTAL PO " + nom;
-                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                libelle = "TOTAL PO " + nom;
+                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = 64110000;
                 // The salary debit for employee contributions also includes charge_sal_retr_sup.
                 // For example, if value2 is 450.00 and charge_sal_retr_sup is 30.00, the debit is
@@ -395,11 +395,11 @@ namespace BraleZo.ComptaPaye.PAYE
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value2 + charge_sal_retr_sup > 0m) ? "D" : "C");
                 classBD.Cmd.Parameters["@montant"].Value = ((value2 + charge_sal_retr_sup > 0m) ? (value2 + charge_sal_retr_sup) : (-(value2 + charge_sal_retr_sup)));
                 classBD.Cmd.Parameters["@intitule"].Value = "SALAIRES APPOINTEMENTS";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value2 + charge_sal_retr_sup != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 value3 = default(decimal);
@@ -419,18 +419,18 @@ namespace BraleZo.ComptaPaye.PAYE
                 // the net effect on the charge accounts is the true contribution.
                 value = tot_cgss_pp + reduction_chomage + reduction_cgss;
                 value3 += value;
-                text4 = "CGSS PP " + nom;
-                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                libelle = "CGSS PP " + nom;
+                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 if (red_h_sup_pp > 0m)
@@ -439,136 +439,136 @@ namespace BraleZo.ComptaPaye.PAYE
                     // The employer overtime reduction credits the charge account and lowers the
                     // amount owed on the third-party account.
                     value3 -= value;
-                    text4 = "RED CGSS HSUP PP  " + nom;
-                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    libelle = "RED CGSS HSUP PP  " + nom;
+                    libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
                     classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
                     classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                     classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
                     if (value != 0m)
                     {
-                        classBD.Cmd.CommandText = cmd_text2;
+                        classBD.Cmd.CommandText = req_ec;
                         classBD.Cmd.ExecuteNonQuery();
                     }
                 }
-                text4 = "CGSS PP  " + nom;
-                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                libelle = "CGSS PP  " + nom;
+                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value3 > 0m) ? "C" : "D");
                 classBD.Cmd.Parameters["@montant"].Value = ((value3 > 0m) ? value3 : (-value3));
                 classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value3 != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 // The reduction is negated here, so the side tests flip: the reduction credits the
                 // URSSAF charge account and debits the URSSAF third-party account.
                 value = -reduction_cgss;
-                text4 = "REDUCTION CGSS " + nom;
-                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                libelle = "REDUCTION CGSS " + nom;
+                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 value = tot_crr_pp;
-                text4 = "CRR PP  " + nom;
-                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                libelle = "CRR PP  " + nom;
+                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_charges;
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS RETRAITE";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 classBD.Cmd.Parameters["@intitule"].Value = "CRR";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 // This is the same reversal pattern as the CGSS reduction, applied to the
                 // retirement accounts.
                 value = -reduction_retraite;
-                text4 = "REDUCTION RETRAITE " + nom;
-                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                libelle = "REDUCTION RETRAITE " + nom;
+                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_charges;
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS RETRAITE";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 classBD.Cmd.Parameters["@intitule"].Value = "CRR";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 value = tot_assedic_pp;
-                text4 = "ASSEDIC PP  " + nom;
-                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                libelle = "ASSEDIC PP  " + nom;
+                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_charges;
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS ASSEDIC";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 // Months after 2011 post to the configured unemployment third-party account.
                 // Earlier months post to 43740000.
                 if (fin_mois > Convert.ToDateTime("01/01/2011"))
@@ -582,31 +582,31 @@ namespace BraleZo.ComptaPaye.PAYE
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 // This is the same reversal pattern, applied to the unemployment accounts, using
                 // the reduction capped above.
                 value = -reduction_chomage;
-                text4 = "REDUCTION CHOMAGE  " + nom;
-                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                libelle = "REDUCTION CHOMAGE  " + nom;
+                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_charges;
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS ASSEDIC";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 if (fin_mois > Convert.ToDateTime("01/01/2011"))
                 {
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_tiers;
@@ -618,11 +618,11 @@ namespace BraleZo.ComptaPaye.PAYE
                 classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
                 classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                 classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
-                classBD.Cmd.CommandText = cmd_text;
+                classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
                 if (value != 0m)
                 {
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 value = transport_mt_emp;
@@ -633,55 +633,55 @@ namespace BraleZo.ComptaPaye.PAYE
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
                     classBD.Cmd.Parameters["@montant"].Value = value;
                     classBD.Cmd.Parameters["@intitule"].Value = "VERSEMENT DE TRANSPORT";
-                    classBD.Cmd.CommandText = cmd_text;
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_pc;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.Parameters["@libelle"].Value = "TRANSPORT " + num_sala;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_transport_tiers;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
                     classBD.Cmd.Parameters["@montant"].Value = value;
                     classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
-                    classBD.Cmd.CommandText = cmd_text;
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_pc;
+                    classBD.Cmd.CommandText = req_ec;
                 }
                 value = taxe_salaire_mt_emp;
                 if (value > 0m)
                 {
-                    text4 = "TAXE/SALAIRE " + nom;
-                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    libelle = "TAXE/SALAIRE " + nom;
+                    libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_salaire_charges;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
                     classBD.Cmd.Parameters["@montant"].Value = value;
                     classBD.Cmd.Parameters["@intitule"].Value = "TAXE SUR LES SALAIRES";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_salaire_tiers;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
                     classBD.Cmd.Parameters["@montant"].Value = value;
                     classBD.Cmd.Parameters["@intitule"].Value = "TAXES SUR LES SALAIRES";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 value = taxe_apprentissage_mt_emp;
                 if (value > 0m)
                 {
-                    text4 = "TAXE APPRENTISSAGE " + nom;
-                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    libelle = "TAXE APPRENTISSAGE " + nom;
+                    libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_charges;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
                     classBD.Cmd.Parameters["@montant"].Value = value;
                     classBD.Cmd.Parameters["@intitule"].Value = "TAXE D APPRENTISSAGE";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_tiers;
                     // From 2022, the apprenticeship tax payable is owed to the URSSAF third-party
                     // account instead of its own account.
@@ -692,50 +692,50 @@ namespace BraleZo.ComptaPaye.PAYE
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
                     classBD.Cmd.Parameters["@montant"].Value = value;
                     classBD.Cmd.Parameters["@intitule"].Value = "TAXES D APPRENTISSAGE";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 value = contrib_apprent_mt_emp;
                 if (value > 0m)
                 {
-                    text4 = "DVLPT APPRENTISSAGE " + nom;
-                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    libelle = "DVLPT APPRENTISSAGE " + nom;
+                    libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_charges;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
                     classBD.Cmd.Parameters["@montant"].Value = value;
                     classBD.Cmd.Parameters["@intitule"].Value = "TAXE D APPRENTISSAGE";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_tiers;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
                     classBD.Cmd.Parameters["@montant"].Value = value;
                     classBD.Cmd.Parameters["@intitule"].Value = "TAXES D APPRENTISSAGE";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 value = formation_mt_emp;
                 if (value > 0m)
                 {
-                    text4 = "PROV. FORM. CONT " + nom;
-                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    libelle = "PROV. FORM. CONT " + nom;
+                    libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_charges;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
                     classBD.Cmd.Parameters["@montant"].Value = value;
                     classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_tiers;
                     // From 2022, continuing training is also owed to the URSSAF third-party
                     // account.
@@ -746,26 +746,26 @@ namespace BraleZo.ComptaPaye.PAYE
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
                     classBD.Cmd.Parameters["@montant"].Value = value;
                     classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 value = formation_cdd_mt_emp;
                 if (value > 0m)
                 {
-                    text4 = "PROV. FORM. CONT CDD " + nom;
-                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    libelle = "PROV. FORM. CONT CDD " + nom;
+                    libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_charges;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
                     classBD.Cmd.Parameters["@montant"].Value = value;
                     classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_tiers;
                     if (debut_periode >= Convert.ToDateTime("01/01/2022"))
                     {
@@ -774,33 +774,33 @@ namespace BraleZo.ComptaPaye.PAYE
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
                     classBD.Cmd.Parameters["@montant"].Value = value;
                     classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 value = construction_mt_emp;
                 if (value > 0m)
                 {
-                    text4 = "PART. CONSTRUCTION " + nom;
-                    text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    libelle = "PART. CONSTRUCTION " + nom;
+                    libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_construction_charges;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
                     classBD.Cmd.Parameters["@montant"].Value = value;
                     classBD.Cmd.Parameters["@intitule"].Value = "PARTICIPATION CONSTRUCTION";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.Parameters["@libelle"].Value = text4;
+                    classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_construction_tiers;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
                     classBD.Cmd.Parameters["@montant"].Value = value;
                     classBD.Cmd.Parameters["@intitule"].Value = "PARTICIPATION CONSTRUCTION";
-                    classBD.Cmd.CommandText = cmd_text;
+                    classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    classBD.Cmd.CommandText = cmd_text2;
+                    classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 if (tab_cot_retr_sup.Count > 0)
@@ -809,9 +809,9 @@ namespace BraleZo.ComptaPaye.PAYE
                     {
                         // Select(...)[0] throws if no supplementary-retirement row has this id.
                         // The catch block then rolls back the whole posting.
-                        text4 = nom + " " + dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_libelle"];
-                        text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                        classBD.Cmd.Parameters["@libelle"].Value = text4;
+                        libelle = nom + " " + dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_libelle"];
+                        libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                        classBD.Cmd.Parameters["@libelle"].Value = libelle;
                         classBD.Cmd.Parameters["@intitule"].Value = dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_organisme"].ToString();
                         classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_poste"]);
                         // The credit to the scheme covers all shares, employee and employer,
@@ -819,24 +819,24 @@ namespace BraleZo.ComptaPaye.PAYE
                         value = ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_forfait + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_forfait;
                         classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
                         classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
-                        classBD.Cmd.CommandText = cmd_text;
+                        classBD.Cmd.CommandText = req_pc;
                         classBD.Cmd.ExecuteNonQuery();
                         if (value != 0m)
                         {
-                            classBD.Cmd.CommandText = cmd_text2;
+                            classBD.Cmd.CommandText = req_ec;
                             classBD.Cmd.ExecuteNonQuery();
                         }
                         // Only the employer shares are debited to the charge account. The label
                         // and title set for this scheme above are reused.
                         classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_poste_charge"]);
-                        classBD.Cmd.CommandText = cmd_text;
+                        classBD.Cmd.CommandText = req_pc;
                         classBD.Cmd.ExecuteNonQuery();
                         value = ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_forfait;
                         classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
                         classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
                         if (value != 0m)
                         {
-                            classBD.Cmd.CommandText = cmd_text2;
+                            classBD.Cmd.CommandText = req_ec;
                             classBD.Cmd.ExecuteNonQuery();
                         }
                     }
@@ -854,19 +854,19 @@ namespace BraleZo.ComptaPaye.PAYE
                         DataRow[] array = dt_elem.Select("rub=610");
                         foreach (DataRow dataRow in array)
                         {
-                            decimal num = Convert.ToDecimal(dataRow["montant"]);
-                            if (num != 0m)
+                            decimal mt_tr = Convert.ToDecimal(dataRow["montant"]);
+                            if (mt_tr != 0m)
                             {
-                                text4 = "RBT TR " + nom;
-                                text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                                classBD.Cmd.Parameters["@libelle"].Value = text4;
+                                libelle = "RBT TR " + nom;
+                                libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                                classBD.Cmd.Parameters["@libelle"].Value = libelle;
                                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._cpt_tiket_resto;
                                 classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-                                classBD.Cmd.Parameters["@montant"].Value = num;
+                                classBD.Cmd.Parameters["@montant"].Value = mt_tr;
                                 classBD.Cmd.Parameters["@intitule"].Value = "TICKETS RESTAURANT";
-                                classBD.Cmd.CommandText = cmd_text;
+                                classBD.Cmd.CommandText = req_pc;
                                 classBD.Cmd.ExecuteNonQuery();
-                                classBD.Cmd.CommandText = cmd_text2;
+                                classBD.Cmd.CommandText = req_ec;
                                 classBD.Cmd.ExecuteNonQuery();
                                 // The second line reuses the insert text, amount and title still
                                 // set on the command. Only the side, account and label change.
@@ -887,22 +887,22 @@ namespace BraleZo.ComptaPaye.PAYE
                         value = Convert.ToDecimal(dataRow2["montant"]);
                         classBD.Cmd.Parameters["@num_cpt"].Value = 64140000;
                         classBD.Cmd.Parameters["@intitule"].Value = "INDEMNITES ET AVANTAGES DIVERS";
-                        classBD.Cmd.CommandText = cmd_text;
+                        classBD.Cmd.CommandText = req_pc;
                         classBD.Cmd.ExecuteNonQuery();
                         // For each row, a positive amount is credited to the employee and debited
                         // to 64140000. A negative amount swaps the sides.
                         classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
-                        classBD.Cmd.CommandText = cmd_text2;
-                        text4 = dataRow2["lib"].ToString().Trim();
-                        text4 = text4.Substring(0, Math.Min(30, text4.Length));
+                        classBD.Cmd.CommandText = req_ec;
+                        libelle = dataRow2["lib"].ToString().Trim();
+                        libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                         classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
                         classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
-                        classBD.Cmd.Parameters["@libelle"].Value = text4;
+                        classBD.Cmd.Parameters["@libelle"].Value = libelle;
                         classBD.Cmd.ExecuteNonQuery();
                         classBD.Cmd.Parameters["@num_cpt"].Value = 64140000;
-                        text4 = dataRow2["lib"].ToString().Trim() + " " + nom;
-                        text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                        classBD.Cmd.Parameters["@libelle"].Value = text4;
+                        libelle = dataRow2["lib"].ToString().Trim() + " " + nom;
+                        libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                        classBD.Cmd.Parameters["@libelle"].Value = libelle;
                         classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
                         classBD.Cmd.ExecuteNonQuery();
                     }
@@ -921,7 +921,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     classBD.AjouterParam("@dc_dif", 0);
                     if (_droit_dif)
                     {
-                        int num2 = 0;
+                        int dif = 0;
                         if ((date_anciennete > Convert.ToDateTime("01/01/" + fin_mois.Year)) ? true : false)
                         {
                             // This date text assumes day-first parsing; under a month-first
@@ -929,18 +929,18 @@ namespace BraleZo.ComptaPaye.PAYE
                             // The entitlement is pro-rated on 20 per full year. For example, a
                             // start on 1 July leaves 183 days, and 183/365*20 rounds to 10.
                             TimeSpan timeSpan = Convert.ToDateTime("31/12/" + fin_mois.Year) - date_anciennete;
-                            num2 += (int)Math.Round(timeSpan.TotalDays / 365.0 * 20.0, 0, MidpointRounding.AwayFromZero);
+                            dif += (int)Math.Round(timeSpan.TotalDays / 365.0 * 20.0, 0, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
-                            num2 += 20;
+                            dif += 20;
                         }
                         // The accumulated right is capped at 120.
-                        if (num2 > 120)
+                        if (dif > 120)
                         {
-                            num2 = 120;
+                            dif = 120;
                         }
-                        classBD.Cmd.Parameters["@dc_dif"].Value = num2;
+                        classBD.Cmd.Parameters["@dc_dif"].Value = dif;
                     }
                     classBD.Cmd.ExecuteNonQuery();
                     // This reuses @droit, @dc_dif and @sal from the leave upsert, so it must run
@@ -954,16 +954,16 @@ namespace BraleZo.ComptaPaye.PAYE
                     // warning is shown and the posting continues.
                     if (Class_infos_paye._compte_pas > 0)
                     {
-                        text4 = "PAS " + nom;
-                        text4 = text4.Substring(0, Math.Min(30, text4.Length));
-                        classBD.Cmd.Parameters["@libelle"].Value = text4;
+                        libelle = "PAS " + nom;
+                        libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
+                        classBD.Cmd.Parameters["@libelle"].Value = libelle;
                         classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_pas;
                         classBD.Cmd.Parameters["@deb_cred"].Value = "C";
                         classBD.Cmd.Parameters["@montant"].Value = retenue_pas;
                         classBD.Cmd.Parameters["@intitule"].Value = "PRELEVEMENT A LA SOURCE";
-                        classBD.Cmd.CommandText = cmd_text;
+                        classBD.Cmd.CommandText = req_pc;
                         classBD.Cmd.ExecuteNonQuery();
-                        classBD.Cmd.CommandText = cmd_text2;
+                        classBD.Cmd.CommandText = req_ec;
                         classBD.Cmd.ExecuteNonQuery();
                         classBD.Cmd.Parameters["@deb_cred"].Value = "D";
                         classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
@@ -987,19 +987,19 @@ namespace BraleZo.ComptaPaye.PAYE
                     // several, no transfer line is written and no message is shown.
                     if (dataTable.Rows.Count == 1)
                     {
-                        classBD.Cmd.CommandText = cmd_text2;
+                        classBD.Cmd.CommandText = req_ec;
                         // The transfer goes to the bank's own journal. This is the last step that
                         // writes ledger lines, so nothing after it still expects the PA journal.
                         classBD.Cmd.Parameters["@journal"].Value = dataTable.Rows[0]["bs_journal"].ToString();
                         classBD.Cmd.Parameters["@deb_cred"].Value = "C";
                         classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dataTable.Rows[0]["bs_poste"]);
                         classBD.Cmd.Parameters["@montant"].Value = value4;
-                        string text5 = "VIRT SALAIRE " + nom;
-                        if (text5.Length > 30)
+                        string libelle_virt = "VIRT SALAIRE " + nom;
+                        if (libelle_virt.Length > 30)
                         {
-                            text5 = text5.Substring(0, 30);
+                            libelle_virt = libelle_virt.Substring(0, 30);
                         }
-                        classBD.Cmd.Parameters["@libelle"].Value = text5;
+                        classBD.Cmd.Parameters["@libelle"].Value = libelle_virt;
                         classBD.Cmd.ExecuteNonQuery();
                         classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
                         classBD.Cmd.Parameters["@deb_cred"].Value = "D";
