@@ -26,9 +26,9 @@ namespace BraleZo.ComptaPaye.PAYE
         /// </summary>
         private bool Enregistrer_compta()
         {
-            var cmd_codeorder = "";
+            var libelle = "";
             var info_erreur = "";
-            var CPTgenerique_paye = "PA";
+            var code_jal_paye = "PA";
             // Makes sure the payroll journal exists before any entry refers to it.
             var cmd_journal_comptable = "if not exists (select jc_code from journal_comptable where jc_code=@journal) begin " +
             " insert into journal_comptable (jc_code,jc_intitule) values(@journal,'PAYE') end ";
@@ -58,7 +58,7 @@ namespace BraleZo.ComptaPaye.PAYE
             try
             {
                 bd_comptable.AjouterParam("@date_ecr", this.fin_mois);
-                bd_comptable.AjouterParam("@journal", CPTgenerique_paye);
+                bd_comptable.AjouterParam("@journal", code_jal_paye);
                 bd_comptable.AjouterParam("@code_ana", System.DBNull.Value);
                 bd_comptable.AjouterParam("@num_cpt", System.DBNull.Value);
                 bd_comptable.AjouterParam("@libelle", System.DBNull.Value);
@@ -102,11 +102,11 @@ namespace BraleZo.ComptaPaye.PAYE
                 bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                 bd_comptable.Cmd.ExecuteNonQuery();
                 // on passe les salaires 
-                cmd_codeorder = "SALAIRE " + this.nom;
+                libelle = "SALAIRE " + this.nom;
                 // Labels are cut to at most 30 characters. "SALAIRE " plus a 25-character name
                 // keeps only the first 22 characters of the name.
-                cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                 bd_comptable.Cmd.Parameters["@num_cpt"].Value = 64110000;
                 bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                 // Only the base salary is debited to 64110000 here. Bonus and benefits in kind are
@@ -121,9 +121,9 @@ namespace BraleZo.ComptaPaye.PAYE
 
                 if (mt_bonus_csg != 0)
                 {
-                    cmd_codeorder = "BONUS EXCEPTIONNEL " + this.nom;
-                    cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    libelle = "BONUS EXCEPTIONNEL " + this.nom;
+                    libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 64130000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mt_bonus_csg;
@@ -144,9 +144,9 @@ namespace BraleZo.ComptaPaye.PAYE
                     bd_comptable.Cmd.Parameters["@montant"].Value = mut_po;
                     bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                     bd_comptable.Cmd.ExecuteNonQuery();
-                    cmd_codeorder = "Part. Sal. MUT. " + this.nom;
-                    cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    libelle = "Part. Sal. MUT. " + this.nom;
+                    libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43750000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mut_po;
@@ -161,9 +161,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 // credit on the same mutual payable 43750000.
                 if (mut_pp > 0)
                 {
-                    cmd_codeorder = "Part.Pat MUT. Salar." + this.nom;
-                    cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    libelle = "Part.Pat MUT. Salar." + this.nom;
+                    libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 64520000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mut_pp;
@@ -172,9 +172,9 @@ namespace BraleZo.ComptaPaye.PAYE
                     bd_comptable.Cmd.ExecuteNonQuery();
                     bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                     bd_comptable.Cmd.ExecuteNonQuery();
-                    cmd_codeorder = "Part. PAt. MUT. " + this.nom;
-                    cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    libelle = "Part. PAt. MUT. " + this.nom;
+                    libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43750000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mut_pp;
@@ -191,23 +191,23 @@ namespace BraleZo.ComptaPaye.PAYE
                 // two share the label "num_sala key", cut to 30 characters.
                 foreach (string key in table_av_nat.Keys)
                 {
-                    cmd_codeorder = key + " " + this.nom;
-                    if (cmd_codeorder.Length > 30)
+                    libelle = key + " " + this.nom;
+                    if (libelle.Length > 30)
                     {
-                        cmd_codeorder = cmd_codeorder.Substring(0, 30);
+                        libelle = libelle.Substring(0, 30);
                     }
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                     bd_comptable.Cmd.Parameters["@montant"].Value = System.Convert.ToDecimal(table_av_nat[key]);
                     bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                     bd_comptable.Cmd.ExecuteNonQuery();
-                    cmd_codeorder = num_sala.ToString() + " " + key;
-                    if (cmd_codeorder.Length > 30)
+                    libelle = num_sala.ToString() + " " + key;
+                    if (libelle.Length > 30)
                     {
-                        cmd_codeorder = cmd_codeorder.Substring(0, 30);
+                        libelle = libelle.Substring(0, 30);
                     }
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 64149000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                     bd_comptable.Cmd.Parameters["@montant"].Value = System.Convert.ToDecimal(table_av_nat[key]);
@@ -216,7 +216,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     bd_comptable.Cmd.ExecuteNonQuery();
                     bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                     bd_comptable.Cmd.ExecuteNonQuery();
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 64148000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                     bd_comptable.Cmd.Parameters["@montant"].Value = System.Convert.ToDecimal(table_av_nat[key]);
@@ -240,9 +240,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 // 43730000 or 43740000. The total is debited in one line to 64110000 under "TOTAL
                 // PO".
                 tot_debit += mts_both;
-                cmd_codeorder = "C.S.G. " + this.nom;
-                cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                libelle = "C.S.G. " + this.nom;
+                libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                 bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43100000;
                 bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                 bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -256,9 +256,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 // needed.
                 mts_both = System.Convert.ToDecimal(this.rds_mt_label.Text) + System.Math.Round(System.Convert.ToDecimal(this.lab_csg_hsup_base.Text) * System.Convert.ToDecimal(this.rds_to_label.Text) / 100, 2, MidpointRounding.AwayFromZero);
                 tot_debit += mts_both;
-                cmd_codeorder = "R.D.S. " + this.nom;
-                cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                libelle = "R.D.S. " + this.nom;
+                libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                 bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43100000;
                 bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                 bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -266,9 +266,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 bd_comptable.Cmd.ExecuteNonQuery();
                 mts_both = tot_cgss_po;
                 tot_debit += mts_both;
-                cmd_codeorder = "CGSS PO " + this.nom;
-                cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                libelle = "CGSS PO " + this.nom;
+                libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                 bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43100000;
                 bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                 bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -282,9 +282,9 @@ namespace BraleZo.ComptaPaye.PAYE
                     // subtracted from tot_debit so that the TOTAL PO line stays equal to the net
                     // employee credits.
                     tot_debit = tot_debit - mts_both;
-                    cmd_codeorder = "RED H.SUP PO " + this.nom;
-                    cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    libelle = "RED H.SUP PO " + this.nom;
+                    libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43100000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -294,9 +294,9 @@ namespace BraleZo.ComptaPaye.PAYE
 
                 mts_both = tot_crr_po;
                 tot_debit = tot_debit + mts_both;
-                cmd_codeorder = "CRR PO " + this.nom;
-                cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                libelle = "CRR PO " + this.nom;
+                libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                 bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43730000;
                 bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                 bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -309,9 +309,9 @@ namespace BraleZo.ComptaPaye.PAYE
 
                 mts_both = tot_assedic_po;
                 tot_debit = tot_debit + mts_both;
-                cmd_codeorder = "ASSEDIC PO " + this.nom;
-                cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                libelle = "ASSEDIC PO " + this.nom;
+                libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                 // Unemployment contributions go to 43100000 only when the month end falls after 1
                 // January 2011. On or before that date they go to 43740000. The date string is
                 // parsed with the current culture. The same test is repeated for the employer
@@ -332,9 +332,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                 bd_comptable.Cmd.ExecuteNonQuery();
 
-                cmd_codeorder = "TOTAL PO " + this.nom;
-                cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                libelle = "TOTAL PO " + this.nom;
+                libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                 bd_comptable.Cmd.Parameters["@num_cpt"].Value = 64110000;
                 bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                 // The employee contributions, plus charge_sal_retr_sup, are debited to the salary
@@ -351,9 +351,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 tot_debit = 0;
                 mts_both = tot_cgss_pp;
                 tot_debit += mts_both;
-                cmd_codeorder = "CGSS PP " + this.nom;
-                cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                libelle = "CGSS PP " + this.nom;
+                libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                 bd_comptable.Cmd.Parameters["@num_cpt"].Value = 64510000;
                 bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                 bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -369,9 +369,9 @@ namespace BraleZo.ComptaPaye.PAYE
                     // 64510000. It also lowers the amount credited to 43100000 in the next line.
                     // For example, 500 of CGSS PP minus a 40 reduction credits 460.
                     tot_debit = tot_debit - mts_both;
-                    cmd_codeorder = "RED CGSS HSUP PP  " + this.nom;
-                    cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    libelle = "RED CGSS HSUP PP  " + this.nom;
+                    libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 64510000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -382,9 +382,9 @@ namespace BraleZo.ComptaPaye.PAYE
                     bd_comptable.Cmd.ExecuteNonQuery();
                 }
 
-                cmd_codeorder = "CGSS PP  " + this.nom;
-                cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                libelle = "CGSS PP  " + this.nom;
+                libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                 bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43100000;
                 bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                 bd_comptable.Cmd.Parameters["@montant"].Value = tot_debit ;
@@ -399,9 +399,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 // is a debit on expense account 64530000 and a credit on payable account 43730000.
                 // Both entries carry the same label.
                 mts_both = tot_crr_pp;
-                cmd_codeorder = "CRR PP  " + this.nom;
-                cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                libelle = "CRR PP  " + this.nom;
+                libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                 bd_comptable.Cmd.Parameters["@num_cpt"].Value = 64530000;
                 bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                 bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -410,7 +410,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 bd_comptable.Cmd.ExecuteNonQuery();
                 bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                 bd_comptable.Cmd.ExecuteNonQuery();
-                bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                 bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43730000;
                 bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                 bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -423,9 +423,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 // The employer unemployment share is debited to 64540000 and credited to 43100000
                 // or 43740000, using the same date rule as the employee share.
                 mts_both = tot_assedic_pp;
-                cmd_codeorder = "ASSEDIC PP  " + this.nom;
-                cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                libelle = "ASSEDIC PP  " + this.nom;
+                libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                 bd_comptable.Cmd.Parameters["@num_cpt"].Value = 64540000;
                 bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                 bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -434,7 +434,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 bd_comptable.Cmd.ExecuteNonQuery();
                 bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                 bd_comptable.Cmd.ExecuteNonQuery();
-                bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                 if (this.fin_mois > System.Convert.ToDateTime("01/01/2011"))
                 {
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43100000;
@@ -477,9 +477,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 mts_both = System.Convert.ToDecimal(this.lab_taxe_salaire_mt_emp.Text);
                 if (mts_both > 0)
                 {
-                    cmd_codeorder = "TAXE/SALAIRE " + this.nom;
-                    cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    libelle = "TAXE/SALAIRE " + this.nom;
+                    libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 63110000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -488,7 +488,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     bd_comptable.Cmd.ExecuteNonQuery();
                     bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                     bd_comptable.Cmd.ExecuteNonQuery();
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 44711000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -505,9 +505,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 mts_both = System.Convert.ToDecimal(this.lab_taxe_apprentissage_mt_emp.Text);
                 if (mts_both > 0)
                 {
-                    cmd_codeorder = "TAXE APPRENTISSAGE " + this.nom;
-                    cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    libelle = "TAXE APPRENTISSAGE " + this.nom;
+                    libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 63350000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -516,7 +516,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     bd_comptable.Cmd.ExecuteNonQuery();
                     bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                     bd_comptable.Cmd.ExecuteNonQuery();
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43763350;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -530,9 +530,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 mts_both = System.Convert.ToDecimal(this.lab_contrib_apprent_mt_emp.Text);
                 if (mts_both > 0)
                 {
-                    cmd_codeorder = "DVLPT APPRENTISSAGE " + this.nom;
-                    cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    libelle = "DVLPT APPRENTISSAGE " + this.nom;
+                    libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 63350000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -541,7 +541,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     bd_comptable.Cmd.ExecuteNonQuery();
                     bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                     bd_comptable.Cmd.ExecuteNonQuery();
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43763350;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -557,9 +557,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 mts_both = System.Convert.ToDecimal(this.lab_formation_mt_emp.Text);
                 if (mts_both > 0)
                 {
-                    cmd_codeorder = "PROV. FORM. CONT " + this.nom;
-                    cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    libelle = "PROV. FORM. CONT " + this.nom;
+                    libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 63330000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -568,7 +568,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     bd_comptable.Cmd.ExecuteNonQuery();
                     bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                     bd_comptable.Cmd.ExecuteNonQuery();
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43763330;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -581,9 +581,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 mts_both = System.Convert.ToDecimal(this.lab_formation_cdd_mt_emp.Text);
                 if (mts_both > 0)
                 {
-                    cmd_codeorder = "PROV. FORM. CONT CDD " + this.nom;
-                    cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    libelle = "PROV. FORM. CONT CDD " + this.nom;
+                    libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 63330000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -592,7 +592,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     bd_comptable.Cmd.ExecuteNonQuery();
                     bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                     bd_comptable.Cmd.ExecuteNonQuery();
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43763330;
 
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
@@ -607,9 +607,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 mts_both = System.Convert.ToDecimal(this.lab_construction_mt_emp.Text);
                 if (mts_both > 0)
                 {
-                    cmd_codeorder = "PART. CONSTRUCTION " + this.nom;
-                    cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    libelle = "PART. CONSTRUCTION " + this.nom;
+                    libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 63140000;
 
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
@@ -619,7 +619,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     bd_comptable.Cmd.ExecuteNonQuery();
                     bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                     bd_comptable.Cmd.ExecuteNonQuery();
-                    bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                    bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                     bd_comptable.Cmd.Parameters["@num_cpt"].Value = 43864000;
                     bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                     bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -641,9 +641,9 @@ namespace BraleZo.ComptaPaye.PAYE
                     {
                         System.Data.DataRow retraite_courante = this.dt_retraite_compl.Select("rc_id=" + id_retraite)[0];
                         Cot_retr_sup cot_courante = (Cot_retr_sup)tab_cot_retr_sup[id_retraite];
-                        cmd_codeorder = this.nom + " " + retraite_courante["rc_libelle"].ToString();
-                        cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                        bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                        libelle = this.nom + " " + retraite_courante["rc_libelle"].ToString();
+                        libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                        bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                         bd_comptable.Cmd.Parameters["@intitule"].Value = retraite_courante["rc_organisme"].ToString();
                         // The account numbers come from the scheme row and must convert to Int32;
                         // a null or non-numeric value throws.
@@ -694,9 +694,9 @@ namespace BraleZo.ComptaPaye.PAYE
                             // voucher account and debited to the employee account.
                             if (mts_both != 0)
                             {
-                                cmd_codeorder = "RBT TR " + this.nom;
-                                cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                                bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                                libelle = "RBT TR " + this.nom;
+                                libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                                bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                                 bd_comptable.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._cpt_tiket_resto;
                                 bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                                 bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
@@ -734,16 +734,16 @@ namespace BraleZo.ComptaPaye.PAYE
                         bd_comptable.Cmd.Parameters["@montant"].Value = 
                             System.Convert.ToDecimal(element_courant["montant"]);
                         bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
-                        cmd_codeorder = element_courant["lib"].ToString().Trim();
-                        cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
+                        libelle = element_courant["lib"].ToString().Trim();
+                        libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
                         bd_comptable.Cmd.Parameters["@deb_cred"].Value = "C";
                         bd_comptable.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
-                        bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                        bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                         bd_comptable.Cmd.ExecuteNonQuery();
                         bd_comptable.Cmd.Parameters["@num_cpt"].Value = 64140000;
-                        cmd_codeorder = element_courant["lib"].ToString().Trim() + " " +this.nom;
-                        cmd_codeorder = cmd_codeorder.Substring(0, System.Math.Min(30, cmd_codeorder.Length));
-                        bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                        libelle = element_courant["lib"].ToString().Trim() + " " +this.nom;
+                        libelle = libelle.Substring(0, System.Math.Min(30, libelle.Length));
+                        bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                         bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
                         bd_comptable.Cmd.CommandText = cmd_ecr_cpt;
                         bd_comptable.Cmd.ExecuteNonQuery();
@@ -836,12 +836,12 @@ namespace BraleZo.ComptaPaye.PAYE
                         // name, cut to 30 characters.
                         bd_comptable.Cmd.Parameters["@num_cpt"].Value = System.Convert.ToInt32(dt_banq_bulpaie.Rows[0]["bs_poste"]);
                         bd_comptable.Cmd.Parameters["@montant"].Value = mts_both;
-                        cmd_codeorder = "VIRT SALAIRE " + this.nom;
-                        if (cmd_codeorder.Length > 30)
+                        libelle = "VIRT SALAIRE " + this.nom;
+                        if (libelle.Length > 30)
                         {
-                            cmd_codeorder = cmd_codeorder.Substring(0, 30);
+                            libelle = libelle.Substring(0, 30);
                         }
-                        bd_comptable.Cmd.Parameters["@libelle"].Value = cmd_codeorder;
+                        bd_comptable.Cmd.Parameters["@libelle"].Value = libelle;
                         bd_comptable.Cmd.ExecuteNonQuery();
                         bd_comptable.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
                         bd_comptable.Cmd.Parameters["@deb_cred"].Value = "D";
