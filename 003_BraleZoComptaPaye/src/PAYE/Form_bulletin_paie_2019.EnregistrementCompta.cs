@@ -16,7 +16,7 @@ namespace BraleZo.ComptaPaye.PAYE
 		{
 			// Holds a context message that is added to the error log. It is only set once, for the
 			// first step, so later failures still report that message.
-			string text = "";
+			string info_erreur = "";
 			string code_jal_paye = "PA";
 			string req_jc = "if not exists (select jc_code from journal_comptable where jc_code=@journal) begin insert into journal_comptable (jc_code,jc_intitule) values(@journal,'PAYE') end ";
 			string req_pc = " if not exists (select pc_poste from plan_comptable where pc_poste=@num_cpt) begin insert into plan_comptable (pc_poste,pc_intitule) values (@num_cpt,@intitule) end ";
@@ -63,7 +63,7 @@ namespace BraleZo.ComptaPaye.PAYE
 				// Creates the PA journal if it is missing, before any line refers to it.
 				classBD.Cmd.CommandText = req_jc;
 				classBD.Cmd.ExecuteNonQuery();
-				text = "remuneration due : " + this.num_sala.ToString() + " " + this.remuneration_due.ToString();
+				info_erreur = "remuneration due : " + this.num_sala.ToString() + " " + this.remuneration_due.ToString();
 				classBD.Cmd.Parameters["@libelle"].Value = "REMUNERATION DUE ";
 				// Each employee has their own account: the base number plus the employee number.
 				// Employee 57 gets 42100057. The same formula is used below for every line against
@@ -991,7 +991,7 @@ namespace BraleZo.ComptaPaye.PAYE
 				// Undoes every line, the accounts created and the leave update together.
 				classBD.Trans.Rollback();
 				classBD.Cmd.Connection.Close();
-				ClassErreur.Erreur(text + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+				ClassErreur.Erreur(info_erreur + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
 				result = false;
 			}
 			finally

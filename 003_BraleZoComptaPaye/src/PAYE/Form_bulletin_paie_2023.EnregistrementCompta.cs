@@ -23,7 +23,7 @@ namespace BraleZo.ComptaPaye.PAYE
         /// </summary>
         private bool Enregistrer_compta()
         {
-            string text = "";
+            string info_erreur = "";
             string code_jal_paye = "PA";
             // Makes sure the journal code exists before any line references it. New journals are
             // always titled 'PAYE'.
@@ -100,7 +100,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
                 classBD.Cmd.CommandText = req_jc;
                 classBD.Cmd.ExecuteNonQuery();
-                text = "remuneration due : " + num_sala + " " + remuneration_due;
+                info_erreur = "remuneration due : " + num_sala + " " + remuneration_due;
                 classBD.Cmd.Parameters["@libelle"].Value = "REMUNERATION DUE ";
                 // Each employee has their own payable account: 42100000 plus the employee number.
                 // For example, employee 57 posts to 42100057. Every employee-side settlement below
@@ -1021,7 +1021,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 classBD.Cmd.Connection.Close();
                 // The error is logged together with the context text set when the net due was
                 // computed.
-                ClassErreur.Erreur(text + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                ClassErreur.Erreur(info_erreur + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 return false;
             }
             finally
