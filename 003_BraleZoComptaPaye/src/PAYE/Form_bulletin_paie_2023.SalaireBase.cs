@@ -80,11 +80,11 @@ namespace BraleZo.ComptaPaye.PAYE
                                 }
                                 else
                                 {
-                                    decimal num = Convert.ToDecimal(dt_coeff_sal_conv.Select("smccm_coeff=" + coeff)[0]["smccm_montant"]);
+                                    decimal salaire_mini_conv = Convert.ToDecimal(dt_coeff_sal_conv.Select("smccm_coeff=" + coeff)[0]["smccm_montant"]);
                                     // The grade minimum only applies when it exceeds the monthly
                                     // minimum wage and the current base is below it; otherwise the
                                     // wage-floor result stands.
-                                    if (num > Convert.ToDecimal(dt_cot.Rows[0]["tc_smic_mensuel"]) && salaire_base < num)
+                                    if (salaire_mini_conv > Convert.ToDecimal(dt_cot.Rows[0]["tc_smic_mensuel"]) && salaire_base < salaire_mini_conv)
                                     {
                                         if (heures_base_mensuel != 151.67m)
                                         {
@@ -92,11 +92,11 @@ namespace BraleZo.ComptaPaye.PAYE
                                             // the agreed grade minimum, always starting from the
                                             // stored percentage (100 when the stored base is an
                                             // amount) rather than the adjusted base.
-                                            salaire_base = decimal.Round((Convert.ToDecimal(dt.Rows[0]["salaire_base"]) > 1000m ? 100m : Convert.ToDecimal(dt.Rows[0]["salaire_base"])) * num * heures_base_mensuel / 151.67m / 100m, 2, MidpointRounding.AwayFromZero);
+                                            salaire_base = decimal.Round((Convert.ToDecimal(dt.Rows[0]["salaire_base"]) > 1000m ? 100m : Convert.ToDecimal(dt.Rows[0]["salaire_base"])) * salaire_mini_conv * heures_base_mensuel / 151.67m / 100m, 2, MidpointRounding.AwayFromZero);
                                         }
                                         else
                                         {
-                                            salaire_base = decimal.Round((Convert.ToDecimal(dt.Rows[0]["salaire_base"]) > 1000m ? 100m : Convert.ToDecimal(dt.Rows[0]["salaire_base"])) * num / 100m, 2, MidpointRounding.AwayFromZero);
+                                            salaire_base = decimal.Round((Convert.ToDecimal(dt.Rows[0]["salaire_base"]) > 1000m ? 100m : Convert.ToDecimal(dt.Rows[0]["salaire_base"])) * salaire_mini_conv / 100m, 2, MidpointRounding.AwayFromZero);
                                         }
 
                                         taux_horaire = decimal.Round(salaire_base / heures_base_mensuel, 2, MidpointRounding.AwayFromZero);
@@ -159,30 +159,30 @@ namespace BraleZo.ComptaPaye.PAYE
                     }
                 }
 
-                decimal num2 = default(decimal);
+                decimal somme = default(decimal);
                 foreach (DataRow row in dt_elem.Rows)
                 {
-                    int num3 = Convert.ToInt32(row["rub"]);
+                    int rub = Convert.ToInt32(row["rub"]);
                     // Rubrics 5102–5106 and matching rubric 500 bonuses are added to the base used
                     // for the second hourly rate; matching is by lowercase label text, with and
                     // without accents.
-                    if (num3 >= 5102 && num3 <= 5106)
+                    if (rub >= 5102 && rub <= 5106)
                     {
-                        num2 += Convert.ToDecimal(row["montant"]);
+                        somme += Convert.ToDecimal(row["montant"]);
                     }
-                    else if (num3 == 500 && (row["lib"].ToString().ToLower().Contains("danger") || row["lib"].ToString().ToLower().Contains("insalubr") || row["lib"].ToString().ToLower().Contains("froid") || row["lib"].ToString().ToLower().Contains("polyvalence") || row["lib"].ToString().ToLower().Contains("risque") || row["lib"].ToString().ToLower().Contains("vol") || row["lib"].ToString().ToLower().Contains("dimanche") || row["lib"].ToString().ToLower().Contains("ferie") || row["lib"].ToString().ToLower().Contains("férié") || row["lib"].ToString().ToLower().Contains("dépaysement") || row["lib"].ToString().ToLower().Contains("depaysement") || row["lib"].ToString().ToLower().Contains("détachement") || row["lib"].ToString().ToLower().Contains("detachement") || row["lib"].ToString().ToLower().Contains("etranger") || row["lib"].ToString().ToLower().Contains("étranger") || row["lib"].ToString().ToLower().Contains("production") || row["lib"].ToString().ToLower().Contains("rendement")))
+                    else if (rub == 500 && (row["lib"].ToString().ToLower().Contains("danger") || row["lib"].ToString().ToLower().Contains("insalubr") || row["lib"].ToString().ToLower().Contains("froid") || row["lib"].ToString().ToLower().Contains("polyvalence") || row["lib"].ToString().ToLower().Contains("risque") || row["lib"].ToString().ToLower().Contains("vol") || row["lib"].ToString().ToLower().Contains("dimanche") || row["lib"].ToString().ToLower().Contains("ferie") || row["lib"].ToString().ToLower().Contains("férié") || row["lib"].ToString().ToLower().Contains("dépaysement") || row["lib"].ToString().ToLower().Contains("depaysement") || row["lib"].ToString().ToLower().Contains("détachement") || row["lib"].ToString().ToLower().Contains("detachement") || row["lib"].ToString().ToLower().Contains("etranger") || row["lib"].ToString().ToLower().Contains("étranger") || row["lib"].ToString().ToLower().Contains("production") || row["lib"].ToString().ToLower().Contains("rendement")))
                     {
-                        num2 += Convert.ToDecimal(row["montant"]);
+                        somme += Convert.ToDecimal(row["montant"]);
                     }
-                    else if ((num3 == 111 || num3 == 112 || num3 == 113 || num3 == 114) && debut_periode >= Convert.ToDateTime("01/06/2021"))
+                    else if ((rub == 111 || rub == 112 || rub == 113 || rub == 114) && debut_periode >= Convert.ToDateTime("01/06/2021"))
                     {
-                        num2 += decimal.Round(taux_horaire * Convert.ToDecimal(row["heures"]) * Convert.ToDecimal(row["montant"]) / 100m, 2, MidpointRounding.AwayFromZero);
+                        somme += decimal.Round(taux_horaire * Convert.ToDecimal(row["heures"]) * Convert.ToDecimal(row["montant"]) / 100m, 2, MidpointRounding.AwayFromZero);
                     }
                 }
 
                 // Second rate = (base + bonuses) / contract hours, rounded to cents; contract
                 // hours may already be the partial-period hours here.
-                taux_horaire_bis = decimal.Round((salaire_base + num2) / heures_base_mensuel, 2, MidpointRounding.AwayFromZero);
+                taux_horaire_bis = decimal.Round((salaire_base + somme) / heures_base_mensuel, 2, MidpointRounding.AwayFromZero);
             }
             catch (Exception ex)
             {
@@ -225,7 +225,7 @@ namespace BraleZo.ComptaPaye.PAYE
 
         public bool Mail(bool envoiAuto)
         {
-            string text = "c:\\GC\\pdfs\\";
+            string chemin_trav = "c:\\GC\\pdfs\\";
             try
             {
                 // Slashes are replaced because the title becomes the PDF file name.
@@ -236,13 +236,13 @@ namespace BraleZo.ComptaPaye.PAYE
                     Name = Class_var.NormaliserNomFichier(Text.Trim().Replace("/", "_").Replace("\\", "_"))
                 };
                 _ = printForm.Name;
-                printForm.Printpdf(this, text, true, false);
-                string text2 = text + printForm.Name.Trim();
+                printForm.Printpdf(this, chemin_trav, true, false);
+                string chemin_mail = chemin_trav + printForm.Name.Trim();
                 // Printpdf may return a name without extension, so the path is completed to match
                 // the file on disk.
-                if (!text2.EndsWith(".pdf"))
+                if (!chemin_mail.EndsWith(".pdf"))
                 {
-                    text2 += ".pdf";
+                    chemin_mail += ".pdf";
                 }
 
                 string mailText = nom + ",\nVous trouverez en pièce jointe votre bulletin de paye du " + periode_label.Text + ".\n\n    Cordialement.\n";
@@ -256,7 +256,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         Hide();
                     }
 
-                    DefaultMailer.EnvoyerMail(mail_cli, mailObject, mailText, text2, envoiAuto, DIVERS.Form_param_mail._cc.Trim());
+                    DefaultMailer.EnvoyerMail(mail_cli, mailObject, mailText, chemin_mail, envoiAuto, DIVERS.Form_param_mail._cc.Trim());
                     if (envoiAuto)
                     {
                         Dispose();
@@ -265,13 +265,13 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
                 else
                 {
-                    Form_mail form_mail = new Form_mail(mail_cli, "Bulletin de paye du " + debut_periode.ToShortDateString() + " au " + fin_periode.ToShortDateString() + " ", text2, mailText);
+                    Form_mail form_mail = new Form_mail(mail_cli, "Bulletin de paye du " + debut_periode.ToShortDateString() + " au " + fin_periode.ToShortDateString() + " ", chemin_mail, mailText);
                     if (envoiAuto)
                     {
                         Hide();
                         // Waits until the PDF exists before sending the attachment; with no
                         // timeout, this blocks the UI thread until then.
-                        while (!System.IO.File.Exists(text2))
+                        while (!System.IO.File.Exists(chemin_mail))
                         {
                             System.Threading.Thread.Sleep(500);
                         }
