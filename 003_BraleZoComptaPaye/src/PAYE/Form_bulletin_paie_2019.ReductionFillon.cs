@@ -27,22 +27,22 @@ namespace BraleZo.ComptaPaye.PAYE
             ClassBD classBd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
             try
             {
-                decimal num1 = 0M;
+                decimal fillon = 0M;
                 decimal taux_reduction_fillon = 0M;
                 // An already validated payslip is not recomputed. The stored fillon and pension
                 // parts are returned as they are, and the reduction_* fields are left untouched.
                 if (this.deja_valide && this.drcot != null)
                 {
-                    num1 = Convert.ToDecimal(this.drcot["cotsal_REDUCTION_fillon"]) + Convert.ToDecimal(this.drcot["cotsal_reduction_retraite"]);
-                    return num1;
+                    fillon = Convert.ToDecimal(this.drcot["cotsal_REDUCTION_fillon"]) + Convert.ToDecimal(this.drcot["cotsal_reduction_retraite"]);
+                    return fillon;
                 }
-                decimal num2 = 0.0M;
-                decimal num3 = 0.0M;
-                decimal num4 = 0.0M;
-                decimal num5 = 0.0M;
+                decimal salaire_base_brut = 0.0M;
+                decimal smic_calcul = 0.0M;
+                decimal cotpat = 0.0M;
+                decimal reduction_anterieure = 0.0M;
                 // Start of the cumulation window, which is 1 January of the pay year. The search
                 // below may move it later, but never earlier than this date.
-                DateTime dateTime = Convert.ToDateTime(("01/01/" + this.debut_periode.Year.ToString()));
+                DateTime debut_nouvelle_periode = Convert.ToDateTime(("01/01/" + this.debut_periode.Year.ToString()));
                 classBd.AjouterParam("@num_sala", this.num_sala);
                 classBd.AjouterParam("@num_paye", this.num_paye);
                 classBd.AjouterParam("@num_emploi", this.num_emploi);
@@ -62,9 +62,9 @@ namespace BraleZo.ComptaPaye.PAYE
                         classBd.DataAdapter.Fill(table);
                         if (table.Rows.Count > 0 && table.Rows[0]["date"].ToString().Trim() != "")
                         {
-                            dateTime = Convert.ToDateTime(table.Rows[0]["date"]);
-                            if (dateTime < Convert.ToDateTime("01/01/" + this.debut_periode.Year.ToString()))
-                                dateTime = Convert.ToDateTime("01/01/" + this.debut_periode.Year.ToString());
+                            debut_nouvelle_periode = Convert.ToDateTime(table.Rows[0]["date"]);
+                            if (debut_nouvelle_periode < Convert.ToDateTime("01/01/" + this.debut_periode.Year.ToString()))
+                                debut_nouvelle_periode = Convert.ToDateTime("01/01/" + this.debut_periode.Year.ToString());
                         }
 
                     }
@@ -72,7 +72,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     {
                         MessageBox.Show(ex.ToString());
                     }
-                    // cotsal_montant_lodeom is aliased to lodeom plus pension reduction, so num5
+                    // cotsal_montant_lodeom is aliased to lodeom plus pension reduction, so reduction_anterieure
                     // sums what earlier payslips already deducted. cotpat sums the employer
                     // contributions that cap the reduction.
                     string cmdText = "select paye_id,paye_debut_periode  , cotsal_salaire_brut, cotsal_total_heures,cotsal_nb_heures_sup,cotsal_mt_heures_sup,cotsal_montant_lodeom+cotsal_reduction_retraite as cotsal_montant_lodeom,  " +
@@ -84,7 +84,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     // @date is added only after the date search, so the window queries below see
                     // the final value. The parameters persist on the shared command across every
                     // query.
-                    classBd.AjouterParam("@date", dateTime);
+                    classBd.AjouterParam("@date", debut_nouvelle_periode);
                     classBd.Cmd.CommandText = cmdText;
                     classBd.DataAdapter.SelectCommand = classBd.Cmd;
                     classBd.DataAdapter.Fill(dataTable1);
@@ -96,113 +96,113 @@ namespace BraleZo.ComptaPaye.PAYE
                     foreach (DataRow row in dataTable1.Rows)
                     {
                         if (row["cotpat"].ToString().Trim().Length > 0)
-                            num4 += Convert.ToDecimal(row["cotpat"]);
+                            cotpat += Convert.ToDecimal(row["cotpat"]);
                         if (row["cotsal_salaire_brut"].ToString().Trim() != "")
-                            num2 += Convert.ToDecimal(row["cotsal_salaire_brut"]);
+                            salaire_base_brut += Convert.ToDecimal(row["cotsal_salaire_brut"]);
                         if (row["cotsal_montant_lodeom"].ToString().Trim() != "")
-                            num5 += Convert.ToDecimal(row["cotsal_montant_lodeom"]);
-                        decimal num6 = 1M;
+                            reduction_anterieure += Convert.ToDecimal(row["cotsal_montant_lodeom"]);
+                        decimal diviseur = 1M;
                         // For a payslip that started before the job did, the minimum-wage
                         // reference is prorated on a 30-day month. For example, a job starting on
                         // the 10th gives round((30-10)/30, 2) = 0.67.
                         if (Convert.ToDateTime(row["paye_debut_periode"]) < this.date_debut_emploi)
-                            num6 = Math.Round((30M - Convert.ToDecimal(this.date_debut_emploi.Day))/ 30M, 2, MidpointRounding.AwayFromZero);
+                            diviseur = Math.Round((30M - Convert.ToDecimal(this.date_debut_emploi.Day))/ 30M, 2, MidpointRounding.AwayFromZero);
                         // A payslip with no hours contributes no minimum-wage reference at all.
                         if (Convert.ToDecimal(row["cotsal_total_heures"]) == 0.0M)
-                            num6 = 0.0M;
-                        num3 += num6 * Convert.ToDecimal(row["tc_smic_mensuel"]);
+                            diviseur = 0.0M;
+                        smic_calcul += diviseur * Convert.ToDecimal(row["tc_smic_mensuel"]);
                     }
-                    // dateTime1 and dateTime2 are the first and last day of the current pay month.
-                    DateTime dateTime1 = this.debut_periode.AddDays((-this.debut_periode.Day + 1));
-                    DateTime dateTime2 = dateTime1.AddMonths(1).AddDays((-1));
-                    num2 += this.salaire_brut;
-                    num4 += this.tot_cgss_pp + this.tot_crr_pp + this.tot_assedic_pp;
+                    // debut and fin are the first and last day of the current pay month.
+                    DateTime debut = this.debut_periode.AddDays((-this.debut_periode.Day + 1));
+                    DateTime fin = debut.AddMonths(1).AddDays((-1));
+                    salaire_base_brut += this.salaire_brut;
+                    cotpat += this.tot_cgss_pp + this.tot_crr_pp + this.tot_assedic_pp;
                     // The current month counts as a full month's reference only if the job spans
                     // both ends of the month. Otherwise it is prorated by start day, by end day,
                     // or by both.
-                    if (this.date_fin_emploi > dateTime2 && this.date_debut_emploi <= dateTime1)
-                        num3 += this._smic_mensuel;
-                    else if (this.date_debut_emploi > dateTime1 && this.date_fin_emploi < dateTime2)
+                    if (this.date_fin_emploi > fin && this.date_debut_emploi <= debut)
+                        smic_calcul += this._smic_mensuel;
+                    else if (this.date_debut_emploi > debut && this.date_fin_emploi < fin)
                     {
                         // meme mois
-                        decimal num6 = 1M;
+                        decimal diviseur = 1M;
                         // Start and end fall inside the same month. For example, a job from the
                         // 5th to the 20th gives round(16/30, 2) = 0.53.
-                        num6 = Math.Round(((decimal) this.date_fin_emploi.Day - (decimal) this.date_debut_emploi.Day + 1M) / 30M,2, MidpointRounding.AwayFromZero);
-                        num3 += num6 * this._smic_mensuel;
+                        diviseur = Math.Round(((decimal) this.date_fin_emploi.Day - (decimal) this.date_debut_emploi.Day + 1M) / 30M,2, MidpointRounding.AwayFromZero);
+                        smic_calcul += diviseur * this._smic_mensuel;
                     }
-                    else if (this.date_debut_emploi > dateTime1)
+                    else if (this.date_debut_emploi > debut)
                     {
-                        decimal num6 = 1M;
-                        num6 = Math.Round((30M - Convert.ToDecimal(this.date_debut_emploi.Day)) / 30M, 2, MidpointRounding.AwayFromZero);
-                        num3 += num6 * this._smic_mensuel;
+                        decimal diviseur = 1M;
+                        diviseur = Math.Round((30M - Convert.ToDecimal(this.date_debut_emploi.Day)) / 30M, 2, MidpointRounding.AwayFromZero);
+                        smic_calcul += diviseur * this._smic_mensuel;
                     }
                     else
                     {
-                        decimal num6 = 1M;
-                        num6 = Math.Round(Convert.ToDecimal(this.date_fin_emploi.Day) / 30M, 2, MidpointRounding.AwayFromZero);
+                        decimal diviseur = 1M;
+                        diviseur = Math.Round(Convert.ToDecimal(this.date_fin_emploi.Day) / 30M, 2, MidpointRounding.AwayFromZero);
                         // The month ends with the job, so nbh_iccp is added in thirtieths to the
                         // prorated days.
-                        num3 += (this.nbh_iccp / 30M + num6) * this._smic_mensuel;
+                        smic_calcul += (this.nbh_iccp / 30M + diviseur) * this._smic_mensuel;
                     }
-                    // With no gross pay the ratio below would divide by zero, so num1 stays 0 and
+                    // With no gross pay the ratio below would divide by zero, so fillon stays 0 and
                     // no reduction field is set.
-                    if (num2 > 0.0M)
+                    if (salaire_base_brut > 0.0M)
                     {
-                        decimal num6 = 0.3205M;
+                        decimal coef_actu = 0.3205M;
                         if (this.debut_periode < Convert.ToDateTime("01/01/2020"))
                         {
                             // paye avant 2020
-                            num6 = 0.3214M;
+                            coef_actu = 0.3214M;
                             // vérification si l'entreprise doit appliquer SMIC 20 ou 50
                             if (!Class_paye.EffectifPacteSuperieurOuEgal(20, this.fin_periode.Year) && Class_infos_paye._plus_19 != "O")
                             {
                                 // Coefficient = T/0.6 × (1.6 × reference/gross − 1), capped at T.
                                 // For example, with T=0.3205, reference 1500 and gross 2000, the
                                 // result is 0.3205/0.6 × 0.2 ≈ 0.1068.
-                                taux_reduction_fillon = num6 / 0.6M * (1.6M * num3 / num2 - 1.0M);
-                                if (taux_reduction_fillon > num6)
-                                    taux_reduction_fillon = num6;
+                                taux_reduction_fillon = coef_actu / 0.6M * (1.6M * smic_calcul / salaire_base_brut - 1.0M);
+                                if (taux_reduction_fillon > coef_actu)
+                                    taux_reduction_fillon = coef_actu;
                             }
                             else
                             {
-                                num6 = 0.3254M;
-                                taux_reduction_fillon = num6 / 0.6M * (1.6M * num3 / num2 - 1.0M);
-                                if (taux_reduction_fillon > num6)
-                                    taux_reduction_fillon = num6;
+                                coef_actu = 0.3254M;
+                                taux_reduction_fillon = coef_actu / 0.6M * (1.6M * smic_calcul / salaire_base_brut - 1.0M);
+                                if (taux_reduction_fillon > coef_actu)
+                                    taux_reduction_fillon = coef_actu;
                             }
 
                         }
                         else
                         {
                             // paye depuis 2020
-                            num6 = 0.3205M;
+                            coef_actu = 0.3205M;
                             // T depends on the pay date and on whether the company is at or above
                             // the size threshold. The threshold is 20 before 2020 and 50 from
                             // 2020; the _plus_19 and _plus_49 flags force the larger-company rate.
                             if (this.debut_periode >= Convert.ToDateTime("01/01/2022"))
                             {
                                 // paye 2022
-                                num6 = 0.3195M;
+                                coef_actu = 0.3195M;
                             }
                             // vérification si l'entreprise doit appliquer SMIC 20 ou 50
                             if (!Class_paye.EffectifPacteSuperieurOuEgal(50, this.fin_periode.Year) && Class_infos_paye._plus_49 != "O")
                             {
-                                taux_reduction_fillon = num6 / 0.6M * (1.6M * num3 / num2 - 1.0M);
-                                if (taux_reduction_fillon > num6)
-                                    taux_reduction_fillon = num6;
+                                taux_reduction_fillon = coef_actu / 0.6M * (1.6M * smic_calcul / salaire_base_brut - 1.0M);
+                                if (taux_reduction_fillon > coef_actu)
+                                    taux_reduction_fillon = coef_actu;
                             }
                             else
                             {
-                                num6 = 0.3245M;
+                                coef_actu = 0.3245M;
                                 if (this.debut_periode >= Convert.ToDateTime("01/01/2022"))
                                 {
-                                    num6 = 0.3235M;
+                                    coef_actu = 0.3235M;
                                 }
 
-                                taux_reduction_fillon = num6 / 0.6M * (1.6M * num3 / num2 - 1.0M);
-                                if (taux_reduction_fillon > num6)
-                                    taux_reduction_fillon = num6;
+                                taux_reduction_fillon = coef_actu / 0.6M * (1.6M * smic_calcul / salaire_base_brut - 1.0M);
+                                if (taux_reduction_fillon > coef_actu)
+                                    taux_reduction_fillon = coef_actu;
                             }
                         }
                         // The coefficient is rounded to 4 decimals before use, as applied to gross
@@ -213,38 +213,38 @@ namespace BraleZo.ComptaPaye.PAYE
                         // beyond that.
                         if (taux_reduction_fillon < 0.0M)
                         {
-                            if (num5 > 0.0M)
-                                num1 = -num5;
+                            if (reduction_anterieure > 0.0M)
+                                fillon = -reduction_anterieure;
                         }
                         else
                         {
-                            decimal num7 = Math.Round(num2 * taux_reduction_fillon, 2, MidpointRounding.AwayFromZero);
+                            decimal fillon_inter = Math.Round(salaire_base_brut * taux_reduction_fillon, 2, MidpointRounding.AwayFromZero);
                             // The cumulative reduction cannot exceed the cumulative employer
-                            // contributions. Earlier deductions are then subtracted, so num1 is
+                            // contributions. Earlier deductions are then subtracted, so fillon is
                             // this month's regularisation and may be negative.
-                            if (num7 > num4)
-                                num7 = num4;
-                            num1 = num7 - num5;
+                            if (fillon_inter > cotpat)
+                                fillon_inter = cotpat;
+                            fillon = fillon_inter - reduction_anterieure;
                         }
                         // Outside December, this month's reduction is capped at this month's
                         // health, pension and unemployment contributions. December is exempt so
                         // that the year-end regularisation can absorb the excess.
-                        if (num1 > this.tot_cgss_pp + this.tot_crr_pp + this.tot_assedic_pp && this.debut_periode.Month < 12)
-                            num1 = this.tot_cgss_pp + this.tot_crr_pp + this.tot_assedic_pp;
+                        if (fillon > this.tot_cgss_pp + this.tot_crr_pp + this.tot_assedic_pp && this.debut_periode.Month < 12)
+                            fillon = this.tot_cgss_pp + this.tot_crr_pp + this.tot_assedic_pp;
                         // The pension share is 0.0601/T of the total. For example, with T=0.3205
                         // that is ≈ 18.75%, capped at this month's pension contributions.
-                        decimal num8 = 601M / 10000M / num6;
-                        this.reduction_retraite = Math.Round(num1 * num8, 2, MidpointRounding.AwayFromZero);
+                        decimal coef_crr = 601M / 10000M / coef_actu;
+                        this.reduction_retraite = Math.Round(fillon * coef_crr, 2, MidpointRounding.AwayFromZero);
                         if (this.reduction_retraite > this.tot_crr_pp)
                             this.reduction_retraite = this.tot_crr_pp;
                         // The unemployment share is 0.0405/T of the total, capped at this month's
                         // unemployment contributions. Health takes the remainder, so any capped
                         // amount falls back onto health.
-                        decimal num9 = 405M / 10000M / num6;
-                        this.reduction_chomage = Math.Round(num1 * num9, 2, MidpointRounding.AwayFromZero);
+                        decimal coef_chomage = 405M / 10000M / coef_actu;
+                        this.reduction_chomage = Math.Round(fillon * coef_chomage, 2, MidpointRounding.AwayFromZero);
                         if (this.reduction_chomage > this.tot_assedic_pp)
                             this.reduction_chomage = this.tot_assedic_pp;
-                        this.reduction_cgss = num1 - this.reduction_retraite - this.reduction_chomage;
+                        this.reduction_cgss = fillon - this.reduction_retraite - this.reduction_chomage;
                     }
                 }
                 else
@@ -264,9 +264,9 @@ namespace BraleZo.ComptaPaye.PAYE
                             classBd.DataAdapter.Fill(table);
                             if (table.Rows.Count > 0 && table.Rows[0]["date"].ToString().Trim() != "")
                             {
-                                dateTime = Convert.ToDateTime(table.Rows[0]["date"]);
-                                if (dateTime < Convert.ToDateTime("01/01/" + this.debut_periode.Year.ToString()))
-                                    dateTime = Convert.ToDateTime("01/01/" + this.debut_periode.Year.ToString());
+                                debut_nouvelle_periode = Convert.ToDateTime(table.Rows[0]["date"]);
+                                if (debut_nouvelle_periode < Convert.ToDateTime("01/01/" + this.debut_periode.Year.ToString()))
+                                    debut_nouvelle_periode = Convert.ToDateTime("01/01/" + this.debut_periode.Year.ToString());
                             }
 
                         }
@@ -283,7 +283,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         " ,cotsal_heures_base,cotsal_salaire_base from  cotisation_sal  join paye on paye_id=cotsal_num_paye and paye_debut_periode>=@date " +
                         " where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_num_paye<@num_paye ";
                         DataTable dataTable1 = new DataTable();
-                        classBd.AjouterParam("@date", dateTime);
+                        classBd.AjouterParam("@date", debut_nouvelle_periode);
                         classBd.Cmd.CommandText = cmdText;
                         classBd.DataAdapter.SelectCommand = classBd.Cmd;
                         classBd.DataAdapter.Fill(dataTable1);
@@ -292,25 +292,25 @@ namespace BraleZo.ComptaPaye.PAYE
                         DataTable dataTable2 = new DataTable();
                         classBd.DataAdapter.SelectCommand = classBd.Cmd;
                         classBd.DataAdapter.Fill(dataTable2);
-                        decimal num6 = 0.0M;
-                        decimal num7 = 0.0M;
-                        decimal num8 = 0.0M;
-                        decimal num11 = 0.0M;
-                        decimal num12 = 0.0M;
+                        decimal mt_hsup = 0.0M;
+                        decimal curr_salaire_base_brut = 0.0M;
+                        decimal curr_mt_hsup = 0.0M;
+                        decimal curr_smic_calcul = 0.0M;
+                        decimal curr_reduction_anterieure = 0.0M;
                         // Payslips before oct2019 and payslips from oct2019 onward are cumulated
                         // separately. Each group gets its own rate and formula, and the two
-                        // results are added into num1.
+                        // results are added into fillon.
                         foreach (DataRow row in dataTable1.Rows)
                         {
                             if (Convert.ToDateTime(row["paye_debut_periode"]) < this.oct2019)
                             {
                                 if (row["cotsal_salaire_brut"].ToString().Trim() != "")
-                                    num2 += Convert.ToDecimal(row["cotsal_salaire_brut"]);
+                                    salaire_base_brut += Convert.ToDecimal(row["cotsal_salaire_brut"]);
                                 if (row["cotsal_mt_heures_sup"].ToString().Trim() != "")
-                                    num6 = Convert.ToDecimal(row["cotsal_mt_heures_sup"]) + num6;
+                                    mt_hsup = Convert.ToDecimal(row["cotsal_mt_heures_sup"]) + mt_hsup;
                                 if (row["cotsal_reduction_fillon"].ToString().Trim() != "")
-                                    num5 += Convert.ToDecimal(row["cotsal_reduction_fillon"]);
-                                decimal num9 = Convert.ToDecimal(row["cotsal_total_heures"]);
+                                    reduction_anterieure += Convert.ToDecimal(row["cotsal_reduction_fillon"]);
+                                decimal heures = Convert.ToDecimal(row["cotsal_total_heures"]);
                                 // Each rubric 501 element of a payslip is turned into hours by
                                 // dividing its amount by the hourly base (salaire_base /
                                 // heures_base), then added to that payslip's hours.
@@ -321,34 +321,34 @@ namespace BraleZo.ComptaPaye.PAYE
                                     {
                                         if (Convert.ToDecimal(row["cotsal_salaire_base"]) == 0.0M || Convert.ToDecimal(row["cotsal_heures_base"]) == 0.0M)
                                             continue;
-                                        decimal num10 = Math.Round(Convert.ToDecimal(dataRowArray[index]["ep_montant"]) / (Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
-                                        num9 += num10;
+                                        decimal nb_min_asso = Math.Round(Convert.ToDecimal(dataRowArray[index]["ep_montant"]) / (Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
+                                        heures += nb_min_asso;
                                     }
                                 }
                                 // Before 2012, overtime hours are taken out of the reference
                                 // hours.
                                 if (this.debut_periode < Convert.ToDateTime("01/01/2012") && row["cotsal_nb_heures_sup"].ToString().Trim() != "")
-                                    num9 -= Convert.ToDecimal(row["cotsal_nb_heures_sup"]);
+                                    heures -= Convert.ToDecimal(row["cotsal_nb_heures_sup"]);
                                 // For a PRO contract the reference uses the contract's own hourly
                                 // base rather than the minimum wage, and it is skipped when the
                                 // base hours are zero.
                                 if (this.dt.Rows[0]["cont_code"].ToString().ToUpper() == "PRO")
                                 {
                                     if (Convert.ToDecimal(row["cotsal_heures_base"]) != 0.0M)
-                                        num3 += num9 * Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"]);
+                                        smic_calcul += heures * Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"]);
                                 }
                                 else
-                                   num3 += num9 * Convert.ToDecimal(row["tc_smic_horaire"]);
+                                   smic_calcul += heures * Convert.ToDecimal(row["tc_smic_horaire"]);
                             }
                             else
                             {
                                 if (row["cotsal_salaire_brut"].ToString().Trim() != "")
-                                    num7 += Convert.ToDecimal(row["cotsal_salaire_brut"]);
+                                    curr_salaire_base_brut += Convert.ToDecimal(row["cotsal_salaire_brut"]);
                                 if (row["cotsal_mt_heures_sup"].ToString().Trim() != "")
-                                    num8 = Convert.ToDecimal(row["cotsal_mt_heures_sup"]) + num8;
+                                    curr_mt_hsup = Convert.ToDecimal(row["cotsal_mt_heures_sup"]) + curr_mt_hsup;
                                 if (row["cotsal_reduction_fillon"].ToString().Trim() != "")
-                                    num12 += Convert.ToDecimal(row["cotsal_reduction_fillon"]);
-                                decimal num9 = Convert.ToDecimal(row["cotsal_total_heures"]);
+                                    curr_reduction_anterieure += Convert.ToDecimal(row["cotsal_reduction_fillon"]);
+                                decimal heures = Convert.ToDecimal(row["cotsal_total_heures"]);
                                 if (dataTable2.Rows.Count > 0 && dataTable2.Select(("paye_id=" + row["paye_id"].ToString())).Length != 0)
                                 {
                                     DataRow[] dataRowArray = dataTable2.Select("paye_id=" + row["paye_id"].ToString());
@@ -356,110 +356,110 @@ namespace BraleZo.ComptaPaye.PAYE
                                     {
                                         if (Convert.ToDecimal(row["cotsal_salaire_base"]) == 0.0M || Convert.ToDecimal(row["cotsal_heures_base"]) == 0.0M)
                                             continue;
-                                        decimal num10 = Math.Round(Convert.ToDecimal(dataRowArray[index]["ep_montant"]) / (Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
-                                        num9 += num10;
+                                        decimal nb_min_asso = Math.Round(Convert.ToDecimal(dataRowArray[index]["ep_montant"]) / (Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
+                                        heures += nb_min_asso;
                                     }
                                 }
                                 if (this.debut_periode < Convert.ToDateTime("01/01/2012") && row["cotsal_nb_heures_sup"].ToString().Trim() != "")
-                                    num9 -= Convert.ToDecimal(row["cotsal_nb_heures_sup"]);
+                                    heures -= Convert.ToDecimal(row["cotsal_nb_heures_sup"]);
                                 if (this.dt.Rows[0]["cont_code"].ToString().ToUpper() == "PRO")
                                 {
                                     if (Convert.ToDecimal(row["cotsal_heures_base"]) != 0.0M)
-                                        num11 += num9 * Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"]);
+                                        curr_smic_calcul += heures * Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"]);
                                 }
                                 else
-                                    num11 += num9 * Convert.ToDecimal(row["tc_smic_horaire"]);
+                                    curr_smic_calcul += heures * Convert.ToDecimal(row["tc_smic_horaire"]);
                             }
                         }
                         // The current payslip joins the group that its own start date falls in.
                         if (this.debut_periode < this.oct2019)
                         {
-                            num2 += this.salaire_brut;
-                            num6 += this.mt_h_sup_exo;
+                            salaire_base_brut += this.salaire_brut;
+                            mt_hsup += this.mt_h_sup_exo;
                         }
                         else
                         {
-                            num7 += this.salaire_brut;
-                            num8 += this.mt_h_sup_exo;
+                            curr_salaire_base_brut += this.salaire_brut;
+                            curr_mt_hsup += this.mt_h_sup_exo;
                         }
                         // The reference hours for the current month are worked hours plus
                         // nbh_iccp, less exempt overtime before 2012. PRO contracts paid below the
                         // minimum wage use their own hourly rate.
                         if (this.debut_periode < Convert.ToDateTime("01/01/2012"))
-                            num3 = num3 + (this.tot_heures_trav + this.nbh_iccp - this.nb_h_sup_exo) * this._smic_horaire;
+                            smic_calcul = smic_calcul + (this.tot_heures_trav + this.nbh_iccp - this.nb_h_sup_exo) * this._smic_horaire;
                         else
                         if (this.debut_periode < this.oct2019)
                         {
                             if (this.dt.Rows[0]["cont_code"].ToString().ToUpper() == "PRO" && this.taux_horaire < this._smic_horaire)
-                                num3 = num3 + (this.tot_heures_trav + this.nbh_iccp) * this.taux_horaire;
+                                smic_calcul = smic_calcul + (this.tot_heures_trav + this.nbh_iccp) * this.taux_horaire;
                             else
-                                num3 = num3 + (this.tot_heures_trav + this.nbh_iccp) * this._smic_horaire;
+                                smic_calcul = smic_calcul + (this.tot_heures_trav + this.nbh_iccp) * this._smic_horaire;
                         }
                         else
                         if (this.dt.Rows[0]["cont_code"].ToString().ToUpper() == "PRO" && this.taux_horaire < this._smic_horaire)
-                            num11 = num11 + (this.tot_heures_trav + this.nbh_iccp) * this.taux_horaire;
+                            curr_smic_calcul = curr_smic_calcul + (this.tot_heures_trav + this.nbh_iccp) * this.taux_horaire;
                         else
-                            num11 = num11 + (this.tot_heures_trav + this.nbh_iccp) * this._smic_horaire;
+                            curr_smic_calcul = curr_smic_calcul + (this.tot_heures_trav + this.nbh_iccp) * this._smic_horaire;
                         // The pre-October-2019 group uses T=0.2815, or 0.2855 for larger
                         // companies. This block splits only pension and health; reduction_chomage
                         // is not set here.
-                        if (num2 > 0.0M)
+                        if (salaire_base_brut > 0.0M)
                         {
-                            decimal num9 = 0.2815M;
+                            decimal coef_actu = 0.2815M;
                             if (!Class_paye.EffectifPacteSuperieurOuEgal(20, this.fin_periode.Year) && Class_infos_paye._plus_19 != "O")
                             {
-                                taux_reduction_fillon = num9 / 0.6M * (1.6M * num3 / num2 - 1.0M);
-                                if (taux_reduction_fillon > num9)
-                                    taux_reduction_fillon = num9;
+                                taux_reduction_fillon = coef_actu / 0.6M * (1.6M * smic_calcul / salaire_base_brut - 1.0M);
+                                if (taux_reduction_fillon > coef_actu)
+                                    taux_reduction_fillon = coef_actu;
                             }
                             else
                             {
-                                num9 = 0.2855M;
-                                taux_reduction_fillon = num9 / 0.6M * (1.6M * num3 / num2 - 1.0M);
-                                if (taux_reduction_fillon > num9)
-                                    taux_reduction_fillon = num9;
+                                coef_actu = 0.2855M;
+                                taux_reduction_fillon = coef_actu / 0.6M * (1.6M * smic_calcul / salaire_base_brut - 1.0M);
+                                if (taux_reduction_fillon > coef_actu)
+                                    taux_reduction_fillon = coef_actu;
                             }
                             taux_reduction_fillon = Math.Round(taux_reduction_fillon, 4, MidpointRounding.AwayFromZero);
                             if (taux_reduction_fillon < 0.0M)
                             {
-                                if (num5 > 0.0M)
-                                    num1 = -num5;
+                                if (reduction_anterieure > 0.0M)
+                                    fillon = -reduction_anterieure;
                             }
                             else
-                                num1 = Math.Round(num2 * taux_reduction_fillon, 2, MidpointRounding.AwayFromZero) - num5;
-                            decimal num10 = 601M / 10000M / num9;
-                            this.reduction_retraite = Math.Round(num1 * num10, 2, MidpointRounding.AwayFromZero);
-                            this.reduction_cgss = num1 - this.reduction_retraite;
+                                fillon = Math.Round(salaire_base_brut * taux_reduction_fillon, 2, MidpointRounding.AwayFromZero) - reduction_anterieure;
+                            decimal coef_crr = 601M / 10000M / coef_actu;
+                            this.reduction_retraite = Math.Round(fillon * coef_crr, 2, MidpointRounding.AwayFromZero);
+                            this.reduction_cgss = fillon - this.reduction_retraite;
                         }
                         // From October 2019 the rate is 0.322, or 0.326 for larger companies. This
-                        // result is added to num1 without being split, so the reduction_* fields
+                        // result is added to fillon without being split, so the reduction_* fields
                         // reflect only the earlier group.
-                        if (num7 > 0.0M)
+                        if (curr_salaire_base_brut > 0.0M)
                         {
-                            decimal num9 = 0.322M;
+                            decimal coef_actu = 0.322M;
                             if (!Class_paye.EffectifPacteSuperieurOuEgal(20, this.fin_periode.Year) && Class_infos_paye._plus_19 != "O")
                             {
-                                taux_reduction_fillon = num9 / 0.6M * (1.6M * num11 / num7 - 1.0M);
-                                if (taux_reduction_fillon > num9)
-                                    taux_reduction_fillon = num9;
+                                taux_reduction_fillon = coef_actu / 0.6M * (1.6M * curr_smic_calcul / curr_salaire_base_brut - 1.0M);
+                                if (taux_reduction_fillon > coef_actu)
+                                    taux_reduction_fillon = coef_actu;
                             }
                             else
                             {
 
-                                num9 = 0.326M;
-                                taux_reduction_fillon = num9 / 0.6M * (1.6M * num11 / num7 - 1.0M);
-                                if (taux_reduction_fillon > num9)
-                                    taux_reduction_fillon = num9;
+                                coef_actu = 0.326M;
+                                taux_reduction_fillon = coef_actu / 0.6M * (1.6M * curr_smic_calcul / curr_salaire_base_brut - 1.0M);
+                                if (taux_reduction_fillon > coef_actu)
+                                    taux_reduction_fillon = coef_actu;
                             }
                             taux_reduction_fillon = Math.Round(taux_reduction_fillon, 4, MidpointRounding.AwayFromZero);
                             if (taux_reduction_fillon < 0.0M)
                             {
-                                if (num12 > 0.0M)
-                                    num1 += -num12;
+                                if (curr_reduction_anterieure > 0.0M)
+                                    fillon += -curr_reduction_anterieure;
 
                             }
                             else
-                                num1 = num1 + Math.Round(num7 * taux_reduction_fillon, 2, MidpointRounding.AwayFromZero) - num12;
+                                fillon = fillon + Math.Round(curr_salaire_base_brut * taux_reduction_fillon, 2, MidpointRounding.AwayFromZero) - curr_reduction_anterieure;
                         }
                     }
                     else
@@ -476,9 +476,9 @@ namespace BraleZo.ComptaPaye.PAYE
                             classBd.DataAdapter.Fill(table);
                             if (table.Rows.Count > 0 && table.Rows[0]["date"].ToString().Trim() != "")
                             {
-                                dateTime = Convert.ToDateTime(table.Rows[0]["date"]);
-                                if (dateTime < Convert.ToDateTime("01/01/" + this.debut_periode.Year.ToString()))
-                                    dateTime = Convert.ToDateTime("01/01/" + this.debut_periode.Year.ToString());
+                                debut_nouvelle_periode = Convert.ToDateTime(table.Rows[0]["date"]);
+                                if (debut_nouvelle_periode < Convert.ToDateTime("01/01/" + this.debut_periode.Year.ToString()))
+                                    debut_nouvelle_periode = Convert.ToDateTime("01/01/" + this.debut_periode.Year.ToString());
                             }
 
                         }
@@ -495,7 +495,7 @@ namespace BraleZo.ComptaPaye.PAYE
             "+cotsal_mt_prevoyance_cadre_A_pp+cotsal_mt_apec_B_pp+cotsal_mt_cplt_af-cotsal_mt_ded_af+cotsal_mt_compl_maladie_pp +cotsal_mt_AGS_pp + cotsal_mt_syndicat  )" +
             " as cotpat  from  cotisation_sal  join paye on paye_id=cotsal_num_paye and paye_debut_periode>=@date  where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_num_paye<@num_paye ";
                         DataTable dataTable1 = new DataTable();
-                        classBd.AjouterParam("@date", dateTime);
+                        classBd.AjouterParam("@date", debut_nouvelle_periode);
                         classBd.Cmd.CommandText = cmdText;
                         classBd.DataAdapter.SelectCommand = classBd.Cmd;
                         classBd.DataAdapter.Fill(dataTable1);
@@ -504,23 +504,23 @@ namespace BraleZo.ComptaPaye.PAYE
                         DataTable dataTable2 = new DataTable();
                         classBd.DataAdapter.SelectCommand = classBd.Cmd;
                         classBd.DataAdapter.Fill(dataTable2);
-                        decimal num6 = 0.0M;
-                        decimal num8 = 0.0M;
+                        decimal mt_hsup = 0.0M;
+                        decimal red_hsup = 0.0M;
                         foreach (DataRow row in dataTable1.Rows)
                         {
-                            // num8 cumulates the employer overtime reduction already granted. That
+                            // red_hsup cumulates the employer overtime reduction already granted. That
                             // amount is deducted from the room left under the contribution cap.
                             if (row["redhsup"].ToString().Trim().Length > 0)
-                                num8 += Convert.ToDecimal(row["redhsup"]);
+                                red_hsup += Convert.ToDecimal(row["redhsup"]);
                             if (row["cotpat"].ToString().Trim().Length > 0)
-                                num4 += Convert.ToDecimal(row["cotpat"]);
+                                cotpat += Convert.ToDecimal(row["cotpat"]);
                             if (row["cotsal_salaire_brut"].ToString().Trim() != "")
-                                num2 += Convert.ToDecimal(row["cotsal_salaire_brut"]);
+                                salaire_base_brut += Convert.ToDecimal(row["cotsal_salaire_brut"]);
                             if (row["cotsal_mt_heures_sup"].ToString().Trim() != "")
-                                num6 = Convert.ToDecimal(row["cotsal_mt_heures_sup"]) + num6;
+                                mt_hsup = Convert.ToDecimal(row["cotsal_mt_heures_sup"]) + mt_hsup;
                             if (row["cotsal_reduction_fillon"].ToString().Trim() != "")
-                                num5 += Convert.ToDecimal(row["cotsal_reduction_fillon"]);
-                            decimal num9 = Convert.ToDecimal(row["cotsal_total_heures"]);
+                                reduction_anterieure += Convert.ToDecimal(row["cotsal_reduction_fillon"]);
+                            decimal heures = Convert.ToDecimal(row["cotsal_total_heures"]);
                             if (dataTable2.Rows.Count > 0 && dataTable2.Select(("paye_id=" + row["paye_id"].ToString())).Length != 0)
                             {
                                 DataRow[] dataRowArray = dataTable2.Select("paye_id=" + row["paye_id"].ToString());
@@ -528,128 +528,128 @@ namespace BraleZo.ComptaPaye.PAYE
                                 {
                                     if (Convert.ToDecimal(row["cotsal_salaire_base"]) == 0.0M || Convert.ToDecimal(row["cotsal_heures_base"]) == 0.0M)
                                         continue;
-                                    decimal num10 = Math.Round(Convert.ToDecimal(dataRowArray[index]["ep_montant"]) / (Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
-                                    num9 = num10 + num9;
+                                    decimal nb_min_asso = Math.Round(Convert.ToDecimal(dataRowArray[index]["ep_montant"]) / (Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"])), 2, MidpointRounding.AwayFromZero);
+                                    heures = nb_min_asso + heures;
                                 }
                             }
                             if (this.debut_periode < Convert.ToDateTime("01/01/2012") && row["cotsal_nb_heures_sup"].ToString().Trim() != "")
-                                num9 -= Convert.ToDecimal(row["cotsal_nb_heures_sup"]);
+                                heures -= Convert.ToDecimal(row["cotsal_nb_heures_sup"]);
                             if (this.dt.Rows[0]["cont_code"].ToString().ToUpper() == "PRO")
                             {
                                 if (Convert.ToDecimal(row["cotsal_heures_base"]) != 0.0M)
-                                    num3 += num9 * Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"]);
+                                    smic_calcul += heures * Convert.ToDecimal(row["cotsal_salaire_base"]) / Convert.ToDecimal(row["cotsal_heures_base"]);
                             }
                             else
-                               num3 += num9 * Convert.ToDecimal(row["tc_smic_horaire"]);
+                               smic_calcul += heures * Convert.ToDecimal(row["tc_smic_horaire"]);
                         }
-                        num2 += this.salaire_brut;
-                        num6 += mt_h_sup_exo;
-                        num8 += this.red_h_sup_pp;
-                        num4 += this.tot_cgss_pp + this.tot_crr_pp + this.tot_assedic_pp;
+                        salaire_base_brut += this.salaire_brut;
+                        mt_hsup += mt_h_sup_exo;
+                        red_hsup += this.red_h_sup_pp;
+                        cotpat += this.tot_cgss_pp + this.tot_crr_pp + this.tot_assedic_pp;
                         // APE and AP contracts also use their own rate when it is below the
                         // minimum wage, which the mainland path does only for PRO.
                         if (this.debut_periode < Convert.ToDateTime("01/01/2012"))
-                            num3 = num3 + (this.tot_heures_trav + this.nbh_iccp - this.nb_h_sup_exo) * this._smic_horaire;
+                            smic_calcul = smic_calcul + (this.tot_heures_trav + this.nbh_iccp - this.nb_h_sup_exo) * this._smic_horaire;
                         else if (this.dt.Rows[0]["cont_code"].ToString().ToUpper() == "PRO" ||
                             this.dt.Rows[0]["cont_code"].ToString().ToUpper() == "APE" ||
                             this.dt.Rows[0]["cont_code"].ToString().ToUpper() == "AP")
                         {
                             if (this.taux_horaire < this._smic_horaire)
-                                num3 = num3 + (this.tot_heures_trav + this.nbh_iccp) * this.taux_horaire;
+                                smic_calcul = smic_calcul + (this.tot_heures_trav + this.nbh_iccp) * this.taux_horaire;
                             else
-                                num3 = num3 + (this.tot_heures_trav + this.nbh_iccp) * this._smic_horaire;
+                                smic_calcul = smic_calcul + (this.tot_heures_trav + this.nbh_iccp) * this._smic_horaire;
                         }
                         else
                         {
-                            num3 = num3 + (this.tot_heures_trav + this.nbh_iccp) * this._smic_horaire;
+                            smic_calcul = smic_calcul + (this.tot_heures_trav + this.nbh_iccp) * this._smic_horaire;
                         }
-                        if (num2 > 0.0M)
+                        if (salaire_base_brut > 0.0M)
                         {
-                            decimal num9 = 0.3205M;
+                            decimal coef_actu = 0.3205M;
                             if (this.debut_periode < Convert.ToDateTime("01/01/2020"))
                             {
                                 // paye avant 2020
-                                num9 = 0.3214M;
+                                coef_actu = 0.3214M;
                                 // vérification si l'entreprise doit appliquer SMIC 20 ou 50
                                 if (!Class_paye.EffectifPacteSuperieurOuEgal(20, this.fin_periode.Year) && Class_infos_paye._plus_19 != "O")
                                 {
-                                    taux_reduction_fillon = num9 / 0.6M * (1.6M * num3 / num2 - 1.0M);
-                                    if (taux_reduction_fillon > num9)
-                                        taux_reduction_fillon = num9;
+                                    taux_reduction_fillon = coef_actu / 0.6M * (1.6M * smic_calcul / salaire_base_brut - 1.0M);
+                                    if (taux_reduction_fillon > coef_actu)
+                                        taux_reduction_fillon = coef_actu;
                                 }
                                 else
                                 {
-                                    num9 = 0.3254M;
-                                    taux_reduction_fillon = num9 / 0.6M * (1.6M * num3 / num2 - 1.0M);
-                                    if (taux_reduction_fillon > num9)
-                                        taux_reduction_fillon = num9;
+                                    coef_actu = 0.3254M;
+                                    taux_reduction_fillon = coef_actu / 0.6M * (1.6M * smic_calcul / salaire_base_brut - 1.0M);
+                                    if (taux_reduction_fillon > coef_actu)
+                                        taux_reduction_fillon = coef_actu;
                                 }
 
                             }
                             else
                             {
                                 // paye depuis 2020
-                                num9 = 0.3205M;
+                                coef_actu = 0.3205M;
                                 if (this.debut_periode >= Convert.ToDateTime("01/01/2022"))
                                 {
                                     // paye 2022
-                                    num9 = 0.3195M;
+                                    coef_actu = 0.3195M;
                                 }
                                 // vérification si l'entreprise doit appliquer SMIC 20 ou 50
                                 if (!Class_paye.EffectifPacteSuperieurOuEgal(50, this.fin_periode.Year) && Class_infos_paye._plus_49 != "O")
                                 {
-                                    taux_reduction_fillon = num9 / 0.6M * (1.6M * num3 / num2 - 1.0M);
-                                    if (taux_reduction_fillon > num9)
-                                        taux_reduction_fillon = num9;
+                                    taux_reduction_fillon = coef_actu / 0.6M * (1.6M * smic_calcul / salaire_base_brut - 1.0M);
+                                    if (taux_reduction_fillon > coef_actu)
+                                        taux_reduction_fillon = coef_actu;
                                 }
                                 else
                                 {
-                                    num9 = 0.3245M;
+                                    coef_actu = 0.3245M;
                                     if (this.debut_periode >= Convert.ToDateTime("01/01/2022"))
                                     {
-                                        num9 = 0.3235M;
+                                        coef_actu = 0.3235M;
                                     }
 
-                                    taux_reduction_fillon = num9 / 0.6M * (1.6M * num3 / num2 - 1.0M);
-                                    if (taux_reduction_fillon > num9)
-                                        taux_reduction_fillon = num9;
+                                    taux_reduction_fillon = coef_actu / 0.6M * (1.6M * smic_calcul / salaire_base_brut - 1.0M);
+                                    if (taux_reduction_fillon > coef_actu)
+                                        taux_reduction_fillon = coef_actu;
                                 }
                             }
                             taux_reduction_fillon = Math.Round(taux_reduction_fillon, 4, MidpointRounding.AwayFromZero);
                             if (taux_reduction_fillon < 0.0M)
                             {
-                                if (num5 > 0.0M)
-                                    num1 = -num5;
+                                if (reduction_anterieure > 0.0M)
+                                    fillon = -reduction_anterieure;
                             }
                             else
                             {
-                                decimal num10 = Math.Round(num2 * taux_reduction_fillon, 2, MidpointRounding.AwayFromZero);
+                                decimal fillon_inter = Math.Round(salaire_base_brut * taux_reduction_fillon, 2, MidpointRounding.AwayFromZero);
                                 // The reduction plus the overtime reduction may not exceed the
                                 // employer contributions. If the overtime reduction alone exceeds
-                                // them, num10 becomes negative.
-                                if (num10 + num8 > num4)
-                                    num10 = num4 - num8;
-                                num1 = num10 - num5;
+                                // them, fillon_inter becomes negative.
+                                if (fillon_inter + red_hsup > cotpat)
+                                    fillon_inter = cotpat - red_hsup;
+                                fillon = fillon_inter - reduction_anterieure;
                             }
-                            if (num1 > this.tot_cgss_pp + this.tot_crr_pp + this.tot_assedic_pp && this.debut_periode.Month < 12)
-                                num1 = this.tot_cgss_pp + this.tot_crr_pp + this.tot_assedic_pp;
+                            if (fillon > this.tot_cgss_pp + this.tot_crr_pp + this.tot_assedic_pp && this.debut_periode.Month < 12)
+                                fillon = this.tot_cgss_pp + this.tot_crr_pp + this.tot_assedic_pp;
                             // The split is the same as on the day-rate path: the pension share is
                             // 0.0601/T and the unemployment share is 0.0405/T, each capped, with
                             // health taking the rest.
-                            decimal num11 = 601M / 10000M / num9;
-                            this.reduction_retraite = Math.Round(num1 * num11, 2, MidpointRounding.AwayFromZero);
+                            decimal coef_crr = 601M / 10000M / coef_actu;
+                            this.reduction_retraite = Math.Round(fillon * coef_crr, 2, MidpointRounding.AwayFromZero);
                             if (this.reduction_retraite > this.tot_crr_pp)
                                 this.reduction_retraite = this.tot_crr_pp;
-                            decimal num12 = 405M / 10000M / num9;
-                            this.reduction_chomage = Math.Round(num1 * num12, 2, MidpointRounding.AwayFromZero);
+                            decimal coef_chomage = 405M / 10000M / coef_actu;
+                            this.reduction_chomage = Math.Round(fillon * coef_chomage, 2, MidpointRounding.AwayFromZero);
                             if (this.reduction_chomage > this.tot_assedic_pp)
                                 this.reduction_chomage = this.tot_assedic_pp;
-                            this.reduction_cgss = num1 - this.reduction_retraite - this.reduction_chomage;
+                            this.reduction_cgss = fillon - this.reduction_retraite - this.reduction_chomage;
                         }
                     }
                 }
                 
-                return num1;
+                return fillon;
             }
             catch (Exception ex)
             {
