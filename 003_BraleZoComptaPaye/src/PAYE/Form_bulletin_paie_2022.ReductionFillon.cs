@@ -39,7 +39,7 @@ namespace BraleZo.ComptaPaye.PAYE
 
 			decimal salaire_base_brut = 0;
 			decimal smic_calcul = 0;
-            decimal an = 0;
+            decimal reduction_anterieure = 0;
             decimal cotpat = 0;
 
 			// Year-to-date starts on 1 January of the period's year. Every query below only reads
@@ -78,7 +78,7 @@ namespace BraleZo.ComptaPaye.PAYE
 					if (dr2["cotsal_salaire_brut"].ToString().Trim() != "")
 					{ salaire_base_brut = salaire_base_brut + Convert.ToDecimal(dr2["cotsal_salaire_brut"]); }
 					if (dr2["cotsal_montant_lodeom"].ToString().Trim() != "")
-					{ an = an + Convert.ToDecimal(dr2["cotsal_montant_lodeom"]); }
+					{ reduction_anterieure = reduction_anterieure + Convert.ToDecimal(dr2["cotsal_montant_lodeom"]); }
 					decimal diviseur = 1;
 					// A month that began before the hire date only counts the worked fraction of
 					// the monthly minimum wage. For example, a hire on the 10th gives (30 - 10) /
@@ -209,9 +209,9 @@ namespace BraleZo.ComptaPaye.PAYE
 					// year is taken back in full.
 					if (coef < 0)
 					{
-						if (an > 0)
+						if (reduction_anterieure > 0)
 						{
-							fillon = 0 - an;
+							fillon = 0 - reduction_anterieure;
 						}
 					}
 					else
@@ -225,7 +225,7 @@ namespace BraleZo.ComptaPaye.PAYE
 							fillon_inter = cotpat;
 						}
 
-						fillon = fillon_inter - an;
+						fillon = fillon_inter - reduction_anterieure;
 					}
 					// Outside December, this month's reduction is capped at this month's employer
 					// contributions. December is left uncapped so the year-end regularisation can
@@ -261,7 +261,7 @@ namespace BraleZo.ComptaPaye.PAYE
 				// cumulative gross and reference, and the two results are added together.
 				if (Class_societe._cpost < 97000)
 				{
-					decimal tot_heures_trav2_avant2019 = 0;
+					decimal curr_smic_calcul = 0;
 					debut_nouvelle_periode = Convert.ToDateTime("01/01/" + debut_periode.Year.ToString());
 					string str22 = "select paye_id,paye_debut_periode,  cotsal_salaire_brut, cotsal_total_heures,cotsal_nb_heures_sup,cotsal_mt_heures_sup,cotsal_reduction_fillon+cotsal_reduction_retraite+cotsal_montant_lodeom as cotsal_reduction_fillon,  (select tc_smic_horaire from taux_cotisation where tc_debut_periode in  (select max(tc_debut_periode) from taux_cotisation where tc_debut_periode <=paye_debut_periode)) as  tc_smic_horaire ,cotsal_heures_base,cotsal_salaire_base from  cotisation_sal  join paye on paye_id=cotsal_num_paye and paye_debut_periode>=@date  where cotsal_num_sala=@num_sala and cotsal_num_emploi=@num_emploi and cotsal_num_paye<@num_paye ";
 					DataTable dt22 = new DataTable();
@@ -274,10 +274,10 @@ namespace BraleZo.ComptaPaye.PAYE
 					DataTable dt23 = new DataTable();
 					cbd.DataAdapter.SelectCommand = cbd.Cmd;
 					cbd.DataAdapter.Fill(dt23);
-					decimal mt1, curr_salaire_base_brut, mt2, curr_an;
-					mt1 = 0;
-					mt2 = 0;
-					curr_an = 0;
+					decimal mt_hsup, curr_salaire_base_brut, curr_mt_hsup, curr_reduction_anterieure;
+					mt_hsup = 0;
+					curr_mt_hsup = 0;
+					curr_reduction_anterieure = 0;
 					curr_salaire_base_brut = 0;
 
 					foreach (DataRow dr2 in dt22.Rows)
@@ -287,10 +287,10 @@ namespace BraleZo.ComptaPaye.PAYE
 							if (dr2["cotsal_salaire_brut"].ToString().Trim() != "")
 							{ salaire_base_brut = salaire_base_brut + Convert.ToDecimal(dr2["cotsal_salaire_brut"]); }
 							if (dr2["cotsal_mt_heures_sup"].ToString().Trim() != "")
-							{ mt1 = mt1 + Convert.ToDecimal(dr2["cotsal_mt_heures_sup"]); }
+							{ mt_hsup = mt_hsup + Convert.ToDecimal(dr2["cotsal_mt_heures_sup"]); }
 							if (dr2["cotsal_reduction_fillon"].ToString().Trim() != "")
-							{ an = an + Convert.ToDecimal(dr2["cotsal_reduction_fillon"]); }
-							decimal jk = Convert.ToDecimal(dr2["cotsal_total_heures"]);
+							{ reduction_anterieure = reduction_anterieure + Convert.ToDecimal(dr2["cotsal_reduction_fillon"]); }
+							decimal heures = Convert.ToDecimal(dr2["cotsal_total_heures"]);
 							if (dt23.Rows.Count > 0)
 							{
 								// Amounts under element 501 are turned into hours by dividing by
@@ -302,7 +302,7 @@ namespace BraleZo.ComptaPaye.PAYE
 									{
 										if (Convert.ToDecimal(dr2["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(dr2["cotsal_heures_base"]) == 0) continue;
 										decimal nb_min_asso = Math.Round((Convert.ToDecimal(drep["ep_montant"]) / (Convert.ToDecimal(dr2["cotsal_salaire_base"]) / Convert.ToDecimal(dr2["cotsal_heures_base"]))), 2, MidpointRounding.AwayFromZero);
-										jk = jk + nb_min_asso;
+										heures = heures + nb_min_asso;
 									}
 								}
 							}
@@ -310,7 +310,7 @@ namespace BraleZo.ComptaPaye.PAYE
 							if (debut_periode < Convert.ToDateTime("01/01/2012"))
 							{
 								if (dr2["cotsal_nb_heures_sup"].ToString().Trim() != "")
-								{ jk = jk - Convert.ToDecimal(dr2["cotsal_nb_heures_sup"]); }
+								{ heures = heures - Convert.ToDecimal(dr2["cotsal_nb_heures_sup"]); }
 							}
 
 							// PRO contracts value their hours at the contract's own base hourly
@@ -320,12 +320,12 @@ namespace BraleZo.ComptaPaye.PAYE
 							{
 								if (Convert.ToDecimal(dr2["cotsal_heures_base"])!=0)
 								{ 
-									smic_calcul = smic_calcul + jk * Convert.ToDecimal(dr2["cotsal_salaire_base"]) / Convert.ToDecimal(dr2["cotsal_heures_base"]);
+									smic_calcul = smic_calcul + heures * Convert.ToDecimal(dr2["cotsal_salaire_base"]) / Convert.ToDecimal(dr2["cotsal_heures_base"]);
 								}
 							}
 							else
 							{
-									smic_calcul = smic_calcul + (jk * Convert.ToDecimal(dr2["tc_smic_horaire"]));
+									smic_calcul = smic_calcul + (heures * Convert.ToDecimal(dr2["tc_smic_horaire"]));
 							}
 							}
 						else
@@ -333,10 +333,10 @@ namespace BraleZo.ComptaPaye.PAYE
 							if (dr2["cotsal_salaire_brut"].ToString().Trim() != "")
 							{ curr_salaire_base_brut = curr_salaire_base_brut + Convert.ToDecimal(dr2["cotsal_salaire_brut"]); }
 							if (dr2["cotsal_mt_heures_sup"].ToString().Trim() != "")
-							{ mt2 = mt2 + Convert.ToDecimal(dr2["cotsal_mt_heures_sup"]); }
+							{ curr_mt_hsup = curr_mt_hsup + Convert.ToDecimal(dr2["cotsal_mt_heures_sup"]); }
 							if (dr2["cotsal_reduction_fillon"].ToString().Trim() != "")
-							{ curr_an = curr_an + Convert.ToDecimal(dr2["cotsal_reduction_fillon"]); }
-							decimal jk = Convert.ToDecimal(dr2["cotsal_total_heures"]);
+							{ curr_reduction_anterieure = curr_reduction_anterieure + Convert.ToDecimal(dr2["cotsal_reduction_fillon"]); }
+							decimal heures = Convert.ToDecimal(dr2["cotsal_total_heures"]);
 							if (dt23.Rows.Count > 0)
 							{
 								if (dt23.Select("paye_id=" + dr2["paye_id"].ToString()).Length > 0)
@@ -345,26 +345,26 @@ namespace BraleZo.ComptaPaye.PAYE
 									{
 											if (Convert.ToDecimal(dr2["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(dr2["cotsal_heures_base"]) == 0) continue;
 											decimal nb_min_asso = Math.Round((Convert.ToDecimal(drep["ep_montant"]) / (Convert.ToDecimal(dr2["cotsal_salaire_base"]) / Convert.ToDecimal(dr2["cotsal_heures_base"]))), 2, MidpointRounding.AwayFromZero);
-											jk = jk + nb_min_asso;
+											heures = heures + nb_min_asso;
 									}
 								}
 							}
 							if (debut_periode < Convert.ToDateTime("01/01/2012"))
 							{
 								if (dr2["cotsal_nb_heures_sup"].ToString().Trim() != "")
-								{ jk = jk - Convert.ToDecimal(dr2["cotsal_nb_heures_sup"]); }
+								{ heures = heures - Convert.ToDecimal(dr2["cotsal_nb_heures_sup"]); }
 							}
 
 							if (dt.Rows[0]["cont_code"].ToString().ToUpper() == "PRO")
 							{
 								if (Convert.ToDecimal(dr2["cotsal_heures_base"]) != 0)
 								{
-									tot_heures_trav2_avant2019 = tot_heures_trav2_avant2019 + jk * Convert.ToDecimal(dr2["cotsal_salaire_base"]) / Convert.ToDecimal(dr2["cotsal_heures_base"]);
+									curr_smic_calcul = curr_smic_calcul + heures * Convert.ToDecimal(dr2["cotsal_salaire_base"]) / Convert.ToDecimal(dr2["cotsal_heures_base"]);
 								}
 							}
 							else
 							{
-								tot_heures_trav2_avant2019 = tot_heures_trav2_avant2019 + (jk * Convert.ToDecimal(dr2["tc_smic_horaire"]));
+								curr_smic_calcul = curr_smic_calcul + (heures * Convert.ToDecimal(dr2["tc_smic_horaire"]));
 							}
 						}
 					}
@@ -374,10 +374,10 @@ namespace BraleZo.ComptaPaye.PAYE
 					if (debut_periode < oct2019)
 					{
 						salaire_base_brut = salaire_base_brut + salaire_brut;
-						mt1 = mt1 + mt_h_sup_exo;
+						mt_hsup = mt_hsup + mt_h_sup_exo;
 					}
 					else { curr_salaire_base_brut = curr_salaire_base_brut + salaire_brut;
-						mt2 = mt2 + mt_h_sup_exo;
+						curr_mt_hsup = curr_mt_hsup + mt_h_sup_exo;
 					}
 
 					if (debut_periode < Convert.ToDateTime("01/01/2012"))
@@ -401,11 +401,11 @@ namespace BraleZo.ComptaPaye.PAYE
 					{
 						if (dt.Rows[0]["cont_code"].ToString().ToUpper() == "PRO" && taux_horaire < _smic_horaire)
 						{
-							tot_heures_trav2_avant2019 = tot_heures_trav2_avant2019 + (tot_heures_trav + nbh_iccp) * taux_horaire;
+							curr_smic_calcul = curr_smic_calcul + (tot_heures_trav + nbh_iccp) * taux_horaire;
 						}
 						else
 						{
-							tot_heures_trav2_avant2019 = tot_heures_trav2_avant2019 + (tot_heures_trav + nbh_iccp) * _smic_horaire;
+							curr_smic_calcul = curr_smic_calcul + (tot_heures_trav + nbh_iccp) * _smic_horaire;
 						}
 					}
 
@@ -435,22 +435,22 @@ namespace BraleZo.ComptaPaye.PAYE
 							coef = Math.Round(coef, 4, MidpointRounding.AwayFromZero);
 							if (coef < 0)
 							{
-								if (an > 0)
+								if (reduction_anterieure > 0)
 								{
-									fillon = 0 - an;
+									fillon = 0 - reduction_anterieure;
 								}
 							}
 							else
 							{
-								fillon = Math.Round(salaire_base_brut * coef, 2, MidpointRounding.AwayFromZero) - an;
+								fillon = Math.Round(salaire_base_brut * coef, 2, MidpointRounding.AwayFromZero) - reduction_anterieure;
 							}
 							decimal coef_crr = new decimal(0.0601) / coef_actu;
 							reduction_retraite = Math.Round(fillon * coef_crr, 2, MidpointRounding.AwayFromZero);
 							reduction_cgss = fillon - reduction_retraite;
 						}
 						// The post-cut-off part uses its own reference,
-						// tot_heures_trav2_avant2019, and its own previously granted amount
-						// curr_an. Its result is added to fillon after the pre-cut-off part is
+						// curr_smic_calcul, and its own previously granted amount
+						// curr_reduction_anterieure. Its result is added to fillon after the pre-cut-off part is
 						// computed, not in place of it.
 						if (curr_salaire_base_brut > 0)
 						{
@@ -458,7 +458,7 @@ namespace BraleZo.ComptaPaye.PAYE
 
 							if (!Class_paye.EffectifPacteSuperieurOuEgal(20, fin_periode.Year) && Class_infos_paye._plus_19 != "O")
 							{
-								coef = (coef_actu / new decimal(0.6)) * ((new decimal(1.6) * tot_heures_trav2_avant2019 / curr_salaire_base_brut) - 1);
+								coef = (coef_actu / new decimal(0.6)) * ((new decimal(1.6) * curr_smic_calcul / curr_salaire_base_brut) - 1);
 								if (coef > coef_actu)
 								{
 									coef = coef_actu;
@@ -467,7 +467,7 @@ namespace BraleZo.ComptaPaye.PAYE
 							else
 							{
 								coef_actu = new decimal(0.3260);
-								coef = (coef_actu / new decimal(0.6)) * ((new decimal(1.6) * tot_heures_trav2_avant2019 / curr_salaire_base_brut) - 1);
+								coef = (coef_actu / new decimal(0.6)) * ((new decimal(1.6) * curr_smic_calcul / curr_salaire_base_brut) - 1);
 								if (coef > coef_actu)
 								{
 									coef = coef_actu;
@@ -477,14 +477,14 @@ namespace BraleZo.ComptaPaye.PAYE
 
 							if (coef < 0)
 							{
-								if (curr_an > 0)
+								if (curr_reduction_anterieure > 0)
 								{
-									fillon = fillon + (0 - curr_an);
+									fillon = fillon + (0 - curr_reduction_anterieure);
 								}
 							}
 							else
 							{
-								fillon = fillon + Math.Round(curr_salaire_base_brut * coef, 2, MidpointRounding.AwayFromZero) - curr_an;
+								fillon = fillon + Math.Round(curr_salaire_base_brut * coef, 2, MidpointRounding.AwayFromZero) - curr_reduction_anterieure;
 							}
 							decimal coef_crr = new decimal(0.0601) / coef_actu;
 							reduction_retraite = Math.Round(fillon * coef_crr, 2, MidpointRounding.AwayFromZero);
@@ -530,8 +530,8 @@ namespace BraleZo.ComptaPaye.PAYE
 						if (dr2["cotsal_mt_heures_sup"].ToString().Trim() != "")
 						{ mt_heures_sup = mt_heures_sup + Convert.ToDecimal(dr2["cotsal_mt_heures_sup"]); }
 						if (dr2["cotsal_reduction_fillon"].ToString().Trim() != "")
-						{ an = an + Convert.ToDecimal(dr2["cotsal_reduction_fillon"]); }
-						decimal jk = Convert.ToDecimal(dr2["cotsal_total_heures"]);
+						{ reduction_anterieure = reduction_anterieure + Convert.ToDecimal(dr2["cotsal_reduction_fillon"]); }
+						decimal heures = Convert.ToDecimal(dr2["cotsal_total_heures"]);
 						if (dt23.Rows.Count > 0)
 						{
 							if (dt23.Select("paye_id=" + dr2["paye_id"].ToString()).Length > 0)
@@ -540,7 +540,7 @@ namespace BraleZo.ComptaPaye.PAYE
 								{
 										if (Convert.ToDecimal(dr2["cotsal_salaire_base"]) == 0 || Convert.ToDecimal(dr2["cotsal_heures_base"]) == 0) continue;
 										decimal nb_min_asso = Math.Round((Convert.ToDecimal(drep["ep_montant"]) / (Convert.ToDecimal(dr2["cotsal_salaire_base"]) / Convert.ToDecimal(dr2["cotsal_heures_base"]))), 2, MidpointRounding.AwayFromZero);
-										jk = jk + nb_min_asso;
+										heures = heures + nb_min_asso;
 								}
 							}
 						}
@@ -548,19 +548,19 @@ namespace BraleZo.ComptaPaye.PAYE
 						if (debut_periode < Convert.ToDateTime("01/01/2012"))
 						{
 							if (dr2["cotsal_nb_heures_sup"].ToString().Trim() != "")
-							{ jk = jk - Convert.ToDecimal(dr2["cotsal_nb_heures_sup"]); }
+							{ heures = heures - Convert.ToDecimal(dr2["cotsal_nb_heures_sup"]); }
 						}
 
 						if (dt.Rows[0]["cont_code"].ToString().ToUpper() == "PRO")
 						{
 							if (Convert.ToDecimal(dr2["cotsal_heures_base"]) != 0)
 							{
-								smic_calcul = smic_calcul + (jk * Convert.ToDecimal(dr2["cotsal_salaire_base"]) / Convert.ToDecimal(dr2["cotsal_heures_base"]));
+								smic_calcul = smic_calcul + (heures * Convert.ToDecimal(dr2["cotsal_salaire_base"]) / Convert.ToDecimal(dr2["cotsal_heures_base"]));
 							}
 						}
 						else
 						{
-							smic_calcul = smic_calcul + (jk * Convert.ToDecimal(dr2["tc_smic_horaire"]));
+							smic_calcul = smic_calcul + (heures * Convert.ToDecimal(dr2["tc_smic_horaire"]));
 						}
 
 					}
@@ -648,9 +648,9 @@ namespace BraleZo.ComptaPaye.PAYE
 					}
 					if (coef < 0)
 					{
-						if (an > 0)
+						if (reduction_anterieure > 0)
 						{
-							fillon = 0 - an;
+							fillon = 0 - reduction_anterieure;
 						}
 					}
 					else
@@ -664,7 +664,7 @@ namespace BraleZo.ComptaPaye.PAYE
 							fillon_inter = cotpat - tot_red_h_sup;
 						}
 
-						fillon = fillon_inter - an;
+						fillon = fillon_inter - reduction_anterieure;
 					}
 					if (fillon > tot_cgss_pp + tot_crr_pp + tot_assedic_pp && debut_periode.Month < 12)
 					{	
