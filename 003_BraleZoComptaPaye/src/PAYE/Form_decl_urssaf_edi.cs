@@ -702,17 +702,17 @@ public class Form_decl_urssaf_edi : Form
             {
                 this.charger_assedic(debut, fin, ref this.total);
             }
-            decimal num2 = 0m;
+            decimal montCice = 0m;
             // The returned count fills the effectif column and the rounded amount fills the base
             // column. This 400 line has rate 0 and adds nothing to total.
-            int cutCount = Form_decl_ursaaf_internet.Calcul_cice(this.date_decla, out num2);
-            int num3 = (int)Math.Round(num2, 0);
+            int nb = Form_decl_ursaaf_internet.Calcul_cice(this.date_decla, out montCice);
+            int mt_cice = (int)Math.Round(montCice, 0);
             UltraGridRow ultraGridRow2 = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
             ultraGridRow2.Cells["Code"].Value = "400";
             ultraGridRow2.Cells["Plafonné"].Value = "";
             ultraGridRow2.Cells["lib_Column1"].Value = "CTP 400";
-            ultraGridRow2.Cells["assiette_Column1"].Value = num3.ToString();
-            ultraGridRow2.Cells["eff_Column1"].Value = cutCount;
+            ultraGridRow2.Cells["assiette_Column1"].Value = mt_cice.ToString();
+            ultraGridRow2.Cells["eff_Column1"].Value = nb;
             ultraGridRow2.Cells["taux_Column1"].Value = 0;
             ultraGridRow2 = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
             ultraGridRow2.Cells["lib_Column1"].Value = "Montant à payer ";
@@ -741,12 +741,12 @@ public class Form_decl_urssaf_edi : Form
             bD.Cmd.Connection.Open();
             bD.Cmd.CommandText = cmdtext;
             // effectif is the value used by the thresholds and by QTY+911 in the file.
-            int num = Convert.ToInt32(bD.Cmd.ExecuteScalar());
-            this.effectif = num;
+            int nb_sal_periode = Convert.ToInt32(bD.Cmd.ExecuteScalar());
+            this.effectif = nb_sal_periode;
             bD.Cmd.CommandText = cmdtext2;
-            int num2 = Convert.ToInt32(bD.Cmd.ExecuteScalar());
-            this.nb_sal_periode_label.Text = num.ToString();
-            this.eff_fin_periode_label.Text = num2.ToString();
+            int eff_fin_periode = Convert.ToInt32(bD.Cmd.ExecuteScalar());
+            this.nb_sal_periode_label.Text = nb_sal_periode.ToString();
+            this.eff_fin_periode_label.Text = eff_fin_periode.ToString();
         }
         catch (Exception ex)
         {
@@ -818,24 +818,24 @@ public class Form_decl_urssaf_edi : Form
         StreamWriter streamWriter = null;
         try
         {
-            int num = 0;
-            int num2 = 0;
+            int nb_segments = 0;
+            int nb_cot = 0;
             int num3 = 999999;
-            int num4 = 888888;
-            int num5 = 423444;
-            int num6 = 1;
-            string str = "12345";
-            string text = Class_societe._siret.Replace(" ", "");
-            string text2 = "";
+            int ref_interchange = 888888;
+            int ref_message = 423444;
+            int num_document = 1;
+            string ref_paiement = "12345";
+            string siret = Class_societe._siret.Replace(" ", "");
+            string siret_destinataire = "";
             if (this.secu)
             {
-                text2 = "31463548300014";
+                siret_destinataire = "31463548300014";
             }
             else
             {
-                text2 = "41765671700010";
+                siret_destinataire = "41765671700010";
             }
-            string str2 = DateTime.Today.ToString("yyMMdd") + ":" + DateTime.Now.ToString("hhmm");
+            string date_heure = DateTime.Today.ToString("yyMMdd") + ":" + DateTime.Now.ToString("hhmm");
             this.saveFileDialog1.FileName = this.FILE_EDI;
             if (this.saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
@@ -853,7 +853,7 @@ public class Form_decl_urssaf_edi : Form
             }
             // The writer is closed in finally, including when an exception is logged.
             streamWriter = File.AppendText(this.FILE_EDI);
-            string str3 = string.Concat(new string[]
+            string adresse = string.Concat(new string[]
             {
                 this.echapper_edi(Class_societe._raison_sociale),
                 "+",
@@ -863,99 +863,99 @@ public class Form_decl_urssaf_edi : Form
                 "++",
                 this.echapper_edi(Class_societe._cpost.ToString())
             });
-            num++;
+            nb_segments++;
             streamWriter.WriteLine("UNA:+.? '");
             streamWriter.WriteLine(string.Concat(new string[]
             {
                 "UNB+UNOC:2+",
-                text,
+                siret,
                 ":5+",
-                text2,
+                siret_destinataire,
                 ":5+",
-                str2,
+                date_heure,
                 "+",
-                num4.ToString(),
+                ref_interchange.ToString(),
                 "'"
             }));
-            num++;
-            streamWriter.WriteLine("UNH+" + num5.ToString() + "+COPAYM:0:4.2:RT'");
-            num++;
+            nb_segments++;
+            streamWriter.WriteLine("UNH+" + ref_message.ToString() + "+COPAYM:0:4.2:RT'");
+            nb_segments++;
             if (this.secu)
             {
-                streamWriter.WriteLine("BGM+901+" + num6.ToString() + "'");
+                streamWriter.WriteLine("BGM+901+" + num_document.ToString() + "'");
             }
             else
             {
-                streamWriter.WriteLine("BGM+903+" + num6.ToString() + "'");
+                streamWriter.WriteLine("BGM+903+" + num_document.ToString() + "'");
             }
-            num++;
+            nb_segments++;
             // A GIS segment is only written for monthly (931) and quarterly (930) periodicity.
             // Annual writes none.
-            string text3 = this.periode.ToUpper();
-            if (text3 != null)
+            string type_periode = this.periode.ToUpper();
+            if (type_periode != null)
             {
-                if (!(text3 == "M"))
+                if (!(type_periode == "M"))
                 {
-                    if (!(text3 == "T"))
+                    if (!(type_periode == "T"))
                     {
-                        if (text3 == "A")
+                        if (type_periode == "A")
                         {
                         }
                     }
                     else
                     {
                         streamWriter.WriteLine("GIS+930:ZZZ'");
-                        num++;
+                        nb_segments++;
                     }
                 }
                 else
                 {
                     streamWriter.WriteLine("GIS+931:ZZZ'");
-                    num++;
+                    nb_segments++;
                 }
             }
             streamWriter.WriteLine(string.Concat(new string[]
             {
                 "NAD+FR+",
-                text,
+                siret,
                 ":100:107++",
-                str3,
+                adresse,
                 "'"
             }));
-            num++;
+            nb_segments++;
             streamWriter.WriteLine("CTA+" + Class_societe._gerant + "'");
-            num++;
+            nb_segments++;
             streamWriter.WriteLine("COM+" + Class_societe._tel + "+TE'");
-            num++;
+            nb_segments++;
             streamWriter.WriteLine("RFF+ZAP:" + Class_infos_paye._code_ape + "'");
-            num++;
+            nb_segments++;
             // Quarter number from the month: Ceiling(5 / 3) gives 2 for May, and Ceiling(12 / 3)
             // gives 4 for December.
-            int num7 = (int)Math.Ceiling(this.date_decla.Month / 3m);
-            int num8 = 1;
+            int trimestre = (int)Math.Ceiling(this.date_decla.Month / 3m);
+            int mois_trimestre = 1;
             // Position of the month inside its quarter. May gives remainder 2, so it is the 2nd
             // month. Months 3, 6, 9 and 12 give remainder 0, which is set to 3 just below. Monthly
             // periods write year + quarter + month, for example 2 and 2 for May.
-            Math.DivRem(this.date_decla.Month, 3, out num8);
-            if (num8 == 0)
+            Math.DivRem(this.date_decla.Month, 3, out mois_trimestre);
+            if (mois_trimestre == 0)
             {
-                num8 = 3;
+                mois_trimestre = 3;
             }
             // Social security periods end with qualifier 900. The other body uses 602 (year), 608
             // (quarter) or 610 (month).
             if (this.secu)
             {
-                text3 = this.periode.ToUpper();
-                if (text3 != null)
+                type_periode = this.periode.ToUpper();
+                if (type_periode != null)
                 {
-                    if (!(text3 == "M"))
+                    if (!(type_periode == "M"))
                     {
-                        if (!(text3 == "T"))
+                        if (!(type_periode == "T"))
                         {
-                            if (text3 == "A")
+                            if (type_periode == "A")
                             {
                                 streamWriter.WriteLine("DTM+273:" + this.date_decla.ToString("yyyy") + "00:900'");
-                                num++;
+                                nb_segments++;
                             }
                         }
                         else
@@ -964,10 +964,10 @@ public class Form_decl_urssaf_edi : Form
                             {
                                 "DTM+273:",
                                 this.date_decla.ToString("yyyy"),
-                                num7.ToString(),
+                                trimestre.ToString(),
                                 "0:900'"
                             }));
-                            num++;
+                            nb_segments++;
                         }
                     }
                     else
@@ -976,27 +976,27 @@ public class Form_decl_urssaf_edi : Form
                         {
                             "DTM+273:",
                             this.date_decla.ToString("yyyy"),
-                            num7.ToString(),
-                            num8.ToString(),
+                            trimestre.ToString(),
+                            mois_trimestre.ToString(),
                             ":900'"
                         }));
-                        num++;
+                        nb_segments++;
                     }
                 }
             }
             else
             {
-                text3 = this.periode.ToUpper();
-                if (text3 != null)
+                type_periode = this.periode.ToUpper();
+                if (type_periode != null)
                 {
-                    if (!(text3 == "M"))
+                    if (!(type_periode == "M"))
                     {
-                        if (!(text3 == "T"))
+                        if (!(type_periode == "T"))
                         {
-                            if (text3 == "A")
+                            if (type_periode == "A")
                             {
                                 streamWriter.WriteLine("DTM+273:" + this.date_decla.ToString("yyyy") + ":602'");
-                                num++;
+                                nb_segments++;
                             }
                         }
                         else
@@ -1005,23 +1005,23 @@ public class Form_decl_urssaf_edi : Form
                             {
                                 "DTM+273:",
                                 this.date_decla.ToString("yyyy"),
-                                num7.ToString(),
+                                trimestre.ToString(),
                                 ":608'"
                             }));
-                            num++;
+                            nb_segments++;
                         }
                     }
                     else
                     {
                         streamWriter.WriteLine("DTM+273:" + this.date_decla.ToString("yyyyMM") + ":610'");
-                        num++;
+                        nb_segments++;
                     }
                 }
             }
             streamWriter.WriteLine("RFF+AUM:BRALEZO'");
-            num++;
+            nb_segments++;
             streamWriter.WriteLine("RFF+AUN:GESTION COMMERCIALE:" + 602.ToString() + "'");
-            num++;
+            nb_segments++;
             if (this.secu)
             {
                 streamWriter.WriteLine("NAD+WP+31463548300014:100:107++CRR+146 rue Sainte Marie+BP 1071+SAINT DENIS Cedex++97482'");
@@ -1030,38 +1030,38 @@ public class Form_decl_urssaf_edi : Form
             {
                 streamWriter.WriteLine("NAD+WP+41765671700010:100:107++CGSS DE LA REUNION+4 boulevard Doret+CTC MESSAG 9+SAINT DENIS++97703'");
             }
-            num++;
+            nb_segments++;
             streamWriter.WriteLine("DTM+900:" + this.date_decla.ToString("yyyyMMdd") + ":102'");
-            num++;
+            nb_segments++;
             if (this.secu)
             {
                 // All money segments are in cents with no decimals: a total of 1520 writes 152000.
                 streamWriter.WriteLine("MOA+134:" + (this.total * 100m).ToString("0") + ":EUR'");
-                num++;
+                nb_segments++;
                 streamWriter.WriteLine("MOA+922:" + (this.tot_transport * 100m).ToString("0") + ":EUR'");
-                num++;
+                nb_segments++;
             }
             else
             {
                 streamWriter.WriteLine("MOA+277:" + (this.total * 100m).ToString("0") + ":EUR'");
-                num++;
+                nb_segments++;
             }
             streamWriter.WriteLine("QTY+911:" + this.effectif.ToString() + "'");
-            num++;
+            nb_segments++;
             if (this.secu)
             {
-                string text4 = Class_infos_paye._num_ursaaf.Replace(" ", "");
+                string num_urssaf = Class_infos_paye._num_ursaaf.Replace(" ", "");
                 // The account number is left-padded with zeros to 15 characters, then prefixed
                 // with 974.
-                while (text4.Length < 15)
+                while (num_urssaf.Length < 15)
                 {
-                    text4 = "0" + text4;
+                    num_urssaf = "0" + num_urssaf;
                 }
-                streamWriter.WriteLine("RFF+AFN:974" + text4 + "'");
-                num++;
+                streamWriter.WriteLine("RFF+AFN:974" + num_urssaf + "'");
+                nb_segments++;
             }
             streamWriter.WriteLine("RFF+ZAP:" + Class_infos_paye._code_ape + "'");
-            num++;
+            nb_segments++;
             foreach (UltraGridRow row in this.ultraGrid.Rows)
             {
                 // Only rows with a Code go into the file. Header rows, the "S.S." rows, the
@@ -1069,29 +1069,29 @@ public class Form_decl_urssaf_edi : Form
                 // A new grid row that must be declared needs a Code.
                 if (row.Cells["Code"].Text.Trim() != "")
                 {
-                    num2++;
+                    nb_cot++;
                     if (this.secu)
                     {
                         streamWriter.WriteLine("COT+905+" + row.Cells["Code"].Text.Trim().PadLeft(3, '0') + ":ZZZ'");
-                        num++;
+                        nb_segments++;
                     }
                     else
                     {
                         streamWriter.WriteLine("COT+907+" + row.Cells["Code"].Text.Trim() + ":ZZZ+CSC:SCS:ZZZ'");
-                        num++;
+                        nb_segments++;
                     }
-                    streamWriter.WriteLine("DLI+1+" + num2.ToString() + "'");
-                    num++;
-                    decimal value = 0m;
+                    streamWriter.WriteLine("DLI+1+" + nb_cot.ToString() + "'");
+                    nb_segments++;
+                    decimal taux = 0m;
                     if (row.Cells["taux_Column1"].Text.Trim() != "")
                     {
-                        value = Convert.ToDecimal(row.Cells["taux_Column1"].Text.Trim());
+                        taux = Convert.ToDecimal(row.Cells["taux_Column1"].Text.Trim());
                     }
                     // Rates are written scaled by 10000 with no decimals, so 8.4 becomes 84000. An
                     // empty rate cell becomes 0.
-                    value *= 10000m;
-                    streamWriter.WriteLine("PCD+906:" + value.ToString("0") + "'");
-                    num++;
+                    taux *= 10000m;
+                    streamWriter.WriteLine("PCD+906:" + taux.ToString("0") + "'");
+                    nb_segments++;
                     // Bases are written in cents, so 1234 becomes 123400. Every row that has a
                     // Code must therefore carry a numeric assiette, or Convert.ToDecimal throws
                     // and the whole write is lost through the catch.
@@ -1104,70 +1104,70 @@ public class Form_decl_urssaf_edi : Form
                         if (row.Cells["Plafonné"].Text.Trim() == "O")
                         {
                             streamWriter.WriteLine("MOA+921:" + d2.ToString("0") + ":EUR'");
-                            num++;
+                            nb_segments++;
                         }
                         else
                         {
                             streamWriter.WriteLine("MOA+920:" + d2.ToString("0") + ":EUR'");
-                            num++;
+                            nb_segments++;
                         }
                     }
                     else
                     {
                         streamWriter.WriteLine("MOA+940:" + d2.ToString("0") + ":EUR'");
-                        num++;
+                        nb_segments++;
                     }
                     if (row.Cells["eff_Column1"].Text.Trim() != "")
                     {
                         streamWriter.WriteLine("QTY+912:" + row.Cells["eff_Column1"].Text.Trim() + "'");
-                        num++;
+                        nb_segments++;
                     }
                 }
             }
             if (!this.secu)
             {
                 streamWriter.WriteLine("RFF+GCO:241'");
-                num++;
+                nb_segments++;
             }
             // The transport rate and base are written once, from the last values kept by
             // charger_infos_paye. They are 0 when no transport group was read.
             if (this.secu)
             {
                 streamWriter.WriteLine("LOC+26+" + Class_societe._cpost.ToString() + ":ZZZ'");
-                num++;
+                nb_segments++;
                 streamWriter.WriteLine("PCD+907:" + (this.taux_transport * 10000m).ToString("0") + "'");
-                num++;
+                nb_segments++;
                 streamWriter.WriteLine("MOA+272:" + (this.base_transport * 100m).ToString("0") + ":EUR'");
-                num++;
+                nb_segments++;
             }
             streamWriter.WriteLine("UNS+S'");
-            num++;
+            nb_segments++;
             // The same total is repeated as the declared total and the payment amount, so the grid
             // total must be final before writing.
             streamWriter.WriteLine("MOA+277:" + (this.total * 100m).ToString("0") + ":EUR'");
-            num++;
+            nb_segments++;
             streamWriter.WriteLine("PAI+::20'");
-            num++;
+            nb_segments++;
             streamWriter.WriteLine("FII+BF++25:108::25:108'");
-            num++;
+            nb_segments++;
             streamWriter.WriteLine("MOA+11:" + (this.total * 100m).ToString("0") + ":EUR'");
-            num++;
-            streamWriter.WriteLine("RFF+PQ:" + str + "'");
-            num++;
+            nb_segments++;
+            streamWriter.WriteLine("RFF+PQ:" + ref_paiement + "'");
+            nb_segments++;
             streamWriter.WriteLine("DTM+138:" + DateTime.Today.ToString("yyyyMMdd") + ":102'");
-            num++;
+            nb_segments++;
             streamWriter.WriteLine("AUT+" + Class_societe._gerant + "'");
-            num++;
-            // CNT reports num2, the number of grid rows written as COT blocks, not the number of
+            nb_segments++;
+            // CNT reports nb_cot, the number of grid rows written as COT blocks, not the number of
             // segments.
-            streamWriter.WriteLine("CNT+2:" + num2.ToString() + "'");
-            num++;
+            streamWriter.WriteLine("CNT+2:" + nb_cot.ToString() + "'");
+            nb_segments++;
             // The extra increment counts the UNT line itself, which is written next. Every other
-            // WriteLine is matched by one increment of num, so any segment added or removed above
+            // WriteLine is matched by one increment of nb_segments, so any segment added or removed above
             // must keep that pairing or the UNT count will be off.
-            num++;
-            streamWriter.WriteLine("UNT+" + (num - 2) + "+" + num5 + "'");
-            streamWriter.WriteLine("UNZ+1+" + num4 + "'");
+            nb_segments++;
+            streamWriter.WriteLine("UNT+" + (nb_segments - 2) + "+" + ref_message + "'");
+            streamWriter.WriteLine("UNZ+1+" + ref_interchange + "'");
             streamWriter.Flush();
             MessageBox.Show("Fichier ecrit avec succès!");
         }
