@@ -276,15 +276,15 @@ namespace BraleZo.ComptaPaye.PAYE
                 // The page count is rounded up: 27 employees at 26 per page give 2 pages. Index 0
                 // is the designer grid and is filled in by Charger_infos_crr, so the loops only
                 // build pages 1 and later.
-                int length = Math.Max(1, (int)Math.Ceiling((Decimal)nbemp / (Decimal)this.nbMaxCrr));
-                this.dataCrr = new DataGridView[length];
-                if (length > 1)
+                int nb_pages_crr = Math.Max(1, (int)Math.Ceiling((Decimal)nbemp / (Decimal)this.nbMaxCrr));
+                this.dataCrr = new DataGridView[nb_pages_crr];
+                if (nb_pages_crr > 1)
                 {
-                    // num starts as the rows left after page 0, plus one. A page whose remainder
+                    // reste_crr starts as the rows left after page 0, plus one. A page whose remainder
                     // is below the page size gets a short grid. Otherwise the grid takes a full
                     // page and the remainder shrinks.
-                    int num = nbemp - this.nbMaxCrr + 1;
-                    for (int index = 1; index < length; ++index)
+                    int reste_crr = nbemp - this.nbMaxCrr + 1;
+                    for (int index = 1; index < nb_pages_crr; ++index)
                     {
                         Panel panel = new Panel();
                         // The tag "O" marks panels created at run time, as opposed to the designer
@@ -304,13 +304,13 @@ namespace BraleZo.ComptaPaye.PAYE
                         panel.Controls.Add((Control)control);
                         DataGridView dataGridView = new DataGridView();
                         this.CopierDatagrid(this.crr_dataGridView1, dataGridView);
-                        if (num < this.nbMaxCrr)
+                        if (reste_crr < this.nbMaxCrr)
                         {
-                            dataGridView.Height = 42 + num * dataGridView.RowTemplate.Height;
+                            dataGridView.Height = 42 + reste_crr * dataGridView.RowTemplate.Height;
                         }
                         else
                         {
-                            num -= this.nbMaxCrr;
+                            reste_crr -= this.nbMaxCrr;
                             dataGridView.Height = 42 + this.nbMaxCrr * dataGridView.RowTemplate.Height;
                         }
                         panel.Controls.Add((Control)dataGridView);
@@ -320,15 +320,15 @@ namespace BraleZo.ComptaPaye.PAYE
                         panel.Controls.Add((Control)this.panel_tot_crr);
                     }
                 }
-                int num1 = Math.Max(1, (int)Math.Ceiling((Decimal)nbemp / (Decimal)this.nbMaxDass));
+                int nb_pages_dass = Math.Max(1, (int)Math.Ceiling((Decimal)nbemp / (Decimal)this.nbMaxDass));
                 // The DASS section starts right after all CRR pages. With 2 CRR pages it starts at
-                // 2560, and the extra DASS pages follow at (index + length) * 1280.
-                this.panel_dass.Top = 1280 * length;
-                this.dataDass = new DataGridView[num1];
-                if (num1 > 1)
+                // 2560, and the extra DASS pages follow at (index + nb_pages_crr) * 1280.
+                this.panel_dass.Top = 1280 * nb_pages_crr;
+                this.dataDass = new DataGridView[nb_pages_dass];
+                if (nb_pages_dass > 1)
                 {
-                    int num2 = nbemp - this.nbMaxDass + 1;
-                    for (int index = 1; index < num1; ++index)
+                    int reste_dass = nbemp - this.nbMaxDass + 1;
+                    for (int index = 1; index < nb_pages_dass; ++index)
                     {
                         Panel panel = new Panel();
                         panel.Tag = "O";
@@ -336,7 +336,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         panel.Left = this.panel_dass.Left;
                         panel.Size = this.panel_dass.Size;
                         panel.Font = this.panel_dass.Font;
-                        panel.Top = (index + length) * 1280;
+                        panel.Top = (index + nb_pages_crr) * 1280;
                         Label label1 = new Label();
                         this.CopierLabel(this.titre_dass_label2, label1);
                         panel.Controls.Add((Control)label1);
@@ -351,13 +351,13 @@ namespace BraleZo.ComptaPaye.PAYE
                         panel.Controls.Add((Control)control2);
                         DataGridView dataGridView = new DataGridView();
                         this.CopierDatagrid(this.dass1_dataGridView1, dataGridView);
-                        if (num2 < this.nbMaxDass)
+                        if (reste_dass < this.nbMaxDass)
                         {
-                            dataGridView.Height = 50 + num2 * dataGridView.RowTemplate.Height;
+                            dataGridView.Height = 50 + reste_dass * dataGridView.RowTemplate.Height;
                         }
                         else
                         {
-                            num2 -= this.nbMaxDass;
+                            reste_dass -= this.nbMaxDass;
                             dataGridView.Height = 50 + this.nbMaxDass * dataGridView.RowTemplate.Height;
                         }
                         panel.Controls.Add((Control)dataGridView);
@@ -367,20 +367,20 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
                 // The journal starts after all CRR and DASS pages. Its extra pages are offset by
                 // both earlier page counts.
-                this.panel_journal_paye.Top = 1280 * (length + num1);
-                int num3 = Math.Max(1, (int)Math.Ceiling((Decimal)nbemp / (Decimal)this.nbMaxJournal));
-                this.dataJournal = new DataGridView[num3];
-                if (num3 <= 1)
+                this.panel_journal_paye.Top = 1280 * (nb_pages_crr + nb_pages_dass);
+                int nb_pages_journal = Math.Max(1, (int)Math.Ceiling((Decimal)nbemp / (Decimal)this.nbMaxJournal));
+                this.dataJournal = new DataGridView[nb_pages_journal];
+                if (nb_pages_journal <= 1)
                     return;
-                int num4 = nbemp - this.nbMaxJournal + 1;
-                for (int index = 1; index < num3; ++index)
+                int reste_journal = nbemp - this.nbMaxJournal + 1;
+                for (int index = 1; index < nb_pages_journal; ++index)
                 {
                     Panel panel = new Panel();
                     panel.Tag = "O";
                     this.Controls.Add((Control)panel);
                     panel.Left = this.panel_journal_paye.Left;
                     panel.Size = this.panel_journal_paye.Size;
-                    panel.Top = (index + length + num1) * 1280;
+                    panel.Top = (index + nb_pages_crr + nb_pages_dass) * 1280;
                     panel.Font = this.panel_journal_paye.Font;
                     Label label1 = new Label();
                     this.CopierLabel(this.titre_jo_label4, label1);
@@ -390,13 +390,13 @@ namespace BraleZo.ComptaPaye.PAYE
                     panel.Controls.Add((Control)label2);
                     DataGridView dataGridView = new DataGridView();
                     this.CopierDatagrid(this.jo_dataGridView1, dataGridView);
-                    if (num4 < this.nbMaxJournal)
+                    if (reste_journal < this.nbMaxJournal)
                     {
-                        dataGridView.Height = 42 + num4 * dataGridView.RowTemplate.Height;
+                        dataGridView.Height = 42 + reste_journal * dataGridView.RowTemplate.Height;
                     }
                     else
                     {
-                        num4 -= this.nbMaxJournal;
+                        reste_journal -= this.nbMaxJournal;
                         dataGridView.Height = 42 + this.nbMaxJournal * dataGridView.RowTemplate.Height;
                     }
                     panel.Controls.Add((Control)dataGridView);
