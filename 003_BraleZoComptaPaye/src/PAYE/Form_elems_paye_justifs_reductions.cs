@@ -205,7 +205,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         int rub2 = Convert.ToInt32(dr["ep_rub"]);
                         if (rub2 != 0)
                         {
-                            decimal dec2 = 0;
+                            decimal heures = 0;
                             string champ2 = "";
 
 
@@ -225,14 +225,14 @@ namespace BraleZo.ComptaPaye.PAYE
                                 case 108:
 
                                     champ2 = "NB HEURES COMPLEMENTAIRES";
-                                    dec2 = Convert.ToDecimal(dr["heures"]);
+                                    heures = Convert.ToDecimal(dr["heures"]);
                                     if ((ligne[champ2]).ToString().Trim().Length > 0)
                                     {
-                                        ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + dec2;
+                                        ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + heures;
                                     }
                                     else
                                     {
-                                        ligne[champ2] = dec2;
+                                        ligne[champ2] = heures;
                                     }
                                     champ2 = "";
                                     champ2 = "MT HEURES COMPLEMENTAIRES";
@@ -246,14 +246,14 @@ namespace BraleZo.ComptaPaye.PAYE
                                  case 200:
 
                                     champ2 = "NB HEURES SUPPLEMENTAIRES";
-                                    dec2 = Convert.ToDecimal(dr["heures"]);
+                                    heures = Convert.ToDecimal(dr["heures"]);
                                     if ((ligne[champ2]).ToString().Trim().Length > 0)
                                     {
-                                        ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + dec2;
+                                        ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + heures;
                                     }
                                     else
                                     {
-                                        ligne[champ2] = dec2;
+                                        ligne[champ2] = heures;
                                     }
                                     champ2 = "";
                                     champ2 = "MT HEURES SUPPLEMENTAIRES";
@@ -266,28 +266,28 @@ namespace BraleZo.ComptaPaye.PAYE
 
 
                                     champ2 = "NB HEURES ABSENCES";
-                                    dec2 = Convert.ToDecimal(dr["heures"]);
+                                    heures = Convert.ToDecimal(dr["heures"]);
                                     if ((ligne[champ2]).ToString().Trim().Length > 0)
                                     {
-                                        ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + dec2;
+                                        ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + heures;
                                     }
                                     else
                                     {
-                                        ligne[champ2] = dec2;
+                                        ligne[champ2] = heures;
                                     }
                                     champ2 = "";
 
                                     if (rub2 == 400)//Absences autorisées
                                     {
                                         champ2 = "ABSENCES AUTORISEES HEURES";
-                                        dec2 = Convert.ToDecimal(dr["heures"]);
+                                        heures = Convert.ToDecimal(dr["heures"]);
                                         if ((ligne[champ2]).ToString().Trim().Length > 0)
                                         {
-                                            ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + dec2;
+                                            ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + heures;
                                         }
                                         else
                                         {
-                                            ligne[champ2] = dec2;
+                                            ligne[champ2] = heures;
                                         }
                                         champ2 = "";
                                     }
@@ -295,14 +295,14 @@ namespace BraleZo.ComptaPaye.PAYE
                                     if (rub2 == 401)//Absences non autorisées
                                     {
                                         champ2 = "ABSENCES INJUSTIFIEES HEURES";
-                                        dec2 = Convert.ToDecimal(dr["heures"]);
+                                        heures = Convert.ToDecimal(dr["heures"]);
                                         if ((ligne[champ2]).ToString().Trim().Length > 0)
                                         {
-                                            ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + dec2;
+                                            ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + heures;
                                         }
                                         else
                                         {
-                                            ligne[champ2] = dec2;
+                                            ligne[champ2] = heures;
                                         }
                                         champ2 = "";
                                     }
@@ -359,14 +359,14 @@ namespace BraleZo.ComptaPaye.PAYE
                                 case 300:
                                     champ2 = "CONGES PAYES NB JOURS";
 
-                                    dec2 = Convert.ToDecimal(dr["heures"]);
+                                    heures = Convert.ToDecimal(dr["heures"]);
                                     if ((ligne[champ2]).ToString().Trim().Length > 0)
                                     {
-                                        ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + dec2;
+                                        ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + heures;
                                     }
                                     else
                                     {
-                                        ligne[champ2] = dec2;
+                                        ligne[champ2] = heures;
                                     }
                                     champ2 = "";
 
@@ -374,14 +374,14 @@ namespace BraleZo.ComptaPaye.PAYE
 
                                 case 402:
                                     champ2 = "CONGES MATERNITE PATER AT";
-                                     dec2 = Convert.ToDecimal(dr["heures"]);
+                                     heures = Convert.ToDecimal(dr["heures"]);
                                     if ((ligne[champ2]).ToString().Trim().Length > 0)
                                     {
-                                        ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + dec2;
+                                        ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + heures;
                                     }
                                     else
                                     {
-                                        ligne[champ2] = dec2;
+                                        ligne[champ2] = heures;
                                     }
                                     champ2 = "";
 
@@ -390,14 +390,14 @@ namespace BraleZo.ComptaPaye.PAYE
 
                                 case 403:
                                     champ2 = "TEMPS PARTIEL THERAPEUTIQUE HEURES";
-                                     dec2 = Convert.ToDecimal(dr["heures"]);
+                                     heures = Convert.ToDecimal(dr["heures"]);
                                     if ((ligne[champ2]).ToString().Trim().Length > 0)
                                     {
-                                        ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + dec2;
+                                        ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + heures;
                                     }
                                     else
                                     {
-                                        ligne[champ2] = dec2;
+                                        ligne[champ2] = heures;
                                     }
                                     champ2 = "";
 
@@ -408,14 +408,14 @@ namespace BraleZo.ComptaPaye.PAYE
                                 case 305:
                                     champ2 = "RECUP HEURES";
 
-                                    dec2 = Convert.ToDecimal(dr["heures"]);
+                                    heures = Convert.ToDecimal(dr["heures"]);
                                     if ((ligne[champ2]).ToString().Trim().Length > 0)
                                     {
-                                        ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + dec2;
+                                        ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + heures;
                                     }
                                     else
                                     {
-                                        ligne[champ2] = dec2;
+                                        ligne[champ2] = heures;
                                     }
                                     champ2 = "";
                                     break;
@@ -432,15 +432,15 @@ namespace BraleZo.ComptaPaye.PAYE
                             // an error that stops the load.
                             if (champ2 != "")
                             {
-                                decimal dec1 = 0;
+                                decimal montant = 0;
 
                                 if (dr["mt_bull"].ToString().Trim().Length > 0)
                                 {
-                                    dec1 = Convert.ToDecimal(dr["mt_bull"]);
+                                    montant = Convert.ToDecimal(dr["mt_bull"]);
                                 }
                                 else
                                 {
-                                    dec1 = Convert.ToDecimal(dr["montant"]);
+                                    montant = Convert.ToDecimal(dr["montant"]);
                                 }
 
 
@@ -451,11 +451,11 @@ namespace BraleZo.ComptaPaye.PAYE
                                 // SUPPLEMENTAIRES. An empty cell means nothing has been added yet.
                                 if ((ligne[champ2]).ToString().Trim().Length > 0)
                                 {
-                                    ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + dec1;
+                                    ligne[champ2] = Convert.ToDecimal(ligne[champ2]) + montant;
                                 }
                                 else
                                 {
-                                    ligne[champ2] = dec1;
+                                    ligne[champ2] = montant;
                                 }
                             }
 
