@@ -148,26 +148,26 @@ namespace BraleZo.ComptaPaye.PAYE
                 bd.DataAdapter.Fill(dt2);
 
 
-                int i = 0;
-                string s2 = "";
+                int sal_precedent = 0;
+                string nom_precedent = "";
 
                 foreach (DataRow dr2 in dt2.Rows)
                 {
                     int num_sal = Convert.ToInt32(dr2["sal_id"]);
                     // Employee break: when sal_id changes, a CUMUL row tagged "T" closes the
                     // previous employee. This relies on dt2 being ordered by sal_id; if employees
-                    // interleave, one employee gets several partial subtotals. i starts at 0, so
+                    // interleave, one employee gets several partial subtotals. sal_precedent starts at 0, so
                     // no subtotal is added before the first employee.
-                    if (i != 0 && num_sal!=i)
+                    if (sal_precedent != 0 && num_sal!=sal_precedent)
                     {
                         UltraDataRow ligne2 = this.ultraDataSource1.Rows.Add();
-                        ligne2["SALARIE"] = "CUMUL "+s2;
-                        ligne2["MATRICULE"] = i;
+                        ligne2["SALARIE"] = "CUMUL "+nom_precedent;
+                        ligne2["MATRICULE"] = sal_precedent;
                         ligne2["tag"] = "T";
                     }
 
-                    s2 = dr2["nom"].ToString();
-                    i = num_sal;
+                    nom_precedent = dr2["nom"].ToString();
+                    sal_precedent = num_sal;
                     UltraDataRow ligne = this.ultraDataSource1.Rows.Add();
                     ligne["SALARIE"] = dr2["nom"];
                     ligne["MATRICULE"] = dr2["sal_id"];
@@ -542,8 +542,8 @@ namespace BraleZo.ComptaPaye.PAYE
                 // When the range has no payroll at all, this still adds one CUMUL row with an
                 // empty name and MATRICULE 0.
                 UltraDataRow ligne2x = this.ultraDataSource1.Rows.Add();
-                ligne2x["SALARIE"] = "CUMUL " + s2;
-                ligne2x["MATRICULE"] = i;
+                ligne2x["SALARIE"] = "CUMUL " + nom_precedent;
+                ligne2x["MATRICULE"] = sal_precedent;
                 ligne2x["tag"] = "T";
 
 
