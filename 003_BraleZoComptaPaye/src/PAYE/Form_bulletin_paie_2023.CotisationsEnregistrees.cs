@@ -1623,7 +1623,7 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     // Paid-leave rights apply only outside categories PS and AG. A zero flag from
                     // Calcul_droits_conges sets the acquired base to zero.
-                    decimal tmp2 = Calcul_cp_base();
+                    decimal cp_base = Calcul_cp_base();
 
                     decimal add_cp = 0;
                     bool cp_egal_0 = false;
@@ -1631,8 +1631,8 @@ namespace BraleZo.ComptaPaye.PAYE
                     droits_conges_label.Text = "Droits Congés pour " + Convert.ToDateTime(dt.Rows[0]["debut_periode"]).AddYears(1).Year + " : ";
                     cp_droits_suiv = Calcul_droits_conges(out add_cp, out cp_egal_0);
                     if (cp_egal_0)
-                        tmp2 = 0;
-                    cp_acquis = tmp2 - add_cp;
+                        cp_base = 0;
+                    cp_acquis = cp_base - add_cp;
 
                     // When _cp_0 or iccp is set, the slip shows no acquired days and no rights for
                     // the next year.
