@@ -22,7 +22,7 @@ namespace BraleZo.ComptaPaye.PAYE
       {
         // The message box result is discarded. The refusal ends the method with no query and no
         // change to the form.
-        int num = (int) MessageBox.Show ("Vous ne pouvez pas visualiser les cotisations précédentes ou suivantes avec votre niveau !");
+        MessageBox.Show ("Vous ne pouvez pas visualiser les cotisations précédentes ou suivantes avec votre niveau !");
       }
       else
       {
@@ -226,7 +226,7 @@ namespace BraleZo.ComptaPaye.PAYE
       // ua_paye_taux_taux_suiv_prec right.
       if (!Class_societe.testPaye && !(bool) Class_user.tab_droits["ua_paye_taux_taux_suiv_prec"])
       {
-        int num = (int) MessageBox.Show ("Vous ne pouvez pas visualiser les cotisations précédentes ou suivantes avec votre niveau !");
+        MessageBox.Show ("Vous ne pouvez pas visualiser les cotisations précédentes ou suivantes avec votre niveau !");
       }
       else
       {
