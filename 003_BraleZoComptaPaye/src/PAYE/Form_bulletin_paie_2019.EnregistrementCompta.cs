@@ -214,116 +214,116 @@ namespace BraleZo.ComptaPaye.PAYE
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				// d sums the employee-side contributions that are owed to the collecting bodies.
+				// total_comptabilite sums the employee-side contributions that are owed to the collecting bodies.
 				// It is posted at the end as one expense line.
-				decimal d = 0m;
-				decimal num = 0m;
+				decimal total_comptabilite = 0m;
+				decimal mt = 0m;
 				// CSG is the posted deductible and non-deductible amounts, plus the combined rate
 				// applied to the overtime base. The rate is a percentage, rounded to cents. For
 				// example, base 500 and rates 6.8 + 2.4 give 46.00.
-				num = Convert.ToDecimal(this.csg_non_ded_mt_label.Text) + Convert.ToDecimal(this.lab_csg_ded_mt_sal.Text) + Math.Round(Convert.ToDecimal(this.lab_csg_hsup_base.Text) * (Convert.ToDecimal(this.lab_csg_ded_to_sal.Text) + Convert.ToDecimal(this.csg_non_ded_to_label.Text)) / 100m, 2, MidpointRounding.AwayFromZero);
-				d += num;
+				mt = Convert.ToDecimal(this.csg_non_ded_mt_label.Text) + Convert.ToDecimal(this.lab_csg_ded_mt_sal.Text) + Math.Round(Convert.ToDecimal(this.lab_csg_hsup_base.Text) * (Convert.ToDecimal(this.lab_csg_ded_to_sal.Text) + Convert.ToDecimal(this.csg_non_ded_to_label.Text)) / 100m, 2, MidpointRounding.AwayFromZero);
+				total_comptabilite += mt;
 				libelle = "C.S.G. " + this.nom;
 				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 				classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (num != 0m)
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// R.D.S. works the same way with its own rate. Base 500 at 0.5 gives 2.50. No
 				// account creation runs here, so @intitule still holds the previous value.
-				num = Convert.ToDecimal(this.rds_mt_label.Text) + Math.Round(Convert.ToDecimal(this.lab_csg_hsup_base.Text) * Convert.ToDecimal(this.rds_to_label.Text) / 100m, 2, MidpointRounding.AwayFromZero);
-				d += num;
+				mt = Convert.ToDecimal(this.rds_mt_label.Text) + Math.Round(Convert.ToDecimal(this.lab_csg_hsup_base.Text) * Convert.ToDecimal(this.rds_to_label.Text) / 100m, 2, MidpointRounding.AwayFromZero);
+				total_comptabilite += mt;
 				libelle = "R.D.S. " + this.nom;
 				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
-				if (num != 0m)
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				num = this.tot_cgss_po;
-				d += num;
+				mt = this.tot_cgss_po;
+				total_comptabilite += mt;
 				libelle = "CGSS PO " + this.nom;
 				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
-				if (num != 0m)
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// This line is posted to both the third-party account and the salary expense. It
-				// is not added to d, because its own expense line is written right here.
+				// is not added to total_comptabilite, because its own expense line is written right here.
 				if (this.mt_chom_part_csg_ded + this.mt_chom_part_csg_non_ded + this.mt_chom_part_rds - this.ecretement_csg != 0m)
 				{
-					num = this.mt_chom_part_csg_ded + this.mt_chom_part_csg_non_ded + this.mt_chom_part_rds - this.ecretement_csg;
+					mt = this.mt_chom_part_csg_ded + this.mt_chom_part_csg_non_ded + this.mt_chom_part_rds - this.ecretement_csg;
 					libelle = "CSG RDS CHOM PART " + this.nom;
 					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
-					classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
-					classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
-					if (num != 0m)
+					classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+					classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
+					if (mt != 0m)
 					{
 						classBD.Cmd.CommandText = req_ec;
 						classBD.Cmd.ExecuteNonQuery();
 					}
 					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = 64110000;
-					classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
-					classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
-					if (num != 0m)
+					classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+					classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
+					if (mt != 0m)
 					{
 						classBD.Cmd.CommandText = req_ec;
 						classBD.Cmd.ExecuteNonQuery();
 					}
 				}
 				// The overtime reduction lowers the amount owed. It is posted as a debit to the
-				// third-party account and subtracted from d.
+				// third-party account and subtracted from total_comptabilite.
 				if (this.red_h_sup_po > 0m)
 				{
-					num = this.red_h_sup_po;
-					d -= num;
+					mt = this.red_h_sup_po;
+					total_comptabilite -= mt;
 					libelle = "RED H.SUP PO " + this.nom;
 					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
-					classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
-					classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+					classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+					classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				num = this.tot_crr_po;
-				d += num;
+				mt = this.tot_crr_po;
+				total_comptabilite += mt;
 				libelle = "CRR PO " + this.nom;
 				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 				classBD.Cmd.Parameters["@intitule"].Value = "CRR";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (num != 0m)
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				num = this.tot_assedic_po;
-				d += num;
+				mt = this.tot_assedic_po;
+				total_comptabilite += mt;
 				libelle = "ASSEDIC PO " + this.nom;
 				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
@@ -337,34 +337,34 @@ namespace BraleZo.ComptaPaye.PAYE
 				{
 					classBD.Cmd.Parameters["@num_cpt"].Value = 43740000;
 				}
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 				classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (num != 0m)
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				// The single expense line for everything summed in d, plus charge_sal_retr_sup.
-				// For example, d 400 and charge 20 give a debit of 420. If the total is negative,
+				// The single expense line for everything summed in total_comptabilite, plus charge_sal_retr_sup.
+				// For example, total_comptabilite 400 and charge 20 give a debit of 420. If the total is negative,
 				// it is posted as a credit.
 				libelle = "TOTAL PO " + this.nom;
 				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = 64110000;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((d + this.charge_sal_retr_sup > 0m) ? "D" : "C");
-				classBD.Cmd.Parameters["@montant"].Value = ((d + this.charge_sal_retr_sup > 0m) ? (d + this.charge_sal_retr_sup) : (-(d + this.charge_sal_retr_sup)));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((total_comptabilite + this.charge_sal_retr_sup > 0m) ? "D" : "C");
+				classBD.Cmd.Parameters["@montant"].Value = ((total_comptabilite + this.charge_sal_retr_sup > 0m) ? (total_comptabilite + this.charge_sal_retr_sup) : (-(total_comptabilite + this.charge_sal_retr_sup)));
 				classBD.Cmd.Parameters["@intitule"].Value = "SALAIRES APPOINTEMENTS";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (d + this.charge_sal_retr_sup != 0m)
+				if (total_comptabilite + this.charge_sal_retr_sup != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				decimal d2 = 0m;
+				decimal total_comptabilite_palpp = 0m;
 				// Caps each reduction at the contribution it reduces. The fields themselves are
 				// overwritten, so later code sees the capped values.
 				if (this.reduction_retraite > this.tot_crr_pp)
@@ -378,155 +378,155 @@ namespace BraleZo.ComptaPaye.PAYE
 				// The reductions are added back here so that the gross employer charge is posted.
 				// The CGSS reduction is then posted on its own, further down. The retirement and
 				// unemployment reductions are posted on their own as well.
-				num = this.tot_cgss_pp + this.reduction_chomage + this.reduction_cgss;
-				d2 += num;
+				mt = this.tot_cgss_pp + this.reduction_chomage + this.reduction_cgss;
+				total_comptabilite_palpp += mt;
 				libelle = "CGSS PP " + this.nom;
 				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 				classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (num != 0m)
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				// The overtime employer reduction lowers d2 and is credited to the charges
+				// The overtime employer reduction lowers total_comptabilite_palpp and is credited to the charges
 				// account.
 				if (this.red_h_sup_pp > 0m)
 				{
-					num = this.red_h_sup_pp;
-					d2 -= num;
+					mt = this.red_h_sup_pp;
+					total_comptabilite_palpp -= mt;
 					libelle = "RED CGSS HSUP PP  " + this.nom;
 					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
-					classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
-					classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+					classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+					classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 					classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
-					if (num != 0m)
+					if (mt != 0m)
 					{
 						classBD.Cmd.CommandText = req_ec;
 						classBD.Cmd.ExecuteNonQuery();
 					}
 				}
-				// d2 is the net amount owed for the employer's CGSS. For example, 800 + 50 + 30 -
+				// total_comptabilite_palpp is the net amount owed for the employer's CGSS. For example, 800 + 50 + 30 -
 				// 20 = 860 is credited to the third-party account.
 				libelle = "CGSS PP  " + this.nom;
 				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((d2 > 0m) ? "C" : "D");
-				classBD.Cmd.Parameters["@montant"].Value = ((d2 > 0m) ? d2 : (-d2));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((total_comptabilite_palpp > 0m) ? "C" : "D");
+				classBD.Cmd.Parameters["@montant"].Value = ((total_comptabilite_palpp > 0m) ? total_comptabilite_palpp : (-total_comptabilite_palpp));
 				classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (d2 != 0m)
+				if (total_comptabilite_palpp != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// The value is negated so that the reduction comes out as a credit to charges and
 				// a debit to the third-party account.
-				num = -this.reduction_cgss;
+				mt = -this.reduction_cgss;
 				libelle = "REDUCTION CGSS " + this.nom;
 				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 				classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (num != 0m)
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 				classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (num != 0m)
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				num = this.tot_crr_pp;
+				mt = this.tot_crr_pp;
 				libelle = "CRR PP  " + this.nom;
 				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_charges;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 				classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS RETRAITE";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (num != 0m)
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 				classBD.Cmd.Parameters["@intitule"].Value = "CRR";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (num != 0m)
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// The retirement reduction uses the same negation, against the retirement
 				// accounts.
-				num = -this.reduction_retraite;
+				mt = -this.reduction_retraite;
 				libelle = "REDUCTION RETRAITE " + this.nom;
 				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_charges;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 				classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS RETRAITE";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (num != 0m)
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 				classBD.Cmd.Parameters["@intitule"].Value = "CRR";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (num != 0m)
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				num = this.tot_assedic_pp;
+				mt = this.tot_assedic_pp;
 				libelle = "ASSEDIC PP  " + this.nom;
 				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_charges;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 				classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS ASSEDIC";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (num != 0m)
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
@@ -540,29 +540,29 @@ namespace BraleZo.ComptaPaye.PAYE
 				{
 					classBD.Cmd.Parameters["@num_cpt"].Value = 43740000;
 				}
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 				classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (num != 0m)
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// The unemployment reduction uses the same negation, against the unemployment
 				// accounts.
-				num = -this.reduction_chomage;
+				mt = -this.reduction_chomage;
 				libelle = "REDUCTION CHOMAGE  " + this.nom;
 				libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 				classBD.Cmd.Parameters["@libelle"].Value = libelle;
 				classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_charges;
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 				classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS ASSEDIC";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (num != 0m)
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
@@ -576,45 +576,45 @@ namespace BraleZo.ComptaPaye.PAYE
 				{
 					classBD.Cmd.Parameters["@num_cpt"].Value = 43740000;
 				}
-				classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
-				classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+				classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+				classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 				classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
 				classBD.Cmd.CommandText = req_pc;
 				classBD.Cmd.ExecuteNonQuery();
-				if (num != 0m)
+				if (mt != 0m)
 				{
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
 				// The transport amount is rounded to whole units, with halves rounded away from
 				// zero. 12.5 becomes 13.
-				num = Math.Round(Convert.ToDecimal(this.lab_transport_mt_emp.Text), 0, MidpointRounding.AwayFromZero);
-				if (num > 0m)
+				mt = Math.Round(Convert.ToDecimal(this.lab_transport_mt_emp.Text), 0, MidpointRounding.AwayFromZero);
+				if (mt > 0m)
 				{
 					classBD.Cmd.Parameters["@libelle"].Value = "TRANSPORT " + this.num_sala.ToString();
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_transport_charges;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-					classBD.Cmd.Parameters["@montant"].Value = num;
+					classBD.Cmd.Parameters["@montant"].Value = mt;
 					classBD.Cmd.Parameters["@intitule"].Value = "VERSEMENT DE TRANSPORT";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.Parameters["@libelle"].Value = "TRANSPORT " + this.num_sala.ToString();
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_transport_tiers;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-					classBD.Cmd.Parameters["@montant"].Value = num;
+					classBD.Cmd.Parameters["@montant"].Value = mt;
 					classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.CommandText = req_ec;
 				}
-				num = Convert.ToDecimal(this.lab_taxe_salaire_mt_emp.Text);
-				if (num > 0m)
+				mt = Convert.ToDecimal(this.lab_taxe_salaire_mt_emp.Text);
+				if (mt > 0m)
 				{
 					libelle = "TAXE/SALAIRE " + this.nom;
 					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_salaire_charges;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-					classBD.Cmd.Parameters["@montant"].Value = num;
+					classBD.Cmd.Parameters["@montant"].Value = mt;
 					classBD.Cmd.Parameters["@intitule"].Value = "TAXE SUR LES SALAIRES";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
@@ -623,22 +623,22 @@ namespace BraleZo.ComptaPaye.PAYE
 					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_salaire_tiers;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-					classBD.Cmd.Parameters["@montant"].Value = num;
+					classBD.Cmd.Parameters["@montant"].Value = mt;
 					classBD.Cmd.Parameters["@intitule"].Value = "TAXES SUR LES SALAIRES";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				num = Convert.ToDecimal(this.lab_taxe_apprentissage_mt_emp.Text);
-				if (num > 0m)
+				mt = Convert.ToDecimal(this.lab_taxe_apprentissage_mt_emp.Text);
+				if (mt > 0m)
 				{
 					libelle = "TAXE APPRENTISSAGE " + this.nom;
 					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_charges;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-					classBD.Cmd.Parameters["@montant"].Value = num;
+					classBD.Cmd.Parameters["@montant"].Value = mt;
 					classBD.Cmd.Parameters["@intitule"].Value = "TAXE D APPRENTISSAGE";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
@@ -653,22 +653,22 @@ namespace BraleZo.ComptaPaye.PAYE
 						classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
 					}
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-					classBD.Cmd.Parameters["@montant"].Value = num;
+					classBD.Cmd.Parameters["@montant"].Value = mt;
 					classBD.Cmd.Parameters["@intitule"].Value = "TAXES D APPRENTISSAGE";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				num = Convert.ToDecimal(this.lab_contrib_apprent_mt_emp.Text);
-				if (num > 0m)
+				mt = Convert.ToDecimal(this.lab_contrib_apprent_mt_emp.Text);
+				if (mt > 0m)
 				{
 					libelle = "DVLPT APPRENTISSAGE " + this.nom;
 					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_charges;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-					classBD.Cmd.Parameters["@montant"].Value = num;
+					classBD.Cmd.Parameters["@montant"].Value = mt;
 					classBD.Cmd.Parameters["@intitule"].Value = "TAXE D APPRENTISSAGE";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
@@ -677,22 +677,22 @@ namespace BraleZo.ComptaPaye.PAYE
 					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_tiers;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-					classBD.Cmd.Parameters["@montant"].Value = num;
+					classBD.Cmd.Parameters["@montant"].Value = mt;
 					classBD.Cmd.Parameters["@intitule"].Value = "TAXES D APPRENTISSAGE";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				num = Convert.ToDecimal(this.lab_formation_mt_emp.Text);
-				if (num > 0m)
+				mt = Convert.ToDecimal(this.lab_formation_mt_emp.Text);
+				if (mt > 0m)
 				{
 					libelle = "PROV. FORM. CONT " + this.nom;
 					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_charges;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-					classBD.Cmd.Parameters["@montant"].Value = num;
+					classBD.Cmd.Parameters["@montant"].Value = mt;
 					classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
@@ -705,22 +705,22 @@ namespace BraleZo.ComptaPaye.PAYE
 						classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
 					}
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-					classBD.Cmd.Parameters["@montant"].Value = num;
+					classBD.Cmd.Parameters["@montant"].Value = mt;
 					classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				num = Convert.ToDecimal(this.lab_formation_cdd_mt_emp.Text);
-				if (num > 0m)
+				mt = Convert.ToDecimal(this.lab_formation_cdd_mt_emp.Text);
+				if (mt > 0m)
 				{
 					libelle = "PROV. FORM. CONT CDD " + this.nom;
 					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_charges;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-					classBD.Cmd.Parameters["@montant"].Value = num;
+					classBD.Cmd.Parameters["@montant"].Value = mt;
 					classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
@@ -733,22 +733,22 @@ namespace BraleZo.ComptaPaye.PAYE
 						classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
 					}
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-					classBD.Cmd.Parameters["@montant"].Value = num;
+					classBD.Cmd.Parameters["@montant"].Value = mt;
 					classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
 					classBD.Cmd.CommandText = req_ec;
 					classBD.Cmd.ExecuteNonQuery();
 				}
-				num = Convert.ToDecimal(this.lab_construction_mt_emp.Text);
-				if (num > 0m)
+				mt = Convert.ToDecimal(this.lab_construction_mt_emp.Text);
+				if (mt > 0m)
 				{
 					libelle = "PART. CONSTRUCTION " + this.nom;
 					libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_construction_charges;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-					classBD.Cmd.Parameters["@montant"].Value = num;
+					classBD.Cmd.Parameters["@montant"].Value = mt;
 					classBD.Cmd.Parameters["@intitule"].Value = "PARTICIPATION CONSTRUCTION";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
@@ -757,7 +757,7 @@ namespace BraleZo.ComptaPaye.PAYE
 					classBD.Cmd.Parameters["@libelle"].Value = libelle;
 					classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_construction_tiers;
 					classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-					classBD.Cmd.Parameters["@montant"].Value = num;
+					classBD.Cmd.Parameters["@montant"].Value = mt;
 					classBD.Cmd.Parameters["@intitule"].Value = "PARTICIPATION CONSTRUCTION";
 					classBD.Cmd.CommandText = req_pc;
 					classBD.Cmd.ExecuteNonQuery();
@@ -777,12 +777,12 @@ namespace BraleZo.ComptaPaye.PAYE
 						classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(this.dt_retraite_compl.Select("rc_id=" + obj)[0]["rc_poste"]);
 						// The third-party account is credited with both the employer and employee
 						// shares, across all bands and the flat amount.
-						num = ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_A + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_B + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_C + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_A + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_B + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_C + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_forfait + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_forfait;
-						classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
-						classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+						mt = ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_A + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_B + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_C + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_A + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_B + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_C + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_forfait + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_forfait;
+						classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+						classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 						classBD.Cmd.CommandText = req_pc;
 						classBD.Cmd.ExecuteNonQuery();
-						if (num != 0m)
+						if (mt != 0m)
 						{
 							classBD.Cmd.CommandText = req_ec;
 							classBD.Cmd.ExecuteNonQuery();
@@ -792,10 +792,10 @@ namespace BraleZo.ComptaPaye.PAYE
 						classBD.Cmd.ExecuteNonQuery();
 						// Only the employer shares are an expense. The employee share is not
 						// recorded on the charge line.
-						num = ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_A + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_B + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_C + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_forfait;
-						classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
-						classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
-						if (num != 0m)
+						mt = ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_A + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_B + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_C + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_forfait;
+						classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+						classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
+						if (mt != 0m)
 						{
 							classBD.Cmd.CommandText = req_ec;
 							classBD.Cmd.ExecuteNonQuery();
@@ -845,18 +845,18 @@ namespace BraleZo.ComptaPaye.PAYE
 				{
 					foreach (DataRow dataRow2 in this.dt_elem.Select("rub=700 or (rub>=7000 and rub<8000) or (rub>=700 and rub<800)"))
 					{
-						num = Convert.ToDecimal(dataRow2["montant"]);
+						mt = Convert.ToDecimal(dataRow2["montant"]);
 						classBD.Cmd.Parameters["@num_cpt"].Value = 64140000;
 						classBD.Cmd.Parameters["@intitule"].Value = "INDEMNITES ET AVANTAGES DIVERS";
 						classBD.Cmd.CommandText = req_pc;
 						classBD.Cmd.ExecuteNonQuery();
 						// The amount is stored as positive, with the sign carried by the side as
 						// elsewhere.
-						classBD.Cmd.Parameters["@montant"].Value = ((num > 0m) ? num : (-num));
+						classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 						classBD.Cmd.CommandText = req_ec;
 						libelle = dataRow2["lib"].ToString().Trim();
 						libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
-						classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "C" : "D");
+						classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
 						classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + this.num_sala;
 						classBD.Cmd.Parameters["@libelle"].Value = libelle;
 						classBD.Cmd.ExecuteNonQuery();
@@ -864,7 +864,7 @@ namespace BraleZo.ComptaPaye.PAYE
 						libelle = dataRow2["lib"].ToString().Trim() + " " + this.nom;
 						libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 						classBD.Cmd.Parameters["@libelle"].Value = libelle;
-						classBD.Cmd.Parameters["@deb_cred"].Value = ((num > 0m) ? "D" : "C");
+						classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
 						classBD.Cmd.ExecuteNonQuery();
 					}
 				}
@@ -950,8 +950,8 @@ namespace BraleZo.ComptaPaye.PAYE
 				}
 				// The net amount is transferred only when it is positive and the payment mode is
 				// "V".
-				num = Convert.ToDecimal(this.netAPaerEurolabel33.Text);
-				if (num > 0m && this.mode_reglement.ToUpper() == "V")
+				mt = Convert.ToDecimal(this.netAPaerEurolabel33.Text);
+				if (mt > 0m && this.mode_reglement.ToUpper() == "V")
 				{
 					classBD.Cmd.CommandText = "select bs_poste,bs_journal from banque_societe where bs_paye='O'";
 					DataTable dataTable = new DataTable();
@@ -967,7 +967,7 @@ namespace BraleZo.ComptaPaye.PAYE
 						classBD.Cmd.Parameters["@journal"].Value = dataTable.Rows[0]["bs_journal"].ToString();
 						classBD.Cmd.Parameters["@deb_cred"].Value = "C";
 						classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dataTable.Rows[0]["bs_poste"]);
-						classBD.Cmd.Parameters["@montant"].Value = num;
+						classBD.Cmd.Parameters["@montant"].Value = mt;
 						libelle = "VIRT SALAIRE " + this.nom;
 						if (libelle.Length > 30)
 						{
