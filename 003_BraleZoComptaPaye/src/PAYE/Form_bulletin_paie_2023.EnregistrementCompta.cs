@@ -140,10 +140,10 @@ namespace BraleZo.ComptaPaye.PAYE
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                decimal value = default(decimal);
-                decimal value2 = default(decimal);
-                decimal value3 = default(decimal);
-                decimal value4 = default(decimal);
+                decimal mt = default(decimal);
+                decimal total_comptabilite = default(decimal);
+                decimal total_comptabilite_palpp = default(decimal);
+                decimal mt_net = default(decimal);
                 if (mt_bonus_csg != 0m)
                 {
                     // Posts one charge line per bonus label. The employee side of these bonuses is
@@ -255,20 +255,20 @@ namespace BraleZo.ComptaPaye.PAYE
                 // Total CSG is the stored amounts plus CSG on the overtime base at the combined
                 // rate, rounded to cents with halves away from zero. For example, a base of 100.00
                 // at 6.8 plus 2.4 gives 9.20.
-                value = csg_non_ded_mt + csg_ded_mt_sal + Math.Round(csg_hsup_base * (csg_ded_to_sal + csg_non_ded_to) / 100m, 2, MidpointRounding.AwayFromZero);
-                // value2 accumulates the employee-side contributions credited to social bodies.
+                mt = csg_non_ded_mt + csg_ded_mt_sal + Math.Round(csg_hsup_base * (csg_ded_to_sal + csg_non_ded_to) / 100m, 2, MidpointRounding.AwayFromZero);
+                // total_comptabilite accumulates the employee-side contributions credited to social bodies.
                 // The total is debited back to salaries in a single line at "TOTAL PO".
-                value2 += value;
+                total_comptabilite += mt;
                 libelle = "C.S.G. " + nom;
                 libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                 classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value != 0m)
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
@@ -276,54 +276,54 @@ namespace BraleZo.ComptaPaye.PAYE
                 // R.D.S. posts to the same account as CSG, so no account-creation step is needed.
                 // The label and title left from the CSG step still apply except for the label,
                 // which is reset here.
-                value = rds_mt + Math.Round(csg_hsup_base * rds_to / 100m, 2, MidpointRounding.AwayFromZero);
-                value2 += value;
+                mt = rds_mt + Math.Round(csg_hsup_base * rds_to / 100m, 2, MidpointRounding.AwayFromZero);
+                total_comptabilite += mt;
                 libelle = "R.D.S. " + nom;
                 libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
-                if (value != 0m)
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                value = tot_cgss_po;
-                value2 += value;
+                mt = tot_cgss_po;
+                total_comptabilite += mt;
                 libelle = "CGSS PO " + nom;
                 libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
-                if (value != 0m)
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 // The partial-unemployment CSG/RDS, net of the capping amount, is posted with both
                 // its sides: a credit to the social body and a debit to salaries. It is kept out
-                // of value2 so that it is not debited twice.
+                // of total_comptabilite so that it is not debited twice.
                 if (mt_chom_part_csg_ded + mt_chom_part_csg_non_ded + mt_chom_part_rds - ecretement_csg != 0m)
                 {
-                    value = mt_chom_part_csg_ded + mt_chom_part_csg_non_ded + mt_chom_part_rds - ecretement_csg;
+                    mt = mt_chom_part_csg_ded + mt_chom_part_csg_non_ded + mt_chom_part_rds - ecretement_csg;
                     libelle = "CSG RDS CHOM PART " + nom;
                     libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
-                    classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
-                    classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
-                    if (value != 0m)
+                    classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+                    classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
+                    if (mt != 0m)
                     {
                         classBD.Cmd.CommandText = req_ec;
                         classBD.Cmd.ExecuteNonQuery();
                     }
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = 64110000;
-                    classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
-                    classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
-                    if (value != 0m)
+                    classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+                    classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
+                    if (mt != 0m)
                     {
                         classBD.Cmd.CommandText = req_ec;
                         classBD.Cmd.ExecuteNonQuery();
@@ -331,37 +331,37 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
                 if (red_h_sup_po > 0m)
                 {
-                    value = red_h_sup_po;
+                    mt = red_h_sup_po;
                     // The overtime reduction lowers what is owed to the social body. It is posted
                     // as a debit there and also lowers the total re-debited to salaries.
-                    value2 -= value;
+                    total_comptabilite -= mt;
                     libelle = "RED H.SUP PO " + nom;
                     libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
-                    classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
-                    classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                    classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+                    classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                value = tot_crr_po;
-                value2 += value;
+                mt = tot_crr_po;
+                total_comptabilite += mt;
                 libelle = "CRR PO " + nom;
                 libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                 classBD.Cmd.Parameters["@intitule"].Value = "CRR";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value != 0m)
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                value = tot_assedic_po;
-                value2 += value;
+                mt = tot_assedic_po;
+                total_comptabilite += mt;
                 libelle = "ASSEDIC PO " + nom;
                 libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
@@ -375,12 +375,12 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     classBD.Cmd.Parameters["@num_cpt"].Value = 43740000;
                 }
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                 classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value != 0m)
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
@@ -390,19 +390,19 @@ namespace BraleZo.ComptaPaye.PAYE
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = 64110000;
                 // The salary debit for employee contributions also includes charge_sal_retr_sup.
-                // For example, if value2 is 450.00 and charge_sal_retr_sup is 30.00, the debit is
+                // For example, if total_comptabilite is 450.00 and charge_sal_retr_sup is 30.00, the debit is
                 // 480.00.
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value2 + charge_sal_retr_sup > 0m) ? "D" : "C");
-                classBD.Cmd.Parameters["@montant"].Value = ((value2 + charge_sal_retr_sup > 0m) ? (value2 + charge_sal_retr_sup) : (-(value2 + charge_sal_retr_sup)));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((total_comptabilite + charge_sal_retr_sup > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((total_comptabilite + charge_sal_retr_sup > 0m) ? (total_comptabilite + charge_sal_retr_sup) : (-(total_comptabilite + charge_sal_retr_sup)));
                 classBD.Cmd.Parameters["@intitule"].Value = "SALAIRES APPOINTEMENTS";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value2 + charge_sal_retr_sup != 0m)
+                if (total_comptabilite + charge_sal_retr_sup != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                value3 = default(decimal);
+                total_comptabilite_palpp = default(decimal);
                 // The reductions are capped at the contributions they reduce, and this must happen
                 // before the gross CGSS figure is built below. For example, a retirement reduction
                 // of 80 against 50 of contributions is lowered to 50.
@@ -417,38 +417,38 @@ namespace BraleZo.ComptaPaye.PAYE
                 // The employer CGSS charge is posted gross, with the unemployment and CGSS
                 // reductions added back in. Each reduction is then reversed on its own line, so
                 // the net effect on the charge accounts is the true contribution.
-                value = tot_cgss_pp + reduction_chomage + reduction_cgss;
-                value3 += value;
+                mt = tot_cgss_pp + reduction_chomage + reduction_cgss;
+                total_comptabilite_palpp += mt;
                 libelle = "CGSS PP " + nom;
                 libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                 classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value != 0m)
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 if (red_h_sup_pp > 0m)
                 {
-                    value = red_h_sup_pp;
+                    mt = red_h_sup_pp;
                     // The employer overtime reduction credits the charge account and lowers the
                     // amount owed on the third-party account.
-                    value3 -= value;
+                    total_comptabilite_palpp -= mt;
                     libelle = "RED CGSS HSUP PP  " + nom;
                     libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
-                    classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
-                    classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                    classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+                    classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                     classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
-                    if (value != 0m)
+                    if (mt != 0m)
                     {
                         classBD.Cmd.CommandText = req_ec;
                         classBD.Cmd.ExecuteNonQuery();
@@ -458,112 +458,112 @@ namespace BraleZo.ComptaPaye.PAYE
                 libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value3 > 0m) ? "C" : "D");
-                classBD.Cmd.Parameters["@montant"].Value = ((value3 > 0m) ? value3 : (-value3));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((total_comptabilite_palpp > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((total_comptabilite_palpp > 0m) ? total_comptabilite_palpp : (-total_comptabilite_palpp));
                 classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value3 != 0m)
+                if (total_comptabilite_palpp != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 // The reduction is negated here, so the side tests flip: the reduction credits the
                 // URSSAF charge account and debits the URSSAF third-party account.
-                value = -reduction_cgss;
+                mt = -reduction_cgss;
                 libelle = "REDUCTION CGSS " + nom;
                 libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_charges;
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                 classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS URSSAF";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value != 0m)
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                 classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value != 0m)
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                value = tot_crr_pp;
+                mt = tot_crr_pp;
                 libelle = "CRR PP  " + nom;
                 libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_charges;
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                 classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS RETRAITE";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value != 0m)
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                 classBD.Cmd.Parameters["@intitule"].Value = "CRR";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value != 0m)
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 // This is the same reversal pattern as the CGSS reduction, applied to the
                 // retirement accounts.
-                value = -reduction_retraite;
+                mt = -reduction_retraite;
                 libelle = "REDUCTION RETRAITE " + nom;
                 libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_charges;
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                 classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS RETRAITE";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value != 0m)
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_agirc_tiers;
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                 classBD.Cmd.Parameters["@intitule"].Value = "CRR";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value != 0m)
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                value = tot_assedic_pp;
+                mt = tot_assedic_pp;
                 libelle = "ASSEDIC PP  " + nom;
                 libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_charges;
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                 classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS ASSEDIC";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value != 0m)
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
@@ -579,29 +579,29 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     classBD.Cmd.Parameters["@num_cpt"].Value = 43740000;
                 }
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                 classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value != 0m)
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
                 // This is the same reversal pattern, applied to the unemployment accounts, using
                 // the reduction capped above.
-                value = -reduction_chomage;
+                mt = -reduction_chomage;
                 libelle = "REDUCTION CHOMAGE  " + nom;
                 libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                 classBD.Cmd.Parameters["@libelle"].Value = libelle;
                 classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_assedic_charges;
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                 classBD.Cmd.Parameters["@intitule"].Value = "COTISATIONS ASSEDIC";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value != 0m)
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
@@ -615,43 +615,43 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     classBD.Cmd.Parameters["@num_cpt"].Value = 43740000;
                 }
-                classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
-                classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+                classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                 classBD.Cmd.Parameters["@intitule"].Value = "ASSEDIC";
                 classBD.Cmd.CommandText = req_pc;
                 classBD.Cmd.ExecuteNonQuery();
-                if (value != 0m)
+                if (mt != 0m)
                 {
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                value = transport_mt_emp;
-                if (value > 0m)
+                mt = transport_mt_emp;
+                if (mt > 0m)
                 {
                     classBD.Cmd.Parameters["@libelle"].Value = "TRANSPORT " + num_sala;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_transport_charges;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@montant"].Value = mt;
                     classBD.Cmd.Parameters["@intitule"].Value = "VERSEMENT DE TRANSPORT";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.Parameters["@libelle"].Value = "TRANSPORT " + num_sala;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_transport_tiers;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@montant"].Value = mt;
                     classBD.Cmd.Parameters["@intitule"].Value = "SECURITE SOCIALE";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.CommandText = req_ec;
                 }
-                value = taxe_salaire_mt_emp;
-                if (value > 0m)
+                mt = taxe_salaire_mt_emp;
+                if (mt > 0m)
                 {
                     libelle = "TAXE/SALAIRE " + nom;
                     libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_salaire_charges;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@montant"].Value = mt;
                     classBD.Cmd.Parameters["@intitule"].Value = "TAXE SUR LES SALAIRES";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
@@ -660,22 +660,22 @@ namespace BraleZo.ComptaPaye.PAYE
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_salaire_tiers;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@montant"].Value = mt;
                     classBD.Cmd.Parameters["@intitule"].Value = "TAXES SUR LES SALAIRES";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                value = taxe_apprentissage_mt_emp;
-                if (value > 0m)
+                mt = taxe_apprentissage_mt_emp;
+                if (mt > 0m)
                 {
                     libelle = "TAXE APPRENTISSAGE " + nom;
                     libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_charges;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@montant"].Value = mt;
                     classBD.Cmd.Parameters["@intitule"].Value = "TAXE D APPRENTISSAGE";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
@@ -690,22 +690,22 @@ namespace BraleZo.ComptaPaye.PAYE
                         classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
                     }
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@montant"].Value = mt;
                     classBD.Cmd.Parameters["@intitule"].Value = "TAXES D APPRENTISSAGE";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                value = contrib_apprent_mt_emp;
-                if (value > 0m)
+                mt = contrib_apprent_mt_emp;
+                if (mt > 0m)
                 {
                     libelle = "DVLPT APPRENTISSAGE " + nom;
                     libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_charges;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@montant"].Value = mt;
                     classBD.Cmd.Parameters["@intitule"].Value = "TAXE D APPRENTISSAGE";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
@@ -714,22 +714,22 @@ namespace BraleZo.ComptaPaye.PAYE
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_taxe_apprentissage_tiers;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@montant"].Value = mt;
                     classBD.Cmd.Parameters["@intitule"].Value = "TAXES D APPRENTISSAGE";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                value = formation_mt_emp;
-                if (value > 0m)
+                mt = formation_mt_emp;
+                if (mt > 0m)
                 {
                     libelle = "PROV. FORM. CONT " + nom;
                     libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_charges;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@montant"].Value = mt;
                     classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
@@ -744,22 +744,22 @@ namespace BraleZo.ComptaPaye.PAYE
                         classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
                     }
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@montant"].Value = mt;
                     classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                value = formation_cdd_mt_emp;
-                if (value > 0m)
+                mt = formation_cdd_mt_emp;
+                if (mt > 0m)
                 {
                     libelle = "PROV. FORM. CONT CDD " + nom;
                     libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_formation_continue_charges;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@montant"].Value = mt;
                     classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
@@ -772,22 +772,22 @@ namespace BraleZo.ComptaPaye.PAYE
                         classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_ursaaf_tiers;
                     }
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@montant"].Value = mt;
                     classBD.Cmd.Parameters["@intitule"].Value = "FORMATION CONTINUE";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
                 }
-                value = construction_mt_emp;
-                if (value > 0m)
+                mt = construction_mt_emp;
+                if (mt > 0m)
                 {
                     libelle = "PART. CONSTRUCTION " + nom;
                     libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_construction_charges;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@montant"].Value = mt;
                     classBD.Cmd.Parameters["@intitule"].Value = "PARTICIPATION CONSTRUCTION";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
@@ -796,7 +796,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = Class_infos_paye._compte_construction_tiers;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-                    classBD.Cmd.Parameters["@montant"].Value = value;
+                    classBD.Cmd.Parameters["@montant"].Value = mt;
                     classBD.Cmd.Parameters["@intitule"].Value = "PARTICIPATION CONSTRUCTION";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
@@ -816,12 +816,12 @@ namespace BraleZo.ComptaPaye.PAYE
                         classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_poste"]);
                         // The credit to the scheme covers all shares, employee and employer,
                         // across tranches A, B and C and the flat part.
-                        value = ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_forfait + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_forfait;
-                        classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
-                        classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                        mt = ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_forfait + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_forfait;
+                        classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
+                        classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                         classBD.Cmd.CommandText = req_pc;
                         classBD.Cmd.ExecuteNonQuery();
-                        if (value != 0m)
+                        if (mt != 0m)
                         {
                             classBD.Cmd.CommandText = req_ec;
                             classBD.Cmd.ExecuteNonQuery();
@@ -831,10 +831,10 @@ namespace BraleZo.ComptaPaye.PAYE
                         classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_poste_charge"]);
                         classBD.Cmd.CommandText = req_pc;
                         classBD.Cmd.ExecuteNonQuery();
-                        value = ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_forfait;
-                        classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
-                        classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
-                        if (value != 0m)
+                        mt = ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_forfait;
+                        classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
+                        classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
+                        if (mt != 0m)
                         {
                             classBD.Cmd.CommandText = req_ec;
                             classBD.Cmd.ExecuteNonQuery();
@@ -884,18 +884,18 @@ namespace BraleZo.ComptaPaye.PAYE
                     DataRow[] array2 = dt_elem.Select("rub=700 or (rub>=7000 and rub<8000) or (rub>=700 and rub<800)");
                     foreach (DataRow dataRow2 in array2)
                     {
-                        value = Convert.ToDecimal(dataRow2["montant"]);
+                        mt = Convert.ToDecimal(dataRow2["montant"]);
                         classBD.Cmd.Parameters["@num_cpt"].Value = 64140000;
                         classBD.Cmd.Parameters["@intitule"].Value = "INDEMNITES ET AVANTAGES DIVERS";
                         classBD.Cmd.CommandText = req_pc;
                         classBD.Cmd.ExecuteNonQuery();
                         // For each row, a positive amount is credited to the employee and debited
                         // to 64140000. A negative amount swaps the sides.
-                        classBD.Cmd.Parameters["@montant"].Value = ((value > 0m) ? value : (-value));
+                        classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                         classBD.Cmd.CommandText = req_ec;
                         libelle = dataRow2["lib"].ToString().Trim();
                         libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
-                        classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "C" : "D");
+                        classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
                         classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
                         classBD.Cmd.Parameters["@libelle"].Value = libelle;
                         classBD.Cmd.ExecuteNonQuery();
@@ -903,7 +903,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         libelle = dataRow2["lib"].ToString().Trim() + " " + nom;
                         libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                         classBD.Cmd.Parameters["@libelle"].Value = libelle;
-                        classBD.Cmd.Parameters["@deb_cred"].Value = ((value > 0m) ? "D" : "C");
+                        classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
                         classBD.Cmd.ExecuteNonQuery();
                     }
                 }
@@ -911,12 +911,12 @@ namespace BraleZo.ComptaPaye.PAYE
                 // or updated per employee and year, and the employee record is updated too.
                 if (fin_mois.Month == 12)
                 {
-                    int value5 = fin_mois.Year + 1;
+                    int year = fin_mois.Year + 1;
                     classBD.Cmd.CommandText = " if not exists (select dc_sal from droits_conges where dc_sal=@sal  and dc_annee=@an)  insert into droits_conges (dc_sal,dc_annee,dc_droit,dc_dif)  values (@sal,@an,@droit,@dc_dif) else update droits_conges set  dc_droit=@droit,dc_dif=@dc_dif where dc_sal=@sal and dc_annee=@an ";
                     // The parameters are added to the command here. This block can run at most
                     // once per call, so the names are never added twice.
                     classBD.AjouterParam("@sal", num_sala);
-                    classBD.AjouterParam("@an", value5);
+                    classBD.AjouterParam("@an", year);
                     classBD.AjouterParam("@droit", cp_acquis + cp_droits_suiv);
                     classBD.AjouterParam("@dc_dif", 0);
                     if (_droit_dif)
@@ -975,9 +975,9 @@ namespace BraleZo.ComptaPaye.PAYE
                         MessageBox.Show("Vous devez définir un compte dans les paramétrages de paye pour le prélèvement à la source ! ");
                     }
                 }
-                value4 = net_a_payer;
+                mt_net = net_a_payer;
                 // A bank transfer line is posted only for a positive net pay and payment mode "V".
-                if (value4 > 0m && mode_reglement.ToUpper() == "V")
+                if (mt_net > 0m && mode_reglement.ToUpper() == "V")
                 {
                     classBD.Cmd.CommandText = "select bs_poste,bs_journal from banque_societe where bs_paye='O'";
                     DataTable dataTable = new DataTable();
@@ -993,7 +993,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         classBD.Cmd.Parameters["@journal"].Value = dataTable.Rows[0]["bs_journal"].ToString();
                         classBD.Cmd.Parameters["@deb_cred"].Value = "C";
                         classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dataTable.Rows[0]["bs_poste"]);
-                        classBD.Cmd.Parameters["@montant"].Value = value4;
+                        classBD.Cmd.Parameters["@montant"].Value = mt_net;
                         string libelle_virt = "VIRT SALAIRE " + nom;
                         if (libelle_virt.Length > 30)
                         {
