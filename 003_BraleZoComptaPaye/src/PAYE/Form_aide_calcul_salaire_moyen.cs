@@ -163,20 +163,20 @@ namespace BraleZo.ComptaPaye.PAYE
         {
             try
             {
-                int nb3 = 0;
+                int nb_mois = 0;
                 int nb12 = 0;
-                int pp = 0;
+                int nb3 = 0;
 
-                decimal heures = 0M;
+                decimal heures12 = 0M;
                 decimal heures3 = 0M;
 
-                decimal IBM = 0;
                 decimal IBM3 = 0;
+                decimal IBM12 = 0;
 
                 decimal brut = 0M;
 
 
-                int baie = 0;
+                int paye_prec = 0;
                 // Rows are taken in grid order, and visible, unfiltered rows only. A month is
                 // counted each time paye_id differs from the previous row's paye_id. Further rows
                 // with the same paye_id add to the totals without counting another month.
@@ -184,88 +184,88 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     if (!ug.Hidden & !ug.IsFilteredOut)
                     {
-                        if (baie != Convert.ToInt32(ug.Cells["paye_id"].Value))
+                        if (paye_prec != Convert.ToInt32(ug.Cells["paye_id"].Value))
                         {
                             // The loop stops on the first row of a thirteenth month, so every row
                             // of the twelfth month is summed.
-                            if (nb3 >= 12)
+                            if (nb_mois >= 12)
                             {
                                 break;
                             }
-                            baie = Convert.ToInt32(ug.Cells["paye_id"].Value);
+                            paye_prec = Convert.ToInt32(ug.Cells["paye_id"].Value);
 
-                            nb3++;
+                            nb_mois++;
                             nb12++;
 
                             // The first three distinct paye_id values feed the 3-month totals, and
-                            // pp ends at 3 or fewer.
-                            if (nb3 < 4)
+                            // nb3 ends at 3 or fewer.
+                            if (nb_mois < 4)
                             {
-                                pp++;
-                                IBM += Convert.ToDecimal(ug.Cells["cotsal_salaire_brut"].Value);
+                                nb3++;
+                                IBM3 += Convert.ToDecimal(ug.Cells["cotsal_salaire_brut"].Value);
                                 heures3 += Convert.ToDecimal(ug.Cells["cotsal_total_heures"].Value);
                             }
 
-                            IBM3 += Convert.ToDecimal(ug.Cells["cotsal_salaire_brut"].Value);
-                            heures += Convert.ToDecimal(ug.Cells["cotsal_total_heures"].Value);
+                            IBM12 += Convert.ToDecimal(ug.Cells["cotsal_salaire_brut"].Value);
+                            heures12 += Convert.ToDecimal(ug.Cells["cotsal_total_heures"].Value);
                             continue;
                         }
 
 
                         // This is a continuation row of the current paye_id, so it goes to the
                         // same totals as that month's first row.
-                        if (nb3 < 4)
+                        if (nb_mois < 4)
                         {
-                            IBM += Convert.ToDecimal(ug.Cells["cotsal_salaire_brut"].Value);
+                            IBM3 += Convert.ToDecimal(ug.Cells["cotsal_salaire_brut"].Value);
                             heures3 += Convert.ToDecimal(ug.Cells["cotsal_total_heures"].Value);
                         }
 
-                        IBM3 += Convert.ToDecimal(ug.Cells["cotsal_salaire_brut"].Value);
-                        heures += Convert.ToDecimal(ug.Cells["cotsal_total_heures"].Value);
+                        IBM12 += Convert.ToDecimal(ug.Cells["cotsal_salaire_brut"].Value);
+                        heures12 += Convert.ToDecimal(ug.Cells["cotsal_total_heures"].Value);
 
                     }
                 }
 
 
 
-                // IBM and heures3 hold the 3-month totals, while IBM3 and heures hold the 12-month
-                // totals. The names are swapped, so brut is the 3-month average and brut12 is the
+                // IBM3 and heures3 hold the 3-month totals, and IBM12 and heures12 the 12-month
+                // totals, so brut is the 3-month average and brut12 is the
                 // 12-month average. Example: gross pay of 2000, 2100 and 2200 gives 6300 / 3 =
                 // 2100.00.
-                brut = pp == 0 ? 0M : Math.Round(IBM / pp, 2, MidpointRounding.AwayFromZero);
-                decimal brut12 = nb12 == 0 ? 0M : Math.Round(IBM3 / nb12, 2, MidpointRounding.AwayFromZero);
+                brut = nb3 == 0 ? 0M : Math.Round(IBM3 / nb3, 2, MidpointRounding.AwayFromZero);
+                decimal brut12 = nb12 == 0 ? 0M : Math.Round(IBM12 / nb12, 2, MidpointRounding.AwayFromZero);
 
-                decimal heures_ = nb12 == 0 ? 0M : Math.Round(heures / nb12, 2, MidpointRounding.AwayFromZero);
-                decimal heures3_ = pp == 0 ? 0M : Math.Round(heures3 / pp, 2, MidpointRounding.AwayFromZero);
+                decimal heures12_ = nb12 == 0 ? 0M : Math.Round(heures12 / nb12, 2, MidpointRounding.AwayFromZero);
+                decimal heures3_ = nb3 == 0 ? 0M : Math.Round(heures3 / nb3, 2, MidpointRounding.AwayFromZero);
 
                 // The hourly rate divides total gross by total hours, not month by month. Example:
                 // 6300 / (3 × 151.67 = 455.01) = 13.8458, which rounds to 13.85.
-                decimal THM = heures3 == 0 ? 0M : Math.Round(IBM / heures3, 2, MidpointRounding.AwayFromZero);
-                decimal THM3 = heures == 0 ? 0M : Math.Round(IBM3 / heures, 2, MidpointRounding.AwayFromZero);
+                decimal THM3 = heures3 == 0 ? 0M : Math.Round(IBM3 / heures3, 2, MidpointRounding.AwayFromZero);
+                decimal THM12 = heures12 == 0 ? 0M : Math.Round(IBM12 / heures12, 2, MidpointRounding.AwayFromZero);
 
                 // 70% is rounded half away from zero. Example: 13.85 × 70 / 100 = 9.695, which
                 // gives 9.70.
-                decimal essai_70 = Math.Round(THM * 70 / 100, 2, MidpointRounding.AwayFromZero);
-                decimal essai_70_ = Math.Round(THM3 * 70 / 100, 2, MidpointRounding.AwayFromZero);
+                decimal essai_70 = Math.Round(THM3 * 70 / 100, 2, MidpointRounding.AwayFromZero);
+                decimal essai_70_12 = Math.Round(THM12 * 70 / 100, 2, MidpointRounding.AwayFromZero);
 
                 salaire_moyen_12_ultraLabel6.Text = brut12.ToString();
                 salaire_moyen_3_ultraLabel14.Text = brut.ToString();
 
-                heures_moy_12_ultraLabel10.Text = heures_.ToString() + " H";
+                heures_moy_12_ultraLabel10.Text = heures12_.ToString() + " H";
                 heures_moy_3_ultraLabel10.Text = heures3_.ToString() + " H";
 
-                taux_horaire_12_ultraLabel10.Text = THM3.ToString();
-                taux_horaire_3_ultraLabel13.Text = THM.ToString();
+                taux_horaire_12_ultraLabel10.Text = THM12.ToString();
+                taux_horaire_3_ultraLabel13.Text = THM3.ToString();
 
 
-                taux_horaire_70_12_ultraLabel11.Text = essai_70_.ToString();
+                taux_horaire_70_12_ultraLabel11.Text = essai_70_12.ToString();
                 taux_horaire_70_3_ultraLabel12.Text = essai_70.ToString();
 
                 Color testc = Color.Yellow;
 
                 // The panel with the higher average hourly rate is highlighted yellow. On a tie,
                 // the 12-month panel is the one highlighted.
-                if (THM > THM3)
+                if (THM3 > THM12)
                 {
                     m3_panel2.BackColor = testc;
                     m12_panel1.BackColor = Color.Transparent;
@@ -292,7 +292,7 @@ namespace BraleZo.ComptaPaye.PAYE
                         "\nNe concerne pas les contrats pros ou autres salaires inférieurs au smic de base : dans ce cas bien s'asssurer que le salarié touche bien son salaire net de base.");
                 }
 
-                decimal th12 = essai_70_;
+                decimal th12 = essai_70_12;
 
                 if (th12 > new decimal(31.97))
                 {
