@@ -2265,23 +2265,23 @@ namespace BraleZo.ComptaPaye.PAYE.DSN
                             row1.Cells["CODE"].Value = "S21.G00.51.011";
                             row1.Cells["VALEUR"].Value = "003";
                             //S21.G00.51.013 
-                            decimal kkk = Convert.ToDecimal(r1["cotsal_salaire_brut"]);
+                            decimal brut = Convert.ToDecimal(r1["cotsal_salaire_brut"]);
                             // The brut is prorated only when both conditions hold: more hours were
                             // paid than the base hours, and the base salary is above the brut.
                             if (Convert.ToDecimal(r1["cotsal_heures_base"]) < Convert.ToDecimal(r1["cotsal_total_heures"])
-                                && Convert.ToDecimal(r1["cotsal_salaire_base"]) > kkk)
+                                && Convert.ToDecimal(r1["cotsal_salaire_base"]) > brut)
                             {
                                 // The brut is scaled by base hours / total hours and rounded to
                                 // the cent. Example: brut 1800, base 151.67 h, total 160 h gives
                                 // 1800 × 151.67 / 160 = 1706.2875, which becomes 1706.29.
-                                kkk = Math.Round(kkk * Convert.ToDecimal(r1["cotsal_heures_base"]) / Convert.ToDecimal(r1["cotsal_total_heures"]), 2, MidpointRounding.AwayFromZero);
+                                brut = Math.Round(brut * Convert.ToDecimal(r1["cotsal_heures_base"]) / Convert.ToDecimal(r1["cotsal_total_heures"]), 2, MidpointRounding.AwayFromZero);
                             }
                             row1 = ultraGrid.DisplayLayout.Bands[0].AddNew();
 
                             row1.Cells["LIBELLE"].Value = "Montant";
                             row1.Cells["INFO"].Value = "";
                             row1.Cells["CODE"].Value = "S21.G00.51.013";
-                            row1.Cells["VALEUR"].Value = norm_decimal(kkk);
+                            row1.Cells["VALEUR"].Value = norm_decimal(brut);
                         }
                         //S21.G00.51.001
                         row1 = ultraGrid.DisplayLayout.Bands[0].AddNew();
