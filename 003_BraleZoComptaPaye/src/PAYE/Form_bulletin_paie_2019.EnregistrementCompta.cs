@@ -768,16 +768,16 @@ namespace BraleZo.ComptaPaye.PAYE
 				// no row matches, indexing [0] throws and the whole posting is rolled back.
 				if (this.tab_cot_retr_sup.Count > 0)
 				{
-					foreach (object obj in this.tab_cot_retr_sup.Keys)
+					foreach (object retr_id in this.tab_cot_retr_sup.Keys)
 					{
-						libelle = this.nom + " " + this.dt_retraite_compl.Select("rc_id=" + obj)[0]["rc_libelle"].ToString();
+						libelle = this.nom + " " + this.dt_retraite_compl.Select("rc_id=" + retr_id)[0]["rc_libelle"].ToString();
 						libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
 						classBD.Cmd.Parameters["@libelle"].Value = libelle;
-						classBD.Cmd.Parameters["@intitule"].Value = this.dt_retraite_compl.Select("rc_id=" + obj)[0]["rc_organisme"].ToString();
-						classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(this.dt_retraite_compl.Select("rc_id=" + obj)[0]["rc_poste"]);
+						classBD.Cmd.Parameters["@intitule"].Value = this.dt_retraite_compl.Select("rc_id=" + retr_id)[0]["rc_organisme"].ToString();
+						classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(this.dt_retraite_compl.Select("rc_id=" + retr_id)[0]["rc_poste"]);
 						// The third-party account is credited with both the employer and employee
 						// shares, across all bands and the flat amount.
-						mt = ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_A + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_B + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_C + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_A + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_B + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_C + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_sal_forfait + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_forfait;
+						mt = ((Cot_retr_sup)this.tab_cot_retr_sup[retr_id]).mt_emp_A + ((Cot_retr_sup)this.tab_cot_retr_sup[retr_id]).mt_emp_B + ((Cot_retr_sup)this.tab_cot_retr_sup[retr_id]).mt_emp_C + ((Cot_retr_sup)this.tab_cot_retr_sup[retr_id]).mt_sal_A + ((Cot_retr_sup)this.tab_cot_retr_sup[retr_id]).mt_sal_B + ((Cot_retr_sup)this.tab_cot_retr_sup[retr_id]).mt_sal_C + ((Cot_retr_sup)this.tab_cot_retr_sup[retr_id]).mt_sal_forfait + ((Cot_retr_sup)this.tab_cot_retr_sup[retr_id]).mt_emp_forfait;
 						classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
 						classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 						classBD.Cmd.CommandText = req_pc;
@@ -787,12 +787,12 @@ namespace BraleZo.ComptaPaye.PAYE
 							classBD.Cmd.CommandText = req_ec;
 							classBD.Cmd.ExecuteNonQuery();
 						}
-						classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(this.dt_retraite_compl.Select("rc_id=" + obj)[0]["rc_poste_charge"]);
+						classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(this.dt_retraite_compl.Select("rc_id=" + retr_id)[0]["rc_poste_charge"]);
 						classBD.Cmd.CommandText = req_pc;
 						classBD.Cmd.ExecuteNonQuery();
 						// Only the employer shares are an expense. The employee share is not
 						// recorded on the charge line.
-						mt = ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_A + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_B + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_C + ((Cot_retr_sup)this.tab_cot_retr_sup[obj]).mt_emp_forfait;
+						mt = ((Cot_retr_sup)this.tab_cot_retr_sup[retr_id]).mt_emp_A + ((Cot_retr_sup)this.tab_cot_retr_sup[retr_id]).mt_emp_B + ((Cot_retr_sup)this.tab_cot_retr_sup[retr_id]).mt_emp_C + ((Cot_retr_sup)this.tab_cot_retr_sup[retr_id]).mt_emp_forfait;
 						classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
 						classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
 						if (mt != 0m)
