@@ -148,14 +148,14 @@ namespace BraleZo.ComptaPaye.PAYE
                 {
                     // Posts one charge line per bonus label. The employee side of these bonuses is
                     // already inside the net due credited above.
-                    foreach (string key in table_bonus_csg.Keys)
+                    foreach (string elem in table_bonus_csg.Keys)
                     {
-                        libelle = key + " " + nom;
+                        libelle = elem + " " + nom;
                         libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                         classBD.Cmd.Parameters["@libelle"].Value = libelle;
                         classBD.Cmd.Parameters["@num_cpt"].Value = 64130000;
                         classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-                        classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_bonus_csg[key]);
+                        classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_bonus_csg[elem]);
                         classBD.Cmd.Parameters["@intitule"].Value = "PRIMES ET GRATIFICATIONS";
                         classBD.Cmd.CommandText = req_pc;
                         classBD.Cmd.ExecuteNonQuery();
@@ -215,9 +215,9 @@ namespace BraleZo.ComptaPaye.PAYE
                 // account. The second and third are a credit to the in-kind deduction account and
                 // a debit to the in-kind charge account, and both of these use the label "employee
                 // number + item".
-                foreach (string key2 in table_av_nat.Keys)
+                foreach (string elem in table_av_nat.Keys)
                 {
-                    libelle = key2 + " " + nom;
+                    libelle = elem + " " + nom;
                     if (libelle.Length > 30)
                     {
                         libelle = libelle.Substring(0, 30);
@@ -225,10 +225,10 @@ namespace BraleZo.ComptaPaye.PAYE
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = 42100000 + num_sala;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-                    classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_av_nat[key2]);
+                    classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_av_nat[elem]);
                     classBD.Cmd.CommandText = req_ec;
                     classBD.Cmd.ExecuteNonQuery();
-                    libelle = num_sala + " " + key2;
+                    libelle = num_sala + " " + elem;
                     if (libelle.Length > 30)
                     {
                         libelle = libelle.Substring(0, 30);
@@ -236,7 +236,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = 64149000;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "C";
-                    classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_av_nat[key2]);
+                    classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_av_nat[elem]);
                     classBD.Cmd.Parameters["@intitule"].Value = "RETENUE AVANTAGES EN NATURE";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
@@ -245,7 +245,7 @@ namespace BraleZo.ComptaPaye.PAYE
                     classBD.Cmd.Parameters["@libelle"].Value = libelle;
                     classBD.Cmd.Parameters["@num_cpt"].Value = 64148000;
                     classBD.Cmd.Parameters["@deb_cred"].Value = "D";
-                    classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_av_nat[key2]);
+                    classBD.Cmd.Parameters["@montant"].Value = Convert.ToDecimal(table_av_nat[elem]);
                     classBD.Cmd.Parameters["@intitule"].Value = "AVANTAGES EN NATURE";
                     classBD.Cmd.CommandText = req_pc;
                     classBD.Cmd.ExecuteNonQuery();
@@ -805,18 +805,18 @@ namespace BraleZo.ComptaPaye.PAYE
                 }
                 if (tab_cot_retr_sup.Count > 0)
                 {
-                    foreach (object key3 in tab_cot_retr_sup.Keys)
+                    foreach (object retr_id in tab_cot_retr_sup.Keys)
                     {
                         // Select(...)[0] throws if no supplementary-retirement row has this id.
                         // The catch block then rolls back the whole posting.
-                        libelle = nom + " " + dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_libelle"];
+                        libelle = nom + " " + dt_retraite_compl.Select("rc_id=" + retr_id)[0]["rc_libelle"];
                         libelle = libelle.Substring(0, Math.Min(30, libelle.Length));
                         classBD.Cmd.Parameters["@libelle"].Value = libelle;
-                        classBD.Cmd.Parameters["@intitule"].Value = dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_organisme"].ToString();
-                        classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_poste"]);
+                        classBD.Cmd.Parameters["@intitule"].Value = dt_retraite_compl.Select("rc_id=" + retr_id)[0]["rc_organisme"].ToString();
+                        classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dt_retraite_compl.Select("rc_id=" + retr_id)[0]["rc_poste"]);
                         // The credit to the scheme covers all shares, employee and employer,
                         // across tranches A, B and C and the flat part.
-                        mt = ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_sal_forfait + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_forfait;
+                        mt = ((Cot_retr_sup)tab_cot_retr_sup[retr_id]).mt_emp_A + ((Cot_retr_sup)tab_cot_retr_sup[retr_id]).mt_emp_B + ((Cot_retr_sup)tab_cot_retr_sup[retr_id]).mt_emp_C + ((Cot_retr_sup)tab_cot_retr_sup[retr_id]).mt_sal_A + ((Cot_retr_sup)tab_cot_retr_sup[retr_id]).mt_sal_B + ((Cot_retr_sup)tab_cot_retr_sup[retr_id]).mt_sal_C + ((Cot_retr_sup)tab_cot_retr_sup[retr_id]).mt_sal_forfait + ((Cot_retr_sup)tab_cot_retr_sup[retr_id]).mt_emp_forfait;
                         classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "C" : "D");
                         classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                         classBD.Cmd.CommandText = req_pc;
@@ -828,10 +828,10 @@ namespace BraleZo.ComptaPaye.PAYE
                         }
                         // Only the employer shares are debited to the charge account. The label
                         // and title set for this scheme above are reused.
-                        classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dt_retraite_compl.Select("rc_id=" + key3)[0]["rc_poste_charge"]);
+                        classBD.Cmd.Parameters["@num_cpt"].Value = Convert.ToInt32(dt_retraite_compl.Select("rc_id=" + retr_id)[0]["rc_poste_charge"]);
                         classBD.Cmd.CommandText = req_pc;
                         classBD.Cmd.ExecuteNonQuery();
-                        mt = ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_A + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_B + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_C + ((Cot_retr_sup)tab_cot_retr_sup[key3]).mt_emp_forfait;
+                        mt = ((Cot_retr_sup)tab_cot_retr_sup[retr_id]).mt_emp_A + ((Cot_retr_sup)tab_cot_retr_sup[retr_id]).mt_emp_B + ((Cot_retr_sup)tab_cot_retr_sup[retr_id]).mt_emp_C + ((Cot_retr_sup)tab_cot_retr_sup[retr_id]).mt_emp_forfait;
                         classBD.Cmd.Parameters["@deb_cred"].Value = ((mt > 0m) ? "D" : "C");
                         classBD.Cmd.Parameters["@montant"].Value = ((mt > 0m) ? mt : (-mt));
                         if (mt != 0m)
