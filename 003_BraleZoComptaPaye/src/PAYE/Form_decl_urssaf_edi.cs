@@ -144,20 +144,20 @@ public class Form_decl_urssaf_edi : Form
                 // This default start (one month back plus one day) is only kept when pd_cgss is
                 // none of M, A or T. For 31/03 it gives 01/03.
                 DateTime dateTime = this.date_decla.AddMonths(-1).AddDays(1);
-                DateTime value = dateTime;
-                DateTime value2 = this.date_decla;
+                DateTime debut = dateTime;
+                DateTime fin = this.date_decla;
                 if (this.periode.ToUpper() == "M")
                 {
                     // The date is built as text "01/month/year", so parsing relies on the current
                     // culture reading day first.
-                    value = Convert.ToDateTime("01/" + this.date_decla.Month.ToString() + "/" + this.date_decla.Year.ToString());
+                    debut = Convert.ToDateTime("01/" + this.date_decla.Month.ToString() + "/" + this.date_decla.Year.ToString());
                 }
                 else
                 {
                     if (this.periode.ToUpper() == "A")
                     {
                         // Annual start is one year back plus one day: 31/12/2023 gives 01/01/2023.
-                        value = this.date_decla.AddYears(-1).AddDays(1.0);
+                        debut = this.date_decla.AddYears(-1).AddDays(1.0);
                     }
                     else
                     {
@@ -166,7 +166,7 @@ public class Form_decl_urssaf_edi : Form
                             // Quarterly start is three months back plus one day: 31/03 gives
                             // 01/01. For 30/06 it gives 31/03, because AddMonths(-3) lands on
                             // 30/03 and AddDays(1) adds one more day.
-                            value = this.date_decla.AddMonths(-3).AddDays(1.0);
+                            debut = this.date_decla.AddMonths(-3).AddDays(1.0);
                         }
                     }
                 }
@@ -175,14 +175,14 @@ public class Form_decl_urssaf_edi : Form
                 {
                     // A recap overrides every periodicity and starts on 1 January of the declared
                     // year, so the totals cover the year to date.
-                    value = Convert.ToDateTime("01/01/" + this.date_decla.Year.ToString());
+                    debut = Convert.ToDateTime("01/01/" + this.date_decla.Year.ToString());
                 }
-                this.ultraGrid.Text = "Période du " + value.ToShortDateString() + " au " + value2.ToShortDateString();
+                this.ultraGrid.Text = "Période du " + debut.ToShortDateString() + " au " + fin.ToShortDateString();
                 // The headcount must be computed before the payroll load, because
                 // charger_infos_paye reads effectif for the FNAL (>20), transport (>=9) and
                 // prevoyance (>=9) thresholds.
-                this.calcul_effectif_cgss(value, value2);
-                this.charger_infos_paye(value, value2);
+                this.calcul_effectif_cgss(debut, fin);
+                this.charger_infos_paye(debut, fin);
             }
         }
         catch (Exception ex)
@@ -206,7 +206,7 @@ public class Form_decl_urssaf_edi : Form
         {
             this.tot_transport = 0m;
             this.total = 0m;
-            string text = string.Concat(new string[]
+            string req = string.Concat(new string[]
             {
                 "select count(1) as nb,sum(case when cotsal_total_heures<",
                 (15167m / 100m).ToString().Replace(",", "."),
@@ -222,7 +222,7 @@ public class Form_decl_urssaf_edi : Form
             // amount out of the capped totals and out of the GROUP BY.
             if (debut.Date >= Convert.ToDateTime("01/01/2012"))
             {
-                text = string.Concat(new string[]
+                req = string.Concat(new string[]
                 {
                     "select count(1) as nb,sum(case when cotsal_total_heures<",
                     (15167m / 100m).ToString().Replace(",", "."),
@@ -237,7 +237,7 @@ public class Form_decl_urssaf_edi : Form
             }
             bD.AjouterParam("@debut", debut.Date);
             bD.AjouterParam("@fin", fin.Date);
-            bD.Cmd.CommandText = text;
+            bD.Cmd.CommandText = req;
             bD.DataAdapter.SelectCommand = bD.Cmd;
             System.Data.DataTable dataTable = new System.Data.DataTable();
             bD.DataAdapter.Fill(dataTable);
@@ -255,127 +255,127 @@ public class Form_decl_urssaf_edi : Form
                 });
                 UltraGridRow ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                 ultraGridRow.Cells["lib_Column1"].Value = dataRow["libelle"].ToString() + " ( " + dataRow["contrat"].ToString() + " )";
-                decimal d = Convert.ToDecimal(dataRow["heures"]);
-                int value = Convert.ToInt16(dataRow["nb"]);
+                decimal eff = Convert.ToDecimal(dataRow["heures"]);
+                int nb_sal = Convert.ToInt16(dataRow["nb"]);
                 if (this.periode.ToUpper() == "M")
                 {
                     // Full-time equivalent is capped hours divided by the period's full time,
                     // rounded half to even. Monthly: 303.34 / 151.67 = 2. Quarterly uses 455.01
                     // and annual uses 1820.04.
-                    d = Math.Round(d / (15167m / 100m));
+                    eff = Math.Round(eff / (15167m / 100m));
                 }
                 else
                 {
                     if (this.periode.ToUpper() == "A")
                     {
-                        d = Math.Round(d / (182004m / 100m));
+                        eff = Math.Round(eff / (182004m / 100m));
                     }
                     else
                     {
                         if (this.periode.ToUpper() == "T")
                         {
-                            d = Math.Round(d / (45501m / 100m));
+                            eff = Math.Round(eff / (45501m / 100m));
                         }
                     }
                 }
-                ultraGridRow.Cells["eff_Column1"].Value = d.ToString("0");
+                ultraGridRow.Cells["eff_Column1"].Value = eff.ToString("0");
                 // Code 100 is the default. Only "RG" and "CAE" get a code prefix in their labels;
                 // other contracts keep code 100 with unprefixed labels.
-                string text3 = "100";
-                string value2 = "P Base plafonnée";
-                string value3 = "D Base déplafonnée";
-                string value4 = "A Accident du travail";
+                string code = "100";
+                string lib_plaf = "P Base plafonnée";
+                string lib_deplaf = "D Base déplafonnée";
+                string lib_at = "A Accident du travail";
                 if (dataRow["contrat"].ToString() == "RG")
                 {
-                    value2 = "100P Base plafonnée";
-                    value3 = "100D Base déplafonnée";
-                    value4 = "100A Accident du travail";
+                    lib_plaf = "100P Base plafonnée";
+                    lib_deplaf = "100D Base déplafonnée";
+                    lib_at = "100A Accident du travail";
                 }
                 else
                 {
                     if (dataRow["contrat"].ToString() == "CAE")
                     {
-                        text3 = "296";
-                        value2 = "296P Base plafonnée";
-                        value3 = "296D Base déplafonnée";
-                        value4 = "296A Accident du travail";
+                        code = "296";
+                        lib_plaf = "296P Base plafonnée";
+                        lib_deplaf = "296D Base déplafonnée";
+                        lib_at = "296A Accident du travail";
                     }
                 }
                 // Amounts are rounded to whole euros, halves away from zero (2.5 gives 3), and
                 // total sums these rounded amounts, not the raw values.
-                decimal d2 = Math.Round(Convert.ToDecimal(dataRow["mt_plaf"]), 0, MidpointRounding.AwayFromZero);
+                decimal mt = Math.Round(Convert.ToDecimal(dataRow["mt_plaf"]), 0, MidpointRounding.AwayFromZero);
                 ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
-                ultraGridRow.Cells["Code"].Value = text3;
+                ultraGridRow.Cells["Code"].Value = code;
                 ultraGridRow.Cells["Plafonné"].Value = "O";
-                ultraGridRow.Cells["lib_Column1"].Value = value2;
+                ultraGridRow.Cells["lib_Column1"].Value = lib_plaf;
                 ultraGridRow.Cells["assiette_Column1"].Value = Math.Round(Convert.ToDecimal(dataRow["ass_plaf"]), 0, MidpointRounding.AwayFromZero).ToString();
                 ultraGridRow.Cells["taux_Column1"].Value = dataRow["to_plaf"].ToString();
-                ultraGridRow.Cells["montant_Column1"].Value = d2.ToString();
-                this.total += d2;
-                d2 = Math.Round(Convert.ToDecimal(dataRow["mt_deplaf"]), 0, MidpointRounding.AwayFromZero);
+                ultraGridRow.Cells["montant_Column1"].Value = mt.ToString();
+                this.total += mt;
+                mt = Math.Round(Convert.ToDecimal(dataRow["mt_deplaf"]), 0, MidpointRounding.AwayFromZero);
                 ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
-                ultraGridRow.Cells["Code"].Value = text3;
+                ultraGridRow.Cells["Code"].Value = code;
                 ultraGridRow.Cells["Plafonné"].Value = "";
-                ultraGridRow.Cells["lib_Column1"].Value = value3;
+                ultraGridRow.Cells["lib_Column1"].Value = lib_deplaf;
                 ultraGridRow.Cells["assiette_Column1"].Value = Math.Round(Convert.ToDecimal(dataRow["ass_deplaf"]), 0, MidpointRounding.AwayFromZero).ToString();
                 ultraGridRow.Cells["taux_Column1"].Value = dataRow["to_deplaf"].ToString();
-                ultraGridRow.Cells["montant_Column1"].Value = d2.ToString();
-                this.total += d2;
-                d2 = Math.Round(Convert.ToDecimal(dataRow["mt_AT"]), 0, MidpointRounding.AwayFromZero);
+                ultraGridRow.Cells["montant_Column1"].Value = mt.ToString();
+                this.total += mt;
+                mt = Math.Round(Convert.ToDecimal(dataRow["mt_AT"]), 0, MidpointRounding.AwayFromZero);
                 ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
-                ultraGridRow.Cells["Code"].Value = text3;
+                ultraGridRow.Cells["Code"].Value = code;
                 ultraGridRow.Cells["Plafonné"].Value = "A";
-                ultraGridRow.Cells["lib_Column1"].Value = value4;
+                ultraGridRow.Cells["lib_Column1"].Value = lib_at;
                 // The accident line reuses the uncapped base, not a base of its own.
                 ultraGridRow.Cells["assiette_Column1"].Value = Math.Round(Convert.ToDecimal(dataRow["ass_deplaf"]), 0, MidpointRounding.AwayFromZero).ToString();
                 ultraGridRow.Cells["taux_Column1"].Value = dataRow["to_AT"].ToString();
-                ultraGridRow.Cells["montant_Column1"].Value = d2.ToString();
-                this.total += d2;
-                d2 = Math.Round(Convert.ToDecimal(dataRow["mt_h_lopom_plaf"]), 0, MidpointRounding.AwayFromZero);
+                ultraGridRow.Cells["montant_Column1"].Value = mt.ToString();
+                this.total += mt;
+                mt = Math.Round(Convert.ToDecimal(dataRow["mt_h_lopom_plaf"]), 0, MidpointRounding.AwayFromZero);
                 // These two lines only appear when their rounded amount is positive, and they
                 // carry no Code, so they are left out of the file but still counted in total.
-                if (d2 > 0m)
+                if (mt > 0m)
                 {
                     ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                     ultraGridRow.Cells["lib_Column1"].Value = "S.S. sur salaire plafonné ";
                     ultraGridRow.Cells["assiette_Column1"].Value = Math.Round(Convert.ToDecimal(dataRow["ass_h_lopom_plaf"]), 0, MidpointRounding.AwayFromZero).ToString();
                     ultraGridRow.Cells["taux_Column1"].Value = dataRow["to_h_lopom_plaf"].ToString();
-                    ultraGridRow.Cells["montant_Column1"].Value = d2.ToString();
-                    this.total += d2;
+                    ultraGridRow.Cells["montant_Column1"].Value = mt.ToString();
+                    this.total += mt;
                 }
-                d2 = Math.Round(Convert.ToDecimal(dataRow["mt_h_lopom_deplaf"]), 0, MidpointRounding.AwayFromZero);
-                if (d2 > 0m)
+                mt = Math.Round(Convert.ToDecimal(dataRow["mt_h_lopom_deplaf"]), 0, MidpointRounding.AwayFromZero);
+                if (mt > 0m)
                 {
                     ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                     ultraGridRow.Cells["lib_Column1"].Value = "S.S. sur total salaire  déplafonné";
                     ultraGridRow.Cells["assiette_Column1"].Value = Math.Round(Convert.ToDecimal(dataRow["ass_h_lopom_deplaf"]), 0, MidpointRounding.AwayFromZero).ToString();
                     ultraGridRow.Cells["taux_Column1"].Value = dataRow["to_h_lopom_deplaf"].ToString();
-                    ultraGridRow.Cells["montant_Column1"].Value = d2.ToString();
-                    this.total += d2;
+                    ultraGridRow.Cells["montant_Column1"].Value = mt.ToString();
+                    this.total += mt;
                 }
             }
-            text = "select sum(cotsal_tranche_A) as ass_fnal, cotsal_fnal_pp_plaf as to_fnal,  sum(cotsal_mt_fnal_pp_plaf) as mt_fnal  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin   group by  cotsal_fnal_pp_plaf  ";
+            req = "select sum(cotsal_tranche_A) as ass_fnal, cotsal_fnal_pp_plaf as to_fnal,  sum(cotsal_mt_fnal_pp_plaf) as mt_fnal  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin   group by  cotsal_fnal_pp_plaf  ";
             dataTable.Clear();
-            bD.Cmd.CommandText = text;
+            bD.Cmd.CommandText = req;
             bD.DataAdapter.SelectCommand = bD.Cmd;
             bD.DataAdapter.Fill(dataTable);
             foreach (DataRow dataRow in dataTable.Rows)
             {
                 // FNAL on the capped base is grouped by rate only, over every contract type, with
                 // one line per distinct rate.
-                decimal d2 = Math.Round(Convert.ToDecimal(dataRow["mt_fnal"]), 0, MidpointRounding.AwayFromZero);
+                decimal mt = Math.Round(Convert.ToDecimal(dataRow["mt_fnal"]), 0, MidpointRounding.AwayFromZero);
                 UltraGridRow ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                 ultraGridRow.Cells["Code"].Value = "332";
                 ultraGridRow.Cells["Plafonné"].Value = "O";
                 ultraGridRow.Cells["lib_Column1"].Value = "332P FNAL ";
                 ultraGridRow.Cells["assiette_Column1"].Value = Math.Round(Convert.ToDecimal(dataRow["ass_fnal"]), 0, MidpointRounding.AwayFromZero).ToString();
                 ultraGridRow.Cells["taux_Column1"].Value = dataRow["to_fnal"].ToString();
-                ultraGridRow.Cells["montant_Column1"].Value = d2.ToString();
-                this.total += d2;
+                ultraGridRow.Cells["montant_Column1"].Value = mt.ToString();
+                this.total += mt;
             }
-            text = "select sum(cotsal_tranche_A+cotsal_tranche_B) as ass_fnal, cotsal_fnal_pp_deplaf as to_fnal,  sum(cotsal_mt_fnal_pp_deplaf) as mt_fnal  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin   group by  cotsal_fnal_pp_deplaf  ";
+            req = "select sum(cotsal_tranche_A+cotsal_tranche_B) as ass_fnal, cotsal_fnal_pp_deplaf as to_fnal,  sum(cotsal_mt_fnal_pp_deplaf) as mt_fnal  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin   group by  cotsal_fnal_pp_deplaf  ";
             dataTable.Clear();
-            bD.Cmd.CommandText = text;
+            bD.Cmd.CommandText = req;
             bD.DataAdapter.SelectCommand = bD.Cmd;
             bD.DataAdapter.Fill(dataTable);
             foreach (DataRow dataRow in dataTable.Rows)
@@ -385,20 +385,20 @@ public class Form_decl_urssaf_edi : Form
                 // total.
                 if (this.effectif > 20)
                 {
-                    decimal d2 = Math.Round(Convert.ToDecimal(dataRow["mt_fnal"]), 0, MidpointRounding.AwayFromZero);
+                    decimal mt = Math.Round(Convert.ToDecimal(dataRow["mt_fnal"]), 0, MidpointRounding.AwayFromZero);
                     UltraGridRow ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                     ultraGridRow.Cells["Code"].Value = 236;
                     ultraGridRow.Cells["Plafonné"].Value = "";
                     ultraGridRow.Cells["lib_Column1"].Value = "236D FNAL >20";
                     ultraGridRow.Cells["assiette_Column1"].Value = Math.Round(Convert.ToDecimal(dataRow["ass_fnal"]), 0, MidpointRounding.AwayFromZero).ToString();
                     ultraGridRow.Cells["taux_Column1"].Value = dataRow["to_fnal"].ToString();
-                    ultraGridRow.Cells["montant_Column1"].Value = d2.ToString();
-                    this.total += d2;
+                    ultraGridRow.Cells["montant_Column1"].Value = mt.ToString();
+                    this.total += mt;
                 }
             }
-            text = "select sum(cotsal_tranche_A+cotsal_tranche_B) as ass_transp, cotsal_transport_pp as to_transp,  sum(cotsal_mt_transport_pp) as mt_transp  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin   group by cotsal_transport_pp  ";
+            req = "select sum(cotsal_tranche_A+cotsal_tranche_B) as ass_transp, cotsal_transport_pp as to_transp,  sum(cotsal_mt_transport_pp) as mt_transp  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin   group by cotsal_transport_pp  ";
             dataTable.Clear();
-            bD.Cmd.CommandText = text;
+            bD.Cmd.CommandText = req;
             bD.DataAdapter.SelectCommand = bD.Cmd;
             bD.DataAdapter.Fill(dataTable);
             foreach (DataRow dataRow in dataTable.Rows)
@@ -408,7 +408,7 @@ public class Form_decl_urssaf_edi : Form
                 this.taux_transport = Convert.ToDecimal(dataRow["to_transp"]);
                 if (this.effectif >= 9)
                 {
-                    decimal d2 = Math.Round(Convert.ToDecimal(dataRow["mt_transp"]), 0, MidpointRounding.AwayFromZero);
+                    decimal mt = Math.Round(Convert.ToDecimal(dataRow["mt_transp"]), 0, MidpointRounding.AwayFromZero);
                     UltraGridRow ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                     ultraGridRow.Cells["Code"].Value = 900;
                     ultraGridRow.Cells["Plafonné"].Value = "";
@@ -418,21 +418,21 @@ public class Form_decl_urssaf_edi : Form
                     // only the last one is kept for MOA+272, while tot_transport sums them all.
                     this.base_transport = Convert.ToDecimal(ultraGridRow.Cells["assiette_Column1"].Value);
                     ultraGridRow.Cells["taux_Column1"].Value = dataRow["to_transp"].ToString();
-                    ultraGridRow.Cells["montant_Column1"].Value = d2.ToString();
-                    this.total += d2;
-                    this.tot_transport += d2;
+                    ultraGridRow.Cells["montant_Column1"].Value = mt.ToString();
+                    this.total += mt;
+                    this.tot_transport += mt;
                 }
             }
-            text = "select sum(cotsal_mutuelle_pp+cotsal_mt_prevoyance_cadre_A_pp) as ass_prev,  cotsal_prevoyance_pp as to_prev, sum(cotsal_mt_prevoyance_pp) as mt_prev  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin   group by cotsal_prevoyance_pp ";
+            req = "select sum(cotsal_mutuelle_pp+cotsal_mt_prevoyance_cadre_A_pp) as ass_prev,  cotsal_prevoyance_pp as to_prev, sum(cotsal_mt_prevoyance_pp) as mt_prev  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin   group by cotsal_prevoyance_pp ";
             dataTable.Clear();
-            bD.Cmd.CommandText = text;
+            bD.Cmd.CommandText = req;
             bD.DataAdapter.SelectCommand = bD.Cmd;
             bD.DataAdapter.Fill(dataTable);
             foreach (DataRow dataRow in dataTable.Rows)
             {
                 if (this.effectif >= 9)
                 {
-                    decimal d2 = Math.Round(Convert.ToDecimal(dataRow["mt_prev"]), 0, MidpointRounding.AwayFromZero);
+                    decimal mt = Math.Round(Convert.ToDecimal(dataRow["mt_prev"]), 0, MidpointRounding.AwayFromZero);
                     // A group whose rounded base is 0 is skipped even if its amount is not.
                     if (Math.Round(Convert.ToDecimal(dataRow["ass_prev"]), 0, MidpointRounding.AwayFromZero) > 0m)
                     {
@@ -442,56 +442,56 @@ public class Form_decl_urssaf_edi : Form
                         ultraGridRow.Cells["lib_Column1"].Value = "108 Taxe / Contribution Pat. de Prévoyance ";
                         ultraGridRow.Cells["assiette_Column1"].Value = Math.Round(Convert.ToDecimal(dataRow["ass_prev"]), 0, MidpointRounding.AwayFromZero).ToString();
                         ultraGridRow.Cells["taux_Column1"].Value = dataRow["to_prev"].ToString();
-                        ultraGridRow.Cells["montant_Column1"].Value = d2.ToString();
-                        this.total += d2;
+                        ultraGridRow.Cells["montant_Column1"].Value = mt.ToString();
+                        this.total += mt;
                     }
                 }
             }
-            text = "select sum(cotsal_base_csg+cotsal_base_csg_hsup) as ass ,  cotsal_csg_ded_impo_po+ cotsal_csg_non_ded_impo_po+ cotsal_crds_po as taux ,  sum(cotsal_mt_csg_ded_impo_po+ cotsal_mt_csg_non_ded_impo_po+ cotsal_mt_crds_po+cotsal_mt_csg_hsup) as mt  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin   group by cotsal_csg_ded_impo_po,cotsal_csg_non_ded_impo_po, cotsal_crds_po  ";
+            req = "select sum(cotsal_base_csg+cotsal_base_csg_hsup) as ass ,  cotsal_csg_ded_impo_po+ cotsal_csg_non_ded_impo_po+ cotsal_crds_po as taux ,  sum(cotsal_mt_csg_ded_impo_po+ cotsal_mt_csg_non_ded_impo_po+ cotsal_mt_crds_po+cotsal_mt_csg_hsup) as mt  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin   group by cotsal_csg_ded_impo_po,cotsal_csg_non_ded_impo_po, cotsal_crds_po  ";
             dataTable.Clear();
-            bD.Cmd.CommandText = text;
+            bD.Cmd.CommandText = req;
             bD.DataAdapter.SelectCommand = bD.Cmd;
             bD.DataAdapter.Fill(dataTable);
             foreach (DataRow dataRow in dataTable.Rows)
             {
-                decimal d2 = Math.Round(Convert.ToDecimal(dataRow["mt"]), 0, MidpointRounding.AwayFromZero);
+                decimal mt = Math.Round(Convert.ToDecimal(dataRow["mt"]), 0, MidpointRounding.AwayFromZero);
                 UltraGridRow ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                 ultraGridRow.Cells["Code"].Value = 260;
                 ultraGridRow.Cells["Plafonné"].Value = "";
                 ultraGridRow.Cells["lib_Column1"].Value = "260D CSG - RDS ";
                 ultraGridRow.Cells["assiette_Column1"].Value = Math.Round(Convert.ToDecimal(dataRow["ass"]), 0, MidpointRounding.AwayFromZero).ToString();
                 ultraGridRow.Cells["taux_Column1"].Value = dataRow["taux"].ToString();
-                ultraGridRow.Cells["montant_Column1"].Value = d2.ToString();
-                this.total += d2;
+                ultraGridRow.Cells["montant_Column1"].Value = mt.ToString();
+                this.total += mt;
             }
-            text = "select sum(cotsal_base_forfait_social) as ass ,  sum(cotsal_mt_forfait_social) as mt,  cotsal_coeff_forfait_social as taux  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin   group by cotsal_coeff_forfait_social ";
+            req = "select sum(cotsal_base_forfait_social) as ass ,  sum(cotsal_mt_forfait_social) as mt,  cotsal_coeff_forfait_social as taux  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin   group by cotsal_coeff_forfait_social ";
             dataTable.Clear();
-            bD.Cmd.CommandText = text;
+            bD.Cmd.CommandText = req;
             bD.DataAdapter.SelectCommand = bD.Cmd;
             bD.DataAdapter.Fill(dataTable);
             foreach (DataRow dataRow in dataTable.Rows)
             {
-                decimal d2 = Math.Round(Convert.ToDecimal(dataRow["mt"]), 0, MidpointRounding.AwayFromZero);
+                decimal mt = Math.Round(Convert.ToDecimal(dataRow["mt"]), 0, MidpointRounding.AwayFromZero);
                 UltraGridRow ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                 ultraGridRow.Cells["Code"].Value = 479;
                 ultraGridRow.Cells["Plafonné"].Value = "";
                 ultraGridRow.Cells["lib_Column1"].Value = "479D FORFAIT SOCIAL ";
                 ultraGridRow.Cells["assiette_Column1"].Value = Math.Round(Convert.ToDecimal(dataRow["ass"]), 0, MidpointRounding.AwayFromZero).ToString();
                 ultraGridRow.Cells["taux_Column1"].Value = Convert.ToDecimal(dataRow["taux"]).ToString("0.00");
-                ultraGridRow.Cells["montant_Column1"].Value = d2.ToString();
-                this.total += d2;
+                ultraGridRow.Cells["montant_Column1"].Value = mt.ToString();
+                this.total += mt;
             }
-            text = "select case when sum(cotsal_base_forfait_social_bis) is null then 0 else sum(cotsal_base_forfait_social_bis)end as ass ,  case when sum(cotsal_mt_forfait_social_bis) is null then 0 else sum(cotsal_mt_forfait_social_bis) end as mt,  case when cotsal_coeff_forfait_social_bis is null then 0 else cotsal_coeff_forfait_social_bis  end as taux  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin   group by cotsal_coeff_forfait_social_bis ";
+            req = "select case when sum(cotsal_base_forfait_social_bis) is null then 0 else sum(cotsal_base_forfait_social_bis)end as ass ,  case when sum(cotsal_mt_forfait_social_bis) is null then 0 else sum(cotsal_mt_forfait_social_bis) end as mt,  case when cotsal_coeff_forfait_social_bis is null then 0 else cotsal_coeff_forfait_social_bis  end as taux  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin   group by cotsal_coeff_forfait_social_bis ";
             dataTable.Clear();
-            bD.Cmd.CommandText = text;
+            bD.Cmd.CommandText = req;
             bD.DataAdapter.SelectCommand = bD.Cmd;
             bD.DataAdapter.Fill(dataTable);
             foreach (DataRow dataRow in dataTable.Rows)
             {
-                decimal d2 = Math.Round(Convert.ToDecimal(dataRow["mt"]), 0, MidpointRounding.AwayFromZero);
+                decimal mt = Math.Round(Convert.ToDecimal(dataRow["mt"]), 0, MidpointRounding.AwayFromZero);
                 // The second flat-rate contribution is only listed when its rounded amount is
                 // non-zero. The query maps NULL sums and rates to 0 for that test.
-                if (d2 != 0m)
+                if (mt != 0m)
                 {
                     UltraGridRow ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                     ultraGridRow.Cells["Code"].Value = 12;
@@ -499,11 +499,11 @@ public class Form_decl_urssaf_edi : Form
                     ultraGridRow.Cells["lib_Column1"].Value = "012D FORFAIT SOCIAL ";
                     ultraGridRow.Cells["assiette_Column1"].Value = Math.Round(Convert.ToDecimal(dataRow["ass"]), 0, MidpointRounding.AwayFromZero).ToString();
                     ultraGridRow.Cells["taux_Column1"].Value = Convert.ToDecimal(dataRow["taux"]).ToString("0.00");
-                    ultraGridRow.Cells["montant_Column1"].Value = d2.ToString();
-                    this.total += d2;
+                    ultraGridRow.Cells["montant_Column1"].Value = mt.ToString();
+                    this.total += mt;
                 }
             }
-            text = string.Concat(new string[]
+            req = string.Concat(new string[]
             {
                 "select count(1) as nb,sum(case when cotsal_total_heures<",
                 (15167m / 100m).ToString().Replace(",", "."),
@@ -512,7 +512,7 @@ public class Form_decl_urssaf_edi : Form
                 " end )as heures,  sum(cotsal_mt_heures_sup) as ass_sal ,  sum(cotsal_reduction_hsup_po) as mt_sal,  sum(cotsal_nb_heures_sup) as ass_emp ,  sum(cotsal_reduction_hsup_pp) as mt_emp  from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where  cotsal_nb_heures_sup>0 and  paye_debut_periode>=@debut and paye_fin_periode<=@fin  "
             });
             dataTable.Clear();
-            bD.Cmd.CommandText = text;
+            bD.Cmd.CommandText = req;
             bD.DataAdapter.SelectCommand = bD.Cmd;
             bD.DataAdapter.Fill(dataTable);
             foreach (DataRow dataRow in dataTable.Rows)
@@ -521,31 +521,31 @@ public class Form_decl_urssaf_edi : Form
                 // matches, the sums are DBNull, which prints as "", so this test skips the block.
                 if (dataRow["mt_sal"].ToString() != "")
                 {
-                    decimal value5 = 0m;
+                    decimal eff = 0m;
                     if (dataRow["heures"].ToString().Trim() != "")
                     {
-                        value5 = Convert.ToDecimal(dataRow["heures"]);
+                        eff = Convert.ToDecimal(dataRow["heures"]);
                     }
-                    int value = Convert.ToInt16(dataRow["nb"]);
+                    int nb_sal = Convert.ToInt16(dataRow["nb"]);
                     if (this.periode.ToUpper() == "M")
                     {
-                        value5 = Math.Round(value5 / (15167m / 100m));
+                        eff = Math.Round(eff / (15167m / 100m));
                     }
                     else
                     {
                         if (this.periode.ToUpper() == "A")
                         {
-                            value5 = Math.Round(value5 / (182004m / 100m));
+                            eff = Math.Round(eff / (182004m / 100m));
                         }
                         else
                         {
                             if (this.periode.ToUpper() == "T")
                             {
-                                value5 = Math.Round(value5 / (45501m / 100m));
+                                eff = Math.Round(eff / (45501m / 100m));
                             }
                         }
                     }
-                    decimal d2 = Math.Round(Convert.ToDecimal(dataRow["mt_sal"]), 0, MidpointRounding.AwayFromZero);
+                    decimal mt = Math.Round(Convert.ToDecimal(dataRow["mt_sal"]), 0, MidpointRounding.AwayFromZero);
                     UltraGridRow ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                     ultraGridRow.Cells["Code"].Value = 3;
                     ultraGridRow.Cells["Plafonné"].Value = "";
@@ -555,33 +555,33 @@ public class Form_decl_urssaf_edi : Form
                     // second line carries the reduction as both base and negative amount, so it is
                     // subtracted from total once.
                     ultraGridRow.Cells["montant_Column1"].Value = 0;
-                    ultraGridRow.Cells["eff_Column1"].Value = value5.ToString("0");
+                    ultraGridRow.Cells["eff_Column1"].Value = eff.ToString("0");
                     ultraGridRow.Cells["taux_Column1"].Value = 0;
                     ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                     ultraGridRow.Cells["Code"].Value = 3;
                     ultraGridRow.Cells["Plafonné"].Value = "";
                     ultraGridRow.Cells["lib_Column1"].Value = "003P Réduction salariale h.sup : Mt. réduction";
-                    ultraGridRow.Cells["assiette_Column1"].Value = d2.ToString();
+                    ultraGridRow.Cells["assiette_Column1"].Value = mt.ToString();
                     ultraGridRow.Cells["taux_Column1"].Value = 100;
-                    ultraGridRow.Cells["montant_Column1"].Value = (-d2).ToString();
-                    ultraGridRow.Cells["eff_Column1"].Value = value5.ToString("0");
-                    this.total -= d2;
-                    d2 = Math.Round(Convert.ToDecimal(dataRow["mt_emp"]), 0, MidpointRounding.AwayFromZero);
+                    ultraGridRow.Cells["montant_Column1"].Value = (-mt).ToString();
+                    ultraGridRow.Cells["eff_Column1"].Value = eff.ToString("0");
+                    this.total -= mt;
+                    mt = Math.Round(Convert.ToDecimal(dataRow["mt_emp"]), 0, MidpointRounding.AwayFromZero);
                     ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                     ultraGridRow.Cells["Code"].Value = 4;
                     ultraGridRow.Cells["Plafonné"].Value = "";
                     ultraGridRow.Cells["lib_Column1"].Value = "004D Déduction PP h sup 20 sal au + ";
-                    ultraGridRow.Cells["eff_Column1"].Value = value5.ToString("0");
-                    ultraGridRow.Cells["assiette_Column1"].Value = d2.ToString();
+                    ultraGridRow.Cells["eff_Column1"].Value = eff.ToString("0");
+                    ultraGridRow.Cells["assiette_Column1"].Value = mt.ToString();
                     ultraGridRow.Cells["taux_Column1"].Value = 100;
-                    ultraGridRow.Cells["montant_Column1"].Value = (-d2).ToString();
-                    this.total -= d2;
+                    ultraGridRow.Cells["montant_Column1"].Value = (-mt).ToString();
+                    this.total -= mt;
                     ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                     // This line has no Code, so the overtime hours it shows are display only.
                     ultraGridRow.Cells["lib_Column1"].Value = "H.SUP EXONEREES : " + Math.Round(Convert.ToDecimal(dataRow["ass_emp"]), 0, MidpointRounding.AwayFromZero).ToString();
                 }
             }
-            text = string.Concat(new string[]
+            req = string.Concat(new string[]
             {
                 "select count(1) as nb, sum(case when cotsal_total_heures<",
                 (15167m / 100m).ToString().Replace(",", "."),
@@ -590,59 +590,59 @@ public class Form_decl_urssaf_edi : Form
                 " end )as heures, sum(cotsal_tranche_A) as ass_sal ,  sum(cotsal_REDUCTION_fillon) as mt from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where   paye_debut_periode>=@debut and paye_fin_periode<=@fin  "
             });
             dataTable.Clear();
-            bD.Cmd.CommandText = text;
+            bD.Cmd.CommandText = req;
             bD.DataAdapter.SelectCommand = bD.Cmd;
             bD.DataAdapter.Fill(dataTable);
             foreach (DataRow dataRow in dataTable.Rows)
             {
-                decimal value5 = 0m;
+                decimal eff = 0m;
                 if (dataRow["heures"].ToString().Trim() != "")
                 {
-                    value5 = Convert.ToDecimal(dataRow["heures"]);
+                    eff = Convert.ToDecimal(dataRow["heures"]);
                 }
-                int value = Convert.ToInt16(dataRow["nb"]);
+                int nb_sal = Convert.ToInt16(dataRow["nb"]);
                 if (this.periode.ToUpper() == "M")
                 {
-                    value5 = Math.Round(value5 / (15167m / 100m));
+                    eff = Math.Round(eff / (15167m / 100m));
                 }
                 else
                 {
                     if (this.periode.ToUpper() == "A")
                     {
-                        value5 = Math.Round(value5 / (182004m / 100m));
+                        eff = Math.Round(eff / (182004m / 100m));
                     }
                     else
                     {
                         if (this.periode.ToUpper() == "T")
                         {
-                            value5 = Math.Round(value5 / (45501m / 100m));
+                            eff = Math.Round(eff / (45501m / 100m));
                         }
                     }
                 }
                 // As above, an empty sum means no payslip in the period.
                 if (dataRow["mt"].ToString() != "")
                 {
-                    decimal d2 = Math.Round(Convert.ToDecimal(dataRow["mt"]), 0, MidpointRounding.AwayFromZero);
+                    decimal mt = Math.Round(Convert.ToDecimal(dataRow["mt"]), 0, MidpointRounding.AwayFromZero);
                     UltraGridRow ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                     ultraGridRow.Cells["Code"].Value = 671;
                     ultraGridRow.Cells["Plafonné"].Value = "";
                     ultraGridRow.Cells["lib_Column1"].Value = "671P Réduction fillon ";
                     // A negative reduction is relabelled 801. Its displayed amount (-d2) becomes
                     // positive and total grows by the same value.
-                    if (d2 < 0m)
+                    if (mt < 0m)
                     {
                         ultraGridRow.Cells["Code"].Value = 801;
                         ultraGridRow.Cells["Plafonné"].Value = "";
                         ultraGridRow.Cells["lib_Column1"].Value = "801 Régularisation fillon";
                     }
                     ultraGridRow.Cells["taux_Column1"].Value = 100;
-                    ultraGridRow.Cells["assiette_Column1"].Value = d2.ToString();
-                    ultraGridRow.Cells["montant_Column1"].Value = (-d2).ToString();
-                    ultraGridRow.Cells["eff_Column1"].Value = value5.ToString("0");
-                    this.total -= d2;
+                    ultraGridRow.Cells["assiette_Column1"].Value = mt.ToString();
+                    ultraGridRow.Cells["montant_Column1"].Value = (-mt).ToString();
+                    ultraGridRow.Cells["eff_Column1"].Value = eff.ToString("0");
+                    this.total -= mt;
                 }
             }
-            text = string.Concat(new string[]
+            req = string.Concat(new string[]
             {
                 "select count(1) as nb,sum(case when cotsal_total_heures<",
                 (15167m / 100m).ToString().Replace(",", "."),
@@ -651,32 +651,32 @@ public class Form_decl_urssaf_edi : Form
                 " end )as heures,  sum(cotsal_base_lodeom) as ass_sal ,  sum(cotsal_montant_lodeom) as mt from cotisation_sal as c join paye as p on paye_id =cotsal_num_paye  join emploi as e  on cotsal_num_emploi=emp_id  and cotsal_num_sala=emp_num_sala  where  cotsal_montant_lodeom>0 and  paye_debut_periode>=@debut and paye_fin_periode<=@fin  "
             });
             dataTable.Clear();
-            bD.Cmd.CommandText = text;
+            bD.Cmd.CommandText = req;
             bD.DataAdapter.SelectCommand = bD.Cmd;
             bD.DataAdapter.Fill(dataTable);
             foreach (DataRow dataRow in dataTable.Rows)
             {
-                decimal value5 = 0m;
+                decimal eff = 0m;
                 if (dataRow["heures"].ToString().Trim() != "")
                 {
-                    value5 = Convert.ToDecimal(dataRow["heures"]);
+                    eff = Convert.ToDecimal(dataRow["heures"]);
                 }
-                int value = Convert.ToInt16(dataRow["nb"]);
+                int nb_sal = Convert.ToInt16(dataRow["nb"]);
                 if (this.periode.ToUpper() == "M")
                 {
-                    value5 = Math.Round(value5 / (15167m / 100m));
+                    eff = Math.Round(eff / (15167m / 100m));
                 }
                 else
                 {
                     if (this.periode.ToUpper() == "A")
                     {
-                        value5 = Math.Round(value5 / (182004m / 100m));
+                        eff = Math.Round(eff / (182004m / 100m));
                     }
                     else
                     {
                         if (this.periode.ToUpper() == "T")
                         {
-                            value5 = Math.Round(value5 / (45501m / 100m));
+                            eff = Math.Round(eff / (45501m / 100m));
                         }
                     }
                 }
@@ -684,16 +684,16 @@ public class Form_decl_urssaf_edi : Form
                 // positive here.
                 if (dataRow["mt"].ToString() != "")
                 {
-                    decimal d2 = Math.Round(Convert.ToDecimal(dataRow["mt"]), 0, MidpointRounding.AwayFromZero);
+                    decimal mt = Math.Round(Convert.ToDecimal(dataRow["mt"]), 0, MidpointRounding.AwayFromZero);
                     UltraGridRow ultraGridRow = this.ultraGrid.DisplayLayout.Bands[0].AddNew();
                     ultraGridRow.Cells["Code"].Value = 462;
                     ultraGridRow.Cells["Plafonné"].Value = "";
                     ultraGridRow.Cells["lib_Column1"].Value = "462P Réduction Lodeom (Exo pp loi dom) ";
-                    ultraGridRow.Cells["assiette_Column1"].Value = d2.ToString();
-                    ultraGridRow.Cells["montant_Column1"].Value = (-d2).ToString();
-                    ultraGridRow.Cells["eff_Column1"].Value = value5.ToString("0");
+                    ultraGridRow.Cells["assiette_Column1"].Value = mt.ToString();
+                    ultraGridRow.Cells["montant_Column1"].Value = (-mt).ToString();
+                    ultraGridRow.Cells["eff_Column1"].Value = eff.ToString("0");
                     ultraGridRow.Cells["taux_Column1"].Value = 100;
-                    this.total -= d2;
+                    this.total -= mt;
                 }
             }
             // Unemployment insurance and AGS lines are only added for periods starting in 2011 or
