@@ -84,12 +84,12 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
         classBd.Cmd.CommandText = " select * from params_compte_nickel ";
         classBd.DataAdapter.SelectCommand = classBd.Cmd;
         this.dtParams.Clear();
-        int num = (int) classBd.DataAdapter.Fill(this.dtParams);
+        classBd.DataAdapter.Fill(this.dtParams);
         // With no settings row, the settings form is opened instead. Para_Disposed reloads the
         // settings when that form closes.
         if (this.dtParams.Rows.Count == 0)
         {
-          int num1 = (int) MessageBox.Show("Vous devez d'abord définir les paramètres ");
+          MessageBox.Show("Vous devez d'abord définir les paramètres ");
           this.Parametres();
         }
         else
@@ -216,7 +216,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           // repeat for each sheet.
           this.IndiquerComptes();
           this.enr_toolStripButton.Visible = true;
-          int num8 = (int) MessageBox.Show("Chargement terminé");
+          MessageBox.Show("Chargement terminé");
         }
       }
       catch (Exception ex)
@@ -230,13 +230,13 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
         if (this.classeur != null)
         {
           this.classeur.Close((object) false, (object) str1, (object) null);
-          int num = (int) Marshal.ReleaseComObject((object) this.classeur);
+          Marshal.ReleaseComObject((object) this.classeur);
           this.classeur = (Microsoft.Office.Interop.Excel.Workbook) null;
         }
         if (this.app != null)
         {
           this.app.Quit();
-          int num = (int) Marshal.ReleaseComObject((object) this.app);
+          Marshal.ReleaseComObject((object) this.app);
           this.app = (Microsoft.Office.Interop.Excel.Application) null;
         }
       }
@@ -314,7 +314,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           {
             // The first unrecognised row stops the loop, so that row and every row after it keep
             // empty account columns. Enregistrer rejects the same row again.
-            int num1 = (int) MessageBox.Show("Ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " non reconnu ....Annulation ...");
+            MessageBox.Show("Ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " non reconnu ....Annulation ...");
             break;
           }
         }
@@ -339,10 +339,10 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           classBd.AjouterParam("@bs_poste", this._cpt512versement);
           DataTable dataTable = new DataTable();
           classBd.DataAdapter.SelectCommand = classBd.Cmd;
-          int num = (int) classBd.DataAdapter.Fill(dataTable);
+          classBd.DataAdapter.Fill(dataTable);
           if (dataTable.Rows.Count == 0)
           {
-            int num1 = (int) MessageBox.Show("Pas de journal trouvé pour la banque de versement. Enregistrement annulé...");
+            MessageBox.Show("Pas de journal trouvé pour la banque de versement. Enregistrement annulé...");
             return false;
           }
           str = dataTable.Rows[0]["bs_journal"].ToString();
@@ -400,13 +400,13 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           {
             classBd.AjouterParam("@ec_poste", this._cpt512nickel);
             classBd.AjouterParam("@ec_deb_cred", "D");
-            int num2 = classBd.Cmd.ExecuteNonQuery();
+            classBd.Cmd.ExecuteNonQuery();
           }
           else
           {
             classBd.AjouterParam("@ec_poste", this._cpt512nickel);
             classBd.AjouterParam("@ec_deb_cred", "C");
-            int num2 = classBd.Cmd.ExecuteNonQuery();
+            classBd.Cmd.ExecuteNonQuery();
           }
           // The order of these tests must match IndiquerComptes. "COMMISSION VENTE PACK" has to be
           // tested before "VENTE PACK" and before the general "COMMISSION" prefix, or it would
@@ -417,11 +417,11 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             {
               classBd.AjouterParam("@ec_poste", this._cpt401fpe);
               classBd.AjouterParam("@ec_deb_cred", "C");
-              int num2 = classBd.Cmd.ExecuteNonQuery();
+              classBd.Cmd.ExecuteNonQuery();
             }
             else
             {
-              int num3 = (int) MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
+              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
               classBd.Trans.Rollback();
               classBd.Cmd.Connection.Close();
               return false;
@@ -433,11 +433,11 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             {
               classBd.AjouterParam("@ec_poste", this._cpt401fpe);
               classBd.AjouterParam("@ec_deb_cred", "D");
-              int num2 = classBd.Cmd.ExecuteNonQuery();
+              classBd.Cmd.ExecuteNonQuery();
             }
             else
             {
-              int num3 = (int) MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est positif ceci n'est pas attendu...enregistrement annulé ");
+              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est positif ceci n'est pas attendu...enregistrement annulé ");
               classBd.Trans.Rollback();
               classBd.Cmd.Connection.Close();
               return false;
@@ -449,11 +449,11 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             {
               classBd.AjouterParam("@ec_poste", this._cpt467nickel);
               classBd.AjouterParam("@ec_deb_cred", "C");
-              int num2 = classBd.Cmd.ExecuteNonQuery();
+              classBd.Cmd.ExecuteNonQuery();
             }
             else
             {
-              int num3 = (int) MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
+              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
               classBd.Trans.Rollback();
               classBd.Cmd.Connection.Close();
               return false;
@@ -475,22 +475,22 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                 classBd.AjouterParam("@ec_montant", num2);
                 classBd.AjouterParam("@ec_poste", this._cpt706comm);
                 classBd.AjouterParam("@ec_deb_cred", "C");
-                int num4 = classBd.Cmd.ExecuteNonQuery();
+                classBd.Cmd.ExecuteNonQuery();
                 classBd.AjouterParam("@ec_montant", num3);
                 classBd.AjouterParam("@ec_poste", 44571000);
                 classBd.AjouterParam("@ec_deb_cred", "C");
-                int num5 = classBd.Cmd.ExecuteNonQuery();
+                classBd.Cmd.ExecuteNonQuery();
               }
               else
               {
                 classBd.AjouterParam("@ec_poste", this._cpt706comm);
                 classBd.AjouterParam("@ec_deb_cred", "C");
-                int num2 = classBd.Cmd.ExecuteNonQuery();
+                classBd.Cmd.ExecuteNonQuery();
               }
             }
             else
             {
-              int num3 = (int) MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
+              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
               classBd.Trans.Rollback();
               classBd.Cmd.Connection.Close();
               return false;
@@ -502,11 +502,11 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             {
               classBd.AjouterParam("@ec_poste", this._cpt467nickel);
               classBd.AjouterParam("@ec_deb_cred", "D");
-              int num2 = classBd.Cmd.ExecuteNonQuery();
+              classBd.Cmd.ExecuteNonQuery();
             }
             else
             {
-              int num3 = (int) MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est positif ceci n'est pas attendu...enregistrement annulé ");
+              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est positif ceci n'est pas attendu...enregistrement annulé ");
               classBd.Trans.Rollback();
               classBd.Cmd.Connection.Close();
               return false;
@@ -526,7 +526,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
               classBd.AjouterParam("@ec_poste", this._cpt467nickel);
               classBd.AjouterParam("@ec_deb_cred", "C");
             }
-            int num2 = classBd.Cmd.ExecuteNonQuery();
+            classBd.Cmd.ExecuteNonQuery();
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("ACHAT POINT NICKEL") || row.Cells["OBJET"].Text.ToUpper().StartsWith("ACHAT POINT NICKEL") || row.Cells["TYPE"].Text.ToUpper().StartsWith("ACHAT"))
           {
@@ -534,11 +534,11 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             {
               classBd.AjouterParam("@ec_poste", this._cpt511nickel);
               classBd.AjouterParam("@ec_deb_cred", "C");
-              int num2 = classBd.Cmd.ExecuteNonQuery();
+              classBd.Cmd.ExecuteNonQuery();
             }
             else
             {
-              int num3 = (int) MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
+              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
               classBd.Trans.Rollback();
               classBd.Cmd.Connection.Close();
               return false;
@@ -555,20 +555,20 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
               {
                 classBd.AjouterParam("@ec_poste", this._cpt512versement);
                 classBd.AjouterParam("@ec_deb_cred", "C");
-                int num2 = classBd.Cmd.ExecuteNonQuery();
+                classBd.Cmd.ExecuteNonQuery();
               }
               else
               {
                 classBd.AjouterParam("@ec_poste", 58000000);
                 classBd.AjouterParam("@ec_deb_cred", "C");
-                int num2 = classBd.Cmd.ExecuteNonQuery();
+                classBd.Cmd.ExecuteNonQuery();
                 classBd.AjouterParam("@ec_journal", str);
                 classBd.AjouterParam("@ec_poste", 58000000);
                 classBd.AjouterParam("@ec_deb_cred", "D");
-                int num3 = classBd.Cmd.ExecuteNonQuery();
+                classBd.Cmd.ExecuteNonQuery();
                 classBd.AjouterParam("@ec_poste", this._cpt512versement);
                 classBd.AjouterParam("@ec_deb_cred", "C");
-                int num4 = classBd.Cmd.ExecuteNonQuery();
+                classBd.Cmd.ExecuteNonQuery();
                 // This restores the import journal so the rows that follow are not posted under
                 // the bank journal.
                 classBd.AjouterParam("@ec_journal", this._jo);
@@ -576,7 +576,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             else
             {
-              int num2 = (int) MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
+              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
               classBd.Trans.Rollback();
               classBd.Cmd.Connection.Close();
               return false;
@@ -584,7 +584,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           }
           else
           {
-            int num2 = (int) MessageBox.Show("Ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " non reconnu ....Annulation ...");
+            MessageBox.Show("Ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " non reconnu ....Annulation ...");
             classBd.Trans.Rollback();
             classBd.Cmd.Connection.Close();
             return false;
@@ -594,7 +594,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
         classBd.Trans.Commit();
         classBd.Cmd.Connection.Close();
         this.enr_toolStripButton.Visible = false;
-        int num6 = (int) MessageBox.Show("Enregistrement effectué avec succès!");
+        MessageBox.Show("Enregistrement effectué avec succès!");
         // The form closes itself after a successful save.
         this.Dispose();
         return true;
