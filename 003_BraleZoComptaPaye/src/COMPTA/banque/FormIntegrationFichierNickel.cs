@@ -141,76 +141,76 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
     /// </summary>
     private void Nvo()
     {
-      string fileName = "";
-      string str1 = "";
+      string ligne_en_cours = "";
+      string nom_fichier = "";
       try
       {
         if (this.openFileDialog1.ShowDialog() != DialogResult.OK)
           return;
         this.ultraDataSource1.Rows.Clear();
-        str1 = this.openFileDialog1.FileName;
+        nom_fichier = this.openFileDialog1.FileName;
         this.app = new Microsoft.Office.Interop.Excel.Application();
-        this.classeur = this.app.Workbooks.Open(str1, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing);
-        int num1 = 1;
-        int num2 = 2;
-        int num3 = 4;
-        int num4 = 7;
-        for (int index1 = 1; index1 <= this.classeur.Sheets.Count; ++index1)
+        this.classeur = this.app.Workbooks.Open(nom_fichier, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing, this.oMissing);
+        int col_date = 1;
+        int col_type = 2;
+        int col_objet = 4;
+        int col_montant = 7;
+        for (int num_feuille = 1; num_feuille <= this.classeur.Sheets.Count; ++num_feuille)
         {
-          this.feuille = (Microsoft.Office.Interop.Excel.Worksheet) this.classeur.Sheets[(object) index1];
-          bool flag = true;
-          int index2 = 1;
+          this.feuille = (Microsoft.Office.Interop.Excel.Worksheet) this.classeur.Sheets[(object) num_feuille];
+          bool continuer = true;
+          int ligne = 1;
           // 1000 acts as "header not found yet". Empty cells above the header row do not end the
           // scan, but an empty cell after the header row ends the data.
-          int num5 = 1000;
-          int num6 = 1;
-          while (flag)
+          int ligne_entete = 1000;
+          int ligne_fin = 1;
+          while (continuer)
           {
             // The header row is the last row whose first column contains "DATE". A
             // blank-but-non-null cell also ends the data.
-            if ((this.feuille.Cells[(object) index2, (object) num1] as Microsoft.Office.Interop.Excel.Range).Value2 != (object) null)
+            if ((this.feuille.Cells[(object) ligne, (object) col_date] as Microsoft.Office.Interop.Excel.Range).Value2 != (object) null)
             {
-              if ((this.feuille.Cells[(object) index2, (object) num1] as Microsoft.Office.Interop.Excel.Range).Value2.ToString().ToUpper().Contains("DATE"))
+              if ((this.feuille.Cells[(object) ligne, (object) col_date] as Microsoft.Office.Interop.Excel.Range).Value2.ToString().ToUpper().Contains("DATE"))
               {
-                num5 = index2;
+                ligne_entete = ligne;
               }
-              else if ((this.feuille.Cells[(object) index2, (object) num1] as Microsoft.Office.Interop.Excel.Range).Value2.ToString().Trim() == "")
+              else if ((this.feuille.Cells[(object) ligne, (object) col_date] as Microsoft.Office.Interop.Excel.Range).Value2.ToString().Trim() == "")
               {
-                num6 = index2;
-                flag = false;
+                ligne_fin = ligne;
+                continuer = false;
               }
             }
-            else if (index2 > num5)
+            else if (ligne > ligne_entete)
             {
-              num6 = index2;
-              flag = false;
+              ligne_fin = ligne;
+              continuer = false;
             }
-            ++index2;
+            ++ligne;
             // The scan gives up after 5000 rows even if no end is found.
-            if (index2 > 5000)
-              flag = false;
+            if (ligne > 5000)
+              continuer = false;
           }
-          for (int index3 = num5 + 1; index3 < num6; ++index3)
+          for (int ligne_donnees = ligne_entete + 1; ligne_donnees < ligne_fin; ++ligne_donnees)
           {
             // This text is kept only so an error message can name the failing line.
-            fileName = "ligne " + index3.ToString() + ": date=" + (this.feuille.Cells[(object) index3, (object) num1] as Microsoft.Office.Interop.Excel.Range).Value2.ToString().Trim();
+            ligne_en_cours = "ligne " + ligne_donnees.ToString() + ": date=" + (this.feuille.Cells[(object) ligne_donnees, (object) col_date] as Microsoft.Office.Interop.Excel.Range).Value2.ToString().Trim();
             // The displayed text of the cell is parsed rather than its raw value. The parse
             // therefore depends on the cell format and on the current culture.
-            DateTime dateTime = Convert.ToDateTime((this.feuille.Cells[(object) index3, (object) num1] as Microsoft.Office.Interop.Excel.Range).Text.ToString().Trim()).Date;
+            DateTime date = Convert.ToDateTime((this.feuille.Cells[(object) ligne_donnees, (object) col_date] as Microsoft.Office.Interop.Excel.Range).Text.ToString().Trim()).Date;
             // These replacements repair accented letters that arrive with a broken encoding, so
             // the prefix tests still match.
-            string str2 = (this.feuille.Cells[(object) index3, (object) num2] as Microsoft.Office.Interop.Excel.Range).Text.ToString().Trim().Replace("Ã©", "é").Replace("Ã´", "o").Replace("Ã§", "c");
-            string str3 = (this.feuille.Cells[(object) index3, (object) num3] as Microsoft.Office.Interop.Excel.Range).Text.ToString().Trim().Replace("Ã©", "é").Replace("Ã´", "o").Replace("Ã§", "c");
+            string type = (this.feuille.Cells[(object) ligne_donnees, (object) col_type] as Microsoft.Office.Interop.Excel.Range).Text.ToString().Trim().Replace("Ã©", "é").Replace("Ã´", "o").Replace("Ã§", "c");
+            string objet = (this.feuille.Cells[(object) ligne_donnees, (object) col_objet] as Microsoft.Office.Interop.Excel.Range).Text.ToString().Trim().Replace("Ã©", "é").Replace("Ã´", "o").Replace("Ã§", "c");
             // The euro sign is removed and "." is turned into ",", so the parse expects a culture
             // that uses a comma as its decimal separator.
-            decimal num7 = Convert.ToDecimal((this.feuille.Cells[(object) index3, (object) num4] as Microsoft.Office.Interop.Excel.Range).Text.ToString().Replace("€", "").Replace(".", ",").Trim());
+            decimal montant = Convert.ToDecimal((this.feuille.Cells[(object) ligne_donnees, (object) col_montant] as Microsoft.Office.Interop.Excel.Range).Text.ToString().Replace("€", "").Replace(".", ",").Trim());
             Infragistics.Win.UltraWinDataSource.UltraDataRow ultraDataRow = this.ultraDataSource1.Rows.Add();
-            ultraDataRow["DATE"] = dateTime;
-            ultraDataRow["TYPE"] = str2;
-            ultraDataRow["OBJET"] = str3;
-            ultraDataRow["MONTANT"] = num7;
+            ultraDataRow["DATE"] = date;
+            ultraDataRow["TYPE"] = type;
+            ultraDataRow["OBJET"] = objet;
+            ultraDataRow["MONTANT"] = montant;
             // LIGNE is the sheet row minus one, and it is used only in messages.
-            ultraDataRow["LIGNE"] = index3 - 1;
+            ultraDataRow["LIGNE"] = ligne_donnees - 1;
           }
           // This runs once per sheet, so account assignment and the "Chargement terminé" message
           // repeat for each sheet.
@@ -221,7 +221,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       }
       catch (Exception ex)
       {
-        BraleZo.RecupErreur.ClassErreur.Erreur(fileName + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
+        BraleZo.RecupErreur.ClassErreur.Erreur(ligne_en_cours + "\n" + ex.ToString(), Class_societe._nom_courant + " " + Program.maj.ToString());
       }
       finally
       {
@@ -229,7 +229,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
         // from staying locked by Excel.
         if (this.classeur != null)
         {
-          this.classeur.Close((object) false, (object) str1, (object) null);
+          this.classeur.Close((object) false, (object) nom_fichier, (object) null);
           Marshal.ReleaseComObject((object) this.classeur);
           this.classeur = (Microsoft.Office.Interop.Excel.Workbook) null;
         }
@@ -252,7 +252,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       {
         foreach (UltraGridRow row in this.ultraGrid.Rows)
         {
-          decimal num = Convert.ToDecimal(row.Cells["MONTANT"].Value);
+          decimal montant = Convert.ToDecimal(row.Cells["MONTANT"].Value);
           // This test must come before "VENTE PACK" and "COMMISSION", because both of those are
           // prefixes of this text.
           if (row.Cells["TYPE"].Text.ToUpper().StartsWith("COMMISSION VENTE PACK") || row.Cells["OBJET"].Text.ToUpper().StartsWith("COMMISSION VENTE PACK"))
@@ -284,7 +284,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           {
             // A positive cancellation reverses a deposit. A negative or zero one is charged to the
             // commission account.
-            if (num > new Decimal())
+            if (montant > new Decimal())
             {
               row.Cells["DEBIT"].Value = this._cpt512nickel;
               row.Cells["CREDIT"].Value = this._cpt467nickel;
@@ -330,7 +330,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       ClassBD classBd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
       try
       {
-        string str = "";
+        string journal_banque = "";
         // The bank's journal is needed only when the account starts with "512". If no bank row is
         // found, saving stops before the transaction is opened, so nothing has been written.
         if (this._cpt512versement.ToString().StartsWith("512"))
@@ -345,7 +345,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             MessageBox.Show("Pas de journal trouvé pour la banque de versement. Enregistrement annulé...");
             return false;
           }
-          str = dataTable.Rows[0]["bs_journal"].ToString();
+          journal_banque = dataTable.Rows[0]["bs_journal"].ToString();
         }
         // The button is hidden before posting starts so the same file cannot be posted twice. It
         // is not shown again when saving fails.
@@ -379,24 +379,24 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
         classBd.AjouterParam("@ec_ag", Class_var.Calculer_num_ecriture(classBd));
         foreach (UltraGridRow row in this.ultraGrid.Rows)
         {
-          decimal num1 = Convert.ToDecimal(row.Cells["MONTANT"].Value);
+          decimal montant = Convert.ToDecimal(row.Cells["MONTANT"].Value);
           classBd.AjouterParam("@ec_date_ecr", Convert.ToDateTime(row.Cells["DATE"].Value).Date);
           // The amount is always stored without its sign. The direction is carried only by
           // ec_deb_cred ("D" or "C"), so each row posts two or more lines of equal total, one on
           // each side.
           classBd.AjouterParam("@ec_montant", Math.Abs(Convert.ToDecimal(row.Cells["MONTANT"].Value)));
-          string str1 = row.Cells["OBJET"].Text.ToString();
+          string libelle = row.Cells["OBJET"].Text.ToString();
           // The OBJET column is used as the label, falling back to TYPE when OBJET is blank. The
           // label is then cut to 30 characters.
-          if (str1.Trim().Length == 0)
-            str1 = row.Cells["TYPE"].Text.ToString();
-          if (str1.Length > 30)
-            str1 = str1.Substring(0, 30);
-          classBd.AjouterParam("@ec_libelle", str1);
+          if (libelle.Trim().Length == 0)
+            libelle = row.Cells["TYPE"].Text.ToString();
+          if (libelle.Length > 30)
+            libelle = libelle.Substring(0, 30);
+          classBd.AjouterParam("@ec_libelle", libelle);
           // A positive amount debits the account account and anything else credits it. A zero
           // amount therefore takes the credit branch, and the checks for each type below then
           // treat it as non-positive.
-          if (num1 > new Decimal())
+          if (montant > new Decimal())
           {
             classBd.AjouterParam("@ec_poste", this._cpt512nickel);
             classBd.AjouterParam("@ec_deb_cred", "D");
@@ -413,7 +413,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           // fall into the wrong branch.
           if (row.Cells["TYPE"].Text.ToUpper().StartsWith("COMMISSION VENTE PACK") || row.Cells["OBJET"].Text.ToUpper().StartsWith("COMMISSION VENTE PACK"))
           {
-            if (num1 > new Decimal())
+            if (montant > new Decimal())
             {
               classBd.AjouterParam("@ec_poste", this._cpt401fpe);
               classBd.AjouterParam("@ec_deb_cred", "C");
@@ -421,7 +421,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             else
             {
-              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
+              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + montant.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
               classBd.Trans.Rollback();
               classBd.Cmd.Connection.Close();
               return false;
@@ -429,7 +429,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("VENTE PACK") || row.Cells["OBJET"].Text.ToUpper().StartsWith("VENTE PACK"))
           {
-            if (num1 < new Decimal())
+            if (montant < new Decimal())
             {
               classBd.AjouterParam("@ec_poste", this._cpt401fpe);
               classBd.AjouterParam("@ec_deb_cred", "D");
@@ -437,7 +437,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             else
             {
-              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est positif ceci n'est pas attendu...enregistrement annulé ");
+              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + montant.ToString() + " est positif ceci n'est pas attendu...enregistrement annulé ");
               classBd.Trans.Rollback();
               classBd.Cmd.Connection.Close();
               return false;
@@ -445,7 +445,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("RETRAIT AGENCE") || row.Cells["OBJET"].Text.ToUpper().StartsWith("RETRAIT AGENCE") || row.Cells["TYPE"].Text.ToUpper().StartsWith("RETRAIT CASH") || row.Cells["OBJET"].Text.ToUpper().StartsWith("RETRAIT CASH"))
           {
-            if (num1 > new Decimal())
+            if (montant > new Decimal())
             {
               classBd.AjouterParam("@ec_poste", this._cpt467nickel);
               classBd.AjouterParam("@ec_deb_cred", "C");
@@ -453,7 +453,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             else
             {
-              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
+              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + montant.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
               classBd.Trans.Rollback();
               classBd.Cmd.Connection.Close();
               return false;
@@ -461,7 +461,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("COMMISSION") || row.Cells["OBJET"].Text.ToUpper().StartsWith("COMMISSION") || row.Cells["TYPE"].Text.ToUpper().StartsWith("BONUS") || row.Cells["OBJET"].Text.ToUpper().StartsWith("BONUS") || row.Cells["TYPE"].Text.ToUpper().StartsWith("OPERATIONS DIV") || row.Cells["OBJET"].Text.ToUpper().StartsWith("OPERATIONS DIV") || row.Cells["TYPE"].Text.ToLower().StartsWith("opérations div") || row.Cells["OBJET"].Text.ToLower().StartsWith("opérations div") || row.Cells["TYPE"].Text.ToLower().StartsWith("frais nickel") || row.Cells["OBJET"].Text.ToLower().StartsWith("frais nickel") || row.Cells["TYPE"].Text.ToUpper().StartsWith("BOOST") || row.Cells["OBJET"].Text.ToUpper().StartsWith("BOOST") || row.Cells["TYPE"].Text.ToUpper().StartsWith("FRAIS COTISATION ANNUELLE") || row.Cells["OBJET"].Text.ToUpper().StartsWith("FRAIS COTISATION ANNUELLE"))
           {
-            if (num1 > new Decimal())
+            if (montant > new Decimal())
             {
               if (this._tva.ToUpper() == "O")
               {
@@ -470,13 +470,13 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                 // difference goes to the second line. Because the second part is taken as d minus
                 // the rounded first part, the two credits always add up to exactly d, whatever the
                 // rounding.
-                decimal num2 = Math.Round(d / 1.085M, 2, MidpointRounding.AwayFromZero);
-                decimal num3 = d - num2;
-                classBd.AjouterParam("@ec_montant", num2);
+                decimal montant_ht = Math.Round(d / 1.085M, 2, MidpointRounding.AwayFromZero);
+                decimal montant_tva = d - montant_ht;
+                classBd.AjouterParam("@ec_montant", montant_ht);
                 classBd.AjouterParam("@ec_poste", this._cpt706comm);
                 classBd.AjouterParam("@ec_deb_cred", "C");
                 classBd.Cmd.ExecuteNonQuery();
-                classBd.AjouterParam("@ec_montant", num3);
+                classBd.AjouterParam("@ec_montant", montant_tva);
                 classBd.AjouterParam("@ec_poste", 44571000);
                 classBd.AjouterParam("@ec_deb_cred", "C");
                 classBd.Cmd.ExecuteNonQuery();
@@ -490,7 +490,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             else
             {
-              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
+              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + montant.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
               classBd.Trans.Rollback();
               classBd.Cmd.Connection.Close();
               return false;
@@ -498,7 +498,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("DEPOT AGENCE") || row.Cells["OBJET"].Text.ToUpper().StartsWith("DEPOT AGENCE") || row.Cells["TYPE"].Text.ToUpper().StartsWith("DEPOT CASH") || row.Cells["OBJET"].Text.ToUpper().StartsWith("DEPOT CASH"))
           {
-            if (num1 < new Decimal())
+            if (montant < new Decimal())
             {
               classBd.AjouterParam("@ec_poste", this._cpt467nickel);
               classBd.AjouterParam("@ec_deb_cred", "D");
@@ -506,7 +506,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             else
             {
-              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est positif ceci n'est pas attendu...enregistrement annulé ");
+              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + montant.ToString() + " est positif ceci n'est pas attendu...enregistrement annulé ");
               classBd.Trans.Rollback();
               classBd.Cmd.Connection.Close();
               return false;
@@ -516,7 +516,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           {
             // Unlike the other types, a cancellation has no sign check. Both signs are posted, and
             // the matching line is chosen by the sign.
-            if (num1 < new Decimal())
+            if (montant < new Decimal())
             {
               classBd.AjouterParam("@ec_poste", this._cpt706comm);
               classBd.AjouterParam("@ec_deb_cred", "D");
@@ -530,7 +530,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("ACHAT POINT NICKEL") || row.Cells["OBJET"].Text.ToUpper().StartsWith("ACHAT POINT NICKEL") || row.Cells["TYPE"].Text.ToUpper().StartsWith("ACHAT"))
           {
-            if (num1 > new Decimal())
+            if (montant > new Decimal())
             {
               classBd.AjouterParam("@ec_poste", this._cpt511nickel);
               classBd.AjouterParam("@ec_deb_cred", "C");
@@ -538,7 +538,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             else
             {
-              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
+              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + montant.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
               classBd.Trans.Rollback();
               classBd.Cmd.Connection.Close();
               return false;
@@ -546,7 +546,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("VIREMENT") || row.Cells["OBJET"].Text.ToUpper().StartsWith("VIREMENT"))
           {
-            if (num1 > new Decimal())
+            if (montant > new Decimal())
             {
               // An account starting with "58" is credited directly. Any other account is settled
               // through 58000000: a credit in the import journal, then a debit of 58000000 and a
@@ -562,7 +562,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                 classBd.AjouterParam("@ec_poste", 58000000);
                 classBd.AjouterParam("@ec_deb_cred", "C");
                 classBd.Cmd.ExecuteNonQuery();
-                classBd.AjouterParam("@ec_journal", str);
+                classBd.AjouterParam("@ec_journal", journal_banque);
                 classBd.AjouterParam("@ec_poste", 58000000);
                 classBd.AjouterParam("@ec_deb_cred", "D");
                 classBd.Cmd.ExecuteNonQuery();
@@ -576,7 +576,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
             }
             else
             {
-              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + num1.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
+              MessageBox.Show("Le montant ligne " + row.Cells["LIGNE"].Text + " type : " + row.Cells["TYPE"].Text + " : " + montant.ToString() + " est négatif ceci n'est pas attendu...enregistrement annulé ");
               classBd.Trans.Rollback();
               classBd.Cmd.Connection.Close();
               return false;
@@ -623,11 +623,11 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
       {
         this.ultraGridPrintDocument1.Grid = this.ultraGrid;
         // 40 is used for all four margins, in hundredths of an inch as PageSettings expects.
-        int num = 40;
-        this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = num;
-        this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = num;
-        this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = num;
-        this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = num;
+        int marge = 40;
+        this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Top = marge;
+        this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Left = marge;
+        this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Right = marge;
+        this.ultraGridPrintDocument1.DefaultPageSettings.Margins.Bottom = marge;
         this.ultraGridPrintDocument1.DocumentName = this.Text;
         this.ultraGridPrintDocument1.Header.TextCenter = this.ultraGridPrintDocument1.DocumentName;
         this.ultraGridPrintDocument1.Header.TextRight = "\n\nédité le " + DateTime.Today.ToShortDateString();
