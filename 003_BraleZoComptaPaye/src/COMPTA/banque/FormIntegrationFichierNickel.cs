@@ -284,7 +284,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           {
             // A positive cancellation reverses a deposit. A negative or zero one is charged to the
             // commission account.
-            if (montant > new Decimal())
+            if (montant > 0)
             {
               row.Cells["DEBIT"].Value = this._cpt512nickel;
               row.Cells["CREDIT"].Value = this._cpt467nickel;
@@ -396,7 +396,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           // A positive amount debits the account account and anything else credits it. A zero
           // amount therefore takes the credit branch, and the checks for each type below then
           // treat it as non-positive.
-          if (montant > new Decimal())
+          if (montant > 0)
           {
             classBd.AjouterParam("@ec_poste", this._cpt512nickel);
             classBd.AjouterParam("@ec_deb_cred", "D");
@@ -413,7 +413,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           // fall into the wrong branch.
           if (row.Cells["TYPE"].Text.ToUpper().StartsWith("COMMISSION VENTE PACK") || row.Cells["OBJET"].Text.ToUpper().StartsWith("COMMISSION VENTE PACK"))
           {
-            if (montant > new Decimal())
+            if (montant > 0)
             {
               classBd.AjouterParam("@ec_poste", this._cpt401fpe);
               classBd.AjouterParam("@ec_deb_cred", "C");
@@ -429,7 +429,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("VENTE PACK") || row.Cells["OBJET"].Text.ToUpper().StartsWith("VENTE PACK"))
           {
-            if (montant < new Decimal())
+            if (montant < 0)
             {
               classBd.AjouterParam("@ec_poste", this._cpt401fpe);
               classBd.AjouterParam("@ec_deb_cred", "D");
@@ -445,7 +445,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("RETRAIT AGENCE") || row.Cells["OBJET"].Text.ToUpper().StartsWith("RETRAIT AGENCE") || row.Cells["TYPE"].Text.ToUpper().StartsWith("RETRAIT CASH") || row.Cells["OBJET"].Text.ToUpper().StartsWith("RETRAIT CASH"))
           {
-            if (montant > new Decimal())
+            if (montant > 0)
             {
               classBd.AjouterParam("@ec_poste", this._cpt467nickel);
               classBd.AjouterParam("@ec_deb_cred", "C");
@@ -461,7 +461,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("COMMISSION") || row.Cells["OBJET"].Text.ToUpper().StartsWith("COMMISSION") || row.Cells["TYPE"].Text.ToUpper().StartsWith("BONUS") || row.Cells["OBJET"].Text.ToUpper().StartsWith("BONUS") || row.Cells["TYPE"].Text.ToUpper().StartsWith("OPERATIONS DIV") || row.Cells["OBJET"].Text.ToUpper().StartsWith("OPERATIONS DIV") || row.Cells["TYPE"].Text.ToLower().StartsWith("opérations div") || row.Cells["OBJET"].Text.ToLower().StartsWith("opérations div") || row.Cells["TYPE"].Text.ToLower().StartsWith("frais nickel") || row.Cells["OBJET"].Text.ToLower().StartsWith("frais nickel") || row.Cells["TYPE"].Text.ToUpper().StartsWith("BOOST") || row.Cells["OBJET"].Text.ToUpper().StartsWith("BOOST") || row.Cells["TYPE"].Text.ToUpper().StartsWith("FRAIS COTISATION ANNUELLE") || row.Cells["OBJET"].Text.ToUpper().StartsWith("FRAIS COTISATION ANNUELLE"))
           {
-            if (montant > new Decimal())
+            if (montant > 0)
             {
               if (this._tva.ToUpper() == "O")
               {
@@ -498,7 +498,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("DEPOT AGENCE") || row.Cells["OBJET"].Text.ToUpper().StartsWith("DEPOT AGENCE") || row.Cells["TYPE"].Text.ToUpper().StartsWith("DEPOT CASH") || row.Cells["OBJET"].Text.ToUpper().StartsWith("DEPOT CASH"))
           {
-            if (montant < new Decimal())
+            if (montant < 0)
             {
               classBd.AjouterParam("@ec_poste", this._cpt467nickel);
               classBd.AjouterParam("@ec_deb_cred", "D");
@@ -516,7 +516,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           {
             // Unlike the other types, a cancellation has no sign check. Both signs are posted, and
             // the matching line is chosen by the sign.
-            if (montant < new Decimal())
+            if (montant < 0)
             {
               classBd.AjouterParam("@ec_poste", this._cpt706comm);
               classBd.AjouterParam("@ec_deb_cred", "D");
@@ -530,7 +530,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("ACHAT POINT NICKEL") || row.Cells["OBJET"].Text.ToUpper().StartsWith("ACHAT POINT NICKEL") || row.Cells["TYPE"].Text.ToUpper().StartsWith("ACHAT"))
           {
-            if (montant > new Decimal())
+            if (montant > 0)
             {
               classBd.AjouterParam("@ec_poste", this._cpt511nickel);
               classBd.AjouterParam("@ec_deb_cred", "C");
@@ -546,7 +546,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           }
           else if (row.Cells["TYPE"].Text.ToUpper().StartsWith("VIREMENT") || row.Cells["OBJET"].Text.ToUpper().StartsWith("VIREMENT"))
           {
-            if (montant > new Decimal())
+            if (montant > 0)
             {
               // An account starting with "58" is credited directly. Any other account is settled
               // through 58000000: a credit in the import journal, then a debit of 58000000 and a
