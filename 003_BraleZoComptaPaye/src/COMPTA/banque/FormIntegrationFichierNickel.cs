@@ -34,7 +34,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
     private string _tva;
     private int _cpt512versement;
     private int _cpt706comm;
-    private IContainer components = (IContainer) null;
+    private IContainer components = null;
     private ToolStrip toolStrip1;
     private ToolStripButton impr_toolStripButton1;
     private ToolStripButton excel_toolStripButton1;
@@ -61,7 +61,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
     public FormIntegrationFichierNickel()
     {
       this.InitializeComponent();
-      BraleZo.Utilisateur.Class_var.Appliquer_couleur((Form) this);
+      BraleZo.Utilisateur.Class_var.Appliquer_couleur(this);
     }
 
     private void Raz()
@@ -230,14 +230,14 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
         if (this.classeur != null)
         {
           this.classeur.Close((object) false, (object) nom_fichier, (object) null);
-          Marshal.ReleaseComObject((object) this.classeur);
-          this.classeur = (Microsoft.Office.Interop.Excel.Workbook) null;
+          Marshal.ReleaseComObject(this.classeur);
+          this.classeur = null;
         }
         if (this.app != null)
         {
           this.app.Quit();
-          Marshal.ReleaseComObject((object) this.app);
-          this.app = (Microsoft.Office.Interop.Excel.Application) null;
+          Marshal.ReleaseComObject(this.app);
+          this.app = null;
         }
       }
     }
@@ -632,7 +632,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
         this.ultraGridPrintDocument1.Header.TextCenter = this.ultraGridPrintDocument1.DocumentName;
         this.ultraGridPrintDocument1.Header.TextRight = "\n\nédité le " + DateTime.Today.ToShortDateString();
         this.ultraGridPrintDocument1.Header.TextLeft = "\n\n" + Class_societe._nom_courant + " ( " + Class_societe._raison_sociale + " )";
-        this.printDialog1.Document = (System.Drawing.Printing.PrintDocument) this.ultraGridPrintDocument1;
+        this.printDialog1.Document = this.ultraGridPrintDocument1;
         if (this.printDialog1.ShowDialog() != DialogResult.OK)
           return;
         this.ultraGridPrintDocument1.Print();
