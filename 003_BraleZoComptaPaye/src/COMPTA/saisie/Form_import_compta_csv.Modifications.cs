@@ -189,7 +189,7 @@ openFileDialog1.FileName = "";
 		
 		// The next id is max+1, and 0 is used for an empty table, so the first id is 1.
 		bd.Cmd.CommandText="select case when max(pers_id) is null then 0 else  max(pers_id) end from personne ";
-		int i2=Convert.ToInt32(bd.Cmd.ExecuteScalar())+1;
+		int newpersid=Convert.ToInt32(bd.Cmd.ExecuteScalar())+1;
 	
 		bd.Cmd.CommandText=" insert into personne  ( pers_id,pers_nom,pers_prenom,pers_civ)  values("
 		+"@pers_id"
@@ -200,7 +200,7 @@ openFileDialog1.FileName = "";
 		if(libt.Length>30)
 			libt=libt.Substring(0,30);
 		
-		bd.AjouterParam("@pers_id",i2);
+		bd.AjouterParam("@pers_id",newpersid);
 		bd.AjouterParam("@pers_nom",libt);
 		bd.AjouterParam("@pers_prenom","");
 		bd.AjouterParam("@pers_civ",4);
@@ -211,7 +211,7 @@ openFileDialog1.FileName = "";
 			// If the insert fails with an error containing "uniq", it is retried with pers_prenom
 			// set to the new id so the values differ from the existing person.
 			if(ex.ToString().ToLower().Contains("uniq")){
-				bd.Cmd.Parameters["@pers_prenom"].Value=i2.ToString();
+				bd.Cmd.Parameters["@pers_prenom"].Value=newpersid.ToString();
 				bd.Cmd.ExecuteNonQuery();
 			}
 			else{
@@ -223,12 +223,12 @@ openFileDialog1.FileName = "";
 		
 
 		bd.Cmd.CommandText="select case when max(cc_id) is null then 0 else  max(cc_id) end from client_credit ";
-		int i3=Convert.ToInt32(bd.Cmd.ExecuteScalar())+1;
+		int newcc=Convert.ToInt32(bd.Cmd.ExecuteScalar())+1;
 	
 		// Parameters are not cleared between commands, so @pers_id bound for the personne insert
 		// is reused here.
 		bd.Cmd.CommandText="insert into client_credit (cc_id,cc_poste,cc_pers,cc_detail)  values (@cc_id,@cc_poste,@pers_id,@cc_detail) ";
-		bd.AjouterParam("@cc_id",i3);
+		bd.AjouterParam("@cc_id",newcc);
 		bd.AjouterParam("@cc_poste",Class_parametres.poste_client_centralisateur);
 		bd.AjouterParam("@cc_detail","O");
 		bd.Cmd.ExecuteNonQuery();;
@@ -240,9 +240,9 @@ openFileDialog1.FileName = "";
 		
 		
 		
-			row.Cells["numcli"].Value=i3;
+			row.Cells["numcli"].Value=newcc;
 			row.Cells["COMPTE"].Value=Class_parametres.poste_client_centralisateur;
-			tabCli.Add(code,i3);
+			tabCli.Add(code,newcc);
 			
 			
 		}
@@ -282,7 +282,7 @@ catch(Exception ex){
 
 		
 		bd.Cmd.CommandText="select case when max(pers_id) is null then 0 else  max(pers_id) end from personne ";
-		int i2=Convert.ToInt32(bd.Cmd.ExecuteScalar())+1;
+		int newpersid=Convert.ToInt32(bd.Cmd.ExecuteScalar())+1;
 	
 		bd.Cmd.CommandText=" insert into personne  ( pers_id,pers_nom,pers_prenom,pers_civ)  values("
 		+"@pers_id"
@@ -291,7 +291,7 @@ catch(Exception ex){
 		+",@pers_civ"
 		+")";
 		
-		bd.AjouterParam("@pers_id",i2);
+		bd.AjouterParam("@pers_id",newpersid);
 		bd.AjouterParam("@pers_nom",libt);
 		bd.AjouterParam("@pers_prenom","");
 		bd.AjouterParam("@pers_civ",4);
@@ -301,7 +301,7 @@ catch(Exception ex){
 		}
 		catch(Exception ex){
 		if(ex.ToString().ToLower().Contains("uniq")){
-				bd.Cmd.Parameters["@pers_prenom"].Value=i2.ToString();
+				bd.Cmd.Parameters["@pers_prenom"].Value=newpersid.ToString();
 		bd.Cmd.ExecuteNonQuery();
 		}
 		else{
@@ -311,18 +311,18 @@ catch(Exception ex){
 		
 
 		bd.Cmd.CommandText="select case when max(fourn_id) is null then 0 else  max(fourn_id) end from fournisseur ";
-		int i3=Convert.ToInt32(bd.Cmd.ExecuteScalar())+1;
+		int newfourn=Convert.ToInt32(bd.Cmd.ExecuteScalar())+1;
 		// The supplier account is 40100000 plus the new fourn_id. For example, id 12 gives
 		// 40100012, which is used for plan_comptable, fournisseur and the row's COMPTE.
-		int i4=40100000+i3;
+		int fourn_poste=40100000+newfourn;
 	
 		// @pers_nom, still bound from the personne insert, becomes the account title.
 		bd.Cmd.CommandText="insert into plan_comptable (pc_poste,pc_intitule)  values (@pc_poste,@pers_nom) ";
-		bd.AjouterParam("@pc_poste",i4);
+		bd.AjouterParam("@pc_poste",fourn_poste);
 		bd.Cmd.ExecuteNonQuery();
 	
 		bd.Cmd.CommandText="insert into fournisseur (fourn_pers,fourn_id,fourn_poste)  values (@pers_id,@fourn_id,@pc_poste) ";
-		bd.AjouterParam("@fourn_id",i3);
+		bd.AjouterParam("@fourn_id",newfourn);
 		bd.Cmd.ExecuteNonQuery();
 		
 		bd.Trans.Commit();
@@ -330,8 +330,8 @@ catch(Exception ex){
 		
 		
 		
-			row.Cells["COMPTE"].Value=i4;
-			tabFourn.Add(code,i4);
+			row.Cells["COMPTE"].Value=fourn_poste;
+			tabFourn.Add(code,fourn_poste);
 			
 			
 		}
