@@ -450,8 +450,8 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                 PtCred = 0;
                 String poste = "...................";
                 pposte = "";
-                Boolean tache = false;
-                Boolean tache2 = false;
+                Boolean bool_totdebut = false;
+                Boolean bool_totgest = false;
                 // This main loop writes the grid in account order. It inserts a two-digit subtotal
                 // when the first two digits change, a class subtotal when the first digit changes,
                 // and the balance-sheet and management totals when classes 6 and 8 are first
@@ -584,7 +584,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                     // PtDeb, PtCred, TtDB and TtCR build up only between the first
                                     // class 6 account and the first class 8 account. They are the
                                     // management-account totals.
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         PtDeb += solDB;
                                     }
@@ -600,7 +600,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                     TtCred += solCR;
                                     TsolCRP += solCR;
                                     Prupt2 += solCR;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         PtCred += solCR;
                                     }
@@ -613,7 +613,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                 {
                                     ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["SOLDE DB"].Value = (solDB - solCR).ToString("N", CultureInfo.CurrentCulture);
                                     TsolDB += solDB - solCR;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         TtDB += solDB - solCR;
                                     }
@@ -622,7 +622,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                 {
                                     ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["SOLDE CR"].Value = (solCR - solDB).ToString("N", CultureInfo.CurrentCulture);
                                     TsolCR += solCR - solDB;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         TtCR += solCR - solDB;
                                     }
@@ -644,7 +644,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                     TtDeb += solDB;
                                     TsolDBP += solDB;
                                     Prupt1 += solDB;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         PtDeb += solDB;
                                     }
@@ -660,7 +660,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                     TtCred += solCR;
                                     TsolCRP += solCR;
                                     Prupt2 += solCR;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         PtCred += solCR;
                                     }
@@ -673,7 +673,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                 {
                                     ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["SOLDE DB"].Value = (solDB - solCR).ToString("N", CultureInfo.CurrentCulture);
                                     TsolDB += solDB - solCR;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         TtDB += solDB - solCR;
                                     }
@@ -682,7 +682,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                 {
                                     ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["SOLDE CR"].Value = (solCR - solDB).ToString("N", CultureInfo.CurrentCulture);
                                     TsolCR += solCR - solDB;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         TtCR += solCR - solDB;
                                     }
@@ -695,12 +695,12 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                             pposte = data.Rows[i]["pc_poste"].ToString().Substring(0, 2);
                             // The balance-sheet totals are written once, just before the first
                             // class 6 account with movements. At that point TtDeb, TtCred, TsolDB
-                            // and TsolCR hold only classes 1 to 5. Because tache is set before
+                            // and TsolCR hold only classes 1 to 5. Because bool_totdebut is set before
                             // this account's amounts are added, the account counts in the
                             // management totals.
-                            if (pposte.StartsWith("6") && !tache)
+                            if (pposte.StartsWith("6") && !bool_totdebut)
                             {
-                                tache = true;
+                                bool_totdebut = true;
                                 ultraGrid.DisplayLayout.Bands[0].AddNew();
                                 ultraGrid.DisplayLayout.Bands[0].AddNew();
                                 ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["INTITULE"].Value = "TOTAUX COMPTES DE BILAN";
@@ -727,9 +727,9 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                             // The management totals are written once, just before the first class
                             // 8 account. If no class 8 account has movements, the block after the
                             // loop writes them instead.
-                            if (pposte.StartsWith("8") && !tache2)
+                            if (pposte.StartsWith("8") && !bool_totgest)
                             {
-                                tache2 = true;
+                                bool_totgest = true;
                                 ultraGrid.DisplayLayout.Bands[0].AddNew();
                                 ultraGrid.DisplayLayout.Bands[0].AddNew();
                                 ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["INTITULE"].Value = "TOTAUX COMPTES DE GESTION";
@@ -787,7 +787,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                     TtDeb += solDB;
                                     TsolDBP += solDB;
                                     Prupt1 += solDB;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         PtDeb += solDB;
                                     }
@@ -802,7 +802,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                     TtCred += solCR;
                                     TsolCRP += solCR;
                                     Prupt2 += solCR;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         PtCred += solCR;
                                     }
@@ -814,7 +814,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                 if (solDB > solCR)
                                 {
                                     TsolDB += solDB - solCR;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         TtDB += solDB - solCR;
                                     }
@@ -822,7 +822,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                 else
                                 {
                                     TsolCR += solCR - solDB;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         TtCR += solCR - solDB;
                                     }
@@ -842,7 +842,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                     TtDeb += solDB;
                                     TsolDBP += solDB;
                                     Prupt1 += solDB;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         PtDeb += solDB;
                                     }
@@ -858,7 +858,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                     TtCred += solCR;
                                     TsolCRP += solCR;
                                     Prupt2 += solCR;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         PtCred += solCR;
                                     }
@@ -871,7 +871,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                 {
                                     ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["SOLDE DB"].Value = (solDB - solCR).ToString("N", CultureInfo.CurrentCulture);
                                     TsolDB += solDB - solCR;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         TtDB += solDB - solCR;
                                     }
@@ -880,7 +880,7 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                                 {
                                     ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["SOLDE CR"].Value = (solCR - solDB).ToString("N", CultureInfo.CurrentCulture);
                                     TsolCR += solCR - solDB;
-                                    if ((tache && !tache2))
+                                    if ((bool_totdebut && !bool_totgest))
                                     {
                                         TtCR += solCR - solDB;
                                     }
@@ -913,9 +913,9 @@ namespace BraleZo.ComptaPaye.COMPTA.exports
                 }
                 // This block runs only when no class 8 account was met, so the management totals
                 // appear exactly once.
-                if (!tache2)
+                if (!bool_totgest)
                 {
-                    tache2 = true;
+                    bool_totgest = true;
                     ultraGrid.DisplayLayout.Bands[0].AddNew();
                     ultraGrid.DisplayLayout.Bands[0].AddNew();
                     ultraGrid.Rows[ultraGrid.Rows.Count - 1].Cells["INTITULE"].Value = "TOTAUX COMPTES DE GESTION";
