@@ -189,9 +189,9 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                     string nbr_lig = "nb_" + d.ToShortDateString();
                     // Each month is queried as a half-open interval [first of month, first of next
                     // month), so an entry dated on the 1st falls into one month only.
-                    DateTime dt2 = d.AddMonths(1);
+                    DateTime fin_mois = d.AddMonths(1);
                     bd.AjouterParam("@deb", d);
-                    bd.AjouterParam("@fin", dt2);
+                    bd.AjouterParam("@fin", fin_mois);
                     bd.Cmd.CommandText = "select count(1) as nb from facture_vente where fv_date>=@deb and fv_date<@fin ";
                     bd.DataAdapter.SelectCommand = bd.Cmd;
                     dttt = new DataTable();
@@ -210,9 +210,9 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                 for (d = date_fin_t; d >= date_deb; d = d.AddMonths(-1))
                 {
                     string nbr_lig = "nb_" + d.ToShortDateString();
-                    DateTime dt2 = d.AddMonths(1);
+                    DateTime fin_mois = d.AddMonths(1);
                     bd.AjouterParam("@deb", d);
-                    bd.AjouterParam("@fin", dt2);
+                    bd.AjouterParam("@fin", fin_mois);
                     // Lettered customer entries are counted from two places: the customer entry
                     // table and general entries on accounts 41000000 to 41999999. Lettering codes
                     // that are null, empty, one space or two spaces are treated as unlettered.
@@ -253,9 +253,9 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                 for (d = date_fin_t; d >= date_deb; d = d.AddMonths(-1))
                 {
                     string nbr_lig = "nb_" + d.ToShortDateString();
-                    DateTime dt2 = d.AddMonths(1);
+                    DateTime fin_mois = d.AddMonths(1);
                     bd.AjouterParam("@deb", d);
-                    bd.AjouterParam("@fin", dt2);
+                    bd.AjouterParam("@fin", fin_mois);
                     // Only entries with ec_lt null on supplier accounts 40100000 to 40199999 of
                     // the purchase journal are counted. The next row applies the same rule to the
                     // 'FG' journal.
@@ -278,9 +278,9 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                 for (d = date_fin_t; d >= date_deb; d = d.AddMonths(-1))
                 {
                     string nbr_lig = "nb_" + d.ToShortDateString();
-                    DateTime dt2 = d.AddMonths(1);
+                    DateTime fin_mois = d.AddMonths(1);
                     bd.AjouterParam("@deb", d);
-                    bd.AjouterParam("@fin", dt2);
+                    bd.AjouterParam("@fin", fin_mois);
                     bd.Cmd.CommandText = "select count(1) as nb from  ecriture_comptable  where ec_date_ecr>=@deb and ec_date_ecr<@fin" +
                         " and ec_journal='FG' and ( ec_lt is null )" +
                         " and ec_poste>=40100000 and ec_poste<40200000";
@@ -300,9 +300,9 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                 for (d = date_fin_t; d >= date_deb; d = d.AddMonths(-1))
                 {
                     string nbr_lig = "nb_" + d.ToShortDateString();
-                    DateTime dt2 = d.AddMonths(1);
+                    DateTime fin_mois = d.AddMonths(1);
                     bd.AjouterParam("@deb", d);
-                    bd.AjouterParam("@fin", dt2);
+                    bd.AjouterParam("@fin", fin_mois);
                     bd.Cmd.CommandText = "select count(1) as nb from ecriture_comptable  where ec_date_ecr>=@deb and ec_date_ecr<@fin" +
                        " and  ec_lettrage IS NOT null and ec_lettrage<>'' and ec_lettrage<>' '  and ec_lettrage<>'  '" +
                        " and ec_poste>=40100000 and ec_poste<40200000";
@@ -348,9 +348,9 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                         if (d >= dt_debut_exo)
                         {
                             string nbr_lig = "nb_" + d.ToShortDateString();
-                            DateTime dt2 = d.AddMonths(1);
+                            DateTime fin_mois = d.AddMonths(1);
                             bd.AjouterParam("@deb", d);
-                            bd.AjouterParam("@fin", dt2);
+                            bd.AjouterParam("@fin", fin_mois);
                             bd.AjouterParam("@poste", rowtt["pc_poste"]);
                             // Counts entries pointed ('P') whose pointing date falls in the month,
                             // leaving out those that carry an ec_exo_cpt value.
@@ -425,13 +425,13 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                     row["CODE"] = "";
                     row["LIBELLE"] = lib;
 
-                    // dt1 is the first day of the current month. The opening balance therefore
+                    // fin_solde is the first day of the current month. The opening balance therefore
                     // covers everything up to the last day of the previous month, which is the
                     // date shown in the label. For example, on 15 March the label gives the last
                     // day of February.
-                    DateTime dt1 = DateTime.Today.AddDays(-DateTime.Today.Day + 1);
+                    DateTime fin_solde = DateTime.Today.AddDays(-DateTime.Today.Day + 1);
                     bd.AjouterParam("@poste", rowtt["pc_poste"]);
-                    bd.AjouterParam("@fin", dt1);
+                    bd.AjouterParam("@fin", fin_solde);
                     // The opening balance leaves out entries whose ec_lt is 'J' or 'X' and those
                     // that carry an ec_exo_cpt value.
                     bd.Cmd.CommandText = "select sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end ) as sold from ecriture_comptable " +
@@ -456,15 +456,15 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                         continue;
                     }
 
-                    row["LIBELLE"] = lib + Environment.NewLine + "Solde au " + dt1.AddDays(-1).ToShortDateString() + " : " + sold + " Db";
+                    row["LIBELLE"] = lib + Environment.NewLine + "Solde au " + fin_solde.AddDays(-1).ToShortDateString() + " : " + sold + " Db";
                     UltraGridRow grid_row = ultraGrid.Rows[ultraGrid.Rows.Count - 1];
 
                     for (d = date_fin_t; d >= date_deb; d = d.AddMonths(-1))
                     {
                         string nbr_lig = "nb_" + d.ToShortDateString();
-                        DateTime dt2 = d.AddMonths(1);
+                        DateTime fin_mois = d.AddMonths(1);
                         bd.AjouterParam("@deb", d);
-                        bd.AjouterParam("@fin", dt2);
+                        bd.AjouterParam("@fin", fin_mois);
                         bd.Cmd.CommandText = "select count(1) as nb from ecriture_comptable " +
                             " where ec_poste=@poste and " +
                          "   ec_lettrage IS NOT null and ec_lettrage<>'' and ec_lettrage<>' '  and ec_lettrage<>'  '" +
@@ -525,12 +525,12 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                     row["CODE"] = "";
                     row["LIBELLE"] = lib;
 
-                    // Unlike the other classes, dt1 here is the last day of the previous month.
+                    // Unlike the other classes, fin_solde here is the last day of the previous month.
                     // Since the query uses <, the balance stops the day before it, and the label
                     // shows that earlier day.
-                    DateTime dt1 = DateTime.Today.AddDays(-DateTime.Today.Day);
+                    DateTime fin_solde = DateTime.Today.AddDays(-DateTime.Today.Day);
                     bd.AjouterParam("@poste", rowtt["pc_poste"]);
-                    bd.AjouterParam("@fin", dt1);
+                    bd.AjouterParam("@fin", fin_solde);
                     bd.Cmd.CommandText = "select sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end ) as sold from ecriture_comptable " +
                         " where ec_poste=@poste" +
                         " and ec_date_ecr<@fin" +
@@ -553,21 +553,21 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                     }
 
                   
-                    row["LIBELLE"] = lib + Environment.NewLine + "Solde au " + dt1.AddDays(-1).ToShortDateString() + " : " + sold + " Db";
+                    row["LIBELLE"] = lib + Environment.NewLine + "Solde au " + fin_solde.AddDays(-1).ToShortDateString() + " : " + sold + " Db";
                     UltraGridRow grid_row = ultraGrid.Rows[ultraGrid.Rows.Count - 1];
 
                     for (d = date_fin_t; d >= date_deb; d = d.AddMonths(-1))
                     {
                         string nbr_lig = "nb_" + d.ToShortDateString();
-                        DateTime dd2 = d.AddMonths(1);
+                        DateTime debut_mois_suivant = d.AddMonths(1);
                         // The month window here starts the day before the first of the month and
                         // ends before the day before the next first. For d = 1
                         // March that is from the last day of February to the day before 1
                         // April, exclusive.
-                        DateTime dt2 = dd2.AddDays(-1);
+                        DateTime fin_mois = debut_mois_suivant.AddDays(-1);
 
                         bd.AjouterParam("@deb", d.AddDays(-1));
-                        bd.AjouterParam("@fin", dt2);
+                        bd.AjouterParam("@fin", fin_mois);
                         bd.Cmd.CommandText = "select count(1) as nb from ecriture_comptable " +
                             " where ec_poste=@poste and " +
                          "   ec_lettrage IS NOT null and ec_lettrage<>'' and ec_lettrage<>' '  and ec_lettrage<>'  '" +
@@ -627,9 +627,9 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                     row["CODE"] = "";
                     row["LIBELLE"] = lib;
 
-                    DateTime dt1 = DateTime.Today.AddDays(-DateTime.Today.Day + 1);
+                    DateTime fin_solde = DateTime.Today.AddDays(-DateTime.Today.Day + 1);
                     bd.AjouterParam("@poste", rowtt["pc_poste"]);
-                    bd.AjouterParam("@fin", dt1);
+                    bd.AjouterParam("@fin", fin_solde);
                     bd.Cmd.CommandText = "select sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end ) as sold from ecriture_comptable " +
                         " where ec_poste=@poste" +
                         " and ec_date_ecr<@fin" +
@@ -648,15 +648,15 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                         ultraDataSource1.Rows.Remove(row);
                         continue;
                     }
-                    row["LIBELLE"] = lib + Environment.NewLine + "Solde au " + dt1.AddDays(-1).ToShortDateString() + " : " + sold + " Db";
+                    row["LIBELLE"] = lib + Environment.NewLine + "Solde au " + fin_solde.AddDays(-1).ToShortDateString() + " : " + sold + " Db";
                     UltraGridRow grid_row = ultraGrid.Rows[ultraGrid.Rows.Count - 1];
 
                     for (d = date_fin_t; d >= date_deb; d = d.AddMonths(-1))
                     {
                         string nbr_lig = "nb_" + d.ToShortDateString();
-                        DateTime dt2 = d.AddMonths(1);
+                        DateTime fin_mois = d.AddMonths(1);
                         bd.AjouterParam("@deb", d);
-                        bd.AjouterParam("@fin", dt2);
+                        bd.AjouterParam("@fin", fin_mois);
                         bd.Cmd.CommandText = "select count(1) as nb from ecriture_comptable " +
                             " where ec_poste=@poste and " +
                          "   ec_lettrage IS NOT null and ec_lettrage<>'' and ec_lettrage<>' '  and ec_lettrage<>'  '" +
@@ -698,9 +698,9 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                 for (d = date_fin_t; d >= date_deb; d = d.AddMonths(-1))
                 {
                     string nbr_lig = "nb_" + d.ToShortDateString();
-                    DateTime dt2 = d.AddMonths(1);
+                    DateTime fin_mois = d.AddMonths(1);
                     bd.AjouterParam("@deb", d);
-                    bd.AjouterParam("@fin", dt2);
+                    bd.AjouterParam("@fin", fin_mois);
                     // All entries with ec_lt null in the 'TV' journal are counted, with no account
                     // restriction.
                     bd.Cmd.CommandText = "select count(1) as nb from  ecriture_comptable  where ec_date_ecr>=@deb and ec_date_ecr<@fin" +
@@ -732,9 +732,9 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                     row["CODE"] = "";
                     row["LIBELLE"] = lib;
 
-                    DateTime dt1 = DateTime.Today.AddDays(-DateTime.Today.Day + 1);
+                    DateTime fin_solde = DateTime.Today.AddDays(-DateTime.Today.Day + 1);
                     bd.AjouterParam("@poste", rowtt["pc_poste"]);
-                    bd.AjouterParam("@fin", dt1);
+                    bd.AjouterParam("@fin", fin_solde);
                     bd.Cmd.CommandText = "select sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end ) as sold from ecriture_comptable " +
                         " where ec_poste=@poste" +
                         " and ec_date_ecr<@fin" +
@@ -755,15 +755,15 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                         ultraDataSource1.Rows.Remove(row);
                         continue;
                     }
-                    row["LIBELLE"] = lib + Environment.NewLine + "Solde au " + dt1.AddDays(-1).ToShortDateString() + " : " + sold + " Db";
+                    row["LIBELLE"] = lib + Environment.NewLine + "Solde au " + fin_solde.AddDays(-1).ToShortDateString() + " : " + sold + " Db";
                     UltraGridRow grid_row = ultraGrid.Rows[ultraGrid.Rows.Count - 1];
 
                     for (d = date_fin_t; d >= date_deb; d = d.AddMonths(-1))
                     {
                         string nbr_lig = "nb_" + d.ToShortDateString();
-                        DateTime dt2 = d.AddMonths(1);
+                        DateTime fin_mois = d.AddMonths(1);
                         bd.AjouterParam("@deb", d);
-                        bd.AjouterParam("@fin", dt2);
+                        bd.AjouterParam("@fin", fin_mois);
                         bd.Cmd.CommandText = "select count(1) as nb from ecriture_comptable " +
                             " where ec_poste=@poste and " +
                          "   ec_lettrage IS NOT null and ec_lettrage<>'' and ec_lettrage<>' '  and ec_lettrage<>'  '" +
@@ -821,9 +821,9 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                     row["CODE"] = "";
                     row["LIBELLE"] = lib;
 
-                    DateTime dt1 = DateTime.Today.AddDays(-DateTime.Today.Day + 1);
+                    DateTime fin_solde = DateTime.Today.AddDays(-DateTime.Today.Day + 1);
                     bd.AjouterParam("@poste", rowtt["pc_poste"]);
-                    bd.AjouterParam("@fin", dt1);
+                    bd.AjouterParam("@fin", fin_solde);
                     bd.Cmd.CommandText = "select sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end ) as sold from ecriture_comptable " +
                         " where ec_poste=@poste" +
                         " and ec_date_ecr<@fin" +
@@ -844,15 +844,15 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                         ultraDataSource1.Rows.Remove(row);
                         continue;
                     }
-                    row["LIBELLE"] = lib + Environment.NewLine + "Solde au " + dt1.AddDays(-1).ToShortDateString() + " : " + sold + " Db";
+                    row["LIBELLE"] = lib + Environment.NewLine + "Solde au " + fin_solde.AddDays(-1).ToShortDateString() + " : " + sold + " Db";
                     UltraGridRow grid_row = ultraGrid.Rows[ultraGrid.Rows.Count - 1];
 
                     for (d = date_fin_t; d >= date_deb; d = d.AddMonths(-1))
                     {
                         string nbr_lig = "nb_" + d.ToShortDateString();
-                        DateTime dt2 = d.AddMonths(1);
+                        DateTime fin_mois = d.AddMonths(1);
                         bd.AjouterParam("@deb", d);
-                        bd.AjouterParam("@fin", dt2);
+                        bd.AjouterParam("@fin", fin_mois);
                         // @poste is set again for each month, alongside @deb and @fin.
                         bd.AjouterParam("@poste", rowtt["pc_poste"]);
                         bd.Cmd.CommandText = "select count(1) as nb from ecriture_comptable " +
@@ -913,9 +913,9 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                     row["CODE"] = "";
                     row["LIBELLE"] = lib;
 
-                    DateTime dt1 = DateTime.Today.AddDays(-DateTime.Today.Day + 1);
+                    DateTime fin_solde = DateTime.Today.AddDays(-DateTime.Today.Day + 1);
                     bd.AjouterParam("@poste", rowtt["pc_poste"]);
-                    bd.AjouterParam("@fin", dt1);
+                    bd.AjouterParam("@fin", fin_solde);
                     bd.Cmd.CommandText = "select sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end ) as sold from ecriture_comptable " +
                         " where ec_poste=@poste" +
                         " and ec_date_ecr<@fin" +
@@ -934,15 +934,15 @@ namespace BraleZo.ComptaPaye.COMPTA.visu
                         ultraDataSource1.Rows.Remove(row);
                         continue;
                     }
-                    row["LIBELLE"] = lib + Environment.NewLine + "Solde au " + dt1.AddDays(-1).ToShortDateString() + " : " + sold + " Db";
+                    row["LIBELLE"] = lib + Environment.NewLine + "Solde au " + fin_solde.AddDays(-1).ToShortDateString() + " : " + sold + " Db";
                     UltraGridRow grid_row = ultraGrid.Rows[ultraGrid.Rows.Count - 1];
 
                     for (d = date_fin_t; d >= date_deb; d = d.AddMonths(-1))
                     {
                         string nbr_lig = "nb_" + d.ToShortDateString();
-                        DateTime dt2 = d.AddMonths(1);
+                        DateTime fin_mois = d.AddMonths(1);
                         bd.AjouterParam("@deb", d);
-                        bd.AjouterParam("@fin", dt2);
+                        bd.AjouterParam("@fin", fin_mois);
                         bd.AjouterParam("@poste", rowtt["pc_poste"]);
                         bd.Cmd.CommandText = "select count(1) as nb from ecriture_comptable " +
                             " where ec_poste=@poste and " +
