@@ -40,16 +40,16 @@ namespace BraleZo.ComptaPaye.DIVERS
                 // query, so all five selects filter on this one id.
                 bd.AjouterParam("@pers", pers);
                 bd.Cmd.CommandText = "select * from personne where pers_id=@pers";
-                DataTable dt1 = new DataTable();
+                DataTable dt_personne = new DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt1);
-                if (dt1.Rows.Count == 0)
+                bd.DataAdapter.Fill(dt_personne);
+                if (dt_personne.Rows.Count == 0)
                 {
                     MessageBox.Show("Aucune info trouvé pour la personne avec l'id : " + pers);
                 }
                 else
                 {
-                    DataRow dr1 = dt1.Rows[0];
+                    DataRow dr1 = dt_personne.Rows[0];
                     // The "Rows.Count - 1" indexing below always hits the row just added only
                     // because AllowUserToAddRows is false, which leaves no placeholder new-row at
                     // the end of the grid.
@@ -152,12 +152,12 @@ namespace BraleZo.ComptaPaye.DIVERS
 
                     // Only the first matching network row is read. Any more are ignored.
                     bd.Cmd.CommandText = "select * from personne_reseau where pr_pers=@pers";
-                    DataTable dt2 = new DataTable();
+                    DataTable dt_reseau = new DataTable();
                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                    bd.DataAdapter.Fill(dt2);
-                    if (dt2.Rows.Count > 0)
+                    bd.DataAdapter.Fill(dt_reseau);
+                    if (dt_reseau.Rows.Count > 0)
                     {
-                        dr1 = dt2.Rows[0];
+                        dr1 = dt_reseau.Rows[0];
                         t = dr1["pr_facebook"].ToString().Trim();
                         if (t.Length > 0)
                         {
@@ -177,14 +177,14 @@ namespace BraleZo.ComptaPaye.DIVERS
                     // Only the first employee row is read. If it exists, a heading row with an
                     // empty value cell marks the start of that section.
                     bd.Cmd.CommandText = "select * from salarie where sal_pers=@pers";
-                    DataTable dt4 = new DataTable();
+                    DataTable dt_salarie = new DataTable();
                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                    bd.DataAdapter.Fill(dt4);
-                    if (dt4.Rows.Count > 0)
+                    bd.DataAdapter.Fill(dt_salarie);
+                    if (dt_salarie.Rows.Count > 0)
                     {
                         dataGridView1.Rows.Add();
                         dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells[lib_Column1.Index].Value = "INFOS SALARIE";
-                        dr1 = dt4.Rows[0];
+                        dr1 = dt_salarie.Rows[0];
                         t = dr1["sal_situation"].ToString().Trim();
                         if (t.Length > 0)
                         {
@@ -257,12 +257,12 @@ namespace BraleZo.ComptaPaye.DIVERS
 
                     // Every bank row is listed, unlike the other linked tables.
                     bd.Cmd.CommandText = "select * from banque_personne where bp_pers=@pers";
-                    DataTable dt5 = new DataTable();
+                    DataTable dt_banque = new DataTable();
                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                    bd.DataAdapter.Fill(dt5);
-                    if (dt5.Rows.Count > 0)
+                    bd.DataAdapter.Fill(dt_banque);
+                    if (dt_banque.Rows.Count > 0)
                     {
-                        foreach (DataRow drligne in dt5.Rows)
+                        foreach (DataRow drligne in dt_banque.Rows)
                         {
                             // The six parts are joined with single spaces, so an empty part leaves
                             // a double space inside the line. The Trim below only strips the ends.
@@ -282,12 +282,12 @@ namespace BraleZo.ComptaPaye.DIVERS
 
                     // Only the first licence row is read.
                     bd.Cmd.CommandText = "select * from permis where perm_pers=@pers";
-                    DataTable dt6 = new DataTable();
+                    DataTable dt_permis = new DataTable();
                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                    bd.DataAdapter.Fill(dt6);
-                    if (dt6.Rows.Count > 0)
+                    bd.DataAdapter.Fill(dt_permis);
+                    if (dt_permis.Rows.Count > 0)
                     {
-                        dr1 = dt6.Rows[0];
+                        dr1 = dt_permis.Rows[0];
                         t = dr1["perm_num_permis"].ToString().Trim();
                         if (t.Length > 0)
                         {
