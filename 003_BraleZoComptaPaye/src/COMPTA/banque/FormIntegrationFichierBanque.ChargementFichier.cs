@@ -267,13 +267,13 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                                                 bd.AjouterParam("@montant", montant);
 
 
-                                                DataTable dt1 = new DataTable();
+                                                DataTable temp_dtEcrComptable = new DataTable();
                                                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                                                bd.DataAdapter.Fill(dt1);
+                                                bd.DataAdapter.Fill(temp_dtEcrComptable);
 
                                                 // The full candidate table is kept on the row, so
                                                 // another candidate can still be chosen later.
-                                                row_grille.Cells["VERIF_AUTRE"].Value = dt1;
+                                                row_grille.Cells["VERIF_AUTRE"].Value = temp_dtEcrComptable;
 
                                                 var pas_encore_trouv = false;
                                                 // A ledger entry already claimed by an earlier grid
@@ -281,7 +281,7 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                                                 // twice. The results are ordered by date and each
                                                 // unclaimed one overwrites the previous, so the row
                                                 // ends up holding the latest unclaimed candidate.
-                                                foreach (DataRow Row in dt1.Rows)
+                                                foreach (DataRow Row in temp_dtEcrComptable.Rows)
                                                 {
                                                     var ec_id = Convert.ToInt64(Row["ec_id"]);
 
@@ -424,14 +424,14 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                                         bd.AjouterParam("@cred", cred11);
                                         bd.AjouterParam("@montant", montant);
 
-                                        DataTable dt1 = new DataTable();
+                                        DataTable temp_dtEcrComptable = new DataTable();
                                         bd.DataAdapter.SelectCommand = bd.Cmd;
-                                        bd.DataAdapter.Fill(dt1);
+                                        bd.DataAdapter.Fill(temp_dtEcrComptable);
 
-                                        row_grille.Cells["VERIF_AUTRE"].Value = dt1;
+                                        row_grille.Cells["VERIF_AUTRE"].Value = temp_dtEcrComptable;
 
                                         var pas_encore_trouv = false;
-                                        foreach (DataRow Row in dt1.Rows)
+                                        foreach (DataRow Row in temp_dtEcrComptable.Rows)
                                         {
                                             var ec_id = Convert.ToInt64(Row["ec_id"]);
 
@@ -603,14 +603,14 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                                     bd.AjouterParam("@montant", montant);
 
 
-                                    DataTable dt1 = new DataTable();
+                                    DataTable temp_dtEcrComptable = new DataTable();
                                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                                    bd.DataAdapter.Fill(dt1);
+                                    bd.DataAdapter.Fill(temp_dtEcrComptable);
 
-                                    row_grille.Cells["VERIF_AUTRE"].Value = dt1;
+                                    row_grille.Cells["VERIF_AUTRE"].Value = temp_dtEcrComptable;
 
                                     var pas_encore_trouv = false;
-                                    foreach (DataRow Row in dt1.Rows)
+                                    foreach (DataRow Row in temp_dtEcrComptable.Rows)
                                     {
                                         var ec_id = Convert.ToInt64(Row["ec_id"]);
 
@@ -731,14 +731,14 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                             bd.AjouterParam("@cred", cred11);
                             bd.AjouterParam("@montant", montant);
 
-                            DataTable dt1 = new DataTable();
+                            DataTable temp_dtEcrComptable = new DataTable();
                             bd.DataAdapter.SelectCommand = bd.Cmd;
-                            bd.DataAdapter.Fill(dt1);
+                            bd.DataAdapter.Fill(temp_dtEcrComptable);
 
-                            row_grille.Cells["VERIF_AUTRE"].Value = dt1;
+                            row_grille.Cells["VERIF_AUTRE"].Value = temp_dtEcrComptable;
 
                             var pas_encore_trouv = false;
-                            foreach (DataRow Row in dt1.Rows)
+                            foreach (DataRow Row in temp_dtEcrComptable.Rows)
                             {
                                 var ec_id = Convert.ToInt64(Row["ec_id"]);
 

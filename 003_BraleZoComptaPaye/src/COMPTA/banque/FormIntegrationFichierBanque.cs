@@ -272,12 +272,12 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                         // Signed balance of the pointed entries: credits count negative and debits
                         // positive. Only entries with no ec_exo_cpt are included.
                         sql.Cmd.CommandText = "select sum(case when ec_deb_cred='C' then -ec_montant else ec_montant end) as montant from ecriture_comptable where ec_poste=@poste and ec_exo_cpt is null and ec_lettrage='P'";
-                        DataTable dt2 = new DataTable();
+                        DataTable dtS = new DataTable();
                         sql.DataAdapter.SelectCommand = sql.Cmd;
-                        sql.DataAdapter.Fill(dt2);
-                        if(dt2.Rows.Count>0 && dt2.Rows[0]["montant"].ToString().Trim().Length>0)
+                        sql.DataAdapter.Fill(dtS);
+                        if(dtS.Rows.Count>0 && dtS.Rows[0]["montant"].ToString().Trim().Length>0)
                         {
-                            solde_dernier_pointage = Convert.ToDecimal(dt2.Rows[0]["montant"]);
+                            solde_dernier_pointage = Convert.ToDecimal(dtS.Rows[0]["montant"]);
                             solde_dernier_pointage_ultraLabel5.Text = solde_dernier_pointage.ToString();
                         }
                         // The period runs from the day after the last pointing to the end of that
@@ -530,18 +530,18 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                                 sql.AjouterParam("@date", dt);
                                 sql.AjouterParam("@cred", cred);
                                 sql.AjouterParam("@montant", montant);
-                                DataTable dt2 = new DataTable();
+                                DataTable temp_dtEcrComptable = new DataTable();
                                 sql.DataAdapter.SelectCommand = sql.Cmd;
-                                sql.DataAdapter.Fill(dt2);
+                                sql.DataAdapter.Fill(temp_dtEcrComptable);
                                 // The full list of candidates is kept on the row so that another
                                 // entry can be picked later.
-                                ligne.Cells["VERIF_AUTRE"].Value = dt2;
+                                ligne.Cells["VERIF_AUTRE"].Value = temp_dtEcrComptable;
                                 bool trouv = false;
                                 // Entries already claimed by another row through VERIF_ID are
                                 // skipped. The loop does not stop on a hit, so the last unclaimed
                                 // candidate is the one kept, which with the ascending date order
                                 // is the latest one.
-                                foreach(DataRow lig in dt2.Rows)
+                                foreach(DataRow lig in temp_dtEcrComptable.Rows)
                                 {
                                     long id = Convert.ToInt64(lig["ec_id"]);
                                     bool deja = false;
@@ -610,12 +610,12 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
                                 }
                                 sql.AjouterParam("@cred", cred);
                                 sql.AjouterParam("@montant", montant);
-                                DataTable dt2 = new DataTable();
+                                DataTable temp_dtEcrComptable = new DataTable();
                                 sql.DataAdapter.SelectCommand = sql.Cmd;
-                                sql.DataAdapter.Fill(dt2);
-                                ligne.Cells["VERIF_AUTRE"].Value = dt2;
+                                sql.DataAdapter.Fill(temp_dtEcrComptable);
+                                ligne.Cells["VERIF_AUTRE"].Value = temp_dtEcrComptable;
                                 bool trouv = false;
-                                foreach (DataRow lig in dt2.Rows)
+                                foreach (DataRow lig in temp_dtEcrComptable.Rows)
                                 {
                                     long id = Convert.ToInt64(lig["ec_id"]);
                                     bool deja = false;
