@@ -183,10 +183,10 @@ namespace BraleZo.ComptaPaye.DIVERS
                             nrow.Cells["date caisse"].Value = dVte;
                             bd.Cmd.CommandText = "select distinct v_date from vente where v_fac=@fac";
                             bd.AjouterParam("@fac", rowFac["fv_fac_num"]);
-                            System.Data.DataTable dt1 = new System.Data.DataTable();
+                            System.Data.DataTable dt_dates_vente = new System.Data.DataTable();
                             bd.DataAdapter.SelectCommand = bd.Cmd;
-                            bd.DataAdapter.Fill(dt1);
-                            foreach (System.Data.DataRow row in dt1.Rows)
+                            bd.DataAdapter.Fill(dt_dates_vente);
+                            foreach (System.Data.DataRow row in dt_dates_vente.Rows)
                             {
                                 DateTime dv = Convert.ToDateTime(row["v_date"]);
 
@@ -258,10 +258,10 @@ namespace BraleZo.ComptaPaye.DIVERS
                             nrow.Cells["date caisse"].Value = dVte;
                             bd.Cmd.CommandText = "select distinct v_date from vente where v_fac=@fac";
                             bd.AjouterParam("@fac", rowFac["fv_fac_num"]);
-                            System.Data.DataTable dt1 = new System.Data.DataTable();    
+                            System.Data.DataTable dt_dates_vente = new System.Data.DataTable();    
                             bd.DataAdapter.SelectCommand = bd.Cmd;
-                            bd.DataAdapter.Fill(dt1);
-                            foreach (System.Data.DataRow row in dt1.Rows)
+                            bd.DataAdapter.Fill(dt_dates_vente);
+                            foreach (System.Data.DataRow row in dt_dates_vente.Rows)
                             {
                                 DateTime dv = Convert.ToDateTime(row["v_date"]).Date;
 
@@ -307,29 +307,29 @@ namespace BraleZo.ComptaPaye.DIVERS
                      
                     bd.DataAdapter.SelectCommand = bd.Cmd;
 
-                    System.Data.DataTable dt1 = new System.Data.DataTable();
-                    bd.DataAdapter.Fill(dt1);
+                    System.Data.DataTable dt_gene = new System.Data.DataTable();
+                    bd.DataAdapter.Fill(dt_gene);
 
                     bd.Cmd.CommandText = "select * from ecriture_client as cpt where ec_exo_cpt is null and  cpt.ec_journal<>'VE' "
                     + " and ((cpt.ec_lt<>'J' and cpt.ec_lt<>'X') or cpt.ec_lt is null)  "
                               + " and cpt.ec_date_ecr>=@deb "
                               + " and cpt.ec_date_ecr<@fin ";
                     bd.DataAdapter.SelectCommand = bd.Cmd;
-                    System.Data.DataTable dt2 = new System.Data.DataTable();
-                    bd.DataAdapter.Fill(dt2);
-                    foreach (System.Data.DataRow row1 in dt1.Rows)
+                    System.Data.DataTable dt_client = new System.Data.DataTable();
+                    bd.DataAdapter.Fill(dt_client);
+                    foreach (System.Data.DataRow row1 in dt_gene.Rows)
                     {
                         // Finds the same entry on the other side by sign, reference, amount and
                         // day. Decimals in a DataTable.Select filter need a dot, so a comma from
                         // the current culture is swapped. The date is written with the current
                         // culture's short date format.
-                        string s1 = "ec_deb_cred='" + row1["ec_deb_cred"].ToString() +
+                        string filtre = "ec_deb_cred='" + row1["ec_deb_cred"].ToString() +
                                        "' and ec_ref='" + row1["ec_ref"].ToString() +
                                        "' and ec_montant=" + row1["ec_montant"].ToString().Replace(",", ".") +
                                        " and ec_date_ecr='" + Convert.ToDateTime(row1["ec_date_ecr"]).ToShortDateString() + "'";
                         // Matching only checks that at least one entry exists. Two identical GL
                         // entries against one client entry are therefore not reported.
-                        if (dt2.Select(s1).Length == 0)
+                        if (dt_client.Select(filtre).Length == 0)
                         {
                             // pas trouvé
 
@@ -348,13 +348,13 @@ namespace BraleZo.ComptaPaye.DIVERS
 
                     // Reverse pass, so the grid lists entries found on only one side. Only
                     // client-side rows carry ec_cli.
-                    foreach (System.Data.DataRow row1 in dt2.Rows)
+                    foreach (System.Data.DataRow row1 in dt_client.Rows)
                     {
-                        string s1 = "ec_deb_cred='" + row1["ec_deb_cred"].ToString() +
+                        string filtre = "ec_deb_cred='" + row1["ec_deb_cred"].ToString() +
                                      "' and ec_ref='" + row1["ec_ref"].ToString() +
                                      "' and ec_montant=" + row1["ec_montant"].ToString().Replace(",", ".") +
                                        " and ec_date_ecr='" + Convert.ToDateTime(row1["ec_date_ecr"]).ToShortDateString() + "'";
-                        if (dt1.Select(s1).Length == 0)
+                        if (dt_gene.Select(filtre).Length == 0)
                         {
                             // pas trouvé
 
@@ -388,7 +388,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                     // code 'E' from the same calendar day; style 103 cuts off the time part. The
                     // second half adds days that have client credits but no GL credit, with poste
                     // and GL amount set to 0, so those days are not lost.
-                    string s3 =
+                    string requete =
                "select a. ec_date_ecr,a.ec_poste,sum(a.ec_montant) as montant_gene,  " +
                     "(select sum(b.ec_montant) " +
                          " from ecriture_client as b " +
@@ -439,7 +439,7 @@ namespace BraleZo.ComptaPaye.DIVERS
 
                 " order by ec_date_ecr asc";
 
-                    bd.Cmd.CommandText = s3;
+                    bd.Cmd.CommandText = requete;
                     bd.DataAdapter.SelectCommand = bd.Cmd;
                     bd.AjouterParam("@fin",fin );
                     bd.AjouterParam("@deb", deb);
@@ -472,7 +472,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                     // invoices with no such client entry at all, with montant_cli = 0. A NULL
                     // ec_ref is mapped to '0' because one NULL inside NOT IN makes the test
                     // unknown for every row, which would return no invoices.
-                    string s4 = "select ec_client,ec_date_ecr as date,ec_ref , ec_montant as montant_cli , " +
+                    string requete = "select ec_client,ec_date_ecr as date,ec_ref , ec_montant as montant_cli , " +
                         " (select sum(v_ht+v_tva) from vente " +
                         " where  CONVERT(varchar,v_fac)=ec_ref) as montant_fac" +
 
@@ -499,7 +499,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                         " join client_credit on cc_id=fv_cli join personne on pers_id=cc_pers "+
                         " group by  fv_cli , fv_date ,fv_fac_num,pers_nom,pers_prenom " +
                         "  order by ec_date_ecr ";
-                    bd.Cmd.CommandText = s4;
+                    bd.Cmd.CommandText = requete;
                   
                     bd.DataAdapter.SelectCommand = bd.Cmd;
                     dt = new System.Data.DataTable();
@@ -522,7 +522,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                     // Signed GL total (debit minus credit) of 'VE' entries per day and reference,
                     // set against the sales of the cash register whose id equals that reference.
                     // Only sales with a delivery note or an invoice are counted.
-                    string s4 = " select ec_date_ecr,ec_ref, sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end) as montant_gene , " +
+                    string requete = " select ec_date_ecr,ec_ref, sum(case when ec_deb_cred='D' then ec_montant else -ec_montant end) as montant_gene , " +
                         " (select sum(v_ht+v_tva) from vente join caisse on cais_id=v_caisse and  convert(varchar, v_caisse)=ec_ref " +
                         " and (v_bl is not null or v_fac is not null)  " +
                         " ) as montant_vente " +
@@ -534,7 +534,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                         " and ec_date_ecr<@fin "+
                         "  group by ec_date_ecr,ec_ref " +
                         " order by ec_date_ecr,ec_ref ";
-                    bd.Cmd.CommandText = s4;
+                    bd.Cmd.CommandText = requete;
                     bd.DataAdapter.SelectCommand = bd.Cmd;
                     dt = new System.Data.DataTable();
                     bd.DataAdapter.Fill(dt);
@@ -581,7 +581,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                     // Same comparison as in Charger_infos, plus ec_id. Corriger_ecr_cli_fac needs
                     // ec_id to know which client entry to update, and invoice-only rows carry NULL
                     // there.
-                    string s4 = "select ec_client,ec_date_ecr as date,ec_ref , ec_montant as montant_cli , " +
+                    string requete = "select ec_client,ec_date_ecr as date,ec_ref , ec_montant as montant_cli , " +
                         " (select sum(v_ht+v_tva) from vente " +
                         " where  CONVERT(varchar,v_fac)=ec_ref) as montant_fac" +
 
@@ -608,7 +608,7 @@ namespace BraleZo.ComptaPaye.DIVERS
                         " join client_credit on cc_id=fv_cli join personne on pers_id=cc_pers " +
                         " group by  fv_cli , fv_date ,fv_fac_num,pers_nom,pers_prenom " +
                         "  order by ec_date_ecr ";
-                    bd.Cmd.CommandText = s4;
+                    bd.Cmd.CommandText = requete;
                  
                     bd.DataAdapter.SelectCommand = bd.Cmd;
                     System.Data.DataTable dt = new System.Data.DataTable();
