@@ -78,9 +78,8 @@ namespace BraleZo.ComptaPaye.COMPTA
                 // leaves this dialog open after the error is logged.
                 this.Fermer();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                Exception ex = exception1;
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
@@ -112,9 +111,8 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
                 this.Fermer();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                Exception ex = exception1;
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
@@ -130,9 +128,8 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
                 this.Fermer();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                Exception ex = exception1;
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
@@ -147,9 +144,8 @@ namespace BraleZo.ComptaPaye.COMPTA
             {
                 Class_var.CopierFichier(this._fourn_lib, this._num, this._date_fac);
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                Exception ex = exception1;
                 ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
