@@ -374,9 +374,9 @@ namespace BraleZo.ComptaPaye.DIVERS
 
                     }
                 }
-                catch (Exception err7)
+                catch (Exception ex)
                 {
-                    ClassErreur.Erreur(err7.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 #endregion
 
@@ -511,9 +511,9 @@ namespace BraleZo.ComptaPaye.DIVERS
 
 
                 }
-                catch (Exception err5)
+                catch (Exception ex)
                 {
-                    ClassErreur.Erreur(err5.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 #endregion
                 #region comparer (vente par centralisateur (credit car OD vente en credit au lieu de débit) avec débit client
@@ -542,9 +542,9 @@ namespace BraleZo.ComptaPaye.DIVERS
                     comparegeneventedebitBindingSource.DataSource = dt;
                     comparegeneventedebitBindingSource.Filter = "montant_vente<>montant_gene";
                 }
-                catch (Exception err6)
+                catch (Exception ex)
                 {
-                    ClassErreur.Erreur(err6.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 #endregion
         
@@ -620,9 +620,9 @@ namespace BraleZo.ComptaPaye.DIVERS
 
 
                 }
-                catch (Exception err5)
+                catch (Exception ex)
                 {
-                    ClassErreur.Erreur(err5.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                    ClassErreur.Erreur(ex.ToString(), Class_societe._nom_courant + " " + Program.maj);
                 }
                 #endregion
 
