@@ -49,7 +49,7 @@ public partial class Form_maj : Form
             DataTable dt = new DataTable();
             bd.DataAdapter.Fill(dt);
             int paye=0, sala=0, emploi=0;
-            decimal sb = 0, v2=0;
+            decimal taux_horaire_bis = 0, taux_horaire=0;
             foreach (DataRow r in dt.Rows)
             {
                 // Lines with no matching cotisation_sal row come back with an empty base salary
@@ -58,7 +58,7 @@ public partial class Form_maj : Form
                 if (r["cotsal_salaire_base"].ToString().Trim().Length > 0)
                 {
                     // The hourly rates are recomputed only on the first row of each
-                    // payslip/employee/job group. All later rows of the group reuse sb and v2.
+                    // payslip/employee/job group. All later rows of the group reuse taux_horaire_bis and taux_horaire.
                     if (paye != Convert.ToInt32(r["ep_num_paye"]) || sala != Convert.ToInt32(r["ep_sal"]) || emploi != Convert.ToInt32(r["ep_emploi"]))
                     {
                         paye = Convert.ToInt32(r["ep_num_paye"]);
@@ -68,12 +68,12 @@ public partial class Form_maj : Form
                         // was being processed when a failure occurred.
                         s = paye.ToString() + " " + sala.ToString() + " " + emploi.ToString() +
                             "sal_base=" + r["cotsal_salaire_base"].ToString() + "  heures base=" + r["cotsal_heures_base"].ToString();
-                        // v2 is the plain hourly rate, for example 1800.00 / 151.67 = 11.87. When
-                        // base hours are zero, v2 is 0.
-                        v2 = 0;
-                        sb = 0;
+                        // taux_horaire is the plain hourly rate, for example 1800.00 / 151.67 = 11.87. When
+                        // base hours are zero, taux_horaire is 0.
+                        taux_horaire = 0;
+                        taux_horaire_bis = 0;
                         if (Convert.ToDecimal(r["cotsal_heures_base"]) != 0)
-                            v2 = Math.Round(Convert.ToDecimal(r["cotsal_salaire_base"]) / Convert.ToDecimal(r["cotsal_heures_base"]),2, MidpointRounding.AwayFromZero);
+                            taux_horaire = Math.Round(Convert.ToDecimal(r["cotsal_salaire_base"]) / Convert.ToDecimal(r["cotsal_heures_base"]),2, MidpointRounding.AwayFromZero);
                         decimal montant = 0;
                         // Scans the whole group, including rows not yet reached, to total the
                         // amounts that raise the hourly rate used for overtime.
@@ -100,15 +100,15 @@ public partial class Form_maj : Form
                             {
                                 // Paid-leave lines only count toward the raised rate for periods
                                 // starting on or after this date. Here montant is a percentage of
-                                // v2 times hours, for example 11.87 × 10 × 10 / 100 = 11.87.
+                                // taux_horaire times hours, for example 11.87 × 10 × 10 / 100 = 11.87.
                                 if(Convert.ToDateTime(r2["paye_debut_periode"]) >= Convert.ToDateTime("01 /06/2021"))
-                                    montant += Math.Round(v2 * Convert.ToDecimal(r2["heures"]) *  Convert.ToDecimal(r2["montant"]) / 100, 2, MidpointRounding.AwayFromZero);
+                                    montant += Math.Round(taux_horaire * Convert.ToDecimal(r2["heures"]) *  Convert.ToDecimal(r2["montant"]) / 100, 2, MidpointRounding.AwayFromZero);
                             }
                         }
-                        // sb is the raised hourly rate, for example (1800.00 + 200.00) / 151.67 =
-                        // 13.19. When base hours are zero, sb is 0.
+                        // taux_horaire_bis is the raised hourly rate, for example (1800.00 + 200.00) / 151.67 =
+                        // 13.19. When base hours are zero, taux_horaire_bis is 0.
                         if (Convert.ToDecimal(r["cotsal_heures_base"]) > 0)
-                            sb = Math.Round((Convert.ToDecimal(r["cotsal_salaire_base"]) + montant) / Convert.ToDecimal(r["cotsal_heures_base"]), 2, MidpointRounding.AwayFromZero);
+                            taux_horaire_bis = Math.Round((Convert.ToDecimal(r["cotsal_salaire_base"]) + montant) / Convert.ToDecimal(r["cotsal_heures_base"]), 2, MidpointRounding.AwayFromZero);
                     }
                     int rub = Convert.ToInt32(r["rub"]);
                     decimal mt = 0;
@@ -117,55 +117,55 @@ public partial class Form_maj : Form
                         if (rub == 100)
                         {
                             // For code 100, montant holds a percentage increase. Montant 25 with 4
-                            // hours at sb 13.19 gives 1.25 × 4 × 13.19 = 65.95.
-                            mt = Math.Round((100 + Convert.ToDecimal(r["montant"])) / 100 * Convert.ToDecimal(r["heures"]) * sb,2, MidpointRounding.AwayFromZero);
+                            // hours at taux_horaire_bis 13.19 gives 1.25 × 4 × 13.19 = 65.95.
+                            mt = Math.Round((100 + Convert.ToDecimal(r["montant"])) / 100 * Convert.ToDecimal(r["heures"]) * taux_horaire_bis,2, MidpointRounding.AwayFromZero);
                             r["ep_mt_bull"] = mt;
                         }
                         else if (rub == 110)
                         {
-                            mt = Math.Round(1.1M * Convert.ToDecimal(r["heures"]) * sb,2, MidpointRounding.AwayFromZero);
+                            mt = Math.Round(1.1M * Convert.ToDecimal(r["heures"]) * taux_horaire_bis,2, MidpointRounding.AwayFromZero);
                             r["ep_mt_bull"] = mt;
                         }
                         else if (rub == 125)
                         {
-                            mt = Math.Round(1.25M * Convert.ToDecimal(r["heures"]) * sb, 2, MidpointRounding.AwayFromZero);
+                            mt = Math.Round(1.25M * Convert.ToDecimal(r["heures"]) * taux_horaire_bis, 2, MidpointRounding.AwayFromZero);
                             r["ep_mt_bull"] = mt;
                         }
                         else if (rub == 150)
                         {
-                            mt = Math.Round(1.5M * Convert.ToDecimal(r["heures"]) * sb, 2, MidpointRounding.AwayFromZero);
+                            mt = Math.Round(1.5M * Convert.ToDecimal(r["heures"]) * taux_horaire_bis, 2, MidpointRounding.AwayFromZero);
                             r["ep_mt_bull"] = mt;
                         }
                         else if (rub == 200)
                         {
-                            mt = Math.Round(2.0M * Convert.ToDecimal(r["heures"]) * sb,2, MidpointRounding.AwayFromZero);
+                            mt = Math.Round(2.0M * Convert.ToDecimal(r["heures"]) * taux_horaire_bis,2, MidpointRounding.AwayFromZero);
                             r["ep_mt_bull"] = mt;
                         }
                         else if (rub == 106)  // rapell horaire normal
                         {
-                            mt = Math.Round(Convert.ToDecimal(r["heures"]) * sb, 2, MidpointRounding.AwayFromZero);
+                            mt = Math.Round(Convert.ToDecimal(r["heures"]) * taux_horaire_bis, 2, MidpointRounding.AwayFromZero);
                             r["ep_mt_bull"] = mt;
                         }
                         else if (rub == 105)
                         {
-                            mt = Math.Round(Convert.ToDecimal(r["heures"]) * sb, 2, MidpointRounding.AwayFromZero);
+                            mt = Math.Round(Convert.ToDecimal(r["heures"]) * taux_horaire_bis, 2, MidpointRounding.AwayFromZero);
                             r["ep_mt_bull"] = mt;
                         }
                         else if (rub == 107)
                         {
-                            mt = Math.Round(Convert.ToDecimal(r["heures"]) * sb * 1.1M, 2, MidpointRounding.AwayFromZero);
+                            mt = Math.Round(Convert.ToDecimal(r["heures"]) * taux_horaire_bis * 1.1M, 2, MidpointRounding.AwayFromZero);
                             r["ep_mt_bull"] = mt;
                         }
                         else if (rub == 108)
                         {
-                            mt = Math.Round(Convert.ToDecimal(r["heures"]) * sb * 1.25M, 2, MidpointRounding.AwayFromZero);
+                            mt = Math.Round(Convert.ToDecimal(r["heures"]) * taux_horaire_bis * 1.25M, 2, MidpointRounding.AwayFromZero);
                             r["ep_mt_bull"] = mt;
                         }
                         else if (rub == 116 || rub == 111 || rub == 112 || rub == 113 || rub == 114 || rub == 115) // cp
                         {
-                            // Paid-leave lines use the plain rate v2, not sb. The percentage held
-                            // in montant is applied to hours times v2.
-                            mt = Math.Round(Convert.ToDecimal(r["montant"]) / 100 * Convert.ToDecimal(r["heures"]) * v2, 2, MidpointRounding.AwayFromZero);
+                            // Paid-leave lines use the plain rate taux_horaire, not taux_horaire_bis. The percentage held
+                            // in montant is applied to hours times taux_horaire.
+                            mt = Math.Round(Convert.ToDecimal(r["montant"]) / 100 * Convert.ToDecimal(r["heures"]) * taux_horaire, 2, MidpointRounding.AwayFromZero);
                             r["ep_mt_bull"] = mt;
                         }
                         else if (rub == 300 || rub == 310 || rub == 301 || rub == 304) // absences
@@ -177,13 +177,13 @@ public partial class Form_maj : Form
                         else if (rub == 400 || rub == 401 || rub == 402) // indemnités
                         {
                             // When the hours equal the base hours, the whole base salary is
-                            // deducted. Otherwise the hours are valued at v2 and deducted.
+                            // deducted. Otherwise the hours are valued at taux_horaire and deducted.
                             if (Convert.ToDecimal(r["heures"]) == Convert.ToDecimal(r["cotsal_heures_base"]))   // temps complet
                             {
                                 mt = -Convert.ToDecimal(r["cotsal_salaire_base"]);
                             }
                             else
-                                mt = -1 * Math.Round(Convert.ToDecimal(r["heures"]) * v2, 2, MidpointRounding.AwayFromZero);
+                                mt = -1 * Math.Round(Convert.ToDecimal(r["heures"]) * taux_horaire, 2, MidpointRounding.AwayFromZero);
                             r["ep_mt_bull"] = mt;
                         }
                         else if (rub == 500 || rub == 510 || rub == 511 || rub == 550 || rub == 502 || rub.ToString().StartsWith("510"))   //  autres primes ou prime fixe
@@ -198,7 +198,7 @@ public partial class Form_maj : Form
                         }
                         else if (rub == 520)   // heures supplémentaires
                         {
-                            mt = Math.Round(Convert.ToDecimal(r["heures"]) * v2, 2, MidpointRounding.AwayFromZero);
+                            mt = Math.Round(Convert.ToDecimal(r["heures"]) * taux_horaire, 2, MidpointRounding.AwayFromZero);
                             r["ep_mt_bull"] = mt;
                         }
                         else if (rub == 600)    //  remb de frais en nature (repas)
