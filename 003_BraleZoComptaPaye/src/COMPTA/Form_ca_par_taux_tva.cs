@@ -150,8 +150,8 @@ namespace BraleZo.ComptaPaye.COMPTA
                     // Only the 3-digit prefixes listed here are counted. Rows from the
                     // compte_tva_decl ranges that match no case still go into the per-digit totals
                     // below.
-                    string s1 = r["ec_poste"].ToString().Trim().Substring(0, 3);
-                    switch (s1)
+                    string prefixe3 = r["ec_poste"].ToString().Trim().Substring(0, 3);
+                    switch (prefixe3)
                     {
                         case "701": soldecr70101 = soldecr70101 + Convert.ToDecimal(r["soldecr"]); break;
                         case "702": soldecr70201 = soldecr70201 + Convert.ToDecimal(r["soldecr"]); break;
@@ -164,8 +164,8 @@ namespace BraleZo.ComptaPaye.COMPTA
                         case "709": soldecr70901 = soldecr70901 + Convert.ToDecimal(r["soldecr"]); break;
                         case "665": soldecr665000 = soldecr665000 + Convert.ToDecimal(r["soldecr"]); break;
                     }
-                    string s2 = r["ec_poste"].ToString().Trim().Substring(0, 2);
-                    switch (s2)
+                    string prefixe2 = r["ec_poste"].ToString().Trim().Substring(0, 2);
+                    switch (prefixe2)
                     {
                         case "71": soldecr71000 = soldecr71000 + Convert.ToDecimal(r["soldecr"]); break;
                         case "72": soldecr72000 = soldecr72000 + Convert.ToDecimal(r["soldecr"]); break;
@@ -181,9 +181,9 @@ namespace BraleZo.ComptaPaye.COMPTA
                     // matched against tva_id in the TVA table. The rate breakdown therefore relies
                     // on that digit holding the VAT code. Substring throws on numbers shorter than
                     // 7 characters, and the catch below then aborts the whole report.
-                    string s3 = r["ec_poste"].ToString().Trim().Substring(6, 1);
-                    if (total.ContainsKey(s3)) total[s3] = Convert.ToDecimal(total[s3]) + Convert.ToDecimal(r["soldecr"]);
-                    else total.Add(s3, Convert.ToDecimal(r["soldecr"]));
+                    string chiffre_tva = r["ec_poste"].ToString().Trim().Substring(6, 1);
+                    if (total.ContainsKey(chiffre_tva)) total[chiffre_tva] = Convert.ToDecimal(total[chiffre_tva]) + Convert.ToDecimal(r["soldecr"]);
+                    else total.Add(chiffre_tva, Convert.ToDecimal(r["soldecr"]));
                       
                 }
                 // Each load rebuilds the grid from scratch. Group lines with a zero balance are
