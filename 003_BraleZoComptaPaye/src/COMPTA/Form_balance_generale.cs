@@ -191,14 +191,14 @@ namespace BraleZo.ComptaPaye.COMPTA
                         // the message is shown, no lower bound is added, and the report still
                         // runs.
                         int n = Convert.ToInt32(deb_cpt_ultraTextEditor1.Text);
-                        string n1 = deb_cpt_ultraTextEditor1.Text.Trim();
+                        string code = deb_cpt_ultraTextEditor1.Text.Trim();
                         // The start account is right-padded with zeros to the 8-digit account
                         // length, so "401" becomes 40100000 and covers the whole 401 range from
                         // its first account.
-                        while (n1.Length < 8)
-                            n1 += "0";
+                        while (code.Length < 8)
+                            code += "0";
                         c = " ec_poste>=@cpt_deb";
-                        bd.AjouterParam("@cpt_deb", Convert.ToInt32(n1));
+                        bd.AjouterParam("@cpt_deb", Convert.ToInt32(code));
                     }
                     catch (Exception)
                     {
@@ -210,15 +210,15 @@ namespace BraleZo.ComptaPaye.COMPTA
                     try
                     {
                         int n = Convert.ToInt32(fin_cpt_ultraTextEditor1.Text);
-                        string n2 = fin_cpt_ultraTextEditor1.Text.Trim();
+                        string code = fin_cpt_ultraTextEditor1.Text.Trim();
                         // The end account is right-padded with nines, so "401" becomes 40199999
                         // and includes every sub-account under 401.
-                        while (n2.Length < 8)
-                            n2 += "9";
+                        while (code.Length < 8)
+                            code += "9";
                         if (c.Trim() != "")
                             c += " and ";
                         c = c + " ec_poste<=@cpt_fin";
-                        bd.AjouterParam("@cpt_fin", Convert.ToInt32(n2));
+                        bd.AjouterParam("@cpt_fin", Convert.ToInt32(code));
                     }
                     catch (Exception)
                     {
@@ -547,7 +547,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 // last grid.
                 int nb_ligne = 0;
                 string k = "1", jj = "10";
-                int n10 = 0, n11 = 0;
+                int nb_cpt_groupe = 0, nb_cpt_classe = 0;
                 string p = "";
                 bool ctg = false, prod_her = false;
                 for (int x = 0; x < balance_request.Rows.Count; x++)
@@ -558,7 +558,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                     {
                         // A blank separator row is counted when the two-digit group changes after
                         // a group that printed at least one account.
-                        if (balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 2) != p && p != "" && n10 > 0)
+                        if (balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 2) != p && p != "" && nb_cpt_groupe > 0)
                         {
                             nb_ligne++;
                         }
@@ -566,28 +566,28 @@ namespace BraleZo.ComptaPaye.COMPTA
                         {
                             // A group with more than one printed account gets two extra rows: the
                             // underline row and the group total row.
-                            if (n10 > 1)
+                            if (nb_cpt_groupe > 1)
                             {
                                 nb_ligne++;
                                 nb_ligne++;
                             }
                             jj = balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 2);
-                            n10 = 0;
+                            nb_cpt_groupe = 0;
                         }
                         // The class (first digit) changes only after a class that printed
                         // something. The extra row for the 1/10 case mirrors the blank row added
                         // in the second pass.
-                        if (k != balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 1) && n11 > 0)
+                        if (k != balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 1) && nb_cpt_classe > 0)
                         {
                             if(k=="1" && jj=="10")
                                 nb_ligne++;
-                            if (n11 > 1)
+                            if (nb_cpt_classe > 1)
                             {
                                 nb_ligne++;
                                 nb_ligne++;
                             }
                             k = balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 1);
-                            n11 = 0;
+                            nb_cpt_classe = 0;
                         }
                     }
                     // Plan accounts with no entries come back with both sums null from the left
@@ -604,8 +604,8 @@ namespace BraleZo.ComptaPaye.COMPTA
                             balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 3) != "416") ||
                             !centrFourn)
                         {
-                            n10++;
-                            n11++;
+                            nb_cpt_groupe++;
+                            nb_cpt_classe++;
                             p = balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 2);
                             nb_ligne++;
                         }
@@ -658,8 +658,8 @@ namespace BraleZo.ComptaPaye.COMPTA
                     save_deb3 = 0, save_cred3 = 0, save_deb1 = 0, save_cred1 = 0;
                 k = "1";
                 jj = "10";
-                n10 = 0;
-                n11 = 0;
+                nb_cpt_groupe = 0;
+                nb_cpt_classe = 0;
                 decimal t_deb = 0, t_cred = 0, t_deb11 = 0, t_cred11 = 0;
                 decimal t_deb10 = 0, t_cred10 = 0;
                 // Two marker strings are used. precedent_deb is appended to a group or class
@@ -874,7 +874,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                         // This separator row stays empty. The group-total block below may still
                         // write the underline into it, because dataGrid still points at this last
                         // row.
-                        if (balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 2) != p && p != "" && n10 > 0)
+                        if (balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 2) != p && p != "" && nb_cpt_groupe > 0)
                         {
                             nb_ligne++;
                             rest = Math.DivRem(nb_ligne, nb_ligne_max, out page);
@@ -886,7 +886,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                         // same figures.
                         if (jj != balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 2))
                         {
-                            if (n10 > 1)
+                            if (nb_cpt_groupe > 1)
                             {
                                 // This writes the underline into the row already added, so no new
                                 // line is counted for it.
@@ -924,9 +924,9 @@ namespace BraleZo.ComptaPaye.COMPTA
                             jj = balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 2);
                             t_deb10 = 0;
                             t_cred10 = 0;
-                            n10 = 0;
+                            nb_cpt_groupe = 0;
                         }
-                        if (k != balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 1) && n11 > 0)
+                        if (k != balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 1) && nb_cpt_classe > 0)
                         {                            
                             // This blank row is added only when leaving class 1 while the current
                             // group is still "10", and it matches the extra line counted in the
@@ -939,7 +939,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                                 dataGrid.Rows.Add();
                             }
                             //totaux classe
-                            if (n11 > 1)
+                            if (nb_cpt_classe > 1)
                             {
                                 nb_ligne++;
                                 rest = Math.DivRem(nb_ligne, nb_ligne_max, out page);
@@ -968,7 +968,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                             k = balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 1);
                             t_deb11=0;
                             t_cred11=0;
-                            n11 = 0;
+                            nb_cpt_classe = 0;
                         }
                     }
                     // Only accounts with at least one non-null sum are printed or folded into a
@@ -981,8 +981,8 @@ namespace BraleZo.ComptaPaye.COMPTA
                             balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 3) != "416") ||
                             !centrFourn)
                         {
-                            n10++;
-                            n11++;
+                            nb_cpt_groupe++;
+                            nb_cpt_classe++;
                             p = balance_request.Rows[x]["pc_poste"].ToString().Substring(0, 2);
                             // The first class-6 account marks the end of the balance-sheet
                             // accounts. The balance-sheet totals and their result are printed
