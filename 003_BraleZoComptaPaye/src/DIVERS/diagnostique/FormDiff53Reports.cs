@@ -30,12 +30,12 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
 
                 ClassBD bd = new ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
                 bd.Cmd.CommandText = "select * from mode_reglement";
-                DataTable dt1 = new DataTable();
+                DataTable dt_modes = new DataTable();
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                bd.DataAdapter.Fill(dt1);
+                bd.DataAdapter.Fill(dt_modes);
                 // This needs a mode_reglement row with mr_id 2. Without it, the index throws and
                 // the catch reports the error.
-                int poste_banque = Convert.ToInt32(dt1.Select("mr_id=2")[0]["mr_poste"]);
+                int poste_banque = Convert.ToInt32(dt_modes.Select("mr_id=2")[0]["mr_poste"]);
                 bd.AjouterParam("@deb", deb_ultraDateTimeEditor2.DateTime.Date);
                 // The end date is moved one day later and compared with <, so the whole last day
                 // is included.
@@ -61,8 +61,8 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
 +" mvt_caisse join caisse on cais_id=mc_caisse  and mc_code='Z' and  cais_fin>=@deb and cais_fin<@fin "
  + " group by cais_fin,cais_id  order by cais_fin ";
                 bd.DataAdapter.SelectCommand = bd.Cmd;
-                DataTable dt2 = new DataTable();
-                bd.DataAdapter.Fill(dt2);
+                DataTable dt_caisses = new DataTable();
+                bd.DataAdapter.Fill(dt_caisses);
 
                 // Starting at zero means the first day with any gap is always reported, since a
                 // zero gap fails the first test anyway.
@@ -77,7 +77,7 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
                     DateTime date1 = Convert.ToDateTime(rw1["ec_date_ecr"]);
                     // This picks the Z closings whose cais_fin falls on that calendar day. If
                     // there are none, total stays 0 and n_caisse keeps the previous day's id.
-                    foreach (DataRow rw in dt2.Select("cais_fin>='" + date1.ToShortDateString() + "' and cais_fin<'" + date1.AddDays(1).ToShortDateString() + "'"))
+                    foreach (DataRow rw in dt_caisses.Select("cais_fin>='" + date1.ToShortDateString() + "' and cais_fin<'" + date1.AddDays(1).ToShortDateString() + "'"))
                     {
                         n_caisse = Convert.ToInt32(rw["cais_id"]);
                         total = total + Convert.ToDecimal(rw["montant"]);
