@@ -91,10 +91,10 @@ namespace BraleZo.ComptaPaye.DIVERS.diagnostique
                         // grid keep the raw column value.
                         bd.AjouterParam("@fac", r["fv_fac_num"]);
                         bd.DataAdapter.SelectCommand = bd.Cmd;
-                        DataTable tmp1 = new DataTable();
-                        bd.DataAdapter.Fill(tmp1);
+                        DataTable dt_vente = new DataTable();
+                        bd.DataAdapter.Fill(dt_vente);
                         // An invoice with no vente lines sums to DBNull, which is taken as zero.
-                        decimal ttc = tmp1.Rows[0]["ttc"] == DBNull.Value ? 0 : Convert.ToDecimal(tmp1.Rows[0]["ttc"]);
+                        decimal ttc = dt_vente.Rows[0]["ttc"] == DBNull.Value ? 0 : Convert.ToDecimal(dt_vente.Rows[0]["ttc"]);
                         // Invoices whose lines total exactly zero are left out, since there is
                         // nothing to post.
                         if (ttc != 0)
