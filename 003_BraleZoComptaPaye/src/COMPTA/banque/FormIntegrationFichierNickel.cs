@@ -385,11 +385,11 @@ namespace BraleZo.ComptaPaye.COMPTA.banque
           // ec_deb_cred ("D" or "C"), so each row posts two or more lines of equal total, one on
           // each side.
           classBd.AjouterParam("@ec_montant", Math.Abs(Convert.ToDecimal(row.Cells["MONTANT"].Value)));
-          string libelle = row.Cells["OBJET"].Text.ToString();
+          string libelle = row.Cells["OBJET"].Text;
           // The OBJET column is used as the label, falling back to TYPE when OBJET is blank. The
           // label is then cut to 30 characters.
           if (libelle.Trim().Length == 0)
-            libelle = row.Cells["TYPE"].Text.ToString();
+            libelle = row.Cells["TYPE"].Text;
           if (libelle.Length > 30)
             libelle = libelle.Substring(0, 30);
           classBd.AjouterParam("@ec_libelle", libelle);
