@@ -756,7 +756,7 @@ private void AffecterNumCli()
 		foreach(UltraGridRow row in ultraGrid.Rows){
 			bd.AjouterParam("date",Convert.ToDateTime(row.Cells["DATE"].Value));
 			bd.AjouterParam("@poste",row.Cells["COMPTE"].Value);
-			if(row.Cells["DEBIT"].Text.ToString().Trim().Length>0){
+			if(row.Cells["DEBIT"].Text.Trim().Length>0){
 			bd.AjouterParam("@montant",Convert.ToDecimal(row.Cells["DEBIT"].Value));
 			bd.AjouterParam("@deb","D");
 			}

@@ -691,14 +691,14 @@ namespace BraleZo.ComptaPaye.COMPTA.saisie
                 foreach (UltraGridRow uu in this.ultraGrid.Rows)
                 {
 
-                    if (uu.Cells["CREDIT"].Text.ToString().Trim().Length > 0)
+                    if (uu.Cells["CREDIT"].Text.Trim().Length > 0)
                     {
                         // Amounts are converted from the displayed cell text with the current
                         // culture.
                         credit = credit + Convert.ToDecimal(uu.Cells["CREDIT"].Text);
                     }
 
-                    if (uu.Cells["DEBIT"].Text.ToString().Trim().Length > 0)
+                    if (uu.Cells["DEBIT"].Text.Trim().Length > 0)
                     {
                         debit = debit + Convert.ToDecimal(uu.Cells["DEBIT"].Text);
                     }
