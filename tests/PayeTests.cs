@@ -468,8 +468,8 @@ namespace BraleZo.Tests
         }
 
         /// <summary>
-        /// La paye de décembre 2026 validée comme par l'édition des bulletins : chaque bulletin est
-        /// enregistré et comptabilisé.
+        /// La paye de décembre 2026 validée comme par l'édition des bulletins, recalcul des éléments
+        /// coché comme la fenêtre le propose : chaque bulletin est enregistré et comptabilisé.
         /// </summary>
         private void Valider_payes_de_decembre_2026()
         {
@@ -481,7 +481,7 @@ namespace BraleZo.Tests
             b.Executer("delete from ecriture_comptable");
             foreach (int sala in new[] { 1, 2 })
             {
-                using (Form_bulletin_paie_2023 f = new Form_bulletin_paie_2023(sala, 1, 1, true, false, false)) { }
+                using (Form_bulletin_paie_2023 f = new Form_bulletin_paie_2023(sala, 1, 1, true, true, false)) { }
             }
             t.Stop();
             System.Threading.Thread.CurrentThread.CurrentCulture = culture;
@@ -492,6 +492,7 @@ namespace BraleZo.Tests
         {
             Valider_payes_de_decembre_2026();
             Assert.True(Convert.ToDecimal(b.Valeur("select sum(cotsal_reduction_fillon) from cotisation_sal")) > 0);
+            Assert.True(Convert.ToDecimal(b.Valeur("select sum(cotsal_reduction_retraite) from cotisation_sal")) > 0);
             using (var f = new BraleZo.ComptaPaye.COMPTA.visu.Form_compare_charge_perso_compta(new DateTime(2026, 12, 1), new DateTime(2026, 12, 31)))
             {
                 Infragistics.Win.UltraWinGrid.UltraGridRow ligne = ((Infragistics.Win.UltraWinGrid.UltraGrid)typeof(Form_etat_paye_periode).GetField("ultraGrid1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f)).Rows[0];
