@@ -98,7 +98,7 @@ namespace BraleZo.Autogest
             if (Class_params.AutoUpdate && Class_parametres._actif)
             {
                 AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
-                AutoUpdater.Start("http://updates.example/AutoUpdate/Autogest.xml");
+                AutoUpdater.Start("https://updates.example/AutoUpdate/Autogest.xml");
             }
         }
 
@@ -529,7 +529,7 @@ namespace BraleZo.Autogest
                     afficheMessage = true;
                     AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
                     AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
-                    AutoUpdater.Start("http://updates.example/AutoUpdate/Autogest.xml");
+                    AutoUpdater.Start("https://updates.example/AutoUpdate/Autogest.xml");
                     return;
                 }
                 MessageBox.Show("Vous ne pouvez pas effectuer cette opération, Veuillez contacter votre fournisseur");

@@ -263,7 +263,7 @@ namespace BraleZo.Win.InterfaceCommerciale
             afficheMessage = true;
             AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
             AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
-            AutoUpdater.Start("http://updates.example/AutoUpdate/InterfaceCommerciale.xml", null);
+            AutoUpdater.Start("https://updates.example/AutoUpdate/InterfaceCommerciale.xml", null);
         }
         private static void AutoUpdaterOnCheckForUpdateEvent(UpdateInfoEventArgs args)
         {

@@ -74,7 +74,7 @@ namespace BraleZo.CaisseVetement
                 if (Class_parametres.AutoUpdate && Class_parametres._actif)
                 {
                     AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
-                    AutoUpdaterDotNET.AutoUpdater.Start("http://updates.example/AutoUpdate/CaisseVetement.xml");
+                    AutoUpdaterDotNET.AutoUpdater.Start("https://updates.example/AutoUpdate/CaisseVetement.xml");
                 }
 
                 string fichierEnteteMag = "";
@@ -981,7 +981,7 @@ namespace BraleZo.CaisseVetement
                             AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
                             AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
 
-                            AutoUpdaterDotNET.AutoUpdater.Start("http://updates.example/AutoUpdate/CaisseVetement.xml");
+                            AutoUpdaterDotNET.AutoUpdater.Start("https://updates.example/AutoUpdate/CaisseVetement.xml");
                         }
                         else
                         {

@@ -44,7 +44,7 @@ namespace BraleZo.Magasin
                         {
                             AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent +=
                                 AutoUpdaterOnCheckForUpdateEvent;
-                            AutoUpdaterDotNET.AutoUpdater.Start("http://updates.example/AutoUpdate/MagasinMeuble.xml");
+                            AutoUpdaterDotNET.AutoUpdater.Start("https://updates.example/AutoUpdate/MagasinMeuble.xml");
                         }
                     }
                     else
@@ -853,7 +853,7 @@ namespace BraleZo.Magasin
                                 AutoUpdaterOnCheckForUpdateEvent;
                             AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent +=
                                 AutoUpdaterOnCheckForUpdateEvent;
-                            AutoUpdaterDotNET.AutoUpdater.Start("http://updates.example/AutoUpdate/MagasinMeuble.xml");
+                            AutoUpdaterDotNET.AutoUpdater.Start("https://updates.example/AutoUpdate/MagasinMeuble.xml");
                         }
                         else
                             MessageBox.Show("Vous ne pouvez pas effectuer cette opération, Veuillez contacter votre fournisseur");
