@@ -1720,7 +1720,7 @@ namespace BraleZo.PlanningGestatioSql {
             if (Base_vide()) {
                 Creer_base_planning();
             }
-            if ((pc.ToLower() != "t43p") && (!test)) {
+            if (!test) {
                 using (Form_login frm = new Form_login(this)) {
                     this.Enabled = false;
                     if (frm.ShowDialog() == DialogResult.OK) {
