@@ -1728,7 +1728,7 @@ namespace BraleZo.PlanningGestatioSql {
                         login = frm.log;
                         if (Class_var.AutoUpdate) {
                             AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
-                            AutoUpdaterDotNET.AutoUpdater.Start("http://updates.example/AutoUpdate/Planning.xml");
+                            AutoUpdaterDotNET.AutoUpdater.Start("https://updates.example/AutoUpdate/Planning.xml");
                         }
                     }
                     else {
@@ -2027,7 +2027,7 @@ namespace BraleZo.PlanningGestatioSql {
             afficheMessage = true;
             AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
             AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
-            AutoUpdaterDotNET.AutoUpdater.Start("http://updates.example/AutoUpdate/Planning.xml");
+            AutoUpdaterDotNET.AutoUpdater.Start("https://updates.example/AutoUpdate/Planning.xml");
 
         }
 
