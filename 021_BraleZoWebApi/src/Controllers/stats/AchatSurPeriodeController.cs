@@ -1,4 +1,5 @@
 using BraleZo.WebApi.Class.stats;
+using BraleZo.WebApi.Data;
 using BraleZo.WebApi.Models;
 using System;
 using System.Collections.Generic;
@@ -25,6 +26,8 @@ namespace BraleZo.WebApi.Controllers.stats
         /// </returns>
         public IEnumerable<AchatSurPeriode> GetAchatSurPeriode(int id, DateTime debut, DateTime fin)
         {
+            if (!ClassVerif.VerifDroitSocieteStats())
+                return null;
             Entities entities = new Entities();
             List<elem_achat> elem_achatList = entities.elem_achat.Where(d => d.ea_art == id).OrderBy(w=>w.ea_fac).ToList();
             // Both bounds are inclusive, compared as full DateTime values.

@@ -1,4 +1,5 @@
 using BraleZo.WebApi.Class.stats;
+using BraleZo.WebApi.Data;
 using BraleZo.WebApi.Models;
 using System;
 using System.Collections.Generic;
@@ -22,6 +23,8 @@ namespace BraleZo.WebApi.Controllers.stats
         /// </summary>
         public IEnumerable<Compta> Get(DateTime debut, DateTime fin)
         {
+            if (!ClassVerif.VerifDroitSocieteStats())
+                return null;
             Entities context = new Entities();
             List<Compta> items = new List<Compta>();
             // The 1st of debut's month. The time of day in debut is dropped.

@@ -1,4 +1,5 @@
 using BraleZo.WebApi.Class.stats;
+using BraleZo.WebApi.Data;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,6 +12,8 @@ namespace BraleZo.WebApi.Controllers.stats
         // GET: api/Echeancier
         public IEnumerable<Echeancier> Get()
         {
+            if (!ClassVerif.VerifDroitSocieteStats())
+                return null;
             Models.Entities db = new Models.Entities();
             var query = db.echeancier.Select(p => new Echeancier()
             {
@@ -31,6 +34,8 @@ namespace BraleZo.WebApi.Controllers.stats
 
         public IEnumerable<Echeancier> Get(DateTime debut, DateTime fin)
         {
+            if (!ClassVerif.VerifDroitSocieteStats())
+                return null;
             Models.Entities db = new Models.Entities();
             var query =
                 from p in db.echeancier
