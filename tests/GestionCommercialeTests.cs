@@ -2956,6 +2956,32 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Ctrl_F10_sans_les_droits_de_stats_n_ouvre_pas_les_ventes_par_famille()
+        {
+            // Les trois droits de F11 retirés, la caisse dans une fenêtre principale MDI.
+            var droits = BraleZo.Utilisateur.Class_user.tab_droits;
+            BraleZo.Utilisateur.Class_user.tab_droits = (System.Collections.Hashtable)droits.Clone();
+            foreach (string d in new[] { "ua_stats_ventes_diverses", "ua_stats_ventes_diverses_periode", "ua_caisse_stat" })
+                BraleZo.Utilisateur.Class_user.tab_droits[d] = false;
+            var principale = new System.Windows.Forms.Form { IsMdiContainer = true };
+            try
+            {
+                principale.Show();
+                En_caisse((f, g) =>
+                {
+                    f.Hide(); f.MdiParent = principale;
+                    Repondre(() => Appeler(f, "Form_vente_vetement_KeyDown", f, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F10)));
+                    Assert.DoesNotContain(principale.MdiChildren, m => m is BraleZo.GestionCommerciale.STATS.Form_ventes_famille_periode);
+                });
+            }
+            finally
+            {
+                BraleZo.Utilisateur.Class_user.tab_droits = droits;
+                principale.Dispose();
+            }
+        }
+
+        [Fact]
         public void Adresse_du_CashDro_du_poste_envoie_les_especes_a_la_machine()
         {
             // Le fichier du poste comme Form_config_poste l'écrit, avec l'adresse de la machine.

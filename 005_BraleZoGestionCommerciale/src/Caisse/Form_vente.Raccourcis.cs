@@ -349,18 +349,23 @@ namespace BraleZo.GestionCommerciale.caisse
                     // menu.
                     e.Handled = true;
                     e.SuppressKeyPress = true;
-                    // Unlike F11, Ctrl+F10 checks no rights. The stats form is shown only when
-                    // this screen sits in an MDI parent.
-                    Form fe = new GestionCommerciale.STATS.Form_ventes_famille_periode(caisse, 0);
-                    if (!fe.IsDisposed)
+                    // Like F11, Ctrl+F10 needs all three stats rights. The stats form is shown
+                    // only when this screen sits in an MDI parent.
+                    if ((bool)Utilisateur.Class_user.tab_droits["ua_stats_ventes_diverses"] == true &&
+                        (bool)Utilisateur.Class_user.tab_droits["ua_stats_ventes_diverses_periode"] == true &&
+                        (bool)Utilisateur.Class_user.tab_droits["ua_caisse_stat"] == true)
                     {
-                        if (this.MdiParent != null)
+                        Form fe = new GestionCommerciale.STATS.Form_ventes_famille_periode(caisse, 0);
+                        if (!fe.IsDisposed)
                         {
-                            fe.MdiParent = this.MdiParent;
+                            if (this.MdiParent != null)
+                            {
+                                fe.MdiParent = this.MdiParent;
 
-                            fe.Show();
+                                fe.Show();
+                            }
+
                         }
-
                     }
 
                 }
