@@ -625,18 +625,21 @@ namespace BraleZo.GestionCommerciale.caisse
                     //affichage des ventes
                     if (e.KeyCode != Keys.Escape)
                     {
-                        // F10 opens the same statistics as F11 but needs no rights, only an MDI
-                        // parent.
+                        // F10 opens the same statistics as F11, with the same two rights and only
+                        // in an MDI parent.
                         if ( e.KeyCode == Keys.F10)
                         {
                             e.SuppressKeyPress = true;
-                            STATS.Form_ventes_famille_periode form = new STATS.Form_ventes_famille_periode(caisse,0);
-                            if (!form.IsDisposed)
-                                if (this.MdiParent != null)
-                                {
-                                    form.MdiParent = this.MdiParent;
-                                    form.Show();
-                                }
+                            if ((bool)BraleZo.Utilisateur.Class_user.tab_droits["ua_stats_ventes_diverses"] && (bool)BraleZo.Utilisateur.Class_user.tab_droits["ua_stats_ventes_diverses_periode"])
+                            {
+                                STATS.Form_ventes_famille_periode form = new STATS.Form_ventes_famille_periode(caisse,0);
+                                if (!form.IsDisposed)
+                                    if (this.MdiParent != null)
+                                    {
+                                        form.MdiParent = this.MdiParent;
+                                        form.Show();
+                                    }
+                            }
                         }
 
                     }
