@@ -100,7 +100,7 @@ namespace BraleZo.GestionCommerciale.caisse
 
                     AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
                     AutoUpdaterDotNET.AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
-                    AutoUpdaterDotNET.AutoUpdater.Start("http://maj.editeur.example/GestionCommerciale.xml");
+                    AutoUpdaterDotNET.AutoUpdater.Start("https://maj.editeur.example/GestionCommerciale.xml");
                 }
                 else
                 {

@@ -152,7 +152,7 @@ namespace BraleZo.GestionCommerciale.divers
                         afficheMessage = false;
                         AutoUpdater.CheckForUpdateEvent +=
                             AutoUpdaterOnCheckForUpdateEvent;
-                        AutoUpdater.Start(@"http://maj.editeur.example/GestionCommerciale.xml");
+                        AutoUpdater.Start(@"https://maj.editeur.example/GestionCommerciale.xml");
                     }
 
                     if (!(bool)Class_user.tab_droits["ua_caisse_jour_arret"])
@@ -731,7 +731,7 @@ namespace BraleZo.GestionCommerciale.divers
                     AutoUpdaterOnCheckForUpdateEvent;
                 AutoUpdater.CheckForUpdateEvent +=
                     AutoUpdaterOnCheckForUpdateEvent;
-                AutoUpdater.Start(@"http://maj.editeur.example/GestionCommerciale.xml");
+                AutoUpdater.Start(@"https://maj.editeur.example/GestionCommerciale.xml");
             }
         }
 
