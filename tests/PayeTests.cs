@@ -380,6 +380,34 @@ namespace BraleZo.Tests
             f.Close();
             Assert.Empty(vus);
         }
+
+        [Fact]
+        public void Sans_droit_le_bouton_enregistrer_des_taux_reste_cache_si_la_base_csg_est_vide()
+        {
+            // Une ligne de taux du jour sans base CSG : sa lecture s'arrête en erreur.
+            string jour = DateTime.Today.ToString("yyyy-MM-dd");
+            b.Executer("insert into taux_cotisation (tc_debut_periode, tc_tranche_a) values ('" + jour + "', 4005)");
+            System.Collections.Hashtable droits = BraleZo.Utilisateur.Class_user.tab_droits;
+            BraleZo.Utilisateur.Class_user.tab_droits = new System.Collections.Hashtable { { "ua_paye_taux_taux_nvo", false }, { "ua_paye_taux_taux_enr", false }, { "ua_paye_taux_taux_suiv_prec", false } };
+            bool testPaye = Class_societe.testPaye;
+            Class_societe.testPaye = false;
+            System.Windows.Forms.Timer t = FermerDialogues(new System.Collections.Generic.List<string>());
+            try
+            {
+                using (Form_cotisations f = new Form_cotisations())
+                {
+                    f.Show();
+                    Assert.False(((System.Windows.Forms.ToolStripItem)ComptaPayeTests.Prive(f, "enregistre_toolStripButton")).Available);
+                }
+            }
+            finally
+            {
+                t.Stop();
+                Class_societe.testPaye = testPaye;
+                BraleZo.Utilisateur.Class_user.tab_droits = droits;
+                b.Executer("delete from taux_cotisation where tc_debut_periode='" + jour + "'");
+            }
+        }
         [Fact]
         public void Taux_enregistres_sans_tranche_1_la_recoivent_au_demarrage()
         {

@@ -302,8 +302,8 @@ namespace BraleZo.ComptaPaye.PAYE
                     transport_pp_numericBox.Text = dt.Rows[0]["tc_transport_pp"].ToString();
                     // This is the only rate converted to a decimal rather than copied as text. An
                     // empty or badly formatted value throws here and jumps to the catch. Every
-                    // field after this line is then left unfilled, and the rights-based hiding of
-                    // buttons is skipped.
+                    // field after this line is then left unfilled; the rights-based hiding of
+                    // buttons still runs.
                     base_csg_ultraMaskedEdit1.Value = System.Convert.ToDecimal(dt.Rows[0]["tc_taux_base_csg"].ToString());
                     csg_ded_po_numericBox.Text = dt.Rows[0]["tc_csg_ded_impo_po"].ToString();
                     csg_non_ded_po_numericBox.Text = dt.Rows[0]["tc_csg_non_ded_impo_po"].ToString();
@@ -385,10 +385,18 @@ namespace BraleZo.ComptaPaye.PAYE
                 else
                 {
                     // With no matching row, every field keeps its designer value. The rights
-                    // checks below still run.
+                    // checks in the finally still run.
                     MessageBox.Show("Pas de taux de cotisation définis pour la période courante");
                 }
-                 
+            }
+            catch (Exception e)
+            {
+                // Any failure while loading is reported with the current company name and code
+                // 602. The form stays open with whatever had been filled before the error.
+                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
+            }
+            finally
+            {
                 // When the company's testPaye flag is set, the rights table is bypassed and all
                 // buttons stay visible. Otherwise the cast expects each right key to be present
                 // and to hold a bool.
@@ -408,13 +416,6 @@ namespace BraleZo.ComptaPaye.PAYE
                     suiv_toolStripButton1.Visible = false;
                     prec_toolStripButton1.Visible = false;
                 }
-                
-            }
-            catch (Exception e)
-            {
-                // Any failure while loading is reported with the current company name and code
-                // 602. The form stays open with whatever had been filled before the error.
-                ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
             }
         }
 
