@@ -795,5 +795,37 @@ namespace BraleZo.Tests
                 Thread.CurrentThread.CurrentCulture = avant;
             }
         }
+
+        [Fact]
+        public void Categorie_sans_montants_facultatifs_supprimee()
+        {
+            // Une catégorie enregistrée sans minimum de franchise, prix mensuel ni durée minimale.
+            b.Executer("delete from prix_cat where pc_cat='J'; delete from categorie_loc where catloc_cat='J'; insert into categorie_loc (catloc_cat,catloc_descr,catloc_franchise,catloc_rachat,catloc_km_lim,catloc_kmsup,catloc_supprimee) values ('J','PICK-UP',800,12,0,0,'N')");
+            // Oui à « Êtes vous sûr(e) de vouloir supprimer cette catégorie ? ».
+            System.Windows.Forms.Timer oui = new System.Windows.Forms.Timer { Interval = 200 };
+            oui.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form m in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                    if (m.Modal && m.GetType().Name == "MessageBoxForm")
+                        m.DialogResult = System.Windows.Forms.DialogResult.Yes;
+            };
+            BraleZo.Autogest.Form_categorie categories = new BraleZo.Autogest.Form_categorie();
+            try
+            {
+                categories.Show();
+                Infragistics.Win.UltraWinGrid.UltraGrid grille = (Infragistics.Win.UltraWinGrid.UltraGrid)Champ(categories, "catloc_ultraGrid");
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in grille.Rows)
+                    if (r.Cells["catloc_cat"].Value.ToString() == "J")
+                        grille.ActiveRow = r;
+                oui.Start();
+                typeof(BraleZo.Autogest.Form_categorie).GetMethod("suppr_toolStripButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(categories, new object[] { null, EventArgs.Empty });
+            }
+            finally
+            {
+                oui.Dispose();
+                categories.Dispose();
+            }
+            Assert.Equal("O", b.Valeur("select catloc_supprimee from categorie_loc where catloc_cat='J'"));
+        }
     }
 }
