@@ -592,7 +592,7 @@ namespace BraleZo.GestionCommerciale
                         serBD.Cmd.CommandText = "delete from cuve where cuv_carburant in (select art_id from article where art_famille=@fam) ";
                         serBD.Cmd.ExecuteNonQuery();
 
-                        serBD.Cmd.CommandText = "delete from j_cuve  ";
+                        serBD.Cmd.CommandText = "delete from j_cuve where jcuv_carburant in (select art_id from article where art_famille=@fam) ";
                         serBD.Cmd.ExecuteNonQuery();
 
                         serBD.Cmd.CommandText = "delete from prix_vente  where pv_art in (select art_id from article where art_famille=@fam)";
