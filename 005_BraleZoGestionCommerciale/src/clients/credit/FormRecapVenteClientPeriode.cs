@@ -309,7 +309,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                         rw_fils["ref_compo"] = classArticle.ref0;
                         rw_fils["lib_compo"] = classArticle.libelle_complet;
                         rw_fils["qte_tot"] = qte;
-                        rw_fils["qte_compo"] = Convert.ToDecimal(qte / x);
+                        rw_fils["qte_compo"] = (x == 0 ? qte : Convert.ToDecimal(qte / x));
 
                         rw_fils["v_ctva"] = classArticle.art_tva;
                         rw_fils["cout_u_ht"] = classArticle.art_pruht;
@@ -338,8 +338,8 @@ namespace BraleZo.GestionCommerciale.clients.credit
                         }
                         // The unit margin spreads the component's total cost over the parent
                         // quantity x. Example: price HT 20, total cost 40, x = 2 gives 20 − 20 =
-                        // 0.
-                        decimal marge_u_ht = Math.Round(puvttc - (quant_ht / x), 2, MidpointRounding.AwayFromZero);
+                        // 0. With x = 0 the totals are used without dividing, as for the parent.
+                        decimal marge_u_ht = (x == 0 ? puvttc - quant_ht : Math.Round(puvttc - (quant_ht / x), 2, MidpointRounding.AwayFromZero));
                         rw_fils["pu_ht"] = puvttc;
                         rw_fils["ht"] = quant_pr_ht;
                         rw_fils["marge_ht"] = Convert.ToDecimal(rw_fils["ht"]) - quant_ht;
