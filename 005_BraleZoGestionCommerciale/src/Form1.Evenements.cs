@@ -292,14 +292,13 @@ namespace BraleZo.GestionCommerciale
                         {
                             try
                             {
-                                // forceClose is set before downloading so Application.Exit does
-                                // not stop on the unsaved-windows prompt in Form1_FormClosing.
-                                forceClose = true;
-                                // Exit only when the download reports it can proceed; if it
-                                // returns false the application keeps running with forceClose
-                                // still set.
+                                // Exit only when the download reports it can proceed; forceClose
+                                // is set just before, so Application.Exit does not stop on the
+                                // unsaved-windows prompt in Form1_FormClosing. If it returns false
+                                // the application keeps running and closes normally.
                                 if (AutoUpdater.DownloadUpdate(args))
                                 {
+                                    forceClose = true;
                                     Application.Exit();
                                 }
                             }
