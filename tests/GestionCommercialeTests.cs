@@ -3040,4 +3040,118 @@ namespace BraleZo.Tests
             Assert.Equal(xml, System.IO.File.ReadAllText(fichier));
         }
     }
+
+    /// <summary>
+    /// Suppression d'une famille, récapitulatif des composants vendus et mise à jour refusée, sur des lignes posées en données.
+    /// </summary>
+    public class FamillesRecapEtMiseAJourTests : IClassFixture<BaseComptaPaye>
+    {
+        private readonly BaseComptaPaye b;
+
+        public FamillesRecapEtMiseAJourTests(BaseComptaPaye b)
+        {
+            this.b = b;
+            b.Poser();
+            Class_params.Charger_params();
+            BraleZo.Utilisateur.Class_user._id = 1;
+            BraleZo.Utilisateur.Class_user._niveau = 0;
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+        }
+
+        [Fact]
+        public void Supprimer_une_famille_garde_le_journal_des_cuves_des_autres_familles()
+        {
+            b.Executer("delete from famille where fam_id in (11391,11392); delete from article where art_id in (11391,11392); delete from cuve; delete from j_cuve");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (11391,'GAZOLE'),(11392,'ESSENCE')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva) values (11391,'GAZOLE',11391,1),(11392,'SP95',11392,1)");
+            b.Executer("insert into cuve (cuv_carburant,cuv_capacite) values (11391,5000),(11392,8000)");
+            b.Executer("insert into j_cuve (jcuv_carburant,jcuv_capacite,j_date,j_type,j_util) values (11391,5000,'20260302','I',1),(11392,8000,'20260302','I',1)");
+            BraleZo.Utilisateur.Class_user.tab_droits["ua_famille_nvo"] = true;
+            var f = new BraleZo.GestionCommerciale.Form_grille_familles(false);
+            try
+            {
+                Repondre(() => f.Show());
+                var grille = (Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid1");
+                grille.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["fam_id"].Text == "11391").Selected = true;
+                // Oui à la confirmation : la famille du gazole, ses articles et sa cuve partent.
+                Repondre(() => Assert.True((bool)Appeler(f, "SupprimerFamillesEtArticles")));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from famille where fam_id=11391")));
+            Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from j_cuve where jcuv_carburant=11391")));
+            // Le journal de la cuve d'essence reste.
+            Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from j_cuve where jcuv_carburant=11392")));
+        }
+
+        [Fact]
+        public void Recap_composants_une_ligne_a_quantite_nulle_n_arrete_pas_les_suivantes()
+        {
+            b.Executer("delete from vente where v_fac in (11391,11392); delete from facture_vente where fv_fac_num in (11391,11392) or fv_id in (11391,11392); delete from elem_lot where el_lot=11393");
+            b.Executer("delete from article where art_id in (11393,11394); delete from famille where fam_id=11393; delete from caisse where cais_id=11391");
+            b.Executer("delete from client_credit where cc_id=11391; delete from personne where pers_id=11391");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (11393,'SALONS')");
+            // Un ensemble (une recette) de 4 chaises à 10 de revient et 24 TTC.
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_type,art_pruht,art_puvttc) values (11393,'ENSEMBLE',11393,1,'R',0,0),(11394,'CHAISE',11393,1,null,10,24)");
+            b.Executer("insert into elem_lot (el_lot,el_art,el_qte) values (11393,11394,4)");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (11391,'MARTIN','PAUL')");
+            b.Executer("insert into client_credit (cc_id,cc_pers) values (11391,11391)");
+            b.Executer("insert into caisse (cais_id,cais_fin) values (11391,'20260302')");
+            // Une facture avec l'ensemble à quantité 0 (le 2 mars), puis une avec 2 ensembles (le 3 mars).
+            b.Executer("insert into facture_vente (fv_id,fv_fac_num,fv_date,fv_cli) values (11391,11391,'20260302',11391),(11392,11392,'20260303',11391)");
+            b.Executer("insert into vente (v_caisse,v_date,v_art,v_famille,v_qte,v_ht,v_tva,v_ctva,v_pruht,v_fac) values " +
+                "(11391,'20260302',11393,11393,0,0,0,1,0,11391),(11391,'20260303',11393,11393,2,160,32,1,80,11392)");
+            var f = new BraleZo.GestionCommerciale.clients.credit.FormRecapVenteClientPeriode(true, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), false);
+            try
+            {
+                Repondre(() => f.Show());
+                var lignes = ((Infragistics.Win.UltraWinDataSource.UltraDataSource)Prive(f, "ultraDataSource1")).Rows;
+                // Chaque ligne de vente et sa chaise : la seconde vente aussi, 4 chaises par ensemble.
+                Assert.Equal(4, lignes.Count);
+                Assert.Equal(8m, Convert.ToDecimal(lignes[3]["qte_tot"]));
+                Assert.Equal(4m, Convert.ToDecimal(lignes[3]["qte_compo"]));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Mise_a_jour_acceptee_dont_le_telechargement_echoue_garde_la_fermeture_normale()
+        {
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            var main = new Form1(null, false);
+            try
+            {
+                // Une version plus récente sans fichier à télécharger : OK à la question, le téléchargement renvoie faux.
+                var args = new AutoUpdaterDotNET.UpdateInfoEventArgs
+                {
+                    IsUpdateAvailable = true,
+                    CurrentVersion = new AutoUpdaterDotNET.VersionDisponible("99.0.0.0"),
+                    InstalledVersion = new Version(1, 0, 0, 0),
+                    DownloadURL = "",
+                    Mandatory = new AutoUpdaterDotNET.Mandatory()
+                };
+                bool question = false;
+                Repondre(() => Appeler(main, "AutoUpdaterOnCheckForUpdateEvent", args), fen =>
+                {
+                    if (!(fen is AutoUpdaterDotNET.Form_AutoUpdateQuestion)) return false;
+                    question = true;
+                    fen.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    return true;
+                });
+                Assert.True(question);
+                // Le programme continue : sa fermeture transfère encore les données et demande pour les fenêtres ouvertes.
+                Assert.False(Form1.forceClose);
+            }
+            finally
+            {
+                Form1.forceClose = false;
+                main.Dispose();
+            }
+        }
+    }
 }
