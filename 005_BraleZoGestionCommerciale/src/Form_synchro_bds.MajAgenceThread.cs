@@ -200,14 +200,26 @@ namespace BraleZo.GestionCommerciale
                                     BD_agence.Trans = BD_agence.Cmd.Connection.BeginTransaction();
                                     BD_agence.Cmd.Transaction = BD_agence.Trans;
                                     // on met a jour les marqueurs de transferts
-                                    BD_agence.Cmd.CommandText = "update vente set v_transf='O'";
+                                    // Only the rows read above are marked, so a row recorded at the
+                                    // branch since then keeps its marker and goes up next time.
+                                    BD_agence.AjouterParam("@v_id", dt_vente.Compute("max(v_id)", ""));
+                                    BD_agence.Cmd.CommandText = "update vente set v_transf='O' where v_id<=@v_id";
                                     BD_agence.Cmd.ExecuteNonQuery();
 
-                                    BD_agence.Cmd.CommandText = "update reglement set regl_transf='O'";
+                                    BD_agence.AjouterParam("@regl_id", dt_reglement.Compute("max(regl_id)", ""));
+                                    BD_agence.Cmd.CommandText = "update reglement set regl_transf='O' where regl_id<=@regl_id";
                                     BD_agence.Cmd.ExecuteNonQuery();
 
-                                    BD_agence.Cmd.CommandText = "update cheque_encaiss set ch_transf='O'";
-                                    BD_agence.Cmd.ExecuteNonQuery();
+                                    // A cheque has no counter: each one read is found by its number
+                                    // (0 when it has none), date and amount.
+                                    foreach (DataRow dr in dt_cheque_encaiss.Rows)
+                                    {
+                                        BD_agence.AjouterParam("@ch_id", dr["ch_id"] == DBNull.Value ? 0 : Convert.ToInt64(dr["ch_id"]));
+                                        BD_agence.AjouterParam("@ch_date", dr["ch_date"]);
+                                        BD_agence.AjouterParam("@ch_montant", dr["ch_montant"]);
+                                        BD_agence.Cmd.CommandText = "update cheque_encaiss set ch_transf='O' where isnull(ch_id,0)=@ch_id and ch_date=@ch_date and ch_montant=@ch_montant and (ch_transf is null or ch_transf<>'O')";
+                                        BD_agence.Cmd.ExecuteNonQuery();
+                                    }
 
                                     // The head-office commit comes before the branch commit. Both
                                     // transactions are still open here, so the branch markers
