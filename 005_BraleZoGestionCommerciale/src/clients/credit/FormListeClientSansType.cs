@@ -137,13 +137,19 @@ namespace BraleZo.GestionCommerciale.clients.credit
                             bd.Cmd.CommandText = " delete from vendeur_client where vc_client=@cli";
                         }
                         bd.Cmd.ExecuteNonQuery();
-                        // The flag and highlight are cleared as each row is written, so a later
-                        // save skips that row.
-                        unerow.Tag = null;
-                        unerow.Appearance.BackColor = Color.White;
                     }
                 }     
                 bd.Trans.Commit();
+                // The flags and highlights are cleared only once the rows are committed, so a
+                // later save skips them; after a failed save they are all written again.
+                foreach (UltraGridRow unerow in ultraGrid.Rows)
+                {
+                    if (unerow.Tag != null && unerow.Tag == "M")
+                    {
+                        unerow.Tag = null;
+                        unerow.Appearance.BackColor = Color.White;
+                    }
+                }
                 bd.Cmd.Connection.Close();
                 MessageBox.Show("Enregistrement effectué avec succès!");
                 return true;
