@@ -65,6 +65,10 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             this.toolStrip1.TabIndex = 0;
             this.toolStrip1.Text = "toolStrip1";
             // 
+            // serialPort1
+            // 
+            this.serialPort1.ReadTimeout = 5000;
+            // 
             // timer1
             // 
             this.timer1.Interval = 700;
@@ -222,7 +226,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                 serialPort1.Read(b, 0, 1);
 
                 // Bytes outside 0x03..0x39 are skipped until a plausible first reply byte arrives;
-                // each Read can still raise TimeoutException if the port has a read timeout.
+                // each Read raises TimeoutException when the machine stays silent past ReadTimeout.
                 while (Convert.ToInt16(b[0]) < 0x03 || Convert.ToInt16(b[0]) > 0x39)
                 {
                     serialPort1.Read(b, 0, 1);
