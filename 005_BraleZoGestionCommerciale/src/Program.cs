@@ -214,6 +214,12 @@ namespace BraleZo.GestionCommerciale
 
 			BraleZo.GestionCommerciale.societe_parametres.FormParamsDivers.ChargerParamsDivers();
 
+			// The long-label flag set below is handed on to ClassVente there. It receives both the
+			// main connection and the fallback connection.
+			BraleZo.Norme.ClassVente.SetParams(bd , false, Class_params.est_poste_caisse, b_degrade, BraleZo.ComptaPaye.Class_societe._nom_courant + " " + maj, Class_params.num_poste , Class_params._num_agence, BraleZo.ComptaPaye.Class_societe._date_fin_exo_courant,
+				BraleZo.ComptaPaye.Class_societe._verrou, Class_params.stock_vente_id, Program._long_lib,
+				BraleZo.ComptaPaye.Class_parametres.poste_client_centralisateur, Class_params.client_gene , Class_params.poste_bl_clients);
+
 			if(BraleZo.ComptaPaye.Class_parametres._actif && BraleZo.ComptaPaye.Class_societe._type_societe == "meuble" && ! BraleZo.ComptaPaye.Class_societe._nom_courant.ToUpper().Contains("HEM") && ! BraleZo.ComptaPaye.Class_societe._nom_courant.ToUpper().Contains("PRO"))
 			{
 				// Before the cut-off date every matching furniture company gets the stock and
@@ -232,7 +238,9 @@ namespace BraleZo.GestionCommerciale
 				|| BraleZo.ComptaPaye.Class_societe._nom_courant.ToUpper().StartsWith("ZEN LIT") || BraleZo.ComptaPaye.Class_societe._type_societe == "habitat"
 				|| BraleZo.ComptaPaye.Class_societe._type_societe == "VIN")
 			{
+				// ClassVente.SetParams has already received _long_lib, so it is given the flag too.
 				_long_lib = true;
+				BraleZo.Norme.ClassVente.longLib = true;
 				Class_params.client_credit_fidele_auto = true;
 
 				if(BraleZo.ComptaPaye.Class_societe._nom_courant.ToUpper().Contains("LED'S RUN") || BraleZo.ComptaPaye.Class_societe._nom_courant.ToUpper().StartsWith("ARTD") )
@@ -246,12 +254,6 @@ namespace BraleZo.GestionCommerciale
 				}
 				
 			}
-
-			// Must run after _long_lib and client settings are final. It receives both the main
-			// connection and the fallback connection.
-			BraleZo.Norme.ClassVente.SetParams(bd , false, Class_params.est_poste_caisse, b_degrade, BraleZo.ComptaPaye.Class_societe._nom_courant + " " + maj, Class_params.num_poste , Class_params._num_agence, BraleZo.ComptaPaye.Class_societe._date_fin_exo_courant,
-				BraleZo.ComptaPaye.Class_societe._verrou, Class_params.stock_vente_id, Program._long_lib,
-				BraleZo.ComptaPaye.Class_parametres.poste_client_centralisateur, Class_params.client_gene , Class_params.poste_bl_clients);
 
 			if (BraleZo.ComptaPaye.Class_societe._type_societe == "habitat")
 			{

@@ -188,7 +188,7 @@ namespace BraleZo.GestionCommerciale.caisse
                     if (MessageBox.Show("Voulez vous vraiment régler le crédit du client " + cli_cred.nom + " avec le compte du client " + cli_reg.nom + " ? ", "CONFIRMATION REGLEMENT PAR AUTRE COMPTE CLIENT", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         if (mode.tab_regl == null) mode.tab_regl = new List<Reglement>();
-                        if (mode.tab_regl == null || mode.tab_regl.Count == 0) mode.tab_regl.Add(new Reglement(1, Convert.ToDecimal(montant_ultraMaskedEdit1.Text), "ESPECE", false, 0, 0));
+                        if (mode.tab_regl.Count == 0) mode.tab_regl.Add(new Reglement(1, Convert.ToDecimal(montant_ultraMaskedEdit1.Text), "ESPECE", false, 0, 0));
                         else mode.tab_regl[0].mode = 1;
                     }
                     else return;
