@@ -189,14 +189,26 @@ namespace BraleZo.GestionCommerciale
                                     cSALAIRES.Cmd.Transaction = cSALAIRES.Trans;
 
                                     // changer le flag
-                                    cSALAIRES.Cmd.CommandText = "update vente set v_transf='O'";
+                                    // Only the rows read above are marked, so a row recorded at the
+                                    // branch since then keeps its marker and goes up next time.
+                                    cSALAIRES.AjouterParam("@v_id", dventes_synchro.Compute("max(v_id)", ""));
+                                    cSALAIRES.Cmd.CommandText = "update vente set v_transf='O' where v_id<=@v_id";
                                     cSALAIRES.Cmd.ExecuteNonQuery();
 
-                                    cSALAIRES.Cmd.CommandText = "update reglement set regl_transf='O'";
+                                    cSALAIRES.AjouterParam("@regl_id", dReglements_synchro.Compute("max(regl_id)", ""));
+                                    cSALAIRES.Cmd.CommandText = "update reglement set regl_transf='O' where regl_id<=@regl_id";
                                     cSALAIRES.Cmd.ExecuteNonQuery();
 
-                                    cSALAIRES.Cmd.CommandText = "update cheque_encaiss set ch_transf='O'";
-                                    cSALAIRES.Cmd.ExecuteNonQuery();
+                                    // A cheque has no counter: each one read is found by its number
+                                    // (0 when it has none), date and amount.
+                                    foreach (System.Data.DataRow dr in dCheque_encaisss_synchro.Rows)
+                                    {
+                                        cSALAIRES.AjouterParam("@ch_id", dr["ch_id"] == DBNull.Value ? 0 : Convert.ToInt64(dr["ch_id"]));
+                                        cSALAIRES.AjouterParam("@ch_date", dr["ch_date"]);
+                                        cSALAIRES.AjouterParam("@ch_montant", dr["ch_montant"]);
+                                        cSALAIRES.Cmd.CommandText = "update cheque_encaiss set ch_transf='O' where isnull(ch_id,0)=@ch_id and ch_date=@ch_date and ch_montant=@ch_montant and (ch_transf is null or ch_transf<>'O')";
+                                        cSALAIRES.Cmd.ExecuteNonQuery();
+                                    }
 
                                     // The branch commits first and the local transaction second.
                                     // Both run inside the same try block, so an exception before
