@@ -988,4 +988,179 @@ namespace BraleZo.Tests
             }
         }
     }
+    /// <summary>
+    /// Cession d'immobilisation, lettrage, correction des numéros d'achats et évolution des charges,
+    /// sur une base à eux.
+    /// </summary>
+    public class ComptaPayeReprisesTests : IClassFixture<BaseComptaPaye>
+    {
+        private readonly BaseComptaPaye b;
+
+        public ComptaPayeReprisesTests(BaseComptaPaye b)
+        {
+            this.b = b;
+            b.Connecter();
+            ClassBD bd = b.Bd();
+            Form_maj.Maj(ref bd);
+            Class_var.data = new BraleZo.ComptaPaye.Form_dataset();
+            Class_societe.Charger_infos_soc();
+            Class_user._id = 1;
+            Class_user._niveau = 1;
+        }
+
+        [Fact]
+        public void Cession_d_immobilisation_prend_le_taux_de_tva_de_son_code()
+        {
+            b.Executer("delete from immobilisation where immo_code='CESS1'");
+            b.Executer("delete from tva where tva_id=7");
+            b.Executer("insert into tva (tva_id,tva_taux,tva_libelle,tva_code_decl) values (7,20,'TVA 20 CESSION','08')");
+            b.Executer("insert into immobilisation (immo_code,immo_libelle_immo,immo_date_acquis,immo_valeur_a_amortir,immo_duree,immo_amorti,immo_imputation,immo_taux_tva) "
+                + "values ('CESS1','VITRINE','20250101',1000,'5',0,2154000,7)");
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            try
+            {
+                using (var f = new BraleZo.ComptaPaye.COMPTA.Form_cession_immo("CESS1"))
+                {
+                    // 120 TTC à 20 % : 100 HT et 20 de TVA.
+                    ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ComptaPayeTests.Prive(f, "prix_ultraMaskedEdit1")).Text = "120";
+                    ComptaPayeTests.Appeler(f, "calculer_prix");
+                    Assert.Equal(100m, (decimal)ComptaPayeTests.Prive(f, "prix_ht"));
+                    Assert.Equal(20m, (decimal)ComptaPayeTests.Prive(f, "tva"));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = avant;
+            }
+        }
+
+        [Fact]
+        public void Lettrage_d_un_second_groupe_saute_une_lettre_deja_prise()
+        {
+            b.Executer("delete from ecriture_comptable");
+            b.Executer("delete from plan_comptable where pc_poste=40100002");
+            b.Executer("insert into plan_comptable (pc_poste,pc_intitule) values (40100002,'BETA')");
+            // Lettres AA et AC déjà prises, AB libre.
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_ref,ec_montant,ec_deb_cred,ec_lettrage) values "
+                + "(40100002,'20260301','AC','FAC BETA','1',10,'C','AA'),(40100002,'20260302','BQ','REGL BETA','2',10,'D','AA'),"
+                + "(40100002,'20260303','AC','FAC BETA','3',20,'C','AC'),(40100002,'20260304','BQ','REGL BETA','4',20,'D','AC'),"
+                + "(40100002,'20260305','AC','FAC BETA','5',100,'C',null),(40100002,'20260306','BQ','REGL BETA','6',100,'D',null),"
+                + "(40100002,'20260307','AC','FAC BETA','7',50,'C',null)");
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            BraleZo.ComptaPaye.COMPTA.Form_visu_compte f = null;
+            try
+            {
+                ComptaPayeTests.Repondre(() => f = new BraleZo.ComptaPaye.COMPTA.Form_visu_compte("F", null, true), fenetre =>
+                {
+                    if (fenetre is BraleZo.ComptaPaye.COMPTA.Form_choix_exercice) ComptaPayeTests.Appeler(fenetre, "Valider");
+                    else if (fenetre is BraleZo.ComptaPaye.COMPTA.Form_plan_comptable)
+                    {
+                        ((BraleZo.ComptaPaye.COMPTA.Form_plan_comptable)fenetre).rech_ultraTextEditor1.Text = "40100002";
+                        ComptaPayeTests.Appeler(fenetre, "Valider");
+                    }
+                    else return false;
+                    return true;
+                });
+                ComptaPayeTests.Appeler(f, "Charge_grille");
+                ((System.Windows.Forms.ToolStripComboBox)ComptaPayeTests.Prive(f, "option_toolStripComboBox1")).SelectedIndex = 1;
+                ComptaPayeTests.Appeler(f, "Change_option");
+                UltraGrid grille = (UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid1");
+                Func<string, decimal, UltraGridRow> ligne = (colonne, montant) => grille.Rows.First(r => r.Cells[colonne].Value != null
+                    && r.Cells[colonne].Value != DBNull.Value && Convert.ToDecimal(r.Cells[colonne].Value) == montant);
+                // Un premier groupe (100 contre 100), puis la ligne de 50 ouvre le suivant.
+                foreach (UltraGridRow r in new[] { ligne("credit", 100), ligne("debit", 100), ligne("credit", 50) })
+                {
+                    grille.ActiveRow = r;
+                    ComptaPayeTests.Appeler(f, "Lettrage");
+                }
+                Assert.Equal("AB", ligne("credit", 100).Cells["let"].Text.Trim());
+                Assert.Equal("AB", ligne("debit", 100).Cells["let"].Text.Trim());
+                Assert.Equal("AD", ligne("credit", 50).Cells["let"].Text.Trim());
+            }
+            finally
+            {
+                if (f != null) f.Dispose();
+                Thread.CurrentThread.CurrentCulture = avant;
+            }
+        }
+
+        [Fact]
+        public void Correction_des_numeros_d_achat_laisse_le_meme_numero_de_l_exercice_suivant()
+        {
+            b.Executer("delete from facture_achat"); b.Executer("delete from ecriture_comptable");
+            b.Executer("delete from fournisseur where fourn_id=3"); b.Executer("delete from personne where pers_id=30");
+            b.Executer("delete from exercice_comptable where ec_id in (2023,2024)");
+            b.Executer("insert into exercice_comptable (ec_id,ec_soc,ec_debut,ec_fin) values (2023,1,'20230101','20231231'),(2024,1,'20240101','20241231')");
+            // L'exercice de la base neuve (n° 1) passerait avant : clos le temps du test.
+            b.Executer("update exercice_comptable set ec_cloture='O' where ec_id=1");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (30,'GAMMA','')");
+            b.Executer("insert into fournisseur (fourn_pers,fourn_id,fourn_poste) values (30,3,40100003)");
+            // 2400001 est hors de 2023 (anomalie) mais un numéro régulier de 2024.
+            b.Executer("insert into facture_achat (fa_id,fa_fournisseur,fa_date_facture,fa_doc,fa_enregistrement) values "
+                + "(901,3,'20230615','F',2300005),(902,3,'20231120','F',2400001),(903,3,'20240210','F',2400001)");
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_ref,ec_montant,ec_deb_cred) values "
+                + "(40100003,'20231120','AC','FAC GAMMA','2400001',50,'C'),(40100003,'20240210','AC','FAC GAMMA','2400001',70,'C')");
+            var f = new BraleZo.ComptaPaye.COMPTA.correctif.FormCorrNumEcriture();
+            try
+            {
+                f.Show();
+                ComptaPayeTests.Repondre(() => ComptaPayeTests.Appeler(f, "Charger"));
+                Assert.Equal(1, ((UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid")).Rows.Count);
+                bool enregistre = false;
+                // La fenêtre d'impression qui précède l'enregistrement est fermée.
+                ComptaPayeTests.Repondre(() => enregistre = f.Enregistrer(), fenetre =>
+                {
+                    if (fenetre.GetType().Name == "MessageBoxForm") return false;
+                    fenetre.Close();
+                    return true;
+                });
+                Assert.True(enregistre);
+                Assert.Equal(2300006, Convert.ToInt32(b.Valeur("select fa_enregistrement from facture_achat where fa_id=902")));
+                Assert.Equal(2400001, Convert.ToInt32(b.Valeur("select fa_enregistrement from facture_achat where fa_id=903")));
+                Assert.Equal("2400001", b.Valeur("select ec_ref from ecriture_comptable where ec_montant=70").ToString().Trim());
+                Assert.Equal("2300006", b.Valeur("select ec_ref from ecriture_comptable where ec_montant=50").ToString().Trim());
+            }
+            finally
+            {
+                f.Dispose();
+                b.Executer("delete from exercice_comptable where ec_id in (2023,2024)");
+                b.Executer("update exercice_comptable set ec_cloture=null where ec_id=1");
+            }
+        }
+
+        [Fact]
+        public void Evolution_des_charges_rechargee_sur_une_autre_periode_repart_d_une_grille_vide()
+        {
+            b.Executer("delete from ecriture_comptable");
+            b.Executer("delete from plan_comptable where pc_poste=62600000");
+            b.Executer("insert into plan_comptable (pc_poste,pc_intitule) values (62600000,'FRAIS POSTAUX')");
+            b.Executer("insert into ecriture_comptable (ec_poste,ec_date_ecr,ec_journal,ec_libelle,ec_ref,ec_montant,ec_deb_cred) values (62600000,'20260310','AC','TIMBRES','9',100,'D')");
+            CultureInfo avant = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            try
+            {
+                using (var f = new BraleZo.ComptaPaye.stats.Form_evolution_charges_mensuel())
+                {
+                    f.Show();
+                    UltraDateTimeEditor deb = (UltraDateTimeEditor)ComptaPayeTests.Prive(f, "deb_ultraDateTimeEditor1");
+                    UltraDateTimeEditor fin = (UltraDateTimeEditor)ComptaPayeTests.Prive(f, "fin_ultraDateTimeEditor2");
+                    deb.DateTime = new DateTime(2026, 1, 1); fin.DateTime = new DateTime(2026, 2, 28);
+                    ComptaPayeTests.Appeler(f, "charger");
+                    // OK une seconde fois, sur mars.
+                    deb.DateTime = new DateTime(2026, 3, 1); fin.DateTime = new DateTime(2026, 3, 31);
+                    ComptaPayeTests.Appeler(f, "charger");
+                    UltraGrid grille = (UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid");
+                    Assert.Equal(11, grille.Rows.Count);
+                    Assert.False(grille.DisplayLayout.Bands[0].Columns.Exists(new DateTime(2026, 1, 1).ToShortDateString()));
+                    Assert.Equal(100, Convert.ToInt32(grille.Rows[10].Cells["TOTAL"].Value));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = avant;
+            }
+        }
+    }
 }

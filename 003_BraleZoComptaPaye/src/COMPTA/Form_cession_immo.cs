@@ -50,7 +50,7 @@ namespace BraleZo.ComptaPaye.COMPTA
                 }
                 val_res = prix_achat - valeur_immo;
                 valeur_residuelle_ultraLabel6.Text = val_res.ToString();
-                taux_tva = 0;
+                taux_tva = Convert.ToDecimal(compta_paye_DataSet1.TVA.Select("tva_id=" + dr["immo_taux_tva"].ToString())[0]["tva_taux"]);
                 taux_tva_ultraLabel7.Text = compta_paye_DataSet1.TVA.Select("tva_id=" + dr["immo_taux_tva"].ToString())[0]["tva_libelle"].ToString();
             }
             catch (Exception ex)
@@ -170,7 +170,7 @@ namespace BraleZo.ComptaPaye.COMPTA
 
                 val_res = prix_achat - valeur_immo;
                 valeur_residuelle_ultraLabel6.Text = val_res.ToString();
-                taux_tva = 0;
+                taux_tva = Convert.ToDecimal(compta_paye_DataSet1.TVA.Select("tva_id=" + dr["immo_taux_tva"].ToString())[0]["tva_taux"]);
                 taux_tva_ultraLabel7.Text = compta_paye_DataSet1.TVA.Select("tva_id=" + dr["immo_taux_tva"].ToString())[0]["tva_libelle"].ToString();
                 return true;
 
@@ -188,9 +188,8 @@ namespace BraleZo.ComptaPaye.COMPTA
             try
             {
                 prix_ultraMaskedEdit1.Value = prix_ultraMaskedEdit1.Text;
-                // Net price from the price including tax. For example, 120.00 at 20 gives 100.00.
-                // Both loaders set taux_tva to 0, so here the net price equals the entered price
-                // and tva is 0.
+                // Net price from the price including tax, at the rate of the asset's VAT code that
+                // both loaders read. For example, 120.00 at 20 gives 100.00.
                 prix_ht = Math.Round(Convert.ToDecimal(prix_ultraMaskedEdit1.Value) / (1 + taux_tva / 100), 2, MidpointRounding.AwayFromZero);
                 ht_ultraLabel8.Text = prix_ht.ToString("0.00");
                 // VAT is taken as the difference, so net plus VAT always equals the entered price

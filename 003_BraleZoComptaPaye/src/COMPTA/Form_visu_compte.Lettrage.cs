@@ -256,21 +256,18 @@ namespace BraleZo.ComptaPaye.COMPTA
 
         /// <summary>
         /// Returns the next letter for a new group and stores it in dern_let. Once a letter has
-        /// been handed out, later calls just step forward from it without looking at existing
-        /// entries again.
+        /// been handed out, later calls step forward from it, still skipping the letters of the
+        /// loaded entries.
         /// </summary>
         string Calcul_let_libre()
         {
-            string let;
+            string let = "AA"; //AA
             if (dern_let.Trim() != "")
             {
                 let = Let_suiv(dern_let);
-                dern_let = let;
-                return let;
             }
-            // With no previous letter, the search starts at "AA" over the loaded entries of this
-            // account or client.
-            let = "AA"; //AA
+            // The search starts at "AA", or after the letter last handed out, over the loaded
+            // entries of this account or client.
             try
             {
                 int nb_tours = 0;

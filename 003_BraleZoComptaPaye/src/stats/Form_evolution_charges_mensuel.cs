@@ -34,15 +34,29 @@ namespace BraleZo.ComptaPaye.stats
         /// <summary>
         /// Builds the whole report into the grid: adds month columns (plus previous-year columns
         /// when n_1 is set), one row per expense class 60 to 69 and a CUMUL row, fills each class
-        /// with its accounts, then sums signed amounts per account, per class and per column. It
-        /// only adds columns and rows, so a second call on the same form stacks them on top of the
-        /// previous ones.
+        /// with its accounts, then sums signed amounts per account, per class and per column. The
+        /// rows and month columns of a previous call are removed first, so OK can be pressed again
+        /// on another period.
         /// </summary>
         private void charger()
         {
             try
             {
                 BraleZo.BD.ClassBD bd = new BraleZo.BD.ClassBD(Class_var.Get_bd_type(), Class_var.Get_catalog(), Class_var.Get_serveur(), Class_var.Get_instance());
+                // vider la grille
+                while (ultraGrid.Rows.Count > 0)
+                {
+                    ultraGrid.Rows[0].Delete(false);
+                }
+                // Band 0 keeps its designer columns "detail" and "Band 1", band 1 its "detail".
+                while (ultraGrid.DisplayLayout.Bands[0].Columns.Count > 2)
+                {
+                    ultraGrid.DisplayLayout.Bands[0].Columns.RemoveAt(2);
+                }
+                while (ultraGrid.DisplayLayout.Bands[1].Columns.Count > 1)
+                {
+                    ultraGrid.DisplayLayout.Bands[1].Columns.RemoveAt(1);
+                }
                 string d = "01/";
                 // The start is snapped to the 1st of its month and the end to the last day of its
                 // month, written back to the editors. This relies on a day/month/year date culture

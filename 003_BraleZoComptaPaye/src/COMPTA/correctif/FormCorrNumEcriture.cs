@@ -203,18 +203,19 @@ namespace BraleZo.ComptaPaye.COMPTA.correctif
                 ClassBD.ChargerUtilCour(clDb, Utilisateur.Class_user._id);
                 foreach (UltraGridRow ligne in ultraGrid.Rows)
                 {
-                    // The invoice update matches on the number alone, not on date or exercise.
-                    // Every invoice holding the old number is changed.
+                    // The invoice update matches on the number and the invoice date, so an invoice
+                    // of another exercise holding the same number in its own range is left alone.
                     clDb.AjouterParam("@nvo", Convert.ToInt32(ligne.Cells["NVO NUMERO"].Value));
                     clDb.AjouterParam("@ancien", Convert.ToInt32(ligne.Cells["FACTURE"].Value));
-                    clDb.Cmd.CommandText = "update facture_achat set fa_enregistrement=@nvo where fa_enregistrement=@ancien ";
+                    clDb.AjouterParam("@date", Convert.ToDateTime(ligne.Cells["DATE"].Value));
+                    clDb.Cmd.CommandText = "update facture_achat set fa_enregistrement=@nvo where fa_enregistrement=@ancien and fa_date_facture=@date ";
                     clDb.Cmd.ExecuteNonQuery();
 
                     // Ledger references are text, so the cells' displayed text is used rather than
-                    // the integer values.
+                    // the integer values. The invoice's entries are those dated on the invoice date.
                     clDb.AjouterParam("@nvo_ref", ligne.Cells["NVO NUMERO"].Text);
                     clDb.AjouterParam("@anc_ref", ligne.Cells["FACTURE"].Text);
-                    clDb.Cmd.CommandText = "update ecriture_comptable set ec_ref=@nvo_ref where ec_ref=@anc_ref";
+                    clDb.Cmd.CommandText = "update ecriture_comptable set ec_ref=@nvo_ref where ec_ref=@anc_ref and ec_date_ecr=@date";
                     clDb.Cmd.ExecuteNonQuery();
                 }
                 
