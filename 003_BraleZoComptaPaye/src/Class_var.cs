@@ -1239,6 +1239,10 @@ namespace BraleZo.ComptaPaye
         {
             try
             {
+                // The number read without the current agency's digits (agency * 10000000), so the
+                // year and the journal digit sit at the same places for every agency. For
+                // example, agency 1 and 12480001 give 2480001.
+                string chiffres = (num_fac - Class_agence.ag_id * 10000000).ToString();
                 OpenFileDialog dlg = new OpenFileDialog();
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
@@ -1267,10 +1271,10 @@ namespace BraleZo.ComptaPaye
                         }
 
                         string reference = "FG";
-                        // The third digit of the number decides the journal. 8 comes from the FG
-                        // offset 80000 and anything else counts as AC. This holds while the number
-                        // starts with a two digit year, as it does for agency 0.
-                        if (num_fac.ToString().Substring(2, 1) == "8")
+                        // The third digit of the number without its agency decides the journal.
+                        // 8 comes from the FG offset 80000 and anything else counts as AC. This
+                        // holds while that number starts with a two digit year.
+                        if (chiffres.Substring(2, 1) == "8")
                         {
                             reference = "FG";
                         }
@@ -1342,10 +1346,10 @@ namespace BraleZo.ComptaPaye
                         //nom de la societe
                         rep = rep + Class_societe._nom_courant.Trim().Replace("/", "_").Replace("'", "_") + "\\";
                         //pour 2014 ne plus mettre 2 premiers chiffres
-                        rep = rep + "20" + num_fac.ToString().Substring(0, 2) + "\\";
+                        rep = rep + "20" + chiffres.Substring(0, 2) + "\\";
                         //FG ou AC
                         string fg_fa = "";
-                        if (num_fac.ToString().Substring(2, 1) == "8")
+                        if (chiffres.Substring(2, 1) == "8")
                         {
                             fg_fa = "FG";
                         }
@@ -1399,6 +1403,8 @@ namespace BraleZo.ComptaPaye
         {
             try
             {
+                // The year and the journal are read as CopierFichier reads them.
+                string chiffres = (num_fac - Class_agence.ag_id * 10000000).ToString();
                 if (Class_parametres._bd_docs.Trim().Length > 0)
                 {
                     BraleZo.BD.ClassBD bd = new BraleZo.BD.ClassBD(Get_bd_type(), Class_parametres._bd_docs, Get_serveur(), Get_instance());
@@ -1453,10 +1459,10 @@ namespace BraleZo.ComptaPaye
                     //nom de la societe
                     rep = rep + Class_societe._nom_courant.Trim().Replace("/", "_").Replace("'", "_") + "\\";
                     //pour 2014 ne plus mettre 2 premiers chiffres
-                    rep = rep + "20" + num_fac.ToString().Substring(0, 2) + "\\";
+                    rep = rep + "20" + chiffres.Substring(0, 2) + "\\";
                     //FG ou AC
                     string fg_fa = "";
-                    if (num_fac.ToString().Substring(2, 1) == "8")
+                    if (chiffres.Substring(2, 1) == "8")
                     {
                         fg_fa = "FG";
                     }
