@@ -942,4 +942,85 @@ namespace BraleZo.Tests
             Assert.Equal("N|N", b.Valeur("select cp_nuit+'|'+cp_bruit from compte_penibilite where cp_annee=" + annee + " and cp_salarie=1"));
         }
     }
+    /// <summary>
+    /// Aide au calcul de l'indemnité de congés payés et relecture des taux, sur une base à elles.
+    /// </summary>
+    public class PayeReprisesTests : IClassFixture<BaseComptaPaye>
+    {
+        private readonly BaseComptaPaye b;
+
+        public PayeReprisesTests(BaseComptaPaye b)
+        {
+            this.b = b;
+            b.Connecter();
+            ClassBD bd = b.Bd();
+            Form_maj.Maj(ref bd);
+            Class_var.data = new BraleZo.ComptaPaye.Form_dataset();
+            Class_societe.Charger_infos_soc();
+        }
+
+        [Fact]
+        public void Indemnite_cp_au_dixieme_compte_toutes_les_lignes_du_douzieme_mois()
+        {
+            b.Executer("delete from cotisation_sal"); b.Executer("delete from paye");
+            // Douze mois de 2025 à 1000 de brut ; en janvier, un second emploi à 500.
+            for (int m = 1; m <= 12; m++)
+            {
+                DateTime d = new DateTime(2025, m, 1);
+                b.Executer("insert into paye (paye_id,paye_debut_periode,paye_fin_periode,paye_validee) values (" + m + ",'" + d.ToString("yyyyMMdd") + "','" + d.AddMonths(1).AddDays(-1).ToString("yyyyMMdd") + "','O')");
+                b.Executer("insert into cotisation_sal (cotsal_num_sala,cotsal_num_paye,cotsal_num_emploi,cotsal_salaire_brut,cotsal_salaire_base,cotsal_total_heures) values (1," + m + ",1,1000,1000,151.67)");
+            }
+            b.Executer("insert into cotisation_sal (cotsal_num_sala,cotsal_num_paye,cotsal_num_emploi,cotsal_salaire_brut,cotsal_salaire_base,cotsal_total_heures) values (1,1,2,500,500,50)");
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            try
+            {
+                using (Form_aide_calcul_indeminte_cp f = new Form_aide_calcul_indeminte_cp(1, "MARTIN", new DateTime(2026, 6, 1), 25))
+                {
+                    f.Show();
+                    ComptaPayeTests.Appeler(f, "Calculer");
+                    Assert.Equal(12500m, decimal.Parse(((System.Windows.Forms.TextBox)ComptaPayeTests.Prive(f, "salaire_brut_10_ultraLabel14")).Text));
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void Taux_de_2015_et_plus_sans_complement_d_allocations_familiales_montrent_1_80()
+        {
+            string jour = DateTime.Today.ToString("yyyy-MM-dd");
+            b.Executer("delete from taux_cotisation where tc_debut_periode='" + jour + "'");
+            b.Executer("insert into taux_cotisation (tc_debut_periode, tc_tranche_a, tc_taux_base_csg, tc_alloc_fam_pp) values ('" + jour + "', 4005, 98.25, 3.45)");
+            System.Collections.Hashtable droits = BraleZo.Utilisateur.Class_user.tab_droits;
+            BraleZo.Utilisateur.Class_user.tab_droits = new System.Collections.Hashtable { { "ua_paye_taux_taux_nvo", true }, { "ua_paye_taux_taux_enr", true }, { "ua_paye_taux_taux_suiv_prec", true } };
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 300 };
+            t.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form m in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                    if (m.Modal) { vus.Add(m.Text); m.Close(); }
+            };
+            t.Start();
+            try
+            {
+                using (Form_cotisations f = new Form_cotisations())
+                {
+                    f.Show();
+                    Assert.Equal("1,80", ((NumericBox)ComptaPayeTests.Prive(f, "af_cplt_numericBox1")).Text);
+                }
+            }
+            finally
+            {
+                t.Stop();
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                BraleZo.Utilisateur.Class_user.tab_droits = droits;
+                b.Executer("delete from taux_cotisation where tc_debut_periode='" + jour + "'");
+            }
+        }
+    }
 }

@@ -179,6 +179,9 @@ namespace BraleZo.ComptaPaye.PAYE
                         continue;
                     if (idPrecedent != Convert.ToInt32(row.Cells["paye_id"].Value))//changement de la période de paye
                     {
+                        // Stops at the start of a thirteenth pay period, so at most twelve months,
+                        // with every row of the twelfth, feed the annual gross.
+                        if (NbMois >= 12) break;
                         idPrecedent = Convert.ToInt32(row.Cells["paye_id"].Value);
                         NbMois++;
                         NbMoisrestant++;
@@ -192,10 +195,6 @@ namespace BraleZo.ComptaPaye.PAYE
                         }
                         SbrutTot += Convert.ToDecimal(row.Cells["cotsal_salaire_brut"].Value);
                         MtHTotal += Convert.ToDecimal(row.Cells["cotsal_total_heures"].Value);
-                        // Stops at the twelfth distinct pay period, so at most twelve months feed
-                        // the annual gross. Further rows of that twelfth period are not read once
-                        // the break runs.
-                        if (NbMois >= 12) break;
                     }
                     else
                     {

@@ -373,9 +373,10 @@ namespace BraleZo.ComptaPaye.PAYE
                     construction_numericBox.Text = dt.Rows[0]["tc_participation_construction_20"].ToString();
                     taxe_sal_numericBox.Text = dt.Rows[0]["tc_taxe_salaire"].ToString();
                     forf_soc_bis_numericBox1.Text= dt.Rows[0]["tc_forfait_social_bis"].ToString();
-                    // This line reloads tc_complt_af from the row, so the text it ends with is the
-                    // stored value, whatever was set in the fallback above.
-                    af_cplt_numericBox1.Text = dt.Rows[0]["tc_complt_af"].ToString();
+                    // This line reloads tc_complt_af from the row only when a value is stored, so
+                    // the fallback set above for a blank rate stays shown.
+                    if (dt.Rows[0]["tc_complt_af"].ToString().Trim() != "")
+                        af_cplt_numericBox1.Text = dt.Rows[0]["tc_complt_af"].ToString();
                     syndicat_numericBox3.Text = dt.Rows[0]["tc_syndicat"].ToString();
                     penUnivnumericBox4.Text= dt.Rows[0]["tc_penibilite_universelle"].ToString();
                     penib1FacnumericBox3.Text= dt.Rows[0]["tc_penibilite_expo_1_facteur"].ToString();
