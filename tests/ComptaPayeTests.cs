@@ -1131,6 +1131,28 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Correction_des_numeros_d_achat_prend_l_annee_de_l_exercice_et_non_son_numero()
+        {
+            b.Executer("delete from facture_achat");
+            b.Executer("delete from fournisseur where fourn_id=3"); b.Executer("delete from personne where pers_id=30");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (30,'GAMMA','')");
+            b.Executer("insert into fournisseur (fourn_pers,fourn_id,fourn_poste) values (30,3,40100003)");
+            // L'exercice de la base neuve (n° 1, 2026) et un numéro d'achat régulier de 2026.
+            b.Executer("insert into facture_achat (fa_id,fa_fournisseur,fa_date_facture,fa_doc,fa_enregistrement) values (911,3,'20260415','F',2660001)");
+            var f = new BraleZo.ComptaPaye.COMPTA.correctif.FormCorrNumEcriture();
+            try
+            {
+                f.Show();
+                ComptaPayeTests.Repondre(() => ComptaPayeTests.Appeler(f, "Charger"));
+                Assert.Equal(0, ((UltraGrid)ComptaPayeTests.Prive(f, "ultraGrid")).Rows.Count);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
         public void Evolution_des_charges_rechargee_sur_une_autre_periode_repart_d_une_grille_vide()
         {
             b.Executer("delete from ecriture_comptable");

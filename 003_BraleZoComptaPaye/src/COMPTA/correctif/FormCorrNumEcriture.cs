@@ -44,9 +44,10 @@ namespace BraleZo.ComptaPaye.COMPTA.correctif
                 // The upper bound is exclusive and moved one day past ec_fin, so invoices on the
                 // last day still match even if their date carries a time.
                 a = a.AddDays(1);
-                // Example: ec_id 2023 gives idec 23 and borne2 2400000. Numbers from 2400000 up
-                // count as past this exercise.
-                int idec = Convert.ToInt32(dtb.Rows[0]["ec_id"]) - 2000;
+                // The year of the exercise's end, as the purchase numbering takes it. Example: an
+                // exercise ending in 2023 gives idec 23 and borne2 2400000. Numbers from 2400000
+                // up count as past this exercise.
+                int idec = Convert.ToDateTime(dtb.Rows[0]["ec_fin"]).Year - 2000;
                 int borne1 = 100000; //le premier de l'exercice
                 int borne2 = (idec + 1) * borne1 ; //le premier de l'exercice suivant
 
@@ -94,7 +95,7 @@ namespace BraleZo.ComptaPaye.COMPTA.correctif
 
                 }
 
-                // The following exercises are taken as consecutive ec_id values whose dates are
+                // The following exercises are taken as the following years, whose dates are
                 // shifted by exactly one year.
                 idec += 1;
                 borne1 = 100000; //le premier de l'exercice
