@@ -357,11 +357,17 @@ namespace BraleZo.GestionCommerciale.clients.credit
                                 if (message_mail_fac.Trim().Length > 0)
                                     t_mail = message_mail_fac;
 
-                                string piece_jointe = m_dossier_destination_gc + g + ".pdf";
+                                // The title is turned into the file name as PrintForm.Printpdf
+                                // did in the first pass.
+                                string piece_jointe = m_dossier_destination_gc + g.Replace("/", "_").Replace("\\", "_") + ".pdf";
                                 // Blocks the UI thread until the invoice PDF exists, polling once
-                                // a second; if the file is never written this loop does not end.
+                                // a second; a file still missing after a minute ends the run with
+                                // an error.
+                                int attente = 0;
                                 while (!File.Exists(piece_jointe))
                                 {
+                                    if (++attente > 60)
+                                        throw new FileNotFoundException("PDF non trouvé", piece_jointe);
                                     Thread.Sleep(1000);
                                 }
 
@@ -412,9 +418,13 @@ namespace BraleZo.GestionCommerciale.clients.credit
                                         m_ndocnumms = m_ndocnumms.Replace("/", "_");
                                         // Same blocking wait as for the invoice, here for the
                                         // delivery-note list PDF produced by the first pass; it
-                                        // only ends once the file appears.
+                                        // ends once the file appears, or with an error after a
+                                        // minute.
+                                        attente = 0;
                                         while (!File.Exists(m_dossier_destination_gc + m_ndocnumms))
                                         {
+                                            if (++attente > 60)
+                                                throw new FileNotFoundException("PDF non trouvé", m_dossier_destination_gc + m_ndocnumms);
                                             Thread.Sleep(1000);
                                         }
                                         piece_jointe = piece_jointe + ";" + m_dossier_destination_gc + m_ndocnumms;
@@ -477,7 +487,7 @@ namespace BraleZo.GestionCommerciale.clients.credit
                                 string t_mail = "Cher(e) client,\nVous trouverez en pièce jointe votre facture.\n\n    Cordialement.\n";
                                 if (message_mail_fac.Trim().Length > 0)
                                     t_mail = message_mail_fac;
-                                string piece_jointe = m_dossier_destination_gc + g + ".pdf";
+                                string piece_jointe = m_dossier_destination_gc + g.Replace("/", "_").Replace("\\", "_") + ".pdf";
 
                                 //*********WACOM*************
 
