@@ -98,8 +98,7 @@ namespace BraleZo.GestionCommerciale.depot
                 else if (this._opt == _opt_deja_liv)
                 {
 
-                    // This mode refills only the vente table, so fac_vente_depot keeps whatever
-                    // rows it held before.
+                    fac_vente_depotTableAdapter.Fill(dataSet1.fac_vente_depot);
                     venteTableAdapter.FillBy_livres(dataSet1.vente);
 
                 }
