@@ -432,6 +432,26 @@ namespace BraleZo.GestionCommerciale.divers
 
                                 #endregion
 
+                                #region duplicatas
+                                // The ticket's duplicates follow it under its new number, like
+                                // the totals above.
+                                bd.Cmd.CommandText = "insert into duplicata_ticket (dt_date,dt_num_impression,dt_nb_lignes,dt_no_ticket,dt_utilisateur,dt_1ere_sign,dt_signature,dt_num_poste,dt_num_agence,dt_degrade) " +
+                                                        "values (@dt_date,@dt_num_impression,@dt_nb_lignes,@t_numero,@dt_utilisateur,@dt_1ere_sign,@dt_signature,@dt_num_poste,@dt_num_agence,@dt_degrade) ";
+                                foreach (DataRow drd in dtdupl.Select("dt_no_ticket=" + numtic.ToString()))
+                                {
+                                    bd.AjouterParam("@dt_date", drd["dt_date"]);
+                                    bd.AjouterParam("@dt_num_impression", drd["dt_num_impression"]);
+                                    bd.AjouterParam("@dt_nb_lignes", drd["dt_nb_lignes"]);
+                                    bd.AjouterParam("@dt_utilisateur", drd["dt_utilisateur"]);
+                                    bd.AjouterParam("@dt_1ere_sign", drd["dt_1ere_sign"]);
+                                    bd.AjouterParam("@dt_signature", drd["dt_signature"]);
+                                    bd.AjouterParam("@dt_num_poste", drd["dt_num_poste"]);
+                                    bd.AjouterParam("@dt_num_agence", drd["dt_num_agence"]);
+                                    bd.AjouterParam("@dt_degrade", drd["dt_degrade"]);
+                                    bd.Cmd.ExecuteNonQuery();
+                                }
+                                #endregion
+
                                 #region reglements
 
                                 string  reg =
