@@ -288,7 +288,9 @@ namespace BraleZo.GestionCommerciale.garage
         {
             try
             {
-                vehmarqueBindingSource.Filter = "vmo_libelle like '" + marque_ultraTextEditor1.Text.Replace("'", "''") + "%'";
+                // The brands are narrowed to those having a model whose name starts with the
+                // typed text; empty text shows every brand again.
+                vehmarqueBindingSource.Filter = modele_ultraTextEditor1.Text.Length == 0 ? "" : "vm_id in (0" + string.Concat(garageDataset1.veh_modele.Select("vmo_marque is not null and vmo_libelle like '" + modele_ultraTextEditor1.Text.Replace("'", "''") + "%'").Select(r => "," + r["vmo_marque"])) + ")";
             }
             catch (Exception er)
             {
