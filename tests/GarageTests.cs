@@ -171,5 +171,43 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Catalogue_vehicules_recherche_par_modele_ne_garde_que_les_marques_du_modele()
+        {
+            var f = new Form_catalogue_veh(true);
+            try
+            {
+                f.Show();
+                var g = (UltraGrid)Prive(f, "ultraGrid1");
+                // « 308 » tapé dans la recherche par modèle.
+                ((Infragistics.Win.UltraWinEditors.UltraTextEditor)Prive(f, "modele_ultraTextEditor1")).Text = "308";
+                Appeler(f, "modele_ultraTextEditor1_TextChanged", null, EventArgs.Empty);
+                Assert.Equal("PEUGEOT", string.Join(",", g.Rows.Select(r => r.Cells["vm_libelle"].Value)));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Fiche_vehicule_fleche_bas_sans_ligne_active_active_la_premiere_ligne()
+        {
+            b.Executer("delete from vehicule_cli; insert into vehicule_cli (vc_cli,vc_id,vc_immat,vc_modele) values (1,1,'AB-123-CD',1),(1,2,'EF-456-GH',3)");
+            var f = new Form_fiche_vehicule();
+            try
+            {
+                f.Show();
+                var g = (UltraGrid)Prive(f, "rech_ultraGrid");
+                g.ActiveRow = null;
+                Appeler(f, "recherche_ultraTextEditor_KeyDown", null, new KeyEventArgs(Keys.Down));
+                Assert.Same(g.Rows[0], g.ActiveRow);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 }

@@ -81,26 +81,26 @@ namespace BraleZo.GestionCommerciale.garage
             {
                 if (e.KeyCode == Keys.Down)
                 {
-                    // Down on the last row wraps to the first row. With no active row, ActiveRow
-                    // is null and the exception ends up in the handler below.
-                    if (rech_ultraGrid.ActiveRow.Index < rech_ultraGrid.Rows.Count - 1)
+                    // Down on the last row wraps to the first row, where it also goes when no
+                    // row is active; an empty grid is left as it is.
+                    if (rech_ultraGrid.ActiveRow != null && rech_ultraGrid.ActiveRow.Index < rech_ultraGrid.Rows.Count - 1)
                     {
                         rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows[rech_ultraGrid.ActiveRow.Index + 1];
                     }
-                    else
+                    else if (rech_ultraGrid.Rows.Count > 0)
                     {
                         rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows[0];
                     }
                 }
                 else if (e.KeyCode == Keys.Up)
                 {
-                    // Up on the first row wraps to the last row. For example, with 5 rows, Up from
-                    // index 0 goes to index 4.
-                    if (rech_ultraGrid.ActiveRow.Index > 0)
+                    // Up on the first row wraps to the last row, where it also goes when no row
+                    // is active. For example, with 5 rows, Up from index 0 goes to index 4.
+                    if (rech_ultraGrid.ActiveRow != null && rech_ultraGrid.ActiveRow.Index > 0)
                     {
                         rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows[rech_ultraGrid.ActiveRow.Index - 1];
                     }
-                    else
+                    else if (rech_ultraGrid.Rows.Count > 0)
                     {
                         rech_ultraGrid.ActiveRow = rech_ultraGrid.Rows[rech_ultraGrid.Rows.Count - 1];
                     }
