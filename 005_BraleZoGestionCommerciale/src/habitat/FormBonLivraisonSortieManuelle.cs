@@ -273,7 +273,7 @@ namespace BraleZo.GestionCommerciale.habitat
                     bon_livraison = System.Convert.ToInt32(cBD.Cmd.ExecuteScalar());
                     bon_livraison++;
                     cBD.Cmd.CommandText = " insert into bon_livraison_commande (blc_etat,blc_date,blc_cli,blc_pers_livr) " +
-                        " values (@blc_etat,@blc_date,@blc_cli,@blc_pers_livr) ";
+                        " values (@blc_etat,@blc_date,@blc_cli,@blc_pers_livr) select scope_identity() ";
                 }
                 else
                 {
@@ -304,14 +304,12 @@ namespace BraleZo.GestionCommerciale.habitat
                 {
                     cBD.AjouterParam("@blc_etat", DBNull.Value);
                 }
-                cBD.Cmd.ExecuteNonQuery();
-                // For a new note the id is read back as the highest blc_id inside the same
-                // transaction. The line inserts below then attach to the row just created.
+                object id_insere = cBD.Cmd.ExecuteScalar();
+                // For a new note the id is the identity that its own insert gave, so the line
+                // inserts below attach to the row just created.
                 if (nouveau)
                 {
-                    cBD.Cmd.CommandText = " select case when max(blc_id) is null then 0 else max(blc_id) end as maxid from " +
-                           " bon_livraison_commande";
-                    bon_livraison = System.Convert.ToInt32(cBD.Cmd.ExecuteScalar());
+                    bon_livraison = System.Convert.ToInt32(id_insere);
                     cBD.AjouterParam("@blc_id", bon_livraison);
                 }
 
