@@ -359,7 +359,7 @@ namespace BraleZo.GestionCommerciale.habitat
                 {
                     bd.Cmd.CommandText =
                         " insert into bon_livraison_commande (blc_bon_commande,blc_etat,blc_date) "
-                        + " values (@blc_bon_commande,@blc_etat,@blc_date) ";
+                        + " values (@blc_bon_commande,@blc_etat,@blc_date) select scope_identity() ";
                 }
                 else
                 {
@@ -381,14 +381,11 @@ namespace BraleZo.GestionCommerciale.habitat
                 {
                     bd.AjouterParam("@blc_etat", DBNull.Value);
                 }
-                bd.Cmd.ExecuteNonQuery();
+                object id_insere = bd.Cmd.ExecuteScalar();
                 if (bon_livraison <= 0)
                 {
-                    // The new note's id is read as the highest blc_id, inside the same transaction
-                    // as the insert. When the table is empty the query gives 0.
-                    bd.Cmd.CommandText = " select case when max(blc_id) is null then 0 else max(blc_id) end as maxid from " +
-                        "  bon_livraison_commande";
-                    nouveau_bon = Convert.ToInt32(bd.Cmd.ExecuteScalar());
+                    // The new note's id is the identity that its own insert gave.
+                    nouveau_bon = Convert.ToInt32(id_insere);
                     // The id parameter is set again so that the delete and the line inserts below
                     // use the new note's id.
                     bd.AjouterParam("@blc_id", nouveau_bon);

@@ -1252,16 +1252,10 @@ namespace BraleZo.GestionCommerciale.habitat
                     bd.Cmd.ExecuteNonQuery();
 
                     bd.Cmd.CommandText = " insert into bon_livraison_commande (blc_bon_commande) " +
-                    " values (@blc_bon_commande) ";
+                    " values (@blc_bon_commande) select scope_identity() ";
                     bd.AjouterParam("@blc_bon_commande", bon_commande);
-                    bd.Cmd.ExecuteNonQuery();
-                    // The new delivery id is read as max(blc_id) right after the insert, on the
-                    // same connection and inside the same transaction.
-                    bd.Cmd.CommandText = " select case when max(blc_id) is null then 0 else max(blc_id) end as id from  bon_livraison_commande ";
-                    DataTable dt_blc = new DataTable();
-                    bd.DataAdapter.SelectCommand = bd.Cmd;
-                    bd.DataAdapter.Fill(dt_blc);
-                    int blc_id = Convert.ToInt32(dt_blc.Rows[0]["id"]);
+                    // The new delivery id is the identity that its own insert gave.
+                    int blc_id = Convert.ToInt32(bd.Cmd.ExecuteScalar());
                     bd.AjouterParam("@blc_id", blc_id);
                     // The delivery note copies the prepared quantities, not the needed ones. Lines
                     // with a prepared quantity of 0 are left off.
