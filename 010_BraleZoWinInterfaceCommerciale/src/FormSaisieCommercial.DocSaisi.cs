@@ -26,10 +26,11 @@ namespace BraleZo.Win.InterfaceCommerciale
             T _client;
             T _infoCompl;
             T _obs;
-            public DocSaisi(T t, T id, T info, T obs)
+            public DocSaisi(T t, T id, T client, T info, T obs)
             {
                 _type = t;
                 _id = id;
+                _client = client;
                 _infoCompl = info;
                 _obs = obs;
             }
