@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.Threading;
 using System.Windows.Forms;
@@ -103,6 +105,41 @@ namespace BraleZo.Tests
                 new BraleZo.DSN.DAL.infos_paye(), new BraleZo.DSN.DAL.infos_dsn { dsn_code_insee_commune = "01053" },
                 C_Enum.ENatureJuridiqueLieuTravail.Etablissement, null);
             Assert.Equal("01000", lieu.CodePostal.P_Valeur);
+        }
+
+        [Fact]
+        public void Le_temps_partiel_therapeutique_ecrit_ses_rubriques_dans_l_ordre_des_codes()
+        {
+            C_DeclarationSocialeNominative.C_SousGroupeTempsPartielTherapeutique groupe = new C_DeclarationSocialeNominative.C_SousGroupeTempsPartielTherapeutique(
+                100m, new DateTime(2025, 1, 6), new DateTime(2025, 3, 31), null);
+            Assert.Equal(new[] { "S21.G00.66.001", "S21.G00.66.002", "S21.G00.66.003" }, groupe.P_ListRubrique.Select(r => r.P_RubriqueCode));
+        }
+
+        [Fact]
+        public void La_nouvelle_embauche_en_cumul_emploi_retraite_a_son_propre_code()
+        {
+            C_DeclarationSocialeNominative.C_SousGroupeIndividu.C_RubriqueEmbauche rubrique = new C_DeclarationSocialeNominative.C_SousGroupeIndividu.C_RubriqueEmbauche(
+                C_Enum.EEmbauche.NouvelleEmbaucheCumulEmploiRetraite, new List<C_Rubrique>());
+            Assert.Equal("S21.G00.30.023,'03'", rubrique.F_GetDsnValue());
+        }
+
+        [Fact]
+        public void La_regularisation_ecarte_les_bases_78_declarees_pour_le_meme_mois_d_une_autre_annee()
+        {
+            // Lignes déclarées d'un bloc 78 de janvier 2025, relues pour la période de janvier 2026.
+            C_DeclarationSocialeNominative dsn = (C_DeclarationSocialeNominative)FormatterServices.GetUninitializedObject(typeof(C_DeclarationSocialeNominative));
+            FieldInfo liste = typeof(C_DeclarationSocialeNominative).GetField("P_list78Decl_1", BindingFlags.NonPublic | BindingFlags.Instance);
+            liste.SetValue(dsn, new List<C_DeclarationSocialeNominative.C_groupe78>());
+            DataTable lignes = new DataTable();
+            lignes.Columns.Add("dl_rubrique");
+            lignes.Columns.Add("dl_valeur");
+            lignes.Rows.Add("S21.G00.78.001", "02");
+            lignes.Rows.Add("S21.G00.78.002", "01012025");
+            lignes.Rows.Add("S21.G00.78.003", "31012025");
+            lignes.Rows.Add("S21.G00.78.004", "2000.00");
+            typeof(C_DeclarationSocialeNominative).GetMethod("F_ChargerListGroupesdsnDecl_1", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(dsn, new object[] { lignes, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31) });
+            Assert.Empty((List<C_DeclarationSocialeNominative.C_groupe78>)liste.GetValue(dsn));
         }
     }
 }

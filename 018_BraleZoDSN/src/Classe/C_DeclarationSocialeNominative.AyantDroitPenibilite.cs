@@ -234,8 +234,7 @@ namespace BraleZo.DSN.Classe
         }
 
         /// <summary>
-        /// Three required fields. The amount is added before the dates, so it comes first in the
-        /// field list although its code number is the highest.
+        /// Three required fields, added in code order: the dates, then the amount.
         /// </summary>
         public class C_SousGroupeTempsPartielTherapeutique : C_SousGroupe
         {
@@ -294,9 +293,9 @@ namespace BraleZo.DSN.Classe
 
 				P_DelegateSendMessageSplashScreen.Invoke(string.Format("Génération : {0}", P_GroupeLibelle));
 
-				Montant = new C_RubriqueMontant(montant, P_ListRubrique);
 				Debut = new C_RubriqueDebut(dateDebut, P_ListRubrique);
 				Fin = new C_RubriqueFin(dateFin, P_ListRubrique);
+				Montant = new C_RubriqueMontant(montant, P_ListRubrique);
 			}
         }
 

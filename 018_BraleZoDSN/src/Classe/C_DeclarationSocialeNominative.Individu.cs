@@ -558,10 +558,8 @@ namespace BraleZo.DSN.Classe
                             return "01";
                         case C_Enum.EEmbauche.EntréeCumulEmploiRetraite:
                             return "02";
-                        // New hire with combined employment and retirement and entry into combined
-                        // employment and retirement both map to code "02".
                         case C_Enum.EEmbauche.NouvelleEmbaucheCumulEmploiRetraite:
-                            return "02";
+                            return "03";
 
                         // A value that is not one of the known hire types writes the literal text
                         // "non défini" into the declaration value.

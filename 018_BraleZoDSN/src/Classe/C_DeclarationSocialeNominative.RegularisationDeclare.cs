@@ -314,10 +314,9 @@ namespace BraleZo.DSN.Classe
                     if (drRatt["dl_rubrique"].ToString().ToUpper() == "S21.G00.78.002")
                     {
                         D3 = Convert.ToDateTime(drRatt["dl_valeur"].ToString().Substring(0, 2) + "/" + drRatt["dl_valeur"].ToString().Substring(2, 2) + "/" + drRatt["dl_valeur"].ToString().Substring(4, 4));
-                        // The block is dropped only when both the month and the year differ. For
-                        // example, with debutPeriode 01/03/2021, a start of 01/03/2020 is still
-                        // kept because the months match.
-                        if (D3.Month != debutPeriode.Month && D3.Year != debutPeriode.Year)
+                        // The block is dropped when its month or its year differs from
+                        // debutPeriode.
+                        if (D3.Month != debutPeriode.Month || D3.Year != debutPeriode.Year)
                             c78 = null;
                         else
                         {

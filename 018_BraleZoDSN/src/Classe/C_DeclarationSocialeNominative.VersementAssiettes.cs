@@ -30,10 +30,6 @@ namespace BraleZo.DSN.Classe
                 // the steps inside this loop does not change how lines are grouped.
                 foreach (C_CotisationSalarieV2 current in this.P_DsnDataService.P_ContratTravail.ListCotisationSalarieV2S)
                 {
-                    // The base list is emptied at the start of each contribution record. Only the
-                    // bases added for the last record, together with those from the catch-up step
-                    // below, are still present when the grouping loop runs.
-                    ListBaseAssujettie.Clear();
                     // These four contract codes mark an apprentice. For apprentices most lines use
                     // Salaire_Brut, or BaseApprenti before the cut-over, in place of the sum of
                     // the tranches. Before the cut-over they also use the combined employee base
@@ -544,7 +540,7 @@ namespace BraleZo.DSN.Classe
                     }
                     // The CICE is computed from the whole list of the contract's records, not from
                     // the current one. When a contract has several records, it is therefore
-                    // computed and added once for each record.
+                    // computed for each record, and AddToListSousGroupeBase keeps the first.
                     if (this.P_DsnDataService.P_ContratTravail.StatutCategorieAa != "G" && this.DebutPeriode < new DateTime(2019, 1, 1))
                     {
                         decimal montantSmic = default(decimal);
