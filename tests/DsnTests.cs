@@ -248,5 +248,40 @@ namespace BraleZo.Tests
             b.Executer("insert into DSN_Declaration (Numero_Ordre) values ('2026129'), ('20261210')");
             Assert.Equal(20261211, C_DataService.F_GetNewNumeroOrdre_Declaration("202612"));
         }
+
+        [Fact]
+        public void Fin_de_contrat_a_annuler_choisie_avant_son_accuse_de_reception()
+        {
+            // Une fin de contrat envoyée ce mois-ci (essai) dont l'accusé de réception n'est pas encore revenu :
+            // la choisir dans la liste reprend son numéro d'ordre.
+            BaseComptaPaye b = new BaseComptaPaye();
+            ClassBD bd = Installer(b);
+            b.Executer("insert into DSN_Declaration (Numero_Ordre, Nature_Declaration, Type_Declaration, Date_Mois_Principal, Id_Flux) values ('2026121', 'SignalementFinContratTravail', 'Normale', '" + DateTime.Today.ToString("01MMyyyy") + "', 'F1')");
+            b.Executer("insert into DSN_EnvoiAAE (Id_Flux, NumOrdre, Essai_Reel) values ('F1', 2026121, '01')");
+            b.Executer("insert into DSN_Fin_Contrat (Numero_Ordre, Matricule_Salarie, Nombre_Heures_DIF, Nombre_Mois_Preavis_Utilise_Cadre_Calcul_CSP, Salaire_Net_Horaire_Salarie, Montant_Indemnite_Preavis) values ('2026121', '1', 0, 0, 0, 0)");
+            C_DataService service = new C_DataService(bd) { P_DebutPeriode = DateTime.Today, P_CodeEnvoiFichier = C_Enum.ECodeEnvoiFichier.Essai, P_NatureDeclaration = C_Enum.ENatureDeclaration.SignalementFinContratTravail };
+            using (FormSelectDeclarationAnnule fenetre = new FormSelectDeclarationAnnule(service, new Salarie { Matricule = 1 }))
+            {
+                fenetre.Show();
+                Func<string, object> champ = nom => typeof(FormSelectDeclarationAnnule).GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fenetre);
+                Infragistics.Win.UltraWinGrid.UltraGrid grille = (Infragistics.Win.UltraWinGrid.UltraGrid)champ("dsnDeclarationUltraGrid");
+                typeof(FormSelectDeclarationAnnule).GetMethod("dsnDeclarationUltraGrid_BeforeRowActivate", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(fenetre, new object[] { grille, new Infragistics.Win.UltraWinGrid.RowEventArgs(grille.Rows[0]) });
+                Assert.Equal("2026121", ((Control)champ("AnnuleRemplace_NumOrdre_textBox")).Text);
+            }
+        }
+
+        [Fact]
+        public void La_zone_de_saisie_videe_se_dit_vide()
+        {
+            // Mes_controls.NumericBox de la DSN (022 a la sienne).
+            TextBox zone = (TextBox)Activator.CreateInstance(typeof(FrmParamDsn).Assembly.GetType("Mes_controls.NumericBox"));
+            Func<bool> vide = () => (bool)zone.GetType().GetProperty("TextEmpty").GetValue(zone);
+            zone.Text = "12";
+            Assert.False(vide());
+            zone.Text = "";
+            Assert.True(vide());
+            zone.Dispose();
+        }
     }
 }

@@ -918,7 +918,7 @@ namespace BraleZo.DSN.DAL
         public String RegimeLocal { get; set; }
         public String Ccn { get; set; }
         public String Regime { get; set; }
-        public Int32 LieuTravail { get; set; }                      // SIRET de l'etablissement
+        public String LieuTravail { get; set; }                     // SIRET de l'etablissement
         public String RegimeVieillesse { get; set; }
         public String MotifRecours { get; set; }
         public String CodeCaisseCongesPayes { get; set; }

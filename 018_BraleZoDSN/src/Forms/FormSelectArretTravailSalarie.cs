@@ -467,15 +467,15 @@ namespace BraleZo.DSN.Forms
         private void salarieUltraGrid_BeforeRowActivate(object sender, RowEventArgs e)
         {
             // For cancel/replace types, activating a row copies its order number into the manual
-            // fields and looks up the reception date for it. Calling .Value on the result throws
-            // when no date is found.
+            // fields and looks up the reception date for it. The date is kept when no date is
+            // found.
             if (TypeDeclaration == ETypeDeclaration.Annule || TypeDeclaration == ETypeDeclaration.AnnuleEtRemplaceIntegrale || TypeDeclaration == ETypeDeclaration.AnnuleEtRemplaceNeant)
             {
                 if(salarieUltraGrid.Rows[e.Row.Index].Cells["NumeroOrdre"].Value != null)
                 {
                     var SelectedRow = salarieUltraGrid.Rows[e.Row.Index].Cells["NumeroOrdre"].Value.ToString();
                     AnnuleRemplace_NumOrdre_textBox.Text = SelectedRow;
-                    AnnuleRemplace_DateFichier_DatePicker.Value = C_DataService.DSN_EnvoiAAE_Get_DateReception_By_Numordre(SelectedRow).Value;
+                    AnnuleRemplace_DateFichier_DatePicker.Value = C_DataService.DSN_EnvoiAAE_Get_DateReception_By_Numordre(SelectedRow) ?? AnnuleRemplace_DateFichier_DatePicker.DateTime;
                 }
 
             }

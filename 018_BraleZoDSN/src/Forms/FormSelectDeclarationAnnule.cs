@@ -79,8 +79,8 @@ namespace BraleZo.DSN.Forms
                 var numeroOrdre = dsnDeclarationUltraGrid.Rows[e.Row.Index].Cells["Numero_Ordre"].Value.ToString();
                 AnnuleRemplace_NumOrdre_textBox.Text = numeroOrdre;
                 // Fills both manual fields from the selected row, so Confirm returns the chosen
-                // declaration. The .Value throws if no reception date is found for that number.
-                AnnuleRemplace_DateFichier_DatePicker.Value = C_DataService.DSN_EnvoiAAE_Get_DateReception_By_Numordre(numeroOrdre).Value;
+                // declaration. The date is kept if no reception date is found for that number.
+                AnnuleRemplace_DateFichier_DatePicker.Value = C_DataService.DSN_EnvoiAAE_Get_DateReception_By_Numordre(numeroOrdre) ?? AnnuleRemplace_DateFichier_DatePicker.DateTime;
             }
         }
     }

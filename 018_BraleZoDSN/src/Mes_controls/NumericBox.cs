@@ -160,10 +160,10 @@ namespace Mes_controls
         {
             if (string.IsNullOrEmpty(Text))
             {
-                TextEmpty = false;
+                TextEmpty = true;
             }
             else
-                TextEmpty = true;
+                TextEmpty = false;
             if (TextEmptyChanged != null)
             {
                 TextEmptyChanged(this, args);
