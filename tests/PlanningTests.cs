@@ -318,6 +318,51 @@ namespace BraleZo.Tests
             Assert.Equal(new[] { "base créée!" }, messages.ToArray());
         }
 
+        [Fact]
+        public void Base_en_version_0_mise_a_jour_garde_le_parametre_et_la_colonne_cache()
+        {
+            Ouvrir();
+            // Une base d'avant la version 1 : sans laisse_3639 (ni plage_horaire.cache, qu'une base neuve n'a pas).
+            Executer_fb("alter table parametres drop laisse_3639");
+            Executer_fb("update parametres set version=0");
+            // L'étape 2 s'arrête ensuite sur maj_nuit, que cette base a déjà.
+            Main_form.Chercher_params();
+            Assert.Equal("O|1|0", Valeur_fb("select laisse_3639||'|'||version||'|'||(select count(cache) from plage_horaire) from parametres"));
+        }
+
+        [Fact]
+        public void Heures_sup_de_la_derniere_semaine_comptees_une_fois_pour_chaque_employe_sortant()
+        {
+            Main_form f = Ouvrir();
+            foreach (int h in new[] { 16, 17, 18 })
+                Executer_fb("insert into plage_horaire (nom_plage,hdeb1,hfin1,coul1,coul2,coul3) values (@p0,'08:00',@p1,0,0,0)", "J" + h, h + ":00");
+            // Deux employés à 35 h sortent le 31/12/2026 ; la semaine du 27/12 déborde sur janvier.
+            foreach (int num in new[] { 12, 13 })
+            {
+                Executer_fb("insert into employe (prenom,nom,num_emp,categorie,date_entree,date_sortie,nbj_cp_rest,nbh_sup_fait,nbh_sem) values ('X',@p0,@p1,'C',@p2,@p3,0,0,35)", "E" + num, num, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
+                // 8 h le lundi 21/12, puis 10 h (n° 12) ou 9 h (n° 13) du lundi 28 au jeudi 31/12.
+                Executer_fb("insert into planning (employe,dat,hdeb1,hfin1,occupation,cat) values (@p0,@p1,'08:00','16:00','J16','C')", num, new DateTime(2026, 12, 21));
+                int fin = num == 12 ? 18 : 17;
+                for (int j = 28; j <= 31; j++)
+                    Executer_fb("insert into planning (employe,dat,hdeb1,hfin1,occupation,cat) values (@p0,@p1,'08:00',@p2,@p3,'C')", num, new DateTime(2026, 12, j), fin + ":00", "J" + fin);
+            }
+            Main_form.Chercher_employe_firebird();
+            Form_heures_par_employe heures = new Form_heures_par_employe(new DateTime(2026, 12, 10)) { MdiParent = f };
+            heures.Show();
+            System.Windows.Forms.DataGridView totaux = (System.Windows.Forms.DataGridView)heures.Controls.Find("dataGridView1", true)[0];
+            Assert.Equal("E12 X|5H00;E13 X|1H00", string.Join(";", totaux.Rows.Cast<System.Windows.Forms.DataGridViewRow>()
+                .Select(r => r.Cells["Column_emp"].Value + "|" + r.Cells["Column_hsup25"].Value)));
+        }
+
+        private object Valeur_fb(string requete)
+        {
+            using (FbConnection cn = new FbConnection(Chaine()))
+            {
+                cn.Open();
+                return new FbCommand(requete, cn).ExecuteScalar();
+            }
+        }
+
         private void Executer_fb(string requete, params object[] valeurs)
         {
             using (FbConnection cn = new FbConnection(Chaine()))

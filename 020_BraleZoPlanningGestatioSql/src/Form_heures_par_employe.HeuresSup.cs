@@ -363,9 +363,9 @@ namespace BraleZo.PlanningGestatioSql
 								tab_heures[num.ToString()]=t;
 								foreach (DataGridViewRow dgr in dataGridView1.Rows)
 								{
-									// Only employees leaving this month are updated in this pass.
-									// Their totals are added to the Tags from the weekly loop.
-									if (dt_emp.Select("num_emp="+dgr.Cells[Column_nuag.Index].Value.ToString()).Length>0)
+									// Only the leaving employee of this pass is updated. Their
+									// totals are added to the Tags from the weekly loop.
+									if (dgr.Cells[Column_nuag.Index].Value.ToString()==dr["num_emp"].ToString())
 									{
 										wCon= new TimeSpan(0,0,0);
 										wh25= new TimeSpan(0,0,0);

@@ -121,11 +121,13 @@ namespace BraleZo.PlanningGestatioSql {
                     cmd_text = "update parametres set laisse_3639='O'";
                     cmd.CommandText = cmd_text;
                     cmd.ExecuteNonQuery();
+                    trans.Commit();
                     trans = cmd.Connection.BeginTransaction();
                     cmd.Transaction = trans;
                     cmd_text = "alter table plage_horaire add cache char(1)";
                     cmd.CommandText = cmd_text;
                     cmd.ExecuteNonQuery();
+                    trans.Commit();
                     trans = cmd.Connection.BeginTransaction();
                     cmd.Transaction = trans;
                     cmd_text = "update parametres set version=1";

@@ -12,6 +12,7 @@ namespace BraleZo.PlanningGestatioSql
 		public TimeSpan h_dimat = new TimeSpan(0, 0, 0);
 		public TimeSpan h_dimaprem = new TimeSpan(0, 0, 0);
 		public TimeSpan h_nuit = new TimeSpan(0, 0, 0);
+		public TimeSpan h_10 = new TimeSpan(0, 0, 0);
 		public TimeSpan h_25 = new TimeSpan(0, 0, 0);
 		public TimeSpan h_50 = new TimeSpan(0, 0, 0);
 		public TimeSpan h_100 = new TimeSpan(0, 0, 0);
@@ -26,6 +27,7 @@ namespace BraleZo.PlanningGestatioSql
             this.h_dimaprem = h_dimaprem;
 			this.h_dimat = h_dimat;
 			this.h_nuit = h_nuit;
+			this.h_10 = h_10;
 			this.h_25 = h_25;
 			this.h_50 = h_50;
 			this.h_100 = h_100;
