@@ -274,14 +274,17 @@ namespace BraleZo.Tests
         [Fact]
         public void La_zone_de_saisie_videe_se_dit_vide()
         {
-            // Mes_controls.NumericBox de la DSN (022 a la sienne).
-            TextBox zone = (TextBox)Activator.CreateInstance(typeof(FrmParamDsn).Assembly.GetType("Mes_controls.NumericBox"));
-            Func<bool> vide = () => (bool)zone.GetType().GetProperty("TextEmpty").GetValue(zone);
-            zone.Text = "12";
-            Assert.False(vide());
-            zone.Text = "";
-            Assert.True(vide());
-            zone.Dispose();
+            // Mes_controls.NumericBox de la DSN et celle de 022.
+            foreach (Assembly assemblage in new[] { typeof(FrmParamDsn).Assembly, typeof(pdfgenerateur.Impression_Image_BL).Assembly })
+            {
+                TextBox zone = (TextBox)Activator.CreateInstance(assemblage.GetType("Mes_controls.NumericBox"));
+                Func<bool> vide = () => (bool)zone.GetType().GetProperty("TextEmpty").GetValue(zone);
+                zone.Text = "12";
+                Assert.False(vide());
+                zone.Text = "";
+                Assert.True(vide());
+                zone.Dispose();
+            }
         }
     }
 }

@@ -141,14 +141,14 @@ namespace Mes_controls
 
         protected virtual void OnTextEmptyChanged(EventArgs args)
         {
-            // TextEmpty ends up true when the box has text and false when it is empty.
+            // TextEmpty ends up true when the box is empty and false when it has text.
             if (String.IsNullOrEmpty(this.Text))
             {
-                TextEmpty = false;
+                TextEmpty = true;
             }
             else
             {
-                TextEmpty = true;
+                TextEmpty = false;
             }
 
             if (TextEmptyChanged != null)
