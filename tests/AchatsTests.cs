@@ -476,5 +476,37 @@ namespace BraleZo.Tests
             Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from bon_reception where bc_dossier=0")));
             Assert.Equal(1, Convert.ToInt32(b.Valeur("select count(*) from elem_bon_reception where ebc_dossier=0")));
         }
+
+        [Fact]
+        public void Document_en_attente_charge_ses_packs_et_garde_ses_totaux_s_il_s_arrete_sur_un_pack_sans_element()
+        {
+            b.Executer("delete from elem_bl_fac_attente; delete from bl_fac_attente; delete from elem_lot where el_lot in (5405,5406); delete from article where art_id in (5405,5406,40001)");
+            b.Executer("update article set art_puaht=6 where art_id=5401");
+            // 2 marteaux à 6 HT, un pack de 3 clous (article 40001) à 2 HT, puis un pack sans élément.
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_actif,art_type,art_puaht) values " +
+                "(5405,'LOT MARTEAUX',5401,1,'O','P',null),(5406,'PACK CLOUS',5401,1,'O','P',null),(40001,'CLOU',5401,1,'O',null,2)");
+            b.Executer("insert into elem_lot (el_lot,el_art,el_qte) values (5406,40001,3)");
+            b.Executer("insert into bl_fac_attente (bfa_id,bfa_fournisseur,bfa_date) values (5401,5401,'20260310')");
+            b.Executer("insert into elem_bl_fac_attente (ebfa_blfac,ebfa_ligne,ebfa_art,ebfa_ref,ebfa_qte) values (5401,1,5401,'M500',2),(5401,2,5406,'PCL3',1),(5401,3,5405,'LOTM',1)");
+            var f = new BraleZo.GestionCommerciale.stocks.FormFactureAchat();
+            try
+            {
+                Repondre(() => f.Show());
+                Repondre(() => Appeler(f, "RecupereDocAttente"), fen =>
+                {
+                    var liste = fen as BraleZo.GestionCommerciale.stocks.facture.Form_liste_bl_fac_attente;
+                    if (liste == null) return false;
+                    liste.IdSel = 5401;
+                    liste.bfa_date = Jour;
+                    liste.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    return true;
+                });
+                Assert.Equal(18m.ToString("N"), ((System.Windows.Forms.Control)Prive(f, "tot_ht_calc_ultraLabel")).Text);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 }

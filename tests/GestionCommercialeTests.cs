@@ -1889,6 +1889,81 @@ namespace BraleZo.Tests
             bdDegrade.Cmd.Connection.Close();
             Assert.Equal(1, n);
         }
+
+        [Fact]
+        public void Conges_du_depot_calendriers_colores_des_l_ouverture()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from conge_depot_habitat");
+            var f = new BraleZo.GestionCommerciale.habitat.FormCongesDepot();
+            try
+            {
+                Repondre(() => f.Show());
+                // Le premier calendrier montre le mois en cours, chaque jour coloré, les dimanches en gris.
+                var cal = (Syncfusion.WinForms.Input.SfCalendar)Champ(f, "sfCalendar1");
+                Assert.Equal(DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month), cal.SpecialDates.Count);
+                Assert.Equal(System.Drawing.Color.Gray, cal.SpecialDates.First(d => d.Value.DayOfWeek == DayOfWeek.Sunday).BackColor);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Fiches_recette_refusent_un_pack_tape_par_sa_seule_reference()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from recette_article where rec_art=7091; delete from ingredient_recette where ic_recette=7091; delete from fiche_recette where fr_art=7091; " +
+                "delete from ref_article where ra_art in (7091,7092); delete from article where art_id in (7091,7092)");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva,art_capacite,art_unite,art_actif,art_type) values (7091,'GATEAU',1,1,1,'KG','O',null),(7092,'PACK OEUFS',1,1,6,'U','O','P')");
+            b.Executer("insert into ref_article (ra_art,ra_id,ra_ref) values (7091,1,'GAT01'),(7092,1,'POEUF6')");
+            foreach (System.Windows.Forms.Form f in new System.Windows.Forms.Form[] { new BraleZo.GestionCommerciale.stocks.article.Form_fiche_recette(7091), new BraleZo.GestionCommerciale.stocks.article.Form_fiche_recette_2(7091) })
+            {
+                try
+                {
+                    Repondre(() => f.Show());
+                    var g = (Infragistics.Win.UltraWinGrid.UltraGrid)Champ(f, "ultraGrid");
+                    var l = g.Rows[g.Rows.Count - 1];
+                    l.Cells["Référence"].Value = "POEUF6";
+                    g.ActiveCell = l.Cells["Référence"];
+                    // La référence du pack, seule à correspondre : pas de recherche, le pack est refusé et la ligne vidée.
+                    Repondre(() => Lancer(f, "ChercherArt"));
+                    Assert.Equal(DBNull.Value, l.Cells["rec_ingredient"].Value);
+                }
+                finally
+                {
+                    f.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void Detail_commandes_remonte_les_contenants_d_un_article_meme_en_boucle()
+        {
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+            b.Executer("delete from elem_lot where el_lot in (7093,7094); delete from recette_article where rec_art in (7093,7094)");
+            // 2 de l'article 7092 dans le lot 7093, 3 lots 7093 dans la recette 7094, qui est elle-même dans le lot 7093.
+            b.Executer("insert into elem_lot (el_lot,el_art,el_qte) values (7093,7092,2),(7093,7094,1)");
+            b.Executer("insert into recette_article (rec_art,rec_ingredient,rec_qte) values (7094,7093,3)");
+            var erreurs = new System.Collections.Generic.List<string>();
+            var f = new BraleZo.GestionCommerciale.stocks.stock.FormDetailCommandeHabitat(7092, DateTime.Today, DateTime.Today);
+            BraleZo.RecupErreur.ClassErreur.affiche_messagebox = true;
+            try
+            {
+                // L'ouverture remonte les contenants de l'article sans erreur.
+                Repondre(() => f.Show(), fen => { if (fen.Text.StartsWith("ERREUR")) erreurs.Add(fen.Text); return false; });
+                var ht = new System.Collections.Hashtable();
+                f.ChargerElements(b.Bd(), 7092, ht, 1);
+                Assert.Equal("7093 2|7094 6", string.Join("|", ht.Keys.Cast<int>().OrderBy(k => k).Select(k => k + " " + Convert.ToDecimal(ht[k]).ToString("0"))));
+            }
+            finally
+            {
+                BraleZo.RecupErreur.ClassErreur.affiche_messagebox = false;
+                f.Dispose();
+            }
+            Assert.Empty(erreurs);
+        }
     }
 
     /// <summary>

@@ -48,9 +48,9 @@ namespace BraleZo.GestionCommerciale.habitat
         {
             try
             {
-                Init();
                 Jours_fer();
                 ChargerJoursCongesDepot();
+                Init();
             }
             catch (Exception ex)
             {

@@ -286,9 +286,9 @@ namespace BraleZo.GestionCommerciale.stocks
                                     string typeArt = c.art_type;
                                     // A pack must contain exactly one element; its article and
                                     // multiplier drive the line: for 2 packs of 6 at 1.50, Qté is
-                                    // 12 and the excl.-VAT amount 18.00. Any other count aborts
-                                    // the load midway, leaving init true and the rows added so far
-                                    // in the grid.
+                                    // 12 and the excl.-VAT amount 18.00. Any other count stops
+                                    // the load there, with the rows added so far in the grid and
+                                    // their totals.
                                     if (typeArt == "P")
                                     {
                                         // c'est un pack donc on va prendre le premier article de ce pack pour le calcule
@@ -301,9 +301,7 @@ namespace BraleZo.GestionCommerciale.stocks
                                             bd.DataAdapter.Fill(dt_pack_art);
                                             if (dt_pack_art.Rows.Count == 1)
                                             {
-                                                // The pack element id is converted to a 16-bit
-                                                // integer, so ids above 32767 overflow.
-                                                int id_art = Convert.ToInt16(dt_pack_art.Rows[0]["el_art"]);
+                                                int id_art = Convert.ToInt32(dt_pack_art.Rows[0]["el_art"]);
                                                 art = new ClassArticle(id_art, 0, calc_stock_ultraCheckEditor1.Checked,
                                                     bd);
                                                 decimal mult = Convert.ToDecimal(dt_pack_art.Rows[0]["el_qte"]);
@@ -373,6 +371,8 @@ namespace BraleZo.GestionCommerciale.stocks
                                             else
                                             {
                                                 MessageBox.Show("Problème avec ce pack ! Voir fiche article");
+                                                init = false;
+                                                CalculTotaux(true);
                                                 return;
                                             }
                                         }

@@ -114,7 +114,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 }
                 // Packs ("P") and lots ("M") are refused. Both cells are cleared so the row cannot
                 // be saved with them.
-                switch (rech.type)
+                switch (art.art_type)
                 {
                     case "P":
                     case "M": MessageBox.Show("Vous ne pouvez pas enregistrer d'article de type Pack ou Lot à partir de ce menu pour l'instant !\nIl faut sélectionner l'article unitaire");

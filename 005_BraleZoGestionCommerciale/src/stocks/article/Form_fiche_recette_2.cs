@@ -256,7 +256,7 @@ namespace BraleZo.GestionCommerciale.stocks.article
                 
                 // Articles of type "P" or "M" are rejected. The row is cleared so that no pack or
                 // lot can be saved as an ingredient.
-                switch (rech.type)
+                switch (art.art_type)
                 {
                     case "P":
                     case "M":

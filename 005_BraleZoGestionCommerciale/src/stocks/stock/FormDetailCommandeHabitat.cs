@@ -172,13 +172,12 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     decimal qte_art = Convert.ToDecimal(rowart_1["el_qte"]);
                     int art_id_1 = Convert.ToInt32(rowart_1["el_lot"]);
                     // When a container can be reached by more than one path, only the multiplier
-                    // of the first path found is kept. The recursion still continues through it on
-                    // every path.
+                    // of the first path found is kept, and the walk goes on through it only then.
                     if (!tabelem.ContainsKey(art_id_1))
                     {
                         tabelem.Add(art_id_1, qte_art*mult);
+                        ChargerElements(bd, art_id_1,tabelem, qte_art * mult);
                     }     
-                    ChargerElements(bd, art_id_1,tabelem, qte_art * mult);
                 }
 
                 // The parameter is set again because the recursive calls above changed the shared
@@ -196,8 +195,8 @@ namespace BraleZo.GestionCommerciale.stocks.stock
                     if (!tabelem.ContainsKey(rec_art))
                     {
                         tabelem.Add(rec_art, qte_rec * mult);
+                        ChargerElements(bd, rec_art, tabelem, qte_rec * mult);
                     }
-                    ChargerElements(bd, rec_art, tabelem, qte_rec * mult);
                 }
             }
             catch (Exception ex)
