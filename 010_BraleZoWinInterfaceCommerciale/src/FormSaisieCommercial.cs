@@ -385,13 +385,23 @@ namespace BraleZo.Win.InterfaceCommerciale
 
         private bon_commande AsBon(DEVIS dev)
         {
+            // The quote's info row and lines are copied field by field: they are other entity types.
+            EntityCollection<elem_bon_commande> elems = new EntityCollection<elem_bon_commande>();
+            foreach (elem_devis ed in dev.elem_devis)
+                elems.Add(new elem_bon_commande { ebc_ligne = ed.ed_ligne, ebc_art = ed.ed_art, ebc_ref = ed.ed_ref,
+                    ebc_libelle = ed.ed_libelle, ebc_famille = ed.ed_famille, ebc_qte = ed.ed_qte, ebc_pruht = ed.ed_pruht,
+                    ebc_ht = ed.ed_ht, ebc_tva = ed.ed_tva, ebc_remise = ed.ed_remise, ebc_ctva = ed.ed_ctva });
+            info_compl_devis icd = dev.info_compl_devis;
             return new bon_commande
             {
                 client_credit = dev.client_credit,
-                info_compl_bon_commande = (info_compl_bon_commande)Convert.ChangeType(
-                    dev.info_compl_devis, typeof(info_compl_bon_commande)),
-                elem_bon_commande = (EntityCollection<elem_bon_commande>)Convert.ChangeType(dev.elem_devis,
-                    typeof(System.Data.Objects.DataClasses.EntityCollection<elem_bon_commande>))
+                info_compl_bon_commande = icd == null ? null : new info_compl_bon_commande
+                {
+                    icbc_commercial = icd.icd_commercial, icbc_date_validite = icd.icd_date_validite,
+                    icbc_adresse = icd.icd_adr_livr, icbc_date_livr = icd.icd_date_livr,
+                    icbc_contact = icd.icd_contact, icbc_devis = dev.dev_id
+                },
+                elem_bon_commande = elems
             };
         }
     }
