@@ -508,5 +508,95 @@ namespace BraleZo.Tests
                 f.Dispose();
             }
         }
+
+        [Fact]
+        public void Famille_changee_de_categorie_melverio_garde_l_ancienne_jusqu_a_l_enregistrement()
+        {
+            b.Executer("delete from liaison_categorie_melverio; delete from categorie_melverio where ct_id in (5401,5402)");
+            b.Executer("insert into categorie_melverio (ct_id,ct_libelle) values (5401,'QUINCAILLERIE'),(5402,'DIVERS')");
+            b.Executer("insert into liaison_categorie_melverio (lct_id,lct_fam) values (5402,5401)");
+            var f = new BraleZo.GestionCommerciale.divers.tag_melverio.Form_liaison_melverio();
+            Func<string, object> champ = n => typeof(BraleZo.GestionCommerciale.stocks.categorie_melverio.Form_attrib_fam_cat).GetField(n, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+            // OUTILLAGE, de DIVERS, ajoutée à QUINCAILLERIE (Oui au changement de catégorie).
+            Action ajouter = () =>
+            {
+                ((System.Windows.Forms.ComboBox)champ("cat_comboBox1")).SelectedValue = 5401;
+                f.valid_ultraButton1.PerformClick();
+                ((System.Windows.Forms.ComboBox)champ("fam_comboBox1")).SelectedValue = (short)5401;
+                Repondre(() => ((System.Windows.Forms.Button)champ("ok_fam_button1")).PerformClick());
+            };
+            try
+            {
+                f.Show();
+                ajouter();
+                // Une autre catégorie chargée sans enregistrer : OUTILLAGE reste dans DIVERS.
+                ((System.Windows.Forms.ComboBox)champ("cat_comboBox1")).SelectedValue = 5402;
+                f.valid_ultraButton1.PerformClick();
+                Assert.Equal(5402, Convert.ToInt32(b.Valeur("select lct_id from liaison_categorie_melverio where lct_fam=5401")));
+                ajouter();
+                Repondre(() => ((System.Windows.Forms.ToolStripButton)champ("enr_toolStripButton")).PerformClick());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+            Assert.Equal("1 5401", b.Valeur("select count(*) from liaison_categorie_melverio where lct_fam=5401") + " " + b.Valeur("select max(lct_id) from liaison_categorie_melverio where lct_fam=5401"));
+        }
+
+        [Fact]
+        public void Releve_ARDP_date_avant_la_situation_comptable_non_enregistre()
+        {
+            b.Executer("delete from ecriture_comptable where ec_libelle like 'RELEVE ARDP%'; delete from famille where fam_id=5405");
+            b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_charge) values (5405,'ARDP',60700000)");
+            Class_params.data.charger_tables();
+            Class_params.ardp_id = 5401;
+            Class_params.ardp_comm_poste = 62200000;
+            DateTime verrou = BraleZo.ComptaPaye.Class_societe._verrou, situation = BraleZo.ComptaPaye.Class_societe._date_situation;
+            // Comptabilité verrouillée au 28 février, situation comptable au 15 mars : le relevé du 10 mars est refusé.
+            BraleZo.ComptaPaye.Class_societe._verrou = new DateTime(2026, 2, 28);
+            BraleZo.ComptaPaye.Class_societe._date_situation = new DateTime(2026, 3, 15);
+            var f = new BraleZo.GestionCommerciale.stocks.facture.ardp.Form_releve_ardp();
+            try
+            {
+                f.Show();
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(f, "date_ultraDateTimeEditor1")).DateTime = Jour;
+                ((System.Windows.Forms.Control)Prive(f, "vente_ultraMaskedEdit2")).Text = "100";
+                ((System.Windows.Forms.Control)Prive(f, "comm_ultraMaskedEdit3")).Text = "10,85";
+                Repondre(() => Appeler(f, "Valider_releve"), fen => { if (fen.GetType().Name == "MessageBoxForm") return false; fen.Close(); return true; });
+            }
+            finally
+            {
+                f.Dispose();
+                BraleZo.ComptaPaye.Class_societe._verrou = verrou;
+                BraleZo.ComptaPaye.Class_societe._date_situation = situation;
+            }
+            Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from ecriture_comptable where ec_libelle like 'RELEVE ARDP%'")));
+        }
+
+        [Fact]
+        public void Dossier_d_importation_rouvert_garde_ses_montants_de_revient_enregistres()
+        {
+            b.Executer("delete from facture_import; delete from dossier_import; delete from fourn_import; delete from elem_achat; delete from facture_achat; delete from elem_fac_import; delete from ref_article where ra_art=5401");
+            b.Executer("update article set art_puaht=50 where art_id=5401");
+            b.Executer("insert into ref_article (ra_art,ra_id,ra_ref) values (5401,1,'M500')");
+            b.Executer("insert into dossier_import (di_id,di_num_enregistrement,di_date,di_total_tva,di_coeff1,di_coeff2,di_util,di_frais_sup_ht) values (5411,2001,'20260305',0,1.2,1.2,1,0)");
+            b.Executer("insert into facture_achat (fa_id,fa_fournisseur,fa_date_facture,fa_date_saisie,fa_total_ht,fa_total_tva,fa_util,fa_ref_fac,fa_enregistrement,fa_stock,fa_tva) " +
+                "values (5401,5401,'20260305','20260305',500,0,1,'IMP001',1001,1,'N')");
+            b.Executer("insert into facture_import (fi_fac,fi_dossier,fi_monnaie_origine,fi_montant_origine,fi_taux_change,fi_montant_euros) values (5401,5411,'EUR',500,1,500)");
+            b.Executer("insert into elem_achat (ea_fac,ea_ligne,ea_art,ea_qte,ea_ht,ea_tva) values (5401,1,5401,10,500,0)");
+            // 10 marteaux pour 500 HT, dont le montant de revient enregistré est 610 (et non 500 x 1,2).
+            b.Executer("insert into elem_fac_import (efi_fac,efi_art,efi_mt_revient,efi_ligne) values (5401,5401,610,1)");
+            var f = new BraleZo.GestionCommerciale.stocks.facture.import.Form_recalcul_prix_import_ancien(5411);
+            try
+            {
+                Repondre(() => f.Show());
+                UltraGridRow r = Assert.Single(((UltraGrid)Prive(f, "ultraGrid")).Rows.Cast<UltraGridRow>());
+                Assert.Equal("610 61", Convert.ToDecimal(r.Cells["mt_revient"].Value).ToString("0.##") + " " + Convert.ToDecimal(r.Cells["pruht1"].Value).ToString("0.##"));
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
     }
 }

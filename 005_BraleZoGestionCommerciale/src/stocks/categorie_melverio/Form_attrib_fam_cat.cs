@@ -114,21 +114,7 @@ namespace BraleZo.GestionCommerciale.stocks.categorie_melverio {
                         int id_cat = Convert.ToInt32(dt.Rows[0]["lct_id"]);
                         string libelle_cat = dt.Rows[0]["ct_libelle"].ToString();
                         if (MessageBox.Show("La famille : " + fam_comboBox1.Text + " a deja été attribuée à la catégorie : " + libelle_cat + ". Voulez vous la changer de catégorie ?", "FAMILLE DEJA ATTRIBUEE", MessageBoxButtons.YesNo) == DialogResult.Yes) {
-                            //supprimer les attribution
-                            try{
-                                // This delete runs right away on its own connection, outside the
-                                // save transaction. The family loses its old link even if the new
-                                // category is never saved. It reuses the @fam parameter added for
-                                // the select above.
-                                bd.Cmd.Connection.Open();
-                                bd.Cmd.CommandText = "delete from liaison_categorie_melverio where lct_fam=@fam";
-                                bd.Cmd.ExecuteNonQuery();
-                            }
-                            catch(Exception ex) {
-                                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                                    Class_societe._nom_courant + " v." + version.ver);
-                            }
-                            finally { bd.Cmd.Connection.Close(); }
+                            // L'ancienne attribution est supprimée à l'enregistrement, dans sa transaction.
                         }
                         else {
                             MessageBox.Show("Opération annulée");
@@ -182,19 +168,7 @@ namespace BraleZo.GestionCommerciale.stocks.categorie_melverio {
                         int id_cat = Convert.ToInt32(dt.Rows[0]["lct_id"]);
                         string libelle_cat = dt.Rows[0]["ct_libelle"].ToString();
                         if (MessageBox.Show("L'article : " + art.art_libelle + " a deja été attribuée à la catégorie : " + libelle_cat + ". Voulez vous le changer de catégorie ?", "ARTICLE DEJA ATTRIBUE", MessageBoxButtons.YesNo) == DialogResult.Yes) {
-                            //supprimer les attribution
-                            try {
-                                bd.Cmd.Connection.Open();
-                                // Applies immediately and outside the save transaction, as for
-                                // families. It keeps the @art parameter set for the select.
-                                bd.Cmd.CommandText = "delete from liaison_categorie_melverio where lct_art=@art";
-                                bd.Cmd.ExecuteNonQuery();
-                            }
-                            catch (Exception ex) {
-                                BraleZo.RecupErreur.ClassErreur.Erreur(ex.ToString(),
-                                    Class_societe._nom_courant + " v." + version.ver);
-                            }
-                            finally { bd.Cmd.Connection.Close(); }
+                            // L'ancienne attribution est supprimée à l'enregistrement, dans sa transaction.
                         }
                         else {
                             MessageBox.Show("Opération annulée");
@@ -245,7 +219,9 @@ namespace BraleZo.GestionCommerciale.stocks.categorie_melverio {
                 bd.Cmd.ExecuteNonQuery();
 
                 // ATTRIBUTION FAMILLES
-                bd.Cmd.CommandText = "insert into liaison_categorie_melverio(lct_id,lct_fam) " +
+                // Une famille ajoutée quitte ici sa catégorie précédente.
+                bd.Cmd.CommandText = "delete from liaison_categorie_melverio where lct_fam=@lct_fam; " +
+                    "insert into liaison_categorie_melverio(lct_id,lct_fam) " +
                     " values (@lct_id,@lct_fam)";
                 foreach (UltraWinGrid.UltraGridRow rowFam in fam_ultraGrid.Rows) {
                     // Rows without an identifier, such as an empty new row, are skipped rather
@@ -257,7 +233,8 @@ namespace BraleZo.GestionCommerciale.stocks.categorie_melverio {
                 }
 
                 // ATTRIBUTION ARTICLES
-                bd.Cmd.CommandText = "insert into liaison_categorie_melverio(lct_id,lct_art) " +
+                bd.Cmd.CommandText = "delete from liaison_categorie_melverio where lct_art=@lct_art; " +
+                    "insert into liaison_categorie_melverio(lct_id,lct_art) " +
                     " values (@lct_id,@lct_art)";
                 foreach (UltraWinGrid.UltraGridRow rowFam in art_ultraGrid1.Rows) {
                     if (rowFam.Cells["art_id"].Value != DBNull.Value) {

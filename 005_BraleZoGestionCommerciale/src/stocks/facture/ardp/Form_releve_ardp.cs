@@ -214,7 +214,7 @@ namespace BraleZo.GestionCommerciale.stocks.facture.ardp
 
                 // Checked again at save time because the date can change after the notes are
                 // loaded.
-                if (date_ultraDateTimeEditor1.DateTime.Date <= Class_societe._verrou || date_ultraDateTimeEditor1.DateTime.Date <= Class_societe._verrou)
+                if (date_ultraDateTimeEditor1.DateTime.Date <= Class_societe._verrou || date_ultraDateTimeEditor1.DateTime.Date <= Class_societe._date_situation)
                 {
                     MessageBox.Show("Vous ne pouvez pas enregistrer de facture a une date antérieure au verrouillage de la comptabilité ou date de situation comptable\nEnregistrement annulé");
                     return;

@@ -479,9 +479,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                 // Fills the calculated total and flags rows that vary strongly from the
                 // article-card price before the user edits anything.
                 Calcul_tot_ht();
-                // Selecting index 0 runs the "Uniforme" handler. Outside view mode, that handler
-                // recomputes every cost amount as HT × coeff1. This overrides the saved amounts
-                // loaded from elem_fac_import above.
+                // Selecting index 0 runs the "Uniforme" handler, which only hides the fee column
+                // while loading, so the saved amounts loaded from elem_fac_import above stay.
                 frais_toolStripComboBox1.SelectedIndex = 0;
 
                 // View mode hides validation and editing and shows how each coefficient was built.
@@ -1704,7 +1703,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
                     if (frais_toolStripComboBox1.SelectedIndex == 0)
                     {
                         repartition_manuelle = false;
-                        Calculer_revient(false);
+                        if (!_init)
+                            Calculer_revient(false);
                         ultraGrid.DisplayLayout.Bands[0].Columns["Frais HT"].Hidden = true;
                     }
                     else

@@ -324,8 +324,8 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
             }
             finally
             {
-                // The workbook is closed without saving and released, but the Excel Application
-                // object in app is neither quit nor released here.
+                // The workbook is closed without saving and released, then Excel is quit and
+                // released.
                 if (classeur != null)
                 {
                     System.Object SaveChanges = false;
@@ -334,6 +334,12 @@ namespace BraleZo.GestionCommerciale.stocks.facture.import
 
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(classeur);
                     classeur = null;
+                }
+                if (app != null)
+                {
+                    app.Quit();
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(app);
+                    app = null;
                 }
             }
 
