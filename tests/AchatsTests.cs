@@ -549,6 +549,7 @@ namespace BraleZo.Tests
             b.Executer("delete from ecriture_comptable where ec_libelle like 'RELEVE ARDP%'; delete from famille where fam_id=5405");
             b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_charge) values (5405,'ARDP',60700000)");
             Class_params.data.charger_tables();
+            int ardp = Class_params.ardp_id, ardp_poste = Class_params.ardp_comm_poste;
             Class_params.ardp_id = 5401;
             Class_params.ardp_comm_poste = 62200000;
             DateTime verrou = BraleZo.ComptaPaye.Class_societe._verrou, situation = BraleZo.ComptaPaye.Class_societe._date_situation;
@@ -569,6 +570,8 @@ namespace BraleZo.Tests
                 f.Dispose();
                 BraleZo.ComptaPaye.Class_societe._verrou = verrou;
                 BraleZo.ComptaPaye.Class_societe._date_situation = situation;
+                Class_params.ardp_id = ardp;
+                Class_params.ardp_comm_poste = ardp_poste;
             }
             Assert.Equal(0, Convert.ToInt32(b.Valeur("select count(*) from ecriture_comptable where ec_libelle like 'RELEVE ARDP%'")));
         }
