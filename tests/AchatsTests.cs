@@ -544,7 +544,7 @@ namespace BraleZo.Tests
         }
 
         [Fact]
-        public void Releve_ARDP_date_avant_la_situation_comptable_non_enregistre()
+        public void Releve_ARDP_et_facture_d_achat_dates_avant_la_situation_comptable_refuses()
         {
             b.Executer("delete from ecriture_comptable where ec_libelle like 'RELEVE ARDP%'; delete from famille where fam_id=5405");
             b.Executer("insert into famille (fam_id,fam_libelle,fam_poste_charge) values (5405,'ARDP',60700000)");
@@ -564,6 +564,15 @@ namespace BraleZo.Tests
                 ((System.Windows.Forms.Control)Prive(f, "vente_ultraMaskedEdit2")).Text = "100";
                 ((System.Windows.Forms.Control)Prive(f, "comm_ultraMaskedEdit3")).Text = "10,85";
                 Repondre(() => Appeler(f, "Valider_releve"), fen => { if (fen.GetType().Name == "MessageBoxForm") return false; fen.Close(); return true; });
+                // La facture d'achat du même jour est refusée de même, par son message.
+                using (var fa = new BraleZo.GestionCommerciale.stocks.FormFactureAchat())
+                {
+                    Repondre(() => fa.Show());
+                    ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)Prive(fa, "date_ultraDateTimeEditor1")).DateTime = Jour;
+                    int boites = 0;
+                    Repondre(() => Assert.False((bool)Appeler(fa, "VerifierMontants")), fen => { boites++; return false; });
+                    Assert.Equal(1, boites);
+                }
             }
             finally
             {

@@ -58,8 +58,8 @@ namespace BraleZo.GestionCommerciale.stocks
 
             try
             {
-                // No invoice may be saved on or before the accounting lock date.
-                if (date_ultraDateTimeEditor1.DateTime.Date <= Class_societe._verrou || date_ultraDateTimeEditor1.DateTime.Date <= Class_societe._verrou)
+                // No invoice may be saved on or before the accounting lock date or situation date.
+                if (date_ultraDateTimeEditor1.DateTime.Date <= Class_societe._verrou || date_ultraDateTimeEditor1.DateTime.Date <= Class_societe._date_situation)
                 {
                     MessageBox.Show("Vous ne pouvez pas enregistrer de facture a une date antérieure au verrouillage de la comptabilité ou date de situation comptable");
                     return false;
