@@ -141,5 +141,22 @@ namespace BraleZo.Tests
                 .Invoke(dsn, new object[] { lignes, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31) });
             Assert.Empty((List<C_DeclarationSocialeNominative.C_groupe78>)liste.GetValue(dsn));
         }
+
+        [Fact]
+        public void La_regularisation_d_un_versement_au_type_de_taux_00_declare_le_type_99()
+        {
+            // Versement de janvier 2025 relu d'une déclaration, son type de taux de prélèvement à la source valant "00".
+            C_DeclarationSocialeNominative.C_SousGroupeVersementIndividu versement = new C_DeclarationSocialeNominative.C_SousGroupeVersementIndividu(
+                new C_DeclarationSocialeNominative.C_groupe50 { val001DateVersement = "31012025", val002RemunerationNetteFiscale = "1500", val004MontantNetVersé = "1200", val007TypePAS = "00" }, null, "01/2025");
+            Assert.Equal("S21.G00.50.007,'99'", versement.TypeTaux.F_GetDsnValue());
+        }
+
+        [Fact]
+        public void Les_cas_particuliers_d_affiliation_vieillesse_ont_leur_propre_code()
+        {
+            C_DeclarationSocialeNominative.C_SousGroupeContratTravail.C_RubriqueRegimeVieillesse rubrique = new C_DeclarationSocialeNominative.C_SousGroupeContratTravail.C_RubriqueRegimeVieillesse(
+                C_Enum.ERegimeVieillesse.CasParticuliersAffiliation, new List<C_Rubrique>());
+            Assert.Equal("S21.G00.40.020,'999'", rubrique.F_GetDsnValue());
+        }
     }
 }

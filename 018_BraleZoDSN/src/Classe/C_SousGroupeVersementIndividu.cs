@@ -338,11 +338,10 @@ namespace BraleZo.DSN.Classe
                 TauxPrelevement = new C_RubriqueTauxDePrélèvementALaSource(taux, P_ListRubrique);
                 TypeTaux = new C_RubriqueTypeDuTauxDePrélèvementALaSource(typeTaux, P_ListRubrique);
                 // With the Aucune type, no rate identifier or withheld amount is written and
-                // TotalPAS is unchanged. The reassignment comes after TypeTaux has already been
-                // built, so the written type stays Aucune.
+                // TotalPAS is unchanged; the written type becomes InduRelatifAUnExerciceAntérieur.
                 if (typeTaux == C_Enum.ETypeTauxPAS.Aucune)
                 {
-                    typeTaux = C_Enum.ETypeTauxPAS.InduRelatifAUnExerciceAntérieur;
+                    TypeTaux.Valeur = C_Enum.ETypeTauxPAS.InduRelatifAUnExerciceAntérieur;
                 }
                 else
                 {

@@ -18,7 +18,6 @@ namespace BraleZo.DSN.Classe
 
                 /// <summary>
                 /// Each pension scheme maps to its three-digit official code.
-                /// CasParticuliersAffiliation returns the same code as RégimeAgricoleMsa.
                 /// </summary>
                 public override string F_ValeurToString()
                 {
@@ -69,7 +68,7 @@ namespace BraleZo.DSN.Classe
                         case C_Enum.ERegimeVieillesse.SalariésEtrangersExemptésAffiliationPourLeRisqueVieillesse:
                             return "903";
                         case C_Enum.ERegimeVieillesse.CasParticuliersAffiliation:
-                            return "300";
+                            return "999";
                         // Unknown values are declared as the general scheme, "200".
                         default:
                             return "200";
