@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -269,6 +270,41 @@ namespace BraleZo.Tests
                     .Invoke(fenetre, new object[] { grille, new Infragistics.Win.UltraWinGrid.RowEventArgs(grille.Rows[0]) });
                 Assert.Equal("2026121", ((Control)champ("AnnuleRemplace_NumOrdre_textBox")).Text);
             }
+        }
+
+        [Fact]
+        public void Le_contrat_declare_garde_son_dispositif_de_politique_publique()
+        {
+            // Le CDI (nature 01, dispositif 99) du salarié 1 dans la DSN mensuelle de décembre 2026, gardé après
+            // son envoi pour les changements du mois suivant.
+            BaseComptaPaye b = new BaseComptaPaye();
+            C_DeclarationSocialeNominative dsn = Vide<C_DeclarationSocialeNominative>();
+            dsn.P_DsnDataService = new C_DataService(Installer(b));
+            dsn.P_Declaration = Vide<C_DeclarationSocialeNominative.C_SousGroupeDeclaration>();
+            dsn.P_Declaration.Mois = new C_DeclarationSocialeNominative.C_SousGroupeDeclaration.C_RubriqueDeclarationMois(new DateTime(2026, 12, 1), new List<C_Rubrique>());
+            dsn.P_Declaration.Entreprise = Vide<C_DeclarationSocialeNominative.C_SousGroupeEntreprise>();
+            dsn.P_Declaration.Entreprise.EtablissementAffectation = Vide<C_DeclarationSocialeNominative.C_SousGroupeEtablissementAffectation>();
+            C_DeclarationSocialeNominative.C_SousGroupeContratTravail contrat = Vide<C_DeclarationSocialeNominative.C_SousGroupeContratTravail>();
+            List<C_Rubrique> rubriques = new List<C_Rubrique>();
+            contrat.Numero = new C_DeclarationSocialeNominative.C_SousGroupeContratTravail.C_RubriqueNumero("00001", rubriques);
+            contrat.Nature = new C_DeclarationSocialeNominative.C_SousGroupeContratTravail.C_RubriqueNature(new ContratTravail { Nature = "CDI", StatutCategorieAa = "" }, rubriques);
+            contrat.DispositifPolitique = new C_DeclarationSocialeNominative.C_SousGroupeContratTravail.C_RubriqueDispositifPolitique("CDI", rubriques);
+            C_DeclarationSocialeNominative.C_SousGroupeIndividu individu = Vide<C_DeclarationSocialeNominative.C_SousGroupeIndividu>();
+            individu.Salarie = new Salarie { NumeroSalarie = 1 };
+            individu.Identifiant = new C_DeclarationSocialeNominative.C_SousGroupeIndividu.C_RubriqueIdentifiant("1850775123456", rubriques);
+            individu.NomFamille = new C_DeclarationSocialeNominative.C_SousGroupeIndividu.C_RubriqueNomFamille("DUPONT", rubriques);
+            individu.Prenoms = new C_DeclarationSocialeNominative.C_SousGroupeIndividu.C_RubriquePrenoms("JEAN", rubriques);
+            individu.DateNaissance = new C_DeclarationSocialeNominative.C_SousGroupeIndividu.C_RubriqueDateNaissance(new DateTime(1985, 7, 1), rubriques);
+            individu.ContratTravail = new List<C_DeclarationSocialeNominative.C_SousGroupeContratTravail> { contrat };
+            dsn.P_Declaration.Entreprise.EtablissementAffectation.Individus = new List<C_DeclarationSocialeNominative.C_SousGroupeIndividu> { individu };
+
+            Assert.True(dsn.P_DsnDataService.F_MajChangementSalarie(dsn));
+            Assert.Equal("99", Convert.ToString(b.Valeur("select A_Dispositif_Politique from DSN_Changement_Contrat_V2")));
+        }
+
+        private static T Vide<T>()
+        {
+            return (T)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(T));
         }
 
         [Fact]

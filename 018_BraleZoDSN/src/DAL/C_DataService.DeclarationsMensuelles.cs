@@ -104,7 +104,7 @@ namespace BraleZo.DSN.DAL
                                         A_Code_PCS_ESE = travail.PcsEse == null ? null : travail.PcsEse.F_ValeurToString(),
                                         A_Date_Debut_Contrat = travail.DateDebut != null ? travail.DateDebut.ValeurToDateTime() : (DateTime?)null,
                                         A_Detache_Expatrie = travail.DetacheExpatrie == null ? null : travail.DetacheExpatrie.F_ValeurToString(),
-                                        A_Dispositif_Politique = travail.Nature == null ? null : travail.Nature.F_ValeurToString(),
+                                        A_Dispositif_Politique = travail.DispositifPolitique == null ? null : travail.DispositifPolitique.F_ValeurToString(),
                                         A_Empl_SIRET = travail.LieuTravail == null ? null : travail.LieuTravail.F_ValeurToString(),
 
                                         A_Identifiant_Lieu_Travail = travail.LieuTravail == null ? null : travail.LieuTravail.F_ValeurToString(),
@@ -131,7 +131,7 @@ namespace BraleZo.DSN.DAL
                                     changement.A_Code_PCS_ESE = travail.PcsEse == null ? null : travail.PcsEse.F_ValeurToString();
                                     changement.A_Date_Debut_Contrat = travail.DateDebut != null ? travail.DateDebut.ValeurToDateTime() : (DateTime?)null;
                                     changement.A_Detache_Expatrie = travail.DetacheExpatrie == null ? null : travail.DetacheExpatrie.F_ValeurToString();
-                                    changement.A_Dispositif_Politique = travail.Nature == null ? null : travail.Nature.F_ValeurToString();
+                                    changement.A_Dispositif_Politique = travail.DispositifPolitique == null ? null : travail.DispositifPolitique.F_ValeurToString();
                                     changement.A_Empl_SIRET = travail.LieuTravail == null ? null : travail.LieuTravail.F_ValeurToString();
 
                                     changement.A_Identifiant_Lieu_Travail = travail.LieuTravail == null ? null : travail.LieuTravail.F_ValeurToString();
