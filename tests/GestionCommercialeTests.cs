@@ -3195,6 +3195,32 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Recap_bons_de_commande_donne_le_vendeur_du_bon()
+        {
+            b.Executer("delete from elem_bon_commande where ebc_bc=11395; delete from bon_commande where bc_id=11395; delete from vendeur where vend_id=11395");
+            b.Executer("delete from article where art_id=11395; delete from famille where fam_id=11395; delete from client_credit where cc_id=11395; delete from personne where pers_id=11395");
+            b.Executer("insert into famille (fam_id,fam_libelle) values (11395,'SALONS')");
+            b.Executer("insert into article (art_id,art_libelle,art_famille,art_tva) values (11395,'TABLE',11395,1)");
+            b.Executer("insert into personne (pers_id,pers_nom,pers_prenom) values (11395,'MARTIN','PAUL')");
+            b.Executer("insert into client_credit (cc_id,cc_pers) values (11395,11395)");
+            b.Executer("insert into vendeur (vend_id,vend_libelle) values (11395,'SOPHIE')");
+            // Un bon de commande de SOPHIE, sans commercial.
+            b.Executer("insert into bon_commande (bc_id,bc_date,bc_cli,bc_vendeur) values (11395,'20260302',11395,11395)");
+            b.Executer("insert into elem_bon_commande (ebc_bc,ebc_ligne,ebc_art,ebc_famille,ebc_qte,ebc_pruht,ebc_ht,ebc_tva,ebc_ctva) values (11395,1,11395,11395,1,50,100,20,1)");
+            var f = new BraleZo.GestionCommerciale.clients.credit.FormRecapVenteClientPeriode(false, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), true);
+            try
+            {
+                Repondre(() => f.Show());
+                var ligne = Assert.Single(((System.Data.DataTable)((Infragistics.Win.UltraWinGrid.UltraGrid)Prive(f, "ultraGrid")).DataSource).Rows.Cast<System.Data.DataRow>());
+                Assert.Equal("SOPHIE", ligne["vendeur"].ToString());
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
         public void Mise_a_jour_acceptee_dont_le_telechargement_echoue_garde_la_fermeture_normale()
         {
             BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
