@@ -3254,5 +3254,38 @@ namespace BraleZo.Tests
                 main.Dispose();
             }
         }
+
+        [Fact]
+        public void Meme_version_retelechargee_quitte_sans_les_controles_de_fermeture()
+        {
+            BraleZo.ComptaPaye.Class_societe.Charger_infos_soc();
+            // Le programme téléchargé (un exécutable qui ne fait rien) arrive dans le dossier temporaire.
+            string nom = "maj" + Guid.NewGuid().ToString("N"), source = System.IO.Path.Combine(System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), nom + "_source")).FullName, nom);
+            System.IO.File.Copy("/bin/true", source);
+            System.IO.File.Copy("/bin/true", System.IO.Path.Combine(System.IO.Path.GetTempPath(), nom));
+            var main = new Form1(null, false);
+            try
+            {
+                typeof(Form1).GetField("afficheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(main, true);
+                var args = new AutoUpdaterDotNET.UpdateInfoEventArgs
+                {
+                    CurrentVersion = new AutoUpdaterDotNET.VersionDisponible("1.0.0.0"),
+                    InstalledVersion = new Version(1, 0, 0, 0),
+                    DownloadURL = new Uri(source).AbsoluteUri,
+                    Mandatory = new AutoUpdaterDotNET.Mandatory()
+                };
+                // Oui à « même numéro de version, voulez vous quand même la télécharger ? ».
+                Repondre(() => Appeler(main, "AutoUpdaterOnCheckForUpdateEvent", args));
+                // Le programme quitte pour l'installation sans s'arrêter aux fenêtres ouvertes.
+                Assert.True(Form1.forceClose);
+            }
+            finally
+            {
+                Form1.forceClose = false;
+                main.Dispose();
+                System.IO.Directory.Delete(System.IO.Path.GetDirectoryName(source), true);
+                System.IO.File.Delete(System.IO.Path.Combine(System.IO.Path.GetTempPath(), nom));
+            }
+        }
     }
 }

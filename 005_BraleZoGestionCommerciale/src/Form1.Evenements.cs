@@ -323,6 +323,7 @@ namespace BraleZo.GestionCommerciale
                                     {
                                         if (AutoUpdater.DownloadUpdate(args))
                                         {
+                                            forceClose = true;
                                             Application.Exit();
                                         }
                                     }
