@@ -32,11 +32,17 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
         private byte[] reponse = new byte[50];
         private string montant = "";
         private string modp = "";
+        private int nb_enq = 0;
 
         public Form_liaison_tpe()
         {
             InitializeComponent();
             Class_var.Appliquer_couleur(this);
+            enq[0] = 0x05;
+            ack[0] = 0x06;
+            eot[0] = 0x04;
+            stx[0] = 0x02;
+            etx[0] = 0x03;
             raz_init();
             // The port is closed up front; connexion opens it only when it is needed.
             serialPort1.Close();
@@ -47,9 +53,6 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
 
             try
             {
-                // stx and etx are never assigned in the shown code, so these copy whatever those
-                // one-byte arrays hold; setting them later does not update the frame unless
-                // raz_init runs again.
                 message[0] = stx[0];
                 message[1] = 0x30;//0
                 message[2] = 0x30;
@@ -137,6 +140,7 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
             {
                 montant = mt;
                 modp = modep;
+                nb_enq = 0;
                 connexion();
             }
             catch (Exception ex)
@@ -172,11 +176,15 @@ namespace BraleZo.GestionCommerciale.caisse.ventes
                         label1.Text += " enq ack;";
                         envoie_message();
                     }
+                    else if (++nb_enq < 10)
+                    {
+                        // Each non-ACK reply sends the enquiry again, up to 10 enquiries in all;
+                        // then the port is closed and nothing is sent.
+                        connexion();
+                    }
                     else
                     {
-                        // Retries with no limit: each non-ACK reply recurses again, so a terminal
-                        // that never acknowledges keeps the call going until an exception ends it.
-                        connexion();
+                        serialPort1.Close();
                     }
 
 
