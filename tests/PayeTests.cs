@@ -876,6 +876,24 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Bulletin_arrete_par_une_caisse_de_retraite_inconnue_laisse_le_bulletin_enregistre_intact()
+        {
+            Payes_de_decembre_2026(b);
+            // MARTIN affilié à une caisse n° 99 qui n'existe pas : le calcul s'arrête en erreur et
+            // le bulletin enregistré (net 1738,89) reste tel quel.
+            b.Executer("insert into retraite_salarie (rs_sal, rs_emp, rs_retr_id) values (1, 1, 99)");
+            try
+            {
+                Recalculer_bulletin_de_martin(1);
+                Assert.Equal(1738.89m, Convert.ToDecimal(b.Valeur("select cotsal_net_a_payer from cotisation_sal where cotsal_num_sala=1")));
+            }
+            finally
+            {
+                b.Executer("delete from retraite_salarie");
+            }
+        }
+
+        [Fact]
         public void Bulletin_sans_taux_pour_la_periode_n_enregistre_rien()
         {
             Payes_de_decembre_2026(b);

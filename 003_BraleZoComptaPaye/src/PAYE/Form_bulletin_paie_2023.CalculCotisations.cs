@@ -2402,9 +2402,10 @@ namespace BraleZo.ComptaPaye.PAYE
                 AfficherHsupEXoetPASCumul();
             }
             catch (System.Exception h) { 
-                // Any exception ends the calculation. It is logged with code 602 and the totals
-                // are left as they were when it happened.
+                // Any exception ends the calculation. It is logged with code 602 and the payslip is
+                // cancelled: its half-computed totals are neither put in the grid nor saved.
                 BraleZo.RecupErreur.ClassErreur.Erreur( h.ToString() , Class_societe._nom_courant + " " + Program.maj );
+                DialogResult = DialogResult.Cancel;
             }
         }
         #endregion

@@ -297,6 +297,8 @@ namespace BraleZo.ComptaPaye.PAYE
             // Calculer_charges must run after lodeom, fillon and exopro45 are settled, since it
             // reads them. The grid is rebuilt only after the amounts and cumulative totals exist.
             Calculer_charges();
+            if (DialogResult == DialogResult.Cancel)
+                return;
 
             CalculerHsupEXoetPASCumul();
             ConstruireGrille();
