@@ -912,6 +912,54 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Reduction_LODEOM_de_2013_au_coefficient_maximal_de_0_282()
+        {
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            Class_societe.Charger_infos_soc();
+            b.Executer("update infos_paye set ip_lodeom='O', ip_renfort_lodeom='N'");
+            Class_infos_paye.Charger_infos_paye();
+            // Taux de 2013 : SMIC 9,43 de l'heure, maladie patronale 12,8 %, le reste à 0.
+            b.Executer("delete from taux_cotisation");
+            b.Executer("insert into taux_cotisation (tc_debut_periode) values ('2013-01-01')");
+            DataTable colonnes = new DataTable();
+            ClassBD bd = b.Bd();
+            bd.Cmd.CommandText = "select * from taux_cotisation where 1=0";
+            bd.DataAdapter.SelectCommand = bd.Cmd;
+            bd.DataAdapter.FillSchema(colonnes, SchemaType.Source);
+            foreach (DataColumn c in colonnes.Columns)
+            {
+                if (c.DataType == typeof(decimal)) { b.Executer("update taux_cotisation set " + c.ColumnName + "=0"); }
+            }
+            b.Executer("update taux_cotisation set tc_smic_mensuel=1430.22, tc_smic_horaire=9.43, tc_tranche_a=3086, tc_maladie_pp=12.8");
+            b.Executer("delete from personne"); b.Executer("delete from salarie"); b.Executer("delete from emploi");
+            b.Executer("delete from paye"); b.Executer("delete from elem_paye"); b.Executer("delete from cotisation_sal");
+            b.Executer("if not exists (select 1 from contrat where cont_code='CDL') insert into contrat (cont_code, cont_libelle) values ('CDL', 'CDI LODEOM')");
+            b.Executer("insert into personne (pers_id, pers_nom, pers_prenom, pers_date_naiss) values (1, 'MARTIN', 'PAUL', '1990-05-04')");
+            b.Executer("insert into salarie (sal_id, sal_pers, sal_actif, sal_num_secu, sal_date_anciennete, sal_conges) values (1, 1, 'O', 190057512345678, '2013-01-01', 0)");
+            b.Executer("insert into emploi (emp_id, emp_num_sala, emp_date_debut, emp_libelle, emp_contrat, emp_categorie, emp_heures_semaine, emp_salaire_base, emp_mut_po, emp_mut_pp) " +
+                "values (1, 1, '2013-01-01', 'VENDEUR', 'CDL', 'EM', 35, 1430.22, 0, 0)");
+            b.Executer("insert into paye (paye_id, paye_debut_periode, paye_fin_periode, paye_date_paye) values (1, '2013-03-01', '2013-03-31', '2013-03-31')");
+            b.Executer("insert into elem_paye (ep_sal, ep_emploi, ep_num_paye, ep_rub, ep_libelle, ep_heures, ep_montant, ep_fix) values (1, 1, 1, 0, 'SALAIRE DE BASE', 151.67, 0, 'O')");
+            try
+            {
+                using (Form_bulletin_paie_2_old f = new Form_bulletin_paie_2_old(1, 1, 1, false)) { }
+                // Sous 1,4 SMIC, le coefficient (12,8 des taux) est ramené au maximum de 0,282 : 1430,22 x 0,282.
+                Assert.Equal(403.32m, Convert.ToDecimal(b.Valeur("select cotsal_montant_lodeom from cotisation_sal where cotsal_num_sala=1")));
+            }
+            finally
+            {
+                t.Stop();
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                b.Executer("update infos_paye set ip_lodeom=null, ip_renfort_lodeom=null");
+                Class_infos_paye.Charger_infos_paye();
+                b.Executer("delete from taux_cotisation");
+            }
+        }
+
+        [Fact]
         public void Parametres_de_paye_relus_apres_modification()
         {
             try

@@ -3022,7 +3022,7 @@ private void calculer_charges()
                     if (debut_periode >= Convert.ToDateTime("01/01/2013"))
                     {
                         // calcul LODEOM
-                        coeff_lodeom_max = Convert.ToDecimal(0.0282);
+                        coeff_lodeom_max = Convert.ToDecimal(0.282);
                         limite_exo_lodeom = Convert.ToDecimal(1.4);
                         limite_exo_renfort_lodeom = Convert.ToDecimal(1.6);
 
