@@ -894,6 +894,17 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Complement_maladie_sans_smic_de_2023_laisse_le_bulletin_enregistre_intact()
+        {
+            Payes_de_decembre_2026(b);
+            // Plus de taux antérieur à 2024 : le complément maladie de 2025 et plus ne se calcule
+            // pas, le bulletin recalculé de MARTIN est refusé et celui enregistré (net 1738,89) reste tel quel.
+            b.Executer("delete from taux_cotisation where tc_debut_periode<'2024-01-01'");
+            Recalculer_bulletin_de_martin(1);
+            Assert.Equal(1738.89m, Convert.ToDecimal(b.Valeur("select cotsal_net_a_payer from cotisation_sal where cotsal_num_sala=1")));
+        }
+
+        [Fact]
         public void Bulletin_sans_taux_pour_la_periode_n_enregistre_rien()
         {
             Payes_de_decembre_2026(b);

@@ -384,9 +384,8 @@ namespace BraleZo.ComptaPaye.PAYE
                                 decimal mt_comp_mal = 0, comp_mal_pour_bulletin = 0;
                                 Calcul_comp_ded_maladie(out mt_comp_mal, out comp_mal_pour_bulletin);
                                 // When both outputs are −1, the supplement calculation failed. The
-                                // method stops here, so totals, net pay and cumulative figures are
-                                // not computed for this payslip.
-                                if (mt_comp_mal == -1 && comp_mal_pour_bulletin == -1) { MessageBox.Show("Probleme dans le calcul du complement maladie " + this.nom + "... bulletin a revoir , Veuillez contacter le support"); return; }
+                                // method stops here and the payslip is cancelled, as on an error.
+                                if (mt_comp_mal == -1 && comp_mal_pour_bulletin == -1) { MessageBox.Show("Probleme dans le calcul du complement maladie " + this.nom + "... bulletin a revoir , Veuillez contacter le support"); DialogResult = DialogResult.Cancel; return; }
                                 if (mt_comp_mal != 0)
                                 {
                                     to_emp = System.Convert.ToDecimal(dt_cot.Rows[0]["tc_compl_maladie_pp"]);
