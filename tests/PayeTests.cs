@@ -894,6 +894,41 @@ namespace BraleZo.Tests
         }
 
         [Fact]
+        public void Bulletins_de_2016_et_2018_arretes_par_une_caisse_de_retraite_inconnue_laissent_le_bulletin_enregistre_intact()
+        {
+            Payes_de_decembre_2026(b);
+            // Mêmes taux, emploi et paye dix puis huit ans plus tôt ; MARTIN affilié à une caisse
+            // n° 99 qui n'existe pas : chaque calcul s'arrête en erreur et le bulletin enregistré
+            // (net 1738,89) reste tel quel.
+            b.Executer("update taux_cotisation set tc_debut_periode='2016-01-01' where tc_debut_periode='2026-01-01'");
+            b.Executer("update emploi set emp_date_debut='2016-01-01'"); b.Executer("update salarie set sal_date_anciennete='2016-01-01'");
+            b.Executer("insert into retraite_salarie (rs_sal, rs_emp, rs_retr_id) values (1, 1, 99)");
+            var vus = new System.Collections.Generic.List<string>();
+            System.Windows.Forms.Timer t = FermerDialogues(vus);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            try
+            {
+                b.Executer("update paye set paye_debut_periode='2016-12-01', paye_fin_periode='2016-12-31', paye_date_paye='2016-12-31'");
+                using (Form_bulletin_paie_2_old f = new Form_bulletin_paie_2_old(1, 1, 1, false)) { }
+                Assert.Equal(1738.89m, Convert.ToDecimal(b.Valeur("select cotsal_net_a_payer from cotisation_sal where cotsal_num_sala=1")));
+                b.Executer("update paye set paye_debut_periode='2018-12-01', paye_fin_periode='2018-12-31', paye_date_paye='2018-12-31'");
+                using (Form_bulletin_paie_3 f = new Form_bulletin_paie_3(1, 1, 1, false)) { }
+                Assert.Equal(1738.89m, Convert.ToDecimal(b.Valeur("select cotsal_net_a_payer from cotisation_sal where cotsal_num_sala=1")));
+            }
+            finally
+            {
+                t.Stop();
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                b.Executer("delete from retraite_salarie");
+                b.Executer("update taux_cotisation set tc_debut_periode='2026-01-01' where tc_debut_periode='2016-01-01'");
+                b.Executer("update emploi set emp_date_debut='2019-01-01' where emp_num_sala=1"); b.Executer("update salarie set sal_date_anciennete='2019-01-01' where sal_id=1");
+                b.Executer("update emploi set emp_date_debut='2026-01-01' where emp_num_sala=2"); b.Executer("update salarie set sal_date_anciennete='2026-01-01' where sal_id=2");
+                b.Executer("update paye set paye_debut_periode='2026-12-01', paye_fin_periode='2026-12-31', paye_date_paye='2026-12-31'");
+            }
+        }
+
+        [Fact]
         public void Complement_maladie_sans_smic_de_2023_laisse_le_bulletin_enregistre_intact()
         {
             Payes_de_decembre_2026(b);

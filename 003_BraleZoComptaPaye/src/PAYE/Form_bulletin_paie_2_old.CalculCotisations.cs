@@ -28,8 +28,8 @@ namespace BraleZo.ComptaPaye.PAYE
 /// pay into bands A, B and C. It then lays out one row per contribution across the label, base,
 /// employer rate, employer amount, employee rate and employee amount panels. It accumulates the
 /// employer total in charges and the employee total in chargesSAL, and fills the taxable, net,
-/// leave and cumulative labels. Any exception is reported through ClassErreur, so the form can be
-/// left half filled.
+/// leave and cumulative labels. Any exception is reported through ClassErreur and cancels the
+/// payslip, so the form can be left half filled but is not saved.
 /// </summary>
 private void calculer_charges()
         {
@@ -3646,8 +3646,9 @@ private void calculer_charges()
             catch (Exception erreur)
             {
                 // Every failure in the calculation lands here, tagged with the company name and
-                // code 602.
+                // code 602, and cancels the payslip: its half-computed totals are not saved.
                 ClassErreur.Erreur(erreur.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                DialogResult = DialogResult.Cancel;
             }
         }
 

@@ -66,6 +66,8 @@ namespace BraleZo.ComptaPaye.PAYE
 
             // Charges must be computed after the contract flags are set.
             calculer_charges();
+            if (DialogResult == DialogResult.Cancel)
+                return;
             if (validation)
             {
                 // && stops early, so the postings are skipped when the contributions fail, and the

@@ -18,8 +18,9 @@ namespace BraleZo.ComptaPaye.PAYE
         {
             // Computes every employer and employee contribution row for the current payslip, adds
             // the labels to the column panels, and fills in the totals, taxable pay, net pay,
-            // paid-leave and year-to-date figures. Every exception is caught at the end and
-            // reported, so a failure partway leaves the rows added so far on screen.
+            // paid-leave and year-to-date figures. Every exception is caught at the end, reported
+            // and cancels the payslip, so a failure partway leaves the rows added so far on screen
+            // but saves nothing.
             try
             {
                 // Regularisations run first because the banding below reads the cumulative band
@@ -4048,6 +4049,7 @@ namespace BraleZo.ComptaPaye.PAYE
             {
                 // 602 is the number attached to this error report, together with the company name.
                 RecupErreur.ClassErreur.Erreur(e.ToString(), Class_societe._nom_courant + " " + Program.maj);
+                DialogResult = DialogResult.Cancel;
             }
         }
     }

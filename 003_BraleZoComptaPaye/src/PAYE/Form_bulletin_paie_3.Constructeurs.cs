@@ -176,6 +176,8 @@ namespace BraleZo.ComptaPaye.PAYE {
             // Charges are computed only after lodeom, fillon and exopro45 are final, because the
             // calculation depends on which scheme is active.
             Calculer_charges();
+            if (DialogResult == DialogResult.Cancel)
+                return;
 
             // When validating, contributions and accounting entries must both succeed for OK. The
             // && skips Enregistrer_compta if Enregistrer_cotisations fails. Contributions that are
